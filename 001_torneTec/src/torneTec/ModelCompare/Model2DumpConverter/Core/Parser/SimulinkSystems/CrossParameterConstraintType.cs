@@ -1,0 +1,69 @@
+#pragma warning disable 1591 // Remove warnings about missing comments.
+namespace torneTec.ModelCompare.Model2DumpConverter.Core.Parser.SimulinkSystems
+{
+    using System;
+    using System.Xml.Serialization;
+    
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "4.4.0.7")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CrossParameterConstraintType
+    {
+        
+        private string[] _items;
+        
+        private ItemsChoiceType6[] _itemsElementName;
+        
+        private string _name;
+
+        [System.Xml.Serialization.XmlElementAttribute("ErrorMessage")]
+        [System.Xml.Serialization.XmlElementAttribute("MATLABexpression")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        public string[] Items
+        {
+            get
+            {
+                return this._items;
+            }
+            set
+            {
+                this._items = value;
+            }
+        }
+
+        public CrossParameterConstraintType()
+        {
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ItemsElementName")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType6[] ItemsElementName
+        {
+            get
+            {
+                return this._itemsElementName;
+            }
+            set
+            {
+                this._itemsElementName = value;
+            }
+        }
+    }
+
+}
+
+#pragma warning restore 1591

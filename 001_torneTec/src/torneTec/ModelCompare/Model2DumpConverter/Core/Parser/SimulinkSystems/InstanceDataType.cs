@@ -1,0 +1,28 @@
+namespace torneTec.ModelCompare.Model2DumpConverter.Core.Parser.SimulinkSystems
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "4.4.0.7")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class InstanceDataType
+    {
+        private System.Collections.Generic.List<object> _items;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Mask", typeof(MaskType))]
+        [System.Xml.Serialization.XmlElementAttribute("Object", typeof(ObjectType))]
+        [System.Xml.Serialization.XmlElementAttribute("P", typeof(PropertyType))]
+        public System.Collections.Generic.List<object> Items
+        {
+            get
+            {
+                return this._items;
+            }
+            set
+            {
+                this._items = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+#pragma warning disable 1591
+
+namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
+    using System;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    using System.Collections.ObjectModel;
+    using System.ComponentModel.DataAnnotations;
+    using System.Diagnostics;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute("SfTarget", Namespace="")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.810.0")]
+    [System.SerializableAttribute()]
+    [DebuggerStepThrough()]
+    [DesignerCategoryAttribute("code")]
+    [Description("The target element holds the generated code and can occur only in the Mac" +
+        "hine.")]
+    public class SfTarget {
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        private Collection<Param> _sP;
+        
+        [System.Xml.Serialization.XmlElement("SP")]
+        public Collection<Param> SP {
+            get {
+                return this._sP;
+            }
+            private set {
+                this._sP = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool SPSpecified {
+            get {
+                return (this.SP != null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttribute("Name")]
+        [Required()]
+        public string Name {
+            get;
+            set;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,22 @@
+namespace torneTec.Visualization.Instruments.Button;
+
+using System;
+using torneTec.Visualization.PropertyGrid;
+
+/// <summary>
+/// Describes the description attribute for a property or event.</summary>
+[AttributeUsage(AttributeTargets.Property)]
+public sealed class OnOffButtonDescriptionAttribute : LocalizableDescriptionAttribute
+{
+    #region construction
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="OnOffButtonDescriptionAttribute"/> class.</summary>
+    /// <param name="resourceKey">The key to look up for the localized string.</param>
+    public OnOffButtonDescriptionAttribute(string resourceKey)
+        : base(resourceKey, "torneTec.Visualization.Instruments.Instruments.OnOffButton.Properties.Resources", "InstrumentFundamentals")
+    {
+    }
+
+    #endregion
+}

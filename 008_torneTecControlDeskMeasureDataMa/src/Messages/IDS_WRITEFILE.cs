@@ -1,0 +1,28 @@
+using torneTec.Common.MessageHandler;
+
+namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType.Messages
+{
+    /// <summary>
+    /// 		Cannot create or write to file %1.
+    /// </summary>
+    public class IDS_WRITEFILE : torneTec.Common.MessageHandler.BaseMessage
+    {
+        /// <summary>
+        /// Handles the instantiation of a message.
+        /// <para/>
+        /// </summary>
+        /// <param name="param1">The value of message parameter 1</param>
+        public IDS_WRITEFILE(string param1)
+            : base(Severity.Information)
+        {
+            base.ModuleName = @"MF4FileType";
+            base.MainModuleNumber = 41;
+            base.SubModuleNumber = 11;
+            // Code 15 selects the text for a create or write failure. The single parameter fills
+            // %1 with the file.
+            base.MessageCode = 15;
+            base.DialogFormat = DialogFormat.MburrR;
+            base.AddParameter(param1);
+        }
+    }
+}

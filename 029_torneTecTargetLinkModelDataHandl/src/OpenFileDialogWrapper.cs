@@ -1,0 +1,93 @@
+using System;
+using Microsoft.Win32;
+using System.Windows;
+using System.ComponentModel;
+
+namespace torneTec.TargetLink.ModelDataHandling.Services
+{
+	/// <summary>
+	/// Wraps a standard OpenFileDialog object
+	/// </summary>
+	internal class OpenFileDialogWrapper : IOpenSaveFileDialog
+	{
+		/// <inheritdoc />
+		public string FileName
+		{
+			get { return this.dialog.FileName; }
+			set { this.dialog.FileName = value; }
+		}
+
+		/// <inheritdoc />
+		public string Title
+		{
+			get { return this.dialog.Title; }
+			set { this.dialog.Title = value; }
+		}
+
+		/// <inheritdoc />
+		public string InitialDirectory
+		{
+			get { return this.dialog.InitialDirectory; }
+			set { this.dialog.InitialDirectory = value; }
+		}
+
+		/// <inheritdoc />
+		public string Filter
+		{
+			get { return this.dialog.Filter; }
+			set { this.dialog.Filter = value; }
+		}
+
+		/// <inheritdoc />
+		public string DefaultExt
+		{
+			get { return this.dialog.DefaultExt; }
+			set { this.dialog.DefaultExt = value; }
+		}
+
+		/// <inheritdoc />
+		public bool CheckFileExists
+		{
+			get { return this.dialog.CheckFileExists; }
+			set { this.dialog.CheckFileExists = value; }
+		}
+
+		/// <inheritdoc />
+		public bool CheckPathExists
+		{
+			get { return this.dialog.CheckPathExists; }
+			set { this.dialog.CheckPathExists = value; }
+		}
+
+		/// <inheritdoc />
+		public bool OverwritePrompt
+		{
+			// An open dialog has no overwrite prompt. Reading it always gives false, and setting
+			// it throws NotSupportedException.
+			get { return false; }
+			set { throw new NotSupportedException(); }
+		}
+
+		/// <inheritdoc />
+		public bool ShowDialog()
+		{
+			// The handler is attached on every call, so calling ShowDialog more than once on the
+			// same instance raises FileOk more than once.
+			this.dialog.FileOk += this.FileOkHandler;
+			// A null result, which means the dialog was closed without a choice, counts as false.
+			return this.dialog.ShowDialog().GetValueOrDefault();
+		}
+
+		/// <inheritdoc />
+		public event CancelEventHandler FileOk;
+
+		private void FileOkHandler(object sender, CancelEventArgs e)
+		{
+			// Forwards the event, so a subscriber can set Cancel to keep the dialog open and
+			// reject the chosen file.
+			this.FileOk?.Invoke(sender, e);
+		}
+
+		private readonly OpenFileDialog dialog = new();
+	}
+}

@@ -1,0 +1,34 @@
+using torneTec.Common.VariableFramework.AddressCalculator.Internal;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using System;
+
+namespace torneTec.Common.VariableFramework.AddressCalculator
+{
+    /// <summary>
+    /// Public entry point that turns the internal visitor result into an AddressCalculationResult.
+    /// </summary>
+    public class AddressCalculator : IAddressCalculator
+    {
+        private readonly AddressCalculationVisitor internalCalculator = new AddressCalculationVisitor();
+
+        public AddressCalculationResult CalculateAddress(IVariable variable, IDynamicAxisPointsProvider axisPointsProvider)
+        {
+            if (variable == null)
+            {
+                throw new ArgumentNullException(nameof(variable));
+            }
+
+            // A variable with neither its own address info nor a parent has nothing to derive an
+            // address from, so it fails without visiting.
+            if (variable.AddressInfo == null && variable.ParentVariable == null)
+            {
+                return AddressCalculationResult.Failed;
+            }
+
+            // A null internal result, such as an axis without lookup variables, also maps to
+            // Failed.
+            return this.internalCalculator.Calculate(variable, axisPointsProvider)
+                       ?.ToPublicResult() ?? AddressCalculationResult.Failed;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Traffic.TrafficActivity.v56 {
+    [System.Runtime.Serialization.DataContractAttribute(Name="LateralNotUsed", Namespace="http://www.tornetec.com/XMLSchema/ScenarioAccess/Scenario/Traffic/TrafficActivity.v5" +
+        "6")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class LateralNotUsed : www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Traffic.v56.LateralNotUsed {
+    }
+}

@@ -1,0 +1,9 @@
+namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Traffic.v56 {
+
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="MarkerManager", Namespace="http://www.tornetec.com/XMLSchema/ScenarioAccess/Scenario/Traffic.v56", IsReference=true, ItemName="Marker")]
+    public class MarkerManager : System.Collections.Generic.List<Marker> {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.Visualization.Navigator;
+
+public interface IOptionalNavigatorCommandSupport
+{
+    /// <summary>
+    /// Marks a navigator command as optional.
+    /// </summary>
+    bool Optional { get; }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.Visualization.Searching;
+
+public interface ISearchCriterionGroupName
+{
+    /// <summary>
+    /// The regularExpression flag chooses how the phrase is matched.
+    /// </summary>
+    bool Search(string searchPhrase, bool regularExpression);
+}

@@ -1,0 +1,10 @@
+internal class LicenseBootstrap
+{
+	/// <summary>
+	/// Starts the protection runtime. This must run before any LicenseGuard query.
+	/// </summary>
+	internal static void StartRuntime()
+	{
+		com.teldevel.cps.rt.bs.WFwuPgVuDHHmiE4s();
+	}
+}

@@ -1,0 +1,14 @@
+namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
+{
+    /// <summary>
+    ///  Used to indicate readiness for reading of configuration values.
+    /// </summary>
+    public enum ScenarioVectorWriterState
+    {
+        /// <summary>
+        /// Zero, so a default-initialised state means not yet configured.
+        /// </summary>
+        NotConfigured = 0,
+        Configured
+    }
+}

@@ -1,0 +1,58 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// Lets you select one of the following mechanisms for implementing the protection of an exclusive area:
+    ///  – COOPERATIVE_RUNNABLE_PLACEMENT: Protection type using the cooperative runnable placement strategy as defined by AUTOSAR.
+    ///  – INTERRUPT_BLOCKING: Protection type based on disabling interrupts. You have to specify the interrupt blocking method for implementation of this mechanism.
+    ///  – NON_PREEMPTIVE_TASK: Protection type using the task blocking strategy with non-preemptive OS tasks as defined by AUTOSAR.
+    ///  – OS_RESOURCE: Protection type based on a resource lock. You can select an OS resource that is defined for the selected ECU.
+    ///  – OS_SCHEDULER_LOCK: Protection type based on locking the 'scheduler' resource.
+    ///  – GENERIC_USER_DEFINED: Generic protection type based on user-defined macros. SystemDesk generates the RTE_ENTER_CRITICAL_SECTION() and RTE_LEAVE_CRITICAL_SECTION() macros into the RTE code. You have to define these macros when selecting the GENERIC_USER_DEFINED protection type.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"Lets you select one of the following mechanisms for implementing the protection of an exclusive area:
+ – COOPERATIVE_RUNNABLE_PLACEMENT: Protection type using the cooperative runnable placement strategy as defined by AUTOSAR.
+ – INTERRUPT_BLOCKING: Protection type based on disabling interrupts. You have to specify the interrupt blocking method for implementation of this mechanism.
+ – NON_PREEMPTIVE_TASK: Protection type using the task blocking strategy with non-preemptive OS tasks as defined by AUTOSAR.
+ – OS_RESOURCE: Protection type based on a resource lock. You can select an OS resource that is defined for the selected ECU.
+ – OS_SCHEDULER_LOCK: Protection type based on locking the 'scheduler' resource.
+ – GENERIC_USER_DEFINED: Generic protection type based on user-defined macros. SystemDesk generates the RTE_ENTER_CRITICAL_SECTION() and RTE_LEAVE_CRITICAL_SECTION() macros into the RTE code. You have to define these macros when selecting the GENERIC_USER_DEFINED protection type.")]
+    public enum EnumExclusiveAreaImplMechanism
+    {
+        /// <summary>
+        /// COOPERATIVE_RUNNABLE_PLACEMENT
+        /// </summary>
+        COOPERATIVE_RUNNABLE_PLACEMENT,
+
+        /// <summary>
+        /// INTERRUPT_BLOCKING
+        /// </summary>
+        INTERRUPT_BLOCKING,
+
+        /// <summary>
+        /// NON_PREEMPTIVE_TASK
+        /// </summary>
+        NON_PREEMPTIVE_TASK,
+
+        /// <summary>
+        /// OS_RESOURCE
+        /// </summary>
+        OS_RESOURCE,
+
+        /// <summary>
+        /// OS_SCHEDULER_LOCK
+        /// </summary>
+        OS_SCHEDULER_LOCK,
+
+        /// <summary>
+        /// GENERIC_USER_DEFINED
+        /// </summary>
+        GENERIC_USER_DEFINED,
+    }
+}

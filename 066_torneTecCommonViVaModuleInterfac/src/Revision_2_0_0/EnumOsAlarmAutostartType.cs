@@ -1,0 +1,26 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// This specifies the type of autostart for the alarm..
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("This specifies the type of autostart for the alarm..")]
+    public enum EnumOsAlarmAutostartType
+    {
+        /// <summary>
+        /// ABSOLUTE
+        /// </summary>
+        ABSOLUTE,
+
+        /// <summary>
+        /// RELATIVE
+        /// </summary>
+        RELATIVE,
+    }
+}

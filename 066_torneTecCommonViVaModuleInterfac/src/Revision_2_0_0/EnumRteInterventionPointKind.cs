@@ -1,0 +1,28 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("")]
+    public enum EnumRteInterventionPointKind
+    {
+        /// <summary>
+        /// Read
+        /// </summary>
+        Read,
+
+        /// <summary>
+        /// Status
+        /// </summary>
+        Status,
+
+        /// <summary>
+        /// Write
+        /// </summary>
+        Write,
+    }
+}

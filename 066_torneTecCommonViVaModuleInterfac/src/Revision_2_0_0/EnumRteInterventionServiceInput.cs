@@ -1,0 +1,26 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// Definition of the input signal of the RTE intervention service.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Definition of the input signal of the RTE intervention service.")]
+    public enum EnumRteInterventionServiceInput
+    {
+        /// <summary>
+        /// RteServicePort
+        /// </summary>
+        RteServicePort,
+
+        /// <summary>
+        /// DataAccessPoint
+        /// </summary>
+        DataAccessPoint,
+    }
+}

@@ -1,0 +1,38 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// Lets you specify code generation with regard to the measurement and stimulation of variables in a SystemDesk simulation:
+    ///  – NONE If enabled, only the variables for which you specified measurement access in the software architecture can be measured in a simulation.
+    ///  – SIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation.
+    ///  – SIMULATION_AND_STIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation. You can also stimulate all the stimulatable variables of the software architecture.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Lets you specify code generation with regard to the measurement and stimulation " +
+        @"of variables in a SystemDesk simulation:
+ – NONE If enabled, only the variables for which you specified measurement access in the software architecture can be measured in a simulation.
+ – SIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation.
+ – SIMULATION_AND_STIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation. You can also stimulate all the stimulatable variables of the software architecture.")]
+    public enum EnumRteSimulationLogging
+    {
+        /// <summary>
+        /// NONE
+        /// </summary>
+        NONE,
+
+        /// <summary>
+        /// SIMULATION
+        /// </summary>
+        SIMULATION,
+
+        /// <summary>
+        /// SIMULATION_AND_STIMULATION
+        /// </summary>
+        SIMULATION_AND_STIMULATION,
+    }
+}

@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+public interface ICanIfHthConfig : IModuleContainer
+{
+    /// <summary>
+    /// Transmission method of the corresponding HTH.
+    /// </summary>
+    [System.ComponentModel.Description("Transmission method of the corresponding HTH.")]
+    EnumCanIfHthType CanIfHthType { get; set; }
+    /// <summary>
+    /// Reference to controller Id to which the HTH belongs to. A controller can contain one or more HTHs.
+    /// </summary>
+    [System.ComponentModel.Description("Reference to controller Id to which the HTH belongs to. A controller can contain one or more HTHs.")]
+    string CanIfCanControllerIdRef { get; set; }
+    /// <summary>
+    /// The parameter refers to a particular HTH object in the CAN Driver Module configuration.
+    /// 
+    /// The HTH id is unique in a given CAN Driver. The HTH Ids are defined in the CAN Driver Module and hence it is derived from CAN Driver Configuration.
+    /// </summary>
+    [System.ComponentModel.Description("The parameter refers to a particular HTH object in the CAN Driver Module configuration.\r\n\r\n                                                The HTH id is unique in a given CAN Driver. The HTH Ids are defined in the CAN Driver Module and hence it is derived from CAN Driver Configuration.")]
+    string CanIfHthIdSymRef { get; set; }
+}

@@ -1,0 +1,66 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+    
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComConfig : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        /// <summary>
+        /// This ID is returned by a call to Com_GetConfigurationId.
+        /// </summary>
+        [DescriptionAttribute("This ID is returned by a call to Com_GetConfigurationId.")]
+        long ComConfigurationId
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Contains the configuration parameters of Com I-Pdus. 
+        /// 
+        ///                                 COM174: The shortName is used as the symbolic name (ComIpduName) of this I-Pdu when communicating with the PduR. Is optional because the Com module might be used for internal communication only. This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com I-Pdus. \r\n\r\n                                COM174: The shortName is used as the symbolic name (ComIpduName) of this I-Pdu when communicating with the PduR. Is optional because the Com module might be used for internal communication only. This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComIPdu> ComIPdu
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// Contains the configuration parameters of Com I-Pdu groups.
+        /// 
+        ///                                 COM126: The shortName is used as the symbolic name of the I-Pdu group (ComIpduGroupName).
+        ///                                 This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com I-Pdu groups.\r\n\r\n                                COM126: The shortName is used as the symbolic name of the I-Pdu group (ComIpduGroupName).\r\n                                This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComIPduGroup> ComIPduGroup
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// Contains the configuration parameters of Com signals.
+        /// 
+        ///                                 COM163: The shortName is used as the symbolic name of the signal (ComSignalName). This name is also used as the handle name for the signal. 
+        ///                                 This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com signals.\r\n\r\n                                COM163: The shortName is used as the symbolic name of the signal (ComSignalName). This name is also used as the handle name for the signal. \r\n                                This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComSignal> ComSignal
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// Contains the configuration parameters of Com signal groups.
+        /// 
+        ///                                 COM044: The shortName is used as the symbolic name of the signal group (ComSignalGroupName). This name is also used as the handle name for the signal group. This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com signal groups.\r\n\r\n                                COM044: The shortName is used as the symbolic name of the signal group (ComSignalGroupName). This name is also used as the handle name for the signal group. This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComSignalGroup> ComSignalGroup
+        {
+            get;
+        }
+    }
+}

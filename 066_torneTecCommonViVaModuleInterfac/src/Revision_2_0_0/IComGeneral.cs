@@ -1,0 +1,66 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.CompilerServices;
+    using System.ComponentModel;
+    
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComGeneral : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        /// <summary>
+        /// The error hook shall contain code to call the Det.
+        ///                                 If this parameter is configured COM_DEV_ERROR_DETECT shall be set to ON as output of the configuration tool. (as input for the source code), see COM028.
+        /// </summary>
+        [DescriptionAttribute("The error hook shall contain code to call the Det.\r\n                                If this parameter is configured COM_DEV_ERROR_DETECT shall be set to ON as output of the configuration tool. (as input for the source code), see COM028.")]
+        Nullable<bool> ComConfigurationUseDet
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Activate/Deactivate the version information API (Com_GetVersionInfo).
+        /// 
+        ///                                 True: version information API activated
+        ///                                 False: version information API deactivated
+        /// </summary>
+        [DescriptionAttribute("Activate/Deactivate the version information API (Com_GetVersionInfo).\r\n\r\n                                True: version information API activated\r\n                                False: version information API deactivated")]
+        bool ComVersionInfoApi
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// If no ComTimeBase container is specified this value defines the period between successive calls to the Main Functions (Rx, Tx, Routing) of AUTOSAR COM in seconds. In this case this ComConfigurationTimeBase value is used by the COM generator to take the values of the Tx/Rx/Routing related timing configuration parameters of the COM module to internal implementation specific counter or tick values. The COM module's internal timing handling is implementation specific.
+        /// 
+        ///                                 If additionally a ComTimeBase container and its mandatory parameters ComTxTimeBase, ComRxTimeBase and ComGwTimeBase are specified this value defines the time base for all timing configuration parameters (which are specified as factors of this ComConfigurationTimeBase). In this case the time base parameters from ComTimeBase container are used by the COM generator to transform the values of the Tx/Rx/Routing related timing configuration parameters of the COM module to internal implementation specific counter or tick values to support the possibly different time bases for Tx/Rx/Routing. The COM module's internal timing handling is implementation specific.
+        /// </summary>
+        [DescriptionAttribute("If no ComTimeBase container is specified this value defines the period between successive calls to the Main Functions (Rx, Tx, Routing) of AUTOSAR COM in seconds. In this case this ComConfigurationTimeBase value is used by the COM generator to take the values of the Tx/Rx/Routing related timing configuration parameters of the COM module to internal implementation specific counter or tick values. The COM module's internal timing handling is implementation specific.\r\n\r\n                                If additionally a ComTimeBase container and its mandatory parameters ComTxTimeBase, ComRxTimeBase and ComGwTimeBase are specified this value defines the time base for all timing configuration parameters (which are specified as factors of this ComConfigurationTimeBase). In this case the time base parameters from ComTimeBase container are used by the COM generator to transform the values of the Tx/Rx/Routing related timing configuration parameters of the COM module to internal implementation specific counter or tick values to support the possibly different time bases for Tx/Rx/Routing. The COM module's internal timing handling is implementation specific.")]
+        double ComConfigurationTimeBase
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Defines the maximum number of supported I-PDU groups.
+        /// </summary>
+        [DescriptionAttribute("Defines the maximum number of supported I-PDU groups.")]
+        long ComSupportedIPduGroups
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Contains the timebase parameters for Tx, Rx and routing.
+        /// </summary>
+        [DescriptionAttribute("Contains the timebase parameters for Tx, Rx and routing.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComTimeBase> ComTimeBase
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+#pragma warning disable CS1591
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComTxIPdu : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+
+        [System.ComponentModel.Description(@"COM181: Minimum delay between successive transmissions of this I-PDU, independent of the transmission mode.
+                                                There is only one minimum delay time parameter for the I-PDU. This minimum delay time does not change with mode changes. Neither is the timer reset. This means that mode changes are not allowed to violate the minimum delay time. It is not possible to monitor the minumum delay time for I-PDUs that are requested using the Com_TriggerTransmit API.
+
+                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+
+
+                                                COM471: No minimum delay time monitoring shall take place, if ComTxIPduMinimumDelayTimeFactor is omitted or configured to 0.")]
+        long? ComTxIPduMinimumDelayTimeFactor { get; set;}
+
+        [System.ComponentModel.Description("AUTOSAR COM fills not used areas of an I-PDU with this bit-pattern. This attribute is mandatory to avoid undefined behaviour. This byte-pattern will be repeated throughout the I-PDU.")]
+        long ComTxIPduUnusedAreasDefault { get; set;}
+
+        [System.ComponentModel.Description("This container contains the configuration parameters of COM transmission modes in the case the ComFilter evaluates to false.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComTxModeFalse> ComTxModeFalse { get;}
+
+        [System.ComponentModel.Description("This container contains the configuration parameters of COM transmission modes in the case the ComFilter evaluates to true.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComTxModeTrue> ComTxModeTrue { get;}
+    }
+}
+#pragma warning restore CS1591

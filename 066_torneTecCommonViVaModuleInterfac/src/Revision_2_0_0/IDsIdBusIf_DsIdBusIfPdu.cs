@@ -1,0 +1,24 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+  using global::torneTec.CmnEcuConfigBaseServices;
+  using System.CodeDom.Compiler;
+  
+  
+  /// <summary>
+  /// Definition: /torneTec_VEOS/DsIdBusIf
+  /// </summary>
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  [DefinitionRefAttribute("/torneTec_VEOS/DsIdBusIf")]
+  public interface IDsIdBusIf_DsIdBusIfPdu : IModule, 
+    global::torneTec.CmnEcuConfigBaseServices.IContainerHome, 
+    global::torneTec.CmnEcuConfigBaseServices.IContainerSource, 
+    global::torneTec.CmnEcuConfigBaseServices.IModulePart, 
+    global::torneTec.CmnEcuConfigBaseServices.IApplyCancel, 
+    global::torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+  {
+    IContainers<IDsIdBusIfPdu> DsIdBusIfPdu
+    {
+      get;
+    }
+  }
+}

@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_0_0
+{
+    ///<summary>
+    ///Acts as a container for one memory mapping.
+    ///</summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IMemMapAddressingModeSet
+        : IModuleContainer
+        , IUserAttributeProvider
+    {
+
+        ///<summary>
+        ///Defines a addressing mode with a set of #pragma statements implementing the start and the stop of a section.
+        ///</summary>
+        [Description(@"Defines a addressing mode with a set of #pragma statements implementing the start and the stop of a section.")]
+        IContainers<IMemMapAddressingMode> MemMapAddressingMode
+        {
+            get;
+        }
+
+    }
+}

@@ -1,0 +1,19 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	
+	/// <summary> 
+	/// Sets a further description of the argument type. 
+	/// </summary>
+	[GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[DescriptionAttribute("Sets a further description of the argument type.")]
+	public enum EnumRptSiFunctionArgumentTypeExtension {
+		
+		RptSiPrimitiveDataType = 0,
+		
+		RptSiPointerDataType = 1,
+		
+		RptSiArrayDataType = 2,
+	}
+}

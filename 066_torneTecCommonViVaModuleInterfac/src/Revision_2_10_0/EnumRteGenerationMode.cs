@@ -1,0 +1,29 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	
+	/// <summary> 
+	/// <p> 
+	///  Lets you select the RTE code generation mode: 
+	///  <ul>
+	///  <li>
+	///   COMPATIBILITY The application header file of a software component can be generated in compatibility mode, which results in functions with standardized names and data structures. The resulting object code usually is not optimized. If the application header file is generated in compatibility mode, an RTE code generator from any vendor can be used (provided that the RTE code generator supports the compatibility mode). 
+	///  </li>
+	///  <li>
+	///   VENDOR The application header file of a software component can be generated in vendor mode. This removes compatibility between RTE code generators from different vendors but allows you to implement more efficient and implementation-specific data structures, and to perform vendor-specific optimizations. 
+	///  </li>
+	///  </ul>
+	/// </p>
+	/// </summary>
+	[GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[DescriptionAttribute("Lets you select the RTE code generation mode:\r\n – COMPATIBILITY The application header file of a software component can be generated in compatibility mode, which results in functions with standardized names and data structures. The resulting object code usually is not optimized. If the application header file is generated in compatibility mode, an RTE code generator from any vendor can be used (provided that the RTE code generator supports the compatibility mode).\r\n – VENDOR The application header file of a software component can be generated in vendor mode. This removes compatibility between RTE code generators from different vendors but allows you to implement more efficient and implementation-specific data structures, and to perform vendor-specific optimizations.")]
+	public enum EnumRteGenerationMode {
+		
+		COMPATIBILITY_MODE = 0,
+		
+		COMPATIBILITY_MODE_NO_SRC_OPT = 1,
+		
+		VENDOR_MODE = 2,
+	}
+}

@@ -1,0 +1,14 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	
+	[GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[DescriptionAttribute("")]
+	public enum EnumRteInterventionServiceEnableInput {
+		
+		DataAccessPoint = 0,
+		
+		RteServicePort = 1,
+	}
+}

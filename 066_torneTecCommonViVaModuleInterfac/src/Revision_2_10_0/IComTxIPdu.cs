@@ -1,0 +1,29 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+
+    /// <summary>
+    /// Warning: This is a generated file. Do not edit!
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComTxIPdu : IModuleContainer
+    {
+
+        [Description("COM181: Minimum delay between successive transmissions of this I-PDU, independent of the transmission mode.\r\n                                                There is only one minimum delay time parameter for the I-PDU. This minimum delay time does not change with mode changes. Neither is the timer reset. This means that mode changes are not allowed to violate the minimum delay time. It is not possible to monitor the minumum delay time for I-PDUs that are requested using the Com_TriggerTransmit API.\r\n\r\n                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.\r\n\r\n\r\n                                                COM471: No minimum delay time monitoring shall take place, if ComTxIPduMinimumDelayTimeFactor is omitted or configured to 0.")]
+        Nullable<System.Int64> ComTxIPduMinimumDelayTimeFactor { get; set; }
+
+        [Description("AUTOSAR COM fills not used areas of an I-PDU with this bit-pattern. This attribute is mandatory to avoid undefined behaviour. This byte-pattern will be repeated throughout the I-PDU.")]
+        System.Int64 ComTxIPduUnusedAreasDefault { get; set; }
+
+        [Description("This container contains the configuration parameters of COM transmission modes in the case the ComFilter evaluates to false.")]
+        IContainers<IComTxModeFalse> ComTxModeFalse { get; }
+
+        [Description("This container contains the configuration parameters of COM transmission modes in the case the ComFilter evaluates to true.")]
+        IContainers<IComTxModeTrue> ComTxModeTrue { get; }
+
+    }
+}

@@ -1,0 +1,26 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    /// <summary>
+    /// Interface of class <c>IDapContext</c>.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IDapContext : IModuleContainer
+    {
+        /// <summary>
+        /// Describes the type of context where the data access points are used, e.g. 'IoPoints', 'TestPoints', or 'RawDataAccessPoints'.
+        /// </summary>
+        [Description("Describes the type of context where the data access points are used, e.g. 'IoPoints', 'TestPoints', or 'RawDataAccessPoints'.")]
+        EnumDapContextKind DapContextKind { get; set; }
+
+        /// <summary>
+        /// All DataAccessPoints which are mapped to the same DapGroup are read or written as a bundle.
+        /// In ConfigurationDesk/SCALEXIO a DapGroup corresponds to a functional module.
+        /// </summary>
+        [Description("All DataAccessPoints which are mapped to the same DapGroup are read or written as a bundle. In ConfigurationDesk/SCALEXIO a DapGroup corresponds to a functional module.")]
+        IContainers<IDapGroup> DapGroup { get; }
+    }
+}

@@ -1,0 +1,37 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    /// <summary>
+    /// Interface of class <c>IDioChannel</c>.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IDioChannel : IModuleContainer
+    {
+        /// <summary>
+        /// Channel Id of the DIO channel. This value will be assigned to the symbolic names.
+        /// </summary>
+        [Description("Channel Id of the DIO channel. This value will be assigned to the symbolic names.")]
+        long DioChannelId { get; set; }
+
+        /// <summary>
+        /// Describes the direction of the Dio channel is used as an input or output, e.g. Input, or Output
+        /// </summary>
+        [Description("Describes the direction of the Dio channel is used as an input or output, e.g. Input, or Output")]
+        EnumDioDirection DioDirection { get; set; }
+
+        /// <summary>
+        /// Specification of the value to which the channel is initialised. Init value can be either STD_HIGH, or STD_LOW 
+        /// </summary>
+        [Description("Specification of the value to which the channel is initialised. Init value can be either STD_HIGH, or STD_LOW ")]
+        EnumDioInitValue DioInitValue { get; set; }
+
+        /// <summary>
+        /// Reference to the Dap signal for the creation of the in- and outports of the V-ECU  
+        /// </summary>
+        [Description("Reference to the Dap signal for the creation of the in- and outports of the V-ECU  ")]
+        string DioRefDapSignal { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    /// <summary>
+    /// Interface of class <c>IDioPort</c>.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IDioPort : IModuleContainer
+    {
+        /// <summary>
+        /// Numeric identifier of the DIO port. Not all MCU ports may be used for DIO, thus there may be gaps in the list of all IDs.
+        /// This value will be
+        /// </summary>
+        [Description("Numeric identifier of the DIO port. Not all MCU ports may be used for DIO, thus there may be gaps in the list of all IDs. This value will be")]
+        long DioPortId { get; set; }
+
+        /// <summary>
+        /// Configuration of an individual DIO channel.
+        /// </summary>
+        [Description("Configuration of an individual DIO channel.")]
+        IContainers<IDioChannel> DioChannel { get; }
+
+        /// <summary>
+        /// Definition and configuration of DIO channel groups. A channel group represents several adjoining DIO channels represented by a logical...
+        /// </summary>
+        [Description("Definition and configuration of DIO channel groups. A channel group represents several adjoining DIO channels represented by a logical group.")]
+        IContainers<IDioChannelGroup> DioChannelGroup { get; }
+    }
+}

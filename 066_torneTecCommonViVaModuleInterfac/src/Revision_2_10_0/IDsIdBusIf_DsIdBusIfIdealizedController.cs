@@ -1,0 +1,18 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    /// <summary>
+    /// Interface of class <c>IDsIdBusIf_DsIdBusIfIdealizedController</c>.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_VEOS/DsIdBusIf")]
+    public interface IDsIdBusIf_DsIdBusIfIdealizedController : IModule
+    {
+        /// <summary>
+        /// This interface provides access to multiple instances of container <c>DsIdBusIfIdealizedController</c>.
+        /// </summary>
+        IContainers<IDsIdBusIfIdealizedController> DsIdBusIfIdealizedController { get; }
+    }
+}

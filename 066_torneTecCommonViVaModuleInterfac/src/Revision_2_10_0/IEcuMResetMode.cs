@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// ECUM Wrapper interface.
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public partial interface IEcuMResetMode : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// This ID identifies this reset mode in services like EcuM_SelectShutdownTarget.
+        /// </summary>
+        [DescriptionAttribute("This ID identifies this reset mode in services like EcuM_SelectShutdownTarget.")]
+        System.Int64 EcuMResetModeId { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IIoHwAbSignal : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        
+        [System.ComponentModel.DescriptionAttribute("This container contains the description of signals for sender/receiver interfaces.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<ISenderReceiver> SenderReceiver { get; }
+        
+        [System.ComponentModel.DescriptionAttribute("This container contains the description of signals for client/server interfaces.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IClientServer> ClientServer { get; }
+    }
+}

@@ -1,0 +1,26 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+#pragma warning disable 1591
+
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    using torneTec.CmnEcuConfigBaseServices;
+
+    using torneTec.Common.ViVaModuleInterfaces.Attributes;
+    using torneTec.Common.ViVaModuleInterfaces.Interfaces;
+    using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
+
+    /// <summary>
+    /// Interface representing the ViVa module element OsAlarmCallback.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")] // Automatically generated.
+    public interface IOsAlarmCallback : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("Name of the function that is called when this alarm callback is triggered.")]
+        string OsAlarmCallbackName
+        {
+            get; set;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+#pragma warning disable 1591
+
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    using torneTec.CmnEcuConfigBaseServices;
+
+    using torneTec.Common.ViVaModuleInterfaces.Attributes;
+    using torneTec.Common.ViVaModuleInterfaces.Interfaces;
+    using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
+
+    /// <summary>
+    /// Interface representing the ViVa module element OsScheduleTableEventSetting.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")] // Automatically generated.
+    public interface IOsScheduleTableEventSetting : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("Reference to event that will be set by action")]
+        string OsScheduleTableSetEventRef
+        {
+            get; set;
+        }
+
+
+        [Description("")]
+        string OsScheduleTableSetEventTaskRef
+        {
+            get; set;
+        }
+    }
+}

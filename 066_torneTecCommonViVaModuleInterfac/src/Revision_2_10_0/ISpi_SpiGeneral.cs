@@ -1,0 +1,23 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10_0
+{
+    using System.Xml.Serialization;
+    using System.CodeDom.Compiler;
+
+    /// <summary>
+    /// Interface representing the container Spi of type ISpi_SpiGeneral
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [torneTec.CmnEcuConfigBaseServices.DefinitionRefAttribute("/torneTec_Sim/Spi")]
+    [torneTec.CmnEcuConfigBaseServices.RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Spi")]
+    public interface ISpi_SpiGeneral : torneTec.CmnEcuConfigBaseServices.IModule, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+            /// <summary>
+        /// This container contains the global configuration parameters of the Spi.
+        /// </summary>
+        ISpiGeneral SpiGeneral
+        {
+            get;
+        }
+    
+    }
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices" , "25.2.0.523" )]
+[Description(@"Selects the desired software filter mechanism for reception only.
+                                Each implemented software filtering method is identified by this enumeration number.
+
+                                Range: Types implemented software filtering methods")]
+public enum EnumCanIfSoftwareFilterType {
+    BINARY,
+    INDEX,
+    LINEAR,
+    TABLE,
+}

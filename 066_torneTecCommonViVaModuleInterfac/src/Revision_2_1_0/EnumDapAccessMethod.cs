@@ -1,0 +1,11 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices" , "25.2.0.523" )]
+[Description("Describes the data flow direction and the signature of the access function, e.g. 'ReadByReference' or 'WriteByReference'.")]
+public enum EnumDapAccessMethod {
+    ReadByReference,
+    WriteByReference,
+}

@@ -1,0 +1,11 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices" , "25.2.0.523" )]
+[Description("The direction of the transferred PDU")]
+public enum EnumDsIdBusIfPduDirection {
+    TX,
+    RX,
+}

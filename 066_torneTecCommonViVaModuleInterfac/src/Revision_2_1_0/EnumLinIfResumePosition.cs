@@ -1,0 +1,11 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices" , "25.2.0.523" )]
+[Description("Defines, where a schedule table shall be proceeded in case if it has been interrupted by a run-once table or MRF/SRF.")]
+public enum EnumLinIfResumePosition {
+    CONTINUE_AT_IT_POINT,
+    START_FROM_BEGINNING,
+}

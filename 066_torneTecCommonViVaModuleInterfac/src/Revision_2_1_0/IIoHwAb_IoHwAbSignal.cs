@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [DefinitionRef("/torneTec_Sim/IoHwAb")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/IoHwAb")]
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IIoHwAb_IoHwAbSignal : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        // --------------------------------------
+        // Containers
+        // --------------------------------------
+
+        IIoHwAbSignal IoHwAbSignal
+        {
+            get;
+        }
+    }
+}

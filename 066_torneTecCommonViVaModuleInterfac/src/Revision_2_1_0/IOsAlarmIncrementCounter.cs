@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+
+#nullable enable
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsAlarmIncrementCounter : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [System.ComponentModel.Description("Reference to the counter that will be incremented by that alarm action")]
+        string OsAlarmIncrementCounterRef { get; set; }
+
+    }
+}

@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+
+#nullable enable
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsAlarmSetEvent : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [System.ComponentModel.Description("Reference to the event that will be set by that alarm action")]
+        string OsAlarmSetEventRef { get; set; }
+
+        [System.ComponentModel.Description("Reference to the task that will be activated by that event")]
+        string OsAlarmSetEventTaskRef { get; set; }
+
+    }
+}

@@ -1,0 +1,33 @@
+using torneTec.CmnEcuConfigBaseServices;
+using torneTec.CmnEcuConfigBaseServices.Helper;
+using System.CodeDom;
+using System.CodeDom.Compiler;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0
+{
+	/// <summary>
+	/// Module: OsOS
+	/// Fqn: Os_OsOS
+	/// Container: OsOS
+    ///  ModuleParts
+    ///  HomeContainer
+    ///  SourceContainer
+    ///  OsOS: Module for configuration of the AUTOSAR Operating System module OSOS
+	/// </summary>
+	[DefinitionRefAttribute("/torneTec_Sim/Os")]
+	[RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Os")]
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public partial interface IOs_OsOS : torneTec.CmnEcuConfigBaseServices.IModule, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+	{
+		
+		/// <summary>
+        /// Container: OsOS (Mult=1)
+        /// Module for configuration of the AUTOSAR Operating System module OSOS
+		/// </summary>
+		IOsOS OsOS
+		{
+			get;
+		}
+	}
+	
+}

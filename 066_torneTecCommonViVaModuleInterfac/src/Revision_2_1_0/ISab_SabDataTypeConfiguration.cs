@@ -1,0 +1,18 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0
+{
+    using System.Reflection;
+    using System.Xml.Serialization;
+    using torneTec.CmnEcuConfigBaseServices;
+    using Gfx = torneTec.CmnEcuConfigBaseServices.Gfx;
+
+    /// ISab_SabDataTypeConfiguration
+    [DefinitionRef("/torneTec_Sim/Sab")]
+    [System.Reflection.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISab_SabDataTypeConfiguration : torneTec.CmnEcuConfigBaseServices.IModule, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+    
+        /// SabDataTypeConfiguration
+        torneTec.CmnEcuConfigBaseServices.IContainers<torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0.ISabDataTypeConfiguration> SabDataTypeConfiguration { get; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0
+{
+    using System.Reflection;
+    using System.Xml.Serialization;
+    using torneTec.CmnEcuConfigBaseServices;
+    using Gfx = torneTec.CmnEcuConfigBaseServices.Gfx;
+
+    /// ISchM_SchMGeneral
+    [DefinitionRef("/torneTec/SchM")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/SchM")]
+    [System.Reflection.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISchM_SchMGeneral : torneTec.CmnEcuConfigBaseServices.IModule, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+    
+        /// SchMGeneral
+        torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_0.ISchMGeneral SchMGeneral { get; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_0
+{    
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+	using torneTec.Runtime.InteropServices;
+	using torneTec.Runtime.InteropServices.Attributes;
+	using DCF = torneTec.Runtime.InteropServices.DescriptionCustomizationFunctions;
+    using torneTec.CmnEcuConfigBaseServices;
+	using static torneTec.CmnEcuConfigBaseServices.CommonFunctions;
+
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[Description(@"Destination layer; identifies the target PDU Layer, i.e. the PDU shall be sent to.")]
+	public enum EnumPduRLayerType
+	{
+		CANIF = 0,
+		COM = 1,
+		FRIF = 2,
+		LINIF = 3,
+		ETHIF = 4
+	}
+}

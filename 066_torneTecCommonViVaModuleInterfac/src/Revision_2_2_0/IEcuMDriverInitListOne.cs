@@ -1,0 +1,25 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_0 {
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using torneTec.CmnEcuConfigBaseServices;
+    using torneTec.CmnEcuConfigBaseServices.Exceptions;
+    using torneTec.CmnEcuConfigBaseServices.Interfaces.Definition;
+    using torneTec.CmnEcuConfigBaseServices.Interfaces.Simple;
+    using torneTec.CmnEcuConfigBaseServices.Utilities;
+    
+    
+    /// <summary>
+    /// Represents 'EcuMDriverInitListOne'
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IEcuMDriverInitListOne : IModuleContainer {
+        
+        /// <summary>
+        /// Gets all 'EcuMDriverInitItem' sub-containers.
+        /// </summary>
+        [DescriptionAttribute("This container describes one entry in a driver init list.")]
+        IContainers<IEcuMDriverInitItem> EcuMDriverInitItem { get; }
+    }
+}

@@ -1,0 +1,29 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_0
+{
+	using torneTec.CmnEcuConfigBaseServices;
+	
+	
+	[System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IOsAlarmSetEvent : IModuleContainer
+	{
+		/// <summary>
+		/// Reference to the event that will be set by that alarm action
+		/// </summary>
+		[System.ComponentModel.DescriptionAttribute("Reference to the event that will be set by that alarm action")]
+		string OsAlarmSetEventRef
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// Reference to the task that will be activated by that event
+		/// </summary>
+		[System.ComponentModel.DescriptionAttribute("Reference to the task that will be activated by that event")]
+		string OsAlarmSetEventTaskRef
+		{
+			get;
+			set;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// RTE intervention service enable
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteInterventionServiceEnable : IModuleContainer
+    {
+        /// <summary>
+        /// Group name for A2L variables generated for the RTE intervention service
+        /// enable. 
+        /// </summary>
+        [Description("Group name for A2L variables generated for the RTE intervention service enable. ")]
+        string RteInterventionEnableA2LGroup { get; set; }
+        
+        /// <summary>
+        /// The name of the RTE servcie port or data access point used for the input
+        /// of the RTE intervention service enable. 
+        /// </summary>
+        [Description("The name of the RTE servcie port or data access point used for the input of the RTE intervention service enable. ")]
+        string RteInterventionServiceEnableInputName { get; set; }
+        
+        [Description("")]
+        EnumRteInterventionServiceEnableInput RteInterventionServiceEnableInput { get; set; }
+        
+        [Description("")]
+        string DataElementRef { get; set; }
+        
+        [Description("")]
+        string DapSignalRef { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// RTE Service Port
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteServicePort : IModuleContainer
+    {
+        /// <summary>
+        /// Reference to the data element of the RTE servcie port the input signal of
+        /// the intervention service is mapped to. This reference will automatically set by
+        /// the plugin methode Generate RTE Component.  
+        /// </summary>
+        [Description("Reference to the data element of the RTE servcie port the input signal of the intervention service is mapped to. This reference will automatically set by the plugin methode Generate RTE Component.  ")]
+        string DataElementRef { get; set; }
+    }
+}

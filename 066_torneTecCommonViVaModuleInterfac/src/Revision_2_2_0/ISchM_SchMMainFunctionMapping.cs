@@ -1,0 +1,20 @@
+#region Generated Code
+
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+#pragma warning disable CS0108    // XYZ hides inherited member ... use 'new' keyword if hiding was intended
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec/SchM")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/SchM")]
+    public interface ISchM_SchMMainFunctionMapping : IModule
+    {
+        IContainers<ISchMMainFunctionMapping> SchMMainFunctionMapping { get; }
+    }
+}
+
+#pragma warning restore CS0108
+#endregion Generated Code

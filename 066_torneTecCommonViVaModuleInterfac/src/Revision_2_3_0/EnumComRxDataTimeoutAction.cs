@@ -1,0 +1,27 @@
+#region Generated Code
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+#pragma warning disable CS0108    // XYZ hides inherited member ... use 'new' keyword if hiding was intended
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"COM412: This parameter defines the action performed upon a reception timeout violation.
+
+                                        COM500: If this parameter is omitted or configured to None no replacement shall take place.
+
+                                        COM470:  Relating to signals: When this parameter is set to Replace, the replacement value used shall be the ComInitValue.
+
+                                        COM513: Relating to signal groups: When this parameter is set to Replace, all included signals shall be set to their ComInitValue.")]
+    public enum EnumComRxDataTimeoutAction : Int32
+    {
+        NONE = 0,
+        REPLACE = 1
+    }
+}
+
+#pragma warning restore CS0108
+#endregion Generated Code

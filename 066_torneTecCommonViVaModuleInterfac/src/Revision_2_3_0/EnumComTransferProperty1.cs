@@ -1,0 +1,29 @@
+#region Generated Code
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+#pragma warning disable CS0108    // XYZ hides inherited member ... use 'new' keyword if hiding was intended
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"Optionally defines whether this group signal shall contribute to the 
+                                                TRIGGERED_ON_CHANGE transfer property of the signal group. If at least one group signal of a signal group has the ComTransferProperty 
+                                                configured all other group signals of that signal group shall have the attribute configured as well.
+
+                                                PENDING: a change of the value of this group signal shall not be considered 
+                                                in the evaluation of the signal groups ComTransferProperty.
+
+                                                TRIGGERED_ON_CHANGE:  a change of the value of this group signal shall be 
+                                                considered in the in the evaluation of the signal groups ComTransferProperty.")]
+    public enum EnumComTransferProperty1 : Int32
+    {
+        PENDING = 0,
+        TRIGGERED_ON_CHANGE = 1
+    }
+}
+
+#pragma warning restore CS0108
+#endregion Generated Code

@@ -1,0 +1,37 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
+{ 
+/// <summary>
+/// Private module options. CanIfNumberOfTxBuffers has a stated range starting at 0 and a stated
+/// default, but as a long it accepts any value, including negative numbers. CanIfSoftwareFilterType
+/// takes its values from an enum that is defined elsewhere, and the filter method it selects
+/// applies to reception only.
+/// </summary>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+public interface ICanIfPrivateConfiguration : global::torneTec.CmnEcuConfigBaseServices.IModuleContainer
+{
+    /// <summary>
+    /// Selects whether the DLC check is supported.
+    ///             
+    ///             True: Enabled
+    ///             False: Disabled
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Selects whether the DLC check is supported.\r\n\r\n                                True: Enabled\r\n                                False: Disabled")]
+    bool CanIfDlcCheck { get; set; }
+    /// <summary>
+    /// Defined the number of L-PDU elements for the transmit buffering. The Tx L-PDU buffers shall be used to store an L-PDU once for each different L-PDU handle.
+    ///             Range: 0..max. number of Tx L-PDUs to be used.
+    ///             
+    ///             Default Value: NUMBER_OF_TX_PDUS
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Defined the number of L-PDU elements for the transmit buffering. The Tx L-PDU buffers shall be used to store an L-PDU once for each different L-PDU handle.\r\n                                Range: 0..max. number of Tx L-PDUs to be used.\r\n\r\n                                Default Value: NUMBER_OF_TX_PDUS")]
+    long CanIfNumberOfTxBuffers { get; set; }
+    /// <summary>
+    /// Selects the desired software filter mechanism for reception only.
+    ///             Each implemented software filtering method is identified by this enumeration number.
+    ///             
+    ///             Range: Types implemented software filtering methods
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Selects the desired software filter mechanism for reception only.\r\n                                Each implemented software filtering method is identified by this enumeration number.\r\n\r\n                                Range: Types implemented software filtering methods")]
+    global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0.EnumCanIfSoftwareFilterType CanIfSoftwareFilterType { get; set; }
+}
+}

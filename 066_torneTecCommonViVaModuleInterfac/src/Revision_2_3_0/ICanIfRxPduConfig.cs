@@ -1,0 +1,90 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
+{ 
+/// <summary>
+/// Settings of one receive PDU. Use CanIfCanRxPduCanId, which is nullable, when the PDU has exactly
+/// one identifier, and use the CanIfRxPduCanIdRange entries when it has a range of identifiers.
+/// Nothing in the type stops a caller from setting both. A standard identifier has 11 bits and goes
+/// up to 0x7FF, and an extended identifier has 29 bits and goes up to 0x1FFFFFFF. The type alone
+/// does not limit either value to its bit width. CanIfCanRxPduDlc is stated as 0 to 8 bytes but is
+/// stored as a long with no bound. An empty or absent CanIfUserRxIndication means that no call-out
+/// function is configured. CanIfCanRxPduHrhRef and CanIfRxPduCanIdRange have getters only and are
+/// changed in place.
+/// </summary>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+public interface ICanIfRxPduConfig : global::torneTec.CmnEcuConfigBaseServices.IModuleContainer
+{
+    /// <summary>
+    /// CAN Identifier of Receive CAN L-PDUs used by the CAN Interface. Exa: Software Filtering.
+    ///                         This parameter is used if exactly one Can Identifier is assigned to the Pdu. If a range is assigned then the CanIfRxPduCanIdRange parameter shall be used.
+    ///             
+    ///                         Range: 11 Bit For Standard CAN Identifier ... 29 Bit For Extended CAN identifier
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("CAN Identifier of Receive CAN L-PDUs used by the CAN Interface. Exa: Software Filtering.\r\n                                        This parameter is used if exactly one Can Identifier is assigned to the Pdu. If a range is assigned then the CanIfRxPduCanIdRange parameter shall be used.\r\n\r\n                                        Range: 11 Bit For Standard CAN Identifier ... 29 Bit For Extended CAN identifier")]
+    System.Nullable<long> CanIfCanRxPduCanId { get; set; }
+    /// <summary>
+    /// Data Length code of received CAN L-PDUs used by the CAN Interface. Exa: DLC check.
+    ///             
+    ///                         The data area size of a CAN L-PDU can have a range from 0 to 8 bytes.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Data Length code of received CAN L-PDUs used by the CAN Interface. Exa: DLC check.\r\n\r\n                                        The data area size of a CAN L-PDU can have a range from 0 to 8 bytes.")]
+    long CanIfCanRxPduDlc { get; set; }
+    /// <summary>
+    /// ECU wide unique, symbolic handle for receive CAN L-PDU. The CanRxPduId is configurable at pre-compile and post-built time. It shall fulfill ANSI/AUTOSAR definitions for constant defines.
+    ///             
+    ///                         Range: 0..max. number of defined CanRxPduIds
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("ECU wide unique, symbolic handle for receive CAN L-PDU. The CanRxPduId is configurable at pre-compile and post-built time. It shall fulfill ANSI/AUTOSAR definitions for constant defines.\r\n\r\n                                        Range: 0..max. number of defined CanRxPduIds")]
+    long CanIfCanRxPduId { get; set; }
+    /// <summary>
+    /// Enables and disables the Rx buffering for reading of received L-PDU data.
+    ///             
+    ///                         True: Enabled
+    ///                         False: Disabled
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Enables and disables the Rx buffering for reading of received L-PDU data.\r\n\r\n                                        True: Enabled\r\n                                        False: Disabled")]
+    bool CanIfReadRxPduData { get; set; }
+    /// <summary>
+    /// Enables and disables receive indication for each receive CAN L-PDU for reading its' notification status.
+    ///             
+    ///                         True: Enabled
+    ///                         False: Disabled
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Enables and disables receive indication for each receive CAN L-PDU for reading its' notification status.\r\n\r\n                                        True: Enabled\r\n                                        False: Disabled")]
+    bool CanIfReadRxPduNotifyStatus { get; set; }
+    /// <summary>
+    /// CAN Identtifier of receive CAN L-PDUs used by the CAN Driver for CAN L-PDU reception.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("CAN Identtifier of receive CAN L-PDUs used by the CAN Driver for CAN L-PDU reception.")]
+    global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0.EnumCanIfRxPduIdCanIdType CanIfRxPduIdCanIdType { get; set; }
+    /// <summary>
+    /// This parameter defines the type of the receive indication call-outs called to the corresponding upper layer the used TargetRxPduId belongs to.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("This parameter defines the type of the receive indication call-outs called to the corresponding upper layer the used TargetRxPduId belongs to.")]
+    global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0.EnumCanIfRxUserType CanIfRxUserType { get; set; }
+    /// <summary>
+    /// Name of target indication services to target upper layers (PduRouter, CanNm, CanTp and ComplexDeviceDrivers). If parameter is not present no call-out function is configured.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Name of target indication services to target upper layers (PduRouter, CanNm, CanTp and ComplexDeviceDrivers). If parameter is not present no call-out function is configured.")]
+    string CanIfUserRxIndication { get; set; }
+    /// <summary>
+    /// Name of the target PDU in the upper layer.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Name of the target PDU in the upper layer.")]
+    string CanIfTargetPduName { get; set; }
+    /// <summary>
+    /// The HRH to which Rx L-PDU belongs to, is referred through this parameter.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("The HRH to which Rx L-PDU belongs to, is referred through this parameter.")]
+    global::torneTec.CmnEcuConfigBaseServices.IParameters<string> CanIfCanRxPduHrhRef { get; }
+    /// <summary>
+    /// Reference to theglobalPdu structure to allow harmonization of handle IDs in the COM-Stack.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Reference to theglobalPdu structure to allow harmonization of handle IDs in the COM-Stack.")]
+    string PduIdRef { get; set; }
+    /// <summary>
+    /// Optional container that allows to map a range of CAN Ids to one PduId.
+    /// </summary>
+    [global::System.ComponentModel.DescriptionAttribute("Optional container that allows to map a range of CAN Ids to one PduId.")]
+    global::torneTec.CmnEcuConfigBaseServices.IContainers<Specific.Revision_2_3_0.ICanIfRxPduCanIdRange> CanIfRxPduCanIdRange { get; }
+}
+}

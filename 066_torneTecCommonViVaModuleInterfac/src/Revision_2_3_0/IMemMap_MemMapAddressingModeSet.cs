@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// AUTOSAR Interface IMemMap_MemMapAddressingModeSet
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec/MemMap")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/MemMap")]
+    public interface IMemMap_MemMapAddressingModeSet : IModule
+    {
+        IContainers<IMemMapAddressingModeSet> MemMapAddressingModeSet
+        {
+            get;
+        }
+
+    }
+}

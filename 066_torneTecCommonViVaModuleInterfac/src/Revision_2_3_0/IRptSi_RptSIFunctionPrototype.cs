@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
+{
+    using System.CodeDom.Compiler;
+    using System.CodeDom;
+    using System.Xml.Serialization;
+    using global::torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// <summary>
+    ///Configuration of RptSIFunctionPrototype</summary>
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRefAttribute("/torneTec_Sim/RptSi")]
+    public interface IRptSi_RptSIFunctionPrototype : torneTec.CmnEcuConfigBaseServices.IModule, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        
+        torneTec.CmnEcuConfigBaseServices.IContainers<IRptSIFunctionPrototype> RptSIFunctionPrototype
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
+{
+	[GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IRteModeToScheduleTableMapping : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+	{
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		IParameters<string> RteModeSchtblMapModeDeclarationRef
+		{
+			get;
+		}
+
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		string RteModeScheduleTableRef
+		{
+			get;
+			set;
+		}
+
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		IContainers<IRteModeSchtblMapBsw> RteModeSchtblMapBsw
+		{
+			get;
+		}
+
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		IContainers<IRteModeSchtblMapSwc> RteModeSchtblMapSwc
+		{
+			get;
+		}
+	}
+}

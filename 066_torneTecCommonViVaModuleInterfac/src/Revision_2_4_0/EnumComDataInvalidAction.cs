@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This Enumeration defines the type of the configuration value: ComDataInvalidAction
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"This parameter defines the action performed upon reception of an invalid signal.
+                                        Relating to signal groups the action in case if one of the included signals is an invalid signal.
+                                        If Replace is used the ComSignalInitValue will be used for the replacement.")]
+    public enum EnumComDataInvalidAction {
+        NOTIFY,
+        REPLACE,
+    }
+}

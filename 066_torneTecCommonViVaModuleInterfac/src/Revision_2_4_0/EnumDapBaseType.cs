@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This Enumeration defines the type of the configuration value: DapBaseType
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"Base type of the accessed value (boolean, uint8/16/32, sint8/16/32, float32/64). Fixed-point signals are converted to float64.")]
+    public enum EnumDapBaseType {
+        boolean,
+        uint8,
+        uint16,
+        uint32,
+        sint8,
+        sint16,
+        sint32,
+        float32,
+        float64,
+    }
+}

@@ -1,0 +1,15 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This Enumeration defines the type of the configuration value: DataProvision
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"Specifies how data are provided: direct (as part of the Transmit call) or via the TriggerTransmit callback function. Only required for non-TP gateway PDUs.")]
+    public enum EnumDataProvision {
+        DIRECT,
+        TRIGGER_TRANSMIT,
+    }
+}

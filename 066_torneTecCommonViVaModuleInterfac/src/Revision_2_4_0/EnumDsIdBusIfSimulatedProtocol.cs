@@ -1,0 +1,18 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This Enumeration defines the type of the configuration value: DsIdBusIfSimulatedProtocol
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"The protocol which is simulated by this controller.
+
+Ethernet:  Simulate an Ethernet bus using the idealized bus protocol.
+FlexRay:   Simulate a FlexRay bus using the idealized bus protocol.")]
+    public enum EnumDsIdBusIfSimulatedProtocol {
+        Ethernet,
+        FlexRay,
+    }
+}

@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This Enumeration defines the type of the configuration value: LinIfPduDirection
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"Direction of the frame")]
+    public enum EnumLinIfPduDirection {
+        LinIfInternalPdu,
+        LinIfRxPdu,
+        LinIfSlaveToSlavePdu,
+        LinIfTxPdu,
+    }
+}

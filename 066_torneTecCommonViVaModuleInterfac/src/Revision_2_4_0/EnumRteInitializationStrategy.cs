@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This Enumeration defines the type of the configuration value: RteInitializationStrategy
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    public enum EnumRteInitializationStrategy {
+        RTE_INITIALIZATION_STRATEGY_AT_DATA_DECLARATION,
+        RTE_INITIALIZATION_STRATEGY_AT_DATA_DECLARATION_AND_PARTITION_RESTART,
+        RTE_INITIALIZATION_STRATEGY_AT_RTE_START_AND_PARTITION_RESTART,
+        RTE_INITIALIZATION_STRATEGY_NONE,
+    }
+}

@@ -1,0 +1,15 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This Enumeration defines the type of the configuration value: RteInterventionServiceEnableInput
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description(@"")]
+    public enum EnumRteInterventionServiceEnableInput {
+        DataAccessPoint,
+        RteServicePort,
+    }
+}

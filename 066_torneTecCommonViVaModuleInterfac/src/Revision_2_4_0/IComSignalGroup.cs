@@ -1,0 +1,110 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComSignalGroup
+        : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider {
+        
+        [System.ComponentModel.DescriptionAttribute("This parameter defines the action performed upon reception of an invalid signal.\r" +
+            "\n                                        Relating to signal groups the action in case if " +
+            "one of the included signals is an invalid signal.\r\n                                        I" +
+            "f Replace is used the ComSignalInitValue will be used for the replacement.")]
+        System.Nullable<EnumComDataInvalidAction> ComDataInvalidAction { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("COM412: This parameter defines the action performed upon a reception timeout vio" +
+            "lation.\r\n\r\n                                        COM500: If this parameter is omitted or" +
+            " configured to None no replacement shall t" +
+            "ake place.\r\n\r\n                                        COM470:  Relating to signals: Wh" +
+            "en this parameter is set to Replace, the replacement value used shall be the ComInitVa" +
+            "lue.\r\n\r\n                                        COM513: Relating to signal groups: When t" +
+            "his parameter is set to Replace, all included signals shall be set to their ComInitVal" +
+            "ue.")]
+        System.Nullable<EnumComRxDataTimeoutAction> ComRxDataTimeoutAction { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("Defines if a write access to this signal can trigger the transmission of the co" +
+            "rresponding I-PDU. If the I-PDU is triggered, depends also on the transmission mode" +
+            " of the corresponding I-PDU.\r\n\r\n                                        TRIGGERED: " +
+            "Depending on the transmission mode, a write access to this signal can trigger the tra" +
+            "nsmission of the corresponding I-PDU.\r\n\r\n                                        PENDIN" +
+            "G: A write access to this signal never triggers the transmission of the corresponding" +
+            " I-PDU.\r\n\r\n                                        TRIGGERED_ON_CHANGE: Depending on the" +
+            " transmission mode, a write access to this signal can trigger the transmission of th" +
+            "e corresponding I-PDU, but only in case the written value is different to the locall" +
+            "y stored (last written or init) value.\r\n\r\n                                        TR" +
+            "IGGERED_WITHOUT_REPETITION:  Depending on the transmission mode, a write access to th" +
+            "is signal can trigger the transmission of the corresponding I-PDU just once without " +
+            "a repetition.\r\n\r\n                                        TRIGGERED_ON_CHANGE_WITHOUT_" +
+            "REPETITION: Depending on the transmission mode, a write access to this signal can tr" +
+            "igger the transmission of the corresponding I-PDU just once without a repetition, bu" +
+            "t only in case the written value is different to the locally stored (last written or" +
+            " init) value.")]
+        System.Nullable<EnumComTransferProperty> ComTransferProperty { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("Only valid on sender side: Name of Com_CbkTxErr callback function to be called" +
+            ".\r\n                                        If this parameter is omitted no error notifica" +
+            "tion shall take place.")]
+        string ComErrorNotification { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("Only valid on receiver side: Name of Com_CbkRxInv callback function to be cal" +
+            "led.\r\n\r\n                                        Name of the function which notifies the" +
+            " RTE about the reception of an invalidated signal/ signal group. \r\n                  " +
+            "                      Only applicable if ComSignalDataInvalidAction is configured to" +
+            " Notify.")]
+        string ComInvalidNotification { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("On sender side: Name of Com_CbkTxAck callback function to be called.\r\n        " +
+            "                                On receiver side: Name of Com_CbkRxAck callback functi" +
+            "on to be called.\r\n\r\n                                        If this parameter is omitt" +
+            "ed no notification shall take place.")]
+        string ComNotification { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("On sender side: Name of Com_CbkTxTOut callback function to be called.\r\n        " +
+            "                                On receiver side: Name of Com_CbkRxTOut callback functio" +
+            "n to be called.")]
+        string ComTimeoutNotification { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("Defines the first timeout period for the deadline monitoring. Details can b" +
+            "e found in [17].\r\n\r\n                                        Note: See also COM263 fo" +
+            "r the configuration of the remaining timeout periods.\r\n\r\n                               " +
+            "         Depending on the implementation, this timeout may be implemented as a 32-bit" +
+            " or a 16-bit counter.")]
+        System.Nullable<long> ComFirstTimeoutFactor { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("The numerical value used as the ID.\r\n\r\n                                      " +
+            "  For signals it is required by the API calls Com_UpdateShadowSignal, Com_ReceiveSh" +
+            "adowSignal and Com_InvalidateShadowSignal.\r\n                                       " +
+            " For signals groups it is required by the Com_SendSignalGroup and Com_ReceiveSignalG" +
+            "roup calls.")]
+        long ComHandleId { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("COM263: Defines the timeout period for the deadline monitoring. Details can be" +
+            " found in [17]. \r\n\r\n                                        Note: The period for the " +
+            "ComFirstTimeoutFactor could differ from the ComTimeoutFactor.\r\n                        " +
+            "                Depending on the implementation, this timeout may be implemented as a " +
+            "32-bit or a 16-bit counter.\r\n\r\n                                        COM264: If de" +
+            "adline monitoring is used on a signal with an update-bit this defines the timeout for" +
+            " deadline monitoring. \r\n\r\n                                        COM333: If the timeo" +
+            "ut is omitted or configured to 0 than no timeout monitoring shall take place. In this" +
+            " case ComFirstTimeoutFactor shall be ignored.")]
+        System.Nullable<long> ComTimeoutFactor { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("Bit position of update-bit inside I-PDU.\r\n\r\n                                  " +
+            "      If this attribute is omitted then there is no update-bit.\r\n                   " +
+            "                     This setting must be consistently on sender and on receiver side.")]
+        System.Nullable<long> ComUpdateBitPosition { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("Reference to the ISignalToIPduMapping that contains a reference to the ISignal" +
+            " (SystemTemplate)  which this ComSignalGroup represents.")]
+        string SystemTemplateSignalGroupRef { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("COM520: This container contains the configuration parameters of group signals. " +
+            "I.e. signals that are included within a signal group.\r\n\r\n                               " +
+            "         COM521: The shortName is used as the symbolic name of the signal (ComSignalNa" +
+            "me). This name is also used as the handle name for the signal. This parameter is only " +
+            "stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComGroupSignal> ComGroupSignal { get; }
+    }
+}

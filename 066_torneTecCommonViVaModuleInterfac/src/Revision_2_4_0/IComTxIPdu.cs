@@ -1,0 +1,36 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComTxIPdu
+        : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider {
+        
+        [System.ComponentModel.DescriptionAttribute("COM181: Minimum delay between successive transmissions of this I-PDU, indep" +
+            "endent of the transmission mode.\r\n                                                There is " +
+            "only one minimum delay time parameter for the I-PDU. This minimum delay time does not" +
+            " change with mode changes. Neither is the timer reset. This means that mode changes a" +
+            "re not allowed to violate the minimum delay time. It is not possible to monitor the m" +
+            "inumum delay time for I-PDUs that are requested using the Com_TriggerTransmit API.\r\n\r" +
+            "\n                                                Depending on the implementation, this" +
+            " timeout may be implemented as a 32-bit or a 16-bit counter.\r\n\r\n\r\n                 " +
+            "                               COM471: No minimum delay time monitoring shall take plac" +
+            "e, if ComTxIPduMinimumDelayTimeFactor is omitted or configured to 0.")]
+        System.Nullable<long> ComTxIPduMinimumDelayTimeFactor { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("AUTOSAR COM fills not used areas of an I-PDU with this bit-pattern. This attr" +
+            "ibute is mandatory to avoid undefined behaviour. This byte-pattern will be repeated " +
+            "throughout the I-PDU.")]
+        long ComTxIPduUnusedAreasDefault { get; set; }
+        
+        [System.ComponentModel.DescriptionAttribute("This container contains the configuration parameters of COM transmission modes in th" +
+            "e case the ComFilter evaluates to false.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComTxModeFalse> ComTxModeFalse { get; }
+        
+        [System.ComponentModel.DescriptionAttribute("This container contains the configuration parameters of COM transmission modes in th" +
+            "e case the ComFilter evaluates to true.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComTxModeTrue> ComTxModeTrue { get; }
+    }
+}

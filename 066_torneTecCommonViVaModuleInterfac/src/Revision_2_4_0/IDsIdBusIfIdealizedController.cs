@@ -1,0 +1,26 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IDsIdBusIfIdealizedController : IModuleContainer
+    {
+        [Description("" +
+            "The name of the physical channel the controller is connected to.")]
+        string DsIdBusIfConnectedChannelName { get; set; }
+
+        [Description("" +
+            "The name of the cluster the controller is connected to.")]
+        string DsIdBusIfConnectedClusterName { get; set; }
+
+        [Description("" +
+            "The speed of the physical channel the controller is connected to in bits per second.")]
+        long DsIdBusIfConnectedChannelSpeed { get; set; }
+
+        [Description("" +
+            "The protocol which is simulated by this controller.\r\n\r\nEthernet:  Simulate an Ethernet bus using the idealized bus protocol.\r\nFlexRay:   Simulate a FlexRay bus using the idealized bus protocol.")]
+        EnumDsIdBusIfSimulatedProtocol DsIdBusIfSimulatedProtocol { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// PDU that is received in this frame.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ILinIfRxPdu : IModuleContainer
+    {
+        /// <summary>
+        /// Identifier of the frame for the LIN Interface
+        /// </summary>
+        [Description("dentifier of the frame for the LIN Interface")]
+        long LinIfRxPduId { get; set; }
+
+        /// <summary>
+        /// Name of the Pdu in the upper layer.
+        /// </summary>
+        [Description("Name of the Pdu in the upper layer.")]
+        string LinIfRxTargetPduName { get; set; }
+
+        /// <summary>
+        /// Reference to the PDU that is received in this frame.
+        /// </summary>
+        [Description("Reference to the PDU that is received in this frame.")]
+        string LinIfRxPduRef { get; set; }
+    }
+}

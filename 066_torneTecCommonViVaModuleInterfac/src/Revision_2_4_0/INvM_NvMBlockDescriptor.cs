@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// NvBlock Descriptors
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_Sim/NvM")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/NvM")]
+    public interface INvM_NvMBlockDescriptor : IModule
+    {
+        IContainers<INvMBlockDescriptor> NvMBlockDescriptor { get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+	using System.ComponentModel;
+	using torneTec.CmnEcuConfigBaseServices;
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IRptSiPointerDataType1 : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+	{
+		
+		[Description("Sets the level of pointer indirection.")]
+		long RptSiPointerIndirection { get; set; }
+	}
+}

@@ -1,0 +1,21 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+	using System.ComponentModel;
+	using torneTec.CmnEcuConfigBaseServices;
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IRteBswRequiredSenderReceiverConnection : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+	{
+		
+		[Description("Reference the providedData for this connection.")]
+		string RteBswProvidedVariableDataPrototypeRef { get; set; }
+		
+		[Description("Reference the requiredData for this connection.")]
+		string RteBswRequiredVariableDataPrototypeRef { get; set; }
+		
+		[Description("Reference to the RteBswModuleInstance configuration container which identifies the insta" +
+			"nce of the BSW Module.")]
+		string RteBswProvidedDataModInstRef { get; set; }
+	}
+}

@@ -1,0 +1,53 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0
+{
+	using System.ComponentModel;
+	using torneTec.CmnEcuConfigBaseServices;
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IRteEventToTaskMapping : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+	{
+		
+		[Description("Activation offset in seconds.")]
+		System.Nullable<double> RteActivationOffset { get; set; }
+		
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		bool RteImmediateRestart { get; set; }
+		
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		System.Nullable<EnumRteOsSchedulePoint> RteOsSchedulePoint { get; set; }
+		
+		[Description("Each RunnableEntity mapped to an OsTask has a specific position within the task execution" +
+			".")]
+		System.Nullable<long> RtePositionInTask { get; set; }
+		
+		[Description(@"Reference to the description of the RTEEvent which is pointing to the RunnableEntity being mapped. This allows a fine grained mapping of RunnableEntites based on the activating RTEEvent.")]
+		string RteEventRef { get; set; }
+		
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		string RteEventPredecessorSyncPointRef { get; set; }
+		
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		string RteEventSuccessorSyncPointRef { get; set; }
+		
+		[Description("Reference to the OsTask the RunnableEntity activated by the RteEventRef is mapped to.")]
+		string RteMappedToTaskRef { get; set; }
+		
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		string RteUsedInitFnc { get; set; }
+		
+		[Description("If an OsAlarm is used to activate the OsTask this RteEvent is mapped to it shall be refe" +
+			"renced here.")]
+		string RteUsedOsAlarmRef { get; set; }
+		
+		[Description("If an OsEvent is used to activate the OsTask this RteEvent is mapped to it shall be refer" +
+			"enced here.")]
+		string RteUsedOsEventRef { get; set; }
+		
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		string RteUsedOsSchTblExpiryPointRef { get; set; }
+		
+		[Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+		string RteVirtuallyMappedToTaskRef { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using torneTec.CmnEcuConfigBaseServices;
+using System.ComponentModel;
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Lets you specify code generation with regard to the measurement and stimulation of variables in a SystemDesk simulation:\r\n – NONE If enabled, only the variables for which you specified measurement access in the software architecture can be measured in a simulation.\r\n – SIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation.\r\n – SIMULATION_AND_STIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation. You can also stimulate all the stimulatable variables of the software architecture.")]
+    public enum EnumRteSimulationLogging
+    {
+        NONE,
+        SIMULATION,
+        SIMULATION_AND_STIMULATION,
+    }
+}

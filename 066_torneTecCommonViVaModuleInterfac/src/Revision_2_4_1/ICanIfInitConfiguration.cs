@@ -1,0 +1,36 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface ICanIfInitConfiguration : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+	{
+		//////////////////////////////////////////////////////////////
+		#region Parameter Declarations
+
+		[Description("Selects the CAN Interface specific configuration setup. This type of the external data structure shall contain the post build initialization data for the CAN Interface for all underlying CAN Dirvers.\r\n\r\n                                constant to CanIf_ConfigType")]
+		String @CanIfConfigSet { get; set; }
+		[Description("Total number of CanRxPduIds to be handled.\r\n\r\n                                Range: 0..max number of defined CanRxPduIds")]
+		Int64 @CanIfNumberOfCanRxPduIds { get; set; }
+		[Description("Total number of CanTxPduIds to be handled.\r\n\r\n                                Range: 0..max number of defined CanTxPduIds")]
+		Int64 @CanIfNumberOfCanTXPduIds { get; set; }
+		[Description("Total number of dynamic CanTxPduIds to be handled.\r\n\r\n                                Range: 0..max. nember of defined CanTxPduIds")]
+		Int64 @CanIfNumberOfDynamicCanTXPduIds { get; set; }
+		[Description("Reference to the Init Controller Configuration.")]
+		IParameters< String > @CanIfInitControllerRef { get; }
+		[Description("This container contains the references to the configuration setup of each underlying CAN Driver.")]
+		IContainers< ICanIfInitHohConfig > @CanIfInitHohConfig { get; }
+		[Description("This container contains the configuration (parameters) of each receive CAN L-PDU.\r\n\r\n                                The SHORT-NAME ofCanIfRxPduConfigcontainer itself represents the symolic name of Receive L-PDU.")]
+		IContainers< ICanIfRxPduConfig > @CanIfRxPduConfig { get; }
+		[Description("This container contains the configuration (parameters) of each transmit CAN L-PDU.\r\n\r\n                                The SHORT-NAME ofCanIfTxPduConfigcontainer represents the symolic name of Transmit L-PDU.")]
+		IContainers< ICanIfTxPduConfig > @CanIfTxPduConfig { get; }
+
+		
+		#endregion
+		//////////////////////////////////////////////////////////////
+	}
+}

@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef(@"/torneTec_Sim/CanIf")]
+    [RefinedDefinitionRef(@"/AUTOSAR/EcucDefs/CanIf")]
+    public interface ICanIf_CanIfPublicConfiguration : IModule
+    {
+        #region Containers
+        ICanIfPublicConfiguration CanIfPublicConfiguration
+        {
+            get;
+        }
+        #endregion Containers
+
+    }
+}

@@ -1,0 +1,60 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.ComponentModel;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IClientServer : IModuleContainer
+    {
+        [Description("This parameter determines the maximum age of a signals value in seconds.")]
+        double Age
+        {
+            get;
+            set;
+        }
+        [Description("The direction defines whether this signal shall be sent or received.")]
+        EnumDirection Direction
+        {
+            get;
+            set;
+        }
+        [Description("Reference to the sample function that will be used to sample this signal. For Age = 0 this information will be ignored.")]
+        string SampleFunctionRef
+        {
+            get;
+            set;
+        }
+        [Description("This is a choice reference to an IO port to input/output the signal.")]
+        string SignalPort
+        {
+            get;
+            set;
+        }
+
+
+
+        #region References to other IModuleParts
+
+        [Description("Reference to the client/server interface operation. This is a list for manual configuration if the signal port is connected to multiple ASWC ports.")]
+        IParameters<string> OperationRef
+        {
+            get;
+        }
+        [Description("Reference to the port of the IoHwActraction service component.")]
+        string ComponentPort
+        {
+            get;
+            set;
+        }
+        [Description("Reference to the signal group this signal is contained in.")]
+        string SignalGroupRef
+        {
+            get;
+            set;
+        }
+        #endregion References to other IModuleParts
+
+    }
+}

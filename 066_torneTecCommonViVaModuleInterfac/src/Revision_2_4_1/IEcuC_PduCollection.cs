@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1 {
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_Sim/EcuC")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/EcuC")]
+    public interface IEcuC_PduCollection : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider {
+        IContainers<IPduCollection> PduCollection {
+            get;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1 {
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IEcuMDriverInitListThree : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider {
+        [DescriptionAttribute("This container describes one entry in a driver init list.")]
+        IContainers<IEcuMDriverInitItem1> EcuMDriverInitItem {
+            get;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IMemMapSectionSpecificMapping : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("Reference to the MemorySection which applies to the MemMapSectionSpecificMapping.")]
+        string MemMapMemorySectionRef { get; set; }
+
+        [Description("Reference to the MemMapAddressingModeSet which applies to the MemMapModuleSectionSpecificMapping.")]
+        string MemMapAddressingModeSetRef { get; set; }
+    }
+}

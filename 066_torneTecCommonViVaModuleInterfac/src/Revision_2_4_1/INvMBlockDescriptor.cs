@@ -1,0 +1,115 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface INvMBlockDescriptor : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("Defines CRC data width for the NVRAM block. Default: NVM_CRC16, i.e. CRC16 will be used  if NVM_BLOCK_USE_CRC==true")]
+        EnumNvMBlockCrcType? NvMBlockCrcType { get; set; }
+
+        [Description("Defines the header file where the owner of the NVRAM block has the declarations of the permanent RAM data block, ROM data block (if configured) and the callback function prototype for each configured callback. If no permanent RAM block, ROM block or callback functions are configured then this configuration parameter shall be ignored.")]
+        string NvMBlockHeaderInclude { get; set; }
+
+        [Description("Defines the job priority for a NVRAM block (0 = Immediate priority).")]
+        long NvMBlockJobPriority { get; set; }
+
+        [Description("Defines the block management type for the NVRAM block.[NVM137]")]
+        EnumNvMBlockManagementType NvMBlockManagementType { get; set; }
+
+        [Description("Defines whether the RAM Block shall be auto validated during shutdown phase.")]
+        bool NvMBlockUseAutoValidation { get; set; }
+
+        [Description("Defines CRC usage for the NVRAM block, i.e. memory space for CRC is reserved in RAM and NV memory.")]
+        bool NvMBlockUseCrc { get; set; }
+
+        [Description("Defines whether the CRC of the RAM Block shall be compared during a write job with the CRC which was calculated during the last successful read or write job.")]
+        bool NvMBlockUseCRCCompMechanism { get; set; }
+
+        [Description("Defines if NvMSetRamBlockStatusApi shall be used for this block or not.")]
+        bool NvMBlockUseSetRamBlockStatus { get; set; }
+
+        [Description("Defines whether an explicit synchronization mechanism with a RAM mirror and callback routines for transferring data to and from NvM module's RAM mirror is used for NV block. true if synchronization mechanism is used, false otherwise.")]
+        bool NvMBlockUseSyncMechanism { get; set; }
+
+        [Description("Defines an initial write protection of the NV block")]
+        bool NvMBlockWriteProt { get; set; }
+
+        [Description("\r\n\t\t\tReference to the implementation data type of the underlying memory variable in the application layer.\r\n\t\t    ")]
+        string NvMNvBlockDataTypeRef { get; set; }
+
+        [Description("This parameter specifies whether BswM is informed about the current status of the specified block.")]
+        bool NvMBswMBlockStatusInformation { get; set; }
+
+        [Description("Defines CRC (re)calculation for the permanent RAM block or NVRAM blocks which are configured to use explicit synchronization mechanism.")]
+        bool? NvMCalcRamBlockCrc { get; set; }
+
+        [Description("Entry address of a block specific callback routine which shall be called if no ROM data is available for initialization of the NVRAM block.")]
+        string NvMInitBlockCallback { get; set; }
+
+        [Description("Defines the maximum number of read retries.")]
+        long NvMMaxNumOfReadRetries { get; set; }
+
+        [Description("Defines the maximum number of write retries for a NVRAM block with [ECUC_NvM_00061]. Regardless of configuration a consistency check (and maybe write retries) are always forced for each block which is processed by the request NvM_WriteAll and NvM_WriteBlock.")]
+        long NvMMaxNumOfWriteRetries { get; set; }
+
+        [Description("Configuration parameter to perform the link between the NVM_NVRAM_BLOCK_IDENTIFIER used by the SW-Cs and the FEE_BLOCK_NUMBER expected by the memory abstraction modules. The parameter value equals the FEE_BLOCK_NUMBER or EA_BLOCK_NUMBER shifted to the right by NvMDatasetSelectionBits bits. (ref. to chapter 7.1.2.1).")]
+        long NvMNvBlockBaseNumber { get; set; }
+
+        [Description("Defines the NV block data length in bytes.")]
+        long NvMNvBlockLength { get; set; }
+
+        [Description("Defines the number of multiple NV blocks in a contiguous area according to the given block management type.")]
+        long NvMNvBlockNum { get; set; }
+
+        [Description("Identification of a NVRAM block via a unique block identifier.")]
+        long NvMNvramBlockIdentifier { get; set; }
+
+        [Description("Defines the NVRAM device ID where the NVRAM block is located.")]
+        long NvMNvramDeviceId { get; set; }
+
+        [Description("Defines the start address of the RAM block data.")]
+        string NvMRamBlockDataAddress { get; set; }
+
+        [Description("Entry address of a block specific callback routine which shall be called in order to let the application copy data from the NvM module's mirror to RAM block.")]
+        string NvMReadRamBlockFromNvCallback { get; set; }
+
+        [Description("Defines whether a NVRAM block shall be treated resistant to configuration changes or not. If there is no default data available at configuration time then the application shall be responsible for providing the default initialization data. In this case the application has to use NvM_GetErrorStatus()to be able to distinguish between first initialization and corrupted data.")]
+        bool NvMResistantToChangedSw { get; set; }
+
+        [Description("Defines the start address of the ROM block data.")]
+        string NvMRomBlockDataAddress { get; set; }
+
+        [Description("Defines the number of multiple ROM blocks in a contiguous area according to the given block management type.")]
+        long NvMRomBlockNum { get; set; }
+
+        [Description("Defines whether a NVRAM block shall be processed during NvM_ReadAll or not. This configuration parameter has only influence on those NVRAM blocks which are configured to have a permanent RAM block or which are configured to use explicit synchronization mechanism.")]
+        bool? NvMSelectBlockForReadAll { get; set; }
+
+        [Description("Defines whether a NVRAM block shall be processed during NvM_WriteAll or not. This configuration parameter has only influence on those NVRAM blocks which are configured to have a permanent RAM block or which are configured to use explicit synchronization mechanism.")]
+        bool? NvMSelectBlockForWriteAll { get; set; }
+
+        [Description("Entry address of the block specific callback routine which shall be invoked on termination of each asynchronous single block request [NVM113].")]
+        string NvMSingleBlockCallback { get; set; }
+
+        [Description("Defines if the Static Block ID check is enabled.")]
+        bool NvMStaticBlockIDCheck { get; set; }
+
+        [Description("Defines write protection after first write. The NVRAM manager sets the write protection bit after the NV block was written the first time. This means that some of the NV blocks in the NVRAM should never be erased nor be replaced with the default ROM data after first initialization. [NVM276].")]
+        bool NvMWriteBlockOnce { get; set; }
+
+        [Description("Entry address of a block specific callback routine which shall be called in order to let the application copy data from RAM block to NvM module's mirror.")]
+        string NvMWriteRamBlockToNvCallback { get; set; }
+
+        [Description("Defines if Write Verification is enabled.")]
+        bool NvMWriteVerification { get; set; }
+
+        [Description("Defines the number of bytes to compare in each step when comparing the content of a RAM Block and a block read back.")]
+        long NvMWriteVerificationDataSize { get; set; }
+
+        [Description("This parameter is just a container for the parameters for EA and FEE")]
+        INvMTargetBlockReference NvMTargetBlockReference { get; }
+    }
+}

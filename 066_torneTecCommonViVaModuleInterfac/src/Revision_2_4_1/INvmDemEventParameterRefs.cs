@@ -1,0 +1,115 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+  using torneTec.CmnEcuConfigBaseServices;
+  using System;
+  using System.CodeDom.Compiler;
+  using System.ComponentModel;
+  using System.Xml.Serialization;
+
+  /// <summary>
+  /// NVRAM hardware error
+  /// </summary>
+  /// <remarks>
+  /// Multiplicity: 0..1
+  /// </remarks>
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  public interface INvmDemEventParameterRefs : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+  {
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the hardware error has occured.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the hardware error has occured.")]
+    String NVM_E_HARDWARE
+    {
+      get;
+      set;
+    }
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the error API request integrity failed has occurred.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the error API request integrity failed has occurred.")]
+    String NVM_E_INTEGRITY_FAILED
+    {
+      get;
+      set;
+    }
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the error loss of redundancy has occurred.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the error loss of redundancy has occurred.")]
+    String NVM_E_LOSS_OF_REDUNDANCY
+    {
+      get;
+      set;
+    }
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the error NVRAM Managers job queue overflow has occurred.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the error NVRAM Managers job queue overflow has occurred.")]
+    String NVM_E_QUEUE_OVERFLOW
+    {
+      get;
+      set;
+    }
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the error API request failed has occurred.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the error API request failed has occurred.")]
+    String NVM_E_REQ_FAILED
+    {
+      get;
+      set;
+    }
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the error Write Verification failed has occurred.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the error Write Verification failed has occurred.")]
+    String NVM_E_VERIFY_FAILED
+    {
+      get;
+      set;
+    }
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the error write attempt to NVRAM block with write protection has occurred.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the error write attempt to NVRAM block with write protection has occurred.")]
+    String NVM_E_WRITE_PROTECTED
+    {
+      get;
+      set;
+    }
+    /// <summary>
+    /// Reference to the DemEventParameter which shall be issued when the error Static Block ID check failed has occurred.
+    /// </summary>
+    /// <remarks>
+    /// Multiplicity: 0..1
+    /// </remarks>
+    [DescriptionAttribute("Reference to the DemEventParameter which shall be issued when the error Static Block ID check failed has occurred.")]
+    String NVM_E_WRONG_BLOCK_ID
+    {
+      get;
+      set;
+    }
+  }
+}

@@ -1,0 +1,14 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRptSiFunctionResult : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [System.ComponentModel.Description("")]
+        EnumRptSiFunctionReturnType RptSiFunctionReturnType { get; set; }
+
+        [System.ComponentModel.Description("Sets a further description of the return type.")]
+        IRptSiFunctionResultTypeExtension RptSiFunctionResultTypeExtension { get; }
+    }
+}

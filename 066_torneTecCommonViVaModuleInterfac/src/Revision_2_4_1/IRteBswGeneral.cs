@@ -1,0 +1,14 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_1
+{
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteBswGeneral : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [System.ComponentModel.Description("Enables the generation of the SchM_GetVersionInfo() API.")]
+        bool RteSchMVersionInfoApi { get; set; }
+
+        [System.ComponentModel.Description("Limitation: The SystemDesk RTE code generator use the ShadowSignal APIs regardless of this setting.")]
+        bool RteUseComShadowSignalApi { get; set; }
+    }
+}

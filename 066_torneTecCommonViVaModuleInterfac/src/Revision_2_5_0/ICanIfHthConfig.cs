@@ -1,0 +1,34 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+    using System.ComponentModel;
+    using System.Reflection;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// This container is a collection of configuration parameters for a particular hardware transmit buffer (HTH).
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICanIfHthConfig : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Transmission method of the corresponding HTH.
+        /// </summary>
+        [Description("Transmission method of the corresponding HTH.")]
+        EnumCanIfHthType CanIfHthType { get; set; }
+
+        /// <summary>
+        /// Reference to controller Id to which the HTH belongs to. A controller can contain one or more HTHs.
+        /// </summary>
+        [Description("Reference to controller Id to which the HTH belongs to. A controller can contain one or more HTHs.")]
+        string CanIfCanControllerIdRef { get; set; }
+
+        /// <summary>
+        /// The parameter refers to a particular HTH object in the CAN Driver Module configuration.
+        ///                                                 
+        ///                                                 The HTH id is unique in a given CAN Driver. The HTH Ids are defined in the CAN Driver Module and hence it is derived from CAN Driver Configuration.
+        /// </summary>
+        [Description("The parameter refers to a particular HTH object in the CAN Driver Module configuration.\r\n\r\n                                                The HTH id is unique in a given CAN Driver. The HTH Ids are defined in the CAN Driver Module and hence it is derived from CAN Driver Configuration.")]
+        string CanIfHthIdSymRef { get; set; }
+
+    }
+}

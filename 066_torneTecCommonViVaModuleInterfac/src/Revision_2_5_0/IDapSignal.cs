@@ -1,0 +1,27 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0;
+using System;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using global::torneTec.CmnEcuConfigBaseServices;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+public interface IDapSignal : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+{
+    [Description(@"Name of the C-function or macro to access the data. It depends on the context if this data access represents a read or write access.")]
+    string DapAccessFunctionName { get; set; }
+
+    [Description(@"Describes the data flow direction and the signature of the access function, e.g. 'ReadByReference' or 'WriteByReference'.")]
+    EnumDapAccessMethod DapAccessMethod { get; set; }
+
+    [Description(@"Number of array elements, if the DataAccessPoint is an array. Otherwise (for scalar parameters) this parameter is not set. Only one-dimensional arrays are supported.")]
+    Int64? DapArraySize { get; set; }
+
+    [Description(@"Base type of the accessed value (boolean, uint8/16/32, sint8/16/32, float32/64). Fixed-point signals are converted to float64.")]
+    EnumDapBaseType DapBaseType { get; set; }
+
+    [Description(@"Initial value of the DapSignal. This value is returned by read accesses until the value is overwritten the first time. Note that this can be an array of values which are separated by commas, e.g. '1, 2, 3'. As always, floating point values must be given in InvariantCulture, i.e. with a decimal point, not a comma. If the initial value is not specified, it is assumed to be zero.")]
+    string DapInitValue { get; set; }
+
+    [Description(@"Unit of the DapSignal as a string, e.g. 'm', or 's'. The unit is only used for information purposes, not for adaptations of scalings.")]
+    string DapUnit { get; set; }
+}

@@ -1,0 +1,11 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0;
+using System.CodeDom.Compiler;
+using global::torneTec.CmnEcuConfigBaseServices;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+[DefinitionRef("/torneTec_Sim/Det")]
+[RefinedDefinitionRef("/AUTOSAR/EcucDefs/Det")]
+public interface IDet_DetGeneral : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+{
+    IDetGeneral DetGeneral { get; }
+}

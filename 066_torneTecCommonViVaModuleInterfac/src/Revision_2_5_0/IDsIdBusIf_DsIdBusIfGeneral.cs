@@ -1,0 +1,10 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0;
+using System.CodeDom.Compiler;
+using global::torneTec.CmnEcuConfigBaseServices;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+[DefinitionRef("/torneTec_VEOS/DsIdBusIf")]
+public interface IDsIdBusIf_DsIdBusIfGeneral : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+{
+    IDsIdBusIfGeneral DsIdBusIfGeneral { get; }
+}

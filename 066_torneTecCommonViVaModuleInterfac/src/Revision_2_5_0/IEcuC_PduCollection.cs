@@ -1,0 +1,11 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0;
+using System.CodeDom.Compiler;
+using global::torneTec.CmnEcuConfigBaseServices;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+[DefinitionRef("/torneTec_Sim/EcuC")]
+[RefinedDefinitionRef("/AUTOSAR/EcucDefs/EcuC")]
+public interface IEcuC_PduCollection : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+{
+    IContainers<IPduCollection> PduCollection { get; }
+}

@@ -1,0 +1,25 @@
+#region Using Directives
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+#endregion
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+    // Block LinIfFixedFrameSduByte
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ILinIfFixedFrameSduByte : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        // Parameter LinIfFixedFrameSduBytePos
+        [Description("Index of the Byte in the SDU (response) 8 byte array.")]
+        long LinIfFixedFrameSduBytePos { get; set; }
+        // Parameter LinIfFixedFrameSduByteVal
+        [Description("Byte value in the SDU (response) 8-byte array.")]
+        long LinIfFixedFrameSduByteVal { get; set; }
+
+    }
+
+}

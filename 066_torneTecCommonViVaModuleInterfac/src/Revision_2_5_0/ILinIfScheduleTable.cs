@@ -1,0 +1,42 @@
+#region Using Directives
+
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+#endregion
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+    // Block LinIfScheduleTable
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ILinIfScheduleTable : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        // Parameter LinIfResumePosition
+        [Description("Defines, where a schedule table shall be proceeded in case if it has been interrupted by a run-once table or MRF/SRF.")]
+        EnumLinIfResumePosition LinIfResumePosition { get; set; }
+        // Parameter LinIfRunMode
+        [Description("The schedule table can be executed in two different modes.")]
+        EnumLinIfRunMode LinIfRunMode { get; set; }
+        // Parameter LinIfSchedulePriority
+        [Description(@"Priority of the schedule table. The priority is used in the schedule table manager.
+
+                                                The RUN_ONCE run mode schedules shall not have equal priority.
+                                                0    Reserved for NULL__SCHEDULE 
+                                                1..254    Only for RUN_ONCE 
+                                                255    Only RUN_CONTINUOUS")]
+        long LinIfSchedulePriority { get; set; }
+        // Parameter LinIfScheduleTableIndex
+        [Description("This is the unique index used by upper layers to identify a schedule. Note that the NULL_SCHEDULE for each channel has index 0.")]
+        long LinIfScheduleTableIndex { get; set; }
+        // Parameter LinIfScheduleTableName
+        [Description("Optional schedule name used to cross-reference with a LDF. This parameter shall always be accompanied by LIN_IF_SCHEDULE_INDEX.")]
+        string LinIfScheduleTableName { get; set; }
+
+        // ContainerDef LinIfEntry
+        [Description("Describes an entry in the schedule table (also known as Frame Slot).")]
+        IContainers<ILinIfEntry> LinIfEntry { get; }
+
+    }
+
+}

@@ -1,0 +1,53 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using Interfaces;
+    using System.ComponentModel;
+    using System.Linq;
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public partial interface IPortPin : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("The initial direction of the pin (IN or OUT). If the direction is not changeable, the value configured here is fixed.")]
+        EnumPortPinDirection PortPinDirection
+        {
+            get;
+            set;
+        }
+        [Description("Parameter to indicate if the direction is changeable on a port pin during runtime.")]
+        bool PortPinDirectionChangeable
+        {
+            get;
+            set;
+        }
+        [Description("Pin Id of the port pin. This value will be assigned to the symbolic name derived from the port pin container short name.")]
+        long PortPinId
+        {
+            get;
+            set;
+        }
+        [Description("Port pin mode from mode list for use with Port_Init() function.")]
+        EnumPortPinInitialMode PortPinInitialMode
+        {
+            get;
+            set;
+        }
+        [Description("Port Pin Level value from Port pin list.")]
+        EnumPortPinLevelValue PortPinLevelValue
+        {
+            get;
+            set;
+        }
+        [Description("Port pin mode from mode list.")]
+        IParameters<EnumPortPinMode> PortPinMode
+        {
+            get;
+        }
+        [Description("Parameter to indicate if the mode is changeable on a port pin during runtime. True: Port Pin mode changeable allowed. False: Port Pin mode changeable not permitted.")]
+        bool PortPinModeChangeable
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using Interfaces;
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRefAttribute("/torneTec_Sim/Port")]
+    [RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Port")]
+    public partial interface IPort_PortConfigSet : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        IPortConfigSet PortConfigSet
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using Interfaces;
+    using System.ComponentModel;
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public partial interface IRptSiFunctionResult : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("")]
+        EnumRptSiFunctionReturnType RptSiFunctionReturnType
+        {
+            get;
+            set;
+        }
+        [Description("Sets a further description of the return type.")]
+        IRptSiFunctionResultTypeExtension RptSiFunctionResultTypeExtension
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,486 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+  using System;
+  using System.CodeDom.Compiler;
+  using torneTec.CmnEcuConfigBaseServices;
+  using System.ComponentModel;
+
+
+
+
+   ///<summary>The <b>RteGeneration</b> element is the combination of properties that affect the generation of RTE code.</summary>
+   [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   public interface IRteGeneration : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+   {
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Limitation: This configuration is not supported by the SystemDesk RTE code generator. <br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      EnumRteBypassSupport RteBypassSupport { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you select the type of calibration support:  DOUBLE_POINTERED This type of r calibration support is not supported by the SystemDesk RTE C code generator. INITIALIZED_RAM:You can change values du~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// 	Lets you select the type of calibration support:<br/>
+      /// 	– DOUBLE_POINTERED 
+      /// 		This type of calibration support is not supported by the SystemDesk RTE code
+      /// 		generator.<br/>
+      /// 	– INITIALIZED_RAM:<br/>
+      /// 		You can change values during run time (software support necessary).<br/>
+      /// 	– NONE:<br/>
+      /// 		No calibration support.<br/>
+      /// 	– SINGLE_POINTERED:<br/>
+      /// 		This type of calibration support is not supported by the SystemDesk RTE code
+      /// 		generator.<br/>
+      /// 	– OFFLINE:<br/>
+      /// 		You can change values in the HEX file and flash them to the ECU.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you select the type of calibration support:\r\n – DOUBLE_POINTERED This type of calibration support is not supported by the SystemDesk RTE code generator.\r\n – INITIALIZED_RAM:You can change values during run time (software support necessary).\r\n – NONE: No calibration support.\r\n – SINGLE_POINTERED: This type of calibration support is not supported by the SystemDesk RTE code generator.\r\n – OFFLINE: You can change values in the HEX file and flash them to the ECU.")]
+      EnumRteCalibrationSupport RteCalibrationSupport { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you specify the vendor ID of the generated Rte code. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a unsigned integer value.
+      /// 
+      /// 	Lets you specify the vendor ID of the generated Rte code.
+      /// <br/>
+      /// </remarks>
+      [Description("Lets you specify the vendor ID of the generated Rte code.")]
+      long RteCodeVendorId { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable the generation of template files for all software components. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable the generation of template files for all software components.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable the generation of template files for all software components.")]
+      bool? RteGenerateSwcTemplateFiles { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable the generation of compiler abstraction  macros. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable the generation of compiler abstraction
+      /// 	<br/>
+      /// 	macros.<br/>
+      /// 
+      /// <br/>
+      /// </remarks>
+      [Description("Lets you enable the generation of compiler abstraction  macros.")]
+      bool RteCompilerAbstractionEnabled { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you specify the COM signal identifier which is used in the RTE code to access the signal. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a string value.
+      /// 
+      /// 	Lets you specify the COM signal identifier which is used in the RTE code to access the signal. You can specify the following COM signal identifiers:
+      /// 	– $i: The handle ID of the COM signal is used.<br/>
+      /// 	– $s: The COM signal name is used.<br/>
+      /// 	– $p: The COM IPDU name is used.<br/>
+      /// 	– $S: The COM signal name, converted to upper case characters, is used.<br/>
+      /// 	– $P: The COM IPDU name, converted to upper case characters, is used.<br/>
+      /// 
+      /// </remarks>
+      [Description("Lets you specify the COM signal identifier which is used in the RTE code to access the signal. You can specify the following COM signal identifiers:\r\n – $i: The handle ID of the COM signal is used.\r\n – $s: The COM signal name is used.\r\n – $p: The COM IPDU name is used.\r\n – $S: The COM signal name, converted to upper case characters, is used.\r\n – $P: The COM IPDU name, converted to upper case characters, is used.")]
+      string RteComSignalIDTemplate { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable decimal output of constants. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable decimal output of constants. If not enabled, the output of constants is hexadecimal.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable decimal output of constants. If not enabled, the output of constants is hexadecimal.")]
+      bool RteDecimalConstants { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      bool RteDevErrorDetect { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      bool RteDevErrorDetectUninit { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable optimization of RTE code. If enabled, RTE API functions  processing arguments with a wid~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable optimization of RTE code. If enabled, RTE API functions processing arguments with a width greater than one, i.e. vectors, use loops and
+      /// 	optimized code patterns. Otherwise arguments are processed element‑wise.<br/>
+      /// </remarks>
+      [Description("Lets you enable optimization of RTE code. If enabled, RTE API functions processing arguments with a width greater than one, i.e. vectors, use loops and optimized code patterns. Otherwise arguments are processed element‑wise.")]
+      bool RteEfficientVectorHandling { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable optimization of RTE API functions. If enabled, SystemDesk can generate RTE API functions into macros. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable optimization of RTE API functions. If enabled, SystemDesk can generate
+      /// 	RTE API functions, such as Rte_Read, Rte_Write, into macros. The optimization can be applied only to software components
+      /// 	whose source
+      /// 	code is available.
+      /// 	SystemDesk's RTE generator uses the Type property of code descriptors to evaluate whether
+      /// 	the application software component is provided as source code or as object code: If the list of code descriptors contains
+      /// 	at least one code
+      /// 	descriptor with ObjectCode selected as the Type, SystemDesk's RTE generator integrates
+      /// 	the application software component as object code.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable optimization of RTE API functions. If enabled, SystemDesk can generate RTE API functions, such as Rte_Read, Rte_Write, into macros. The optimization can be applied only to software components whose source code is available.\r\nSystemDesk's RTE generator uses the Type property of code descriptors to evaluate whether the application software component is provided as source code or as object code: If the list of code descriptors contains at least one code descriptor with ObjectCode selected as the Type, SystemDesk's RTE generator integrates the application software component as object code.")]
+      bool RteFunctionOptimization { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable code generation for all the tasks of the OS configuration regardless of mapp~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable code generation for all the tasks of the OS configuration regardless of mapped
+      /// 	<br/>
+      /// 	runnables or main functions.<br/>
+      /// </remarks>
+      [Description("Lets you enable code generation for all the tasks of the OS configuration regardless of mapped runnables or main functions.")]
+      bool RteGenerateAllTasks { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable the generation of the Platform_Types.h file. It contains type defin~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable the generation of the Platform_Types.h
+      /// 	<br/>
+      /// 	file. It contains type definitions for the ECU platform which is specified by the type of ECU microcontroller and the compiler.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable the generation of the Platform_Types.h RTE code file. It contains type definitions for the ECU platform which is specified by the type of ECU microcontroller and the compiler.")]
+      bool RteGeneratePlatformTypes { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable the generation of standard AUTOSAR type definitions in Rte_Type.h. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable the generation of standard AUTOSAR type definitions in Rte_Type.h.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable the generation of standard AUTOSAR type definitions in Rte_Type.h.")]
+      bool RteGenerateStdAutosarTypes { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable the generation of Std_Types.h file. It contains type definitions. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable the generation of Std_Types.h
+      /// 	<br/>
+      /// 	file. It contains type definitions.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable the generation of the Std_Types.h RTE code file. It contains type definitions.")]
+      bool RteGenerateStdTypes { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you select the RTE code generation mode: module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// 	Lets you select the RTE code generation mode:<br/>
+      /// 	– COMPATIBILITY 
+      /// 		The application header file of a software component can be generated in compatibility mode,
+      /// 		which results in functions
+      /// 		with standardized names and data structures. The resulting object code usually is not optimized. If the application
+      /// 		header file is generated
+      /// 		in compatibility mode, an RTE code generator from any vendor can be used (provided that
+      /// 		the RTE code generator supports the compatibility mode).<br/>
+      /// 	– VENDOR 
+      /// 		The application header file of a software component can be generated in vendor mode.
+      /// 		This removes compatibility between RTE code generators from different vendors but allows you to implement
+      /// 		more efficient
+      /// 		and implementation-specific data structures, and to perform vendor-specific optimizations.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you select the RTE code generation mode:\r\n – COMPATIBILITY The application header file of a software component can be generated in compatibility mode, which results in functions with standardized names and data structures. The resulting object code usually is not optimized. If the application header file is generated in compatibility mode, an RTE code generator from any vendor can be used (provided that the RTE code generator supports the compatibility mode).\r\n – VENDOR The application header file of a software component can be generated in vendor mode. This removes compatibility between RTE code generators from different vendors but allows you to implement more efficient and implementation-specific data structures, and to perform vendor-specific optimizations.")]
+      EnumRteGenerationMode RteGenerationMode { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      bool RteInExclusiveAreaCheckEnabled { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// <br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      EnumRteIocInteractionReturnValue RteIocInteractionReturnValue { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you specify the number of characters in a line of code. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a unsigned integer value.
+      /// 
+      /// 	Lets you specify the number of characters in a line of code.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you specify the number of characters in a line of code.")]
+      long RteLineBreakLimit { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable optimization of RTE code. This option defines a threshold for the RT~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a unsigned integer value.
+      /// 
+      /// 	Lets you enable optimization of RTE code. This option defines a threshold for the RTE efficient vector handling option. Arguments of RTE API functions that
+      /// 	have a width smaller than this threshold value are processed element‑wise, other arguments use loops
+      /// 	and optimized code patterns if RTE efficient vector handling is enabled.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable optimization of RTE code. This option defines a threshold for the RTE efficient vector handling option. Arguments of RTE API functions that have a width smaller than this threshold value are processed element‑wise, other arguments use loops and optimized code patterns if RTE efficient vector handling is enabled.")]
+      long RteLoopUnrollThreshold { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you activate measurement support for all the software components with measurement access. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you activate measurement support for all the software components with measurement
+      /// 	access.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you activate measurement support for all the software components with measurement access.")]
+      bool RteMeasurementSupport { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable the generation of memory mapping macros. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable the generation of memory mapping macros.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable the generation of memory mapping macros.")]
+      bool RteMemoryMappingEnabled { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// 	Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+      /// <br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      EnumRteOptimizationMode RteOptimizationMode { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Lets you specify code generation with regard to the measurement and stimulation of variables in a SystemDesk simulation module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// 	Lets you specify code generation with regard to the measurement and stimulation of
+      /// 	variables in a SystemDesk simulation:<br/>
+      /// 	– NONE 
+      /// 		If enabled, only the variables for which you specified measurement access in the
+      /// 		software architecture can be measured in a simulation.<br/>
+      /// 	– SIMULATION 
+      /// 		If enabled, global variables are generated for all the data elements, interrunnable
+      /// 		variables and operation
+      /// 		arguments of the software architecture. All these variables can be measured in a simulation.<br/>
+      /// 	– SIMULATION_AND_STIMULATION 
+      /// 		If enabled, global variables are generated for all the data elements,
+      /// 		interrunnable variables and operation arguments of the software architecture. All
+      /// 		these variables can be
+      /// 		measured in a simulation. You can also stimulate all the stimulatable variables of the
+      /// 		software architecture.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you specify code generation with regard to the measurement and stimulation of variables in a SystemDesk simulation:\r\n – NONE If enabled, only the variables for which you specified measurement access in the software architecture can be measured in a simulation.\r\n – SIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation.\r\n – SIMULATION_AND_STIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation. You can also stimulate all the stimulatable variables of the software architecture.")]
+      EnumRteSimulationLogging RteSimulationLogging { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a unsigned integer value.
+      /// 
+      /// 	Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      long? RteToolChainSignificantCharacters { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the If enabled, SystemDesk prints out a warning for unconnected requiring ports. If not enabled, SystemDesk treats unconnected requiring ports as an error. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	If enabled, SystemDesk prints out a warning for unconnected requiring ports. If not enabled, SystemDesk treats unconnected
+      /// 	requiring ports as an error.
+      /// 	<br/>
+      /// </remarks>
+      [Description("If enabled, SystemDesk prints out a warning for unconnected requiring ports. If not enabled, SystemDesk treats unconnected requiring ports as an error.")]
+      bool RteTreatUnconnectedPortAsWarning { get; set;}
+
+
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      bool RteValueRangeCheckEnabled { get; set;}
+
+
+      /// <summary>
+      /// Gets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element.
+      /// </summary>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      IParameters<string> RteVfbTraceClientPrefix { get; }
+
+
+      /// <summary>
+      /// Gets or sets the Lets you enable the generation of the RTE_Hook.h macro globally. This allows you to call functions by this macro. If you enable this option and leave the macro empty, it is ignored by the RTE generation process. module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a bool value.
+      /// 
+      /// 	Lets you enable the generation of the RTE_Hook.h macro globally. This allows you to call functions by
+      /// 	this macro. If you enable this option and leave the macro empty, it is ignored by the RTE generation process.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Lets you enable the generation of the RTE_Hook.h macro globally. This allows you to call functions by this macro. If you enable this option and leave the macro empty, it is ignored by the RTE generation process.")]
+      bool RteVfbTraceEnabled { get; set;}
+
+
+      /// <summary>
+      /// Gets the Lets you enable VFB tracing for a given hook function when there is a #define in the RTE~ module element.
+      /// </summary>
+      [Description("Lets you enable VFB tracing for a given hook function when there is a #define in the RTE configuration header file for the hook function name and tracing is globally enabled.")]
+      IParameters<string> RteVfbTraceFunction { get; }
+
+
+      /// <summary>
+      /// Gets or sets the Lets you select one or more packages such as /AUTOSAR, /AUTOSAR/DataTypes, or user-de~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a string value.
+      /// 
+      /// 	Lets you select one or more packages such as /AUTOSAR, /AUTOSAR/DataTypes, or user-defined packages. Data Types of the selected packages are defined in the RTE header file (Rte_Type.h) regardless of their usage.
+      /// <br/>
+      /// </remarks>
+      [Description("Lets you select one or more packages such as /AUTOSAR, /AUTOSAR/DataTypes, or user-defined packages. Data Types of the selected packages are defined in the RTE header file (Rte_Type.h) regardless of their usage.")]
+      IParameters<string> RteDataTypePackage { get; }
+
+
+   } // interface
+} // namespace 

@@ -1,0 +1,50 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+{
+  using System.CodeDom.Compiler;
+  using torneTec.CmnEcuConfigBaseServices;
+  using System.ComponentModel;
+
+
+
+
+   ///<summary>The mapping from Mode Declaration to schedule tables for application component and for the service component.</summary>
+   [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   public interface IRteModeToScheduleTableMapping : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+   {
+      /// <summary>
+      /// Gets or sets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element. 
+      /// </summary>
+      /// <remarks>
+      /// Should not be used when dealing in non-feature version (i.e. &quot;major&quot;.&quot;minor.&quot;x&quot;) of the current module lis~ revision.<br/>
+      /// Represents a string value.
+      /// 
+      /// 	Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+      /// 	<br/>
+      /// </remarks>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      string RteModeScheduleTableRef { get; set;}
+
+
+      /// <summary>
+      /// Gets the Reference to the mode of a ModeDeclarationGroup.
+      /// </summary>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      IParameters<string> RteModeSchtblMapModeDeclarationRef { get; }
+
+
+      /// <summary>
+      /// Gets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element.
+      /// </summary>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      IContainers<IRteModeSchtblMapBsw> RteModeSchtblMapBsw { get; }
+
+
+      /// <summary>
+      /// Gets the Limitation: This configuration is not supported by the SystemDesk RTE code generato~ module element.
+      /// </summary>
+      [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+      IContainers<IRteModeSchtblMapSwc> RteModeSchtblMapSwc { get; }
+
+
+   } // interface
+} // namespace 

@@ -1,0 +1,20 @@
+  namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+  {
+      using System.ComponentModel;
+      using System.Runtime.CompilerServices;
+      using torneTec.CmnEcuConfigBaseServices;
+  
+      [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+      public interface IRteServicePort : IModuleContainer
+      {
+          /// <summary>
+          /// Reference to the data element of the RTE service port the input signal of the intervention service is mapped to. This reference will automatically set by the plugin methode Generate RTE Component.
+          /// </summary>
+          [Description("Reference to the data element of the RTE service port the input signal of the intervention service is mapped to. This reference will automatically set by the plugin methode Generate RTE Component.  ")]
+          string DataElementRef
+          {
+              get;
+              set;
+          }
+      }
+  }

@@ -1,0 +1,15 @@
+  namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_5_0
+  {
+      using System.Runtime.CompilerServices;
+      using torneTec.CmnEcuConfigBaseServices;
+  
+      [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+      [DefinitionRef("/torneTec_Sim/Sab")]
+      public interface ISab_SabStateManagement : IModule
+      {
+          ISabStateManagement SabStateManagement
+          {
+              get;
+          }
+      }
+  }

@@ -1,0 +1,89 @@
+using System;
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_6_0
+{
+    /// <summary>
+    /// 
+    ///            This is the single configuration container of the COM implementation. It holds a set of I-PDUs, 
+    ///            a set of signal groups and a set of signals.
+    ///            The container extends the parent global runtime container. All parameters, 
+    ///            references and subcontainers of the parent global runtime container are valid, unless 
+    ///            they begin with the prefix Com_.
+    ///            This container contains the sub containers ComIPdu, ComIPduGroup, ComSignal, and 
+    ///            ComSignalGroup.
+    ///            Note:
+    ///            The Platform specific implementation of this container must use the "torneTec_" prefix 
+    ///            for its subcontainers if no ASAM MCD-2MC, ASAM MCD-2 * or AUTOSAR(2.x / 3.x / 4.x) 
+    ///            interface mapping is possible or wanted.
+    ///        
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComConfig : IModuleContainer
+                                  , IContainerHome
+                                  , IContainerSource
+                                  , IModulePart
+                                  , IApplyCancel
+                                  , IUserAttributeProvider
+    {
+        /// <summary>
+        /// 
+        ///                    This ID is returned by a call to Com_GetConfigurationId.
+        ///                
+        /// </summary>
+        [DescriptionAttribute(@"This ID is returned by a call to Com_GetConfigurationId.")]
+        Int64 ComConfigurationId { get; set; }
+
+        /// <summary>
+        /// 
+        ///                    Contains the configuration parameters of Com I-Pdus. 
+        ///                    
+        ///                    COM174: The shortName is used as the symbolic name (ComIpduName) of this I-Pdu when 
+        ///                    communicating with the PduR. Is optional because the Com module might be used for internal communication only. 
+        ///                    This parameter is only stored in the XML file, and must not be used within the implementation.
+        ///                
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com I-Pdus. \r\n\r\n                                COM174: The shortName is used as the symbolic name (ComIpduName) of this I-Pdu when communicating with the PduR. Is optional because the Com module might be used for internal communication only. This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        IContainers<IComIPdu> ComIPdu { get; }
+
+        /// <summary>
+        /// 
+        ///                    Contains the configuration parameters of Com I-Pdu groups.
+        ///                    
+        ///                    COM126: The shortName 
+        ///                    is used as the symbolic name of the I-Pdu group (ComIpduGroupName).
+        ///                    This parameter is only stored 
+        ///                    in the XML file, and must not be used within the implementation.
+        ///                
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com I-Pdu groups.\r\n\r\n                                COM126: The shortName is used as the symbolic name of the I-Pdu group (ComIpduGroupName).\r\n                                This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        IContainers<IComIPduGroup> ComIPduGroup { get; }
+
+        /// <summary>
+        /// 
+        ///                    Contains the configuration parameters of Com signals.
+        ///                    
+        ///                    COM163: The shortName is used as the symbolic name of the signal (ComSignalName). 
+        ///                    This name is also used as the handle name for the signal. 
+        ///                    This parameter is only stored in the XML file, and must not be used within the implementation.
+        ///                
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com signals.\r\n\r\n                                COM163: The shortName is used as the symbolic name of the signal (ComSignalName). This name is also used as the handle name for the signal. \r\n                                This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        IContainers<IComSignal> ComSignal { get; }
+
+        /// <summary>
+        /// 
+        ///                    Contains the configuration parameters of Com signal groups.
+        ///                    
+        ///                    COM044: The shortName 
+        ///                    is used as the symbolic name of the signal group (ComSignalGroupName). This name is also used as the handle 
+        ///                    name for the signal group. This parameter is only stored in the XML file, and must not be used within the implementation.
+        ///                
+        /// </summary>
+        [DescriptionAttribute("Contains the configuration parameters of Com signal groups.\r\n\r\n                                COM044: The shortName is used as the symbolic name of the signal group (ComSignalGroupName). This name is also used as the handle name for the signal group. This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        IContainers<IComSignalGroup> ComSignalGroup { get; }
+
+    }
+}

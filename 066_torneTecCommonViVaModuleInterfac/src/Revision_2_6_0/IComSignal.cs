@@ -1,0 +1,288 @@
+using System.ComponentModel;
+using System.Linq;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_6_0
+{
+    /// <summary> Container containing configuration for signals.
+    /// 
+    ///                                 The signals are mapped into the I-PDUs.
+    /// 
+    ///                                 Note: In case of zero-length signals there is no change of the related shadow buffers.
+    /// 
+    ///                                 Send operations with zero-length signals cause the dedicated I-PDU to be transmitted.
+    /// 
+    ///                                 Receive operations with zero-length signals result in an immediate notification within the RTE - i.e. a notification will take place regardless of the ComTimeoutNotification etc. attributes. </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute(@"torneTec.CmnEcuConfigBaseServices",@"25.2.0.523")]
+    public interface IComSignal
+        : IModuleContainer
+    {
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComDataInvalidAction
+        /// </para>
+        /// This parameter defines the action performed upon reception of an invalid signal.
+        ///                                         Relating to signal groups the action in case if one of the included signals is an invalid signal.
+        ///                                         If Replace is used the ComSignalInitValue will be used for the replacement.
+        /// </summary>
+        [Description(@"This parameter defines the action performed upon reception of an invalid signal.
+                                        Relating to signal groups the action in case if one of the included signals is an invalid signal.
+                                        If Replace is used the ComSignalInitValue will be used for the replacement.")]
+        EnumComDataInvalidAction? ComDataInvalidAction { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComRxDataTimeoutAction
+        /// </para>
+        /// COM412: This parameter defines the action performed upon a reception timeout violation.
+        /// 
+        ///                                         COM500: If this parameter is omitted or configured to None no replacement shall take place.
+        /// 
+        ///                                         COM470:  Relating to signals: When this parameter is set to Replace, the replacement value used shall be the ComInitValue.
+        /// 
+        ///                                         COM513: Relating to signal groups: When this parameter is set to Replace, all included signals shall be set to their ComInitValue.
+        /// </summary>
+        [Description(@"COM412: This parameter defines the action performed upon a reception timeout violation.
+
+                                        COM500: If this parameter is omitted or configured to None no replacement shall take place.
+
+                                        COM470:  Relating to signals: When this parameter is set to Replace, the replacement value used shall be the ComInitValue.
+
+                                        COM513: Relating to signal groups: When this parameter is set to Replace, all included signals shall be set to their ComInitValue.")]
+        EnumComRxDataTimeoutAction? ComRxDataTimeoutAction { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComSignalEndianess
+        /// </para>
+        /// Defines the endianness of the signal's network representation.
+        /// </summary>
+        [Description(@"Defines the endianness of the signal's network representation.")]
+        EnumComSignalEndianess ComSignalEndianess { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComSignalType
+        /// </para>
+        /// The AUTOSAR type of the signal. Whether or not the signal is signed or unsigned can be found by examining the value of this attribute.
+        ///                                         This type could also be used to reserved appropriate storage in AUTOSAR COM.
+        /// </summary>
+        [Description(@"The AUTOSAR type of the signal. Whether or not the signal is signed or unsigned can be found by examining the value of this attribute.
+                                        This type could also be used to reserved appropriate storage in AUTOSAR COM.")]
+        EnumComSignalType ComSignalType { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComTransferProperty
+        /// </para>
+        /// Defines if a write access to this signal can trigger the transmission of the corresponding I-PDU. If the I-PDU is triggered, depends also on the transmission mode of the corresponding I-PDU.
+        /// 
+        ///                                         TRIGGERED: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU.
+        /// 
+        ///                                         PENDING: A write access to this signal never triggers the transmission of the corresponding I-PDU.
+        /// 
+        ///                                         TRIGGERED_ON_CHANGE: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU, but only in case the written value is different to the locally stored (last written or init) value.
+        /// 
+        ///                                         TRIGGERED_WITHOUT_REPETITION:  Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition.
+        /// 
+        ///                                         TRIGGERED_ON_CHANGE_WITHOUT_REPETITION: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition, but only in case the written value is different to the locally stored (last written or init) value.
+        /// </summary>
+        [Description(@"Defines if a write access to this signal can trigger the transmission of the corresponding I-PDU. If the I-PDU is triggered, depends also on the transmission mode of the corresponding I-PDU.
+
+                                        TRIGGERED: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU.
+
+                                        PENDING: A write access to this signal never triggers the transmission of the corresponding I-PDU.
+
+                                        TRIGGERED_ON_CHANGE: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU, but only in case the written value is different to the locally stored (last written or init) value.
+
+                                        TRIGGERED_WITHOUT_REPETITION:  Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition.
+
+                                        TRIGGERED_ON_CHANGE_WITHOUT_REPETITION: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition, but only in case the written value is different to the locally stored (last written or init) value.")]
+        EnumComTransferProperty? ComTransferProperty { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComErrorNotification
+        /// </para>
+        /// Only valid on sender side: Name of Com_CbkTxErr callback function to be called.
+        ///                                         If this parameter is omitted no error notification shall take place.
+        /// </summary>
+        [Description(@"Only valid on sender side: Name of Com_CbkTxErr callback function to be called.
+                                        If this parameter is omitted no error notification shall take place.")]
+        string ComErrorNotification { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComInvalidNotification
+        /// </para>
+        /// Only valid on receiver side: Name of Com_CbkRxInv callback function to be called.
+        /// 
+        ///                                         Name of the function which notifies the RTE about the reception of an invalidated signal/ signal group. 
+        ///                                         Only applicable if ComSignalDataInvalidAction is configured to Notify.
+        /// </summary>
+        [Description(@"Only valid on receiver side: Name of Com_CbkRxInv callback function to be called.
+
+                                        Name of the function which notifies the RTE about the reception of an invalidated signal/ signal group. 
+                                        Only applicable if ComSignalDataInvalidAction is configured to Notify.")]
+        string ComInvalidNotification { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComNotification
+        /// </para>
+        /// On sender side: Name of Com_CbkTxAck callback function to be called.
+        ///                                         On receiver side: Name of Com_CbkRxAck callback function to be called.
+        /// 
+        ///                                         If this parameter is omitted no notification shall take place.
+        /// </summary>
+        [Description(@"On sender side: Name of Com_CbkTxAck callback function to be called.
+                                        On receiver side: Name of Com_CbkRxAck callback function to be called.
+
+                                        If this parameter is omitted no notification shall take place.")]
+        string ComNotification { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComTimeoutNotification
+        /// </para>
+        /// On sender side: Name of Com_CbkTxTOut callback function to be called.
+        ///                                         On receiver side: Name of Com_CbkRxTOut callback function to be called.
+        /// </summary>
+        [Description(@"On sender side: Name of Com_CbkTxTOut callback function to be called.
+                                        On receiver side: Name of Com_CbkRxTOut callback function to be called.")]
+        string ComTimeoutNotification { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComBitPosition
+        /// </para>
+        /// Starting position within the I-PDU. This parameter refers to the position in the I-PDU and not in the shadow buffer.
+        /// </summary>
+        [Description(@"Starting position within the I-PDU. This parameter refers to the position in the I-PDU and not in the shadow buffer.")]
+        long ComBitPosition { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComBitSize
+        /// </para>
+        /// Size in bits.
+        /// </summary>
+        [Description(@"Size in bits.")]
+        long ComBitSize { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComFirstTimeoutFactor
+        /// </para>
+        /// Defines the first timeout period for the deadline monitoring. Details can be found in [17].
+        /// 
+        ///                                         Note: See also COM263 for the configuration of the remaining timeout periods.
+        /// 
+        ///                                         Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+        /// </summary>
+        [Description(@"Defines the first timeout period for the deadline monitoring. Details can be found in [17].
+
+                                        Note: See also COM263 for the configuration of the remaining timeout periods.
+
+                                        Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.")]
+        long? ComFirstTimeoutFactor { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComHandleId
+        /// </para>
+        /// The numerical value used as the ID.
+        /// 
+        ///                                         For signals it is required by the API calls Com_UpdateShadowSignal, Com_ReceiveShadowSignal and Com_InvalidateShadowSignal.
+        ///                                         For signals groups it is required by the Com_SendSignalGroup and Com_ReceiveSignalGroup calls.
+        /// </summary>
+        [Description(@"The numerical value used as the ID.
+
+                                        For signals it is required by the API calls Com_UpdateShadowSignal, Com_ReceiveShadowSignal and Com_InvalidateShadowSignal.
+                                        For signals groups it is required by the Com_SendSignalGroup and Com_ReceiveSignalGroup calls.")]
+        long ComHandleId { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComSignalDataInvalidValue
+        /// </para>
+        /// COM391: On receiver side:
+        ///                                          When this value is received it is recognized as the invalid value and the appropriate invalid action (as specified by ComDataInvalidAction) is performed.
+        /// 
+        ///                                         COM501: On sender side:
+        ///                                         This configures the data invalid value that is used by a call to Com_InvalidateSignal.
+        /// </summary>
+        [Description(@"COM391: On receiver side:
+                                         When this value is received it is recognized as the invalid value and the appropriate invalid action (as specified by ComDataInvalidAction) is performed.
+
+                                        COM501: On sender side:
+                                        This configures the data invalid value that is used by a call to Com_InvalidateSignal.")]
+        long? ComSignalDataInvalidValue { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComSignalInitValue
+        /// </para>
+        /// COM170: Initial value for this signal. The default value is 0.
+        ///                                         The lower n-bits of the configured Integer shall be used as init-value for an n-bit sized signal type.
+        /// 
+        ///                                         COM483: If the signal is of type UINT[n], the Integer's least significant byte shall be assigned to the byte array’s last byte. The second-least significant byte shall be assigned to the byte array’s last but one byte, and so on.
+        /// </summary>
+        [Description(@"COM170: Initial value for this signal. The default value is 0.
+                                        The lower n-bits of the configured Integer shall be used as init-value for an n-bit sized signal type.
+
+                                        COM483: If the signal is of type UINT[n], the Integer's least significant byte shall be assigned to the byte array’s last byte. The second-least significant byte shall be assigned to the byte array’s last but one byte, and so on.")]
+        long? ComSignalInitValue { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComSignalLength
+        /// </para>
+        /// The ComSignalLength specifies the n (in Bytes: 1..8) of the type UINT8[n]. For other types it will be ignored.
+        /// </summary>
+        [Description(@"The ComSignalLength specifies the n (in Bytes: 1..8) of the type UINT8[n]. For other types it will be ignored.")]
+        long? ComSignalLength { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComTimeoutFactor
+        /// </para>
+        /// COM263: Defines the timeout period for the deadline monitoring. Details can be found in [17]. 
+        /// 
+        ///                                         Note: The period for the ComFirstTimeoutFactor could differ from the ComTimeoutFactor.
+        ///                                         Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+        /// 
+        ///                                         COM264: If deadline monitoring is used on a signal with an update-bit this defines the timeout for deadline monitoring. 
+        /// 
+        ///                                         COM333: If the timeout is omitted or configured to 0 than no timeout monitoring shall take place. In this case ComFirstTimeoutFactor shall be ignored.
+        /// </summary>
+        [Description(@"COM263: Defines the timeout period for the deadline monitoring. Details can be found in [17]. 
+
+                                        Note: The period for the ComFirstTimeoutFactor could differ from the ComTimeoutFactor.
+                                        Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+
+                                        COM264: If deadline monitoring is used on a signal with an update-bit this defines the timeout for deadline monitoring. 
+
+                                        COM333: If the timeout is omitted or configured to 0 than no timeout monitoring shall take place. In this case ComFirstTimeoutFactor shall be ignored.")]
+        long? ComTimeoutFactor { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> ComUpdateBitPosition
+        /// </para>
+        /// Bit position of update-bit inside I-PDU.
+        /// 
+        ///                                         If this attribute is omitted then there is no update-bit.
+        ///                                         This setting must be consistently on sender and on receiver side.
+        /// </summary>
+        [Description(@"Bit position of update-bit inside I-PDU.
+
+                                        If this attribute is omitted then there is no update-bit.
+                                        This setting must be consistently on sender and on receiver side.")]
+        long? ComUpdateBitPosition { get; set; }
+        /// <summary>
+        /// <para>
+        /// <see cref="IComSignal"/> SystemTemplateSystemSignalRef
+        /// </para>
+        /// Reference to the ISignalToIPduMapping that contains a reference to the ISignal (System Template) which this ComSignal (or ComGroupSignal) represents.
+        /// </summary>
+        [Description(@"Reference to the ISignalToIPduMapping that contains a reference to the ISignal (System Template) which this ComSignal (or ComGroupSignal) represents.")]
+        string SystemTemplateSystemSignalRef { get; set; }
+
+        /// <summary>
+        /// <para>
+        /// <see cref="ComFilter"/>
+        /// </para>
+        /// This container contains the configuration parameters of COM Filters.
+        /// 
+        ///                                         Note: On sender side the container is used to specify the transmission mode conditions.
+        /// </summary>
+        [Description(@"This container contains the configuration parameters of COM Filters.
+
+                                        Note: On sender side the container is used to specify the transmission mode conditions.")]
+        IContainers<IComFilter> ComFilter { get; }
+    }
+}

@@ -1,0 +1,112 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_6_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// This container holds all types of LIN frames.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ILinIfFrame : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        
+        /// <summary>
+        /// Gets or sets the value of the parameter 'LinIfChecksumType'.
+        /// </summary>
+        [Description("Type of checksum that the frame is using.")]
+        EnumLinIfChecksumType LinIfChecksumType
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of the parameter 'LinIfFrameName'.
+        /// </summary>
+        [Description("Optional frame name used to cross-reference with a LDF")]
+        string LinIfFrameName
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of the parameter 'LinIfFramePriority'.
+        /// </summary>
+        [Description("Priority of an unconditional frame if used as a sporadic frame or in case of collision resolving of event triggered frames")]
+        long LinIfFramePriority
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of the parameter 'LinIfFrameType'.
+        /// </summary>
+        [Description("Type of frame that is described (e.g. sporadic frame). Note that types 7-11 are the fixed MRF types.\r\n\r\n                                                The sporadic slot is not found among the frame types. A sporadic slot is a set of sporadic frames.")]
+        EnumLinIfFrameType LinIfFrameType
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of the parameter 'LinIfLength'.
+        /// </summary>
+        [Description("Length of the LIN SDU in bytes.")]
+        long LinIfLength
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of the parameter 'LinIfPid'.
+        /// </summary>
+        [Description("Protected ID of the LIN frame. There is no reason to calculate the Parity in run-time.")]
+        long LinIfPid
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of the parameter 'LinIfTxTargetPduId'.
+        /// </summary>
+        [Description("Identifier of the frame for the upper layer")]
+        long LinIfTxTargetPduId
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Gets the instances of container 'LinIfFixedFrameSdu'. In case this is a fixed frame this is the SDU (response).\r\n                                                This value should represent an eight byte array.\r\n                                                The Byte order shall be MSB first.
+        /// </summary>
+        [Description("In case this is a fixed frame this is the SDU (response).\r\n                                                This value should represent an eight byte array.\r\n                                                The Byte order shall be MSB first.")]
+        IContainers<ILinIfFixedFrameSdu> LinIfFixedFrameSdu
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// Gets the instance of container 'LinIfPduDirection'. Direction of the frame
+        /// </summary>
+        [Description("Direction of the frame")]
+        ILinIfPduDirection LinIfPduDirection
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// Gets the instances of container 'LinIfSubstitutionFrames'. List of unconditional Frames that can be sent in an event-triggered Frame or a sporadic Frame slot.
+        /// </summary>
+        [Description("List of unconditional Frames that can be sent in an event-triggered Frame or a sporadic Frame slot.")]
+        IContainers<ILinIfSubstitutionFrames> LinIfSubstitutionFrames
+        {
+            get;
+        }
+    }
+}

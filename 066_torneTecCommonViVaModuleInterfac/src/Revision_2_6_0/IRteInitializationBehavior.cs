@@ -1,0 +1,15 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_6_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteInitializationBehavior : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        EnumRteInitializationStrategy RteInitializationStrategy { get; set; }
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        IParameters<string> RteSectionInitializationPolicy { get; }
+    }
+}

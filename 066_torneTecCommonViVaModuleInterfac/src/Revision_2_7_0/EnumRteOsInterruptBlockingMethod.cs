@@ -1,0 +1,18 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    /// <summary>
+    /// Lets you select a mechanism how interrupts are blocked. If INTERRUPT_BLOCKING is selected for interrunnable variable protection SystemDesk implements the interrupt blocking method.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Lets you select a mechanism how interrupts are blocked. If INTERRUPT_BLOCKING is selected for interrunnable variable protection SystemDesk implements the interrupt blocking method.")]
+    public enum EnumRteOsInterruptBlockingMethod
+    {
+        DISABLE_ALL_INTERRUPTS,
+        SUSPEND_ALL_INTERRUPTS,
+        SUSPEND_OS_INTERRUPTS,
+    }
+}

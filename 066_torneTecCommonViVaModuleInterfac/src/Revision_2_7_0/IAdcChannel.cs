@@ -1,0 +1,73 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    /// <summary>
+    /// ADC channel configuration.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IAdcChannel : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Configuration of conversion time, i.e. the time during which the analogue value is converted into digital representation, (in clock cycles) for each channel, if supported by hardware.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"Configuration of conversion time, i.e. the time during which the analogue value is converted into digital representation, (in clock cycles) for each channel, if supported by hardware.")]
+        long? AdcChannelConvTime { get; set; }
+
+        /// <summary>
+        /// High limit - used for limit checking.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"High limit - used for limit checking.")]
+        long? AdcChannelHighLimit { get; set; }
+
+        /// <summary>
+        /// This parameter defines the assignment of the channel to the physical ADC  hardware channel.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"This parameter defines the assignment of the channel to the physical ADC  hardware channel.")]
+        long AdcChannelId { get; set; }
+
+        /// <summary>
+        /// Enables or disables limit checking for an ADC channel.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"Enables or disables limit checking for an ADC channel.")]
+        bool? AdcChannelLimitCheck { get; set; }
+
+        /// <summary>
+        /// Low limit - used for limit checking.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"Low limit - used for limit checking.")]
+        long? AdcChannelLowLimit { get; set; }
+
+        /// <summary>
+        /// In case of active limit checking: defines which conversion values are taken into account related to the boarders defined with AdcChannelLowLimit and AdcChannelHighLimit.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"In case of active limit checking: defines which conversion values are taken into account related to the boarders defined with AdcChannelLowLimit and AdcChannelHighLimit.")]
+        EnumAdcChannelRangeSelect? AdcChannelRangeSelect { get; set; }
+
+        /// <summary>
+        /// Upper reference voltage source for each channel.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"Upper reference voltage source for each channel.")]
+        double? AdcChannelRefSrcVoltHigh { get; set; }
+
+        /// <summary>
+        /// Lower reference voltage source for each channel.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"Lower reference voltage source for each channel.")]
+        double? AdcChannelRefSrcVoltLow { get; set; }
+
+        /// <summary>
+        /// Channel resolution in bits.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"Channel resolution in bits.")]
+        long? AdcChannelResolution { get; set; }
+
+        /// <summary>
+        /// Configuration of sampling time, i.e. the time during which the value is sampled, (in clock cycles) for each channel, if supported by hardware.
+        /// </summary>
+        [global::System.ComponentModel.Description(@"Configuration of sampling time, i.e. the time during which the value is sampled, (in clock cycles) for each channel, if supported by hardware.")]
+        long? AdcChannelSampTime { get; set; }
+    }
+}

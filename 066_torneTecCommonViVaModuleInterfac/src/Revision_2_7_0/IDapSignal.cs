@@ -1,0 +1,51 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// Description of a data access point, i.e. a single value of a simulator interface which may be accessed (= read/write) by the V-ECU. For each data access an access function must be specified. At RunTime the V-ECU invokes the access function to read (or write) the data from (to) the simulator interface. In addition, the data type and access direction must be specified along with some optional meta information.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IDapSignal : torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+        /// <summary>
+        /// Name of the C-function or macro to access the data. It depends on the context if this data access represents a read or write access.
+        /// </summary>
+        [Description("Name of the C-function or macro to access the data. It depends on the context if this data access represents a read or write access.")]
+        string DapAccessFunctionName { get; set; }
+
+        /// <summary>
+        /// Describes the data flow direction and the signature of the access function, e.g. 'ReadByReference' or 'WriteByReference'.
+        /// </summary>
+        [Description("Describes the data flow direction and the signature of the access function, e.g. \'ReadByReference\' or \'WriteByReference\'.")]
+        EnumDapAccessMethod DapAccessMethod { get; set; }
+
+        /// <summary>
+        /// Number of array elements, if the DataAccessPoint is an array. Otherwise (for scalar parameters) this parameter is not set. Only one-dimensional arrays are supported.
+        /// </summary>
+        [Description("Number of array elements, if the DataAccessPoint is an array. Otherwise (for scalar parameters) this parameter is not set. Only one-dimensional arrays are supported.")]
+        System.Nullable<long> DapArraySize { get; set; }
+
+        /// <summary>
+        /// Base type of the accessed value (boolean, uint8/16/32, sint8/16/32, float32/64). Fixed-point signals are converted to float64.
+        /// </summary>
+        [Description("Base type of the accessed value (boolean, uint8/16/32, sint8/16/32, float32/64). Fixed-point signals are converted to float64.")]
+        EnumDapBaseType DapBaseType { get; set; }
+
+        /// <summary>
+        /// Initial value of the DapSignal. This value is returned by read accesses until the value is overwritten the first time. Note that this can be an array of values which are separated by commas, e.g. '1, 2, 3'. As always, floating point values must be given in InvariantCulture, i.e. with a decimal point, not a comma. If the initial value is not specified, it is assumed to be zero.
+        /// </summary>
+        [Description("Initial value of the DapSignal. This value is returned by read accesses until the value is overwritten the first time. Note that this can be an array of values which are separated by commas, e.g. \'1, 2, 3\'. As always, floating point values must be given in InvariantCulture, i.e. with a decimal point, not a comma. If the initial value is not specified, it is assumed to be zero.")]
+        string DapInitValue { get; set; }
+
+        /// <summary>
+        /// Unit of the DapSignal as a string, e.g. 'm', or 's'. The unit is only used for information purposes, not for adaptations of scalings.
+        /// </summary>
+        [Description("Unit of the DapSignal as a string, e.g. \'m\', or \'s\'. The unit is only used for information purposes, not for adaptations of scalings.")]
+        string DapUnit { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// Maps the input of an intervention service to a Dap signal.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IDataAccessPoint : torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+        /// <summary>
+        /// Reference to the Dap signal the input of the intervention service is mapped to. This reference will automatically set by the plugin methode Update Dap Configuration of the Dap module if RteInterventionServiceInput == DataAccessPoint is set.
+        /// </summary>
+        [Description("Reference to the Dap signal the input of the intervention service is mapped to. This reference will automatically set by the plugin methode Update Dap Configuration of the Dap module if RteInterventionServiceInput == DataAccessPoint is set.   ")]
+        string DapSignalRef { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using torneTec.CmnEcuConfigBaseServices;
+
+	/// <summary>
+	/// Container McuModeSettingConf
+	/// </summary>
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IMcuModeSettingConf : IModuleContainer
+	{
+		/// <summary>
+		/// The parameter represents the MCU Mode settings.
+		/// </summary>
+		[Description("The parameter represents the MCU Mode settings.")]
+		long McuMode { 
+			get; 
+			set; 
+		}
+
+	}
+}

@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+	using System.CodeDom.Compiler;
+	using torneTec.CmnEcuConfigBaseServices;
+
+	/// <summary>
+	/// Module Mcu_McuModuleConfiguration
+	/// </summary>
+	[DefinitionRef("/torneTec_Sim/Mcu")]
+	[RefinedDefinitionRef("/AUTOSAR/EcucDefs/Mcu")]
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IMcu_McuModuleConfiguration : IModule
+	{
+		/// <summary>
+		/// Module
+		/// </summary>
+		IMcuModuleConfiguration McuModuleConfiguration { 
+			get; 
+		}
+
+	}
+}

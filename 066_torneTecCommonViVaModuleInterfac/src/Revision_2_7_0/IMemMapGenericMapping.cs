@@ -1,0 +1,31 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using torneTec.CmnEcuConfigBaseServices;
+
+	/// <summary>
+	/// Container MemMapGenericMapping
+	/// </summary>
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IMemMapGenericMapping : IModuleContainer
+	{
+		/// <summary>
+		/// Reference to the SwAddrMethod which applies to the MemMapGenericMapping.
+		/// </summary>
+		[Description("Reference to the SwAddrMethod which applies to the MemMapGenericMapping.")]
+		string MemMapSwAddressMethodRef { 
+			get; 
+			set; 
+		}
+		/// <summary>
+		/// Reference to the MemMapAddressingModeSet which applies to the MemMapGenericMapping.
+		/// </summary>
+		[Description("Reference to the MemMapAddressingModeSet which applies to the MemMapGenericMapping.")]
+		string MemMapAddressingModeSetRef { 
+			get; 
+			set; 
+		}
+
+	}
+}

@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface INvMFeeRef: IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// reference to FeeBlock
+        /// </summary>
+        [Description("reference to FeeBlock")]
+        string NvMNameOfFeeBlock { get; set; }
+         
+    }
+}

@@ -1,0 +1,31 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsAppMode: IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Optional References to autostarted OSAlarms.
+        /// </summary>
+        [Description("Optional References to autostarted OSAlarms.")]
+        IParameters<string> OsAlarmRef { get; }
+
+        /// <summary>
+        /// Optional References to autostarted OS Schedule Tables.
+        /// </summary>
+        [Description("Optional References to autostarted OS Schedule Tables.")]
+        IParameters<string> OsScheduleTableRef { get; }
+
+        /// <summary>
+        /// Optional References to autosarted Os Tasks.
+        /// </summary>
+        [Description("Optional References to autosarted Os Tasks.")]
+        IParameters<string> OsTaskRef { get; }
+         
+    }
+
+     
+}

@@ -1,0 +1,15 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRptSiFunctionResult : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [Description("")]
+        EnumRptSiFunctionReturnType RptSiFunctionReturnType { get; set; }
+        
+        [Description("Sets a further description of the return type.")]
+        IRptSiFunctionResultTypeExtension RptSiFunctionResultTypeExtension { get; }
+    }
+}

@@ -1,0 +1,43 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+	
+    /// <summary>
+    /// This is a general container interface for the SWBF-Container: SabDataTypeConfiguration
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISabDataTypeConfiguration :
+        torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    , torneTec.CmnEcuConfigBaseServices.IContainerHome
+    , torneTec.CmnEcuConfigBaseServices.IContainerSource
+    , torneTec.CmnEcuConfigBaseServices.IModulePart
+    , torneTec.CmnEcuConfigBaseServices.IApplyCancel
+    , torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+
+        /// <summary>
+        /// <para />
+        /// If this flag is true, then the V-ECU implementation code contains the definition for Bool, Int8, Int16, Int32, Float32 and Float64 in a file called 'Rte_Type.h'. Set this value to false, if the typedefs are not contained.
+        /// </summary>
+        [Description("If this flag is true, then the V-ECU implementation code contains the definition for Bool, Int8, Int16, Int32, Float32 and Float64 in a file called \'Rte_Type.h\'. Set this value to false, if the typedefs are not contained.")]
+        System.Nullable< bool > Sab_RteTypeContains_Bool_Intxx_Floatxx
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para />
+        /// If this flag is true, then the V-ECU implementation code contains the definition for UInt8, UInt16 and UInt32 in a file called 'Rte_Type.h'. Set this value to false, if the typedefs are not contained.
+        /// </summary>
+        [Description("If this flag is true, then the V-ECU implementation code contains the definition for UInt8, UInt16 and UInt32 in a file called \'Rte_Type.h\'. Set this value to false, if the typedefs are not contained.")]
+        System.Nullable< bool > Sab_RteTypeContains_UIntxx
+        {
+            get;
+            set;
+        }
+        
+    }
+}

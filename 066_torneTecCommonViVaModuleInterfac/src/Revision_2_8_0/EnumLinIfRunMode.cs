@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// The schedule table can be executed in two different modes.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("The schedule table can be executed in two different modes.")]
+    public enum EnumLinIfRunMode
+    {
+        RUN_CONTINUOUS = 0,
+        RUN_ONCE = 1,
+    }
+}

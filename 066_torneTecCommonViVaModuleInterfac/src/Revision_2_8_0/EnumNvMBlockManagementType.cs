@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Defines the block management type for the NVRAM block.[NVM137]
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Defines the block management type for the NVRAM block.[NVM137]")]
+    public enum EnumNvMBlockManagementType
+    {
+        NVM_BLOCK_DATASET = 0,
+        NVM_BLOCK_NATIVE = 1,
+        NVM_BLOCK_REDUNDANT = 2,
+    }
+}

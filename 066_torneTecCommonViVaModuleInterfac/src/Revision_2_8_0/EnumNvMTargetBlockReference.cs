@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This parameter is just a container for the parameters for EA and FEE
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("This parameter is just a container for the parameters for EA and FEE")]
+    public enum EnumNvMTargetBlockReference
+    {
+        NvMEaRef = 0,
+        NvMFeeRef = 1,
+    }
+}

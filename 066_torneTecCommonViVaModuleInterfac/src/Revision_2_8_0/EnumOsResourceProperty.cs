@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This specifies the type of the resource.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("This specifies the type of the resource.")]
+    public enum EnumOsResourceProperty
+    {
+        INTERNAL = 0,
+        LINKED = 1,
+        STANDARD = 2,
+    }
+}

@@ -1,0 +1,18 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Byte order of the base type.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Byte order of the base type.")]
+    public enum EnumRteBaseTypeByteOrder
+    {
+        MSB_LAST = 0,
+        MSB_FIRST = 1,
+        MSW_FIRST_MSB_LAST = 2,
+        MSW_LAST_MSB_FIRST = 3,
+    }
+}

@@ -1,0 +1,13 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("")]
+    public enum EnumRteInterventionServiceEnableInput
+    {
+        DataAccessPoint = 0,
+        RteServicePort = 1,
+    }
+}

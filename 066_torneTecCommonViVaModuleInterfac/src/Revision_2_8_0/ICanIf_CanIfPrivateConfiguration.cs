@@ -1,0 +1,19 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    ///  This interface is for the parent of CanIfPrivateConfiguration. The generated code for CanIfPrivateConfiguration will contain the implementation of this interface.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRefAttribute("/torneTec_Sim/CanIf")]
+    [RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/CanIf")]
+    public interface ICanIf_CanIfPrivateConfiguration : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        ///  This container contains the CanIf configuration (parameters) that are not accessed by the CanIf driver modules or the upper layer. Optional container, shall be provided by vendor specific SW
+        /// </summary>
+        ICanIfPrivateConfiguration CanIfPrivateConfiguration { get; }
+    }
+}

@@ -1,0 +1,29 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0;
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using torneTec.CmnEcuConfigBaseServices;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices","25.2.0.523")]
+public interface IEcuMAlarmClock : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+{
+	/// <summary>
+	/// This ID identifies this alarmclock.
+	/// </summary>
+	[Description("This ID identifies this alarmclock.")]
+	Int64 EcuMAlarmClockId { get; set; }
+
+	/// <summary>
+	/// This parameter allows to define a timeout for this alarm clock.
+	/// </summary>
+	[Description("This parameter allows to define a timeout for this alarm clock.")]
+	double EcuMAlarmClockTimeOut { get; set; }
+
+	/// <summary>
+	/// This parameter allows an alarm to be assigned to a user.
+	/// </summary>
+	[Description("This parameter allows an alarm to be assigned to a user.")]
+	string EcuMAlarmClockUser { get; set; }
+}

@@ -1,0 +1,13 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+  using System.CodeDom.Compiler;
+  using torneTec.CmnEcuConfigBaseServices;
+  
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  [DefinitionRef(@"/torneTec_Sim/Lin")]
+  [RefinedDefinitionRef(@"/AUTOSAR/EcucDefs/Lin")]
+  public interface ILin_LinGeneral : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+  {
+    ILinGeneral LinGeneral { get; }
+  }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IMcuPublishedInformation : IModuleContainer
+    {
+        [Description("This container contains the configuration for the different type of reset reason that can be retrieved from Mcu_GetResetReason Api.")]
+        IContainers<IMcuResetReasonConf> McuResetReasonConf { get; }
+    }
+}

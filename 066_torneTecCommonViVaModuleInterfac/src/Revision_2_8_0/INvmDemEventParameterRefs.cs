@@ -1,0 +1,58 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface INvmDemEventParameterRefs : IModuleContainer
+    {
+        /// <summary>
+        /// Read and write access to the 'NVM_E_HARDWARE' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the hardware error has occured.")]
+        string NVM_E_HARDWARE { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'NVM_E_INTEGRITY_FAILED' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error API request integrity failed has occurred.")]
+        string NVM_E_INTEGRITY_FAILED { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'NVM_E_LOSS_OF_REDUNDANCY' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error loss of redundancy has occurred.")]
+        string NVM_E_LOSS_OF_REDUNDANCY { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'NVM_E_QUEUE_OVERFLOW' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error NVRAM Managers job queue overflow has occurred.")]
+        string NVM_E_QUEUE_OVERFLOW { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'NVM_E_REQ_FAILED' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error API request failed has occurred.")]
+        string NVM_E_REQ_FAILED { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'NVM_E_VERIFY_FAILED' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error Write Verification failed has occurred.")]
+        string NVM_E_VERIFY_FAILED { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'NVM_E_WRITE_PROTECTED' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error write attempt to NVRAM block with write protection has occurred.")]
+        string NVM_E_WRITE_PROTECTED { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'NVM_E_WRONG_BLOCK_ID' parameter.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error Static Block ID check failed has occurred.")]
+        string NVM_E_WRONG_BLOCK_ID { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsScheduleTableAutostart : IModuleContainer
+    {
+        /// <summary>
+        /// Read and write access to the 'OsScheduleTableAbsValue' parameter.
+        /// </summary>
+        [Description("Absolute autostart tick value when the schedule table starts. Only used if the OsScheduleTableAutostartType is ABSOLUTE.")]
+        long OsScheduleTableAbsValue { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'OsScheduleTableAutostartType' parameter.
+        /// </summary>
+        [Description("This specifies the type of the autostart for the schedule table.")]
+        EnumOsScheduleTableAutostartType OsScheduleTableAutostartType { get; set; }
+
+        /// <summary>
+        /// Read and write access to the 'OsScheduleTableRelOffset' parameter.
+        /// </summary>
+        [Description("Relative offset in ticks when the schedule table starts. Only used if the OsScheduleTableAutostartType is RELATIVE.")]
+        long OsScheduleTableRelOffset { get; set; }
+
+        /// <summary>
+        /// Returns the parameter 'OsScheduleTableAppModeRef'.
+        /// </summary>
+        [Description("Reference in which application modes the schedule table should be started during startup")]
+        IParameters<string> OsScheduleTableAppModeRef { get; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.CodeDom.Compiler;
+    using global::System.ComponentModel;
+    using global::torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// Provides access to the Autosar container PortConfigSet.
+    /// </summary>
+    [DefinitionRef("/torneTec_Sim/Port")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Port")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IPort_PortConfigSet : IModule
+    {
+        IPortConfigSet PortConfigSet { get; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.CodeDom.Compiler;
+    using global::System.ComponentModel;
+    using global::torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// Container which contains all available function prototypes.
+    /// </summary>
+    [DefinitionRef("/torneTec_Sim/RptSi")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRptSi_RptSIFunctionPrototype : IModule
+    {
+        IContainers<IRptSIFunctionPrototype> RptSIFunctionPrototype { get; }
+    }
+}

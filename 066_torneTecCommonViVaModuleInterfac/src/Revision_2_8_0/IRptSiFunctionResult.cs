@@ -1,0 +1,27 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.CodeDom.Compiler;
+    using global::System.ComponentModel;
+    using global::torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// The result of the RptSi function.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRptSiFunctionResult : IModuleContainer
+    {
+
+        [Description("")]
+        EnumRptSiFunctionReturnType RptSiFunctionReturnType { get; set; }
+
+        /// <summary>
+        /// Sets a further description of the return type.
+        /// </summary>
+        [Description("Sets a further description of the return type.")]
+        IRptSiFunctionResultTypeExtension RptSiFunctionResultTypeExtension { get; }
+    }
+}

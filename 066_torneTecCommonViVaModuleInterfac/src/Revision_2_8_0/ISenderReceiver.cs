@@ -1,0 +1,57 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0
+{
+	using System.Xml.Serialization;
+	using System.CodeDom.Compiler;
+	using torneTec.CmnEcuConfigBaseServices;
+	using Interfaces = torneTec.Common.ViVaModuleInterfaces.Interfaces;
+	using System.ComponentModel;
+	
+	/// <summary>
+	/// Module interface: SenderReceiver
+	/// </summary>
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices","25.2.0.523")]
+	public interface ISenderReceiver : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+	{
+		/// <summary>
+		/// This parameter determines the maximum age of a signals value in seconds.
+		/// </summary>
+		[Description("This parameter determines the maximum age of a signals value in seconds.")]
+		double Age { get; set; }
+		
+		/// <summary>
+		/// The direction defines if this signal shall be sent or received.
+		/// </summary>
+		[Description("The direction defines if this signal shall be sent or received.")]
+		EnumDirection Direction { get; set; }
+		
+		/// <summary>
+		/// Reference to the sample function that will be used to sample the signals in this group.
+		/// </summary>
+		[Description("Reference to the sample function that will be used to sample the signals in this group.")]
+		string SampleFunctionRef { get; set; }
+		
+		/// <summary>
+		/// This is a choice reference to an IO port to input/output the signal.
+		/// </summary>
+		[Description("This is a choice reference to an IO port to input/output the signal.")]
+		string SignalPort { get; set; }
+		
+		/// <summary>
+		/// Reference to the DataElement. This is a list for manual configuration if the signal port is connected to multiple ASWC ports.
+		/// </summary>
+		[Description("Reference to the DataElement. This is a list for manual configuration if the signal port is connected to multiple ASWC ports.")]
+		IParameters<string> DataElementRef { get;}
+		
+		/// <summary>
+		/// Reference to the port of the IoHwActraction service component.
+		/// </summary>
+		[Description("Reference to the port of the IoHwActraction service component.")]
+		string ComponentPort { get; set; }
+		
+		/// <summary>
+		/// Reference to the signal group this signal is contained in.
+		/// </summary>
+		[Description("Reference to the signal group this signal is contained in.")]
+		string SignalGroupRef { get; set; }
+	}
+}

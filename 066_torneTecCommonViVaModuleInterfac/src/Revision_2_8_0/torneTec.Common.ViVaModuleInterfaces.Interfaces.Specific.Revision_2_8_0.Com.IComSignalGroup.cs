@@ -1,0 +1,119 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_0 {
+    /// <summary>
+    /// Represenatation of element ComSignalGroup of AUTOSAR Template.
+    /// Revision: 25.2.0.523
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComSignalGroup : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider {
+        /// <summary>
+        /// This parameter defines the action performed upon reception of an invalid signal.<br/>
+        /// Relating to signal groups the action in case if one of the included signals is an invalid signal.<br/>
+        /// If Replace is used the ComSignalInitValue will be used for the replacement.
+        /// </summary>
+        [System.ComponentModel.Description("This parameter defines the action performed upon reception of an invalid signal.\r\n                                        Relating to signal groups the action in case if one of the included signals is an invalid signal.\r\n                                        If Replace is used the ComSignalInitValue will be used for the replacement.")]
+        System.Nullable<EnumComDataInvalidAction> ComDataInvalidAction { get; set; }
+        /// <summary>
+        /// COM412: This parameter defines the action performed upon a reception timeout violation.<br/>
+        /// <br/>
+        /// COM500: If this parameter is omitted or configured to None no replacement shall take place.<br/>
+        /// <br/>
+        /// COM470:  Relating to signals: When this parameter is set to Replace, the replacement value used shall be the ComInitValue.<br/>
+        /// <br/>
+        /// COM513: Relating to signal groups: When this parameter is set to Replace, all included signals shall be set to their ComInitValue.
+        /// </summary>
+        [System.ComponentModel.Description("COM412: This parameter defines the action performed upon a reception timeout violation.\r\n\r\n                                        COM500: If this parameter is omitted or configured to None no replacement shall take place.\r\n\r\n                                        COM470:  Relating to signals: When this parameter is set to Replace, the replacement value used shall be the ComInitValue.\r\n\r\n                                        COM513: Relating to signal groups: When this parameter is set to Replace, all included signals shall be set to their ComInitValue.")]
+        System.Nullable<EnumComRxDataTimeoutAction> ComRxDataTimeoutAction { get; set; }
+        /// <summary>
+        /// Defines if a write access to this signal can trigger the transmission of the corresponding I-PDU. If the I-PDU is triggered, depends also on the transmission mode of the corresponding I-PDU.<br/>
+        /// <br/>
+        /// TRIGGERED: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU.<br/>
+        /// <br/>
+        /// PENDING: A write access to this signal never triggers the transmission of the corresponding I-PDU.<br/>
+        /// <br/>
+        /// TRIGGERED_ON_CHANGE: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU, but only in case the written value is different to the locally stored (last written or init) value.<br/>
+        /// <br/>
+        /// TRIGGERED_WITHOUT_REPETITION:  Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition.<br/>
+        /// <br/>
+        /// TRIGGERED_ON_CHANGE_WITHOUT_REPETITION: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition, but only in case the written value is different to the locally stored (last written or init) value.
+        /// </summary>
+        [System.ComponentModel.Description("Defines if a write access to this signal can trigger the transmission of the corresponding I-PDU. If the I-PDU is triggered, depends also on the transmission mode of the corresponding I-PDU.\r\n\r\n                                        TRIGGERED: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU.\r\n\r\n                                        PENDING: A write access to this signal never triggers the transmission of the corresponding I-PDU.\r\n\r\n                                        TRIGGERED_ON_CHANGE: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU, but only in case the written value is different to the locally stored (last written or init) value.\r\n\r\n                                        TRIGGERED_WITHOUT_REPETITION:  Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition.\r\n\r\n                                        TRIGGERED_ON_CHANGE_WITHOUT_REPETITION: Depending on the transmission mode, a write access to this signal can trigger the transmission of the corresponding I-PDU just once without a repetition, but only in case the written value is different to the locally stored (last written or init) value.")]
+        System.Nullable<EnumComTransferProperty> ComTransferProperty { get; set; }
+        /// <summary>
+        /// Only valid on sender side: Name of Com_CbkTxErr callback function to be called.<br/>
+        /// If this parameter is omitted no error notification shall take place.
+        /// </summary>
+        [System.ComponentModel.Description("Only valid on sender side: Name of Com_CbkTxErr callback function to be called.\r\n                                        If this parameter is omitted no error notification shall take place.")]
+        string ComErrorNotification { get; set; }
+        /// <summary>
+        /// Only valid on receiver side: Name of Com_CbkRxInv callback function to be called.<br/>
+        /// <br/>
+        /// Name of the function which notifies the RTE about the reception of an invalidated signal/ signal group. <br/>
+        /// Only applicable if ComSignalDataInvalidAction is configured to Notify.
+        /// </summary>
+        [System.ComponentModel.Description("Only valid on receiver side: Name of Com_CbkRxInv callback function to be called.\r\n\r\n                                        Name of the function which notifies the RTE about the reception of an invalidated signal/ signal group. \r\n                                        Only applicable if ComSignalDataInvalidAction is configured to Notify.")]
+        string ComInvalidNotification { get; set; }
+        /// <summary>
+        /// On sender side: Name of Com_CbkTxAck callback function to be called.<br/>
+        /// On receiver side: Name of Com_CbkRxAck callback function to be called.<br/>
+        /// <br/>
+        /// If this parameter is omitted no notification shall take place.
+        /// </summary>
+        [System.ComponentModel.Description("On sender side: Name of Com_CbkTxAck callback function to be called.\r\n                                        On receiver side: Name of Com_CbkRxAck callback function to be called.\r\n\r\n                                        If this parameter is omitted no notification shall take place.")]
+        string ComNotification { get; set; }
+        /// <summary>
+        /// On sender side: Name of Com_CbkTxTOut callback function to be called.<br/>
+        /// On receiver side: Name of Com_CbkRxTOut callback function to be called.
+        /// </summary>
+        [System.ComponentModel.Description("On sender side: Name of Com_CbkTxTOut callback function to be called.\r\n                                        On receiver side: Name of Com_CbkRxTOut callback function to be called.")]
+        string ComTimeoutNotification { get; set; }
+        /// <summary>
+        /// Defines the first timeout period for the deadline monitoring. Details can be found in [17].<br/>
+        /// <br/>
+        /// Note: See also COM263 for the configuration of the remaining timeout periods.<br/>
+        /// <br/>
+        /// Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+        /// </summary>
+        [System.ComponentModel.Description("Defines the first timeout period for the deadline monitoring. Details can be found in [17].\r\n\r\n                                        Note: See also COM263 for the configuration of the remaining timeout periods.\r\n\r\n                                        Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.")]
+        System.Nullable<long> ComFirstTimeoutFactor { get; set; }
+        /// <summary>
+        /// The numerical value used as the ID.<br/>
+        /// <br/>
+        /// For signals it is required by the API calls Com_UpdateShadowSignal, Com_ReceiveShadowSignal and Com_InvalidateShadowSignal.<br/>
+        /// For signals groups it is required by the Com_SendSignalGroup and Com_ReceiveSignalGroup calls.
+        /// </summary>
+        [System.ComponentModel.Description("The numerical value used as the ID.\r\n\r\n                                        For signals it is required by the API calls Com_UpdateShadowSignal, Com_ReceiveShadowSignal and Com_InvalidateShadowSignal.\r\n                                        For signals groups it is required by the Com_SendSignalGroup and Com_ReceiveSignalGroup calls.")]
+        long ComHandleId { get; set; }
+        /// <summary>
+        /// COM263: Defines the timeout period for the deadline monitoring. Details can be found in [17]. <br/>
+        /// <br/>
+        /// Note: The period for the ComFirstTimeoutFactor could differ from the ComTimeoutFactor.<br/>
+        /// Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.<br/>
+        /// <br/>
+        /// COM264: If deadline monitoring is used on a signal with an update-bit this defines the timeout for deadline monitoring. <br/>
+        /// <br/>
+        /// COM333: If the timeout is omitted or configured to 0 than no timeout monitoring shall take place. In this case ComFirstTimeoutFactor shall be ignored.
+        /// </summary>
+        [System.ComponentModel.Description("COM263: Defines the timeout period for the deadline monitoring. Details can be found in [17]. \r\n\r\n                                        Note: The period for the ComFirstTimeoutFactor could differ from the ComTimeoutFactor.\r\n                                        Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.\r\n\r\n                                        COM264: If deadline monitoring is used on a signal with an update-bit this defines the timeout for deadline monitoring. \r\n\r\n                                        COM333: If the timeout is omitted or configured to 0 than no timeout monitoring shall take place. In this case ComFirstTimeoutFactor shall be ignored.")]
+        System.Nullable<long> ComTimeoutFactor { get; set; }
+        /// <summary>
+        /// Bit position of update-bit inside I-PDU.<br/>
+        /// <br/>
+        /// If this attribute is omitted then there is no update-bit.<br/>
+        /// This setting must be consistently on sender and on receiver side.
+        /// </summary>
+        [System.ComponentModel.Description("Bit position of update-bit inside I-PDU.\r\n\r\n                                        If this attribute is omitted then there is no update-bit.\r\n                                        This setting must be consistently on sender and on receiver side.")]
+        System.Nullable<long> ComUpdateBitPosition { get; set; }
+        /// <summary>
+        /// Reference to the ISignalToIPduMapping that contains a reference to the ISignal (SystemTemplate)  which this ComSignalGroup represents.
+        /// </summary>
+        [System.ComponentModel.Description(@"Reference to the ISignalToIPduMapping that contains a reference to the ISignal (SystemTemplate)  which this ComSignalGroup represents.")]
+        string SystemTemplateSignalGroupRef { get; set; }
+        /// <summary>
+        /// COM520: This container contains the configuration parameters of group signals. I.e. signals that are included within a signal group.<br/>
+        /// <br/>
+        /// COM521: The shortName is used as the symbolic name of the signal (ComSignalName). This name is also used as the handle name for the signal. This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [System.ComponentModel.Description("COM520: This container contains the configuration parameters of group signals. I.e. signals that are included within a signal group.\r\n\r\n                                        COM521: The shortName is used as the symbolic name of the signal (ComSignalName). This name is also used as the handle name for the signal. This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComGroupSignal> ComGroupSignal { get; }
+    }
+}

@@ -1,0 +1,58 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", @"25.2.0.523")]
+    public interface IComConfig : torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+        
+        /// <summary>
+        ///  This ID is returned by a call to Com_GetConfigurationId.
+        /// </summary>
+        [System.ComponentModel.Description(@"This ID is returned by a call to Com_GetConfigurationId.")]
+        long ComConfigurationId { get; set; }
+        
+        /// <summary>
+        ///  Contains the configuration parameters of Com I-Pdus. 
+        /// 
+        ///                                 COM174: The shortName is used as the symbolic name (ComIpduName) of this I-Pdu when communicating with the PduR. Is optional because the Com module might be used for internal communication only. This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [System.ComponentModel.Description(@"Contains the configuration parameters of Com I-Pdus. 
+
+                                COM174: The shortName is used as the symbolic name (ComIpduName) of this I-Pdu when communicating with the PduR. Is optional because the Com module might be used for internal communication only. This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComIPdu> ComIPdu { get; }
+        
+        /// <summary>
+        ///  Contains the configuration parameters of Com I-Pdu groups.
+        /// 
+        ///                                 COM126: The shortName is used as the symbolic name of the I-Pdu group (ComIpduGroupName).
+        ///                                 This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [System.ComponentModel.Description(@"Contains the configuration parameters of Com I-Pdu groups.
+
+                                COM126: The shortName is used as the symbolic name of the I-Pdu group (ComIpduGroupName).
+                                This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComIPduGroup> ComIPduGroup { get; }
+        
+        /// <summary>
+        ///  Contains the configuration parameters of Com signals.
+        /// 
+        ///                                 COM163: The shortName is used as the symbolic name of the signal (ComSignalName). This name is also used as the handle name for the signal. 
+        ///                                 This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [System.ComponentModel.Description(@"Contains the configuration parameters of Com signals.
+
+                                COM163: The shortName is used as the symbolic name of the signal (ComSignalName). This name is also used as the handle name for the signal. 
+                                This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComSignal> ComSignal { get; }
+        
+        /// <summary>
+        ///  Contains the configuration parameters of Com signal groups.
+        /// 
+        ///                                 COM044: The shortName is used as the symbolic name of the signal group (ComSignalGroupName). This name is also used as the handle name for the signal group. This parameter is only stored in the XML file, and must not be used within the implementation.
+        /// </summary>
+        [System.ComponentModel.Description(@"Contains the configuration parameters of Com signal groups.
+
+                                COM044: The shortName is used as the symbolic name of the signal group (ComSignalGroupName). This name is also used as the handle name for the signal group. This parameter is only stored in the XML file, and must not be used within the implementation.")]
+        torneTec.CmnEcuConfigBaseServices.IContainers<IComSignalGroup> ComSignalGroup { get; }
+    }
+}

@@ -1,0 +1,127 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+  using System;
+  using System.CodeDom.Compiler;
+  using System.ComponentModel;
+  using torneTec.CmnEcuConfigBaseServices;
+  
+  
+  /// <summary>
+  ///Represents a group signal of an AUTOSAR 2.9.0 COM module parameter configuration
+  /// </summary>
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  public interface IComGroupSignal : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+  {
+    
+    [Description("Defines the endianness of the signal\'s network representation.")]
+    EnumComSignalEndianess ComSignalEndianess
+    {
+      get;
+      set;
+    }
+    
+    [Description("The AUTOSAR type of the signal. Whether or not the signal is signed or unsigned can be found" +
+        " by examining the value of this attribute.\r\n                                                This" +
+        " type could also be used to reserved appropriate storage in AUTOSAR COM.")]
+    EnumComSignalType ComSignalType
+    {
+      get;
+      set;
+    }
+    
+    [Description("Optionally defines whether this group signal shall contribute to the \r\n              " +
+        "                                  TRIGGERED_ON_CHANGE transfer property of the signal gr" +
+        "oup. If at least one group signal of a signal group has the ComTransferProperty \r\n         " +
+        "                                       configured all other group signals of that signal gr" +
+        "oup shall have the attribute configured as well.\r\n\r\n                                       " +
+        "         PENDING: a change of the value of this group signal shall not be considered \r\n     " +
+        "                                           in the evaluation of the signal groups ComTransfe" +
+        "rProperty.\r\n\r\n                                                TRIGGERED_ON_CHANGE:  a change" +
+        " of the value of this group signal shall be \r\n                                                consi" +
+        "dered in the in the evaluation of the signal groups ComTransferProperty.")]
+    Nullable<EnumComTransferProperty1> ComTransferProperty
+    {
+      get;
+      set;
+    }
+    
+    [Description("Only valid on receiver side: Name of Com_CbkRxInv callback function to be called.\r\n\r\n" +
+        "                                                Name of the function which notifies the RTE about the reception of an invalidated signal/ " +
+        "signal group. \r\n                                                Only applicable if ComSignalD" +
+        "ataInvalidAction is configured to Notify.")]
+    string ComInvalidNotification
+    {
+      get;
+      set;
+    }
+    
+    [Description("Starting position within the I-PDU. This parameter refers to the position in the I-PDU " +
+        "and not in the shadow buffer.")]
+    long ComBitPosition
+    {
+      get;
+      set;
+    }
+    
+    [Description("Size in bits.")]
+    long ComBitSize
+    {
+      get;
+      set;
+    }
+    
+    [Description("The numerical value used as the ID.\r\n\r\n                                                F" +
+        "or signals it is required by the API calls Com_UpdateShadowSignal, Com_ReceiveShadowSignal" +
+        " and Com_InvalidateShadowSignal.\r\n                                                For signals " +
+        "groups it is required by the Com_SendSignalGroup and Com_ReceiveSignalGroup calls.")]
+    long ComHandleId
+    {
+      get;
+      set;
+    }
+    
+    [Description("COM391: On receiver side:\r\n                                                 When this v" +
+        "alue is received it is recognized as the invalid value and the appropriate invalid action" +
+        " (as specified by ComDataInvalidAction) is performed.\r\n\r\n                                    " +
+        "            COM501: On sender side:\r\n                                                This confi" +
+        "gures the data invalid value that is used by a call to Com_InvalidateSignal.")]
+    Nullable<long> ComSignalDataInvalidValue
+    {
+      get;
+      set;
+    }
+    
+    [Description(@"COM170: Initial value for this signal. The default value is 0.
+                                                The lower n-bits of the configured Integer shall be used as init-value for an n-bit sized signal type.
+
+                                                COM483: If the signal is of type UINT[n], the Integer's least significant byte shall be assigned to the byte array’s last byte. The second-least significant byte shall be assigned to the byte array’s last but one byte, and so on.")]
+    Nullable<long> ComSignalInitValue
+    {
+      get;
+      set;
+    }
+    
+    [Description("The ComSignalLength specifies the n (in Bytes: 1..8) of the type UINT8[n]. For other typ" +
+        "es it will be ignored.")]
+    Nullable<long> ComSignalLength
+    {
+      get;
+      set;
+    }
+
+    [Description("Reference to the ISignalToIPduMapping that contains a reference to the ISignal (System Template) which this ComSignal (or ComGroupSignal) represents.")]
+    string SystemTemplateSystemSignalRef
+    {
+      get;
+      set;
+    }
+    
+    [Description("This container contains the configuration parameters of COM Filters.\r\n\r\n                    " +
+        "                            Note: On sender side the container is used to specify the transmissio" +
+        "n mode conditions.")]
+    IContainers<IComFilter1> ComFilter
+    {
+      get;
+    }
+  }
+}

@@ -1,0 +1,35 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    #region IDioChannelGroup
+  
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IDioChannelGroup : IModuleContainer
+    {
+        [Description("The DIO channel group is identified in DIO API by a pointer to a data structure (of type Dio_ChannelGroupType). That data structure contains the channel group information.")]
+        string DioChannelGroupIdentification
+        {
+            get;
+            set;
+        }
+        
+        [Description("This shall be the mask which defines the positions of the channel")]
+        long DioPortMask
+        {
+            get;
+            set;
+        }
+        
+        [Description("The position of the Channel Group on the port, counted")]
+        long DioPortOffset
+        {
+            get;
+            set;
+        }
+    }
+  
+    #endregion
+}

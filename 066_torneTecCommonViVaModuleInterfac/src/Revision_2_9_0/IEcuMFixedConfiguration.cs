@@ -1,0 +1,64 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IEcuMFixedConfiguration : global::torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+        /// <summary>
+        /// EcuMNormalMcuModeRef.
+        /// This parameter is a reference to the normal MCU mode to be restored after a sleep.
+        /// </summary>
+        [Description("This parameter is a reference to the normal MCU mode to be restored after a sleep.")]
+        string EcuMNormalMcuModeRef { get; set; }
+        /// <summary>
+        /// EcuMNvramReadallTimeout.
+        /// Period given in seconds for which the ECU State Manager will wait until it considers a ReadAll job of the NVRAM Manager as failed.
+        /// </summary>
+        [Description("Period given in seconds for which the ECU State Manager will wait until it considers a ReadAll job of the NVRAM Manager as failed.")]
+        double EcuMNvramReadallTimeout { get; set; }
+        /// <summary>
+        /// EcuMNvramWriteallTimeout.
+        /// Period given in seconds for which the ECU State Manager will wait until it considers a WriteAll job of the NVRAM Manager as failed.
+        /// </summary>
+        [Description("Period given in seconds for which the ECU State Manager will wait until it considers a WriteAll job of the NVRAM Manager as failed.")]
+        double EcuMNvramWriteallTimeout { get; set; }
+        /// <summary>
+        /// EcuMRunMinimumDuration.
+        /// Duration given in seconds for which the ECU State Manager will
+        /// </summary>
+        [Description("Duration given in seconds for which the ECU State Manager will")]
+        double EcuMRunMinimumDuration { get; set; }
+        /// <summary>
+        /// EcuMComMCommunicationAllowedList.
+        /// These parameters contain references to the ComMChannels for which EcuM has to call ComM_CommunicationAllowed.
+        /// </summary>
+        [Description("These parameters contain references to the ComMChannels for which EcuM has to call ComM_CommunicationAllowed.")]
+        global::torneTec.CmnEcuConfigBaseServices.IParameters<string> EcuMComMCommunicationAllowedList { get; }
+        /// <summary>
+        /// EcuMDriverInitListThree.
+        /// Container for Init Block III.
+        /// </summary>
+        [Description("Container for Init Block III.")]
+        global::torneTec.CmnEcuConfigBaseServices.IContainers<global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0.IEcuMDriverInitListThree> EcuMDriverInitListThree { get; }
+        /// <summary>
+        /// EcuMDriverInitListTwo.
+        /// Container for Init Block II.
+        /// </summary>
+        [Description("Container for Init Block II.")]
+        global::torneTec.CmnEcuConfigBaseServices.IContainers<global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0.IEcuMDriverInitListTwo> EcuMDriverInitListTwo { get; }
+        /// <summary>
+        /// EcuMFixedUserConfig.
+        /// These containers describe the identifiers that are needed to refer to a software component or another appropriate entity in the system which is designated to request the RUN state. Application requestors refer to entities above RTE, system requestors to entities below RTE (e.g. Communication Manager).
+        /// </summary>
+        [Description("These containers describe the identifiers that are needed to refer to a software component or another appropriate entity in the system which is designated to request the RUN state. Application requestors refer to entities above RTE, system requestors to entities below RTE (e.g. Communication Manager).")]
+        global::torneTec.CmnEcuConfigBaseServices.IContainers<global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0.IEcuMFixedUserConfig> EcuMFixedUserConfig { get; }
+        /// <summary>
+        /// EcuMTTII.
+        /// These containers describe the structures and the following configuration items describe its elements. These structures are concatenated to build a list as indicated by Figure 27 - Configuration Container Diagram.
+        /// </summary>
+        [Description("These containers describe the structures and the following configuration items describe its elements. These structures are concatenated to build a list as indicated by Figure 27 - Configuration Container Diagram.")]
+        global::torneTec.CmnEcuConfigBaseServices.IContainers<global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0.IEcuMTTII> EcuMTTII { get; }
+    }
+}

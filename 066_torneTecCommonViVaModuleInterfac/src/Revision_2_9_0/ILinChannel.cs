@@ -1,0 +1,64 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// This container contains the configuration (parameters) of the LIN Controller(s).
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ILinChannel : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Specifies the baud rate of the LIN channel
+        /// </summary>
+        [Description("Specifies the baud rate of the LIN channel")]
+        long LinChannelBaudRate
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Identifies the LIN channel. Replaces LIN_CHANNEL_INDEX_NAME from the LIN SWS.
+        /// </summary>
+        [Description("Identifies the LIN channel. Replaces LIN_CHANNEL_INDEX_NAME from the LIN SWS.")]
+        long LinChannelId
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Specifies if the LIN hardware channel supports wake up functionality
+        /// </summary>
+        [Description("Specifies if the LIN hardware channel supports wake up functionality")]
+        bool LinChannelWakeupSupport
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// This parameter contains a reference to the Wakeup Source for this controller as defined in the ECU State Manager.
+        /// </summary>
+        [Description("This parameter contains a reference to the Wakeup Source for this controller as defined in the ECU State Manager.")]
+        string LinChannelEcuMWakeupSource
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Reference to the LIN clock source configuration, which is set in the MCU driver configuration.
+        /// </summary>
+        [Description("Reference to the LIN clock source configuration, which is set in the MCU driver configuration.")]
+        string LinClockRef
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using System;
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// If this is a fixed frame this container allows the optional specification of an SDU (response). This giving the user the option to prefill a frame in case a specific event occurs.
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ILinIfFixedFrameSdu : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Index of the Byte in the SDU (response) 8 byte array.
+        /// </summary>
+        [Description("Index of the Byte in the SDU (response) 8 byte array.")]
+        long LinIfFixedFrameSduBytePos
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Byte value in the SDU (response) 8-byte array.
+        /// </summary>
+        [Description("Byte value in the SDU (response) 8-byte array.")]
+        long LinIfFixedFrameSduByteVal
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// This container represents a byte within the 8 byte array.
+        /// </summary>
+        [Description("This container represents a byte within the 8 byte array.")]
+        IContainers<ILinIfFixedFrameSduByte> LinIfFixedFrameSduByte
+        {
+            get;
+        }
+    }
+}

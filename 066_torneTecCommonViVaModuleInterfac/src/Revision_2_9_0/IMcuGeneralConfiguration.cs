@@ -1,0 +1,52 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using System.ComponentModel;
+    using System.Linq;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IMcuGeneralConfiguration : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+
+        [System.ComponentModel.Description("Switches the development error detection and notification on or off.")]
+        bool McuDevErrorDetect
+        {
+            get;
+            set;
+        }
+
+        [System.ComponentModel.Description("Pre-processor switch to enable/disable the API Mcu_GetRamState.")]
+        bool McuGetRamStateApi
+        {
+            get;
+            set;
+        }
+        [System.ComponentModel.Description("If this parameter is set to FALSE, the clock initialization has to be disabled from the MCU driver. This concept applies when there are some write once clock registers and a bootloader is present. If this parameter is set to TRUE, the MCU driver is responsible of the clock initialization.")]
+        bool McuInitClock
+        {
+            get;
+            set;
+        }
+
+        [System.ComponentModel.Description("This parameter shall be set True, if the H/W does not have a PLL or the PLL circuitry is enabled after the power on without S/W intervention. In this case MCU_DistributePllClock has to be disabled and  MCU_GetPllStatus has to return MCU_PLL_STATUS_UNDEFINED. Otherwise this parameters has to be set False")]
+        bool McuNoPll
+        {
+            get;
+            set;
+        }
+
+        [System.ComponentModel.Description("Pre-processor switch to enable / disable the use of the function Mcu_PerformReset()")]
+        bool McuPerformResetApi
+        {
+            get;
+            set;
+        }
+
+        [System.ComponentModel.Description("Pre-processor switch to enable / disable the API to read out the modules version information.")]
+        bool McuVersionInfoApi
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+  // ==================================================================================
+  #region Interface Template
+  // ==================================================================================
+  
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  public interface IOsAlarmSetEvent : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+  {
+    #region Parameters
+
+    /// <summary>
+    ///  Reference to the event that will be set by that alarm action
+    /// </summary>
+    [Description("Reference to the event that will be set by that alarm action")]
+    string OsAlarmSetEventRef { get; set; }
+    /// <summary>
+    ///  Reference to the task that will be activated by that event
+    /// </summary>
+    [Description("Reference to the task that will be activated by that event")]
+    string OsAlarmSetEventTaskRef { get; set; }
+    #endregion
+  }  
+  #endregion Interface Template
+}

@@ -1,0 +1,116 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// An OsTask is thought to be a unit of scheduling. That is, from a scheduling point of view a task is indivisible; either the task as a whole is executed or the task is preempted by another task. A task has one entry point and one exit point and these mark the difference between a basic task and an extended task.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsTask : global::torneTec.CmnEcuConfigBaseServices.IModuleContainer, global::torneTec.CmnEcuConfigBaseServices.IContainerHome, global::torneTec.CmnEcuConfigBaseServices.IContainerSource, global::torneTec.CmnEcuConfigBaseServices.IModulePart, global::torneTec.CmnEcuConfigBaseServices.IApplyCancel, global::torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        /// <summary>
+        /// This attribute defines the maximum number of queued activation requests for the task. A value equal to 1 means that at any time only a single activation is permitted for this task. Note that the value must be a natural number starting at 1.
+        /// </summary>
+        [Description("This attribute defines the maximum number of queued activation requests for the task. A value equal to 1 means that at any time only a single activation is permitted for this task. Note that the value must be a natural number starting at 1.")]
+        long OsTaskActivation
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// The assumed period of the task if it is started by the RTE or the application code, i.e. if the task period in OSDEFAULTAPPMODE can not be determined via OsAlarmAutostart or OsScheduleTableAutostart. This is a torneTec vendor specific property, which is needed to configure XCP service events.
+        /// </summary>
+        [Description("The assumed period of the task if it is started by the RTE or the application code, i.e. if the task period in OSDEFAULTAPPMODE can not be determined via OsAlarmAutostart or OsScheduleTableAutostart. This is a torneTec vendor specific property, which is needed to configure XCP service events.")]
+        System.Nullable<double> OsTaskPeriod
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// The priority of a task is defined by the value of this attribute. This value has to be understood as a relative value, i.e. the values show only the relative ordering of the tasks.
+        ///
+        /// OSEK OS defines the lowest priority as zero (0); larger values correspond to higher priorities.
+        /// </summary>
+        [Description("The priority of a task is defined by the value of this attribute. This value has to be understood as a relative value, i.e. the values show only the relative ordering of the tasks.\r\n\r\n                                OSEK OS defines the lowest priority as zero (0); larger values correspond to higher priorities.")]
+        long OsTaskPriority
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// The OsTaskSchedule attribute defines the preemptability of the task.
+        ///
+        /// If this attribute is set to NON, no internal resources may be assigned to this task.
+        /// </summary>
+        [Description("The OsTaskSchedule attribute defines the preemptability of the task.\r\n\r\n                                If this attribute is set to NON, no internal resources may be assigned to this task.")]
+        EnumOsTaskSchedule OsTaskSchedule
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// The size of the stack (in bytes) for this task to use.
+        /// </summary>
+        [Description("The size of the stack (in bytes) for this task to use.")]
+        long OsTaskStackSize
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Reference to the memory mapping containing details about the section where the code is placed.
+        /// </summary>
+        [Description("Reference to the memory mapping containing details about the section where the code is placed.")]
+        string OsMemoryMappingCodeLocationRef
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Reference to applications which have an access to this object.
+        /// </summary>
+        [Description("Reference to applications which have an access to this object.")]
+        IParameters<string> OsTaskAccessingApplication
+        {
+            get;
+        }
+
+        /// <summary>
+        /// This reference defines the list of events the extended task may react on.
+        /// </summary>
+        [Description("This reference defines the list of events the extended task may react on.")]
+        IParameters<string> OsTaskEventRef
+        {
+            get;
+        }
+
+        /// <summary>
+        /// This reference defines a list of resources accessed by this task.
+        /// </summary>
+        [Description("This reference defines a list of resources accessed by this task.")]
+        IParameters<string> OsTaskResourceRef
+        {
+            get;
+        }
+
+        /// <summary>
+        /// This container determines whether the task is activated during the system start-up procedure or not for some specific application modes.
+        ///
+        /// If the task shall be activated during the system start-up, this container is present and holds the references to the application modes in which the task is auto-started.
+        /// </summary>
+        [Description("This container determines whether the task is activated during the system start-up procedure or not for some specific application modes.\r\n\r\n                                If the task shall be activated during the system start-up, this container is present and holds the references to the application modes in which the task is auto-started.")]
+        IContainers<IOsTaskAutostart> OsTaskAutostart
+        {
+            get;
+        }
+    }
+}

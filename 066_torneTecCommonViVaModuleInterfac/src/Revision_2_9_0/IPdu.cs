@@ -1,0 +1,32 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// PDU  (Protocol Data Unit)  defines a unit of interaction with the PDU Router.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IPdu : global::torneTec.CmnEcuConfigBaseServices.IModuleContainer, global::torneTec.CmnEcuConfigBaseServices.IContainerHome, global::torneTec.CmnEcuConfigBaseServices.IContainerSource, global::torneTec.CmnEcuConfigBaseServices.IModulePart, global::torneTec.CmnEcuConfigBaseServices.IApplyCancel, global::torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        /// <summary>
+        /// Length of the Pdu in bytes.  It should be noted that in former AUTOSAR releases (Rel 2.1, Rel 3.0, Rel 3.1, Rel 4.0 Rev. 1) this parameter was defined in bits.
+        /// </summary>
+        [Description("Length of the Pdu in bytes.  It should be noted that in former AUTOSAR releases (Rel 2.1, Rel 3.0, Rel 3.1, Rel 4.0 Rev. 1) this parameter was defined in bits.")]
+        long PduLength
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Optional reference to the PduToFrameMapping from the SystemTemplate which this Pdu represents.
+        /// </summary>
+        [Description("Optional reference to the PduToFrameMapping from the SystemTemplate which this Pdu represents.")]
+        string SysTPduToFrameMappingRef
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+#pragma warning disable CS1591
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    ///PWM module wrapper structure
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_Sim/Pwm")]
+    public interface IPwm_PwmChannelConfigSet : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        ///Gets a wrapped structure PwmChannelConfigSet
+        ///</summary>
+        IPwmChannelConfigSet PwmChannelConfigSet
+        {
+            // This wrapper exposes only the channel configuration set of the Pwm module, read
+            // only.
+            get;
+        }
+    }
+}

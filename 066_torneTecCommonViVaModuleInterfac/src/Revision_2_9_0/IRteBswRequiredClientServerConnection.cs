@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+public interface IRteBswRequiredClientServerConnection : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+{
+	/// <summary>
+	/// Reference to the RteBswModuleInstance configuration container which identifies the instance of
+	/// the BSW Module we are connecting to as a provider.
+	/// </summary>
+    [Description("Reference to the RteBswModuleInstance configuration container which identifies the instance of the BSW Module.")]
+    string RteBswProvidedClientServerEntryModInstRef { get; set; }
+	/// <summary>
+	/// Reference the providedClientServerEntry for this connection.
+	/// </summary>
+    [Description("Reference the providedClientServerEntry for this connection.")]
+    string RteBswProvidedClientServerEntryRef { get; set; }
+	/// <summary>
+	/// Reference the requiredClientServerEntry for this connection.
+	/// </summary>
+    [Description("Reference the requiredClientServerEntry for this connection.")]
+    string RteBswRequiredClientServerEntryRef { get; set; }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0;
+
+[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+public interface IRteExternalTriggerConfig : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+{
+	/// <summary>
+	/// Length of trigger queue on the trigger source side.
+	/// </summary>
+    [Description("Length of trigger queue on the trigger source side.")]
+    long RteTriggerSourceQueueLength { get; set; }
+	/// <summary>
+	/// Reference to a Trigger instance in the pPortPrototype of the related component instance.
+	/// </summary>
+    [Description("Reference to a Trigger instance in the pPortPrototype of the related component instance.")]
+    string RteSwcTriggerSourceRef { get; set; }
+}

@@ -1,0 +1,29 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteImplicitCommunication : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Properties
+
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        bool RteCoherentAccess { get; set; }
+
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        bool RteImmediateBufferUpdate { get; set; }
+
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        IParameters<string> RteSoftwareComponentInstanceRef { get; }
+
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        IParameters<string> RteVariableReadAccessRef { get; }
+
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        IParameters<string> RteVariableWriteAccessRef { get; }
+
+        #endregion Properties
+    }
+}

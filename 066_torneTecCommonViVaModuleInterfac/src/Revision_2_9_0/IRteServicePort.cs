@@ -1,0 +1,23 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// Defines the data element ref for a service port given by a service component.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteServicePort : IModuleContainer
+    {
+        /// <summary>
+        /// Reference to the data element of the RTE service port the input signal of the intervention service is mapped to. This reference will automatically set by the plugin methode Generate RTE Component.  
+        /// </summary>
+        [Description("Reference to the data element of the RTE service port the input signal of the intervention service is mapped to. This reference will automatically set by the plugin methode Generate RTE Component.  ")]
+        string DataElementRef
+        {
+            get;
+            set;
+        }
+    }
+}

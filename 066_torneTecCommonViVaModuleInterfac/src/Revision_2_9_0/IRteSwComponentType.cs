@@ -1,0 +1,52 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0
+{
+    using System;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// This component type is associated with the RTE configuration by the CATEGORY SAME_STRUCTURE.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteSwComponentType : IModuleContainer
+    {
+        /// <summary>
+        /// Individual switch to enable the bypass support for this software component type.
+        /// </summary>
+        [Description("Individual switch to enable the bypass support for this software component type.")]
+        Nullable<bool> RteBypassSupportEnabled
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Reference to either AtomicSwComponentType or ParameterSwComponentType.
+        /// </summary>
+        [Description("Reference to either AtomicSwComponentType or ParameterSwComponentType.")]
+        string RteComponentTypeRef
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// The Implementation which shall be assigned to the SwComponentType.
+        /// </summary>
+        [Description("The Implementation which shall be assigned to the SwComponentType.")]
+        string RteImplementationRef
+        {
+            get;
+            set;
+        }
+
+        
+        /// <summary>
+        /// Specifies for each ParameterSwComponentType or AtomicSwComponentType whether calibration is enabled.
+        /// </summary>
+        [Description("Specifies for each ParameterSwComponentType or AtomicSwComponentType whether calibration is enabled.")]
+        IContainers<IRteComponentTypeCalibration> RteComponentTypeCalibration {get;}
+
+    }
+}

@@ -1,0 +1,75 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICanIfDriverConfig : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description(@"Selects whether BrareTia indication notification is supported.
+
+                                True: Enabled
+                                False: Disabled")]
+        bool CanIfBraretiaNotification
+        {
+            get;
+            set;
+        }
+
+        [Description(@"Selects whether receive indication notification is supported.
+
+                                True: Enabled
+                                False: Disabled")]
+        bool CanIfReceiveIndication
+        {
+            get;
+            set;
+        }
+
+        [Description(@"Selects whether transmit cancellation is supported.
+
+                                True: Enabled
+                                False: Disabled")]
+        bool CanIfTransmitCancellation
+        {
+            get;
+            set;
+        }
+
+        [Description("Selects whether transmit confirmation notification is supported.")]
+        bool CanIfTxConfirmation
+        {
+            get;
+            set;
+        }
+
+        [Description(@"Selects whether wakeup indication notification is supported.
+
+                                True: Enabled
+                                False: Disabled")]
+        bool CanIfWakeupNotification
+        {
+            get;
+            set;
+        }
+
+        [Description(@"CAN Interface Driver Reference.
+
+                                This reference can be used to get any information (Ex. Driver Name, Vendor ID) from the CAN driver.
+
+                                The CAN Driver name can be derived from the ShortName of the CAN driver module.")]
+        string CanIfDriverNameRef
+        {
+            get;
+            set;
+        }
+
+        [Description("Reference to the Init Hoh Configuration")]
+        string CanIfInitHohConfigRef
+        {
+            get;
+            set;
+        }
+    }
+}

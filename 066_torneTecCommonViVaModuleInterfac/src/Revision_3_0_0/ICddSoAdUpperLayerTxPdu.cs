@@ -1,0 +1,44 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System;
+    using System.Collections.Generic;
+    using System.CodeDom.Compiler;
+
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICddSoAdUpperLayerTxPdu : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// This parameter configures the type of the CDD interface (IF/TP) 
+        /// </summary>
+        [System.ComponentModel.Description("This parameter configures the type of the CDD interface (IF/TP)")]
+        System.Nullable<EnumCddPduRApiType> CddPduRApiType
+        {
+            get;
+
+            set;
+        }
+
+        /// <summary>
+        /// ECU wide unique, symbolic handle for the Pdu. 
+        /// </summary>
+        [System.ComponentModel.Description("ECU wide unique, symbolic handle for the Pdu.")]
+        System.Nullable<long> CddSoAdUpperLayerHandleId
+        {
+            get;
+
+            set;
+        }
+
+        /// <summary>
+        /// Reference to the global Pdu structure to allow harmonization of handle IDs in the COM-Stack. 
+        /// </summary>
+        [System.ComponentModel.Description("Reference to the global Pdu structure to allow harmonization of handle IDs in the COM-Stack.")]
+        string CddSoAdUpperLayerPduRef
+        {
+            get;
+
+            set;
+        }
+    }
+}

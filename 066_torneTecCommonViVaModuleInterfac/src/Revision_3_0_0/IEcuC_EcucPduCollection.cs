@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using System.Resources;
+    using torneTec.CmnEcuConfigBaseServices;
+    using torneTec.CmnEcuConfigBaseServices.AutosarOperation;
+    using torneTec.CmnEcuConfigBaseServices.UserDefinedAttributes;
+    
+    
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_Sim/EcuC")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/EcuC")]
+    public interface IEcuC_EcucPduCollection : IModule
+    {
+        IContainers<IEcucPduCollection> EcucPduCollection
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    #region Usings
+
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    using torneTec.CmnEcuConfigBaseServices;
+
+    #endregion
+
+    /// <summary>
+    /// This container describes an init function to be called by the EcuM.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices","25.2.0.523")]
+    public interface IEcuMDriverInitItem : IModuleContainer
+    {
+        #region Public Properties
+
+        /// <summary>
+        /// Definition of the function prototype and the parameter passed to the function.
+        /// </summary>
+        [Description("Definition of the function prototype and the parameter passed to the function.")]
+        EnumEcuMModuleParameter EcuMModuleParameter  { get; set;}
+
+        /// <summary>
+        /// The service to be called to initialize that module, e.g. Init, PreInit, Start etc.
+        /// If nothing is defined Init is taken by default.
+        /// </summary>
+        [Description("The service to be called to initialize that module, e.g. Init, PreInit, Start etc." + " " + "If nothing is defined Init is taken by default.")]
+        string EcuMModuleService  { get; set;}
+
+        /// <summary>
+        /// If set, this string is literally generated into the EcuM code as name of the init function call.
+        /// </summary>
+        [Description("If set, this string is literally generated into the EcuM code as name of the init function call.")]
+        string EcuMInitItemName  { get; set;}
+
+        /// <summary>
+        /// If set, this string is literally generated into the EcuM code as parameter of the init function call.
+        /// </summary>
+        [Description("If set, this string is literally generated into the EcuM code as parameter of the init function call.")]
+        string EcuMInitItemParameter  { get; set;}
+
+        /// <summary>
+        /// The name of the header file required for calling the function of the module.
+        /// </summary>
+        [Description("The name of the header file required for calling the function of the module.")]
+        string EcuMModuleHeaderFile  { get; set;}
+
+        /// <summary>
+        /// Foreign reference to the configuration of a module instance which shall be initialized by EcuM
+        /// </summary>
+        [Description("Foreign reference to the configuration of a module instance which shall be initialized by EcuM")]
+        string EcuMModuleRef  { get; set;}
+
+        /// <summary>
+        /// Foreign reference to the BSW implementation of a module instance which shall be initialized by EcuM.
+        /// This reference shall only be set if EcuMModuleRef is not set.
+        /// </summary>
+        [Description("Foreign reference to the BSW implementation of a module instance which shall be initialized by EcuM." + " " + "This reference shall only be set if EcuMModuleRef is not set.")]
+        string EcuMModuleImplementationRef  { get; set;}
+        #endregion
+    }
+}

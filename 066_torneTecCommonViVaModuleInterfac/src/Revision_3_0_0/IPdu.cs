@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    /// <summary>
+    ///   This container is used to configure the PDU name and type. In addition to the standard parameters it contains  parameters that depend on the chosen kind of PDU (communication or transport protocol).
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IPdu : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        ///   Length of the Pdu in bytes.<P> It should be noted that in former AUTOSAR releases (Rel 2.1, Rel 3.0, Rel 3.1, Rel 4.0 Rev. 1) this parameter was defined in bits.</P>
+        /// </summary>
+        [Description("Length of the Pdu in bytes.  It should be noted that in former AUTOSAR releases (Rel 2.1, Rel 3.0, Rel 3.1, Rel 4.0 Rev. 1) this parameter was defined in bits.")]
+        long PduLength { get; set; }
+
+        /// <summary>
+        ///   Optional reference to the PduToFrameMapping from the SystemTemplate which this Pdu represents.
+        /// </summary>
+        [Description("Optional reference to the PduToFrameMapping from the SystemTemplate which this Pdu represents.")]
+        string SysTPduToFrameMappingRef { get; set; }
+
+    }
+}

@@ -1,0 +1,55 @@
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    /// <summary>
+    ///   This container is a subcontainer of PduRRoutingPath and specifies one destination for the PDU to be routed.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IPduRDestPdu : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        ///   Specifies how data are provided: direct (as part of the Transmit call) or via TriggerTransmit.
+        /// </summary>
+        [Description("Specifies how data are provided: direct (as part of the Transmit call) or via")]
+        EnumPduRDestPduDataProvision? PduRDestPduDataProvision { get; set; }
+
+        /// <summary>
+        ///   This is a reference to a module of type Pdu.
+        /// </summary>
+        [Description("PDU identifier for target PDU name.")]
+        string DestLayerPduName { get; set; }
+
+        /// <summary>
+        ///   PDU identifier assigned by PDU Router. Used by communication interface and transport protocol modules for confirmation (PduR_&lt;Lo&gt;TxConfirmation) and for TriggerTransmit (PduR_&lt;Lo&gt;TriggerTransmit).
+        /// </summary>
+        [Description("PDU identifier assigned by PDU Router. Used by communication interface and transport protocol modules for confirmation (PduR_<Lo>TxConfirmation) and for TriggerTransmit (PduR_<Lo>TriggerTransmit).")]
+        long? PduRDestPduHandleId { get; set; }
+
+        /// <summary>
+        ///   This parameter is only for communication interfaces. Transport protocol modules will always call the TxConfirmation function.
+        /// </summary>
+        [Description("This parameter is only for communication interfaces. Transport protocol modules will always call the TxConfirmation function.")]
+        bool? PduRTransmissionConfirmation { get; set; }
+
+        /// <summary>
+        ///   Destination PDU reference; reference to unique PDU identifier which shall be used by the PDU Router instead of the source PDU ID when calling the related function of the destination module.
+        /// </summary>
+        [Description("Destination PDU reference; reference to unique PDU identifier which shall be used by the PDU Router instead of the source PDU ID when calling the related function of the destination module.")]
+        string PduRDestPduRef { get; set; }
+
+        /// <summary>
+        ///   Source PDU reference; reference to unique PDU identifier which shall be used for the requested PDU Router operation.
+        /// </summary>
+        [Description("Source PDU reference; reference to unique PDU identifier which shall be used for the requested PDU Router operation.")]
+        string PduRLayerTypeRef { get; set; }
+
+        /// <summary>
+        ///   Specifies the default value of the I-PDU.<P> Only required for gateway operation and if at least one PDU specified by PduRDestPdu uses TriggerTransmit Data provision.</P>
+        /// </summary>
+        [Description("Specifies the default value of the I-PDU. Only required for gateway operation and if at least one PDU specified by PduRDestPdu uses TriggerTransmit Data provision.")]
+        IContainers<IPduRDefaultValue> PduRDefaultValue { get; }
+
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    /// <summary>
+    ///   This container is used to collect up to 255 PortPins optimized for the access via Port_SetPinDirection() and Port_SetPinMode() and up to 65535 PortPins for the access via registers based on QDEV support. 
+    /// 
+    ///   
+    /// 
+    ///   The naming of this container corresponds to the following AUTOSAR container:
+    /// 
+    ///   AUTOSAR Version 3.0:       PortTreeConfigSet
+    /// 
+    /// 
+    /// 
+    ///   AUTOSAR Version 3.1:       PortContainer
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IPortContainer : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        ///   If the parameter PortNumberOfPortPins is set to “auto” the header file Port_PBcfg.h contains a macro PORT_NUMBER_OF_PORT_PINS. 
+        /// 
+        ///   If the parameter PortNumberOfPortPins is set to “fixed” the header file Port_PBcfg.h doesn&apos;t contain  the macro PORT_NUMBER_OF_PORT_PINS
+        /// </summary>
+        [Description("The number of specified PortPins in this PortContainer.")]
+        long PortNumberOfPortPins { get; set; }
+
+        /// <summary>
+        ///   This subcontainer contains the configuration of the individual port pins.
+        /// </summary>
+        [Description("Configuration of the individual port pins.")]
+        IContainers<IPortPin> PortPin { get; }
+
+    }
+}

@@ -1,0 +1,14 @@
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+    {
+    /// <summary>
+    ///                                 The RptAccess module provides the possibility to make application variables accessible for external tools without having access to the simulation platform or target ECU. The provided information can be used for e.g. recording or A2L file generation.
+    ///                                               </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRefAttribute("/torneTec_Sim/RptAccess")]
+    public interface IRptAccess_RptAccessGeneral : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+        {
+        IRptAccessGeneral RptAccessGeneral { get; }
+        }
+    }

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+    {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRptSiFunctionArgumentTypeExtension : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+        {
+        EnumRptSiFunctionArgumentTypeExtension ChoiceRptSiFunctionArgumentTypeExtension { get; set; }
+        System.Nullable<EnumRptSiFunctionArgumentTypeExtension> NullableChoiceRptSiFunctionArgumentTypeExtension { get; set; }
+        /// <summary>Set this container to mark the return type as a primitive type.</summary>
+        [Description("Set this container to mark the return type as a primitive type.")]
+        IContainers<IRptSiPrimitiveDataType1> RptSiPrimitiveDataType { get; }
+        /// <summary>Set this container to mark the return type as a pointer.</summary>
+        [Description("Set this container to mark the return type as a pointer.")]
+        IContainers<IRptSiPointerDataType1> RptSiPointerDataType { get; }
+        /// <summary>Set this container to mark the return type as an array.</summary>
+        [Description("Set this container to mark the return type as an array.")]
+        IContainers<IRptSiArrayDataType> RptSiArrayDataType { get; }
+        }
+    }

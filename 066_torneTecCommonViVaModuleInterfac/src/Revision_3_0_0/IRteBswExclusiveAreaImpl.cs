@@ -1,0 +1,37 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0 {
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    /// <summary>
+    /// This interface reflects a IRteBswExclusiveAreaImpl configuration module.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteBswExclusiveAreaImpl : IModuleContainer {
+
+        /// <summary>
+        /// To be used implementation mechanism for the specified ExclusiveArea.
+        /// </summary>
+        [Description(@"To be used implementation mechanism for the specified ExclusiveArea.")]
+        EnumRteExclusiveAreaImplMechanism RteExclusiveAreaImplMechanism { get; set; }
+
+        /// <summary>
+        /// Optional reference to an OsResource in case RteExclusiveAreaImplMechanism is configured to OS_RESOURCE for this ExclusiveArea.
+        /// </summary>
+        [Description(@"Optional reference to an OsResource in case RteExclusiveAreaImplMechanism is configured to OS_RESOURCE for this ExclusiveArea.")]
+        string RteBswExclusiveAreaOsResourceRef { get; set; }
+
+        /// <summary>
+        /// Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+        /// </summary>
+        [Description(@"Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        string RteBswExclusiveAreaOsSpinlockRef { get; set; }
+
+        /// <summary>
+        /// Reference to the ExclusiveArea for which the implementation mechanism shall be specified.
+        /// </summary>
+        [Description(@"Reference to the ExclusiveArea for which the implementation mechanism shall be specified.")]
+        string RteBswExclusiveAreaRef { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using torneTec.CmnEcuConfigBaseServices.ScriptingReflectionWrapper;
+
+    /// <summary>
+    /// SubModule RtePostBuildVariantConfiguration
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRtePostBuildVariantConfiguration : IModuleContainer
+    {
+        /// <summary>
+        /// Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+        /// </summary>
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        IParameters<string> RtePostBuildUsedPredefinedVariant
+        {
+            get;
+        }
+        
+    }
+}

@@ -1,0 +1,13 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DescriptionAttribute("This container defines which type of notification is used when an event is triggered.")]
+    public enum EnumApuAction
+    {
+        ApuIcuChannel = 0,
+        ApuCallback = 1,
+    }
+}

@@ -1,0 +1,15 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DescriptionAttribute("CAN Identifier of transmit CAN L-PDUs used by the CAN Driver for CAN L-PDU transmission.")]
+    public enum EnumCanIfTxPduIdCanIdType
+    {
+        EXTENDED_CAN = 0,
+        EXTENDED_FD_CAN = 1,
+        STANDARD_CAN = 2,
+        STANDARD_FD_CAN = 3,
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    [Description("")]
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public enum EnumRteInterventionPointKind
+    {
+        Read,
+        Status,
+        Write,
+    }
+}

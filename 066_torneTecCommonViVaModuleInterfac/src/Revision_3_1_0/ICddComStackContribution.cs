@@ -1,0 +1,51 @@
+#pragma warning disable
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+using System.Diagnostics.CodeAnalysis;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public  interface ICddComStackContribution : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+
+	{
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Com Interface module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Com Interface module.")]
+		IContainers<ICddComIfUpperLayerContribution> CddComIfUpperLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Communication Manager module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Communication Manager module.")]
+		IContainers<ICddComMLowerLayerContribution> CddComMLowerLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Generic NM module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Generic NM module.")]
+		IContainers<ICddGenericNmLowerLayerContribution> CddGenericNmLowerLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Pdu Router module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Pdu Router module.")]
+		IContainers<ICddPduRLowerLayerContribution> CddPduRLowerLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Pdu Router module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Pdu Router module.")]
+		IContainers<ICddPduRUpperLayerContribution> CddPduRUpperLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the SoAd module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the SoAd module.")]
+		IContainers<ICddSoAdUpperLayerContribution> CddSoAdUpperLayerContribution { get; }
+
+	}
+}

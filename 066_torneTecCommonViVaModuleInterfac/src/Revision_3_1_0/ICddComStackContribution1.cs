@@ -1,0 +1,51 @@
+#pragma warning disable
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+using System.Diagnostics.CodeAnalysis;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public  interface ICddComStackContribution1 : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+
+	{
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Com Interface module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Com Interface module.")]
+		IContainers<ICddComIfUpperLayerContribution1> CddComIfUpperLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Communication Manager module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Communication Manager module.")]
+		IContainers<ICddComMLowerLayerContribution1> CddComMLowerLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Generic NM module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Generic NM module.")]
+		IContainers<ICddGenericNmLowerLayerContribution1> CddGenericNmLowerLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Pdu Router module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the LowerLayer of the Pdu Router module.")]
+		IContainers<ICddPduRLowerLayerContribution1> CddPduRLowerLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Pdu Router module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the Pdu Router module.")]
+		IContainers<ICddPduRUpperLayerContribution1> CddPduRUpperLayerContribution { get; }
+
+		/// <summary>
+		///Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the SoAd module.
+		/// </summary>
+		[Description("Parameters that are necessary for the configuration of a Complex Driver that serves as the UpperLayer of the SoAd module.")]
+		IContainers<ICddSoAdUpperLayerContribution1> CddSoAdUpperLayerContribution { get; }
+
+	}
+}

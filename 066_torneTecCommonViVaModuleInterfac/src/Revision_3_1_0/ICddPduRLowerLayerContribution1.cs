@@ -1,0 +1,18 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICddPduRLowerLayerContribution1 : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        
+        [Description("This container specifies Rx PDUs that are exchanged between the CDD and the standardized BSW module.")]
+        IContainers<ICddPduRLowerLayerRxPdu1> CddPduRLowerLayerRxPdu{get;}
+        
+        [Description("This container specifies Tx PDUs that are exchanged between the CDD and the standardized BSW module.")]
+        IContainers<ICddPduRLowerLayerTxPdu1> CddPduRLowerLayerTxPdu{get;}
+    }
+}

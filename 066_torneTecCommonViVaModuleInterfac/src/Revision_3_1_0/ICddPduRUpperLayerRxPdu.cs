@@ -1,0 +1,21 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICddPduRUpperLayerRxPdu : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        
+        [Description("This parameter configures the type of the CDD interface (IF/TP)")]
+        EnumCddPduRApiType? CddPduRApiType{get;set;}
+        
+        [Description("ECU wide unique, symbolic handle for the Pdu.")]
+        long? CddPduRUpperLayerHandleId{get;set;}
+        
+        [Description("Reference to the global Pdu structure to allow harmonization of handle IDs in the COM-Stack.")]
+        string CddPduRUpperLayerPduRef{get;set;}
+    }
+}

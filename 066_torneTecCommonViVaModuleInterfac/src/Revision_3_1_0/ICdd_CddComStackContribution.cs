@@ -1,0 +1,14 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+
+
+    [DefinitionRefAttribute("/torneTec_Sim/Cdd")]
+    [RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Cdd")]
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICdd_CddComStackContribution : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        IContainers<ICddComStackContribution> CddComStackContribution{get;}
+    }
+}

@@ -1,0 +1,58 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IComTxMode1 : torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+        /// <summary>
+        /// The available transmission modes described in [18] shall be extended by the additional mode None.
+        /// 
+        ///                                                                The transmission mode None shall not have any further sub-attributes in the ComTxMode object.
+        /// </summary>
+        [Description(@"The available transmission modes described in [18] shall be extended by the additional mode None.
+
+                                                                The transmission mode None shall not have any further sub-attributes in the ComTxMode object.")]
+        EnumComTxModeMode ComTxModeMode { get; set; }
+        
+        /// <summary>
+        /// Defines the number of repetitions for the Direct/N-Times transmission mode and the event driven part of Mixed transmission mode.
+        /// </summary>
+        [Description(@"Defines the number of repetitions for the Direct/N-Times transmission mode and the event driven part of Mixed transmission mode.")]
+        System.Nullable<long> ComTxModeNumberOfRepetitions { get; set; }
+        
+        /// <summary>
+        /// Period of the repetition of the n transmission for the Direct/NTimes transmission mode and the event driven part of the Mixed transmission mode.
+        /// 
+        ///                                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+        /// </summary>
+        [Description(@"Period of the repetition of the n transmission for the Direct/NTimes transmission mode and the event driven part of the Mixed transmission mode.
+
+                                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.")]
+        System.Nullable<long> ComTxModeRepetitionPeriodFactor { get; set; }
+        
+        /// <summary>
+        /// Time until first transmission of this I-PDU.
+        /// 
+        ///                                                                ComTxModeTimeOffsetFactor defines the time between Com_IpduGroupStart and the first transmission of the cyclic part of this transmission request for this I-PDU.
+        /// 
+        ///                                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+        /// </summary>
+        [Description(@"Time until first transmission of this I-PDU.
+
+                                                                ComTxModeTimeOffsetFactor defines the time between Com_IpduGroupStart and the first transmission of the cyclic part of this transmission request for this I-PDU.
+
+                                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.")]
+        System.Nullable<long> ComTxModeTimeOffsetFactor { get; set; }
+        
+        /// <summary>
+        /// Period of the repetition of cyclic transmissions.
+        ///                                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.
+        /// </summary>
+        [Description(@"Period of the repetition of cyclic transmissions.
+                                                                Depending on the implementation, this timeout may be implemented as a 32-bit or a 16-bit counter.")]
+        System.Nullable<long> ComTxModeTimePeriodFactor { get; set; }
+    }
+}

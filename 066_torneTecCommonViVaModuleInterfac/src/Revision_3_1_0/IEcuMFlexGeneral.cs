@@ -1,0 +1,69 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// Specifies a link time configuration for EcuM to allow for the pre-compile time  re-configuration of a subset of those parameters that are available for  post- compile time configuration through EcuFlexGeneral.
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IEcuMFlexGeneral : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        
+        /// <summary>
+        /// This flag indicates whether the optional AlarmClock feature is present.
+        /// </summary>
+        [Description("This flag indicates whether the optional AlarmClock feature is present.")]
+        bool EcuMAlarmClockPresent
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// If false, Run Request Protocol is not performed.
+        /// </summary>
+        [Description("If false, Run Request Protocol is not performed.")]
+        System.Nullable<bool> EcuMModeHandling
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// If false, no reset loop detection is performed. 
+        /// 
+        /// If this configuration parameter exists and is set to true, the callout EcuM_LoopDetection is called during startup of EcuM (during StartPreOS).
+        /// </summary>
+        [Description("If false, no reset loop detection is performed. If this configuration parameter exists and is set to true, the callout EcuM_LoopDetection is called during startup of EcuM (during StartPreOS).")]
+        System.Nullable<bool> EcuMResetLoopDetection
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// If this configuration parameter exists and is to true, the callout EcuM_AL_SetProgrammableInterrupts is called during startup of EcuM (during StartPreOS).
+        /// </summary>
+        [Description(@"If this configuration parameter exists and is to true, the callout EcuM_AL_SetProgrammableInterrupts is called during startup of EcuM (during StartPreOS).")]
+        System.Nullable<bool> EcuMSetProgrammableInterrupts
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// This parameter describes the reference to the EcuMWakeupSource being used  for the EcuM AlarmClock.
+        /// </summary>
+        [Description("This parameter describes the reference to the EcuMWakeupSource being used f" +
+            "or the EcuM AlarmClock.")]
+        string EcuMAlarmWakeupSource
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IEdgeChannel : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+	{
+		[Description("Channel Id of the Edge channel. This value will be assigned to the symbolic name derived of the EdgeChannel container short name.")]
+		long EdgeChannelId { get; set; }
+
+		[Description("\r\n                          This parameter defines the rate at which the sensor model is down-sampled.\r\n                          This determines how many times the sensor model function is called per DAP sample period.\r\n                        ")]
+		double EdgeDapSamplingPeriod { get; set; }
+
+		[Description("Reference to the Dap signal which is to be sampled by the Edge Driver")]
+		string EdgeDapSignalRef { get; set; }
+
+		[Description("This container defines which type of notification is used when an edge has been detected.")]
+		IEdgeAction EdgeAction { get; }
+
+	}
+}

@@ -1,0 +1,14 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[DefinitionRef("/torneTec_Sim/Eep")]
+	[RefinedDefinitionRef("/AUTOSAR/EcucDefs/Eep")]
+	public interface IEep_EepPublishedInformation : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+	{
+		IEepPublishedInformation EepPublishedInformation { get; }
+
+	}
+}

@@ -1,0 +1,9 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IFlsExternalDriver : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [System.ComponentModel.DescriptionAttribute("Reference to SPI sequence (required for external Flash drivers).")]
+        torneTec.CmnEcuConfigBaseServices.IParameters<string> FlsSpiReference { get; }
+    }
+}

@@ -1,0 +1,31 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ILinIfEntry : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Reference to the frames that belong to this schedule table entry.
+        /// </summary>
+        [Description("Reference to the frames that belong to this schedule table entry.")]
+        string LinIfFrameRef { get; set; }
+        /// <summary>
+        /// Reference to the schedule table, which resolves the collision. This parameter is only used if the referenced frames are event triggered frames.
+        /// </summary>
+        [Description("Reference to the schedule table, which resolves the collision. This parameter is only used if the referenced frames are event triggered frames.")]
+        string LinIfCollisionResolvingRef { get; set; }
+        /// <summary>
+        /// Position of the Frame Entry in the Schedule Table. The first entry index in the schedule table is 0.
+        /// </summary>
+        [Description("Position of the Frame Entry in the Schedule Table. The first entry index in the schedule table is 0.")]
+        long LinIfEntryIndex { get; set; }
+        /// <summary>
+        /// Delay to next entry in schedule table in seconds.
+        /// </summary>
+        [Description("Delay to next entry in schedule table in seconds.")]
+        double LinIfDelay { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_Sim/Lin")]
+    [RefinedDefinitionRef(@"/AUTOSAR/EcucDefs/Lin")]
+    public interface ILin_LinGlobalConfig : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        ILinGlobalConfig LinGlobalConfig { get; }
+    }
+}

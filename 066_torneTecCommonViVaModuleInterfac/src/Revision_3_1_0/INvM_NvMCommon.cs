@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    
+    
+    /// <summary>
+    /// Defines Module INvM_NvMCommon
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRefAttribute("/torneTec_Sim/NvM")]
+    [RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/NvM")]
+    public interface INvM_NvMCommon : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        INvMCommon NvMCommon { get; }
+    }
+}

@@ -1,0 +1,51 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// Defines Module IOcuChannel
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOcuChannel : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("Channel Id of the OCU channel. This value will be assigned to the symbolic name derived from the OcuChannel container short name. It defines the assignment of the channel to the physical OCU hardware channel.")]
+        long OcuChannelId { get; set; }
+        
+        [Description("Specifies the number of input clock edges (rising or falling edges) required to increase the channel counter by one (i.e. one counter tick). The value range depends on the used HW, not all values may be relevant")]
+        long OcuChannelTickDuration { get; set; }
+        
+        [Description("Value of comparison threshold used for Initialization.")]
+        long OcuDefaultThreshold { get; set; }
+        
+        [Description("Maximum value in ticks, the counter of the OCU channel is able to count.")]
+        long OcuMaxCounterValue { get; set; }
+        
+        [Description("Definition of a function pointer to a Callback function.")]
+        string OcuNotification { get; set; }
+        
+        [Description("Information about the usage of an output pin on this channel.")]
+        bool OcuOutputPinUsed { get; set; }
+        
+        [Description("The parameter OcuOutputPinDefaultState represents the state that a pin associated with a channel shall be set to after initialisation.")]
+        Nullable<EnumOcuOutputPinDefaultState> OcuOutputPinDefaultState { get; set; }
+        
+        [Description("Name of the function which triggers an DMA Event. (supported by the user)")]
+        string OcuHWTriggeredDMACallbackFcnName { get; set; }
+        
+        [Description("Reference to a Sample and Hold Channel for triggering an ADC event.")]
+        string OcuHardwareTriggeredAdcRef { get; set; }
+        
+        [Description("Reference to the Dap signal which represents the output pin of the channel.")]
+        string OcuOutputPinDapRef { get; set; }
+        
+        [Description("Reference to the Dap signal which transmit the next targeted trigger time.")]
+        string OcuCurrentTriggerTimeDapRef { get; set; }
+        
+        [Description("Maps an OCU channel to zero or multiple ECUC partitions to limit the access to this channel. The ECUC partitions referenced are a subset of the ECUC partitions where the OCU driver is mapped to.Tags: atp.Status=draft")]
+        IParameters<string> OcuChannelEcucPartitionRef { get; }
+    }
+}

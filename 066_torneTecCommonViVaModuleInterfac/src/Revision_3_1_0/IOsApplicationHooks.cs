@@ -1,0 +1,26 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// Defines Module IOsApplicationHooks
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsApplicationHooks : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description("Select the OS-Application error hook.")]
+        bool OsAppErrorHook { get; set; }
+        
+        [Description("Select the OS-Application specific shutdown hook for the OS-Application.")]
+        bool OsAppShutdownHook { get; set; }
+        
+        [Description("Select the OS-Application specific startup hook for the OS-Application.")]
+        bool OsAppStartupHook { get; set; }
+        
+        [Description("Reference to the memory mapping containing details about the section where the code is placed.")]
+        string OsMemoryMappingCodeLocationRef { get; set; }
+    }
+}

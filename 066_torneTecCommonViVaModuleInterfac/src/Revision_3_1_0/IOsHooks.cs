@@ -1,0 +1,81 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    /// <category>Generated Container Interface</category>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsHooks : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Parameters
+
+        #region Boolean
+
+        #region Present, Single
+
+        /// <summary>
+        /// Error hook as defined by OSEK
+        ///
+        ///                                        true: Hook is called
+        ///                                        false: Hook is not called
+        /// </summary>
+        [Description("Error hook as defined by OSEK\r\n\r\n                                        true: Hook is called\r\n                                        false: Hook is not called")]
+        bool OsErrorHook { get; set; }
+
+        /// <summary>
+        /// Post-task hook as defined by OSEK
+        ///
+        ///                                        true: Hook is called
+        ///                                        false: Hook is not called
+        /// </summary>
+        [Description("Post-task hook as defined by OSEK\r\n\r\n                                        true: Hook is called\r\n                                        false: Hook is not called")]
+        bool OsPostTaskHook { get; set; }
+
+        /// <summary>
+        /// Pre-task hook as defined by OSEK
+        ///
+        ///                                        true: Hook is called
+        ///                                        false: Hook is not called
+        /// </summary>
+        [Description("Pre-task hook as defined by OSEK\r\n\r\n                                        true: Hook is called\r\n                                        false: Hook is not called")]
+        bool OsPreTaskHook { get; set; }
+
+        /// <summary>
+        /// Switch to enable/disable the call to the (user supplied) protection hook.
+        ///
+        ///                                        true: Protection hook is called on protection error
+        ///                                        false: Protection hook is not called
+        /// </summary>
+        [Description("Switch to enable/disable the call to the (user supplied) protection hook.\r\n\r\n                                        true: Protection hook is called on protection error\r\n                                        false: Protection hook is not called")]
+        bool? OsProtectionHook { get; set; }
+
+        /// <summary>
+        /// Shutdown hook as defined by OSEK
+        ///
+        ///                                        true: Hook is called
+        ///                                        false: Hook is not called
+        /// </summary>
+        [Description("Shutdown hook as defined by OSEK\r\n\r\n                                        true: Hook is called\r\n                                        false: Hook is not called")]
+        bool OsShutdownHook { get; set; }
+
+        /// <summary>
+        /// Startup hook as defined by OSEK
+        ///
+        ///                                        true: Hook is called
+        ///                                        false: Hook is not called
+        /// </summary>
+        [Description("Startup hook as defined by OSEK\r\n\r\n                                        true: Hook is called\r\n                                        false: Hook is not called")]
+        bool OsStartupHook { get; set; }
+        #endregion
+
+        #endregion
+
+        #endregion
+
+        #region Additional Interface definitions
+
+        #endregion
+    }
+}

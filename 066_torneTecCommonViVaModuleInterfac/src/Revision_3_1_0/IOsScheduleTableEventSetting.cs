@@ -1,0 +1,36 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    /// <category>Generated Container Interface</category>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsScheduleTableEventSetting : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Parameters
+
+        #region References
+
+        #region Present, Single
+
+        /// <summary>
+        /// Reference to event that will be set by action
+        /// </summary>
+        [Description("Reference to event that will be set by action")]
+        string OsScheduleTableSetEventRef { get; set; }
+
+        [Description("")]
+        string OsScheduleTableSetEventTaskRef { get; set; }
+        #endregion
+
+        #endregion
+
+        #endregion
+
+        #region Additional Interface definitions
+
+        #endregion
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    /// <category>Generated Container Interface</category>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsTask : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Parameters
+
+        #region Integer
+
+        #region Present, Single
+
+        /// <summary>
+        /// This attribute defines the maximum number of queued activation requests for the task. A value equal to 1 means that at any time only a single activation is permitted for this task. Note that the value must be a natural number starting at 1.
+        /// </summary>
+        [Description("This attribute defines the maximum number of queued activation requests for the task. A value equal to 1 means that at any time only a single activation is permitted for this task. Note that the value must be a natural number starting at 1.")]
+        long OsTaskActivation { get; set; }
+
+        /// <summary>
+        /// The priority of a task is defined by the value of this attribute. This value has to be understood as a relative value, i.e. the values show only the relative ordering of the tasks.
+        ///
+        ///                                OSEK OS defines the lowest priority as zero (0); larger values correspond to higher priorities.
+        /// </summary>
+        [Description("The priority of a task is defined by the value of this attribute. This value has to be understood as a relative value, i.e. the values show only the relative ordering of the tasks.\r\n\r\n                                OSEK OS defines the lowest priority as zero (0); larger values correspond to higher priorities.")]
+        long OsTaskPriority { get; set; }
+
+        /// <summary>
+        /// The size of the stack (in bytes) for this task to use.
+        /// </summary>
+        [Description("The size of the stack (in bytes) for this task to use.")]
+        long OsTaskStackSize { get; set; }
+        #endregion
+
+        #region Absent Or Present, Single
+
+        /// <summary>
+        /// The assumed period of the task if it is started by the RTE or the application code, i.e. if the task period in OSDEFAULTAPPMODE can not be determined via OsAlarmAutostart or OsScheduleTableAutostart. This is a torneTec vendor specific property, which is needed to configure XCP service events.
+        /// </summary>
+        [Description("The assumed period of the task if it is started by the RTE or the application code, i.e. if the task period in OSDEFAULTAPPMODE can not be determined via OsAlarmAutostart or OsScheduleTableAutostart. This is a torneTec vendor specific property, which is needed to configure XCP service events.")]
+        double? OsTaskPeriod { get; set; }
+        #endregion
+
+        #endregion
+
+        #region Enumeration
+
+        #region Present, Single
+
+        /// <summary>
+        /// The OsTaskSchedule attribute defines the preemptability of the task.
+        ///
+        ///                                If this attribute is set to NON, no internal resources may be assigned to this task.
+        /// </summary>
+        [Description("The OsTaskSchedule attribute defines the preemptability of the task.\r\n\r\n                                If this attribute is set to NON, no internal resources may be assigned to this task.")]
+        EnumOsTaskSchedule OsTaskSchedule { get; set; }
+        #endregion
+
+        #endregion
+
+        #region References
+
+        #region Single
+
+        /// <summary>
+        /// Reference to the memory mapping containing details about the section where the code is placed.
+        /// </summary>
+        [Description("Reference to the memory mapping containing details about the section where the code is placed.")]
+        string OsMemoryMappingCodeLocationRef { get; set; }
+        #endregion
+
+        #region Multiple
+
+        /// <summary>
+        /// Reference to applications which have an access to this object.
+        /// </summary>
+        [Description("Reference to applications which have an access to this object.")]
+        IParameters<string> OsTaskAccessingApplication { get; }
+
+        /// <summary>
+        /// This reference defines the list of events the extended task may react on.
+        /// </summary>
+        [Description("This reference defines the list of events the extended task may react on.")]
+        IParameters<string> OsTaskEventRef { get; }
+
+        /// <summary>
+        /// This reference defines a list of resources accessed by this task.
+        /// </summary>
+        [Description("This reference defines a list of resources accessed by this task.")]
+        IParameters<string> OsTaskResourceRef { get; }
+        #endregion
+
+        #endregion
+
+        #endregion
+
+        #region Containers
+
+        #region Multiple
+
+        /// <summary>
+        /// This container determines whether the task is activated during the system start-up procedure or not for some specific application modes.
+        ///
+        ///                                If the task shall be activated during the system start-up, this container is present and holds the references to the application modes in which the task is auto-started.
+        /// </summary>
+        [Description("This container determines whether the task is activated during the system start-up procedure or not for some specific application modes.\r\n\r\n                                If the task shall be activated during the system start-up, this container is present and holds the references to the application modes in which the task is auto-started.")]
+        IContainers<IOsTaskAutostart> OsTaskAutostart { get; }
+        #endregion
+
+        #region Additional Interface definitions
+
+        #endregion
+        #endregion
+    }
+}

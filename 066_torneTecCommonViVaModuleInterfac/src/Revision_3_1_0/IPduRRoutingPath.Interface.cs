@@ -1,0 +1,29 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+
+    /* --- Block imports. -- */
+	using torneTec.CmnEcuConfigBaseServices;
+
+    // EndOf block imports.
+
+	[System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IPduRRoutingPath : IModuleContainer
+	{
+        // Properties
+        [System.ComponentModel.Description(@"This container is a subcontainer of PduRRoutingPath and specifies one destination for the PDU to be routed.")]
+		IContainers<IPduRDestPdu> PduRDestPdu { get; }
+
+        [System.ComponentModel.Description(@"This container is a subcontainer of PduRRoutingPath and specifies the source of the PDU to be routed.")]
+		IPduRSrcPdu PduRSrcPdu { get; }
+
+        // Methods
+        // -> This interface does not implement methods or events.
+
+        // Events
+        // -> This interface does not implement methods or events.
+
+        // Nested interfaces
+        // -> This interface does not contain any nested interfaces.
+
+	}
+}

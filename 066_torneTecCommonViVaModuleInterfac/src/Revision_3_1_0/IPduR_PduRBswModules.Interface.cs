@@ -1,0 +1,27 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    /* --- Block imports. -- */
+	using torneTec.CmnEcuConfigBaseServices;
+
+    // EndOf block imports.
+	
+	[System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[DefinitionRefAttribute(@"/torneTec_Sim/PduR")]
+	[RefinedDefinitionRefAttribute(@"/AUTOSAR/EcucDefs/PduR")]
+	public interface IPduR_PduRBswModules : IModule
+	{
+        // Properties
+		/// <summary>Get the container 'PduRBswModules'.</summary>
+		IContainers<IPduRBswModules> PduRBswModules { get; }
+
+        // Methods
+        // -> This interface does not implement methods or events.
+
+        // Events
+        // -> This interface does not implement methods or events.
+
+        // Nested interfaces
+        // -> This interface does not contain any nested interfaces.
+
+	}
+}

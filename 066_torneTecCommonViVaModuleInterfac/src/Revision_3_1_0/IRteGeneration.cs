@@ -1,0 +1,296 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using torneTec.CmnEcuConfigBaseServices;
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+
+  #region Interface declaration
+
+  /// <summary>This configuration container holds general information for the RTE generation</summary>
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  public interface IRteGeneration : IModuleContainer
+  {
+    #region Element RteBypassSupport
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    EnumRteBypassSupport RteBypassSupport { get; set; }
+    #endregion
+
+
+    #region Element RteCalibrationSupport
+
+    
+    /// <summary>Lets you select the type of calibration support: - DOUBLE_POINTERED This type of calibration support is not supported by the SystemDesk RTE code generator. - INITIALIZED_RAM: You can change values during run time (software support necessary). - NONE: No calibration support. - SINGLE_POINTERED: This type of calibration support is not supported by the SystemDesk RTE code generator.  - OFFLINE: You can change values in the HEX file and flash them to the ECU.</summary>
+    [Description("Lets you select the type of calibration support:\r\n – DOUBLE_POINTERED This type of calibration support is not supported by the SystemDesk RTE code generator.\r\n – INITIALIZED_RAM:You can change values during run time (software support necessary).\r\n – NONE: No calibration support.\r\n – SINGLE_POINTERED: This type of calibration support is not supported by the SystemDesk RTE code generator.\r\n – OFFLINE: You can change values in the HEX file and flash them to the ECU.")]
+    EnumRteCalibrationSupport RteCalibrationSupport { get; set; }
+    #endregion
+
+
+    #region Element RteCodeVendorId
+
+    
+    /// <summary>Lets you specify the vendor ID of the generated Rte code.</summary>
+    [Description("Lets you specify the vendor ID of the generated Rte code.")]
+    Int64 RteCodeVendorId { get; set; }
+    #endregion
+
+
+    #region Element RteGenerateSwcTemplateFiles
+
+    
+    /// <summary>Lets you enable the generation of template files for all software components.</summary>
+    [Description("Lets you enable the generation of template files for all software components.")]
+    Nullable<Boolean> RteGenerateSwcTemplateFiles { get; set; }
+    #endregion
+
+
+    #region Element RteCompilerAbstractionEnabled
+
+    
+    /// <summary>Lets you enable the generation of compiler abstraction  macros.</summary>
+    [Description("Lets you enable the generation of compiler abstraction  macros.")]
+    Boolean RteCompilerAbstractionEnabled { get; set; }
+    #endregion
+
+
+    #region Element RteComSignalIDTemplate
+
+    
+    /// <summary>Lets you specify the COM signal identifier which is used in the RTE code to access the signal. You can specify the following COM signal identifiers: - $i: The handle ID of the COM signal is used. - $s: The COM signal name is used. - $p: The COM IPDU name is used. - $c: The definition reference name (e.g. ComSignal) is used. - $S: The COM signal name, converted to upper case characters, is used. - $P: The COM IPDU name, converted to upper case characters, is used. - $C: The definition reference name, converted to upper case characters, is used.</summary>
+    [Description("Lets you specify the COM signal identifier which is used in the RTE code to access the signal. You can specify the following COM signal identifiers:\r\n – $i: The handle ID of the COM signal is used.\r\n – $s: The COM signal name is used.\r\n – $p: The COM IPDU name is used.\r\n - $c: The definition reference name (e.g. ComSignal) is used.\r\n – $S: The COM signal name, converted to upper case characters, is used.\r\n – $P: The COM IPDU name, converted to upper case characters, is used.\r\n - $C: The definition reference name, converted to upper case characters, is used.")]
+    String RteComSignalIDTemplate { get; set; }
+    #endregion
+
+
+    #region Element RteDecimalConstants
+
+    
+    /// <summary>Lets you enable decimal output of constants. If not enabled, the output of constants is hexadecimal.</summary>
+    [Description("Lets you enable decimal output of constants. If not enabled, the output of constants is hexadecimal.")]
+    Boolean RteDecimalConstants { get; set; }
+    #endregion
+
+
+    #region Element RteDevErrorDetect
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    Boolean RteDevErrorDetect { get; set; }
+    #endregion
+
+
+    #region Element RteDevErrorDetectUninit
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    Boolean RteDevErrorDetectUninit { get; set; }
+    #endregion
+
+
+    #region Element RteEfficientVectorHandling
+
+    
+    /// <summary>Lets you enable optimization of RTE code. If enabled, RTE API functions processing arguments with a width greater than one, i.e. vectors, use loops and optimized code patterns. Otherwise arguments are processed element‑wise.</summary>
+    [Description("Lets you enable optimization of RTE code. If enabled, RTE API functions processing arguments with a width greater than one, i.e. vectors, use loops and optimized code patterns. Otherwise arguments are processed element‑wise.")]
+    Boolean RteEfficientVectorHandling { get; set; }
+    #endregion
+
+
+    #region Element RteFunctionOptimization
+
+    
+    /// <summary>Lets you enable optimization of RTE API functions. If enabled, SystemDesk can generate RTE API functions, such as Rte_Read, Rte_Write, into macros. The optimization can be applied only to software components whose source code is available. SystemDesk's RTE generator uses the Type property of code descriptors to evaluate whether the application software component is provided as source code or as object code: If the list of code descriptors contains at least one code descriptor with ObjectCode selected as the Type, SystemDesk's RTE generator integrates the application software component as object code.</summary>
+    [Description("Lets you enable optimization of RTE API functions. If enabled, SystemDesk can generate RTE API functions, such as Rte_Read, Rte_Write, into macros. The optimization can be applied only to software components whose source code is available.\r\nSystemDesk's RTE generator uses the Type property of code descriptors to evaluate whether the application software component is provided as source code or as object code: If the list of code descriptors contains at least one code descriptor with ObjectCode selected as the Type, SystemDesk's RTE generator integrates the application software component as object code.")]
+    Boolean RteFunctionOptimization { get; set; }
+    #endregion
+
+
+    #region Element RteGenerateAllTasks
+
+    
+    /// <summary>Lets you enable code generation for all the tasks of the OS configuration regardless of mapped runnables or main functions.</summary>
+    [Description("Lets you enable code generation for all the tasks of the OS configuration regardless of mapped runnables or main functions.")]
+    Boolean RteGenerateAllTasks { get; set; }
+    #endregion
+
+
+    #region Element RteGeneratePlatformTypes
+
+    
+    /// <summary>[Deprecated] Lets you enable the generation of the Platform_Types.h RTE code file. It contains type definitions for the ECU platform which is specified by the type of ECU microcontroller and the compiler.</summary>
+    [Description("[Deprecated] Lets you enable the generation of the Platform_Types.h RTE code file. It contains type definitions for the ECU platform which is specified by the type of ECU microcontroller and the compiler.")]
+    Boolean RteGeneratePlatformTypes { get; set; }
+    #endregion
+
+
+    #region Element RteGenerateStdAutosarTypes
+
+    
+    /// <summary>Lets you enable the generation of standard AUTOSAR type definitions in Rte_Type.h.</summary>
+    [Description("Lets you enable the generation of standard AUTOSAR type definitions in Rte_Type.h.")]
+    Boolean RteGenerateStdAutosarTypes { get; set; }
+    #endregion
+
+
+    #region Element RteGenerateStdTypes
+
+    
+    /// <summary>[Deprecated] Lets you enable the generation of the Std_Types.h RTE code file. It contains type definitions.</summary>
+    [Description("[Deprecated] Lets you enable the generation of the Std_Types.h RTE code file. It contains type definitions.")]
+    Boolean RteGenerateStdTypes { get; set; }
+    #endregion
+
+
+    #region Element RteGenerationMode
+
+    
+    /// <summary>Lets you select the RTE code generation mode: – COMPATIBILITY The application header file of a software component can be generated in compatibility mode, which results in functions with standardized names and data structures. The resulting object code usually is not optimized. If the application header file is generated in compatibility mode, an RTE code generator from any vendor can be used (provided that the RTE code generator supports the compatibility mode). – VENDOR The application header file of a software component can be generated in vendor mode. This removes compatibility between RTE code generators from different vendors but allows you to implement more efficient and implementation-specific data structures, and to perform vendor-specific optimizations.</summary>
+    [Description("Lets you select the RTE code generation mode:\r\n – COMPATIBILITY The application header file of a software component can be generated in compatibility mode, which results in functions with standardized names and data structures. The resulting object code usually is not optimized. If the application header file is generated in compatibility mode, an RTE code generator from any vendor can be used (provided that the RTE code generator supports the compatibility mode).\r\n – VENDOR The application header file of a software component can be generated in vendor mode. This removes compatibility between RTE code generators from different vendors but allows you to implement more efficient and implementation-specific data structures, and to perform vendor-specific optimizations.")]
+    EnumRteGenerationMode RteGenerationMode { get; set; }
+    #endregion
+
+
+    #region Element RteInExclusiveAreaCheckEnabled
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    Boolean RteInExclusiveAreaCheckEnabled { get; set; }
+    #endregion
+
+
+    #region Element RteIocInteractionReturnValue
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    EnumRteIocInteractionReturnValue RteIocInteractionReturnValue { get; set; }
+    #endregion
+
+
+    #region Element RteLineBreakLimit
+
+    
+    /// <summary>Lets you specify the number of characters in a line of code.</summary>
+    [Description("Lets you specify the number of characters in a line of code.")]
+    Int64 RteLineBreakLimit { get; set; }
+    #endregion
+
+
+    #region Element RteLoopUnrollThreshold
+
+    
+    /// <summary>Lets you enable optimization of RTE code. This option defines a threshold for the RTE efficient vector handling option. Arguments of RTE API functions that have a width smaller than this threshold value are processed element‑wise, other arguments use loops and optimized code patterns if RTE efficient vector handling is enabled.</summary>
+    [Description("Lets you enable optimization of RTE code. This option defines a threshold for the RTE efficient vector handling option. Arguments of RTE API functions that have a width smaller than this threshold value are processed element‑wise, other arguments use loops and optimized code patterns if RTE efficient vector handling is enabled.")]
+    Int64 RteLoopUnrollThreshold { get; set; }
+    #endregion
+
+
+    #region Element RteMeasurementSupport
+
+    
+    /// <summary>Lets you activate measurement support for all the software components with measurement access.</summary>
+    [Description("Lets you activate measurement support for all the software components with measurement access.")]
+    Boolean RteMeasurementSupport { get; set; }
+    #endregion
+
+
+    #region Element RteMemoryMappingEnabled
+
+    
+    /// <summary>Lets you enable the generation of memory mapping macros.</summary>
+    [Description("Lets you enable the generation of memory mapping macros.")]
+    Boolean RteMemoryMappingEnabled { get; set; }
+    #endregion
+
+
+    #region Element RteOptimizationMode
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    EnumRteOptimizationMode RteOptimizationMode { get; set; }
+    #endregion
+
+
+    #region Element RteSimulationLogging
+
+    
+    /// <summary>Lets you specify code generation with regard to the measurement and stimulation of variables in a SystemDesk simulation: – NONE If enabled, only the variables for which you specified measurement access in the software architecture can be measured in a simulation. – SIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation.</summary>
+    [Description("Lets you specify code generation with regard to the measurement and stimulation of variables in a SystemDesk simulation:\r\n – NONE If enabled, only the variables for which you specified measurement access in the software architecture can be measured in a simulation.\r\n – SIMULATION If enabled, global variables are generated for all the data elements, interrunnable variables and operation arguments of the software architecture. All these variables can be measured in a simulation.")]
+    EnumRteSimulationLogging RteSimulationLogging { get; set; }
+    #endregion
+
+
+    #region Element RteToolChainSignificantCharacters
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    Nullable<Int64> RteToolChainSignificantCharacters { get; set; }
+    #endregion
+
+
+    #region Element RteTreatUnconnectedPortAsWarning
+
+    
+    /// <summary>If enabled, SystemDesk prints out a warning for unconnected requiring ports. If not enabled, SystemDesk treats unconnected requiring ports as an error.</summary>
+    [Description("If enabled, SystemDesk prints out a warning for unconnected requiring ports. If not enabled, SystemDesk treats unconnected requiring ports as an error.")]
+    Boolean RteTreatUnconnectedPortAsWarning { get; set; }
+    #endregion
+
+
+    #region Element RteValueRangeCheckEnabled
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    Boolean RteValueRangeCheckEnabled { get; set; }
+    #endregion
+
+
+    #region Element RteVfbTraceClientPrefix
+
+    
+    /// <summary>Limitation: This configuration is not supported by the SystemDesk RTE code generator.</summary>
+    [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+    IParameters<String> RteVfbTraceClientPrefix { get; }
+    #endregion
+
+
+    #region Element RteVfbTraceEnabled
+
+    
+    /// <summary>Lets you enable the generation of the RTE_Hook.h macro globally. This allows you to call functions by this macro. If you enable this option and leave the macro empty, it is ignored by the RTE generation process.</summary>
+    [Description("Lets you enable the generation of the RTE_Hook.h macro globally. This allows you to call functions by this macro. If you enable this option and leave the macro empty, it is ignored by the RTE generation process.")]
+    Boolean RteVfbTraceEnabled { get; set; }
+    #endregion
+
+
+    #region Element RteVfbTraceFunction
+
+    
+    /// <summary>Lets you enable VFB tracing for a given hook function when there is a #define in the RTE configuration header file for the hook function name and tracing is globally enabled.</summary>
+    [Description("Lets you enable VFB tracing for a given hook function when there is a #define in the RTE configuration header file for the hook function name and tracing is globally enabled.")]
+    IParameters<String> RteVfbTraceFunction { get; }
+    #endregion
+
+
+    #region Element RteDataTypePackage
+
+    
+    /// <summary>Lets you select one or more packages such as /AUTOSAR, /AUTOSAR/DataTypes, or user-defined packages. Data Types of the selected packages are defined in the RTE header file (Rte_Type.h) regardless of their usage.</summary>
+    [Description("Lets you select one or more packages such as /AUTOSAR, /AUTOSAR/DataTypes, or user-defined packages. Data Types of the selected packages are defined in the RTE header file (Rte_Type.h) regardless of their usage.")]
+    IParameters<String> RteDataTypePackage { get; }
+    #endregion
+  }
+  #endregion
+}

@@ -1,0 +1,19 @@
+#pragma warning disable
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteModeSchtblMapBsw : torneTec.CmnEcuConfigBaseServices.IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Enumerable
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        string RteModeSchtblMapBswInstanceRef { get; set;}
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        string RteModeSchtblMapBswProvidedModeGroupRef { get; set;}
+
+        #endregion //Enumerable
+    }
+}
+#pragma warning restore

@@ -1,0 +1,25 @@
+#pragma warning disable
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteNvRamAllocation : torneTec.CmnEcuConfigBaseServices.IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Enumerable
+        [System.ComponentModel.Description("This is the name of the linker object name where the NVRam Block will be mirrored by the Nvm.")]
+        string RteNvmRamBlockLocationSymbol { get; set;}
+        [System.ComponentModel.Description("This is the name of the linker object name where the NVRom Block will be accessed by the Nvm.")]
+        string RteNvmRomBlockLocationSymbol { get; set;}
+        [System.ComponentModel.Description("Reference to the used NvM block for storage of the NVRAMMapping information.")]
+        string RteNvmBlockRef { get; set;}
+        [System.ComponentModel.Description("Reference to the NvBlockDescriptor in case the RTE needs to call the NvM directly (e.g. for the supportDirtyFlag feature).")]
+        string RteSwNvBlockDescriptorRef { get; set;}
+        [System.ComponentModel.Description("Reference to the SwSeriveDependency which is used to specify the NvBlockNeeds.")]
+        string RteSwNvRamMappingRef { get; set;}
+
+        #endregion //Enumerable
+    }
+}
+#pragma warning restore

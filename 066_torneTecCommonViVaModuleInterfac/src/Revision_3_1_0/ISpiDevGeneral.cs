@@ -1,0 +1,23 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISpiDevGeneral 
+        : IModuleContainer
+        , IContainerHome
+        , IContainerSource
+        , IModulePart
+        , IApplyCancel
+        , IUserAttributeProvider
+    {
+        /// <summary>
+        /// Description: This parameter is the symbolic name to identify the Spi Device.
+        /// </summary>
+        [Description("This parameter is the symbolic name to identify the Spi Device.")]
+        string SpiDevModuleName { get; set; }
+    }
+}

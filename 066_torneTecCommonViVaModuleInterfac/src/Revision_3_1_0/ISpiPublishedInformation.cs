@@ -1,0 +1,23 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISpiPublishedInformation 
+        : IModuleContainer
+        , IContainerHome
+        , IContainerSource
+        , IModulePart
+        , IApplyCancel
+        , IUserAttributeProvider
+    {
+        /// <summary>
+        /// Description: Number of different SPI hardware microcontroller peripherals (units/busses) available and handled by this SPI Handler/Driver module.
+        /// </summary>
+        [Description("Number of different SPI hardware microcontroller peripherals (units/busses) available and handled by this SPI Handler/Driver module.")]
+        long SpiMaxHwUnit { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_VEOS/Tmc")]
+    public interface ITmc_TmcGeneral 
+        : IModule
+        , IContainerHome
+        , IContainerSource
+        , IModulePart
+        , IApplyCancel
+        , IUserAttributeProvider
+    {
+        ITmcGeneral TmcGeneral { get; }
+
+    }
+}

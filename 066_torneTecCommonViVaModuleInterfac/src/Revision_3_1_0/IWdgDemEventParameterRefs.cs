@@ -1,0 +1,29 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IWdgDemEventParameterRefs 
+        : IModuleContainer
+        , IContainerHome
+        , IContainerSource
+        , IModulePart
+        , IApplyCancel
+        , IUserAttributeProvider
+    {
+        /// <summary>
+        /// Description: Reference to the DemEventParameter which shall be issued when the error Initialization or mode switch failed because it would disable the watchdog has occurred.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error Initialization or mode switch failed because it would disable the watchdog has occurred.")]
+        string WDG_E_DISABLE_REJECTED { get; set; }
+
+        /// <summary>
+        /// Description: Reference to the DemEventParameter which shall be issued when the error Setting a watchdog mode failed (during initialization or mode switch) has occurred.
+        /// </summary>
+        [Description("Reference to the DemEventParameter which shall be issued when the error Setting a watchdog mode failed (during initialization or mode switch) has occurred.")]
+        string WDG_E_MODE_FAILED { get; set; }
+    }
+}

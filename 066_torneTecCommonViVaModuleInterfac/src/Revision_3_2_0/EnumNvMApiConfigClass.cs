@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[Description("Preprocessor switch to enable some API calls which are related to NVM API configuration classes.")]
+	public enum EnumNvMApiConfigClass
+	{
+		NVM_API_CONFIG_CLASS_1,
+		NVM_API_CONFIG_CLASS_2,
+		NVM_API_CONFIG_CLASS_3
+	}
+}

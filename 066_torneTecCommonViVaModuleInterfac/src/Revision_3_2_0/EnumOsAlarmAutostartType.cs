@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[Description("This specifies the type of autostart for the alarm..")]
+	public enum EnumOsAlarmAutostartType
+	{
+		ABSOLUTE,
+		RELATIVE
+	}
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[Description("The Status attribute specifies whether a system with standard or extended status has to be used. Automatic assigment is not supported for this attribute.")]
+	public enum EnumOsStatus
+	{
+		EXTENDED,
+		STANDARD
+	}
+}

@@ -1,0 +1,22 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[Description("Port pin mode from mode list.")]
+	public enum EnumPortPinMode
+	{
+		PORT_PIN_MODE_ADC,
+		PORT_PIN_MODE_CAN,
+		PORT_PIN_MODE_DIO,
+		PORT_PIN_MODE_DIO_GPT,
+		PORT_PIN_MODE_DIO_WDG,
+		PORT_PIN_MODE_FLEXRAY,
+		PORT_PIN_MODE_ICU,
+		PORT_PIN_MODE_LIN,
+		PORT_PIN_MODE_MEM,
+		PORT_PIN_MODE_PWM,
+		PORT_PIN_MODE_SPI
+	}
+}

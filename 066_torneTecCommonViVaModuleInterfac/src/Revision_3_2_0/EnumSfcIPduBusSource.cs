@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	[Description("The bus source of the specified PDU.")]
+	public enum EnumSfcIPduBusSource
+	{
+		UNSPECIFIED,
+		FLEXRAY,
+		ETHERNET,
+		CAN,
+		LIN
+	}
+}

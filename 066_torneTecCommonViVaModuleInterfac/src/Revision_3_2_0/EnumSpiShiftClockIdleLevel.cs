@@ -1,0 +1,16 @@
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+
+    /// <summary>
+    /// This parameter defines the SPI shift clock idle level.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [System.ComponentModel.DescriptionAttribute("This parameter defines the SPI shift clock idle level.")]
+    public enum EnumSpiShiftClockIdleLevel
+    {
+        HIGH = 0,
+        LOW = 1,
+    }
+}

@@ -1,0 +1,36 @@
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IAdcPublishedInformation : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Information whether the result value of the ADC driver has sign information (true) or not (false). If the result shall be interpreted as signed value it shall apply to C-language rules.
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Information whether the result value of the ADC driver has sign information (true)" +
+            " or not (false). If the result shall be interpreted as signed value it shall ap" +
+            "ply to C-language rules.")]
+        bool AdcChannelValueSigned { get; 
+
+            set; }
+        
+        /// <summary>
+        /// Information whether the first channel of an ADC Channel group can be configured (false) or is fixed (true) to a value determined by the ADC HW Unit.
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Information whether the first channel of an ADC Channel group can be configured (fa" +
+            "lse) or is fixed (true) to a value determined by the ADC HW Unit.")]
+        bool AdcGroupFirstChannelFixed { get; 
+
+            set; }
+        
+        /// <summary>
+        /// Maximum Channel resolution in bits (does not specify accuracy).
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Maximum Channel resolution in bits (does not specify accuracy).")]
+        long AdcMaxChannelResolution { get; 
+
+            set; }
+    }
+}

@@ -1,0 +1,17 @@
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IApuCallback : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Name of the function that is called when the Apu triggers an event.
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Name of the function that is called when the Apu triggers an event.")]
+        string ApuCallbackFcnName { get; 
+
+            set; }
+    }
+}

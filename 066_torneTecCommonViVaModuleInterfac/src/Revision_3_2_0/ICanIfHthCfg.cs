@@ -1,0 +1,27 @@
+#pragma warning disable 1591
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+
+	/// <summary>
+	/// This container contains the configuration (parameters) of a hardware transmission object (HTH).
+	/// </summary>
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices","25.2.0.523")]
+	public interface ICanIfHthCfg : torneTec.CmnEcuConfigBaseServices.IModuleContainer
+	{
+		/// <summary>
+		/// Reference to controller Id to which the HTH belongs to. A controller can contain one or more HTHs.
+		/// </summary>
+		[Description("Reference to controller Id to which the HTH belongs to. A controller can contain one or more HTHs.")]
+		string CanIfHthCanCtrlIdRef { get; set;}
+		
+		/// <summary>
+		/// The parameter refers to a particular HTH object in the CanDrv configuration (see CanHardwareObject ECUC_Can_00324).
+		/// </summary>
+		[Description("The parameter refers to a particular HTH object in the CanDrv configuration (see CanHardwareObject ECUC_Can_00324).")]
+		string CanIfHthIdSymRef { get; set;}
+			}
+}
+#pragma warning restore 1591

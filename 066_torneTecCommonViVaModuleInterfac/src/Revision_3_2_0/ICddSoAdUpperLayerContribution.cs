@@ -1,0 +1,26 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICddSoAdUpperLayerContribution : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Properties
+
+        [Description("This container specifies Rx PDUs that are exchanged between the CDD and the standardized BSW module.")]
+        IContainers<ICddSoAdUpperLayerRxPdu> CddSoAdUpperLayerRxPdu
+        {
+            get;
+        }
+        [Description("This container specifies Tx PDUs that are exchanged between the CDD and the standardized BSW module.")]
+        IContainers<ICddSoAdUpperLayerTxPdu> CddSoAdUpperLayerTxPdu
+        {
+            get;
+        }
+        #endregion
+    }
+    #region Enums
+
+    #endregion
+}

@@ -1,0 +1,34 @@
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")] // this attribute can also be removed safely
+    public interface IMcuModuleConfiguration : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider // mandatory
+    {
+        [Description("Enables/Disables clock failure notification. In case this feature is not supported by HW the setting should be disabled.")]
+        EnumMcuClockSrcFailureNotification McuClockSrcFailureNotification {get; set;} // from: McuModuleConfiguration.McuClockSrcFailureNotification
+
+        [Description("This parameter shall represent the number of Modes available for the MCU.")]
+        long McuNumberOfMcuModes {get; set;} // from: McuModuleConfiguration.McuNumberOfMcuModes
+
+        [Description("This parameter shall represent the number of RAM sectors available for the MCU.")]
+        long McuRamSectors {get; set;} // from: McuModuleConfiguration.McuRamSectors
+
+        [Description("This parameter relates to the MCU specific reset configuration. This applies to the function Mcu_PerformReset, which performs a microcontroller reset using the hardware feature of the microcontroller.")]
+        System.Nullable<long> McuResetSetting {get; set;} // from: McuModuleConfiguration.McuResetSetting
+
+        [Description("This container contains the configuration (parameters) for the Clock settings of the MCU.  Please see MCU031 for more information on the MCU clock settings.")]
+        IContainers<IMcuClockSettingConfig> McuClockSettingConfig {get;} // from: McuModuleConfiguration.McuClockSettingConfig
+
+        [Description("This container contains the configuration (parameters) for the Mode setting of the MCU.  Please see MCU035 for more information on the MCU mode settings.")]
+        IContainers<IMcuModeSettingConf> McuModeSettingConf {get;} // from: McuModuleConfiguration.McuModeSettingConf
+
+        [Description("Container for the references to DemEventParameter elements which shall be invoked using the API Dem_SetEventStatus in case the corresponding error occurs. The EventId is taken from the referenced DemEventParameter's DemEventId symbolic value. The standardized errors are provided in this container and can be extended by vendor-specific error references.")]
+        IContainers<IMcuDemEventParameterRefs> McuDemEventParameterRefs {get;} // from: McuModuleConfiguration.McuDemEventParameterRefs
+
+        [Description("This container contains the configuration (parameters) for the RAM Sector setting. Please see MCU030 for more information on RAM sec-tor settings.")]
+        IContainers<IMcuRamSectorSettingConf> McuRamSectorSettingConf {get;} // from: McuModuleConfiguration.McuRamSectorSettingConf
+    }
+}

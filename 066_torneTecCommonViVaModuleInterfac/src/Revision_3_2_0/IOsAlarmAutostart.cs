@@ -1,0 +1,37 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// This container is optional. If present, then the alarm is started during the alarm auto-start procedure (at startup depending on the application mode).
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsAlarmAutostart : IModuleContainer
+    {
+        /// <summary>
+        /// Gets or sets The relative or absolute tick value when the alarm expires for the first time. Note that for an alarm which is RELATIVE the value must be at bigger than 0.
+        /// </summary>
+        [Description(@"The relative or absolute tick value when the alarm expires for the first time. Note that for an alarm which is RELATIVE the value must be at bigger than 0.")]
+        long OsAlarmAlarmTime { get; set; }
+
+        /// <summary>
+        /// Gets or sets This specifies the type of autostart for the alarm..
+        /// </summary>
+        [Description(@"This specifies the type of autostart for the alarm..")]
+        EnumOsAlarmAutostartType OsAlarmAutostartType { get; set; }
+
+        /// <summary>
+        /// Gets or sets Cycle time of a cyclic alarm in ticks. If the value is 0 than the alarm is not cyclic.
+        /// </summary>
+        [Description(@"Cycle time of a cyclic alarm in ticks. If the value is 0 than the alarm is not cyclic.")]
+        long OsAlarmCycleTime { get; set; }
+
+        /// <summary>
+        /// Gets Reference to the application modes for which the AUTOSTART shall be performed
+        /// </summary>
+        [Description(@"Reference to the application modes for which the AUTOSTART shall be performed")]
+        IParameters<string> OsAlarmAppModeRef { get; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IOsAlarmIncrementCounter : IModuleContainer
+    {
+        /// <summary>
+        /// Gets or sets Reference to the counter that will be incremented by that alarm action
+        /// </summary>
+        [Description(@"Reference to the counter that will be incremented by that alarm action")]
+        string OsAlarmIncrementCounterRef { get; set; }
+    }
+}

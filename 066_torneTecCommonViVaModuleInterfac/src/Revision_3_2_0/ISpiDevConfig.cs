@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  public interface ISpiDevConfig: IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+  {
+    #region Public properties
+
+    [Description("SPI device configuration ID.")]
+    long SpiDevConfigId
+    {
+      get;
+      set;
+    }
+
+    #endregion
+  }
+}

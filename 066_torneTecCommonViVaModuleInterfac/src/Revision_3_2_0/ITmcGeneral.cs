@@ -1,0 +1,35 @@
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  public interface ITmcGeneral: IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+  {
+    #region Public properties
+
+    [Description("Specifies the number of CPU cores available.")]
+    long TmcCoreCount
+    {
+      get;
+      set;
+    }
+
+    [Description("Specifies the size of the memory available. Unit: MB")]
+    long TmcMemorySize
+    {
+      get;
+      set;
+    }
+
+    [Description("Specifies the tick duration for the target machine, i.e. a periodic step size for the model.")]
+    double TmcTickDuration
+    {
+      get;
+      set;
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,28 @@
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  public interface IWdgDemEventParameterRefs: IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+  {
+    #region Public properties
+
+    [Description("Reference to the DemEventParameter which shall be issued when the error Initialization or mode switch failed because it would disable the watchdog has occurred.")]
+    string WDG_E_DISABLE_REJECTED
+    {
+      get;
+      set;
+    }
+
+    [Description("Reference to the DemEventParameter which shall be issued when the error Setting a watchdog mode failed (during initialization or mode switch) has occurred.")]
+    string WDG_E_MODE_FAILED
+    {
+      get;
+      set;
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_2_0
+{
+    /// <summary>
+    /// External interface of a model implementing model interface "Wdg_WdgSettingsConfig".
+    /// See external interface of descriptor element "Wdg" for public properties.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_Sim/Wdg")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Wdg")]
+    public interface IWdg_WdgSettingsConfig : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        IWdgSettingsConfig WdgSettingsConfig
+        {
+            get;
+        }}}

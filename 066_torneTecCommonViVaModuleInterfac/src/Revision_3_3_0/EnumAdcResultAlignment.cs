@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Alignment of ADC raw results in ADC result buffer (left/right alignment).")]
+    public enum EnumAdcResultAlignment
+    {
+        ADC_ALIGN_LEFT,
+        ADC_ALIGN_RIGHT,
+    }
+}

@@ -1,0 +1,13 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   [System.ComponentModel.DescriptionAttribute("Specifies the target platform of generated MemMap code. The parameter value has to be c" +
+       "onfigured with respect to MemMapAddressingModeSet. If the specified configuration" +
+       " is not relevant, this parameter shall be empty.")]
+   public enum EnumMemMapTargetPlatform
+   {
+      DS1403,
+      SCALEXIO,
+      VEOS,
+   }
+}

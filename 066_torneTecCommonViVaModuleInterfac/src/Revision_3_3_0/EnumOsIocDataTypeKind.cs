@@ -1,0 +1,14 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   [System.ComponentModel.DescriptionAttribute("This is the primitive type of the data to be transferred on the IOC communication cha" +
+       "nnel. It defines, whether the data to be transferred is a primitive, a structured" +
+       " or an array type. In case of the latter one, the basic type must be referenced " +
+       "and the array size must be specified.")]
+   public enum EnumOsIocDataTypeKind
+   {
+      PRIMITIVE,
+      ARRAY,
+      OTHER,
+   }
+}

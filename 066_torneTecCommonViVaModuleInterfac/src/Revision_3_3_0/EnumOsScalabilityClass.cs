@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+   using System;
+   
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   [System.ComponentModel.DescriptionAttribute(@"A scalability class for each System Object OS has to be selected. In order to customize the operating system to the needs of the user and to take full advantage of the processor features the operating system can be scaled according to the scalability classes.
+
+                                If the scalability class is omitted this translates to the OIL AUTO mechanism.")]
+   public enum EnumOsScalabilityClass
+   {
+      SC1,
+      SC2,
+      SC3,
+      SC4,
+   }
+}

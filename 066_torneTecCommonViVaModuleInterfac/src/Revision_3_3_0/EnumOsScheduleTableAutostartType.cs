@@ -1,0 +1,11 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   [System.ComponentModel.DescriptionAttribute("This specifies the type of the autostart for the schedule table.")]
+   public enum EnumOsScheduleTableAutostartType
+   {
+      ABSOLUTE,
+      RELATIVE,
+      SYNCHRON,
+   }
+}

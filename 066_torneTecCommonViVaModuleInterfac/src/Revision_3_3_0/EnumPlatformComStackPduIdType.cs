@@ -1,0 +1,10 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   [System.ComponentModel.DescriptionAttribute("Represents the data type PduIdType within the COM-STACK.")]
+   public enum EnumPlatformComStackPduIdType
+   {
+      uint8,
+      uint16,
+   }
+}

@@ -1,0 +1,13 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   [System.ComponentModel.DescriptionAttribute("The bus source of the specified PDU.")]
+   public enum EnumSfcIPduBusSource
+   {
+      UNSPECIFIED,
+      FLEXRAY,
+      ETHERNET,
+      CAN,
+      LIN,
+   }
+}

@@ -1,0 +1,27 @@
+#pragma warning disable
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    /// <summary>
+    /// This container specifies Tx PDUs that are exchanged between the CDD and the standardized BSW module.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICddComIfUpperLayerTxPdu1: IModuleContainer
+    {
+        [Description("ECU wide unique, symbolic handle for the Pdu.")]
+        long? CddComIfHandleId
+        {
+          get;
+          set;
+        }
+        [Description("Reference to the global Pdu structure to allow harmonization of handle IDs in the COM-Stack.")]
+        string CddComIfPduRef
+        {
+          get;
+          set;
+        }
+    }
+}

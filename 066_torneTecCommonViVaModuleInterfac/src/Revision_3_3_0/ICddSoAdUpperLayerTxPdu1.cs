@@ -1,0 +1,32 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices.TypeDescription;
+
+/// <summary>
+///Represents a CddSoAdUpperLayerTxPdu (EcucParamConfContainerDef).
+///<br />This Pdu is used to send information over the CddSoAd upper layer interface.
+///</summary>
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ICddSoAdUpperLayerTxPdu1 :
+    	IModuleContainer,
+    	IContainerHome,
+        IContainerSource,
+    	IModulePart,
+    	IApplyCancel,
+    	IUserAttributeProvider
+    {
+    [Description("This parameter configures the type of the CDD interface (IF/TP)")]
+    EnumCddPduRApiType? CddPduRApiType { get; set; }
+
+[Description("ECU wide unique, symbolic handle for the Pdu.")]
+    long? CddSoAdUpperLayerHandleId { get; set; }
+
+[Description("Reference to the global Pdu structure to allow harmonization of handle IDs in the COM-Stack.")]
+    string CddSoAdUpperLayerPduRef { get; set; }
+
+    }
+}

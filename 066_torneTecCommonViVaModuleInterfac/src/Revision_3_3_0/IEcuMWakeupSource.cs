@@ -1,0 +1,62 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// One wakeup source, with its timeouts, polling flag and links to communication channels and
+    /// reset reasons.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IEcuMWakeupSource : IModuleContainer
+    {
+
+        /// <summary>
+        /// Nullable; null leaves the asynchronous wakeup check timer unset.
+        /// </summary>
+        [Description("This Parameter is the initial Value for the Time of the EcuM to delay shut down of the ECU if the check of the Wakeup Source is done asynchronously (CheckWakeupTimer).")]
+        double? EcuMCheckWakeupTimeout
+        {
+            get; set;
+        }
+        /// <summary>
+        /// Given in seconds and set per source; null means no value is configured.
+        /// </summary>
+        [Description("The validation timeout (period for which the ECU State Manager will wait for the validation of a wakeup event) can be defined for each wakeup source independently. The timeout is specified in seconds.")]
+        double? EcuMValidationTimeout
+        {
+            get; set;
+        }
+        [Description("This parameter defines the identifier of this wakeup source.")]
+        long EcuMWakeupSourceId
+        {
+            get; set;
+        }
+        [Description("This parameter describes if the wakeup source needs polling.")]
+        bool EcuMWakeupSourcePolling
+        {
+            get; set;
+        }
+        /// <summary>
+        /// An empty reference means this wakeup source is not a communication channel.
+        /// </summary>
+        [Description("This parameter is a reference to a Network (channel) defined in the Communication Manager. No reference indicates that the wakeup source is not a communication channel.")]
+        string EcuMComMChannelRef
+        {
+            get; set;
+        }
+        [Description("This is a reference to a one or more PNC's defined in the Communication Manager.")]
+        IParameters<string> EcuMComMPNCRef
+        {
+            get;
+        }
+        /// <summary>
+        /// Several reset reasons can map onto this single wakeup source.
+        /// </summary>
+        [Description("This parameter describes the mapping of reset reasons detected by the MCU driver into wakeup sources.")]
+        IParameters<string> EcuMResetReasonRef
+        {
+            get;
+        }
+    }
+}

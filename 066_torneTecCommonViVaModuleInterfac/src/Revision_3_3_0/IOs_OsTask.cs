@@ -1,0 +1,19 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+
+    /// <summary>
+    /// Specifies a task object. It exists one instance for each task object.
+    /// </summary>
+    [DefinitionRef("/torneTec_Sim/Os")]
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523"), RefinedDefinitionRef("/AUTOSAR/EcucDefs/Os")]
+    public interface IOs_OsTask : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Specifies a task object. It exists one instance for each task object.
+        /// </summary>
+        IContainers<IOsTask> OsTask { get; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0 {
+    /// <summary>
+    /// Facade interface for module usage.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [global::torneTec.CmnEcuConfigBaseServices.DefinitionRefAttribute("/torneTec_Sim/Pwm")]
+    [global::torneTec.CmnEcuConfigBaseServices.RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Pwm")]
+    public interface IPwm_PwmConfigurationOfOptApiServices : global::torneTec.CmnEcuConfigBaseServices.IModule, global::torneTec.CmnEcuConfigBaseServices.IContainerHome, global::torneTec.CmnEcuConfigBaseServices.IContainerSource, global::torneTec.CmnEcuConfigBaseServices.IModulePart, global::torneTec.CmnEcuConfigBaseServices.IApplyCancel, global::torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider {
+        
+        /// <summary>
+        /// Get the reference to module description available as content <see cref="T:torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IPwmConfigurationOfOptApiServices"/>.</summary>
+        global::torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IPwmConfigurationOfOptApiServices PwmConfigurationOfOptApiServices {
+            // Read-only: the optional API switches are reached through this reference and edited
+            // in place.
+            get;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+#pragma warning disable 1591
+using torneTec.CmnEcuConfigBaseServices;
+using System.ComponentModel;
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRtePostBuildVariantConfiguration : IModuleContainer
+    {
+        [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        IParameters<string> RtePostBuildUsedPredefinedVariant { get; }
+    }
+}
+#pragma warning restore 1591

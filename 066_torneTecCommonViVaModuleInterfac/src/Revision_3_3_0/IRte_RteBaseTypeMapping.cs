@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+using torneTec.CmnEcuConfigBaseServices;
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec/Rte")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Rte")]
+    public interface IRte_RteBaseTypeMapping : IModule
+    {
+
+        IContainers<IRteBaseTypeMapping> RteBaseTypeMapping { get; }
+
+    }
+}
+#pragma warning restore 1591

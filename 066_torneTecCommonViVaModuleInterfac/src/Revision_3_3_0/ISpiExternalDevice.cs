@@ -1,0 +1,78 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// This interface is an auto-generated configuration interface (ModuleConfiguration V. 25.2.0
+    /// B. 120) representing the configuration for EcucDef element Spi.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISpiExternalDevice : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// This parameter is the communication baudrate - This parameter allows
+        /// </summary>
+        [Description("This parameter is the communication baudrate - This parameter allows")]
+        double SpiBaudrate { get; set; }
+
+        /// <summary>
+        /// This parameter is the symbolic name to identify the Chip Select (CS) allocated to this Job.
+        /// </summary>
+        [Description("This parameter is the symbolic name to identify the Chip Select (CS) allocated to this Job.")]
+        string SpiCsIdentifier { get; set; }
+
+        /// <summary>
+        /// This parameter defines the active polarity of Chip Select.
+        /// </summary>
+        [Description("This parameter defines the active polarity of Chip Select.")]
+        EnumSpiCsPolarity SpiCsPolarity { get; set; }
+
+        /// <summary>
+        /// When the Chip select handling is enabled (see SpiEnableCs), then this parameter specifies if
+        /// the chip select is handled automatically by Peripheral HW engine or via general purpose IO
+        /// by Spi driver.
+        /// </summary>
+        [Description("When the Chip select handling is enabled (see SpiEnableCs), then this parameter specifies if the chip select is handled automatically by Peripheral HW engine or via general purpose IO by Spi driver.")]
+        EnumSpiCsSelection? SpiCsSelection { get; set; }
+
+        /// <summary>
+        /// This parameter defines the SPI data shift edge.
+        /// </summary>
+        [Description("This parameter defines the SPI data shift edge.")]
+        EnumSpiDataShiftEdge SpiDataShiftEdge { get; set; }
+
+        /// <summary>
+        /// This parameter enables or not the Chip Select handling functions. If this parameter is
+        /// enabled then parameter SpiCsSelection further details the type of chip selection.
+        /// </summary>
+        [Description("This parameter enables or not the Chip Select handling functions. If this parameter is enabled then parameter SpiCsSelection further details the type of chip selection.")]
+        bool SpiEnableCs { get; set; }
+
+        /// <summary>
+        /// This parameter is the symbolic name to identify the HW SPI Hardware
+        /// </summary>
+        [Description("This parameter is the symbolic name to identify the HW SPI Hardware")]
+        EnumSpiHwUnit SpiHwUnit { get; set; }
+
+        /// <summary>
+        /// This parameter defines the SPI shift clock idle level.
+        /// </summary>
+        [Description("This parameter defines the SPI shift clock idle level.")]
+        EnumSpiShiftClockIdleLevel SpiShiftClockIdleLevel { get; set; }
+
+        /// <summary>
+        /// Timing between clock and chip select (in seconds) - This parameter allows to use a range of
+        /// values from 0 up to 0.0001 seconds.
+        /// </summary>
+        [Description("Timing between clock and chip select (in seconds) - This parameter allows to use a range of values from 0 up to 0.0001 seconds.")]
+        double SpiTimeClk2Cs { get; set; }
+
+        /// <summary>
+        /// Reference to the external device configuration used by the Spi.
+        /// </summary>
+        [Description("Reference to the external device configuration used by the Spi.")]
+        string SpiDeviceModuleAssignment { get; set; }
+    }
+}

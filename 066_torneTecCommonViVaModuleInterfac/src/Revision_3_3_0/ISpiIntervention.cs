@@ -1,0 +1,59 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// This interface is an auto-generated configuration interface (ModuleConfiguration V. 25.2.0
+    /// B. 120) representing the configuration for EcucDef element Spi.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISpiIntervention : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        /// <summary>
+        /// Private SPI Intervention Id.
+        /// </summary>
+        [Description("Private SPI Intervention Id.")]
+        long SpiInterventionId { get; set; }
+
+        /// <summary>
+        /// Parameter to indicate the direction of the data flow, input to the MCU or output of the MCU
+        /// or bidirectional.
+        /// </summary>
+        [Description("Parameter to indicate the direction of the data flow, input to the MCU or output of the MCU or bidirectional.")]
+        EnumSpiDirectionType SpiDirectionType { get; set; }
+
+        /// <summary>
+        /// Reference to the Spi sequence defined for this intervention.
+        /// </summary>
+        [Description("Reference to the Spi sequence defined for this intervention.")]
+        string SpiSequenceRef { get; set; }
+
+        /// <summary>
+        /// Reference to the Spi job defined for this intervention.
+        /// </summary>
+        [Description("Reference to the Spi job defined for this intervention.")]
+        string SpiJobRef { get; set; }
+
+        /// <summary>
+        /// Reference to the Spi channel defined for this intervention.
+        /// </summary>
+        [Description("Reference to the Spi channel defined for this intervention.")]
+        string SpiChannelRef { get; set; }
+
+        /// <summary>
+        /// Reference to the input Dap signal which the intervention service is mapped to. This reference
+        /// is set automatically by the plugin Update Spi Configuration of the Spi module.
+        /// </summary>
+        [Description("Reference to the input Dap signal which the intervention service is mapped to. This reference is set automatically by the plugin Update Spi Configuration of the Spi module.")]
+        string SpiDapInputSignalRef { get; set; }
+
+        /// <summary>
+        /// Reference to the output Dap signal which the intervention service is mapped to. This
+        /// reference is set automatically by the plugin Update Spi Configuration of the Spi module.
+        /// </summary>
+        [Description("Reference to the output Dap signal which the intervention service is mapped to. This reference is set automatically by the plugin Update Spi Configuration of the Spi module.")]
+        string SpiDapOutputSignalRef { get; set; }
+    }
+}

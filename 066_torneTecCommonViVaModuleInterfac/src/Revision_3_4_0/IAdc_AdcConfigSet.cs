@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0 {
+  using torneTec.CmnEcuConfigBaseServices;
+
+  /// <summary>
+  /// ADC Configuration
+  /// </summary>
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  [torneTec.CmnEcuConfigBaseServices.DefinitionRefAttribute("/torneTec_Sim/Adc")]
+  [torneTec.CmnEcuConfigBaseServices.RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Adc")]
+  public interface IAdc_AdcConfigSet : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider {
+    
+    /// <summary>
+    /// ADC Configuration
+    /// </summary>
+    IAdcConfigSet AdcConfigSet {
+      // This is the module root; the set is owned here and never replaced.
+      get;
+    }
+  }
+}

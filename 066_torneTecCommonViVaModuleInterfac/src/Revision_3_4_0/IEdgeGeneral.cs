@@ -1,0 +1,18 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IEdgeGeneral : IModuleContainer
+    {
+        [Description("Switches the Default Error Tracer (Det) detection and notification ON or OFF.")]
+        bool EdgeDevErrorDetect
+        {
+            get;
+            set;
+        }
+
+    } // interface IEdgeGeneral
+} // namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0

@@ -1,0 +1,18 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+  using System.CodeDom.Compiler;
+  using torneTec.CmnEcuConfigBaseServices;
+  using torneTec.Common.ViVaModuleInterfaces;
+  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
+  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
+
+  /// <summary><para>Implements the /torneTec_Sim/IoHwAb::IoHwAbSignal element.</para></summary>
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+  [DefinitionRef("/torneTec_Sim/IoHwAb")]
+  [RefinedDefinitionRef("/AUTOSAR/EcucDefs/IoHwAb")]
+  public interface IIoHwAb_IoHwAbSignal : torneTec.CmnEcuConfigBaseServices.IModule
+  {
+    /// <summary>Holds the /torneTec_Sim/IoHwAb::IoHwAbSignal element.</summary>
+    IIoHwAbSignal IoHwAbSignal { get; }
+  }
+}

@@ -1,0 +1,35 @@
+using torneTec.CmnEcuConfigBaseServices;
+using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic.Base;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    #region Mcu_McuModuleConfiguration
+
+    /// <summary>
+    /// Generic interface for module Mcu_McuModuleConfiguration.
+    /// </summary>
+    /// <remarks>
+    /// The module Mcu_McuModuleConfiguration is available for these revisions:
+    /// <list type="bullet">
+    /// 	<item>customer</item>
+    /// </list>
+    /// </remarks>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [torneTec.CmnEcuConfigBaseServices.DefinitionRefAttribute("/torneTec_Sim/Mcu")]
+    [torneTec.CmnEcuConfigBaseServices.RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Mcu")]
+    public interface IMcu_McuModuleConfiguration : torneTec.CmnEcuConfigBaseServices.IModule, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider {
+        /// <summary>
+        /// This container contains the parameters related to Mcu module configuration
+        /// </summary>
+        /// <remarks>
+        /// The container McuModuleConfiguration is available for these revisions:
+        /// <list type="bullet">
+        /// 	<item>customer</item>
+        /// </list>
+        /// </remarks>
+        IMcuModuleConfiguration McuModuleConfiguration { get; }
+
+    }
+
+    #endregion
+}

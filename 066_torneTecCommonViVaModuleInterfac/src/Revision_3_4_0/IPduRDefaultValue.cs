@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+    
+    
+    #region EnumeĜations
+    // Enumerations are not defined in the ECU configuration services common base. To define enumerations based on derived URIs (from an AUTOSAR) or regexp-Patterns, please define them in the derived part.
+    #endregion
+
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IPduRDefaultValue : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider {
+        [System.ComponentModel.Description("Each value element is represented by the element and the position in an array.")]
+        IContainers<IPduRDefaultValueElement> PduRDefaultValueElement { get; }
+    }
+}

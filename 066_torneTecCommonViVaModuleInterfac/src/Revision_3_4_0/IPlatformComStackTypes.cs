@@ -1,0 +1,50 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    using torneTec.Common.ViVaModuleInterfaces.Interfaces.Common;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+
+    /// <summary>
+    /// This container is expected to be created below a module configuration instance
+    /// matching the /torneTec/Platform module definition.
+    /// Usually only one instance should exist within a module configuration with the
+    /// short name PlatformComStackTypes.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IPlatformComStackTypes : IModuleContainer
+    {
+
+        /// <summary>
+        /// If set to true, the Platform module code generation generates ComStack_Types.h; otherwise not.
+        /// </summary>
+        [Description("If set to true, the Platform module code generation generates ComStack_Types.h; otherwise not.")]
+        bool PlatformGenerateComStackTypes
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Represents the data type PduIdType within the COM-STACK.
+        /// </summary>
+        [Description("Represents the data type PduIdType within the COM-STACK.")]
+        EnumPlatformComStackPduIdType PlatformComStackPduIdType
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Represents the data type PduLengthType within the COM-STACK.
+        /// </summary>
+        [Description("Represents the data type PduLengthType within the COM-STACK.")]
+        EnumPlatformComStackPduLengthType PlatformComStackPduLengthType
+        {
+            get;
+            set;
+        }
+    }
+}

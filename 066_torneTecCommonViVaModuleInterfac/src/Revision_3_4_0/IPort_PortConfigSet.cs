@@ -1,0 +1,27 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    using torneTec.Common.ViVaModuleInterfaces.Interfaces.Common;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    using System.CodeDom.Compiler;
+
+    /// <summary>
+    /// This module defines the container for the module /torneTec_Sim/Port.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [DefinitionRef("/torneTec_Sim/Port")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Port")]
+    public interface IPort_PortConfigSet : IModule
+    {
+        /// <summary>
+        /// This container is expected to be created below a module configuration instance
+        /// matching the /torneTec_Sim/Port module definition.
+        /// Usually only one instance should exist with a module configuration with the
+        /// short name PortConfigSet.
+        /// </summary>
+        IPortConfigSet PortConfigSet
+        {
+            get;
+        }
+    }
+}

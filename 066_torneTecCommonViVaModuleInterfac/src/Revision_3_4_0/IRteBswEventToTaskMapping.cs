@@ -1,0 +1,83 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteBswEventToTaskMapping : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        /// <remarks>
+        /// Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        System.Nullable<double> RteBswActivationOffset { get; set; }
+
+        /// <remarks>
+        /// Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        bool RteBswImmediateRestart { get; set; }
+
+        /// <remarks>
+        /// Each BswSchedulableEntity activation mapped to an OsTask has a specific position within the task execution.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Each BswSchedulableEntity activation mapped to an OsTask has a specific position within the task execution.")]
+        System.Nullable<long> RteBswPositionInTask { get; set; }
+
+        /// <remarks>
+        /// Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        System.Nullable<torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.EnumRteOsSchedulePoint> RteOsSchedulePoint { get; set; }
+
+        /// <remarks>
+        /// Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        string RteBswEventPredecessorSyncPointRef { get; set; }
+
+        /// <remarks>
+        /// Reference to the BswEvent.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Reference to the BswEvent.")]
+        string RteBswEventRef { get; set; }
+
+        /// <remarks>
+        /// Limitation: This configuration is not supported by the SystemDesk RTE code generator.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+        string RteBswEventSuccessorSyncPointRef { get; set; }
+
+        /// <remarks>
+        /// Reference to the OsTask the BswSchedulableEntity activated by the RteBswEventRef is mapped to.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Reference to the OsTask the BswSchedulableEntity activated by the RteBswEventRef is mapped to.")]
+        string RteBswMappedToTaskRef { get; set; }
+
+        /// <remarks>
+        /// If an OsAlarm is used to activate the OsTask this BswEvent is mapped to it shall be referenced here.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("If an OsAlarm is used to activate the OsTask this BswEvent is mapped to it shall be referenced here.")]
+        string RteBswUsedOsAlarmRef { get; set; }
+
+        /// <remarks>
+        /// If an OsEvent is used to activate the OsTask this BswEvent is mapped to it shall be referenced here.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("If an OsEvent is used to activate the OsTask this BswEvent is mapped to it shall be referenced here.")]
+        string RteBswUsedOsEventRef { get; set; }
+
+        /// <remarks>
+        /// If an OsScheduleTableExpiryPoint is used to activate the OsTask this BswEvent is mapped to it shall be referenced here.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("If an OsScheduleTableExpiryPoint is used to activate the OsTask this BswEvent is mapped to it shall be referenced here.")]
+        string RteBswUsedOsSchTblExpiryPointRef { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteBswGeneral : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        /// <remarks>
+        /// Enables the generation of the SchM_GetVersionInfo() API.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Enables the generation of the SchM_GetVersionInfo() API.")]
+        bool RteSchMVersionInfoApi { get; set; }
+
+        /// <remarks>
+        /// Limitation: The SystemDesk RTE code generator use the ShadowSignal APIs regardless of this setting.
+        /// 
+        /// </remarks>
+        [System.ComponentModel.Description("Limitation: The SystemDesk RTE code generator use the ShadowSignal APIs regardless of this setting.")]
+        bool RteUseComShadowSignalApi { get; set; }
+    }
+}

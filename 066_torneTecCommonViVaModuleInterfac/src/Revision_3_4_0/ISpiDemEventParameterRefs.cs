@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISpiDemEventParameterRefs : IModuleContainer, IContainerHome, IContainerSource, IModulePart, 
+        IApplyCancel, IUserAttributeProvider
+    {
+        
+        [Description("Reference to configured DEM event to report Hardware failure. If the reference is not " +
+            "configured the error shall not be reported.")]
+        string SPI_E_HARDWARE_ERROR { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
+{
+    using torneTec.CmnEcuConfigBaseServices;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface ISpiPublishedInformation : IModuleContainer, IContainerHome, IContainerSource, IModulePart, 
+        IApplyCancel, IUserAttributeProvider
+    {
+        
+        [Description("Number of different SPI hardware microcontroller peripherals (units/busses) available" +
+            " and handled by this SPI Handler/Driver module.")]
+        long SpiMaxHwUnit { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Enables / disables API Can_MainFunction_BrareTia() for handling braretia events in polling mode.")]
+    public enum EnumCanBraretiaProcessing
+    {
+        INTERRUPT,
+        POLLING,
+    }
+}

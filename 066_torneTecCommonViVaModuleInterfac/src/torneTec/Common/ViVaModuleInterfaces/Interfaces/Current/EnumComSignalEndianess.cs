@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [Description("Defines the endianness of the signal's network representation.")]
+    public enum EnumComSignalEndianess
+    {
+        BIG_ENDIAN,
+        LITTLE_ENDIAN,
+        OPAQUE,
+    }
+}

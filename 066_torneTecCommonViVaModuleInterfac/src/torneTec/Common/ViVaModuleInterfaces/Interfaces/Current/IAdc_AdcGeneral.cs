@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Adc")]
+    [DefinitionRef("/torneTec_Sim/Adc")]
+    public interface IAdc_AdcGeneral : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        IAdcGeneral AdcGeneral { get; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    [GeneratedCode(@"torneTec.CmnEcuConfigBaseServices", @"25.2.0.523")]
+    public interface IDioGeneral : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        [Description(@"Switches the Default Error Tracer (Det) detection and notification ON or OFF.")]
+        bool DioDevErrorDetect { get; set; }
+
+        [Description(@"Adds / removes the service Dio_FlipChannel() from the code.")]
+        bool DioFlipChannelApi { get; set; }
+
+        [Description(@"Adds / removes the service Dio_ GetVersionInfo() from the code.")]
+        bool DioVersionInfoApi { get; set; }
+
+    }
+
+}

@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    [GeneratedCode(@"torneTec.CmnEcuConfigBaseServices", @"25.2.0.523")]
+    [DefinitionRef(@"/torneTec_Sim/EcuC")]
+    [RefinedDefinitionRef(@"/AUTOSAR/EcucDefs/EcuC")]
+    public interface IEcuC_EcucPartitionCollection : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        IContainers<IEcucPartitionCollection> EcucPartitionCollection { get; }
+    }
+
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic; //for IEnumerable default property
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+	//Interfaces, representing containers and their traversal structure
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IEcuMGoDownAllowedUsers : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+	{
+
+		/// <summary>
+		///  These parameters describe the references to the users which are allowed to call the EcuM_GoDown API.
+		/// </summary>
+		[Description("These parameters describe the references to the users which are allowed to call the EcuM_GoDown API.")]
+		torneTec.CmnEcuConfigBaseServices.IParameters<string> EcuMGoDownAllowedUserRef
+		{
+			get;
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic; //for IEnumerable default property
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+	//Interfaces, representing containers and their traversal structure
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+	public interface IEcuMResetMode : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+	{
+
+		/// <summary>
+		///  This ID identifies this reset mode in services like EcuM_SelectShutdownTarget.
+		/// </summary>
+		[Description("This ID identifies this reset mode in services like EcuM_SelectShutdownTarget.")]
+		long EcuMResetModeId
+		{
+			get;
+			set;
+		}
+	}
+}

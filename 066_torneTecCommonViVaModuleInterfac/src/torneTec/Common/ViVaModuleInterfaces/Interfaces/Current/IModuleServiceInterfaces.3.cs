@@ -1,0 +1,3 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+}

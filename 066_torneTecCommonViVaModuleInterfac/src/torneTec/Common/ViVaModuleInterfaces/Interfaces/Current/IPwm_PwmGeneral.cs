@@ -1,0 +1,37 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+    using static torneTec.CmnEcuConfigBaseServices.SubscripArrayAliases;
+
+    #region Interface Factory
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+
+    /// <summary>
+    /// Access services of the PWM Driver.
+    /// </summary>
+    [DefinitionRef("/torneTec_Sim/Pwm")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Pwm")]
+    public interface IPwm_PwmGeneral : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    {
+        #region Interface Methods
+        #endregion
+
+        #region Available Containers
+
+        /// <summary>
+        /// PWM Driver General Configuration options.
+        /// </summary>
+        IPwmGeneral PwmGeneral
+        {
+            get;
+        }
+
+        #endregion
+
+        #region Parameters
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,38 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteBswRequiredModeGroupConnection : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [Description("References the providedModeGroupPrototype to which this requiredModeGroup shall be connected.")]
+        string RteBswProvidedModeGroupRef
+        {
+            get;
+            set;
+        }
+
+        [Description("Reference to the RteBswModuleInstance configuration container which identifies the instance of the BSW Module.")]
+        string RteBswProvidedModeGrpModInstRef
+        {
+            get;
+            set;
+        }
+
+        [Description("References requiredModeGroupPrototype which shall be connected to the providedModeGroupPrototype.")]
+        string RteBswRequiredModeGroupRef
+        {
+            get;
+            set;
+        }
+
+        [Description("This defines the effective ModeDeclarationMappingSet in the case that the provided ModeDeclarationGroupPrototype and the required ModeDeclarationGroupPrototype are not compatible.")]
+        string RteModeDeclarationMappingSetRef
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteExternalTriggerConfig : torneTec.CmnEcuConfigBaseServices.IModuleContainer, torneTec.CmnEcuConfigBaseServices.IContainerHome, torneTec.CmnEcuConfigBaseServices.IContainerSource, torneTec.CmnEcuConfigBaseServices.IModulePart, torneTec.CmnEcuConfigBaseServices.IApplyCancel, torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
+    {
+        [Description("Length of trigger queue on the trigger source side.")]
+        long RteTriggerSourceQueueLength
+        {
+            get;
+            set;
+        }
+
+        [Description("Reference to a Trigger instance in the pPortPrototype of the related component instance.")]
+        string RteSwcTriggerSourceRef
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    /// <summary>	
+    /// None	
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", @"25.2.0.523")]
+    public interface IRteSwComponentType : 
+        torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+
+        #region Content
+
+
+        /// <summary>
+        /// Individual switch to enable the bypass support for this software component type.
+        /// </summary>                    
+        [Description("Individual switch to enable the bypass support for this software component type.")]
+        bool? RteBypassSupportEnabled
+        {get;set;}
+
+
+
+        /// <summary>
+        /// Reference to either AtomicSwComponentType or ParameterSwComponentType.
+        /// </summary>                    
+        [Description("Reference to either AtomicSwComponentType or ParameterSwComponentType.")]
+        string RteComponentTypeRef
+        {get;set;}
+
+
+
+        /// <summary>
+        /// The Implementation which shall be assigned to the SwComponentType.
+        /// </summary>                    
+        [Description("The Implementation which shall be assigned to the SwComponentType.")]
+        string RteImplementationRef
+        {get;set;}
+
+
+
+        /// <summary>
+        /// Specifies for each ParameterSwComponentType or AtomicSwComponentType whether calibration is enabled.
+        /// </summary>
+        [Description("Specifies for each ParameterSwComponentType or AtomicSwComponentType whether calibration is enabled.")]
+        IContainers<IRteComponentTypeCalibration> RteComponentTypeCalibration
+        {get;}
+        #endregion
+
+
+    }
+
+}

@@ -1,0 +1,30 @@
+using torneTec.CmnEcuConfigBaseServices;
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    /// <summary>	
+    /// None	
+    /// </summary>
+    [DefinitionRef("/torneTec/Rte")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Rte")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", @"25.2.0.523")]
+    public interface IRte_RteBswModuleInstance : 
+        torneTec.CmnEcuConfigBaseServices.IModule
+    {
+
+        #region Module Collections
+
+
+        /// <summary>
+        /// This container holds data for configurations.
+        /// </summary>
+        IContainers<IRteBswModuleInstance> RteBswModuleInstance
+        {
+            get;
+        }
+        #endregion
+
+    }
+
+}

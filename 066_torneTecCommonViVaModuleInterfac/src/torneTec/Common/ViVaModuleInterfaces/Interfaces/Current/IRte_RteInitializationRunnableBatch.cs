@@ -1,0 +1,31 @@
+using torneTec.CmnEcuConfigBaseServices;
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    /// <summary>	
+    /// None	
+    /// </summary>
+    [DefinitionRef("/torneTec/Rte")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Rte")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", @"25.2.0.523")]
+    public interface IRte_RteInitializationRunnableBatch : 
+        torneTec.CmnEcuConfigBaseServices.IModule
+    {
+
+        #region Module Collections
+
+
+        /// <summary>
+        /// This container holds data related to Initialization Behavior for RunnanleEntities with data sharing dependencies.
+        /// </summary>
+        IContainers<IRteInitializationRunnableBatch> RteInitializationRunnableBatch
+        {
+            get;
+        }
+        #endregion
+
+
+    }
+
+}

@@ -1,0 +1,38 @@
+using System.ComponentModel;
+using torneTec.CmnEcuConfigBaseServices;
+
+
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    /// <summary>	
+    /// None	
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.CmnEcuConfigBaseServices", @"25.2.0.523")]
+    public interface ISabDataTypeConfiguration : 
+        torneTec.CmnEcuConfigBaseServices.IModuleContainer
+    {
+
+        #region Content
+
+
+        /// <summary>
+        /// If this flag is true, then the V-ECU implementation code contains the definition for Bool, Int8, Int16, Int32, Float32 and Float64 in a file called 'Rte_Type.h'. Set this value to false, if the typedefs are not contained.
+        /// </summary>                    
+        [Description(@"If this flag is true, then the V-ECU implementation code contains the definition for Bool, Int8, Int16, Int32, Float32 and Float64 in a file called 'Rte_Type.h'. Set this value to false, if the typedefs are not contained.")]
+        bool? Sab_RteTypeContains_Bool_Intxx_Floatxx
+        {get;set;}
+
+
+
+        /// <summary>
+        /// If this flag is true, then the V-ECU implementation code contains the definition for UInt8, UInt16 and UInt32 in a file called 'Rte_Type.h'. Set this value to false, if the typedefs are not contained.
+        /// </summary>                    
+        [Description(@"If this flag is true, then the V-ECU implementation code contains the definition for UInt8, UInt16 and UInt32 in a file called 'Rte_Type.h'. Set this value to false, if the typedefs are not contained.")]
+        bool? Sab_RteTypeContains_UIntxx
+        {get;set;}
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,16 @@
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+   using System.CodeDom.Compiler;
+   using torneTec.CmnEcuConfigBaseServices;
+   using ATP = torneTec.CmnEcuConfigBaseServices.ATPResources;
+   
+   
+   [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+   [DefinitionRefAttribute("/torneTec_Sim/Spi")]
+   [RefinedDefinitionRefAttribute("/AUTOSAR/EcucDefs/Spi")]
+   public interface ISpi_SpiGeneral : IModule, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+   {
+      ISpiGeneral SpiGeneral
+      {get;}
+   }
+}

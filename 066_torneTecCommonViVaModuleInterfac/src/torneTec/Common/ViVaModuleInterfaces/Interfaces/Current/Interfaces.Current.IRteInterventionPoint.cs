@@ -1,0 +1,51 @@
+#pragma warning disable
+
+namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
+    public interface IRteInterventionPoint : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider 
+    {
+        [Description(@"The unique name of the RTE intervention point.")]
+        string RteInterventionPointName { get; set; }
+
+        [Description(@"")]
+        EnumRteInterventionPointKind RteInterventionPointKind { get; set; }
+
+        [Description(@"")]
+        string AsynchronousServerCallResultPointRef { get; set; }
+
+        [Description(@"")]
+        string DataReadAccessRef { get; set; }
+
+        [Description(@"")]
+        string DataReceivePointByValueRef { get; set; }
+
+        [Description(@"")]
+        string DataReceivePointRef { get; set; }
+
+        [Description(@"")]
+        string DataSendPointRef { get; set; }
+
+        [Description(@"")]
+        string DataWriteAccessRef { get; set; }
+
+        [Description(@"")]
+        string DelegationPortDataElementRef { get; set; }
+
+        [Description(@"")]
+        string OperationArgumentRef { get; set; }
+
+        [Description(@"")]
+        string ReadVariableRef { get; set; }
+
+        [Description(@"")]
+        string ServerCallPointRef { get; set; }
+
+        [Description(@"")]
+        string WriteVariableRef { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+#pragma warning disable
+#nullable disable
+namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v56
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SplineTypes", Namespace="http://www.tornetec.com/XMLSchema/ScenarioAccess/Scenario/Road.v56")]
+    public enum SplineTypes
+    {
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        EndVector = 0,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ParameterBased = 1,
+    }
+}

@@ -1,0 +1,33 @@
+using torneTec.Veos.Components.PlayerApplicationController.Application;
+using torneTec.Veos.Libraries.DataModel;
+
+namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
+{
+    /// <summary>
+    /// Unlike the raw settings, this type does not derive from EthBusConnectorSettings, so it has
+    /// no id and does not raise change notifications.
+    /// </summary>
+    internal class EthStackBusConnectorSettings : IEthStackBusConnectorSettings
+    {
+        public EthStackBusConnectorSettings(ExecutableApplication executableApplication, BusConnector busConnector, IEthStackConnectorSettings busConnectorSettings)
+            : base()
+        {
+            // The executable application and connector arguments are not kept.
+            this.DataModelEntity = busConnectorSettings;
+        }
+
+        /// <summary>
+        /// Gets the entity of this object.
+        /// </summary>
+        public IEthStackConnectorSettings DataModelEntity { get; internal set; }
+
+        internal void InvokeModelControllerPropertiesChanged()
+        {
+        }
+
+        /// <summary>
+        /// This is never assigned, so it always holds the default value of the enum.
+        /// </summary>
+        public EthOperationMode EthOperationMode { get; }
+    }
+}

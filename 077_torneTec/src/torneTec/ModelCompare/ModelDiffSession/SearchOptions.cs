@@ -1,0 +1,90 @@
+using System.Xml.Serialization;
+
+namespace torneTec.ModelCompare.ModelDiffSession
+{
+    /// <summary>
+    /// Options for searching in the compared models.
+    /// </summary>
+    public class SearchOptions
+    {
+        #region Private Members
+
+        /// <summary>
+        /// Left, right and both are separate flags, so BothModels can be true while the other two
+        /// are false.
+        /// </summary>
+        private bool leftModel;
+        private bool rightModel;
+        private bool bothModels;
+
+        #endregion Private Members
+
+        #region Properties
+
+        /// <summary>
+        /// gets a value indicating whether both models are searched
+        /// </summary>
+        [XmlAttribute("BothModels")]
+        public bool BothModels
+        {
+            get
+            {
+                // Read-only: XmlSerializer skips properties without a setter, so this value is
+                // written out but never read back.
+                return this.bothModels;
+            }
+        }
+
+        /// <summary>
+        /// gets or sets a value indicating whether property values are searched
+        /// </summary>
+        [XmlAttribute("SearchInPropertyValue")]
+        public bool SearchInPropertyValue { get; set; }
+
+        /// <summary>
+        /// gets or sets a value indicating whether the case must match
+        /// </summary>
+        [XmlAttribute("MatchCase")]
+        public bool MatchCase { get; set; }
+
+        /// <summary>
+        /// gets or sets a value indicating whether regular expressions are used
+        /// </summary>
+        [XmlAttribute("UseRegularExpressions")]
+        public bool UseRegularExpressions { get; set; }
+
+        /// <summary>
+        /// gets a value indicating whether the right model is searched
+        /// </summary>
+        [XmlAttribute("RightModel")]
+        public bool RightModel
+        {
+            get
+            {
+                // Same as BothModels: written to XML but not restored when loading.
+                return this.rightModel;
+            }
+        }
+
+        /// <summary>
+        /// gets or sets a value indicating whether the whole text must match
+        /// </summary>
+        [XmlAttribute("MatchCompletely")]
+        public bool MatchCompletely { get; set; }
+
+        /// <summary>
+        /// gets a value indicating whether the left model is searched
+        /// </summary>
+        [XmlAttribute("LeftModel")]
+        public bool LeftModel
+        {
+            get
+            {
+                // Written but not deserialized, because there is no setter.
+                return this.leftModel;
+            }
+        }
+
+        #endregion Properties
+    }
+}

@@ -1,0 +1,10 @@
+namespace torneTec.ModelCompare.ModelDiffSession.Services
+{
+    public class SlxService
+    {
+        /// <summary>
+        /// ModelParser is fully qualified because the namespace has the same name as the class.
+        /// </summary>
+        private readonly torneTec.ModelCompare.ModelDiffSession.ModelParser.ModelParser parser;
+    }
+}

@@ -1,0 +1,111 @@
+using torneTec.TargetLink.AAR.AdapterGenerator.Base.Interfaces.Services;
+using torneTec.TargetLink.AAR.AdapterGenerator.Base.ServiceProvider;
+using torneTec.TargetLink.AAR.AdapterGenerator.Base.Services.Options;
+using torneTec.TargetLink.AAR.AdapterGenerator.FileInfoService;
+using torneTec.TargetLink.AAR.AdapterGenerator.MessageService;
+using torneTec.TargetLink.Diagnostics.Tracing;
+using System.IO;
+
+namespace torneTec.TargetLink.AAR.AdapterGenerator.CLI
+{
+    public static class Program
+    {
+
+        static private bool CheckArguments (string[] args)
+        {
+            // Exactly three arguments are expected; extra arguments beyond the third pass this
+            // check and are later ignored by the translator.
+            if (args == null || args.Length < 3)
+            {
+                ExitWithError("Wrong count of parameters found.");
+                return false;
+            }
+
+            var _ddFilePath = args[0];
+            // Only the dictionary path is checked on disk; the trace file path is checked just for
+            // being non-empty, since it may not exist yet.
+            if (!File.Exists(_ddFilePath))
+            {
+                ExitWithError("File " + _ddFilePath + " does not exist.");
+                return false;
+            }
+
+            if (string.IsNullOrEmpty(args[1]))
+            {
+                ExitWithError("The subsystem name is empty");
+                return false;
+            }
+
+            if (string.IsNullOrEmpty(args[2]))
+            {
+                ExitWithError("The trace file path is empty");
+                return false;
+            }
+
+            return true;
+        }
+
+        internal static void ExitWithError (string error)
+        {
+            System.Console.WriteLine(string.Empty);
+            System.Console.WriteLine("Error: " + error);
+            System.Console.WriteLine(string.Empty);
+
+            System.Console.WriteLine("Syntax:");
+            System.Console.WriteLine("AARAdapterGenerator.exe <dd File Path> <Subsystem> <Trace File Path>");
+            System.Console.WriteLine(string.Empty);
+
+            // Terminates the process with exit code 1, so the return false after each call in
+            // CheckArguments is never reached at run time.
+            System.Environment.Exit(1);
+        }
+
+    }
+
+    class ProgramParameterToOptionsTranslator
+    {
+        /// <summary>
+        /// Maps arguments by position: 0 is the data dictionary, 1 the subsystem, 2 the trace file.
+        /// Shorter arrays leave the remaining options unchanged and indices above 2 are skipped.
+        /// Always returns true.
+        /// </summary>
+        internal bool Translate(string[] args, ref IAarOptionsRw options)
+        {
+            for (int i = 0; i < args.Length; i++)
+            {
+                switch(i)
+                {
+                    case 0:
+                        options.DataDictionaryPath = args[i];
+                        break;
+                    case 1:
+                        options.SubsystemName = args[i];
+                        break;
+                    case 2:
+                        options.TraceFile = args[i];
+                        break;
+                }
+            }   
+            return true;
+        }
+    }
+
+    public static class ServiceInstantiator
+    {
+        public static void RegisterServices()
+        {
+            var traceService = new TargetLinkTrace("AARAdapterGenerator");
+
+            // One trace instance is registered under both trace interfaces so public and internal
+            // callers share the same trace state.
+            ServiceProvider.Instance.RegisterService(typeof(ITargetLinkTrace), traceService);
+            ServiceProvider.Instance.RegisterService(typeof(torneTec.TargetLink.Diagnostics.Tracing.TestInterfaces.ITargetLinkTraceInternal), traceService);
+            ServiceProvider.Instance.RegisterService(typeof(IAarOptions), new torneTec.TargetLink.AAR.AdapterGenerator.Base.Services.Options.AarOptions());
+            ServiceProvider.Instance.RegisterService(typeof(IMessageService), new torneTec.TargetLink.AAR.AdapterGenerator.MessageService.MessageService());
+            ServiceProvider.Instance.RegisterService(typeof(IFileInfoService), new torneTec.TargetLink.AAR.AdapterGenerator.FileInfoService.FileInfoService());
+            // The result is discarded; the call only resolves the trace service right after
+            // registration.
+            ServiceProvider.Instance.GetService<ITargetLinkTrace>();
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.ComponentModel;
+
+namespace torneTec.ModelDesk.ProcessingMD.Helper
+{
+    /// <summary>
+    /// The Description texts serve as display labels, and Default must stay 0.
+    /// </summary>
+    public enum DataType
+    {
+        /// <summary>
+        /// default label text
+        /// </summary>
+        [Description("Default")]
+        Default = 0,
+        /// <summary>
+        /// uses raw data
+        /// </summary>
+        [Description("Raw Data")]
+        Raw,
+        /// <summary>
+        /// uses calculated data
+        /// </summary>
+        [Description("Calculated")]
+        Calculated
+    }
+}

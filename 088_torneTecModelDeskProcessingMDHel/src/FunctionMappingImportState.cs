@@ -1,0 +1,21 @@
+namespace torneTec.ModelDesk.ProcessingMD.Helper
+{
+    /// <summary>
+    /// Result of importing a function mapping. ERRONEOUS is kept separate from FAILED.
+    /// </summary>
+    public enum FunctionMappingImportState
+    {
+        /// <summary>
+        /// IMPORT_SUCCEEDED State
+        /// </summary>
+        IMPORT_SUCCEEDED,
+        /// <summary>
+        /// IMPORT_FAILED State
+        /// </summary>
+        IMPORT_FAILED,
+        /// <summary>
+        /// IMPORT_ERRONEOUS State
+        /// </summary>
+        IMPORT_ERRONEOUS
+    }
+}

@@ -1,0 +1,45 @@
+using torneTec.ControlDesk.LayoutGenerationInterfaces.Interfaces;
+
+namespace torneTec.ControlDesk.LayoutGenerationInterfaces.Model
+{
+    /// <summary>
+    /// PushButtonCell to define push buttons for the LayoutGeneration service.
+    /// </summary>
+    public class PushButtonCell : Cell, IPushButtonCell
+    {
+        /// <summary>
+        /// Gets or sets the converted value.
+        /// </summary>
+        public double ValueConverted { get; set; }
+
+        /// <summary>
+        /// Gets or sets the source value.
+        /// </summary>
+        public double ValueSource { get; set; }
+
+        /// <summary>
+        /// Gets or sets the value conversion mode used to convert values.
+        /// </summary>
+        public int ValueConversionMode { get; set; } = 3;
+
+        /// <summary>
+        /// Gets or sets the cell display text.
+        /// </summary>
+        public string CellText { get; set; }
+
+        /// <summary>
+        /// Gets or sets whether to display the current value as text or not.
+        /// </summary>
+        public bool DisplayCurrentValue { get; set; }
+
+        /// <summary>
+        /// Gets a Bitmask object for optional definition of the visible bits.
+        /// </summary>
+        public IBitmask BitMask { get; } = new Bitmask();
+
+        /// <summary>
+        /// Gets or sets the cell display name.
+        /// </summary>
+        public override string DisplayName { get; set; } = "Push button";
+    }
+}

@@ -1,0 +1,21 @@
+using torneTec.Common.MessageHandler;
+
+namespace torneTec.PlatformManagement.PlatformObjects.Messages
+{
+    /// <summary>
+    /// Error with no parameters, written only to the application log.
+    /// </summary>
+    public class ErrorDifferentTypes : BaseMessage
+    {
+        public ErrorDifferentTypes()
+          : base(Severity.Error)
+        {
+            this.ModuleName = "Platform Management";
+            this.MainModuleNumber = 6;
+            this.SubModuleNumber = 1802;
+            // Code 74 in sub-module 1802.
+            this.MessageCode = 74;
+            this.DialogFormat = DialogFormat.DisplayInApplicationLog;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using torneTec.Veos.Libraries.BuilderTypes.CodeGeneration;
+using torneTec.Veos.Libraries.BuilderTypes.IO;
+using torneTec.Veos.Libraries.BuilderTypes.CodeGeneration.Helpers;
+
+namespace torneTec.Veos.Libraries.BuilderTypes.CodeGeneration
+{
+    /// <summary>
+    /// Word width of the target instruction set, as reported by IMicroControllerPlatform.
+    /// </summary>
+    public enum InstructionSetLength
+    {
+        InstructionSet32Bit,
+
+        InstructionSet64Bit
+    }
+}

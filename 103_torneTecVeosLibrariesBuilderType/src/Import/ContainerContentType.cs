@@ -1,0 +1,27 @@
+using torneTec.Veos.Libraries.VeosCore.FileSystem;
+using torneTec.Veos.Libraries.BuilderTypes.Import;
+
+namespace torneTec.Veos.Libraries.BuilderTypes.Import
+{
+    public enum ContainerContentType
+    {
+        Unknown          = 0,
+
+        SourceContainer  = 1,
+
+        BinaryContainer  = 2,
+
+        /// <summary>
+        /// Equals SourceContainer | BinaryContainer as bits, though the enum carries no Flags
+        /// attribute.
+        /// </summary>
+        SourceContainerWithBinaries = 3,
+
+        DifferentHostSystemContainer = 4,
+
+        /// <summary>
+        /// 255 is kept apart from the low range used by the other values.
+        /// </summary>
+        Unsupported = 255
+    }
+}

@@ -1,0 +1,63 @@
+using JetBrains.Annotations;
+using torneTec.BusNavigator.BusNavigatorPropertySupport.Core;
+using torneTec.BusNavigator.BusNavigatorPropertySupport.Core.Enums;
+using torneTec.BusNavigator.BusNavigatorPropertySupport.Interfaces;
+using torneTec.BusNavigator.Data.Model.Base.Interfaces;
+using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
+
+namespace torneTec.BusNavigator.BusNavigatorPropertySupport.PropertyInfos
+{
+	/// <summary>
+	/// Shows the continuous logging flag from the host logging options of a logging object.
+	/// </summary>
+	internal class ContinuousLoggingPropertyInfo : PropertyInfoBase<IBnNamedObject>
+	{
+		public ContinuousLoggingPropertyInfo([NotNull] IPropertySortIndexProvider<IBnNamedObject> sortIndexProvider)
+			: base(sortIndexProvider)
+		{
+		}
+
+
+		public override string Name
+		{
+			get { return BusProperties.ContinuousLogging_Name; }
+		}
+
+
+		public override string Description
+		{
+			get { return BusProperties.ContinuousLogging_Description; }
+		}
+
+
+		public override string Category
+		{
+			get { return BusProperties.Category_Logger_Info; }
+		}
+
+
+		public override string HelpId
+		{
+			get { return "torneTec.BusNavigator.Properties.ContinuousLogging"; }
+		}
+
+
+		public override PropertyDisplayMode DisplayMode
+		{
+			get { return PropertyDisplayMode.ShowAlways; }
+		}
+
+
+		public override object GetValue(IBnNamedObject namedObject)
+		{
+			var logging = namedObject as ILogging;
+			if (logging != null)
+			{
+				// Host logging options are read without a null check, so a logging object without
+				// options throws here.
+				return logging.HostLoggingOptions.ContinuousLogging;
+			}
+			return string.Empty;
+		}
+	}
+}

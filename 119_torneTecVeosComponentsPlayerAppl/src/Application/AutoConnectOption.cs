@@ -1,0 +1,25 @@
+namespace torneTec.Veos.Components.PlayerApplicationController.Application
+{
+  /// <summary>
+  /// The options for connecting automatically.
+  /// </summary>
+  public enum AutoConnectOption
+  {
+    /// <summary>
+    /// Connect automatically.
+    /// </summary>
+    AutoConnect,
+    /// <summary>
+    /// Connect signals automatically.
+    /// </summary>
+    AutoConnectSignals,
+    /// <summary>
+    /// Connect communication clusters automatically.
+    /// </summary>
+    AutoConnectCommunicationCluster,
+    /// <summary>
+    /// Connect communication clusters with the same baud rate automatically.
+    /// </summary>
+    AutoConnectCommunicationClusterSameBaudRate
+  }
+}

@@ -1,0 +1,8 @@
+namespace torneTec.Veos.Components.PlayerApplicationController.Import
+{
+    public enum ImportStatus
+    {
+        ImportStarted,
+        ImportCompleted
+    }
+}

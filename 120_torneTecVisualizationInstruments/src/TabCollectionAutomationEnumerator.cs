@@ -1,0 +1,80 @@
+using torneTec.Visualization.Automation;
+using System;
+using System.Collections;
+
+namespace torneTec.Visualization.Instruments.HierarchyArray
+{
+	#region ** class TabCollectionAutomationEnumerator **
+
+	/// <summary>
+	/// Implementation of an automation-compatible enumerator for a HierarchyArray tab collection. It serves 
+	/// as a wrapper around the instrument's tabs (with special semantics of automation). The iteration
+	/// always starts at the first tab.
+	/// </summary>
+	class TabCollectionAutomationEnumerator : IEnumerator
+	{
+		private readonly IViHierarchyArrayTabs hierarchyArrayTabs;
+		/// <summary>
+		/// Starts before the first element, so MoveNext must be called once before Current is read.
+		/// </summary>
+		private int currentIndex = -1;
+		#region ** constructors **
+
+		//---------------------------------------------------------------------
+		// constructors
+		// ~~~~~~~~~~~~
+
+		internal TabCollectionAutomationEnumerator(IViHierarchyArrayTabs hierarchyArrayTabs)
+		{
+			this.hierarchyArrayTabs = hierarchyArrayTabs;
+		}
+		#endregion
+
+		#region ** IEnumerator interface implementation **
+
+		//----------------------------------------------------------------------------
+		// IEnumerator interface implementation
+		// ~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~
+
+		//----------------------------------------------------------
+		// Current
+
+		public object Current
+		{
+			get
+			{
+				// Reads the live collection on each access; at index -1 or past the end the lookup
+				// is out of range.
+				return hierarchyArrayTabs.Item(currentIndex);
+			}
+		}
+		//----------------------------------------------------------
+
+
+		//----------------------------------------------------------
+		// MoveNext
+
+		public bool MoveNext()
+		{
+			currentIndex++;
+			// Count is read again on every call, so an empty collection returns false on the first
+			// call.
+			return (currentIndex < hierarchyArrayTabs.Count);
+		}
+		//----------------------------------------------------------
+
+
+		//----------------------------------------------------------
+		// Reset
+
+		public void Reset()
+		{
+			currentIndex = -1;
+		}
+		//----------------------------------------------------------
+
+
+		#endregion
+	}
+	#endregion
+}

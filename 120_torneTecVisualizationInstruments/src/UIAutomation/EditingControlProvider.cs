@@ -1,0 +1,115 @@
+using torneTec.Visualization.UIAutomation;
+using System;
+using System.Drawing;
+using System.Windows;
+using System.Windows.Automation.Provider;
+
+namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
+{
+    internal class EditingControlProvider : BaseProvider, IRawElementProviderFragmentRoot
+    {
+        #region Constructor
+
+        internal EditingControlProvider(SimpleTextBoxVisualizationProvider parentProvider)
+        {
+            this.parentProvider = parentProvider;
+        }
+
+        #endregion
+
+        #region Properties        
+
+        public override Rect BoundingRectangle => GetBounds().ToRect();
+
+        public override IRawElementProviderSimple HostRawElementProvider
+        {
+            get
+            {
+                // Returns the host provider only when the editing control exists; otherwise
+                // returns null.
+                IntPtr hwnd = GetWindowHandle();
+                if (hwnd != IntPtr.Zero)
+                {
+                    return AutomationInteropProvider.HostProviderFromHandle(hwnd);
+                }
+                return null;
+            }
+        }
+
+        public override string Name => "EditingControl";
+
+        /// <summary>
+        /// Read live each time, so it follows whichever editing control is currently active or
+        /// null.
+        /// </summary>
+        private System.Windows.Forms.Control EditingControl => parentProvider.ParentProvider.Cell.VariableVisualization.EditingControl;
+
+        #endregion
+
+        #region Fields
+
+        private readonly SimpleTextBoxVisualizationProvider parentProvider;
+
+        #endregion
+
+        #region Method
+
+        /// <summary>
+        /// Hit testing and focus are not resolved below this element.
+        /// </summary>
+        public IRawElementProviderFragment ElementProviderFromPoint(double x, double y)
+        {
+            return null;
+        }
+
+        public IRawElementProviderFragment GetFocus()
+        {
+            return null;
+        }
+
+        public override IRawElementProviderFragment GetParent()
+        {
+            return parentProvider;
+        }
+
+        public override int[] GetRuntimeId()
+        {
+            // A null runtime id relies on the host window provider for identity.
+            return null;
+        }
+
+        private Rectangle GetBounds()
+        {
+            if (EditingControl != null)
+            {
+                // Automation calls come from a non-UI thread, so the bounds are read again on the
+                // control's thread.
+                if (EditingControl.InvokeRequired)
+                {
+                    return (Rectangle)EditingControl.Invoke(new Func<Rectangle>(GetBounds));
+                }
+                // Bounds are in the parent's coordinates but are converted through the control
+                // itself; this differs from using ClientRectangle.
+                return EditingControl.RectangleToScreen(EditingControl.Bounds);
+            }
+            return Rectangle.Empty;
+        }
+
+        private IntPtr GetWindowHandle()
+        {
+            if (EditingControl != null)
+            {
+                if (EditingControl.InvokeRequired)
+                {
+                    // Reading Handle off the UI thread would throw or create the handle on the
+                    // wrong thread, so the call is marshalled.
+                    return (IntPtr)EditingControl.Invoke(new Func<IntPtr>(GetWindowHandle));
+                }
+                return EditingControl.Handle;
+            }
+            return IntPtr.Zero;
+        }
+
+        #endregion
+    }
+}

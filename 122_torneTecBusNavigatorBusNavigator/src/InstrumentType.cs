@@ -1,0 +1,16 @@
+namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator
+{
+    /// <summary>
+    /// Kinds of instruments covering messages, matrices and processors.
+    /// </summary>
+    internal enum InstrumentType
+    {
+        PduTx,
+        PduRx,
+        PduInspection,
+        PduManipulation,
+        MatrixStatus,
+        MatrixError,
+        Processor
+    }
+}

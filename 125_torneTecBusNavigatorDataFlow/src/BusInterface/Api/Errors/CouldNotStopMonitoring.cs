@@ -1,0 +1,16 @@
+#nullable enable
+
+namespace torneTec.BusNavigator.DataFlow.BusInterface.Api.Errors
+{
+	/// <summary>
+	/// Bus-specific error, so its message text is formatted with the bus type when the exception is
+	/// created.
+	/// </summary>
+	internal class CouldNotStopMonitoring : BusSpecificApiError
+	{
+		public CouldNotStopMonitoring(string errorCode)
+			: base(ErrorMessages.BusInterface_CouldNotStopMonitoring, InterfaceExceptionType.FetchingData, errorCode)
+		{
+		}
+	}
+}

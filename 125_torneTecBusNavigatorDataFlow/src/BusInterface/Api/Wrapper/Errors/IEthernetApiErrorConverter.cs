@@ -1,0 +1,9 @@
+using torneTec.BusAccess.Ethernet;
+
+namespace torneTec.BusNavigator.DataFlow.BusInterface.Api.Wrapper.Errors
+{
+    public interface IEthernetApiErrorConverter
+    {
+        ApiErrorCode Convert(ErrorCode errorCode);
+    }
+}

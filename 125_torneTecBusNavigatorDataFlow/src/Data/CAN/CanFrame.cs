@@ -1,0 +1,36 @@
+using System;
+
+namespace torneTec.BusNavigator.DataFlow.Data.CAN;
+
+/// <summary>
+/// Bitmask representing CAN frame properties.
+/// </summary>
+[Flags]
+public enum CanFlags : byte {
+    /// <summary>
+    /// Each flag occupies one bit, so several flags can be combined in one byte.
+    /// </summary>
+    None = 0, 
+    Extended = 1, 
+    Acknowledge = 1 << 1,
+    Overrun = 1 << 2,
+    HardwareOverrun = 1 << 3, 
+    FlexibleDataRate = 1 << 4,
+    BitRateSwitch = 1 << 5,
+    CtrlTxLoopback = 1 << 6
+}
+
+/// <summary>
+/// CAN frame type.
+/// </summary>
+public enum CanFrameType : byte
+{
+    /// <summary>
+    /// Numbered from 1, so a frame type of 0 does not match any named value.
+    /// </summary>
+    Data = 0x01,
+    Remote = 0x02,
+    Error = 0x03,
+    Status = 0x04,
+    BusStatistics = 0x05
+}

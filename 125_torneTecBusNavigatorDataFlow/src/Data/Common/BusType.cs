@@ -1,0 +1,11 @@
+namespace torneTec.BusNavigator.DataFlow.Data.Common;
+
+/// <summary>
+/// Each bus occupies its own high byte, which ConnectionType values build on.
+/// </summary>
+public enum BusType : ushort
+{
+    CAN = 0x0100,
+    LIN = 0x0200,
+    ETH = 0x0400
+}

@@ -1,0 +1,10 @@
+namespace torneTec.BusNavigator.DataFlow.Data.Common;
+
+/// <summary>
+/// Separates raw frames from status and statistics frames.
+/// </summary>
+public enum MetaFrameType : byte {
+    Raw = 0x00,
+    Status = 0x01,
+    Statistics = 0x02
+}

@@ -1,0 +1,15 @@
+namespace torneTec.BusNavigator.DataFlow.Data.LIN
+{
+    /// <summary>
+    /// Values fit in a byte, so any new code must stay below 256.
+    /// </summary>
+    public enum EventId : byte
+    {
+        None = 0,
+        WakeUp = 1,
+        Sleep = 2,
+        HeaderError = 3,
+        BusError = 4,
+        SystemError = 5,
+    }
+}

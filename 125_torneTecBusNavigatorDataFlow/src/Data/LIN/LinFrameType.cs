@@ -1,0 +1,11 @@
+namespace torneTec.BusNavigator.DataFlow.Data.LIN
+{
+    public enum LinFrameType : byte
+    {
+        /// <summary>
+        /// Says whether a LIN record holds a frame or an event.
+        /// </summary>
+        Frame = 0,
+        Event = 1
+    }
+}

@@ -1,0 +1,13 @@
+namespace torneTec.BusNavigator.DataFlow.DataAquisition
+{
+    /// <summary>
+    /// Starts at 1, so the default value of 0 is not a named state.
+    /// </summary>
+    public enum AquisitionState
+    {
+        Disconnected = 1,
+        Connected = 2,
+        Aquiring = 3,
+        Synchronizing = 4
+    }
+}

@@ -1,0 +1,23 @@
+using torneTec.Common.PropertyGrid;
+
+namespace torneTec.XIL.Testbench.EESPort.GUI.Model
+{
+    /// <summary>
+    /// Values start at 1, so a default zero value is not a defined member.
+    /// </summary>
+    public enum EesModelEesPortState
+    {
+        /// <summary>
+        /// Display text is looked up through the resource key, resource base name and assembly
+        /// given in each attribute; GetEnumDescription reads it.
+        /// </summary>
+        [LocalizableEnumDescription("ENUM_DESCRIPTION_EESModelEESPortState_Activated", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
+        Activated = 1,
+        [LocalizableEnumDescription("ENUM_DESCRIPTION_EESModelEESPortState_Connected", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
+        Connected = 2,
+        [LocalizableEnumDescription("ENUM_DESCRIPTION_EESModelEESPortState_Disconnected", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
+        Disconnected = 3,
+        [LocalizableEnumDescription("ENUM_DESCRIPTION_EESModelEESPortState_Downloaded", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
+        Downloaded = 4,
+    }
+}

@@ -1,0 +1,42 @@
+using torneTec.Common.GUI.VirtualTreeListControlInterfaces.ColumnModel;
+using torneTec.Common.GUI.VirtualTreeListControlInterfaces.MetaModel;
+using torneTec.Common.GUI.VirtualTreeListControlInterfaces.TreeModel;
+
+namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.ContextMenuModel
+{
+    /// <summary>
+    /// Represents the class <see cref="DefaultTreeMetaModel{T}"/>.
+    /// </summary>
+    public abstract class DefaultTreeMetaModel<T> : ITreeMetaModel<T>
+    {
+        /// <summary>
+        /// Specifies the initially sorted column.
+        /// </summary>
+        public virtual IColumnInfo InitiallySortedColumn => null;
+
+        /// <summary>
+        /// Specifies whether the root is visible.
+        /// </summary>
+        public virtual bool IsRootVisible => true;
+
+        /// <summary>
+        /// Specifies the <see cref="IContextMenuModel"/>.
+        /// </summary>
+        public abstract IContextMenuModel ContextMenuModel { get; }
+
+        /// <summary>
+        /// Specifies whether sorts data on load.
+        /// </summary>
+        public abstract bool SortsDataOnLoad { get; }
+
+        /// <summary>
+        /// Specifies the <see cref="ITreeModel{T}"/>.
+        /// </summary>
+        public abstract ITreeModel<T> TreeModel { get; }
+
+        /// <summary>
+        /// Specifies the <see cref="ITreeStateModel{T}"/>.
+        /// </summary>
+        public abstract ITreeStateModel<T> TreeStateModel { get; }
+    }
+}

@@ -1,0 +1,53 @@
+namespace torneTec.Common.VariableSelectionControl.Accessor
+{
+    /// <summary>
+    /// Same event pattern as VarDescObjectModelEventSupport, for the variable viewer model; the
+    /// handler copy guards against concurrent unsubscribe.
+    /// </summary>
+    public class VariableViewerModelEventSupport : IObjectModelEventSupport
+    {
+        public event ObjectModelEventHandler ObjectAdded;
+
+        public event ObjectModelEventHandler ObjectDeleted;
+
+        public event ObjectModelEventHandler ObjectPropertyChanged;
+
+        public event ObjectModelEventHandler ObjectStructureChanged;
+
+        internal void OnObjectAdded(object sender, ObjectModelEventHandlerArgs args)
+        {
+            ObjectModelEventHandler handler = this.ObjectAdded;
+            if (handler != null)
+            {
+                handler(sender, args);
+            }
+        }
+
+        internal void OnObjectDeleted(object sender, ObjectModelEventHandlerArgs args)
+        {
+            ObjectModelEventHandler handler = this.ObjectDeleted;
+            if (handler != null)
+            {
+                handler(sender, args);
+            }
+        }
+
+        internal void OnObjectPropertyChanged(object sender, ObjectModelEventHandlerArgs args)
+        {
+            ObjectModelEventHandler handler = this.ObjectPropertyChanged;
+            if (handler != null)
+            {
+                handler(sender, args);
+            }
+        }
+
+        internal void OnObjectStructureChanged(object sender, ObjectModelEventHandlerArgs args)
+        {
+            ObjectModelEventHandler handler = this.ObjectStructureChanged;
+            if (handler != null)
+            {
+                handler(sender, args);
+            }
+        }
+    }
+}

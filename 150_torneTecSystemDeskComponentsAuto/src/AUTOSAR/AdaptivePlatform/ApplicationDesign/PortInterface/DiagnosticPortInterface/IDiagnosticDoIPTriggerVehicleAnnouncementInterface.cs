@@ -1,0 +1,301 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationInterfaces;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Components;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ExecutableEntity;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ProxyAndSkeletons;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ApplicationValueModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BehaviorModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModel.ClusterConfiguration;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModel.EcuResource;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModel.ModeDeclaration;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModel.SwcToEcuMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Diagnostic;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.FMITypesAndPrimitives;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Identification;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InterpolationRoutineMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeConstraints;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Modes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeSwitchInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeSwitchMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.NvBlock;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.PhysicalDimensions;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.RequirementTracing;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SoftwareCluster;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.TraceElement;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ValueElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.VariableData.DataConstrs;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.VariableData.DataTypes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComponentAndPortModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComponentAndPortModel.PortConstraints;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComponentAndPortModel.RoleBasedDataAssignment;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Security;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataExchangeFormat;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataExchangeFormat.EngineeringObject;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataMapping.CauseEffectChain;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataMapping.EndToEndProtection;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataMapping.IOHwAbstraction;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataMapping.SoftwareComponentResourceMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataMapping.TimingConditions;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataMapping.TimingModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuInstanceConfiguration;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuInstanceConfiguration.EcuInstanceModeAndModeGroups;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuInstanceConfiguration.EcuInstancePortMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuInstanceConfiguration.EcuResourceMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuInstanceConfiguration.MemoryMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.HardwareModel.EcuProject;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.HardwareModel.Mcu;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MeasurementAndCalibration.CalibrationAccess;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MeasurementAndCalibration.ECUCDescription;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MeasurementAndCalibration.VariationPointInstantiation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Notifications.ModelWarnings;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceComponentTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceComponentTemplate.Components;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceComponentTemplate.PhysicalInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceComponentTemplate.Variables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.ApplicationInterfaces;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ComSpecs;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Internal;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.InternalBehavior;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Ports;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.RTE;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTestAccess;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Timing;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TraceModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Traceability.AutosarElementReferences;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Traceability.ImplementationTrace;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Traceability.MetaModelExtension;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Traceability.MetaModelExtension.TraceRefs;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Traceability.RequirementsTraceability;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Traceability.VerificationTraceability;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
+{
+	[Guid("f1240d25-7dc5-416e-a0f8-35471645f06a")]
+	[ComVisible(true)]
+	public interface IDiagnosticDoIPTriggerVehicleAnnouncementInterface : IDiagnosticPortInterface, IPortInterface, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable, IAtpBlueprint, IAtpBlueprintable, IAtpClassifier, IAtpType
+	{
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+		IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+		string SplitKey();
+
+		bool IsInSplittableRole { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IShortNameFragments ShortNameFragments { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName LongName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName SetNewLongName();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomFileAttributes CustomFileAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomStringAttributes CustomStringAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph Desc { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph SetNewDesc();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData AdminData { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData SetNewAdminData();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock Introduction { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock SetNewIntroduction();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAnnotations Annotations { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+		IMasterFile MasterFileRef { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void CopyToPackage(IARPackage pValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void MoveToPackage(IARPackage pValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint VariationPoint { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint SetNewVariationPoint();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosarSerializer Serializer { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBooleanValueVariationPoint IsService { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBooleanValueVariationPoint SetNewIsService();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ISymbolPropss Namespaces { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ServiceProviderEnum ServiceKind { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBlueprintPolicys BlueprintPolicys { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

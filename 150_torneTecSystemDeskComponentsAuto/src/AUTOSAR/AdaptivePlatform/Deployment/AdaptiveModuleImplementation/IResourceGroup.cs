@@ -1,0 +1,162 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+// This file is generated - do not modify this file manually!
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.AdaptiveModuleImplementation
+{
+	[ComVisible(true)]
+	[Guid("b529dc80-d9a2-409f-a33a-765e330dfb40")]
+	public interface IResourceGroup
+		: GenericStructure.GeneralTemplateClasses.IIdentifiable,
+			GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
+			GenericStructure.GeneralTemplateClasses.IReferrable,
+			GenericStructure.GeneralTemplateClasses.IARObject,
+			IAutomationEntityBase,
+			IAutomationBase
+	{
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		uint CpuUsage { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsCpuUsageDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		uint MemUsage { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsMemUsageDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultilanguageLongName LongName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AsamHdo.AdminData.IAdminData AdminData { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AsamHdo.AdminData.IAdminData SetNewAdminData();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.Annotation.IAnnotations Annotations { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

@@ -1,0 +1,169 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.Crypto;
+
+using System.Runtime.InteropServices;
+using System;
+
+
+[ComVisible(true)][Guid("821843e5-972e-491f-a0dd-2590578fc231")]
+public interface ICryptoKeySlotRefs : IAutomationReferenceList<ICryptoKeySlot>,
+                                      IAutomationEntityList<ICryptoKeySlot, ICryptoKeySlot>,
+                                      IAutomationNamelessEntityList<ICryptoKeySlot, ICryptoKeySlot>,
+                                      IAutomationBase
+{
+    #region 'Members' 
+
+    #region 'IAutomationEntityList'
+    #region 'Attributes'
+    #region 'Count'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    int Count
+    {
+        get;
+    }
+    #endregion 'Count'
+    #endregion 'Attributes'	
+	
+    #region 'Operations'
+    #region 'Clear'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    void Clear();
+    #endregion 'Clear'
+	
+    #region 'Contains'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    bool Contains(ICryptoKeySlot pElement);
+    #endregion 'Contains'
+	
+    #region 'IndexOf'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    int IndexOf(ICryptoKeySlot pElement);
+    #endregion 'IndexOf'
+	
+    #region 'MoveTo'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    void MoveTo(ICryptoKeySlot pItem, int targetIndex);
+    #endregion 'MoveTo'
+    #endregion 'Operations'	
+    #endregion 'IAutomationEntityList'
+	
+    #region 'IAutomationNamelessEntityList'
+    #region 'Attributes'
+    #region 'Elements'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    ICryptoKeySlot[] Elements
+    {
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        get;
+    }
+    #endregion 'Elements'
+    #endregion 'Attributes'	
+	
+    #region 'Operations'
+    #region 'ElementAt'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    ICryptoKeySlot ElementAt(int pIndex);
+    #endregion 'ElementAt'
+    #endregion 'Operations'	
+    #endregion 'IAutomationNamelessEntityList'
+	#region 'IAutomationReferenceList'
+	#region 'Attributes'
+	#region 'Names'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    string[] Names
+    {
+        get;
+    }
+	#endregion 'Names'
+	#endregion 'Attributes'	
+	
+	#region 'Operations'	
+    #region 'Item'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    ICryptoKeySlot Item(string nameParam);
+	#endregion 'Item'
+	
+    #region 'RefPathForIndex'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    string RefPathForIndex(int pIndex);
+	#endregion 'RefPathForIndex'
+	
+    #region 'RefBaseForIndex'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    string RefBaseForIndex(int pIndex);
+	#endregion 'RefBaseForIndex'
+	
+    #region 'RefDestForIndex'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    string RefDestForIndex(int pIndex);
+	#endregion 'RefDestForIndex'
+	
+    #region 'RefStateForIndex'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+	#endregion 'RefStateForIndex'
+	#endregion 'Operations'	
+	#endregion 'IAutomationReferenceList'
+	#region 'IAutomationBase'
+	#region 'Attributes'
+    #region 'Parent'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    object Parent
+    {
+        get;
+    }
+    #endregion 'Parent'
+	
+    #region 'Root'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    IApplication Root
+    {
+        get;
+    }
+    #endregion 'Root'
+    #endregion 'Attributes'
+	
+    #region 'Operations'
+    #region 'Remove'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    void Remove(ICryptoKeySlot pElement);
+    #endregion 'Remove'
+	
+    #region 'RemoveRange'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    void RemoveRange(ICryptoKeySlot[] pElements);
+    #endregion 'RemoveRange'
+	
+    #region 'RemoveAt'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    void RemoveAt(int pIndex);
+    #endregion 'RemoveAt'
+    #endregion 'Operations'	
+	#endregion 'IAutomationBase'
+    #region 'IAutomationEntityList'
+    #region 'Attributes'
+    #region 'ElementType'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    string ElementType
+    {
+        get;
+    }
+    #endregion 'ElementType'
+    #endregion 'Attributes'	
+	
+    #region 'Operations'
+    #region 'Add'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    void Add(ICryptoKeySlot pItem, int Index = -1, string BlueprintValue = null);
+    #endregion 'Add'
+	
+    #region 'AddByPath'
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+    void AddByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+    #endregion 'AddByPath'
+    #endregion 'Operations'	
+    #endregion 'IAutomationEntityList'
+	
+    #endregion 'Members'
+}

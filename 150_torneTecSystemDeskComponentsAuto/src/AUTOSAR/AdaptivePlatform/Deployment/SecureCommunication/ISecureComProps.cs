@@ -1,0 +1,209 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using torneTec;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using System;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.Offboard;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.Performance;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Machine.Communication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GlobalConstraints;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IdentifiableRegister;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication
+{
+    [ComVisible(true)]
+    [Guid("38368254-03b2-4e1f-a7a0-94a1e2bde942")]
+    public interface ISecureComProps : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadableDesignElement, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
+    {
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile MainSplitMasterFile { get; set; }
+
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.IAutosarProjectFile toAutosarProjectFile);
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+
+        bool IsInSplittableRole { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IValidationManager Validate { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName LongName { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+
+        [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile MasterFileRef { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void MoveToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.IAutosarSerializer Serializer { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+} // End of namespace

@@ -1,0 +1,144 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment
+{
+	[System.Runtime.InteropServices.ComVisible(true)]
+	[System.Runtime.InteropServices.Guid("6c3e5295-fe87-4fa9-8a55-481eaa88891c")]
+	public interface IServiceFieldDeployment: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	{
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.IField FieldRef { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetFieldRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.IField pValue, [Optional, DefaultParameterValue(-1)]int Index, [Optional, DefaultParameterValue(null)]string BlueprintValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetFieldRefByPath(string autosarPath, string pDest, [Optional, DefaultParameterValue(null)]string baseName, [Optional, DefaultParameterValue(-1)]int Index, [Optional, DefaultParameterValue(null)]string BlueprintValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string FieldRefPath { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string FieldRefBase { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string FieldRefDest { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int FieldRefIndex { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string FieldRefBlueprintValue { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ORTargetAccessErrorKind FieldRefState { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+		string SplitKey();
+		bool IsInSplittableRole { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType([Optional, DefaultParameterValue(null)]string autosarTypeName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		System.DateTime T { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType([Optional, DefaultParameterValue(null)]string autosarTypeName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

@@ -1,0 +1,443 @@
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System;
+using System.CodeDom.Compiler;
+using FD=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FibexDataModel;
+using GF=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using IO=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IoHardwareAbstraction;
+using AAS=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment;
+using SOA=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SOMEIP.TransportLayerProtocol;
+using GFP=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Port;
+using System.Linq;
+using System.Runtime.InteropServices;
+using TT=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds;
+using MMD=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModelDeviations;
+using CMD=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ClassicPlatform.Deployment;
+using AP=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ManifestTemplate;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment
+{
+   /// <summary>
+   /// AUTOSAR UserDefinedServiceInterfaceDeployment
+   /// </summary>
+   /// <remarks>
+   /// <para>Metatype: </para><see cref="torneTec.SystemDesk.Components.AutomationFacade.Suite.AUTOSARMetamodel.MetaTypeDefs+MetaTypes.ATP_SERVICE_INTERFACE_DEPLOYMENT_USER_DEFINED"/>
+   /// <para>Objecttype: </para><see cref="torneTec.SystemDesk.Components.AutomationFacade.Suite.AUTOSARMetamodel.ObjectTypeDefs+ObjectTypes.ATP_SERVICE_INTERFACE_DEPLOYMENT_USER_DEFINED"/>
+   /// </remarks>
+   [System.Runtime.InteropServices.ComVisible(true)]
+   [System.Runtime.InteropServices.Guid("756e6800-898c-4f15-81ea-98771cfcd6e6")]
+   public interface IUserDefinedServiceInterfaceDeployment : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment.IServiceInterfaceDeployment
+   {
+      /// <summary>
+      /// Assigns new child elements to the current master file. Set the master file by property <see cref="IMultiFileSplittable.MainSplitMasterFile"/>.
+      /// </summary>
+      /// <remarks>This property is obsolete and will be removed in future releases.
+      /// Use property <see cref="AssignNewChildElementsAutosarProjectFile"/> instead.
+      /// </remarks>
+      [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+      new IMasterFile AssignNewChildElementsMasterFile
+      {
+         get;
+         set;
+      }
+      
+      new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+      {
+         get;
+         set;
+      }
+      
+      /// <summary>
+      /// Gets or sets the master file the primary split or the whole object is assigned to.
+      /// </summary>
+      /// <remarks>This property is obsolete and will be removed in future releases.
+      /// Use property <see cref="MainSplitAutosarProjectFile"/> instead.
+      /// </remarks>
+      [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+      new IMasterFile MainSplitMasterFile
+      {
+         get;
+         set;
+      }
+      
+      new IAutosarProjectFile MainSplitAutosarProjectFile
+      {
+         get;
+         set;
+      }
+      
+      /// <summary>
+      /// Gets a collection object containing the scope master files the splits of the splittable are or can be assigned to.
+      /// </summary>
+      /// <remarks>
+      /// This property is obsolete and will be removed in future releases.
+      /// Use property <see cref="AutosarProjectFiles"/> instead.
+      /// </remarks>
+      [Obsolete("Use property AutosarProjectFiles instead.")]
+      new IMultiFileSplittableMasterFiles MasterFiles
+      {
+         get;
+      }
+      
+      new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+      {
+         get;
+      }
+      
+      /// <summary>
+      /// Moves all assigned splits from one master file to another one.
+      /// </summary>
+      /// <param name="fromMasterFile">master file to move the splits from</param>
+      /// <param name="toMasterFile">master file to move the splits to</param>
+      /// <remarks>This method is obsolete and will be removed in future releases.
+      /// Use method <see cref="MoveAssignedSplitsToAutosarProjectFile"/> instead.
+      /// </remarks>
+      [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+      new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+      
+      new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+      
+      /// <summary>
+      /// Merges all splits into one master file.
+      /// </summary>
+      /// <remarks>Splits in the master file still remain untouched in the master file,
+      /// splits in a different master file are moved into the specified master file.
+      /// </remarks>
+      /// <param name="toMasterFile">Master file where to move the splits into</param>
+      /// <remarks>This method is obsolete and will be removed in future releases.
+      /// Use method <see cref="MergeAllSplitsToAutosarProjectFile"/> instead.
+      /// </remarks>
+      [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+      new void MergeAllSplits(IMasterFile toMasterFile);
+      
+      new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+      
+      /// <summary>
+      /// Returns a string that is a property of each splittable element
+      /// </summary>
+      new string SplitKey();
+      
+      /// <summary>
+      /// Determines if the splittable element is directly (without redirecting elements) within the scope of an AUTOSAR master file.
+      /// </summary>
+      new bool IsInSplittableRole
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IValidationManager Validate
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string AutosarType
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new GF.IARPackage OwningPackage
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+      new GF.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string S
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new System.DateTime T
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new bool IsTDefined
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string AUTOSARPathName
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+      new IElementReference[] GetReferencedElements(bool includeInternals);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+      new IElementReference[] GetReferencingElements(bool includeInternals);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+      new GF.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string ShortNameBlueprintValue
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string ShortNameNamePattern
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string ShortName
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new GF.IShortNameFragments ShortNameFragments
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new void SetCategory(string pValue);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string CreateNewDefaultName(string iterationName, string proposalName);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string SdDescription
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string Uuid
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string Category
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+      IMasterFile MasterFileRef
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IReadOnlyImportExportFiles ImportExportFileRefs
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new void CopyToPackage(GF.IARPackage pValue);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new void MoveToPackage(GF.IARPackage pValue);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IAutosarSerializer Serializer
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IServiceEventDeployments EventDeployments
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IServiceFieldDeployments FieldDeployments
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IServiceMethodDeployments MethodDeployments
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.IServiceInterface ServiceInterfaceRef
+      {
+         get;
+         set;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      void SetServiceInterfaceRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.IServiceInterface pValue, int Index = -1, string BlueprintValue = null);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      void SetServiceInterfaceRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      string ServiceInterfaceRefPath
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      string ServiceInterfaceRefBase
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      string ServiceInterfaceRefDest
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      int ServiceInterfaceRefIndex
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      string ServiceInterfaceRefBlueprintValue
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      ORTargetAccessErrorKind ServiceInterfaceRefState
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new object Parent
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new string ElementType
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new IApplication Root
+      {
+         get;
+      }
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new bool Delete();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new bool DeleteWithDependencies();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new void Configure();
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new bool CheckUniqueNameString(GF.IReferrable pItem, string pName);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      new bool CheckUniqueName(GF.IReferrable pItem);
+      
+      [GeneratedCode("AutosarEntityGenerator", "1.0")]
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+      new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+   }
+}

@@ -1,0 +1,127 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General
+{
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.CodeDom.Compiler;
+    using torneTec.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.Engine;
+    
+    
+    /// <summary>
+    ///<para xml:lang="en">List of IArtifactLocator objects.</para>
+    ///</summary>
+    [   
+        System.Runtime.InteropServices.ComVisibleAttribute(true),
+        System.Runtime.InteropServices.GuidAttribute("32b59e16-9e72-49bb-8846-d6827688825a"),
+    ]
+    public interface IArtifactLocators : IAutomationEntityList<IArtifactLocator, IArtifactLocator>, IAutomationNamelessEntityList<IArtifactLocator, IArtifactLocator>, IAutomationBase
+    {
+        #region Properties
+
+		/// <summary>
+		///<para xml:lang="en">Gets the number of elements of the collection.</para>
+		///</summary>
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        int Count {get;}
+        #endregion
+        #region Methods
+
+        /// <summary>
+        ///<para xml:lang="en">Removes all objects from the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void Clear();
+        
+        /// <summary>
+        ///<para xml:lang="en">Returns information whether the collection contains a particular object.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool Contains(IArtifactLocator pElement);
+        
+        /// <summary>
+        ///<para xml:lang="en">Returns the positional index of an element.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        int IndexOf(IArtifactLocator pElement);
+        
+        /// <summary>
+        ///<para xml:lang="en">Moves the position of an element within the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void MoveTo(IArtifactLocator pItem, int targetIndex);
+        
+        /// <summary>
+        ///<para xml:lang="en">Contains all elements within the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IArtifactLocator[] Elements {[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] get;}
+        
+        /// <summary>
+        ///<para xml:lang="en">Returns an object that is included by the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IArtifactLocator ElementAt(int pIndex);
+        
+        /// <summary>
+        ///<para xml:lang="en">Contains the names of all objects within the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string[] Names {get;}
+        
+        /// <summary>
+        ///<para xml:lang="en">Retrieves an object within the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IArtifactLocator Item(string nameParam);
+        
+        /// <summary>
+        ///<para xml:lang="en">Gets the parent object.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        object Parent {get;}
+        
+        /// <summary>
+        ///<para xml:lang="en">Returns the object root of current object.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ExecutionManifest.IApplication Root {get;}
+        
+        /// <summary>
+        ///<para xml:lang="en">Removes an item from the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void Remove(IArtifactLocator pElement);
+        
+        /// <summary>
+        ///<para xml:lang="en">Removes multiple items from the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void RemoveRange(IArtifactLocator[] pElements);
+        
+        /// <summary>
+        ///<para xml:lang="en">Removes an item from the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void RemoveAt(int pIndex);
+        
+        /// <summary>
+        ///<para xml:lang="en">Returns the type of the collection items as string.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ElementType {get;}
+        
+        /// <summary>
+        ///<para xml:lang="en">Adds a new item to the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IArtifactLocator AddNew(string ShortName = null);
+        
+        /// <summary>
+        ///<para xml:lang="en">Adds multiple items to the collection.</para>
+        ///</summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        IArtifactLocator[] AddNewRange(string[] shortNames);
+        #endregion
+    }
+}

@@ -1,0 +1,119 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.NetworkConfiguration;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModel.BaseTypes;
+
+    [Guid("83496a30-e265-47f9-b259-b9d52398c38d")]
+    [ComVisible(true)]
+    public interface INetworkLayerRule : IARObject
+    {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate
+        {
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType
+        {
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar
+        {
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage
+        {
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly", Justification="Backwards compatibility")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(
+            string autosarTypeName = null);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            set;
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T
+        {
+            set;
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            set;
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent
+        {
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(
+                    IReferrable pItem, 
+                    string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(
+                    IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly", Justification="Backwards compatibility")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(
+            string autosarTypeName);
+    }
+}

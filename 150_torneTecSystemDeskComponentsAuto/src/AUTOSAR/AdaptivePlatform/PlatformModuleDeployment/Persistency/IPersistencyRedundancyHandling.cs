@@ -1,0 +1,53 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Persistency
+{
+  using System;
+  using System.CodeDom.Compiler;
+  using System.Linq;
+  using System.Runtime.InteropServices;
+  using ExportedTypes = torneTec.SystemDesk.Components.AutomationFacade;
+
+  // If a class or interface derives from IPersistencyRedundancyHandling it must be ComVisible
+  [ComVisible(true)]
+  [Guid("9b844d95-dfb6-4692-bbf4-c3ff531d0822")]
+  public interface IPersistencyRedundancyHandling : ExportedTypes.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+  {
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    PersistencyRedundancyHandlingScopeEnum Scope { get; set; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new ExportedTypes.IValidationManager Validate { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new string AutosarType { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new ExportedTypes.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new ExportedTypes.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    ExportedTypes.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string S { get; set; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    DateTime T { get; set; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool IsTDefined { get; set; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    object Parent { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new string ElementType { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new IApplication Root { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new bool Delete();
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new bool DeleteWithDependencies();
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new void Configure();
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new bool CheckUniqueNameString(ExportedTypes.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    new bool CheckUniqueName(ExportedTypes.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    new ExportedTypes.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+  }
+}

@@ -1,0 +1,234 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInterfaceDeployment
+{
+    /// <summary>
+    /// Supports all properties and methods of field deployments specific to the DDS-based serialization discipline.  As part of 
+    /// DDS-based service discovery, service field setting and getting is implemented via <xref uid="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInterfaceDeployment.IDdsFieldDeployment.Notifier" data-throw-if-not-resolved="false" data-raw-source="Notifier"></xref> events and Set- and Get-methods on DDS service servers.
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("eb30c50d-ab1d-46b9-a58d-b66a4095bffa")]
+    public interface IDdsFieldDeployment : IServiceFieldDeployment
+    {
+        /// <summary>
+        /// Returns the notifier event.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDdsEventDeployment Notifier { get; }
+
+        /// <summary>
+        /// Sets a new notifier event.
+        /// </summary>
+        /// <returns>
+        /// A DDS event deployment.
+        /// </returns>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDdsEventDeployment SetNewNotifier();
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile { get; set; }
+
+        new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        new IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        new string SplitKey();
+
+        new bool IsInSplittableRole { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AUTOSARPathName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock Introduction { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IField FieldRef { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void SetFieldRef(IField pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void SetFieldRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string FieldRefPath { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string FieldRefBase { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string FieldRefDest { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new int FieldRefIndex { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string FieldRefBlueprintValue { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ORTargetAccessErrorKind FieldRefState { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IVariationPoint VariationPoint { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,197 @@
+using System;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SystemDesign
+{
+    [System.Runtime.InteropServices.Guid("6d48fa01-3501-4364-a2ae-0f84decbbfc2")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public interface IMethodMapping : IIdentifiable
+    {
+        // Properties
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IClientServerOperation ClientServerOperationRef { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetClientServerOperationRef(IClientServerOperation pValue, int Index = -1, string BlueprintValue = null);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetClientServerOperationRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ClientServerOperationRefPath { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ClientServerOperationRefBase { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ClientServerOperationRefDest { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int ClientServerOperationRefIndex { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ClientServerOperationRefBlueprintValue { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind ClientServerOperationRefState { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IClientServerOperation MethodRef { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetMethodRef(IClientServerOperation pValue, int Index = -1, string BlueprintValue = null);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetMethodRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string MethodRefPath { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string MethodRefBase { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string MethodRefDest { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int MethodRefIndex { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string MethodRefBlueprintValue { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind MethodRefState { get; }
+        
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,300 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MSR.Data;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DocumentationOnM1;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SecureCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUResourceTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FibexElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticCommunication;
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage
+{
+    using System;
+    using System.Runtime.InteropServices;
+    /// <summary>A VehiclePackage is used to send UCM steps to a vehicle.</summary>
+    ///<remarks>
+    /// AUTOSAR element: IVehiclePackage
+    /// Referenceable: True
+    /// </remarks>
+    [ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.Guid("eb90baf3-90c8-4671-a7b3-9238f2cf6b46")]
+    public interface IVehiclePackage: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadableDeploymentElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.IVehicleDriverNotifications DriverNotifications { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        double EstimatedDurationOfCampaign { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool IsEstimatedDurationOfCampaignDefined { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        double MaximumDurationOfCampaign { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool IsMaximumDurationOfCampaignDefined { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string MinimumSupportedUcmMasterVersion { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SecureCommunication.ICryptoServiceCertificate PackagerSignatureRef { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void SetPackagerSignatureRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SecureCommunication.ICryptoServiceCertificate pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void SetPackagerSignatureRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string PackagerSignatureRefPath { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string PackagerSignatureRefBase { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string PackagerSignatureRefDest { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        int PackagerSignatureRefIndex { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string PackagerSignatureRefBlueprintValue { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind PackagerSignatureRefState { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string Repository { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.IVehicleRolloutSteps RolloutQualifications { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.IUcmDescriptions Ucms { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.IUcmDescriptionRefs UcmMasterFallbackRefs { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DocumentationOnM1.IDocumentation VehicleDescriptionRef { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void SetVehicleDescriptionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DocumentationOnM1.IDocumentation pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void SetVehicleDescriptionRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string VehicleDescriptionRefPath { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string VehicleDescriptionRefBase { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string VehicleDescriptionRefDest { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        int VehicleDescriptionRefIndex { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string VehicleDescriptionRefBlueprintValue { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind VehicleDescriptionRefState { get; }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+
+        bool IsInSplittableRole { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+
+        [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void MoveToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarSerializer Serializer { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

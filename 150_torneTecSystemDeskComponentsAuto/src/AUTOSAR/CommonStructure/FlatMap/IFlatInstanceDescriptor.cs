@@ -1,0 +1,215 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.FlatMap
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+    [ComVisible(true)]
+    [Guid("1c11d111-2c93-46df-bef4-951ebd5f9a7f")]
+    public interface IFlatInstanceDescriptor : IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, Splittables.IMultiFileSplittable, Splittables.ISplittable
+    {
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string RoleBlueprintValue { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string RoleNamePattern { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string Role { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IRtePluginProps RtePluginProps { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IRtePluginProps SetNewRtePluginProps();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        ISwDataDefProps SwDataDefProps { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        ISwDataDefProps SetNewSwDataDefProps();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAnyInstanceRef UpstreamReferenceIref { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAnyInstanceRef SetNewUpstreamReferenceIref();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAnyInstanceRef EcuExtractReferenceIref { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAnyInstanceRef SetNewEcuExtractReferenceIref();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IVariationPoint VariationPoint { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IVariationPoint SetNewVariationPoint();
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+        bool IsInSplittableRole { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        DateTime T { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName LongName { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAdminData AdminData { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAdminData SetNewAdminData();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock Introduction { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IAnnotations Annotations { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

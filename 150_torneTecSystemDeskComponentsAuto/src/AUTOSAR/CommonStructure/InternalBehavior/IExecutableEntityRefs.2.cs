@@ -1,0 +1,6 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior
+{
+    public partial interface IExecutableEntityRefs
+	{
+    }
+}

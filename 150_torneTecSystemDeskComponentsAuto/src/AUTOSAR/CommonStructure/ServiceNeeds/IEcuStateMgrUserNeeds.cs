@@ -1,0 +1,194 @@
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using System.CodeDom.Compiler;
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds
+{
+	/// <summary>
+	///	Comment for IEcuStateMgrUserNeeds
+	/// </summary>
+	[Guid("9a296291-27d0-4e57-8fe7-5c56c8bdecdd"), ComVisible(true)]
+
+	public interface IEcuStateMgrUserNeeds : IServiceNeeds
+	{
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage
+		{
+			get;
+		}
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IShortNameFragments ShortNameFragments
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName LongName
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName SetNewLongName();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomFileAttributes CustomFileAttributes
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomStringAttributes CustomStringAttributes
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph Desc
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph SetNewDesc();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData AdminData
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData SetNewAdminData();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock Introduction
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock SetNewIntroduction();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAnnotations Annotations
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

@@ -1,0 +1,135 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    [ComVisible(true)]
+    [Guid("f639f472-2249-4b86-8f2f-5bd85d4e32f4")]
+    public interface ISupervisedEntityNeeds : IServiceNeeds
+    {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool ActivateAtStart { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsActivateAtStartDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ISupervisedEntityCheckpointNeedsRefConditionals Checkpointss { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool EnableDeactivation { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsEnableDeactivationDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        double ExpectedAliveCycle { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsExpectedAliveCycleDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        double MaxAliveCycle { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsMaxAliveCycleDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        double MinAliveCycle { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsMinAliveCycleDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        uint ToleratedFailedCycles { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsToleratedFailedCyclesDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IValidationManager Validate { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AutosarType { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutosar RootAutosar { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IARPackage OwningPackage { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string S { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new DateTime T { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool IsTDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AUTOSARPathName { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameBlueprintValue { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameNamePattern { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortName { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IShortNameFragments ShortNameFragments { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName LongName { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName SetNewLongName();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void SetCategory(string pValue);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomFileAttributes CustomFileAttributes { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomStringAttributes CustomStringAttributes { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string SdDescription { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Uuid { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph Desc { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph SetNewDesc();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Category { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData AdminData { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData SetNewAdminData();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock Introduction { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock SetNewIntroduction();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAnnotations Annotations { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new object Parent { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ElementType { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IApplication Root { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool Delete();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool DeleteWithDependencies();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void Configure();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueNameString(IReferrable pItem, string pName);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueName(IReferrable pItem);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,193 @@
+using System;
+using System.Resources;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingConditional
+{
+    //
+    // Interface definition of the SystemDesk API element TimingExtensionResource.
+    //
+    [ComVisible(true)]
+    [Guid("580BCDCB-496F-4DF8-8AD4-270C77EA6C51")]
+    public interface ITimingExtensionResource : IIdentifiable, IMultilanguageReferrable, IMultiFileSplittable
+    {
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosarOperationArgumentInstances TimingArguments{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ITimingModeInstances TimingModes{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosarVariableInstances TimingVariables{get;}
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile {get; set;}
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {get; set;}
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile {get; set;}
+
+        IAutosarProjectFile MainSplitAutosarProjectFile {get; set;}
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles {get;}
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles {get;}
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+
+        bool IsInSplittableRole { get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IValidationManager Validate{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AutosarType{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutosar RootAutosar{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IARPackage OwningPackage{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string S{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new DateTime T{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool IsTDefined{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AUTOSARPathName { get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameBlueprintValue{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameNamePattern{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortName{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IShortNameFragments ShortNameFragments{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName LongName{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName SetNewLongName();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void SetCategory(string pValue);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomFileAttributes CustomFileAttributes { get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomStringAttributes CustomStringAttributes { get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string SdDescription{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Uuid{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph Desc{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Category{get;set;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData AdminData{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData SetNewAdminData();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock Introduction{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock SetNewIntroduction();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAnnotations Annotations{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new object Parent { get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ElementType{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IApplication Root{get;}
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool Delete();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool DeleteWithDependencies();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void Configure();
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueName(IReferrable pItem);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+
+}

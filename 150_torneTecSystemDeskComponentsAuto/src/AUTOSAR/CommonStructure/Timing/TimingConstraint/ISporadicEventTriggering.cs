@@ -1,0 +1,307 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingConditional;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingConstraint
+{
+    /// <summary>
+    ///    Configuration of a sporadic event occurring time.
+    /// </summary>
+    [ComVisible(true),
+     Guid("501baa2e-ec84-4014-950b-e88132ffcb61")]
+    public interface ISporadicEventTriggering :
+        IEventTriggeringConstraint,
+        ITimingConstraint,
+        ITraceable,
+        IIdentifiable,
+        IMultilanguageReferrable,
+        IReferrable,
+        IARObject,
+        IAutomationEntityBase,
+        IAutomationBase,
+        IMultiFileSplittable,
+        ISplittable
+    {
+        /// <summary>
+        /// Minimum inter-arrival time of the sporadic event.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime MinimumInterArrivalTime { get; }
+
+        /// <summary>
+        /// Creates an new MinimumInterArrivalTime element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime SetNewMinimumInterArrivalTime();
+
+        /// <summary>
+        /// Maximum inter-arrival time of the sporadic event.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime MaximumInterArrivalTime { get; }
+
+        /// <summary>
+        /// Creates an new MaximumInterArrivalTime element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime SetNewMaximumInterArrivalTime();
+
+        /// <summary>
+        /// Allowable jitter for sporadic events.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime Jitter { get; }
+
+        /// <summary>
+        /// Creates an new Jitter element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime SetNewJitter();
+
+        /// <summary>
+        /// The nominal period of a periodic elastic activation with jitter.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime Period { get; }
+
+        /// <summary>
+        /// Creates an new Period element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultidimensionalTime SetNewPeriod();
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+
+        bool IsInSplittableRole { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock Introduction { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ITraceableRefs TraceRefs { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ITimingCondition TimingConditionRef { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetTimingConditionRef(ITimingCondition pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetTimingConditionRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TimingConditionRefPath { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TimingConditionRefBase { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TimingConditionRefDest { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int TimingConditionRefIndex { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TimingConditionRefBlueprintValue { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind TimingConditionRefState { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint VariationPoint { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ITimingDescriptionEvent EventRef { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetEventRef(ITimingDescriptionEvent pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetEventRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string EventRefPath { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string EventRefBase { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string EventRefDest { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int EventRefIndex { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string EventRefBlueprintValue { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind EventRefState { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
+
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription
+{
+    [ComVisible(true)]
+    [Guid("abc0d051-f921-462e-b981-675103b61dc6")]
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    public enum TDEventTriggerTypeEnum {
+
+        
+        undefined,
+
+        
+        TriggerActivated,
+
+        
+        TriggerReleased}
+}

@@ -1,0 +1,408 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingClock;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription.TimingDescriptionEvents.TDEventSLLET
+{
+	[ComVisible(true)]
+	[Guid("1faba880-4d4b-49c9-99bd-a8eeaa47205b")]
+	public interface ITDEventSLLETPort: ITDEventSLLET
+	{
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IPortPrototype PortRef
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetPortRef(IPortPrototype pValue, [Optional, DefaultParameterValue(-1)] int Index, [Optional, DefaultParameterValue(null)] string BlueprintValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetPortRefByPath(string autosarPath, string pDest, [Optional, DefaultParameterValue(null)] string baseName, [Optional, DefaultParameterValue(-1)] int Index, [Optional, DefaultParameterValue(null)] string BlueprintValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string PortRefPath
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string PortRefBase
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string PortRefDest
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int PortRefIndex
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string PortRefBlueprintValue
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ORTargetAccessErrorKind PortRefState
+		{
+			get;
+		}
+
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		new IMasterFile AssignNewChildElementsMasterFile
+		{
+			get;
+			set;
+		}
+
+		new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get;
+			set;
+		}
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		new IMasterFile MainSplitMasterFile
+		{
+			get;
+			set;
+		}
+
+		new IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get;
+			set;
+		}
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		new IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get;
+		}
+
+		new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get;
+		}
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+		new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		new void MergeAllSplits(IMasterFile toMasterFile);
+
+		new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+		new string SplitKey();
+
+		new bool IsInSplittableRole
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IValidationManager Validate
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string AutosarType
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IAutosar RootAutosar
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IARPackage OwningPackage
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		new IReferrable[] GetDirectlyReferencedElementsOfType([Optional, DefaultParameterValue(null)] string autosarTypeName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string S
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new DateTime T
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new bool IsTDefined
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string AUTOSARPathName
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		new IElementReference[] GetReferencedElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		new IElementReference[] GetReferencingElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		new IARObject[] GetDirectlyReferencingElementsOfType([Optional, DefaultParameterValue(null)] string autosarTypeName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ShortNameBlueprintValue
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ShortNameNamePattern
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ShortName
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IShortNameFragments ShortNameFragments
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IMultilanguageLongName LongName
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IMultilanguageLongName SetNewLongName();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new void SetCategory(string pValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string CreateNewDefaultName(string iterationName, string proposalName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new ICustomFileAttributes CustomFileAttributes
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new ICustomStringAttributes CustomStringAttributes
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string SdDescription
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string Uuid
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IMultiLanguageOverviewParagraph Desc
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IMultiLanguageOverviewParagraph SetNewDesc();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string Category
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IAdminData AdminData
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IAdminData SetNewAdminData();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IDocumentationBlock Introduction
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IDocumentationBlock SetNewIntroduction();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IAnnotations Annotations
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IVariationPoint VariationPoint
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IVariationPoint SetNewVariationPoint();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new ITimingClock ClockReferenceRef
+		{
+			get;
+			set;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new void SetClockReferenceRef(ITimingClock pValue, [Optional, DefaultParameterValue(-1)] int Index, [Optional, DefaultParameterValue(null)] string BlueprintValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new void SetClockReferenceRefByPath(string autosarPath, string pDest, [Optional, DefaultParameterValue(null)] string baseName, [Optional, DefaultParameterValue(-1)] int Index, [Optional, DefaultParameterValue(null)] string BlueprintValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ClockReferenceRefPath
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ClockReferenceRefBase
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ClockReferenceRefDest
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new int ClockReferenceRefIndex
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ClockReferenceRefBlueprintValue
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new ORTargetAccessErrorKind ClockReferenceRefState
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new ITDEventOccurrenceExpression OccurrenceExpression
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new ITDEventOccurrenceExpression SetNewOccurrenceExpression();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new object Parent
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new string ElementType
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IApplication Root
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new bool Delete();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new bool DeleteWithDependencies();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new void Configure();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new bool CheckUniqueName(IReferrable pItem);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

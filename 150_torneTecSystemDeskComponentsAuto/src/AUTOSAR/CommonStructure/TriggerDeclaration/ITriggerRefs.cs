@@ -1,0 +1,122 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.TriggerDeclaration
+{
+  /// <summary>
+  /// Defines a collection of ITrigger objects.
+  /// </summary>
+  [Guid("cc38d37f-b018-4c61-bc56-796b6be62c58")]
+  [ComVisible(true)]
+public interface ITriggerRefs : IAutomationReferenceList<ITrigger>, IAutomationEntityList<ITrigger, ITrigger>, IAutomationNamelessEntityList<ITrigger, ITrigger>, IAutomationBase
+{ 
+    #region ObjectList Members
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int Count { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void Clear();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool Contains(ITrigger pElement);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int IndexOf(ITrigger pElement);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void MoveTo(ITrigger pItem, int targetIndex);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ITrigger[] Elements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ITrigger ElementAt(int pIndex);
+
+    #endregion
+
+    #region ListBase Members
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string[] Names { get; } 
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ITrigger Item(string nameParam);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string RefPathForIndex(int pIndex);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string RefBaseForIndex(int pIndex);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string RefDestForIndex(int pIndex);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+
+    #endregion
+
+    #region AutomationListBase Members
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    object Parent { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IApplication Root { get; }
+
+    /// <summary>
+    /// Removes one object entry from the collection.
+    /// </summary>
+    /// <param name="pElement"><see cref="ITrigger"/>Input value; original object need to be removed.
+    ///</param>
+    /// <remarks>This method allows you removing elements from collection. You obtain <see cref="ITrigger"/> list for current class collection.
+    ///</remarks>
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void Remove(ITrigger pElement);
+
+    /// <summary>
+    /// Removes object range from the collection.
+    /// </summary>
+    /// <param name="pElements"><see cref="ITrigger"/>Input array; each element in array need to be removed.
+    ///</param>
+    /// <remarks>This method allows you removing collection elements in range. You obtain <see cref="ITrigger"/> list for current class collection.
+    ///</remarks>
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void RemoveRange(ITrigger[] pElements);
+
+    /// <summary>
+    /// Removes object at specified index from the collection.
+    /// </summary>
+    /// <param name="pIndex">Input value; Element On that Index  value need to be removed.
+    ///</param>
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void RemoveAt(int pIndex);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ElementType { get; }
+    #endregion
+
+    #region CollectionUtility Members
+    /// <summary>
+    /// Adds new object to the collection.
+    /// </summary>
+    /// <param name="pItem">Input value; new object need to be added to collection.
+    ///</param>
+    /// <remarks>This method allows you adding elements to collection. The added element is of type <see cref="ITrigger"/>.</remarks>
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void Add(ITrigger pItem, int Index = -1, string BlueprintValue = null);
+
+    /// <summary>
+    /// Adds new object to the collection containing a reference already.
+    /// </summary>
+    /// <param name="autosarPath">Autosar path of the target element.
+    ///</param>
+    /// <param name="pDest">Destination of the target element.
+    ///</param>
+    /// <param name="baseName"> Optional Input value;
+    ///allows you to set path from the different project.
+    ///</param>
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void AddByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+    #endregion
+  }
+}

@@ -1,0 +1,70 @@
+#pragma warning disable 0108
+#pragma warning disable 1574
+
+using System;
+
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Serialize;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.Common;
+using torneTec.SystemDesk.Components.AutomationFacade.Utility;
+using torneTec.SystemDesk.Components.AutomationFacade.Utility.Extensions;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
+{
+[ComVisible(true), Guid("5bacbf00-bfe6-4dc7-b1aa-fae086cb7b76")]
+    public interface ISwCalprmAxisSet
+        
+        : IARObject, IAutomationEntityBase, IAutomationBase
+        {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ISwCalprmAxiss SwCalprmAxis { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        }
+}

@@ -1,0 +1,275 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using System;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics
+{
+    /// <summary>
+    /// Interface for a diagnostic routine.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("0a84cb66-234a-420a-bc02-ca488a8dd1b2")]
+    public interface IDiagnosticRoutine : IDiagnosticCommonElement, IMultiFileSplittable
+    {
+
+        #region Methods and Properties
+            
+        /// <summary>
+        /// Returns an object of type IPositiveIntegerValueVariationPoint from this IDiagnosticRoutine.
+        /// </summary>
+        /// <returns> An object of type IPositiveIntegerValueVariationPoint.</returns>
+        /// <api-prop p1="qualifier">public</api-prop>
+        /// <api-type>Internal TypeModel</api-type>
+        /// <api-propgroup p1="Type">IDiagnosticRoutine</api-propgroup>
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IPositiveIntegerValueVariationPoint Id{ get;}
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IPositiveIntegerValueVariationPoint SetNewId();
+
+        /// <summary>
+        /// Returns an object of type IDiagnosticRequestRoutineResults from this IDiagnosticRoutine.
+        /// </summary>
+        /// <returns> An object of type IDiagnosticRequestRoutineResults.</returns>
+        /// <api-prop p1="qualifier">public</api-prop>
+        /// <api-type>Internal TypeModel</api-type>
+        /// <api-propgroup p1="Type">IDiagnosticRoutine</api-propgroup>
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDiagnosticRequestRoutineResults RequestResult{ get;}
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDiagnosticRequestRoutineResults SetNewRequestResult();
+
+        /// <summary>
+        /// unsigned (32)<br />
+        /// 
+        /// </summary>
+        /// <api-prop p1="qualifier">public</api-prop>
+        /// <api-type>Regular</api-type>
+        /// <api-propgroup p1="Value">IDiagnosticRoutine</api-propgroup>
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        uint RoutineInfo{ get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool IsRoutineInfoDefined { get; set; }
+
+        /// <summary>
+        /// Returns an object of type IDiagnosticStartRoutine from this IDiagnosticRoutine.
+        /// </summary>
+        /// <returns> An object of type IDiagnosticStartRoutine.</returns>
+        /// <api-prop p1="qualifier">public</api-prop>
+        /// <api-type>Internal TypeModel</api-type>
+        /// <api-propgroup p1="Type">IDiagnosticRoutine</api-propgroup>
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDiagnosticStartRoutine Start{ get;}
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDiagnosticStartRoutine SetNewStart();
+
+        /// <summary>
+        /// Returns an object of type IDiagnosticStopRoutine from this IDiagnosticRoutine.
+        /// </summary>
+        /// <returns> An object of type IDiagnosticStopRoutine.</returns>
+        /// <api-prop p1="qualifier">public</api-prop>
+        /// <api-type>Internal TypeModel</api-type>
+        /// <api-propgroup p1="Type">IDiagnosticRoutine</api-propgroup>
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDiagnosticStopRoutine Stop{ get;}
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDiagnosticStopRoutine SetNewStop();
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+
+        bool IsInSplittableRole { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDocumentationBlock Introduction { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        IMasterFile MasterFileRef { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void CopyToPackage(IARPackage pValue);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void MoveToPackage(IARPackage pValue);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IVariationPoint VariationPoint { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAutosarSerializer Serializer { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        #endregion
+    }
+}

@@ -1,0 +1,196 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using System;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics
+{
+    /// <summary>
+    /// Interface for a RoutineSubfunction.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("5500327e-6d84-4f26-a65c-ad70c39e216d")]
+    public interface IDiagnosticRoutineSubfunction
+        : GenericStructure.GeneralTemplateClasses.IIdentifiable
+
+    {
+
+        #region Methods and Properties
+
+        /// <summary>
+        /// References a permission required to execute a diagnostic function starting from the configured <em>functionAllowedInSessionRef</em>.
+        /// </summary>
+        /// <api-prop p1="qualifier">public</api-prop>
+        /// <api-type>Element Reference</api-type>
+        /// <api-propgroup p1="+AccessPermissionRef">IDiagnosticRoutineSubfunction</api-propgroup>
+        /// <autosar-minmultiplicity>0</autosar-minmultiplicity>
+        /// <autosar-maxmultiplicity>1</autosar-maxmultiplicity>
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDiagnosticAccessPermission AccessPermissionRef{ get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void SetAccessPermissionRef(IDiagnosticAccessPermission pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void SetAccessPermissionRefByPath(string autosarPath, string pDest, string baseName = null,
+            int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AccessPermissionRefPath { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AccessPermissionRefBase { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AccessPermissionRefDest { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        int AccessPermissionRefIndex { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AccessPermissionRefBlueprintValue { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        ORTargetAccessErrorKind AccessPermissionRefState { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDocumentationBlock Introduction { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        #endregion
+    }
+}

@@ -1,0 +1,3 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService
+{
+}

@@ -1,0 +1,255 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.IOControl
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.CodeDom.Compiler;
+	using torneTec.SystemDesk.Components.AutomationFacade;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.IOControl;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.ReadDataByIdentifierService;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.RoutineControlService;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.UploadDownloadDiagnosticService;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.WriteDataByIdentifierService;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+	
+	[ComVisible(true)]
+	[Guid("b0985cc6-3312-4911-9153-ef13567fd006")]
+	public interface IDiagnosticIOControl:
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService.IDiagnosticServiceInstance
+	{
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDiagnosticControlEnableMaskBits ControlEnableMaskBits { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDiagnosticDataIdentifier DataIdentifierRef { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetDataIdentifierRef(IDiagnosticDataIdentifier pValue, int Index = -1, string BlueprintValue = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetDataIdentifierRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string DataIdentifierRefPath { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string DataIdentifierRefBase { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string DataIdentifierRefDest { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int DataIdentifierRefIndex { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string DataIdentifierRefBlueprintValue { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ORTargetAccessErrorKind DataIdentifierRefState { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool FreezeCurrentState { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsFreezeCurrentStateDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDiagnosticIoControlClass IoControlClassRef { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetIoControlClassRef(IDiagnosticIoControlClass pValue, int Index = -1, string BlueprintValue = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetIoControlClassRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string IoControlClassRefPath { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string IoControlClassRefBase { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string IoControlClassRefDest { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int IoControlClassRefIndex { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string IoControlClassRefBlueprintValue { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ORTargetAccessErrorKind IoControlClassRefState { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool ResetToDefault { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsResetToDefaultDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool ShortTermAdjustment { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsShortTermAdjustmentDefined { get; set; }
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		IMultiFileSplittableMasterFiles MasterFiles { get; }
+		IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+		string SplitKey();
+		bool IsInSplittableRole { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IReferrable [ ] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference [ ] GetReferencedElements(bool includeInternals);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference [ ] GetReferencingElements(bool includeInternals);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IARObject [ ] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IShortNameFragments ShortNameFragments { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName LongName { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName SetNewLongName();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomFileAttributes CustomFileAttributes { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomStringAttributes CustomStringAttributes { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph Desc { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph SetNewDesc();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData AdminData { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData SetNewAdminData();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock Introduction { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock SetNewIntroduction();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAnnotations Annotations { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+		IMasterFile MasterFileRef { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void CopyToPackage(IARPackage pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void MoveToPackage(IARPackage pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint VariationPoint { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint SetNewVariationPoint();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosarSerializer Serializer { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDiagnosticAccessPermission AccessPermissionRef { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetAccessPermissionRef(IDiagnosticAccessPermission pValue, int Index = -1, string BlueprintValue = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetAccessPermissionRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AccessPermissionRefPath { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AccessPermissionRefBase { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AccessPermissionRefDest { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int AccessPermissionRefIndex { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AccessPermissionRefBlueprintValue { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ORTargetAccessErrorKind AccessPermissionRefState { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ISplittableReference AccessPermissionRefSplittableReference { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase [ ] FindChildElements(string autosarTypeName);
+	}
+}

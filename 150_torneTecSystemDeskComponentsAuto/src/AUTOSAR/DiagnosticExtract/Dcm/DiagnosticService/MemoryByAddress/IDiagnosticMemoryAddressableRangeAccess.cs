@@ -1,0 +1,244 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using torneTec.SystemDesk.SimplifiedScripting;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.Internal;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.MemoryByAddress;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.MemoryByAddress
+{
+  [ComVisible(true), GuidAttribute("4912c6e3-1255-4dd7-a888-4ee523fdbdb9")]
+  public interface IDiagnosticMemoryAddressableRangeAccess : IDiagnosticMemoryByAddress, IDiagnosticServiceInstance, IMultiFileSplittable
+  {
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDiagnosticMemoryIdentifierRefs MemoryRangeRefs { get; }
+
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+    new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    new IMasterFile MainSplitMasterFile { get; set; }
+
+    new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    new IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+    new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+    new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    new void MergeAllSplits(IMasterFile toMasterFile);
+
+    new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+    new string SplitKey();
+
+    new bool IsInSplittableRole { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IValidationManager Validate { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AutosarType { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAutosar RootAutosar { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IARPackage OwningPackage { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IReferrable[] GetDirectlyReferencedElementsOfType([Optional, DefaultParameterValue(null)] string autosarTypeName);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string S { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    DateTime T { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool IsTDefined { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AUTOSARPathName { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IElementReference[] GetReferencedElements(bool includeInternals);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IElementReference[] GetReferencingElements(bool includeInternals);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IARObject[] GetDirectlyReferencingElementsOfType([Optional, DefaultParameterValue(null)] string autosarTypeName);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ShortNameBlueprintValue { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ShortNameNamePattern { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ShortName { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IShortNameFragments ShortNameFragments { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultilanguageLongName LongName { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultilanguageLongName SetNewLongName();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetCategory(string pValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string CreateNewDefaultName(string iterationName, string proposalName);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ICustomFileAttributes CustomFileAttributes { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ICustomStringAttributes CustomStringAttributes { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string SdDescription { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string Uuid { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultiLanguageOverviewParagraph Desc { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultiLanguageOverviewParagraph SetNewDesc();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string Category { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAdminData AdminData { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAdminData SetNewAdminData();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDocumentationBlock Introduction { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDocumentationBlock SetNewIntroduction();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAnnotations Annotations { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+    new IMasterFile MasterFileRef { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void CopyToPackage(IARPackage pValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void MoveToPackage(IARPackage pValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IVariationPoint VariationPoint { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IVariationPoint SetNewVariationPoint();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAutosarSerializer Serializer { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDiagnosticAccessPermission AccessPermissionRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetAccessPermissionRef(IDiagnosticAccessPermission pValue, [Optional, DefaultParameterValue(-1)] int Index, [Optional, DefaultParameterValue(null)] string BlueprintValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetAccessPermissionRefByPath(string autosarPath, string pDest, [Optional, DefaultParameterValue(null)] string baseName, [Optional, DefaultParameterValue(-1)] int Index, [Optional, DefaultParameterValue(null)] string BlueprintValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AccessPermissionRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AccessPermissionRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AccessPermissionRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int AccessPermissionRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AccessPermissionRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind AccessPermissionRefState { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ISplittableReference AccessPermissionRefSplittableReference { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    object Parent { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ElementType { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IApplication Root { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool Delete();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool DeleteWithDependencies();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void Configure();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool CheckUniqueName(IReferrable pItem);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+  }
+}

@@ -1,0 +1,232 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem.DiagnosticCondition
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+    [System.Runtime.InteropServices.Guid("f06a6deb-ac12-40c2-85c5-5fb04d92863f")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public interface IDiagnosticStorageCondition : IDiagnosticCondition, IDiagnosticCommonElement, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable {
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile {
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable.Delete", Justification="Delete AUTOSAR element.")]
+            get;
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="pValue", Justification="Must not be null.")]
+            set;
+        }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable.Delete", Justification="Delete AUTOSAR element.")]
+            get;
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="pValue", Justification="Must not be null.")]
+            set;
+        }
+
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile {
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable.Delete", Justification="Delete AUTOSAR element.")]
+            get;
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="pValue", Justification="Must not be null.")]
+            set;
+        }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile {
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable.Delete", Justification="Delete AUTOSAR element.")]
+            get;
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="pValue", Justification="Must not be null.")]
+            set;
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles {
+            get;
+        }
+
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles {
+            get;
+        }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+
+        bool IsInSplittableRole { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock Introduction { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        IMasterFile MasterFileRef { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void CopyToPackage(IARPackage pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void MoveToPackage(IARPackage pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint VariationPoint { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosarSerializer Serializer { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool InitValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsInitValueDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

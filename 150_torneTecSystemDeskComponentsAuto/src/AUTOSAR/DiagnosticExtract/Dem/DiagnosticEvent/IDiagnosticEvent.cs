@@ -1,0 +1,336 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem.DiagnosticEvent
+{
+	[ComVisible(true)]
+	[GuidAttribute("fb4e80e4-85ae-4dc1-9957-5109b357ca68")]
+	public interface IDiagnosticEvent :
+		SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticCommonElement,
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement,
+		SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
+	{
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		uint AssociatedEventIdentification
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsAssociatedEventIdentificationDefined
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DiagnosticClearEventAllowedBehaviorEnum ClearEventAllowedBehavior
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint ConfirmationThreshold
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint SetNewConfirmationThreshold();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDiagnosticConnectedIndicators ConnectedIndicators
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DiagnosticEventClearAllowedEnum EventClearAllowed
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DiagnosticEventKindEnum EventKind
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool PrestorageFreezeFrame
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsPrestorageFreezeFrameDefined
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool PrestoredFreezeframeStoredInNvm
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsPrestoredFreezeframeStoredInNvmDefined
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool RecoverableInSameOperationCycle
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsRecoverableInSameOperationCycleDefined
+		{
+			get;
+			set;
+		}
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile
+		{
+			get;
+			set;
+		}
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get;
+			set;
+		}
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile
+		{
+			get;
+			set;
+		}
+		IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get;
+			set;
+		}
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get;
+		}
+		SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get;
+		}
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+		string SplitKey();
+		bool IsInSplittableRole
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+		IMasterFile MasterFileRef
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IReadOnlyImportExportFiles ImportExportFileRefs
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void CopyToPackage(SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void MoveToPackage(SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosarSerializer Serializer
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

@@ -1,0 +1,296 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem.DiagnosticFreezeFrame
+{
+    /// <summary>
+    /// Represents a <see href="http://www.autosar.org/download/R21-11/AUTOSAR_CP_TPS_SystemTemplate.pdf">DIAGNOSTIC-FREEZE-FRAME</see> element.
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("2f6e6030-b85f-4d7b-8cba-b40d353f3204")]
+    public interface IDiagnosticFreezeFrame
+        :
+            torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticCommonElement,
+            torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
+            torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CustomTrigger
+        {
+            get; set;
+        }
+        /// <summary>
+        /// Represents the <see href="http://www.autosar.org/download/R21-11/AUTOSAR_CP_TPS_SystemTemplate.pdf">variation point</see> of the <see href="http://www.autosar.org/download/R21-11/AUTOSAR_CP_TPS_SystemTemplate.pdf">RECORD-NUMBER</see> attribute of the <see href="http://www.autosar.org/download/R21-11/AUTOSAR_CP_TPS_SystemTemplate.pdf">DIAGNOSTIC-FREEZE-FRAME</see> element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint RecordNumber
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint SetNewRecordNumber();
+        /// <summary>
+        /// Represents the <see href="http://www.autosar.org/download/R21-11/AUTOSAR_CP_TPS_SystemTemplate.pdf">TRIGGER</see> attribute of the <see href="http://www.autosar.org/download/R21-11/AUTOSAR_CP_TPS_SystemTemplate.pdf">DIAGNOSTIC-FREEZE-FRAME</see> element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DiagnosticRecordTriggerEnum Trigger
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Update
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsUpdateDefined
+        {
+            get; set;
+        }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get; set;
+        }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get; set;
+        }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get; set;
+        }
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get; set;
+        }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        string SplitKey();
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category
+        {
+            get; set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get;
+        }
+        [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMasterFile MasterFileRef
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IReadOnlyImportExportFiles ImportExportFileRefs
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void MoveToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosarSerializer Serializer
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            get;
+        }
+        /// <summary>
+        /// Deletes the current element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        /// <summary>
+        /// Deletes the current element and its child elements.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        /// <summary>
+        /// Opens the corresponding configuration dialog.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        /// <summary>
+        /// Check if a Name or a ShortName apear just one time in the Package element
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        /// <summary>
+        /// Check if a Name or a ShortName apear just one time in the Package element
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

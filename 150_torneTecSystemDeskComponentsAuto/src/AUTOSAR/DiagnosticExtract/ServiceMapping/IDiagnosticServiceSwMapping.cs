@@ -1,0 +1,418 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.DiagnosticMapping.ServiceMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.InstanceRefs;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SoftwareCluster;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Transformer.InstanceRef;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.ServiceMapping
+{
+[Guid("b0d87581-a5f1-45fd-80e5-f527ac5463d1")]
+[ComVisible(true)]
+public interface IDiagnosticServiceSwMapping : IDiagnosticSwMapping
+{
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDataPrototypeInClientServerInterfaceInstanceRef AccessedDataPrototypeIref { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDataPrototypeInClientServerInterfaceInstanceRef SetNewAccessedDataPrototypeIref();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDiagnosticDataElement DiagnosticDataElementRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetDiagnosticDataElementRef(IDiagnosticDataElement pValue, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetDiagnosticDataElementRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticDataElementRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticDataElementRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticDataElementRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int DiagnosticDataElementRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticDataElementRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind DiagnosticDataElementRefState { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDiagnosticParameterIdent DiagnosticParameterRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetDiagnosticParameterRef(IDiagnosticParameterIdent pValue, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetDiagnosticParameterRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticParameterRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticParameterRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticParameterRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int DiagnosticParameterRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string DiagnosticParameterRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind DiagnosticParameterRefState { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IBswServiceDependencyIdent MappedBswServiceDependencyRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetMappedBswServiceDependencyRef(IBswServiceDependencyIdent pValue, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetMappedBswServiceDependencyRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedBswServiceDependencyRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedBswServiceDependencyRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedBswServiceDependencyRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int MappedBswServiceDependencyRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedBswServiceDependencyRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind MappedBswServiceDependencyRefState { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ISwcServiceDependency MappedFlatSwcServiceDependencyRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetMappedFlatSwcServiceDependencyRef(ISwcServiceDependency pValue, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetMappedFlatSwcServiceDependencyRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedFlatSwcServiceDependencyRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedFlatSwcServiceDependencyRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedFlatSwcServiceDependencyRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int MappedFlatSwcServiceDependencyRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string MappedFlatSwcServiceDependencyRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind MappedFlatSwcServiceDependencyRefState { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ISwcServiceDependencyInSystemInstanceRef MappedSwcServiceDependencyInSystemIref { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ISwcServiceDependencyInSystemInstanceRef SetNewMappedSwcServiceDependencyInSystemIref();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDiagnosticParameterElementAccess ParameterElementAccess { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDiagnosticParameterElementAccess SetNewParameterElementAccess();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDiagnosticServiceInstance ServiceInstanceRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetServiceInstanceRef(IDiagnosticServiceInstance pValue, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetServiceInstanceRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ServiceInstanceRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ServiceInstanceRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ServiceInstanceRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int ServiceInstanceRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ServiceInstanceRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind ServiceInstanceRefState { get; }
+
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+    IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    IMasterFile MainSplitMasterFile { get; set; }
+
+    IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+    IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+    void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    void MergeAllSplits(IMasterFile toMasterFile);
+
+    void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+    string SplitKey();
+
+    bool IsInSplittableRole { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IValidationManager Validate { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AutosarType { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAutosar RootAutosar { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IARPackage OwningPackage { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string S { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    DateTime T { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool IsTDefined { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string AUTOSARPathName { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IElementReference[] GetReferencedElements(bool includeInternals);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IElementReference[] GetReferencingElements(bool includeInternals);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ShortNameBlueprintValue { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ShortNameNamePattern { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ShortName { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IShortNameFragments ShortNameFragments { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultilanguageLongName LongName { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultilanguageLongName SetNewLongName();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetCategory(string pValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string CreateNewDefaultName(string iterationName, string proposalName);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ICustomFileAttributes CustomFileAttributes { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ICustomStringAttributes CustomStringAttributes { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string SdDescription { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string Uuid { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultiLanguageOverviewParagraph Desc { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IMultiLanguageOverviewParagraph SetNewDesc();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string Category { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAdminData AdminData { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAdminData SetNewAdminData();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDocumentationBlock Introduction { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IDocumentationBlock SetNewIntroduction();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAnnotations Annotations { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+    IMasterFile MasterFileRef { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void CopyToPackage(IARPackage pValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void MoveToPackage(IARPackage pValue);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IVariationPoint VariationPoint { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IVariationPoint SetNewVariationPoint();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IAutosarSerializer Serializer { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ICpSoftwareCluster ProviderSoftwareClusterRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetProviderSoftwareClusterRef(ICpSoftwareCluster pValue, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetProviderSoftwareClusterRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ProviderSoftwareClusterRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ProviderSoftwareClusterRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ProviderSoftwareClusterRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int ProviderSoftwareClusterRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ProviderSoftwareClusterRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind ProviderSoftwareClusterRefState { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ICpSoftwareCluster RequesterSoftwareClusterRef { get; set; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetRequesterSoftwareClusterRef(ICpSoftwareCluster pValue, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void SetRequesterSoftwareClusterRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string RequesterSoftwareClusterRefPath { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string RequesterSoftwareClusterRefBase { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string RequesterSoftwareClusterRefDest { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    int RequesterSoftwareClusterRefIndex { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string RequesterSoftwareClusterRefBlueprintValue { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    ORTargetAccessErrorKind RequesterSoftwareClusterRefState { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    object Parent { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    string ElementType { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    IApplication Root { get; }
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool Delete();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool DeleteWithDependencies();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    void Configure();
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    bool CheckUniqueName(IReferrable pItem);
+
+    [GeneratedCode("AutosarEntityGenerator", "1.0")]
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+}
+}

@@ -1,0 +1,103 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Chapters
+{
+
+	/// <summary>
+	/// Used for chapter content in &lt;CHAPTER&gt;.
+	/// It can contain both chapter and MsrQueryChapter.
+	/// </summary>
+	[Guid("e72045ca-2e3f-4dc9-a360-d6d49616b409")]
+	[ComVisible(true)]
+		public interface IChapterOrMsrQuery : IARObject
+	{
+	#region AUTOSAR_BLOCKS
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationMixedContentList MixedContent { get; }
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AUTOSAR.Documentation.Chapters.IChapters Chapter { get; }
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.MsrQuery.IMsrQueryChapters MsrQueryChapter { get; }
+	#endregion
+		/// <summary>
+		/// ValidationManager for the element
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+		/// <summary>
+		/// Type of the element as defined within the AUTOSAR-metamodel.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+		/// <summary>
+		/// Root AUTOSAR instance which contains all other elements of this instance.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+		/// <summary>
+		/// AUTOSAR-Package which contains this element directly.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage { get; }
+		/// <summary>
+		/// Returns all directly referenced elements of the requested kind.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+	
+	#region AUTOMATION_METH_PROP
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+	
+	
+	
+		/// <summary>
+		/// Defines the parent AUTOSAR-container element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+		
+		/// <summary>
+		/// Access to the basic Application object.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root {get;}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	
+	#endregion
+	}
+}

@@ -1,0 +1,96 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+    #region Interfaces
+
+    [ComVisible(true)]
+    [Guid("92b9d000-35a0-41eb-bfea-2aba66c16be6")]
+    public interface IMixedContentForPlainText : IWhitespaceControlled, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+    #endregion // Interfaces
+}

@@ -1,0 +1,161 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel
+{
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using System;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+    
+    
+    [ComVisible(true)]
+    [GuidAttribute("d1e62937-38fa-4c7d-bfb1-0eaeb133c874")]
+    public interface IXrefTarget : ISingleLanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, 
+        IAutomationBase
+    {
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(
+                    [OptionalAttribute, DefaultParameterValueAttribute(null)] string autosarTypeName);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(
+                    [OptionalAttribute, DefaultParameterValueAttribute(null)] string autosarTypeName);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ISingleLanguageLongName LongName1
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ISingleLanguageLongName SetNewLongName1();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            get;
+        }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,273 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+
+    [ComVisible(true)]
+	[GuidAttribute("253c6afc-7846-4c4c-8c77-05f5bed3d25e")]
+	public interface IEcucAddInfoParamDef : IEcucParameterDef, IEcucCommonAttributes, IEcucDefinitionElement, GenericStructure.GeneralTemplateClasses.IIdentifiable, GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, GenericStructure.GeneralTemplateClasses.IReferrable, GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, GenericStructure.RolesAndRights.IAtpDefinition, Splittables.IMultiFileSplittable, Splittables.ISplittable
+	{
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+		Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+		string SplitKey();
+
+		bool IsInSplittableRole { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultilanguageLongName LongName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AsamHdo.AdminData.IAdminData AdminData { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		AsamHdo.AdminData.IAdminData SetNewAdminData();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.Annotation.IAnnotations Annotations { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		Documentation.BlockElements.ITraceable RelatedTraceItemRef { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetRelatedTraceItemRef(Documentation.BlockElements.ITraceable pValue, int Index = -1, string BlueprintValue = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetRelatedTraceItemRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string RelatedTraceItemRefPath { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string RelatedTraceItemRefBase { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string RelatedTraceItemRefDest { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int RelatedTraceItemRefIndex { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string RelatedTraceItemRefBlueprintValue { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ORTargetAccessErrorKind RelatedTraceItemRefState { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IEcucValidationConditions EcucValidationConds { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IEcucConditionSpecification EcucCond { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IEcucConditionSpecification SetNewEcucCond();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint LowerMultiplicity { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint SetNewLowerMultiplicity();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint UpperMultiplicity { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint SetNewUpperMultiplicity();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.VariantHandling.IBooleanValueVariationPoint UpperMultiplicityInfinite { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		GenericStructure.VariantHandling.IBooleanValueVariationPoint SetNewUpperMultiplicityInfinite();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		EcucScopeEnum Scope { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IEcucMultiplicityConfigurationClasss MultiplicityConfigClasses { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Origin { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool PostBuildVariantMultiplicity { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsPostBuildVariantMultiplicityDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool PostBuildVariantValue { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsPostBuildVariantValueDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool RequiresIndex { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsRequiresIndexDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IEcucValueConfigurationClasss ValueConfigClasses { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IEcucDerivationSpecification Derivation { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IEcucDerivationSpecification SetNewDerivation();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool SymbolicNameValue { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsSymbolicNameValueDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool WithAuto { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsWithAutoDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

@@ -1,0 +1,88 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FeatureModelTemplate
+{
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.GuidAttribute("028eeb7d-6dbe-4ed3-9f90-a0889ae9e311")]
+    public interface IFMFeatureModelRefs : IAutomationReferenceList<IFMFeatureModel>, IAutomationEntityList<IFMFeatureModel, IFMFeatureModel>, IAutomationNamelessEntityList<IFMFeatureModel, IFMFeatureModel>, IAutomationBase
+    {
+        #region Properties
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new int Count { get; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new void Clear();
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new bool Contains(IFMFeatureModel pElement);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new int IndexOf(IFMFeatureModel pElement);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new void MoveTo(IFMFeatureModel pItem, int targetIndex);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new IFMFeatureModel[] Elements { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]get; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new IFMFeatureModel ElementAt(int pIndex);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new string[] Names { get; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new IFMFeatureModel Item(string nameParam);
+        #endregion
+
+        #region Methods
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new string RefPathForIndex(int pIndex);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new string RefBaseForIndex(int pIndex);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new string RefDestForIndex(int pIndex);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+        #endregion
+
+        #region IApplicationElementList Interface
+        #region Properties
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new object Parent { get; }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new IApplication Root { get; }
+        #endregion
+
+        #region Methods
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new void Remove(IFMFeatureModel pElement);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new void RemoveRange(IFMFeatureModel[] pElements);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new void RemoveAt(int pIndex);
+        #endregion
+        #endregion
+
+        #region IApplicationElementEntityList Interface
+        #region Properties
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new string ElementType { get; }
+        #endregion
+
+        #region Methods
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new void Add(IFMFeatureModel pItem, int Index = -1, string BlueprintValue = null);
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
+        new void AddByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+        #endregion
+        #endregion
+    }
+}

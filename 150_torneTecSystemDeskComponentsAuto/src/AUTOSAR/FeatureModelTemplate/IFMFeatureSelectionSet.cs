@@ -1,0 +1,452 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AutosarSerializer;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.DesignFormulaExpression;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ElementReferencing;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataTypes.SwDataDefPropsVariants;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SoftwareComponentTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.VariantHandlingAdvanced;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeDeclarations;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeDeclarations.ModeSwitchInterface_;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.WindowedDataTransformationSupport;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.UnitsAndScales;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemConstants;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ApplicationDescription.DataTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DataTemplate.TopLevelDataStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.TopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DynamicLayout;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuInstanceDescription;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuParameterDefinition.TopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FeatureModelTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IdentifiableDecorator;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IdentifiableDecorator.ModeDeclarationGroups;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.ModeSwitchInterface_;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.ModeSwitchInterface_.ParameterModeDeclaration;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.ModeSwitchInterface_.PortModeDeclaration;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.ModeSwitchingContext;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.SwcModeManager;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.SwcModeManager.ModeDisablingDependency;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.SwcModeManager.ParameterModeRequirement_;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModeBasedCommunication.ModeDeclarations.SwcModeManager.PortModeRequirement_;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.LogicalRules.TextualRuleDescriptionLanguage;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkInformation.FlexRay;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkInformation.Lin;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkInformation.Can;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Recommended.DynamicUnrecommended;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Recommended.Recommended_;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcInternalBehavior.RunnableEntity_;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcInternalBehavior.RunnableEntity_.CallAspect;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemMapping.SoftwareMapping.Vfb.IdentifiableDecorator;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TextualRuleDescriptionLanguage;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Trace;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Xcp.Daq;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Xcp.Daq.AbsoluteOdt;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Xcp.Daq.CalculatedVariableOdt;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Xcp.Daq.ConfiguredVariableOdt;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Xcp.Daq.DaqEvents;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FeatureModelTemplate
+{
+	/// <summary>
+	/// Represents the AUTOSAR element "FMFeatureSelectionSet".
+	/// </summary>
+	[ComVisible(true)]
+	[Guid("b16ba950-3cd4-4208-9467-cbf4c3d48624")]
+	public interface IFMFeatureSelectionSet : IARElement, IMultiFileSplittable
+	{
+		///  <summary>
+		/// Obtains the AUTOSAR element "FeatureModel".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IFMFeatureModelRefs FeatureModelRefs { get; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "Include".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IFMFeatureSelectionSetRefs IncludeRefs { get; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "Selections".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IFMFeatureSelections Selections { get; }
+
+		/// <summary>
+		/// Obtains master file of the variation point that new created elements are assigned to.
+		/// If no variation point is available, the method returns the value {@code null}.
+		/// </summary>
+		/// <returns>The master file of the variation point that new created elements are assigned to.</returns>
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		/// <summary>
+		/// Obtains the master file (sometimes called the main split) that contains a splittable
+		/// element (which can be split into "splits"). The element may have splits in other
+		/// master files, which can be found with the property MasterFiles.
+		/// </summary>
+		/// <returns>The master file that has been selected as the main split.</returns>
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		/// <summary>
+		/// Provides the master files containing splits of the element.
+		/// </summary>
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		IMultiFileSplittableMasterFiles MasterFiles { get; }
+		/// <summary>
+		/// Provides the AUTOSAR project files containing splits of the element.
+		/// </summary>
+		IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+		/// <summary>
+		/// Moves the assignment of the element's splits from one master file to another master file.
+		/// </summary>
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+		/// <summary>
+		/// Merges all splits of the element into the specified target master file.
+		/// </summary>
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+		/// <summary>
+		/// Provides the unique identifier of all corresponding split parts in different models.
+		/// </summary>
+		string SplitKey();
+
+		/// <summary>
+		///  Obtains whether the element is a split of the main split part.
+		/// </summary>
+		/// <returns><c>true</c> if the element is a split, <c>false</c> if the element is the main split.</returns>
+		bool IsInSplittableRole { get; }
+		/// <summary>
+		/// Obtains the ValidationManager of an element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+
+		/// <summary>
+		/// Obtains the AUTOSAR Type of an Element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+
+		/// <summary>
+		/// Obtains the parent AUTOSAR element of type IAutosar.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar { get; }
+
+		/// <summary>
+		/// Obtains the package that contains an element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage { get; }
+
+		/// <summary>
+		/// Obtains elements directly referenced by an element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "S".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "T".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+
+		///  <summary>
+		/// Returns <c>true</c> if the value is set;<c>false</c> otherwise.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+
+		/// <summary>
+		///  Provides the unique AUTOSAR path of this element, which can be used as universal identifier for this object in the loaded application.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+
+		/// <summary>
+		/// Resolves AutomationSource, AutosarObject or ExportedObject </br>
+		/// xxxxxxxxxxxxxxxxxxxxxxxooooooooooooooooooooddddddddddddddddddd</br>
+		/// x: name or empty</br>
+		/// o ? AUTOSAR object with destination</br>
+		/// d ³ object destination</br>
+		/// </summary>    
+		/// <param name="autosarPath">SystemDesk Automation Source or SystemDesk AUTOSAR Object or SystemDesk Definition Object as string</param>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+		/// <summary>
+		///  Provides all AUTOSAR-Elements referenced by this element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+
+		/// <summary>
+		///  Provides all AUTOSAR-Elements that reference this element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+
+		/// <summary>
+		///  Obtains elements directly referencing this element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "ShortName".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "ShortName".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "ShortName".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "ShortName".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IShortNameFragments ShortNameFragments { get; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "LongName".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName LongName { get; }
+
+		/// <summary>
+		/// Sets a new value for the AUTOSAR element "LongName".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName SetNewLongName();
+
+		/// <summary>
+		/// Sets an initial value for the AUTOSAR element "CATEGORY".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+		///  <summary>
+		/// Sets the new default name.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		#region CustomAttributes
+
+		/// <summary>
+		/// Provides the collection of custom file attributes of the element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomFileAttributes CustomFileAttributes { get; }
+		/// <summary>
+		/// Provides the collection of custom string attributes of the element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomStringAttributes CustomStringAttributes { get; }
+		#endregion
+
+		/// <summary>
+		/// Specifies an element's description (outside the AUTOSAR standard). This is not localizable.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "UUID".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "DESC".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph Desc { get; }
+
+		/// <summary>
+		/// Sets a new value for the AUTOSAR element "DESC".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph SetNewDesc();
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "CATEGORY".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "ADMINDATA".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData AdminData { get; }
+
+		/// <summary>
+		/// Sets a new value for the AUTOSAR element "ADMINDATA".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData SetNewAdminData();
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "INTRO".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock Introduction { get; }
+
+		/// <summary>
+		/// Sets a new value for the AUTOSAR element "INTRO".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock SetNewIntroduction();
+
+		/// <summary>
+		/// Obtains the AUTOSAR element "ANNOTATIONS".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAnnotations Annotations { get; }
+
+		/// <summary>
+		/// Provides the reference to a master file. This way, a (non-splittable) AUTOSAR element can be assigned to a master file.
+		/// </summary>
+		///<remarks>This feature is deprecated and has been replaced by splittable elements. It can be used in older SystemDesk
+		/// versions only.
+		/// To get the master files containing splits of a model element, use the properties and methods for managing
+		/// assignments of splittable elements.</remarks>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+		IMasterFile MasterFileRef { get; }
+
+		///  <summary>
+		/// Obtains the AUTOSAR element "IMPORT_EXPORT_FILE".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+		/// <summary>
+		/// Copy this AUTOSAR element to a package.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void CopyToPackage(IARPackage pValue);
+
+		/// <summary>
+		/// Move this AUTOSAR element to a package.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void MoveToPackage(IARPackage pValue);
+
+		/// <summary>
+		/// Represents the AUTOSAR aggregation "VariationPoint".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint VariationPoint { get; }
+		/// <summary>
+		/// Represents the AUTOSAR aggregation "VariationPoint".
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint SetNewVariationPoint();
+
+		/// <summary>
+		/// Provides the AUTOSAR serializer awareness for elements.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosarSerializer Serializer { get; }
+
+		/// <summary>
+		/// Obtains the parent AUTOSAR element of this instance.
+		/// </summary>
+		/// <remarks>
+		/// The element can be either an interface of type <c>IAutomationEntityBase</c> or a value (including
+		/// variants <c>long</c>, <c>double</c>, <c>bool</c> and <c>String</c>).
+		/// </remarks>
+		/// <returns>The parent object of this instance.</returns>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+
+		/// <summary>
+		/// Obtains the AUTOSAR Type of an Element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+
+		/// <summary>
+		/// Obtains the application object to which an element belongs.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+
+		/// <summary>
+		/// Deletes this element from its owning package.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		/// <summary>
+		/// Deletes this element from its owning package, even if other elements in the package still refer to it.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+
+		/// <summary>
+		/// Opens the respective AUTOSAR element editor for configuring the element.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+
+		/// <summary>
+		/// Checks whether a name is unique within an ordered list of AUTOSAR elements.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+		/// <summary>
+		/// Checks whether the name of an element is unique within an ordered list of AUTOSAR elements.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+		/// <summary>
+		/// Obtains all child elements of the specified type.
+		/// </summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+	}
+}

@@ -1,0 +1,100 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling
+{
+	[Guid("91b0e8bb-e8ee-404c-a686-12fd5ff981e6")]
+	[ComVisible(true)]
+	public interface ISwSystemconstDependentFormula : IFormulaExpression, IARObject, IAutomationEntityBase, IAutomationBase
+	{
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationMixedStringContentList MixedContent
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ISwSystemconstRefs SyscStringRef
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ISwSystemconstRefs SyscRef
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root
+		{
+			get;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+	}
+}

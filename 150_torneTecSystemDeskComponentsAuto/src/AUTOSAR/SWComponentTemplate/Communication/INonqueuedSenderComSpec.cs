@@ -1,0 +1,477 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImplementationTemplate.SwcImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.Workspaces;
+using torneTec.SystemDesk.Components.AutomationFacade.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.Base.Interfaces;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Filter;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication
+{
+    /// <summary>
+    /// NonqueuedSender Com Spec
+    /// </summary>
+	[ComVisible(true)]
+	[Guid("bc886899-55d2-4a7d-a836-2289472d0312")]
+	public interface INonqueuedSenderComSpec : ISenderComSpec, IPPortComSpec
+	{
+		/// <summary>
+		/// Related Server Operation/Client Server Operation/Trigger/Data Element/Mode Group/Field/Parameter
+		/// </summary>
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject RelatedInterfaceElement { get; }
+
+		/// <summary>
+		/// Must be existent proxy for InitValue - reference for AddTxRelation (references cannot be added in proxy)
+		/// </summary>
+		IConstantValueHelper InitValueProxy { get; }
+		#region DataFilter
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Filter.IDataFilter DataFilter{get;}
+		/// <summary>
+		/// creates a new DataFilter element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Filter.IDataFilter SetNewDataFilter();
+		#endregion
+		#region InitValue
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IValueSpecification InitValue{get;}
+		/// <summary>
+		/// creates a new ApplicationAssocMapValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes.IApplicationAssocMapValueSpecification SetNewInitValueApplicationAssocMapValueSpecification();
+		/// <summary>
+		/// creates a new ApplicationRuleBasedValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IApplicationRuleBasedValueSpecification SetNewInitValueApplicationRuleBasedValueSpecification();
+		/// <summary>
+		/// creates a new ApplicationValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IApplicationValueSpecification SetNewInitValueApplicationValueSpecification();
+		/// <summary>
+		/// creates a new ArrayValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IArrayValueSpecification SetNewInitValueArrayValueSpecification();
+		/// <summary>
+		/// creates a new CompositeRuleBasedValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.ICompositeRuleBasedValueSpecification SetNewInitValueCompositeRuleBasedValueSpecification();
+		/// <summary>
+		/// creates a new ConstantReference element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantReference SetNewInitValueConstantReference();
+		/// <summary>
+		/// creates a new NotAvailableValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.INotAvailableValueSpecification SetNewInitValueNotAvailableValueSpecification();
+		/// <summary>
+		/// creates a new NumericalRuleBasedValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.INumericalRuleBasedValueSpecification SetNewInitValueNumericalRuleBasedValueSpecification();
+		/// <summary>
+		/// creates a new NumericalValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.INumericalValueSpecification SetNewInitValueNumericalValueSpecification();
+		/// <summary>
+		/// creates a new RecordValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IRecordValueSpecification SetNewInitValueRecordValueSpecification();
+		/// <summary>
+		/// creates a new ReferenceValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IReferenceValueSpecification SetNewInitValueReferenceValueSpecification();
+		/// <summary>
+		/// creates a new TextValueSpecification element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.ITextValueSpecification SetNewInitValueTextValueSpecification();
+		#endregion
+		/// <summary>
+		/// The MasterFile to which a new child element will be added. Default is the MasterFile to which the element itself is added.
+		/// </summary>
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+		/// <summary>
+		/// The AutosarProjectFile to which a new child element will be added. Default is the AutosarProjectFile to which the element itself is added.
+		/// </summary>
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+		/// <summary>
+		/// The MasterFile to which this element is assigned for splitting (for elements, which are in the <see cref="ISplittable"/>-role) or
+		/// the MasterFile the child elements are assigned by default (for elements of type "Container").
+		/// This is handled by Method <see cref="MasterFiles"/>. If the first index is not set an exception will be thrown.
+		/// Default is the MasterFile to which the element itself is added.
+		/// </summary>
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+
+		/// <summary>
+		/// The AutosarProjectFile to which this element is assigned for splitting (for elements, which are in the <see cref="ISplittable"/>-role) or
+		/// the AutosarProjectFile the child elements are assigned by default (for elements of type "Container").
+		/// This is handled by Method <see cref="AutosarProjectFiles"/>. If the first index is not set an exception will be thrown.
+		/// Default is the AutosarProjectFile to which the element itself is added.
+		/// </summary>
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+		/// <summary>
+		/// MasterFiles for splitting. The two indices "SplitSource" and "SplitTarget" can be set here and are available in other properties and Methods e.g. <see cref="MainSplitMasterFile"/>.
+		/// Default SplitTarget is the MasterFile to which the element itself is added, default SplitSource is the MasterFile of the system, on which this element was added to or opened from.
+		/// Any changes to this method have immediate effect on how a multi-file splittable element or a container (like the first level package "Components") are split on saving.
+		/// Important: Currently splitting of container elements (Seen in the main window of SystemDesk with Element ID=2) is possible currently for "Components" (only the package itself is split, not the model elements it contains) only.
+		/// </summary>
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+		/// <summary>
+		/// AutosarProjectFile for splitting. The two indices "SplitSource" and "SplitTarget" can be set here and are available in other properties and Methods e.g. <see cref="MainSplitAutosarProjectFile"/>.
+		/// Default SplitTarget is the AutosarProjectFile to which the element itself is added, default SplitSource is the AutosarProjectFile of the system, on which this element was added to or opened from.
+		/// Any changes to this method have immediate effect on how a multi-file splittable element or a container (like the first level package "Components") are split on saving.
+		/// Important: Currently splitting of container elements (Seen in the main window of SystemDesk with Element ID=2) is possible currently for "Components" (only the package itself is split, not the model elements it contains) only.
+		/// </summary>
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+		/// <summary>
+		/// Assigns all elements of one or all splittable children of a container from one MasterFile to another.
+		/// The intention of this method is to handle splitting after the element or container has been added to the system.
+		/// It can be used to move child elements between target files.
+		/// Important: The issue is that currently this method works on the first container element only.
+		/// Splitting of container elements (Seen in the main window of SystemDesk with Element ID=2) is possible currently for "Components" (only the package itself is split, not the model elements it contains) only.
+		/// </summary>
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+		/// <summary>
+		/// Assigns all elements of one or all splittable children of a container from one AutosarProjectFile to another.
+		/// The intention of this method is to handle splitting after the element or container has been added to the system.
+		/// It can be used to move child elements between target files.
+		/// Important: The issue is that currently this method works on the first container element only.
+		/// Splitting of container elements (Seen in the main window of SystemDesk with Element ID=2) is possible currently for "Components" (only the package itself is split, not the model elements it contains) only.
+		/// </summary>
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+		/// <summary>
+		/// Merges all elements of all splittable children of a container to the specified (Default: the first) MasterFile.
+		/// The intention of this method is to handle splitting after the element or container has been added to the system.
+		/// The following behavior can be observed by checking if the MasterFile to which the package or element was initially added exists.
+		/// If the MasterFile to which the package or element was initially added still exists, child elements and container elements belonging together (for instance in a DataType Mapping Set) are united in this file.
+		/// When the MasterFile does not exist anymore, they are united in the new specified MasterFile.
+		/// Important: For now, removing of MasterFiles is not intended in SystemDesk and may cause unexpected behavior. For example a split of datatypes to the root MasterFile may get assigned to another
+		/// system with different variant handling, unless a new MasterFile is used to save the affected datatypes.
+		/// Existing transient mergable objects in MasterFiles, that do not contain any elements, may be removed. Currently this happens after the closing of the system or after a save process.
+		/// The remaining MasterFiles are only used for storing the Metadata.
+		/// Important: The issue is that currently this method works on the first container element only.
+		/// Splitting of container elements (Seen in the main window of SystemDesk with Element ID=2) is possible currently for "Components" (only the package itself is split, not the model elements it contains) only.
+		/// </summary>
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+
+		/// <summary>
+		/// Merges all elements of all splittable children of a container to the specified (Default: the first) AutosarProjectFile.
+		/// The intention of this method is to handle splitting after the element or container has been added to the system.
+		/// The following behavior can be observed by checking if the AutosarProjectFile to which the package or element was initially added exists.
+		/// If the AutosarProjectFile to which the package or element was initially added still exists, child elements and container elements belonging together (for instance in a DataType Mapping Set) are united in this file.
+		/// When the AutosarProjectFile does not exist anymore, they are united in the new specified AutosarProjectFile.
+		/// Important: For now, removing of AutosarProjectFiles is not intended in SystemDesk and may cause unexpected behavior. For example a split of datatypes to the root AutosarProjectFile may get assigned to another
+		/// system with different variant handling, unless a new AutosarProjectFile is used to save the affected datatypes.
+		/// Existing transient mergable objects in AutosarProjectFiles, that do not contain any elements, may be removed. Currently this happens after the closing of the system or after a save process.
+		/// The remaining AutosarProjectFiles are only used for storing the Metadata.
+		/// Important: The issue is that currently this method works on the first container element only.
+		/// Splitting of container elements (Seen in the main window of SystemDesk with Element ID=2) is possible currently for "Components" (only the package itself is split, not the model elements it contains) only.
+		/// </summary>
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+		/// <summary>
+		/// SplitKey must be unique relative to the AUTOSAR element type.
+		/// For derived element types with identical content (for instance clone of BswInternalDataElement with same event) SplitKey contains the short name only.
+		/// The parent container is part of the SplitKey unless it is unique.
+		/// The short name of the receiver (if available) is always a part of the SplitKey.
+		/// If multi-file splitting is used, the returned string starts with "@".
+		/// </summary>
+		string SplitKey();
+
+		/// <summary>
+		/// Returns if the element is in the splittable role.
+		/// The property returns values only if the model is being saved, otherwise an Exception is being thrown.
+		/// </summary>
+		bool IsInSplittableRole { get; }
+		#region Meta Functions
+		/// <summary>
+		/// Provides access to Validation Functions.
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate{get;}
+        /// <summary>
+        /// This function indicates the Autosar datatype
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+
+        /// <summary>
+        /// Returns the root AUTOSAR element that contains external references for XML references
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+        /// <summary>
+        /// Returns the ARPackage in which a elements is defined
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+        /// <summary>
+        /// returns all references from this to another element directly connected
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        /// <summary>
+        /// Function for comment property S
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S
+		{
+			get;set;
+		}
+
+        /// <summary>
+        /// Function for comment property T
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T
+		{
+			get;set;
+		}
+
+        /// <summary>
+        /// Checks whether property T is defined
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined
+		{
+			get;set;
+		}
+        #endregion Meta Functions
+
+        /// <summary>
+        /// Configuration of the NetworkRepresentation over which this operation is connect
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ICompositeNetworkRepresentations  CompositeNetworkRepresentations { get; }
+
+		/// <summary>
+		/// reference to a variable data prototype (implementationDataType or applicationDataType)
+		/// provided by this SenderReceiverInterface
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataPrototype DataElementRef
+		{
+			get; set;
+		}
+
+		/// <summary>
+		/// set DataElementRef 
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetDataElementRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataPrototype pValue, int Index = -1, string BlueprintValue = null);
+
+		/// <summary>
+		/// set DataElementRef by determining path to target element
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetDataElementRefByPath(String autosarPath, String pDest, String baseName = null, int Index = -1, string BlueprintValue = null);
+
+		/// <summary>
+		/// returns the target path from this reference
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		String DataElementRefPath
+		{
+			get;
+		}
+
+		/// <summary>
+		/// returns the target base from this reference
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		String DataElementRefBase
+		{
+			get;
+		}
+
+		/// <summary>
+		/// returns the target dest from this reference
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		String DataElementRefDest
+		{
+			get;
+		}
+
+		/// <summary>
+		/// returns the type of the target in this reference(r.dest)
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int DataElementRefIndex
+		{
+			get;
+		}
+
+		/// <summary>
+		/// returns the target blueprint value from this reference
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		String DataElementRefBlueprintValue
+		{
+			get;
+		}
+
+		/// <summary>
+		/// returns the DataElementRef  target ptr state
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind DataElementRefState
+		{
+			get;
+		}
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.HandleOutOfRangeEnum HandleOutOfRange
+		{
+			get;
+			set;
+		}
+
+        /// <summary>
+        /// Get NetworkRepresentation.
+		/// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwDataDefProps NetworkRepresentation
+		{
+			get;
+		}
+
+        /// <summary>
+        /// Create a new NetworkRepresentation and connect it to the object.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwDataDefProps SetNewNetworkRepresentation();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.SenderIntentEnum SenderIntent
+		{
+			get;
+			set;
+		}
+
+		#region TransmissionAcknowledge
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionAcknowledgementRequest TransmissionAcknowledge{get;}
+		/// <summary>
+		/// creates a new TransmissionAcknowledgementRequest element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionAcknowledgementRequest SetNewTransmissionAcknowledge();
+		#endregion
+		#region TransmissionProps
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionComSpecProps TransmissionProps{get;}
+		/// <summary>
+		/// creates a new TransmissionComSpecProps element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionComSpecProps SetNewTransmissionProps();
+		#endregion
+		#region UsesEndToEndProtection
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IBooleanValueVariationPoint UsesEndToEndProtection{get;}
+		/// <summary>
+		/// creates a new BooleanValueVariationPoint element and set this as new aggregated object
+		///</summary>
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IBooleanValueVariationPoint SetNewUsesEndToEndProtection();
+		#endregion
+
+        /// <summary>
+        /// Get the parent element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent
+        {
+            get;
+        }
+        /// <summary>
+        /// Returns the type name of the instance
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType
+        {
+            get;
+        }
+        /// <summary>
+        /// Returns the root element of the instance. The root element is the Application.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get;
+        }
+        /// <summary>
+        /// Delete an instance. Note that after that call, the instance is invalid.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+        /// <summary>
+        /// Delete an instance and it's dependencies (aggregated objects AND references).
+        /// Note that after that call, the instance is invalid.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+        /// <summary>
+        /// Opens a dialog to configure the instance.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+        /// <summary>
+        /// Check whether the String pName can be used to create a unique name for an Referrable.
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, String pName);
+        /// <summary>
+        /// Check whether the Short Name of the given Referrable is unique.
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        /// <summary>
+        /// FindChildElements returns all child elements of the entity object referred by the element index. If the element is empty the function returns an empty collection.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+	}
+}

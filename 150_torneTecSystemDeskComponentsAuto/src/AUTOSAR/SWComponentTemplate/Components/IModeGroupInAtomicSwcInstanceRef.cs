@@ -1,0 +1,100 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using EcuDeployment;
+using torneTec.SystemDesk.Founding.Editors.Services.Management;
+using torneTec.Runtime.InterCom;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components
+{
+    [ComVisible(true)]
+    [Guid("9406444f-48fa-45fe-bf4e-748320464e17")]
+    public interface IModeGroupInAtomicSwcInstanceRef : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

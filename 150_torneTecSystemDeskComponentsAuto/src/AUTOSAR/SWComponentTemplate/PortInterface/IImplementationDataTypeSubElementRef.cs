@@ -1,0 +1,147 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+using torneTec.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Adaptivity;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ClientServerCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ModeBasedCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.DiagnosticCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.DisplaySupportability;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.IRSD;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcToImplMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.DataMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.ECUInstanceMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.FibexElement;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures.AssociationChainSensorActuator;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures.ChecksumPerDataElementAssignment;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SoftwarePackageMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping.ResourceAcessControl;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping.VendorSpecificExtensionMechanism;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.DSParser.DSModelBuilding;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AccessControl;
+
+using AsrtBaseApt;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    [ComVisible(true)]
+    [Guid("2ce052ec-814d-46ae-a1c2-92ebd9838377")]
+    public interface IImplementationDataTypeSubElementRef : ISubElementRef, IARObject
+    {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IArVariableInImplementationDataInstanceRef ImplementationDataTypeElement { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IArVariableInImplementationDataInstanceRef SetNewImplementationDataTypeElement();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IArParameterInImplementationDataInstanceRef ParameterImplementationDataTypeElement { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IArParameterInImplementationDataInstanceRef SetNewParameterImplementationDataTypeElement();
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+
+        bool IsInSplittableRole { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

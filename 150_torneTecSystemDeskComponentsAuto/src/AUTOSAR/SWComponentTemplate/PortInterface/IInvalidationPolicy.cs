@@ -1,0 +1,130 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+using torneTec.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Adaptivity;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ClientServerCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ModeBasedCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.DiagnosticCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.DisplaySupportability;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.IRSD;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcToImplMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.DataMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.ECUInstanceMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.FibexElement;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures.AssociationChainSensorActuator;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures.ChecksumPerDataElementAssignment;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SoftwarePackageMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping.ResourceAcessControl;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping.VendorSpecificExtensionMechanism;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.DSParser.DSModelBuilding;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AccessControl;
+
+using AsrtBaseApt;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    [ComVisible(true)]
+    [Guid("a025d73b-e4c2-4be5-b4db-f2e12b5dd15c")]
+    public interface IInvalidationPolicy : IARObject
+    {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariableDataPrototype DataElementRef { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetDataElementRef(IVariableDataPrototype pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetDataElementRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string DataElementRefPath { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string DataElementRefBase { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string DataElementRefDest { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int DataElementRefIndex { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string DataElementRefBlueprintValue { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind DataElementRefState { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        HandleInvalidEnum HandleInvalid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

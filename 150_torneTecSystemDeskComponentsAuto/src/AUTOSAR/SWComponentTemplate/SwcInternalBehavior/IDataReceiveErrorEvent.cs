@@ -1,0 +1,177 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    [ComVisible(true)]
+    [Guid("45a8adfc-28b6-48da-932d-2bc9eb132935")]
+    public interface IDataReceiveErrorEvent : IRTEEvent, IAbstractEvent, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable, IAtpClassifier, IAtpFeature, IAtpStructureElement
+    {
+        string MapToSpecificTaskName { get; set; }
+        long MapWithPriority { get; set; }
+        bool IsMapWithPriorityDefined { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IRVariableInAtomicSwcInstanceRef DataIref { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IRVariableInAtomicSwcInstanceRef SetNewDataIref();
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        string SplitKey();
+        bool IsInSplittableRole { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IShortNameFragments ShortNameFragments { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName LongName { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName SetNewLongName();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomFileAttributes CustomFileAttributes { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomStringAttributes CustomStringAttributes { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph Desc { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData AdminData { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData SetNewAdminData();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock Introduction { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock SetNewIntroduction();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAnnotations Annotations { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IExecutableEntityActivationReason ActivationReasonRepresentationRef { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetActivationReasonRepresentationRef(IExecutableEntityActivationReason pValue, int Index = -1, string BlueprintValue = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetActivationReasonRepresentationRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ActivationReasonRepresentationRefPath { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ActivationReasonRepresentationRefBase { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ActivationReasonRepresentationRefDest { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int ActivationReasonRepresentationRefIndex { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ActivationReasonRepresentationRefBlueprintValue { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind ActivationReasonRepresentationRefState { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IRModeInAtomicSwcInstanceRefs DisabledModeIrefs { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IRunnableEntity StartOnEventRef { get; set; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetStartOnEventRef(IRunnableEntity pValue, int Index = -1, string BlueprintValue = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetStartOnEventRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string StartOnEventRefPath { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string StartOnEventRefBase { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string StartOnEventRefDest { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int StartOnEventRefIndex { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string StartOnEventRefBlueprintValue { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind StartOnEventRefState { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint VariationPoint { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint SetNewVariationPoint();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

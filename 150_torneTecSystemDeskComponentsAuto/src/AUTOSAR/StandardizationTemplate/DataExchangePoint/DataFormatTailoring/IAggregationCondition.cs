@@ -1,0 +1,252 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataTypes;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Everything;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.InlineElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.AbstractionLevels.StandardizedInterface;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.ServiceDescription.SDElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    /// <remarks/>
+    [ComVisible(true)]
+    [Guid("94924ecb-d3f9-4758-9031-ba7d5adf1fca")]
+    public interface IAggregationCondition : IAttributeCondition, IAbstractCondition, IARObject, IAutomationEntityBase, IAutomationBase, IAbstractMultiplicityRestriction
+    {
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAggregationTailoring AggregationRef
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetAggregationRef(IAggregationTailoring pValue, int Index = -1, string BlueprintValue = null);
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetAggregationRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AggregationRefPath
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AggregationRefBase
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AggregationRefDest
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int AggregationRefIndex
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AggregationRefBlueprintValue
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind AggregationRefState
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Method to validate a particular element
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Type of the Autosar element.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Returns an array of Autosar Reference.
+        /// </summary>
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        DateTime T
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        uint LowerMultiplicity
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsLowerMultiplicityDefined
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        uint UpperMultiplicity
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsUpperMultiplicityDefined
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool UpperMultiplicityInfinite
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsUpperMultiplicityInfiniteDefined
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            get;
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        /// <summary>
+        /// Helper method detecting and adding missing elements in aggregation / composition children
+        /// </summary>
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        /// <summary>
+        /// Helper method to check for unique name. (Only for IReferrables)
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        /// <summary>
+        /// Helper method to check for unique name. (Only for IReferrables)
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        /// <summary>
+        /// Returns an array of Autosar Elements which are children of the current Autosar Element. If a search string is specified, only the children that have an Autosar type that contains the search string are returned.
+        /// </summary>
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,267 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+
+    /// <sumamry>
+    /// undocumented
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("655356ee-b5c4-4b04-b8cc-c919151ae0a6")]
+    public interface IDataFormatElementScope : IDataFormatElementReference, ISpecElementReference
+    {
+
+        #region Properties introduced by respective interfaces
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate
+        {
+            get;
+        }
+
+        #endregion
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType{get;}
+
+        #region Properties introduced by respective interfaces
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage
+        {
+            get;
+        }
+
+        #endregion
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        #region Properties introduced by respective interfaces
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName
+        {
+            get;
+        }
+
+        #endregion
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        #region Properties introduced by respective interfaces
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+
+        #endregion
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        #region Properties introduced by respective interfaces
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+
+        #endregion
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        #region Properties introduced by respective interfaces
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData AdminData
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAnnotations Annotations
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AlternativeName
+        {
+            get;
+            set;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            get;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            get;
+        }
+
+        #endregion
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,204 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using Autosar = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
+{
+    /// <summary>
+    /// This element is used to document a selection of a value restriction like length restriction, datatype restriction or value restriction. It represents the value restriction semantics being valid for the containing data exchange point. 
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("2b95f787-86df-4d7d-b7c3-b7ddac90a506")]
+    public interface IValueRestrictionWithSeverity : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns.IRestrictionWithSeverity, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes.IAbstractValueRestriction
+    {
+        #region properties and setters
+        /// <summary>
+        /// Helps Save and Check the Validity of EntityData
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+        
+        /// <summary>
+        /// Gets this AUTOSAR element's type
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+        
+        /// <summary>
+        /// Gets the element at the root of an AUTOSAR document
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        
+        /// <summary>
+        /// Gets the package that contains this element
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        
+        /// <summary>
+        /// Gets all referenced elements that match parameter autosarTypeName and are locally referenced from this element
+        /// </summary>
+        /// <param name="autosarTypeNme">autosarTypeName defines the types of accepted elements</param>
+        /// <returns>Matching referenced elements (not unresolved ones)</returns>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray,SafeArraySubType=VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        
+        /// <summary>
+        /// Gets or sets the s
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+        
+        /// <summary>
+        /// Gets or set the t
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set; }
+        
+        /// <summary>
+        /// Checks if t is defined
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the severity
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        SeverityEnum Severity { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the maxIntervalType
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constraints.IntervalTypeEnum MaxIntervalType { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the minIntervalType
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constraints.IntervalTypeEnum MinIntervalType { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the max
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        double Max { get; set; }
+        
+        /// <summary>
+        /// Checks if max is defined
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsMaxDefined { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the maxLength
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        uint MaxLength { get; set; }
+        
+        /// <summary>
+        /// Checks if maxLength is defined
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsMaxLengthDefined { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the min
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        double Min { get; set; }
+        
+        /// <summary>
+        /// Checks if min is defined
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsMinDefined { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the minLength
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        uint MinLength { get; set; }
+        
+        /// <summary>
+        /// Checks if minLength is defined
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsMinLengthDefined { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the pattern
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Pattern { get; set; }
+        
+        /// <summary>
+        /// Gets the ancestor object, which is the first parent of current element that inherits from IAutomationBase and is not non-navigatable element itself.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+        
+        /// <summary>
+        /// Gets The AUTOSAR type.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+        
+        /// <summary>
+        /// A reference to the application e.g. to get access to certain global functions and properties
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+        
+        #endregion
+        #region methods
+        /// <summary>
+        /// Delets a single element.( If element is missing returns false.)
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        
+        /// <summary>
+        /// Delets an element including any existing dependencies.( If element is missing returns false.)
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        
+        /// <summary>
+        /// Configures an object and returns an object, which may be different from the input object [method is deprecated and will be removed in later versions.]
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        
+        /// <summary>
+        /// Checks if the pName is already used anywhere else within the containing parent element. If no other existing name collides with pName ist returns true.
+        /// </summary>
+        /// <param name="pName">The name to validate</param>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        /// <summary>
+        /// Checks if the pName is already used anywhere else within the containing parent element. If no other existing name collides with pName ist returns true.
+        /// </summary>
+        /// <param name="pItem">The item used for name check</param>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        /// <summary>
+        /// Returns array of child elements of specified type
+        /// </summary>
+        /// <param name="autosarTypeName">Type of the child element</param>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray,SafeArraySubType=VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        #endregion
+        #region inner types
+        #endregion
+    }
+}

@@ -1,0 +1,417 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.BusMirror
+{
+
+	[Guid("13c5dc22-8b74-4fc4-a94b-65d14b237344")]
+	[ComVisible(true)]
+    public interface IBusMirrorChannelMappingIp : IBusMirrorChannelMapping, IFibexElement, IUploadableDesignElement, IUploadablePackageElement, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
+	{
+
+
+    #region Local properties
+
+        #region R4.0.3
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		double TransmissionDeadline
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTransmissionDeadlineDefined
+		{
+			get;
+			set;
+		}
+	
+        #endregion
+
+
+
+    #endregion
+
+
+    #region Local methods
+
+        #region R4.0.3
+        /// <summary>
+        /// Primary split assignment (existing property).
+        /// </summary>
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile
+		{
+			get;
+			set;
+		}
+        /// <summary>
+        /// Primary AUTOSAR project file assignment (new property).
+        /// </summary>
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Merging and splitting (existing property).
+        /// </summary>
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+		{
+			get;
+			set;
+		}
+        /// <summary>
+        /// Merging and splitting (new property).
+        /// </summary>
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+		/// Returns all master files in which this element has a split (existing property).
+		/// </summary>
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get;
+		}
+
+        /// <summary>
+        /// Returns all AUTOSAR project files in which this element has a split (new property).
+        /// </summary>
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Moves element from one master file to another one (existing method).
+        /// </summary>
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        /// <summary>
+        /// Moves element from one AUTOSAR project file to another one (new method).
+        /// </summary>
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        /// <summary>
+        /// Merges all splits of the element (existing method).
+        /// </summary>
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        /// <summary>
+        /// Merges all splits of the element (new method).
+        /// </summary>
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+		bool IsInSplittableRole
+		{
+			get;
+		}
+        #endregion
+
+        #region R4.2.2
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S
+		{
+			get;
+			set;
+		}
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue
+		{
+			get;
+			set;
+		}
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IShortNameFragments ShortNameFragments
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName LongName
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName SetNewLongName();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomFileAttributes CustomFileAttributes
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomStringAttributes CustomStringAttributes
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph Desc
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph SetNewDesc();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData AdminData
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData SetNewAdminData();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock Introduction
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock SetNewIntroduction();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAnnotations Annotations
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+		IMasterFile MasterFileRef
+		{
+			get;
+		}
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IReadOnlyImportExportFiles ImportExportFileRefs
+		{
+			get;
+		}
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void CopyToPackage(IARPackage pValue);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void MoveToPackage(IARPackage pValue);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint VariationPoint
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IVariationPoint SetNewVariationPoint();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosarSerializer Serializer
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		MirroringProtocolEnum MirroringProtocol
+		{
+			get;
+			set;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBusMirrorChannel SourceChannel
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBusMirrorChannel SetNewSourceChannel();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBusMirrorChannel TargetChannel
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBusMirrorChannel SetNewTargetChannel();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IPduTriggeringRefConditionals TargetPduTriggerings
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root
+		{
+			get;
+		}
+	
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+		
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		#endregion
+
+	#endregion
+
+	}
+}

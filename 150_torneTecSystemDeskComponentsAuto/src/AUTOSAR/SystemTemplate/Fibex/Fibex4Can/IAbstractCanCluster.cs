@@ -1,0 +1,252 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+    /// <summary>
+    /// AUTOSAR abstraction class, see <see cref="IAbstractCanCluster"/> for details.
+    /// </summary>
+    [ComVisible(true), Guid("332667f8-1aa3-4f11-89a6-2fef87a2a9f9")]
+    public interface IAbstractCanCluster : ICommunicationCluster, IUploadableDesignElement, IMultiFileSplittable
+    {
+        
+        
+         /// <summary>
+        /// Adds a new child element of type [R9]clPhysicalChannel[/R9] to the [R9]waPhysicalChannel[/R9] List managed by this class.
+        /// </summary>
+        IPhysicalChannel AddNewPhysicalChannel();
+        
+        
+         /// <summary>
+        /// Provides the default Conditional instance of [R9]clCommunicationClusterContent[/R9]
+        /// </summary>
+        ICommunicationClusterContent GetClusterDefaultConditional();
+        
+        
+         /// <summary>
+        /// If it exists, the first ClusterContentConditional is returned. Otherwise a ClusterContentConditional with empty conditions is created and returned.
+        /// </summary>
+        ICommunicationClusterContent GetOrCreateClusterContentDefault();
+        
+        
+         /// <summary>
+        /// Checks whether an ECU instance is connected to a cluster.
+        /// </summary>
+        bool IsEcuConnectedToCluster(IEcuInstance pEcuInstance);
+        
+        /// <summary>
+        /// Use property AssignNewChildElementsAutosarProjectFile instead.
+        /// </summary>
+        [Obsolete("Use property " + nameof(AssignNewChildElementsAutosarProjectFile) + " instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        /// <summary>
+        /// Use property MainSplitAutosarProjectFile instead.
+        /// </summary>
+        [Obsolete("Use property " + nameof(MainSplitAutosarProjectFile) + " instead.")]
+        new IMasterFile MainSplitMasterFile { get; set; }
+
+        new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        /// <summary>
+        /// Use property AutosarProjectFiles instead.
+        /// </summary>
+        [Obsolete("Use property " + nameof(AutosarProjectFiles) + " instead.")]
+        new IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        /// <summary>
+        /// Use method MoveAssignedSplitsToAutosarProjectFile instead.
+        /// </summary>
+        [Obsolete("Use method " + nameof(MoveAssignedSplitsToAutosarProjectFile) + " instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        /// <summary>
+        /// Use method MergeAllSplitsToAutosarProjectFile instead.
+        /// </summary>
+        [Obsolete("Use method " + nameof(MergeAllSplitsToAutosarProjectFile) + " instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        new string SplitKey();
+
+        new bool IsInSplittableRole { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IValidationManager Validate { get; }
+        
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AutosarType { get; }
+        
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutosar RootAutosar { get; }
+        
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IARPackage OwningPackage { get; }
+        
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string AUTOSARPathName { get; }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultilanguageLongName SetNewLongName();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void SetCategory(string pValue);
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAdminData SetNewAdminData();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock Introduction { get; }
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IDocumentationBlock SetNewIntroduction();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        new IMasterFile MasterFileRef { get; }
+
+
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void CopyToPackage(IARPackage pValue);
+        
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void MoveToPackage(IARPackage pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IVariationPoint VariationPoint { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IAutosarSerializer Serializer { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool Delete();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool DeleteWithDependencies();
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        new bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,169 @@
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
+{
+    [ComVisible(true)]
+    [Guid("b6dbb9f4-7c04-4ae4-8b31-31fd3e9c02c1")]
+    public interface IAbstractServiceInstance : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
+    {
+        #region Properties
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ITagWithOptionalValues CapabilityRecords { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        uint MajorVersion { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsMajorVersionDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IPduActivationRoutingGroups MethodActivationRoutingGroups { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        SystemTemplate.Fibex.Fibex4Ethernet.ISoAdRoutingGroupRefs RoutingGroupRefs { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+
+        #endregion
+
+        #region Methods
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        #endregion
+    }
+}

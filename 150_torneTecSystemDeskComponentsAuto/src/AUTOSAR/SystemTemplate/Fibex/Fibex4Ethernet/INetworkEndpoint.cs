@@ -1,0 +1,160 @@
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.MachineManifest;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SystemDesign;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Platform;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
+{
+	[System.Runtime.InteropServices.ComVisible(true)]
+	[System.Runtime.InteropServices.Guid("5d3957c1-1c10-4dd0-94d8-79ad7a3749e0")]
+	public interface INetworkEndpoint: IAutomationEntityBase, IIdentifiable, IMultiFileSplittable
+	{
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string FullyQualifiedDomainName { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IInfrastructureServices InfrastructureServices { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IInfrastructureServices SetNewInfrastructureServices();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IIPSecConfig IpSecConfig { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IIPSecConfig SetNewIpSecConfig();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		INetworkEndpointAddresss NetworkEndpointAddresses { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		UInt32 Priority { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsPriorityDefined { get; set; }
+		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile
+		{
+			get;
+			set;
+		}
+		new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get;
+			set;
+		}
+		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile
+		{
+			get;
+			set;
+		}
+		new IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get;
+			set;
+		}
+		[System.Obsolete("Use property AutosarProjectFiles instead.")]
+		IMultiFileSplittableMasterFiles MasterFiles { get; }
+		new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+		new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+		new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+		new string SplitKey();
+		new bool IsInSplittableRole { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString (IReferrable pItem, string pName);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName (IReferrable pItem);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		new IValidationManager Validate { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+		IReferrable[] GetDirectlyReferencedElementsOfType (string autosarTypeName = null);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath (string autosarPath);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements (bool includeInternals);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements (bool includeInternals);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+		IARObject[] GetDirectlyReferencingElementsOfType (string autosarTypeName = null);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IShortNameFragments ShortNameFragments { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName LongName { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName SetNewLongName ();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory (string pValue);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName (string iterationName, string proposalName);
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomFileAttributes CustomFileAttributes { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomStringAttributes CustomStringAttributes { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph Desc { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph SetNewDesc ();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData AdminData { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData SetNewAdminData ();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock Introduction { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock SetNewIntroduction ();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAnnotations Annotations { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

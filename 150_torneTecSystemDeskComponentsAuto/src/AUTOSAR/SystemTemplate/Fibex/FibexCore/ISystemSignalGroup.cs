@@ -1,0 +1,168 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AppCompositionFlowModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Ethernet.ClusterTopology;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.StbTiming;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayCommunicationController.FlexrayController.AbsFlexrayController.AbsFlexrayController_Base.TransceiverConfiguration;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceInterfaceFacility.SomeipServiceInterfaceSupport;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TimingModelElements.TimingAnalysisElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CanCommunicationController.CanController;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AppCompositionComponent.InternalBehavior;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore
+{
+    [System.Runtime.InteropServices.GuidAttribute("40562684-039d-499b-a4c1-0a7462d471ef")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface ISystemSignalGroup : IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.ISystemSignalRefs SystemSignalRefs { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.ISystemSignal TransformingSystemSignalRef { get; set; }
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetTransformingSystemSignalRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.ISystemSignal pValue, int Index = -1, string BlueprintValue = null);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetTransformingSystemSignalRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TransformingSystemSignalRefPath { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TransformingSystemSignalRefBase { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TransformingSystemSignalRefDest { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int TransformingSystemSignalRefIndex { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string TransformingSystemSignalRefBlueprintValue { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind TransformingSystemSignalRefState { get; }
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+
+        string SplitKey();
+        bool IsInSplittableRole { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencedElements(bool includeInternals);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencingElements(bool includeInternals);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void MoveToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarSerializer Serializer { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root { get; }
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

@@ -1,0 +1,268 @@
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime
+{
+	/// <summary>
+    /// IAbstractGlobalTimeDomainProps
+    /// </summary>
+    [Guid("fd3e8450-01fe-4bfe-b847-1915599f1aae")]
+    [ComVisible(true)]
+    public interface IAbstractGlobalTimeDomainProps : GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+
+    {
+
+
+
+
+
+
+
+        /// <summary>Getter for Variation Point</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        GenericStructure.VariantHandling.IVariationPoint VariationPoint { get;}
+
+        /// <summary>Method Set New Variation Point</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+         GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+
+
+
+
+       /// <summary>
+        /// <para>Deprecated. Use property <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.IAbstractGlobalTimeDomainProps.AssignNewChildElementsAutosarProjectFile"/> instead.</para>
+        /// <para>Gets or sets the AUTOSAR project file, which becomes the parent of new child elements of that 
+        /// element. If the element does not have an assigned master file, the semantics is identical to that of the property
+        /// <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.IAbstractGlobalTimeDomainProps.MainSplitMasterFile"/>, otherwise this property can be set to a master file or an exchange file among
+        /// the list of assigned files. If a new master file is created, it becomes the passed file's new import file (also called the main split).
+        /// 
+        /// Setting a new value is only possible if the element has no specific relative paths assigned to any of its non-main splits. 
+        /// In the setter, you can pass the boolean value "true" as a third parameter, with the effect that such relative paths are deleted.
+        /// By default, the parameter has the value "false". If explicit relative paths are assigned to non-main splits and the setter is called with the 
+        /// "deleteExlicitRelativePaths" parameter being "false", an error is returned.
+        /// </para>
+        /// <para>This method is a COM setter. Please refer to the section <a data-hunit-topicid="AutosarObjModel-_inl_0b4cb93d" href="#AutosarObjModel-_inl_0b4cb93d.html">COM getter and setter methods</a> for details</para>
+        /// </summary>
+        /// <return>Not applicable</return>
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile AssignNewChildElementsMasterFile { get;
+            set;
+        }
+
+       /// <summary>
+        /// <para>Gets or sets the AUTOSAR project file, which becomes the parent of new child elements of that 
+        /// element. If the element does not have an assigned AUTOSAR project file, the semantics is identical to that of the property
+        /// <see cref="AssignNewChildElementsAutosarProjectFile"/>, otherwise this property can be set to a master file or an exchange file among
+        /// the list of assigned files. If a new AUTOSAR project file is created, it becomes the passed file's new import file (also called the main split).
+        /// 
+        /// Setting a new value is only possible if the element has no specific relative paths assigned to any of its non-main splits. 
+        /// In the setter, you can pass the boolean value "true" as a third parameter, with the effect that such relative paths are deleted.
+        /// By default, the parameter has the value "false". If explicit relative paths are assigned to non-main splits and the setter is called with the 
+        /// "deleteExlicitRelativePaths" parameter being "false", an error is returned.
+        /// </para>
+        /// <para>This method is a COM setter. Please refer to the section <a data-hunit-topicid="AutosarObjModel-_inl_0b4cb93d" href="#AutosarObjModel-_inl_0b4cb93d.html">COM getter and setter methods</a> for details</para>
+        /// </summary>
+        /// <return>Not applicable</return>
+
+        Fibex.FibexCore.CoreTopology.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get;
+            set;
+        }
+
+       /// <summary>
+        /// <para>Deprecated. Use property <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.IAbstractGlobalTimeDomainProps.MainSplitAutosarProjectFile"/> instead.</para>
+        /// <para>Gets or sets the main split of the element, which means the physical output file to which the XML file with the element is written.
+        /// The main split itself is a <see cref="AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile"/> AUTOSAR project file,
+        /// which must reside in the same AUTOSAR model as the element.
+        /// </para>
+        /// <para>This method is a COM setter. Please refer to the section <a data-hunit-topicid="AutosarObjModel-_inl_0b4cb93d" href="#AutosarObjModel-_inl_0b4cb93d.html">COM getter and setter methods</a> for details</para>
+        /// </summary>
+        /// <return>Not applicable</return>
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile MainSplitMasterFile { get;
+            set;
+        }
+
+       /// <summary>
+        /// <para>Gets or sets the main split of the element, which means the physical output file to which the XML file with the element is written.
+        /// The main split itself is a <see cref="Fibex.FibexCore.CoreTopology.IAutosarProjectFile"/> AUTOSAR project file,
+        /// which must reside in the same AUTOSAR model as the element.
+        /// </para>
+        /// <para>This method is a COM setter. Please refer to the section <a data-hunit-topicid="AutosarObjModel-_inl_0b4cb93d" href="#AutosarObjModel-_inl_0b4cb93d.html">COM getter and setter methods</a> for details</para>
+        /// </summary>
+        /// <return>Not applicable</return>
+
+        Fibex.FibexCore.CoreTopology.IAutosarProjectFile MainSplitAutosarProjectFile { get;
+            set;
+        }
+
+       /// <summary>
+        /// <para>Deprecated. Use property <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.IAbstractGlobalTimeDomainProps.AutosarProjectFiles"/> instead.</para>
+        /// <para>Gets the list of AUTOSAR project files, which are assigned to the element. If the element has no secondary splits defined yet, the list
+        /// returned consists of the element's main output file only.</para>
+        /// </summary>
+        /// <return>Not applicable</return>
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get;}
+
+       /// <summary>
+        /// <para>Gets the list of AUTOSAR project files, which are assigned to the element. If the element has no secondary splits defined yet, the list
+        /// returned consists of the element's main output file only.</para>
+        /// </summary>
+        /// <return>Not applicable</return>
+
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get;}
+
+
+
+
+       /// <summary>
+        /// <para>Deprecated. Use method <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.IAbstractGlobalTimeDomainProps.MoveAssignedSplitsToAutosarProjectFile"/> instead.</para>
+        /// <para>Moves all assignments of splittable elements in a multi file splittable element from one AUTOSAR project file to another.
+        /// The elements retain the assignments of their targets. If an element is the main split of the multi file splittable element,
+        /// its owner becomes the <paramref name="toMasterFile"/> as an exchange file. 
+        /// If the <paramref name="toMasterFile"/> was the main split before the move, the elements become its new owners.</para>
+        /// <para>Calling this method with two equal master files returns an error.</para>
+        /// <para>Errors are raised in cases where the source or target master file are not assigned to the calling element,
+        /// or where some elements of the source file need specific relative pathes, but none were passed in <paramref name="relativePaths"/> parameter</para>
+        /// </summary>
+        /// <param name="fromMasterFile"><para>The AUTOSAR project file from which all assignments are moved.</para></param>
+        /// <param name="toMasterFile"><para>The AUTOSAR project file to which all assignments are moved.</para></param>
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits( AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile fromMasterFile,  AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile toMasterFile);
+
+        /// <summary>
+        /// <para>Moves all assignments of splittable elements in a multi file splittable element from one AUTOSAR project file to another.
+        /// The elements retain the assignments of their targets. If an element is the main split of the multi file splittable element,
+        /// its owner becomes the <paramref name="toAutosarProjectFile"/> as an exchange file. 
+        /// If the <paramref name="toAutosarProjectFile"/> was the main split before the move, the elements become its new owners.</para>
+        /// <para>Calling this method with two equal master files returns an error.</para>
+        /// <para>Errors are raised in cases where the source or target AUTOSAR project file are not assigned to the calling element,
+        /// or where some elements of the source file need specific relative pathes, but none were passed in <paramref name="relativePaths"/> parameter</para>
+        /// </summary>
+        /// <param name="fromAutosarProjectFile"><para>The AUTOSAR project file from which all assignments are moved.</para></param>
+        /// <param name="toAutosarProjectFile"><para>The AUTOSAR project file to which all assignments are moved.</para></param>
+
+        void MoveAssignedSplitsToAutosarProjectFile( Fibex.FibexCore.CoreTopology.IAutosarProjectFile fromAutosarProjectFile,  Fibex.FibexCore.CoreTopology.IAutosarProjectFile toAutosarProjectFile);
+
+
+
+
+       /// <summary>
+        /// <para>Deprecated. Use method <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.IAbstractGlobalTimeDomainProps.MergeAllSplitsToAutosarProjectFile"/> instead.</para>
+        /// <para>Merges all assignments of a splittable element onto a given AUTOSAR project file. If the element was not assigned 
+        /// to the AUTOSAR project file before, the assignment is performed. </para>
+        /// <para>If there exists a specific relative path for one of the splits, it is kept, until another MergeAllSplits or a MoveAssignedSplits
+        /// is called that passes explicit path information. </para>
+        /// </summary>
+        /// <param name="toMasterFile"><para>The AUTOSAR project file that shall reference the splittable element.</para></param>
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits( AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile toMasterFile);
+
+        /// <summary>
+        /// <para>Merges all assignments of a splittable element onto a given AUTOSAR project file. If the element was not assigned 
+        /// to the AUTOSAR project file before, the assignment is performed. </para>
+        /// <para>If there exists a specific relative path for one of the splits, it is kept, until another MergeAllSplits or a MoveAssignedSplits
+        /// is called that passes explicit path information. </para>
+        /// </summary>
+        /// <param name="toAutosarProjectFile"><para>The AUTOSAR project file that shall reference the splittable element.</para></param>
+
+        void MergeAllSplitsToAutosarProjectFile( Fibex.FibexCore.CoreTopology.IAutosarProjectFile toAutosarProjectFile);
+
+        /// <summary>
+        /// <para>Informs about the split key of this splittable element.</para>
+        /// </summary>
+        /// <return>Not applicable</return>
+
+        string SplitKey();
+
+        /// <summary>
+        /// Indicates whether the element is splittable
+        /// </summary>
+        bool IsInSplittableRole
+        {get;}
+
+
+
+
+
+
+        /// <summary>Getter for Validate</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get;}
+
+        /// <summary>Getter for AUTOSAR Type</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get;}
+
+        /// <summary>Getter for Root</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get;}
+
+        /// <summary>Getter for Owning Package</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get;}
+
+        /// <summary>Method Get Referenced Elements Of Type</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+         AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[]  GetDirectlyReferencedElementsOfType(string autosarTypeName = default(string));
+
+        /// <summary>Getter and setter for S</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set;}
+
+        /// <summary>Getter and setter for T</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set;}
+
+        /// <summary>Getter and setter for Is defined</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set;}
+
+
+
+
+
+
+
+
+        /// <summary>Getter for Parent</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get;}
+
+        /// <summary>Getter for Element Type</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get;}
+
+        /// <summary>Getter for Root</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get;}
+
+        /// <summary>Method Delete</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        /// <summary>Method Delete With</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        /// <summary>Method Configure</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        /// <summary>Method Check Unique Name</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        /// <summary>Method Check Unique Name</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        /// <summary>Method Find Child Elements</summary>
+        [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[]  FindChildElements(string autosarTypeName);
+    }
+}

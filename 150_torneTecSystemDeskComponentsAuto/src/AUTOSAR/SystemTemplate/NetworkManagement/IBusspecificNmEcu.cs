@@ -1,0 +1,82 @@
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.NetworkManagement
+{
+    [Guid("2e0f2af3-6792-41c7-a967-8d194b7452e9")]
+    [ComVisible(true)]
+    public interface IBusspecificNmEcu : IARObject
+    {
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager? Validate
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar? RootAutosar
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage? OwningPackage
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string? autosarTypeName = null);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S
+        {
+            get;
+            set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object? Parent
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root
+        {
+            get;
+        }
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    }
+}

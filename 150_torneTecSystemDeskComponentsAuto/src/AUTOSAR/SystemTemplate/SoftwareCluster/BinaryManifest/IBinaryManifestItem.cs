@@ -1,0 +1,202 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SoftwareCluster.BinaryManifest
+{
+    [Guid("0233b704-9cce-4774-8bb8-33a729477c04")]
+    [ComVisible(true)]
+    public interface IBinaryManifestItem : IBinaryManifestAddressableObject
+	{
+		#region Properties
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsUnused { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsIsUnusedDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBinaryManifestItemValue Value { get; }
+
+		#endregion Properties
+		#region Functions
+		#region Set-Functions
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBinaryManifestItemNumericalValue SetNewValueBinaryManifestItemNumericalValue();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBinaryManifestItemPointerValue SetNewValueBinaryManifestItemPointerValue();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBinaryManifestItemValue DefaultValue { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBinaryManifestItemNumericalValue SetNewDefaultValueBinaryManifestItemNumericalValue();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBinaryManifestItemPointerValue SetNewDefaultValueBinaryManifestItemPointerValue();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IBinaryManifestItems AuxiliaryFields { get; }
+
+		#endregion Set-Functions
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutosar RootAutosar { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IARPackage OwningPackage { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+		#endregion Functions
+
+		#region Base Members
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		DateTime T { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AUTOSARPathName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameBlueprintValue { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortNameNamePattern { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ShortName { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IShortNameFragments ShortNameFragments { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName LongName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultilanguageLongName SetNewLongName();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void SetCategory(string pValue);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomFileAttributes CustomFileAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		ICustomStringAttributes CustomStringAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SdDescription { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Uuid { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph Desc { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IMultiLanguageOverviewParagraph SetNewDesc();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Category { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData AdminData { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAdminData SetNewAdminData();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock Introduction { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IDocumentationBlock SetNewIntroduction();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IAnnotations Annotations { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string SymbolNamePattern { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		int Address { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsAddressDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string Symbol { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root { get; }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(IReferrable pItem);
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+		#endregion Base Members
+	}
+}

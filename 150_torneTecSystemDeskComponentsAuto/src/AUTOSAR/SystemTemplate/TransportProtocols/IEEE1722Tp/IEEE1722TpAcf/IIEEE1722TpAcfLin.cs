@@ -1,0 +1,233 @@
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.IRuntimeValidationClasses;
+using System.CodeDom.Compiler;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf
+{
+	///<summary>
+	///Use IIEEE1722TpAcfLin edit properties of IEEE1722TpAcfLin objects. 
+	///IEEE1722TpAcfLin is the Lin specific Collection in a Linacf.
+	/// </summary>
+	[Guid("25e561e9-6ffd-4164-96e5-e4f8cf359eaf"), ComVisible(true)]
+	public interface IIEEE1722TpAcfLin : IIEEE1722TpAcfBus
+	{
+		#region Methods and Properties
+		#region Properties
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		uint BaseFrequency { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		bool IsBaseFrequencyDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		bool FrameSyncEnabled { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		bool IsFrameSyncEnabledDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		uint TimestampInterval { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		bool IsTimestampIntervalDefined { get; set; }
+		#endregion
+		#region Methods and Properties
+		#region Properties
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+		#endregion
+		#region Methods
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+		string SplitKey();
+		#endregion
+		#region Properties
+		bool IsInSplittableRole { get; }
+		#endregion
+		#endregion
+		#region Methods
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		IValidationManager Validate { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string AutosarType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName=null);
+		#endregion
+		#region Properties
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string S { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		System.DateTime T { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		bool IsTDefined { get; set; }
+		#endregion
+		#region Methods
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string AUTOSARPathName { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencedElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IElementReference[] GetReferencingElements(bool includeInternals);
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName=null);
+		#endregion
+		#region Properties
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string ShortNameBlueprintValue { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string ShortNameNamePattern { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string ShortName { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+		#endregion
+		#region Methods
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		void SetCategory(string pValue);
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		#endregion
+		#region Properties
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string SdDescription { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string Uuid { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+		#endregion
+		#region Methods
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+		#endregion
+		#region Properties
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string Category { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+		#endregion
+		#region Methods
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+		#endregion
+		#region Properties
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+		#endregion
+		#region Methods
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+		#endregion
+		#region Properties
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		IIEEE1722TpAcfBusParts AcfParts { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		uint BusId { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		bool IsBusIdDefined { get; set; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+		#endregion
+		#region Methods
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+		#endregion
+
+		#region Administration and Organization
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		object Parent { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		string ElementType { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+		IApplication Root { get; }
+
+		[GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator","1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		#endregion
+		#endregion
+	}
+}

@@ -1,0 +1,311 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+    /// <summary>
+    /// TpConfig for Flexray.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("50e4d039-9526-4d08-bb1f-3ee9c47a7afa")]
+    public interface IFlexrayTpConfig : ITpConfig, IFibexElement, IUploadableDesignElement, IUploadablePackageElement
+    {
+        #region Properties
+
+        #region Collection of references
+
+        /// <summary>
+        /// Returns the children of the type "FlexrayTpPduPools". This feature is parental.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IFlexrayTpPduPools PduPools { get; }
+
+        /// <summary>
+        /// Returns the children of the type "TpAddress". This feature is parental.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ITpAddresss TpAddresss { get; }
+
+        /// <summary>
+        /// Returns the children of the type "FlexrayTpConnection". This feature is parental.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IFlexrayTpConnections TpConnections { get; }
+
+        /// <summary>
+        /// Returns the children of the type "FlexrayTpConnectionControl". This feature is parental.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IFlexrayTpConnectionControls TpConnectionControls { get; }
+
+        /// <summary>
+        /// Returns the children of the type "FlexrayTpEcu". This feature is parental.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IFlexrayTpEcus TpEcus { get; }
+
+        /// <summary>
+        /// Returns the children of the type "FlexrayTpNode". This feature is parental.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IFlexrayTpNodes TpNodes { get; }
+
+        #endregion
+
+        /// <summary>
+        /// Returns the default MasterFile to which new child elements are assigned.
+        /// </summary>
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        /// <summary>
+        /// Returns the default AUTOSARProjectFile to which new child elements are assigned.
+        /// </summary>
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        /// <summary>
+        /// Returns or sets the MasterFile to which this element is assigned.
+        /// </summary>
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        /// <summary>
+        /// Returns or sets the AUTOSARProjectFile to which this element is assigned.
+        /// </summary>
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        /// <summary>
+        /// Returns the MasterFiles that has been used by elements of this splittable element.
+        /// </summary>
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        /// <summary>
+        /// Returns the AUTOSARProjectFiles that has been used by elements of this splittable element.
+        /// </summary>
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        /// <summary>
+        /// Moves assigned splits to the target MasterFile.
+        /// </summary>
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        /// <summary>
+        /// Moves assigned splits to the target AUTOSARProjectFile.
+        /// </summary>
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        /// <summary>
+        /// Moves all splits to the target MasterFile.
+        /// </summary>
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        /// <summary>
+        /// Moves all splits to the target AUTOSARProjectFile.
+        /// </summary>
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        /// <summary>
+        /// Gets the split key of this element.
+        /// </summary>
+        string SplitKey();
+        /// <summary>
+        /// Returns true, when the instance of type ISplittable is assigned to a splitted model part.
+        /// </summary>
+        bool IsInSplittableRole { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IValidationManager Validate { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AutosarType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosar RootAutosar { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IARPackage OwningPackage { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string S { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        System.DateTime T { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool IsTDefined { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string AUTOSARPathName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameBlueprintValue { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortNameNamePattern { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ShortName { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IShortNameFragments ShortNameFragments { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName LongName { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultilanguageLongName SetNewLongName();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCategory(string pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string SdDescription { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Uuid { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string Category { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData AdminData { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAdminData SetNewAdminData();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock Introduction { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IDocumentationBlock SetNewIntroduction();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAnnotations Annotations { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        IMasterFile MasterFileRef { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void CopyToPackage(IARPackage pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void MoveToPackage(IARPackage pValue);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint VariationPoint { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IVariationPoint SetNewVariationPoint();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IAutosarSerializer Serializer { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ICommunicationCluster CommunicationClusterRef { get; set; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCommunicationClusterRef(ICommunicationCluster pValue, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void SetCommunicationClusterRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CommunicationClusterRefPath { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CommunicationClusterRefBase { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CommunicationClusterRefDest { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        int CommunicationClusterRefIndex { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string CommunicationClusterRefBlueprintValue { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        ORTargetAccessErrorKind CommunicationClusterRefState { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        object Parent { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        string ElementType { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        IApplication Root { get; }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool Delete();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool DeleteWithDependencies();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        void Configure();
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        bool CheckUniqueName(IReferrable pItem);
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0")]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols {
+    using System;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.Common;
+    using torneTec.SystemDesk.Components.AutomationFacade.Common.Utilities;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+    
+    /// <summary>
+    /// This interface provides access to meta class elements of SocketConnectionBundle.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIInspectable)]
+    [Guid("f667e85c-e42b-463b-951e-9bd49b062bad")]
+    public interface ISocketConnectionBundles {
+    }
+}

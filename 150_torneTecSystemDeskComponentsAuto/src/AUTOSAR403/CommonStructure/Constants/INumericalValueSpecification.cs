@@ -1,0 +1,96 @@
+using System;
+using System.Windows.Forms;
+using System.Xml.XPath;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants;
+using torneTec.SystemDesk.Components.AutomationFacade.DataModelUtil;
+using torneTec.SystemDesk.Components.AutomationFacade.AutosarValidation;
+using torneTec.SystemDesk.Components.AutomationFacade.BaseClasses;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants {
+  /// <summary>
+  /// The Public Interface of NumericalValueSpecification
+  /// </summary>
+  [GuidAttribute("f42195d4-675a-4e19-8838-fb069c441352")]
+  [ComVisible(true)]
+  public interface INumericalValueSpecification : IValueSpecification
+  {
+    /// <summary>
+    /// Model element:			  Value
+    /// Parent XmlNames: VALUE
+    /// Xml-Cardinality [0..1]
+    /// Integer value container with a constant definition.
+    /// Xpath expression in model: ./VALUE
+    /// </summary>
+    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.INumericalValueVariationPoint Value { get; }
+
+    /// <summary>
+    /// Creates an element of type Value. 
+    /// There is no argument given here, as the model denies more than one instance of Value (upper multiplicity of 1).
+    /// </summary> 
+    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.INumericalValueVariationPoint SetNewValue();
+    /// <summary>
+    /// Returns validation manager
+    /// </summary>
+    IValidationManager Validate { get; }
+
+    /// <summary>
+    /// String argument
+    ///   Xpath expression in model: "./FIELDS/@S"
+    /// </summary>	  
+    string S { get; set; }
+
+    /// <summary>
+    /// Time argument
+    ///   Xpath expression in model: "./FIELDS/@T"
+    /// </summary>
+    DateTime T { get; set; }
+
+    /// <summary>
+    /// Is argument available?
+    /// </summary>
+    bool IsTDefined { get; set; }
+
+    /// <summary>
+    /// Model element:			  ShortLabel
+    /// Parent XmlNames: SHORT_LABEL
+    /// Xml-Cardinality [0..1]
+    /// Xpath expression in model: ./SHORT-LABEL
+    /// </summary>
+    string ShortLabel { get; set; }
+
+    /// <summary>
+    /// Get existing VariationPoint
+    /// </summary>	  
+    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+
+    /// <summary>
+    /// Create new VariationPoint
+    /// </summary>      
+    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+
+    /// <summary>
+    /// Returns parent element
+    /// </summary>
+    object Parent { get; }
+
+    /// <summary>
+    /// Returns string with Type of element
+    /// </summary>
+    string ElementType {
+      // Type name as text.
+      get;
+    }
+
+    /// <summary>
+    /// Returns root object(Application) which has been used to open the element
+    /// </summary>
+    IApplication Root { get; }
+
+    /// <summary>
+    /// Deletes element
+    /// \returns False if there is a hard reference to this object.
+    /// </summary>
+    bool Delete();
+  }
+}

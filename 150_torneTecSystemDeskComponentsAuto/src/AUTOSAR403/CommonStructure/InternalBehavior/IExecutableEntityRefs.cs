@@ -1,0 +1,124 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.InternalBehavior
+{
+    /// <summary>
+    /// Collection of references to executable entities. Each entry keeps its path, base and
+    /// destination, and these can be read by index even when the target does not resolve. Entries
+    /// are added by object with Add or by path with AddByPath.
+    /// </summary>
+    [Guid("48c76225-7c14-4968-b6c9-709aefe57934")]
+    [ComVisible(true)]
+    public interface IExecutableEntityRefs : IAutomationEntityList<IExecutableEntity>, IAutomationNamelessEntityList<IExecutableEntity>, IAutomationReferenceList<IExecutableEntity>, IAutomationBase
+    {
+        /// <summary>
+        /// Returns the number of elements in the collection.
+        /// </summary>
+        /// <value>The count.</value>
+        int Count { get; }
+
+        /// <summary>
+        /// Removes all elements from the collection.
+        /// </summary>
+        void Clear();
+
+        /// <summary>
+        /// Returns True if the element is in the collection otherwise it returns False.
+        /// </summary>
+        /// <param name="element">The element to be checked.</param>
+        /// <returns>The result.</returns>
+        bool Contains(IExecutableEntity element);
+
+        /// <summary>
+        /// Removes the element at the specified position.
+        /// </summary>
+        /// <param name="index">The index.</param>
+        void RemoveAt(int index);
+
+        /// <summary>
+        /// Searches for the specified element and returns the index of the first occurrence within the entire collection.
+        /// </summary>
+        /// <param name="element">The lookup element.</param>
+        /// <returns>The result.</returns>
+        int IndexOf(IExecutableEntity element);
+
+        /// <summary>
+        /// Gets the elements of the collection as an array.
+        /// </summary>
+        /// <value>The elements of the collection.</value>
+        IExecutableEntity[] Elements { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] get; }
+
+        /// <summary>
+        /// Gets the names of the collection as an array.
+        /// </summary>
+        /// <value>The names of the collection.</value>
+        string[] Names { get; }
+
+        /// <inheritdoc/>
+        IExecutableEntity Item(string nameParam);
+
+        /// <summary>
+        /// Returns the stored reference path of the entry at the given index, in the same order as
+        /// Elements.
+        /// </summary>
+        string RefPathForIndex(int index);
+
+        /// <summary>
+        /// Returns the base name used to resolve the relative reference path at the given index.
+        /// </summary>
+        string RefBaseForIndex(int index);
+
+        /// <summary>
+        /// Returns the destination type recorded for the reference at the given index.
+        /// </summary>
+        string RefDestForIndex(int index);
+
+        /// <summary>
+        /// Reports whether the reference at the given index resolves. Check this before using the
+        /// element at the same position.
+        /// </summary>
+        ORTargetAccessErrorKind RefStateForIndex(int index);
+
+        #region Interface IAutomationBase
+
+        /// <summary>
+        /// Gets the parent of the object.
+        /// </summary>
+        /// <value>The parent.</value>
+        object Parent { get; }
+
+        /// <summary>
+        /// Gets the root of the object.
+        /// </summary>
+        /// <value>The root object.</value>
+        IApplication Root { get; }
+
+        #endregion
+
+
+        #region Interface IAutomationEntityList<IExecutableEntity>
+
+        /// <inheritdoc/>
+        void Remove(IExecutableEntity element);
+
+        #endregion
+        
+        #region Interface IAutomationElementCreationInfo
+
+        /// <inheritdoc/>
+        string ElementType { get; }
+
+        #endregion
+
+        #region Interface IAutomationReferenceList<IExecutableEntity>
+
+        /// <inheritdoc/>
+        void Add(IExecutableEntity item);
+
+        /// <inheritdoc/>
+        void AddByPath(string autosarPath, string dest, string baseName);
+        #endregion
+
+    }
+}

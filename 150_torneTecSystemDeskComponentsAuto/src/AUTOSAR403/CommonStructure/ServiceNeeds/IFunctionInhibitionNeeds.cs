@@ -1,0 +1,149 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Management;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using System;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.ServiceNeeds
+{
+	/// <summary>
+	/// Keep this GUID stable for COM clients. The interface adds no members of its own; everything
+	/// is redeclared from its bases so COM callers find the full set on one interface, and the
+	/// member order fixes the vtable layout.
+	/// </summary>
+	[ComVisible(true)]
+	[Guid("575f84f9-f81f-4c41-8d75-dc6d46c3a004")]
+	public interface IFunctionInhibitionNeeds : IAutomationEntityBase, IAutomationBase, IServiceNeeds, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject
+	{
+		// Inherited from IAutomationEntityBase.
+		IValidationManager Validate
+		{
+			// Get-only access to the validation manager.
+			get;
+		}
+
+		// Inherited from IAutomationEntityBase.
+		string S
+		{
+			get;
+			set;
+		}
+
+		// Inherited from IAutomationEntityBase.
+		DateTime T
+		{
+			get;
+			set;
+		}
+
+		// Inherited from IAutomationEntityBase.
+		bool IsTDefined
+		{
+			get;
+			set;
+		}
+
+		// Inherited from IReferrable.
+		string ShortName
+		{
+			get;
+			set;
+		}
+
+		// Inherited from IMultilanguageReferrable.
+		IMultilanguageLongName LongName
+		{
+			get;
+		}
+
+		// Inherited from IMultilanguageReferrable.
+		IMultilanguageLongName SetNewLongName();
+
+		// Inherited from IMultilanguageReferrable.
+		void SetCategory(string value);
+
+		// Inherited from IARObject.
+		ICustomFileAttributes CustomFileAttributes
+		{
+			get;
+		}
+
+		// Inherited from IARObject.
+		ICustomStringAttributes CustomStringAttributes
+		{
+			get;
+		}
+
+		// Inherited from IIdentifiable.
+		string Uuid
+		{
+			get;
+			set;
+		}
+
+		// Inherited from IIdentifiable.
+		IMultiLanguageOverviewParagraph Desc
+		{
+			get;
+		}
+
+		// Inherited from IIdentifiable.
+		IMultiLanguageOverviewParagraph SetNewDesc();
+
+		// Inherited from IIdentifiable.
+		string Category
+		{
+			get;
+			set;
+		}
+
+		// Inherited from IIdentifiable.
+		IAdminData AdminData
+		{
+			get;
+		}
+
+		// Inherited from IIdentifiable.
+		IAdminData SetNewAdminData();
+
+		// Inherited from IIdentifiable.
+		IDocumentationBlock Introduction
+		{
+			get;
+		}
+
+		// Inherited from IIdentifiable.
+		IDocumentationBlock SetNewIntroduction();
+
+		// Inherited from IIdentifiable.
+		IAnnotations Annotations
+		{
+			get;
+		}
+
+		// Inherited from IAutomationBase.
+		object Parent
+		{
+			get;
+		}
+
+		// Inherited from IAutomationBase.
+		string ElementType
+		{
+			get;
+		}
+
+		// Inherited from IAutomationBase.
+		IApplication Root
+		{
+			get;
+		}
+
+		// Inherited from IAutomationBase.
+		bool Delete();
+	}
+}

@@ -1,0 +1,241 @@
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingConditions;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.SoftwareScheduling.TimingDescription;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttcan;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.CoreCommunication;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Utilities;
+using System.Diagnostics.CodeAnalysis;
+using torneTec.SystemDesk.Components.AutomationFacade.System;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingDescription
+{
+	/// <summary>
+	/// TD-Event that refers to TIMING-EVENT-CYCLE-START that is additionally bound to a particular TTCAN cluster.
+	/// </summary>
+	[Guid("BC5C68A7-68F0-4728-A103-93AA196BBD88")]
+	[ComVisible(true)]
+	public interface ITDEventTTCanCycleStart : ITDEventCycleStart
+	{
+		/// <summary>
+		/// Gets current TtCanClusterRef value or sets new one.
+		/// </summary>		
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttcan.ITtcanCluster TtCanClusterRef { get; set; }
+
+		/// <summary>
+		/// Sets current TtCanClusterRef value by executing configuration of reference values. 
+		/// </summary>		
+		void SetTtCanClusterRefByPath(string autosarPath, string dest, string baseName);
+
+		/// <summary>
+		/// Gets the reference path part of current TtCanClusterRef. 
+		/// </summary>
+		string TtCanClusterRefPath { get; }
+
+		/// <summary>
+		/// Gets the reference base part of current TtCanClusterRef. 
+		/// </summary>
+		string TtCanClusterRefBase { get; }
+
+		/// <summary>
+		/// Gets the reference destination part of current TtCanClusterRef. 
+		/// </summary>
+		string TtCanClusterRefDest { get; }
+
+		/// <summary>
+		/// Gets current state of TtCanClusterRef. Values are "IncorrectConfiguration", "NoReferenceCreated", "ReferenceTargetNotFound" or "WrongReferenceType".
+		/// </summary>
+		ORTargetAccessErrorKind TtCanClusterRefState { get; }
+
+
+		/// <summary>
+		/// Checks the element against all validation rules. 
+		/// </summary>
+		IValidationManager Validate { get; }
+
+		/// <summary>
+		/// Gets S value.
+		/// </summary>		
+		string S { get; set; }
+
+		/// <summary>
+		/// Gets T value.
+		/// </summary>
+		DateTime T { get; set; }
+
+		/// <summary>
+		/// Checks whether T was defined.
+		/// </summary>
+		bool IsTDefined { get; set; }
+
+
+		/// <summary>
+		/// Gets current ShortName value or sets new one.
+		/// </summary>		
+		string ShortName { get; set; }
+
+		/// <summary>
+		/// Gets current LongName value.
+		/// </summary>		
+		IMultilanguageLongName LongName { get; }
+
+		/// <summary>
+		/// Sets new LongName.
+		/// </summary>
+		IMultilanguageLongName SetNewLongName();
+
+		/// <summary>
+		/// Sets new Category.
+		/// </summary>
+		void SetCategory(string value);
+
+
+		/// <summary>
+		/// Gets the knowledge about additional file system based attributes.
+		/// </summary>		
+		ICustomFileAttributes CustomFileAttributes { get; }
+
+
+		/// <summary>
+		/// Gets the collection of custom string attributes.
+		/// </summary>
+		ICustomStringAttributes CustomStringAttributes { get; }
+
+
+		/// <summary>
+		/// Gets current Uuid value or sets new one.
+		/// </summary>		
+		string Uuid { get; set; }
+
+		/// <summary>
+		/// Gets current Desc value.
+		/// </summary>		
+		IMultiLanguageOverviewParagraph Desc { get; }
+
+		/// <summary>
+		/// Sets new Desc.
+		/// </summary>
+		IMultiLanguageOverviewParagraph SetNewDesc();
+
+		/// <summary>
+		/// Gets current Category value or sets new one.
+		/// </summary>		
+		string Category { get; set; }
+
+		/// <summary>
+		/// Gets current AdminData value.
+		/// </summary>		
+		IAdminData AdminData { get; }
+
+		/// <summary>
+		/// Sets new AdminData.
+		/// </summary>
+		IAdminData SetNewAdminData();
+
+		/// <summary>
+		/// Gets current Introduction value.
+		/// </summary>		
+		IDocumentationBlock Introduction { get; }
+
+		/// <summary>
+		/// Sets new Introduction.
+		/// </summary>
+		IDocumentationBlock SetNewIntroduction();
+
+		/// <summary>
+		/// Gets current Annotations value.
+		/// </summary>		
+		IAnnotations Annotations { get; }
+
+
+		/// <summary>
+		/// Gets current VariationPoint value.
+		/// </summary>
+		IVariationPoint VariationPoint { get; }
+
+		/// <summary>
+		/// Sets new VariationPoint.
+		/// </summary>
+		IVariationPoint SetNewVariationPoint();
+
+
+		/// <summary>
+		/// Gets current OccurrenceExpression value or sets new one.
+		/// </summary>		
+		ITDEventOccurrenceExpression OccurrenceExpression { get; }
+
+		/// <summary>
+		/// Sets new OccurrenceExpression.
+		/// </summary>
+		ITDEventOccurrenceExpression SetNewOccurrenceExpression();
+
+
+		/// <summary>
+		/// Gets current EcuInstanceRef value or sets new one.
+		/// </summary>		
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.IEcuInstance EcuInstanceRef { get; set; }
+
+		/// <summary>
+		/// Sets current EcuInstanceRef value by executing configuration of reference values. 
+		/// </summary>		
+		void SetEcuInstanceRefByPath(string autosarPath, string dest, string baseName);
+
+		/// <summary>
+		/// Gets the reference path part of current EcuInstanceRef. 
+		/// </summary>
+		string EcuInstanceRefPath { get; }
+
+		/// <summary>
+		/// Gets the reference base part of current EcuInstanceRef. 
+		/// </summary>
+		string EcuInstanceRefBase { get; }
+
+		/// <summary>
+		/// Gets the reference destination part of current EcuInstanceRef. 
+		/// </summary>
+		string EcuInstanceRefDest { get; }
+
+		/// <summary>
+		/// Gets current state of EcuInstanceRef. Values are "IncorrectConfiguration", "NoReferenceCreated", "ReferenceTargetNotFound" or "WrongReferenceType".
+		/// </summary>
+		ORTargetAccessErrorKind EcuInstanceRefState { get; }
+
+
+		/// <summary>
+		/// Gets current CycleRepetition value or sets new one.
+		/// </summary>		
+		int CycleRepetition { get; set; }
+
+		/// <summary>
+		/// Checks whether CycleRepetition was defined.
+		/// </summary>
+		bool IsCycleRepetitionDefined { get; set; }
+
+		/// <summary>
+		/// Gets the value of the element's parent element. Returns null if there is no parent element.
+		/// </summary>
+		object Parent { get; }
+
+		/// <summary>
+		/// Gets the qualified element type.
+		/// </summary>
+		string ElementType { get; }
+
+		/// <summary>
+		/// Gets the top level object an element belongs to. Access is top down.
+		/// </summary>
+		IApplication Root { get; }
+
+		/// <summary>
+		/// Deletes this element form its container.
+		/// </summary>
+		bool Delete();
+	}
+}

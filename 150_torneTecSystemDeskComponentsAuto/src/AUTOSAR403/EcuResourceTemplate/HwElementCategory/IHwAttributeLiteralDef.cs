@@ -1,0 +1,141 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResourceTemplate.HwElementCategory
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+    /// <summary>
+    /// <para>Management interface to SystemDesk: handling of the ARObject "HwAttributeLiteralDef"</para>
+    /// <para>UUID of ARObject type in meta-model: SHA-1("AUTOSAR::4_0_3::EcuResourceTemplate::HwElementCategory::HwAttributeLiteralDef")= "c9f5e953-df4a-431a-922d-8f67cc9f9491"</para>
+    /// </summary>
+    [Guid("c9f5e953-df4a-431a-922d-8f67cc9f9491" ), ComVisible( true )]
+    public interface IHwAttributeLiteralDef : IIdentifiable
+    {
+#pragma warning disable 108
+
+        /// <summary>
+        /// Gets the validation manager for this object.
+        /// </summary>
+        IValidationManager Validate { get; }
+
+        /// <summary>
+        /// Gets or sets the value of the S (status flag/modifiability) attribute of this object.
+        /// </summary>
+        string S { get; set; }
+
+        /// <summary>
+        /// Gets or sets the value of the T (timestamp) attribute of this object.
+        /// </summary>
+        DateTime T { get; set; }
+
+        /// <summary>
+        /// Gets a value indicating whether the value of the T (timestamp) attribute is set.
+        /// </summary>
+        /// <value><c>true</c> if defined; otherwise, <c>false</c>.</value>
+        bool IsTDefined { get; set; }
+
+        /// <summary>
+        /// Gets or sets the ShortName of the ARObject. This is a mandatory attribute. Not setting it can result in undefined behavior.
+        /// </summary>
+        string ShortName { get; set; }
+
+        /// <summary>
+        /// Gets the LongName of this ARObject.
+        /// </summary>
+        IMultilanguageLongName LongName { get; }
+
+        /// <summary>
+        /// Creates and sets a new LongName of this ARObject.
+        /// </summary>
+        IMultilanguageLongName SetNewLongName();
+
+        /// <summary>
+        /// Sets the "free to use" category of this object.
+        /// </summary>
+        void SetCategory(string value);
+
+        /// <summary>
+        /// Gets the CustomFileAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_File object to the CustomFileAttributes object.
+        /// </summary> 
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        /// <summary>
+        /// Gets the CustomStringAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_String object to the CustomStringAttributes object.
+        /// </summary> 
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        /// <summary>
+        /// Gets or sets the Uuid that is used as DocRef ID.
+        /// </summary>
+        string Uuid { get; set; }
+
+        /// <summary>
+        /// Gets the Desc of this ARObject.
+        /// </summary>
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        /// <summary>
+        /// Creates and sets a new Desc of this ARObject.
+        /// </summary>
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        /// <summary>
+        /// Gets or sets the "free to use" category of this object. For multiple categories use SetCategory(value as string)
+        /// </summary>
+        /// <returns>Returns the category of the element or null in case of failed get</returns>
+        new string Category { get; set; }
+
+        /// <summary>
+        /// Gets the AdminData of this description entity.
+        /// </summary>
+        new IAdminData AdminData { get; }
+
+        /// <summary>
+        /// Creates and sets a new AdminData of this ARObject.
+        /// </summary>
+        new IAdminData SetNewAdminData();
+
+        /// <summary>
+        /// Gets the introduction of this description entity.
+        /// </summary>
+        new IDocumentationBlock Introduction { get; }
+
+        /// <summary>
+        /// Creates and sets a new introduction of this ARObject.
+        /// </summary>
+        new IDocumentationBlock SetNewIntroduction();
+
+        /// <summary>
+        /// Gets the annotations of this entity.
+        /// </summary>
+        new IAnnotations Annotations { get; }
+
+        /// <summary>
+        /// Gets the parent of this object.
+        /// </summary>
+        new object Parent { get; }
+
+        /// <summary>
+        /// Gets the type of this object.
+        /// </summary>
+        new string ElementType { get; }
+
+        /// <summary>
+        /// Gets the root application of this object.
+        /// </summary>
+        new IApplication Root { get; }
+
+        /// <summary>
+        /// Deletes this object (and the representing part in the original data source if possible).
+        /// </summary>
+        /// <returns>true if succeeded, false if not</returns>
+        new bool Delete();
+#pragma warning restore 108
+    }
+}

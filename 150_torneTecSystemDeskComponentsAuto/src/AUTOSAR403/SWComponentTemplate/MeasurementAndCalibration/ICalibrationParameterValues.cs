@@ -1,0 +1,78 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration.Internals;
+using torneTec.SystemDesk.Components.AutomationFacade.CommonModels;
+using System;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration
+{
+/// <summary>
+/// COM-visible list that owns calibration parameter values. Entries have no names, so they are
+/// reached only by index or by object.
+/// </summary>
+[ComVisible(true)]
+[Guid("48dfa36c-4a21-4149-bf61-b9915c6592fc")]
+public interface ICalibrationParameterValues: IAutomationNamelessEntityList<ICalibrationParameterValue>, IAutomationBase {
+    #region Functions
+    /// <summary>
+    /// Clears the list.
+    /// </summary>
+    void Clear();
+    bool Contains(ICalibrationParameterValue element);
+
+    /// <param name="index">
+    /// Supply the list index number of the element you want to remove.
+    /// The list index numbers may change if you add or remove items.
+    /// Please note that the index is zero-based.</param>
+    void RemoveAt(int index);
+
+    /// <param name="element">Supply an element of the type "CalibrationParameterValue".</param>
+    /// <returns>Zero-based integer of the list index number of the element you want to get.</returns>
+    int IndexOf(ICalibrationParameterValue element);
+    void Remove(ICalibrationParameterValue element);
+    /// <summary>
+    /// Creates a new value inside this list and returns it. This is the only way to add an entry,
+    /// because there is no Add that takes an existing object.
+    /// </summary>
+    ICalibrationParameterValue AddNew();
+    #endregion
+
+    #region Properties
+    ICalibrationParameterValue[] Elements
+    {
+      // The getter is marshalled as a SAFEARRAY of IDispatch pointers so that script clients can
+      // enumerate it.
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+      get;
+    }
+
+    /// <summary>
+    /// This link is only valid during the lifetime of IApplication!
+    /// </summary>
+    object Parent
+    {
+      get;
+    }
+
+    /// <summary>
+    /// This link is only valid during the lifetime of the object!
+    /// </summary>
+    IApplication Root
+    {
+      get;
+    }
+
+    /// <value>Returns the amount of elements referenced by this collection.
+    /// Each element has an index number.
+    /// Use this number to access individual elements of the list.</value>
+    int Count
+    {
+      get;
+    }
+
+    string ElementType
+    {
+      get;
+    }
+    #endregion
+}
+}

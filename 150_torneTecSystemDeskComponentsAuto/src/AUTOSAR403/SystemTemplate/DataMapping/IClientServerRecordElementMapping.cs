@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.DataMapping
+{
+    /// <summary>
+    /// Maps one record element of a client/server argument to a system signal, and can nest a
+    /// further composite mapping for that element.
+    /// </summary>
+    [Guid("95647dc7-cef5-4224-8104-273a503fdbb2")]
+    [ComVisible(true)]
+    public interface IClientServerRecordElementMapping :
+        AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+        /// <summary>
+        /// The application side and the implementation side of the record element each have their
+        /// own reference, path setter and resolve state.
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype.IApplicationRecordElement ApplicationRecordElementRef { get; set; }
+        void SetApplicationRecordElementRefByPath(string autosarPath, string dest, string baseName);
+        string ApplicationRecordElementRefPath { get; }
+        string ApplicationRecordElementRefBase { get; }
+        string ApplicationRecordElementRefDest { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ApplicationRecordElementRefState { get; }
+        /// <summary>
+        /// Holds either an array mapping or a record mapping; each SetNew method creates the nested
+        /// mapping of its own kind.
+        /// </summary>
+        IClientServerCompositeTypeMapping ComplexTypeMapping { get; }
+        IClientServerArrayTypeMapping SetNewComplexTypeMappingClientServerArrayTypeMapping();
+        IClientServerRecordTypeMapping SetNewComplexTypeMappingClientServerRecordTypeMapping();
+        AUTOSAR403.CommonStructure.ImplementationDataTypes.IImplementationDataTypeElement ImplementationRecordElementRef { get; set; }
+        void SetImplementationRecordElementRefByPath(string autosarPath, string dest, string baseName);
+        string ImplementationRecordElementRefPath { get; }
+        string ImplementationRecordElementRefBase { get; }
+        string ImplementationRecordElementRefDest { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ImplementationRecordElementRefState { get; }
+        /// <summary>
+        /// The system signal that carries the value of this record element.
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.ISystemSignal SystemSignalRef { get; set; }
+        void SetSystemSignalRefByPath(string autosarPath, string dest, string baseName);
+        string SystemSignalRefPath { get; }
+        string SystemSignalRefBase { get; }
+        string SystemSignalRefDest { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SystemSignalRefState { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
+        string S { get; set; }
+        DateTime T { get; set; }
+        bool IsTDefined { get; set; }
+        object Parent { get; }
+        string ElementType { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
+        bool Delete();
+    }
+}

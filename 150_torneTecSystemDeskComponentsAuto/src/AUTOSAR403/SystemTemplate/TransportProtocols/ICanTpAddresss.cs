@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.ExternalApplication;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.TransportProtocols
+{
+	/// <summary>
+	/// Proxy interface for TransportProtocols.CanTpAddresss.
+	/// </summary>
+	[Guid("74f02cb5-0577-4e3c-9656-79529ac4f8b4")]
+	[ComVisible(true)]
+	public interface ICanTpAddresss : IAutomationEntityList<ICanTpAddress>, IAutomationNamelessEntityList<ICanTpAddress>, IAutomationBase
+	{
+		#region IAutomationEntityList<ICanTpAddress>
+
+		/// <summary>
+		/// Gets the element count of the container.
+		/// </summary>
+		int Count { get; }
+
+		/// <summary>
+		/// Clears the container.
+		/// </summary>
+		void Clear();
+
+		/// <summary>
+		/// Checks if a element exists within the container.
+		/// </summary>
+		/// <param name="element">AUTOSAR object instance</param>
+		/// <returns>True if exists</returns>
+		bool Contains(ICanTpAddress element);
+
+		/// <summary>
+		/// Removes the element at index position.
+		/// </summary>
+		/// <param name="index">Index of the element to remove</param>
+		void RemoveAt(int index);
+
+		/// <summary>
+		/// Retrieves the zero-based index of the given element.
+		/// </summary>
+		/// <param name="element">The element instance</param>
+		/// <returns>Index if found, -1 otherwise</returns>
+		int IndexOf(ICanTpAddress element);
+
+		/// <summary>
+		/// Gets all elements of the container as array.
+		/// </summary>
+		/// <returns>ICanTpAddress[] enumerable array</returns>
+		ICanTpAddress[] Elements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; }
+
+		#endregion
+
+		#region IAutomationNamelessEntityList<ICanTpAddress>
+
+		/// <summary>
+		/// Retrieves the names of all elements within the container.
+		/// </summary>
+		/// <returns>string[] enumerable names</returns>
+		string[] Names { get; }
+
+		/// <summary>
+		/// Retrieves an element by its path.
+		/// </summary>
+		/// <param name="nameParam">The full path of the element</param>
+		/// <returns>Element</returns>
+		ICanTpAddress Item(string nameParam);
+
+		#endregion
+
+		#region IAutomationBase
+
+		/// <summary>
+		/// Gets the assigned parent object.
+		/// To assign a parent object use the respective collection class.
+		/// </summary>
+		object Parent { get; }
+
+		/// <summary>
+		/// Gets the app instance.
+		/// </summary>
+		IApplication Root { get; }
+
+		#endregion
+
+		#region ICanTpAddresss Members
+
+		/// <summary>
+		/// Removes specified element from the container.
+		/// </summary>
+		/// <param name="element">Element to remove</param>
+		void Remove(ICanTpAddress element);
+
+		/// <summary>
+		/// Returns the element type name.
+		/// </summary>
+		string ElementType { get; }
+
+		/// <summary>
+		/// Adds a new element to the collection.
+		/// To assign a parent object use this collection class.
+		/// </summary>
+		ICanTpAddress AddNew();
+
+		#endregion
+	}
+}

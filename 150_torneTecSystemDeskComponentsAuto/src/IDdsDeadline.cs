@@ -1,0 +1,69 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade
+{
+	namespace AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds
+	{
+		/// <summary>
+		/// (Abstract) ManyToMany configuration for requestedCycleTime or outputRate on publisher side
+		/// </summary>
+		[ComVisible(true), Guid("c58c339a-88d3-4498-90fc-0a7fa01e3869")]
+		public interface IDdsDeadline : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+		{
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		double DeadlinePeriod
+		{ get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsDeadlinePeriodDefined
+		{ get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IValidationManager Validate
+		{ get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string AutosarType
+		{ get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+		{ get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+		{ get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string S
+		{ get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		System.DateTime T
+		{ get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool IsTDefined
+		{ get; set; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		object Parent
+		{ get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		string ElementType
+		{ get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		IApplication Root
+		{ get; }
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool Delete();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool DeleteWithDependencies();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		void Configure();
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+		[GeneratedCode("AutosarEntityGenerator", "1.0")]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		}//interface
+	}//pkg.class
+}//namespace

@@ -1,0 +1,106 @@
+using System;
+using System.Runtime.InteropServices;
+
+using torneTec.Runtime.InterfaceEditor;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade
+{
+    // IGraphicalAtomicSoftwareComponent interface
+    [ComVisible(true)]
+    [Guid("3c6495da-5641-42dd-bd74-02ac3bef8a7f")]
+    public interface IGraphicalAtomicSoftwareComponent:IAutomationEntityBase, IBaseOfSoftwareComponent
+    {
+        // Gets the element type, for example, "Signal".
+        string ElementType { get;}
+
+        // Gets or sets the name of the element.
+        string Name { get; set;}
+
+        // Gets or sets the author of the element.
+        string Author { get; set;}
+
+        // Gets or sets the element's description.
+        string Description { get; set;}
+
+        // Determines whether the element is modified since its creation.
+        bool IsModified { get;}
+
+        // Deletes an automation element.
+        // @return Returns true if the element was deleted, otherwise false.
+        bool Delete();
+
+        // Gets a value indicating whether the element or its children can be modified/deleted.
+        // | Returns | true | Returns true if the element is writable, otherwise false.| | Conditions | This feature can be used in all editable states of SystemDesk, but is not
+        // |available if the project is locked. | Notes |This feature does not work reliable for mapping elements in  
+        // |state MAPPING_CODE_GENERATION_AL_CONF and MAPPING_AVAILABLE_APPLICATION_SW.|
+        #region Gets a value indicating whether the element or its children can be modified/deleted.
+        // This feature can be used in all editable states of SystemDesk, but is not available if the project is locked.
+        // This feature does not work reliable for mapping elements in state MAPPING_CODE_GENERATION_AL_CONF and MAPPING_AVAILABLE_APPLICATION_SW.
+        bool IsWritable { get; }
+        #endregion
+
+        // Gets the element's direct owner object.
+        object Parent { get;}
+
+        // Indicates the root element of the automation object model.
+        IApplication Root { get;}
+
+        // Gets the atomic software component part that is referenced by the graphical atomic software component.
+        IAtomicSoftwareComponentPart AtomicSoftwareComponent { get;}
+
+        // Specifies whether the element is visible.
+        bool Visible { get; set;}
+
+        // Gets the top edge.
+        float TopEdge { get;}
+
+        // Gets the right edge.
+        float RightEdge { get;}
+
+        // Gets the left edge.
+        float LeftEdge { get;}
+
+        // Gets the bottom edge.
+        float BottomEdge { get;}
+
+        // Shows category items.
+        bool ShowCategory { get; set;}
+
+        // Shows name items.
+        bool ShowName { get; set;}
+
+        // Label alignment in this element.
+        string LabelAlignment { get; set;}
+
+        // Gets the Ports manager object using which new (graphical) input, output, client, and server elements can be added to or deleted from the newly created or referenced element.
+        IGraphicalPorts Ports { get;}
+
+        // Gets the InternalBehaviors manager object using which new runnables and parameter/variable classes can be added to or deleted from the newly created or referenced element.
+        IInternalBehaviors InternalBehaviors { get;}
+
+        // Gets or sets the position of the element.
+        IPosition Position { get; set;}
+
+        // Gets or sets the size of the element.
+        ISize Size { get; set;}
+
+        // Gets or sets the color used within an element for filling.
+        IColor FillColor { get; set;}
+
+        // Gets or sets the border line color of an element.
+        IColor LineColor { get; set;}
+
+        // Gets a manager object that contains all text notices of an element.
+        ITextNotices TextNotices { get;}
+
+        // Gets a manager object that contains attributes of string data type that are defined with custom attribute definitions.
+        ICustomStringAttributes CustomStringAttributes { get;}
+
+        // Gets a manager object that contains file attributes that are defined with custom attribute definitions.
+        ICustomFileAttributes CustomFileAttributes { get;}
+
+        // Class to validate an XRAPID element.
+        IValidationManager Validate { get;}
+
+    } // IGraphicalAtomicSoftwareComponent interface
+}

@@ -1,0 +1,110 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.IdentifiablesAtPackageLevel;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade
+{
+    /// <summary>
+    /// Represents an Automation interface for a graphical SynchronizedTimeBaseProviderInterface.
+    /// </summary>
+    [Guid("6f6cd292-d799-4989-9504-5b640c3a7710")]
+    [ComVisible(true)]
+    public interface IGraphicalSynchronizedTimeBaseProviderInterface : IGraphicalInterface
+    {
+        /// <summary>
+        /// Gets the SynchronizedTimeBaseProviderInterface implementation of IPortInterface.
+        /// </summary>
+        ISynchronizedTimeBaseProviderInterface SynchronizedTimeBaseProviderInterface { get; }
+        #region IGraphicalElementBase
+
+        /// <summary>
+        /// Gets the type of the element as string.
+        /// </summary>
+        string ElementType { get; }
+
+        /// <summary>
+        /// The element name.
+        /// </summary>
+        string Name { get; set; }
+
+        /// <summary>
+        /// The element description.
+        /// </summary>
+        string SdDescription { get; set; }
+
+        /// <summary>
+        /// Is true, if the element is writable.
+        /// </summary>
+        bool IsWritable { get; }
+
+        /// <summary>
+        /// Gets the DirWithStreamsCentralPkgFolder or a GraphicalDiagram.
+        /// </summary>
+        object Parent { get; }
+
+        /// <summary>
+        /// Getter of the Root element.
+        /// </summary>
+        IApplication Root { get; }
+
+        /// <summary>
+        /// Gets or sets the visible attribute.
+        /// </summary>
+        bool Visible { get; set; }
+
+        /// <summary>
+        /// Gets the position of the element in the diagram. The property is read-only, so a script
+        /// moves the element by changing the returned IPosition object.
+        /// </summary>
+        IPosition Position { get; }
+
+        /// <summary>
+        /// Gets the size of the element in the diagram. The property is read-only, so a script
+        /// resizes the element through the returned ISize object.
+        /// </summary>
+        ISize Size { get; }
+
+        /// <summary>
+        /// Textnotices at the diagram.
+        /// </summary>
+        IGraphicalTextNotices TextNotices { get; }
+
+        /// <summary>
+        /// Gets the fill color of the element. The property is read-only, so a script changes the
+        /// color through the returned IColor object.
+        /// </summary>
+        IColor FillColor { get; }
+
+        /// <summary>
+        /// Returns a validation manager interface.
+        /// </summary>
+        IValidationManager Validate { get; }
+
+        /// <summary>
+        /// Deletes the element in Automation tree.
+        /// </summary>
+        bool Delete();
+        #endregion
+        #region IGraphicalPositionedElementGoObject
+
+        /// <summary>
+        /// DynamicConnectionID property
+        /// </summary>
+        string EntityId { get; }
+        #endregion
+        #region IAutomationEntityBase
+
+        /// <summary>
+        /// Sorts the element children.
+        /// </summary>
+        bool SortChildren();
+
+        /// <summary>
+        /// Gets the PortInterface of the element.
+        /// </summary>
+        IPortInterface PortInterface { get; }
+        #endregion
+    }
+}

@@ -1,0 +1,213 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
+{
+	/// <summary>
+	/// Specifies calibration parameter for <see cref="DataType"/> property.
+	/// </summary>
+	[ComVisible(true), Guid("454ca735-ff65-4526-9482-ab7c187b791d")]	
+	public interface IRawCalibrationParameter : ICalibrationParameter
+	{
+		/// <summary>
+		/// Gets the data type for the value specification.
+		/// </summary>
+		IDataTypeValue DataType { get; }
+
+		/// <summary>
+		/// Dynamically adds the corresponding global data type for this variable.
+		/// The primitive physical and internal values are deleted by this call.
+		/// An exception is thrown if the variable doesn't relate to primitive data type.
+		/// An exception is thrown if <see cref="TargetSymbolName"/> is empty.
+		/// An exception is thrown by ECU system designer if it isn't found.
+		/// An exception is thrown by ECU system designer if its symbol name is ambiguous.
+		/// An exception is thrown by ECU system designer if the primitive data type doesn't apply to it.
+		/// </summary>
+		/// <param name="dataType">The primitive data type</param>
+		/// <returns>The new added data type</returns>
+		IDataTypeValue AddDataTypeFromLibrary(IDataType dataType);
+
+		/// <summary>
+		/// Gets the physical array values specification.
+		/// </summary>
+		IArrayConstantValues ArrayPhysicalValues { get; }
+
+		/// <summary>
+		/// Gets the internal array values specification.
+		/// </summary>
+		IArrayConstantValues ArrayInternalValues { get; }
+
+		/// <summary>
+		/// Dynamically adds a new primitive parameter value for this component.
+		/// An exception is thrown if this is an array calibration parameter.
+		/// An exception is thrown if <see cref="TargetSymbolName"/> is empty.
+		/// An exception is thrown by ECU system designer if it isn't found.
+		/// An exception is thrown by ECU system designer if its symbol name is ambiguous.
+		/// An exception is thrown by ECU system designer if a physical parameter already exists.
+		/// An exception is thrown by ECU system designer if this component's data type doesn't report any calibration units.
+		/// An exception is thrown by ECU system designer if all calibration units, which are reported by this component's
+		/// data type, are also used by existing physical parameters.
+		/// An exception is thrown by ECU system designer if all default calibration units, which are reported by this component's
+		/// data type, are also used by existing physical parameters.
+		/// </summary>
+		/// <returns>
+		/// The new added value specification.
+		/// </returns>
+		IConstantValue AddNewPrimitivePhysicalValues();
+
+		/// <summary>
+		/// Dynamically adds a new primitive internal value for this component.
+		/// An exception is thrown if this is an array calibration parameter.
+		/// An exception is thrown if <see cref="TargetSymbolName"/> is empty.
+		/// An exception is thrown by ECU system designer if it isn't found.
+		/// An exception is thrown by ECU system designer if its symbol name is ambiguous.
+		/// An exception is thrown by ECU system designer if an internal parameter already exists.
+		/// </summary>
+		/// <returns>
+		/// The new added value specification.
+		/// </returns>
+		IConstantValue AddNewPrimitiveInternalValues();
+
+		/// <summary>
+		/// Dynamically adds new array parameter values for this component.
+		/// An exception is thrown if this is no array calibration parameter.
+		/// An exception is thrown if <see cref="TargetSymbolName"/> is empty.
+		/// An exception is thrown by ECU system designer if it isn't found.
+		/// An exception is thrown by ECU system designer if its symbol name is ambiguous.
+		/// An exception is thrown by ECU system designer if a physical parameter already exists.
+		/// An exception is thrown by ECU system designer if this component's data type doesn't report any calibration units.
+		/// An exception is thrown by ECU system designer if all calibration units, which are reported by this component's
+		/// data type, are also used by existing physical parameters.
+		/// An exception is thrown by ECU system designer if all default calibration units, which are reported by this component's
+		/// data type, are also used by existing physical parameters.
+		/// </summary>
+		/// <returns>
+		/// The new added values specification.
+		/// </returns>
+		IArrayConstantValues AddNewArrayPhysicalValues();
+
+		/// <summary>
+		/// Dynamically adds new array parameter values for this component.
+		/// An exception is thrown if this is no array calibration parameter.
+		/// An exception is thrown if <see cref="TargetSymbolName"/> is empty.
+		/// An exception is thrown by ECU system designer if it isn't found.
+		/// An exception is thrown by ECU system designer if its symbol name is ambiguous.
+		/// An exception is thrown by ECU system designer if an internal parameter already exists.
+		/// </summary>
+		/// <returns>
+		/// The new added values specification.
+		/// </returns>
+		IArrayConstantValues AddNewArrayInternalValues();
+
+		/// <summary>
+		/// Gets/Sets the target symbol name of the calibration parameter.
+		/// Tip1: You could set it to "Function/Calibration". Type the beginning of the name and press CTRL+SPACE to select
+		/// from content assist.
+		/// Tip2: You could set it to "/Function/CompuMethod(Calibration)
+		/// </summary>
+		string TargetSymbolName { get; set; }
+
+		/// <summary>
+		/// Gets/Sets a name which tells ECU system designer about elements of complex types. The main activity is to write complex
+		/// data type symbols into a <see cref="TargetSymbolName"/>. This doesn't need often, because in the first place symbols of
+		/// complex types must be elements (e.g. fields, values). But take a symbol of a structure: The fields are provided as children.
+		/// In this case each field could accept its own signal by stimulation generator.
+		/// You could set it e.g. to "Xfield_1.Xfield_4". Make sure that "Xfield_1" isn't ambiguous.
+		/// </summary>
+		string ComplexTypeMemberName { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the VPU instance containing the target symbol.
+		/// </summary>
+		ISimulationVpu Vpu { get; set; }
+
+		/// <summary>
+		/// Gets the physical value specification.
+		/// </summary>
+		IConstantValue PhysicalValues { get; }
+
+		/// <summary>
+		/// Gets the internal value specification.
+		/// </summary>
+		IConstantValue InternalValues { get; }
+
+		/// <summary>
+		/// Deletes this element.
+		/// </summary>
+		new bool Delete();
+
+		/// <summary>
+		/// Moves this element to another variables folder.
+		/// </summary>
+		/// <param name="element">The target variables folder.</param>
+		new void MoveTo(IVariablesFolder element);
+
+		/// <summary>
+		/// Gets the custom string attributes.
+		/// </summary>
+		new ICustomStringAttributes CustomStringAttributes { get; }
+
+		/// <summary>
+		/// Gets the custom file attributes.
+		/// </summary>
+		new ICustomFileAttributes CustomFileAttributes { get; }
+
+		/// <summary>
+		/// Gets the validation manager.
+		/// </summary>
+		new IValidationManager Validate { get; }
+
+		/// <summary>
+		/// Read-only status, true if writes are allowed.
+		/// </summary>
+		new bool IsWritable { get; }
+
+		/// <summary>
+		/// Gets/Sets the name.
+		/// </summary>
+		new string Name { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the author.
+		/// </summary>
+		new string Author { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the description.
+		/// </summary>
+		new string Description { get; set; }
+
+		/// <summary>
+		/// Gets the parent element.
+		/// </summary>
+		new object Parent { get; }
+
+		/// <summary>
+		/// Gets the element type.
+		/// </summary>
+		new string ElementType { get; }
+
+		/// <summary>
+		/// Gets/Sets the UUID.
+		/// </summary>
+		new string UUID { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the root application object.
+		/// </summary>
+		new IApplication Root { get; set; }
+
+		/// <summary>
+		/// Dynamically adds a local data type for this variable.
+		/// </summary>
+		/// <param name="dataTypeName">The name of the data type.</param>
+		/// <returns>The new added data type</returns>
+		IDataTypeValue AddLocalDataType(string dataTypeName);
+
+		/// <summary>
+		/// Sorts the children of this element.
+		/// </summary>
+		new bool SortChildren();
+	}
+}

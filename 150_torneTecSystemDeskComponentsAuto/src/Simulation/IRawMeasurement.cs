@@ -1,0 +1,193 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
+{
+	/// <summary>
+	/// Specifies measurement for <see cref="DataType"/> property.
+	/// </summary>
+	[ComVisible(true), Guid("2ade38bb-be1b-4fa8-902b-b5e865f3aefb")]
+	public interface IRawMeasurement : IMeasurement
+	{
+		/// <summary>
+		/// Gets the data type for the value specification.
+		/// </summary>
+		IDataTypeValue DataType { get; }
+
+		/// <summary>
+		/// Dynamically adds the corresponding global data type for this variable.
+		/// The primitive physical and internal values are deleted by this call.
+		/// An exception is thrown if the variable doesn't relate to primitive data type.
+		/// An exception is thrown if <see cref="TargetSymbolName"/> is empty.
+		/// An exception is thrown by ECU system designer if it isn't found.
+		/// An exception is thrown by ECU system designer if its symbol name is ambiguous.
+		/// An exception is thrown by ECU system designer if the primitive data type doesn't apply to it.
+		/// </summary>
+		/// <param name="dataType">The primitive data type</param>
+		/// <returns>The new added data type</returns>
+		IDataTypeValue AddDataTypeFromLibrary(IDataType dataType);
+
+		/// <summary>
+		/// Gets the number of samples currently available for readout.
+		/// </summary>
+		int NumberOfItems { get; }
+
+		/// <summary>
+		/// Gets the total number of samples available.
+		/// </summary>
+		int TotalNumberOfItems { get; }
+
+		/// <summary>
+		/// Gets true, if not all captured data can be stored.
+		/// </summary>
+		bool BufferOverflow { get; }
+
+		/// <summary>
+		/// Gets the specific X value.
+		/// </summary>
+		/// <param name="i">Index to the X array value.</param>
+		double GetXValue(UInt32 i);
+
+		/// <summary>
+		/// Gets the specific Y value.
+		/// </summary>
+		/// <param name="i">Index to the Y array value.</param>
+		double GetYValue(UInt32 i);
+
+		/// <summary>
+		/// Gets the array of X values
+		/// </summary>
+		double[] XValues { get; }
+
+		/// <summary>
+		/// Gets the array of Y values
+		/// </summary>
+		double[] YValues { get; }
+
+		/// <summary>
+		/// Gets/Sets the target symbol name of the calibration parameter.
+		/// Tip1: You could set it to "Function/Calibration". Type the beginning of the name and press CTRL+SPACE to select
+		/// from content assist.
+		/// Tip2: You could set it to "/Function/CompuMethod(Calibration)
+		/// </summary>
+		string TargetSymbolName { get; set; }
+
+		/// <summary>
+		/// Gets/Sets a name which tells ECU system designer about elements of complex types. The main activity is to select
+		/// symbols of complex types in a <see cref="TargetSymbolName"/>. This doesn't need often, because in the first place symbols of
+		/// complex types must be elements (e.g. fields, values). But take a symbol of a structure: The fields are provided as children.
+		/// In this case each field could accept its own signal by stimulation generator.
+		/// You could set it e.g. to "Xfield_1.Xfield_4". Make sure that "Xfield_1" isn't ambiguous.
+		/// </summary>
+		string ComplexTypeMemberName { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the VPU instance containing the target symbol.
+		/// </summary>
+		ISimulationVpu Vpu { get; set; }
+
+		/// <summary>
+		/// Gets the physical value specification.
+		/// </summary>
+		IConstantValue PhysicalValues { get; }
+
+		/// <summary>
+		/// Gets the internal value specification.
+		/// </summary>
+		IConstantValue InternalValues { get; }
+
+		/// <summary>
+		/// Deletes this element.
+		/// </summary>
+		new bool Delete();
+
+		/// <summary>
+		/// Moves this element to another variables folder.
+		/// </summary>
+		/// <param name="element">The target variables folder.</param>
+		new void MoveTo(IVariablesFolder element);
+
+		/// <summary>
+		/// Gets the custom string attributes.
+		/// </summary>
+		new ICustomStringAttributes CustomStringAttributes { get; }
+
+		/// <summary>
+		/// Gets the custom file attributes.
+		/// </summary>
+		new ICustomFileAttributes CustomFileAttributes { get; }
+
+		/// <summary>
+		/// Gets the validation manager.
+		/// </summary>
+		new IValidationManager Validate { get; }
+
+		/// <summary>
+		/// Read-only status, true if writes are allowed.
+		/// </summary>
+		new bool IsWritable { get; }
+
+		/// <summary>
+		/// Gets/Sets the name.
+		/// </summary>
+		new string Name { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the author.
+		/// </summary>
+		new string Author { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the description.
+		/// </summary>
+		new string Description { get; set; }
+
+		/// <summary>
+		/// Gets the parent element.
+		/// </summary>
+		new object Parent { get; }
+
+		/// <summary>
+		/// Gets the element type.
+		/// </summary>
+		new string ElementType { get; }
+
+		/// <summary>
+		/// Gets/Sets the UUID.
+		/// </summary>
+		new string UUID { get; set; }
+
+		/// <summary>
+		/// Gets/Sets the root application object.
+		/// </summary>
+		new IApplication Root { get; set; }
+
+		/// <summary>
+		/// Gets the OS task to which this variable is assigned.
+		/// </summary>
+		string OsTaskName { get; }
+
+		/// <summary>
+		/// Gets the sample time of the OS task to which this variable is assigned.
+		/// </summary>
+		double SampleTime { get; }
+
+		/// <summary>
+		/// Sets the OS task to which this variable responds.
+		/// </summary>
+		void SetOsTask(IAutomationEntityBase osTask);
+
+		/// <summary>
+		/// Dynamically adds a local data type for this variable.
+		/// </summary>
+		/// <param name="dataTypeName">The name of the data type.</param>
+		/// <returns>The new added data type</returns>
+		IDataTypeValue AddLocalDataType(string dataTypeName);
+
+		/// <summary>
+		/// Sorts the children of this element.
+		/// </summary>
+		new bool SortChildren();
+	}
+}

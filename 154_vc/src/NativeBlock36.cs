@@ -1,0 +1,12 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using NativeAttribute = System.Runtime.CompilerServices.NativeCppClassAttribute;
+
+[StructLayout(LayoutKind.Sequential, Size = 36)]
+[UnsafeValueType]
+[NativeCppClass]
+internal struct NativeBlock36
+{
+    private long _data;
+}

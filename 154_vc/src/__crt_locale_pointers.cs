@@ -1,0 +1,11 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using NativeAttribute = System.Runtime.CompilerServices.NativeCppClassAttribute;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+[NativeCppClass]
+internal struct __crt_locale_pointers
+{
+    private long _data;
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using torneTec.Common.VariableFramework.A2LParser.Internal;
+using torneTec.Common.VariableFramework.A2LParser.Internal.Model;
+using ModelTypes = torneTec.Common.VariableFramework.A2LParser.Internal.Model;
+
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    public enum DataSizeEnum
+    {
+        BYTE,
+        WORD,
+        LONG
+    }
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using torneTec.Common.VariableFramework.A2LParser.Internal;
+using torneTec.Common.VariableFramework.A2LParser.Internal.Utility;
+using System.CodeDom.Compiler;
+
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IAmlTaggedUnion: 
+        IAmlMember, 
+        IA2LEntity
+    {
+        /// <summary>
+        /// Readonly unordered collection of AmlTaggedMembers.
+        /// </summary>
+        IReadOnlyUnorderedCollection<string, IAmlTaggedMember> Members { get; }
+
+    }
+}

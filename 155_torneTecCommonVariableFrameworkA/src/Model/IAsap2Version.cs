@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using A2lModel = torneTec.Common.VariableFramework.A2LParser.Internal.Model;
+using System.CodeDom.Compiler;
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    /// <summary>
+    /// Model interface for ASAP2 Version.
+    /// </summary>
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IAsap2Version: 
+        IA2LEntity
+    {
+        /// <summary>
+        /// Version number.
+        /// </summary>
+        uint VersionNo { get; }
+
+        /// <summary>
+        /// Upgrade number.
+        /// </summary>
+        uint UpgradeNo { get; }
+
+    }
+}

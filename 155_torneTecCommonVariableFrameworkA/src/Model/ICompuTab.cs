@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface ICompuTab : torneTec.Common.VariableFramework.A2LParser.Model.IA2LEntity
+    {
+        string Name { get; }
+        string LongIdentifier { get; }
+        ConversionTypeEnum ConversionType { get; }
+        string DefaultValue { get; }
+        double? DefaultValueNumeric { get; }
+        torneTec.Common.VariableFramework.A2LParser.Model.IReadOnlyOrderedCollection<torneTec.Common.VariableFramework.A2LParser.Model.IInOutValueCompuTab> Values { get; }
+    }
+}

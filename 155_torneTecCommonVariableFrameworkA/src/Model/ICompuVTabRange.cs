@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface ICompuVTabRange : torneTec.Common.VariableFramework.A2LParser.Model.IA2LEntity
+    {
+        string Name { get; }
+        string LongIdentifier { get; }
+        string DefaultValue { get; }
+        torneTec.Common.VariableFramework.A2LParser.Model.IReadOnlyOrderedCollection<torneTec.Common.VariableFramework.A2LParser.Model.IInOutValueCompuVTabRange> Values { get; }
+    }
+}

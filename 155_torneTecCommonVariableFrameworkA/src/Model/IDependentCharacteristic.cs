@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IDependentCharacteristic : torneTec.Common.VariableFramework.A2LParser.Model.IA2LEntity
+    {
+        string Formula { get; }
+        torneTec.Common.VariableFramework.A2LParser.Model.IReadOnlyOrderedCollection<string> Characteristic { get; }
+    }
+}

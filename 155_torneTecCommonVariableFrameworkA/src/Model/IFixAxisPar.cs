@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IFixAxisPar : torneTec.Common.VariableFramework.A2LParser.Model.IA2LEntity
+    {
+        double Offset { get; }
+        double Shift { get; }
+        ulong NumberOfAxisPoints { get; }
+    }
+}

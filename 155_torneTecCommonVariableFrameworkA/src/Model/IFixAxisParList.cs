@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model
+{
+    [GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IFixAxisParList : torneTec.Common.VariableFramework.A2LParser.Model.IA2LEntity
+    {
+        torneTec.Common.VariableFramework.A2LParser.Model.IReadOnlyOrderedCollection<double> AxisPtsValue { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.Common.VariableFramework.A2LParser.Model;
+
+[GeneratedCode("torneTec.Common.VariableFramework.DataModelGenerator", "1.0.0.0")]
+[TypeConverter(typeof(ExpandableObjectConverter))]
+public interface ITypedefBlob : ITypedef
+{
+	ulong Size { get; }
+	AddressTypeEnum AddressType { get; }
+}

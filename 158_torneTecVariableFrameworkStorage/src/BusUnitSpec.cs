@@ -1,0 +1,234 @@
+namespace torneTec.VariableFramework.Storage.InMemory
+{
+    using System;
+    using System.Collections.Generic;
+    using torneTec.VariableFramework.Storage.ProducerInterfaces;
+#line hidden
+#pragma warning disable 0162
+
+    /// <summary>
+    /// Represents a registry for bus units that are or can be referenced by
+    /// other model elements. Note that there's also a pre-defined instance
+    /// 'DefaultBusUnitSpec' existing that contains an standard list of units
+    /// defined by DIN EN ISO 31-0. The meaning of all aspects is also defined
+    /// there.<br />
+    /// It allows to override individual definitions, to look up
+    /// units by their name during XML import, or to add further units that aren't
+    /// officially existent in this physical dimension.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+    public class BusUnitSpec : BusNamedBusObject, IBusUnitSpec
+    {
+        private protected readonly OrderedReferenceCollection<IBusPhysicalDimension> physicalDimensions;
+
+        /// <summary>
+        /// Gets the collection of 'PhysicalDimensions'. The returned
+        /// collection is not read-only.
+        /// </summary>
+        public IOrderedCollection<IBusPhysicalDimension> PhysicalDimensions => this.physicalDimensions;
+
+        IReadOnlyOrderedCollection<IBusPhysicalDimension> IBusUnitSpec.PhysicalDimensions => this.physicalDimensions;
+
+        private protected readonly OrderedReferenceCollection<IBusUnit> units;
+
+        /// <summary>
+        /// Gets the collection of 'Units'. The returned collection is not
+        /// read-only.
+        /// </summary>
+        public IOrderedCollection<IBusUnit> Units => this.units;
+
+        IReadOnlyOrderedCollection<IBusUnit> IBusUnitSpec.Units => this.units;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="BusUnitSpec" />
+        /// class.
+        /// </summary>
+        /// <param name="model">Storage for the new object.</param>
+        /// <remarks>
+        /// Note:<br />
+        /// Use the <c>Create...</c> methods of
+        /// <see cref="VariableDescriptionModel" /> to create variable
+        /// description entities. Calling the constructor of a variable
+        /// description entity directly is not supported.
+        /// </remarks>
+        public BusUnitSpec(VariableDescriptionModel model)
+            : base(model)
+        {
+            this.physicalDimensions = new OrderedReferenceCollection<IBusPhysicalDimension>(model, null, null);
+            this.units = new OrderedReferenceCollection<IBusUnit>(model, null, null);
+        }
+
+        internal BusUnitSpec(VariableDescriptionModel model, long entityId)
+            : base(model, entityId)
+        {
+            this.physicalDimensions = new OrderedReferenceCollection<IBusPhysicalDimension>(model, null, null);
+            this.units = new OrderedReferenceCollection<IBusUnit>(model, null, null);
+        }
+
+        /// <summary>
+        /// Accepts a visitor that doesn't return a result.
+        /// </summary>
+        /// <param name="visitor">The visitor to accept.</param>
+        public override void Accept(IVariableDescriptionVisitor visitor)
+        {
+            visitor.VisitBusUnitSpec(this);
+        }
+
+        /// <summary>
+        /// Accepts a visitor that doesn't return a result but takes an
+        /// argument.
+        /// </summary>
+        /// <param name="visitor">The visitor to accept.</param>
+        /// <param name="argument">The argument passed to the visitor.</param>
+        public override void Accept<TArg>(IVariableDescriptionVisitor<TArg> visitor, TArg argument)
+        {
+            visitor.VisitBusUnitSpec(this, argument);
+        }
+
+        /// <summary>
+        /// Accepts a visitor that returns a result.
+        /// </summary>
+        /// <param name="visitor">The visitor to accept.</param>
+        /// <returns>The visitor result.</returns>
+        public override TResult Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
+        {
+            return visitor.VisitBusUnitSpec(this);
+        }
+
+        /// <summary>
+        /// Accepts a visitor that takes an argument and returns a result.
+        /// </summary>
+        /// <param name="visitor">The visitor to accept.</param>
+        /// <param name="argument">The argument passed to the visitor.</param>
+        /// <returns>The visitor result.</returns>
+        public override TResult Accept<TArg, TResult>(IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
+        {
+            return visitor.VisitBusUnitSpec(this, argument);
+        }
+
+        // Clone
+        internal override VariableDescriptionEntityBase Clone()
+        {
+            var clone = new BusUnitSpec(this.model, this.EntityId);
+            this.CopyProperties(clone);
+            return clone;
+        }
+
+        /// <summary>
+        /// Copies 'this' but references will still point to the same objects
+        /// as in 'this'. 'this' object should not be modified afterwards
+        /// because it is still referenced by the old object!
+        /// </summary>
+        /// <remarks>
+        /// Do not call this method. It is used internally to copy a
+        /// description entity to a new, temporal destination during update.
+        /// After such a call the old entity object may not be referenced
+        /// anymore.
+        /// <para />
+        /// This method is necessary to implement the private CopyProperties
+        /// methods. The methods copies all relevant class property values from
+        /// the reference of this class ("other") to this reference. Here all
+        /// properties of the type of this class are copied from "this" to the
+        /// other reference. Override this method, call the base class
+        /// CopyProperties method and copy all additional properties defined in
+        /// your class or the interface of your class.
+        /// 
+        /// The purpose of all this is mainly caching. If something changes, you
+        /// simply create a new object, copy the changed property into the new
+        /// object and keep the old object around until it's no longer needed.
+        /// 
+        /// Another strategy of caching is just to take another object but it's
+        /// usually not possible to simple interchange object references because
+        /// other contexts could have read the old entity and would still be
+        /// expecting the old variable description entity data which is expected
+        /// to not change.
+        /// </remarks>
+        // Copy
+        private protected void CopyProperties(BusUnitSpec other)
+        {
+            base.CopyProperties(other);
+            other.physicalDimensions.CopyFrom(this.physicalDimensions);
+            other.units.CopyFrom(this.units);
+        }
+
+        /// <summary>
+        /// Copies this object and all references.
+        /// </summary>
+        /// <remarks>
+        /// The same implementation for all overridden CopyToModel methods!
+        /// </remarks>
+        /// <param name="otherModel">
+        /// This gets the new owner of the copied object. Object references from
+        /// the copied object can only point to objects that are also owned by
+        /// this model.
+        /// </param>
+        /// <param name="copyProtocol">
+        /// Used to track already copied objects.
+        /// </param>
+        /// <returns>
+        /// A copied object.
+        /// </returns>
+        public override VariableDescriptionEntityBase CopyToModel(VariableDescriptionModel otherModel, CopyProtocol copyProtocol = null)
+        {
+            if (otherModel == null || otherModel == this.model)
+            {
+                throw new ArgumentException("Cannot be not null and has to be different to the current model.", nameof(otherModel));
+            }
+
+            if (copyProtocol == null)
+            {
+                copyProtocol = new CopyProtocol();
+            }
+
+            if (copyProtocol.TryGetCopy(this, out var existingCopy))
+            {
+                return existingCopy;
+            }
+
+            var copy = new BusUnitSpec(otherModel, otherModel.AssignId());
+            otherModel.AddOrUpdate(copy);
+
+            copyProtocol.RegisterCopy(this, copy);
+            this.DeepCopyProperties(copy, copyProtocol);
+            return copy;
+        }
+
+        private protected void DeepCopyProperties(BusUnitSpec other, CopyProtocol copyProtocol)
+        {
+            base.DeepCopyProperties(other, copyProtocol);
+            other.physicalDimensions.DeepCopyFrom(this.physicalDimensions, copyProtocol);
+            other.units.DeepCopyFrom(this.units, copyProtocol);
+        }
+
+        internal override IEnumerable<long> AllReferences()
+        {
+            foreach (long reference in base.AllReferences())
+            {
+                yield return reference;
+            }
+
+            foreach (long internalReference in this.physicalDimensions.InternalStorage)
+            {
+                if (internalReference != 0L)
+                {
+                    yield return internalReference;
+                }
+            }
+
+            foreach (long internalReference in this.units.InternalStorage)
+            {
+                if (internalReference != 0L)
+                {
+                    yield return internalReference;
+                }
+            }
+        }
+
+        internal override void UpdateIds(IReadOnlyDictionary<long, long> idMapping)
+        {
+            base.UpdateIds(idMapping);
+            this.physicalDimensions.UpdateIds(idMapping);
+            this.units.UpdateIds(idMapping);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+[TypeConverter(typeof(ExpandableObjectConverter))]
+public interface IBusJ1939DcmIPDU : IBusIPDU, IBusNamedBusObject, IBusObject, IVariableDescriptionEntity
+{
+    uint? DiagnosticMessageType { get; }
+}

@@ -1,0 +1,14 @@
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+[TypeConverter(typeof(ExpandableObjectConverter))]
+public interface IBusKeyValuePair : IBusNamedBusObject, IBusObject, IVariableDescriptionEntity
+{
+    string Key { get; }
+    string Value { get; }
+    IBusServiceInstance ServiceInstance { get; }
+}

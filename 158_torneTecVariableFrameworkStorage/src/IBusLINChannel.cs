@@ -1,0 +1,12 @@
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+[TypeConverter(typeof(ExpandableObjectConverter))]
+public interface IBusLINChannel : IBusChannel, IBusNamedBusObject, IBusObject, IVariableDescriptionEntity
+{
+    IReadOnlyOrderedCollection<IBusLINScheduleTable> ScheduleTables { get; }
+}

@@ -1,0 +1,20 @@
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+[TypeConverter(typeof(ExpandableObjectConverter))]
+public interface IBusLINOrderedConfigurableFrame : IBusObject, IVariableDescriptionEntity
+{
+
+    /// <summary>
+    /// The Bus-Protocol of the Configurable Frame
+    /// </summary>
+    EProtocol BusProtocol { get; }
+    int? Index { get; }
+    IBusLINFrame Frame { get; }
+    IBusLINECUConnector LINECUConnector { get; }
+}

@@ -1,0 +1,19 @@
+#nullable disable
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.VariableFramework.Storage.InMemory
+{
+    /// <summary>
+    /// Interface for Busmodel class NetworkEndpointAddress
+    /// </summary>
+    [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public partial interface IBusNetworkEndpointAddress :
+        IBusObject
+    {
+        /// <inherit/>
+        public IBusNetworkEndpoint NetworkEndpoint { get; }
+
+    }
+}

@@ -1,0 +1,14 @@
+namespace torneTec.VariableFramework.Storage.InMemory
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IBusTlvDataIdDefinitionSet : IBusNamedBusObject, IBusObject, IVariableDescriptionEntity
+    {
+        torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusSomeipTransformationISignalProps> SomeipTransformationISignalPropss { get; }
+
+        torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusTlvDataIdDefinition> TlvDataIdDefinitions { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace torneTec.VariableFramework.Storage.InMemory
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IBusTransportProtocolConfiguration : IBusObject, IVariableDescriptionEntity
+    {
+        torneTec.VariableFramework.Storage.InMemory.IBusApplicationEndpoint ApplicationEndpoint { get; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace torneTec.VariableFramework.Storage.InMemory
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IBusUnitGroup : IBusNamedBusObject, IBusObject, IVariableDescriptionEntity
+    {
+        String Category { get; }
+
+        torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusUnit> Units { get; }
+    }
+}

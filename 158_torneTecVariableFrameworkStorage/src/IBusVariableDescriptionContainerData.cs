@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+using torneTec.VariableFramework.Storage.ProducerInterfaces;
+using torneTec.VariableFramework.Utils;
+
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+[TypeConverter(typeof(ExpandableObjectConverter))]
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+public interface IBusVariableDescriptionContainerData : IVariableDescriptionEntity
+{
+    /// <summary>
+    /// variable description file of the bus variable description container data
+    /// </summary>
+    string VariableDescriptionFile { get; }
+    /// <summary>
+    /// import options of the bus variable description container data
+    /// </summary>
+    IBusImportOptions ImportOptions { get; }
+}

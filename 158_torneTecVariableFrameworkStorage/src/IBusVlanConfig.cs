@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+using torneTec.VariableFramework.Storage.ProducerInterfaces;
+using torneTec.VariableFramework.Utils;
+
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+[TypeConverter(typeof(ExpandableObjectConverter))]
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+public interface IBusVlanConfig : IBusNamedBusObject
+{
+    /// <summary>
+    /// VLAN Identifier (if present)
+    /// </summary>
+    uint? VlanIdentifier { get; }
+    /// <summary>
+    /// Ethernet channel of the VLAN config
+    /// </summary>
+    IBusEthernetChannel EthernetChannel { get; }
+}

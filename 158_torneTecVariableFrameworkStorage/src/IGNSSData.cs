@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+using torneTec.VariableFramework.Storage.ProducerInterfaces;
+using torneTec.VariableFramework.Utils;
+
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+[TypeConverter(typeof(ExpandableObjectConverter))]
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+public interface IGNSSData : IVariableDescriptionEntity
+{
+    /// <summary>
+    /// RasterSource and Limits not available for global Format specific container data
+    /// </summary>
+    IReadOnlyUnorderedCollection<string, IGNSSRaster> Raster { get; }
+}

@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+using torneTec.VariableFramework.Storage.ProducerInterfaces;
+using torneTec.VariableFramework.Utils;
+
+namespace torneTec.VariableFramework.Storage.InMemory;
+
+[TypeConverter(typeof(ExpandableObjectConverter))]
+[GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+public interface ISamplingPeriod : IVariableDescriptionEntity
+{
+    /// <summary>
+    /// required for reference
+    /// </summary>
+    string Name { get; }
+    /// <summary>
+    /// required for display
+    /// </summary>
+    int Id { get; }
+    /// <summary>
+    /// required for display
+    /// </summary>
+    double Period { get; }
+}

@@ -1,0 +1,28 @@
+namespace torneTec.VariableFramework.Storage.InMemory
+{
+    using System.Collections.Concurrent;
+    using System.Collections.Immutable;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using Microsoft.Extensions.Logging;
+    using torneTec.VariableFramework.Utils;
+    using torneTec.VariableFramework.Storage.ConsumerInterfaces;
+    using torneTec.VariableFramework.Storage.ProducerInterfaces;
+    
+    /// <summary>The interface contains all elements of the interface IVerbalTableScaling for the reading access of the consumers.</summary>
+    [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public interface IVerbalTableScaling : IScaling, IVariableDescriptionEntity
+    {
+        string DefaultValue
+        {
+            get;
+        }
+
+        IReadOnlyOrderedCollection<VerbalTableEntry> Table
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using C1.Win.FlexGrid;
+
+namespace torneTec.Visualization.ComponentOne_Wrapper;
+
+public class DimensionColumn : IDimensionColumn
+{
+  private readonly Column column;
+
+  public DimensionColumn(Column column)
+  {
+    this.column = column;
+  }
+
+  public int Width
+  {
+    get => column.Width;
+
+    set
+    {
+      // Writes to the column only when the width actually changes.
+      if (column.Width != value)
+      {
+        column.Width = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,4 @@
+namespace torneTec.PlatformObjects.GNSSApi.Interfaces.Variables
+{
+
+}

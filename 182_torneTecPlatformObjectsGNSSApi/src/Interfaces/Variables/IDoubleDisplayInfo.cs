@@ -1,0 +1,10 @@
+namespace torneTec.PlatformObjects.GNSSApi.Interfaces.Variables
+{
+    /// <summary>
+    /// Display hint for floating-point variables.
+    /// </summary>
+    public interface IDoubleDisplayInfo : IDisplayInfo
+    {
+        uint DecimalPlaces { get; }
+    }
+}

@@ -1,0 +1,50 @@
+using torneTec.Hestia.CommandManagement.Interfaces.Commands;
+
+namespace torneTec.Hestia.CommandManagement.Result;
+
+/// <summary>
+/// Each constructor fixes one outcome. A duration is set only on Ok, and Exception is set only on
+/// FatalError.
+/// </summary>
+internal class CommandExecutionResult : ICommandExecutionResult
+{
+    /// <summary>
+    /// Initializes a new instance of the <see cref="CommandExecutionResult"/> class.
+    /// </summary>
+    /// <param name="timeSpan">The execution duration.</param>
+    public CommandExecutionResult(TimeSpan timeSpan)
+    {
+        this.State = CommandExecutionState.Ok;
+        this.ExecutionDuration = timeSpan;
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="CommandExecutionResult"/> class.
+    /// </summary>
+    /// <param name="exception">The exception.</param>
+    public CommandExecutionResult(Exception exception)
+    {
+        // A FatalError result must carry its exception, so a null exception is rejected.
+        this.Exception = exception ?? throw new ArgumentNullException(nameof(exception));
+        this.State = CommandExecutionState.FatalError;
+        this.ExecutionDuration = TimeSpan.Zero;
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="CommandExecutionResult"/> class.
+    /// </summary>
+    public CommandExecutionResult()
+    {
+        this.State = CommandExecutionState.RequirementsNotSatisfied;
+        this.ExecutionDuration = TimeSpan.Zero;
+    }
+
+    /// <inheritdoc />
+    public CommandExecutionState State { get; }
+
+    /// <inheritdoc />
+    public TimeSpan ExecutionDuration { get; }
+
+    /// <inheritdoc />
+    public Exception? Exception { get; }
+}

@@ -1,0 +1,44 @@
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Accessor.Favorites
+{
+    /// <summary>
+    /// Label node object in the favorites tree, identified by its text.
+    /// </summary>
+    public class LanranexLabelInfo :
+        ContextMenu.IEditable             // required by context menu
+    {
+        public LanranexLabelInfo(string name)
+        {
+            Value = name;
+        }
+
+        public string Value { get; set; }
+
+        /// <summary>
+        /// Compares with invariant culture, and two labels with null text are equal. The protected
+        /// overload below uses ordinal comparison instead.
+        /// </summary>
+        public override bool Equals(object obj) // required by list control
+        {
+            var other = obj as LanranexLabelInfo;
+            return other != null && string.Compare(Value, other.Value, System.StringComparison.InvariantCulture) == 0;
+
+        }
+
+        protected bool Equals(LanranexLabelInfo other)
+        {
+            return string.Equals(Value, other.Value);
+        }
+
+        /// <summary>
+        /// The hash uses the default string hash; strings that are equal under the invariant
+        /// comparison but differ ordinally may hash differently.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Value != null ? Value.GetHashCode() : 0;
+        }
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace torneTec.Visualization.Instruments.Viewer3D;
+
+/// <summary>
+/// Property that falls back to DefaultValue.
+/// </summary>
+public interface IConnectablePropertyWithDefault : IConnectableProperty
+{
+    object DefaultValue { get; set; }
+}

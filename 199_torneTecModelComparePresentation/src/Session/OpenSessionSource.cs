@@ -1,0 +1,11 @@
+namespace torneTec.ModelCompare.Presentation.Session
+{
+    public enum OpenSessionSource
+    {
+        /// <summary>
+        /// Create starts a new session; Load opens an existing one.
+        /// </summary>
+        Create,
+        Load,
+    }
+}

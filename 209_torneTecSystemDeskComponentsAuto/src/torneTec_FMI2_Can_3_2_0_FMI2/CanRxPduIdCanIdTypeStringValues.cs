@@ -1,0 +1,54 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_3_2_0_FMI2
+{
+	/// <summary>This class exposes the valid string values for the type ICanRxPduIdCanIdType.</summary>
+	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
+	[System.Runtime.InteropServices.GuidAttribute("61347921-40ae-5604-a364-32f73e920f26")]
+	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+	[System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(ICanRxPduIdCanIdTypeStringValues))]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	public class CanRxPduIdCanIdTypeStringValues : ICanRxPduIdCanIdTypeStringValues
+	{
+		public string EXTENDED_CAN 
+		{ 
+			get
+			{
+				return "EXTENDED_CAN";
+			}
+		}
+		public string EXTENDED_FD_CAN 
+		{ 
+			get
+			{
+				return "EXTENDED_FD_CAN";
+			}
+		}
+		public string EXTENDED_NO_FD_CAN 
+		{ 
+			get
+			{
+				return "EXTENDED_NO_FD_CAN";
+			}
+		}
+		public string STANDARD_CAN 
+		{ 
+			get
+			{
+				return "STANDARD_CAN";
+			}
+		}
+		public string STANDARD_FD_CAN 
+		{ 
+			get
+			{
+				return "STANDARD_FD_CAN";
+			}
+		}
+		public string STANDARD_NO_FD_CAN 
+		{ 
+			get
+			{
+				return "STANDARD_NO_FD_CAN";
+			}
+		}
+	}
+}

@@ -1,0 +1,464 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_3_2_0_FMI2
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using System.Runtime.Versioning;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    
+    
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("3c82cbad-f9e7-59c6-80e6-ea49e9f577b5")]
+    [ComVisibleAttribute(true)]
+    public interface ICan : IEcucModuleConfigurationValues, IARElement, IMultiFileSplittable
+    {
+        
+        ICanConfigSet CanConfigSet
+        {
+            get;
+        }
+        
+        ICanGeneral CanGeneral
+        {
+            get;
+        }
+        
+        IDefinitionInfoAtCan DefinitionInfo
+        {
+            get;
+        }
+        
+        string PythonEnumerationFile
+        {
+            get;
+        }
+        
+        IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+        
+        bool CheckUniqueName(IReferrable pItem);
+        
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        void CopyToPackage(IARPackage pValue);
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        IARPackage CreatePackageForBswElements(IARPackage defaultPackage, string typeName, bool isInterface);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        IAdminData AdminData
+        {
+            get;
+        }
+        
+        IAnnotations Annotations
+        {
+            get;
+        }
+        
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        string AutosarType
+        {
+            get;
+        }
+        
+        IBuildActionManifests BuildActionManifests
+        {
+            get;
+        }
+        
+        string Category
+        {
+            get;
+            set;
+        }
+        
+        IEcucContainerValues Containers
+        {
+            get;
+        }
+        
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        
+        IFileNameMacroSupport DefinitionFilename
+        {
+            get;
+        }
+        
+        IEcucModuleDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        string DefinitionReference
+        {
+            get;
+        }
+        
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        string EcucDefEdition
+        {
+            get;
+            set;
+        }
+        
+        string ElementType
+        {
+            get;
+        }
+        
+        EcucConfigurationVariantEnum ImplementationConfigVariant
+        {
+            get;
+            set;
+        }
+        
+        IReadOnlyImportExportFiles ImportExportFileRefs
+        {
+            get;
+        }
+        
+        IReadOnlyEcucModuleConfigurationValuesList InactiveModuleConfigurations
+        {
+            get;
+        }
+        
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        bool IsPostBuildVariantUsedDefined
+        {
+            get;
+            set;
+        }
+        
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+        
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use the properties and methods for managing assignments of splittable el" +
+            "ements.")]
+        IMasterFile MasterFileRef
+        {
+            get;
+        }
+        
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        IBswImplementation ModuleDescriptionRef
+        {
+            get;
+            set;
+        }
+        
+        string ModuleDescriptionRefBase
+        {
+            get;
+        }
+        
+        string ModuleDescriptionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string ModuleDescriptionRefDest
+        {
+            get;
+        }
+        
+        int ModuleDescriptionRefIndex
+        {
+            get;
+        }
+        
+        string ModuleDescriptionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind ModuleDescriptionRefState
+        {
+            get;
+        }
+        
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        bool PostBuildVariantUsed
+        {
+            get;
+            set;
+        }
+        
+        string RefinedModuleDefinition
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        string S
+        {
+            get;
+            set;
+        }
+        
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        IAutosarSerializer Serializer
+        {
+            get;
+        }
+        
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        DateTime T
+        {
+            get;
+            set;
+        }
+        
+        string Uuid
+        {
+            get;
+            set;
+        }
+        
+        IValidationManager Validate
+        {
+            get;
+        }
+        
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        
+        IFileNameMacroSupport WorkingDirectory
+        {
+            get;
+        }
+        
+        string[] GetAvailablePluginOptions(string plugin);
+        
+        string[] GetBswPlugins();
+        
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        IModuleConfigurationCollection GetModuleConfigurationCollection();
+        
+        string GetPluginOption(string plugin, string optionName);
+        
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        void ImportAndLinkSuggestedBuildActionManifestFiles();
+        
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        void MoveToPackage(IARPackage pValue);
+        
+        bool RegisterForCOMInterop();
+        
+        IMessage RunBswPlugin(string plugin);
+        
+        IMessage RunBswPluginWithArgs(string plugin, object args);
+        
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(IEcucModuleDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        void SetModuleDescriptionRef(IBswImplementation pValue, int Index, string BlueprintValue);
+        
+        void SetModuleDescriptionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        IAdminData SetNewAdminData();
+        
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        IDocumentationBlock SetNewIntroduction();
+        
+        IMultilanguageLongName SetNewLongName();
+        
+        IVariationPoint SetNewVariationPoint();
+        
+        void SetPluginOption(string plugin, string optionName, string optionValue);
+        
+        void SortValuesAccordingToAutosarSpecification();
+        
+        string SplitKey();
+        
+        bool UnregisterForCOMInterop();
+    }
+}

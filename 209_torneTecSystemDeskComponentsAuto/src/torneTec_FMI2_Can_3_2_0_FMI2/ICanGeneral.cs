@@ -1,0 +1,337 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_3_2_0_FMI2
+{
+#pragma warning disable 108
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using global::torneTec.SystemDesk.Components.AutomationFacade;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;    
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+	
+
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+	[Guid("770d6db2-3f0a-59ae-bdf1-aeaa2e84de66")]
+#pragma warning restore 108
+	public interface ICanGeneral : IEcucContainerValue
+	{
+		 ICanMainFunctionRWPeriodss CanMainFunctionRWPeriodss {get;} 
+		
+		 ulong CanIndex {get;set;} 
+		 
+		 bool CanDevErrorDetect {get;set;} 
+		 
+		 bool CanMultiplexedTransmission {get;set;} 
+		 
+		 bool CanPublicIcomSupport {get;set;} 
+		 
+		 bool IsCanSetBaudrateApiDefined {get;}
+		 void ClearCanSetBaudrateApi();
+		 IEcucParameterValue SetNewCanSetBaudrateApi();
+		 bool CanSetBaudrateApi {get;set;} 
+		 
+		 bool CanSynchronousModeIndication {get;set;} 
+		 
+		 bool CanVersionInfoApi {get;set;} 
+		 
+		 bool IsCanMainFunctionBraretiaPeriodDefined {get;}
+		 void ClearCanMainFunctionBraretiaPeriod();
+		 IEcucParameterValue SetNewCanMainFunctionBraretiaPeriod();
+		 double CanMainFunctionBraretiaPeriod {get;set;} 
+		 
+		 double CanMainFunctionModePeriod {get;set;} 
+		 
+		 bool IsCanMainFunctionWakeupPeriodDefined {get;}
+		 void ClearCanMainFunctionWakeupPeriod();
+		 IEcucParameterValue SetNewCanMainFunctionWakeupPeriod();
+		 double CanMainFunctionWakeupPeriod {get;set;} 
+		 
+		 double CanTimeoutDuration {get;set;}
+		 
+		 double CanRxTimeBase {get;set;}
+		 
+		 double CanRxTimeBaseStartingOffset {get;set;}
+		 
+		 CanIfARVersion CanIfARVersion {get;set;} 
+		 
+		 string CanIfARVersionString {get;set;} 
+		 
+		 ICanIfARVersionStringValues CanIfARVersionStringValues {get;} 
+		
+		 bool IsCanLPduReceiveCalloutFunctionDefined {get;}
+		 void ClearCanLPduReceiveCalloutFunction();
+		 IEcucParameterValue SetNewCanLPduReceiveCalloutFunction();
+		 string CanLPduReceiveCalloutFunction {get;set;} 
+		 
+		 object CanOsCounterRef {get;set;}
+		 void SetCanOsCounterRef(IReferrable target, string path, string dest, string baseName);
+		 void SetCanOsCounterRefInfo(IReferenceInformation refInfo);
+		 IReferenceInformation GetCanOsCounterRefInfo();
+
+		 object CanSupportTTCANRef {get;set;}
+		 void SetCanSupportTTCANRef(IReferrable target, string path, string dest, string baseName);
+		 void SetCanSupportTTCANRefInfo(IReferenceInformation refInfo);
+		 IReferenceInformation GetCanSupportTTCANRefInfo();
+
+		 IReferrable CanSourceSystemRef {get;set;}
+		 void SetCanSourceSystemRef(IReferrable target, string path, string dest, string baseName);
+		 void SetCanSourceSystemRefInfo(IReferenceInformation refInfo);
+		 IReferenceInformation GetCanSourceSystemRefInfo();
+
+		 IReferrable CanEcuInstanceRef {get;set;}
+		 void SetCanEcuInstanceRef(IReferrable target, string path, string dest, string baseName);
+		 void SetCanEcuInstanceRefInfo(IReferenceInformation refInfo);
+		 IReferenceInformation GetCanEcuInstanceRefInfo();
+
+		#region Methods
+	    IDefinitionInfoAtCanGeneral DefinitionInfo {get;}
+	    
+        bool CheckUniqueName(IReferrable pItem);
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        IAdminData AdminData {get;}
+
+
+
+
+        IAnnotations Annotations {get;}
+
+
+
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {get;set;}
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile {get;set;}
+        string AUTOSARPathName {get;}
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles {get;}
+        string AutosarType {get;}
+
+        object BswParent
+        {
+            get;
+        }
+
+
+        string Category {get;set;}
+        ICustomFileAttributes CustomFileAttributes {get;}
+        ICustomStringAttributes CustomStringAttributes {get;}
+        IEcucContainerDef DefinitionRef {get;set;}
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        
+        string DefinitionReference {get;}
+        int DefinitionRefIndex {get;}
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+
+
+        IMultiLanguageOverviewParagraph Desc {get;}
+
+
+        string ElementType {get;}
+
+
+		uint Index {get;set;}
+		
+		
+
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+		
+		bool IsInSplittableRole {get;}
+
+		
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+
+		IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get;
+			set;
+		}
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile {get;set;}
+
+
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		IMultiFileSplittableMasterFiles MasterFiles {get;}
+		
+		IARPackage OwningPackage {get;}
+		IEcucParameterValues ParameterValues {get;}
+
+        object Parent
+        {
+            get;
+        }
+        
+
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        
+        IAutosar RootAutosar {get;}
+        
+        
+		string S {get;set;}
+
+		string SdDescription
+		{
+			get;
+			set;
+		}
+		
+        string ShortName
+        {
+            get;
+            set;
+        }
+
+
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+
+
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+
+
+		DateTime T
+		{
+			get;
+			set;
+		}
+
+
+
+        string Uuid
+        {
+            get;
+            set;
+        }
+
+
+		IValidationManager Validate
+		{
+			get;
+		}
+        
+        
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        #endregion
+		IEcucContainerValue GetBswAutomationContainer();
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        IAdminData SetNewAdminData();
+
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        IDocumentationBlock SetNewIntroduction();
+
+
+
+        IMultilanguageLongName SetNewLongName();
+
+
+
+
+        IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+	}
+}

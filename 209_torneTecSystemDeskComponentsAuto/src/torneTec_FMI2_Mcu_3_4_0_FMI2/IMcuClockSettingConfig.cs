@@ -1,0 +1,363 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Mcu_3_4_0_FMI2
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+    
+    
+    /// <summary>
+    /// This extension adds a type <see cref="IMcuClockSettingConfig"/> to the automation
+    /// facade providing access to BSW project component script operations.
+    /// The type provides operations that allow working with target classes. The operations
+    /// on the type's instances are implemented by either by torneTec or by external
+    /// partners. 
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [GuidAttribute("d7aa59af-e57b-53b8-8099-c3ea52693fa8")]
+    public interface IMcuClockSettingConfig : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        
+        IMcuClockReferencePoints McuClockReferencePoints
+        {
+            get;
+        }
+        
+        /// <summary>
+        /// Uses unsigned integer 64-bit.<br/>
+        /// Minimum allowed: 0.<br/>
+        /// Maximum allowed: 18446744073709551615.
+        /// </summary>
+        ulong McuClockSettingId
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Uses unsigned integer 64-bit.<br/>
+        /// Minimum allowed: 0.<br/>
+        /// Maximum allowed: 18446744073709551615.
+        /// </summary>
+        ulong SymbolicNameValue
+        {
+            get;
+            set;
+        }
+        
+        IDefinitionInfoAtMcuClockSettingConfig DefinitionInfo
+        {
+            get;
+        }
+        
+        new bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        new bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        new void Configure();
+        
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        new bool Delete();
+        
+        new bool DeleteWithDependencies();
+        
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get;
+        }
+        
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        new string AUTOSARPathName
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        new string AutosarType
+        {
+            get;
+        }
+        
+        new object BswParent
+        {
+            get;
+        }
+        
+        new string Category
+        {
+            get;
+            set;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        new string DefinitionRefBase
+        {
+            get;
+        }
+        
+        new string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        new string DefinitionRefDest
+        {
+            get;
+        }
+        
+        new string DefinitionReference
+        {
+            get;
+        }
+        
+        new int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        new string DefinitionRefPath
+        {
+            get;
+        }
+        
+        new ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        new string ElementType
+        {
+            get;
+        }
+        
+        new uint Index
+        {
+            get;
+            set;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        new bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        
+        new bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        new bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get;
+        }
+        
+        new IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        
+        new object Parent
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        
+        new IApplication Root
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        new string S
+        {
+            get;
+            set;
+        }
+        
+        new string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        new string ShortName
+        {
+            get;
+            set;
+        }
+        
+        new string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        new string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        
+        new System.DateTime T
+        {
+            get;
+            set;
+        }
+        
+        new string Uuid
+        {
+            get;
+            set;
+        }
+        
+        new IValidationManager Validate
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get;
+        }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+        
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        new void SetCategory(string pValue);
+        
+        new void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        
+        new void SortValuesAccordingToAutosarSpecification();
+        
+        new string SplitKey();
+    }
+}

@@ -1,0 +1,152 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.Internal;
+
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+
+
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_2_0_FMI2
+{
+	/// <summary>
+	/// This is the COM-visible view of the inter-core communication container. The fixed Guid is
+	/// what script clients bind to.
+	/// </summary>
+	[ComVisible(true), Guid("7d271e20-2241-5209-b1d2-1ccbab272d67"), GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes","")]
+	public interface IOsIoc: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	{
+		/// <summary>
+		/// This is the only member specific to the container. Its communication entries live in
+		/// their own collection, which is reached here instead of through SubContainers.
+		/// </summary>
+		IOsIocCommunications OsIocCommunications { get; }
+		IDefinitionInfoAtOsIoc DefinitionInfo { get; }
+		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+		bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+		void Configure();
+		/// <summary>
+		/// This derives a fresh short name from the iteration and proposal strings. Use it to avoid
+		/// the name clashes that CheckUniqueNameString reports.
+		/// </summary>
+		string CreateNewDefaultName(string iterationName, string proposalName);
+		bool Delete();
+		/// <summary>
+		/// This also deletes dependent elements. The bool result tells whether the deletion
+		/// happened.
+		/// </summary>
+		bool DeleteWithDependencies();
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		string AUTOSARPathName { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+		string AutosarType { get; }
+		object BswParent { get; }
+		string Category { get; set; }
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+		string DefinitionRefBase { get; }
+		string DefinitionRefBlueprintValue { get; }
+		string DefinitionRefDest { get; }
+		string DefinitionReference { get; }
+		int DefinitionRefIndex { get; }
+		string DefinitionRefPath { get; }
+		/// <summary>
+		/// Check this before trusting DefinitionRef, because the reference may point to a
+		/// definition that cannot be resolved.
+		/// </summary>
+		ORTargetAccessErrorKind DefinitionRefState { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+		string ElementType { get; }
+		uint Index { get; set; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+		bool IsIndexDefined { get; set; }
+		bool IsInSplittableRole { get; }
+		/// <summary>
+		/// The T timestamp is valid only while this flag is true.
+		/// </summary>
+		bool IsTDefined { get; set; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+		/// <summary>
+		/// Setting this chooses which project file receives the main split of the container.
+		/// </summary>
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile MainSplitMasterFile { get; set; }
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+		object Parent { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+		IApplication Root { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+		string S { get; set; }
+		string SdDescription { get; set; }
+		string ShortName { get; set; }
+		string ShortNameBlueprintValue { get; set; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+		string ShortNameNamePattern { get; set; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+		DateTime T { get; set; }
+		string Uuid { get; set; }
+		IValidationManager Validate { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		IElementReference[] GetReferencedElements(bool includeInternals);
+		IElementReference[] GetReferencingElements(bool includeInternals);
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+		/// <summary>
+		/// All splits are combined into the given file. Afterwards the container is no longer
+		/// spread over several files.
+		/// </summary>
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+		void SetCategory(string pValue);
+		void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+		/// <summary>
+		/// This sets the definition through its path, destination and base name, for use when no
+		/// definition object is at hand; the index and blueprint value are set together with it.
+		/// </summary>
+		void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+		/// <summary>
+		/// This reorders the values to the standard order, which keeps the file output consistent
+		/// after communications are added.
+		/// </summary>
+		void SortValuesAccordingToAutosarSpecification();
+		string SplitKey();
+	}
+
+}

@@ -1,0 +1,221 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+    /// <summary>
+    /// Provides access to all members of the {OsCounter}. This interface is not intended to be used or overridden in
+    /// user code.
+    /// </summary>
+    [ComVisible(true)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("91F56DA1-E3BB-57A8-ADC0-40950C785B74")]
+    public interface IOsCounter : IEcucContainerValue, IMultiFileSplittable
+    {
+        bool IsOsDriverAvailable { get; }
+
+        IOsDriver AddOsDriver();
+
+        void ClearOsDriver();
+
+        IOsDriver OsDriver { get; }
+
+        IOsTimeConstants OsTimeConstants { get; }
+
+        long OsCounterMaxAllowedValue { get; set; }
+
+        long OsCounterMinCycle { get; set; }
+
+        long OsCounterTicksPerBase { get; set; }
+
+        bool IsOsSecondsPerTickDefined { get; }
+
+        void ClearOsSecondsPerTick();
+
+        IEcucParameterValue SetNewOsSecondsPerTick();
+
+        double OsSecondsPerTick { get; set; }
+
+        OsCounterType OsCounterType { get; set; }
+
+        string OsCounterTypeString { get; set; }
+
+        IOsCounterTypeStringValues OsCounterTypeStringValues { get; }
+
+        IOsCounterAccessingApplications OsCounterAccessingApplications { get; }
+
+        IDefinitionInfoAtOsCounter DefinitionInfo { get; }
+
+        // ------------- General methods and properties -------------
+
+        /// <summary>
+        /// Returns whether given item has unique name in scope of parent's children of the same type.
+        /// </summary>
+        /// <param name="pItem"><see cref="IReferrable"/> item whose name should be checked</param>
+        /// <returns>True if unique or false otherwise</returns>
+        bool CheckUniqueName(IReferrable pItem);
+
+        bool CheckUniqueNameString(IReferrable pItem, String pName);
+
+        void Configure();
+
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        bool Delete();
+
+        bool DeleteWithDependencies();
+
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        IAdminData AdminData { get; }
+
+        IAnnotations Annotations { get; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        string AUTOSARPathName { get; }
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        string AutosarType { get; }
+
+        object BswParent { get; }
+
+        string Category { get; set; }
+
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        IEcucContainerDef DefinitionRef { get; set; }
+
+        string DefinitionRefBase { get; }
+
+        string DefinitionRefBlueprintValue { get; }
+
+        string DefinitionRefDest { get; }
+
+        string DefinitionReference { get; }
+
+        int DefinitionRefIndex { get; }
+
+        string DefinitionRefPath { get; }
+
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        string ElementType { get; }
+
+        uint Index { get; set; }
+
+        IDocumentationBlock Introduction { get; }
+
+        Boolean IsIndexDefined { get; set; }
+
+        Boolean IsInSplittableRole { get; }
+
+        Boolean IsTDefined { get; set; }
+
+        IMultilanguageLongName LongName { get; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        IARPackage OwningPackage { get; }
+
+        IEcucParameterValues ParameterValues { get; }
+
+        object Parent { get; }
+
+        IEcucAbstractReferenceValues ReferenceValues { get; }
+
+        IApplication Root { get; }
+
+        IAutosar RootAutosar { get; }
+
+        string S { get; set; }
+
+        string SdDescription { get; set; }
+
+        string ShortName { get; set; }
+
+        string ShortNameBlueprintValue { get; set; }
+
+        IShortNameFragments ShortNameFragments { get; }
+
+        string ShortNameNamePattern { get; set; }
+
+        IEcucContainerValues SubContainers { get; }
+
+        DateTime T { get; set; }
+
+        string Uuid { get; set; }
+
+        IValidationManager Validate { get; }
+
+        IVariationPoint VariationPoint { get; }
+
+        IEcucContainerValue GetBswAutomationContainer();
+
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        IElementReference[] GetReferencedElements(Boolean includeInternals);
+
+        IElementReference[] GetReferencingElements(Boolean includeInternals);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        void SetCategory(string pValue);
+
+        void SetDefinitionRef(IEcucContainerDef pValue, Int32 Index, string BlueprintValue);
+
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, Int32 Index, string BlueprintValue);
+
+        IAdminData SetNewAdminData();
+
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        IDocumentationBlock SetNewIntroduction();
+
+        IMultilanguageLongName SetNewLongName();
+
+        IVariationPoint SetNewVariationPoint();
+
+        void SortValuesAccordingToAutosarSpecification();
+
+        string SplitKey();
+    }
+}

@@ -1,0 +1,22 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("7e306edd-0adb-5fce-95e0-0aae1a462da6")]
+    public interface IOsSchTblAccessingApplications
+    {
+        int Count { get; }
+        object[] Elements { get; }
+        object Parent { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2.IApplication Root { get; }
+        int Add(object element);
+        int AddRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        int AddRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2.IReferenceInformation refInfo);
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2.IReferenceInformation[] GetReferenceInfo();
+        void Clear();
+        void RemoveAt(int index);
+        bool Remove(object element);
+        int IndexOf(object element);
+        bool Contains(object element);
+    }
+}

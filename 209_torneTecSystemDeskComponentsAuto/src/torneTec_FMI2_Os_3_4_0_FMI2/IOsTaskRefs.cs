@@ -1,0 +1,26 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_4_0_FMI2
+{
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisible(true)]
+	[Guid("01eab260-17cb-5099-9c24-d341e2194fdc")]
+	public interface IOsTaskRefs
+	{
+		int Count { get; }
+		object[] Elements { get; }
+		object Parent { get; }
+		IApplication Root { get; }
+		int Add(object element);
+		int AddRef(IReferrable target, string path, string dest, string baseName);
+		int AddRefInfo(IReferenceInformation refInfo);
+		IReferenceInformation[] GetReferenceInfo();
+		void Clear();
+		void RemoveAt(int index);
+		bool Remove(object element);
+		int IndexOf(object element);
+		bool Contains(object element);
+	}
+}

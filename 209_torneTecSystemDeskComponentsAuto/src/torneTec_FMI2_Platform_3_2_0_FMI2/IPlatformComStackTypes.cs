@@ -1,0 +1,419 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Platform_3_2_0_FMI2
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Behavior;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentDataSequenceConstraints;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentInterface;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.Auxiliary;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constants.Constants.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constants.CustomDataTypeSemantics.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constants.CustomDataTypeSemantics.UnitAndScaling;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ImplementationDataTypes;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ModeDeclarations;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.PortInterface;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ServiceNeeds;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constants;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCValueCollection;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralStructure.AttributeSplitting;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralStructure.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArElement;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.AtpBase;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.CategoryAttribute;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementCollection;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.MultilanguageReferrable;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.MultilanguageReferrable.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Timing.EventControl;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Overview;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Timing.Constraint.ConditionSpecific;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Timing.Constraint.Constraint;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Timing.Constraint.Constraint.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Timing.Constraint.Path;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Timing.Constraint.Path.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.XML.ITags;
+    using torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityInterfaces;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables.MultiFileSplittables;
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("2c5ea3f1-4386-59b7-9da1-300b6b97c786")]
+    public interface IPlatformComStackTypes : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        bool PlatformGenerateComStackTypes
+        {
+            get;
+            set;
+        }
+
+        PlatformComStackPduIdType PlatformComStackPduIdType
+        {
+            get;
+            set;
+        }
+
+        string PlatformComStackPduIdTypeString
+        {
+            get;
+            set;
+        }
+
+        IPlatformComStackPduIdTypeStringValues PlatformComStackPduIdTypeStringValues
+        {
+            get;
+        }
+
+        PlatformComStackPduLengthType PlatformComStackPduLengthType
+        {
+            get;
+            set;
+        }
+
+        string PlatformComStackPduLengthTypeString
+        {
+            get;
+            set;
+        }
+
+        IPlatformComStackPduLengthTypeStringValues PlatformComStackPduLengthTypeStringValues
+        {
+            get;
+        }
+
+        IDefinitionInfoAtPlatformComStackTypes DefinitionInfo
+        {
+            get;
+        }
+
+        bool CheckUniqueName(IReferrable pItem);
+
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        void Configure();
+
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        bool Delete();
+
+        bool DeleteWithDependencies();
+
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        IAdminData AdminData
+        {
+            get;
+        }
+
+        IAnnotations Annotations
+        {
+            get;
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+
+        string AUTOSARPathName
+        {
+            get;
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+
+        string AutosarType
+        {
+            get;
+        }
+
+        object BswParent
+        {
+            get;
+        }
+
+        string Category
+        {
+            get;
+            set;
+        }
+
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+
+        IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+
+        string DefinitionRefBase
+        {
+            get;
+        }
+
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+
+        string DefinitionRefDest
+        {
+            get;
+        }
+
+        string DefinitionReference
+        {
+            get;
+        }
+
+        int DefinitionRefIndex
+        {
+            get;
+        }
+
+        string DefinitionRefPath
+        {
+            get;
+        }
+
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+
+        string ElementType
+        {
+            get;
+        }
+
+        uint Index
+        {
+            get;
+            set;
+        }
+
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+
+        bool IsInSplittableRole
+        {
+            get;
+        }
+
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+
+        IARPackage OwningPackage
+        {
+            get;
+        }
+
+        IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+
+        object Parent
+        {
+            get;
+        }
+
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+
+        IApplication Root
+        {
+            get;
+        }
+
+        IAutosar RootAutosar
+        {
+            get;
+        }
+
+        string S
+        {
+            get;
+            set;
+        }
+
+        string SdDescription
+        {
+            get;
+            set;
+        }
+
+        string ShortName
+        {
+            get;
+            set;
+        }
+
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+
+        DateTime T
+        {
+            get;
+            set;
+        }
+
+        string Uuid
+        {
+            get;
+            set;
+        }
+
+        IValidationManager Validate
+        {
+            get;
+        }
+
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+
+        IEcucContainerValue GetBswAutomationContainer();
+
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        void SetCategory(string pValue);
+
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+        IAdminData SetNewAdminData();
+
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        IDocumentationBlock SetNewIntroduction();
+
+        IMultilanguageLongName SetNewLongName();
+
+        IVariationPoint SetNewVariationPoint();
+
+        void SortValuesAccordingToAutosarSpecification();
+
+        string SplitKey();
+    }
+
+}

@@ -1,0 +1,311 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Platform_3_4_0_FMI2
+{
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// Interface representing the Automation model element: 
+    /// "uint32"
+    /// </summary>
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("3cff6c5e-7070-5885-95c1-565f1aa02ae2")]
+    public interface Iuint32 : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        /// <summary>
+        /// Gets or sets "PlatformTypeAtomicAccess" property. 
+        /// </summary>
+        bool PlatformTypeAtomicAccess
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Gets or sets "PlatformTypeNativeDeclaration" property. 
+        /// </summary>
+        string PlatformTypeNativeDeclaration
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Gets or sets "PlatformTypeDescription" property. 
+        /// </summary>
+        string PlatformTypeDescription
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Gets "DefinitionInfo" navigate property. 
+        /// </summary>
+        IDefinitionInfoAtuint32 DefinitionInfo
+        {
+            get;
+        }
+        bool CheckUniqueName(IReferrable pItem);
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        IAdminData AdminData
+        {
+            get;
+        }
+        IAnnotations Annotations
+        {
+            get;
+        }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Gets "AUTOSARPathName" property. 
+        /// absolute AUTOSAR path name
+        /// </summary>
+        string AUTOSARPathName
+        {
+            get;
+        }
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        /// <summary>
+        /// Gets "AutosarType" property. 
+        /// AUTOSAR type
+        /// </summary>
+        string AutosarType
+        {
+            get;
+        }
+        /// <summary>
+        /// Gets "BswParent" property. 
+        /// returns the ECUC containment hierarch
+        /// </summary>
+        object BswParent
+        {
+            get;
+        }
+        string Category
+        {
+            get;
+            set;
+        }
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        string DefinitionRefBase
+        {
+            get;
+        }
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        string DefinitionRefDest
+        {
+            get;
+        }
+        string DefinitionReference
+        {
+            get;
+        }
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        string DefinitionRefPath
+        {
+            get;
+        }
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        string ElementType
+        {
+            get;
+        }
+        uint Index
+        {
+            get;
+            set;
+        }
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Gets "IsInSplittableRole" property. 
+        /// Checks if this element is currently defined in a AUTOSAR splittable role, i.e. the element is referenced via &lt;SPLITTABLE-REF&gt; at least once. 
+        /// </summary>
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        object Parent
+        {
+            get;
+        }
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        IApplication Root
+        {
+            get;
+        }
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        string S
+        {
+            get;
+            set;
+        }
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        string ShortName
+        {
+            get;
+            set;
+        }
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        DateTime T
+        {
+            get;
+            set;
+        }
+        string Uuid
+        {
+            get;
+            set;
+        }
+        IValidationManager Validate
+        {
+            get;
+        }
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        IEcucContainerValue GetBswAutomationContainer();
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        IAdminData SetNewAdminData();
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        IDocumentationBlock SetNewIntroduction();
+        IMultilanguageLongName SetNewLongName();
+        IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+    }
+}

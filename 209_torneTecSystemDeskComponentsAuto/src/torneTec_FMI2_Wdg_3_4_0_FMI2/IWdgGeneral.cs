@@ -1,0 +1,426 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Wdg_3_4_0_FMI2
+{
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CompuMethodTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataTypeDefinition.DataDefinitionOverview;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Interfaces;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    
+    
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("802992d3-bcc6-5a4f-8ff9-1ec117421594")]
+    [ComVisible(true)]
+    public interface IWdgGeneral : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        
+        ulong WdgIndex
+        {
+            get;
+            set;
+        }
+        
+        ulong SymbolicNameValue
+        {
+            get;
+            set;
+        }
+        
+        bool WdgDevErrorDetect
+        {
+            get;
+            set;
+        }
+        
+        bool WdgDisableAllowed
+        {
+            get;
+            set;
+        }
+        
+        bool WdgVersionInfoApi
+        {
+            get;
+            set;
+        }
+        
+        double WdgInitialTimeout
+        {
+            get;
+            set;
+        }
+        
+        double WdgMaxTimeout
+        {
+            get;
+            set;
+        }
+        
+        WdgRunArea WdgRunArea
+        {
+            get;
+            set;
+        }
+        
+        string WdgRunAreaString
+        {
+            get;
+            set;
+        }
+        
+        IWdgRunAreaStringValues WdgRunAreaStringValues
+        {
+            get;
+        }
+        
+        string WdgTriggerLocation
+        {
+            get;
+            set;
+        }
+        
+        object WdgEcucPartitionRef
+        {
+            get;
+            set;
+        }
+        
+        void SetWdgEcucPartitionRef(
+                    IReferrable target, 
+                    string path, 
+                    string dest, 
+                    string baseName);
+        
+        void SetWdgEcucPartitionRefInfo(
+                    IReferenceInformation refInfo);
+        
+        IReferenceInformation GetWdgEcucPartitionRefInfo();
+        
+        IDefinitionInfoAtWdgGeneral DefinitionInfo
+        {
+            get;
+        }
+        
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get;
+        }
+        
+        AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get;
+        }
+        
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        string AutosarType
+        {
+            get;
+        }
+        
+        object BswParent
+        {
+            get;
+        }
+        
+        string Category
+        {
+            get;
+            set;
+        }
+        
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        
+        IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        string DefinitionReference
+        {
+            get;
+        }
+        
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        string ElementType
+        {
+            get;
+        }
+        
+        uint Index
+        {
+            get;
+            set;
+        }
+        
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+        
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        string S
+        {
+            get;
+            set;
+        }
+        
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        
+        DateTime T
+        {
+            get;
+            set;
+        }
+        
+        string Uuid
+        {
+            get;
+            set;
+        }
+        
+        IValidationManager Validate
+        {
+            get;
+        }
+        
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        
+        IEcucContainerValue GetBswAutomationContainer();
+        
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        IDocumentationBlock SetNewIntroduction();
+        
+        IMultilanguageLongName SetNewLongName();
+        
+        IVariationPoint SetNewVariationPoint();
+        
+        void SortValuesAccordingToAutosarSpecification();
+        
+        string SplitKey();
+    }
+}

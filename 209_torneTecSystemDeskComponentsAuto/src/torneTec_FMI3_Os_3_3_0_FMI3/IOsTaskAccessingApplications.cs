@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_3_0_FMI3
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("28681477-3b22-5168-bcb6-480330e52f95")]
+    public interface IOsTaskAccessingApplications
+    {
+        int Count { get; }
+        object[] Elements { get; }
+        object Parent { get; }
+        IApplication Root { get; }
+        int Add(object element);
+        int AddRef(IReferrable target, string path, string dest, string baseName);
+        int AddRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation[] GetReferenceInfo();
+        void Clear();
+        void RemoveAt(int index);
+        bool Remove(object element);
+        int IndexOf(object element);
+        bool Contains(object element);
+    }
+}

@@ -1,0 +1,357 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Platform_3_4_0_FMI3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [GuidAttribute("8c9b3fe2-4d15-5d3c-807e-f0c68f782f54")]
+    public interface Iuint8 : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        bool PlatformTypeAtomicAccess
+        {
+            get;
+            set;
+        }
+        
+        string PlatformTypeNativeDeclaration
+        {
+            get;
+            set;
+        }
+        
+        string PlatformTypeDescription
+        {
+            get;
+            set;
+        }
+        
+        IDefinitionInfoAtuint8 DefinitionInfo
+        {
+            get;
+        }
+        
+        bool CheckUniqueName(IReferrable pItem);
+        
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        IAdminData AdminData
+        {
+            get;
+        }
+        
+        IAnnotations Annotations
+        {
+            get;
+        }
+        
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        string AutosarType
+        {
+            get;
+        }
+        
+        object BswParent
+        {
+            get;
+        }
+        
+        string Category
+        {
+            get;
+            set;
+        }
+        
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        
+        IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        string DefinitionReference
+        {
+            get;
+        }
+        
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        string ElementType
+        {
+            get;
+        }
+        
+        uint Index
+        {
+            get;
+            set;
+        }
+        
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+        
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [System.ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        string S
+        {
+            get;
+            set;
+        }
+        
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        
+        DateTime T
+        {
+            get;
+            set;
+        }
+        
+        string Uuid
+        {
+            get;
+            set;
+        }
+        
+        IValidationManager Validate
+        {
+            get;
+        }
+        
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        
+        IEcucContainerValue GetBswAutomationContainer();
+        
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        IAdminData SetNewAdminData();
+        
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        IDocumentationBlock SetNewIntroduction();
+        
+        IMultilanguageLongName SetNewLongName();
+        
+        IVariationPoint SetNewVariationPoint();
+        
+        void SortValuesAccordingToAutosarSpecification();
+        
+        string SplitKey();
+    }
+}

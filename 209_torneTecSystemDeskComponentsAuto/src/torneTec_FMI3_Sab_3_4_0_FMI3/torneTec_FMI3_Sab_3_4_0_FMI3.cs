@@ -1,0 +1,941 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Sab_3_4_0_FMI3
+{
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComVisibleAttribute(true)]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [GuidAttribute("e6a16d3f-c2ac-5f38-aaa1-1d0b808c3e82")]
+    public interface ISab : IEcucModuleConfigurationValues, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
+    {
+        bool IsSabDataTypeConfigurationAvailable
+        {
+            get;
+        }
+        
+        ISabDataTypeConfiguration AddSabDataTypeConfiguration();
+        
+        void ClearSabDataTypeConfiguration();
+        
+        ISabDataTypeConfiguration SabDataTypeConfiguration
+        {
+            get;
+        }
+        
+        bool IsSabMemorySegmentConfigurationAvailable
+        {
+            get;
+        }
+        
+        ISabMemorySegmentConfiguration AddSabMemorySegmentConfiguration();
+        
+        void ClearSabMemorySegmentConfiguration();
+        
+        ISabMemorySegmentConfiguration SabMemorySegmentConfiguration
+        {
+            get;
+        }
+
+        ISabStateManagement SabStateManagement
+        {
+            get;
+        }
+        
+        bool IsSabContainerContentsAvailable
+        {
+            get;
+        }
+        
+        ISabContainerContents AddSabContainerContents();
+        
+        void ClearSabContainerContents();
+        
+        ISabContainerContents SabContainerContents
+        {
+            get;
+        }
+        
+        IDefinitionInfoAtSab DefinitionInfo
+        {
+            get;
+        }
+
+        string PythonEnumerationFile
+        {
+            get;
+        }
+
+        IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+        
+        bool CheckUniqueName(IReferrable pItem);
+        
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        void CopyToPackage(IARPackage pValue);
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        IARPackage CreatePackageForBswElements(IARPackage defaultPackage, string typeName, bool isInterface);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        IAdminData AdminData
+        {
+            get;
+        }
+        
+        IAnnotations Annotations
+        {
+            get;
+        }
+        
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        string AutosarType
+        {
+            get;
+        }
+        
+        IBuildActionManifests BuildActionManifests
+        {
+            get;
+        }
+        
+        string Category
+        {
+            get;
+            set;
+        }
+        
+        IEcucContainerValues Containers
+        {
+            get;
+        }
+        
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        
+        IFileNameMacroSupport DefinitionFilename
+        {
+            get;
+        }
+        
+        IEcucModuleDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        string DefinitionReference
+        {
+            get;
+        }
+        
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        string EcucDefEdition
+        {
+            get;
+            set;
+        }
+        
+        string ElementType
+        {
+            get;
+        }
+        
+        EcucConfigurationVariantEnum ImplementationConfigVariant
+        {
+            get;
+            set;
+        }
+        
+        IReadOnlyImportExportFiles ImportExportFileRefs
+        {
+            get;
+        }
+        
+        IReadOnlyEcucModuleConfigurationValuesList InactiveModuleConfigurations
+        {
+            get;
+        }
+        
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        bool IsPostBuildVariantUsedDefined
+        {
+            get;
+            set;
+        }
+        
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+        
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use the properties and methods for managing assignments of splittable elements.")]
+        IMasterFile MasterFileRef
+        {
+            get;
+        }
+        
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        IBswImplementation ModuleDescriptionRef
+        {
+            get;
+            set;
+        }
+        
+        string ModuleDescriptionRefBase
+        {
+            get;
+        }
+        
+        string ModuleDescriptionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string ModuleDescriptionRefDest
+        {
+            get;
+        }
+        
+        int ModuleDescriptionRefIndex
+        {
+            get;
+        }
+        
+        string ModuleDescriptionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind ModuleDescriptionRefState
+        {
+            get;
+        }
+        
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        bool PostBuildVariantUsed
+        {
+            get;
+            set;
+        }
+        
+        string RefinedModuleDefinition
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        string S
+        {
+            get;
+            set;
+        }
+        
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        IAutosarSerializer Serializer
+        {
+            get;
+        }
+        
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+        
+        string Uuid
+        {
+            get;
+            set;
+        }
+        
+        IValidationManager Validate
+        {
+            get;
+        }
+        
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        
+        IFileNameMacroSupport WorkingDirectory
+        {
+            get;
+        }
+
+        string[] GetAvailablePluginOptions(string plugin);
+        
+        string[] GetBswPlugins();
+        
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        IModuleConfigurationCollection GetModuleConfigurationCollection();
+        
+        string GetPluginOption(string plugin, string optionName);
+        
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        void ImportAndLinkSuggestedBuildActionManifestFiles();
+        
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        void MoveToPackage(IARPackage pValue);
+        
+        bool RegisterForCOMInterop();
+        
+        IMessage RunBswPlugin(string plugin);
+        
+        IMessage RunBswPluginWithArgs(string plugin, object args);
+        
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(IEcucModuleDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        void SetModuleDescriptionRef(IBswImplementation pValue, int Index, string BlueprintValue);
+        
+        void SetModuleDescriptionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        IAdminData SetNewAdminData();
+        
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        IDocumentationBlock SetNewIntroduction();
+        
+        IMultilanguageLongName SetNewLongName();
+        
+        IVariationPoint SetNewVariationPoint();
+
+        void SetPluginOption(string plugin, string optionName, string optionValue);
+        
+        void SortValuesAccordingToAutosarSpecification();
+
+        string SplitKey();
+        
+        bool UnregisterForCOMInterop();
+    }
+
+    [ComVisibleAttribute(true)]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [GuidAttribute("30bc9f41-bf8c-527b-a56c-6d1557a8c295")]
+    public interface ISabContainedModule : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        bool IsSabContainedModuleRevisionDefined
+        {
+            get;
+        }
+        
+        void ClearSabContainedModuleRevision();
+        
+        IEcucParameterValue SetNewSabContainedModuleRevision();
+        
+        string SabContainedModuleRevision
+        {
+            get;
+            set;
+        }
+
+        SabContainedModuleName SabContainedModuleName
+        {
+            get;
+            set;
+        }
+
+        string SabContainedModuleNameString
+        {
+            get;
+            set;
+        }
+
+        ISabContainedModuleNameStringValues SabContainedModuleNameStringValues
+        {
+            get;
+        }
+
+        IDefinitionInfoAtSabContainedModule DefinitionInfo
+        {
+            get;
+        }
+
+        bool CheckUniqueName(IReferrable pItem);
+        
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        IAdminData AdminData
+        {
+            get;
+        }
+        
+        IAnnotations Annotations
+        {
+            get;
+        }
+        
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+       
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        string AutosarType
+        {
+            get;
+        }
+        
+        object BswParent
+        {
+            get;
+        }
+        
+        string Category
+        {
+            get;
+            set;
+        }
+
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+
+        IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        string DefinitionReference
+        {
+            get;
+        }
+        
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        string ElementType
+        {
+            get;
+        }
+        
+        uint Index
+        {
+            get;
+            set;
+        }
+        
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+        
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        string S
+        {
+            get;
+            set;
+        }
+        
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+        
+        string Uuid
+        {
+            get;
+            set;
+        }
+        
+        IValidationManager Validate
+        {
+            get;
+        }
+        
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+
+        IEcucContainerValue GetBswAutomationContainer();
+        
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        IAdminData SetNewAdminData();
+        
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        IDocumentationBlock SetNewIntroduction();
+        
+        IMultilanguageLongName SetNewLongName();
+        
+        IVariationPoint SetNewVariationPoint();
+        
+        void SortValuesAccordingToAutosarSpecification();
+
+        string SplitKey();
+    }
+    
+    [ComVisibleAttribute(true)]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [GuidAttribute("f8689f68-eab6-593a-a50a-0cf90d23f548")]
+    public interface ISabContainedModuleNameStringValues
+    {
+        string Platform_Types
+        {
+            get;
+        }
+
+        string Std_Types
+        {
+            get;
+        }
+
+        string Compiler
+        {
+            get;
+        }
+
+        string MemMap
+        {
+            get;
+        }
+
+        string ComStack_Types
+        {
+            get;
+        }
+
+        string Xcp
+        {
+            get;
+        }
+    }
+
+    [ComVisibleAttribute(true)]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [GuidAttribute("a2cbd906-6469-59cf-83a0-f4503b3c26b8")]
+    public interface ISabContainedModules : IAutomationBase
+    {
+        ISabContainedModule Add(string nameParam);
+        
+        ISabContainedModule GetOrAdd(string nameParam);
+
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+        ISabContainedModule[] AddNewRange(string[] nameParams);
+        
+        ISabContainedModule Item(string nameParam);
+        
+        int Count
+        {
+            get;
+        }
+        
+        void Clear();
+        
+        bool Contains(ISabContainedModule element);
+        
+        void RemoveAt(int index);
+        
+        void Remove(ISabContainedModule element);
+        
+        void RemoveRange(ISabContainedModule[] elementsToRemove);
+        
+        int IndexOf(ISabContainedModule element);
+        
+        ISabContainedModule[] Elements
+        {
+            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
+            get;
+        }
+
+        string[] Names
+        {
+            get;
+        }
+        
+        void SortByIntParameter(string parameterName);
+        
+        object Parent
+        {
+            get;
+        }
+        
+        [ComVisibleAttribute(false)]
+        IApplication Root
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,504 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_2_0 {
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("14e1223f-bae7-5bcb-9d75-a714adc6add8")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface Isint32_least : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
+        
+        bool PlatformTypeAtomicAccess { get; set; }
+        
+        string PlatformTypeNativeDeclaration { get; set; }
+        
+        string PlatformTypeDescription { get; set; }
+        
+        new IDefinitionInfoAtsint32_least DefinitionInfo { get; }
+        
+        new bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        new bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        new void Configure();
+        
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        new bool Delete();
+        
+        new bool DeleteWithDependencies();
+        
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        
+        new string AUTOSARPathName { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        
+        new string AutosarType { get; }
+        
+        new object BswParent { get; }
+        
+        new string Category { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+        
+        new string DefinitionRefBase { get; }
+        
+        new string DefinitionRefBlueprintValue { get; }
+        
+        new string DefinitionRefDest { get; }
+        
+        new string DefinitionReference { get; }
+        
+        new int DefinitionRefIndex { get; }
+        
+        new string DefinitionRefPath { get; }
+        
+        new ORTargetAccessErrorKind DefinitionRefState { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        
+        new string ElementType { get; }
+        
+        new uint Index { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        
+        new bool IsIndexDefined { get; set; }
+        
+        new bool IsInSplittableRole { get; }
+        
+        new bool IsTDefined { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        
+        new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile { get; set; }
+        
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+        
+        new object Parent { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+        
+        new IApplication Root { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        
+        new string S { get; set; }
+        
+        new string SdDescription { get; set; }
+        
+        new string ShortName { get; set; }
+        
+        new string ShortNameBlueprintValue { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        
+        new string ShortNameNamePattern { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+        
+        new System.DateTime T { get; set; }
+        
+        new string Uuid { get; set; }
+        
+        new IValidationManager Validate { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+        
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        new void SetCategory(string pValue);
+        
+        new void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        
+        new void SortValuesAccordingToAutosarSpecification();
+        
+        new string SplitKey();
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("830c4be4-f48c-5ac9-8d90-44c6545b6965")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface Isint64 : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
+        
+        bool PlatformTypeAtomicAccess { get; set; }
+        
+        string PlatformTypeNativeDeclaration { get; set; }
+        
+        string PlatformTypeDescription { get; set; }
+        
+        new IDefinitionInfoAtsint64 DefinitionInfo { get; }
+        
+        new bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        new bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        new void Configure();
+        
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        new bool Delete();
+        
+        new bool DeleteWithDependencies();
+        
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        
+        new string AUTOSARPathName { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        
+        new string AutosarType { get; }
+        
+        new object BswParent { get; }
+        
+        new string Category { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+        
+        new string DefinitionRefBase { get; }
+        
+        new string DefinitionRefBlueprintValue { get; }
+        
+        new string DefinitionRefDest { get; }
+        
+        new string DefinitionReference { get; }
+        
+        new int DefinitionRefIndex { get; }
+        
+        new string DefinitionRefPath { get; }
+        
+        new ORTargetAccessErrorKind DefinitionRefState { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        
+        new string ElementType { get; }
+        
+        new uint Index { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        
+        new bool IsIndexDefined { get; set; }
+        
+        new bool IsInSplittableRole { get; }
+        
+        new bool IsTDefined { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        
+        new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile { get; set; }
+        
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+        
+        new object Parent { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+        
+        new IApplication Root { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        
+        new string S { get; set; }
+        
+        new string SdDescription { get; set; }
+        
+        new string ShortName { get; set; }
+        
+        new string ShortNameBlueprintValue { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        
+        new string ShortNameNamePattern { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+        
+        new System.DateTime T { get; set; }
+        
+        new string Uuid { get; set; }
+        
+        new IValidationManager Validate { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+        
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        new void SetCategory(string pValue);
+        
+        new void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        
+        new void SortValuesAccordingToAutosarSpecification();
+        
+        new string SplitKey();
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("1db4ac25-39c3-5578-93a5-7aaa8542e517")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface Isint8 : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
+        
+        bool PlatformTypeAtomicAccess { get; set; }
+        
+        string PlatformTypeNativeDeclaration { get; set; }
+        
+        string PlatformTypeDescription { get; set; }
+        
+        new IDefinitionInfoAtsint8 DefinitionInfo { get; }
+        
+        new bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        new bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        new void Configure();
+        
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        new bool Delete();
+        
+        new bool DeleteWithDependencies();
+        
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        
+        new string AUTOSARPathName { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        
+        new string AutosarType { get; }
+        
+        new object BswParent { get; }
+        
+        new string Category { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+        
+        new string DefinitionRefBase { get; }
+        
+        new string DefinitionRefBlueprintValue { get; }
+        
+        new string DefinitionRefDest { get; }
+        
+        new string DefinitionReference { get; }
+        
+        new int DefinitionRefIndex { get; }
+        
+        new string DefinitionRefPath { get; }
+        
+        new ORTargetAccessErrorKind DefinitionRefState { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        
+        new string ElementType { get; }
+        
+        new uint Index { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        
+        new bool IsIndexDefined { get; set; }
+        
+        new bool IsInSplittableRole { get; }
+        
+        new bool IsTDefined { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        
+        new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile { get; set; }
+        
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+        
+        new object Parent { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+        
+        new IApplication Root { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        
+        new string S { get; set; }
+        
+        new string SdDescription { get; set; }
+        
+        new string ShortName { get; set; }
+        
+        new string ShortNameBlueprintValue { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        
+        new string ShortNameNamePattern { get; set; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+        
+        new System.DateTime T { get; set; }
+        
+        new string Uuid { get; set; }
+        
+        new IValidationManager Validate { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+        
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        new void SetCategory(string pValue);
+        
+        new void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        
+        new void SortValuesAccordingToAutosarSpecification();
+        
+        new string SplitKey();
+    }
+}

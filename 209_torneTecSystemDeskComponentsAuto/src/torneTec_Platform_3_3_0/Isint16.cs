@@ -1,0 +1,306 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_3_0 {
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>Automation interface for atsint16.</summary>
+    [ComVisibleAttribute(true)]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [GuidAttribute("275ec987-b7c3-531c-8da7-7236d9ce5f43")]
+    public interface Isint16 : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable {
+        
+        object BswParent {
+            get;
+        }
+        
+        string Category {
+            get;
+            set;
+        }
+        
+        bool PlatformTypeAtomicAccess {
+            get;
+            set;
+        }
+        
+        string PlatformTypeNativeDeclaration {
+            get;
+            set;
+        }
+        
+        string PlatformTypeDescription {
+            get;
+            set;
+        }
+        
+        IDefinitionInfoAtsint16 DefinitionInfo {
+            get;
+        }
+        
+        bool CheckUniqueName(IReferrable pItem);
+        
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        void SortValuesAccordingToAutosarSpecification();
+        
+        string SplitKey();
+        
+        IEcucContainerValue GetBswAutomationContainer();
+        
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        IAdminData SetNewAdminData();
+        
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        IDocumentationBlock SetNewIntroduction();
+        
+        IMultilanguageLongName SetNewLongName();
+        
+        IVariationPoint SetNewVariationPoint();
+        
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile {
+            get;
+                set;
+        }
+                
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+            get;
+                set;
+        }
+        
+        string AUTOSARPathName {
+            get;
+        }
+        
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles {
+            get;
+        }
+        
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles {
+            get;
+        }
+        
+        string AutosarType {
+            get;
+        }
+        
+        IAdminData AdminData {
+            get;
+        }
+        
+        IAnnotations Annotations {
+            get;
+        }
+        
+        ICustomFileAttributes CustomFileAttributes {
+            get;
+        }
+        
+        ICustomStringAttributes CustomStringAttributes {
+            get;
+        }
+        
+        IEcucContainerDef DefinitionRef {
+            get;
+                set;
+        }
+        
+        string DefinitionRefBase {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue {
+            get;
+        }
+        
+        string DefinitionRefDest {
+            get;
+        }
+        
+        string DefinitionReference {
+            get;
+        }
+        
+        int DefinitionRefIndex {
+            get;
+        }
+        
+        string DefinitionRefPath {
+            get;
+        }
+        
+        ORTargetAccessErrorKind DefinitionRefState {
+            get;
+        }
+        
+        IMultiLanguageOverviewParagraph Desc {
+            get;
+        }
+        
+        string ElementType {
+            get;
+        }
+        
+        uint Index {
+            get;
+                set;
+        }
+        
+        IDocumentationBlock Introduction {
+            get;
+        }
+        
+        bool IsIndexDefined {
+            get;
+                set;
+        }
+        
+        bool IsInSplittableRole {
+            get;
+        }
+        
+        bool IsTDefined {
+            get;
+                set;
+        }
+        
+        IMultilanguageLongName LongName {
+            get;
+        }
+        
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile {
+            get;
+                set;
+        }
+        
+        IAutosarProjectFile MainSplitAutosarProjectFile {
+            get;
+                set;
+        }
+        
+        IARPackage OwningPackage {
+            get;
+        }
+        
+        IEcucParameterValues ParameterValues {
+            get;
+        }
+        
+        object Parent {
+            get;
+        }
+        
+        IEcucAbstractReferenceValues ReferenceValues {
+            get;
+        }
+        
+        IApplication Root {
+            get;
+        }
+        
+        IAutosar RootAutosar {
+            get;
+        }
+        
+        string S {
+            get;
+                set;
+        }
+        
+        string SdDescription {
+            get;
+                set;
+        }
+        
+        string ShortName {
+            get;
+                set;
+        }
+        
+        string ShortNameBlueprintValue {
+            get;
+                set;
+        }
+        
+        IShortNameFragments ShortNameFragments {
+            get;
+        }
+        
+        string ShortNameNamePattern {
+            get;
+                set;
+        }
+        
+        IEcucContainerValues SubContainers {
+            get;
+        }
+        
+        System.DateTime T {
+            get;
+                set;
+        }
+        
+        string Uuid {
+            get;
+                set;
+        }
+        
+        IValidationManager Validate {
+            get;
+        }
+        
+        IVariationPoint VariationPoint {
+            get;
+        }
+    }
+}

@@ -1,0 +1,565 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_4_0
+{
+		/// <summary>
+		/// Base type signed integer (64 bit).
+		/// </summary>
+		[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+		[ComVisible(true)]
+		[Guid("dffc3976-677e-54ba-8f8a-2e986d5e85f0")]
+		public interface Isint64 : IEcucContainerValue
+		{
+				/// <summary>
+				/// The type specific definition reference.
+				/// </summary>
+				new IDefinitionInfoAtsint64 DefinitionInfo { get; }
+
+				/// <summary>
+				/// Specifies if there are any ways by which an individual bit-cell inside a multi byte memory
+				/// word of the type is guaranteed to be accessed in a single (e.g. atomic) read or write operation.
+				/// </summary>
+				bool PlatformTypeAtomicAccess { get; set; }
+
+				/// <summary>
+				/// Specifies the native declaration of the type.
+				/// </summary>
+				string PlatformTypeNativeDeclaration { get; set; }
+
+				/// <summary>
+				/// Specifies the description of the type.
+				/// </summary>
+				string PlatformTypeDescription { get; set; }
+
+				new IAdminData AdminData { get; }
+
+				new IAnnotations Annotations { get; }
+
+				new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+				[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+				new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+				new string AUTOSARPathName { get; }
+
+				new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+				new string AutosarType { get; }
+
+				new object BswParent { get; }
+
+				new string Category { get; set; }
+
+				new ICustomFileAttributes CustomFileAttributes { get; }
+
+				new ICustomStringAttributes CustomStringAttributes { get; }
+
+				new IEcucContainerDef DefinitionRef { get; set; }
+
+				new string DefinitionRefBase { get; }
+
+				new string DefinitionRefBlueprintValue { get; }
+
+				new string DefinitionRefDest { get; }
+
+				new string DefinitionReference { get; }
+
+				new int DefinitionRefIndex { get; }
+
+				new string DefinitionRefPath { get; }
+
+				new ORTargetAccessErrorKind DefinitionRefState { get; }
+
+				new IMultiLanguageOverviewParagraph Desc { get; }
+
+				new string ElementType { get; }
+
+				new uint Index { get; set; }
+
+				new IDocumentationBlock Introduction { get; }
+
+				new bool IsIndexDefined { get; set; }
+
+				new bool IsInSplittableRole { get; }
+
+				new bool IsTDefined { get; set; }
+
+				new IMultilanguageLongName LongName { get; }
+
+				new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+				[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+				new IMasterFile MainSplitMasterFile { get; set; }
+
+				[Obsolete("Use property AutosarProjectFiles instead.")]
+				new IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+				new IARPackage OwningPackage { get; }
+
+				new IEcucParameterValues ParameterValues { get; }
+
+				new object Parent { get; }
+
+				new IEcucAbstractReferenceValues ReferenceValues { get; }
+
+				new IApplication Root { get; }
+
+				new IAutosar RootAutosar { get; }
+
+				new string S { get; set; }
+
+				new string SdDescription { get; set; }
+
+				new string ShortName { get; set; }
+
+				new string ShortNameBlueprintValue { get; set; }
+
+				new IShortNameFragments ShortNameFragments { get; }
+
+				new string ShortNameNamePattern { get; set; }
+
+				new IEcucContainerValues SubContainers { get; }
+
+				new DateTime T { get; set; }
+
+				new string Uuid { get; set; }
+
+				new IValidationManager Validate { get; }
+
+				new IVariationPoint VariationPoint { get; }
+
+				new bool CheckUniqueName(IReferrable pItem);
+
+				new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+				new void Configure();
+
+				new string CreateNewDefaultName(string iterationName, string proposalName);
+
+				new bool Delete();
+
+				new bool DeleteWithDependencies();
+
+				new IEcucContainerValue GetBswAutomationContainer();
+
+				new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+				new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+				new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+				new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+				new IElementReference[] GetReferencedElements(bool includeInternals);
+
+				new IElementReference[] GetReferencingElements(bool includeInternals);
+
+				[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+				new void MergeAllSplits(IMasterFile toMasterFile);
+
+				new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+				[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+				new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+				new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+				new void SetCategory(string pValue);
+
+				new void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+				new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+				new IAdminData SetNewAdminData();
+
+				new IMultiLanguageOverviewParagraph SetNewDesc();
+
+				new IDocumentationBlock SetNewIntroduction();
+
+				new IMultilanguageLongName SetNewLongName();
+
+				new IVariationPoint SetNewVariationPoint();
+
+				new void SortValuesAccordingToAutosarSpecification();
+
+				new string SplitKey();
+		}
+
+		/// <summary>
+		/// Base type signed integer (8 bit).
+		/// </summary>
+		[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+		[ComVisible(true)]
+		[Guid("a80d7746-7f74-57cf-b5c0-e157fd87f44b")]
+		public interface Isint8 : IEcucContainerValue
+		{
+				/// <summary>
+				/// The type specific definition reference.
+				/// </summary>
+				new IDefinitionInfoAtsint8 DefinitionInfo { get; }
+
+				/// <summary>
+				/// Specifies if there are any ways by which an individual bit-cell inside a multi byte memory
+				/// word of the type is guaranteed to be accessed in a single (e.g. atomic) read or write operation.
+				/// </summary>
+				bool PlatformTypeAtomicAccess { get; set; }
+
+				/// <summary>
+				/// Specifies the native declaration of the type.
+				/// </summary>
+				string PlatformTypeNativeDeclaration { get; set; }
+
+				/// <summary>
+				/// Specifies the description of the type.
+				/// </summary>
+				string PlatformTypeDescription { get; set; }
+
+				new IAdminData AdminData { get; }
+
+				new IAnnotations Annotations { get; }
+
+				new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+				[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+				new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+				new string AUTOSARPathName { get; }
+
+				new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+				new string AutosarType { get; }
+
+				new object BswParent { get; }
+
+				new string Category { get; set; }
+
+				new ICustomFileAttributes CustomFileAttributes { get; }
+
+				new ICustomStringAttributes CustomStringAttributes { get; }
+
+				new IEcucContainerDef DefinitionRef { get; set; }
+
+				new string DefinitionRefBase { get; }
+
+				new string DefinitionRefBlueprintValue { get; }
+
+				new string DefinitionRefDest { get; }
+
+				new string DefinitionReference { get; }
+
+				new int DefinitionRefIndex { get; }
+
+				new string DefinitionRefPath { get; }
+
+				new ORTargetAccessErrorKind DefinitionRefState { get; }
+
+				new IMultiLanguageOverviewParagraph Desc { get; }
+
+				new string ElementType { get; }
+
+				new uint Index { get; set; }
+
+				new IDocumentationBlock Introduction { get; }
+
+				new bool IsIndexDefined { get; set; }
+
+				new bool IsInSplittableRole { get; }
+
+				new bool IsTDefined { get; set; }
+
+				new IMultilanguageLongName LongName { get; }
+
+				new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+				[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+				new IMasterFile MainSplitMasterFile { get; set; }
+
+				[Obsolete("Use property AutosarProjectFiles instead.")]
+				new IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+				new IARPackage OwningPackage { get; }
+
+				new IEcucParameterValues ParameterValues { get; }
+
+				new object Parent { get; }
+
+				new IEcucAbstractReferenceValues ReferenceValues { get; }
+
+				new IApplication Root { get; }
+
+				new IAutosar RootAutosar { get; }
+
+				new string S { get; set; }
+
+				new string SdDescription { get; set; }
+
+				new string ShortName { get; set; }
+
+				new string ShortNameBlueprintValue { get; set; }
+
+				new IShortNameFragments ShortNameFragments { get; }
+
+				new string ShortNameNamePattern { get; set; }
+
+				new IEcucContainerValues SubContainers { get; }
+
+				new DateTime T { get; set; }
+
+				new string Uuid { get; set; }
+
+				new IValidationManager Validate { get; }
+
+				new IVariationPoint VariationPoint { get; }
+
+				new bool CheckUniqueName(IReferrable pItem);
+
+				new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+				new void Configure();
+
+				new string CreateNewDefaultName(string iterationName, string proposalName);
+
+				new bool Delete();
+
+				new bool DeleteWithDependencies();
+
+				new IEcucContainerValue GetBswAutomationContainer();
+
+				new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+				new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+				new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+				new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+				new IElementReference[] GetReferencedElements(bool includeInternals);
+
+				new IElementReference[] GetReferencingElements(bool includeInternals);
+
+				[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+				new void MergeAllSplits(IMasterFile toMasterFile);
+
+				new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+				[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+				new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+				new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+				new void SetCategory(string pValue);
+
+				new void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+				new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+				new IAdminData SetNewAdminData();
+
+				new IMultiLanguageOverviewParagraph SetNewDesc();
+
+				new IDocumentationBlock SetNewIntroduction();
+
+				new IMultilanguageLongName SetNewLongName();
+
+				new IVariationPoint SetNewVariationPoint();
+
+				new void SortValuesAccordingToAutosarSpecification();
+
+				new string SplitKey();
+		}
+
+		/// <summary>
+		/// Base type signed integer (8 bit, platform specific).
+		/// </summary>
+		[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+		[ComVisible(true)]
+		[Guid("2bf6480e-bf87-5034-872d-fa2b0303ed03")]
+		public interface Isint8_least : IEcucContainerValue
+		{
+				/// <summary>
+				/// The type specific definition reference.
+				/// </summary>
+				new IDefinitionInfoAtsint8_least DefinitionInfo { get; }
+
+				/// <summary>
+				/// Specifies if there are any ways by which an individual bit-cell inside a multi byte memory
+				/// word of the type is guaranteed to be accessed in a single (e.g. atomic) read or write operation.
+				/// </summary>
+				bool PlatformTypeAtomicAccess { get; set; }
+
+				/// <summary>
+				/// Specifies the native declaration of the type.
+				/// </summary>
+				string PlatformTypeNativeDeclaration { get; set; }
+
+				/// <summary>
+				/// Specifies the description of the type.
+				/// </summary>
+				string PlatformTypeDescription { get; set; }
+
+				new IAdminData AdminData { get; }
+
+				new IAnnotations Annotations { get; }
+
+				new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+				[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+				new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+				new string AUTOSARPathName { get; }
+
+				new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+				new string AutosarType { get; }
+
+				new object BswParent { get; }
+
+				new string Category { get; set; }
+
+				new ICustomFileAttributes CustomFileAttributes { get; }
+
+				new ICustomStringAttributes CustomStringAttributes { get; }
+
+				new IEcucContainerDef DefinitionRef { get; set; }
+
+				new string DefinitionRefBase { get; }
+
+				new string DefinitionRefBlueprintValue { get; }
+
+				new string DefinitionRefDest { get; }
+
+				new string DefinitionReference { get; }
+
+				new int DefinitionRefIndex { get; }
+
+				new string DefinitionRefPath { get; }
+
+				new ORTargetAccessErrorKind DefinitionRefState { get; }
+
+				new IMultiLanguageOverviewParagraph Desc { get; }
+
+				new string ElementType { get; }
+
+				new uint Index { get; set; }
+
+				new IDocumentationBlock Introduction { get; }
+
+				new bool IsIndexDefined { get; set; }
+
+				new bool IsInSplittableRole { get; }
+
+				new bool IsTDefined { get; set; }
+
+				new IMultilanguageLongName LongName { get; }
+
+				new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+				[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+				new IMasterFile MainSplitMasterFile { get; set; }
+
+				[Obsolete("Use property AutosarProjectFiles instead.")]
+				new IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+				new IARPackage OwningPackage { get; }
+
+				new IEcucParameterValues ParameterValues { get; }
+
+				new object Parent { get; }
+
+				new IEcucAbstractReferenceValues ReferenceValues { get; }
+
+				new IApplication Root { get; }
+
+				new IAutosar RootAutosar { get; }
+
+				new string S { get; set; }
+
+				new string SdDescription { get; set; }
+
+				new string ShortName { get; set; }
+
+				new string ShortNameBlueprintValue { get; set; }
+
+				new IShortNameFragments ShortNameFragments { get; }
+
+				new string ShortNameNamePattern { get; set; }
+
+				new IEcucContainerValues SubContainers { get; }
+
+				new DateTime T { get; set; }
+
+				new string Uuid { get; set; }
+
+				new IValidationManager Validate { get; }
+
+				new IVariationPoint VariationPoint { get; }
+
+				new bool CheckUniqueName(IReferrable pItem);
+
+				new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+				new void Configure();
+
+				new string CreateNewDefaultName(string iterationName, string proposalName);
+
+				new bool Delete();
+
+				new bool DeleteWithDependencies();
+
+				new IEcucContainerValue GetBswAutomationContainer();
+
+				new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+				new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+				new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+				new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+				new IElementReference[] GetReferencedElements(bool includeInternals);
+
+				new IElementReference[] GetReferencingElements(bool includeInternals);
+
+				[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+				new void MergeAllSplits(IMasterFile toMasterFile);
+
+				new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+				[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+				new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+				new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+				new void SetCategory(string pValue);
+
+				new void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+				new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+				new IAdminData SetNewAdminData();
+
+				new IMultiLanguageOverviewParagraph SetNewDesc();
+
+				new IDocumentationBlock SetNewIntroduction();
+
+				new IMultilanguageLongName SetNewLongName();
+
+				new IVariationPoint SetNewVariationPoint();
+
+				new void SortValuesAccordingToAutosarSpecification();
+
+				new string SplitKey();
+		}
+}

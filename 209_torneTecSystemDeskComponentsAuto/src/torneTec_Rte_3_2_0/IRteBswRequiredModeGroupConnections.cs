@@ -1,0 +1,106 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
+{
+  using System;
+  using System.Runtime.InteropServices;
+  using System.CodeDom.Compiler;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+  using global::torneTec.SystemDesk.Components.AutomationFacade;
+
+  [ComVisible(true)]
+  [Guid("419987f3-7f1d-5feb-bbea-cf8867da5baf")]
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  public interface IRteBswRequiredModeGroupConnections :
+    IAutomationBase
+  {
+    /// <summary>
+    /// Instantiates the collection and adds a new object in one step.
+    /// </summary>
+    IRteBswRequiredModeGroupConnection Add(String nameParam);
+
+    /// <summary>
+    /// Gets the element with the given name. Adds a new one if not existing.
+    /// </summary>
+    IRteBswRequiredModeGroupConnection GetOrAdd(String nameParam);
+
+    /// <summary>Adds a range of new elements. The elements are initialized with given names.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+    IRteBswRequiredModeGroupConnection[] AddNewRange(String[] nameParams);
+
+    /// <summary>
+    /// Looks up the collection for an object with a specific name and returns it or null
+    /// in case when no item was found.
+    /// </summary>
+    IRteBswRequiredModeGroupConnection Item(String nameParam);
+
+    /// <summary>
+    /// Returns the number of elements in the collection.
+    /// </summary>
+    int Count { get; }
+
+    /// <summary>
+    /// Clears the collection.
+    /// </summary>
+    void Clear();
+
+    /// <summary>
+    /// Looks up this collection for a specific element.
+    /// </summary>
+    Boolean Contains(IRteBswRequiredModeGroupConnection element);
+
+    /// <summary>
+    /// Removes the element at position index from the list.
+    /// </summary>
+    void RemoveAt(int index);
+
+    /// <summary>
+    /// Removes one specific element from the list.
+    /// </summary>
+    void Remove(IRteBswRequiredModeGroupConnection element);
+
+    /// <summary>Removes a range of elements out of this collection.
+    /// </summary>
+    void RemoveRange(IRteBswRequiredModeGroupConnection[] elementsToRemove);
+
+    /// <summary>
+    /// Looks up this collection for the index of a specific element.
+    /// </summary>
+    int IndexOf(IRteBswRequiredModeGroupConnection element);
+
+    /// <summary>
+    /// Returns all elements of the collection.
+    /// </summary>
+    IRteBswRequiredModeGroupConnection[] Elements
+    {
+      [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+      get;
+    }
+
+    /// <summary>
+    /// Returns the names of all contained elements of the collection.
+    /// </summary>
+    String[] Names { get; }
+
+    /// <summary>
+    /// Sort the contents of the elements in the list according to a specific integer parameter
+    /// descending value.
+    /// </summary>
+    void SortByIntParameter(String parameterName);
+
+    /// <summary>
+    /// Returns a reference to the parent element containing the collection.
+    /// </summary>
+    object Parent { get; }
+
+    /// <summary>
+    /// Returns a reference to the IApplication of the BswAutomation package.
+    /// Note: This property is intended to support navigation. There is no lifetime guarantee
+    /// for using IApplication objects retrieved by the Root property.
+    /// In future versions of SystemDesk this property may become invalid more or less independently
+    /// of the current element.
+    /// </summary>
+    [ComVisible(false)]
+    IApplication Root { get; }
+  }
+}

@@ -1,0 +1,414 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("6e78c9ad-eb5a-5fb8-9f54-b9fb1270b4a4")]
+    public interface IRteInterrunableVariable : AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, Splittables.IMultiFileSplittable, Splittables.ISplittable
+    {
+        bool RteCanBeOmitted { get; set; }
+
+        IrvImplMechanism IrvImplMechanism { get; set; }
+
+        string IrvImplMechanismString { get; set; }
+
+        IIrvImplMechanismStringValues IrvImplMechanismStringValues { get; }
+
+        RteOsInterruptBlockingMethod RteOsInterruptBlockingMethod { get; set; }
+
+        string RteOsInterruptBlockingMethodString { get; set; }
+
+        IRteOsInterruptBlockingMethodStringValues RteOsInterruptBlockingMethodStringValues { get; }
+
+        object RteIrvOsResourceRef { get; set; }
+
+        void SetRteIrvOsResourceRef(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+
+        void SetRteIrvOsResourceRefInfo(IReferenceInformation refInfo);
+
+        IReferenceInformation GetRteIrvOsResourceRefInfo();
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable InterRunnableVariableRef { get; set; }
+
+        void SetInterRunnableVariableRef(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+
+        void SetInterRunnableVariableRefInfo(IReferenceInformation refInfo);
+
+        IReferenceInformation GetInterRunnableVariableRefInfo();
+
+        IDefinitionInfoAtRteInterrunableVariable DefinitionInfo { get; }
+
+        bool CheckUniqueName(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        bool CheckUniqueNameString(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        void Configure();
+
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        bool Delete();
+
+        bool DeleteWithDependencies();
+
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+
+        AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        string AUTOSARPathName { get; }
+
+        Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        string AutosarType { get; }
+
+        object BswParent { get; }
+
+        string Category { get; set; }
+
+        CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+        CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+        AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+
+        string DefinitionRefBase { get; }
+
+        string DefinitionRefBlueprintValue { get; }
+
+        string DefinitionRefDest { get; }
+
+        string DefinitionReference { get; }
+
+        int DefinitionRefIndex { get; }
+
+        string DefinitionRefPath { get; }
+
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+
+        AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+
+        string ElementType { get; }
+
+        uint Index { get; set; }
+
+        AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+
+        bool IsIndexDefined { get; set; }
+
+        bool IsInSplittableRole { get; }
+
+        bool IsTDefined { get; set; }
+
+        AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+
+        object Parent { get; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+
+        IApplication Root { get; }
+
+        AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+        string S { get; set; }
+
+        string SdDescription { get; set; }
+
+        string ShortName { get; set; }
+
+        string ShortNameBlueprintValue { get; set; }
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+        string ShortNameNamePattern { get; set; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+
+        DateTime T { get; set; }
+
+        string Uuid { get; set; }
+
+        IValidationManager Validate { get; }
+
+        AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        void SetCategory(string pValue);
+
+        void SetDefinitionRef(AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+        AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+
+        AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+
+        AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+
+        AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+        AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+
+        void SortValuesAccordingToAutosarSpecification();
+
+        string SplitKey();
+    }
+
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("105f8d4c-0d40-5b3c-9b93-d73b27bbc433")]
+    public interface IRteInterrunableVariables : IAutomationBase
+    {
+        IRteInterrunableVariable Add(string nameParam);
+
+        IRteInterrunableVariable GetOrAdd(string nameParam);
+
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IRteInterrunableVariable[] AddNewRange(string[] nameParams);
+
+        IRteInterrunableVariable Item(string nameParam);
+
+        int Count { get; }
+
+        void Clear();
+
+        bool Contains(IRteInterrunableVariable element);
+
+        void RemoveAt(int index);
+
+        void Remove(IRteInterrunableVariable element);
+
+        void RemoveRange(IRteInterrunableVariable[] elementsToRemove);
+
+        int IndexOf(IRteInterrunableVariable element);
+
+        IRteInterrunableVariable[] Elements
+        {
+            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+            get;
+        }
+
+        string[] Names { get; }
+
+        void SortByIntParameter(string parameterName);
+
+        object Parent { get; }
+
+        #region Components
+        [ComVisible(false)]
+        IApplication Root { get; }
+
+        #endregion Components
+
+    }
+
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("a49e90e6-25f4-5f55-9b91-47b8f87d31a7")]
+    public interface IRteIntervention : AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, Splittables.IMultiFileSplittable, Splittables.ISplittable
+    {
+        IRteInterventionPoints RteInterventionPoints { get; }
+
+        IRteInterventionServices RteInterventionServices { get; }
+
+        IRteInterventionServiceEnables RteInterventionServiceEnables { get; }
+
+        bool RteInterventionEnabled { get; set; }
+
+        IDefinitionInfoAtRteIntervention DefinitionInfo { get; }
+
+        bool CheckUniqueName(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+
+        bool CheckUniqueNameString(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+
+        void Configure();
+
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        bool Delete();
+
+        bool DeleteWithDependencies();
+
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+
+        AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        string AUTOSARPathName { get; }
+
+        Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        string AutosarType { get; }
+
+        object BswParent { get; }
+
+        string Category { get; set; }
+
+        CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+
+        CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+
+        AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+
+        string DefinitionRefBase { get; }
+
+        string DefinitionRefBlueprintValue { get; }
+
+        string DefinitionRefDest { get; }
+
+        string DefinitionReference { get; }
+
+        int DefinitionRefIndex { get; }
+
+        string DefinitionRefPath { get; }
+
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+
+        AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+
+        string ElementType { get; }
+
+        uint Index { get; set; }
+
+        AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+
+        bool IsIndexDefined { get; set; }
+
+        bool IsInSplittableRole { get; }
+
+        bool IsTDefined { get; set; }
+
+        AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+
+        object Parent { get; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+
+        IApplication Root { get; }
+
+        AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+
+        string S { get; set; }
+
+        string SdDescription { get; set; }
+
+        string ShortName { get; set; }
+
+        string ShortNameBlueprintValue { get; set; }
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+
+        string ShortNameNamePattern { get; set; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+
+        DateTime T { get; set; }
+
+        string Uuid { get; set; }
+
+        IValidationManager Validate { get; }
+
+        AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+
+        AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+        AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        void SetCategory(string pValue);
+
+        void SetDefinitionRef(AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+        AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+
+        AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+
+        AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+
+        AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+
+        AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+
+        void SortValuesAccordingToAutosarSpecification();
+
+        string SplitKey();
+    }
+}

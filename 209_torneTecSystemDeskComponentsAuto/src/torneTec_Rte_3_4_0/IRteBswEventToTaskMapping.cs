@@ -1,0 +1,263 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
+{
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("c0787d40-9a1d-5d8c-ac2e-e429a8234915")]
+    public interface IRteBswEventToTaskMapping :
+        IEcucContainerValue,
+        IIdentifiable,
+        IMultilanguageReferrable,
+        IReferrable,
+        IARObject,
+        IAutomationEntityBase,
+        IAutomationBase,
+        IEcucIndexableValue,
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+
+        bool IsRteBswPositionInTaskDefined { get; }
+
+        void ClearRteBswPositionInTask();
+
+        IEcucParameterValue SetNewRteBswPositionInTask();
+
+
+        ulong RteBswPositionInTask { get; set; }
+
+        bool RteBswImmediateRestart { get; set; }
+
+        bool IsRteBswActivationOffsetDefined { get; }
+
+        void ClearRteBswActivationOffset();
+
+        IEcucParameterValue SetNewRteBswActivationOffset();
+
+
+        double RteBswActivationOffset { get; set; }
+
+        bool IsRteOsSchedulePointDefined { get; }
+
+        void ClearRteOsSchedulePoint();
+
+        IEcucParameterValue SetNewRteOsSchedulePoint();
+
+
+        RteOsSchedulePoint RteOsSchedulePoint { get; set; }
+
+        string RteOsSchedulePointString { get; set; }
+
+        IRteOsSchedulePointStringValues RteOsSchedulePointStringValues { get; }
+
+        object RteBswEventPredecessorSyncPointRef { get; set; }
+
+        void SetRteBswEventPredecessorSyncPointRef(IReferrable target, string path, string dest, string baseName);
+        void SetRteBswEventPredecessorSyncPointRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetRteBswEventPredecessorSyncPointRefInfo();
+
+        object RteBswEventSuccessorSyncPointRef { get; set; }
+
+        void SetRteBswEventSuccessorSyncPointRef(IReferrable target, string path, string dest, string baseName);
+        void SetRteBswEventSuccessorSyncPointRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetRteBswEventSuccessorSyncPointRefInfo();
+
+        object RteBswMappedToTaskRef { get; set; }
+
+        void SetRteBswMappedToTaskRef(IReferrable target, string path, string dest, string baseName);
+        void SetRteBswMappedToTaskRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetRteBswMappedToTaskRefInfo();
+
+        object RteBswUsedOsAlarmRef { get; set; }
+
+        void SetRteBswUsedOsAlarmRef(IReferrable target, string path, string dest, string baseName);
+        void SetRteBswUsedOsAlarmRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetRteBswUsedOsAlarmRefInfo();
+
+        object RteBswUsedOsEventRef { get; set; }
+
+        void SetRteBswUsedOsEventRef(IReferrable target, string path, string dest, string baseName);
+        void SetRteBswUsedOsEventRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetRteBswUsedOsEventRefInfo();
+
+        object RteBswUsedOsSchTblExpiryPointRef { get; set; }
+
+        void SetRteBswUsedOsSchTblExpiryPointRef(IReferrable target, string path, string dest, string baseName);
+        void SetRteBswUsedOsSchTblExpiryPointRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetRteBswUsedOsSchTblExpiryPointRefInfo();
+
+        IReferrable RteBswEventRef { get; set; }
+        void SetRteBswEventRef(IReferrable target, string path, string dest, string baseName);
+        void SetRteBswEventRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetRteBswEventRefInfo();
+
+        new IDefinitionInfoAtRteBswEventToTaskMapping DefinitionInfo { get; }
+
+        new bool CheckUniqueName(IReferrable pItem);
+
+        new bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        new void Configure();
+
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+
+        new bool Delete();
+
+        new bool DeleteWithDependencies();
+
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        new IAdminData AdminData { get; }
+
+        new IAnnotations Annotations { get; }
+
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        new string AUTOSARPathName { get; }
+
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        new string AutosarType { get; }
+
+        new object BswParent { get; }
+
+        new string Category { get; set; }
+
+        new ICustomFileAttributes CustomFileAttributes { get; }
+
+        new ICustomStringAttributes CustomStringAttributes { get; }
+
+        new IEcucContainerDef DefinitionRef { get; set; }
+
+        new string DefinitionRefBase { get; }
+
+        new string DefinitionRefBlueprintValue { get; }
+
+        new string DefinitionRefDest { get; }
+
+        new string DefinitionReference { get; }
+
+        new int DefinitionRefIndex { get; }
+
+        new string DefinitionRefPath { get; }
+
+        new ORTargetAccessErrorKind DefinitionRefState { get; }
+
+        new IMultiLanguageOverviewParagraph Desc { get; }
+
+        new string ElementType { get; }
+
+        new uint Index { get; set; }
+
+        new IDocumentationBlock Introduction { get; }
+
+        new bool IsIndexDefined { get; set; }
+
+        new bool IsInSplittableRole { get; }
+
+        new bool IsTDefined { get; set; }
+
+        new IMultilanguageLongName LongName { get; }
+
+        new IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile { get; set; }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        new IARPackage OwningPackage { get; }
+
+        new IEcucParameterValues ParameterValues { get; }
+
+        new object Parent { get; }
+
+        new IEcucAbstractReferenceValues ReferenceValues { get; }
+
+        new IApplication Root { get; }
+
+        new IAutosar RootAutosar { get; }
+
+        new string S { get; set; }
+
+        new string SdDescription { get; set; }
+
+        new string ShortName { get; set; }
+
+        new string ShortNameBlueprintValue { get; set; }
+
+        new IShortNameFragments ShortNameFragments { get; }
+
+        new string ShortNameNamePattern { get; set; }
+
+        new IEcucContainerValues SubContainers { get; }
+
+        new DateTime T { get; set; }
+
+        new string Uuid { get; set; }
+
+        new IValidationManager Validate { get; }
+
+        new IVariationPoint VariationPoint { get; }
+
+        new IEcucContainerValue GetBswAutomationContainer();
+
+        new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+        new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        new void SetCategory(string pValue);
+
+        new void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+        new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+        new IAdminData SetNewAdminData();
+
+        new IMultiLanguageOverviewParagraph SetNewDesc();
+
+        new IDocumentationBlock SetNewIntroduction();
+
+        new IMultilanguageLongName SetNewLongName();
+
+        new IVariationPoint SetNewVariationPoint();
+
+        new void SortValuesAccordingToAutosarSpecification();
+
+        new string SplitKey();
+
+    }
+}

@@ -1,0 +1,50 @@
+using System.CodeDom.Compiler;
+
+#pragma warning disable 1591
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_3_0
+{
+    /// <summary>
+    /// Contains string values to be used as parameter values.
+    /// </summary>
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("7a324daf-8b41-576b-9966-f5f2a12a98db")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_3_0.IAdcGroupConversionModeStringValues))]
+    public class AdcGroupConversionModeStringValues
+        : global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_3_0.IAdcGroupConversionModeStringValues
+    {
+
+        /// <summary>
+        /// Returns "ADC_CONV_MODE_CONTINUOUS".
+        /// </summary>
+        public System.String ADC_CONV_MODE_CONTINUOUS
+        {
+            get
+            {
+                return "ADC_CONV_MODE_CONTINUOUS";
+            }
+        }
+
+        /// <summary>
+        /// Returns "ADC_CONV_MODE_ONESHOT".
+        /// </summary>
+        public System.String ADC_CONV_MODE_ONESHOT
+        {
+            get
+            {
+                return "ADC_CONV_MODE_ONESHOT";
+            }
+        }
+
+
+        #region Constructors
+        public AdcGroupConversionModeStringValues()
+        {
+            // Empty.
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,50 @@
+using System.CodeDom.Compiler;
+
+#pragma warning disable 1591
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_3_0
+{
+    /// <summary>
+    /// Contains string values to be used as parameter values.
+    /// </summary>
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("3054e69e-ec22-5159-8ee1-a49e6eb8c518")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_3_0.IAdcStreamingBufferModeStringValues))]
+    public class AdcStreamingBufferModeStringValues
+        : global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_3_0.IAdcStreamingBufferModeStringValues
+    {
+
+        /// <summary>
+        /// Returns "ADC_STREAM_BUFFER_CIRCULAR".
+        /// </summary>
+        public System.String ADC_STREAM_BUFFER_CIRCULAR
+        {
+            get
+            {
+                return "ADC_STREAM_BUFFER_CIRCULAR";
+            }
+        }
+
+        /// <summary>
+        /// Returns "ADC_STREAM_BUFFER_LINEAR".
+        /// </summary>
+        public System.String ADC_STREAM_BUFFER_LINEAR
+        {
+            get
+            {
+                return "ADC_STREAM_BUFFER_LINEAR";
+            }
+        }
+
+
+        #region Constructors
+        public AdcStreamingBufferModeStringValues()
+        {
+            // Empty.
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_4_0
+{
+[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+[System.Runtime.InteropServices.ComVisible(true)]
+[System.Runtime.InteropServices.Guid("815e7884-cd50-531c-9482-0d81f1610064")]
+public interface IDefinitionInfoAtAdcDapChannel
+{
+	/// <summary>
+	/// Gets internal reference definition object (Can also be obtained on the parameter and reference definition objects).
+	/// </summary>
+	/// <summary>
+	/// See the BSW module documentation for a description of this property.
+	/// </summary>
+	IInternalRef AdcDapChannelRef { get; }
+
+	/// <summary>
+	/// Gets all parameters at container <code>AdcDapChannel</code>.
+	/// </summary>
+	/// <returns>Array of parameter definition objects.</returns>
+	IGenericParam[] GetParameters();
+
+	/// <summary>
+	/// Gets all references at container <code>AdcDapChannel</code>.
+	/// </summary>
+	/// <returns>Array of reference definition objects.</returns>
+	IGenericRef[] GetReferences();
+
+	/// <summary>
+	/// Gets all containers at container <code>AdcDapChannel</code>.
+	/// </summary>
+	/// <returns>Array of container definition objects.</returns>
+	IContainer[] GetContainers();
+}}

@@ -1,0 +1,47 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_4_0
+{
+[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+[System.Runtime.InteropServices.ComVisible(true)]
+[System.Runtime.InteropServices.Guid("c8002d2d-5cf5-5ea6-aeea-4375bfdf2136")]
+public interface IDefinitionInfoAtAdcPowerStateConfig
+{
+	/// <summary>
+	/// Gets integer definition object (Can also be obtained on the parameter and reference definition objects).
+	/// </summary>
+	/// <summary>
+	/// See the BSW module documentation for a description of this property.
+	/// </summary>
+	IIntegerParam AdcPowerState { get; }
+
+	/// <summary>
+	/// Gets function name definition object (Can also be obtained on the parameter and reference definition objects).
+	/// </summary>
+	/// <summary>
+	/// See the BSW module documentation for a description of this property.
+	/// </summary>
+	IFunctionNameParam AdcPowerStateReadyCbkRef { get; }
+
+	/// <summary>
+	/// Gets all parameters at container <code>AdcPowerStateConfig</code>.
+	/// </summary>
+	/// <returns>Array of parameter definition objects.</returns>
+	IGenericParam[] GetParameters();
+
+	/// <summary>
+	/// Gets all references at container <code>AdcPowerStateConfig</code>.
+	/// </summary>
+	/// <returns>Array of reference definition objects.</returns>
+	IGenericRef[] GetReferences();
+
+	/// <summary>
+	/// Gets all containers at container <code>AdcPowerStateConfig</code>.
+	/// </summary>
+	/// <returns>Array of container definition objects.</returns>
+	IContainer[] GetContainers();
+}}

@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_3_0.Enumerations;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_3_0
+{
+    /// <summary>
+    /// Specifies constant strings to be used for the value of the property "torneTec_Sim_CanIf" - "General" - "CanIfDispatchUserCheckTrcvWakeFlagIndicationUL".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("c74a5360-a50d-51f6-afa5-c00eea8f9490")]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(ICanIfDispatchUserCheckTrcvWakeFlagIndicationULStringValues))]
+    public class CanIfDispatchUserCheckTrcvWakeFlagIndicationULStringValues : ICanIfDispatchUserCheckTrcvWakeFlagIndicationULStringValues
+    {
+        /// <summary>
+        /// Specifies the string constant CAN_SM.
+        /// </summary>
+		public string CAN_SM  { get {return "CAN_SM";} }
+        /// <summary>
+        /// Specifies the string constant CDD.
+        /// </summary>
+		public string CDD  { get {return "CDD";} }
+    }
+}

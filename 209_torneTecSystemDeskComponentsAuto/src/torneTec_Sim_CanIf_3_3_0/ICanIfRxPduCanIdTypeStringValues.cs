@@ -1,0 +1,47 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_3_0
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+
+#pragma warning disable 1591
+    [ComVisible(true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("b6346032-bb5d-5d7b-9c6c-2d8300c729b7")]
+    [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
+    [SuppressMessage("Microsoft.Naming", "CA1716")]
+    public interface ICanIfRxPduCanIdTypeStringValues
+    {
+        string EXTENDED_CAN
+        {
+            get;
+        }
+
+        string EXTENDED_FD_CAN
+        {
+            get;
+        }
+
+        string EXTENDED_NO_FD_CAN
+        {
+            get;
+        }
+
+        string STANDARD_CAN
+        {
+            get;
+        }
+
+        string STANDARD_FD_CAN
+        {
+            get;
+        }
+
+        string STANDARD_NO_FD_CAN
+        {
+            get;
+        }
+
+    }
+#pragma warning restore 1591
+}

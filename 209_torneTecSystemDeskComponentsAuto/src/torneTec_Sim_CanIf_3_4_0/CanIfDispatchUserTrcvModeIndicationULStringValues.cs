@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_4_0.Enumerations;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_4_0
+{
+    /// <summary>
+    /// Specifies constant strings to be used for the value of the property "torneTec_Sim_CanIf" - "General" - "CanIfDispatchUserTrcvModeIndicationUL".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("4fd62ef9-f543-5de2-8c34-e4e787954983")]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(ICanIfDispatchUserTrcvModeIndicationULStringValues))]
+    public class CanIfDispatchUserTrcvModeIndicationULStringValues : ICanIfDispatchUserTrcvModeIndicationULStringValues
+    {
+        /// <summary>
+        /// Specifies the string constant CAN_SM.
+        /// </summary>
+		public string CAN_SM  { get {return "CAN_SM";} }
+        /// <summary>
+        /// Specifies the string constant CDD.
+        /// </summary>
+		public string CDD  { get {return "CDD";} }
+    }
+}

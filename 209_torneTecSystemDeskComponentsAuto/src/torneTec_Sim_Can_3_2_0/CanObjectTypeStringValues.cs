@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.Enumerations;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0
+{
+    /// <summary>
+    /// Specifies constant strings to be used for the value of the property "torneTec_Sim_Can" - "CanHwChannel" - "CanObjectType".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("b2047990-2c59-57e5-b7ac-cb8d3d7b1a3b")]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(ICanObjectTypeStringValues))]
+    public class CanObjectTypeStringValues : ICanObjectTypeStringValues
+    {
+        /// <summary>
+        /// Specifies the string constant RECEIVE.
+        /// </summary>
+		public string RECEIVE  { get {return "RECEIVE";} }
+        /// <summary>
+        /// Specifies the string constant TRANSMIT.
+        /// </summary>
+		public string TRANSMIT  { get {return "TRANSMIT";} }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_3_0.Enumerations;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_3_0
+{
+    /// <summary>
+    /// Specifies constant strings to be used for the value of the property "torneTec_Sim_Can" - "CanIfARVersion".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("1ef5a2c6-51a6-5b67-a27f-11fa39805c62")]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(ICanIfARVersionStringValues))]
+    public class CanIfARVersionStringValues : ICanIfARVersionStringValues
+    {
+        /// <summary>
+        /// Specifies the string constant AR4_0_1.
+        /// </summary>
+		public string AR4_0_1  { get {return "AR4_0_1";} }
+        /// <summary>
+        /// Specifies the string constant AR4_1_1.
+        /// </summary>
+		public string AR4_1_1  { get {return "AR4_1_1";} }
+        /// <summary>
+        /// Specifies the string constant AR4_3_0.
+        /// </summary>
+		public string AR4_3_0  { get {return "AR4_3_0";} }
+        /// <summary>
+        /// Specifies the string constant TORNETEC.
+        /// </summary>
+		public string TORNETEC  { get {return "TORNETEC";} }
+    }
+}

@@ -1,0 +1,101 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0
+{
+    /// <summary>
+    /// Collection of <see cref="torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods"/> objects.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [global::System.Runtime.InteropServices.GuidAttribute("aabed405-0bab-5a19-842a-051cf317f3e1")]
+    public interface ICanMainFunctionRWPeriodss : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
+    {
+        /// <summary>
+        /// Adds a new item named 'nameParam' in the collection.
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods Add(System.String nameParam);
+        
+        /// <summary>
+        /// Returns the item named 'nameParam'.
+        /// If the item cannot be found a new one is created and added to the collection.
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods GetOrAdd(System.String nameParam);
+        
+        /// <summary>
+        /// Creates new items and adds them in the collection.
+        /// </summary>
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = global::System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods[] AddNewRange(System.String[] nameParams);
+
+        /// <summary>
+        /// Returns the item if inside the collection.
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods Item(System.String nameParam);
+
+        /// <summary>
+        /// Returns the item count.
+        /// </summary>
+        System.Int32 Count { get; }
+
+        /// <summary>
+        /// Removes all items inside the collection.
+        /// </summary>
+        void Clear();
+
+        /// <summary>
+        /// Returns if the item is inside the collection
+        /// </summary>
+        System.Boolean Contains(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods element);
+
+        /// <summary>
+        /// Removes an item at the index.
+        /// </summary>
+        void RemoveAt(System.Int32 index);
+
+        /// <summary>
+        /// Removes an item from the collection.
+        /// </summary>
+        void Remove(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods element);
+
+        /// <summary>
+        /// Removes items from the collection.
+        /// </summary>
+        void RemoveRange(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods[] elementsToRemove);
+
+        /// <summary>
+        /// Gets the index of an item inside the collection.
+        /// </summary>
+        System.Int32 IndexOf(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods element);
+
+        /// <summary>
+        /// Returns the items contained in the collection.
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_4_0.ICanMainFunctionRWPeriods[] Elements
+        {
+            // SAFEARRAY of IDispatch marshalling lets late-bound COM clients enumerate the items;
+            // changing it breaks those clients.
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = global::System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+            get;
+        }
+        
+        /// <summary>
+        /// Gets the item names contained in the collection.
+        /// </summary>
+        System.String[] Names { get; }
+        
+        /// <summary>
+        /// Sort the collection elements either ascending or descending by the value of an integer parameter in each element.
+        /// </summary>
+        void SortByIntParameter(System.String parameterName);
+
+        /// <summary>
+        /// Used to access the parent element.
+        /// </summary>
+        System.Object Parent { get; }        
+        
+        /// <summary>
+        /// Holds a reference to the application.
+        /// </summary>
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
+        
+	}
+}

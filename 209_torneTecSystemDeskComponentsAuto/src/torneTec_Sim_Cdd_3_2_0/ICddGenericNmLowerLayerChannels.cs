@@ -1,0 +1,116 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0 {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// Collection interface definition for Cdd_GenericNm_LowerLayer_Channel elements.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("24C6A6CA-8252-5C09-A91B-611D98BF085C")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface ICddGenericNmLowerLayerChannels : torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
+
+        /// <summary>
+        /// Adds one new ICddGenericNmLowerLayerChannel element.
+        /// </summary>
+        /// <param name="nameParam">Name string</param>
+        /// <returns>interface of added element</returns>
+        ICddGenericNmLowerLayerChannel Add(string nameParam);
+        
+        /// <summary>
+        /// Gets or adds an ICddGenericNmLowerLayerChannel element.
+        /// </summary>
+        /// <param name="nameParam">Name string</param>
+        /// <returns>interface of element</returns>
+        ICddGenericNmLowerLayerChannel GetOrAdd(string nameParam);
+        
+        /// <summary>
+        /// Adds new ICddGenericNmLowerLayerChannel element(s).
+        /// </summary>
+        /// <param name="nameParams">Array of name string</param>
+        /// <returns>Array of Elements</returns>
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        ICddGenericNmLowerLayerChannel[] AddNewRange(string[] nameParams);
+        
+        /// <summary>
+        /// Returns the ICddGenericNmLowerLayerChannel element matching the given parameter.
+        /// </summary>
+        /// <param name="nameParam">Name string</param>
+        /// <returns>interface of element</returns>
+        ICddGenericNmLowerLayerChannel Item(string nameParam);
+        
+        /// <summary>
+        /// Returns the number of elements.
+        /// </summary>
+        int Count { get; }
+        
+        /// <summary>
+        /// Removes all elements from the collection.
+        /// </summary>
+        void Clear();
+        
+        /// <summary>
+        /// Returns a value indicating whether the collection contains the element.
+        /// </summary>
+        /// <param name="element">Element to check.</param>
+        /// <returns>True if collection contains the element, False otherwise.</returns>
+        bool Contains(ICddGenericNmLowerLayerChannel element);
+        
+        /// <summary>
+        /// Removes the element at the specified index from the collection.
+        /// </summary>
+        /// <param name="index">Index of element to remove.</param>
+        void RemoveAt(int index);
+        
+        /// <summary>
+        /// Removes the element from the collection.
+        /// </summary>
+        /// <param name="element">Element to remove.</param>
+        void Remove(ICddGenericNmLowerLayerChannel element);
+        
+        /// <summary>
+        /// Removes the given elements from the collection.
+        /// </summary>
+        /// <param name="elementsToRemove">array of Elements to remove.</param>
+        void RemoveRange(ICddGenericNmLowerLayerChannel[] elementsToRemove);
+        
+        /// <summary>
+        /// Index of the specified element or -1 if the collection does not contain
+        /// the element.
+        /// </summary>
+        /// <param name="element">Element which index shall be returned.</param>
+        /// <returns></returns>
+        int IndexOf(ICddGenericNmLowerLayerChannel element);
+        
+
+        /// <summary>
+        /// Returned elements via IList cannot be modified.
+        /// </summary>
+        ICddGenericNmLowerLayerChannel[] Elements { 
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)] get; }
+        
+        /// <summary>
+        /// Returns all names.
+        /// </summary>
+        string[] Names { get; }
+        
+        /// <summary>
+        /// Sorts the elements in the collection according to the
+        /// integer value of the given parameter name.
+        /// </summary>
+        /// <param name="parameterName">name of the parameter</param>
+        void SortByIntParameter(string parameterName);
+
+        /// <summary>
+        /// Returns the parent.
+        /// </summary>
+        object Parent { get; }
+        
+        /// <summary>
+        /// Returns the root element of this model.
+        /// </summary>
+        [System.Runtime.InteropServices.ComVisible(false)]
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
+
+    }
+}

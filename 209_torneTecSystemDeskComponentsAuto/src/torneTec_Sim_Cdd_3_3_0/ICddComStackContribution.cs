@@ -1,0 +1,425 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("da2f8565-cde1-53a8-bfcf-9923cf9c4a6e")]
+    [ComVisibleAttribute(true)]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface ICddComStackContribution : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        
+        bool IsCddComIfUpperLayerContributionAvailable
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddComIfUpperLayerContribution AddCddComIfUpperLayerContribution();
+        
+        void ClearCddComIfUpperLayerContribution();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddComIfUpperLayerContribution CddComIfUpperLayerContribution
+        {
+            get;
+        }
+        
+        bool IsCddComMLowerLayerContributionAvailable
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddComMLowerLayerContribution AddCddComMLowerLayerContribution();
+        
+        void ClearCddComMLowerLayerContribution();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddComMLowerLayerContribution CddComMLowerLayerContribution
+        {
+            get;
+        }
+        
+        bool IsCddGenericNmLowerLayerContributionAvailable
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddGenericNmLowerLayerContribution AddCddGenericNmLowerLayerContribution();
+        
+        void ClearCddGenericNmLowerLayerContribution();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddGenericNmLowerLayerContribution CddGenericNmLowerLayerContribution
+        {
+            get;
+        }
+        
+        bool IsCddPduRLowerLayerContributionAvailable
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddPduRLowerLayerContribution AddCddPduRLowerLayerContribution();
+        
+        void ClearCddPduRLowerLayerContribution();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddPduRLowerLayerContribution CddPduRLowerLayerContribution
+        {
+            get;
+        }
+        
+        bool IsCddPduRUpperLayerContributionAvailable
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddPduRUpperLayerContribution AddCddPduRUpperLayerContribution();
+        
+        void ClearCddPduRUpperLayerContribution();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddPduRUpperLayerContribution CddPduRUpperLayerContribution
+        {
+            get;
+        }
+        
+        bool IsCddSoAdUpperLayerContributionAvailable
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddSoAdUpperLayerContribution AddCddSoAdUpperLayerContribution();
+        
+        void ClearCddSoAdUpperLayerContribution();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.ICddSoAdUpperLayerContribution CddSoAdUpperLayerContribution
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0.IDefinitionInfoAtCddComStackContribution DefinitionInfo
+        {
+            get;
+        }
+        
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        string AutosarType
+        {
+            get;
+        }
+        
+        object BswParent
+        {
+            get;
+        }
+        
+        string Category
+        {
+            get;
+            set;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        string DefinitionReference
+        {
+            get;
+        }
+        
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        string ElementType
+        {
+            get;
+        }
+        
+        uint Index
+        {
+            get;
+            set;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        string S
+        {
+            get;
+            set;
+        }
+        
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+        
+        string Uuid
+        {
+            get;
+            set;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get;
+        }
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+        
+        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
+        
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+        
+        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
+        
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        
+        void SortValuesAccordingToAutosarSpecification();
+        
+        string SplitKey();
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel;
+using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel.Signals;
+using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel.Blocks;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3_2_0
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("3ece523a-7149-5984-8182-db1ec83f8f08"), ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(IDapBaseTypeStringValues)),
+    ComVisible(true)]
+    public class DapBaseTypeStringValues : IDapBaseTypeStringValues
+    {
+        public string boolean =>
+            "boolean";
+
+        public string uint8 =>
+            "uint8";
+
+        public string uint16 =>
+            "uint16";
+
+        public string uint32 =>
+            "uint32";
+
+        public string uint64 =>
+            "uint64";
+
+        public string sint8 =>
+            "sint8";
+
+        public string sint16 =>
+            "sint16";
+
+        public string sint32 =>
+            "sint32";
+
+        public string sint64 =>
+            "sint64";
+
+        public string float32 =>
+            "float32";
+
+        public string float64 =>
+            "float64";
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel;
+using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel.Signals;
+using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel.Blocks;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Det_3_3_0
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("a43f2bca-d385-527d-afac-4a037486efa1"), ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(IDetDevelopmentErrorBehaviorStringValues)),
+    ComVisible(true)]
+    public class DetDevelopmentErrorBehaviorStringValues : IDetDevelopmentErrorBehaviorStringValues
+    {
+        public string DET_ERROR_MESSAGE =>
+            "DET_ERROR_MESSAGE";
+
+        public string DET_ERROR_HALT =>
+            "DET_ERROR_HALT";
+    }
+}

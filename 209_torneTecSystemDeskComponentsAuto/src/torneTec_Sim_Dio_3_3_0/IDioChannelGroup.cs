@@ -1,0 +1,304 @@
+#pragma warning disable
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3_3_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.BswModuleClientServerEntrys;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.CalPrms;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.SpeedConsts;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.Ticks;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Interfaces;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3_3_0;
+    
+     /// <summary>
+    /// A wrapper interface for type torneTec.Sim.Dio.3.3.0:DioChannelGroup.
+    /// </summary>
+    
+    [GuidAttribute("dc7e2db6-adad-5a5a-a6b2-4a74cdf4bc8c")]
+    [ComVisibleAttribute(true)]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IDioChannelGroup : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        ulong DioPortMask
+        {
+            get;
+            set;
+        }
+        ulong DioPortOffset
+        {
+            get;
+            set;
+        }
+        string DioChannelGroupIdentification
+        {
+            get;
+            set;
+        }
+        string SymbolicNameValue
+        {
+            get;
+            set;
+        }
+        IDefinitionInfoAtDioChannelGroup DefinitionInfo
+        {
+            get;
+        }
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        IAdminData AdminData
+        {
+            get;
+        }
+        IAnnotations Annotations
+        {
+            get;
+        }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        string AUTOSARPathName
+        {
+            get;
+        }
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        string AutosarType
+        {
+            get;
+        }
+        object BswParent
+        {
+            get;
+        }
+        string Category
+        {
+            get;
+            set;
+        }
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        string DefinitionRefBase
+        {
+            get;
+        }
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        string DefinitionRefDest
+        {
+            get;
+        }
+        string DefinitionReference
+        {
+            get;
+        }
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        string DefinitionRefPath
+        {
+            get;
+        }
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        string ElementType
+        {
+            get;
+        }
+        uint Index
+        {
+            get;
+            set;
+        }
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+        IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        object Parent
+        {
+            get;
+        }
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        IApplication Root
+        {
+            get;
+        }
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        string S
+        {
+            get;
+            set;
+        }
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        string ShortName
+        {
+            get;
+            set;
+        }
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+        string Uuid
+        {
+            get;
+            set;
+        }
+        IValidationManager Validate
+        {
+            get;
+        }
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        IAdminData SetNewAdminData();
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        IDocumentationBlock SetNewIntroduction();
+        IMultilanguageLongName SetNewLongName();
+        IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_2_0
+{
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// Provides access to the torneTec_Sim.EcuM definition information available at the object "EcuMFlexUserConfig".
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("3A1B6501-F3AB-5634-BA34-B613107D78D9")]
+    public interface IDefinitionInfoAtEcuMFlexUserConfig
+    {
+        /// <summary>
+        /// Provides access to the definition information for the BSW module configuration object "EcuMFlexUser". 
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IIntegerParam EcuMFlexUser { get; }
+
+        /// <summary>
+        /// Provides access to the definition information for the BSW module configuration object "EcuMFlexEcucPartitionRef". 
+        /// </summary>
+        torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IInternalRef EcuMFlexEcucPartitionRef { get; }
+
+        /// <summary>
+        /// Get all direct sub-parameters of the parent object represented by this IDefinitionInfo object. 
+        /// </summary>
+        /// <returns>The requested IDefinitionInfo objects.</returns>
+        torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters();
+
+        /// <summary>
+        /// Get all defined references containing by the parent object represented by this IDefinitionInfo object. 
+        /// </summary>
+        /// <returns>The requested IDefinitionInfo objects.</returns>
+        torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences();
+
+        /// <summary>
+        /// Get all defined reference lists containing by the parent object represented by this IDefinitionInfo object. 
+        /// </summary>
+        /// <returns>The requested IDefinitionInfo objects.</returns>
+        torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
+
+    }
+
+#pragma warning restore 1591
+}

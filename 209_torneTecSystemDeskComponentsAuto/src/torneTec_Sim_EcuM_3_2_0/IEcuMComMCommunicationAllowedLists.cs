@@ -1,0 +1,39 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_2_0
+{
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+
+
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [GuidAttribute("5a379ffd-644c-54cb-be86-3aad8bfc30b9")]
+    public partial interface IEcuMComMCommunicationAllowedLists
+    {
+        int Count { get; }
+
+        object[] Elements { get; }
+
+        object Parent { get; }
+
+        IApplication Root { get; }
+
+        int Add(object element);
+
+        int AddRef(IReferrable target, string path, string dest, string baseName);
+
+        int AddRefInfo(IReferenceInformation refInfo);
+
+        IReferenceInformation[] GetReferenceInfo();
+
+        void Clear();
+
+        void RemoveAt(int index);
+
+        bool Remove(object element);
+
+        int IndexOf(object element);
+
+        bool Contains(object element);
+    }
+}

@@ -1,0 +1,113 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_2_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Interface IEcuMDriverInitItems1.
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("cc7e5f6f-1273-58eb-907d-4575ba5d0351")]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IEcuMDriverInitItems1 : torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
+    {
+        /// <summary>
+        /// Method to create a new element of type IEcuMDriverInitItem1 and add it to the collection.
+        /// </summary>
+        IEcuMDriverInitItem1 Add(string nameParam);
+
+        /// <summary>
+        /// Finds an element of type IEcuMDriverInitItem1 in the collection by its name, or creates it if it does not exist.
+        /// </summary>
+        IEcuMDriverInitItem1 GetOrAdd(string nameParam);
+
+        /// <summary>
+        /// Method to create new IEcuMDriverInitItem1 elements from the given name parameters and add them to the collection.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+        IEcuMDriverInitItem1[] AddNewRange(string[] nameParams);
+
+        /// <summary>
+        /// Finds an element of type IEcuMDriverInitItem1 in the collection by its name. Returns null if no such element exists.
+        /// </summary>
+        IEcuMDriverInitItem1 Item(string nameParam);
+
+        /// <summary>
+        /// Gets the number of collection members. 
+        /// </summary>
+        int Count
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Clears the collection By removing all members. 
+        /// </summary>
+        void Clear();
+
+        /// <summary>
+        /// Checks whether or not a collection contains a specific element. 
+        /// </summary>
+        bool Contains(IEcuMDriverInitItem1 element);
+
+        /// <summary>
+        /// Removes an element from a collection at a specific position. 
+        /// </summary>
+        void RemoveAt(int index);
+
+        /// <summary>
+        /// Removes an element from a collection. 
+        /// </summary>
+        void Remove(IEcuMDriverInitItem1 element);
+
+        /// <summary>
+        /// Removes a range of elements from a collection. 
+        /// </summary>
+        void RemoveRange(IEcuMDriverInitItem1[] elementsToRemove);
+
+        /// <summary>
+        /// Gets a position of an element in a collection. 
+        /// </summary>
+        int IndexOf(IEcuMDriverInitItem1 element);
+
+        /// <summary>
+        /// Returns a list of elements contained in this collection. 
+        /// </summary>
+        IEcuMDriverInitItem1[] Elements
+        {
+            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
+            get;
+        }
+
+        /// <summary>
+        /// Returns a list of names of elements contained in this collection. 
+        /// </summary>
+        string[] Names
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Sorts the list of all IEcuMDriverInitItem1 elements of this collection by the specified integer parameter.
+        /// </summary>
+        void SortByIntParameter(string parameterName);
+
+        /// <summary>
+        /// The parent element of this element. 
+        /// </summary>
+        object Parent
+        {
+            get;
+        }
+
+        /// <summary>
+        /// The root element "Application". 
+        /// </summary>
+        [ComVisible(false)]
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get;
+        }
+    }
+}

@@ -1,0 +1,236 @@
+using System;
+using System.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_2_0
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)][Guid("d546145f-7837-5dc3-be9f-618984e8e6a1")]
+    public interface IEcuMDriverRestartList: IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase
+    , IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles {
+            get;
+        }
+        IAutosarProjectFile MainSplitAutosarProjectFile {
+            get;
+            set;
+        }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+            get;
+            set;
+        }
+        string SplitKey();
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        new void SortValuesAccordingToAutosarSpecification();
+
+        IEcuMDriverInitItems2 EcuMDriverInitItems {
+            get;
+        }
+
+        IDefinitionInfoAtEcuMDriverRestartList DefinitionInfo {
+            get;
+        }
+
+        
+        #region IVerifiable Members
+        bool CheckUniqueName(IReferrable pItem);
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        #endregion
+
+#region IAutomationBase Members
+void Configure();
+string CreateNewDefaultName(string iterationName, string proposalName);
+bool Delete();
+bool DeleteWithDependencies();
+IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+#endregion IAutomationBase Members
+
+#region IARObject Members
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations {
+get;
+}
+[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+IMasterFile AssignNewChildElementsMasterFile
+{
+    get;
+    set;
+}
+string AUTOSARPathName {
+get;
+}
+string AutosarType {
+get;
+}
+object BswParent {
+get;
+}
+string Category {
+get;
+set;
+}
+torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef {
+get;
+set;
+}
+string DefinitionRefBase {
+get;
+}
+string DefinitionRefBlueprintValue {
+get;
+}
+string DefinitionRefDest {
+get;
+}
+string DefinitionReference {
+get;
+}
+int DefinitionRefIndex {
+get;
+}
+string DefinitionRefPath {
+get;
+}
+ORTargetAccessErrorKind DefinitionRefState {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc {
+get;
+}
+string ElementType {
+get;
+}
+uint Index {
+get;
+set;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction {
+get;
+}
+bool IsIndexDefined {
+get;
+set;
+}
+bool IsInSplittableRole {
+get;
+}
+bool IsTDefined {
+get;
+set;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName {
+get;
+}
+[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+IMasterFile MainSplitMasterFile
+{
+    get;
+    set;
+}
+[Obsolete("Use property AutosarProjectFiles instead.")]
+torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues {
+get;
+}
+object Parent {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar {
+get;
+}
+string S {
+get;
+set;
+}
+string SdDescription {
+get;
+set;
+}
+string ShortName {
+get;
+set;
+}
+string ShortNameBlueprintValue {
+get;
+set;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments {
+get;
+}
+string ShortNameNamePattern {
+get;
+set;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers {
+get;
+}
+DateTime T {
+get;
+set;
+}
+string Uuid {
+get;
+set;
+}
+torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint {
+get;
+}
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+IElementReference[] GetReferencedElements(bool includeInternals);
+IElementReference[] GetReferencingElements(bool includeInternals);
+[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+void MergeAllSplits(IMasterFile toMasterFile);
+[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+void SetCategory(string pValue);
+void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+#endregion IARObject Members
+    }
+}

@@ -1,0 +1,57 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_2_0
+{
+    using System.Runtime.InteropServices;
+    using System.Diagnostics.CodeAnalysis;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.BswAutomation;
+    
+    
+    /// <summary>
+    /// List of references to all ECU states modes allowed to use a specific reset reason.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.GuidAttribute("336ab392-4251-5621-ada5-6026a0c9f8d8")]
+    public interface IEcuMResetReasonRefs
+    {
+        
+        int Count
+        {
+            get;
+        }
+        
+        object[] Elements
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        int Add(object element);
+        
+        int AddRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        
+        int AddRefInfo(IReferenceInformation refInfo);
+        
+        IReferenceInformation[] GetReferenceInfo();
+        
+        void Clear();
+        
+        void RemoveAt(int index);
+        
+        bool Remove(object element);
+        
+        int IndexOf(object element);
+        
+        bool Contains(object element);
+    }
+}

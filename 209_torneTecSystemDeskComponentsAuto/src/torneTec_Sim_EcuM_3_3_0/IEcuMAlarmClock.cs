@@ -1,0 +1,372 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_3_0
+{
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.GuidAttribute("15462d0c-c6ce-588e-809d-20ed6cf8c686")]
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IEcuMAlarmClock : IEcucContainerValue, IIdentifiable, 
+        IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, 
+        IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        
+        ulong EcuMAlarmClockId
+        {
+            get;
+            set;
+        }
+        
+        ulong SymbolicNameValue
+        {
+            get;
+            set;
+        }
+        
+        double EcuMAlarmClockTimeOut
+        {
+            get;
+            set;
+        }
+        
+        object EcuMAlarmClockUser
+        {
+            get;
+            set;
+        }
+        
+        void SetEcuMAlarmClockUser(IReferrable target, string path, string dest, string baseName);
+
+        void SetEcuMAlarmClockUserInfo(IReferenceInformation refInfo);
+
+        IReferenceInformation GetEcuMAlarmClockUserInfo();
+        
+        IDefinitionInfoAtEcuMAlarmClock DefinitionInfo
+        {
+            get;
+        }
+        
+        bool CheckUniqueName(IReferrable pItem);
+        
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        void Configure();
+        
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        bool Delete();
+        
+        bool DeleteWithDependencies();
+        
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        IAdminData AdminData
+        {
+            get;
+        }
+        
+        IAnnotations Annotations
+        {
+            get;
+        }
+
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get;
+            set;
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile
+        {
+            get;
+            set;
+        }
+        
+        string AUTOSARPathName
+        {
+            get;
+        }
+        
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get;
+        }
+        
+        string AutosarType
+        {
+            get;
+        }
+        
+        object BswParent
+        {
+            get;
+        }
+        
+        string Category
+        {
+            get;
+            set;
+        }
+        
+        ICustomFileAttributes CustomFileAttributes
+        {
+            get;
+        }
+        
+        ICustomStringAttributes CustomStringAttributes
+        {
+            get;
+        }
+        
+        IEcucContainerDef DefinitionRef
+        {
+            get;
+            set;
+        }
+        
+        string DefinitionRefBase
+        {
+            get;
+        }
+        
+        string DefinitionRefBlueprintValue
+        {
+            get;
+        }
+        
+        string DefinitionRefDest
+        {
+            get;
+        }
+        
+        string DefinitionReference
+        {
+            get;
+        }
+        
+        int DefinitionRefIndex
+        {
+            get;
+        }
+        
+        string DefinitionRefPath
+        {
+            get;
+        }
+        
+        ORTargetAccessErrorKind DefinitionRefState
+        {
+            get;
+        }
+        
+        IMultiLanguageOverviewParagraph Desc
+        {
+            get;
+        }
+        
+        string ElementType
+        {
+            get;
+        }
+        
+        uint Index
+        {
+            get;
+            set;
+        }
+        
+        IDocumentationBlock Introduction
+        {
+            get;
+        }
+        
+        bool IsIndexDefined
+        {
+            get;
+            set;
+        }
+        
+        bool IsInSplittableRole
+        {
+            get;
+        }
+        
+        bool IsTDefined
+        {
+            get;
+            set;
+        }
+        
+        IMultilanguageLongName LongName
+        {
+            get;
+        }
+
+        new IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get;
+            set;
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile
+        {
+            get;
+            set;
+        }
+        
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        new IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get;
+        }
+        
+        IARPackage OwningPackage
+        {
+            get;
+        }
+        
+        IEcucParameterValues ParameterValues
+        {
+            get;
+        }
+        
+        object Parent
+        {
+            get;
+        }
+        
+        IEcucAbstractReferenceValues ReferenceValues
+        {
+            get;
+        }
+        
+        IApplication Root
+        {
+            get;
+        }
+        
+        IAutosar RootAutosar
+        {
+            get;
+        }
+        
+        string S
+        {
+            get;
+            set;
+        }
+        
+        string SdDescription
+        {
+            get;
+            set;
+        }
+        
+        string ShortName
+        {
+            get;
+            set;
+        }
+        
+        string ShortNameBlueprintValue
+        {
+            get;
+            set;
+        }
+        
+        IShortNameFragments ShortNameFragments
+        {
+            get;
+        }
+        
+        string ShortNameNamePattern
+        {
+            get;
+            set;
+        }
+        
+        IEcucContainerValues SubContainers
+        {
+            get;
+        }
+        
+        System.DateTime T
+        {
+            get;
+            set;
+        }
+        
+        string Uuid
+        {
+            get;
+            set;
+        }
+        
+        IValidationManager Validate
+        {
+            get;
+        }
+        
+        IVariationPoint VariationPoint
+        {
+            get;
+        }
+        
+        IEcucContainerValue GetBswAutomationContainer();
+        
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        void SetCategory(string pValue);
+        
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        IAdminData SetNewAdminData();
+        
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        IDocumentationBlock SetNewIntroduction();
+        
+        IMultilanguageLongName SetNewLongName();
+        
+        IVariationPoint SetNewVariationPoint();
+
+        void SortValuesAccordingToAutosarSpecification();
+        
+        string SplitKey();
+    }
+}

@@ -1,0 +1,388 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0
+{
+	/// <summary>
+	/// Automation interface for a container of module 'EcuM'.
+	/// </summary>
+	[Guid( "94861ed2-d3be-5161-82f6-75cfa1ff9417" )]
+	[ComVisible( true )]
+	[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	public interface IEcuMSleepMode : IEcucContainerValue
+	{
+		#region Properties
+
+		UInt64 EcuMSleepModeId
+		{
+			get;
+			set;
+		}
+
+		UInt64 SymbolicNameValue
+		{
+			get;
+			set;
+		}
+
+		Boolean EcuMSleepModeSuspend
+		{
+			get;
+			set;
+		}
+
+		object EcuMSleepModeMcuModeRef
+		{
+			get;
+			set;
+		}
+
+		void SetEcuMSleepModeMcuModeRef( IReferrable target, string path, string dest, string baseName );
+
+		void SetEcuMSleepModeMcuModeRefInfo( IReferenceInformation refInfo );
+
+		IReferenceInformation GetEcuMSleepModeMcuModeRefInfo();
+
+		IEcuMWakeupSourceMasks EcuMWakeupSourceMasks
+		{
+			get;
+		}
+
+		new IDefinitionInfoAtEcuMSleepMode DefinitionInfo
+		{
+			get;
+		}
+
+		#endregion
+
+		#region Methods
+
+		bool CheckUniqueName( IReferrable pItem );
+
+		bool CheckUniqueNameString( IReferrable pItem, string pName );
+
+		void Configure();
+
+		String CreateNewDefaultName( String iterationName, String proposalName );
+
+		bool Delete();
+
+		bool DeleteWithDependencies();
+
+		IAutomationEntityBase[] FindChildElements( string autosarTypeName );
+
+		IAdminData AdminData
+		{
+			get;
+		}
+
+		IAnnotations Annotations
+		{
+			get;
+		}
+
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get;
+			set;
+		}
+
+		[Obsolete( "Use property AssignNewChildElementsAutosarProjectFile instead." )]
+		IMasterFile AssignNewChildElementsMasterFile
+		{
+			get;
+			set;
+		}
+
+		string AUTOSARPathName
+		{
+			get;
+		}
+
+		IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get;
+		}
+
+		string AutosarType
+		{
+			get;
+		}
+
+		object BswParent
+		{
+			get;
+		}
+
+		string Category
+		{
+			get;
+			set;
+		}
+
+		ICustomFileAttributes CustomFileAttributes
+		{
+			get;
+		}
+
+		ICustomStringAttributes CustomStringAttributes
+		{
+			get;
+		}
+
+		IEcucContainerDef DefinitionRef
+		{
+			get;
+			set;
+		}
+
+		string DefinitionRefBase
+		{
+			get;
+		}
+
+		string DefinitionRefBlueprintValue
+		{
+			get;
+		}
+
+		string DefinitionRefDest
+		{
+			get;
+		}
+
+		string DefinitionReference
+		{
+			get;
+		}
+
+		int DefinitionRefIndex
+		{
+			get;
+		}
+
+		string DefinitionRefPath
+		{
+			get;
+		}
+
+		ORTargetAccessErrorKind DefinitionRefState
+		{
+			get;
+		}
+
+		IMultiLanguageOverviewParagraph Desc
+		{
+			get;
+		}
+
+		string ElementType
+		{
+			get;
+		}
+
+		uint Index
+		{
+			get;
+			set;
+		}
+
+		IDocumentationBlock Introduction
+		{
+			get;
+		}
+
+		bool IsIndexDefined
+		{
+			get;
+			set;
+		}
+
+		bool IsInSplittableRole
+		{
+			get;
+		}
+
+		bool IsTDefined
+		{
+			get;
+			set;
+		}
+
+		IMultilanguageLongName LongName
+		{
+			get;
+		}
+
+		IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get;
+			set;
+		}
+
+		[Obsolete( "Use property MainSplitAutosarProjectFile instead." )]
+		IMasterFile MainSplitMasterFile
+		{
+			get;
+			set;
+		}
+
+		[Obsolete( "Use property AutosarProjectFiles instead." )]
+		IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get;
+		}
+
+		IARPackage OwningPackage
+		{
+			get;
+		}
+
+		IEcucParameterValues ParameterValues
+		{
+			get;
+		}
+
+		object Parent
+		{
+			get;
+		}
+
+		IEcucAbstractReferenceValues ReferenceValues
+		{
+			get;
+		}
+
+		IApplication Root
+		{
+			get;
+		}
+
+		IAutosar RootAutosar
+		{
+			get;
+		}
+
+		string S
+		{
+			get;
+			set;
+		}
+
+		string SdDescription
+		{
+			get;
+			set;
+		}
+
+		string ShortName
+		{
+			get;
+			set;
+		}
+
+		string ShortNameBlueprintValue
+		{
+			get;
+			set;
+		}
+
+		IShortNameFragments ShortNameFragments
+		{
+			get;
+		}
+
+		string ShortNameNamePattern
+		{
+			get;
+			set;
+		}
+
+		IEcucContainerValues SubContainers
+		{
+			get;
+		}
+
+		DateTime T
+		{
+			get;
+			set;
+		}
+
+		string Uuid
+		{
+			get;
+			set;
+		}
+
+		IValidationManager Validate
+		{
+			get;
+		}
+
+		IVariationPoint VariationPoint
+		{
+			get;
+		}
+
+		new IEcucContainerValue GetBswAutomationContainer();
+
+		IReferrable[] GetDirectlyReferencedElementsOfType( string autosarTypeName );
+
+		IARObject[] GetDirectlyReferencingElementsOfType( string autosarTypeName );
+
+		IAutomationEntityBase[] GetElementsByARPath( string autosarPath );
+
+		IElementReference[] GetReferencedElements( bool includeInternals );
+
+		IElementReference[] GetReferencingElements( bool includeInternals );
+
+		[Obsolete( "Use method MergeAllSplitsToAutosarProjectFile instead." )]
+		void MergeAllSplits( IMasterFile toMasterFile );
+
+		void MergeAllSplitsToAutosarProjectFile( IAutosarProjectFile toAutosarProjectFile );
+
+		[Obsolete( "Use method MoveAssignedSplitsToAutosarProjectFile instead." )]
+		void MoveAssignedSplits( IMasterFile fromMasterFile, IMasterFile toMasterFile );
+
+		void MoveAssignedSplitsToAutosarProjectFile( IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile );
+
+		void SetCategory( string pValue );
+
+		void SetDefinitionRef( IEcucContainerDef pValue, Int32 Index, string BlueprintValue );
+
+		void SetDefinitionRefByPath( string autosarPath, string pDest, string baseName, Int32 Index, string BlueprintValue );
+
+		new IAdminData SetNewAdminData();
+
+		new IMultiLanguageOverviewParagraph SetNewDesc();
+
+		new IDocumentationBlock SetNewIntroduction();
+
+		new IMultilanguageLongName SetNewLongName();
+
+		new IVariationPoint SetNewVariationPoint();
+
+		void SortValuesAccordingToAutosarSpecification();
+
+		string SplitKey();
+
+		#endregion
+
+	} //end of interface IEcuMSleepMode
+
+} //end of namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0

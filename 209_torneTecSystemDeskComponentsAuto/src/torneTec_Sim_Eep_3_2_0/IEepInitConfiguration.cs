@@ -1,0 +1,134 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using global::torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using global::torneTec.SystemDesk.Components.AutomationFacade.Bsw;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0
+{
+    [GuidAttribute("97b615f9-d720-5a00-a7b6-188e69c243d7")]
+    [ComVisible(true)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IEepInitConfiguration : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        bool IsEepDemEventParameterRefsAvailable { get; }
+        IEepDemEventParameterRefs AddEepDemEventParameterRefs();
+        void ClearEepDemEventParameterRefs();
+        IEepDemEventParameterRefs EepDemEventParameterRefs { get; }
+        bool IsEepExternalDriverAvailable { get; }
+        IEepExternalDriver AddEepExternalDriver();
+        void ClearEepExternalDriver();
+        IEepExternalDriver EepExternalDriver { get; }
+        ulong EepBaseAddress { get; set; }
+        ulong EepFastReadBlockSize { get; set; }
+        ulong EepFastWriteBlockSize { get; set; }
+        ulong EepNormalReadBlockSize { get; set; }
+        ulong EepNormalWriteBlockSize { get; set; }
+        ulong EepSize { get; set; }
+        bool IsEepJobCallCycleDefined { get; }
+        void ClearEepJobCallCycle();
+        IEcucParameterValue SetNewEepJobCallCycle();
+        double EepJobCallCycle { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.EepDefaultMode EepDefaultMode { get; set; }
+        string EepDefaultModeString { get; set; }
+        IEepDefaultModeStringValues EepDefaultModeStringValues { get; }
+        bool IsEepJobEndNotificationDefined { get; }
+        void ClearEepJobEndNotification();
+        IEcucParameterValue SetNewEepJobEndNotification();
+        string EepJobEndNotification { get; set; }
+        bool IsEepJobErrorNotificationDefined { get; }
+        void ClearEepJobErrorNotification();
+        IEcucParameterValue SetNewEepJobErrorNotification();
+        string EepJobErrorNotification { get; set; }
+        IDefinitionInfoAtEepInitConfiguration DefinitionInfo { get; }
+        bool CheckUniqueName(IReferrable pItem);
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        IAdminData AdminData { get; }
+        IAnnotations Annotations { get; }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        string AUTOSARPathName { get; }
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        string AutosarType { get; }
+        object BswParent { get; }
+        string Category { get; set; }
+        ICustomFileAttributes CustomFileAttributes { get; }
+        ICustomStringAttributes CustomStringAttributes { get; }
+        IEcucContainerDef DefinitionRef { get; set; }
+        string DefinitionRefBase { get; }
+        string DefinitionRefBlueprintValue { get; }
+        string DefinitionRefDest { get; }
+        string DefinitionReference { get; }
+        int DefinitionRefIndex { get; }
+        string DefinitionRefPath { get; }
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+        IMultiLanguageOverviewParagraph Desc { get; }
+        string ElementType { get; }
+        uint Index { get; set; }
+        IDocumentationBlock Introduction { get; }
+        bool IsIndexDefined { get; set; }
+        bool IsInSplittableRole { get; }
+        bool IsTDefined { get; set; }
+        IMultilanguageLongName LongName { get; }
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+        IARPackage OwningPackage { get; }
+        IEcucParameterValues ParameterValues { get; }
+        object Parent { get; }
+        IEcucAbstractReferenceValues ReferenceValues { get; }
+        IApplication Root { get; }
+        IAutosar RootAutosar { get; }
+        string S { get; set; }
+        string SdDescription { get; set; }
+        string ShortName { get; set; }
+        string ShortNameBlueprintValue { get; set; }
+        IShortNameFragments ShortNameFragments { get; }
+        string ShortNameNamePattern { get; set; }
+        IEcucContainerValues SubContainers { get; }
+        DateTime T { get; set; }
+        string Uuid { get; set; }
+        IValidationManager Validate { get; }
+        IVariationPoint VariationPoint { get; }
+        IEcucContainerValue GetBswAutomationContainer();
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        IAdminData SetNewAdminData();
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        IDocumentationBlock SetNewIntroduction();
+        IMultilanguageLongName SetNewLongName();
+        IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+    }
+}

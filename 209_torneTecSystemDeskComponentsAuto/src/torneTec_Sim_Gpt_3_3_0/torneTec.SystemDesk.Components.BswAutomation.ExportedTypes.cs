@@ -1,0 +1,318 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_3_0
+{
+    #region Interfaces
+
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("440f2215-25d6-5469-9075-dfcd000eecb7")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IGptClockReferencePoint : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        object GptClockReference { get; set; }
+        void SetGptClockReference(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        void SetGptClockReferenceInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetGptClockReferenceInfo();
+        IDefinitionInfoAtGptClockReferencePoint DefinitionInfo { get; }
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        string AUTOSARPathName { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        string AutosarType { get; }
+        object BswParent { get; }
+        string Category { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+        string DefinitionRefBase { get; }
+        string DefinitionRefBlueprintValue { get; }
+        string DefinitionRefDest { get; }
+        string DefinitionReference { get; }
+        int DefinitionRefIndex { get; }
+        string DefinitionRefPath { get; }
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        string ElementType { get; }
+        uint Index { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        bool IsIndexDefined { get; set; }
+        bool IsInSplittableRole { get; }
+        bool IsTDefined { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+        object Parent { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+        IApplication Root { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        string S { get; set; }
+        string SdDescription { get; set; }
+        string ShortName { get; set; }
+        string ShortNameBlueprintValue { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        string ShortNameNamePattern { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+        System.DateTime T { get; set; }
+        string Uuid { get; set; }
+        IValidationManager Validate { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+    }
+
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("c9a2595d-bd52-5a60-a28a-e260af7130ee")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IGptClockReferencePoints : IAutomationBase
+    {
+        IGptClockReferencePoint Add(string nameParam);
+        IGptClockReferencePoint GetOrAdd(string nameParam);
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+        IGptClockReferencePoint[] AddNewRange(string[] nameParams);
+        IGptClockReferencePoint Item(string nameParam);
+        int Count { get; }
+        void Clear();
+        bool Contains(IGptClockReferencePoint element);
+        void RemoveAt(int index);
+        void Remove(IGptClockReferencePoint element);
+        void RemoveRange(IGptClockReferencePoint[] elementsToRemove);
+        int IndexOf(IGptClockReferencePoint element);
+        IGptClockReferencePoint[] Elements
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
+            get;
+        }
+        string[] Names { get; }
+        void SortByIntParameter(string parameterName);
+        object Parent { get; }
+        [System.Runtime.InteropServices.ComVisible(false)]
+        IApplication Root { get; }
+    }
+
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("7c0c4800-7ca2-530b-ab00-b641b523f773")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IGptConfigurationOfOptApiServices : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        bool GptDeinitApi { get; set; }
+        bool GptEnableDisableNotificationApi { get; set; }
+        bool GptTimeElapsedApi { get; set; }
+        bool GptTimeRemainingApi { get; set; }
+        bool GptVersionInfoApi { get; set; }
+        bool GptWakeupFunctionalityApi { get; set; }
+        IDefinitionInfoAtGptConfigurationOfOptApiServices DefinitionInfo { get; }
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        string AUTOSARPathName { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        string AutosarType { get; }
+        object BswParent { get; }
+        string Category { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+        string DefinitionRefBase { get; }
+        string DefinitionRefBlueprintValue { get; }
+        string DefinitionRefDest { get; }
+        string DefinitionReference { get; }
+        int DefinitionRefIndex { get; }
+        string DefinitionRefPath { get; }
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        string ElementType { get; }
+        uint Index { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        bool IsIndexDefined { get; set; }
+        bool IsInSplittableRole { get; }
+        bool IsTDefined { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+        object Parent { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+        IApplication Root { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        string S { get; set; }
+        string SdDescription { get; set; }
+        string ShortName { get; set; }
+        string ShortNameBlueprintValue { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        string ShortNameNamePattern { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+        System.DateTime T { get; set; }
+        string Uuid { get; set; }
+        IValidationManager Validate { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+    }
+
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("e1e417d4-2a42-5699-8f5c-e452336f2e1c")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IGptDriverConfiguration : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        IGptClockReferencePoints GptClockReferencePoints { get; }
+        bool GptDevErrorDetect { get; set; }
+        bool GptPredefTimer100us32bitEnable { get; set; }
+        bool GptReportWakeupSource { get; set; }
+        GptPredefTimer1usEnablingGrade GptPredefTimer1usEnablingGrade { get; set; }
+        string GptPredefTimer1usEnablingGradeString { get; set; }
+        IGptPredefTimer1usEnablingGradeStringValues GptPredefTimer1usEnablingGradeStringValues { get; }
+        IGptEcucPartitionRefs GptEcucPartitionRefs { get; }
+        object GptKernelEcucPartitionRef { get; set; }
+        void SetGptKernelEcucPartitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        void SetGptKernelEcucPartitionRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetGptKernelEcucPartitionRefInfo();
+        IDefinitionInfoAtGptDriverConfiguration DefinitionInfo { get; }
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        string AUTOSARPathName { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        string AutosarType { get; }
+        object BswParent { get; }
+        string Category { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+        string DefinitionRefBase { get; }
+        string DefinitionRefBlueprintValue { get; }
+        string DefinitionRefDest { get; }
+        string DefinitionReference { get; }
+        int DefinitionRefIndex { get; }
+        string DefinitionRefPath { get; }
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+        string ElementType { get; }
+        uint Index { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+        bool IsIndexDefined { get; set; }
+        bool IsInSplittableRole { get; }
+        bool IsTDefined { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+        object Parent { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+        IApplication Root { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+        string S { get; set; }
+        string SdDescription { get; set; }
+        string ShortName { get; set; }
+        string ShortNameBlueprintValue { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+        string ShortNameNamePattern { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+        System.DateTime T { get; set; }
+        string Uuid { get; set; }
+        IValidationManager Validate { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+    }
+
+    #endregion
+}

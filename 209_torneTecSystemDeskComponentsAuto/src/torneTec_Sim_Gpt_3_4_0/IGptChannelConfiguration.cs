@@ -1,0 +1,210 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0
+{
+	[Guid("1BB008F7-0FDE-5B4F-AB7E-F64A1A61E719"), SuppressMessage("Microsoft.Design", "CA1014", Justification = "Assembly is CLS-Compliant.")]
+	[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", ""), ComVisible(true)]
+
+	public  interface IGptChannelConfiguration :
+			torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue
+
+	{        
+	    
+			bool IsGptWakeupConfigurationAvailable {get; }
+
+		// create object
+		IGptWakeupConfiguration  AddGptWakeupConfiguration();
+
+		// clear 
+		void  ClearGptWakeupConfiguration();
+
+		// access
+		
+		IGptWakeupConfiguration  GptWakeupConfiguration {get; }
+    
+			ulong GptChannelId { get; set; }
+			ulong SymbolicNameValue { get; set; }
+			ulong GptChannelTickValueMax { get; set; }
+			bool GptEnableWakeup { get; set; }
+			double GptChannelTickFrequency { get; set; }
+			GptChannelMode GptChannelMode { get; set; }
+			string GptChannelModeString { get; set; }
+			IGptChannelModeStringValues GptChannelModeStringValues { get; }
+			bool IsGptNotificationDefined { get; }
+		void ClearGptNotification();
+		 torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewGptNotification();
+			string GptNotification { get; set; }
+			object GptChannelClkSrcRef { get; set; }
+		void SetGptChannelClkSrcRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+		void SetGptChannelClkSrcRefInfo(IReferenceInformation refInfo);
+		IReferenceInformation GetGptChannelClkSrcRefInfo();
+			IGptChannelEcucPartitionRefs GptChannelEcucPartitionRefs { get; }
+			IDefinitionInfoAtGptChannelConfiguration DefinitionInfo { get; }
+
+		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+	        
+		bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+	        
+		void Configure();
+	        
+		string CreateNewDefaultName(string iterationName, string proposalName);
+	        
+		bool Delete();
+	        
+		bool DeleteWithDependencies();
+	        
+		IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
+    
+		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		IMasterFile   AssignNewChildElementsMasterFile { get; set; }
+    
+		string AUTOSARPathName { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+    
+		string AutosarType { get; }
+    
+		object BswParent { get; }
+    
+		string Category { get; set; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef { get; set; }
+    
+		string DefinitionRefBase { get; }
+    
+		string DefinitionRefBlueprintValue { get; }
+    
+		string DefinitionRefDest { get; }
+    
+		string DefinitionReference { get; }
+    
+		int DefinitionRefIndex { get; }
+    
+		string DefinitionRefPath { get; }
+    
+		ORTargetAccessErrorKind DefinitionRefState { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
+    
+		string ElementType { get; }
+    
+		uint Index { get; set; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get; }
+    
+		bool IsIndexDefined { get; set; }
+    
+		bool IsInSplittableRole { get; }
+    
+		bool IsTDefined { get; set; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
+    
+		IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		IMasterFile   MainSplitMasterFile { get; set; }
+    
+		[ System.Obsolete("Use property AutosarProjectFiles instead.") ]
+		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
+    
+		object Parent { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
+    
+		IApplication Root { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
+    
+		string S { get; set; }
+    
+		string SdDescription { get; set; }
+    
+		string ShortName { get; set; }
+    
+		string ShortNameBlueprintValue { get; set; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get; }
+    
+		string ShortNameNamePattern { get; set; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
+    
+		System.DateTime T { get; set; }
+    
+		string Uuid { get; set; }
+    
+		IValidationManager Validate { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+    
+		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+    
+		IElementReference[] GetReferencedElements(bool includeInternals);
+    
+		IElementReference[] GetReferencingElements(bool includeInternals);
+	    
+		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		void MergeAllSplits(IMasterFile toMasterFile);
+	    
+		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+	    
+		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+	    
+		void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+	    
+		void SetCategory(string pValue);
+	    
+		void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
+	    
+		void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+	    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData();
+	    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc();
+	    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
+	    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName();
+	    
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
+	    
+		void SortValuesAccordingToAutosarSpecification();
+	    
+		string SplitKey();
+	}
+}

@@ -1,0 +1,542 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3_2_0 {
+    /// <summary>
+    /// Automation interface <see cref="IIcuTimestampMeasurement"/> corresponding to AUTOSAR type "IcuTimestampMeasurement".
+    /// <para>
+    /// (AUTOSAR) Documentation: This container is able to configure for buffer management and timestamp buffer properties.​
+    /// </para>
+    /// <para>
+    /// Further metadata: Package "ICU/ICUTimestampMeasurementConfiguration", multiplicity 0..*, InstanceRef base type "IcuTimestampMeasurement"
+    /// </para>
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("72df9e71-4cdf-5914-9437-624e99bfcd82")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public interface IIcuTimestampMeasurement : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, Splittables.IMultiFileSplittable, ISplittable {
+        #region Further elements
+        /// <summary>
+        /// Automation Property corresponding to AUTOSAR Element <c>ELITIMIcuTimestampMeasurementProperty.IcuTimestampMeasurementProperty</c>
+        /// <para>
+        /// (AUTOSAR) Documentation: This parameter configures the timestamp measurement property (ICU_LINEAR_BUFFER, ICU_CIRCULAR_BUFFER)​
+        ///</para>
+        /// </summary>
+        IcuTimestampMeasurementProperty IcuTimestampMeasurementProperty { get; set; }
+
+        /// <summary>
+        /// String based Access to Automation property <see cref="IIcuTimestampMeasurement.IcuTimestampMeasurementProperty"/>, AUTOSAR primitive type <see cref="ELITIMIcuTimestampMeasurementProperty"/>
+        /// </summary>
+        string IcuTimestampMeasurementPropertyString { get; set; }
+
+        /// <summary>
+        /// Provides access to all string values allowed for the Automation property <see cref="IIcuTimestampMeasurement.IcuTimestampMeasurementProperty"/>, AUTOSAR primitive type <see cref="ELITIMIcuTimestampMeasurementProperty"/> 
+        /// </summary>
+        IIcuTimestampMeasurementPropertyStringValues IcuTimestampMeasurementPropertyStringValues { get; }
+
+        /// <summary>
+        /// Can be used to check if optional element contained in Automation element IcuTimestampNotification is defined.
+        /// <para/>
+        /// AUTOSAR DefinitionRef of parameter container <c>EcucTimestampNotification</c> at /AUTOSAR/EcucDefs/Icu/IcuTimestampMeasurement/IcuTimestampNotification
+        /// <para>
+        /// (AUTOSAR) Documentation: Different notifications are available for the timestamps measured in the buffer. Out of these different notification,
+        /// a particular notification need to be configured for the specific timestamp buffer property. 
+        /// Timestamp buffer property has to be set as circular and the notification may be configured either as recordsRequested or complete.
+        ///</para>
+        /// <para>
+        /// Further meta data: optional element
+        /// </para>
+        /// </summary>
+        bool IsIcuTimestampNotificationDefined { get; }
+
+        /// <summary>
+        /// Clears the automation element IcuTimestampNotification and all non mandatory nested model elements.
+        /// Can be used only if the element '<see cref="IsIcuTimestampNotificationDefined"/>' so a optional model element.
+        /// </summary>
+        /// <remarks>AUTOSAR DefinitionRef: EcucTimestampNotification at /AUTOSAR/EcucDefs/Icu/IcuTimestampMeasurement/IcuTimestampNotification@en</remarks>
+        void ClearIcuTimestampNotification();
+
+        /// <summary>
+        /// Set new 'IcuTimestampNotification'
+        /// </summary>
+        /// <returns><see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue"/>Set new container model element with name 'IcuTimestampNotification'</returns>
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewIcuTimestampNotification();
+
+        /// <summary>
+        /// Access to attribute of element 'IcuTimestampNotification' corresponding to the AUTOSAR DefinitionRef
+        /// </summary>
+        /// <remarks>AUTOSAR DefinitionRef: EcucTimestampNotification at /AUTOSAR/EcucDefs/Icu/IcuTimestampMeasurement/EcucTimestampNotification@en</remarks>
+        string IcuTimestampNotification { get; set; }
+
+        /// <summary>
+        /// Definition information filtering automation members based on the definitionRef setting. 
+        /// <para>
+        /// Encapsulates information extracted from the AUTOSAR Parameter Definition <c>IcuTimestampMeasurement</c> at path <c>/AUTOSAR/EcucDefs/Icu/IcuTimestampMeasurement/IcuTimestampMeasurement</c>
+        /// </para>
+        /// </summary>
+        /// <seealso cref="IDefinitionInfoAtIcuTimestampMeasurement"/>
+        IDefinitionInfoAtIcuTimestampMeasurement DefinitionInfo { get; }
+        #endregion
+
+        #region All elements
+        /// <summary>
+        /// check unique
+        /// </summary>
+        bool CheckUniqueName(IReferrable pItem);
+
+        /// <summary>
+        /// check unique
+        /// </summary>
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        /// <summary>
+        /// configure
+        /// </summary>
+        void Configure();
+
+        /// <summary>
+        /// create new default name
+        /// </summary>
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        /// <summary>
+        /// delete
+        /// </summary>
+        bool Delete();
+
+        /// <summary>
+        /// delete with dependencies
+        /// </summary>
+        bool DeleteWithDependencies();
+
+        /// <summary>
+        /// find child elements
+        /// </summary>
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        ///</summary>
+        IAdminData AdminData { get; }
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        /// </summary>
+        IAnnotations Annotations { get; }
+
+        /// <summary>
+        /// Assign new child elements autosar project file.
+        /// </summary>
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        /// <summary>
+        /// Assign new child elements master file.
+        /// </summary>
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        /// <summary>
+        /// AUTOSAR path name
+        /// </summary>
+        string AUTOSARPathName { get; }
+
+        /// <summary>
+        /// get auto project file names
+        /// </summary>
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        /// <summary>
+        /// The type of this automation interface is set to Bsw automation API interface for  Autosar type.
+        /// </summary>
+        string AutosarType { get; }
+
+        /// <summary>
+        /// AUTOSAR parent
+        /// </summary>
+        object BswParent { get; }
+
+        /// <summary>
+        /// AUTOSAR primitive type Category of parameter definition Numerical with value type STRING
+        /// <para>
+        /// (AUTOSAR) Documentation: Description of the parameter type
+        ///</para>
+        ///<para>
+        /// Additional infos:<br/>
+        ///  Minimum value defined in AUTOSAR definition: 1
+        ///</para>
+        ///<para>
+        /// Further metadata:
+        /// <br/>- min: 1, 
+        /// <br/>- max: 1, 
+        /// <br/>- min length: 0, 
+        /// <br/>- max length: 10, 
+        /// <br/>- regex: ^VALUE|ARRAY|STRUCTURE|BOOLEAN|STRING|PREPROCESSOR|FUNCTION-NAME|LINKER-SYMBOL$, 
+        /// </para>
+        /// </summary>
+        string Category { get; set; }
+
+        /// <summary>
+        /// Custom file attributes
+        /// </summary>
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        /// <summary>
+        /// Custom string attributes
+        /// </summary>
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        /// <summary>
+        /// AUTOSAR DefinitionRef
+        /// <para>
+        /// (AUTOSAR) Documentation: DefinitionRef Setter only allows setting a context independent path based reference assuming that the passed source model object is unique w.r.t. to its ShortName.
+        ///Getter ensures that internal info database is emptied when definitionRef is no longer valid, e.g. through an external change of model. 
+        ///Note that when preserve=false, setting a new definitionRef is forbitten if the instance already contains parameter values and/or children containers. 
+        /// (AUTOSAR) This element refers to the container definition is an abstract base type for all container definitions.​
+        ///</para>
+        /// </summary>
+        IEcucContainerDef DefinitionRef { get; set; }
+
+        /// <summary>
+        /// Gets the internal definition reference.
+        /// </summary>
+        string DefinitionRefBase { get; }
+
+        string DefinitionRefBlueprintValue { get; }
+
+        string DefinitionRefDest { get; }
+
+        /// <summary>
+        /// Definition reference
+        /// </summary>
+        string DefinitionReference { get; }
+
+        int DefinitionRefIndex { get; }
+
+        /// <summary>
+        /// Gets the current definition reference path.
+        /// </summary>
+        string DefinitionRefPath { get; }
+
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        /// </summary>
+        IMultiLanguageOverviewParagraph Desc { get; }
+
+        string ElementType { get; }
+
+        /// <summary>
+        /// AUTOSAR primitive type Index of parameter definition Numerical with value type UINT
+        /// <para>
+        /// (AUTOSAR) Documentation: In the list of parameter values of this container the list-index needs to be unique. 
+        ///It is recommended to assign numbers uniquely to the different instances of "EcuCParamConfContainerDef". 
+        ///Rationale: This attribute supports merging of the parameter values.​
+        ///</para>
+        ///<para>
+        /// Additional infos:<br/>
+        ///  Minimum value defined in AUTOSAR definition: 0
+        ///</para>
+        ///<para>
+        /// Further metadata:
+        /// <br/>- default: not set
+        /// <br/>- min: 0, 
+        /// <br/>- max: 0, 
+        /// <br/>- min length: 1, 
+        /// <br/>- max length: 11, 
+        /// <br/>- regex: ^(0|[1-9][0-9]{0,9})$, 
+        /// </para>
+        /// </summary>
+        uint Index { get; set; }
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        /// </summary>
+        IDocumentationBlock Introduction { get; }
+
+        /// <summary>
+        /// Returns whether the pArIndex attribute is defined or not.  
+        /// </summary>
+        bool IsIndexDefined { get; set; }
+
+        /// <summary>
+        /// is in splittable role
+        /// </summary>
+        bool IsInSplittableRole { get; }
+
+        /// <summary>
+        /// Returns whether the pAdminDataTimestamp attribute is defined or not.  
+        /// </summary>
+        bool IsTDefined { get; set; }
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        /// </summary>
+        IMultilanguageLongName LongName { get; }
+
+        /// <summary>
+        /// Main split master file.
+        /// </summary>
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        /// <summary>
+        /// Main split master file.
+        /// </summary>
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        /// <summary>
+        /// get master files
+        /// </summary>
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        /// <summary>
+        /// AUTOSAR Element
+        /// </summary>
+        IARPackage OwningPackage { get; }
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        /// </summary>
+        IEcucParameterValues ParameterValues { get; }
+
+        object Parent { get; }
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        /// </summary>
+        IEcucAbstractReferenceValues ReferenceValues { get; }
+
+        /// <summary>
+        /// AUTOSAR top level element (Application)
+        /// </summary>
+        IApplication Root { get; }
+
+        /// <summary>
+        /// AUTOSAR root element (XML file)
+        /// </summary>
+        IAutosar RootAutosar { get; }
+
+        /// <summary>
+        /// AUTOSAR primitive type Software Description of parameter definition Numerical with value type STRING
+        /// <para>
+        /// (AUTOSAR) Documentation: A comment for the definition given by the System Designer.
+        ///</para>
+        ///<para>
+        /// Additional infos:<br/>
+        ///  Minimum value defined in AUTOSAR definition: 1
+        ///</para>
+        ///<para>
+        /// Further metadata:
+        /// <br/>- min: 0, 
+        /// <br/>- max: 0, 
+        /// <br/>- min length: 0, 
+        /// <br/>- max length: 65535, 
+        /// <br/>- regex: ^[\p{IsBasicLatin}]*$, 
+        /// </para>
+        /// </summary>
+        string S { get; set; }
+
+        /// <summary>
+        /// Automation Property corresponding to AUTOSAR Element <c>Description.S</c>
+        /// <para>
+        /// (AUTOSAR) Documentation: This is the semantics of the design element / attribute / relation in one language. The attribute shallnot include formatting information, but may include line breaks. 
+        ///</para>
+        /// </summary>
+        string SdDescription { get; set; }
+
+        /// <summary>
+        /// The short name of the object. It is used to uniquely identify the object.
+        /// </summary>
+        string ShortName { get; set; }
+
+        /// <summary>
+        /// A value in the BLUEPRINT VALUE column of the Excel Template
+        /// </summary>
+        string ShortNameBlueprintValue { get; set; }
+
+        /// <summary>
+        /// Object holding any ShortNameFragments
+        /// </summary>
+        IShortNameFragments ShortNameFragments { get; }
+
+        /// <summary>
+        /// The pattern that is used to generate a new short name in the scope of the StandardizationBlueprintInfo
+        /// </summary>
+        string ShortNameNamePattern { get; set; }
+
+        /// <summary>
+        /// get sub containers
+        /// </summary>
+        IEcucContainerValues SubContainers { get; }
+
+        /// <summary>
+        /// AUTOSAR primitive type Timestamp of administrative data Numerical with value type STRING
+        /// <para>
+        /// (AUTOSAR) Documentation: Time of last administrative modification of the document.​
+        ///</para>
+        ///<para>
+        /// Additional infos:<br/>
+        ///  Minimum value defined in AUTOSAR definition: 20
+        ///</para>
+        ///<para>
+        /// Further metadata:
+        /// <br/>- min: 0, 
+        /// <br/>- max: 0, 
+        /// <br/>- min length: 20, 
+        /// <br/>- max length: 20, 
+        /// <br/>- regex: ^([E|S]EC_[0-9]+T[0-9]+)Z$, 
+        /// </para>
+        /// </summary>
+        System.DateTime T { get; set; }
+
+        /// <summary>
+        /// AUTOSAR primitive type UUID Numerical with value type STRING
+        /// <para>
+        /// (AUTOSAR) Documentation: A string representing a Homogeneous Req Uuid. Format example: 226e3a4b-b00f-40cc-b7f4-ef0d8cebbe9c 
+        ///</para>
+        ///<para>
+        /// Additional infos:<br/>
+        ///  Minimum value defined in AUTOSAR definition: 36
+        ///</para>
+        ///<para>
+        /// Further metadata:
+        /// <br/>- min: 0, 
+        /// <br/>- max: 0, 
+        /// <br/>- min length: 36, 
+        /// <br/>- max length: 36, 
+        /// <br/>- regex: ^[0-9a-fA-F]{8}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{12}$, 
+        /// </para>
+        /// </summary>
+        string Uuid { get; set; }
+
+        /// <summary>
+        /// validation manager
+        /// </summary>
+        IValidationManager Validate { get; }
+
+        /// <summary>
+        /// Automation Object corresponding to nested AUTOSAR Element
+        /// </summary>
+        IVariationPoint VariationPoint { get; }
+        #endregion
+
+        #region Internals
+        /// <summary>
+        /// Only used internally
+        /// </summary>
+        IEcucContainerValue GetBswAutomationContainer();
+
+        /// <summary>
+        /// get directly referenced elements of type
+        /// </summary>
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+        /// <summary>
+        /// get directly referencing elements of type
+        /// </summary>
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        /// <summary>
+        /// Only used internally
+        /// </summary>
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        /// <summary>
+        /// get referenced elements
+        /// </summary>
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        /// <summary>
+        /// get referencing elements
+        /// </summary>
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        /// <summary>
+        /// merge all splits
+        /// </summary>
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        /// <summary>
+        /// Merge all splits to AUTOSAR project file.
+        /// </summary>
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        /// <summary>
+        /// move assigned splits
+        /// </summary>
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        /// <summary>
+        /// Move assigned splits to AUTOSAR project file.
+        /// </summary>
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+        /// <summary>
+        /// Only used internally
+        /// </summary>
+        void SetCategory(string pValue);
+
+        /// <summary>
+        /// Assign DefinitionRef with generalized container type.
+        /// </summary>
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+        /// <summary>
+        /// Only used internally
+        /// </summary>
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+        /// <summary>
+        /// set new administration information
+        /// </summary>
+        IAdminData SetNewAdminData();
+
+        /// <summary>
+        /// set new description
+        /// </summary>
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        /// <summary>
+        /// set introduction
+        /// </summary>
+        IDocumentationBlock SetNewIntroduction();
+
+        /// <summary>
+        /// set new longname
+        /// </summary>
+        IMultilanguageLongName SetNewLongName();
+
+        /// <summary>
+        /// set variation point
+        /// </summary>
+        IVariationPoint SetNewVariationPoint();
+
+        /// <summary>
+        /// Sorts the values within an ARXml according to the order defined by the AUTOSAR meta model. Or within Excel according to the BSW Module Description specification.
+        /// When splits are used this applies to all splits beyond of the container.
+        /// </summary>
+        void SortValuesAccordingToAutosarSpecification();
+
+        /// <summary>
+        /// split key
+        /// </summary>
+        string SplitKey();
+
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3_3_0
+{
+    #region AutomationFacade base namspace imports
+
+    using System;
+
+    using GenericStructureGeneralTemplateClasses = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+    #endregion
+    /// <summary>
+    /// Provides all specific functions of a &lt;b&gt;IcuChannelEcucPartitionRefs&lt;/b&gt; and, using the inheritance dependencies, functions of deeper nested interface.
+    /// </summary>
+    /// <remarks>
+    /// <para>&lt;b&gt;Usage&lt;/b&gt;</para>
+    /// <para>The accessing member class is a &lt;b&gt;Application&lt;/b&gt;.&lt;b&gt;Bsw&lt;/b&gt;.&lt;b&gt;BswIntegration&lt;/b&gt;.&lt;b&gt;BswModuleDefinition&lt;/b&gt;.&lt;b&gt;Module_EcucModuleDef/Icu_3_3_0&lt;/b&gt;.&lt;b&gt;EcucParamConfContainerDefs&lt;/b&gt;.&lt;b&gt;EcucParamConfContainerDef_Icu[Icu_GeneralChannel]&lt;/b&gt;.&lt;b&gt;IcuChannel&lt;/b&gt;.&lt;b&gt;IcuChannelEcucPartitionRefs&lt;/b&gt;.</para>
+    /// </remarks>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("4ed66bb9-5be8-51d8-bd4c-80872e94a72c")]
+    public interface IIcuChannelEcucPartitionRefs
+    {
+        int Count {get;}
+        object[] Elements {get;}
+        object Parent {get;}
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3_3_0.IApplication Root {get;}
+        int Add(object element);
+        int AddRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        int AddRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3_3_0.IReferenceInformation refInfo);
+        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3_3_0.IReferenceInformation[] GetReferenceInfo();
+        void Clear();
+        void RemoveAt(int index);
+        bool Remove(object element);
+        int IndexOf(object element);
+        bool Contains(object element);
+    }
+}

@@ -1,0 +1,373 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3_4_0
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    
+    
+    /// <summary>
+    /// Base interface for instances of type "Icu::SignalEdgeDetection" which is defined in interface "Icu".
+    /// </summary>
+    [ComVisible(true)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("cc04b44f-24e2-5804-8a28-b0cc5f1d68d5")]
+    public interface IIcuSignalEdgeDetection : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+
+        /// <summary>
+        /// Defines if the attributes inside the 'sub model' introduced by this model is not empty.
+        /// </summary>
+        bool IsIcuSignalNotificationDefined
+        {
+            get;
+        }
+
+        /// <summary>
+        /// Sets all attributes inside the "sub model" which is introduced by the model to their default values. This means that 'IsIcuSignalNotificationDefined' will be false after this operation.
+        /// </summary>
+        void ClearIcuSignalNotification();
+
+        /// <summary>
+        /// Sets the "parent" element in the AUTOSAR M1 model with default values.
+        /// </summary>
+        IEcucParameterValue SetNewIcuSignalNotification();
+        
+        /// <summary>
+        /// References [IcuSignalNotification] of parent "Icu::SignalEdgeDetection".
+        /// </summary>
+        string IcuSignalNotification
+        { 
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Exclusively referenced element which is not navigable from here but from its role elements. Role must be set to splittable.
+        /// </summary>
+        IDefinitionInfoAtIcuSignalEdgeDetection DefinitionInfo
+        { 
+            get;
+        }
+        
+        new bool CheckUniqueName(IReferrable pItem);
+        
+        new bool CheckUniqueNameString(IReferrable pItem, string pName);
+        
+        new void Configure();
+        
+        new string CreateNewDefaultName(string iterationName, string proposalName);
+        
+        new bool Delete();
+        
+        new bool DeleteWithDependencies();
+        
+        new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        
+        new IAdminData AdminData
+        { 
+            get;
+        }
+        
+        new IAnnotations Annotations
+        { 
+            get;
+        }
+        
+        new IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        { 
+            get;
+            set;
+        }
+        
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        new IMasterFile AssignNewChildElementsMasterFile
+        { 
+            get;
+            set;
+        }
+        
+        new string AUTOSARPathName
+        { 
+            get;
+        }
+        
+        new IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        { 
+            get;
+        }
+        
+        new string AutosarType
+        { 
+            get;
+        }
+        
+        new object BswParent
+        { 
+            get;
+        }
+        
+        new string Category
+        { 
+            get;
+            set;
+        }
+        
+        new ICustomFileAttributes CustomFileAttributes
+        { 
+            get;
+        }
+        
+        new ICustomStringAttributes CustomStringAttributes
+        { 
+            get;
+        }
+        
+        new IEcucContainerDef DefinitionRef
+        { 
+            get;
+            set;
+        }
+        
+        new string DefinitionRefBase
+        { 
+            get;
+        }
+        
+        new string DefinitionRefBlueprintValue
+        { 
+            get;
+        }
+        
+        new string DefinitionRefDest
+        { 
+            get;
+        }
+        
+        new string DefinitionReference
+        { 
+            get;
+        }
+        
+        new int DefinitionRefIndex
+        { 
+            get;
+        }
+        
+        new string DefinitionRefPath
+        { 
+            get;
+        }
+        
+        new ORTargetAccessErrorKind DefinitionRefState
+        { 
+            get;
+        }
+        
+        new IMultiLanguageOverviewParagraph Desc
+        { 
+            get;
+        }
+        
+        new string ElementType
+        { 
+            get;
+        }
+        
+        new uint Index
+        { 
+            get;
+            set;
+        }
+        
+        new IDocumentationBlock Introduction
+        { 
+            get;
+        }
+        
+        new bool IsIndexDefined
+        { 
+            get;
+            set;
+        }
+        
+        new bool IsInSplittableRole
+        { 
+            get;
+        }
+        
+        new bool IsTDefined
+        { 
+            get;
+            set;
+        }
+        
+        new IMultilanguageLongName LongName
+        { 
+            get;
+        }
+        
+        new IAutosarProjectFile MainSplitAutosarProjectFile
+        { 
+            get;
+            set;
+        }
+        
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        new IMasterFile MainSplitMasterFile
+        { 
+            get;
+            set;
+        }
+        
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        new IMultiFileSplittableMasterFiles MasterFiles
+        { 
+            get;
+        }
+        
+        new IARPackage OwningPackage
+        { 
+            get;
+        }
+        
+        new IEcucParameterValues ParameterValues
+        { 
+            get;
+        }
+        
+        new object Parent
+        { 
+            get;
+        }
+        
+        new IEcucAbstractReferenceValues ReferenceValues
+        { 
+            get;
+        }
+        
+        new IApplication Root
+        { 
+            get;
+        }
+        
+        new IAutosar RootAutosar
+        { 
+            get;
+        }
+        
+        new string S
+        { 
+            get;
+            set;
+        }
+        
+        new string SdDescription
+        { 
+            get;
+            set;
+        }
+        
+        new string ShortName
+        { 
+            get;
+            set;
+        }
+        
+        new string ShortNameBlueprintValue
+        { 
+            get;
+            set;
+        }
+        
+        new IShortNameFragments ShortNameFragments
+        { 
+            get;
+        }
+        
+        new string ShortNameNamePattern
+        { 
+            get;
+            set;
+        }
+        
+        new IEcucContainerValues SubContainers
+        { 
+            get;
+        }
+        
+        new DateTime T
+        { 
+            get;
+            set;
+        }
+        
+        new string Uuid
+        { 
+            get;
+            set;
+        }
+        
+        new IValidationManager Validate
+        { 
+            get;
+        }
+        
+        new IVariationPoint VariationPoint
+        { 
+            get;
+        }
+        
+        new IEcucContainerValue GetBswAutomationContainer();
+        
+        new IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        
+        new IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        
+        new IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        
+        new IElementReference[] GetReferencedElements(bool includeInternals);
+        
+        new IElementReference[] GetReferencingElements(bool includeInternals);
+        
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        new void MergeAllSplits(IMasterFile toMasterFile);
+        
+        new void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        
+        new void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        new void SetCategory(string pValue);
+        
+        new void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        
+        new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        
+        new IAdminData SetNewAdminData();
+        
+        new IMultiLanguageOverviewParagraph SetNewDesc();
+        
+        new IDocumentationBlock SetNewIntroduction();
+        
+        new IMultilanguageLongName SetNewLongName();
+        
+        new IVariationPoint SetNewVariationPoint();
+        
+        new void SortValuesAccordingToAutosarSpecification();
+        
+        new string SplitKey();
+    }
+}

@@ -1,0 +1,27 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_IoHwAb_3_3_0
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+  using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+  using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+  using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [Guid("f18a0e8a-6f15-52bc-9c6e-dddd80bb5edf")]
+  public enum Direction:int
+  {
+    INPUT = 0,
+    OUTPUT = 1,
+  }
+}

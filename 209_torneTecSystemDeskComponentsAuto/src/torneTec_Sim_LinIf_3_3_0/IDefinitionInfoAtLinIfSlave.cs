@@ -1,0 +1,56 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.ISignals;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.SwcInternalBehavior;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.LiteralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.SwcComposition;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.SwcImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.System;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.DataTypeRelaxation;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_3_0
+{
+	[ComVisible(true)]
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[Guid("6b8b1286-a5db-500e-bb4d-0dd31d3ef8e7")]
+	public interface IDefinitionInfoAtLinIfSlave
+	{
+		IEnumerationParam LinIfLinProtocolVersion
+		{
+			get;
+		}
+
+		IInternalRef LinIfResponseErrorSignal
+		{
+			get;
+		}
+
+		IContainer LinIfNodeConfigurationIdentification
+		{
+			get;
+		}
+
+		IGenericParam[] GetParameters();
+
+		IGenericRef[] GetReferences();
+
+		IContainer[] GetContainers();
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.ECUCDestinations;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.BswContainers;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_4_0
+{
+    /// <summary>
+    /// Possible values for the property "LinIfUserRxIndicationUL".
+    /// </summary>
+    [ComVisible(true)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    
+    [Guid("4ab17453-836e-55df-bade-cf491efe6628")]
+    public enum LinIfUserRxIndicationUL
+    {
+		#region Definition and Properties
+        /// <summary>
+        /// Corresponds to the literal 'CDD' defined within the underlying ECUCParameterDef element.
+        /// </summary>
+        CDD = 0,
+        /// <summary>
+        /// Corresponds to the literal 'PDUR' defined within the underlying ECUCParameterDef element.
+        /// </summary>
+        PDUR = 1
+        #endregion
+	}
+}

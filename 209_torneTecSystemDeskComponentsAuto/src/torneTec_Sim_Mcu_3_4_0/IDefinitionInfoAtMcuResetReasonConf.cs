@@ -1,0 +1,47 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+using System.CodeDom.Compiler;
+#pragma warning disable 618, 1591
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Mcu_3_4_0
+{
+	/// <summary>
+	/// Properties at McuResetReasonConf of this namespace torneTec_Sim_Mcu_3_4_0.
+	/// </summary>
+	[
+		GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", ""),
+		ComVisible(true),
+		Guid("07b27b9c-3445-55cf-9648-4b86ccd768f2")
+	]
+	public interface IDefinitionInfoAtMcuResetReasonConf
+	{
+		/// <summary>
+		/// Property for parameters with <see cref="T:torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Mcu_3_4_0.IMcuResetReason" />.
+		/// </summary>
+		IIntegerParam McuResetReason
+		{
+			// Integer definition that constrains the ulong McuResetReason of IMcuResetReasonConf.
+			get;
+		}
+
+		/// <summary>
+		/// Gets the parameter definitions.
+		/// </summary>
+		/// <returns>Definition infos of parameters, if any, otherwise none.</returns>
+		IGenericParam[] GetParameters();
+
+		/// <summary>
+		/// Gets the reference definitions.
+		/// </summary>
+		/// <returns>Definition infos of references, if any, otherwise none.</returns>
+		IGenericRef[] GetReferences();
+
+		/// <summary>
+		/// Gets the container definitions.
+		/// </summary>
+		/// <returns>Definition infos of containers, if any, otherwise none.</returns>
+		IContainer[] GetContainers();
+	}
+}

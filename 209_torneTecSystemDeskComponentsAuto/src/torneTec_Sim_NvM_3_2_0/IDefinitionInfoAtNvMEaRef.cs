@@ -1,0 +1,45 @@
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3_2_0
+{
+    /// <summary>
+    /// This interface provides configuration information for the
+    /// NvMEaRef.
+    /// </summary>
+    [GuidAttribute("27831806-bc34-54ed-8ff5-f9da06a460e2")]
+    [ComVisible(true)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface IDefinitionInfoAtNvMEaRef
+    {
+        /// <summary>
+        /// Gets the information for the 'NvMNameOfEaBlock' reference.
+        /// </summary>
+        ISymbolicNameRef NvMNameOfEaBlock { get; }
+
+        /// <summary>
+        /// Gets an array with information for all parameters within
+        /// the container 'NvMEaRef'.
+        /// </summary>
+        /// <returns>An array with information for all parameters. Is empty if there are
+        /// no parameters. Is never null.</returns>
+        IGenericParam[] GetParameters();
+
+        /// <summary>
+        /// Gets an array with information for all references within
+        /// the container 'NvMEaRef'.
+        /// </summary>
+        /// <returns>An array with information for all references. Is empty if there are
+        /// no references. Is never null.</returns>
+        IGenericRef[] GetReferences();
+
+        /// <summary>
+        /// Gets an array with information for all sub containers
+        /// within the container 'NvMEaRef'.
+        /// </summary>
+        /// <returns>An array with information for all sub containers.
+        /// Is empty if there are no sub containers. Is never null.</returns>
+        IContainer[] GetContainers();
+    }
+}

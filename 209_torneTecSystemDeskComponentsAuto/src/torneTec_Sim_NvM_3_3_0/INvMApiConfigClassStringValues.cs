@@ -1,0 +1,77 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Xml.Schema;
+using System.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswDescriptionImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.GeneralMultilanguageinformation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Identifiable;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationBehaviorReferenceElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeManagement;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeManagement.Icollectable;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Settings.ResourceManagement;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SoftwareComponentTemplate.StyleClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SwcInternal.InternalStructures;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SwcInternal.InternalStructures.DataTypes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SwcInternal.InternalStructures.PortApis;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComplexDeviceDriverTemplate.CddImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Crypto.KeyManagement.KeyDefinition;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Crypto.WrappedKeyElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CryptoDrvTemplate.CryptoDrvDescriptionBase;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CryptoModuleTemplate.CryptoImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CryptoPrimitiveTemplate.CryptoPrimitiveImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Diagnostic.DM;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Graphics;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.ObjectDescriptions;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExecutableEntityTemplate.ExecutableEntity;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExecutableEntityTemplate.ExecutableEntityReferences;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExternalDataTemplate.ExternalDataBase;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlashModuleTemplate.FlashImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayAbstractionModuleTemplate.FlexrayAbsGeneric;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayAbstractionModuleTemplate.FlexrayAbsImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayTransceiverDriverModuleTemplate.FlexrayTrcvGeneric;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayTransceiverDriverModuleTemplate.FlexrayTrcvImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FrArTpModuleTemplate.FrArTpImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FrNmModuleTemplate.FrNmImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Instances;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Interfaces;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Refinable;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.References;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.General.CommonSwBaseTypes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdminAccess;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Arobject;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.AtpElement;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ConfigurableElement;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Constants;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.EngineProperties;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Multilanguage;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Timing;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImplementataionDatatypes.Implementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfoStructure.AsamMcdOdx;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfoStructure.AsamMcdOdx20X;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfoStructure.InformationExclusions;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Meta.Primitives;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3_3_0 {
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
+	[System.Runtime.InteropServices.GuidAttribute("e4870d79-4e55-5507-9883-c9ed50b05dc2")]
+	public interface INvMApiConfigClassStringValues {
+		string NVM_API_CONFIG_CLASS_1 { get; }
+		string NVM_API_CONFIG_CLASS_2 { get; }
+		string NVM_API_CONFIG_CLASS_3 { get; }
+	}
+}

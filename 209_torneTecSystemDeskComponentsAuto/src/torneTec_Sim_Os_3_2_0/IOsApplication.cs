@@ -1,0 +1,124 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_2_0
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("b48e145c-613b-5922-bc72-bbd5dd00f043")]
+    public interface IOsApplication : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        IOsApplicationHooks OsApplicationHooks { get; }
+        IOsApplicationTrustedFunctions OsApplicationTrustedFunctions { get; }
+        bool OsTrusted { get; set; }
+        bool OsTrustedApplicationDelayTimingViolationCall { get; set; }
+        bool OsTrustedApplicationWithProtection { get; set; }
+        IOsAppAlarmRefs OsAppAlarmRefs { get; }
+        IOsAppCounterRefs OsAppCounterRefs { get; }
+        object OsAppEcucPartitionRef { get; set; }
+        void SetOsAppEcucPartitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        void SetOsAppEcucPartitionRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetOsAppEcucPartitionRefInfo();
+        IOsAppIsrRefs OsAppIsrRefs { get; }
+        object OsApplicationCoreRef { get; set; }
+        void SetOsApplicationCoreRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        void SetOsApplicationCoreRefInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetOsApplicationCoreRefInfo();
+        IOsAppScheduleTableRefs OsAppScheduleTableRefs { get; }
+        IOsAppTaskRefs OsAppTaskRefs { get; }
+        object OsRestartTask { get; set; }
+        void SetOsRestartTask(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
+        void SetOsRestartTaskInfo(IReferenceInformation refInfo);
+        IReferenceInformation GetOsRestartTaskInfo();
+        IDefinitionInfoAtOsApplication DefinitionInfo { get; }
+        bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
+        bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
+        void Configure();
+        string CreateNewDefaultName(string iterationName, string proposalName);
+        bool Delete();
+        bool DeleteWithDependencies();
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        IAdminData AdminData { get; }
+        IAnnotations Annotations { get; }
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        string AUTOSARPathName { get; }
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+        string AutosarType { get; }
+        object BswParent { get; }
+        string Category { get; set; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        IEcucContainerDef DefinitionRef { get; set; }
+        string DefinitionRefBase { get; }
+        string DefinitionRefBlueprintValue { get; }
+        string DefinitionRefDest { get; }
+        string DefinitionReference { get; }
+        int DefinitionRefIndex { get; }
+        string DefinitionRefPath { get; }
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+        IMultiLanguageOverviewParagraph Desc { get; }
+        string ElementType { get; }
+        uint Index { get; set; }
+        IDocumentationBlock Introduction { get; }
+        bool IsIndexDefined { get; set; }
+        bool IsInSplittableRole { get; }
+        bool IsTDefined { get; set; }
+        IMultilanguageLongName LongName { get; }
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+        IARPackage OwningPackage { get; }
+        IEcucParameterValues ParameterValues { get; }
+        object Parent { get; }
+        IEcucAbstractReferenceValues ReferenceValues { get; }
+        IApplication Root { get; }
+        IAutosar RootAutosar { get; }
+        string S { get; set; }
+        string SdDescription { get; set; }
+        string ShortName { get; set; }
+        string ShortNameBlueprintValue { get; set; }
+        IShortNameFragments ShortNameFragments { get; }
+        string ShortNameNamePattern { get; set; }
+        IEcucContainerValues SubContainers { get; }
+        DateTime T { get; set; }
+        string Uuid { get; set; }
+        IValidationManager Validate { get; }
+        IVariationPoint VariationPoint { get; }
+        IEcucContainerValue GetBswAutomationContainer();
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        IElementReference[] GetReferencedElements(bool includeInternals);
+        IElementReference[] GetReferencingElements(bool includeInternals);
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        void SetCategory(string pValue);
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+        IAdminData SetNewAdminData();
+        IMultiLanguageOverviewParagraph SetNewDesc();
+        IDocumentationBlock SetNewIntroduction();
+        IMultilanguageLongName SetNewLongName();
+        IVariationPoint SetNewVariationPoint();
+        void SortValuesAccordingToAutosarSpecification();
+        string SplitKey();
+    }
+}

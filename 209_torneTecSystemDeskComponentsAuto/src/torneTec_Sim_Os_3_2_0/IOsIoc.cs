@@ -1,0 +1,150 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_2_0
+{
+ /// <summary>
+ /// <para>Represents the configurable entity OsIoc (element type EcucContainerValue). </para>
+ /// <para>This component is provided by package torneTec_Sim_Os 3.2.0. </para>
+ /// </summary>
+ [ComVisible(true)]
+ [Guid("d9c329fc-8313-5dd4-81e4-384542afc367")]
+ [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+ public interface IOsIoc : IEcucContainerValue
+ {
+  /// <summary>
+  /// <para>DefinitionKind: RequiredSubContainer </para>
+  /// <para>MinOccurrences: 1 </para>
+  /// <para>MaxOccurrences: 1 </para>
+  /// <para>BswSpecificMax: 1 </para>
+  /// <para>Default of MaxOccurrences: 1 </para>
+  /// </summary>
+  IOsIocCommunications OsIocCommunications { get; }
+
+  /// <summary>
+  /// Returns an object giving direct access to definition information available for this parameter or container.
+  /// </summary>
+  IDefinitionInfoAtOsIoc DefinitionInfo { get; }
+
+  bool CheckUniqueName(IReferrable pItem);
+  bool CheckUniqueNameString(IReferrable pItem, string pName);
+  void Configure();
+  string CreateNewDefaultName(string iterationName, string proposalName);
+  bool Delete();
+  bool DeleteWithDependencies();
+  IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+  IAdminData AdminData { get; }
+  IAnnotations Annotations { get; }
+  /// <summary>
+  /// <para>Determines which AUTOSAR project file is to be additionally used when assigning new elements to AUTOSAR project files.</para>
+  /// <para> See property MainSplitAutosarProjectFile.</para>
+  /// </summary>
+  IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+  /// <summary>
+  /// <para>This member is deprecated.</para>
+  /// </summary>
+  [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+  IMasterFile AssignNewChildElementsMasterFile { get; set; }
+  string AUTOSARPathName { get; }
+  /// <summary>
+  /// <para>Provides access to the AUTOSAR project files assigned to this AUTOSAR element.</para>
+  /// </summary>
+  IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+  string AutosarType { get; }
+  object BswParent { get; }
+  string Category { get; set; }
+  ICustomFileAttributes CustomFileAttributes { get; }
+  ICustomStringAttributes CustomStringAttributes { get; }
+  IEcucContainerDef DefinitionRef { get; set; }
+  string DefinitionRefBase { get; }
+  string DefinitionRefBlueprintValue { get; }
+  string DefinitionRefDest { get; }
+  string DefinitionReference { get; }
+  int DefinitionRefIndex { get; }
+  string DefinitionRefPath { get; }
+  ORTargetAccessErrorKind DefinitionRefState { get; }
+  IMultiLanguageOverviewParagraph Desc { get; }
+  string ElementType { get; }
+  uint Index { get; set; }
+  IDocumentationBlock Introduction { get; }
+  bool IsIndexDefined { get; set; }
+  bool IsInSplittableRole { get; }
+  bool IsTDefined { get; set; }
+  IMultilanguageLongName LongName { get; }
+  /// <summary>
+  /// <para>Determines which AUTOSAR project file is to be used for morphing to a splittable. The AUTOSAR project file set as MainSplitAutosarProjectFile also becomes the AUTOSAR project file of the morphed splittable.</para>
+  /// </summary>
+  IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+  /// <summary>
+  /// <para>This member is deprecated.</para>
+  /// </summary>
+  [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+  IMasterFile MainSplitMasterFile { get; set; }
+  /// <summary>
+  /// <para>This member is deprecated.</para>
+  /// </summary>
+  [Obsolete("Use property AutosarProjectFiles instead.")]
+  IMultiFileSplittableMasterFiles MasterFiles { get; }
+  IARPackage OwningPackage { get; }
+  IEcucParameterValues ParameterValues { get; }
+  object Parent { get; }
+  IEcucAbstractReferenceValues ReferenceValues { get; }
+  IApplication Root { get; }
+  IAutosar RootAutosar { get; }
+  string S { get; set; }
+  string SdDescription { get; set; }
+  string ShortName { get; set; }
+  string ShortNameBlueprintValue { get; set; }
+  IShortNameFragments ShortNameFragments { get; }
+  string ShortNameNamePattern { get; set; }
+  IEcucContainerValues SubContainers { get; }
+  System.DateTime T { get; set; }
+  string Uuid { get; set; }
+  IValidationManager Validate { get; }
+  IVariationPoint VariationPoint { get; }
+  IEcucContainerValue GetBswAutomationContainer();
+  IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+  IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+  IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+  IElementReference[] GetReferencedElements(bool includeInternals);
+  IElementReference[] GetReferencingElements(bool includeInternals);
+  /// <summary>
+  /// <para>This member is deprecated.</para>
+  /// </summary>
+  [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+  void MergeAllSplits(IMasterFile toMasterFile);
+  void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+  /// <summary>
+  /// <para>This member is deprecated.</para>
+  /// </summary>
+  [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+  void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+  void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+  void SetCategory(string pValue);
+  void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+  void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+  IAdminData SetNewAdminData();
+  IMultiLanguageOverviewParagraph SetNewDesc();
+  IDocumentationBlock SetNewIntroduction();
+  IMultilanguageLongName SetNewLongName();
+  IVariationPoint SetNewVariationPoint();
+  void SortValuesAccordingToAutosarSpecification();
+  string SplitKey();
+
+ }
+}

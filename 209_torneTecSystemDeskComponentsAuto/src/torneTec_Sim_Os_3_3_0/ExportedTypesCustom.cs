@@ -1,0 +1,362 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_3_0
+{
+  #region Interface itf::Os::IOsAlarmAppModeRefs
+
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [Guid("2b582019-36fd-5f6d-b41d-034f4193c6fc")]
+  public interface IOsAlarmAppModeRefs
+  {
+    int Count { get; }
+    object[] Elements { get; }
+    object Parent { get; }
+    IApplication Root { get; }
+    int Add(object element);
+    int AddRef(IReferrable target, string path, string dest, string baseName);
+    int AddRefInfo(IReferenceInformation refInfo);
+    IReferenceInformation[] GetReferenceInfo();
+    void Clear();
+    void RemoveAt(int index);
+    bool Remove(object element);
+    int IndexOf(object element);
+    bool Contains(object element);
+  }
+
+  #endregion
+
+  #region Interface itf::Os::IOsAlarmAutostart
+
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [Guid("bcc1c9d7-0a7d-551b-b01f-8a679a90aae3")]
+  public interface IOsAlarmAutostart : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+  {
+    long OsAlarmAlarmTime { get; set; }
+    long OsAlarmCycleTime { get; set; }
+    OsAlarmAutostartType OsAlarmAutostartType { get; set; }
+    string OsAlarmAutostartTypeString { get; set; }
+    IOsAlarmAutostartTypeStringValues OsAlarmAutostartTypeStringValues { get; }
+    IOsAlarmAppModeRefs OsAlarmAppModeRefs { get; }
+    IDefinitionInfoAtOsAlarmAutostart DefinitionInfo { get; }
+    bool CheckUniqueName(IReferrable pItem);
+    bool CheckUniqueNameString(IReferrable pItem, string pName);
+    void Configure();
+    string CreateNewDefaultName(string iterationName, string proposalName);
+    bool Delete();
+    bool DeleteWithDependencies();
+    IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    IAdminData AdminData { get; }
+    IAnnotations Annotations { get; }
+    IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    IMasterFile AssignNewChildElementsMasterFile { get; set; }
+    string AUTOSARPathName { get; }
+    IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+    string AutosarType { get; }
+    object BswParent { get; }
+    string Category { get; set; }
+    ICustomFileAttributes CustomFileAttributes { get; }
+    ICustomStringAttributes CustomStringAttributes { get; }
+    IEcucContainerDef DefinitionRef { get; set; }
+    string DefinitionRefBase { get; }
+    string DefinitionRefBlueprintValue { get; }
+    string DefinitionRefDest { get; }
+    string DefinitionReference { get; }
+    int DefinitionRefIndex { get; }
+    string DefinitionRefPath { get; }
+    ORTargetAccessErrorKind DefinitionRefState { get; }
+    IMultiLanguageOverviewParagraph Desc { get; }
+    string ElementType { get; }
+    uint Index { get; set; }
+    IDocumentationBlock Introduction { get; }
+    bool IsIndexDefined { get; set; }
+    bool IsInSplittableRole { get; }
+    bool IsTDefined { get; set; }
+    IMultilanguageLongName LongName { get; }
+    IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    IMasterFile MainSplitMasterFile { get; set; }
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    IMultiFileSplittableMasterFiles MasterFiles { get; }
+    IARPackage OwningPackage { get; }
+    IEcucParameterValues ParameterValues { get; }
+    object Parent { get; }
+    IEcucAbstractReferenceValues ReferenceValues { get; }
+    IApplication Root { get; }
+    IAutosar RootAutosar { get; }
+    string S { get; set; }
+    string SdDescription { get; set; }
+    string ShortName { get; set; }
+    string ShortNameBlueprintValue { get; set; }
+    IShortNameFragments ShortNameFragments { get; }
+    string ShortNameNamePattern { get; set; }
+    IEcucContainerValues SubContainers { get; }
+    DateTime T { get; set; }
+    string Uuid { get; set; }
+    IValidationManager Validate { get; }
+    IVariationPoint VariationPoint { get; }
+    IEcucContainerValue GetBswAutomationContainer();
+    IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+    IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+    IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+    IElementReference[] GetReferencedElements(bool includeInternals);
+    IElementReference[] GetReferencingElements(bool includeInternals);
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    void MergeAllSplits(IMasterFile toMasterFile);
+    void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+    void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+    void SetCategory(string pValue);
+    void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+    void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+    IAdminData SetNewAdminData();
+    IMultiLanguageOverviewParagraph SetNewDesc();
+    IDocumentationBlock SetNewIntroduction();
+    IMultilanguageLongName SetNewLongName();
+    IVariationPoint SetNewVariationPoint();
+    void SortValuesAccordingToAutosarSpecification();
+    string SplitKey();
+  }
+
+  #endregion
+
+  #region Interface itf::Os::IOsAlarmAutostartTypeStringValues
+
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [Guid("cce8079c-cbf3-50dd-8a5e-4a367450100c")]
+  public interface IOsAlarmAutostartTypeStringValues
+  {
+    string ABSOLUTE { get; }
+    string RELATIVE { get; }
+  }
+
+  #endregion
+
+  #region Interface itf::Os::IOsAlarmCallback
+
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [Guid("cb527a57-05f9-5d2d-b872-c74cb7cb44eb")]
+  public interface IOsAlarmCallback : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+  {
+    string OsAlarmCallbackName { get; set; }
+    IDefinitionInfoAtOsAlarmCallback DefinitionInfo { get; }
+    bool CheckUniqueName(IReferrable pItem);
+    bool CheckUniqueNameString(IReferrable pItem, string pName);
+    void Configure();
+    string CreateNewDefaultName(string iterationName, string proposalName);
+    bool Delete();
+    bool DeleteWithDependencies();
+    IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    IAdminData AdminData { get; }
+    IAnnotations Annotations { get; }
+    IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    IMasterFile AssignNewChildElementsMasterFile { get; set; }
+    string AUTOSARPathName { get; }
+    IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+    string AutosarType { get; }
+    object BswParent { get; }
+    string Category { get; set; }
+    ICustomFileAttributes CustomFileAttributes { get; }
+    ICustomStringAttributes CustomStringAttributes { get; }
+    IEcucContainerDef DefinitionRef { get; set; }
+    string DefinitionRefBase { get; }
+    string DefinitionRefBlueprintValue { get; }
+    string DefinitionRefDest { get; }
+    string DefinitionReference { get; }
+    int DefinitionRefIndex { get; }
+    string DefinitionRefPath { get; }
+    ORTargetAccessErrorKind DefinitionRefState { get; }
+    IMultiLanguageOverviewParagraph Desc { get; }
+    string ElementType { get; }
+    uint Index { get; set; }
+    IDocumentationBlock Introduction { get; }
+    bool IsIndexDefined { get; set; }
+    bool IsInSplittableRole { get; }
+    bool IsTDefined { get; set; }
+    IMultilanguageLongName LongName { get; }
+    IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    IMasterFile MainSplitMasterFile { get; set; }
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    IMultiFileSplittableMasterFiles MasterFiles { get; }
+    IARPackage OwningPackage { get; }
+    IEcucParameterValues ParameterValues { get; }
+    object Parent { get; }
+    IEcucAbstractReferenceValues ReferenceValues { get; }
+    IApplication Root { get; }
+    IAutosar RootAutosar { get; }
+    string S { get; set; }
+    string SdDescription { get; set; }
+    string ShortName { get; set; }
+    string ShortNameBlueprintValue { get; set; }
+    IShortNameFragments ShortNameFragments { get; }
+    string ShortNameNamePattern { get; set; }
+    IEcucContainerValues SubContainers { get; }
+    DateTime T { get; set; }
+    string Uuid { get; set; }
+    IValidationManager Validate { get; }
+    IVariationPoint VariationPoint { get; }
+    IEcucContainerValue GetBswAutomationContainer();
+    IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+    IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+    IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+    IElementReference[] GetReferencedElements(bool includeInternals);
+    IElementReference[] GetReferencingElements(bool includeInternals);
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    void MergeAllSplits(IMasterFile toMasterFile);
+    void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+    void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+    void SetCategory(string pValue);
+    void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+    void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+    IAdminData SetNewAdminData();
+    IMultiLanguageOverviewParagraph SetNewDesc();
+    IDocumentationBlock SetNewIntroduction();
+    IMultilanguageLongName SetNewLongName();
+    IVariationPoint SetNewVariationPoint();
+    void SortValuesAccordingToAutosarSpecification();
+    string SplitKey();
+  }
+
+  #endregion
+
+  #region Interface itf::Os::IOsAlarmIncrementCounter
+
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [Guid("acadeda9-8a3c-5169-ad4a-1bf6dd126108")]
+  public interface IOsAlarmIncrementCounter : IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+  {
+    object OsAlarmIncrementCounterRef { get; set; }
+    void SetOsAlarmIncrementCounterRef(IReferrable target, string path, string dest, string baseName);
+    void SetOsAlarmIncrementCounterRefInfo(IReferenceInformation refInfo);
+    IReferenceInformation GetOsAlarmIncrementCounterRefInfo();
+    IDefinitionInfoAtOsAlarmIncrementCounter DefinitionInfo { get; }
+    bool CheckUniqueName(IReferrable pItem);
+    bool CheckUniqueNameString(IReferrable pItem, string pName);
+    void Configure();
+    string CreateNewDefaultName(string iterationName, string proposalName);
+    bool Delete();
+    bool DeleteWithDependencies();
+    IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    IAdminData AdminData { get; }
+    IAnnotations Annotations { get; }
+    IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    IMasterFile AssignNewChildElementsMasterFile { get; set; }
+    string AUTOSARPathName { get; }
+    IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+    string AutosarType { get; }
+    object BswParent { get; }
+    string Category { get; set; }
+    ICustomFileAttributes CustomFileAttributes { get; }
+    ICustomStringAttributes CustomStringAttributes { get; }
+    IEcucContainerDef DefinitionRef { get; set; }
+    string DefinitionRefBase { get; }
+    string DefinitionRefBlueprintValue { get; }
+    string DefinitionRefDest { get; }
+    string DefinitionReference { get; }
+    int DefinitionRefIndex { get; }
+    string DefinitionRefPath { get; }
+    ORTargetAccessErrorKind DefinitionRefState { get; }
+    IMultiLanguageOverviewParagraph Desc { get; }
+    string ElementType { get; }
+    uint Index { get; set; }
+    IDocumentationBlock Introduction { get; }
+    bool IsIndexDefined { get; set; }
+    bool IsInSplittableRole { get; }
+    bool IsTDefined { get; set; }
+    IMultilanguageLongName LongName { get; }
+    IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    IMasterFile MainSplitMasterFile { get; set; }
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    IMultiFileSplittableMasterFiles MasterFiles { get; }
+    IARPackage OwningPackage { get; }
+    IEcucParameterValues ParameterValues { get; }
+    object Parent { get; }
+    IEcucAbstractReferenceValues ReferenceValues { get; }
+    IApplication Root { get; }
+    IAutosar RootAutosar { get; }
+    string S { get; set; }
+    string SdDescription { get; set; }
+    string ShortName { get; set; }
+    string ShortNameBlueprintValue { get; set; }
+    IShortNameFragments ShortNameFragments { get; }
+    string ShortNameNamePattern { get; set; }
+    IEcucContainerValues SubContainers { get; }
+    DateTime T { get; set; }
+    string Uuid { get; set; }
+    IValidationManager Validate { get; }
+    IVariationPoint VariationPoint { get; }
+    IEcucContainerValue GetBswAutomationContainer();
+    IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+    IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+    IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+    IElementReference[] GetReferencedElements(bool includeInternals);
+    IElementReference[] GetReferencingElements(bool includeInternals);
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    void MergeAllSplits(IMasterFile toMasterFile);
+    void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+    void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+    void SetCategory(string pValue);
+    void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+    void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+    IAdminData SetNewAdminData();
+    IMultiLanguageOverviewParagraph SetNewDesc();
+    IDocumentationBlock SetNewIntroduction();
+    IMultilanguageLongName SetNewLongName();
+    IVariationPoint SetNewVariationPoint();
+    void SortValuesAccordingToAutosarSpecification();
+    string SplitKey();
+  }
+
+  #endregion
+
+  #region Interface itf::Os::IOsAlarmRefs
+
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [Guid("2c706b58-41ae-596f-ba02-d5f9d6f33239")]
+  public interface IOsAlarmRefs
+  {
+    int Count { get; }
+    object[] Elements { get; }
+    object Parent { get; }
+    IApplication Root { get; }
+    int Add(object element);
+    int AddRef(IReferrable target, string path, string dest, string baseName);
+    int AddRefInfo(IReferenceInformation refInfo);
+    IReferenceInformation[] GetReferenceInfo();
+    void Clear();
+    void RemoveAt(int index);
+    bool Remove(object element);
+    int IndexOf(object element);
+    bool Contains(object element);
+  }
+
+  #endregion
+}

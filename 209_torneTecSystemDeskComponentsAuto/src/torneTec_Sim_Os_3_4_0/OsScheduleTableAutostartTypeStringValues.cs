@@ -1,0 +1,46 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using torneTec.SystemDesk.Components.BswAutomation.Executer;
+    using torneTec.SystemDesk.Components.BswAutomation.RuntimeViewProvider;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.FscDotNetBridge;
+    using torneTec.SystemDesk.Components.FscDotNetBridge.AutomationFacade;
+    using torneTec.SystemDesk.Components.FscDotNetBridge.VariantEncoding;
+    using torneTec.SystemDesk.VirtualECU.RuntimeInstantiation;
+    
+    
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [GuidAttribute("a6e3f7a1-e1d9-51ea-bc3c-212ef22eb041")]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [ComDefaultInterfaceAttribute(typeof(IOsScheduleTableAutostartTypeStringValues))]
+    public class OsScheduleTableAutostartTypeStringValues : IOsScheduleTableAutostartTypeStringValues
+    {
+        public string ABSOLUTE
+        {
+            get
+            {
+                return "ABSOLUTE";
+            }
+        }
+        
+        public string RELATIVE
+        {
+            get
+            {
+                return "RELATIVE";
+            }
+        }
+        
+        public string SYNCHRON
+        {
+            get
+            {
+                return "SYNCHRON";
+            }
+        }
+    }
+}

@@ -1,0 +1,377 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables.Ecuc;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using System;
+using System.Runtime.InteropServices;
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_3_0
+{
+    #region interface IPduRGeneral
+    /// <summary>Represents the AUTOSAR IPduRGeneral ECUC interface type.</summary>
+    /// <remarks>This interface supports the extension of an ECUC element by new instances of the ECUC interface type.</remarks>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [Guid("42364391-4491-5ea2-a1cd-bb927a7f0ae2")]
+    public interface IPduRGeneral :
+      IEcucContainerValue
+    {
+      bool PduRDevErrorDetect
+      {
+        get;
+        set;
+      }
+
+      bool IsPduRMetaDataSupportDefined
+      {
+          get;
+      }
+
+      void ClearPduRMetaDataSupport();
+
+      IEcucParameterValue SetNewPduRMetaDataSupport();
+
+      bool PduRMetaDataSupport
+      {
+          get;
+          set;
+      }
+
+      bool PduRVersionInfoApi
+      {
+          get;
+          set;
+      }
+
+      bool PduRZeroCostOperation
+      {
+          get;
+          set;
+      }
+
+
+      new IDefinitionInfoAtPduRGeneral DefinitionInfo
+      {
+          get;
+      }
+
+
+      bool CheckUniqueName(IReferrable pItem);
+
+      bool CheckUniqueNameString(IReferrable pItem, String pName);
+
+      void Configure();
+
+      String CreateNewDefaultName(String iterationName, String proposalName);
+
+      bool Delete();
+
+      bool DeleteWithDependencies();
+
+      IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+      IAdminData AdminData
+      {
+          get;
+      }
+
+      IAnnotations Annotations
+      {
+          get;
+      }
+
+      IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+      {
+          get;
+          set;
+      }
+
+      [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+      IMasterFile AssignNewChildElementsMasterFile
+      {
+          get;
+          set;
+      }
+
+      string AUTOSARPathName
+      {
+          get;
+      }
+
+      IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+      {
+          get;
+      }
+
+      string AutosarType
+      {
+          get;
+      }
+
+      object BswParent
+      {
+          get;
+      }
+
+      string Category
+      {
+          get;
+          set;
+      }
+
+      ICustomFileAttributes CustomFileAttributes
+      {
+          get;
+      }
+
+      ICustomStringAttributes CustomStringAttributes
+      {
+          get;
+      }
+
+      IEcucContainerDef DefinitionRef
+      {
+          get;
+          set;
+      }
+
+      string DefinitionRefBase
+      {
+          get;
+      }
+
+      string DefinitionRefBlueprintValue
+      {
+          get;
+      }
+
+      string DefinitionRefDest
+      {
+          get;
+      }
+
+      string DefinitionReference
+      {
+          get;
+      }
+
+      int DefinitionRefIndex
+      {
+          get;
+      }
+
+      string DefinitionRefPath
+      {
+          get;
+      }
+
+      ORTargetAccessErrorKind DefinitionRefState
+      {
+          get;
+      }
+
+      IMultiLanguageOverviewParagraph Desc
+      {
+          get;
+      }
+
+      string ElementType
+      {
+          get;
+      }
+
+      uint Index
+      {
+          get;
+          set;
+      }
+
+      IDocumentationBlock Introduction
+      {
+          get;
+      }
+
+      bool IsIndexDefined
+      {
+          get;
+          set;
+      }
+
+      bool IsInSplittableRole
+      {
+          get;
+      }
+
+      bool IsTDefined
+      {
+          get;
+          set;
+      }
+
+      IMultilanguageLongName LongName
+      {
+          get;
+      }
+
+      IAutosarProjectFile MainSplitAutosarProjectFile
+      {
+          get;
+          set;
+      }
+
+      [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+      IMasterFile MainSplitMasterFile
+      {
+          get;
+          set;
+      }
+
+      [Obsolete("Use property AutosarProjectFiles instead.")]
+      IMultiFileSplittableMasterFiles MasterFiles
+      {
+          get;
+      }
+
+      IARPackage OwningPackage
+      {
+          get;
+      }
+
+      IEcucParameterValues ParameterValues
+      {
+          get;
+      }
+
+      object Parent
+      {
+          get;
+      }
+
+      IEcucAbstractReferenceValues ReferenceValues
+      {
+          get;
+      }
+
+      IApplication Root
+      {
+          get;
+      }
+
+      IAutosar RootAutosar
+      {
+          get;
+      }
+
+      string S
+      {
+          get;
+          set;
+      }
+
+      string SdDescription
+      {
+          get;
+          set;
+      }
+
+      string ShortName
+      {
+          get;
+          set;
+      }
+
+      string ShortNameBlueprintValue
+      {
+          get;
+          set;
+      }
+
+      IShortNameFragments ShortNameFragments
+      {
+          get;
+      }
+
+      string ShortNameNamePattern
+      {
+          get;
+          set;
+      }
+
+      IEcucContainerValues SubContainers
+      {
+          get;
+      }
+
+      DateTime T
+      {
+          get;
+          set;
+      }
+
+      string Uuid
+      {
+          get;
+          set;
+      }
+
+      IValidationManager Validate
+      {
+          get;
+      }
+
+      IVariationPoint VariationPoint
+      {
+          get;
+      }
+      IEcucContainerValue GetBswAutomationContainer();
+
+      IReferrable[] GetDirectlyReferencedElementsOfType(String autosarTypeName);
+
+      IARObject[] GetDirectlyReferencingElementsOfType(String autosarTypeName);
+
+      IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+      IElementReference[] GetReferencedElements(bool includeInternals);
+
+      IElementReference[] GetReferencingElements(bool includeInternals);
+
+      [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+      void MergeAllSplits(IMasterFile toMasterFile);
+
+      void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+      [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+      void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+      void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+
+      void SetCategory(String pValue);
+
+      void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+      void SetDefinitionRefByPath(String autosarPath, String pDest, String baseName, int Index, string BlueprintValue);
+
+      IAdminData SetNewAdminData();
+
+      IMultiLanguageOverviewParagraph SetNewDesc();
+
+      IDocumentationBlock SetNewIntroduction();
+
+      IMultilanguageLongName SetNewLongName();
+
+      IVariationPoint SetNewVariationPoint();
+
+      void SortValuesAccordingToAutosarSpecification();
+
+      string SplitKey();
+
+    }
+    #endregion
+}

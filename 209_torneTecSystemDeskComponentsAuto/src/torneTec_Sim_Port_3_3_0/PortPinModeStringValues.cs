@@ -1,0 +1,110 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_3_3_0
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using torneTec.SystemDesk.Components.BswAutomation.Executer;
+    using torneTec.SystemDesk.Components.BswAutomation.RuntimeViewProvider;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.FscDotNetBridge;
+    using torneTec.SystemDesk.Components.FscDotNetBridge.AutomationFacade;
+    using torneTec.SystemDesk.Components.FscDotNetBridge.VariantEncoding;
+    using torneTec.SystemDesk.VirtualECU.RuntimeInstantiation;
+    
+    
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [GuidAttribute("d13658cd-1315-5270-bf89-5242cd97e5ff")]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [ComDefaultInterfaceAttribute(typeof(IPortPinModeStringValues))]
+    public class PortPinModeStringValues : IPortPinModeStringValues
+    {
+        public string PORT_PIN_MODE_ADC
+        {
+            get
+            {
+                return "PORT_PIN_MODE_ADC";
+            }
+        }
+        
+        public string PORT_PIN_MODE_CAN
+        {
+            get
+            {
+                return "PORT_PIN_MODE_CAN";
+            }
+        }
+        
+        public string PORT_PIN_MODE_DIO
+        {
+            get
+            {
+                return "PORT_PIN_MODE_DIO";
+            }
+        }
+        
+        public string PORT_PIN_MODE_DIO_GPT
+        {
+            get
+            {
+                return "PORT_PIN_MODE_DIO_GPT";
+            }
+        }
+        
+        public string PORT_PIN_MODE_DIO_WDG
+        {
+            get
+            {
+                return "PORT_PIN_MODE_DIO_WDG";
+            }
+        }
+        
+        public string PORT_PIN_MODE_FLEXRAY
+        {
+            get
+            {
+                return "PORT_PIN_MODE_FLEXRAY";
+            }
+        }
+        
+        public string PORT_PIN_MODE_ICU
+        {
+            get
+            {
+                return "PORT_PIN_MODE_ICU";
+            }
+        }
+        
+        public string PORT_PIN_MODE_LIN
+        {
+            get
+            {
+                return "PORT_PIN_MODE_LIN";
+            }
+        }
+        
+        public string PORT_PIN_MODE_MEM
+        {
+            get
+            {
+                return "PORT_PIN_MODE_MEM";
+            }
+        }
+        
+        public string PORT_PIN_MODE_PWM
+        {
+            get
+            {
+                return "PORT_PIN_MODE_PWM";
+            }
+        }
+        
+        public string PORT_PIN_MODE_SPI
+        {
+            get
+            {
+                return "PORT_PIN_MODE_SPI";
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_3_4_0
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Runtime.InteropServices;
+	
+	
+	[ComVisible(true)]
+	[GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[Guid("5ed8052a-ccee-571f-ba04-433d259cf1c4")]
+	public enum PortPinInitialMode
+	{
+		
+		PORT_PIN_MODE_ADC,
+		
+		PORT_PIN_MODE_CAN,
+		
+		PORT_PIN_MODE_DIO,
+		
+		PORT_PIN_MODE_DIO_GPT,
+		
+		PORT_PIN_MODE_DIO_WDG,
+		
+		PORT_PIN_MODE_FLEXRAY,
+		
+		PORT_PIN_MODE_ICU,
+		
+		PORT_PIN_MODE_LIN,
+		
+		PORT_PIN_MODE_MEM,
+		
+		PORT_PIN_MODE_PWM,
+		
+		PORT_PIN_MODE_SPI,
+	}
+}

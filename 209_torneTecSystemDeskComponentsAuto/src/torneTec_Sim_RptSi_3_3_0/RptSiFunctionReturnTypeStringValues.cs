@@ -1,0 +1,22 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptSi_3_3_0
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.GuidAttribute("ad48a93f-bfee-5dca-9e91-f8ed777bb67d")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IRptSiFunctionReturnTypeStringValues))]
+    public class RptSiFunctionReturnTypeStringValues : IRptSiFunctionReturnTypeStringValues
+    {
+        public string Void { get { return "Void"; } }
+        public string boolean { get { return "boolean"; } }
+        public string uint8 { get { return "uint8"; } }
+        public string uint16 { get { return "uint16"; } }
+        public string uint32 { get { return "uint32"; } }
+        public string sint8 { get { return "sint8"; } }
+        public string sint16 { get { return "sint16"; } }
+        public string sint32 { get { return "sint32"; } }
+        public string float32 { get { return "float32"; } }
+        public string float64 { get { return "float64"; } }
+        public string float96 { get { return "float96"; } }
+    }
+}

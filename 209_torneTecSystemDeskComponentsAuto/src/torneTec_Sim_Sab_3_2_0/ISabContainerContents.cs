@@ -1,0 +1,227 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_2_0
+{
+    [System.Runtime.InteropServices.Guid("48daaf64-4e46-5b68-8c4b-38d654764099")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public interface ISabContainerContents: IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+
+        
+        /// <summary>
+        /// Gets the read-only service interface for sub-container SabDependencyOnModules.
+        /// </summary>
+        /// <value>
+        /// The read-only service interface for sub-container SabDependencyOnModules.
+        /// </value>
+        ISabDependencyOnModules SabDependencyOnModules { get; }
+        
+        /// <summary>
+        /// Gets the read-only service interface for sub-container SabContainedModules.
+        /// </summary>
+        /// <value>
+        /// The read-only service interface for sub-container SabContainedModules.
+        /// </value>
+        ISabContainedModules SabContainedModules { get; }
+        
+        IDefinitionInfoAtSabContainerContents DefinitionInfo { get; }
+        
+        bool CheckUniqueName(IReferrable pItem);
+
+        bool CheckUniqueNameString(IReferrable pItem, string pName);
+
+        void Configure();
+
+        string CreateNewDefaultName(string iterationName, string proposalName);
+
+        bool Delete();
+
+        bool DeleteWithDependencies();
+
+        IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+
+        IAdminData AdminData { get; }
+
+        IAnnotations Annotations { get; }
+
+        IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        IMasterFile AssignNewChildElementsMasterFile { get; set; }
+
+        string AUTOSARPathName { get; }
+
+        IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+
+        string AutosarType { get; }
+
+        object BswParent { get; }
+        
+        /// <summary>
+        /// Gets or sets the value of parameter Category.
+        /// </summary>
+        /// <value>
+        /// The value of the parameter Category.
+        /// </value>
+        string Category { get; set; }
+
+        ICustomFileAttributes CustomFileAttributes { get; }
+
+        ICustomStringAttributes CustomStringAttributes { get; }
+
+        IEcucContainerDef DefinitionRef { get; set; }
+
+        string DefinitionRefBase { get; }
+
+        string DefinitionRefBlueprintValue { get; }
+
+        string DefinitionRefDest { get; }
+
+        string DefinitionReference { get; }
+
+        int DefinitionRefIndex { get; }
+
+        string DefinitionRefPath { get; }
+
+        ORTargetAccessErrorKind DefinitionRefState { get; }
+
+        /// <summary>
+        /// Gets the read-only service interface for parameter Desc.
+        /// </summary>
+        /// <value>
+        /// The read-only service interface for parameter Desc.
+        /// </value>
+        IMultiLanguageOverviewParagraph Desc { get; }
+        
+        string ElementType { get; }
+
+        uint Index { get; set; }
+
+        /// <summary>
+        /// Gets the read-only service interface for parameter Introduction.
+        /// </summary>
+        /// <value>
+        /// The read-only service interface for parameter Introduction.
+        /// </value>
+        IDocumentationBlock Introduction { get; }
+
+        bool IsIndexDefined { get; set; }
+
+        bool IsInSplittableRole { get; }
+
+        bool IsTDefined { get; set; }
+
+        IMultilanguageLongName LongName { get; }
+
+        IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        IMasterFile MainSplitMasterFile { get; set; }
+
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        IMultiFileSplittableMasterFiles MasterFiles { get; }
+
+        IARPackage OwningPackage { get; }
+
+        IEcucParameterValues ParameterValues { get; }
+
+        object Parent { get; }
+
+        IEcucAbstractReferenceValues ReferenceValues { get; }
+
+        IApplication Root { get; }
+
+        IAutosar RootAutosar { get; }
+        
+        /// <summary>
+        /// Gets or sets the value of attribute S.
+        /// </summary>
+        /// <value>
+        /// The value of the attribute S.
+        /// </value>
+        string S { get; set; }
+        
+        /// <summary>
+        /// Gets or sets the value of parameter SdDescription.
+        /// </summary>
+        /// <value>
+        /// The value of the parameter SdDescription.
+        /// </value>
+        string SdDescription { get; set; }
+        
+        string ShortName { get; set; }
+
+        string ShortNameBlueprintValue { get; set; }
+
+        IShortNameFragments ShortNameFragments { get; }
+
+        string ShortNameNamePattern { get; set; }
+
+        IEcucContainerValues SubContainers { get; }
+
+        System.DateTime T { get; set; }
+
+        string Uuid { get; set; }
+
+        IValidationManager Validate { get; }
+
+        IVariationPoint VariationPoint { get; }
+
+        IEcucContainerValue GetBswAutomationContainer();
+
+        IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
+
+        IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
+
+        IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+
+        IElementReference[] GetReferencedElements(bool includeInternals);
+
+        IElementReference[] GetReferencingElements(bool includeInternals);
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        void MergeAllSplits(IMasterFile toMasterFile);
+
+        void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
+
+        void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile);
+        
+        /// <summary>
+        /// Sets the value of the parameter Category.
+        /// </summary>
+        /// <param name="pValue">Value to set the parameter Category to.</param>
+        void SetCategory(string pValue);
+
+        void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue);
+
+        void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
+
+        IAdminData SetNewAdminData();
+
+        IMultiLanguageOverviewParagraph SetNewDesc();
+
+        IDocumentationBlock SetNewIntroduction();
+
+        IMultilanguageLongName SetNewLongName();
+
+        IVariationPoint SetNewVariationPoint();
+
+        void SortValuesAccordingToAutosarSpecification();
+
+        string SplitKey();
+    }
+}

@@ -1,0 +1,5 @@
+namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPartImporter.BusModelMapper;
+
+internal partial class Converter
+{
+}

@@ -1,0 +1,6 @@
+namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.VariablePartImporter;
+
+internal interface IVariablePartImporter
+{
+	VariablePartResult GenerateVariableDescriptionPart();
+}

@@ -1,0 +1,10 @@
+namespace torneTec.Veos.Applications.VeosBuildSspConsole.Interfaces.BuildOptions
+{
+    /// <summary>
+    /// Option for turning on test access to FMU variables.
+    /// </summary>
+    interface IFmuTaVariableOptions
+    {
+        bool EnableTestAccess { get; }
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using torneTec.Veos.Applications.VeosBuildSspConsole.Interfaces.BuildConfiguration;
+using torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Logging;
+using IApplicationProcessBuilder = torneTec.Veos.Components.SystemBuilder.IApplicationProcessBuilder;
+
+namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
+{
+    /// <summary>
+    /// Facade over the builder's XCP measurement port settings; errors are logged rather than
+    /// thrown.
+    /// </summary>
+    internal class ExperimentationConfiguration : IExperimentationConfiguration
+    {
+        private readonly IApplicationProcessBuilder vpuBuilder;
+
+        internal ExperimentationConfiguration(IApplicationProcessBuilder vpuBuilder)
+        {
+            this.vpuBuilder = vpuBuilder;
+        }
+
+        public int XcpPort
+        {
+            set
+            {
+                // The write is skipped when the port is unchanged.
+                if (value != vpuBuilder.Settings.XcpPort.TcpPort)
+                {
+                    try
+                    {
+                        // The cast to ushort does not check range: outside 0 to 65535 it wraps,
+                        // e.g. 65536 becomes 0 and -1 becomes 65535.
+                        vpuBuilder.Settings.XcpPort.TcpPort = (ushort) value;
+                    }
+                    catch (Exception abort)
+                    {
+                        VeosBuildSspApplication.Logger.Log(abort.Message ?? "", Logger.Severity.Error);
+                    }
+                }
+            }
+
+            get { return vpuBuilder.Settings.XcpPort.TcpPort; }
+        }
+
+        public bool XcpDataAcquisition
+        {
+            set
+            {
+                try
+                {
+                    vpuBuilder.Settings.XcpPort.Enabled = value;
+                }
+                catch (Exception abort)
+                {
+                    VeosBuildSspApplication.Logger.Log(abort.Message ?? "", Logger.Severity.Error);
+                }
+            }
+
+            get { return vpuBuilder.Settings.XcpPort.Enabled; }
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace torneTec.Visualization.Instruments.PlotChart
+{
+}

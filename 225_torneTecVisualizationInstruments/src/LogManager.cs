@@ -1,0 +1,7 @@
+using NLog;
+using NLog.Targets;
+
+
+namespace torneTec.Visualization.Instruments.PlotChart
+{
+}

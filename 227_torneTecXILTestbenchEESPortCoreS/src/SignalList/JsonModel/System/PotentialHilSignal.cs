@@ -1,0 +1,26 @@
+using System.Text.Json.Serialization;
+
+namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModel.System
+{
+    /// <summary>
+    /// Same shape as a HIL signal but without a signal type field.
+    /// </summary>
+    internal class PotentialHilSignal : JsonModelBase
+    {
+
+        [JsonPropertyName("HilSignal_Name")]
+        public string HilSignal_Name { get; set; }
+
+        [JsonPropertyName("HilSignal_Description")]
+        public string HilSignal_Description { get; set; }
+
+        [JsonPropertyName("HilSignal_Connectors")]
+        public Hilsignal_Connector[] HilSignal_Connectors { get; set; }
+
+        [JsonPropertyName("FiuSignalRefs")]
+        public Channelref[] FiuSignalRefs { get; set; }
+
+        [JsonPropertyName("IOSignalRefs")]
+        public Signalref[] IOSignalRefs { get; set; }
+    }
+}

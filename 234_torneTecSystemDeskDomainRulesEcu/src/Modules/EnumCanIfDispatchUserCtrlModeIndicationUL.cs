@@ -1,0 +1,13 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode ( "torneTec.CmnEcuConfigBaseServices", "2021.4.21.3" )]
+    [Description ( "This parameter defines the upper layer (UL) module to which the notifications of all ControllerTransition events from the CAN Driver modules have to be routed" )]
+    public enum EnumCanIfDispatchUserCtrlModeIndicationUL
+    {
+        CAN_SM = 0,
+        CDD = 1
+    }
+}

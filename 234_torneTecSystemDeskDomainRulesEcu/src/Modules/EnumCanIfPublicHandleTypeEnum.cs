@@ -1,0 +1,13 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode ( "torneTec.CmnEcuConfigBaseServices", "2021.4.21.3" )]
+    [Description ( "This parameter is used to configure the Can_HwHandleType. The Can_HwHandleType represents the hardware object handles of a CAN hardware unit. For CAN hardware units with more than 255 HW objects the extended range shall be used (UINT16)." )]
+    public enum EnumCanIfPublicHandleTypeEnum
+    {
+        UINT16 = 0,
+        UINT8 = 1
+    }
+}

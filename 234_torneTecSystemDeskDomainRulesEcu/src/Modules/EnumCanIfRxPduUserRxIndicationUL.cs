@@ -1,0 +1,19 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode ( "torneTec.CmnEcuConfigBaseServices", "2021.4.21.3" )]
+    [Description ( "This parameter defines the upper layer (UL) module to which the indication" )]
+    public enum EnumCanIfRxPduUserRxIndicationUL
+    {
+        CAN_NM = 0,
+        CAN_TP = 1,
+        CAN_TSYN = 2,
+        CDD = 3,
+        J1939NM = 4,
+        J1939TP = 5,
+        PDUR = 6,
+        XCP = 7
+    }
+}

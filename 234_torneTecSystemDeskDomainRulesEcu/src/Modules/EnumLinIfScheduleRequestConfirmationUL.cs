@@ -1,0 +1,13 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode ( "torneTec.CmnEcuConfigBaseServices", "2021.4.21.3" )]
+    [Description ( "This parameter defines the upper layer (UL) module to which the confirmation of the successfully performed schedule table change shall be sent." )]
+    public enum EnumLinIfScheduleRequestConfirmationUL
+    {
+        CDD = 0,
+        LIN_SM = 1
+    }
+}

@@ -1,0 +1,14 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    [GeneratedCode ( "torneTec.CmnEcuConfigBaseServices", "2021.4.21.3" )]
+    [Description ( "This specifies the type of the autostart for the schedule table." )]
+    public enum EnumOsScheduleTableAutostartType
+    {
+        ABSOLUTE = 0,
+        RELATIVE = 1,
+        SYNCHRON = 2
+    }
+}

@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+  /// <summary>
+  ///   General enumeration of rte os schedule points.
+  /// </summary>
+  [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "3.11.0.5")]
+  [Description("Limitation: This configuration is not supported by the SystemDesk RTE code generator.")]
+  public enum EnumRteOsSchedulePoint
+  {
+    CONDITIONAL,
+    NONE,
+    UNCONDITIONAL,
+  }
+}

@@ -1,0 +1,26 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules.Fmi2
+{
+	using System.ComponentModel;
+	using System.CodeDom.Compiler;
+	using torneTec.CmnEcuConfigBaseServices;
+
+	/// <summary>
+	/// 
+	///						Enables / disables API Can_MainFunction_Wakeup() for handling wakeup events in polling mode.
+	///					
+	/// </summary>
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "23.2.0.489")]
+	[Description(@"Enables / disables API Can_MainFunction_Wakeup() for handling wakeup events in polling mode.")]
+	public enum EnumCanWakeupProcessing
+	{
+		/// <summary>
+		/// Option &apos;Can_MainFunction_Wakeup() for handling wakeup events in the interrupt mode is used.&apos;
+		/// </summary>
+		INTERRUPT,
+		
+		/// <summary>
+		/// Option &apos;Can_MainFunction_Wakeup() for handling wakeup events in polling mode.&apos;
+		/// </summary>
+		POLLING
+	}
+}

@@ -1,0 +1,17 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules.Fmi2
+{
+	using System.ComponentModel;
+	using System.CodeDom.Compiler;
+	using torneTec.CmnEcuConfigBaseServices;
+
+	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "2021.4.21.3")]
+	[Description(@"The causality of the variable.")]
+	public enum EnumFmiAdVarCausality
+	{
+		input,
+		
+		output,
+		
+		parameter
+	}
+}

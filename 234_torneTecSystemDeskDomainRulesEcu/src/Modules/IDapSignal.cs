@@ -1,0 +1,45 @@
+using torneTec.CmnEcuConfigBaseServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    //---------------------------------------------------------------------------------
+    // AUTOSAR ContainerDef DapSignal
+    //---------------------------------------------------------------------------------
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "2021.4.21.3")]
+    public interface IDapSignal : IModuleContainer
+    {
+        #region Container IDapSignal - Attributes
+        [DescriptionAttribute(@"Name of the C-function or macro to access the data. It depends on the context if this data access represents a read or write access.")]
+        string DapAccessFunctionName { get; set; }
+
+        [DescriptionAttribute(@"Describes the data flow direction and the signature of the access function, e.g. 'ReadByReference' or 'WriteByReference'.")]
+        EnumDapAccessMethod DapAccessMethod { get; set; }
+
+        [DescriptionAttribute(@"Number of array elements, if the DataAccessPoint is an array. Otherwise (for scalar parameters) this parameter is not set. Only one-dimensional arrays are supported.")]
+        long? DapArraySize { get; set; }
+
+        [DescriptionAttribute(@"Base type of the accessed value (boolean, uint8/16/32, sint8/16/32, float32/64). Fixed-point signals are converted to float64.")]
+        EnumDapBaseType DapBaseType { get; set; }
+
+        [DescriptionAttribute(@"Initial value of the DapSignal. This value is returned by read accesses until the value is overwritten the first time. Note that this can be an array of values which are separated by commas, e.g. '1, 2, 3'. As always, floating point values must be given in InvariantCulture, i.e. with a decimal point, not a comma. If the initial value is not specified, it is assumed to be zero.")]
+        string DapInitValue { get; set; }
+
+        [DescriptionAttribute(@"Unit of the DapSignal as a string, e.g. 'm', or 's'. The unit is only used for information purposes, not for adaptations of scalings.")]
+        string DapUnit { get; set; }
+
+        [DescriptionAttribute(@"Name of the C-function or macro to access the data by reference. It depends on the context if this data access represents a read or write access. In any case, the internal buffer can be accessed using a pointer.")]
+        string DapReferenceAccessFunctionName { get; set; }
+
+        [DescriptionAttribute(@"Name of the C-function or macro to access the current length of the date provided.")]
+        string DapGetLengthFunctionName { get; set; }
+
+        [DescriptionAttribute(@"Name of the C-function or macro to modify the current length of the date provided. The maximum value depends on the array size and should only be used, if the DapHasVariableNumberOfElements is set to true.")]
+        string DapSetLengthFunctionName { get; set; }
+
+        [DescriptionAttribute(@"Indicates a flag where the current number of elements can be varied to a maximum value of DapArraySize.")]
+        bool? DapHasVariableNumberOfElements { get; set; }
+        #endregion Container IDapSignal - Attributes
+    } // IDapSignal
+} // namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules

@@ -1,0 +1,21 @@
+using torneTec.CmnEcuConfigBaseServices;
+using torneTec.SystemDesk.ValidationRulesBase;
+
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// This module configures the FLS Driver
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "3.11.0.5"), DefinitionRef("/torneTec_Sim/Fls"), RefinedDefinitionRef("/AUTOSAR/EcucDefs/Fls")]
+    public partial interface IFls_FlsConfigSet: IModule, IContainerHome, IContainerSource, IApplyCancel
+    {
+        /// <summary>
+        /// Get element FlsConfigSet
+        /// Configuration Set of this Sub Module.
+        /// </summary>
+        IFlsConfigSet FlsConfigSet { get; }
+    }
+}

@@ -1,0 +1,79 @@
+using torneTec.CmnEcuConfigBaseServices;
+using torneTec.SystemDesk.ValidationRulesBase;
+
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    /// <summary>
+    /// This container contains the configuration parameters and sub containers of the Icu module.
+    /// </summary>
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "3.11.0.5")]
+    public partial interface IIcuChannel: IModuleContainer, IContainerHome, IContainerSource, IApplyCancel
+    {
+        /// <summary>
+        /// Access element IcuChannelId
+        /// Channel Id of the ICU channel. This value will be assigned to the symbolic name derived of the IcuChannel container short name.
+        /// </summary>
+        [Description("Channel Id of the ICU channel. This value will be assigned to the symbolic name derived of the IcuChannel container short name.")]
+        long IcuChannelId { get; set; }
+
+        /// <summary>
+        /// Access element IcuDefaultStartEdge
+        /// Configures the default-activation-edge which shall be used for this channel if there was no activation-edge configured by the call of service Icu_SetActivationCondition().
+        /// </summary>
+        [Description("Configures the default-activation-edge which shall be used for this channel if there was no activation-edge configured by the call of service Icu_SetActivationCondition().")]
+        EnumIcuDefaultStartEdge IcuDefaultStartEdge { get; set; }
+
+        /// <summary>
+        /// Access element IcuMeasurementMode
+        /// Configures the measurement mode of this channel.
+        /// </summary>
+        [Description("Configures the measurement mode of this channel.")]
+        EnumIcuMeasurementMode IcuMeasurementMode { get; set; }
+
+        /// <summary>
+        /// Access element IcuWakeupCapability
+        /// Information about the wakeup-capability of this channel.
+        /// </summary>
+        [Description("Information about the wakeup-capability of this channel.")]
+        bool IcuWakeupCapability { get; set; }
+
+        /// <summary>
+        /// Access element IcuChannelEcucPartitionRef
+        /// Maps an ICU channel to zero or multiple ECUC partitions to limit the access to this channel. The ECUC partitions referenced are a subset of the ECUC partitions where the ICU driver is mapped to.Tags: atp.Status=draft
+        /// </summary>
+        [Description("Maps an ICU channel to zero or multiple ECUC partitions to limit the access to this channel. The ECUC partitions referenced are a subset of the ECUC partitions where the ICU driver is mapped to.Tags: atp.Status=draft")]
+        IParameters<string> IcuChannelEcucPartitionRef { get; }
+
+        /// <summary>
+        /// Get element IcuSignalEdgeDetection
+        /// This container contains the configuration (parameters) in case the measurement mode is IcuSignalEdgeDetection
+        /// </summary>
+        [Description("This container contains the configuration (parameters) in case the measurement mode is IcuSignalEdgeDetection")]
+        IContainers<IIcuSignalEdgeDetection> IcuSignalEdgeDetection { get; }
+
+        /// <summary>
+        /// Get element IcuSignalMeasurement
+        /// This container contains the configuration (parameters) in case the measurement mode is IcuSignalMeasurement
+        /// </summary>
+        [Description("This container contains the configuration (parameters) in case the measurement mode is IcuSignalMeasurement")]
+        IContainers<IIcuSignalMeasurement> IcuSignalMeasurement { get; }
+
+        /// <summary>
+        /// Get element IcuTimestampMeasurement
+        /// This container contains the configuration (parameters) in case the measurement mode is IcuTimestamp
+        /// </summary>
+        [Description("This container contains the configuration (parameters) in case the measurement mode is IcuTimestamp")]
+        IContainers<IIcuTimestampMeasurement> IcuTimestampMeasurement { get; }
+
+        /// <summary>
+        /// Get element IcuWakeup
+        /// This container contains the configuration (parameters) needed to configure a wakeup capable channel
+        /// </summary>
+        [Description("This container contains the configuration (parameters) needed to configure a wakeup capable channel")]
+        IContainers<IIcuWakeup> IcuWakeup { get; }
+    }
+}

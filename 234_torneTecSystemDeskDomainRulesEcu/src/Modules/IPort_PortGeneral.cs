@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using torneTec.CmnEcuConfigBaseServices;
+
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "3.11.0.5")]
+    [DefinitionRef("/torneTec_Sim/Port")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Port")]
+    public interface IPort_PortGeneral : IModule
+    {
+    IPortGeneral PortGeneral { get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices.Visitor;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "3.11.0.5")]
+    [DefinitionRef("/torneTec/Rte")]
+    [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Rte")]
+    public interface IRte_RteBswGeneral : IModule, IContainerHome, IContainerSource, IApplyCancel
+    {
+        IRteBswGeneral RteBswGeneral { get; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules
+{
+    using System.CodeDom.Compiler;
+    using torneTec.CmnEcuConfigBaseServices.Visitor;
+    using torneTec.CmnEcuConfigBaseServices;
+
+    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "3.13.0.0")]
+    [DefinitionRef("/torneTec_Sim/Sab")]
+    public interface ISab_SabContainerContents : IModule, IContainerHome, IContainerSource, IApplyCancel
+    {
+        IContainers<ISabContainerContents> SabContainerContents { get; }
+    }
+}

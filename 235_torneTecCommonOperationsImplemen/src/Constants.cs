@@ -1,0 +1,11 @@
+namespace torneTec.CommonOperationsImplementations
+{
+    internal static class Constants
+    {
+      /// <summary>
+      /// Module name string shared by the operation implementations of this assembly.
+      /// </summary>
+      public const string ModuleName = "DataAccessOperationsCommonImpls";
+   
+    }
+}

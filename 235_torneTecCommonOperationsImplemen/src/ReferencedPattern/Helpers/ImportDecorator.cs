@@ -1,0 +1,9 @@
+namespace torneTec.CommonOperationsImplementations.ReferencedPattern.Helpers
+{
+  /// <summary>
+  /// Provides helper functions for data import operations.
+  /// </summary>
+  public static class ImportDecorator
+  {
+  }
+}

@@ -1,0 +1,16 @@
+namespace torneTec.VariableFramework.Producer.TrcParser.Parser;
+
+/// <summary>
+/// Bit flags that may be combined. Each value has its own bit, and None, zero, means no flags set.
+/// </summary>
+[Flags]
+public enum VariableFlags
+{
+    None = 0,
+    Param = 0x001,
+    Output = 0x002,
+    ReadOnly = 0x004,
+    Deprecated = 0x008,
+    Hidden = 0x010,
+    InitOnly = 0x020
+}

@@ -1,0 +1,28 @@
+namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Validation
+{
+  /// <summary>
+  /// The event severity.
+  /// </summary>
+  public enum ValidationSeverityEnum
+  {
+    /// <summary>
+    /// No special severity - event us just for info only.
+    /// </summary>
+    None,
+
+    /// <summary>
+    /// Information.
+    /// </summary>
+    Info,
+
+    /// <summary>
+    /// Warning.
+    /// </summary>
+    Warning,
+
+    /// <summary>
+    /// Error. 
+    /// </summary>
+    Error
+  }
+}

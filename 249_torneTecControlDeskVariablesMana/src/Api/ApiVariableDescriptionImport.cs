@@ -1,0 +1,30 @@
+using torneTec.Common.MessageHandler;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.ControlDesk.VariablesManagement.Business.Import;
+using torneTec.ControlDesk.VariablesManagement.Interfaces;
+using IVariableDescriptionContainer = torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer;
+
+namespace torneTec.ControlDesk.VariablesManagement.Api;
+
+internal class ApiVariableDescriptionImport: IVariableDescriptionImport
+{
+    private readonly IVariableDescriptionImporter variableDescriptionImporter;
+
+    public ApiVariableDescriptionImport(IVariableDescriptionImporter variableDescriptionImporter)
+    {
+        this.variableDescriptionImporter = variableDescriptionImporter;
+    }
+
+    /// <summary>
+    /// Reads the file from disk, since no contents are passed, as a non-standalone import. The
+    /// container is set even when the import fails, so check the returned flag first.
+    /// </summary>
+    public (bool, BaseMessage) TryImport(string platformId, string fileName, IPlatformInformationProviderForImport platformInfo, out IVariableDescriptionContainer container)
+    {
+        var res = variableDescriptionImporter.Import(platformId, fileName, fileContents: null, standalone: false, platformInfo, null);
+
+        container = res.Value;
+
+        return (res.Success, res.Message);
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction;
+
+internal class ClipboardAdapter : IClipboardAdapter
+{
+    public void SetDataObject(IDataObject dataObject)
+    {
+        Clipboard.SetDataObject(dataObject);
+    }
+}

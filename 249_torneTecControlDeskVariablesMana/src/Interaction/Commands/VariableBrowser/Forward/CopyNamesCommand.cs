@@ -1,0 +1,28 @@
+using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge;
+using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Commands;
+using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
+
+namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward
+{
+    /// <summary>
+    /// Forwards copying the variable names to the control via LanranexCommands.Copy. Unlike most of
+    /// these commands, its id is a dotted name, not a number.
+    /// </summary>
+    internal class CopyNamesCommand : VsckForwardingCommandBase
+    {
+        /// <inheritdoc/>
+        public override string Caption => Resources.CopyCommandCaption;
+
+        /// <inheritdoc/>
+        public override LanranexCommands LanranexCommand => LanranexCommands.Copy;
+
+        /// <inheritdoc/>
+        public override string Id => "VariablesManagement.VariableBrowser.CopyNames";
+
+        /// <inheritdoc/>
+        public override string StatusBarText => Resources.CopyCommandDescription;
+
+        /// <inheritdoc/>
+        public override string ToolTip => Resources.CopyCommandTooltip;
+    }
+}

@@ -1,0 +1,22 @@
+using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge;
+using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Commands;
+using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
+
+namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward;
+
+/// <summary>
+/// Forwards the wildcard filter command to the variable selection control, with enablement and
+/// checked state taken from the control.
+/// </summary>
+internal class WildcardFilterCommand : VsckForwardingCommandBase
+{
+    public override string Caption => Resources.VariableSelectionControl_ContextMenuIems_WildcardFilter;
+
+    public override LanranexCommands LanranexCommand => LanranexCommands.WildcardFilterCommand;
+
+    public override string Id => "40206";
+
+    public override string StatusBarText => Resources.WildcardFilterCommandDescription;
+
+    public override string ToolTip => Resources.WildcardFilterCommandTooltip;
+}

@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyCompany("torneTec GmbH")]
+[assembly: AssemblyProduct("torneTec SystemDesk")]

@@ -1,0 +1,551 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw
+{
+	namespace torneTec_Sim_LinIf_3_4_0
+	{
+
+		/// <summary>Automation component for smart element of type LinIfSlave defined as BSW variant torneTec_Sim_LinIf_3_4_0.</summary>
+		[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+		[System.Runtime.InteropServices.ComVisible(true)]
+		[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+		[System.Runtime.InteropServices.ComDefaultInterface(typeof(ILinIfSlave))]
+		[System.Runtime.InteropServices.Guid("3ce6e892-2934-5e7c-9a26-ecd4cb5e84c8")]
+		[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave")]
+		[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.MULTIPLE)]
+		public class _LinIfSlave : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, ILinIfSlave
+		{
+
+			#region LinIfNodeConfigurationIdentification
+
+			/// <summary>Returns the sub-container LinIfNodeConfigurationIdentification if it is availabe., otherwise null is returned.</summary>
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification")]
+			public ILinIfNodeConfigurationIdentification LinIfNodeConfigurationIdentification
+			{
+				get
+				{ 
+					torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue subContainer = GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification");
+					if (subContainer != null)
+						return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.GetOrCreate<torneTec_Sim_LinIf_3_4_0._LinIfNodeConfigurationIdentification>(subContainer);
+					else
+						return null;
+				}
+			}
+
+			/// <summary>Adds the LinIfNodeConfigurationIdentification and returns the sub-component or syncs to an existing one. This container is allowed to occur 0..1 times and might also exist 0..n times.</summary>
+			public ILinIfNodeConfigurationIdentification AddLinIfNodeConfigurationIdentification()
+			{
+				return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.SyncOrCreateNewByParent<torneTec_Sim_LinIf_3_4_0._LinIfNodeConfigurationIdentification>(this);
+			}
+
+			/// <summary>Checks if the sub-container LinIfNodeConfigurationIdentification exists.</summary>
+			public bool IsLinIfNodeConfigurationIdentificationAvailable
+			{
+				get
+				{ 
+					return (GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification") != null);
+				}
+			}
+
+			/// <summary>Removes the sub-container LinIfNodeConfigurationIdentification and all sub-elements if it exists.</summary>
+			public void ClearLinIfNodeConfigurationIdentification()
+			{ 
+				ClearSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification");
+			}
+			#endregion
+
+			#region LinIfLinProtocolVersion
+
+			/// <summary>Represents the parameter LinIfLinProtocolVersion (LinIfLinProtocolVersion). </summary>
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfLinProtocolVersion")]
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.ENUMERATION)]
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("ISO17987")]
+			public LinIfLinProtocolVersion LinIfLinProtocolVersion
+			{
+				get 
+				{
+					return (LinIfLinProtocolVersion)System.Enum.Parse(typeof(LinIfLinProtocolVersion), GetEnumParameterString("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfLinProtocolVersion"));
+				}
+				set 
+				{ 
+					SetEnumParameter("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfLinProtocolVersion", value.ToString());
+				} 
+			}
+
+			/// <summary>Represents the string value of the parameter LinIfLinProtocolVersion (LinIfLinProtocolVersion). </summary>
+			public string LinIfLinProtocolVersionString
+			{
+				get
+				{
+					return this.LinIfLinProtocolVersion.ToString();
+				}
+				set
+				{
+					this.LinIfLinProtocolVersion = (LinIfLinProtocolVersion)System.Enum.Parse(typeof(LinIfLinProtocolVersion), value);
+				}
+			}
+
+			/// <summary>Provides additional information for the parameter LinIfLinProtocolVersion (LinIfLinProtocolVersion) as string.</summary>
+			public ILinIfLinProtocolVersionStringValues LinIfLinProtocolVersionStringValues
+			{
+				get 
+				{ 
+					return new torneTec_Sim_LinIf_3_4_0.LinIfLinProtocolVersionStringValues();
+				}			
+			}
+
+			#endregion
+
+			#region LinIfResponseErrorSignal
+
+			/// <summary>Represents the reference parameter LinIfResponseErrorSignal (LinIfResponseErrorSignal). </summary>
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(true)]
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal")]
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.REFERENCE)]
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef("/AUTOSAR/EcucDefs/Com/ComConfig/ComSignal")]
+			public object LinIfResponseErrorSignal
+			{
+				get
+				{
+					return GetRefParameter("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", "/AUTOSAR/EcucDefs/Com/ComConfig/ComSignal");
+				}
+				set 
+				{
+					SetRefParameter("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", value);
+				}
+			}
+
+			/// <summary>Sets the reference parameter LinIfResponseErrorSignal through its container, path, destRef and baseName.</summary>
+			/// <param name="target">The element the parameter is referring to.</param>
+			/// <param name="path">The autosar path of the reference parameter. Last part of path denotes the sequence of sub-containers. Use getModelPath() to obtain the path the last referenced container. An empty string indicates the last referenced IContainer.</param>
+			/// <param name="dest">The autosar reference type, i.e. ParamDef as given in the attribute DestinationRef. The dest must not be empty and it must not obtain "EcucChoiceReferenceDef". An empty string is not allowed and null causes an exception.</param>
+			/// <param name="baseName">The name of the rol in ecucModules.</param>
+			public void SetLinIfResponseErrorSignal(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+			{
+				SetRefParameterInformation("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", target, path, dest, baseName);	
+			}
+
+			/// <summary>Sets the reference parameter LinIfResponseErrorSignal through IReferenceInformation object.</summary>
+			/// <param name="refInfo">IReferenceInformation of the referenced element.</param>
+			public void SetLinIfResponseErrorSignalInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+			{
+				SetRefParameterInformation("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", refInfo);
+			}
+
+			/// <summary>Returns the definition reference information of the reference parameter LinIfResponseErrorSignal.</summary>
+			/// <returns>The parameters definition reference information.</returns>
+			public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetLinIfResponseErrorSignalInfo()
+			{
+				return GetRefParameterInformation("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal");
+			}
+			#endregion
+
+			#region Definition info
+
+			/// <summary>Provides additional information about the definition element.</summary>
+			public IDefinitionInfoAtLinIfSlave DefinitionInfo
+			{
+				get 
+				{ 
+					return new torneTec_Sim_LinIf_3_4_0._DefinitionInfoAtLinIfSlave();
+				}
+			}
+			#endregion
+
+			#region Automation base
+
+			public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+			{
+				return AutomationBase.CheckUniqueName(pItem);
+			}
+
+			public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+			{
+				return AutomationBase.CheckUniqueNameString(pItem, pName);
+			}
+
+			public void Configure()
+			{
+				AutomationBase.Configure();
+			}
+
+			public string CreateNewDefaultName(string iterationName, string proposalName)
+			{
+				return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+			}
+
+			public bool Delete()
+			{
+				return AutomationBase.Delete();
+			}
+
+			public bool DeleteWithDependencies()
+			{
+				return AutomationBase.DeleteWithDependencies();
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+			{
+				return AutomationBase.FindChildElements(autosarTypeName);
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+			{
+				get { return AutomationBase.AdminData; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+			{
+				get { return AutomationBase.Annotations; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+			{
+				get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+				set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+			}
+
+			[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+			public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+			{
+				get { return AutomationBase.AssignNewChildElementsMasterFile; }
+				set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+			}
+
+			public string AUTOSARPathName
+			{
+				get { return AutomationBase.AUTOSARPathName; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+			{
+				get { return AutomationBase.AutosarProjectFiles; }
+			}
+
+			public string AutosarType
+			{
+				get { return AutomationBase.AutosarType; }
+			}
+
+			public object BswParent
+			{
+				get { return AutomationBase.BswParent; }
+			}
+
+			public string Category
+			{
+				get { return AutomationBase.Category; }
+				set { AutomationBase.Category = value; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+			{
+				get { return AutomationBase.CustomFileAttributes; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+			{
+				get { return AutomationBase.CustomStringAttributes; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+			{
+				get { return AutomationBase.DefinitionRef; }
+				set { AutomationBase.DefinitionRef = value; }
+			}
+
+			public string DefinitionRefBase
+			{
+				get { return AutomationBase.DefinitionRefBase; }
+			}
+
+			public string DefinitionRefBlueprintValue
+			{
+				get { return AutomationBase.DefinitionRefBlueprintValue; }
+			}
+
+			public string DefinitionRefDest
+			{
+				get { return AutomationBase.DefinitionRefDest; }
+			}
+
+			public string DefinitionReference
+			{
+				get { return AutomationBase.DefinitionReference; }
+			}
+
+			public int DefinitionRefIndex
+			{
+				get { return AutomationBase.DefinitionRefIndex; }
+			}
+
+			public string DefinitionRefPath
+			{
+				get { return AutomationBase.DefinitionRefPath; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+			{
+				get { return AutomationBase.DefinitionRefState; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+			{
+				get { return AutomationBase.Desc; }
+			}
+
+			public string ElementType
+			{
+				get { return AutomationBase.ElementType; }
+			}
+
+			public uint Index
+			{
+				get { return AutomationBase.Index; }
+				set { AutomationBase.Index = value; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+			{
+				get { return AutomationBase.Introduction; }
+			}
+
+			public bool IsIndexDefined
+			{
+				get { return AutomationBase.IsIndexDefined; }
+				set { AutomationBase.IsIndexDefined = value; }
+			}
+
+			public bool IsInSplittableRole
+			{
+				get { return AutomationBase.IsInSplittableRole; }
+			}
+
+			public bool IsTDefined
+			{
+				get { return AutomationBase.IsTDefined; }
+				set { AutomationBase.IsTDefined = value; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+			{
+				get { return AutomationBase.LongName; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+			{
+				get { return AutomationBase.MainSplitAutosarProjectFile; }
+				set { AutomationBase.MainSplitAutosarProjectFile = value; }
+			}
+
+			[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+			public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+			{
+				get { return AutomationBase.MainSplitMasterFile; }
+				set { AutomationBase.MainSplitMasterFile = value; }
+			}
+
+			[System.Obsolete("Use property AutosarProjectFiles instead.")]
+			public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+			{
+				get { return AutomationBase.MasterFiles; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+			{
+				get { return AutomationBase.OwningPackage; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+			{
+				get { return AutomationBase.ParameterValues; }
+			}
+
+			public object Parent
+			{
+				get { return AutomationBase.Parent; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+			{
+				get { return AutomationBase.ReferenceValues; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+			{
+				get { return AutomationBase.Root; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+			{
+				get { return AutomationBase.RootAutosar; }
+			}
+
+			public string S
+			{
+				get { return AutomationBase.S; }
+				set { AutomationBase.S = value; }
+			}
+
+			public string SdDescription
+			{
+				get { return AutomationBase.SdDescription; }
+				set { AutomationBase.SdDescription = value; }
+			}
+
+			public string ShortName
+			{
+				get { return AutomationBase.ShortName; }
+				set { AutomationBase.ShortName = value; }
+			}
+
+			public string ShortNameBlueprintValue
+			{
+				get { return AutomationBase.ShortNameBlueprintValue; }
+				set { AutomationBase.ShortNameBlueprintValue = value; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+			{
+				get { return AutomationBase.ShortNameFragments; }
+			}
+
+			public string ShortNameNamePattern
+			{
+				get { return AutomationBase.ShortNameNamePattern; }
+				set { AutomationBase.ShortNameNamePattern = value; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+			{
+				get { return AutomationBase.SubContainers; }
+			}
+
+			public System.DateTime T
+			{
+				get { return AutomationBase.T; }
+				set { AutomationBase.T = value; }
+			}
+
+			public string Uuid
+			{
+				get { return AutomationBase.Uuid; }
+				set { AutomationBase.Uuid = value; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+			{
+				get { return AutomationBase.Validate; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+			{
+				get { return AutomationBase.VariationPoint; }
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+			{
+				return AutomationBase.GetBswAutomationContainer();
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+			{
+				return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+			{
+				return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+			{
+				return AutomationBase.GetElementsByARPath(autosarPath);
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+			{
+				return AutomationBase.GetReferencedElements(includeInternals);
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+			{
+				return AutomationBase.GetReferencingElements(includeInternals);
+			}
+
+			[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+			public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+			{
+				AutomationBase.MergeAllSplits(toMasterFile);
+			}
+
+			public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+			{
+				AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+			}
+
+			[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+			public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+			{
+				AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+			}
+
+			public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+			{
+				AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+			}
+
+			public void SetCategory(string pValue)
+			{
+				AutomationBase.SetCategory(pValue);
+			}
+
+			public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+			{
+				AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+			}
+
+			public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+			{
+				AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+			{
+				return AutomationBase.SetNewAdminData();
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+			{
+				return AutomationBase.SetNewDesc();
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+			{
+				return AutomationBase.SetNewIntroduction();
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+			{
+				return AutomationBase.SetNewLongName();
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+			{
+				return AutomationBase.SetNewVariationPoint();
+			}
+
+			public void SortValuesAccordingToAutosarSpecification()
+			{
+				AutomationBase.SortValuesAccordingToAutosarSpecification();
+			}
+
+			public string SplitKey()
+			{
+				return AutomationBase.SplitKey();
+			}
+			#endregion
+
+		}
+	}
+}

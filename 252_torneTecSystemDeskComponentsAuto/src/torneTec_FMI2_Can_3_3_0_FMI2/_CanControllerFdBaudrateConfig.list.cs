@@ -1,0 +1,345 @@
+#pragma warning disable
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_3_3_0_FMI2;
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+#pragma warning restore
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_3_3_0_FMI2
+{
+	///<summary>Defines the creatable CanControllerFdBaudrateConfig.</summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[Guid("d940c793-d9e4-5a06-8861-7bbf756b74fb")]
+	[ComDefaultInterface(typeof(ICanControllerFdBaudrateConfig))]
+	[ContainerType(EnumContainerType.Identifiable)]
+	[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig")]
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes","")]
+	[ComVisible(true)]
+	public class _CanControllerFdBaudrateConfig : SubContainer, ICanControllerFdBaudrateConfig
+	{
+		[OptionalParameter(false)]
+		[ParameterType(EnumParameterType.ULONG)]
+		[ParameterDefaultValue("0")]
+		[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerFdBaudRate")]
+		public ulong CanControllerFdBaudRate
+		{
+			get => GetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerFdBaudRate");
+			set => SetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerFdBaudRate", value);
+		}
+
+
+		[OptionalParameter(false)]
+		[ParameterType(EnumParameterType.ULONG)]
+		[ParameterDefaultValue("0")]
+		[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerPropSeg")]
+		public ulong CanControllerPropSeg
+		{
+			get => GetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerPropSeg");
+			set => SetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerPropSeg", value);
+		}
+
+
+		[OptionalParameter(false)]
+		[ParameterType(EnumParameterType.ULONG)]
+		[ParameterDefaultValue("0")]
+		[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSeg1")]
+		public ulong CanControllerSeg1
+		{
+			get => GetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSeg1");
+			set => SetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSeg1", value);
+		}
+
+
+		[OptionalParameter(false)]
+		[ParameterType(EnumParameterType.ULONG)]
+		[ParameterDefaultValue("0")]
+		[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSeg2")]
+		public ulong CanControllerSeg2
+		{
+			get => GetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSeg2");
+			set => SetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSeg2", value);
+		}
+
+
+		[OptionalParameter(false)]
+		[ParameterType(EnumParameterType.ULONG)]
+		[ParameterDefaultValue("0")]
+		[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSyncJumpWidth")]
+		public ulong CanControllerSyncJumpWidth
+		{
+			get => GetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSyncJumpWidth");
+			set => SetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerSyncJumpWidth", value);
+		}
+
+		public bool IsCanControllerTrcvDelayCompensationOffsetDefined => IsParameterAvailable(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTrcvDelayCompensationOffset");
+
+		public void ClearCanControllerTrcvDelayCompensationOffset()
+		{
+			ClearParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTrcvDelayCompensationOffset");
+		}
+
+
+		public IEcucParameterValue SetNewCanControllerTrcvDelayCompensationOffset()
+		{
+			return GetOrCreateParameter<IEcucParameterValue>(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTrcvDelayCompensationOffset");
+		}
+
+
+		[OptionalParameter(true)]
+		[ParameterType(EnumParameterType.ULONG)]
+		[ParameterDefaultValue("0")]
+		[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTrcvDelayCompensationOffset")]
+		public ulong CanControllerTrcvDelayCompensationOffset
+		{
+			get => GetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTrcvDelayCompensationOffset");
+			set => SetUnsignedIntegerParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTrcvDelayCompensationOffset", value);
+		}
+
+
+		[OptionalParameter(false)]
+		[ParameterType(EnumParameterType.BOOLEAN)]
+		[ParameterDefaultValue("true")]
+		[DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTxBitRateSwitch")]
+		public bool CanControllerTxBitRateSwitch
+		{
+			get => GetBooleanParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTxBitRateSwitch");
+			set => SetBooleanParameter(@"/torneTec_FMI2/Can/CanConfigSet/CanController/CanControllerBaudrateConfig/CanControllerFdBaudrateConfig/CanControllerTxBitRateSwitch", value);
+		}
+
+		public IDefinitionInfoAtCanControllerFdBaudrateConfig DefinitionInfo => new _DefinitionInfoAtCanControllerFdBaudrateConfig();
+
+		public bool CheckUniqueName(IReferrable pItem) => AutomationBase.CheckUniqueName(pItem);
+
+		public bool CheckUniqueNameString(IReferrable pItem, string pName) => AutomationBase.CheckUniqueNameString(pItem, pName);
+
+		public void Configure() => AutomationBase.Configure();
+
+		public string CreateNewDefaultName(string iterationName, string proposalName) => AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+
+		public bool Delete() => AutomationBase.Delete();
+
+		public bool DeleteWithDependencies() => AutomationBase.DeleteWithDependencies();
+
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName) => AutomationBase.FindChildElements(autosarTypeName);
+
+		public IAdminData AdminData => AutomationBase.AdminData;
+
+		public IAnnotations Annotations => AutomationBase.Annotations;
+
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get => AutomationBase.AssignNewChildElementsAutosarProjectFile;
+			set => AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+		}
+
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get => AutomationBase.AssignNewChildElementsMasterFile;
+			set => AutomationBase.AssignNewChildElementsMasterFile = value;
+		}
+
+		public string AUTOSARPathName => AutomationBase.AUTOSARPathName;
+
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles => AutomationBase.AutosarProjectFiles;
+
+		public string AutosarType => AutomationBase.AutosarType;
+
+		public object BswParent => AutomationBase.BswParent;
+
+		public string Category
+		{
+			get => AutomationBase.Category;
+			set => AutomationBase.Category = value;
+		}
+
+		public ICustomFileAttributes CustomFileAttributes => AutomationBase.CustomFileAttributes;
+
+		public ICustomStringAttributes CustomStringAttributes => AutomationBase.CustomStringAttributes;
+
+		public IEcucContainerDef DefinitionRef
+		{
+			get => AutomationBase.DefinitionRef;
+			set => AutomationBase.DefinitionRef = value;
+		}
+
+		public string DefinitionRefBase => AutomationBase.DefinitionRefBase;
+
+		public string DefinitionRefBlueprintValue => AutomationBase.DefinitionRefBlueprintValue;
+
+		public string DefinitionRefDest => AutomationBase.DefinitionRefDest;
+
+		public string DefinitionReference => AutomationBase.DefinitionReference;
+
+		public int DefinitionRefIndex => AutomationBase.DefinitionRefIndex;
+
+		public string DefinitionRefPath => AutomationBase.DefinitionRefPath;
+
+		public ORTargetAccessErrorKind DefinitionRefState => AutomationBase.DefinitionRefState;
+
+		public IMultiLanguageOverviewParagraph Desc => AutomationBase.Desc;
+
+		public string ElementType => AutomationBase.ElementType;
+
+		public uint Index
+		{
+			get => AutomationBase.Index;
+			set => AutomationBase.Index = value;
+		}
+
+		public IDocumentationBlock Introduction => AutomationBase.Introduction;
+
+		public bool IsIndexDefined
+		{
+			get => AutomationBase.IsIndexDefined;
+			set => AutomationBase.IsIndexDefined = value;
+		}
+
+		public bool IsInSplittableRole => AutomationBase.IsInSplittableRole;
+
+		public bool IsTDefined
+		{
+			get => AutomationBase.IsTDefined;
+			set => AutomationBase.IsTDefined = value;
+		}
+
+		public IMultilanguageLongName LongName => AutomationBase.LongName;
+
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get => AutomationBase.MainSplitAutosarProjectFile;
+			set => AutomationBase.MainSplitAutosarProjectFile = value;
+		}
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get => AutomationBase.MainSplitMasterFile;
+			set => AutomationBase.MainSplitMasterFile = value;
+		}
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles => AutomationBase.MasterFiles;
+
+		public IARPackage OwningPackage => AutomationBase.OwningPackage;
+
+		public IEcucParameterValues ParameterValues => AutomationBase.ParameterValues;
+
+		public object Parent => AutomationBase.Parent;
+
+		public IEcucAbstractReferenceValues ReferenceValues => AutomationBase.ReferenceValues;
+
+		public IApplication Root => AutomationBase.Root;
+
+		public IAutosar RootAutosar => AutomationBase.RootAutosar;
+
+		public string S
+		{
+			get => AutomationBase.S;
+			set => AutomationBase.S = value;
+		}
+
+		public string SdDescription
+		{
+			get => AutomationBase.SdDescription;
+			set => AutomationBase.SdDescription = value;
+		}
+
+		public string ShortName
+		{
+			get => AutomationBase.ShortName;
+			set => AutomationBase.ShortName = value;
+		}
+
+		public string ShortNameBlueprintValue
+		{
+			get => AutomationBase.ShortNameBlueprintValue;
+			set => AutomationBase.ShortNameBlueprintValue = value;
+		}
+
+		public IShortNameFragments ShortNameFragments => AutomationBase.ShortNameFragments;
+
+		public string ShortNameNamePattern
+		{
+			get => AutomationBase.ShortNameNamePattern;
+			set => AutomationBase.ShortNameNamePattern = value;
+		}
+
+		public IEcucContainerValues SubContainers => AutomationBase.SubContainers;
+
+		public DateTime T
+		{
+			get => AutomationBase.T;
+			set => AutomationBase.T = value;
+		}
+
+		public string Uuid
+		{
+			get => AutomationBase.Uuid;
+			set => AutomationBase.Uuid = value;
+		}
+
+		public IValidationManager Validate => AutomationBase.Validate;
+
+		public IVariationPoint VariationPoint => AutomationBase.VariationPoint;
+
+		public IEcucContainerValue GetBswAutomationContainer() => AutomationBase.GetBswAutomationContainer();
+
+		public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName) => AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+
+		public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName) => AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath) => AutomationBase.GetElementsByARPath(autosarPath);
+
+		public IElementReference[] GetReferencedElements(bool includeInternals) => AutomationBase.GetReferencedElements(includeInternals);
+
+		public IElementReference[] GetReferencingElements(bool includeInternals) => AutomationBase.GetReferencingElements(includeInternals);
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile) => AutomationBase.MergeAllSplits(toMasterFile);
+
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile) => AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile) => AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile) => AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+
+		public void SetCategory(string pValue) => AutomationBase.SetCategory(pValue);
+
+		public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue) => AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+
+		public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) => AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+
+		public IAdminData SetNewAdminData() => AutomationBase.SetNewAdminData();
+
+		public IMultiLanguageOverviewParagraph SetNewDesc() => AutomationBase.SetNewDesc();
+
+		public IDocumentationBlock SetNewIntroduction() => AutomationBase.SetNewIntroduction();
+
+		public IMultilanguageLongName SetNewLongName() => AutomationBase.SetNewLongName();
+
+		public IVariationPoint SetNewVariationPoint() => AutomationBase.SetNewVariationPoint();
+
+		public void SortValuesAccordingToAutosarSpecification() => AutomationBase.SortValuesAccordingToAutosarSpecification();
+
+		public string SplitKey() => AutomationBase.SplitKey();
+
+		public _CanControllerFdBaudrateConfig() {}
+	}
+#pragma warning disable
+#pragma warning restore
+}

@@ -1,0 +1,204 @@
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_3_4_0_FMI2
+{
+    /// <summary>
+    /// <p> Element of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject' in Top-Level BSW-Definition '//torneTec_FMI2/Can'. Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p></summary>
+    /// <remarks> Hint: Last context, the element was used was '_torneTec_FMI2_ canConfigSet'.</remarks>
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ComDefaultInterface(typeof(ICanHardwareObjects))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [DefinitionRef("/torneTec_FMI2/Can/CanConfigSet/CanHardwareObject")]
+    [Guid("2005e7da-7b66-5de2-a1a4-df4ae994ac33")]
+    [RequiresIndex(false)]
+    [ContainerType(EnumContainerType.SubContainers)]
+    [ContainerType(EnumContainerType.Declaration)]
+    public class _CanHardwareObjects : SubContainers<_CanHardwareObject, ICanHardwareObject>, ICanHardwareObjects
+    {
+        
+        /// <summary>
+        /// <p> Instantiates a sequence to create elements of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.
+        ///  Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.
+        /// </p>
+        /// </summary><param name="parent">[In] The parent element in which this element shall be instantiated.</param>
+        // instantiate from existing parent
+        public _CanHardwareObjects(object parent) : 
+                base(parent)
+        {
+        }
+        
+        /// <summary>
+        /// <p>Creates an element of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject' and adds it into the given
+        ///  parent element.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="nameParam">[In] Name of the new element to be created.</param>
+        ///  <returns>Returns the created element.</returns>
+        ICanHardwareObject ICanHardwareObjects.Add(string nameParam)
+        {
+            return base.Add(nameParam);
+        }
+
+        /// <summary>
+        /// <p>Creates or gets an element of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject' and adds it into the parent element. If there is an existing
+        /// element with the same name, this existing element is returned.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="nameParam">[In] Name of the new or existing element.</param>
+        ///  <returns>Returns the created or existing element.</returns>
+        ICanHardwareObject ICanHardwareObjects.GetOrAdd(string nameParam)
+        {
+            return base.GetOrAdd(nameParam);
+        }
+
+        /// <summary>
+        /// <p>Creates multiple elements of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject' and adds them into the parent element.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="nameParams">[In] Array of names for the new elements to be created.</param>
+        ///  <returns>Returns an array with the new elements.</returns>
+        ICanHardwareObject[] ICanHardwareObjects.AddNewRange(string[] nameParams)
+        {
+            return base.AddNewRange(nameParams);
+        }
+
+        /// <summary>
+        /// <p>Item gets one of the elements in the _torneTec_FMI2_ canConfigSet/CanHardwareObject collection by name. If no element with the given name exists
+        /// in the collection, then the name is regarded as element name pattern and the collection is searched using that element name pattern.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="nameParam">[In] Element name or element name pattern to look for in case of iteration.</param>
+        ///  <returns>Returns the element of iteration.</returns>
+        ICanHardwareObject ICanHardwareObjects.Item(string nameParam)
+        {
+            return base.Item(nameParam);
+        }
+
+        /// <summary>
+        /// <p>Returns the number of elements in the _torneTec_FMI2_ canConfigSet/CanHardwareObject collection.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <returns>Returns the element count.</returns>
+        int ICanHardwareObjects.Count
+        {
+            get
+            {
+                return base.Count;
+            }
+        }
+
+        /// <summary>
+        /// <p>Removes all elements from the element collection.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        void ICanHardwareObjects.Clear()
+        {
+            base.Clear();
+        }
+
+        /// <summary>
+        /// <p>Determines, whether a certain element is contained in the element collection.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="element">[In] The element to look if contained.</param>
+        ///  <returns>Returns if the given element is contained within the collection.</returns>
+        bool ICanHardwareObjects.Contains(ICanHardwareObject element)
+        {
+            return base.Contains(element);
+        }
+
+        /// <summary>
+        /// <p>Removes an element from the collection at the position of the given index.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="index">[In] Position of the element to be removed from the element collection.</param>
+        void ICanHardwareObjects.RemoveAt(int index)
+        {
+            base.RemoveAt(index);
+        }
+
+        /// <summary>
+        /// <p>Removes the given element.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="element">[In] The element to remove.</param>
+        void ICanHardwareObjects.Remove(ICanHardwareObject element)
+        {
+            base.Remove(element);
+        }
+
+        /// <summary>
+        /// <p>Removes the given elements.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="elementsToRemove">[In] Elements to remove.</param>
+        void ICanHardwareObjects.RemoveRange(ICanHardwareObject[] elementsToRemove)
+        {
+            base.RemoveRange(elementsToRemove);
+        }
+
+        /// <summary>
+        /// <p>Determines the index of the given element within the collection.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="element">[In] The element to return the index of.</param>
+        ///  <returns>Returns the index of the given element.</returns>
+        int ICanHardwareObjects.IndexOf(ICanHardwareObject element)
+        {
+            return base.IndexOf(element);
+        }
+
+        /// <summary>
+        /// <p>Returns an array with all elements of the collection.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <returns>Returns an array with all elements.</returns>
+        ICanHardwareObject[] ICanHardwareObjects.Elements
+        {
+            get
+            {
+                return base.Elements;
+            }
+        }
+
+        /// <summary>
+        /// <p>Returns an arry with all element names of the collection.</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <returns>Returns an array with the names of the elements.</returns>
+        string[] ICanHardwareObjects.Names
+        {
+            get
+            {
+                return base.Names;
+            }
+        }
+
+        /// <summary>
+        /// <p>sorts all element in this elemement collection by the integer type parameter specified by the parameterName</p>
+        ///  </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        ///  <param name="parameterName">[In] The parameterName defines the parameter in the element used for sorting</param>
+        void ICanHardwareObjects.SortByIntParameter(string parameterName)
+        {
+            base.SortByIntParameter(parameterName);
+        }
+
+        /// <summary>
+        /// <p> Returns the parent object of this collection, that is the element to create this collection.</p>
+        /// </summary>
+        /// <p>Please see the hints for usage in the interface definition of type '_torneTec_FMI2_ canConfigSet/CanHardwareObject'.</p>
+        /// <returns>Returns the parent object.</returns>
+        object ICanHardwareObjects.Parent
+        {
+            get
+            {
+                return base.Parent;
+            }
+        }
+    }
+}

@@ -1,0 +1,725 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2
+{
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.IFmiAdGeneral))]
+    [System.Runtime.InteropServices.Guid("c20ed4e4-90ae-557c-b61a-d25bb60441fd")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.SubContainer)]
+    public class _FmiAdGeneral : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.IFmiAdGeneral
+    {
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdUserDefined")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.IFmiAdUserDefined FmiAdUserDefined
+        {
+            get
+            {
+                return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.SyncOrCreateNewByParent<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2._FmiAdUserDefined>(this);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdGenerateTAVariables")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.BOOLEAN)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("false")]
+        public bool FmiAdGenerateTAVariables
+        {
+            get
+            {
+                return this.GetBooleanParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdGenerateTAVariables");
+            }
+            set
+            {
+                this.SetBooleanParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdGenerateTAVariables", value);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdCommunicationStepSize")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.FLOAT)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("0.001")]
+        public double FmiAdCommunicationStepSize
+        {
+            get
+            {
+                return this.GetFloatParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdCommunicationStepSize");
+            }
+            set
+            {
+                this.SetFloatParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdCommunicationStepSize", value);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdModelName")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.ASCII_STRING_EXT)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+        public string FmiAdModelName
+        {
+            get
+            {
+                return this.GetStringParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdModelName");
+            }
+            set
+            {
+                this.SetStringParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdModelName", value);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdModelIdentifier")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.ASCII_STRING_EXT)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+        public string FmiAdModelIdentifier
+        {
+            get
+            {
+                return this.GetStringParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdModelIdentifier");
+            }
+            set
+            {
+                this.SetStringParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdModelIdentifier", value);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdGuid")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.ASCII_STRING_EXT)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+        public string FmiAdGuid
+        {
+            get
+            {
+                return this.GetStringParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdGuid");
+            }
+            set
+            {
+                this.SetStringParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdGuid", value);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdRestartSupport")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.MULTILINE_ENUMERATION)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("Disabled")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.FmiAdRestartSupport FmiAdRestartSupport
+        {
+            get
+            {
+                return ((torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.FmiAdRestartSupport)(System.Enum.Parse(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.FmiAdRestartSupport), this.GetEnumParameterString("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdRestartSupport"))));
+            }
+            set
+            {
+                this.SetEnumParameter("/torneTec_FMI2/FmiAd/FmiAdGeneral/FmiAdRestartSupport", value.ToString());
+            }
+        }
+
+        public string FmiAdRestartSupportString
+        {
+            get
+            {
+                return this.FmiAdRestartSupport.ToString();
+            }
+            set
+            {
+                this.FmiAdRestartSupport = ((torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.FmiAdRestartSupport)(System.Enum.Parse(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.FmiAdRestartSupport), value)));
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.IFmiAdRestartSupportStringValues FmiAdRestartSupportStringValues
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.FmiAdRestartSupportStringValues();
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2.IDefinitionInfoAtFmiAdGeneral DefinitionInfo
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_3_0_FMI2._DefinitionInfoAtFmiAdGeneral();
+            }
+        }
+
+        public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            this.AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return this.AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get
+            {
+                return this.AutomationBase.AdminData;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return this.AutomationBase.Annotations;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        [System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return this.AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return this.AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return this.AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return this.AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return this.AutomationBase.Category;
+            }
+            set
+            {
+                this.AutomationBase.Category = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                this.AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return this.AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return this.AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return this.AutomationBase.Index;
+            }
+            set
+            {
+                this.AutomationBase.Index = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return this.AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return this.AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return this.AutomationBase.LongName;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [System.ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return this.AutomationBase.MasterFiles;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                return this.AutomationBase.OwningPackage;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return this.AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return this.AutomationBase.Parent;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return this.AutomationBase.ReferenceValues;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get
+            {
+                return this.AutomationBase.Root;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return this.AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return this.AutomationBase.S;
+            }
+            set
+            {
+                this.AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return this.AutomationBase.SdDescription;
+            }
+            set
+            {
+                this.AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return this.AutomationBase.ShortName;
+            }
+            set
+            {
+                this.AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return this.AutomationBase.SubContainers;
+            }
+        }
+
+        public System.DateTime T
+        {
+            get
+            {
+                return this.AutomationBase.T;
+            }
+            set
+            {
+                this.AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return this.AutomationBase.Uuid;
+            }
+            set
+            {
+                this.AutomationBase.Uuid = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get
+            {
+                return this.AutomationBase.Validate;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get
+            {
+                return this.AutomationBase.VariationPoint;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return this.AutomationBase.GetBswAutomationContainer();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            this.AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return this.AutomationBase.SetNewAdminData();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return this.AutomationBase.SetNewDesc();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return this.AutomationBase.SetNewLongName();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return this.AutomationBase.SplitKey();
+        }
+    }
+}

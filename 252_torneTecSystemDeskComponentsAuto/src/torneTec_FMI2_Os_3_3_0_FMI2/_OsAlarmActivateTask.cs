@@ -1,0 +1,475 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2
+{
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("9d98fe17-fcd0-5a1d-9400-9f18579fe427")]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [DefinitionRef("/torneTec_FMI2/Os/OsAlarm/OsAlarmAction/OsAlarmActivateTask")]
+    [ContainerType(EnumContainerType.CONT_NONE)]
+    [ComVisible(true)]
+    [ComDefaultInterface(typeof(IOsAlarmActivateTask))]
+    public class _OsAlarmActivateTask : SubContainer, IOsAlarmActivateTask, IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        [OptionalParameter(false)]
+        [DestinationRef("/AUTOSAR/EcucDefs/Os/OsTask")]
+        [ParameterType(EnumParameterType.ECUC_REFERENCE_VALUE)]
+        [DefinitionRef("/torneTec_FMI2/Os/OsAlarm/OsAlarmAction/OsAlarmActivateTask/OsAlarmActivateTaskRef")]
+        [ParameterDefaultValue("")]
+        public object OsAlarmActivateTaskRef
+        {
+            get { return GetRefParameter("/torneTec_FMI2/Os/OsAlarm/OsAlarmAction/OsAlarmActivateTask/OsAlarmActivateTaskRef", "/AUTOSAR/EcucDefs/Os/OsTask"); ; }
+            set { SetRefParameter("/torneTec_FMI2/Os/OsAlarm/OsAlarmAction/OsAlarmActivateTask/OsAlarmActivateTaskRef", value); ; }
+        }
+        public void SetOsAlarmActivateTaskRef(IReferrable target, string path, string dest, string baseName)
+        {
+            SetRefParameterInformation("/torneTec_FMI2/Os/OsAlarm/OsAlarmAction/OsAlarmActivateTask/OsAlarmActivateTaskRef", target, path, dest, baseName);
+        }
+        public void SetOsAlarmActivateTaskRefInfo(AutomationFacade.IReferenceInformation refInfo)
+        {
+            SetRefParameterInformation("/torneTec_FMI2/Os/OsAlarm/OsAlarmAction/OsAlarmActivateTask/OsAlarmActivateTaskRef", refInfo);
+        }
+        public AutomationFacade.IReferenceInformation GetOsAlarmActivateTaskRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec_FMI2/Os/OsAlarm/OsAlarmAction/OsAlarmActivateTask/OsAlarmActivateTaskRef");
+        }
+        public IDefinitionInfoAtOsAlarmActivateTask DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtOsAlarmActivateTask(); ;
+            }
+        }
+        public bool CheckUniqueName(AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+        public AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+        public IAdminData AdminData
+        {
+            get
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+        public AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; ; }
+            set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; ; }
+        }
+        [Obsolete("Use property " + nameof(AssignNewChildElementsAutosarProjectFile) + " instead.")]
+        public AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get { return AutomationBase.AssignNewChildElementsMasterFile; ; }
+            set { AutomationBase.AssignNewChildElementsMasterFile = value; ; }
+        }
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+        public string AutosarType
+        {
+            get
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+        public object BswParent
+        {
+            get
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+        public string Category
+        {
+            get { return AutomationBase.Category; ; }
+            set { AutomationBase.Category = value; ; }
+        }
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+        public string DefinitionReference
+        {
+            get
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+        public AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return AutomationBase.Desc;
+            }
+        }
+        public string ElementType
+        {
+            get
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+        public uint Index
+        {
+            get { return AutomationBase.Index; ; }
+            set { AutomationBase.Index = value; ; }
+        }
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+        public bool IsIndexDefined
+        {
+            get { return AutomationBase.IsIndexDefined; ; }
+            set { AutomationBase.IsIndexDefined = value; ; }
+        }
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+        public bool IsTDefined
+        {
+            get { return AutomationBase.IsTDefined; ; }
+            set { AutomationBase.IsTDefined = value; ; }
+        }
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return AutomationBase.LongName;
+            }
+        }
+        public AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get { return AutomationBase.MainSplitAutosarProjectFile; ; }
+            set { AutomationBase.MainSplitAutosarProjectFile = value; ; }
+        }
+        [Obsolete("Use property " + nameof(MainSplitAutosarProjectFile) + " instead.")]
+        public AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get { return AutomationBase.MainSplitMasterFile; ; }
+            set { AutomationBase.MainSplitMasterFile = value; ; }
+        }
+        [Obsolete("Use property " + nameof(AutosarProjectFiles) + " instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+        public object Parent
+        {
+            get
+            {
+                return AutomationBase.Parent;
+            }
+        }
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+        public AutomationFacade.IApplication Root
+        {
+            get
+            {
+                return AutomationBase.Root;
+            }
+        }
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+        public string S
+        {
+            get { return AutomationBase.S; ; }
+            set { AutomationBase.S = value; ; }
+        }
+        public string SdDescription
+        {
+            get { return AutomationBase.SdDescription; ; }
+            set { AutomationBase.SdDescription = value; ; }
+        }
+        public string ShortName
+        {
+            get { return AutomationBase.ShortName; ; }
+            set { AutomationBase.ShortName = value; ; }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get { return AutomationBase.ShortNameBlueprintValue; ; }
+            set { AutomationBase.ShortNameBlueprintValue = value; ; }
+        }
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+        public string ShortNameNamePattern
+        {
+            get { return AutomationBase.ShortNameNamePattern; ; }
+            set { AutomationBase.ShortNameNamePattern = value; ; }
+        }
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+        public DateTime T
+        {
+            get { return AutomationBase.T; ; }
+            set { AutomationBase.T = value; ; }
+        }
+        public string Uuid
+        {
+            get { return AutomationBase.Uuid; ; }
+            set { AutomationBase.Uuid = value; ; }
+        }
+        public AutomationFacade.IValidationManager Validate
+        {
+            get
+            {
+                return AutomationBase.Validate;
+            }
+        }
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [Obsolete("Use method " + nameof(MergeAllSplitsToAutosarProjectFile) + " instead.")]
+        public void MergeAllSplits(AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [Obsolete("Use method " + nameof(MoveAssignedSplitsToAutosarProjectFile) + " instead.")]
+        public void MoveAssignedSplits(AutomationFacade.IMasterFile fromMasterFile, AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+    }
+}

@@ -1,0 +1,125 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    
+    #pragma warning disable // Disable all warnings
+
+    /// <summary>Class representing the parameter <c>OsPeripheralAreaAccessingApplication</c></summary>
+    [DefinitionRef("ECUC-REFERENCE-DEF", "/torneTec_FMI2/Os/OsPeripheralArea/OsPeripheralAreaAccessingApplication")]
+    [RequiresIndex(false)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("e12f6e06-f7d9-544b-8f36-4f6d6135f3f6")]
+    [DestinationRef("ECUC-PARAM-CONF-CONTAINER-DEF", "/AUTOSAR/EcucDefs/Os/OsApplication")]
+    [ParameterType(EnumParameterType.AutoSingleReference)]
+    [ComVisible(true)]
+    public class _OsPeripheralAreaAccessingApplications : Parameters<object>, IOsPeripheralAreaAccessingApplications
+    {
+        /// <summary>Constructor of the class</summary>
+        /// <param name="parent">The parent object</param>
+        public _OsPeripheralAreaAccessingApplications(IEcucContainerValue parent)
+            : base(parent)
+        {
+        }
+
+        ///<summary>Gets the Count</summary>
+        int IOsPeripheralAreaAccessingApplications.Count
+        {
+            get { return base.Count; }
+        }
+
+        ///<summary>Gets the Elements</summary>
+        object[] IOsPeripheralAreaAccessingApplications.Elements
+        {
+            get { return base.Elements; }
+        }
+
+        ///<summary>Gets the Parent</summary>
+        object IOsPeripheralAreaAccessingApplications.Parent
+        {
+            get { return base.Parent; }
+        }
+
+        ///<summary>Gets the root application object</summary>
+        IApplication IOsPeripheralAreaAccessingApplications.Root
+        {
+            get { return base.Root; }
+        }
+
+        ///<summary>Method Add</summary>
+        ///<param name="element">Element of type .</param>
+        ///<returns>Index of the element that was added</returns>
+        int IOsPeripheralAreaAccessingApplications.Add(object element)
+        {
+            return base.Add(element);
+        }
+
+        ///<summary>Method AddRef</summary>
+        ///<param name="target">Target Referrable AUTOSAR object, to which a reference is added.</param>
+        ///<param name="path">Virtual path of the newly created reference.</param>
+        ///<param name="dest">Virtual path, that needs to match the destination path type, defined by the element, to which the reference is added.</param>
+        ///<param name="baseName">Optional name prefix of the referrer, that in addition to the short name is applied to the AUTOSAR object</param>
+        ///<returns>Index of the element that was added</returns>
+        int IOsPeripheralAreaAccessingApplications.AddRef(IReferrable target, string path, string dest, string baseName)
+        {
+            return base.AddRef(target, path, dest, baseName);
+        }
+
+        ///<summary>Method AddRefInfo</summary>
+        ///<param name="refInfo">Reference information</param>
+        ///<returns>Index of the element that was added</returns>
+        int IOsPeripheralAreaAccessingApplications.AddRefInfo(IReferenceInformation refInfo)
+        {
+            return base.AddRefInfo(refInfo);
+        }
+
+        ///<summary>Method GetReferenceInfo</summary>
+        ///<returns>array of element objects</returns>
+        IReferenceInformation[] IOsPeripheralAreaAccessingApplications.GetReferenceInfo()
+        {
+            return base.GetReferenceInfo();
+        }
+
+        ///<summary>Method Clear</summary>
+        void IOsPeripheralAreaAccessingApplications.Clear()
+        {
+            base.Clear();
+        }
+
+        ///<summary>Method RemoveAt</summary>
+        ///<param name="index">Index of the element to remove.</param>
+        void IOsPeripheralAreaAccessingApplications.RemoveAt(int index)
+        {
+            base.RemoveAt(index);
+        }
+
+        ///<summary>Method Remove</summary>
+        ///<param name="element">Element to remove</param>
+        ///<returns>True if the element was removed, otherwise false</returns>
+        bool IOsPeripheralAreaAccessingApplications.Remove(object element)
+        {
+            return base.Remove(element);
+        }
+
+        ///<summary>Method IndexOf</summary>
+        ///<param name="element">The element, for which the index is retrieved.</param>
+        ///<returns> the Index element</returns>
+        int IOsPeripheralAreaAccessingApplications.IndexOf(object element)
+        {
+            return base.IndexOf(element);
+        }
+
+        ///<summary>Method Contains</summary>
+        ///<param name="element">Object that should be checked</param>
+        ///<returns>True if the object is contained in the list, otherwise false.</returns>
+        bool IOsPeripheralAreaAccessingApplications.Contains(object element)
+        {
+            return base.Contains(element);
+        }
+    }
+}

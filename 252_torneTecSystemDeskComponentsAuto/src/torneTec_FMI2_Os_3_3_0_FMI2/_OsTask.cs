@@ -1,0 +1,856 @@
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using System;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IOsTask))]
+    [Guid("e6bb9f23-f435-5749-838b-50a62ae69d8a")]
+    [DefinitionRef("/torneTec_FMI2/Os/OsTask")]
+    [ContainerType(EnumContainerType.Undefined)]
+    public class _OsTask : SubContainer, IOsTask, IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        private _OsTaskAccessingApplications ___OsTaskAccessingApplications;
+        private _OsTaskEventRefs ___OsTaskEventRefs;
+        private _OsTaskResourceRefs ___OsTaskResourceRefs;
+
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskAutostart")]
+        public IOsTaskAutostart OsTaskAutostart
+        {
+            get
+            {
+                IEcucContainerValue lSubContainer = GetSubContainer("/torneTec_FMI2/Os/OsTask/OsTaskAutostart");
+                if (lSubContainer != null)
+                {
+                    return WrapperFactory.GetOrCreate<_OsTaskAutostart>(lSubContainer);
+                }
+                return null;
+            }
+        }
+
+        public IOsTaskAutostart AddOsTaskAutostart()
+        {
+            return WrapperFactory.SyncOrCreateNewByParent<_OsTaskAutostart>(this);
+        }
+
+        public bool IsOsTaskAutostartAvailable
+        {
+            get
+            {
+                return GetSubContainer("/torneTec_FMI2/Os/OsTask/OsTaskAutostart") != null;
+            }
+        }
+
+        public void ClearOsTaskAutostart()
+        {
+            ClearSubContainer("/torneTec_FMI2/Os/OsTask/OsTaskAutostart");
+        }
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskActivation")]
+        [ParameterType(EnumParameterType.Integer)]
+        [ParameterDefaultValue("1")]
+        public Int64 OsTaskActivation
+        {
+            get
+            {
+                return GetIntegerParameter("/torneTec_FMI2/Os/OsTask/OsTaskActivation");
+            }
+            set
+            {
+                SetIntegerParameter("/torneTec_FMI2/Os/OsTask/OsTaskActivation", value);
+            }
+        }
+
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskPriority")]
+        [ParameterType(EnumParameterType.Integer)]
+        [ParameterDefaultValue("0")]
+        public Int64 OsTaskPriority
+        {
+            get
+            {
+                return GetIntegerParameter("/torneTec_FMI2/Os/OsTask/OsTaskPriority");
+            }
+            set
+            {
+                SetIntegerParameter("/torneTec_FMI2/Os/OsTask/OsTaskPriority", value);
+            }
+        }
+
+
+        public bool IsOsTaskPeriodDefined
+        {
+            get
+            {
+                return IsParameterAvailable("/torneTec_FMI2/Os/OsTask/OsTaskPeriod");
+            }
+        }
+
+        public void ClearOsTaskPeriod()
+        {
+            ClearParameter("/torneTec_FMI2/Os/OsTask/OsTaskPeriod");
+        }
+
+        public IEcucParameterValue SetNewOsTaskPeriod()
+        {
+            return GetOrCreateParameter<IEcucParameterValue>("/torneTec_FMI2/Os/OsTask/OsTaskPeriod");
+        }
+
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskPeriod")]
+        [ParameterType(EnumParameterType.Float)]
+        [ParameterDefaultValue("0.0")]
+        public Double OsTaskPeriod
+        {
+            get
+            {
+                return GetFloatParameter("/torneTec_FMI2/Os/OsTask/OsTaskPeriod");
+            }
+            set
+            {
+                SetFloatParameter("/torneTec_FMI2/Os/OsTask/OsTaskPeriod", value);
+            }
+        }
+
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskSchedule")]
+        [ParameterType(EnumParameterType.EnumUndefinedLiteral)]
+        [ParameterDefaultValue("FULL")]
+        public OsTaskSchedule OsTaskSchedule
+        {
+            get
+            {
+                return (OsTaskSchedule)Enum.Parse(typeof(OsTaskSchedule), GetEnumParameterString("/torneTec_FMI2/Os/OsTask/OsTaskSchedule"));
+            }
+            set
+            {
+                SetEnumParameter("/torneTec_FMI2/Os/OsTask/OsTaskSchedule", value.ToString());
+            }
+        }
+
+        public string OsTaskScheduleString
+        {
+            get
+            {
+                return OsTaskSchedule.ToString();
+            }
+            set
+            {
+                OsTaskSchedule = (OsTaskSchedule)Enum.Parse(typeof(OsTaskSchedule), value);
+            }
+        }
+
+        public IOsTaskScheduleStringValues OsTaskScheduleStringValues
+        {
+            get
+            {
+                return new OsTaskScheduleStringValues();
+            }
+        }
+
+        public bool IsOsTaskXcpServiceCallbackDefined
+        {
+            get
+            {
+                return IsParameterAvailable("/torneTec_FMI2/Os/OsTask/OsTaskXcpServiceCallback");
+            }
+        }
+
+        public void ClearOsTaskXcpServiceCallback()
+        {
+            ClearParameter("/torneTec_FMI2/Os/OsTask/OsTaskXcpServiceCallback");
+        }
+
+        public IEcucParameterValue SetNewOsTaskXcpServiceCallback()
+        {
+            return GetOrCreateParameter<IEcucParameterValue>("/torneTec_FMI2/Os/OsTask/OsTaskXcpServiceCallback");
+        }
+
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskXcpServiceCallback")]
+        [ParameterType(EnumParameterType.EnumerationString)]
+        [ParameterDefaultValue("")]
+        public string OsTaskXcpServiceCallback
+        {
+            get
+            {
+                return GetStringParameter("/torneTec_FMI2/Os/OsTask/OsTaskXcpServiceCallback");
+            }
+            set
+            {
+                SetStringParameter("/torneTec_FMI2/Os/OsTask/OsTaskXcpServiceCallback", value);
+            }
+        }
+
+
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskAccessingApplication")]
+        public IOsTaskAccessingApplications OsTaskAccessingApplications
+        {
+            get
+            {
+                if (___OsTaskAccessingApplications == null)
+                {
+                    ___OsTaskAccessingApplications = new _OsTaskAccessingApplications(this);
+                }
+                return ___OsTaskAccessingApplications;
+            }
+        }
+
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskEventRef")]
+        public IOsTaskEventRefs OsTaskEventRefs
+        {
+            get
+            {
+                if (___OsTaskEventRefs == null)
+                {
+                    ___OsTaskEventRefs = new _OsTaskEventRefs(this);
+                }
+                return ___OsTaskEventRefs;
+            }
+        }
+
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsTaskResourceRef")]
+        public IOsTaskResourceRefs OsTaskResourceRefs
+        {
+            get
+            {
+                if (___OsTaskResourceRefs == null)
+                {
+                    ___OsTaskResourceRefs = new _OsTaskResourceRefs(this);
+                }
+                return ___OsTaskResourceRefs;
+            }
+        }
+
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_FMI2/Os/OsTask/OsMemoryMappingCodeLocationRef")]
+        [ParameterType(EnumParameterType.Reference)]
+        [ParameterDefaultValue("")]
+        public IReferrable OsMemoryMappingCodeLocationRef
+        {
+            get
+            {
+                return GetRefParameter("/torneTec_FMI2/Os/OsTask/OsMemoryMappingCodeLocationRef", typeof(IReferrable)) as IReferrable;
+            }
+            set
+            {
+                SetRefParameter("/torneTec_FMI2/Os/OsTask/OsMemoryMappingCodeLocationRef", value);
+            }
+        }
+
+        public void SetOsMemoryMappingCodeLocationRef(IReferrable target, string path, string dest, string baseName)
+        {
+            SetRefParameterInformation("/torneTec_FMI2/Os/OsTask/OsMemoryMappingCodeLocationRef", target, path, dest, baseName);
+        }
+
+        public void SetOsMemoryMappingCodeLocationRefInfo(IReferenceInformation refInfo)
+        {
+            SetRefParameterInformation("/torneTec_FMI2/Os/OsTask/OsMemoryMappingCodeLocationRef", refInfo);
+        }
+
+        public IReferenceInformation GetOsMemoryMappingCodeLocationRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec_FMI2/Os/OsTask/OsMemoryMappingCodeLocationRef");
+        }
+
+        public IDefinitionInfoAtOsTask DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtOsTask();
+            }
+        }
+
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return AutomationBase.Category;
+            }
+            set
+            {
+                AutomationBase.Category = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return AutomationBase.Index;
+            }
+            set
+            {
+                AutomationBase.Index = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return AutomationBase.IsTDefined;
+            }
+            set
+            {
+                AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return AutomationBase.LongName;
+            }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return AutomationBase.Parent;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get
+            {
+                return AutomationBase.Root;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return AutomationBase.S;
+            }
+            set
+            {
+                AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return AutomationBase.SdDescription;
+            }
+            set
+            {
+                AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return AutomationBase.ShortName;
+            }
+            set
+            {
+                AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return AutomationBase.T;
+            }
+            set
+            {
+                AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return AutomationBase.Uuid;
+            }
+            set
+            {
+                AutomationBase.Uuid = value;
+            }
+        }
+
+        public IValidationManager Validate
+        {
+            get
+            {
+                return AutomationBase.Validate;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+    }
+}

@@ -1,0 +1,763 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_4_0_FMI2
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.Xml.Serialization;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Internals;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IOsApplication))]
+    [GuidAttribute("f9b4f092-8dbc-5f89-a50f-0d8ce8af10af")]
+    [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication")]
+    [ContainerType(EnumContainerType.Independent)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public class _OsApplication : SubContainer, IOsApplication
+    {
+        private _OsApplicationTrustedFunctions ___OsApplicationTrustedFunction;
+        private _OsAppAlarmRefs ___OsAppAlarmRefs;
+        private _OsAppCounterRefs ___OsAppCounterRefs;
+        private _OsAppIsrRefs ___OsAppIsrRefs;
+        private _OsAppScheduleTableRefs ___OsAppScheduleTableRefs;
+        private _OsAppTaskRefs ___OsAppTaskRefs;
+        
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsApplicationHooks")]
+        public IOsApplicationHooks OsApplicationHooks
+        {
+            get
+            {
+                return WrapperFactory.SyncOrCreateNewByParent<_OsApplicationHooks>(this);
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsApplicationTrustedFunction")]
+        public IOsApplicationTrustedFunctions OsApplicationTrustedFunctions
+        {
+            get
+            {
+                if ((___OsApplicationTrustedFunction == null))
+                {
+                    ___OsApplicationTrustedFunction = new _OsApplicationTrustedFunctions(this);
+                }
+                return ___OsApplicationTrustedFunction;
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsTrusted")]
+        [ParameterType(EnumParameterType.Boolean)]
+        [ParameterDefaultValue("false")]
+        [OptionalParameterAttribute(false)]
+        public bool OsTrusted
+        {
+            get
+            {
+                return base.GetBooleanParameter("/torneTec_FMI2/Os/OsApplication/OsTrusted");
+            }
+            set
+            {
+                base.SetBooleanParameter("/torneTec_FMI2/Os/OsApplication/OsTrusted", value);
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsTrustedApplicationDelayTimingViolationCall")]
+        [ParameterType(EnumParameterType.Boolean)]
+        [ParameterDefaultValue("true")]
+        [OptionalParameterAttribute(false)]
+        public bool OsTrustedApplicationDelayTimingViolationCall
+        {
+            get
+            {
+                return base.GetBooleanParameter("/torneTec_FMI2/Os/OsApplication/OsTrustedApplicationDelayTimingViolationCall");
+            }
+            set
+            {
+                base.SetBooleanParameter("/torneTec_FMI2/Os/OsApplication/OsTrustedApplicationDelayTimingViolationCall", value);
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsTrustedApplicationWithProtection")]
+        [ParameterType(EnumParameterType.Boolean)]
+        [ParameterDefaultValue("false")]
+        [OptionalParameterAttribute(false)]
+        public bool OsTrustedApplicationWithProtection
+        {
+            get
+            {
+                return base.GetBooleanParameter("/torneTec_FMI2/Os/OsApplication/OsTrustedApplicationWithProtection");
+            }
+            set
+            {
+                base.SetBooleanParameter("/torneTec_FMI2/Os/OsApplication/OsTrustedApplicationWithProtection", value);
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsAppAlarmRef")]
+        public IOsAppAlarmRefs OsAppAlarmRefs
+        {
+            get
+            {
+                if ((___OsAppAlarmRefs == null))
+                {
+                    ___OsAppAlarmRefs = new _OsAppAlarmRefs(this);
+                }
+                return ___OsAppAlarmRefs;
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsAppCounterRef")]
+        public IOsAppCounterRefs OsAppCounterRefs
+        {
+            get
+            {
+                if ((___OsAppCounterRefs == null))
+                {
+                    ___OsAppCounterRefs = new _OsAppCounterRefs(this);
+                }
+                return ___OsAppCounterRefs;
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsAppEcucPartitionRef")]
+        [DestinationRefAttribute("/AUTOSAR/EcucDefs/EcuC/EcucPartitionCollection/EcucPartition")]
+        [ParameterType(EnumParameterType.InstanceReference)]
+        [ParameterDefaultValue("")]
+        [OptionalParameterAttribute(true)]
+        public object OsAppEcucPartitionRef
+        {
+            get
+            {
+                return base.GetRefParameter("/torneTec_FMI2/Os/OsApplication/OsAppEcucPartitionRef", "/AUTOSAR/EcucDefs/EcuC/EcucPartitionCollection/EcucPartition");
+            }
+            set
+            {
+                base.SetRefParameter("/torneTec_FMI2/Os/OsApplication/OsAppEcucPartitionRef", value);
+            }
+        }
+        public void SetOsAppEcucPartitionRef(IReferrable target, string path, string dest, string baseName)
+        {
+            base.SetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsAppEcucPartitionRef", target, path, dest, baseName);
+        }
+        public void SetOsAppEcucPartitionRefInfo(IReferenceInformation refInfo)
+        {
+            base.SetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsAppEcucPartitionRef", refInfo);
+        }
+        public IReferenceInformation GetOsAppEcucPartitionRefInfo()
+        {
+            return base.GetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsAppEcucPartitionRef");
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsAppIsrRef")]
+        public IOsAppIsrRefs OsAppIsrRefs
+        {
+            get
+            {
+                if ((___OsAppIsrRefs == null))
+                {
+                    ___OsAppIsrRefs = new _OsAppIsrRefs(this);
+                }
+                return ___OsAppIsrRefs;
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsApplicationCoreRef")]
+        [DestinationRefAttribute("/AUTOSAR/EcucDefs/EcuC/EcucHardware/EcucCoreDefinition")]
+        [ParameterType(EnumParameterType.InstanceReference)]
+        [ParameterDefaultValue("")]
+        [OptionalParameterAttribute(true)]
+        public object OsApplicationCoreRef
+        {
+            get
+            {
+                return base.GetRefParameter("/torneTec_FMI2/Os/OsApplication/OsApplicationCoreRef", "/AUTOSAR/EcucDefs/EcuC/EcucHardware/EcucCoreDefinition");
+            }
+            set
+            {
+                base.SetRefParameter("/torneTec_FMI2/Os/OsApplication/OsApplicationCoreRef", value);
+            }
+        }
+        public void SetOsApplicationCoreRef(IReferrable target, string path, string dest, string baseName)
+        {
+            base.SetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsApplicationCoreRef", target, path, dest, baseName);
+        }
+        public void SetOsApplicationCoreRefInfo(IReferenceInformation refInfo)
+        {
+            base.SetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsApplicationCoreRef", refInfo);
+        }
+        public IReferenceInformation GetOsApplicationCoreRefInfo()
+        {
+            return base.GetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsApplicationCoreRef");
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsAppScheduleTableRef")]
+        public IOsAppScheduleTableRefs OsAppScheduleTableRefs
+        {
+            get
+            {
+                if ((___OsAppScheduleTableRefs == null))
+                {
+                    ___OsAppScheduleTableRefs = new _OsAppScheduleTableRefs(this);
+                }
+                return ___OsAppScheduleTableRefs;
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsAppTaskRef")]
+        public IOsAppTaskRefs OsAppTaskRefs
+        {
+            get
+            {
+                if ((___OsAppTaskRefs == null))
+                {
+                    ___OsAppTaskRefs = new _OsAppTaskRefs(this);
+                }
+                return ___OsAppTaskRefs;
+            }
+        }
+        [DefinitionRefAttribute("/torneTec_FMI2/Os/OsApplication/OsRestartTask")]
+        [DestinationRefAttribute("/AUTOSAR/EcucDefs/Os/OsTask")]
+        [ParameterType(EnumParameterType.InstanceReference)]
+        [ParameterDefaultValue("")]
+        [OptionalParameterAttribute(true)]
+        public object OsRestartTask
+        {
+            get
+            {
+                return base.GetRefParameter("/torneTec_FMI2/Os/OsApplication/OsRestartTask", "/AUTOSAR/EcucDefs/Os/OsTask");
+            }
+            set
+            {
+                base.SetRefParameter("/torneTec_FMI2/Os/OsApplication/OsRestartTask", value);
+            }
+        }
+        public void SetOsRestartTask(IReferrable target, string path, string dest, string baseName)
+        {
+            base.SetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsRestartTask", target, path, dest, baseName);
+        }
+        public void SetOsRestartTaskInfo(IReferenceInformation refInfo)
+        {
+            base.SetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsRestartTask", refInfo);
+        }
+        public IReferenceInformation GetOsRestartTaskInfo()
+        {
+            return base.GetRefParameterInformation("/torneTec_FMI2/Os/OsApplication/OsRestartTask");
+        }
+        public IDefinitionInfoAtOsApplication DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtOsApplication();
+            }
+        }
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return base.AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            base.AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return base.AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return base.AutomationBase.DeleteWithDependencies();
+        }
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return base.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        public IAdminData AdminData
+        {
+            get
+            {
+                return base.AutomationBase.AdminData;
+            }
+        }
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return base.AutomationBase.Annotations;
+            }
+        }
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return base.AutomationBase.AUTOSARPathName;
+            }
+        }
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return base.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        public string AutosarType
+        {
+            get
+            {
+                return base.AutomationBase.AutosarType;
+            }
+        }
+        public object BswParent
+        {
+            get
+            {
+                return base.AutomationBase.BswParent;
+            }
+        }
+        public string Category
+        {
+            get
+            {
+                return base.AutomationBase.Category;
+            }
+            set
+            {
+                base.AutomationBase.Category = value;
+            }
+        }
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomFileAttributes;
+            }
+        }
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomStringAttributes;
+            }
+        }
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                base.AutomationBase.DefinitionRef = value;
+            }
+        }
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBase;
+            }
+        }
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefDest;
+            }
+        }
+        public string DefinitionReference
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionReference;
+            }
+        }
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefPath;
+            }
+        }
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefState;
+            }
+        }
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return base.AutomationBase.Desc;
+            }
+        }
+        public string ElementType
+        {
+            get
+            {
+                return base.AutomationBase.ElementType;
+            }
+        }
+        public uint Index
+        {
+            get
+            {
+                return base.AutomationBase.Index;
+            }
+            set
+            {
+                base.AutomationBase.Index = value;
+            }
+        }
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return base.AutomationBase.Introduction;
+            }
+        }
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsIndexDefined = value;
+            }
+        }
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return base.AutomationBase.IsInSplittableRole;
+            }
+        }
+        public bool IsTDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsTDefined = value;
+            }
+        }
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return base.AutomationBase.LongName;
+            }
+        }
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return base.AutomationBase.MasterFiles;
+            }
+        }
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return base.AutomationBase.OwningPackage;
+            }
+        }
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return base.AutomationBase.ParameterValues;
+            }
+        }
+        public object Parent
+        {
+            get
+            {
+                return base.AutomationBase.Parent;
+            }
+        }
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return base.AutomationBase.ReferenceValues;
+            }
+        }
+        public IApplication Root
+        {
+            get
+            {
+                return base.AutomationBase.Root;
+            }
+        }
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return base.AutomationBase.RootAutosar;
+            }
+        }
+        public string S
+        {
+            get
+            {
+                return base.AutomationBase.S;
+            }
+            set
+            {
+                base.AutomationBase.S = value;
+            }
+        }
+        public string SdDescription
+        {
+            get
+            {
+                return base.AutomationBase.SdDescription;
+            }
+            set
+            {
+                base.AutomationBase.SdDescription = value;
+            }
+        }
+        public string ShortName
+        {
+            get
+            {
+                return base.AutomationBase.ShortName;
+            }
+            set
+            {
+                base.AutomationBase.ShortName = value;
+            }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameFragments;
+            }
+        }
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return base.AutomationBase.SubContainers;
+            }
+        }
+        public DateTime T
+        {
+            get
+            {
+                return base.AutomationBase.T;
+            }
+            set
+            {
+                base.AutomationBase.T = value;
+            }
+        }
+        public string Uuid
+        {
+            get
+            {
+                return base.AutomationBase.Uuid;
+            }
+            set
+            {
+                base.AutomationBase.Uuid = value;
+            }
+        }
+        public IValidationManager Validate
+        {
+            get
+            {
+                return base.AutomationBase.Validate;
+            }
+        }
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return base.AutomationBase.VariationPoint;
+            }
+        }
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return base.AutomationBase.GetBswAutomationContainer();
+        }
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return base.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(string pValue)
+        {
+            base.AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public IAdminData SetNewAdminData()
+        {
+            return base.AutomationBase.SetNewAdminData();
+        }
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return base.AutomationBase.SetNewDesc();
+        }
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return base.AutomationBase.SetNewIntroduction();
+        }
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return base.AutomationBase.SetNewLongName();
+        }
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return base.AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return base.AutomationBase.SplitKey();
+        }
+    }
+}

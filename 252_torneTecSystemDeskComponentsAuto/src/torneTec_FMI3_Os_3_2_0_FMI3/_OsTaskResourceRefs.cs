@@ -1,0 +1,128 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_2_0_FMI3
+{
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [Guid("60094cea-e471-5b8c-93d6-b82c7b6d4db6")]
+    [DefinitionRef("ECUC-REFERENCE-DEF", "/torneTec_FMI3/Os/OsTask/OsTaskResourceRef")]
+    [RequiresIndex(false)]
+    [ParameterType(EnumParameterType.REFERENCE_TYPE)]
+    [DestinationRef("ECUC-PARAM-CONF-CONTAINER-DEF", "/AUTOSAR/EcucDefs/Os/OsResource")]
+    public class _OsTaskResourceRefs : Parameters<Object>, IOsTaskResourceRefs
+    {
+        /// <summary>
+        /// Constructor. Should be called in derived (generated) classes only.
+        /// </summary>
+        /// <param name="parent">parent</param>
+        public _OsTaskResourceRefs(IEcucContainerValue parent)
+            : base(parent)
+        {/* empty block */ }
+
+        /// <summary>
+        /// Number of element
+        /// </summary>
+        int IOsTaskResourceRefs.Count => base.Count;
+
+        Object[] IOsTaskResourceRefs.Elements => base.Elements;
+
+        Object IOsTaskResourceRefs.Parent => base.Parent;
+
+        /// <summary>
+        /// Returns the application root the parameter belongs to.
+        /// </summary>
+        IApplication IOsTaskResourceRefs.Root => base.Root;
+
+        /// <summary>
+        /// Add a element to the multi-definition element container
+        /// </summary>            
+        /// <returns>new index</returns>    
+        int IOsTaskResourceRefs.Add(Object element)
+        {
+            return base.Add(element);
+        }
+
+        /// <summary>
+        /// Add new reference element.
+        /// </summary>            
+        /// <returns>new index</returns>    
+        int IOsTaskResourceRefs.AddRef(IReferrable target, string path, string dest, string baseName)
+        {
+            return base.AddRef(target, path, dest, baseName);
+        }
+
+        /// <summary>
+        /// Add new reference element.
+        /// </summary>            
+        /// <returns>new index</returns>    
+        int IOsTaskResourceRefs.AddRefInfo(IReferenceInformation refInfo)
+        {
+            return base.AddRefInfo(refInfo);
+        }
+
+        /// <summary>
+        /// Returns the reference information objects.
+        /// </summary>
+        /// <returns>Reference information objects for each element of the multi-definition container.</returns>
+        IReferenceInformation[] IOsTaskResourceRefs.GetReferenceInfo()
+        {
+            return base.GetReferenceInfo();
+        }
+
+        /// <summary>
+        /// Clears the multi-definition element container
+        /// </summary>        
+        void IOsTaskResourceRefs.Clear()
+        {
+            base.Clear();
+        }
+
+        /// <summary>
+        /// Removes an element at the specified index position.
+        /// </summary>
+        /// <param name="index">index</param>
+        void IOsTaskResourceRefs.RemoveAt(int index)
+        {
+            base.RemoveAt(index);
+        }
+
+        /// <summary>
+        /// Removes the first occurrence of the element from the multi-definition element container.
+        /// </summary>
+        /// <returns>true if element was found and removed in the multi-definition element container</returns>
+        /// <param name="element">element to be removed</param>
+        bool IOsTaskResourceRefs.Remove(Object element)
+        {
+            return base.Remove(element);
+        }
+
+        /// <summary>
+        /// Get index of the element if available
+        /// </summary>
+        /// <returns>the index otherwise -1</returns>
+        /// <param name="element">the element</param>
+        int IOsTaskResourceRefs.IndexOf(Object element)
+        {
+            return base.IndexOf(element);
+        }
+
+        /// <summary>
+        /// Check for contained element
+        /// </summary>
+        /// <param name="element">the element</param>
+        /// <returns>true if contained otherwise false</returns>
+        bool IOsTaskResourceRefs.Contains(Object element)
+        {
+            return base.Contains(element);
+        }
+    }
+}

@@ -1,0 +1,872 @@
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_4_0_FMI3
+{
+    // CONTAINER **************************************************************************
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IOsOS))]
+    [Guid("a2e32685-da1c-5901-aa03-16c330d921d9")]
+    [DefinitionRef("/torneTec_FMI3/Os/OsOS")]
+    [ContainerTypeAttribute(EnumContainerType.ecealChoiceContainerDef)]
+    public class _OsOS: BswAutomationBase.ExportedTypes.Base.SubContainer, IOsOS, AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, AutomationFacade.IAutomationEntityBase, AutomationFacade.IAutomationBase, AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, AutomationFacade.Splittables.IMultiFileSplittable, AutomationFacade.Splittables.ISplittable
+    {
+        // CHOICECONTAINER *************************************************************
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsHooks")]
+        public IOsHooks OsHooks
+        {
+            get
+            {
+                return WrapperFactory.SyncOrCreateNewByParent<_OsHooks>(this);
+            }
+        }
+
+        // PARAMETER *************************************************************
+        public bool IsOsNumberOfCoresDefined
+        {
+            get
+            {
+                return IsParameterAvailable("/torneTec_FMI3/Os/OsOS/OsNumberOfCores");
+            }
+        }
+
+        public void ClearOsNumberOfCores()
+        {
+            ClearParameter("/torneTec_FMI3/Os/OsOS/OsNumberOfCores");
+        }
+
+        public AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewOsNumberOfCores()
+        {
+            return GetOrCreateParameter<AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_FMI3/Os/OsOS/OsNumberOfCores");
+        }
+
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsNumberOfCores")]
+        [ParameterType(EnumParameterType.ecealIntegerParamDef)]
+        [ParameterDefaultValue("0")]
+        public ulong OsNumberOfCores
+        {
+            get
+            {
+                return GetUnsignedIntegerParameter("/torneTec_FMI3/Os/OsOS/OsNumberOfCores");
+            }
+
+            set
+            {
+                SetUnsignedIntegerParameter("/torneTec_FMI3/Os/OsOS/OsNumberOfCores", value);
+            }
+        }
+
+        // PARAMETER *************************************************************
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsStackMonitoring")]
+        [ParameterType(EnumParameterType.ecealBooleanParamDef)]
+        [ParameterDefaultValue("false")]
+        public bool OsStackMonitoring
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsStackMonitoring");
+            }
+
+            set
+            {
+                SetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsStackMonitoring", value);
+            }
+        }
+
+        // PARAMETER *************************************************************
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsUseGetServiceId")]
+        [ParameterType(EnumParameterType.ecealBooleanParamDef)]
+        [ParameterDefaultValue("false")]
+        public bool OsUseGetServiceId
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsUseGetServiceId");
+            }
+
+            set
+            {
+                SetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsUseGetServiceId", value);
+            }
+        }
+
+        // PARAMETER *************************************************************
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsUseParameterAccess")]
+        [ParameterType(EnumParameterType.ecealBooleanParamDef)]
+        [ParameterDefaultValue("false")]
+        public bool OsUseParameterAccess
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsUseParameterAccess");
+            }
+
+            set
+            {
+                SetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsUseParameterAccess", value);
+            }
+        }
+
+        // PARAMETER *************************************************************
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsUseResScheduler")]
+        [ParameterType(EnumParameterType.ecealBooleanParamDef)]
+        [ParameterDefaultValue("true")]
+        public bool OsUseResScheduler
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsUseResScheduler");
+            }
+
+            set
+            {
+                SetBooleanParameter("/torneTec_FMI3/Os/OsOS/OsUseResScheduler", value);
+            }
+        }
+
+        public bool IsOsScalabilityClassDefined
+        {
+            get
+            {
+                return IsParameterAvailable("/torneTec_FMI3/Os/OsOS/OsScalabilityClass");
+            }
+        }
+
+        public void ClearOsScalabilityClass()
+        {
+            ClearParameter("/torneTec_FMI3/Os/OsOS/OsScalabilityClass");
+        }
+
+        public AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewOsScalabilityClass()
+        {
+            return GetOrCreateParameter<AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_FMI3/Os/OsOS/OsScalabilityClass");
+        }
+
+        // ENUMERATION *************************************************************
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsScalabilityClass")]
+        [ParameterType(EnumParameterType.ecealEnumParamDef)]
+        [ParameterDefaultValue("SC1")]
+        public OsScalabilityClass OsScalabilityClass
+        {
+            get
+            {
+                return (OsScalabilityClass)Enum.Parse(typeof(OsScalabilityClass),GetEnumParameterString("/torneTec_FMI3/Os/OsOS/OsScalabilityClass"));
+            }
+
+            set
+            {
+                SetEnumParameter("/torneTec_FMI3/Os/OsOS/OsScalabilityClass", value.ToString());
+            }
+        }
+
+        public string OsScalabilityClassString
+        {
+            get
+            {
+                return OsScalabilityClass.ToString();
+            }
+
+            set
+            {
+                OsScalabilityClass = (OsScalabilityClass)Enum.Parse(typeof(OsScalabilityClass), value);
+            }
+        }
+
+        public IOsScalabilityClassStringValues OsScalabilityClassStringValues
+        {
+            get
+            {
+                return new OsScalabilityClassStringValues();
+            }
+        }
+
+        // ENUMERATION *************************************************************
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsStatus")]
+        [ParameterType(EnumParameterType.ecealEnumParamDef)]
+        [ParameterDefaultValue("EXTENDED")]
+        public OsStatus OsStatus
+        {
+            get
+            {
+                return (OsStatus)Enum.Parse(typeof(OsStatus),GetEnumParameterString("/torneTec_FMI3/Os/OsOS/OsStatus"));
+            }
+
+            set
+            {
+                SetEnumParameter("/torneTec_FMI3/Os/OsOS/OsStatus", value.ToString());
+            }
+        }
+
+        public string OsStatusString
+        {
+            get
+            {
+                return OsStatus.ToString();
+            }
+
+            set
+            {
+                OsStatus = (OsStatus)Enum.Parse(typeof(OsStatus), value);
+            }
+        }
+
+        public IOsStatusStringValues OsStatusStringValues
+        {
+            get
+            {
+                return new OsStatusStringValues();
+            }
+        }
+
+        // CONTAINERREF *************************************************************
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_FMI3/Os/OsOS/OsMasterCoreRef")]
+        [ParameterType(EnumParameterType.ecealReferenceDef)]
+        [DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucHardware/EcucCoreDefinition")]
+        [ParameterDefaultValue("")]
+        public object OsMasterCoreRef
+        {
+            get
+            {
+                return GetRefParameter("/torneTec_FMI3/Os/OsOS/OsMasterCoreRef", "/AUTOSAR/EcucDefs/EcuC/EcucHardware/EcucCoreDefinition");
+            }
+
+            set
+            {
+                SetRefParameter("/torneTec_FMI3/Os/OsOS/OsMasterCoreRef", value);
+            }
+        }
+
+        public void SetOsMasterCoreRef(AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+        {
+            SetRefParameterInformation("/torneTec_FMI3/Os/OsOS/OsMasterCoreRef", target, path, dest, baseName);
+        }
+
+        public void SetOsMasterCoreRefInfo(AutomationFacade.IReferenceInformation refInfo)
+        {
+            SetRefParameterInformation("/torneTec_FMI3/Os/OsOS/OsMasterCoreRef", refInfo);
+        }
+
+        public AutomationFacade.IReferenceInformation GetOsMasterCoreRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec_FMI3/Os/OsOS/OsMasterCoreRef");
+        }
+
+        public IDefinitionInfoAtOsOS DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtOsOS();
+            }
+        }
+
+        public bool CheckUniqueName(AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+
+        public AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+
+            set
+            {
+                AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsMasterFile;
+            }
+
+            set
+            {
+                AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return AutomationBase.Category;
+            }
+
+            set
+            {
+                AutomationBase.Category = value;
+            }
+        }
+
+        public AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public new AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return AutomationBase.DefinitionRef;
+            }
+
+            set
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return AutomationBase.Index;
+            }
+
+            set
+            {
+                AutomationBase.Index = value;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return AutomationBase.IsIndexDefined;
+            }
+
+            set
+            {
+                AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return AutomationBase.IsTDefined;
+            }
+
+            set
+            {
+                AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return AutomationBase.LongName;
+            }
+        }
+
+        public AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitAutosarProjectFile;
+            }
+
+            set
+            {
+                AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitMasterFile;
+            }
+
+            set
+            {
+                AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return AutomationBase.Parent;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+
+        public AutomationFacade.IApplication Root
+        {
+            get
+            {
+                return AutomationBase.Root;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return AutomationBase.S;
+            }
+
+            set
+            {
+                AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return AutomationBase.SdDescription;
+            }
+
+            set
+            {
+                AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return AutomationBase.ShortName;
+            }
+
+            set
+            {
+                AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.ShortNameBlueprintValue;
+            }
+
+            set
+            {
+                AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return AutomationBase.ShortNameNamePattern;
+            }
+
+            set
+            {
+                AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public new AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return AutomationBase.T;
+            }
+
+            set
+            {
+                AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return AutomationBase.Uuid;
+            }
+
+            set
+            {
+                AutomationBase.Uuid = value;
+            }
+        }
+
+        public AutomationFacade.IValidationManager Validate
+        {
+            get
+            {
+                return AutomationBase.Validate;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+
+        public AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(AutomationFacade.IMasterFile fromMasterFile, AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+
+    }
+    // END CONTAINER **********************************************************************
+}

@@ -1,0 +1,62 @@
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation;
+
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_4_0
+{
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_4_0.IDefinitionInfoAtuint8))]
+	[Guid("a902598c-1d64-5c6b-aa43-3ce190f3c9ab")]
+	public class _DefinitionInfoAtuint8 : IDefinitionInfoAtuint8
+	{
+		public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IBooleanParam PlatformTypeAtomicAccess
+		{
+			get
+			{
+				return new BooleanParam("PlatformTypeAtomicAccess", "/torneTec/Platform/PlatformBaseTypes/uint8/PlatformTypeAtomicAccess", "ECUC-BOOLEAN-PARAM-DEF", 1, 1, false, false, true, "true", true, false);
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IStringParam PlatformTypeNativeDeclaration
+		{
+			get
+			{
+				return new StringParam("PlatformTypeNativeDeclaration", "/torneTec/Platform/PlatformBaseTypes/uint8/PlatformTypeNativeDeclaration", "ECUC-STRING-PARAM-DEF", 1, 1, false, false, true, "unsigned char", false);
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IMultilineStringParam PlatformTypeDescription
+		{
+			get
+			{
+				return new StringParam("PlatformTypeDescription", "/torneTec/Platform/PlatformBaseTypes/uint8/PlatformTypeDescription", "ECUC-MULTILINE-STRING-PARAM-DEF", 1, 1, false, false, true, "This standard AUTOSAR type shall be of 8 bit unsigned.", false);
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+		{
+			return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[]
+			{
+				PlatformTypeAtomicAccess,
+				PlatformTypeNativeDeclaration,
+				PlatformTypeDescription
+			};
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+		{
+			return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[]
+			{
+			};
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+		{
+			return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[]
+			{
+			};
+		}
+	}
+}

@@ -1,0 +1,721 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using System;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using _Dest = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_4_0;
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_4_0
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(Isint32_least))]
+    [Guid("7c02dd8c-57e8-5fad-ae73-9de8ad4bb803")]
+    [DefinitionRef("/torneTec/Platform/PlatformBaseTypes/sint32_least")]
+    [ContainerType(EnumContainerType.Sub)]
+    public class _sint32_least : SubContainer, Isint32_least
+    {
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeAtomicAccess")]
+        [ParameterType(EnumParameterType.Boolean)]
+        [ParameterDefaultValue("true")]
+        public bool PlatformTypeAtomicAccess
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeAtomicAccess");
+            }
+
+            set
+            {
+                SetBooleanParameter("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeAtomicAccess", value);
+            }
+        }
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeNativeDeclaration")]
+        [ParameterType(EnumParameterType.String)]
+        [ParameterDefaultValue("signed int")]
+        public string PlatformTypeNativeDeclaration
+        {
+            get
+            {
+                return GetStringParameter("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeNativeDeclaration");
+            }
+
+            set
+            {
+                SetStringParameter("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeNativeDeclaration", value);
+            }
+        }
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeDescription")]
+        [ParameterDefaultValue("This standard AUTOSAR type shall be at least 32 bit signed.")]
+        public string PlatformTypeDescription
+        {
+            get
+            {
+                return GetStringParameter("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeDescription");
+            }
+
+            set
+            {
+                SetStringParameter("/torneTec/Platform/PlatformBaseTypes/sint32_least/PlatformTypeDescription", value);
+            }
+        }
+
+        public IDefinitionInfoAtsint32_least DefinitionInfo
+        {
+            get
+            {
+                return new Bsw.torneTec_Platform_3_4_0._DefinitionInfoAtsint32_least();
+            }
+        }
+
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem,
+                    pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName,
+                    proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData AdminData
+        {
+            get
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+
+            set
+            {
+                AutomationBase.AssignNewChildElementsAutosarProjectFile
+                        = value;
+            }
+        }
+
+#pragma warning disable CS0612
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsMasterFile;
+            }
+
+            set
+            {
+                AutomationBase.AssignNewChildElementsMasterFile
+                        = value;
+            }
+        }
+#pragma warning restore CS0612
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return AutomationBase.Category;
+            }
+
+            set
+            {
+                AutomationBase.Category = value;
+            }
+        }
+
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return AutomationBase.DefinitionRef;
+            }
+
+            set
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return AutomationBase.Index;
+            }
+
+            set
+            {
+                AutomationBase.Index = value;
+            }
+        }
+
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return AutomationBase.IsIndexDefined;
+            }
+
+            set
+            {
+                AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return AutomationBase.IsTDefined;
+            }
+
+            set
+            {
+                AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return AutomationBase.LongName;
+            }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitAutosarProjectFile;
+            }
+
+            set
+            {
+                AutomationBase.MainSplitAutosarProjectFile
+                        = value;
+            }
+        }
+
+#pragma warning disable CS0612
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitMasterFile;
+            }
+
+            set
+            {
+                AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+#pragma warning restore CS0612
+
+#pragma warning disable CS0612
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+#pragma warning restore CS0612
+
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return AutomationBase.Parent;
+            }
+        }
+
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+
+        public IApplication Root
+        {
+            get
+            {
+                return AutomationBase.Root;
+            }
+        }
+
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return AutomationBase.S;
+            }
+
+            set
+            {
+                AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return AutomationBase.SdDescription;
+            }
+
+            set
+            {
+                AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return AutomationBase.ShortName;
+            }
+
+            set
+            {
+                AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.ShortNameBlueprintValue;
+            }
+
+            set
+            {
+                AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return AutomationBase.ShortNameNamePattern;
+            }
+
+            set
+            {
+                AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return AutomationBase.T;
+            }
+
+            set
+            {
+                AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return AutomationBase.Uuid;
+            }
+
+            set
+            {
+                AutomationBase.Uuid = value;
+            }
+        }
+
+        public IValidationManager Validate
+        {
+            get
+            {
+                return AutomationBase.Validate;
+            }
+        }
+
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(
+                    autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(
+                    autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+#pragma warning disable CS0612
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+#pragma warning restore CS0612
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(
+                    toAutosarProjectFile);
+        }
+
+#pragma warning disable CS0612
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile,
+                    toMasterFile);
+        }
+#pragma warning restore CS0612
+
+        public void MoveAssignedSplitsToAutosarProjectFile(
+                IAutosarProjectFile fromAutosarProjectFile,
+                IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(
+                    fromAutosarProjectFile,
+                    toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(
+                IEcucContainerDef pValue,
+                int Index,
+                string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue,
+                        Index,
+                        BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(
+                string autosarPath,
+                string pDest,
+                string baseName,
+                int Index,
+                string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath,
+                        pDest,
+                        baseName,
+                        Index,
+                        BlueprintValue);
+        }
+
+        public IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+    }
+}

@@ -1,0 +1,796 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
+{
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("cecb8bb3-052c-5bc9-81bd-e8b71cc74961")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IRteBswRequiredTriggerConnection))]
+    [ContainerTypeAttribute(EnumContainerType.SubContainer)]
+    [DefinitionRefAttribute("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection")]
+    [ComVisible(true)]
+    public class _RteBswRequiredTriggerConnection : SubContainer, IRteBswRequiredTriggerConnection
+    {
+        [ParameterTypeAttribute(EnumParameterType.EcucReferenceParameter)]
+        [ParameterDefaultValueAttribute("")]
+        [DestinationRefAttribute("/AUTOSAR/EcucDefs/Rte/RteBswModuleInstance")]
+        [DefinitionRefAttribute("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerModInstRef")]
+        [OptionalParameter(false)]
+        public object RteBswReleasedTriggerModInstRef
+        {
+            get { return GetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerModInstRef", "/AUTOSAR/EcucDefs/Rte/RteBswModuleInstance"); }
+            set { SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerModInstRef", value); }
+        }
+
+        public void SetRteBswReleasedTriggerModInstRef(IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerModInstRef", target, path, dest, baseName);
+        }
+
+        public void SetRteBswReleasedTriggerModInstRefInfo(IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerModInstRef", refInfo);
+        }
+        
+        public IReferenceInformation GetRteBswReleasedTriggerModInstRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerModInstRef");
+        }
+        
+        [ParameterTypeAttribute(EnumParameterType.EcucForeignReferenceParameter)]
+        [ParameterDefaultValueAttribute("")]
+        [DefinitionRefAttribute("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerRef")]
+        [OptionalParameter(false)]
+        public IReferrable RteBswReleasedTriggerRef
+        {
+            get { return GetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerRef", typeof(IReferrable)) as IReferrable; }
+            set { SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerRef", value); }
+        }
+
+        public void SetRteBswReleasedTriggerRef(IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerRef", target, path, dest, baseName);
+        }
+
+        public void SetRteBswReleasedTriggerRefInfo(IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerRef", refInfo);
+        }
+        
+        public IReferenceInformation GetRteBswReleasedTriggerRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswReleasedTriggerRef");
+        }
+        
+        [ParameterTypeAttribute(EnumParameterType.EcucForeignReferenceParameter)]
+        [ParameterDefaultValueAttribute("")]
+        [DefinitionRefAttribute("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswRequiredTriggerRef")]
+        [OptionalParameter(false)]
+        public IReferrable RteBswRequiredTriggerRef
+        {
+            get { return GetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswRequiredTriggerRef", typeof(IReferrable)) as IReferrable; }
+            set { SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswRequiredTriggerRef", value); }
+        }
+
+        public void SetRteBswRequiredTriggerRef(IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswRequiredTriggerRef", target, path, dest, baseName);
+        }
+
+        public void SetRteBswRequiredTriggerRefInfo(IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswRequiredTriggerRef", refInfo);
+        }
+        
+        public IReferenceInformation GetRteBswRequiredTriggerRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection/RteBswRequiredTriggerRef");
+        }
+        
+        public IDefinitionInfoAtRteBswRequiredTriggerConnection DefinitionInfo
+        {
+            get
+            {
+                return (new _DefinitionInfoAtRteBswRequiredTriggerConnection());
+            }
+        }
+        
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return base.AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            base.AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return base.AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return base.AutomationBase.DeleteWithDependencies();
+        }
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return base.AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData AdminData
+        {
+            get
+            {
+                return base.AutomationBase.AdminData;
+            }
+        }
+
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return base.AutomationBase.Annotations;
+            }
+        }
+        
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return base.AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return base.AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return base.AutomationBase.AutosarType;
+            }
+        }
+        
+        public uint Index
+        {
+            get
+            {
+                return base.AutomationBase.Index;
+            }
+            set
+            {
+                base.AutomationBase.Index = value;
+            }
+        }
+
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return base.AutomationBase.LongName;
+            }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return base.AutomationBase.MasterFiles;
+            }
+        }
+
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return base.AutomationBase.OwningPackage;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return base.AutomationBase.Parent;
+            }
+        }
+
+
+        public IApplication Root
+        {
+            get
+            {
+                return base.AutomationBase.Root;
+            }
+        }
+
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return base.AutomationBase.RootAutosar;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return base.AutomationBase.T;
+            }
+            set
+            {
+                base.AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return base.AutomationBase.Uuid;
+            }
+            set
+            {
+                base.AutomationBase.Uuid = value;
+            }
+        }
+        
+        public object BswParent
+        {
+            get
+            {
+                return base.AutomationBase.BswParent;
+            }
+        }
+        
+        public string Category
+        {
+            get
+            {
+                return base.AutomationBase.Category;
+            }
+            set
+            {
+                base.AutomationBase.Category = value;
+            }
+        }
+
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                base.AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return base.AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return base.AutomationBase.ElementType;
+            }
+        }
+
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return base.AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return base.AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return base.AutomationBase.ParameterValues;
+            }
+        }
+
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return base.AutomationBase.ReferenceValues;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return base.AutomationBase.S;
+            }
+            set
+            {
+                base.AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return base.AutomationBase.SdDescription;
+            }
+            set
+            {
+                base.AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return base.AutomationBase.ShortName;
+            }
+            set
+            {
+                base.AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return base.AutomationBase.SubContainers;
+            }
+        }
+
+
+        public IValidationManager Validate
+        {
+            get
+            {
+                return base.AutomationBase.Validate;
+            }
+        }
+
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return base.AutomationBase.VariationPoint;
+            }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return base.AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return base.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            base.AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public IAdminData SetNewAdminData()
+        {
+            return base.AutomationBase.SetNewAdminData();
+        }
+
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return base.AutomationBase.SetNewDesc();
+        }
+
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return base.AutomationBase.SetNewIntroduction();
+        }
+
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return base.AutomationBase.SetNewLongName();
+        }
+
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return base.AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return base.AutomationBase.SplitKey();
+        }
+    }
+    
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("7eca9dfb-460f-530e-88c1-43e649f45879")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IRteBswRequiredTriggerConnections))]
+    [ContainerTypeAttribute(EnumContainerType.SubContainer)]
+    [ContainerTypeAttribute(EnumContainerType.AutosarContainer)]
+    [DefinitionRefAttribute("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredTriggerConnection")]
+    [RequiresIndexAttribute(false)]
+    [ComVisible(true)]
+    public class _RteBswRequiredTriggerConnections : SubContainers<_RteBswRequiredTriggerConnection, IRteBswRequiredTriggerConnection>, IRteBswRequiredTriggerConnections
+    {
+            
+        public _RteBswRequiredTriggerConnections(object parent) : 
+                base(parent)
+        {
+        }
+        IRteBswRequiredTriggerConnection IRteBswRequiredTriggerConnections.Add(string nameParam)
+        {
+            return (base.Add(nameParam));
+        }
+        
+        IRteBswRequiredTriggerConnection IRteBswRequiredTriggerConnections.GetOrAdd(string nameParam)
+        {
+            return (base.GetOrAdd(nameParam));
+        }
+
+        IRteBswRequiredTriggerConnection[] IRteBswRequiredTriggerConnections.AddNewRange(string[] nameParams)
+        {
+            return base.AddNewRange(nameParams);
+        }
+        
+        IRteBswRequiredTriggerConnection IRteBswRequiredTriggerConnections.Item(string nameParam)
+        {
+            return (base.Item(nameParam));
+        }
+        
+        int IRteBswRequiredTriggerConnections.Count
+        {
+            get
+            {
+                return (base.Count);
+            }
+        }
+        
+        void IRteBswRequiredTriggerConnections.Clear()
+        {
+            base.Clear();
+        }
+        
+        bool IRteBswRequiredTriggerConnections.Contains(IRteBswRequiredTriggerConnection element)
+        {
+            return (base.Contains(element));
+        }
+        
+        void IRteBswRequiredTriggerConnections.RemoveAt(int index)
+        {
+            base.RemoveAt(index);
+        }
+        
+        void IRteBswRequiredTriggerConnections.Remove(IRteBswRequiredTriggerConnection element)
+        {
+            base.Remove(element);
+        }
+
+        void IRteBswRequiredTriggerConnections.RemoveRange(IRteBswRequiredTriggerConnection[] elementsToRemove)
+        {
+            base.RemoveRange(elementsToRemove);
+        }
+
+        int IRteBswRequiredTriggerConnections.IndexOf(IRteBswRequiredTriggerConnection element)
+        {
+            return (base.IndexOf(element));
+        }
+
+        IRteBswRequiredTriggerConnection[] IRteBswRequiredTriggerConnections.Elements
+        {
+            get
+            {
+                return (base.Elements);
+            }
+        }
+        
+        string[] IRteBswRequiredTriggerConnections.Names
+        {
+            get
+            {
+                return (base.Names);
+            }
+        }
+        
+        void IRteBswRequiredTriggerConnections.SortByIntParameter(string parameterName)
+        {
+            base.SortByIntParameter(parameterName);
+        }
+        
+        object IRteBswRequiredTriggerConnections.Parent
+        {
+            get
+            {
+                return base.Parent;
+            }
+        }
+    }
+}

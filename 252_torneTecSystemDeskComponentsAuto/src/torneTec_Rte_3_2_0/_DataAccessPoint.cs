@@ -1,0 +1,744 @@
+using System;
+using System.Runtime.InteropServices;
+using Microsoft.CSharp.RuntimeBinder;
+
+
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using cmn_ef = torneTec.SystemDesk.Components.AutomationFacade.Bsw;
+using ba = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using __SystemDesk = global::torneTec.SystemDesk;
+using EnumDefinitionRefType = global::System.Int32;
+using EnumRefScope = global::System.Int32;
+using App = __SystemDesk.Application;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
+{
+   /// <summary>
+   ///  Interface of general architecture elements of RTE intervention services. 
+   /// </summary>
+   [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+   [ClassInterface(ClassInterfaceType.None)]
+   [ComVisible(true)]
+   [Guid("439f4f0a-0422-5caa-b248-97789c43185a")]
+   [ComDefaultInterface(typeof(IDataAccessPoint))]
+   [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionService/RteInterventionServiceInput/DataAccessPoint")]
+      [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.ECUCCONTAINERTYPE)]
+      public class _DataAccessPoint : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IDataAccessPoint, AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, Splittables.IMultiFileSplittable, Splittables.ISplittable
+      {
+      public _DataAccessPoint()
+      {
+      }
+
+      [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(true)]
+   [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionService/RteInterventionServiceInput/DataAccessPoint/DapSignalRef")]
+      [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.FULLINSTANCEREFDEF)]
+      [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+   [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef("/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock")]
+   public object DapSignalRef
+   {
+     get
+	   {
+			  return (System.Object)this.GetRefParameter("/torneTec/Rte/RteIntervention/RteInterventionService/RteInterventionServiceInput/DataAccessPoint/DapSignalRef","/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock");
+	   }
+	   set
+	   {
+		   this.SetRefParameter("/torneTec/Rte/RteIntervention/RteInterventionService/RteInterventionServiceInput/DataAccessPoint/DapSignalRef",value);
+	   }
+   }
+    public void SetDapSignalRef(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+	{
+	    this.SetRefParameterInformation("/torneTec/Rte/RteIntervention/RteInterventionService/RteInterventionServiceInput/DataAccessPoint/DapSignalRef",target, path, dest, baseName);
+	}
+	
+	public void SetDapSignalRefInfo(IReferenceInformation refInfo)
+	{
+	    this.SetRefParameterInformation("/torneTec/Rte/RteIntervention/RteInterventionService/RteInterventionServiceInput/DataAccessPoint/DapSignalRef",refInfo);
+    }
+	
+	public IReferenceInformation GetDapSignalRefInfo()
+	{
+	    return this.GetRefParameterInformation("/torneTec/Rte/RteIntervention/RteInterventionService/RteInterventionServiceInput/DataAccessPoint/DapSignalRef");
+    }
+
+
+      public IDefinitionInfoAtDataAccessPoint DefinitionInfo
+   {
+      get
+      {
+         return new _DefinitionInfoAtDataAccessPoint();
+      }
+   }
+
+
+    public bool CheckUniqueName(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+    {
+        return base.AutomationBase.CheckUniqueName(pItem);
+    }
+
+
+
+    public bool CheckUniqueNameString(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+    {
+        return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+    }
+
+    public void Configure()
+    {
+        base.AutomationBase.Configure();
+    }
+
+    public string CreateNewDefaultName(string iterationName, string proposalName)
+    {
+        return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+    }
+
+    public bool Delete()
+    {
+        return base.AutomationBase.Delete();
+    }
+
+    public bool DeleteWithDependencies()
+    {
+        return base.AutomationBase.DeleteWithDependencies();
+    }
+
+    public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+    {
+        return base.AutomationBase.FindChildElements(autosarTypeName);
+    }
+
+
+    public AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+    {
+        get
+        {
+            return base.AutomationBase.AdminData;
+        }
+    }
+
+
+
+    public AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+    {
+        get
+        {
+            return base.AutomationBase.Annotations;
+        }
+    }
+
+
+
+    public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+    {
+        get
+        {
+            return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+        }
+        set
+        {
+            base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+        }
+    }
+
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    public IMasterFile AssignNewChildElementsMasterFile
+    {
+        get
+        {
+            return base.AutomationBase.AssignNewChildElementsMasterFile;
+        }
+        set
+        {
+            base.AutomationBase.AssignNewChildElementsMasterFile = value;
+        }
+    }
+
+
+
+    public string AUTOSARPathName
+    {
+        get
+        {
+            return base.AutomationBase.AUTOSARPathName;
+        }
+    }
+
+
+
+    public Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+    {
+        get
+        {
+            return base.AutomationBase.AutosarProjectFiles;
+        }
+    }
+
+
+
+    public string AutosarType
+    {
+        get
+        {
+            return base.AutomationBase.AutosarType;
+        }
+    }
+
+
+
+    public object BswParent
+    {
+        get
+        {
+            return base.AutomationBase.BswParent;
+        }
+    }
+
+
+
+    public string Category
+    {
+        get
+        {
+            return base.AutomationBase.Category;
+        }
+        set
+        {
+            base.AutomationBase.Category = value;
+        }
+    }
+
+
+
+    public CustomAttributes.ICustomFileAttributes CustomFileAttributes
+    {
+        get
+        {
+            return base.AutomationBase.CustomFileAttributes;
+        }
+    }
+
+
+
+    public CustomAttributes.ICustomStringAttributes CustomStringAttributes
+    {
+        get
+        {
+            return base.AutomationBase.CustomStringAttributes;
+        }
+    }
+
+
+
+    public AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionRef;
+        }
+        set
+        {
+            base.AutomationBase.DefinitionRef = value;
+        }
+    }
+
+
+
+    public string DefinitionRefBase
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionRefBase;
+        }
+    }
+
+
+
+    public string DefinitionRefBlueprintValue
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionRefBlueprintValue;
+        }
+    }
+
+
+
+    public string DefinitionRefDest
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionRefDest;
+        }
+    }
+
+
+
+    public string DefinitionReference
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionReference;
+        }
+    }
+
+
+
+    public int DefinitionRefIndex
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionRefIndex;
+        }
+    }
+
+
+
+    public string DefinitionRefPath
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionRefPath;
+        }
+    }
+
+
+
+    public ORTargetAccessErrorKind DefinitionRefState
+    {
+        get
+        {
+            return base.AutomationBase.DefinitionRefState;
+        }
+    }
+
+
+
+    public AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+    {
+        get
+        {
+            return base.AutomationBase.Desc;
+        }
+    }
+
+
+
+    public string ElementType
+    {
+        get
+        {
+            return base.AutomationBase.ElementType;
+        }
+    }
+
+
+
+    public uint Index
+    {
+        get
+        {
+            return base.AutomationBase.Index;
+        }
+        set
+        {
+            base.AutomationBase.Index = value;
+        }
+    }
+
+
+
+    public AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+    {
+        get
+        {
+            return base.AutomationBase.Introduction;
+        }
+    }
+
+
+
+    public bool IsIndexDefined
+    {
+        get
+        {
+            return base.AutomationBase.IsIndexDefined;
+        }
+        set
+        {
+            base.AutomationBase.IsIndexDefined = value;
+        }
+    }
+
+
+
+    public bool IsInSplittableRole
+    {
+        get
+        {
+            return base.AutomationBase.IsInSplittableRole;
+        }
+    }
+
+
+
+    public bool IsTDefined
+    {
+        get
+        {
+            return base.AutomationBase.IsTDefined;
+        }
+        set
+        {
+            base.AutomationBase.IsTDefined = value;
+        }
+    }
+
+
+
+    public AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+    {
+        get
+        {
+            return base.AutomationBase.LongName;
+        }
+    }
+
+
+
+    public IAutosarProjectFile MainSplitAutosarProjectFile
+    {
+        get
+        {
+            return base.AutomationBase.MainSplitAutosarProjectFile;
+        }
+        set
+        {
+            base.AutomationBase.MainSplitAutosarProjectFile = value;
+        }
+    }
+
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    public IMasterFile MainSplitMasterFile
+    {
+        get
+        {
+            return base.AutomationBase.MainSplitMasterFile;
+        }
+        set
+        {
+            base.AutomationBase.MainSplitMasterFile = value;
+        }
+    }
+
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    public Splittables.IMultiFileSplittableMasterFiles MasterFiles
+    {
+        get
+        {
+            return base.AutomationBase.MasterFiles;
+        }
+    }
+
+
+
+    public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+    {
+        get
+        {
+            return base.AutomationBase.OwningPackage;
+        }
+    }
+
+
+
+    public AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+    {
+        get
+        {
+            return base.AutomationBase.ParameterValues;
+        }
+    }
+
+
+
+    public object Parent
+    {
+        get
+        {
+            return base.AutomationBase.Parent;
+        }
+    }
+
+
+
+    public AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+    {
+        get
+        {
+            return base.AutomationBase.ReferenceValues;
+        }
+    }
+
+
+
+    public IApplication Root
+    {
+        get
+        {
+            return base.AutomationBase.Root;
+        }
+    }
+
+
+
+    public AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+    {
+        get
+        {
+            return base.AutomationBase.RootAutosar;
+        }
+    }
+
+
+
+    public string S
+    {
+        get
+        {
+            return base.AutomationBase.S;
+        }
+        set
+        {
+            base.AutomationBase.S = value;
+        }
+    }
+
+
+
+    public string SdDescription
+    {
+        get
+        {
+            return base.AutomationBase.SdDescription;
+        }
+        set
+        {
+            base.AutomationBase.SdDescription = value;
+        }
+    }
+
+
+
+    public string ShortName
+    {
+        get
+        {
+            return base.AutomationBase.ShortName;
+        }
+        set
+        {
+            base.AutomationBase.ShortName = value;
+        }
+    }
+
+
+
+    public string ShortNameBlueprintValue
+    {
+        get
+        {
+            return base.AutomationBase.ShortNameBlueprintValue;
+        }
+        set
+        {
+            base.AutomationBase.ShortNameBlueprintValue = value;
+        }
+    }
+
+
+
+    public AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+    {
+        get
+        {
+            return base.AutomationBase.ShortNameFragments;
+        }
+    }
+
+
+
+    public string ShortNameNamePattern
+    {
+        get
+        {
+            return base.AutomationBase.ShortNameNamePattern;
+        }
+        set
+        {
+            base.AutomationBase.ShortNameNamePattern = value;
+        }
+    }
+
+
+
+    public AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+    {
+        get
+        {
+            return base.AutomationBase.SubContainers;
+        }
+    }
+
+
+
+    public DateTime T
+    {
+        get
+        {
+            return base.AutomationBase.T;
+        }
+        set
+        {
+            base.AutomationBase.T = value;
+        }
+    }
+
+
+
+    public string Uuid
+    {
+        get
+        {
+            return base.AutomationBase.Uuid;
+        }
+        set
+        {
+            base.AutomationBase.Uuid = value;
+        }
+    }
+
+
+
+    public IValidationManager Validate
+    {
+        get
+        {
+            return base.AutomationBase.Validate;
+        }
+    }
+
+
+
+    public AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+    {
+        get
+        {
+            return base.AutomationBase.VariationPoint;
+        }
+    }
+
+    public AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+    {
+        return base.AutomationBase.GetBswAutomationContainer();
+    }
+
+    public AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+    {
+        return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+    }
+
+    public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+    {
+        return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+    }
+
+    public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+    {
+        return base.AutomationBase.GetElementsByARPath(autosarPath);
+    }
+
+    public IElementReference[] GetReferencedElements(bool includeInternals)
+    {
+        return base.AutomationBase.GetReferencedElements(includeInternals);
+    }
+
+    public IElementReference[] GetReferencingElements(bool includeInternals)
+    {
+        return base.AutomationBase.GetReferencingElements(includeInternals);
+    }
+
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    public void MergeAllSplits(IMasterFile toMasterFile)
+    {
+        base.AutomationBase.MergeAllSplits(toMasterFile);
+    }
+
+    public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+    {
+        base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+    }
+
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+    {
+        base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+    }
+
+    public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+    {
+        base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+    }
+
+    public void SetCategory(string pValue)
+    {
+        base.AutomationBase.SetCategory(pValue);
+    }
+
+    public void SetDefinitionRef(AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+    {
+        base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+    }
+
+    public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+    {
+        base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+    }
+
+    public AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+    {
+        return base.AutomationBase.SetNewAdminData();
+    }
+
+    public AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+    {
+        return base.AutomationBase.SetNewDesc();
+    }
+
+    public AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+    {
+        return base.AutomationBase.SetNewIntroduction();
+    }
+
+    public AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+    {
+        return base.AutomationBase.SetNewLongName();
+    }
+
+    public AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+    {
+        return base.AutomationBase.SetNewVariationPoint();
+    }
+
+    public void SortValuesAccordingToAutosarSpecification()
+    {
+        base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+    }
+
+    public string SplitKey()
+    {
+        return base.AutomationBase.SplitKey();
+    }
+      }
+}

@@ -1,0 +1,746 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_3_0
+{
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes","")]
+	[ComVisible(true)]
+	[ComDefaultInterface(typeof(IRteInterventionServiceEnable))]
+	[ClassInterface(ClassInterfaceType.None)]
+	[DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable")]
+	[ContainerType(EnumContainerType.AutosarContainer)]
+	[Guid("3e5ad362-1cd1-571f-99d0-756ff01d0501")]
+	public class _RteInterventionServiceEnable : SubContainer, IRteInterventionServiceEnable
+	{
+		#region Parameters
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionEnableA2LGroup")]
+		[ParameterType(EnumParameterType.configReference)]
+		[ParameterDefaultValue("InterventionServices/$ISE")]public string RteInterventionEnableA2LGroup {
+			get{
+				return GetStringParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionEnableA2LGroup");
+			}
+			set{
+				SetStringParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionEnableA2LGroup",value);
+			}
+		}
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionServiceEnableInputName")]
+		[ParameterType(EnumParameterType.configReference)]
+		[ParameterDefaultValue("Rp_$ISE_enable")]public string RteInterventionServiceEnableInputName {
+			get{
+				return GetStringParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionServiceEnableInputName");
+			}
+			set{
+				SetStringParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionServiceEnableInputName",value);
+			}
+		}
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionServiceEnableInput")]
+		[ParameterType(EnumParameterType.enumerationReference)]
+		[ParameterDefaultValue("DataAccessPoint")]public RteInterventionServiceEnableInput RteInterventionServiceEnableInput {
+			get{
+				return (RteInterventionServiceEnableInput)Enum.Parse(typeof(RteInterventionServiceEnableInput),GetEnumParameterString("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionServiceEnableInput"));
+			}
+			set{
+				SetEnumParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/RteInterventionServiceEnableInput",value.ToString());
+			}
+		}
+		/// <summary>
+		/// See also <see cref="RteInterventionServiceEnableInput"/>
+		/// </summary>
+		public string RteInterventionServiceEnableInputString
+		{
+			get{
+				return RteInterventionServiceEnableInput.ToString();
+			}
+			set{
+				RteInterventionServiceEnableInput=(RteInterventionServiceEnableInput)Enum.Parse(typeof(RteInterventionServiceEnableInput),value);
+			}
+		}
+		public IRteInterventionServiceEnableInputStringValues RteInterventionServiceEnableInputStringValues
+		{
+			get{
+				return new RteInterventionServiceEnableInputStringValues();
+			}
+		}
+		[OptionalParameter(true)]
+		[DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DapSignalRef")]
+		[ParameterType(EnumParameterType.referenceParam)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock/DapSignal")]
+		public object DapSignalRef {
+			get{
+				return GetRefParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DapSignalRef","/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock/DapSignal");
+			}
+			set{
+				SetRefParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DapSignalRef",value);
+			}
+		}
+		public void SetDapSignalRef(IReferrable target, string path, string dest, string baseName)
+		{
+			SetRefParameterInformation("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DapSignalRef",target,path,dest,baseName);
+		}
+		public void SetDapSignalRefInfo(IReferenceInformation refInfo)
+		{
+			SetRefParameterInformation("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DapSignalRef",refInfo);
+		}
+		public IReferenceInformation GetDapSignalRefInfo()
+		{
+			return GetRefParameterInformation("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DapSignalRef");
+		}
+
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DataElementRef")]
+		[ParameterType(EnumParameterType.instanceReference)]
+		[ParameterDefaultValue("")]public IEcucInstanceReferenceValue DataElementRef {
+			get{
+				return GetRefParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DataElementRef",typeof(IEcucInstanceReferenceValue)) as IEcucInstanceReferenceValue;
+			}
+		}
+		public IEcucInstanceReferenceValue SetNewDataElementRef()
+		{
+			AddParameter("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable/DataElementRef");
+			return DataElementRef;
+		}
+		#endregion
+
+		#region DefinitionInfo
+		public IDefinitionInfoAtRteInterventionServiceEnable DefinitionInfo
+		{
+			get{
+				return new _DefinitionInfoAtRteInterventionServiceEnable();
+			}
+		}
+		#endregion
+		#region IAutomationBase Members and helpers
+		public bool CheckUniqueName(IReferrable pItem)
+		{
+			return AutomationBase.CheckUniqueName(pItem);
+		}
+
+		public bool CheckUniqueNameString(IReferrable pItem, string pName)
+		{
+			return AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+
+		public void Configure()
+		{
+			AutomationBase.Configure();
+		}
+
+		public string CreateNewDefaultName(string iterationName, string proposalName)
+		{
+			return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+
+		public bool Delete()
+		{
+			return AutomationBase.Delete();
+		}
+
+		public bool DeleteWithDependencies()
+		{
+			return AutomationBase.DeleteWithDependencies();
+		}
+
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+		{
+			return AutomationBase.FindChildElements(autosarTypeName);
+		}
+
+		public IAdminData AdminData
+		{
+			get{
+				return AutomationBase.AdminData;
+			}
+		}
+
+		public IAnnotations Annotations
+		{
+			get{
+				return AutomationBase.Annotations;
+			}
+		}
+
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get{
+				return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+			}
+			set{
+				AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+			}
+		}
+
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get{
+				return AutomationBase.AssignNewChildElementsMasterFile;
+			}
+			set{
+				AutomationBase.AssignNewChildElementsMasterFile = value;
+			}
+		}
+
+		public string AUTOSARPathName
+		{
+			get{
+				return AutomationBase.AUTOSARPathName;
+			}
+		}
+
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get{
+				return AutomationBase.AutosarProjectFiles;
+			}
+		}
+
+		public string AutosarType
+		{
+			get{
+				return AutomationBase.AutosarType;
+			}
+		}
+
+		public object BswParent
+		{
+			get{
+				return AutomationBase.BswParent;
+			}
+		}
+
+		public string Category
+		{
+			get{
+				return AutomationBase.Category;
+			}
+			set{
+				AutomationBase.Category = value;
+			}
+		}
+
+		public ICustomFileAttributes CustomFileAttributes
+		{
+			get{
+				return AutomationBase.CustomFileAttributes;
+			}
+		}
+
+		public ICustomStringAttributes CustomStringAttributes
+		{
+			get{
+				return AutomationBase.CustomStringAttributes;
+			}
+		}
+
+		public IEcucContainerDef DefinitionRef
+		{
+			get{
+				return AutomationBase.DefinitionRef;
+			}
+			set{
+				AutomationBase.DefinitionRef = value;
+			}
+		}
+
+		public string DefinitionRefBase
+		{
+			get{
+				return AutomationBase.DefinitionRefBase;
+			}
+		}
+
+		public string DefinitionRefBlueprintValue
+		{
+			get{
+				return AutomationBase.DefinitionRefBlueprintValue;
+			}
+		}
+
+		public string DefinitionRefDest
+		{
+			get{
+				return AutomationBase.DefinitionRefDest;
+			}
+		}
+
+		public string DefinitionReference
+		{
+			get{
+				return AutomationBase.DefinitionReference;
+			}
+		}
+
+		public int DefinitionRefIndex
+		{
+			get{
+				return AutomationBase.DefinitionRefIndex;
+			}
+		}
+
+		public string DefinitionRefPath
+		{
+			get{
+				return AutomationBase.DefinitionRefPath;
+			}
+		}
+
+		public ORTargetAccessErrorKind DefinitionRefState
+		{
+			get{
+				return AutomationBase.DefinitionRefState;
+			}
+		}
+
+		public IMultiLanguageOverviewParagraph Desc
+		{
+			get{
+				return AutomationBase.Desc;
+			}
+		}
+
+		public string ElementType
+		{
+			get{
+				return AutomationBase.ElementType;
+			}
+		}
+
+		public uint Index
+		{
+			get{
+				return AutomationBase.Index;
+			}
+			set{
+				AutomationBase.Index = value;
+			}
+		}
+
+		public IDocumentationBlock Introduction
+		{
+			get{
+				return AutomationBase.Introduction;
+			}
+		}
+
+		public bool IsIndexDefined
+		{
+			get{
+				return AutomationBase.IsIndexDefined;
+			}
+			set{
+				AutomationBase.IsIndexDefined = value;
+			}
+		}
+
+		public bool IsInSplittableRole
+		{
+			get{
+				return AutomationBase.IsInSplittableRole;
+			}
+		}
+
+		public bool IsTDefined
+		{
+			get{
+				return AutomationBase.IsTDefined;
+			}
+			set{
+				AutomationBase.IsTDefined = value;
+			}
+		}
+
+		public IMultilanguageLongName LongName
+		{
+			get{
+				return AutomationBase.LongName;
+			}
+		}
+
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get{
+				return AutomationBase.MainSplitAutosarProjectFile;
+			}
+			set{
+				AutomationBase.MainSplitAutosarProjectFile = value;
+			}
+		}
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get{
+				return AutomationBase.MainSplitMasterFile;
+			}
+			set{
+				AutomationBase.MainSplitMasterFile = value;
+			}
+		}
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get{
+				return AutomationBase.MasterFiles;
+			}
+		}
+
+		public IARPackage OwningPackage
+		{
+			get{
+				return AutomationBase.OwningPackage;
+			}
+		}
+
+		public IEcucParameterValues ParameterValues
+		{
+			get{
+				return AutomationBase.ParameterValues;
+			}
+		}
+
+		public object Parent
+		{
+			get{
+				return AutomationBase.Parent;
+			}
+		}
+
+		public IEcucAbstractReferenceValues ReferenceValues
+		{
+			get{
+				return AutomationBase.ReferenceValues;
+			}
+		}
+
+		public IApplication Root
+		{
+			get{
+				return AutomationBase.Root;
+			}
+		}
+
+		public IAutosar RootAutosar
+		{
+			get{
+				return AutomationBase.RootAutosar;
+			}
+		}
+
+		public string S
+		{
+			get{
+				return AutomationBase.S;
+			}
+			set{
+				AutomationBase.S = value;
+			}
+		}
+
+		public string SdDescription
+		{
+			get{
+				return AutomationBase.SdDescription;
+			}
+			set{
+				AutomationBase.SdDescription = value;
+			}
+		}
+
+		public string ShortName
+		{
+			get{
+				return AutomationBase.ShortName;
+			}
+			set{
+				AutomationBase.ShortName = value;
+			}
+		}
+
+		public string ShortNameBlueprintValue
+		{
+			get{
+				return AutomationBase.ShortNameBlueprintValue;
+			}
+			set{
+				AutomationBase.ShortNameBlueprintValue = value;
+			}
+		}
+
+		public IShortNameFragments ShortNameFragments
+		{
+			get{
+				return AutomationBase.ShortNameFragments;
+			}
+		}
+
+		public string ShortNameNamePattern
+		{
+			get{
+				return AutomationBase.ShortNameNamePattern;
+			}
+			set{
+				AutomationBase.ShortNameNamePattern = value;
+			}
+		}
+
+		public IEcucContainerValues SubContainers
+		{
+			get{
+				return AutomationBase.SubContainers;
+			}
+		}
+
+		public DateTime T
+		{
+			get{
+				return AutomationBase.T;
+			}
+			set{
+				AutomationBase.T = value;
+			}
+		}
+
+		public string Uuid
+		{
+			get{
+				return AutomationBase.Uuid;
+			}
+			set{
+				AutomationBase.Uuid = value;
+			}
+		}
+
+		public IValidationManager Validate
+		{
+			get{
+				return AutomationBase.Validate;
+			}
+		}
+
+		public IVariationPoint VariationPoint
+		{
+			get{
+				return AutomationBase.VariationPoint;
+			}
+		}
+
+		public IEcucContainerValue GetBswAutomationContainer()
+		{
+			return AutomationBase.GetBswAutomationContainer();
+		}
+		
+		public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+
+		public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+		{
+			return AutomationBase.GetElementsByARPath(autosarPath);
+		}
+		
+		public IElementReference[] GetReferencedElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencedElements(includeInternals);
+		}
+
+		public IElementReference[] GetReferencingElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencingElements(includeInternals);
+		}
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{
+			AutomationBase.MergeAllSplits(toMasterFile);
+		}
+
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+		{
+			AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+
+		public void SetCategory(string pValue)
+		{
+			AutomationBase.SetCategory(pValue);
+		}
+
+		public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+
+		public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+
+		public IAdminData SetNewAdminData()
+		{
+			return AutomationBase.SetNewAdminData();
+		}
+
+		public IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return AutomationBase.SetNewDesc();
+		}
+
+		public IDocumentationBlock SetNewIntroduction()
+		{
+			return AutomationBase.SetNewIntroduction();
+		}
+
+		public IMultilanguageLongName SetNewLongName()
+		{
+			return AutomationBase.SetNewLongName();
+		}
+
+		public IVariationPoint SetNewVariationPoint()
+		{
+			return AutomationBase.SetNewVariationPoint();
+		}
+
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+		
+		public string SplitKey()
+		{
+			return AutomationBase.SplitKey();
+		}
+		#endregion
+	}
+
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes","")]
+	[ComVisible(true)]
+	[ComDefaultInterface(typeof(IRteInterventionServiceEnables))]
+	[ClassInterface(ClassInterfaceType.None)]
+	[DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionServiceEnable")]
+	[RequiresIndex(false)]
+	[ContainerType(EnumContainerType.Container)]
+	[ContainerType(EnumContainerType.AutosarContainer)]
+	[Guid("f101eb53-f5e9-5718-a7f0-45c2bd17f2e2")]
+	public class _RteInterventionServiceEnables : SubContainers<_RteInterventionServiceEnable,IRteInterventionServiceEnable>, IRteInterventionServiceEnables
+	{
+		#region Helper methods
+		public _RteInterventionServiceEnables(object parent) : base(parent)
+		{
+		}
+		
+		IRteInterventionServiceEnable IRteInterventionServiceEnables.Add(string nameParam)
+		{
+			return base.Add(nameParam);
+		}
+		
+		IRteInterventionServiceEnable IRteInterventionServiceEnables.GetOrAdd(string nameParam)
+		{
+			return base.GetOrAdd(nameParam);
+		}
+		
+		IRteInterventionServiceEnable[] IRteInterventionServiceEnables.AddNewRange(string[] nameParams)
+		{
+			return base.AddNewRange(nameParams);
+		}
+		
+		IRteInterventionServiceEnable IRteInterventionServiceEnables.Item(string nameParam)
+		{
+			return base.Item(nameParam);
+		}
+		
+		int IRteInterventionServiceEnables.Count
+		{
+			get { return base.Count; }
+		}
+		
+		void IRteInterventionServiceEnables.Clear()
+		{
+			base.Clear();
+		}
+		
+		bool IRteInterventionServiceEnables.Contains(IRteInterventionServiceEnable element)
+		{
+			return base.Contains(element);
+		}
+		
+		void IRteInterventionServiceEnables.RemoveAt(int index)
+		{
+			base.RemoveAt(index);
+		}
+		
+		void IRteInterventionServiceEnables.Remove(IRteInterventionServiceEnable element)
+		{
+			base.Remove(element);
+		}
+		
+		void IRteInterventionServiceEnables.RemoveRange(IRteInterventionServiceEnable[] elementsToRemove)
+		{
+			base.RemoveRange(elementsToRemove);
+		}
+		
+		int IRteInterventionServiceEnables.IndexOf(IRteInterventionServiceEnable element)
+		{
+			return base.IndexOf(element);
+		}
+		
+		IRteInterventionServiceEnable[] IRteInterventionServiceEnables.Elements
+		{
+			get { return base.Elements; }
+		}
+		
+		string[] IRteInterventionServiceEnables.Names
+		{
+			get { return base.Names; }
+		}
+		
+		void IRteInterventionServiceEnables.SortByIntParameter(string parameterName)
+		{
+			base.SortByIntParameter(parameterName);
+		}
+		
+		object IRteInterventionServiceEnables.Parent
+		{
+			get { return base.Parent; }
+		}
+		#endregion
+	}
+}

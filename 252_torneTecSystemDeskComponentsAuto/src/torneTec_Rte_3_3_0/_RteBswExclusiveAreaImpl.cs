@@ -1,0 +1,773 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using System;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_3_0
+{
+  #region RteBswExclusiveAreaImpl entity
+
+  [Guid("53727459-d4ce-51cc-b1b3-f46bcd4ccf66")]
+  [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl")]
+  [ContainerType(EnumContainerType.SubContainerMulti)]
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComDefaultInterface(typeof(IRteBswExclusiveAreaImpl))]
+  [ClassInterface(ClassInterfaceType.None)]
+  [ComVisible(true)]
+  public class _RteBswExclusiveAreaImpl : SubContainer, IRteBswExclusiveAreaImpl
+  {
+    #region RteExclusiveAreaImplMechanism
+
+    [ParameterDefaultValue("ALL_INTERRUPT_BLOCKING")]
+    [ParameterType(EnumParameterType.Enumeration)]
+    [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteExclusiveAreaImplMechanism")]
+    [OptionalParameter(false)]
+    public RteExclusiveAreaImplMechanism RteExclusiveAreaImplMechanism
+    {
+      get
+      {
+        return (RteExclusiveAreaImplMechanism)Enum.Parse(typeof(RteExclusiveAreaImplMechanism), base.GetEnumParameterString("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteExclusiveAreaImplMechanism"));
+      }
+      set
+      {
+        base.SetEnumParameter("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteExclusiveAreaImplMechanism", value.ToString());
+      }
+    }
+
+    public string RteExclusiveAreaImplMechanismString
+    {
+      get
+      {
+        return this.RteExclusiveAreaImplMechanism.ToString();
+      }
+      set
+      {
+        this.RteExclusiveAreaImplMechanism = (RteExclusiveAreaImplMechanism)Enum.Parse(typeof(RteExclusiveAreaImplMechanism), value);
+      }
+    }
+
+    public IRteExclusiveAreaImplMechanismStringValues RteExclusiveAreaImplMechanismStringValues
+    {
+      get
+      {
+        return new RteExclusiveAreaImplMechanismStringValues();
+      }
+    }
+
+    #endregion
+
+    #region RteBswExclusiveAreaOsResourceRef
+
+    [DestinationRef("/AUTOSAR/EcucDefs/Os/OsResource")]
+    [ParameterDefaultValue("")]
+    [ParameterType(EnumParameterType.ConfigReference)]
+    [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsResourceRef")]
+    [OptionalParameter(true)]
+    public object RteBswExclusiveAreaOsResourceRef
+    {
+      get
+      {
+        return base.GetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsResourceRef", "/AUTOSAR/EcucDefs/Os/OsResource");
+      }
+      set
+      {
+        base.SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsResourceRef", value);
+      }
+    }
+
+    public void SetRteBswExclusiveAreaOsResourceRef(IReferrable target, string path, string dest, string baseName)
+    {
+      base.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsResourceRef", target, path, dest, baseName);
+    }
+
+    public void SetRteBswExclusiveAreaOsResourceRefInfo(IReferenceInformation refInfo)
+    {
+      base.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsResourceRef", refInfo);
+    }
+
+    public IReferenceInformation GetRteBswExclusiveAreaOsResourceRefInfo()
+    {
+      return base.GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsResourceRef");
+    }
+
+    #endregion
+
+    #region RteBswExclusiveAreaOsSpinlockRef
+
+    [DestinationRef("/AUTOSAR/EcucDefs/Os/OsSpinlock")]
+    [ParameterDefaultValue("")]
+    [ParameterType(EnumParameterType.ConfigReference)]
+    [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsSpinlockRef")]
+    [OptionalParameter(true)]
+    public object RteBswExclusiveAreaOsSpinlockRef
+    {
+      get
+      {
+        return base.GetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsSpinlockRef", "/AUTOSAR/EcucDefs/Os/OsSpinlock");
+      }
+      set 
+      {
+        base.SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsSpinlockRef", value); 
+      }
+    }
+
+    public void SetRteBswExclusiveAreaOsSpinlockRef(IReferrable target, string path, string dest, string baseName)
+    {
+      base.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsSpinlockRef", target, path, dest, baseName);
+    }
+
+    public void SetRteBswExclusiveAreaOsSpinlockRefInfo(IReferenceInformation refInfo)
+    {
+      base.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsSpinlockRef", refInfo);
+    }
+
+    public IReferenceInformation GetRteBswExclusiveAreaOsSpinlockRefInfo()
+    {
+      return base.GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaOsSpinlockRef");
+    }
+
+    #endregion
+
+    #region RteBswExclusiveAreaRef
+
+    [ParameterDefaultValue("")]
+    [ParameterType(EnumParameterType.ModuleReference)]
+    [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaRef")]
+    [OptionalParameter(false)]
+    public IReferrable RteBswExclusiveAreaRef
+    {
+      get 
+      {
+        return base.GetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaRef", typeof(IReferrable)) as IReferrable;
+      }
+      set 
+      {
+        base.SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaRef", value); 
+      }
+    }
+
+    public void SetRteBswExclusiveAreaRef(IReferrable target, string path, string dest, string baseName)
+    {
+      base.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaRef", target, path, dest, baseName);
+    }
+
+    public void SetRteBswExclusiveAreaRefInfo(IReferenceInformation refInfo)
+    {
+      base.SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaRef", refInfo);
+    }
+
+    public IReferenceInformation GetRteBswExclusiveAreaRefInfo()
+    {
+      return base.GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswExclusiveAreaImpl/RteBswExclusiveAreaRef");
+    }
+
+    #endregion
+
+    public IDefinitionInfoAtRteBswExclusiveAreaImpl DefinitionInfo
+    {
+      get
+      {
+        return new _DefinitionInfoAtRteBswExclusiveAreaImpl();
+      }
+    }
+
+    #region attribute realizations deriving from IEcucContainerValue
+
+    public bool CheckUniqueName(IReferrable pItem)
+    {
+      return base.AutomationBase.CheckUniqueName(pItem);
+    }
+
+    public bool CheckUniqueNameString(IReferrable pItem, string pName)
+    {
+      return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+    }
+
+    public void Configure()
+    {
+      base.AutomationBase.Configure();
+    }
+
+    public string CreateNewDefaultName(string iterationName, string proposalName)
+    {
+      return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+    }
+
+    public bool Delete()
+    {
+      return base.AutomationBase.Delete();
+    }
+
+    public bool DeleteWithDependencies()
+    {
+      return base.AutomationBase.DeleteWithDependencies();
+    }
+
+    public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+    {
+      return base.AutomationBase.FindChildElements(autosarTypeName);
+    }
+
+    public IAdminData AdminData
+    {
+      get
+      {
+        return base.AutomationBase.AdminData;
+      }
+    }
+
+    public IAnnotations Annotations
+    {
+      get
+      {
+        return base.AutomationBase.Annotations;
+      }
+    }
+
+    public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+    {
+      get
+      {
+        return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+      }
+      set
+      {
+        base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+      }
+    }
+
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    public IMasterFile AssignNewChildElementsMasterFile
+    {
+      get
+      {
+        return base.AutomationBase.AssignNewChildElementsMasterFile;
+      }
+      set
+      {
+        base.AutomationBase.AssignNewChildElementsMasterFile = value;
+      }
+    }
+
+    public string AUTOSARPathName
+    {
+      get
+      {
+        return base.AutomationBase.AUTOSARPathName;
+      }
+    }
+
+    public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+    {
+      get
+      {
+        return base.AutomationBase.AutosarProjectFiles;
+      }
+    }
+
+    public string AutosarType
+    {
+      get
+      {
+        return base.AutomationBase.AutosarType;
+      }
+    }
+
+    public object BswParent
+    {
+      get
+      {
+        return base.AutomationBase.BswParent;
+      }
+    }
+
+    public string Category
+    {
+      get
+      {
+        return base.AutomationBase.Category;
+      }
+      set
+      {
+        base.AutomationBase.Category = value;
+      }
+    }
+
+    public ICustomFileAttributes CustomFileAttributes
+    {
+      get
+      {
+        return base.AutomationBase.CustomFileAttributes;
+      }
+    }
+
+    public ICustomStringAttributes CustomStringAttributes
+    {
+      get
+      {
+        return base.AutomationBase.CustomStringAttributes;
+      }
+    }
+
+    public IEcucContainerDef DefinitionRef
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionRef;
+      }
+      set
+      {
+        base.AutomationBase.DefinitionRef = value;
+      }
+    }
+
+    public string DefinitionRefBase
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionRefBase;
+      }
+    }
+
+    public string DefinitionRefBlueprintValue
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionRefBlueprintValue;
+      }
+    }
+
+    public string DefinitionRefDest
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionRefDest;
+      }
+    }
+
+    public string DefinitionReference
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionReference;
+      }
+    }
+
+    public int DefinitionRefIndex
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionRefIndex;
+      }
+    }
+
+    public string DefinitionRefPath
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionRefPath;
+      }
+    }
+
+    public ORTargetAccessErrorKind DefinitionRefState
+    {
+      get
+      {
+        return base.AutomationBase.DefinitionRefState;
+      }
+    }
+
+    public IMultiLanguageOverviewParagraph Desc
+    {
+      get
+      {
+        return base.AutomationBase.Desc;
+      }
+    }
+
+    public string ElementType
+    {
+      get
+      {
+        return base.AutomationBase.ElementType;
+      }
+    }
+
+    public uint Index
+    {
+      get
+      {
+        return base.AutomationBase.Index;
+      }
+      set
+      {
+        base.AutomationBase.Index = value;
+      }
+    }
+
+    public IDocumentationBlock Introduction
+    {
+      get
+      {
+        return base.AutomationBase.Introduction;
+      }
+    }
+
+    public bool IsIndexDefined
+    {
+      get
+      {
+        return base.AutomationBase.IsIndexDefined;
+      }
+      set
+      {
+        base.AutomationBase.IsIndexDefined = value;
+      }
+    }
+
+    public bool IsInSplittableRole
+    {
+      get
+      {
+        return base.AutomationBase.IsInSplittableRole;
+      }
+    }
+
+    public bool IsTDefined
+    {
+      get
+      {
+        return base.AutomationBase.IsTDefined;
+      }
+      set
+      {
+        base.AutomationBase.IsTDefined = value;
+      }
+    }
+
+    public IMultilanguageLongName LongName
+    {
+      get
+      {
+        return base.AutomationBase.LongName;
+      }
+    }
+
+    public IAutosarProjectFile MainSplitAutosarProjectFile
+    {
+      get
+      {
+        return base.AutomationBase.MainSplitAutosarProjectFile;
+      }
+      set
+      {
+        base.AutomationBase.MainSplitAutosarProjectFile = value;
+      }
+    }
+
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    public IMasterFile MainSplitMasterFile
+    {
+      get
+      {
+        return base.AutomationBase.MainSplitMasterFile;
+      }
+      set
+      {
+        base.AutomationBase.MainSplitMasterFile = value;
+      }
+    }
+
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    public IMultiFileSplittableMasterFiles MasterFiles
+    {
+      get
+      {
+        return base.AutomationBase.MasterFiles;
+      }
+    }
+
+    public IARPackage OwningPackage
+    {
+      get
+      {
+        return base.AutomationBase.OwningPackage;
+      }
+    }
+
+    public IEcucParameterValues ParameterValues
+    {
+      get
+      {
+        return base.AutomationBase.ParameterValues;
+      }
+    }
+
+    public object Parent
+    {
+      get
+      {
+        return base.AutomationBase.Parent;
+      }
+    }
+
+    public IEcucAbstractReferenceValues ReferenceValues
+    {
+      get
+      {
+        return base.AutomationBase.ReferenceValues;
+      }
+    }
+
+    public IApplication Root
+    {
+      get
+      {
+        return base.AutomationBase.Root;
+      }
+    }
+
+    public IAutosar RootAutosar
+    {
+      get
+      {
+        return base.AutomationBase.RootAutosar;
+      }
+    }
+
+    public string S
+    {
+      get
+      {
+        return base.AutomationBase.S;
+      }
+      set
+      {
+        base.AutomationBase.S = value;
+      }
+    }
+
+    public string SdDescription
+    {
+      get
+      {
+        return base.AutomationBase.SdDescription;
+      }
+      set
+      {
+        base.AutomationBase.SdDescription = value;
+      }
+    }
+
+    public string ShortName
+    {
+      get
+      {
+        return base.AutomationBase.ShortName;
+      }
+      set
+      {
+        base.AutomationBase.ShortName = value;
+      }
+    }
+
+    public string ShortNameBlueprintValue
+    {
+      get
+      {
+        return base.AutomationBase.ShortNameBlueprintValue;
+      }
+      set
+      {
+        base.AutomationBase.ShortNameBlueprintValue = value;
+      }
+    }
+
+    public IShortNameFragments ShortNameFragments
+    {
+      get
+      {
+        return base.AutomationBase.ShortNameFragments;
+      }
+    }
+
+    public string ShortNameNamePattern
+    {
+      get
+      {
+        return base.AutomationBase.ShortNameNamePattern;
+      }
+      set
+      {
+        base.AutomationBase.ShortNameNamePattern = value;
+      }
+    }
+
+    public IEcucContainerValues SubContainers
+    {
+      get
+      {
+        return base.AutomationBase.SubContainers;
+      }
+    }
+
+    public DateTime T
+    {
+      get
+      {
+        return base.AutomationBase.T;
+      }
+      set
+      {
+        base.AutomationBase.T = value;
+      }
+    }
+
+    public string Uuid
+    {
+      get
+      {
+        return base.AutomationBase.Uuid;
+      }
+      set
+      {
+        base.AutomationBase.Uuid = value;
+      }
+    }
+
+    public IValidationManager Validate
+    {
+      get
+      {
+        return base.AutomationBase.Validate;
+      }
+    }
+
+    public IVariationPoint VariationPoint
+    {
+      get
+      {
+        return base.AutomationBase.VariationPoint;
+      }
+    }
+
+    public IEcucContainerValue GetBswAutomationContainer()
+    {
+      return base.AutomationBase.GetBswAutomationContainer();
+    }
+
+    public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+    {
+      return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+    }
+
+    public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+    {
+      return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+    }
+
+    public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+    {
+      return base.AutomationBase.GetElementsByARPath(autosarPath);
+    }
+
+    public IElementReference[] GetReferencedElements(bool includeInternals)
+    {
+      return base.AutomationBase.GetReferencedElements(includeInternals);
+    }
+
+    public IElementReference[] GetReferencingElements(bool includeInternals)
+    {
+      return base.AutomationBase.GetReferencingElements(includeInternals);
+    }
+
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    public void MergeAllSplits(IMasterFile toMasterFile)
+    {
+      base.AutomationBase.MergeAllSplits(toMasterFile);
+    }
+
+    public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+    {
+      base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+    }
+
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+    {
+      base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+    }
+
+    public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+    {
+      base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+    }
+
+    public void SetCategory(string pValue)
+    {
+      base.AutomationBase.SetCategory(pValue);
+    }
+
+    public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+    {
+      base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+    }
+
+    public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+    {
+      base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+    }
+
+    public IAdminData SetNewAdminData()
+    {
+      return base.AutomationBase.SetNewAdminData();
+    }
+
+    public IMultiLanguageOverviewParagraph SetNewDesc()
+    {
+      return base.AutomationBase.SetNewDesc();
+    }
+
+    public IDocumentationBlock SetNewIntroduction()
+    {
+      return base.AutomationBase.SetNewIntroduction();
+    }
+
+    public IMultilanguageLongName SetNewLongName()
+    {
+      return base.AutomationBase.SetNewLongName();
+    }
+
+    public IVariationPoint SetNewVariationPoint()
+    {
+      return base.AutomationBase.SetNewVariationPoint();
+    }
+
+    public void SortValuesAccordingToAutosarSpecification()
+    {
+      base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+    }
+
+    public string SplitKey()    {
+      return base.AutomationBase.SplitKey();
+    }
+    #endregion attribute realizations deriving from IEcucContainerValue
+  }
+
+  #endregion RteBswExclusiveAreaImpl entity
+}

@@ -1,0 +1,287 @@
+#pragma warning disable 1591
+#region using
+
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Attributes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Exceptions;
+
+#endregion
+
+#region namespace AutomationFacade
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_3_0
+{
+    #region _RteInterventionTrigger
+
+    /// <summary>
+    /// Container of definition torneTec.Rte.RteIntervention.RteInterventionTrigger
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IRteInterventionTrigger))]
+    [Guid("f0e3bf73-cbf6-578f-a2dd-3fd6fdad090e")]
+    [ContainerType(EnumContainerType.Single)]
+    [DefinitionRef("/torneTec/Rte/RteIntervention/RteInterventionTrigger")]
+    public class _RteInterventionTrigger : SubContainer, IRteInterventionTrigger
+    {
+        #region subContainers
+
+        /// <summary>
+        /// Choice container of definition torneTec.Rte.RteIntervention.RteInterventionTrigger.RteInterventionTriggerInput
+        /// </summary>
+        public object RteInterventionTriggerInput
+        {
+            get
+            {
+                var container = GetChoiceContainer("/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput");
+                if (container != null)
+                {
+                    var container2 = GetSubContainer("/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput");
+					if ( container.DefinitionReference == "/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput/DataAccessPoint" )
+					{
+				        return WrapperFactory.SyncOrCreateNewByParent<_DataAccessPoint3>(container2);
+					}
+					if ( container.DefinitionReference == "/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput/RteServicePort" )
+					{
+				        return WrapperFactory.SyncOrCreateNewByParent<_RteServicePort3>(container2);
+					}
+                }
+                return container;
+            }
+        }
+
+		public void ClearRteInterventionTriggerInput()
+		{
+			if(this.RteInterventionTriggerInput != null)
+			{
+				((IEcucContainerValue)this.RteInterventionTriggerInput).Delete();
+			}
+		}
+
+         /// <summary>
+        /// Adds a new element (not choice) with the definition reference "/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput"
+        /// </summary>
+        public IDataAccessPoint3 AddRteInterventionTriggerInputDataAccessPoint()
+        {
+            var container = GetSubContainer("/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput");
+            if (container == null)
+            {
+               container = SubContainers.AddNew("RteInterventionTriggerInput");
+               container.SetDefinitionRefByPath("/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput", "ECUC-CHOICE-CONTAINER-DEF", "", -1, null);
+            }
+            else
+            {
+              if (container.SubContainers.Count > 0)
+                   container.SubContainers.Clear();                
+            }
+
+             return WrapperFactory.SyncOrCreateNewByParent<_DataAccessPoint3>(container);
+
+        }
+
+		   /// <summary>
+        /// Adds a new element (not choice) with the definition reference "/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput"
+        /// </summary>
+        public IRteServicePort3 AddRteInterventionTriggerInputRteServicePort()
+        {
+            var container = GetSubContainer("/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput");
+            if (container == null)
+            {
+               container = SubContainers.AddNew("RteInterventionTriggerInput");
+               container.SetDefinitionRefByPath("/torneTec/Rte/RteIntervention/RteInterventionTrigger/RteInterventionTriggerInput", "ECUC-CHOICE-CONTAINER-DEF", "", -1, null);
+            }
+            else
+            {
+              if (container.SubContainers.Count > 0)
+                   container.SubContainers.Clear();                
+            }
+
+             return WrapperFactory.SyncOrCreateNewByParent<_RteServicePort3>(container);
+
+        }
+
+        public IRteInterventionTriggerInput RteInterventionTriggerInputGeneric
+		{
+			get 
+			{
+				return WrapperFactory.SyncOrCreateNewByParent<_RteInterventionTriggerInput>(this);
+			}
+		}
+		#endregion
+
+        /// <summary>
+        /// Returns an wrapper object that helps to find definition information about the container and its sub elements
+        /// </summary>
+		public IDefinitionInfoAtRteInterventionTrigger DefinitionInfo
+		{
+			get { return new _DefinitionInfoAtRteInterventionTrigger(); }
+		}
+
+        #region IEcucContainerValue
+
+        public bool CheckUniqueName(IReferrable pItem) { return AutomationBase.CheckUniqueName(pItem); }
+        public bool CheckUniqueNameString(IReferrable pItem, string pName) { return AutomationBase.CheckUniqueNameString(pItem, pName); }
+        public void Configure() { AutomationBase.Configure(); }
+        public string CreateNewDefaultName(string iterationName, string proposalName) { return AutomationBase.CreateNewDefaultName(iterationName, proposalName); }
+        public bool Delete() { return AutomationBase.Delete(); }
+        public bool DeleteWithDependencies() { return AutomationBase.DeleteWithDependencies(); }
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName) { return AutomationBase.FindChildElements(autosarTypeName); }
+        public IAdminData AdminData { get { return AutomationBase.AdminData; } }
+        public IAnnotations Annotations { get { return AutomationBase.Annotations; } }
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+            set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+        }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get { return AutomationBase.AssignNewChildElementsMasterFile; }
+            set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+        }
+        public string AUTOSARPathName { get { return AutomationBase.AUTOSARPathName; } }
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get { return AutomationBase.AutosarProjectFiles; } }
+        public string AutosarType { get { return AutomationBase.AutosarType; } }
+        public object BswParent { get { return AutomationBase.BswParent; } }
+        public string Category
+        {
+            get { return AutomationBase.Category; }
+            set { AutomationBase.Category = value; }
+        }
+        public ICustomFileAttributes CustomFileAttributes { get { return AutomationBase.CustomFileAttributes; } }
+        public ICustomStringAttributes CustomStringAttributes { get { return AutomationBase.CustomStringAttributes; } }
+        public IEcucContainerDef DefinitionRef
+        {
+            get { return AutomationBase.DefinitionRef; }
+            set { AutomationBase.DefinitionRef = value; }
+        }
+        public string DefinitionRefBase { get { return AutomationBase.DefinitionRefBase; } }
+        public string DefinitionRefBlueprintValue { get { return AutomationBase.DefinitionRefBlueprintValue; } }
+        public string DefinitionRefDest { get { return AutomationBase.DefinitionRefDest; } }
+        public string DefinitionReference { get { return AutomationBase.DefinitionReference; } }
+        public int DefinitionRefIndex { get { return AutomationBase.DefinitionRefIndex; } }
+        public string DefinitionRefPath { get { return AutomationBase.DefinitionRefPath; } }
+        public ORTargetAccessErrorKind DefinitionRefState { get { return AutomationBase.DefinitionRefState; } }
+        public IMultiLanguageOverviewParagraph Desc { get { return AutomationBase.Desc; } }
+        public string ElementType { get { return AutomationBase.ElementType; } }
+        public uint Index
+        {
+            get { return AutomationBase.Index; }
+            set { AutomationBase.Index = value; }
+        }
+        public IDocumentationBlock Introduction { get { return AutomationBase.Introduction; } }
+        public bool IsIndexDefined
+        {
+            get { return AutomationBase.IsIndexDefined; }
+            set { AutomationBase.IsIndexDefined = value; }
+        }
+        public bool IsInSplittableRole { get { return AutomationBase.IsInSplittableRole; } }
+        public bool IsTDefined
+        {
+            get { return AutomationBase.IsTDefined; }
+            set { AutomationBase.IsTDefined = value; }
+        }
+        public IMultilanguageLongName LongName { get { return AutomationBase.LongName; } }
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get { return AutomationBase.MainSplitAutosarProjectFile; }
+            set { AutomationBase.MainSplitAutosarProjectFile = value; }
+        }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get { return AutomationBase.MainSplitMasterFile; }
+            set { AutomationBase.MainSplitMasterFile = value; }
+        }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles { get { return AutomationBase.MasterFiles; } }
+        public IARPackage OwningPackage { get { return AutomationBase.OwningPackage; } }
+        public IEcucParameterValues ParameterValues { get { return AutomationBase.ParameterValues; } }
+        public object Parent { get { return AutomationBase.Parent; } }
+        public IEcucAbstractReferenceValues ReferenceValues { get { return AutomationBase.ReferenceValues; } }
+        public IApplication Root { get { return AutomationBase.Root; } }
+        public IAutosar RootAutosar { get { return AutomationBase.RootAutosar; } }
+        public string S
+        {
+            get { return AutomationBase.S; }
+            set { AutomationBase.S = value; }
+        }
+        public string SdDescription
+        {
+            get { return AutomationBase.SdDescription; }
+            set { AutomationBase.SdDescription = value; }
+        }
+        public string ShortName
+        {
+            get { return AutomationBase.ShortName; }
+            set { AutomationBase.ShortName = value; }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get { return AutomationBase.ShortNameBlueprintValue; }
+            set { AutomationBase.ShortNameBlueprintValue = value; }
+        }
+        public IShortNameFragments ShortNameFragments { get { return AutomationBase.ShortNameFragments; } }
+        public string ShortNameNamePattern
+        {
+            get { return AutomationBase.ShortNameNamePattern; }
+            set { AutomationBase.ShortNameNamePattern = value; }
+        }
+        public IEcucContainerValues SubContainers { get { return AutomationBase.SubContainers; } }
+        public DateTime T
+        {
+            get { return AutomationBase.T; }
+            set { AutomationBase.T = value; }
+        }
+        public string Uuid
+        {
+            get { return AutomationBase.Uuid; }
+            set { AutomationBase.Uuid = value; }
+        }
+        public IValidationManager Validate { get { return AutomationBase.Validate; } }
+        public IVariationPoint VariationPoint { get { return AutomationBase.VariationPoint; } }
+        public IEcucContainerValue GetBswAutomationContainer() { return AutomationBase.GetBswAutomationContainer(); }
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName) { return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName); }
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName) { return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName); }
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath) { return AutomationBase.GetElementsByARPath(autosarPath); }
+        public IElementReference[] GetReferencedElements(bool includeInternals) { return AutomationBase.GetReferencedElements(includeInternals); }
+        public IElementReference[] GetReferencingElements(bool includeInternals) { return AutomationBase.GetReferencingElements(includeInternals); }
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile) { AutomationBase.MergeAllSplits(toMasterFile); }
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile) { AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile); }
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile) { AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile); }
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile) { AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile); }
+        public void SetCategory(string pValue) { AutomationBase.SetCategory(pValue); }
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue) { AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue); }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) { AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue); }
+        public IAdminData SetNewAdminData() { return AutomationBase.SetNewAdminData(); }
+        public IMultiLanguageOverviewParagraph SetNewDesc() { return AutomationBase.SetNewDesc(); }
+        public IDocumentationBlock SetNewIntroduction() { return AutomationBase.SetNewIntroduction(); }
+        public IMultilanguageLongName SetNewLongName() { return AutomationBase.SetNewLongName(); }
+        public IVariationPoint SetNewVariationPoint() { return AutomationBase.SetNewVariationPoint(); }
+        public void SortValuesAccordingToAutosarSpecification() { AutomationBase.SortValuesAccordingToAutosarSpecification(); }
+        public string SplitKey() { return AutomationBase.SplitKey(); }
+
+        #endregion
+        }
+    #endregion
+}
+#endregion
+#pragma warning restore 1591

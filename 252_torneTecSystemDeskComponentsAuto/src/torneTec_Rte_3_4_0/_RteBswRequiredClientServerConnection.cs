@@ -1,0 +1,669 @@
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
+{
+    [System.CodeDom.Compiler.GeneratedCode(
+        "torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(IRteBswRequiredClientServerConnection))]
+	[GuidAttribute("049b18fb-ba45-5205-9ab2-e2cb81bc1663")]
+	[ContainerTypeAttribute(EnumContainerType.Any)]
+	[DefinitionRefAttribute("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection")]
+	public class _RteBswRequiredClientServerConnection : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, 
+		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0.IRteBswRequiredClientServerConnection, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, 
+		torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	{
+        #region Properties
+
+    
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryModInstRef")]
+        [ParameterType(EnumParameterType.Reference)]
+        [ParameterDefaultValue("")]
+        [DestinationRef("/AUTOSAR/EcucDefs/Rte/RteBswModuleInstance")]
+        public System.Object RteBswProvidedClientServerEntryModInstRef
+        {
+            get
+            {
+                return  (System.Object)GetRefParameter( "/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryModInstRef",
+                    "/AUTOSAR/EcucDefs/Rte/RteBswModuleInstance");
+            }
+            set 
+            {
+                 SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryModInstRef", value);
+            }
+   
+        }
+
+        public void SetRteBswProvidedClientServerEntryModInstRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+        {
+            SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryModInstRef", target, path, dest, baseName);
+        }
+
+        public void SetRteBswProvidedClientServerEntryModInstRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+        {
+            SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryModInstRef", refInfo);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRteBswProvidedClientServerEntryModInstRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryModInstRef");
+        }
+
+       
+
+
+
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryRef")]
+        [ParameterType(EnumParameterType.ForeignReference)]
+        [ParameterDefaultValue("")]
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable RteBswProvidedClientServerEntryRef
+        {
+            get
+            {
+                return  GetRefParameter( "/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryRef",
+                    typeof(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable)) 
+                    as torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable;
+            }
+            set 
+            {
+                 SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryRef", value);
+            }
+   
+        }
+
+        public void SetRteBswProvidedClientServerEntryRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+        {
+            SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryRef", target, path, dest, baseName);
+        }
+
+        public void SetRteBswProvidedClientServerEntryRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+        {
+            SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryRef", refInfo);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRteBswProvidedClientServerEntryRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswProvidedClientServerEntryRef");
+        }
+
+       
+
+
+
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswRequiredClientServerEntryRef")]
+        [ParameterType(EnumParameterType.ForeignReference)]
+        [ParameterDefaultValue("")]
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable RteBswRequiredClientServerEntryRef
+        {
+            get
+            {
+                return  GetRefParameter( "/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswRequiredClientServerEntryRef",
+                    typeof(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable)) 
+                    as torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable;
+            }
+            set 
+            {
+                 SetRefParameter("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswRequiredClientServerEntryRef", value);
+            }
+   
+        }
+
+        public void SetRteBswRequiredClientServerEntryRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+        {
+            SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswRequiredClientServerEntryRef", target, path, dest, baseName);
+        }
+
+        public void SetRteBswRequiredClientServerEntryRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+        {
+            SetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswRequiredClientServerEntryRef", refInfo);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRteBswRequiredClientServerEntryRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec/Rte/RteBswModuleInstance/RteBswRequiredClientServerConnection/RteBswRequiredClientServerEntryRef");
+        }
+
+       
+
+
+		#endregion 
+		#region Delegated interface implementations
+
+		public IDefinitionInfoAtRteBswRequiredClientServerConnection
+			DefinitionInfo
+		{
+			get
+			{
+				return new _DefinitionInfoAtRteBswRequiredClientServerConnection();
+			}
+		}
+		public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+		{
+			return AutomationBase.CheckUniqueName(pItem);
+		}
+		public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, System.String pName)
+		{
+			return AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+		public void Configure()
+		{
+			AutomationBase.Configure();
+		}
+		public string CreateNewDefaultName(System.String iterationName, System.String proposalName)
+		{
+			return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+		public bool Delete()
+		{
+			return AutomationBase.Delete();
+		}
+		public bool DeleteWithDependencies()
+		{
+			return AutomationBase.DeleteWithDependencies();
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(System.String autosarTypeName)
+		{
+			return AutomationBase.FindChildElements(autosarTypeName);
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+		{
+			get
+			{
+				return AutomationBase.AdminData;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+		{
+			get
+			{
+				return AutomationBase.Annotations;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get
+			{
+				return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+			}
+			set
+			{
+				AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+			}
+		}
+		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+		{
+			get
+			{
+				return AutomationBase.AssignNewChildElementsMasterFile;
+			}
+			set
+			{
+				AutomationBase.AssignNewChildElementsMasterFile = value;
+			}
+		}
+		public string AUTOSARPathName
+		{
+			get
+			{
+				return AutomationBase.AUTOSARPathName;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get
+			{
+				return AutomationBase.AutosarProjectFiles;
+			}
+		}
+		public string AutosarType
+		{
+			get
+			{
+				return AutomationBase.AutosarType;
+			}
+		}
+		public object BswParent
+		{
+			get
+			{
+				return AutomationBase.BswParent;
+			}
+		}
+		public string Category
+		{
+			get
+			{
+				return AutomationBase.Category;
+			}
+			set
+			{
+				AutomationBase.Category = value;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+		{
+			get
+			{
+				return AutomationBase.CustomFileAttributes;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+		{
+			get
+			{
+				return AutomationBase.CustomStringAttributes;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+		{
+			get
+			{
+				return AutomationBase.DefinitionRef;
+			}
+			set
+			{
+				AutomationBase.DefinitionRef = value;
+			}
+		}
+		public string DefinitionRefBase
+		{
+			get
+			{
+				return AutomationBase.DefinitionRefBase;
+			}
+		}
+		public string DefinitionRefBlueprintValue
+		{
+			get
+			{
+				return AutomationBase.DefinitionRefBlueprintValue;
+			}
+		}
+		public string DefinitionRefDest
+		{
+			get
+			{
+				return AutomationBase.DefinitionRefDest;
+			}
+		}
+		public string DefinitionReference
+		{
+			get
+			{
+				return AutomationBase.DefinitionReference;
+			}
+		}
+		public int DefinitionRefIndex
+		{
+			get
+			{
+				return AutomationBase.DefinitionRefIndex;
+			}
+		}
+		public string DefinitionRefPath
+		{
+			get
+			{
+				return AutomationBase.DefinitionRefPath;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+		{
+			get
+			{
+				return AutomationBase.DefinitionRefState;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+		{
+			get
+			{
+				return AutomationBase.Desc;
+			}
+		}
+		public string ElementType
+		{
+			get
+			{
+				return AutomationBase.ElementType;
+			}
+		}
+		public uint
+			Index
+		{
+			get
+			{
+				return AutomationBase.Index;
+			}
+			set
+			{
+				AutomationBase.Index = value;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+		{
+			get
+			{
+				return AutomationBase.Introduction;
+			}
+		}
+		public bool IsIndexDefined
+		{
+			get
+			{
+				return AutomationBase.IsIndexDefined;
+			}
+			set
+			{
+				AutomationBase.IsIndexDefined = value;
+			}
+		}
+		public bool
+			IsInSplittableRole
+		{
+			get
+			{
+				return AutomationBase.IsInSplittableRole;
+			}
+		}
+		public bool
+			IsTDefined
+		{
+			get
+			{
+				return AutomationBase.IsTDefined;
+			}
+			set
+			{
+				AutomationBase.IsTDefined = value;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+		{
+			get
+			{
+				return AutomationBase.LongName;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get
+			{
+				return AutomationBase.MainSplitAutosarProjectFile;
+			}
+			set
+			{
+				AutomationBase.MainSplitAutosarProjectFile = value;
+			}
+		}
+		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+		{
+			get
+			{
+				return AutomationBase.MainSplitMasterFile;
+			}
+			set
+			{
+				AutomationBase.MainSplitMasterFile = value;
+			}
+		}
+		[System.Obsolete("Use property AutosarProjectFiles instead.")]
+		public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get
+			{
+				return AutomationBase.MasterFiles;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+		{
+			get
+			{
+				return AutomationBase.OwningPackage;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+		{
+			get
+			{
+				return AutomationBase.ParameterValues;
+			}
+		}
+		public object Parent
+		{
+			get
+			{
+				return AutomationBase.Parent;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+		{
+			get
+			{
+				return AutomationBase.ReferenceValues;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+		{
+			get
+			{
+				return AutomationBase.Root;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+		{
+			get
+			{
+				return AutomationBase.RootAutosar;
+			}
+		}
+		public string
+			S
+		{
+			get
+			{
+				return AutomationBase.S;
+			}
+			set
+			{
+				AutomationBase.S = value;
+			}
+		}
+		public string
+			SdDescription
+		{
+			get
+			{
+				return AutomationBase.SdDescription;
+			}
+			set
+			{
+				AutomationBase.SdDescription = value;
+			}
+		}
+		public string
+			ShortName
+		{
+			get
+			{
+				return AutomationBase.ShortName;
+			}
+			set
+			{
+				AutomationBase.ShortName = value;
+			}
+		}
+		public string
+			ShortNameBlueprintValue
+		{
+			get
+			{
+				return AutomationBase.ShortNameBlueprintValue;
+			}
+			set
+			{
+				AutomationBase.ShortNameBlueprintValue = value;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+		{
+			get
+			{
+				return AutomationBase.ShortNameFragments;
+			}
+		}
+		public string ShortNameNamePattern
+		{
+			get
+			{
+				return AutomationBase.ShortNameNamePattern;
+			}
+			set
+			{
+				AutomationBase.ShortNameNamePattern = value;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+		{
+			get
+			{
+				return AutomationBase.SubContainers;
+			}
+		}
+		public System.DateTime
+			T
+		{
+			get
+			{
+				return AutomationBase.T;
+			}
+			set
+			{
+				AutomationBase.T = value;
+			}
+		}
+		public string
+			Uuid
+		{
+			get
+			{
+				return AutomationBase.Uuid;
+			}
+			set
+			{
+				AutomationBase.Uuid = value;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+		{
+			get
+			{
+				return AutomationBase.Validate;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+		{
+			get
+			{
+				return AutomationBase.VariationPoint;
+			}
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+		{
+			return AutomationBase.GetBswAutomationContainer();
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(System.String autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(System.String autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(System.String autosarPath)
+		{
+			return AutomationBase.GetElementsByARPath(autosarPath);
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(System.Boolean includeInternals)
+		{
+			return AutomationBase.GetReferencedElements(includeInternals);
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(System.Boolean includeInternals)
+		{
+			return AutomationBase.GetReferencingElements(includeInternals);
+		}
+		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+		{
+			AutomationBase.MergeAllSplits(toMasterFile);
+		}
+		public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+		{
+			AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+		public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+		public void SetCategory(System.String pValue)
+		{
+			AutomationBase.SetCategory(pValue);
+		}
+		public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+		public void SetDefinitionRefByPath(System.String autosarPath, System.String pDest, System.String baseName, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+		{
+			return AutomationBase.SetNewAdminData();
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return AutomationBase.SetNewDesc();
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+		{
+			return AutomationBase.SetNewIntroduction();
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+		{
+			return AutomationBase.SetNewLongName();
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint 
+			SetNewVariationPoint()
+		{
+			return AutomationBase.SetNewVariationPoint();
+		}
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+		public string SplitKey()
+		{
+			return AutomationBase.SplitKey();
+		}
+
+
+		#endregion 
+    }
+}

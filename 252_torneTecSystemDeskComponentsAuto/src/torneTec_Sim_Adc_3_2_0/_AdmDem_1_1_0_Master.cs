@@ -1,0 +1,364 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3_2_0
+{
+    /// <summary>
+    /// Implementation of IAdcChannels for elements of type EcucParamConfContainerDef&lt;AdcChannel&gt;
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(IAdcChannels))]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.Guid("ac86fe31-3bb7-596c-b274-7c0843be53d9")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType)2)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType)0)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.RequiresIndexAttribute(false)]
+    public class _AdcChannels : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainers<_AdcChannel, IAdcChannel>, IAdcChannels, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
+    {
+        public _AdcChannels(object parent)
+            : base(parent)
+        {
+        }
+
+        #region AdcChannel_VendorSpecific
+
+        IAdcChannel IAdcChannels.Add(string nameParam)
+        { return this.Add(nameParam); }
+
+        IAdcChannel IAdcChannels.GetOrAdd(string nameParam)
+        { return this.GetOrAdd(nameParam); }
+
+        IAdcChannel[] IAdcChannels.AddNewRange(string[] nameParams)
+        { return this.AddNewRange(nameParams); }
+
+        IAdcChannel IAdcChannels.Item(string nameParam)
+        { return this.Item(nameParam); }
+
+        int IAdcChannels.Count
+        { get { return this.Count; } }
+
+        void IAdcChannels.Clear()
+        { this.Clear(); }
+
+        bool IAdcChannels.Contains(IAdcChannel element)
+        { return this.Contains(element); }
+
+        void IAdcChannels.RemoveAt(int index)
+        { this.RemoveAt(index); }
+
+        void IAdcChannels.Remove(IAdcChannel element)
+        { this.Remove(element); }
+
+        void IAdcChannels.RemoveRange(IAdcChannel[] elementsToRemove)
+        { this.RemoveRange(elementsToRemove); }
+
+        int IAdcChannels.IndexOf(IAdcChannel element)
+        { return this.IndexOf(element); }
+
+        IAdcChannel[] IAdcChannels.Elements
+        { get { return this.Elements; } }
+
+        string[] IAdcChannels.Names
+        { get { return this.Names; } }
+
+        void IAdcChannels.SortByIntParameter(string parameterName)
+        { this.SortByIntParameter(parameterName); }
+
+        object IAdcChannels.Parent
+        { get { return this.Parent; } }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Implementation of IAdcDapChannel for elements of type EcucParamConfContainerDef&lt;AdcDapChannel&gt;
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(IAdcDapChannel))]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.Guid("3e620328-56b3-514b-a10e-8845576d5687")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel/AdcLowerLayerRef/AdcDapChannel")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType)0)]
+    public class _AdcDapChannel : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IAdcDapChannel,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase,
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue,
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        #region AdcChannel_VendorSpecific
+
+        /// <summary>
+        /// AdcDapChannelRef
+        /// </summary>
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel/AdcLowerLayerRef/AdcDapChannel/AdcDapChannelRef")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef("/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock/DapSignal")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType)8)]
+        public object AdcDapChannelRef
+        {
+            get { return GetRefParameter(@"/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel/AdcLowerLayerRef/AdcDapChannel/AdcDapChannelRef", @"/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock/DapSignal"); }
+            set { SetRefParameter(@"/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel/AdcLowerLayerRef/AdcDapChannel/AdcDapChannelRef", value);}
+        }
+
+        /// <summary>
+        /// Set reference to AdcDapChannelRef
+        /// </summary>
+        public void SetAdcDapChannelRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+        { SetRefParameterInformation("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel/AdcLowerLayerRef/AdcDapChannel/AdcDapChannelRef", target, path, dest, baseName); }
+
+        /// <summary>
+        /// Set reference info to AdcDapChannelRef
+        /// </summary>
+        public void SetAdcDapChannelRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+        { SetRefParameterInformation("/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel/AdcLowerLayerRef/AdcDapChannel/AdcDapChannelRef", refInfo); }
+
+        /// <summary>
+        /// Get reference info from AdcDapChannelRef
+        /// </summary>
+        public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetAdcDapChannelRefInfo()
+        {
+            return GetRefParameterInformation(@"/torneTec_Sim/Adc/AdcConfigSet/AdcHwUnit/AdcChannel/AdcLowerLayerRef/AdcDapChannel/AdcDapChannelRef");
+        }
+
+        public IDefinitionInfoAtAdcDapChannel DefinitionInfo
+        {
+            get { return new _DefinitionInfoAtAdcDapChannel(); }
+        }
+
+        public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        { return AutomationBase.CheckUniqueName(pItem); }
+
+        public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        { return AutomationBase.CheckUniqueNameString(pItem, pName); }
+
+        public void Configure()
+        { AutomationBase.Configure(); }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        { return AutomationBase.CreateNewDefaultName(iterationName, proposalName); }
+
+        public bool Delete()
+        { return AutomationBase.Delete(); }
+
+        public bool DeleteWithDependencies()
+        { return AutomationBase.DeleteWithDependencies(); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        { return AutomationBase.FindChildElements(autosarTypeName); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        { get { return AutomationBase.AdminData; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        { get { return AutomationBase.Annotations; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        { get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; } set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; } }
+
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        { get { return AutomationBase.AssignNewChildElementsMasterFile; } set { AutomationBase.AssignNewChildElementsMasterFile = value; } }
+
+        public string AUTOSARPathName
+        { get { return AutomationBase.AUTOSARPathName; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        { get { return AutomationBase.AutosarProjectFiles; } }
+
+        public string AutosarType
+        { get { return AutomationBase.AutosarType; } }
+
+        public object BswParent
+        { get { return AutomationBase.BswParent; } }
+
+        public string Category
+        { get { return AutomationBase.Category; } set { AutomationBase.Category = value; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        { get { return AutomationBase.CustomFileAttributes; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        { get { return AutomationBase.CustomStringAttributes; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        { get { return AutomationBase.DefinitionRef; } set { AutomationBase.DefinitionRef = value; } }
+
+        public string DefinitionRefBase
+        { get { return AutomationBase.DefinitionRefBase; } }
+
+        public string DefinitionRefBlueprintValue
+        { get { return AutomationBase.DefinitionRefBlueprintValue; } }
+
+        public string DefinitionRefDest
+        { get { return AutomationBase.DefinitionRefDest; } }
+
+        public string DefinitionReference
+        { get { return AutomationBase.DefinitionReference; } }
+
+        public int DefinitionRefIndex
+        { get { return AutomationBase.DefinitionRefIndex; } }
+
+        public string DefinitionRefPath
+        { get { return AutomationBase.DefinitionRefPath; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        { get { return AutomationBase.DefinitionRefState; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        { get { return AutomationBase.Desc; } }
+
+        public string ElementType
+        { get { return AutomationBase.ElementType; } }
+
+        public uint Index
+        { get { return AutomationBase.Index; } set { AutomationBase.Index = value; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        { get { return AutomationBase.Introduction; } }
+
+        public bool IsIndexDefined
+        { get { return AutomationBase.IsIndexDefined; } set { AutomationBase.IsIndexDefined = value; } }
+
+        public bool IsInSplittableRole
+        { get { return AutomationBase.IsInSplittableRole; } }
+
+        public bool IsTDefined
+        { get { return AutomationBase.IsTDefined; } set { AutomationBase.IsTDefined = value; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        { get { return AutomationBase.LongName; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        { get { return AutomationBase.MainSplitAutosarProjectFile; } set { AutomationBase.MainSplitAutosarProjectFile = value; } }
+
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        { get { return AutomationBase.MainSplitMasterFile; } set { AutomationBase.MainSplitMasterFile = value; } }
+
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        { get { return AutomationBase.MasterFiles; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        { get { return AutomationBase.OwningPackage; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        { get { return AutomationBase.ParameterValues; } }
+
+        public object Parent
+        { get { return AutomationBase.Parent; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        { get { return AutomationBase.ReferenceValues; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        { get { return AutomationBase.Root; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        { get { return AutomationBase.RootAutosar; } }
+
+        public string S
+        { get { return AutomationBase.S; } set { AutomationBase.S = value; } }
+
+        public string SdDescription
+        { get { return AutomationBase.SdDescription; } set { AutomationBase.SdDescription = value; } }
+
+        public string ShortName
+        { get { return AutomationBase.ShortName; } set { AutomationBase.ShortName = value; } }
+
+        public string ShortNameBlueprintValue
+        { get { return AutomationBase.ShortNameBlueprintValue; } set { AutomationBase.ShortNameBlueprintValue = value; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        { get { return AutomationBase.ShortNameFragments; } }
+
+        public string ShortNameNamePattern
+        { get { return AutomationBase.ShortNameNamePattern; } set { AutomationBase.ShortNameNamePattern = value; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        { get { return AutomationBase.SubContainers; } }
+
+        public System.DateTime T
+        { get { return AutomationBase.T; } set { AutomationBase.T = value; } }
+
+        public string Uuid
+        { get { return AutomationBase.Uuid; } set { AutomationBase.Uuid = value; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        { get { return AutomationBase.Validate; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        { get { return AutomationBase.VariationPoint; } }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        { return AutomationBase.GetBswAutomationContainer(); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        { return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        { return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        { return AutomationBase.GetElementsByARPath(autosarPath); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        { return AutomationBase.GetReferencedElements(includeInternals); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        { return AutomationBase.GetReferencingElements(includeInternals); }
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        { AutomationBase.MergeAllSplits(toMasterFile); }
+
+        public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        { AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile); }
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        { AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile); }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        { AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile); }
+
+        public void SetCategory(string pValue)
+        { AutomationBase.SetCategory(pValue); }
+
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        { AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue); }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        { AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        { return AutomationBase.SetNewAdminData(); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        { return AutomationBase.SetNewDesc(); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        { return AutomationBase.SetNewIntroduction(); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        { return AutomationBase.SetNewLongName(); }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        { return AutomationBase.SetNewVariationPoint(); }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        { AutomationBase.SortValuesAccordingToAutosarSpecification(); }
+
+        public string SplitKey()
+        { return AutomationBase.SplitKey(); }
+
+        #endregion
+    }
+}

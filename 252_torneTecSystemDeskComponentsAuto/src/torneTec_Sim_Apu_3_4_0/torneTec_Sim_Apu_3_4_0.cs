@@ -1,0 +1,617 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0
+{
+    /// <summary>
+    /// Container with no description
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuAction))]
+    [System.Runtime.InteropServices.Guid("795799f9-c6db-55cb-acec-f89a4981e6fd")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.eEcucChoiceContainerDef)]
+    public class _ApuAction : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuAction
+    {
+        /// <summary>
+        /// Choices, Implicit Aggregation: 0..1, 
+        /// </summary>
+        public object ApuAction
+        {
+            get
+            {
+                torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue choice = this.GetChoiceContainer(@"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction");
+                if (choice != null)
+                {
+                    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue subcontainer = this.GetSubContainer(@"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction");
+                    if (choice.DefinitionReference == @"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction/ApuIcuChannel")
+                    {
+                        return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.SyncOrCreateNewByParent<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0._ApuIcuChannel>(subcontainer);
+                    }
+                    if (choice.DefinitionReference == @"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction/ApuCallback")
+                    {
+                        return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.SyncOrCreateNewByParent<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0._ApuCallback>(subcontainer);
+                    }
+                }
+                return choice;
+            }
+        }
+
+        /// <summary>
+        /// Delete an instance of corresponding aggregation choice container
+        /// </summary>
+        public void ClearApuAction()
+        {
+            if (this.ApuAction != null)
+            {
+                ((torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue)this.ApuAction).Delete();
+            }
+        }
+
+        /// <summary>
+        /// Create and add an instance of <see cref="torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuIcuChannel">IApuIcuChannel</see> as sub container into the aggregation choice container 'ApuAction'.
+        /// </summary>
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuIcuChannel AddApuActionApuIcuChannel()
+        {
+            torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue choice = this.GetSubContainer(@"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction");
+            if (choice == null)
+            {
+                // create new choice container sub container
+                choice = this.SubContainers.AddNew("ApuAction");
+                choice.SetDefinitionRefByPath(@"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction", "ECUC-CHOICE-CONTAINER-DEF", "", -1, null);
+            }
+            else
+            {
+                // delete any existing choice container sub container
+                if (choice.SubContainers.Count > 0)
+                {
+                    choice.SubContainers.Clear();
+                }
+            }
+
+            return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.SyncOrCreateNewByParent<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0._ApuIcuChannel>(choice);
+
+        }
+
+        /// <summary>
+        /// Create and add an instance of <see cref="torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuCallback">IApuCallback</see> as sub container into the aggregation choice container 'ApuAction'.
+        /// </summary>
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuCallback AddApuActionApuCallback()
+        {
+            torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue choice = this.GetSubContainer(@"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction");
+            if (choice == null)
+            {
+                // create new choice container sub container
+                choice = this.SubContainers.AddNew("ApuAction");
+                choice.SetDefinitionRefByPath(@"/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuAction", "ECUC-CHOICE-CONTAINER-DEF", "", -1, null);
+            }
+            else
+            {
+                // delete any existing choice container sub container
+                if (choice.SubContainers.Count > 0)
+                {
+                    choice.SubContainers.Clear();
+                }
+            }
+
+            return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.SyncOrCreateNewByParent<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0._ApuCallback>(choice);
+
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IDefinitionInfoAtApuAction DefinitionInfo
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0._DefinitionInfoAtApuAction(); }
+        }
+
+        public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            this.AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return this.AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get { return this.AutomationBase.AdminData; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get { return this.AutomationBase.Annotations; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get { return this.AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+            set { this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+        }
+
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get { return this.AutomationBase.AssignNewChildElementsMasterFile; }
+            set { this.AutomationBase.AssignNewChildElementsMasterFile = value; }
+        }
+
+        public string AUTOSARPathName
+        {
+            get { return this.AutomationBase.AUTOSARPathName; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get { return this.AutomationBase.AutosarProjectFiles; }
+        }
+
+        public string AutosarType
+        {
+            get { return this.AutomationBase.AutosarType; }
+        }
+
+        public object BswParent
+        {
+            get { return this.AutomationBase.BswParent; }
+        }
+
+        public string Category
+        {
+            get { return this.AutomationBase.Category; }
+            set { this.AutomationBase.Category = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get { return this.AutomationBase.CustomFileAttributes; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get { return this.AutomationBase.CustomStringAttributes; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get { return this.AutomationBase.DefinitionRef; }
+            set { this.AutomationBase.DefinitionRef = value; }
+        }
+
+        public string DefinitionRefBase
+        {
+            get { return this.AutomationBase.DefinitionRefBase; }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get { return this.AutomationBase.DefinitionRefBlueprintValue; }
+        }
+
+        public string DefinitionRefDest
+        {
+            get { return this.AutomationBase.DefinitionRefDest; }
+        }
+
+        public string DefinitionReference
+        {
+            get { return this.AutomationBase.DefinitionReference; }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get { return this.AutomationBase.DefinitionRefIndex; }
+        }
+
+        public string DefinitionRefPath
+        {
+            get { return this.AutomationBase.DefinitionRefPath; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get { return this.AutomationBase.DefinitionRefState; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get { return this.AutomationBase.Desc; }
+        }
+
+        public string ElementType
+        {
+            get { return this.AutomationBase.ElementType; }
+        }
+
+        public uint Index
+        {
+            get { return this.AutomationBase.Index; }
+            set { this.AutomationBase.Index = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get { return this.AutomationBase.Introduction; }
+        }
+
+        public bool IsIndexDefined
+        {
+            get { return this.AutomationBase.IsIndexDefined; }
+            set { this.AutomationBase.IsIndexDefined = value; }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get { return this.AutomationBase.IsInSplittableRole; }
+        }
+
+        public bool IsTDefined
+        {
+            get { return this.AutomationBase.IsTDefined; }
+            set { this.AutomationBase.IsTDefined = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get { return this.AutomationBase.LongName; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get { return this.AutomationBase.MainSplitAutosarProjectFile; }
+            set { this.AutomationBase.MainSplitAutosarProjectFile = value; }
+        }
+
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get { return this.AutomationBase.MainSplitMasterFile; }
+            set { this.AutomationBase.MainSplitMasterFile = value; }
+        }
+
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get { return this.AutomationBase.MasterFiles; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get { return this.AutomationBase.OwningPackage; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get { return this.AutomationBase.ParameterValues; }
+        }
+
+        public object Parent
+        {
+            get { return this.AutomationBase.Parent; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get { return this.AutomationBase.ReferenceValues; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get { return this.AutomationBase.Root; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get { return this.AutomationBase.RootAutosar; }
+        }
+
+        public string S
+        {
+            get { return this.AutomationBase.S; }
+            set { this.AutomationBase.S = value; }
+        }
+
+        public string SdDescription
+        {
+            get { return this.AutomationBase.SdDescription; }
+            set { this.AutomationBase.SdDescription = value; }
+        }
+
+        public string ShortName
+        {
+            get { return this.AutomationBase.ShortName; }
+            set { this.AutomationBase.ShortName = value; }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get { return this.AutomationBase.ShortNameBlueprintValue; }
+            set { this.AutomationBase.ShortNameBlueprintValue = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get { return this.AutomationBase.ShortNameFragments; }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get { return this.AutomationBase.ShortNameNamePattern; }
+            set { this.AutomationBase.ShortNameNamePattern = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get { return this.AutomationBase.SubContainers; }
+        }
+
+        public System.DateTime T
+        {
+            get { return this.AutomationBase.T; }
+            set { this.AutomationBase.T = value; }
+        }
+
+        public string Uuid
+        {
+            get { return this.AutomationBase.Uuid; }
+            set { this.AutomationBase.Uuid = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get { return this.AutomationBase.Validate; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get { return this.AutomationBase.VariationPoint; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return this.AutomationBase.GetBswAutomationContainer();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(string pValue)
+        {
+            this.AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return this.AutomationBase.SetNewAdminData();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return this.AutomationBase.SetNewDesc();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return this.AutomationBase.SetNewLongName();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return this.AutomationBase.SplitKey();
+        }
+    }
+
+    /// <summary>
+    /// Parameter with no description
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("7ceac77f-0c37-5e30-80d8-ee6126e48174")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("ECUC-FLOAT-PARAM-DEF", "/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable/ApuEventTriggerAngle")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.RequiresIndex(false)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.eFloat)]
+    public class _ApuEventTriggerAngles : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.Parameters<double>, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles
+    {
+        public _ApuEventTriggerAngles(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue parent) :
+            base(parent)
+        { }
+        int torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Count
+        {
+            get { return this.Count; }
+        }
+
+        double[] torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Elements
+        {
+            get { return this.Elements; }
+        }
+
+        object torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Parent
+        {
+            get { return this.Parent; }
+        }
+
+        torneTec.SystemDesk.Components.AutomationFacade.IApplication torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Root
+        {
+            get { return this.Root; }
+        }
+
+        int torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Add(double element)
+        {
+            return base.Add(element);
+        }
+        void torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Clear()
+        {
+            base.Clear();
+        }
+        void torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.RemoveAt(int index)
+        {
+            base.RemoveAt(index);
+        }
+        bool torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Remove(double element)
+        {
+            return base.Remove(element);
+        }
+        int torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.IndexOf(double element)
+        {
+            return base.IndexOf(element);
+        }
+        bool torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IApuEventTriggerAngles.Contains(double element)
+        {
+            return base.Contains(element);
+        }
+    }
+    /// <summary>
+    /// This class handles all definition infos for definition refs attached to '/torneTec_Sim/Apu'. 
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IDefinitionInfoAtApu))]
+    [System.Runtime.InteropServices.Guid("935fa9b9-bdc9-5241-b27c-e11f77a7907d")]
+    public class _DefinitionInfoAtApu : torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IDefinitionInfoAtApu
+    {
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ApuConfigSet
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("ApuConfigSet", "/torneTec_Sim/Apu/ApuConfigSet", "ECUC-PARAM-CONF-CONTAINER-DEF", 1, 1, false, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ApuGeneral
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("ApuGeneral", "/torneTec_Sim/Apu/ApuGeneral", "ECUC-PARAM-CONF-CONTAINER-DEF", 1, 1, false, false); }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] {
+            };
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] {
+            };
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] {
+                ApuConfigSet,
+                ApuGeneral
+            };
+        }
+    }
+    /// <summary>
+    /// This class handles all definition infos for definition refs attached to '/torneTec_Sim/Apu/ApuConfigSet'. 
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IDefinitionInfoAtApuConfigSet))]
+    [System.Runtime.InteropServices.Guid("54ed0e0b-1e73-51d4-9e15-613d100e5129")]
+    public class _DefinitionInfoAtApuConfigSet : torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3_4_0.IDefinitionInfoAtApuConfigSet
+    {
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ApuPhysicalChannel
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("ApuPhysicalChannel", "/torneTec_Sim/Apu/ApuConfigSet/ApuPhysicalChannel", "ECUC-PARAM-CONF-CONTAINER-DEF", 0, uint.MaxValue, true, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ApuVirtualChannel
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("ApuVirtualChannel", "/torneTec_Sim/Apu/ApuConfigSet/ApuVirtualChannel", "ECUC-PARAM-CONF-CONTAINER-DEF", 0, uint.MaxValue, true, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ApuScheduleTable
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("ApuScheduleTable", "/torneTec_Sim/Apu/ApuConfigSet/ApuScheduleTable", "ECUC-PARAM-CONF-CONTAINER-DEF", 0, uint.MaxValue, true, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ApuEnableSignal
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("ApuEnableSignal", "/torneTec_Sim/Apu/ApuConfigSet/ApuEnableSignal", "ECUC-PARAM-CONF-CONTAINER-DEF", 0, uint.MaxValue, true, false); }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] {
+            };
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] {
+            };
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] {
+                ApuPhysicalChannel,
+                ApuVirtualChannel,
+                ApuScheduleTable,
+                ApuEnableSignal
+            };
+        }
+    }
+}

@@ -1,0 +1,698 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg")]
+    [ContainerType(EnumContainerType.CONTAINER_TYPE_UNDEFINED)]
+    [Guid("ddbd406e-9ca0-5238-9a3f-dd9f8bccbabf")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(ICanIfPublicCfg))]
+    public class _CanIfPublicCfg : SubContainer, ICanIfPublicCfg, IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+    {
+        _CanIfPublicCddHeaderFiles ___CanIfPublicCddHeaderFiles;
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfDevErrorDetect")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfDevErrorDetect
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfDevErrorDetect"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfDevErrorDetect", value); }
+        }
+
+        #region ICanIfPublicCfg Member
+
+        public bool IsCanIfMetaDataSupportDefined
+        {
+            get { return IsParameterAvailable("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfMetaDataSupport"); }
+        }
+        public void ClearCanIfMetaDataSupport()
+        {
+            ClearParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfMetaDataSupport");
+        }
+
+        public IEcucParameterValue SetNewCanIfMetaDataSupport()
+        {
+            return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfMetaDataSupport");
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfMetaDataSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(true)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfMetaDataSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfMetaDataSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfMetaDataSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicCancelTransmitSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicCancelTransmitSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicCancelTransmitSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicCancelTransmitSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicIcomSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicIcomSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicIcomSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicIcomSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicMultipleDrvSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("true")]
+        public bool CanIfPublicMultipleDrvSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicMultipleDrvSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicMultipleDrvSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicPnSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicPnSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicPnSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicPnSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadRxPduDataApi")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicReadRxPduDataApi
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadRxPduDataApi"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadRxPduDataApi", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadRxPduNotifyStatusApi")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicReadRxPduNotifyStatusApi
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadRxPduNotifyStatusApi"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadRxPduNotifyStatusApi", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadTxPduNotifyStatusApi")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicReadTxPduNotifyStatusApi
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadTxPduNotifyStatusApi"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicReadTxPduNotifyStatusApi", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicSetDynamicTxIdApi")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicSetDynamicTxIdApi
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicSetDynamicTxIdApi"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicSetDynamicTxIdApi", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicTxBuffering")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicTxBuffering
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicTxBuffering"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicTxBuffering", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicTxConfirmPollingSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicTxConfirmPollingSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicTxConfirmPollingSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicTxConfirmPollingSupport", value); }
+        }
+
+        public bool IsCanIfPublicWakeupCheckValidByNMDefined
+        {
+            get { return IsParameterAvailable("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidByNM"); }
+        }
+        public void ClearCanIfPublicWakeupCheckValidByNM()
+        {
+            ClearParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidByNM");
+        }
+
+        public IEcucParameterValue SetNewCanIfPublicWakeupCheckValidByNM()
+        {
+            return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidByNM");
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidByNM")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(true)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicWakeupCheckValidByNM
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidByNM"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidByNM", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfPublicWakeupCheckValidSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicWakeupCheckValidSupport", value); }
+        }
+
+        public bool IsCanIfSetBaudrateApiDefined
+        {
+            get { return IsParameterAvailable("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfSetBaudrateApi"); }
+        }
+        public void ClearCanIfSetBaudrateApi()
+        {
+            ClearParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfSetBaudrateApi");
+        }
+
+        public IEcucParameterValue SetNewCanIfSetBaudrateApi()
+        {
+            return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfSetBaudrateApi");
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfSetBaudrateApi")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(true)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfSetBaudrateApi
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfSetBaudrateApi"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfSetBaudrateApi", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfTriggerTransmitSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("true")]
+        public bool CanIfTriggerTransmitSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfTriggerTransmitSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfTriggerTransmitSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfTxOfflineActiveSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfTxOfflineActiveSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfTxOfflineActiveSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfTxOfflineActiveSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfVersionInfoApi")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool CanIfVersionInfoApi
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfVersionInfoApi"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfVersionInfoApi", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfWakeupSupport")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_BOOLEAN)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("true")]
+        public bool CanIfWakeupSupport
+        {
+            get { return GetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfWakeupSupport"); }
+            set { SetBooleanParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfWakeupSupport", value); }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicCddHeaderFile")]
+        public ICanIfPublicCddHeaderFiles CanIfPublicCddHeaderFiles
+        {
+            get
+            {
+                if (___CanIfPublicCddHeaderFiles == null)
+                {
+                    ___CanIfPublicCddHeaderFiles = new _CanIfPublicCddHeaderFiles(this);
+                }
+                return ___CanIfPublicCddHeaderFiles;
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicHandleTypeEnum")]
+        [ParameterType(EnumParameterType.PARAM_TYPE_ENUM)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("UINT16")]
+        public CanIfPublicHandleTypeEnum CanIfPublicHandleTypeEnum
+        {
+            get
+            {
+                return (CanIfPublicHandleTypeEnum)Enum.Parse(typeof(CanIfPublicHandleTypeEnum), GetEnumParameterString("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicHandleTypeEnum"));
+            }
+            set
+            {
+                SetEnumParameter("/torneTec_Sim/CanIf/CanIfPublicCfg/CanIfPublicHandleTypeEnum", value.ToString());
+            }
+        }
+
+        public string CanIfPublicHandleTypeEnumString
+        {
+            get { return CanIfPublicHandleTypeEnum.ToString(); }
+            set { CanIfPublicHandleTypeEnum = (CanIfPublicHandleTypeEnum)Enum.Parse(typeof(CanIfPublicHandleTypeEnum), value); }
+        }
+        public ICanIfPublicHandleTypeEnumStringValues CanIfPublicHandleTypeEnumStringValues
+        {
+            get { return new CanIfPublicHandleTypeEnumStringValues(); }
+        }
+        #endregion
+        #region IDefinitionInfoSource members
+        public IDefinitionInfoAtCanIfPublicCfg DefinitionInfo { get { return new _DefinitionInfoAtCanIfPublicCfg(); } }
+        #endregion
+        #region IAutomationEntity Interface
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData AdminData
+        {
+            get { return AutomationBase.AdminData; }
+        }
+
+        public IAnnotations Annotations
+        {
+            get { return AutomationBase.Annotations; }
+        }
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+            set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+        }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get { return AutomationBase.AssignNewChildElementsMasterFile; }
+            set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+        }
+
+        public string AUTOSARPathName
+        {
+            get { return AutomationBase.AUTOSARPathName; }
+        }
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get { return AutomationBase.AutosarProjectFiles; }
+        }
+
+        public string AutosarType
+        {
+            get { return AutomationBase.AutosarType; }
+        }
+
+        public object BswParent
+        {
+            get { return AutomationBase.BswParent; }
+        }
+
+        public string Category
+        {
+            get { return AutomationBase.Category; }
+            set { AutomationBase.Category = value; }
+        }
+
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get { return AutomationBase.CustomFileAttributes; }
+        }
+
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get { return AutomationBase.CustomStringAttributes; }
+        }
+
+        public IEcucContainerDef DefinitionRef
+        {
+            get { return AutomationBase.DefinitionRef; }
+            set { AutomationBase.DefinitionRef = value; }
+        }
+
+        public string DefinitionRefBase
+        {
+            get { return AutomationBase.DefinitionRefBase; }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get { return AutomationBase.DefinitionRefBlueprintValue; }
+        }
+
+        public string DefinitionRefDest
+        {
+            get { return AutomationBase.DefinitionRefDest; }
+        }
+
+        public string DefinitionReference
+        {
+            get { return AutomationBase.DefinitionReference; }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get { return AutomationBase.DefinitionRefIndex; }
+        }
+
+        public string DefinitionRefPath
+        {
+            get { return AutomationBase.DefinitionRefPath; }
+        }
+
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get { return AutomationBase.DefinitionRefState; }
+        }
+
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get { return AutomationBase.Desc; }
+        }
+
+        public string ElementType
+        {
+            get { return AutomationBase.ElementType; }
+        }
+
+        public uint Index
+        {
+            get { return AutomationBase.Index; }
+            set { AutomationBase.Index = value; }
+        }
+
+        public IDocumentationBlock Introduction
+        {
+            get { return AutomationBase.Introduction; }
+        }
+
+        public bool IsIndexDefined
+        {
+            get { return AutomationBase.IsIndexDefined; }
+            set { AutomationBase.IsIndexDefined = value; }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get { return AutomationBase.IsInSplittableRole; }
+        }
+
+        public bool IsTDefined
+        {
+            get { return AutomationBase.IsTDefined; }
+            set { AutomationBase.IsTDefined = value; }
+        }
+
+        public IMultilanguageLongName LongName
+        {
+            get { return AutomationBase.LongName; }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get { return AutomationBase.MainSplitAutosarProjectFile; }
+            set { AutomationBase.MainSplitAutosarProjectFile = value; }
+        }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get { return AutomationBase.MainSplitMasterFile; }
+            set { AutomationBase.MainSplitMasterFile = value; }
+        }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get { return AutomationBase.MasterFiles; }
+        }
+
+        public IARPackage OwningPackage
+        {
+            get { return AutomationBase.OwningPackage; }
+        }
+
+        public IEcucParameterValues ParameterValues
+        {
+            get { return AutomationBase.ParameterValues; }
+        }
+
+        public object Parent
+        {
+            get { return AutomationBase.Parent; }
+        }
+
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get { return AutomationBase.ReferenceValues; }
+        }
+
+        public IApplication Root
+        {
+            get { return AutomationBase.Root; }
+        }
+
+        public IAutosar RootAutosar
+        {
+            get { return AutomationBase.RootAutosar; }
+        }
+
+        public string S
+        {
+            get { return AutomationBase.S; }
+            set { AutomationBase.S = value; }
+        }
+
+        public string SdDescription
+        {
+            get { return AutomationBase.SdDescription; }
+            set { AutomationBase.SdDescription = value; }
+        }
+
+        public string ShortName
+        {
+            get { return AutomationBase.ShortName; }
+            set { AutomationBase.ShortName = value; }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get { return AutomationBase.ShortNameBlueprintValue; }
+            set { AutomationBase.ShortNameBlueprintValue = value; }
+        }
+
+        public IShortNameFragments ShortNameFragments
+        {
+            get { return AutomationBase.ShortNameFragments; }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get { return AutomationBase.ShortNameNamePattern; }
+            set { AutomationBase.ShortNameNamePattern = value; }
+        }
+
+        public IEcucContainerValues SubContainers
+        {
+            get { return AutomationBase.SubContainers; }
+        }
+
+        public DateTime T
+        {
+            get { return AutomationBase.T; }
+            set { AutomationBase.T = value; }
+        }
+
+        public string Uuid
+        {
+            get { return AutomationBase.Uuid; }
+            set { AutomationBase.Uuid = value; }
+        }
+
+        public IValidationManager Validate
+        {
+            get { return AutomationBase.Validate; }
+        }
+
+        public IVariationPoint VariationPoint
+        {
+            get { return AutomationBase.VariationPoint; }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,653 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using BswAutomation.Exceptions;
+    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
+    using torneTec.SystemDesk.Components.AutomationFacade.Utilities;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    
+    
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true)]
+    [Guid("7ce609bf-9ecf-50c3-8e84-ae08d989c0b3")]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [DefinitionRef("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution")]
+    [ComDefaultInterface(typeof(ICddComIfUpperLayerContribution))]
+    [ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.Unspezified)]
+    public class _CddComIfUpperLayerContribution : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, ICddComIfUpperLayerContribution, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        private _CddComIfUpperLayerRxPdus ___CddComIfUpperLayerRxPdu;
+        private _CddComIfUpperLayerTxPdus ___CddComIfUpperLayerTxPdu;
+        
+        [DefinitionRef("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerRxPdu")]
+        public ICddComIfUpperLayerRxPdus CddComIfUpperLayerRxPdus
+        {
+            get
+            {
+                if ((___CddComIfUpperLayerRxPdu == null))
+                {
+                    ___CddComIfUpperLayerRxPdu = new _CddComIfUpperLayerRxPdus(this);
+                }
+                return ___CddComIfUpperLayerRxPdu;
+            }
+        }
+        
+        [DefinitionRef("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu")]
+        public ICddComIfUpperLayerTxPdus CddComIfUpperLayerTxPdus
+        {
+            get
+            {
+                if ((___CddComIfUpperLayerTxPdu == null))
+                {
+                    ___CddComIfUpperLayerTxPdu = new _CddComIfUpperLayerTxPdus(this);
+                }
+                return ___CddComIfUpperLayerTxPdu;
+            }
+        }
+        
+        public IDefinitionInfoAtCddComIfUpperLayerContribution DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtCddComIfUpperLayerContribution();
+            }
+        }
+        
+        public System.Boolean CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return base.AutomationBase.CheckUniqueName(pItem);
+        }
+        
+        public System.Boolean CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, System.String pName)
+        {
+            return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        
+        public void Configure()
+        {
+            base.AutomationBase.Configure();
+        }
+        
+        public System.String CreateNewDefaultName(System.String iterationName, System.String proposalName)
+        {
+            return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        
+        public System.Boolean Delete()
+        {
+            return base.AutomationBase.Delete();
+        }
+        
+        public System.Boolean DeleteWithDependencies()
+        {
+            return base.AutomationBase.DeleteWithDependencies();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(System.String autosarTypeName)
+        {
+            return base.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get
+            {
+                return base.AutomationBase.AdminData;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return base.AutomationBase.Annotations;
+            }
+        }
+        
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        
+        public System.String AUTOSARPathName
+        {
+            get
+            {
+                return base.AutomationBase.AUTOSARPathName;
+            }
+        }
+        
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return base.AutomationBase.MasterFiles;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return base.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        
+        public System.String AutosarType
+        {
+            get
+            {
+                return base.AutomationBase.AutosarType;
+            }
+        }
+        
+        public System.Object BswParent
+        {
+            get
+            {
+                return base.AutomationBase.BswParent;
+            }
+        }
+        
+        public System.String Category
+        {
+            get
+            {
+                return base.AutomationBase.Category;
+            }
+            set
+            {
+                base.AutomationBase.Category = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomFileAttributes;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomStringAttributes;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                base.AutomationBase.DefinitionRef = value;
+            }
+        }
+        
+        public System.String DefinitionRefBase
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBase;
+            }
+        }
+        
+        public System.String DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        
+        public System.String DefinitionRefDest
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefDest;
+            }
+        }
+        
+        public System.String DefinitionReference
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionReference;
+            }
+        }
+        
+        public System.Int32 DefinitionRefIndex
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        
+        public System.String DefinitionRefPath
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefPath;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefState;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return base.AutomationBase.Desc;
+            }
+        }
+        
+        public System.String ElementType
+        {
+            get
+            {
+                return base.AutomationBase.ElementType;
+            }
+        }
+        
+        public System.UInt32 Index
+        {
+            get
+            {
+                return base.AutomationBase.Index;
+            }
+            set
+            {
+                base.AutomationBase.Index = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return base.AutomationBase.Introduction;
+            }
+        }
+        
+        public System.Boolean IsIndexDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsIndexDefined = value;
+            }
+        }
+        
+        public System.Boolean IsInSplittableRole
+        {
+            get
+            {
+                return base.AutomationBase.IsInSplittableRole;
+            }
+        }
+        
+        public System.Boolean IsTDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsTDefined = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return base.AutomationBase.LongName;
+            }
+        }
+        
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                return base.AutomationBase.OwningPackage;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return base.AutomationBase.ParameterValues;
+            }
+        }
+        
+        public System.Object Parent
+        {
+            get
+            {
+                return base.AutomationBase.Parent;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return base.AutomationBase.ReferenceValues;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get
+            {
+                return base.AutomationBase.Root;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return base.AutomationBase.RootAutosar;
+            }
+        }
+        
+        public System.String S
+        {
+            get
+            {
+                return base.AutomationBase.S;
+            }
+            set
+            {
+                base.AutomationBase.S = value;
+            }
+        }
+        
+        public System.String SdDescription
+        {
+            get
+            {
+                return base.AutomationBase.SdDescription;
+            }
+            set
+            {
+                base.AutomationBase.SdDescription = value;
+            }
+        }
+        
+        public System.String ShortName
+        {
+            get
+            {
+                return base.AutomationBase.ShortName;
+            }
+            set
+            {
+                base.AutomationBase.ShortName = value;
+            }
+        }
+        
+        public System.String ShortNameBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameFragments;
+            }
+        }
+        
+        public System.String ShortNameNamePattern
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return base.AutomationBase.SubContainers;
+            }
+        }
+        
+        public System.DateTime T
+        {
+            get
+            {
+                return base.AutomationBase.T;
+            }
+            set
+            {
+                base.AutomationBase.T = value;
+            }
+        }
+        
+        public System.String Uuid
+        {
+            get
+            {
+                return base.AutomationBase.Uuid;
+            }
+            set
+            {
+                base.AutomationBase.Uuid = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get
+            {
+                return base.AutomationBase.Validate;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get
+            {
+                return base.AutomationBase.VariationPoint;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return base.AutomationBase.GetBswAutomationContainer();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(System.String autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(System.String autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(System.String autosarPath)
+        {
+            return base.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(System.Boolean includeInternals)
+        {
+            return base.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(System.Boolean includeInternals)
+        {
+            return base.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        
+        public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        
+        public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        
+        public void SetCategory(System.String pValue)
+        {
+            base.AutomationBase.SetCategory(pValue);
+        }
+        
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, System.Int32 Index, System.String BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        
+        public void SetDefinitionRefByPath(System.String autosarPath, System.String pDest, System.String baseName, System.Int32 Index, System.String BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return base.AutomationBase.SetNewAdminData();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return base.AutomationBase.SetNewDesc();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return base.AutomationBase.SetNewIntroduction();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return base.AutomationBase.SetNewLongName();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return base.AutomationBase.SetNewVariationPoint();
+        }
+        
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        
+        public System.String SplitKey()
+        {
+            return base.AutomationBase.SplitKey();
+        }
+    }
+}

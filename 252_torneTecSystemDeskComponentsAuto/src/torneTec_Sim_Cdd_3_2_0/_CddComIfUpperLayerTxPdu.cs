@@ -1,0 +1,604 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0
+{
+	[ComVisible(true)]
+    [Guid("89bf80d6-0073-5814-b58e-6b57e4ece488")]
+    [DefinitionRef("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu")]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ContainerType(EnumContainerType.UNSPECIFIED)]
+    [ComDefaultInterface(typeof(ICddComIfUpperLayerTxPdu))]
+    public class _CddComIfUpperLayerTxPdu : SubContainer, ICddComIfUpperLayerTxPdu
+    {
+        public bool IsCddComIfHandleIdDefined
+        {
+            get
+            {
+                return this.IsParameterAvailable("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+            }
+        }
+        public void ClearCddComIfHandleId()
+        {
+            this.ClearParameter("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+        }
+        public IEcucParameterValue SetNewCddComIfHandleId()
+        {
+            return this.GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+        }
+		[DefinitionRef("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId")]
+        [OptionalParameter(true)]
+        [ParameterType(EnumParameterType.INTEGER_HEX)]
+        [ParameterDefaultValue("0")]
+        public UInt64 CddComIfHandleId
+        {
+            get
+            {
+                return this.GetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+            }
+            set
+            {
+                this.SetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId", value);
+            }
+        }
+		[DefinitionRef("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef")]
+        [OptionalParameter(false)]
+        [ParameterType(EnumParameterType.REFERENCE)]
+        [ParameterDefaultValue("")]
+        [DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu")]
+        public object CddComIfPduRef
+        {
+            get
+            {
+                return this.GetRefParameter("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", "/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu");
+            }
+            set
+            {
+                this.SetRefParameter("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", value);
+            }
+        }
+        public void SetCddComIfPduRef(IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", target, path, dest, baseName);
+        }
+        public void SetCddComIfPduRefInfo(IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", refInfo);
+        }
+        public IReferenceInformation GetCddComIfPduRefInfo()
+        {
+            return this.GetRefParameterInformation("/torneTec_Sim/Cdd/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef");
+        }
+        public IDefinitionInfoAtCddComIfUpperLayerTxPdu DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtCddComIfUpperLayerTxPdu();
+            }
+        }
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            this.AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return this.AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        public IAdminData AdminData
+        {
+            get
+            {
+                return this.AutomationBase.AdminData;
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return this.AutomationBase.Annotations;
+            }
+        }
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        /// <summary>Use property AssignNewChildElementsAutosarProjectFile instead.</summary>
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return this.AutomationBase.AUTOSARPathName;
+            }
+        }
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return this.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        public string AutosarType
+        {
+            get
+            {
+                return this.AutomationBase.AutosarType;
+            }
+        }
+        public Object BswParent
+        {
+            get
+            {
+                return this.AutomationBase.BswParent;
+            }
+        }
+        public string Category
+        {
+            get
+            {
+                return this.AutomationBase.Category;
+            }
+            set
+            {
+                this.AutomationBase.Category = value;
+            }
+        }
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomFileAttributes;
+            }
+        }
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomStringAttributes;
+            }
+        }
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                this.AutomationBase.DefinitionRef = value;
+            }
+        }
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBase;
+            }
+        }
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefDest;
+            }
+        }
+        public string DefinitionReference
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionReference;
+            }
+        }
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefPath;
+            }
+        }
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefState;
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return this.AutomationBase.Desc;
+            }
+        }
+        public string ElementType
+        {
+            get
+            {
+                return this.AutomationBase.ElementType;
+            }
+        }
+        public uint Index
+        {
+            get
+            {
+                return this.AutomationBase.Index;
+            }
+            set
+            {
+                this.AutomationBase.Index = value;
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return this.AutomationBase.Introduction;
+            }
+        }
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsIndexDefined = value;
+            }
+        }
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return this.AutomationBase.IsInSplittableRole;
+            }
+        }
+        public bool IsTDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsTDefined = value;
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return this.AutomationBase.LongName;
+            }
+        }
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        /// <summary>Use property MainSplitAutosarProjectFile instead.</summary>
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        /// <summary>Use property AutosarProjectFiles instead.</summary>
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return this.AutomationBase.MasterFiles;
+            }
+        }
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return this.AutomationBase.OwningPackage;
+            }
+        }
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return this.AutomationBase.ParameterValues;
+            }
+        }
+        public Object Parent
+        {
+            get
+            {
+                return this.AutomationBase.Parent;
+            }
+        }
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return this.AutomationBase.ReferenceValues;
+            }
+        }
+        public IApplication Root
+        {
+            get
+            {
+                return this.AutomationBase.Root;
+            }
+        }
+        public AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return this.AutomationBase.RootAutosar;
+            }
+        }
+        public string S
+        {
+            get
+            {
+                return this.AutomationBase.S;
+            }
+            set
+            {
+                this.AutomationBase.S = value;
+            }
+        }
+        public string SdDescription
+        {
+            get
+            {
+                return this.AutomationBase.SdDescription;
+            }
+            set
+            {
+                this.AutomationBase.SdDescription = value;
+            }
+        }
+        public string ShortName
+        {
+            get
+            {
+                return this.AutomationBase.ShortName;
+            }
+            set
+            {
+                this.AutomationBase.ShortName = value;
+            }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameFragments;
+            }
+        }
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return this.AutomationBase.SubContainers;
+            }
+        }
+        public DateTime T
+        {
+            get
+            {
+                return this.AutomationBase.T;
+            }
+            set
+            {
+                this.AutomationBase.T = value;
+            }
+        }
+        public string Uuid
+        {
+            get
+            {
+                return this.AutomationBase.Uuid;
+            }
+            set
+            {
+                this.AutomationBase.Uuid = value;
+            }
+        }
+        public IValidationManager Validate
+        {
+            get
+            {
+                return this.AutomationBase.Validate;
+            }
+        }
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return this.AutomationBase.VariationPoint;
+            }
+        }
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return this.AutomationBase.GetBswAutomationContainer();
+        }
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        /// <summary>Use method MergeAllSplitsToAutosarProjectFile instead.</summary>
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        /// <summary>Use method MoveAssignedSplitsToAutosarProjectFile instead.</summary>
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(string pValue)
+        {
+            this.AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public IAdminData SetNewAdminData()
+        {
+            return this.AutomationBase.SetNewAdminData();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return this.AutomationBase.SetNewDesc();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return this.AutomationBase.SetNewLongName();
+        }
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return this.AutomationBase.SplitKey();
+        }
+	}
+}

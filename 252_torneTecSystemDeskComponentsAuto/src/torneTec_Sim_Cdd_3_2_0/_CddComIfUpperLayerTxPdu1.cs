@@ -1,0 +1,526 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.IApplicationGlobal;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using SystemDesk.AutomationApplication;
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.IExtensions;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0
+{
+	#region class _CddComIfUpperLayerTxPdu1
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(ICddComIfUpperLayerTxPdu1))]
+	[Guid("52b91c70-a56b-5a1e-a04c-dc3128b0ae25")]
+	[DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu")]
+	[ContainerType(EnumContainerType.Standard_Container)]
+
+	public class _CddComIfUpperLayerTxPdu1 : SubContainer, ICddComIfUpperLayerTxPdu1
+
+	{
+        #region TS_Parameter
+
+        /// <summary>
+        /// Checks if the optional parameter CddComIfHandleId is defined
+        /// </summary>
+		public bool IsCddComIfHandleIdDefined
+		{
+			get { return base.IsParameterAvailable("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId"); }
+		}
+
+        /// <summary>
+        /// Clears the parameter CddComIfHandleId
+        /// This optional parameter will be deleted
+        /// </summary>
+		public void ClearCddComIfHandleId()
+		{
+			base.ClearParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+		}
+
+        /// <summary>
+        /// Creates a new instance of the parameter CddComIfHandleId
+        /// </summary>
+		public IEcucParameterValue SetNewCddComIfHandleId()
+		{
+			return base.GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+		}
+
+        [OptionalParameter(true)]
+		[DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId")]
+		[ParameterType(EnumParameterType.INTEGER)]
+		[ParameterDefaultValue("0")]
+		public UInt64 CddComIfHandleId
+		{
+		   	get 
+			{
+                return base.GetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+		   	}
+
+		   	set
+			{
+				base.SetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId", value);
+		   	}
+		}
+
+		#endregion TS_Parameter
+        #region TS_ReferenceValue
+
+        [OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef")]
+		[ParameterType(EnumParameterType.FOREIGN_REFERENCE)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu")]
+		public object CddComIfPduRef
+		{
+		   	get 
+			{
+                return base.GetRefParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", "/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu");
+		   	}
+
+		   	set
+			{
+				base.SetRefParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", value);
+		   	}
+		}
+
+		/// <summary>
+		/// Sets a new reference value of CddComIfPduRef.
+		/// </summary>
+		public void SetCddComIfPduRef(IReferrable target, String path, String dest, String baseName)
+		{
+			base.SetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", target, path, dest, baseName);
+		}
+
+		/// <summary>
+		/// Sets a new reference value of CddComIfPduRef by ReferenceInformationBSW
+		/// </summary>
+		public void SetCddComIfPduRefInfo(IReferenceInformation refInfo)
+		{
+			base.SetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", refInfo);
+		}
+
+		/// <summary>
+		/// Gets the reference information of CddComIfPduRef.
+		/// </summary>
+		public IReferenceInformation GetCddComIfPduRefInfo()
+		{
+			return base.GetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef");
+		}
+
+		#endregion TS_ReferenceValue
+		public IDefinitionInfoAtCddComIfUpperLayerTxPdu1 DefinitionInfo
+		{
+			get { return new _DefinitionInfoAtCddComIfUpperLayerTxPdu1(); }
+		}
+
+		#region AutomationBase
+
+		public bool CheckUniqueName(IReferrable pItem)
+		{
+			return base.AutomationBase.CheckUniqueName(pItem);
+		}
+
+		public bool CheckUniqueNameString(IReferrable pItem, String pName)
+		{
+			return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+
+		public void Configure()
+		{
+			base.AutomationBase.Configure();
+		}
+
+		public String CreateNewDefaultName(String iterationName, String proposalName)
+		{
+			return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+
+		public bool Delete()
+		{
+			return base.AutomationBase.Delete();
+		}
+
+		public bool DeleteWithDependencies()
+		{
+			return base.AutomationBase.DeleteWithDependencies();
+		}
+
+		public IAutomationEntityBase[] FindChildElements(String autosarTypeName)
+		{
+			return base.AutomationBase.FindChildElements(autosarTypeName);
+		}
+
+		public IAdminData AdminData
+		{
+			get { return base.AutomationBase.AdminData; }
+		}
+
+		public IAnnotations Annotations
+		{
+			get { return base.AutomationBase.Annotations; }
+		}
+
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get { return base.AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+			set { base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+		}
+
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get { return base.AutomationBase.AssignNewChildElementsMasterFile; }
+			set { base.AutomationBase.AssignNewChildElementsMasterFile = value; }
+		}
+
+		public String AUTOSARPathName
+		{
+			get { return base.AutomationBase.AUTOSARPathName; }
+		}
+
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get { return base.AutomationBase.AutosarProjectFiles; }
+		}
+
+		public String AutosarType
+		{
+			get { return base.AutomationBase.AutosarType; }
+		}
+
+		public object BswParent
+		{
+			get { return base.AutomationBase.BswParent; }
+		}
+
+		public String Category
+		{
+			get { return base.AutomationBase.Category; }
+			set { base.AutomationBase.Category = value; }
+		}
+
+		public ICustomFileAttributes CustomFileAttributes
+		{
+			get { return base.AutomationBase.CustomFileAttributes; }
+		}
+
+		public ICustomStringAttributes CustomStringAttributes
+		{
+			get { return base.AutomationBase.CustomStringAttributes; }
+		}
+
+		public IEcucContainerDef DefinitionRef
+		{
+			get { return base.AutomationBase.DefinitionRef; }
+			set { base.AutomationBase.DefinitionRef = value; }
+		}
+
+		public String DefinitionRefBase
+		{
+			get { return base.AutomationBase.DefinitionRefBase; }
+		}
+
+		public String DefinitionRefBlueprintValue
+		{
+			get { return base.AutomationBase.DefinitionRefBlueprintValue; }
+		}
+
+		public String DefinitionRefDest
+		{
+			get { return base.AutomationBase.DefinitionRefDest; }
+		}
+
+		public String DefinitionReference
+		{
+			get { return base.AutomationBase.DefinitionReference; }
+		}
+
+		public Int32 DefinitionRefIndex
+		{
+			get { return base.AutomationBase.DefinitionRefIndex; }
+		}
+
+		public String DefinitionRefPath
+		{
+			get { return base.AutomationBase.DefinitionRefPath; }
+		}
+
+		public ORTargetAccessErrorKind DefinitionRefState
+		{
+			get { return base.AutomationBase.DefinitionRefState; }
+		}
+
+		public IMultiLanguageOverviewParagraph Desc
+		{
+			get { return base.AutomationBase.Desc; }
+		}
+
+		public String ElementType
+		{
+			get { return base.AutomationBase.ElementType; }
+		}
+
+		public UInt32 Index
+		{
+			get { return base.AutomationBase.Index; }
+			set { base.AutomationBase.Index = value; }
+		}
+
+		public IDocumentationBlock Introduction
+		{
+			get { return base.AutomationBase.Introduction; }
+		}
+
+		public bool IsIndexDefined
+		{
+			get { return base.AutomationBase.IsIndexDefined; }
+			set { base.AutomationBase.IsIndexDefined = value; }
+		}
+
+		public bool IsInSplittableRole
+		{
+			get { return base.AutomationBase.IsInSplittableRole; }
+		}
+
+		public bool IsTDefined
+		{
+			get { return base.AutomationBase.IsTDefined; }
+			set { base.AutomationBase.IsTDefined = value; }
+		}
+
+		public IMultilanguageLongName LongName
+		{
+			get { return base.AutomationBase.LongName; }
+		}
+
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get { return base.AutomationBase.MainSplitAutosarProjectFile; }
+			set { base.AutomationBase.MainSplitAutosarProjectFile = value; }
+		}
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get { return base.AutomationBase.MainSplitMasterFile; }
+			set { base.AutomationBase.MainSplitMasterFile = value; }
+		}
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get { return base.AutomationBase.MasterFiles; }
+		}
+
+		public IARPackage OwningPackage
+		{
+			get { return base.AutomationBase.OwningPackage; }
+		}
+
+		public IEcucParameterValues ParameterValues
+		{
+			get { return base.AutomationBase.ParameterValues; }
+		}
+
+		public object Parent
+		{
+			get { return base.AutomationBase.Parent; }
+		}
+
+		public IEcucAbstractReferenceValues ReferenceValues
+		{
+			get { return base.AutomationBase.ReferenceValues; }
+		}
+
+		public IApplication Root
+		{
+			get { return base.AutomationBase.Root; }
+		}
+
+		public IAutosar RootAutosar
+		{
+			get { return base.AutomationBase.RootAutosar; }
+		}
+
+		public String S
+		{
+			get { return base.AutomationBase.S; }
+			set { base.AutomationBase.S = value; }
+		}
+
+		public String SdDescription
+		{
+			get { return base.AutomationBase.SdDescription; }
+			set { base.AutomationBase.SdDescription = value; }
+		}
+
+		public String ShortName
+		{
+			get { return base.AutomationBase.ShortName; }
+			set { base.AutomationBase.ShortName = value; }
+		}
+
+		public String ShortNameBlueprintValue
+		{
+			get { return base.AutomationBase.ShortNameBlueprintValue; }
+			set { base.AutomationBase.ShortNameBlueprintValue = value; }
+		}
+
+		public IShortNameFragments ShortNameFragments
+		{
+			get { return base.AutomationBase.ShortNameFragments; }
+		}
+
+		public String ShortNameNamePattern
+		{
+			get { return base.AutomationBase.ShortNameNamePattern; }
+			set { base.AutomationBase.ShortNameNamePattern = value; }
+		}
+
+		public IEcucContainerValues SubContainers
+		{
+			get { return base.AutomationBase.SubContainers; }
+		}
+
+		public DateTime T
+		{
+			get { return base.AutomationBase.T; }
+			set { base.AutomationBase.T = value; }
+		}
+
+		public String Uuid
+		{
+			get { return base.AutomationBase.Uuid; }
+			set { base.AutomationBase.Uuid = value; }
+		}
+
+		public IValidationManager Validate
+		{
+			get { return base.AutomationBase.Validate; }
+		}
+
+		public IVariationPoint VariationPoint
+		{
+			get { return base.AutomationBase.VariationPoint; }
+		}
+
+		public IEcucContainerValue GetBswAutomationContainer()
+		{
+			return base.AutomationBase.GetBswAutomationContainer();
+		}
+
+		public IReferrable[] GetDirectlyReferencedElementsOfType(String autosarTypeName)
+		{
+			return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+
+		public IARObject[] GetDirectlyReferencingElementsOfType(String autosarTypeName)
+		{
+			return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+
+		public IAutomationEntityBase[] GetElementsByARPath(String autosarPath)
+		{
+			return base.AutomationBase.GetElementsByARPath(autosarPath);
+		}
+
+		public IElementReference[] GetReferencedElements(bool includeInternals)
+		{
+			return base.AutomationBase.GetReferencedElements(includeInternals);
+		}
+
+		public IElementReference[] GetReferencingElements(bool includeInternals)
+		{
+			return base.AutomationBase.GetReferencingElements(includeInternals);
+		}
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{
+			base.AutomationBase.MergeAllSplits(toMasterFile);
+		}
+
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{
+			base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+		{
+			base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+		{
+			base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+
+		public void SetCategory(String pValue)
+		{
+			base.AutomationBase.SetCategory(pValue);
+		}
+
+		public void SetDefinitionRef(IEcucContainerDef pValue, Int32 Index, String BlueprintValue)
+		{
+			base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+
+		public void SetDefinitionRefByPath(String autosarPath, String pDest, String baseName, Int32 Index, String BlueprintValue)
+		{
+			base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+
+		public IAdminData SetNewAdminData()
+		{
+			return base.AutomationBase.SetNewAdminData();
+		}
+
+		public IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return base.AutomationBase.SetNewDesc();
+		}
+
+		public IDocumentationBlock SetNewIntroduction()
+		{
+			return base.AutomationBase.SetNewIntroduction();
+		}
+
+		public IMultilanguageLongName SetNewLongName()
+		{
+			return base.AutomationBase.SetNewLongName();
+		}
+
+		public IVariationPoint SetNewVariationPoint()
+		{
+			return base.AutomationBase.SetNewVariationPoint();
+		}
+
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+
+		public String SplitKey()
+		{
+			return base.AutomationBase.SplitKey();
+		}
+
+		#endregion AutomationBase
+	}
+
+	#endregion _CddComIfUpperLayerTxPdu1
+}

@@ -1,0 +1,659 @@
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0
+{
+    /// <summary>
+    /// Wrapper for AUTOSAR element <c>/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution</c>
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(ICddSoAdUpperLayerContribution1))]
+    [GuidAttribute("0b7bce48-4f2b-5968-ad63-e594de9f0c5e")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution")]
+    [ComVisible(true)]
+    [global::torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(global::torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.CONFIGURABLEINTERFACES)]
+    public class _CddSoAdUpperLayerContribution1 : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, ICddSoAdUpperLayerContribution1
+    {
+        // Provide access to CddSoAdUpperLayerRxPdus
+        private _CddSoAdUpperLayerRxPdus1 ___CddSoAdUpperLayerRxPdu1; 
+
+        // Provide access to CddSoAdUpperLayerTxPdus
+        private _CddSoAdUpperLayerTxPdus1 ___CddSoAdUpperLayerTxPdu1;
+
+        /// <summary>
+        /// Wrapper property for AUTOSAR element <c>/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerRxPdu</c>
+        /// </summary>
+        [DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerRxPdu")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0.ICddSoAdUpperLayerRxPdus1 CddSoAdUpperLayerRxPdus
+        {
+            get
+            {
+                if (___CddSoAdUpperLayerRxPdu1 == null)
+                {
+                    ___CddSoAdUpperLayerRxPdu1 = new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0._CddSoAdUpperLayerRxPdus1(this);
+                }
+
+                return ___CddSoAdUpperLayerRxPdu1;
+            }
+        }
+
+        /// <summary>
+        /// Wrapper property for AUTOSAR element <c>/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu</c>
+        /// </summary>
+        [DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0.ICddSoAdUpperLayerTxPdus1 CddSoAdUpperLayerTxPdus
+        {
+            get
+            {
+                if (___CddSoAdUpperLayerTxPdu1 == null)
+                {
+                    ___CddSoAdUpperLayerTxPdu1 = new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0._CddSoAdUpperLayerTxPdus1(this);
+                }
+
+                return ___CddSoAdUpperLayerTxPdu1;
+            }
+        }
+
+        /// <summary>
+        /// Provides access to the definition info of this node
+        /// </summary>
+        public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0.IDefinitionInfoAtCddSoAdUpperLayerContribution1 DefinitionInfo
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_2_0._DefinitionInfoAtCddSoAdUpperLayerContribution1();
+            }
+        }
+
+        public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return AutomationBase.Category;
+            }
+            set
+            {
+                AutomationBase.Category = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return AutomationBase.Index;
+            }
+            set
+            {
+                AutomationBase.Index = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return AutomationBase.IsTDefined;
+            }
+            set
+            {
+                AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return AutomationBase.LongName;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return AutomationBase.Parent;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get
+            {
+                return AutomationBase.Root;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return AutomationBase.S;
+            }
+            set
+            {
+                AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return AutomationBase.SdDescription;
+            }
+            set
+            {
+                AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return AutomationBase.ShortName;
+            }
+            set
+            {
+                AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return AutomationBase.T;
+            }
+            set
+            {
+                AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return AutomationBase.Uuid;
+            }
+            set
+            {
+                AutomationBase.Uuid = value;
+            }
+        }
+
+        public IValidationManager Validate
+        {
+            get
+            {
+                return AutomationBase.Validate;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        /// <summary>
+        /// Set method for AUTOSAR element <c>/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution</c>
+        /// according to DefinitionRef
+        /// </summary>
+        /// <param name="pValue"></param>
+        /// <param name="Index"></param>
+        /// <param name="BlueprintValue"></param>
+
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+    }
+}

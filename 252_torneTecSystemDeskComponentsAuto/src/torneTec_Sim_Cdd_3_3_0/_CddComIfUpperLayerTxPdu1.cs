@@ -1,0 +1,549 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_3_0
+{
+	///<summary>
+	/// <para>Class class does not have a display name.</para>
+	///</summary>
+	///<remarks>
+	///<para>Autosar path: /torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu</para><para>Definition reference in the related AUTOSAR definition file: /torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu </para>
+	///</remarks>
+	///
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComVisible(true)]
+	[ComDefaultInterface(typeof(ICddComIfUpperLayerTxPdu1))]
+	[DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu")]
+	[Guid("3489ecec-7402-5af6-a29a-c6230dff91f6")]
+	[ContainerType(EnumContainerType.UPPER_MULTIPLICITY_INFINITE)]
+	public class _CddComIfUpperLayerTxPdu1 : SubContainer, ICddComIfUpperLayerTxPdu1, IEcucContainerValue, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IEcucIndexableValue, IMultiFileSplittable, ISplittable
+	{
+		///<summary>
+		/// <para>
+		/// The numeric identifier of the PDU.
+		/// </para>
+		/// </summary>
+		///
+		/// <remarks>
+		/// <para>
+		/// Upper multiplicity: 1, Lower multiplicity: 0
+		/// </para>
+		/// <para>
+		/// Default value: 0
+		/// </para>
+		/// <para>
+		/// Value range: 0, Infinity(Inf), 0, MAX_CDD_COM_UL_TX_PDU_HANDLE, 
+		/// </para>
+		/// </remarks>
+		public bool IsCddComIfHandleIdDefined
+		{
+			get { return IsParameterAvailable("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId"); }
+		}
+		///<summary>
+		/// <para>
+		/// The numeric identifier of the PDU.
+		/// </para>
+		/// </summary>
+		///
+		/// <remarks>
+		/// <para>
+		/// Upper multiplicity: 1, Lower multiplicity: 0
+		/// </para>
+		/// <para>
+		/// Default value: 0
+		/// </para>
+		/// <para>
+		/// Value range: 0, Infinity(Inf), 0, MAX_CDD_COM_UL_TX_PDU_HANDLE, 
+		/// </para>
+		/// </remarks>
+		public void ClearCddComIfHandleId()
+		{
+			ClearParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+		}
+		public IEcucParameterValue SetNewCddComIfHandleId()
+		{
+			return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId");
+		}
+		///<summary>
+		/// <para>
+		/// The numeric identifier of the PDU.
+		/// </para>
+		/// </summary>
+		///
+		/// <remarks>
+		/// <para>
+		/// Upper multiplicity: 1, Lower multiplicity: 0
+		/// </para>
+		/// <para>
+		/// Default value: 0
+		/// </para>
+		/// <para>
+		/// Value range: 0, Infinity(Inf), 0, MAX_CDD_COM_UL_TX_PDU_HANDLE, 
+		/// </para>
+		/// </remarks>
+		[OptionalParameter(true)]
+		[DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId")]
+		[ParameterType(EnumParameterType.INTEGER_PARAM)]
+		[ParameterDefaultValue("0")]
+		public ulong CddComIfHandleId
+		{
+			get { return GetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId"); }
+			set { SetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfHandleId", value); }
+		}
+
+		///<summary>
+		/// <para>
+		/// Reference to which CddPduCollection PDU is this UL TX PDU routed.
+		/// </para>
+		/// </summary>
+		///
+		/// <remarks>
+		/// <para>
+		/// Upper multiplicity: 1, Lower multiplicity: 0
+		/// </para>
+		/// <para>
+		/// Destination: /AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu
+		/// </para>
+		/// </remarks>
+		///
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef")]
+		[ParameterType(EnumParameterType.FOREIGN_REFERENCE)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu")]
+		public object CddComIfPduRef
+		{
+			get { return GetRefParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", "/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu"); }
+			set { SetRefParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", value); }
+		}
+
+		///<summary>
+		/// <para>
+		/// Reference to which CddPduCollection PDU is this UL TX PDU routed.
+		/// </para>
+		/// </summary>
+		///
+		/// <remarks>
+		/// <para>
+		/// Upper multiplicity: 1, Lower multiplicity: 0
+		/// </para>
+		/// <para>
+		/// Destination: /AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu
+		/// </para>
+		/// </remarks>
+		///
+		public void SetCddComIfPduRef(IReferrable target, string path, string dest, string baseName)
+		{
+			SetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", target, path, dest, baseName);
+		}
+		public void SetCddComIfPduRefInfo(IReferenceInformation refInfo)
+		{
+			SetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef", refInfo);
+		}
+		public IReferenceInformation GetCddComIfPduRefInfo()
+		{
+			return GetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddComIfUpperLayerContribution/CddComIfUpperLayerTxPdu/CddComIfPduRef");
+		}
+
+		public IDefinitionInfoAtCddComIfUpperLayerTxPdu1 DefinitionInfo
+		{
+			get { return new _DefinitionInfoAtCddComIfUpperLayerTxPdu1(); }
+		}
+
+		public bool CheckUniqueName(IReferrable pItem)
+		{
+			return AutomationBase.CheckUniqueName(pItem);
+		}
+
+		public bool CheckUniqueNameString(IReferrable pItem, string pName)
+		{
+			return AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+
+		public void Configure()
+		{
+			AutomationBase.Configure();
+		}
+
+		public string CreateNewDefaultName(string iterationName, string proposalName)
+		{
+			return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+
+		public bool Delete()
+		{
+			return AutomationBase.Delete();
+		}
+
+		public bool DeleteWithDependencies()
+		{
+			return AutomationBase.DeleteWithDependencies();
+		}
+
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+		{
+			return AutomationBase.FindChildElements(autosarTypeName);
+		}
+
+		public IAdminData AdminData
+		{
+			get { return AutomationBase.AdminData; }
+		}
+		public IAnnotations Annotations
+		{
+			get { return AutomationBase.Annotations; }
+		}
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+			set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+		}
+
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get { return AutomationBase.AssignNewChildElementsMasterFile; }
+			set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+		}
+		public string AUTOSARPathName
+		{
+			get { return AutomationBase.AUTOSARPathName; }
+		}
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get { return AutomationBase.AutosarProjectFiles; }
+		}
+
+		public string AutosarType
+		{
+			get { return AutomationBase.AutosarType; }
+		}
+
+		public object BswParent
+		{
+			get { return AutomationBase.BswParent; }
+		}
+
+		public string Category
+		{
+			get { return AutomationBase.Category; }
+			set { AutomationBase.Category = value; }
+		}
+
+		public ICustomFileAttributes CustomFileAttributes
+		{
+			get { return AutomationBase.CustomFileAttributes; }
+		}
+
+		public ICustomStringAttributes CustomStringAttributes
+		{
+			get { return AutomationBase.CustomStringAttributes; }
+		}
+
+		public IEcucContainerDef DefinitionRef
+		{
+			get { return AutomationBase.DefinitionRef; }
+			set { AutomationBase.DefinitionRef = value; }
+		}
+
+		public string DefinitionRefBase
+		{
+			get { return AutomationBase.DefinitionRefBase; }
+		}
+
+		public string DefinitionRefBlueprintValue
+		{
+			get { return AutomationBase.DefinitionRefBlueprintValue; }
+		}
+
+		public string DefinitionRefDest
+		{
+			get { return AutomationBase.DefinitionRefDest; }
+		}
+
+		public string DefinitionReference
+		{
+			get { return AutomationBase.DefinitionReference; }
+		}
+
+		public int DefinitionRefIndex
+		{
+			get { return AutomationBase.DefinitionRefIndex; }
+		}
+
+		public string DefinitionRefPath
+		{
+			get { return AutomationBase.DefinitionRefPath; }
+		}
+
+		public ORTargetAccessErrorKind DefinitionRefState
+		{
+			get { return AutomationBase.DefinitionRefState; }
+		}
+
+		public IMultiLanguageOverviewParagraph Desc
+		{
+			get { return AutomationBase.Desc; }
+		}
+		public string ElementType
+		{
+			get { return AutomationBase.ElementType; }
+		}
+		public uint Index
+		{
+			get { return AutomationBase.Index; }
+			set { AutomationBase.Index = value; }
+		}
+		public IDocumentationBlock Introduction
+		{
+			get { return AutomationBase.Introduction; }
+		}
+		public bool IsIndexDefined
+		{
+			get { return AutomationBase.IsIndexDefined; }
+			set { AutomationBase.IsIndexDefined = value; }
+		}
+
+		public bool IsInSplittableRole
+		{
+			get { return AutomationBase.IsInSplittableRole; }
+		}
+
+		public bool IsTDefined
+		{
+			get { return AutomationBase.IsTDefined; }
+			set { AutomationBase.IsTDefined = value; }
+		}
+
+		public IMultilanguageLongName LongName
+		{
+			get { return AutomationBase.LongName; }
+		}
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get { return AutomationBase.MainSplitAutosarProjectFile; }
+			set { AutomationBase.MainSplitAutosarProjectFile = value; }
+		}
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get { return AutomationBase.MainSplitMasterFile; }
+			set { AutomationBase.MainSplitMasterFile = value; }
+		}
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get { return AutomationBase.MasterFiles; }
+		}
+
+		public IARPackage OwningPackage
+		{
+			get { return AutomationBase.OwningPackage; }
+		}
+
+		public IEcucParameterValues ParameterValues
+		{
+			get { return AutomationBase.ParameterValues; }
+		}
+
+		public object Parent
+		{
+			get { return AutomationBase.Parent; }
+		}
+
+		public IEcucAbstractReferenceValues ReferenceValues
+		{
+			get { return AutomationBase.ReferenceValues; }
+		}
+
+		public IApplication Root
+		{
+			get { return AutomationBase.Root; }
+		}
+
+		public IAutosar RootAutosar
+		{
+			get { return AutomationBase.RootAutosar; }
+		}
+
+		public string S
+		{
+			get { return AutomationBase.S; }
+			set { AutomationBase.S = value; }
+		}
+
+		public string SdDescription
+		{
+			get { return AutomationBase.SdDescription; }
+			set { AutomationBase.SdDescription = value; }
+		}
+
+		public string ShortName
+		{
+			get { return AutomationBase.ShortName; }
+			set { AutomationBase.ShortName = value; }
+		}
+
+		public string ShortNameBlueprintValue
+		{
+			get { return AutomationBase.ShortNameBlueprintValue; }
+			set { AutomationBase.ShortNameBlueprintValue = value; }
+		}
+
+		public IShortNameFragments ShortNameFragments
+		{
+			get { return AutomationBase.ShortNameFragments; }
+		}
+
+		public string ShortNameNamePattern
+		{
+			get { return AutomationBase.ShortNameNamePattern; }
+			set { AutomationBase.ShortNameNamePattern = value; }
+		}
+
+		public IEcucContainerValues SubContainers
+		{
+			get { return AutomationBase.SubContainers; }
+		}
+
+		public DateTime T
+		{
+			get { return AutomationBase.T; }
+			set { AutomationBase.T = value; }
+		}
+
+		public string Uuid
+		{
+			get { return AutomationBase.Uuid; }
+			set { AutomationBase.Uuid = value; }
+		}
+
+		public IValidationManager Validate
+		{
+			get { return AutomationBase.Validate; }
+		}
+		public IVariationPoint VariationPoint
+		{
+			get { return AutomationBase.VariationPoint; }
+		}
+		public IEcucContainerValue GetBswAutomationContainer()
+		{
+			return AutomationBase.GetBswAutomationContainer();
+		}
+
+		public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+
+		public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+		{
+			return AutomationBase.GetElementsByARPath(autosarPath);
+		}
+		public IElementReference[] GetReferencedElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencedElements(includeInternals);
+		}
+		public IElementReference[] GetReferencingElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencingElements(includeInternals);
+		}
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{
+			AutomationBase.MergeAllSplits(toMasterFile);
+		}
+
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+		{
+			AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+		public void SetCategory(string pValue)
+		{
+			AutomationBase.SetCategory(pValue);
+		}
+
+		public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+
+		public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+
+		public IAdminData SetNewAdminData()
+		{
+			return AutomationBase.SetNewAdminData();
+		}
+
+		public IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return AutomationBase.SetNewDesc();
+		}
+
+		public IDocumentationBlock SetNewIntroduction()
+		{
+			return AutomationBase.SetNewIntroduction();
+		}
+
+		public IMultilanguageLongName SetNewLongName()
+		{
+			return AutomationBase.SetNewLongName();
+		}
+
+		public IVariationPoint SetNewVariationPoint()
+		{
+			return AutomationBase.SetNewVariationPoint();
+		}
+
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+
+		public string SplitKey()
+		{
+			return AutomationBase.SplitKey();
+		}
+	}
+}

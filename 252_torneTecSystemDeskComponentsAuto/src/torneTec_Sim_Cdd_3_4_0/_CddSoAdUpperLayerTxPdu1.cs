@@ -1,0 +1,424 @@
+using System;
+using System.Runtime.InteropServices;
+using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using BaseTypes = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_4_0
+{
+	[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(ICddSoAdUpperLayerTxPdu1))]
+	[Guid("29613ef9-eeda-5058-a295-c3f69ddcb360")]
+	[Base.DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu")]
+	[Base.ContainerType(BaseTypes.EnumContainerType.Standard)]
+	public class _CddSoAdUpperLayerTxPdu1 : Base.SubContainer, ICddSoAdUpperLayerTxPdu1
+	{
+		[Base.OptionalParameter(true)]
+		[Base.DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerHandleId")]
+		[Base.ParameterType(BaseTypes.EnumParameterType.INTEGER)]
+		[Base.ParameterDefaultValue("0")]
+		public UInt64 CddSoAdUpperLayerHandleId
+		{
+			get
+			{ return GetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerHandleId"); }
+			set
+			{ SetUnsignedIntegerParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerHandleId", value); }
+		}
+		public bool IsCddSoAdUpperLayerHandleIdDefined
+		{
+			get { return IsParameterAvailable("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerHandleId"); }
+		}
+		public void ClearCddSoAdUpperLayerHandleId()
+		{
+			ClearParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerHandleId");
+		}
+		public AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewCddSoAdUpperLayerHandleId()
+		{
+			return GetOrCreateParameter<AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerHandleId");
+		}
+		[Base.OptionalParameter(true)]
+		[Base.DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddPduRApiType")]
+		[Base.ParameterType(BaseTypes.EnumParameterType.ENUM)]
+		[Base.ParameterDefaultValue("IF")]
+		public CddPduRApiType CddPduRApiType
+		{
+			get
+			{ return (CddPduRApiType)Enum.Parse(typeof(CddPduRApiType), GetEnumParameterString("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddPduRApiType")); }
+			set
+			{ SetEnumParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddPduRApiType", value.ToString()); }
+		}
+		public string CddPduRApiTypeString
+		{
+			get
+			{ return CddPduRApiType.ToString(); }
+			set
+			{ CddPduRApiType = (CddPduRApiType)Enum.Parse(typeof(CddPduRApiType), value); }
+		}
+		public ICddPduRApiTypeStringValues CddPduRApiTypeStringValues
+		{
+			get { return new CddPduRApiTypeStringValues(); }
+		}
+		public bool IsCddPduRApiTypeDefined
+		{
+			get { return IsParameterAvailable("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddPduRApiType"); }
+		}
+		public void ClearCddPduRApiType()
+		{
+			ClearParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddPduRApiType");
+		}
+		public AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewCddPduRApiType()
+		{
+			return GetOrCreateParameter<AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddPduRApiType");
+		}
+		[Base.OptionalParameter(false)]
+		[Base.DefinitionRef("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerPduRef")]
+		[Base.ParameterType(BaseTypes.EnumParameterType.REFERENCE)]
+		[Base.ParameterDefaultValue("")]
+		[Base.DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu")]
+		public object CddSoAdUpperLayerPduRef
+		{
+			get
+			{ return GetRefParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerPduRef", "/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu"); }
+			set
+			{ SetRefParameter("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerPduRef", value); }
+		}
+		public void SetCddSoAdUpperLayerPduRef(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+		{
+			SetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerPduRef", target, path, dest, baseName);
+		}
+		public void SetCddSoAdUpperLayerPduRefInfo(IReferenceInformation refInfo)
+		{
+			SetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerPduRef", refInfo);
+		}
+		public IReferenceInformation GetCddSoAdUpperLayerPduRefInfo()
+		{
+			return GetRefParameterInformation("/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddSoAdUpperLayerContribution/CddSoAdUpperLayerTxPdu/CddSoAdUpperLayerPduRef");
+		}
+		public IDefinitionInfoAtCddSoAdUpperLayerTxPdu1 DefinitionInfo
+		{
+			get { return new _DefinitionInfoAtCddSoAdUpperLayerTxPdu1(); }
+		}
+		public bool CheckUniqueName(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+		{
+			return AutomationBase.CheckUniqueName(pItem);
+		}
+		public bool CheckUniqueNameString(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+		{
+			return AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+		public void Configure()
+		{
+			AutomationBase.Configure();
+		}
+		public string CreateNewDefaultName(string iterationName, string proposalName)
+		{
+			return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+		public bool Delete()
+		{
+			return AutomationBase.Delete();
+		}
+		public bool DeleteWithDependencies()
+		{
+			return AutomationBase.DeleteWithDependencies();
+		}
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+		{
+			return AutomationBase.FindChildElements(autosarTypeName);
+		}
+		public AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+		{
+			get { return AutomationBase.AdminData; }
+		}
+		public AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+		{
+			get { return AutomationBase.Annotations; }
+		}
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+			set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+		}
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get { return AutomationBase.AssignNewChildElementsMasterFile; }
+			set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+		}
+		public string AUTOSARPathName
+		{
+			get { return AutomationBase.AUTOSARPathName; }
+		}
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject AutosarParent
+		{
+			get { return AutomationBase.AutosarParent; }
+		}
+		public Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get { return AutomationBase.AutosarProjectFiles; }
+		}
+		public string AutosarType
+		{
+			get { return AutomationBase.AutosarType; }
+		}
+		public object BswParent
+		{
+			get { return AutomationBase.BswParent; }
+		}
+		public string Category
+		{
+			get { return AutomationBase.Category; }
+			set { AutomationBase.Category = value; }
+		}
+		public CustomAttributes.ICustomFileAttributes CustomFileAttributes
+		{
+			get { return AutomationBase.CustomFileAttributes; }
+		}
+		public CustomAttributes.ICustomStringAttributes CustomStringAttributes
+		{
+			get { return AutomationBase.CustomStringAttributes; }
+		}
+		public AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+		{
+			get { return AutomationBase.DefinitionRef; }
+			set { AutomationBase.DefinitionRef = value; }
+		}
+		public string DefinitionRefBase
+		{
+			get { return AutomationBase.DefinitionRefBase; }
+		}
+		public string DefinitionRefBlueprintValue
+		{
+			get { return AutomationBase.DefinitionRefBlueprintValue; }
+		}
+		public string DefinitionRefDest
+		{
+			get { return AutomationBase.DefinitionRefDest; }
+		}
+		public string DefinitionReference
+		{
+			get { return AutomationBase.DefinitionReference; }
+		}
+		public int DefinitionRefIndex
+		{
+			get { return AutomationBase.DefinitionRefIndex; }
+		}
+		public string DefinitionRefPath
+		{
+			get { return AutomationBase.DefinitionRefPath; }
+		}
+		public ORTargetAccessErrorKind DefinitionRefState
+		{
+			get { return AutomationBase.DefinitionRefState; }
+		}
+		public AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+		{
+			get { return AutomationBase.Desc; }
+		}
+		public string ElementType
+		{
+			get { return AutomationBase.ElementType; }
+		}
+		public uint Index
+		{
+			get { return AutomationBase.Index; }
+			set { AutomationBase.Index = value; }
+		}
+		public AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+		{
+			get { return AutomationBase.Introduction; }
+		}
+		public bool IsIndexDefined
+		{
+			get { return AutomationBase.IsIndexDefined; }
+			set { AutomationBase.IsIndexDefined = value; }
+		}
+		public bool IsInSplittableRole
+		{
+			get { return AutomationBase.IsInSplittableRole; }
+		}
+		public bool IsTDefined
+		{
+			get { return AutomationBase.IsTDefined; }
+			set { AutomationBase.IsTDefined = value; }
+		}
+		public AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+		{
+			get { return AutomationBase.LongName; }
+		}
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get { return AutomationBase.MainSplitAutosarProjectFile; }
+			set { AutomationBase.MainSplitAutosarProjectFile = value; }
+		}
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get { return AutomationBase.MainSplitMasterFile; }
+			set { AutomationBase.MainSplitMasterFile = value; }
+		}
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public Splittables.IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get { return AutomationBase.MasterFiles; }
+		}
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+		{
+			get { return AutomationBase.OwningPackage; }
+		}
+		public AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+		{
+			get { return AutomationBase.ParameterValues; }
+		}
+		public object Parent
+		{
+			get { return AutomationBase.Parent; }
+		}
+		public AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+		{
+			get { return AutomationBase.ReferenceValues; }
+		}
+		public IApplication Root
+		{
+			get { return AutomationBase.Root; }
+		}
+		public AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+		{
+			get { return AutomationBase.RootAutosar; }
+		}
+		public string S
+		{
+			get { return AutomationBase.S; }
+			set { AutomationBase.S = value; }
+		}
+		public string SdDescription
+		{
+			get { return AutomationBase.SdDescription; }
+			set { AutomationBase.SdDescription = value; }
+		}
+		public string ShortName
+		{
+			get { return AutomationBase.ShortName; }
+			set { AutomationBase.ShortName = value; }
+		}
+		public string ShortNameBlueprintValue
+		{
+			get { return AutomationBase.ShortNameBlueprintValue; }
+			set { AutomationBase.ShortNameBlueprintValue = value; }
+		}
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+		{
+			get { return AutomationBase.ShortNameFragments; }
+		}
+		public string ShortNameNamePattern
+		{
+			get { return AutomationBase.ShortNameNamePattern; }
+			set { AutomationBase.ShortNameNamePattern = value; }
+		}
+		public AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+		{
+			get { return AutomationBase.SubContainers; }
+		}
+		public DateTime T
+		{
+			get { return AutomationBase.T; }
+			set { AutomationBase.T = value; }
+		}
+		public string Uuid
+		{
+			get { return AutomationBase.Uuid; }
+			set { AutomationBase.Uuid = value; }
+		}
+		public IValidationManager Validate
+		{
+			get { return AutomationBase.Validate; }
+		}
+		public AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+		{
+			get { return AutomationBase.VariationPoint; }
+		}
+		public AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+		{
+			return AutomationBase.GetBswAutomationContainer();
+		}
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+		{
+			return AutomationBase.GetElementsByARPath(autosarPath);
+		}
+		public IElementReference[] GetReferencedElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencedElements(includeInternals);
+		}
+		public IElementReference[] GetReferencingElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencingElements(includeInternals);
+		}
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{
+			AutomationBase.MergeAllSplits(toMasterFile);
+		}
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+		{
+			AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+		public void SetCategory(string pValue)
+		{
+			AutomationBase.SetCategory(pValue);
+		}
+		public void SetDefinitionRef(AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+		public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+		public AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+		{
+			return AutomationBase.SetNewAdminData();
+		}
+		public AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return AutomationBase.SetNewDesc();
+		}
+		public AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+		{
+			return AutomationBase.SetNewIntroduction();
+		}
+		public AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+		{
+			return AutomationBase.SetNewLongName();
+		}
+		public AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+		{
+			return AutomationBase.SetNewVariationPoint();
+		}
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+		public string SplitKey()
+		{
+			return AutomationBase.SplitKey();
+		}
+	}
+}

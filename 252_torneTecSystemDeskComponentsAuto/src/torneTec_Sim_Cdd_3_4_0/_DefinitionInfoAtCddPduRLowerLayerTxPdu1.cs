@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.InteropServices;
+
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_4_0
+{
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [ComVisible(true)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [ComDefaultInterface(typeof(IDefinitionInfoAtCddPduRLowerLayerTxPdu1))]
+  [Guid("22ed78b6-a211-5cd7-9300-e285bc130936")]
+  public class _DefinitionInfoAtCddPduRLowerLayerTxPdu1 : IDefinitionInfoAtCddPduRLowerLayerTxPdu1
+  {
+    public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IIntegerParam CddPduRLowerLayerHandleId
+    {
+      get
+      {
+        return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.IntegerParam("CddPduRLowerLayerHandleId", "/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddPduRLowerLayerContribution/CddPduRLowerLayerTxPdu/CddPduRLowerLayerHandleId", "ECUC-INTEGER-PARAM-DEF", 0, 1, false, false, false, null, 0, true);
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IEnumerationParam CddPduRApiType
+    {
+      get
+      {
+        return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.EnumerationParam("CddPduRApiType", "/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddPduRLowerLayerContribution/CddPduRLowerLayerTxPdu/CddPduRApiType", "ECUC-ENUMERATION-PARAM-DEF", 0, 1, false, false, false, null, false);
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IInternalRef CddPduRLowerLayerPduRef
+    {
+      get
+      {
+        return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.InternalRef("CddPduRLowerLayerPduRef", "/torneTec_Sim/Cdd/CddConfigSet/CddComStackContribution/CddPduRLowerLayerContribution/CddPduRLowerLayerTxPdu/CddPduRLowerLayerPduRef", "ECUC-REFERENCE-DEF", 1, 1, false, false, "/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu");
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+    {
+      return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[]
+      {
+        CddPduRLowerLayerHandleId,
+        this.CddPduRApiType,
+      };
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+    {
+      return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[]
+      {
+        CddPduRLowerLayerPduRef,
+      };
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+    {
+      return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[]
+      {
+      };
+    }
+  }
+}

@@ -1,0 +1,636 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3_2_0
+{
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+
+
+/// <summary>
+/// Automation class for 'DioGeneral'.
+/// </summary>
+[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+[ComDefaultInterface(typeof(IDioGeneral))]
+[GuidAttribute("fa585fd3-0d09-52ba-b178-22457542a7f8")]
+[DefinitionRef("/torneTec_Sim/Dio/DioGeneral")]
+[ContainerType(EnumContainerType.ECUC_PARAM_CONF_CONTAINER_DEF)]
+[ClassInterfaceAttribute(ClassInterfaceType.None)]
+[ComVisible(true)]
+public class _DioGeneral : SubContainer, IDioGeneral
+{
+
+    /// <summary>
+    /// Gets a boolean value, in case the parameter 'DioDevErrorDetect' is not defined, an exception is thrown.
+    /// </summary>
+    /// <returns>A boolean value, in case the parameter 'DioDevErrorDetect' is not defined, an exception is thrown.</returns>
+    [OptionalParameter(false)]
+    [DefinitionRef("/torneTec_Sim/Dio/DioGeneral/DioDevErrorDetect")]
+    [ParameterDefaultValue("false")]
+    [ParameterType(EnumParameterType.ECUC_BOOLEAN_PARAM_DEF)]
+    public bool DioDevErrorDetect
+    {
+        get { return GetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioDevErrorDetect"); }
+        set { SetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioDevErrorDetect", value); }
+    }
+
+
+    /// <summary>
+    /// Gets a boolean value, in case the parameter 'DioFlipChannelApi' is not defined, an exception is thrown.
+    /// </summary>
+    /// <returns>A boolean value, in case the parameter 'DioFlipChannelApi' is not defined, an exception is thrown.</returns>
+    [OptionalParameter(false)]
+    [DefinitionRef("/torneTec_Sim/Dio/DioGeneral/DioFlipChannelApi")]
+    [ParameterDefaultValue("false")]
+    [ParameterType(EnumParameterType.ECUC_BOOLEAN_PARAM_DEF)]
+    public bool DioFlipChannelApi
+    {
+        get { return GetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioFlipChannelApi"); }
+        set { SetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioFlipChannelApi", value); }
+    }
+
+
+    /// <summary>
+    /// Gets a boolean value, in case the parameter 'DioVersionInfoApi' is not defined, an exception is thrown.
+    /// </summary>
+    /// <returns>A boolean value, in case the parameter 'DioVersionInfoApi' is not defined, an exception is thrown.</returns>
+    [OptionalParameter(false)]
+    [DefinitionRef("/torneTec_Sim/Dio/DioGeneral/DioVersionInfoApi")]
+    [ParameterDefaultValue("false")]
+    [ParameterType(EnumParameterType.ECUC_BOOLEAN_PARAM_DEF)]
+    public bool DioVersionInfoApi
+    {
+        get { return GetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioVersionInfoApi"); }
+        set { SetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioVersionInfoApi", value); }
+    }
+
+
+    /// <summary>
+    /// Returns an object which provides a info object for every defined parameter, reference, or subcontainer which could be defined at this container.
+    /// </summary>
+    /// <returns>An object which provides a info object for every defined parameter, reference, or subcontainer which could be defined at this container.</returns>
+    public IDefinitionInfoAtDioGeneral DefinitionInfo
+    {
+        get { return new _DefinitionInfoAtDioGeneral(); }
+    }
+    public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+    {
+        return base.AutomationBase.CheckUniqueName(pItem);
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Parameter is note refering to the type string", MessageId = "1#")]
+    public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+    {
+        return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+    }
+    
+    /// <summary>
+    /// The container will be configured according to Autosar ECUC rules. The method will incorporate all necessary steps to complete default values. For example, strings with an empty string value will will be set to their default value.
+    /// </summary>
+    public void Configure()
+    {
+        base.AutomationBase.Configure();
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1011:ConsiderPassingBaseTypesAsParameters", Justification = "Parameter need to be optional for speicific is needed")]
+    public string CreateNewDefaultName(string iterationName, string proposalName)
+    {
+        return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+    }
+    
+    public bool Delete()
+    {
+        return base.AutomationBase.Delete();
+    }
+    
+    public bool DeleteWithDependencies()
+    {
+        return base.AutomationBase.DeleteWithDependencies();
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+    {
+        return base.AutomationBase.FindChildElements(autosarTypeName);
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+    {
+        get {
+            return base.AutomationBase.AdminData;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+    {
+        get {
+            return base.AutomationBase.Annotations;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+    {
+        get {
+            return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+        }
+        set {
+            base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+        }
+    }
+    
+    /// <note>Please remove use of this obsolete element. It may be removed in future versions.</note>
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+    {
+        get {
+            return base.AutomationBase.AssignNewChildElementsMasterFile;
+        }
+        set {
+            base.AutomationBase.AssignNewChildElementsMasterFile = value;
+        }
+    }
+    
+    public string AUTOSARPathName
+    {
+        get {
+            return base.AutomationBase.AUTOSARPathName;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+    {
+        get {
+            return base.AutomationBase.AutosarProjectFiles;
+        }
+    }
+    
+    public string AutosarType
+    {
+        get {
+            return base.AutomationBase.AutosarType;
+        }
+    }
+    
+    public object BswParent
+    {
+        get {
+            return base.AutomationBase.BswParent;
+        }
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "False positive for optional arguments.")]
+    public string Category
+    {
+        get {
+            return base.AutomationBase.Category;
+        }
+        set {
+            base.AutomationBase.Category = value;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+    {
+        get {
+            return base.AutomationBase.CustomFileAttributes;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+    {
+        get {
+            return base.AutomationBase.CustomStringAttributes;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+    {
+        get {
+            return base.AutomationBase.DefinitionRef;
+        }
+        set {
+            base.AutomationBase.DefinitionRef = value;
+        }
+    }
+    
+    public string DefinitionRefBase
+    {
+        get {
+            return base.AutomationBase.DefinitionRefBase;
+        }
+    }
+    
+    public string DefinitionRefBlueprintValue
+    {
+        get {
+            return base.AutomationBase.DefinitionRefBlueprintValue;
+        }
+    }
+    
+    public string DefinitionRefDest
+    {
+        get {
+            return base.AutomationBase.DefinitionRefDest;
+        }
+    }
+    
+    public string DefinitionReference
+    {
+        get {
+            return base.AutomationBase.DefinitionReference;
+        }
+    }
+    
+    public int DefinitionRefIndex
+    {
+        get {
+            return base.AutomationBase.DefinitionRefIndex;
+        }
+    }
+    
+    public string DefinitionRefPath
+    {
+        get {
+            return base.AutomationBase.DefinitionRefPath;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+    {
+        get {
+            return base.AutomationBase.DefinitionRefState;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+    {
+        get {
+            return base.AutomationBase.Desc;
+        }
+    }
+    
+    public string ElementType
+    {
+        get {
+            return base.AutomationBase.ElementType;
+        }
+    }
+    
+    public uint Index
+    {
+        get {
+            return base.AutomationBase.Index;
+        }
+        set {
+            base.AutomationBase.Index = value;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+    {
+        get {
+            return base.AutomationBase.Introduction;
+        }
+    }
+    
+    public bool IsIndexDefined
+    {
+        get {
+            return base.AutomationBase.IsIndexDefined;
+        }
+        set {
+            base.AutomationBase.IsIndexDefined = value;
+        }
+    }
+    
+    public bool IsInSplittableRole
+    {
+        get {
+            return base.AutomationBase.IsInSplittableRole;
+        }
+    }
+    
+    public bool IsTDefined
+    {
+        get {
+            return base.AutomationBase.IsTDefined;
+        }
+        set {
+            base.AutomationBase.IsTDefined = value;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+    {
+        get {
+            return base.AutomationBase.LongName;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+    {
+        get {
+            return base.AutomationBase.MainSplitAutosarProjectFile;
+        }
+        set {
+            base.AutomationBase.MainSplitAutosarProjectFile = value;
+        }
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Obsolete property. MasterFile denotes name of the object type.", MessageId = "MasterFile")]
+    /// <note>Please remove use of this obsolete element. It may be removed in future versions.</note>
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+    {
+        get {
+            return base.AutomationBase.MainSplitMasterFile;
+        }
+        set {
+            base.AutomationBase.MainSplitMasterFile = value;
+        }
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Obsolete property. MasterFile denotes name of the object type.", MessageId = "MasterFile")]
+    /// <note>Please remove use of this obsolete element. It may be removed in future versions.</note>
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+    {
+        get {
+            return base.AutomationBase.MasterFiles;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+    {
+        get {
+            return base.AutomationBase.OwningPackage;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+    {
+        get {
+            return base.AutomationBase.ParameterValues;
+        }
+    }
+    
+    public object Parent
+    {
+        get {
+            return base.AutomationBase.Parent;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+    {
+        get {
+            return base.AutomationBase.ReferenceValues;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+    {
+        get {
+            return base.AutomationBase.Root;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+    {
+        get {
+            return base.AutomationBase.RootAutosar;
+        }
+    }
+    
+    public string S
+    {
+        get {
+            return base.AutomationBase.S;
+        }
+        set {
+            base.AutomationBase.S = value;
+        }
+    }
+    
+    public string SdDescription
+    {
+        get {
+            return base.AutomationBase.SdDescription;
+        }
+        set {
+            base.AutomationBase.SdDescription = value;
+        }
+    }
+
+    public string ShortName
+    {
+        get {
+            return base.AutomationBase.ShortName;
+        }
+        set {
+            base.AutomationBase.ShortName = value;
+        }
+    }
+    
+    public string ShortNameBlueprintValue
+    {
+        get {
+            return base.AutomationBase.ShortNameBlueprintValue;
+        }
+        set {
+            base.AutomationBase.ShortNameBlueprintValue = value;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+    {
+        get {
+            return base.AutomationBase.ShortNameFragments;
+        }
+    }
+    
+    public string ShortNameNamePattern
+    {
+        get {
+            return base.AutomationBase.ShortNameNamePattern;
+        }
+        set {
+            base.AutomationBase.ShortNameNamePattern = value;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+    {
+        get {
+            return base.AutomationBase.SubContainers;
+        }
+    }
+    
+    public System.DateTime T
+    {
+        get {
+            return base.AutomationBase.T;
+        }
+        set {
+            base.AutomationBase.T = value;
+        }
+    }
+    
+    public string Uuid
+    {
+        get {
+            return base.AutomationBase.Uuid;
+        }
+        set {
+            base.AutomationBase.Uuid = value;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+    {
+        get {
+            return base.AutomationBase.Validate;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+    {
+        get {
+            return base.AutomationBase.VariationPoint;
+        }
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+    {
+        return base.AutomationBase.GetBswAutomationContainer();
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+    {
+        return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+    {
+        return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+    {
+        return base.AutomationBase.GetElementsByARPath(autosarPath);
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+    {
+        return base.AutomationBase.GetReferencedElements(includeInternals);
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+    {
+        return base.AutomationBase.GetReferencingElements(includeInternals);
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Obsolete method. MasterFile denotes name of the object type.", MessageId = "MasterFile")]
+    /// <note>Please remove use of this obsolete element. It may be removed in future versions.</note>
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+    {
+        base.AutomationBase.MergeAllSplits(toMasterFile);
+    }
+    
+    public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+    {
+        base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Obsolete method. MasterFile denotes name of the object type.", MessageId = "MasterFile")]
+    /// <note>Please remove use of this obsolete element. It may be removed in future versions.</note>
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+    {
+        base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+    }
+    
+    public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+    {
+        base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+    }
+    
+    /// <summary>
+    /// Sets value directly to Autosar structure. Only for internal use.
+    /// </summary>
+    public void SetCategory(string pValue)
+    {
+        base.AutomationBase.SetCategory(pValue);
+    }
+    
+    /// <summary>
+    /// Sets reference to definition. Only for internal use.
+    /// </summary>
+    public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+    {
+        base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+    }
+    
+    /// <summary>
+    /// Sets reference to definition. Only for internal use.
+    /// </summary>
+    public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+    {
+        base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+    {
+        return base.AutomationBase.SetNewAdminData();
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+    {
+        return base.AutomationBase.SetNewDesc();
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+    {
+        return base.AutomationBase.SetNewIntroduction();
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+    {
+        return base.AutomationBase.SetNewLongName();
+    }
+    
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+    {
+        return base.AutomationBase.SetNewVariationPoint();
+    }
+    
+    /// <summary>
+    /// Sort Subelements according to Autosar Specification to Xml. May be needed after using SetNew Functionality
+    /// </summary>
+    public void SortValuesAccordingToAutosarSpecification()
+    {
+        base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+    }
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", Justification = "SplitKey is correct here")]
+    public string SplitKey()
+    {
+        return base.AutomationBase.SplitKey();
+    }
+
+}
+
+}

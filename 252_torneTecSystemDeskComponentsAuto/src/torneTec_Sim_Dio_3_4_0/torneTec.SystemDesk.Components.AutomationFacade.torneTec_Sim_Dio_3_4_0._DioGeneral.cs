@@ -1,0 +1,672 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3_4_0
+{
+    using System;
+    using global::System.Runtime.InteropServices;
+    using global::System.CodeDom.Compiler;
+    using global::torneTec.SystemDesk;
+    using global::torneTec.SystemDesk.Components;
+    using global::torneTec.SystemDesk.Components.AutomationFacade;
+    using global::torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using global::torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using global::torneTec.SystemDesk.Components.BswAutomationBase;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IDioGeneral))]
+    [System.Runtime.InteropServices.GuidAttribute("478fb528-1292-5827-9527-2560e790a9d0")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRefAttribute("/torneTec_Sim/Dio/DioGeneral")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.NORMAL)]
+
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public class _DioGeneral
+      : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer
+      , IDioGeneral
+    {
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Dio/DioGeneral/DioDevErrorDetect")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.BOOLEAN)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("false")]
+        public  bool DioDevErrorDetect
+        {
+            get
+            {
+                return this.GetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioDevErrorDetect");
+            }
+            set
+            {
+                this.SetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioDevErrorDetect", value);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Dio/DioGeneral/DioFlipChannelApi")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.BOOLEAN)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("false")]
+        public  bool DioFlipChannelApi
+        {
+            get
+            {
+                return this.GetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioFlipChannelApi");
+            }
+            set
+            {
+                this.SetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioFlipChannelApi", value);
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Dio/DioGeneral/DioVersionInfoApi")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.BOOLEAN)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("false")]
+        public  bool DioVersionInfoApi
+        {
+            get
+            {
+                return this.GetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioVersionInfoApi");
+            }
+            set
+            {
+                this.SetBooleanParameter("/torneTec_Sim/Dio/DioGeneral/DioVersionInfoApi", value);
+            }
+        }
+
+        public  IDefinitionInfoAtDioGeneral DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtDioGeneral();
+            }
+        }
+
+        public  bool CheckUniqueName(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem )
+        {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public  bool CheckUniqueNameString(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem , string pName )
+        {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public  void Configure()
+        {
+            this.AutomationBase.Configure();
+        }
+
+        public  string CreateNewDefaultName(string iterationName , string proposalName )
+        {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public  bool Delete()
+        {
+            return this.AutomationBase.Delete();
+        }
+
+        public  bool DeleteWithDependencies()
+        {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName )
+        {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get
+            {
+                return this.AutomationBase.AdminData;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return this.AutomationBase.Annotations;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.",false)]
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public  string AUTOSARPathName
+        {
+            get
+            {
+                return this.AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return this.AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public  string AutosarType
+        {
+            get
+            {
+                return this.AutomationBase.AutosarType;
+            }
+        }
+
+        public  object BswParent
+        {
+            get
+            {
+                return this.AutomationBase.BswParent;
+            }
+        }
+
+        public  string Category
+        {
+            get
+            {
+                return this.AutomationBase.Category;
+            }
+            set
+            {
+                this.AutomationBase.Category = value;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                this.AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public  string DefinitionRefBase
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public  string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public  string DefinitionRefDest
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public  string DefinitionReference
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionReference;
+            }
+        }
+
+        public  int DefinitionRefIndex
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public  string DefinitionRefPath
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return this.AutomationBase.Desc;
+            }
+        }
+
+        public  string ElementType
+        {
+            get
+            {
+                return this.AutomationBase.ElementType;
+            }
+        }
+
+        public  uint Index
+        {
+            get
+            {
+                return this.AutomationBase.Index;
+            }
+            set
+            {
+                this.AutomationBase.Index = value;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return this.AutomationBase.Introduction;
+            }
+        }
+
+        public  bool IsIndexDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public  bool IsInSplittableRole
+        {
+            get
+            {
+                return this.AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public  bool IsTDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return this.AutomationBase.LongName;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.",false)]
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.",false)]
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return this.AutomationBase.MasterFiles;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                return this.AutomationBase.OwningPackage;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return this.AutomationBase.ParameterValues;
+            }
+        }
+
+        public  object Parent
+        {
+            get
+            {
+                return this.AutomationBase.Parent;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return this.AutomationBase.ReferenceValues;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get
+            {
+                return this.AutomationBase.Root;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return this.AutomationBase.RootAutosar;
+            }
+        }
+
+        public  string S
+        {
+            get
+            {
+                return this.AutomationBase.S;
+            }
+            set
+            {
+                this.AutomationBase.S = value;
+            }
+        }
+
+        public  string SdDescription
+        {
+            get
+            {
+                return this.AutomationBase.SdDescription;
+            }
+            set
+            {
+                this.AutomationBase.SdDescription = value;
+            }
+        }
+
+        public  string ShortName
+        {
+            get
+            {
+                return this.AutomationBase.ShortName;
+            }
+            set
+            {
+                this.AutomationBase.ShortName = value;
+            }
+        }
+
+        public  string ShortNameBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public  string ShortNameNamePattern
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return this.AutomationBase.SubContainers;
+            }
+        }
+
+        public  System.DateTime T
+        {
+            get
+            {
+                return this.AutomationBase.T;
+            }
+            set
+            {
+                this.AutomationBase.T = value;
+            }
+        }
+
+        public  string Uuid
+        {
+            get
+            {
+                return this.AutomationBase.Uuid;
+            }
+            set
+            {
+                this.AutomationBase.Uuid = value;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get
+            {
+                return this.AutomationBase.Validate;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get
+            {
+                return this.AutomationBase.VariationPoint;
+            }
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return this.AutomationBase.GetBswAutomationContainer();
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName )
+        {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName )
+        {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath )
+        {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals )
+        {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals )
+        {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.",false)]
+        public  void MergeAllSplits(IMasterFile toMasterFile )
+        {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public  void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile )
+        {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.",false)]
+        public  void MoveAssignedSplits(IMasterFile fromMasterFile , IMasterFile toMasterFile )
+        {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public  void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile , IAutosarProjectFile toAutosarProjectFile )
+        {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public  void SetCategory(string pValue )
+        {
+            this.AutomationBase.SetCategory(pValue);
+        }
+
+        public  void SetDefinitionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue , int Index , string BlueprintValue )
+        {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public  void SetDefinitionRefByPath(string autosarPath , string pDest , string baseName , int Index , string BlueprintValue )
+        {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return this.AutomationBase.SetNewAdminData();
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return this.AutomationBase.SetNewDesc();
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return this.AutomationBase.SetNewLongName();
+        }
+
+        public  global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+
+        public  void SortValuesAccordingToAutosarSpecification()
+        {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public  string SplitKey()
+        {
+            return this.AutomationBase.SplitKey();
+        }
+    }
+}

@@ -1,0 +1,797 @@
+using System;
+ using System.CodeDom.Compiler; 
+ using System.Runtime.InteropServices; 
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+ using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+ using torneTec.SystemDesk.Components.BswAutomation.ExportedTypes.Internal.Dox;
+ using torneTec.SystemDesk.Components.AutomationFacade;
+ using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+ using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+ using Definition = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Internal.Base.Definition;
+ using DefinitionFactory = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Internal.Base.DefinitionFactory;
+ using WrapperBase = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Internal.Base.WrapperBase;
+ using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+ # pragma warning disable 0169, 0649 
+ using CU = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses; 
+ #pragma warning restore 0169, 0649 
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_2_0
+{
+   // <summary>
+   // BSW automation 
+   // </summary>
+   [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes","")]
+   [ComVisible(true)]
+   [ClassInterface(ClassInterfaceType.None)]
+   [ComDefaultInterface(typeof(IFlsPublishedInformation))]
+   [Guid("98f19e44-acfb-5b83-870c-24258392366d")]
+   [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation")]
+   [ContainerType(EnumContainerType.Normal)]
+   public   class _FlsPublishedInformation : SubContainer, IFlsPublishedInformation
+   {
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcLocationErase")]
+      [ParameterType(EnumParameterType.Integer)]
+      [ParameterDefaultValue("0")]
+      public ulong FlsAcLocationErase
+      {
+        get
+        {
+         return GetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcLocationErase");
+        }
+        set
+        {
+         SetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcLocationErase", value);
+        }
+      }
+    
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcLocationWrite")]
+      [ParameterType(EnumParameterType.Integer)]
+      [ParameterDefaultValue("0")]
+      public ulong FlsAcLocationWrite
+      {
+        get
+        {
+         return GetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcLocationWrite");
+        }
+        set
+        {
+         SetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcLocationWrite", value);
+        }
+      }
+    
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcSizeErase")]
+      [ParameterType(EnumParameterType.Integer)]
+      [ParameterDefaultValue("0")]
+      public ulong FlsAcSizeErase
+      {
+        get
+        {
+         return GetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcSizeErase");
+        }
+        set
+        {
+         SetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcSizeErase", value);
+        }
+      }
+    
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcSizeWrite")]
+      [ParameterType(EnumParameterType.Integer)]
+      [ParameterDefaultValue("0")]
+      public ulong FlsAcSizeWrite
+      {
+        get
+        {
+         return GetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcSizeWrite");
+        }
+        set
+        {
+         SetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsAcSizeWrite", value);
+        }
+      }
+    
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsErasedValue")]
+      [ParameterType(EnumParameterType.Integer)]
+      [ParameterDefaultValue("0")]
+      public ulong FlsErasedValue
+      {
+        get
+        {
+         return GetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsErasedValue");
+        }
+        set
+        {
+         SetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsErasedValue", value);
+        }
+      }
+    
+      /// <summary>
+      /// Defines the minimum erase cycles of the Flash per Sector.
+      /// [SWS_Fls_00130]  The FLS driver shall not be liable  for data retention if a Flash sector which has been erased less often than specified in endurance is written.
+      /// </summary>
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsSpecifiedEraseCycles")]
+      [ParameterType(EnumParameterType.Integer)]
+      [ParameterDefaultValue("0")]
+      public ulong FlsSpecifiedEraseCycles
+      {
+        get
+        {
+         return GetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsSpecifiedEraseCycles");
+        }
+        set
+        {
+         SetUnsignedIntegerParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsSpecifiedEraseCycles", value);
+        }
+      }
+    
+      /// <summary>
+      /// Defines the maximum Time to erase one Flash minimum erase unit of the Flash device.
+      /// </summary>
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsEraseTime")]
+      [ParameterType(EnumParameterType.Float)]
+      [ParameterDefaultValue("0.0")]
+      public double FlsEraseTime
+      {
+        get
+        {
+         return GetFloatParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsEraseTime");
+        }
+        set
+        {
+         SetFloatParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsEraseTime", value);
+        }
+      }
+    
+      /// <summary>
+      /// Defines the maximum Time to write one Flash minimum program unit of the Flash device.
+      /// </summary>
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsWriteTime")]
+      [ParameterType(EnumParameterType.Float)]
+      [ParameterDefaultValue("0.0")]
+      public double FlsWriteTime
+      {
+        get
+        {
+         return GetFloatParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsWriteTime");
+        }
+        set
+        {
+         SetFloatParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsWriteTime", value);
+        }
+      }
+    
+      /// <summary>
+      /// This parameter indicates the HW ID of device for which the current FLS driver is dedicated.  This parameter would indicate the silicon steeping type for which the current driver is specific to.
+      /// </summary>
+      [OptionalParameter(false)]
+      [DefinitionRef("/torneTec_Sim/Fls/FlsPublishedInformation/FlsExpectedHwId")]
+      [ParameterType(EnumParameterType.String)]
+      [ParameterDefaultValue("")]
+      public string FlsExpectedHwId
+      {
+        get
+        {
+         return GetStringParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsExpectedHwId");
+        }
+        set
+        {
+         SetStringParameter("/torneTec_Sim/Fls/FlsPublishedInformation/FlsExpectedHwId", value);
+        }
+      }
+
+      public IDefinitionInfoAtFlsPublishedInformation    DefinitionInfo
+      {
+         get
+         {
+            return new _DefinitionInfoAtFlsPublishedInformation();
+         }
+      }
+
+    //
+    // IFlsPublishedInformation members
+    //
+
+      
+      public bool CheckUniqueName(IReferrable pItem)
+      {
+         return AutomationBase.CheckUniqueName(pItem);
+      }
+      
+      public bool CheckUniqueNameString(IReferrable pItem, string pName)
+      {
+         return AutomationBase.CheckUniqueNameString(pItem, pName);
+      }
+      
+      public void Configure()
+      {
+         AutomationBase.Configure();
+      }
+      
+      public string CreateNewDefaultName(string iterationName, string proposalName)
+      {
+         return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+      }
+      
+      public bool Delete()
+      {
+         return AutomationBase.Delete();
+      }
+      
+      public bool DeleteWithDependencies()
+      {
+         return AutomationBase.DeleteWithDependencies();
+      }
+      
+      public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+      {
+         return AutomationBase.FindChildElements(autosarTypeName);
+      }
+      
+      public IAdminData AdminData
+      {
+         get
+         {
+            return AutomationBase.AdminData;
+         }
+      }
+      
+      public IAnnotations Annotations
+      {
+         get
+         {
+            return AutomationBase.Annotations;
+         }
+      }
+      
+      public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+      {
+         get
+         {
+            return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+         }
+         set
+         {
+            AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+         }
+      }
+      
+      
+      [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+      public IMasterFile AssignNewChildElementsMasterFile
+      {
+         get
+         {
+            return AutomationBase.AssignNewChildElementsMasterFile;
+         }
+         set
+         {
+            AutomationBase.AssignNewChildElementsMasterFile = value;
+         }
+      }
+      
+      public string AUTOSARPathName
+      {
+         get
+         {
+            return AutomationBase.AUTOSARPathName;
+         }
+      }
+      
+      public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+      {
+         get
+         {
+            return AutomationBase.AutosarProjectFiles;
+         }
+      }
+      
+      public string AutosarType
+      {
+         get
+         {
+            return AutomationBase.AutosarType;
+         }
+      }
+      
+      public object BswParent
+      {
+         get
+         {
+            return AutomationBase.BswParent;
+         }
+      }
+      
+      public string Category
+      {
+         get
+         {
+            return AutomationBase.Category;
+         }
+         set
+         {
+            AutomationBase.Category = value;
+         }
+      }
+      
+      public ICustomFileAttributes CustomFileAttributes
+      {
+         get
+         {
+            return AutomationBase.CustomFileAttributes;
+         }
+      }
+      
+      public ICustomStringAttributes CustomStringAttributes
+      {
+         get
+         {
+            return AutomationBase.CustomStringAttributes;
+         }
+      }
+      
+      public IEcucContainerDef DefinitionRef
+      {
+         get
+         {
+            return AutomationBase.DefinitionRef;
+         }
+         set
+         {
+            AutomationBase.DefinitionRef = value;
+         }
+      }
+      
+      public string DefinitionRefBase
+      {
+         get
+         {
+            return AutomationBase.DefinitionRefBase;
+         }
+      }
+      
+      public string DefinitionRefBlueprintValue
+      {
+         get
+         {
+            return AutomationBase.DefinitionRefBlueprintValue;
+         }
+      }
+      
+      public string DefinitionRefDest
+      {
+         get
+         {
+            return AutomationBase.DefinitionRefDest;
+         }
+      }
+      
+      public string DefinitionReference
+      {
+         get
+         {
+            return AutomationBase.DefinitionReference;
+         }
+      }
+      
+      public int DefinitionRefIndex
+      {
+         get
+         {
+            return AutomationBase.DefinitionRefIndex;
+         }
+      }
+      
+      public string DefinitionRefPath
+      {
+         get
+         {
+            return AutomationBase.DefinitionRefPath;
+         }
+      }
+      
+      public ORTargetAccessErrorKind DefinitionRefState
+      {
+         get
+         {
+            return AutomationBase.DefinitionRefState;
+         }
+      }
+      
+      public IMultiLanguageOverviewParagraph Desc
+      {
+         get
+         {
+            return AutomationBase.Desc;
+         }
+      }
+      
+      public string ElementType
+      {
+         get
+         {
+            return AutomationBase.ElementType;
+         }
+      }
+      
+      public uint Index
+      {
+         get
+         {
+            return AutomationBase.Index;
+         }
+         set
+         {
+            AutomationBase.Index = value;
+         }
+      }
+      
+      public IDocumentationBlock Introduction
+      {
+         get
+         {
+            return AutomationBase.Introduction;
+         }
+      }
+      
+      public bool IsIndexDefined
+      {
+         get
+         {
+            return AutomationBase.IsIndexDefined;
+         }
+         set
+         {
+            AutomationBase.IsIndexDefined = value;
+         }
+      }
+      
+      public bool IsInSplittableRole
+      {
+         get
+         {
+            return AutomationBase.IsInSplittableRole;
+         }
+      }
+      
+      public bool IsTDefined
+      {
+         get
+         {
+            return AutomationBase.IsTDefined;
+         }
+         set
+         {
+            AutomationBase.IsTDefined = value;
+         }
+      }
+      
+      public IMultilanguageLongName LongName
+      {
+         get
+         {
+            return AutomationBase.LongName;
+         }
+      }
+      
+      public IAutosarProjectFile MainSplitAutosarProjectFile
+      {
+         get
+         {
+            return AutomationBase.MainSplitAutosarProjectFile;
+         }
+         set
+         {
+            AutomationBase.MainSplitAutosarProjectFile = value;
+         }
+      }
+      
+      
+      [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+      public IMasterFile MainSplitMasterFile
+      {
+         get
+         {
+            return AutomationBase.MainSplitMasterFile;
+         }
+         set
+         {
+            AutomationBase.MainSplitMasterFile = value;
+         }
+      }
+      
+      
+      [Obsolete("Use property AutosarProjectFiles instead.")]
+      public IMultiFileSplittableMasterFiles MasterFiles
+      {
+         get
+         {
+            return AutomationBase.MasterFiles;
+         }
+      }
+      
+      public IARPackage OwningPackage
+      {
+         get
+         {
+            return AutomationBase.OwningPackage;
+         }
+      }
+      
+      public IEcucParameterValues ParameterValues
+      {
+         get
+         {
+            return AutomationBase.ParameterValues;
+         }
+      }
+      
+      public object Parent
+      {
+         get
+         {
+            return AutomationBase.Parent;
+         }
+      }
+      
+      public IEcucAbstractReferenceValues ReferenceValues
+      {
+         get
+         {
+            return AutomationBase.ReferenceValues;
+         }
+      }
+      
+      public IApplication Root
+      {
+         get
+         {
+            return AutomationBase.Root;
+         }
+      }
+      
+      public IAutosar RootAutosar
+      {
+         get
+         {
+            return AutomationBase.RootAutosar;
+         }
+      }
+      
+      public string S
+      {
+         get
+         {
+            return AutomationBase.S;
+         }
+         set
+         {
+            AutomationBase.S = value;
+         }
+      }
+      
+      public string SdDescription
+      {
+         get
+         {
+            return AutomationBase.SdDescription;
+         }
+         set
+         {
+            AutomationBase.SdDescription = value;
+         }
+      }
+      
+      public string ShortName
+      {
+         get
+         {
+            return AutomationBase.ShortName;
+         }
+         set
+         {
+            AutomationBase.ShortName = value;
+         }
+      }
+      
+      public string ShortNameBlueprintValue
+      {
+         get
+         {
+            return AutomationBase.ShortNameBlueprintValue;
+         }
+         set
+         {
+            AutomationBase.ShortNameBlueprintValue = value;
+         }
+      }
+      
+      public IShortNameFragments ShortNameFragments
+      {
+         get
+         {
+            return AutomationBase.ShortNameFragments;
+         }
+      }
+      
+      public string ShortNameNamePattern
+      {
+         get
+         {
+            return AutomationBase.ShortNameNamePattern;
+         }
+         set
+         {
+            AutomationBase.ShortNameNamePattern = value;
+         }
+      }
+      
+      public IEcucContainerValues SubContainers
+      {
+         get
+         {
+            return AutomationBase.SubContainers;
+         }
+      }
+      
+      public DateTime T
+      {
+         get
+         {
+            return AutomationBase.T;
+         }
+         set
+         {
+            AutomationBase.T = value;
+         }
+      }
+      
+      public string Uuid
+      {
+         get
+         {
+            return AutomationBase.Uuid;
+         }
+         set
+         {
+            AutomationBase.Uuid = value;
+         }
+      }
+      
+      public IValidationManager Validate
+      {
+         get
+         {
+            return AutomationBase.Validate;
+         }
+      }
+      
+      public IVariationPoint VariationPoint
+      {
+         get
+         {
+            return AutomationBase.VariationPoint;
+         }
+      }
+      
+      public IEcucContainerValue GetBswAutomationContainer()
+      {
+         return AutomationBase.GetBswAutomationContainer();
+      }
+      
+      public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+      {
+         return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+      }
+      
+      public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+      {
+         return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+      }
+      
+      public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+      {
+         return AutomationBase.GetElementsByARPath(autosarPath);
+      }
+      
+      public IElementReference[] GetReferencedElements(bool includeInternals)
+      {
+         return AutomationBase.GetReferencedElements(includeInternals);
+      }
+      
+      public IElementReference[] GetReferencingElements(bool includeInternals)
+      {
+         return AutomationBase.GetReferencingElements(includeInternals);
+      }
+      
+      
+      [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+      public void MergeAllSplits(IMasterFile toMasterFile)
+      {
+         AutomationBase.MergeAllSplits(toMasterFile);
+      }
+      
+      public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+      {
+         AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+      }
+      
+      
+      [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+      public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+      {
+         AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+      }
+      
+      public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+      {
+         AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+      }
+      
+      public void SetCategory(string pValue)
+      {
+         AutomationBase.SetCategory(pValue);
+      }
+      
+      public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+      {
+         AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+      }
+      
+      public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+      {
+         AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+      }
+      
+      public IAdminData SetNewAdminData()
+      {
+         return AutomationBase.SetNewAdminData();
+      }
+      
+      public IMultiLanguageOverviewParagraph SetNewDesc()
+      {
+         return AutomationBase.SetNewDesc();
+      }
+      
+      public IDocumentationBlock SetNewIntroduction()
+      {
+         return AutomationBase.SetNewIntroduction();
+      }
+      
+      public IMultilanguageLongName SetNewLongName()
+      {
+         return AutomationBase.SetNewLongName();
+      }
+      
+      public IVariationPoint SetNewVariationPoint()
+      {
+         return AutomationBase.SetNewVariationPoint();
+      }
+      
+      public void SortValuesAccordingToAutosarSpecification()
+      {
+         AutomationBase.SortValuesAccordingToAutosarSpecification();
+      }
+      
+      public string SplitKey()
+      {
+         return AutomationBase.SplitKey();
+      }
+
+   }
+}

@@ -1,0 +1,658 @@
+using System.CodeDom.Compiler;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0
+{
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0.IFlsSectorList))]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Fls/FlsConfigSet/FlsSectorList")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute(0)]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.Guid("715f5e70-9899-5207-a746-be7b139f9ed8")]
+    public class _FlsSectorList : global::torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer
+                                           , global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0.IFlsSectorList
+    {
+        private global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0._FlsSectors ___FlsSector;
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Fls/FlsConfigSet/FlsSectorList/FlsSector")]
+        public global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0.IFlsSectors FlsSectors
+		{
+			get
+			{
+                if (___FlsSector == null)
+                {
+                    ___FlsSector = new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0._FlsSectors(this);
+                }
+				return ___FlsSector;
+			}
+		}
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0.IDefinitionInfoAtFlsSectorList DefinitionInfo
+		{
+			get
+			{
+                return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3_4_0._DefinitionInfoAtFlsSectorList();
+            }
+		}
+
+		#region Implementation AutomationBase based members
+        #region Implemented interface IAutomationEntityBase
+
+        public bool CheckUniqueName(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        #endregion
+        #region Implemented interface IAutomationBase
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get 
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get 
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get 
+            {
+                return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set 
+            {
+                AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+		#pragma warning disable 0618
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get 
+            {
+                return AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set 
+            {
+                AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+		#pragma warning restore 0618
+
+        public string AUTOSARPathName
+        {
+            get 
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get 
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get 
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get 
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get 
+            {
+                return AutomationBase.Category;
+            }
+            set 
+            {
+                AutomationBase.Category = value;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get 
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get 
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get 
+            {
+                return AutomationBase.DefinitionRef;
+            }
+            set 
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get 
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get 
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get 
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get 
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get 
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get 
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get 
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get 
+            {
+                return AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get 
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get 
+            {
+                return AutomationBase.Index;
+            }
+            set 
+            {
+                AutomationBase.Index = value;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get 
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get 
+            {
+                return AutomationBase.IsIndexDefined;
+            }
+            set 
+            {
+                AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get 
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get 
+            {
+                return AutomationBase.IsTDefined;
+            }
+            set 
+            {
+                AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get 
+            {
+                return AutomationBase.LongName;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get 
+            {
+                return AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set 
+            {
+                AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+		#pragma warning disable 0618
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get 
+            {
+                return AutomationBase.MainSplitMasterFile;
+            }
+            set 
+            {
+                AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+		#pragma warning restore 0618
+
+		#pragma warning disable 0618
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get 
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+		#pragma warning restore 0618
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get 
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get 
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get 
+            {
+                return AutomationBase.Parent;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get 
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get 
+            {
+                return AutomationBase.Root;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get 
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get 
+            {
+                return AutomationBase.S;
+            }
+            set 
+            {
+                AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get 
+            {
+                return AutomationBase.SdDescription;
+            }
+            set 
+            {
+                AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get 
+            {
+                return AutomationBase.ShortName;
+            }
+            set 
+            {
+                AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get 
+            {
+                return AutomationBase.ShortNameBlueprintValue;
+            }
+            set 
+            {
+                AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get 
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get 
+            {
+                return AutomationBase.ShortNameNamePattern;
+            }
+            set 
+            {
+                AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get 
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+
+        public System.DateTime T
+        {
+            get 
+            {
+                return AutomationBase.T;
+            }
+            set 
+            {
+                AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get 
+            {
+                return AutomationBase.Uuid;
+            }
+            set 
+            {
+                AutomationBase.Uuid = value;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get 
+            {
+                return AutomationBase.Validate;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get 
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile
+                                      , global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile
+                                      )
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile
+                                                             , toMasterFile
+                                                             );
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile
+                                                          , global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile
+                                                          )
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile
+                                                                                         , toAutosarProjectFile
+                                                                                         );
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue
+                                    , int Index
+                                    , string BlueprintValue
+                                    )
+        {
+            AutomationBase.SetDefinitionRef(pValue
+                                                           , Index
+                                                           , BlueprintValue
+                                                           );
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath
+                                          , string pDest
+                                          , string baseName
+                                          , int Index
+                                          , string BlueprintValue
+                                          )
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath
+                                                                 , pDest
+                                                                 , baseName
+                                                                 , Index
+                                                                 , BlueprintValue
+                                                                 );
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        #endregion
+		#region Splittable methods
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+		#endregion
+		#endregion
+	}
+}

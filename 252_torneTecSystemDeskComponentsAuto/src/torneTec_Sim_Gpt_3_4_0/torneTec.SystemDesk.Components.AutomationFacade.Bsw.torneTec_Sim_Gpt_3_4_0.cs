@@ -1,0 +1,764 @@
+#pragma warning disable
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0
+{
+  /// <summary>
+  /// Automation base class for enumerations GptChannelConfiguration.
+  /// </summary>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration")]
+  [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.RequiresIndexAttribute(false)]
+  [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.Multiple)]
+  [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.Container)]
+  [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+  [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [System.Runtime.InteropServices.GuidAttribute("50e5b1df-07f6-5388-bce4-ce69302ed880")]
+  [System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations))]
+  public class _GptChannelConfigurations : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainers<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0._GptChannelConfiguration, IGptChannelConfiguration>, IGptChannelConfigurations
+  {
+    /// <summary>
+    /// Initializes a new instance of class <see cref="_GptChannelConfigurations" />.
+    /// </summary>
+    /// <param name="parent">The parent object.</param>
+    public _GptChannelConfigurations(object parent) :
+      base(parent)
+    {
+    }
+
+    IGptChannelConfiguration torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Add(string nameParam)
+    { 
+      return base.Add(nameParam);
+    }
+
+    IGptChannelConfiguration torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.GetOrAdd(string nameParam)
+    { 
+      return base.GetOrAdd(nameParam);
+    }
+
+    IGptChannelConfiguration[] torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.AddNewRange(string[] nameParams)
+    { 
+      return base.AddNewRange(nameParams);
+    }
+
+    IGptChannelConfiguration torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Item(string nameParam)
+    { 
+      return base.Item(nameParam);
+    }
+
+    int torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Count
+    { 
+      get
+      { 
+        return base.Count;
+      }
+    }
+
+    void torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Clear()
+    { 
+      base.Clear();
+    }
+
+    bool torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Contains(IGptChannelConfiguration element)
+    { 
+      return base.Contains(element);
+    }
+
+    void torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.RemoveAt(int index)
+    { 
+      base.RemoveAt(index);
+    }
+
+    void torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Remove(IGptChannelConfiguration element)
+    { 
+      base.Remove(element);
+    }
+
+    void torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.RemoveRange(IGptChannelConfiguration[] elementsToRemove)
+    { 
+      base.RemoveRange(elementsToRemove);
+    }
+
+    int torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.IndexOf(IGptChannelConfiguration element)
+    { 
+      return base.IndexOf(element);
+    }
+
+    IGptChannelConfiguration[] torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Elements
+    { 
+      get
+      { 
+        return base.Elements;
+      }
+    }
+
+    string[] torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Names
+    { 
+      get
+      { 
+        return base.Names;
+      }
+    }
+
+    void torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.SortByIntParameter(string parameterName)
+    { 
+      base.SortByIntParameter(parameterName);
+    }
+
+    object torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptChannelConfigurations.Parent
+    { 
+      get
+      { 
+        return base.Parent;
+      }
+    }
+  }
+
+  /// <summary>
+  /// Automation base class for element GptWakeupConfiguration.
+  /// </summary>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration")]
+  [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.Container)]
+  [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+  [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [System.Runtime.InteropServices.GuidAttribute("0bb01838-3064-5de5-8bd1-5dc34a4e8871")]
+  [System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IGptWakeupConfiguration))]
+  public class _GptWakeupConfiguration : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IGptWakeupConfiguration
+  { 
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourcePolling")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.Boolean)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("false")]
+    public bool GptWakeupSourcePolling
+    {
+      get
+      {
+        return base.GetBooleanParameter(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourcePolling");
+      }
+      set
+      {
+        base.SetBooleanParameter(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourcePolling", value);
+      }
+    }
+
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourceRef")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.Reference)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef(@"/AUTOSAR/EcucDefs/EcuM/EcuMConfiguration/EcuMCommonConfiguration/EcuMWakeupSource")]
+    public object GptWakeupSourceRef
+    {
+      get
+      {
+        return base.GetRefParameter(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourceRef", @"/AUTOSAR/EcucDefs/EcuM/EcuMConfiguration/EcuMCommonConfiguration/EcuMWakeupSource");
+      }
+      set
+      {
+        base.SetRefParameter(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourceRef", value);
+      }
+    }
+
+    public void SetGptWakeupSourceRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+    { 
+      base.SetRefParameterInformation(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourceRef", target, path, dest, baseName );
+    }
+
+    public void SetGptWakeupSourceRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+    { 
+      base.SetRefParameterInformation(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourceRef", refInfo);
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetGptWakeupSourceRefInfo()
+    { 
+      return base.GetRefParameterInformation(@"/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration/GptWakeupConfiguration/GptWakeupSourceRef" );
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IDefinitionInfoAtGptWakeupConfiguration DefinitionInfo
+    { 
+      get
+      { 
+        return new _DefinitionInfoAtGptWakeupConfiguration();
+      }
+    }
+
+    public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+    { 
+      return base.AutomationBase.CheckUniqueName(pItem);
+    }
+
+    public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+    { 
+      return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+    }
+
+    public void Configure()
+    { 
+      base.AutomationBase.Configure();
+    }
+
+    public string CreateNewDefaultName(string iterationName, string proposalName)
+    { 
+      return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+    }
+
+    public bool Delete()
+    { 
+      return base.AutomationBase.Delete();
+    }
+
+    public bool DeleteWithDependencies()
+    { 
+      return base.AutomationBase.DeleteWithDependencies();
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+    { 
+      return base.AutomationBase.FindChildElements(autosarTypeName);
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+    { 
+      get
+      { 
+        return base.AutomationBase.AdminData;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+    { 
+      get
+      { 
+        return base.AutomationBase.Annotations;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+    { 
+      get
+      { 
+        return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+      }
+      set
+      { 
+        base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+      }
+    }
+
+    [System.Obsolete(@"Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+    { 
+      get
+      { 
+        return base.AutomationBase.AssignNewChildElementsMasterFile;
+      }
+      set
+      { 
+        base.AutomationBase.AssignNewChildElementsMasterFile = value;
+      }
+    }
+
+    public string AUTOSARPathName
+    { 
+      get
+      { 
+        return base.AutomationBase.AUTOSARPathName;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+    { 
+      get
+      { 
+        return base.AutomationBase.AutosarProjectFiles;
+      }
+    }
+
+    public string AutosarType
+    { 
+      get
+      { 
+        return base.AutomationBase.AutosarType;
+      }
+    }
+
+    public object BswParent
+    { 
+      get
+      { 
+        return base.AutomationBase.BswParent;
+      }
+    }
+
+    public string Category
+    { 
+      get
+      { 
+        return base.AutomationBase.Category;
+      }
+      set
+      { 
+        base.AutomationBase.Category = value;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+    { 
+      get
+      { 
+        return base.AutomationBase.CustomFileAttributes;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+    { 
+      get
+      { 
+        return base.AutomationBase.CustomStringAttributes;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionRef;
+      }
+      set
+      { 
+        base.AutomationBase.DefinitionRef = value;
+      }
+    }
+
+    public string DefinitionRefBase
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionRefBase;
+      }
+    }
+
+    public string DefinitionRefBlueprintValue
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionRefBlueprintValue;
+      }
+    }
+
+    public string DefinitionRefDest
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionRefDest;
+      }
+    }
+
+    public string DefinitionReference
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionReference;
+      }
+    }
+
+    public int DefinitionRefIndex
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionRefIndex;
+      }
+    }
+
+    public string DefinitionRefPath
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionRefPath;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+    { 
+      get
+      { 
+        return base.AutomationBase.DefinitionRefState;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+    { 
+      get
+      { 
+        return base.AutomationBase.Desc;
+      }
+    }
+
+    public string ElementType
+    { 
+      get
+      { 
+        return base.AutomationBase.ElementType;
+      }
+    }
+
+    public uint Index
+    { 
+      get
+      { 
+        return base.AutomationBase.Index;
+      }
+      set
+      { 
+        base.AutomationBase.Index = value;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+    { 
+      get
+      { 
+        return base.AutomationBase.Introduction;
+      }
+    }
+
+    public bool IsIndexDefined
+    { 
+      get
+      { 
+        return base.AutomationBase.IsIndexDefined;
+      }
+      set
+      { 
+        base.AutomationBase.IsIndexDefined = value;
+      }
+    }
+
+    public bool IsInSplittableRole
+    { 
+      get
+      { 
+        return base.AutomationBase.IsInSplittableRole;
+      }
+    }
+
+    public bool IsTDefined
+    { 
+      get
+      { 
+        return base.AutomationBase.IsTDefined;
+      }
+      set
+      { 
+        base.AutomationBase.IsTDefined = value;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+    { 
+      get
+      { 
+        return base.AutomationBase.LongName;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+    { 
+      get
+      { 
+        return base.AutomationBase.MainSplitAutosarProjectFile;
+      }
+      set
+      { 
+        base.AutomationBase.MainSplitAutosarProjectFile = value;
+      }
+    }
+
+    [System.Obsolete(@"Use property MainSplitAutosarProjectFile instead.")]
+    public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+    { 
+      get
+      { 
+        return base.AutomationBase.MainSplitMasterFile;
+      }
+      set
+      { 
+        base.AutomationBase.MainSplitMasterFile = value;
+      }
+    }
+
+    [System.Obsolete(@"Use property AutosarProjectFiles instead.")]
+    public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+    { 
+      get
+      { 
+        return base.AutomationBase.MasterFiles;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+    { 
+      get
+      { 
+        return base.AutomationBase.OwningPackage;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+    { 
+      get
+      { 
+        return base.AutomationBase.ParameterValues;
+      }
+    }
+
+    public object Parent
+    { 
+      get
+      { 
+        return base.AutomationBase.Parent;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+    { 
+      get
+      { 
+        return base.AutomationBase.ReferenceValues;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+    { 
+      get
+      { 
+        return base.AutomationBase.Root;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+    { 
+      get
+      { 
+        return base.AutomationBase.RootAutosar;
+      }
+    }
+
+    public string S
+    { 
+      get
+      { 
+        return base.AutomationBase.S;
+      }
+      set
+      { 
+        base.AutomationBase.S = value;
+      }
+    }
+
+    public string SdDescription
+    { 
+      get
+      { 
+        return base.AutomationBase.SdDescription;
+      }
+      set
+      { 
+        base.AutomationBase.SdDescription = value;
+      }
+    }
+
+    public string ShortName
+    { 
+      get
+      { 
+        return base.AutomationBase.ShortName;
+      }
+      set
+      { 
+        base.AutomationBase.ShortName = value;
+      }
+    }
+
+    public string ShortNameBlueprintValue
+    { 
+      get
+      { 
+        return base.AutomationBase.ShortNameBlueprintValue;
+      }
+      set
+      { 
+        base.AutomationBase.ShortNameBlueprintValue = value;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+    { 
+      get
+      { 
+        return base.AutomationBase.ShortNameFragments;
+      }
+    }
+
+    public string ShortNameNamePattern
+    { 
+      get
+      { 
+        return base.AutomationBase.ShortNameNamePattern;
+      }
+      set
+      { 
+        base.AutomationBase.ShortNameNamePattern = value;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+    { 
+      get
+      { 
+        return base.AutomationBase.SubContainers;
+      }
+    }
+
+    public System.DateTime T
+    { 
+      get
+      { 
+        return base.AutomationBase.T;
+      }
+      set
+      { 
+        base.AutomationBase.T = value;
+      }
+    }
+
+    public string Uuid
+    { 
+      get
+      { 
+        return base.AutomationBase.Uuid;
+      }
+      set
+      { 
+        base.AutomationBase.Uuid = value;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+    { 
+      get
+      { 
+        return base.AutomationBase.Validate;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+    { 
+      get
+      { 
+        return base.AutomationBase.VariationPoint;
+      }
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+    { 
+      return base.AutomationBase.GetBswAutomationContainer();
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+    { 
+      return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+    { 
+      return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+    { 
+      return base.AutomationBase.GetElementsByARPath(autosarPath);
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+    { 
+      return base.AutomationBase.GetReferencedElements(includeInternals);
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+    { 
+      return base.AutomationBase.GetReferencingElements(includeInternals);
+    }
+
+    [System.Obsolete(@"Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+    { 
+      base.AutomationBase.MergeAllSplits(toMasterFile);
+    }
+
+    public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+    { 
+      base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+    }
+
+    [System.Obsolete(@"Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+    { 
+      base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+    }
+
+    public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+    { 
+      base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+    }
+
+    public void SetCategory(string pValue)
+    { 
+      base.AutomationBase.SetCategory(pValue);
+    }
+
+    public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+    { 
+      base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+    }
+
+    public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+    { 
+      base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+    { 
+      return base.AutomationBase.SetNewAdminData();
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+    { 
+      return base.AutomationBase.SetNewDesc();
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+    { 
+      return base.AutomationBase.SetNewIntroduction();
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+    { 
+      return base.AutomationBase.SetNewLongName();
+    }
+
+    public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+    { 
+      return base.AutomationBase.SetNewVariationPoint();
+    }
+
+    public void SortValuesAccordingToAutosarSpecification()
+    { 
+      base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+    }
+
+    public string SplitKey()
+    { 
+      return base.AutomationBase.SplitKey();
+    }
+  }
+}

@@ -1,0 +1,559 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_IoHwAb_3_2_0
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.CodeDom.Compiler;
+
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+	using torneTec.SystemDesk.Components.AutomationFacade;
+	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+	[ComVisible(true)]
+	[Guid("01695a16-5c45-547c-b912-c865cd7047f2")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(ISenderReceiver))]
+	[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver")]
+	[ContainerType(EnumContainerType.ecucParamConfContainerDef)]
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	public class _SenderReceiver : SubContainer, ISenderReceiver
+	{
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/Age")]
+		[ParameterType(EnumParameterType.ecucFloatParamDef)]
+		[ParameterDefaultValue("0")]
+		public double Age
+		{
+			get { return GetFloatParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/Age"); }
+			set { SetFloatParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/Age", value); }
+		}
+
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/Direction")]
+		[ParameterType(EnumParameterType.ecucEnumerationParamDef)]
+		[ParameterDefaultValue("INPUT")]
+		public Direction Direction
+		{
+			get { return (Direction) Enum.Parse(typeof(Direction), GetEnumParameterString("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/Direction")); }
+			set { SetEnumParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/Direction", value.ToString()); }
+		}
+		public string DirectionString
+		{
+			get { return Direction.ToString(); }
+			set { Direction = (Direction) Enum.Parse(typeof(Direction), value); }
+		}
+
+		public IDirectionStringValues DirectionStringValues
+		{
+			get { return new DirectionStringValues(); }
+		}
+
+		[OptionalParameter(true)]
+		[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SampleFunctionRef")]
+		[ParameterType(EnumParameterType.ecucReferenceParamDef)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/AUTOSAR/EcucDefs/IoHwAb/IoHwAbSampleFunction")]
+		public object SampleFunctionRef
+		{
+			get { return GetRefParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SampleFunctionRef", "/AUTOSAR/EcucDefs/IoHwAb/IoHwAbSampleFunction"); }
+			set { SetRefParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SampleFunctionRef", value); }
+		}
+
+		public void SetSampleFunctionRef(IReferrable target, string path, string dest, string baseName)
+		{
+			SetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SampleFunctionRef", target, path, dest, baseName);
+		}
+
+		public void SetSampleFunctionRefInfo(IReferenceInformation refInfo)
+		{
+			SetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SampleFunctionRef", refInfo);
+		}
+
+		public IReferenceInformation GetSampleFunctionRefInfo()
+		{
+			return GetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SampleFunctionRef");
+		}
+
+		[OptionalParameter(true)]
+		[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalGroupRef")]
+		[ParameterType(EnumParameterType.ecucReferenceParamDef)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/AUTOSAR/EcucDefs/IoHwAb/IoHwAbSignalGroup")]
+		public object SignalGroupRef
+		{
+			get { return GetRefParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalGroupRef", "/AUTOSAR/EcucDefs/IoHwAb/IoHwAbSignalGroup"); }
+			set { SetRefParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalGroupRef", value); }
+		}
+
+		public void SetSignalGroupRef(IReferrable target, string path, string dest, string baseName)
+		{
+			SetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalGroupRef", target, path, dest, baseName);
+		}
+
+		public void SetSignalGroupRefInfo(IReferenceInformation refInfo)
+		{
+			SetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalGroupRef", refInfo);
+		}
+
+		public IReferenceInformation GetSignalGroupRefInfo()
+		{
+			return GetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalGroupRef");
+		}
+
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalPort")]
+		[ParameterType(EnumParameterType.ecucChoiceReferenceParamDef)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/AUTOSAR/EcucDefs/Dio/DioPort/DioChannel")]
+		[DestinationRef("/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock/DapSignal")]
+		public object SignalPort
+		{
+			get { return GetRefParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalPort", new[]{"/AUTOSAR/EcucDefs/Dio/DioPort/DioChannel", "/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock/DapSignal"}); }
+			set { SetRefParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalPort", value); }
+		}
+
+		public void SetSignalPort(IReferrable target, string path, string dest, string baseName)
+		{
+			SetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalPort", target, path, dest, baseName);
+		}
+
+		public void SetSignalPortInfo(IReferenceInformation refInfo)
+		{
+			SetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalPort", refInfo);
+		}
+
+		public IReferenceInformation GetSignalPortInfo()
+		{
+			return GetRefParameterInformation("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/SignalPort");
+		}
+
+		[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/DataElementRef")]
+		public IDataElementRefs DataElementRefs
+		{
+			get { if (___DataElementRefs == null) {___DataElementRefs = new _DataElementRefs(this);} return ___DataElementRefs; }
+		}
+
+		private _DataElementRefs ___DataElementRefs;
+
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/ComponentPort")]
+		[ParameterType(EnumParameterType.ecucInstanceReferenceParamDef)]
+		[ParameterDefaultValue("")]
+		public IEcucInstanceReferenceValue ComponentPort
+		{
+			get { return GetRefParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/ComponentPort", typeof(IEcucInstanceReferenceValue)) as IEcucInstanceReferenceValue; }
+		}
+
+		public IEcucInstanceReferenceValue SetNewComponentPort()
+		{
+			AddParameter("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver/ComponentPort");
+			return ComponentPort;
+		}
+
+		public IDefinitionInfoAtSenderReceiver DefinitionInfo
+		{
+			get { return new _DefinitionInfoAtSenderReceiver(); }
+		}
+
+		public bool CheckUniqueName(IReferrable pItem)
+		{
+			return AutomationBase.CheckUniqueName(pItem);
+		}
+
+		public bool CheckUniqueNameString(IReferrable pItem, string pName)
+		{
+			return AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+
+		public void Configure()
+		{
+			AutomationBase.Configure();
+		}
+
+		public string CreateNewDefaultName(string iterationName, string proposalName)
+		{
+			return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+
+		public bool Delete()
+		{
+			return AutomationBase.Delete();
+		}
+
+		public bool DeleteWithDependencies()
+		{
+			return AutomationBase.DeleteWithDependencies();
+		}
+
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+		{
+			return AutomationBase.FindChildElements(autosarTypeName);
+		}
+
+		public IAdminData AdminData
+		{
+			get { return AutomationBase.AdminData; }
+		}
+
+		public IAnnotations Annotations
+		{
+			get { return AutomationBase.Annotations; }
+		}
+
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+			set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+		}
+
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get { return AutomationBase.AssignNewChildElementsMasterFile; }
+			set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+		}
+
+		public string AUTOSARPathName
+		{
+			get { return AutomationBase.AUTOSARPathName; }
+		}
+
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get { return AutomationBase.AutosarProjectFiles; }
+		}
+
+		public string AutosarType
+		{
+			get { return AutomationBase.AutosarType; }
+		}
+
+		public object BswParent
+		{
+			get { return AutomationBase.BswParent; }
+		}
+
+		public string Category
+		{
+			get { return AutomationBase.Category; }
+			set { AutomationBase.Category = value; }
+		}
+
+		public ICustomFileAttributes CustomFileAttributes
+		{
+			get { return AutomationBase.CustomFileAttributes; }
+		}
+
+		public ICustomStringAttributes CustomStringAttributes
+		{
+			get { return AutomationBase.CustomStringAttributes; }
+		}
+
+		public IEcucContainerDef DefinitionRef
+		{
+			get { return AutomationBase.DefinitionRef; }
+			set { AutomationBase.DefinitionRef = value; }
+		}
+
+		public string DefinitionRefBase
+		{
+			get { return AutomationBase.DefinitionRefBase; }
+		}
+
+		public string DefinitionRefBlueprintValue
+		{
+			get { return AutomationBase.DefinitionRefBlueprintValue; }
+		}
+
+		public string DefinitionRefDest
+		{
+			get { return AutomationBase.DefinitionRefDest; }
+		}
+
+		public string DefinitionReference
+		{
+			get { return AutomationBase.DefinitionReference; }
+		}
+
+		public int DefinitionRefIndex
+		{
+			get { return AutomationBase.DefinitionRefIndex; }
+		}
+
+		public string DefinitionRefPath
+		{
+			get { return AutomationBase.DefinitionRefPath; }
+		}
+
+		public ORTargetAccessErrorKind DefinitionRefState
+		{
+			get { return AutomationBase.DefinitionRefState; }
+		}
+
+		public IMultiLanguageOverviewParagraph Desc
+		{
+			get { return AutomationBase.Desc; }
+		}
+
+		public string ElementType
+		{
+			get { return AutomationBase.ElementType; }
+		}
+
+		public uint Index
+		{
+			get { return AutomationBase.Index; }
+			set { AutomationBase.Index = value; }
+		}
+
+		public IDocumentationBlock Introduction
+		{
+			get { return AutomationBase.Introduction; }
+		}
+
+		public bool IsIndexDefined
+		{
+			get { return AutomationBase.IsIndexDefined; }
+			set { AutomationBase.IsIndexDefined = value; }
+		}
+
+		public bool IsInSplittableRole
+		{
+			get { return AutomationBase.IsInSplittableRole; }
+		}
+
+		public bool IsTDefined
+		{
+			get { return AutomationBase.IsTDefined; }
+			set { AutomationBase.IsTDefined = value; }
+		}
+
+		public IMultilanguageLongName LongName
+		{
+			get { return AutomationBase.LongName; }
+		}
+
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get { return AutomationBase.MainSplitAutosarProjectFile; }
+			set { AutomationBase.MainSplitAutosarProjectFile = value; }
+		}
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get { return AutomationBase.MainSplitMasterFile; }
+			set { AutomationBase.MainSplitMasterFile = value; }
+		}
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get { return AutomationBase.MasterFiles; }
+		}
+
+		public IARPackage OwningPackage
+		{
+			get { return AutomationBase.OwningPackage; }
+		}
+
+		public IEcucParameterValues ParameterValues
+		{
+			get { return AutomationBase.ParameterValues; }
+		}
+
+		public object Parent
+		{
+			get { return AutomationBase.Parent; }
+		}
+
+		public IEcucAbstractReferenceValues ReferenceValues
+		{
+			get { return AutomationBase.ReferenceValues; }
+		}
+
+		public IApplication Root
+		{
+			get { return AutomationBase.Root; }
+		}
+
+		public IAutosar RootAutosar
+		{
+			get { return AutomationBase.RootAutosar; }
+		}
+
+		public string S
+		{
+			get { return AutomationBase.S; }
+			set { AutomationBase.S = value; }
+		}
+
+		public string SdDescription
+		{
+			get { return AutomationBase.SdDescription; }
+			set { AutomationBase.SdDescription = value; }
+		}
+
+		public string ShortName
+		{
+			get { return AutomationBase.ShortName; }
+			set { AutomationBase.ShortName = value; }
+		}
+
+		public string ShortNameBlueprintValue
+		{
+			get { return AutomationBase.ShortNameBlueprintValue; }
+			set { AutomationBase.ShortNameBlueprintValue = value; }
+		}
+
+		public IShortNameFragments ShortNameFragments
+		{
+			get { return AutomationBase.ShortNameFragments; }
+		}
+
+		public string ShortNameNamePattern
+		{
+			get { return AutomationBase.ShortNameNamePattern; }
+			set { AutomationBase.ShortNameNamePattern = value; }
+		}
+
+		public IEcucContainerValues SubContainers
+		{
+			get { return AutomationBase.SubContainers; }
+		}
+
+		public DateTime T
+		{
+			get { return AutomationBase.T; }
+			set { AutomationBase.T = value; }
+		}
+
+		public string Uuid
+		{
+			get { return AutomationBase.Uuid; }
+			set { AutomationBase.Uuid = value; }
+		}
+
+		public IValidationManager Validate
+		{
+			get { return AutomationBase.Validate; }
+		}
+
+		public IVariationPoint VariationPoint
+		{
+			get { return AutomationBase.VariationPoint; }
+		}
+
+		public IEcucContainerValue GetBswAutomationContainer()
+		{
+			return AutomationBase.GetBswAutomationContainer();
+		}
+
+		public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+
+		public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+		{
+			return AutomationBase.GetElementsByARPath(autosarPath);
+		}
+
+		public IElementReference[] GetReferencedElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencedElements(includeInternals);
+		}
+
+		public IElementReference[] GetReferencingElements(bool includeInternals)
+		{
+			return AutomationBase.GetReferencingElements(includeInternals);
+		}
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{
+			AutomationBase.MergeAllSplits(toMasterFile);
+		}
+
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+		{
+			AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+
+		public void SetCategory(string pValue)
+		{
+			AutomationBase.SetCategory(pValue);
+		}
+
+		public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+
+		public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+
+		public IAdminData SetNewAdminData()
+		{
+			return AutomationBase.SetNewAdminData();
+		}
+
+		public IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return AutomationBase.SetNewDesc();
+		}
+
+		public IDocumentationBlock SetNewIntroduction()
+		{
+			return AutomationBase.SetNewIntroduction();
+		}
+
+		public IMultilanguageLongName SetNewLongName()
+		{
+			return AutomationBase.SetNewLongName();
+		}
+
+		public IVariationPoint SetNewVariationPoint()
+		{
+			return AutomationBase.SetNewVariationPoint();
+		}
+
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+
+		public string SplitKey()
+		{
+			return AutomationBase.SplitKey();
+		}
+	}
+}

@@ -1,0 +1,366 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_IoHwAb_3_4_0
+{
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes","")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ContainerType(EnumContainerType.eT_SubContainer)]
+    [ComDefaultInterface(typeof(IIoHwAbSignal))]
+    [Guid("b7339534-6b27-5160-9120-0af22cd7712e")]
+    [DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal")]
+    public class _IoHwAbSignal : SubContainer, IIoHwAbSignal
+    {
+        private _SenderReceivers ___SenderReceiver;
+
+        [DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/SenderReceiver")]
+        public ISenderReceivers SenderReceivers
+        {
+            get
+            {
+                if (___SenderReceiver==null) 
+                { 
+                    ___SenderReceiver = new _SenderReceivers(this);
+                }
+                return ___SenderReceiver;
+            }
+        }
+
+        private _ClientServers ___ClientServer;
+
+        [DefinitionRef("/torneTec_Sim/IoHwAb/IoHwAbSignal/ClientServer")]
+        public IClientServers ClientServers
+        {
+            get
+            {
+                if (___ClientServer==null) 
+                { 
+                    ___ClientServer = new _ClientServers(this);
+                }
+                return ___ClientServer;
+            }
+        }
+
+        public IDefinitionInfoAtIoHwAbSignal DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtIoHwAbSignal();
+            }
+        }
+
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return base.AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            base.AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return base.AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return base.AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return base.AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData AdminData => base.AutomationBase.AdminData;
+
+        public IAnnotations Annotations => base.AutomationBase.Annotations;
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get => base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            set => base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+        }
+
+        [System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get => base.AutomationBase.AssignNewChildElementsMasterFile;
+            set => base.AutomationBase.AssignNewChildElementsMasterFile = value;
+        }
+
+        public string AUTOSARPathName => base.AutomationBase.AUTOSARPathName;
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles => base.AutomationBase.AutosarProjectFiles;
+
+        public string AutosarType => base.AutomationBase.AutosarType;
+
+        public object BswParent => base.AutomationBase.BswParent;
+
+        public string Category
+        {
+            get => base.AutomationBase.Category;
+            set => base.AutomationBase.Category = value;
+        }
+
+        public ICustomFileAttributes CustomFileAttributes => base.AutomationBase.CustomFileAttributes;
+
+        public ICustomStringAttributes CustomStringAttributes => base.AutomationBase.CustomStringAttributes;
+
+        public IEcucContainerDef DefinitionRef
+        {
+            get => base.AutomationBase.DefinitionRef;
+            set => base.AutomationBase.DefinitionRef = value;
+        }
+
+        public string DefinitionRefBase => base.AutomationBase.DefinitionRefBase;
+
+        public string DefinitionRefBlueprintValue => base.AutomationBase.DefinitionRefBlueprintValue;
+
+        public string DefinitionRefDest => base.AutomationBase.DefinitionRefDest;
+
+        public string DefinitionReference => base.AutomationBase.DefinitionReference;
+
+        public int DefinitionRefIndex => base.AutomationBase.DefinitionRefIndex;
+
+        public string DefinitionRefPath => base.AutomationBase.DefinitionRefPath;
+
+        public ORTargetAccessErrorKind DefinitionRefState => base.AutomationBase.DefinitionRefState;
+
+        public IMultiLanguageOverviewParagraph Desc => base.AutomationBase.Desc;
+
+        public string ElementType => base.AutomationBase.ElementType;
+
+        public uint Index
+        {
+            get => base.AutomationBase.Index;
+            set => base.AutomationBase.Index = value;
+        }
+
+        public IDocumentationBlock Introduction => base.AutomationBase.Introduction;
+
+        public bool IsIndexDefined
+        {
+            get => base.AutomationBase.IsIndexDefined;
+            set => base.AutomationBase.IsIndexDefined = value;
+        }
+
+        public bool IsInSplittableRole => base.AutomationBase.IsInSplittableRole;
+
+        public bool IsTDefined
+        {
+            get => base.AutomationBase.IsTDefined;
+            set => base.AutomationBase.IsTDefined = value;
+        }
+
+        public IMultilanguageLongName LongName => base.AutomationBase.LongName;
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get => base.AutomationBase.MainSplitAutosarProjectFile;
+            set => base.AutomationBase.MainSplitAutosarProjectFile = value;
+        }
+
+        [System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get => base.AutomationBase.MainSplitMasterFile;
+            set => base.AutomationBase.MainSplitMasterFile = value;
+        }
+
+        [System.ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles => base.AutomationBase.MasterFiles;
+
+        public IARPackage OwningPackage => base.AutomationBase.OwningPackage;
+
+        public IEcucParameterValues ParameterValues => base.AutomationBase.ParameterValues;
+
+        public object Parent => base.AutomationBase.Parent;
+
+        public IEcucAbstractReferenceValues ReferenceValues => base.AutomationBase.ReferenceValues;
+
+        public IApplication Root => base.AutomationBase.Root;
+
+        public IAutosar RootAutosar => base.AutomationBase.RootAutosar;
+
+        public string S
+        {
+            get => base.AutomationBase.S;
+            set => base.AutomationBase.S = value;
+        }
+
+        public string SdDescription
+        {
+            get => base.AutomationBase.SdDescription;
+            set => base.AutomationBase.SdDescription = value;
+        }
+
+        public string ShortName
+        {
+            get => base.AutomationBase.ShortName;
+            set => base.AutomationBase.ShortName = value;
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get => base.AutomationBase.ShortNameBlueprintValue;
+            set => base.AutomationBase.ShortNameBlueprintValue = value;
+        }
+
+        public IShortNameFragments ShortNameFragments => base.AutomationBase.ShortNameFragments;
+
+        public string ShortNameNamePattern
+        {
+            get => base.AutomationBase.ShortNameNamePattern;
+            set => base.AutomationBase.ShortNameNamePattern = value;
+        }
+
+        public IEcucContainerValues SubContainers => base.AutomationBase.SubContainers;
+
+        public System.DateTime T
+        {
+            get => base.AutomationBase.T;
+            set => base.AutomationBase.T = value;
+        }
+
+        public string Uuid
+        {
+            get => base.AutomationBase.Uuid;
+            set => base.AutomationBase.Uuid = value;
+        }
+
+        public IValidationManager Validate => base.AutomationBase.Validate;
+
+        public IVariationPoint VariationPoint => base.AutomationBase.VariationPoint;
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return base.AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return base.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            base.AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public IAdminData SetNewAdminData()
+        {
+            return base.AutomationBase.SetNewAdminData();
+        }
+
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return base.AutomationBase.SetNewDesc();
+        }
+
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return base.AutomationBase.SetNewIntroduction();
+        }
+
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return base.AutomationBase.SetNewLongName();
+        }
+
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return base.AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return base.AutomationBase.SplitKey();
+        }
+    }
+}

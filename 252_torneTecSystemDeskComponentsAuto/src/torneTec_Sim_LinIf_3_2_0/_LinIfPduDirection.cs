@@ -1,0 +1,626 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0
+{
+
+
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(ILinIfPduDirection))]
+    [Guid("60c41009-9ba4-55fe-a050-f903a51c56cb")]
+    [DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection")]
+    [ContainerType(EnumContainerType.E_CONTAINERTYPE_CHOICECONTAINERDEF)]
+    public class _LinIfPduDirection : SubContainer, ILinIfPduDirection
+    {
+        #region Operator Collection - Choices
+
+        public object LinIfPduDirection
+        {
+            get
+            {
+
+                // create an IEcucContainerValue from the base class using the accessor for Choices
+                IEcucContainerValue tChoiceContainer = GetChoiceContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection");
+                if (tChoiceContainer == null)
+                    return null;
+
+                // look up the definition references of the possible choice container using the subcontainer accessor method
+                IEcucContainerValue tSubContainer = GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection");
+
+                if (tChoiceContainer.DefinitionReference == "/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection/LinIfInternalPdu")
+                {
+                    return WrapperFactory.SyncOrCreateNewByParent<_LinIfInternalPdu>(tSubContainer);
+                }
+                if (tChoiceContainer.DefinitionReference == "/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection/LinIfRxPdu")
+                {
+                    return WrapperFactory.SyncOrCreateNewByParent<_LinIfRxPdu>(tSubContainer);
+                }
+                if (tChoiceContainer.DefinitionReference == "/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection/LinIfSlaveToSlavePdu")
+                {
+                    return WrapperFactory.SyncOrCreateNewByParent<_LinIfSlaveToSlavePdu>(tSubContainer);
+                }
+                if (tChoiceContainer.DefinitionReference == "/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection/LinIfTxPdu")
+                {
+                    return WrapperFactory.SyncOrCreateNewByParent<_LinIfTxPdu>(tSubContainer);
+                }
+
+                return tChoiceContainer;
+            }
+            // Propery Set for Choice Container - not implemented
+
+        }
+        public void ClearLinIfPduDirection()
+        {
+            if (LinIfPduDirection != null)
+            {
+                (LinIfPduDirection as IEcucContainerValue)!.Delete();
+            }
+        }
+
+
+        /// <summary>
+        /// Add the Choice Container LinIfInternalPdu.
+        /// </summary>
+        /// <remarks>
+        /// This method checks if the currently selected Choice Container contains values (i.e. is configured).
+        /// If it contains data, it will be cleared first.
+        /// 
+        /// A check if the Choice container is already configured does not happen. Adding the same Choice Container to the same parent container a second time is not decteced and therefore not prevented.
+        /// For example an Add() call on ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx() (which is a Choice Conatiner) results in the same state as when the following sequence of calls is made:
+        /// ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Clear(); ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Add("sample content");
+        /// </remarks>
+        /// <returns>the content of the Choice Container LinIfInternalPdu</returns>
+        public ILinIfInternalPdu AddLinIfPduDirectionLinIfInternalPdu()
+        {
+            #region Adding of Choice Container and its content
+
+            //create an IEcucContainerValue from the base class using the subcontainer accessor
+            IEcucContainerValue tSubContainer = GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection");
+
+            //the IEcucContaier is null if it does not exist yet, we add a new SubContainer and produce defintion ref from the base class properties
+            if (tSubContainer == null)
+            {
+                tSubContainer = SubContainers.AddNew("LinIfPduDirection");
+                tSubContainer.SetDefinitionRefByPath("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection", "ECUC-CHOICE-CONTAINER-DEF", "",
+                                                     -1, null);
+            }
+            // It is already created, and was only cleared (or wasnt cleared at all) - we need to clear the content of the new choice container.
+            else if (tSubContainer.SubContainers.Count > 0)
+            {
+                tSubContainer.SubContainers.Clear();
+            }
+            // if the container is already present, and not cleared, we don't need to clear, but also don't need to do anything else, since the Choice Container already has been added before.
+            return WrapperFactory.SyncOrCreateNewByParent<_LinIfInternalPdu>(tSubContainer);
+            #endregion
+        }
+
+
+        /// <summary>
+        /// Add the Choice Container LinIfRxPdu.
+        /// </summary>
+        /// <remarks>
+        /// This method checks if the currently selected Choice Container contains values (i.e. is configured).
+        /// If it contains data, it will be cleared first.
+        /// 
+        /// A check if the Choice container is already configured does not happen. Adding the same Choice Container to the same parent container a second time is not decteced and therefore not prevented.
+        /// For example an Add() call on ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx() (which is a Choice Conatiner) results in the same state as when the following sequence of calls is made:
+        /// ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Clear(); ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Add("sample content");
+        /// </remarks>
+        /// <returns>the content of the Choice Container LinIfRxPdu</returns>
+        public ILinIfRxPdu AddLinIfPduDirectionLinIfRxPdu()
+        {
+            #region Adding of Choice Container and its content
+
+            //create an IEcucContainerValue from the base class using the subcontainer accessor
+            IEcucContainerValue tSubContainer = GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection");
+
+            //the IEcucContaier is null if it does not exist yet, we add a new SubContainer and produce defintion ref from the base class properties
+            if (tSubContainer == null)
+            {
+                tSubContainer = SubContainers.AddNew("LinIfPduDirection");
+                tSubContainer.SetDefinitionRefByPath("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection", "ECUC-CHOICE-CONTAINER-DEF", "",
+                                                     -1, null);
+            }
+            // It is already created, and was only cleared (or wasnt cleared at all) - we need to clear the content of the new choice container.
+            else if (tSubContainer.SubContainers.Count > 0)
+            {
+                tSubContainer.SubContainers.Clear();
+            }
+            // if the container is already present, and not cleared, we don't need to clear, but also don't need to do anything else, since the Choice Container already has been added before.
+            return WrapperFactory.SyncOrCreateNewByParent<_LinIfRxPdu>(tSubContainer);
+            #endregion
+        }
+
+
+        /// <summary>
+        /// Add the Choice Container LinIfSlaveToSlavePdu.
+        /// </summary>
+        /// <remarks>
+        /// This method checks if the currently selected Choice Container contains values (i.e. is configured).
+        /// If it contains data, it will be cleared first.
+        /// 
+        /// A check if the Choice container is already configured does not happen. Adding the same Choice Container to the same parent container a second time is not decteced and therefore not prevented.
+        /// For example an Add() call on ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx() (which is a Choice Conatiner) results in the same state as when the following sequence of calls is made:
+        /// ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Clear(); ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Add("sample content");
+        /// </remarks>
+        /// <returns>the content of the Choice Container LinIfSlaveToSlavePdu</returns>
+        public ILinIfSlaveToSlavePdu AddLinIfPduDirectionLinIfSlaveToSlavePdu()
+        {
+            #region Adding of Choice Container and its content
+
+            //create an IEcucContainerValue from the base class using the subcontainer accessor
+            IEcucContainerValue tSubContainer = GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection");
+
+            //the IEcucContaier is null if it does not exist yet, we add a new SubContainer and produce defintion ref from the base class properties
+            if (tSubContainer == null)
+            {
+                tSubContainer = SubContainers.AddNew("LinIfPduDirection");
+                tSubContainer.SetDefinitionRefByPath("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection", "ECUC-CHOICE-CONTAINER-DEF", "",
+                                                     -1, null);
+            }
+            // It is already created, and was only cleared (or wasnt cleared at all) - we need to clear the content of the new choice container.
+            else if (tSubContainer.SubContainers.Count > 0)
+            {
+                tSubContainer.SubContainers.Clear();
+            }
+            // if the container is already present, and not cleared, we don't need to clear, but also don't need to do anything else, since the Choice Container already has been added before.
+            return WrapperFactory.SyncOrCreateNewByParent<_LinIfSlaveToSlavePdu>(tSubContainer);
+            #endregion
+        }
+
+
+        /// <summary>
+        /// Add the Choice Container LinIfTxPdu.
+        /// </summary>
+        /// <remarks>
+        /// This method checks if the currently selected Choice Container contains values (i.e. is configured).
+        /// If it contains data, it will be cleared first.
+        /// 
+        /// A check if the Choice container is already configured does not happen. Adding the same Choice Container to the same parent container a second time is not decteced and therefore not prevented.
+        /// For example an Add() call on ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx() (which is a Choice Conatiner) results in the same state as when the following sequence of calls is made:
+        /// ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Clear(); ECUMClasses.clEcuParameters.ProDeviceClasses.clPRODevice.CanClFupIdx().Add("sample content");
+        /// </remarks>
+        /// <returns>the content of the Choice Container LinIfTxPdu</returns>
+        public ILinIfTxPdu AddLinIfPduDirectionLinIfTxPdu()
+        {
+            #region Adding of Choice Container and its content
+
+            //create an IEcucContainerValue from the base class using the subcontainer accessor
+            IEcucContainerValue tSubContainer = GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection");
+
+            //the IEcucContaier is null if it does not exist yet, we add a new SubContainer and produce defintion ref from the base class properties
+            if (tSubContainer == null)
+            {
+                tSubContainer = SubContainers.AddNew("LinIfPduDirection");
+                tSubContainer.SetDefinitionRefByPath("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfFrame/LinIfPduDirection", "ECUC-CHOICE-CONTAINER-DEF", "",
+                                                     -1, null);
+            }
+            // It is already created, and was only cleared (or wasnt cleared at all) - we need to clear the content of the new choice container.
+            else if (tSubContainer.SubContainers.Count > 0)
+            {
+                tSubContainer.SubContainers.Clear();
+            }
+            // if the container is already present, and not cleared, we don't need to clear, but also don't need to do anything else, since the Choice Container already has been added before.
+            return WrapperFactory.SyncOrCreateNewByParent<_LinIfTxPdu>(tSubContainer);
+            #endregion
+        }
+        #endregion
+
+        #region Operator Collection - Definition Info
+
+        public IDefinitionInfoAtLinIfPduDirection DefinitionInfo
+        {
+            get { return new _DefinitionInfoAtLinIfPduDirection(); }
+        }
+        #endregion
+
+
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData? AdminData
+        {
+            get { return AutomationBase.AdminData; }
+        }
+
+        public IAnnotations Annotations
+        {
+            get { return AutomationBase.Annotations; }
+        }
+
+        public IAutosarProjectFile? AssignNewChildElementsAutosarProjectFile
+        {
+            get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+            set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile? AssignNewChildElementsMasterFile
+        {
+            get { return AutomationBase.AssignNewChildElementsMasterFile; }
+            set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+        }
+
+        public string AUTOSARPathName
+        {
+            get { return AutomationBase.AUTOSARPathName; }
+        }
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get { return AutomationBase.AutosarProjectFiles; }
+        }
+
+        public string AutosarType
+        {
+            get { return AutomationBase.AutosarType; }
+        }
+
+        public object BswParent
+        {
+            get { return AutomationBase.BswParent; }
+        }
+
+        public string Category
+        {
+            get { return AutomationBase.Category; }
+            set { AutomationBase.Category = value; }
+        }
+
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get { return AutomationBase.CustomFileAttributes; }
+        }
+
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get { return AutomationBase.CustomStringAttributes; }
+        }
+
+        public IEcucContainerDef DefinitionRef
+        {
+            get { return AutomationBase.DefinitionRef; }
+            set { AutomationBase.DefinitionRef = value; }
+        }
+
+        public string DefinitionRefBase
+        {
+            get { return AutomationBase.DefinitionRefBase; }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get { return AutomationBase.DefinitionRefBlueprintValue; }
+        }
+
+        public string DefinitionRefDest
+        {
+            get { return AutomationBase.DefinitionRefDest; }
+        }
+
+        public string DefinitionReference
+        {
+            get { return AutomationBase.DefinitionReference; }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get { return AutomationBase.DefinitionRefIndex; }
+        }
+
+        public string DefinitionRefPath
+        {
+            get { return AutomationBase.DefinitionRefPath; }
+        }
+
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get { return AutomationBase.DefinitionRefState; }
+        }
+
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get { return AutomationBase.Desc; }
+        }
+
+        public string ElementType
+        {
+            get { return AutomationBase.ElementType; }
+        }
+
+        public uint Index
+        {
+            get { return AutomationBase.Index; }
+            set { AutomationBase.Index = value; }
+        }
+
+        public IDocumentationBlock? Introduction
+        {
+            get { return AutomationBase.Introduction; }
+        }
+
+        public bool IsIndexDefined
+        {
+            get { return AutomationBase.IsIndexDefined; }
+            set { AutomationBase.IsIndexDefined = value; }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get { return AutomationBase.IsInSplittableRole; }
+        }
+
+        public bool IsTDefined
+        {
+            get { return AutomationBase.IsTDefined; }
+            set { AutomationBase.IsTDefined = value; }
+        }
+
+        public IMultilanguageLongName LongName
+        {
+            get { return AutomationBase.LongName; }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get { return AutomationBase.MainSplitAutosarProjectFile; }
+            set { AutomationBase.MainSplitAutosarProjectFile = value; }
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get { return AutomationBase.MainSplitMasterFile; }
+            set { AutomationBase.MainSplitMasterFile = value; }
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get { return AutomationBase.MasterFiles; }
+        }
+
+        public IARPackage OwningPackage
+        {
+            get { return AutomationBase.OwningPackage; }
+        }
+
+        public IEcucParameterValues ParameterValues
+        {
+            get { return AutomationBase.ParameterValues; }
+        }
+
+        public object Parent
+        {
+            get { return AutomationBase.Parent; }
+        }
+
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get { return AutomationBase.ReferenceValues; }
+        }
+
+        public IApplication Root
+        {
+            get { return AutomationBase.Root; }
+        }
+
+        public IAutosar RootAutosar
+        {
+            get { return AutomationBase.RootAutosar; }
+        }
+
+        public string S
+        {
+            get { return AutomationBase.S; }
+            set { AutomationBase.S = value; }
+        }
+
+        public string SdDescription
+        {
+            get { return AutomationBase.SdDescription; }
+            set { AutomationBase.SdDescription = value; }
+        }
+
+        public string ShortName
+        {
+            get { return AutomationBase.ShortName; }
+            set { AutomationBase.ShortName = value; }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get { return AutomationBase.ShortNameBlueprintValue; }
+            set { AutomationBase.ShortNameBlueprintValue = value; }
+        }
+
+        public IShortNameFragments ShortNameFragments
+        {
+            get { return AutomationBase.ShortNameFragments; }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get { return AutomationBase.ShortNameNamePattern; }
+            set { AutomationBase.ShortNameNamePattern = value; }
+        }
+
+        public IEcucContainerValues SubContainers
+        {
+            get { return AutomationBase.SubContainers; }
+        }
+
+        public DateTime T
+        {
+            get { return AutomationBase.T; }
+            set { AutomationBase.T = value; }
+        }
+
+        public string Uuid
+        {
+            get { return AutomationBase.Uuid; }
+            set { AutomationBase.Uuid = value; }
+        }
+
+        public IValidationManager Validate
+        {
+            get { return AutomationBase.Validate; }
+        }
+
+        public IVariationPoint VariationPoint
+        {
+            get { return AutomationBase.VariationPoint; }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public IDocumentationBlock? SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+    }
+}

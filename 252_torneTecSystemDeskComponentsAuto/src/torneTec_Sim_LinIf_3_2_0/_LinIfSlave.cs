@@ -1,0 +1,462 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+	using torneTec.SystemDesk.Components.AutomationFacade;
+	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(ILinIfSlave))]
+	[Guid("93a3f0e2-3ae3-503f-a296-0efb1bb11eed")]
+	[DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave")]
+	[ContainerTypeAttribute(EnumContainerType.UNDEFINED)]
+	public class _LinIfSlave : SubContainer, ILinIfSlave
+	{
+		[DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification")]
+		public ILinIfNodeConfigurationIdentification LinIfNodeConfigurationIdentification
+		{
+			get
+			{
+				IEcucContainerValue ecucContainerValue = GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification");
+				if (ecucContainerValue != null)
+				{
+					return WrapperFactory.GetOrCreate<_LinIfNodeConfigurationIdentification>(ecucContainerValue);
+				}
+				return null;
+			}
+		}
+
+		public ILinIfNodeConfigurationIdentification AddLinIfNodeConfigurationIdentification()
+		{
+			return WrapperFactory.SyncOrCreateNewByParent<_LinIfNodeConfigurationIdentification>(this);
+		}
+
+		public bool IsLinIfNodeConfigurationIdentificationAvailable => GetSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification") != null;
+
+		public void ClearLinIfNodeConfigurationIdentification()
+		{
+			ClearSubContainer("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfNodeConfigurationIdentification");
+		}
+
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfLinProtocolVersion")]
+		[ParameterType(EnumParameterType.FENUM)]
+		[ParameterDefaultValue("ISO17987")]
+		public LinIfLinProtocolVersion LinIfLinProtocolVersion
+		{
+			get
+			{
+				return (LinIfLinProtocolVersion)Enum.Parse(typeof(LinIfLinProtocolVersion), GetEnumParameterString("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfLinProtocolVersion"));
+			}
+			set
+			{
+				SetEnumParameter("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfLinProtocolVersion", value.ToString());
+			}
+		}
+		public string LinIfLinProtocolVersionString
+		{
+			get
+			{
+				return LinIfLinProtocolVersion.ToString();
+			}
+			set
+			{
+				LinIfLinProtocolVersion = (LinIfLinProtocolVersion)Enum.Parse(typeof(LinIfLinProtocolVersion), value);
+			}
+		}
+		public ILinIfLinProtocolVersionStringValues LinIfLinProtocolVersionStringValues
+		{
+			get
+			{
+				return new LinIfLinProtocolVersionStringValues();
+			}
+		}
+
+		[OptionalParameter(true)]
+		[DefinitionRef("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal")]
+		[ParameterType(EnumParameterType.FUNREFERENCE)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/AUTOSAR/EcucDefs/Com/ComConfig/ComSignal")]
+		public object LinIfResponseErrorSignal
+		{
+			get
+			{
+				return GetRefParameter("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", "/AUTOSAR/EcucDefs/Com/ComConfig/ComSignal");
+			}
+			set
+			{
+				SetRefParameter("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", value);
+			}
+		}
+
+		public void SetLinIfResponseErrorSignal(IReferrable target, string path, string dest, string baseName)
+		{
+			SetRefParameterInformation("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", target, path, dest, baseName);
+		}
+		public void SetLinIfResponseErrorSignalInfo(IReferenceInformation refInfo)
+		{
+			SetRefParameterInformation("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal", refInfo);
+		}
+		public IReferenceInformation GetLinIfResponseErrorSignalInfo()
+		{
+			return GetRefParameterInformation("/torneTec_Sim/LinIf/LinIfGlobalConfig/LinIfChannel/LinIfNodeType/LinIfSlave/LinIfResponseErrorSignal");
+		}
+		public IDefinitionInfoAtLinIfSlave DefinitionInfo
+		{
+			get
+			{
+				return new _DefinitionInfoAtLinIfSlave();
+			}
+		}
+		public bool CheckUniqueName(IReferrable pItem)
+		{
+			return AutomationBase.CheckUniqueName(pItem);
+		}
+
+		public bool CheckUniqueNameString(IReferrable pItem,String pName)
+		{
+			return AutomationBase.CheckUniqueNameString(pItem,pName);
+		}
+
+		public void Configure()
+		{
+			AutomationBase.Configure();
+		}
+
+		public String CreateNewDefaultName(String iterationName,String proposalName)
+		{
+			return AutomationBase.CreateNewDefaultName(iterationName,proposalName);
+		}
+
+		public bool Delete()
+		{
+			return AutomationBase.Delete();
+		}
+
+		public bool DeleteWithDependencies()
+		{
+			return AutomationBase.DeleteWithDependencies();
+		}
+
+		public IAutomationEntityBase[] FindChildElements(String autosarTypeName)
+		{
+			return AutomationBase.FindChildElements(autosarTypeName);
+		}
+
+		public IAdminData AdminData
+		{
+			get { return AutomationBase.AdminData; }
+		}
+		public IAnnotations Annotations
+		{
+			get { return AutomationBase.Annotations; }
+		}
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+			set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+		}
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get { return AutomationBase.AssignNewChildElementsMasterFile; }
+			set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+		}
+		public String AUTOSARPathName
+		{
+			get { return AutomationBase.AUTOSARPathName; }
+		}
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get { return AutomationBase.AutosarProjectFiles; }
+		}
+		public String AutosarType
+		{
+			get { return AutomationBase.AutosarType; }
+		}
+		public object BswParent
+		{
+			get { return AutomationBase.BswParent; }
+		}
+		public String Category
+		{
+			get { return AutomationBase.Category; }
+			set { AutomationBase.Category = value; }
+		}
+		public ICustomFileAttributes CustomFileAttributes
+		{
+			get { return AutomationBase.CustomFileAttributes; }
+		}
+		public ICustomStringAttributes CustomStringAttributes
+		{
+			get { return AutomationBase.CustomStringAttributes; }
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+		{
+			get { return AutomationBase.DefinitionRef; }
+			set { AutomationBase.DefinitionRef = value; }
+		}
+		public String DefinitionRefBase
+		{
+			get { return AutomationBase.DefinitionRefBase; }
+		}
+		public String DefinitionRefBlueprintValue
+		{
+			get { return AutomationBase.DefinitionRefBlueprintValue; }
+		}
+		public String DefinitionRefDest
+		{
+			get { return AutomationBase.DefinitionRefDest; }
+		}
+		public String DefinitionReference
+		{
+			get { return AutomationBase.DefinitionReference; }
+		}
+		public Int32 DefinitionRefIndex
+		{
+			get { return AutomationBase.DefinitionRefIndex; }
+		}
+		public String DefinitionRefPath
+		{
+			get { return AutomationBase.DefinitionRefPath; }
+		}
+		public ORTargetAccessErrorKind DefinitionRefState
+		{
+			get { return AutomationBase.DefinitionRefState; }
+		}
+		public IMultiLanguageOverviewParagraph Desc
+		{
+			get { return AutomationBase.Desc; }
+		}
+		public String ElementType
+		{
+			get { return AutomationBase.ElementType; }
+		}
+		public UInt32 Index
+		{
+			get { return AutomationBase.Index; }
+			set { AutomationBase.Index = value; }
+		}
+		public IDocumentationBlock Introduction
+		{
+			get { return AutomationBase.Introduction; }
+		}
+		public Boolean IsIndexDefined
+		{
+			get { return AutomationBase.IsIndexDefined; }
+			set { AutomationBase.IsIndexDefined = value; }
+		}
+		public Boolean IsInSplittableRole
+		{
+			get { return AutomationBase.IsInSplittableRole; }
+		}
+		public Boolean IsTDefined
+		{
+			get { return AutomationBase.IsTDefined; }
+			set { AutomationBase.IsTDefined = value; }
+		}
+		public IMultilanguageLongName LongName
+		{
+			get { return AutomationBase.LongName; }
+		}
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get { return AutomationBase.MainSplitAutosarProjectFile; }
+			set { AutomationBase.MainSplitAutosarProjectFile = value; }
+		}
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get { return AutomationBase.MainSplitMasterFile; }
+			set { AutomationBase.MainSplitMasterFile = value; }
+		}
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get { return AutomationBase.MasterFiles; }
+		}
+		public IARPackage OwningPackage
+		{
+			get { return AutomationBase.OwningPackage; }
+		}
+		public IEcucParameterValues ParameterValues
+		{
+			get { return AutomationBase.ParameterValues; }
+		}
+		public object Parent
+		{
+			get { return AutomationBase.Parent; }
+		}
+		public IEcucAbstractReferenceValues ReferenceValues
+		{
+			get { return AutomationBase.ReferenceValues; }
+		}
+		public IApplication Root
+		{
+			get { return AutomationBase.Root; }
+		}
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+		{
+			get { return AutomationBase.RootAutosar; }
+		}
+		public String S
+		{
+			get { return AutomationBase.S; }
+			set { AutomationBase.S = value; }
+		}
+		public String SdDescription
+		{
+			get { return AutomationBase.SdDescription; }
+			set { AutomationBase.SdDescription = value; }
+		}
+		public String ShortName
+		{
+			get { return AutomationBase.ShortName; }
+			set { AutomationBase.ShortName = value; }
+		}
+		public String ShortNameBlueprintValue
+		{
+			get { return AutomationBase.ShortNameBlueprintValue; }
+			set { AutomationBase.ShortNameBlueprintValue = value; }
+		}
+		public IShortNameFragments ShortNameFragments
+		{
+			get { return AutomationBase.ShortNameFragments; }
+		}
+		public String ShortNameNamePattern
+		{
+			get { return AutomationBase.ShortNameNamePattern; }
+			set { AutomationBase.ShortNameNamePattern = value; }
+		}
+		public IEcucContainerValues SubContainers
+		{
+			get { return AutomationBase.SubContainers; }
+		}
+		public DateTime T
+		{
+			get { return AutomationBase.T; }
+			set { AutomationBase.T = value; }
+		}
+		public String Uuid
+		{
+			get { return AutomationBase.Uuid; }
+			set { AutomationBase.Uuid = value; }
+		}
+		public IValidationManager Validate
+		{
+			get { return AutomationBase.Validate; }
+		}
+		public IVariationPoint VariationPoint
+		{
+			get { return AutomationBase.VariationPoint; }
+		}
+		public IEcucContainerValue GetBswAutomationContainer()
+		{
+			return AutomationBase.GetBswAutomationContainer();
+		}
+
+		public IReferrable[] GetDirectlyReferencedElementsOfType(String autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+
+		public IARObject[] GetDirectlyReferencingElementsOfType(String autosarTypeName)
+		{
+			return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+
+		public IAutomationEntityBase[] GetElementsByARPath(String autosarPath)
+		{
+			return AutomationBase.GetElementsByARPath(autosarPath);
+		}
+
+		public IElementReference[] GetReferencedElements(Boolean includeInternals)
+		{
+			return AutomationBase.GetReferencedElements(includeInternals);
+		}
+
+		public IElementReference[] GetReferencingElements(Boolean includeInternals)
+		{
+			return AutomationBase.GetReferencingElements(includeInternals);
+		}
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{
+			AutomationBase.MergeAllSplits(toMasterFile);
+		}
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile,IMasterFile toMasterFile)
+		{
+			AutomationBase.MoveAssignedSplits(fromMasterFile,toMasterFile);
+		}
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile,IAutosarProjectFile toAutosarProjectFile)
+		{
+			AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile,toAutosarProjectFile);
+		}
+		public void SetCategory(String pValue)
+		{
+			AutomationBase.SetCategory(pValue);
+		}
+
+		public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue,Int32 Index,String BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRef(pValue,Index,BlueprintValue);
+		}
+
+		public void SetDefinitionRefByPath(String autosarPath,String pDest,String baseName,Int32 Index,String BlueprintValue)
+		{
+			AutomationBase.SetDefinitionRefByPath(autosarPath,pDest,baseName,Index,BlueprintValue);
+		}
+
+		public IAdminData SetNewAdminData()
+		{
+			return AutomationBase.SetNewAdminData();
+		}
+
+		public IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return AutomationBase.SetNewDesc();
+		}
+
+		public IDocumentationBlock SetNewIntroduction()
+		{
+			return AutomationBase.SetNewIntroduction();
+		}
+
+		public IMultilanguageLongName SetNewLongName()
+		{
+			return AutomationBase.SetNewLongName();
+		}
+
+		public IVariationPoint SetNewVariationPoint()
+		{
+			return AutomationBase.SetNewVariationPoint();
+		}
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+		public String SplitKey()
+		{
+			return AutomationBase.SplitKey();
+		}
+	}
+}

@@ -1,0 +1,806 @@
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.ExportedTypes;
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_4_0
+{
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using System.Runtime.InteropServices;
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("AAB0264D-0099-5900-89E7-AE3FABD20B64"), ComVisible(true), ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(ILinIfGeneral))]
+    [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral"), ContainerType(EnumContainerType.Single)]
+    public class _LinIfGeneral : SubContainer, ILinIfGeneral
+    {
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfBusMirroringSupported"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfBusMirroringSupported
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfBusMirroringSupported");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfBusMirroringSupported", value);
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfDevErrorDetect"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfDevErrorDetect
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfDevErrorDetect");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfDevErrorDetect", value);
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfMultipleDriversSupported"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfMultipleDriversSupported
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfMultipleDriversSupported");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfMultipleDriversSupported", value);
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfMultipleTrcvDriverSupported"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfMultipleTrcvDriverSupported
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfMultipleTrcvDriverSupported");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfMultipleTrcvDriverSupported", value);
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfNcOptionalRequestSupported"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfNcOptionalRequestSupported
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfNcOptionalRequestSupported");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfNcOptionalRequestSupported", value);
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfTpSupported"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfTpSupported
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfTpSupported");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfTpSupported", value);
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfTrcvDriverSupported"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfTrcvDriverSupported
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfTrcvDriverSupported");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfTrcvDriverSupported", value);
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfVersionInfoApi"),
+        ParameterType(EnumParameterType.NORMALBOOLEAN), ParameterDefaultValue("false"),
+        OptionalParameter(false)]
+        public bool LinIfVersionInfoApi
+        {
+            get
+            {
+                return GetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfVersionInfoApi");
+            }
+            set
+            {
+                SetBooleanParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfVersionInfoApi", value);
+            }
+        }
+
+        private _LinIfPublicCddHeaderFiles _LinIfPublicCddHeaderFiles_folder = null;
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfPublicCddHeaderFile")]
+        public ILinIfPublicCddHeaderFiles LinIfPublicCddHeaderFiles
+        {
+            get
+            {
+                if (this._LinIfPublicCddHeaderFiles_folder == null)
+                {
+                    this._LinIfPublicCddHeaderFiles_folder = new _LinIfPublicCddHeaderFiles(this);
+                }
+
+                return this._LinIfPublicCddHeaderFiles_folder;
+            }
+        }
+
+        public bool IsLinIfResponseErrorSignalChangedCalloutDefined
+        {
+            get
+            {
+                return IsParameterAvailable("/torneTec_Sim/LinIf/LinIfGeneral/LinIfResponseErrorSignalChangedCallout");
+            }
+        }
+
+        public void ClearLinIfResponseErrorSignalChangedCallout()
+        {
+            ClearParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfResponseErrorSignalChangedCallout");
+        }
+
+        public IEcucParameterValue SetNewLinIfResponseErrorSignalChangedCallout()
+        {
+            return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/LinIf/LinIfGeneral/LinIfResponseErrorSignalChangedCallout");
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfResponseErrorSignalChangedCallout"),
+        ParameterType(EnumParameterType.LINKERSYMBOL), ParameterDefaultValue(""),
+        OptionalParameter(true)]
+        public string LinIfResponseErrorSignalChangedCallout
+        {
+            get
+            {
+                return GetStringParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfResponseErrorSignalChangedCallout");
+            }
+            set
+            {
+                SetStringParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfResponseErrorSignalChangedCallout", value);
+            }
+        }
+
+        public bool IsLinIfSaveConfigurationCalloutDefined
+        {
+            get
+            {
+                return IsParameterAvailable("/torneTec_Sim/LinIf/LinIfGeneral/LinIfSaveConfigurationCallout");
+            }
+        }
+
+        public void ClearLinIfSaveConfigurationCallout()
+        {
+            ClearParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfSaveConfigurationCallout");
+        }
+
+        public IEcucParameterValue SetNewLinIfSaveConfigurationCallout()
+        {
+            return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/LinIf/LinIfGeneral/LinIfSaveConfigurationCallout");
+        }
+
+        [DefinitionRef("/torneTec_Sim/LinIf/LinIfGeneral/LinIfSaveConfigurationCallout"),
+        ParameterType(EnumParameterType.LINKERSYMBOL), ParameterDefaultValue(""),
+        OptionalParameter(true)]
+        public string LinIfSaveConfigurationCallout
+        {
+            get
+            {
+                return GetStringParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfSaveConfigurationCallout");
+            }
+            set
+            {
+                SetStringParameter("/torneTec_Sim/LinIf/LinIfGeneral/LinIfSaveConfigurationCallout", value);
+            }
+        }
+
+        public IDefinitionInfoAtLinIfGeneral DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtLinIfGeneral();
+            }
+        }
+
+        public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+            [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return AutomationBase.Category;
+            }
+            set
+            {
+                AutomationBase.Category = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return AutomationBase.Index;
+            }
+            set
+            {
+                AutomationBase.Index = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return AutomationBase.IsTDefined;
+            }
+            set
+            {
+                AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get
+            {
+                return AutomationBase.LongName;
+            }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+            [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+            [Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return AutomationBase.Parent;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+
+        public IApplication Root
+        {
+            get
+            {
+                return AutomationBase.Root;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return AutomationBase.S;
+            }
+            set
+            {
+                AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return AutomationBase.SdDescription;
+            }
+            set
+            {
+                AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return AutomationBase.ShortName;
+            }
+            set
+            {
+                AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return AutomationBase.T;
+            }
+            set
+            {
+                AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return AutomationBase.Uuid;
+            }
+            set
+            {
+                AutomationBase.Uuid = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get
+            {
+                return AutomationBase.Validate;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+            [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+            [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+
+    }
+}

@@ -1,0 +1,384 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Mcu_3_3_0;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Mcu_3_3_0
+{
+	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(IMcuClockSettingConfig))]
+	[DefinitionRef("/torneTec_Sim/Mcu/McuModuleConfiguration/McuClockSettingConfig")]
+	[Guid("afba87ad-1d00-5f89-b154-1f4e13d8b658")]
+		[ContainerType(EnumContainerType.NORMAL)]
+	public class _McuClockSettingConfig : SubContainer, IMcuClockSettingConfig
+	{
+		private _McuClockReferencePoints ___McuClockReferencePoint;
+
+		[DefinitionRef("/torneTec_Sim/Mcu/McuModuleConfiguration/McuClockSettingConfig/McuClockReferencePoint")]
+		public IMcuClockReferencePoints McuClockReferencePoints
+		{
+			
+		get {
+				if (this.___McuClockReferencePoint == null)
+					this.___McuClockReferencePoint = new _McuClockReferencePoints(this);
+				return this.___McuClockReferencePoint; }
+		}
+		[ParameterType(EnumParameterType.INTEGER)]
+		[DefinitionRef("/torneTec_Sim/Mcu/McuModuleConfiguration/McuClockSettingConfig/McuClockSettingId")]
+		[OptionalParameter(false)]
+		[ParameterDefaultValue("0")]
+		public ulong McuClockSettingId
+		{
+			get { return (ulong) base.GetUnsignedIntegerParameter("/torneTec_Sim/Mcu/McuModuleConfiguration/McuClockSettingConfig/McuClockSettingId"); }
+			set { base.SetUnsignedIntegerParameter("/torneTec_Sim/Mcu/McuModuleConfiguration/McuClockSettingConfig/McuClockSettingId", value); }
+		}
+		public ulong SymbolicNameValue
+		{
+			get { return this.McuClockSettingId; }
+			set { this.McuClockSettingId = value; }
+		}
+		public IDefinitionInfoAtMcuClockSettingConfig DefinitionInfo
+		{ get { return new _DefinitionInfoAtMcuClockSettingConfig(); } }
+
+		public System.Boolean CheckUniqueName(IReferrable pItem)
+		{
+			return base.AutomationBase.CheckUniqueName(pItem);
+		}
+		public System.Boolean CheckUniqueNameString(IReferrable pItem, System.String pName)
+		{
+			return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+		public void Configure()
+		{
+			base.AutomationBase.Configure();
+		}
+		public string CreateNewDefaultName(string iterationName, string proposalName)
+		{
+			return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+		public bool Delete()
+		{
+			return base.AutomationBase.Delete();
+		}
+		public bool DeleteWithDependencies()
+		{
+			return base.AutomationBase.DeleteWithDependencies();
+		}
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+		{
+			return base.AutomationBase.FindChildElements(autosarTypeName);
+		}
+		public IAdminData AdminData { get { return base.AutomationBase.AdminData; } }
+		public IAnnotations Annotations { get { return base.AutomationBase.Annotations; } }
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get
+			{
+				return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+			}
+			set
+			{
+				base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+			}
+		}
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get
+			{
+				return base.AutomationBase.AssignNewChildElementsMasterFile;
+			}
+			set
+			{
+				base.AutomationBase.AssignNewChildElementsMasterFile = value;
+			}
+		}
+		public string AUTOSARPathName
+		{ get { return base.AutomationBase.AUTOSARPathName; } }
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get { return base.AutomationBase.AutosarProjectFiles; } }
+		public string AutosarType { get { return base.AutomationBase.AutosarType; } }
+		public object BswParent { get { return base.AutomationBase.BswParent; } }
+		
+		public string Category
+		{
+			get { return base.AutomationBase.Category; }
+			set { base.AutomationBase.Category = value; }
+		}
+		public ICustomFileAttributes CustomFileAttributes { get { return base.AutomationBase.CustomFileAttributes; } }
+		public ICustomStringAttributes CustomStringAttributes { get { return base.AutomationBase.CustomStringAttributes; } }
+		public IEcucContainerDef DefinitionRef
+		{
+			get
+			{
+				return base.AutomationBase.DefinitionRef;
+			}
+			set
+			{
+				base.AutomationBase.DefinitionRef = value;
+			}
+		}
+		public string DefinitionRefBase { get { return base.AutomationBase.DefinitionRefBase; } }
+		public string DefinitionRefBlueprintValue { get { return base.AutomationBase.DefinitionRefBlueprintValue; } }
+		public string DefinitionRefDest { get { return base.AutomationBase.DefinitionRefDest; } }
+		public string DefinitionReference { get { return base.AutomationBase.DefinitionReference; } }
+		public int DefinitionRefIndex { get { return base.AutomationBase.DefinitionRefIndex; } }
+		public string DefinitionRefPath { get { return base.AutomationBase.DefinitionRefPath; } }
+		public ORTargetAccessErrorKind DefinitionRefState { get { return base.AutomationBase.DefinitionRefState; } }
+		public IMultiLanguageOverviewParagraph Desc { get { return base.AutomationBase.Desc; } }
+		public string ElementType { get { return base.AutomationBase.ElementType; } }
+		
+		public uint Index
+		{
+			get
+			{
+				return base.AutomationBase.Index;
+			}
+			set
+			{
+				base.AutomationBase.Index = value;
+			}
+		}
+		public IDocumentationBlock Introduction { get { return base.AutomationBase.Introduction; } }
+		public bool IsIndexDefined
+		{
+			get
+			{
+				return base.AutomationBase.IsIndexDefined;
+			}
+			set
+			{
+				base.AutomationBase.IsIndexDefined = value;
+			}
+		}
+		public bool IsInSplittableRole { get { return base.AutomationBase.IsInSplittableRole; } }
+		public bool IsTDefined
+		{
+			get
+			{
+				return base.AutomationBase.IsTDefined;
+			}
+			set
+			{
+				base.AutomationBase.IsTDefined = value;
+			}
+		}
+		public IMultilanguageLongName LongName { get { return base.AutomationBase.LongName; } }
+		public IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get
+			{
+				return base.AutomationBase.MainSplitAutosarProjectFile;
+			}
+			set
+			{
+				base.AutomationBase.MainSplitAutosarProjectFile = value;
+			}
+		}
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile
+		{
+			get
+			{
+				return base.AutomationBase.MainSplitMasterFile;
+			}
+			set
+			{
+				base.AutomationBase.MainSplitMasterFile = value;
+			}
+		}
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles { get { return base.AutomationBase.MasterFiles; } }
+		public IARPackage OwningPackage { get { return base.AutomationBase.OwningPackage; } }
+		public IEcucParameterValues ParameterValues { get { return base.AutomationBase.ParameterValues; } }
+		public Object Parent { get { return base.AutomationBase.Parent; } }
+		public IEcucAbstractReferenceValues ReferenceValues { get { return base.AutomationBase.ReferenceValues; } }
+		public IApplication Root { get { return base.AutomationBase.Root; } }
+		public IAutosar RootAutosar { get { return base.AutomationBase.RootAutosar; } }
+		
+		public string S
+		{
+			get
+			{
+				return base.AutomationBase.S;
+			}
+			set
+			{
+				base.AutomationBase.S = value;
+			}
+		}
+		public string SdDescription
+		{
+			get
+			{
+				return base.AutomationBase.SdDescription;
+			}
+			set
+			{
+				base.AutomationBase.SdDescription = value;
+			}
+		}
+		
+		public string ShortName
+		{
+			get
+			{
+				return base.AutomationBase.ShortName;
+			}
+			set
+			{
+				base.AutomationBase.ShortName = value;
+			}
+		}
+		
+		public string ShortNameBlueprintValue
+		{
+			get
+			{
+				return base.AutomationBase.ShortNameBlueprintValue;
+			}
+			set
+			{
+				base.AutomationBase.ShortNameBlueprintValue = value;
+			}
+		}
+		public IShortNameFragments ShortNameFragments { get { return base.AutomationBase.ShortNameFragments; } }
+		
+		public string ShortNameNamePattern
+		{
+			get
+			{
+				return base.AutomationBase.ShortNameNamePattern;
+			}
+			set
+			{
+				base.AutomationBase.ShortNameNamePattern = value;
+			}
+		}
+		public IEcucContainerValues SubContainers { get { return base.AutomationBase.SubContainers; } }
+		
+		public DateTime T
+		{
+			get
+			{
+				return base.AutomationBase.T;
+			}
+			set
+			{
+				base.AutomationBase.T = value;
+			}
+		}
+		
+		public string Uuid
+		{
+			get
+			{
+				return base.AutomationBase.Uuid;
+			}
+			set
+			{
+				base.AutomationBase.Uuid = value;
+			}
+		}
+		public IValidationManager Validate { get { return base.AutomationBase.Validate; } }
+		public IVariationPoint VariationPoint { get { return base.AutomationBase.VariationPoint; } }
+		public IEcucContainerValue GetBswAutomationContainer()
+		{
+			return base.AutomationBase.GetBswAutomationContainer();
+		}
+		public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+		{
+			return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+		public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+		{
+			return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+		{
+			return base.AutomationBase.GetElementsByARPath(autosarPath);
+		}
+		public IElementReference[] GetReferencedElements(bool includeInternals)
+		{
+			return base.AutomationBase.GetReferencedElements(includeInternals);
+		}
+		public IElementReference[] GetReferencingElements(bool includeInternals)
+		{
+			return base.AutomationBase.GetReferencingElements(includeInternals);
+		}
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{
+			base.AutomationBase.MergeAllSplits(toMasterFile);
+		}
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{
+			base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+		{
+			base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+		{
+			base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+		public void SetCategory(System.String pValue)
+		{
+			base.AutomationBase.SetCategory(pValue);
+		}
+		public void SetDefinitionRef(IEcucContainerDef pValue, System.Int32 Index, System.String BlueprintValue)
+		{
+			base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+		public void SetDefinitionRefByPath(System.String autosarPath, System.String pDest, System.String baseName, System.Int32 Index, System.String BlueprintValue)
+		{
+			base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+		public IAdminData SetNewAdminData()
+		{
+			return base.AutomationBase.SetNewAdminData();
+		}
+		public IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return base.AutomationBase.SetNewDesc();
+		}
+		public IDocumentationBlock SetNewIntroduction()
+		{
+			return base.AutomationBase.SetNewIntroduction();
+		}
+		public IMultilanguageLongName SetNewLongName()
+		{
+			return base.AutomationBase.SetNewLongName();
+		}
+		public IVariationPoint SetNewVariationPoint()
+		{
+			return base.AutomationBase.SetNewVariationPoint();
+		}
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+		public string SplitKey()
+		{
+			return base.AutomationBase.SplitKey();
+		}
+	}
+}

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using ECUC = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3_2_0
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	[ComVisibleAttribute(true)]
+	[DefinitionRef("/torneTec_Sim/NvM")]
+	[GuidAttribute("9e2bbaac-ab61-5fc9-b960-cbe3d649987c")]
+	[AutomationClassAttribute("NvM", typeof(NvM), true)]
+	[ComDefaultInterface(typeof(INvM))]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class NvM :  ModuleConfigBase, INvM
+	{
+		private _NvMBlockDescriptors ___NvMBlockDescriptor = null;
+
+		private System.Collections.Generic.Dictionary<string, Type> containerTypesDict = new Dictionary<string, Type>()
+		        {
+		            { "/torneTec_Sim/NvM/NvMBlockDescriptor", typeof(_NvMBlockDescriptor) },
+		            { "/torneTec_Sim/NvM/NvMBlockDescriptor/NvMTargetBlockReference", typeof(_NvMTargetBlockReference) },
+		            { "/torneTec_Sim/NvM/NvMBlockDescriptor/NvMTargetBlockReference/NvMEaRef", typeof(_NvMEaRef) },
+		            { "/torneTec_Sim/NvM/NvMBlockDescriptor/NvMTargetBlockReference/NvMFeeRef", typeof(_NvMFeeRef) },
+		            { "/torneTec_Sim/NvM/NvMCommon", typeof(_NvMCommon) },
+		            { "/torneTec_Sim/NvM/NvmDemEventParameterRefs", typeof(_NvmDemEventParameterRefs) },
+		        };
+
+		public NvM(ECUC.IEcucModuleConfigurationValues moduleConfiguration) : base(moduleConfiguration) { }
+
+		protected override System.Collections.Generic.IDictionary<string, Type> ContainerTypesDict { get { return containerTypesDict; } }
+
+		public string PythonEnumerationFile { get { return "torneTec_Sim_NvM_3_2_0_7CD139A1"; } }
+		#region Container NvM_NvMBlockDescriptors
+		[DefinitionRef("/torneTec_Sim/NvM/NvMBlockDescriptor")]
+		public INvMBlockDescriptors NvMBlockDescriptors { get { if (___NvMBlockDescriptor == null) { ___NvMBlockDescriptor = new _NvMBlockDescriptors(this); } return ___NvMBlockDescriptor; } }
+		#endregion
+		#region Container NvM_NvMCommon
+
+		[DefinitionRef("/torneTec_Sim/NvM/NvMCommon")]
+		public INvMCommon NvMCommon { get { return WrapperFactory.SyncOrCreateNewByParent<_NvMCommon>(this); } }
+		#endregion
+		#region Container NvM_NvmDemEventParameterRefs
+
+		[DefinitionRef("/torneTec_Sim/NvM/NvmDemEventParameterRefs")]
+		public INvmDemEventParameterRefs NvmDemEventParameterRefs
+		{
+			get
+			{
+				ECUC.IEcucContainerValue subContainer = GetSubContainer("/torneTec_Sim/NvM/NvmDemEventParameterRefs");
+                if (subContainer != null)
+                    return WrapperFactory.GetOrCreate<_NvmDemEventParameterRefs>(subContainer);
+                else
+                    return null;
+			}
+		}
+		
+		public INvmDemEventParameterRefs AddNvmDemEventParameterRefs()
+		{
+			return WrapperFactory.SyncOrCreateNewByParent<_NvmDemEventParameterRefs>(this);
+		}
+		
+		public bool IsNvmDemEventParameterRefsAvailable
+		{
+			get 
+			{
+				return (GetSubContainer("/torneTec_Sim/NvM/NvmDemEventParameterRefs") != null);
+			}
+		}
+		
+		public void ClearNvmDemEventParameterRefs()
+		{
+			ClearSubContainer("/torneTec_Sim/NvM/NvmDemEventParameterRefs");
+		}
+		#endregion
+		public IDefinitionInfoAtNvM DefinitionInfo { get { return new _DefinitionInfoAtNvM(); } }
+		public IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition() { return AutomationBase.AutoAssignModuleDefinition(); }
+		public bool CheckUniqueName(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem) { return AutomationBase.CheckUniqueName(pItem); }
+		public bool CheckUniqueNameString(AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName) { return AutomationBase.CheckUniqueNameString(pItem, pName); }
+		public void Configure() { AutomationBase.Configure(); }
+		public void CopyToPackage(AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue) { AutomationBase.CopyToPackage(pValue); }
+		public string CreateNewDefaultName(string iterationName, string proposalName) { return AutomationBase.CreateNewDefaultName(iterationName, proposalName); }
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage CreatePackageForBswElements(AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage defaultPackage, string typeName, bool isInterface) { return AutomationBase.CreatePackageForBswElements(defaultPackage, typeName, isInterface); }
+		public bool Delete() { return AutomationBase.Delete(); }
+		public bool DeleteWithDependencies() { return AutomationBase.DeleteWithDependencies(); }
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName) { return AutomationBase.FindChildElements(autosarTypeName); }
+		public AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get { return AutomationBase.AdminData; } }
+		public AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get { return AutomationBase.Annotations; } }
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; } set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; } }
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile { get { return AutomationBase.AssignNewChildElementsMasterFile; } set { AutomationBase.AssignNewChildElementsMasterFile = value; } }
+		public string AUTOSARPathName { get { return AutomationBase.AUTOSARPathName; } }
+		public Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get { return AutomationBase.AutosarProjectFiles; } }
+		public string AutosarType { get { return AutomationBase.AutosarType; } }
+		public IBuildActionManifests BuildActionManifests { get { return AutomationBase.BuildActionManifests; } }
+		public string Category { get { return AutomationBase.Category; } set { AutomationBase.Category = value; } }
+		public AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues Containers { get { return AutomationBase.Containers; } }
+		public ICustomFileAttributes CustomFileAttributes { get { return AutomationBase.CustomFileAttributes; } }
+		public ICustomStringAttributes CustomStringAttributes { get { return AutomationBase.CustomStringAttributes; } }
+		public IFileNameMacroSupport DefinitionFilename { get { return AutomationBase.DefinitionFilename; } }
+		public AUTOSAR.ECUCParameterDefTemplate.IEcucModuleDef DefinitionRef { get { return AutomationBase.DefinitionRef; } set { AutomationBase.DefinitionRef = value; } }
+		public string DefinitionRefBase { get { return AutomationBase.DefinitionRefBase; } }
+		public string DefinitionRefBlueprintValue { get { return AutomationBase.DefinitionRefBlueprintValue; } }
+		public string DefinitionRefDest { get { return AutomationBase.DefinitionRefDest; } }
+		public string DefinitionReference { get { return AutomationBase.DefinitionReference; } }
+		public int DefinitionRefIndex { get { return AutomationBase.DefinitionRefIndex; } }
+		public string DefinitionRefPath { get { return AutomationBase.DefinitionRefPath; } }
+		public ORTargetAccessErrorKind DefinitionRefState { get { return AutomationBase.DefinitionRefState; } }
+		public AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get { return AutomationBase.Desc; } }
+		public string EcucDefEdition { get { return AutomationBase.EcucDefEdition; } set { AutomationBase.EcucDefEdition = value; } }
+		public string ElementType { get { return AutomationBase.ElementType; } }
+		public AUTOSAR.ECUCParameterDefTemplate.EcucConfigurationVariantEnum ImplementationConfigVariant { get { return AutomationBase.ImplementationConfigVariant; } set { AutomationBase.ImplementationConfigVariant = value; } }
+		public IReadOnlyImportExportFiles ImportExportFileRefs { get { return AutomationBase.ImportExportFileRefs; } }
+		public AUTOSAR.ECUCDescriptionTemplate.IReadOnlyEcucModuleConfigurationValuesList InactiveModuleConfigurations { get { return AutomationBase.InactiveModuleConfigurations; } }
+		public AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction { get { return AutomationBase.Introduction; } }
+		public bool IsInSplittableRole { get { return AutomationBase.IsInSplittableRole; } }
+		public bool IsPostBuildVariantUsedDefined { get { return AutomationBase.IsPostBuildVariantUsedDefined; } set { AutomationBase.IsPostBuildVariantUsedDefined = value; } }
+		public bool IsTDefined { get { return AutomationBase.IsTDefined; } set { AutomationBase.IsTDefined = value; } }
+		public AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get { return AutomationBase.LongName; } }
+		public IAutosarProjectFile MainSplitAutosarProjectFile { get { return AutomationBase.MainSplitAutosarProjectFile; } set { AutomationBase.MainSplitAutosarProjectFile = value; } }
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile MainSplitMasterFile { get { return AutomationBase.MainSplitMasterFile; } set { AutomationBase.MainSplitMasterFile = value; } }
+		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+		public IMasterFile MasterFileRef { get { return AutomationBase.MasterFileRef; } }
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public Splittables.IMultiFileSplittableMasterFiles MasterFiles { get { return AutomationBase.MasterFiles; } }
+		public AUTOSAR.BswModuleTemplate.BswImplementation.IBswImplementation ModuleDescriptionRef { get { return AutomationBase.ModuleDescriptionRef; } set { AutomationBase.ModuleDescriptionRef = value; } }
+		public string ModuleDescriptionRefBase { get { return AutomationBase.ModuleDescriptionRefBase; } }
+		public string ModuleDescriptionRefBlueprintValue { get { return AutomationBase.ModuleDescriptionRefBlueprintValue; } }
+		public string ModuleDescriptionRefDest { get { return AutomationBase.ModuleDescriptionRefDest; } }
+		public int ModuleDescriptionRefIndex { get { return AutomationBase.ModuleDescriptionRefIndex; } }
+		public string ModuleDescriptionRefPath { get { return AutomationBase.ModuleDescriptionRefPath; } }
+		public ORTargetAccessErrorKind ModuleDescriptionRefState { get { return AutomationBase.ModuleDescriptionRefState; } }
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get { return AutomationBase.OwningPackage; } }
+		public object Parent { get { return AutomationBase.Parent; } }
+		public bool PostBuildVariantUsed { get { return AutomationBase.PostBuildVariantUsed; } set { AutomationBase.PostBuildVariantUsed = value; } }
+		public string RefinedModuleDefinition { get { return AutomationBase.RefinedModuleDefinition; } }
+		public IApplication Root { get { return AutomationBase.Root; } }
+		public AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get { return AutomationBase.RootAutosar; } }
+		public string S { get { return AutomationBase.S; } set { AutomationBase.S = value; } }
+		public string SdDescription { get { return AutomationBase.SdDescription; } set { AutomationBase.SdDescription = value; } }
+		public IAutosarSerializer Serializer { get { return AutomationBase.Serializer; } }
+		public string ShortName { get { return AutomationBase.ShortName; } set { AutomationBase.ShortName = value; } }
+		public string ShortNameBlueprintValue { get { return AutomationBase.ShortNameBlueprintValue; } set { AutomationBase.ShortNameBlueprintValue = value; } }
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments { get { return AutomationBase.ShortNameFragments; } }
+		public string ShortNameNamePattern { get { return AutomationBase.ShortNameNamePattern; } set { AutomationBase.ShortNameNamePattern = value; } }
+		public DateTime T { get { return AutomationBase.T; } set { AutomationBase.T = value; } }
+		public string Uuid { get { return AutomationBase.Uuid; } set { AutomationBase.Uuid = value; } }
+		public IValidationManager Validate { get { return AutomationBase.Validate; } }
+		public AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get { return AutomationBase.VariationPoint; } }
+		public IFileNameMacroSupport WorkingDirectory { get { return AutomationBase.WorkingDirectory; } }
+		public string[] GetAvailablePluginOptions(string plugin) { return AutomationBase.GetAvailablePluginOptions(plugin); }
+		public string[] GetBswPlugins() { return AutomationBase.GetBswPlugins(); }
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName) { return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName); }
+		public AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName) { return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName); }
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath) { return AutomationBase.GetElementsByARPath(autosarPath); }
+		public IModuleConfigurationCollection GetModuleConfigurationCollection() { return AutomationBase.GetModuleConfigurationCollection(); }
+		public string GetPluginOption(string plugin, string optionName) { return AutomationBase.GetPluginOption(plugin, optionName); }
+		public IElementReference[] GetReferencedElements(bool includeInternals) { return AutomationBase.GetReferencedElements(includeInternals); }
+		public IElementReference[] GetReferencingElements(bool includeInternals) { return AutomationBase.GetReferencingElements(includeInternals); }
+		public void ImportAndLinkSuggestedBuildActionManifestFiles() { AutomationBase.ImportAndLinkSuggestedBuildActionManifestFiles(); }
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile) { AutomationBase.MergeAllSplits(toMasterFile); }
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile) { AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile); }
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile) { AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile); }
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile) { AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile); }
+		public void MoveToPackage(AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue) { AutomationBase.MoveToPackage(pValue); }
+		public bool RegisterForCOMInterop() { return AutomationBase.RegisterForCOMInterop(); }
+		public IMessage RunBswPlugin(string plugin) { return AutomationBase.RunBswPlugin(plugin); }
+		public IMessage RunBswPluginWithArgs(string plugin, object args) { return AutomationBase.RunBswPluginWithArgs(plugin, args); }
+		public void SetCategory(string pValue) { AutomationBase.SetCategory(pValue); }
+		public void SetDefinitionRef(AUTOSAR.ECUCParameterDefTemplate.IEcucModuleDef pValue, int Index, string BlueprintValue) { AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue); }
+		public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) { AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue); }
+		public void SetModuleDescriptionRef(AUTOSAR.BswModuleTemplate.BswImplementation.IBswImplementation pValue, int Index, string BlueprintValue) { AutomationBase.SetModuleDescriptionRef(pValue, Index, BlueprintValue); }
+		public void SetModuleDescriptionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) { AutomationBase.SetModuleDescriptionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue); }
+		public AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData() { return AutomationBase.SetNewAdminData(); }
+		public AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc() { return AutomationBase.SetNewDesc(); }
+		public AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction() { return AutomationBase.SetNewIntroduction(); }
+		public AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName() { return AutomationBase.SetNewLongName(); }
+		public AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint() { return AutomationBase.SetNewVariationPoint(); }
+		public void SetPluginOption(string plugin, string optionName, string optionValue) { AutomationBase.SetPluginOption(plugin, optionName, optionValue); }
+		public void SortValuesAccordingToAutosarSpecification() { AutomationBase.SortValuesAccordingToAutosarSpecification(); }
+		public string SplitKey() { return AutomationBase.SplitKey(); }
+		public bool UnregisterForCOMInterop() { return AutomationBase.UnregisterForCOMInterop(); }
+
+	}
+}

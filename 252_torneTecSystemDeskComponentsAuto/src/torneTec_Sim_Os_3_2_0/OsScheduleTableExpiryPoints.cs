@@ -1,0 +1,828 @@
+using System;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_2_0
+{
+    /// <summary>
+    /// Automation wrapper for a single "torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint" container.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(IOsScheduleTableExpiryPoint))]
+    [global::System.Runtime.InteropServices.Guid("c5cd73d7-3996-5a36-93c7-253301ac212f")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(EnumContainerType.ParamConfContainer)]
+    public class _OsScheduleTableExpiryPoint
+        : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IOsScheduleTableExpiryPoint, IEcucContainerValue
+    {
+        private _OsScheduleTableEventSettings ___OsScheduleTableEventSetting;
+        private _OsScheduleTableTaskActivations ___OsScheduleTableTaskActivation;
+
+        /// <summary>
+        /// Creates a new wrapper.
+        /// </summary>
+        public _OsScheduleTableExpiryPoint()
+        {
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting")]
+        public IOsScheduleTableEventSettings OsScheduleTableEventSettings
+        {
+            get
+            {
+                if (___OsScheduleTableEventSetting == null)
+                {
+                    ___OsScheduleTableEventSetting = new _OsScheduleTableEventSettings(this);
+                }
+                return ___OsScheduleTableEventSetting;
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableTaskActivation")]
+        public IOsScheduleTableTaskActivations OsScheduleTableTaskActivations
+        {
+            get
+            {
+                if (___OsScheduleTableTaskActivation == null)
+                {
+                    ___OsScheduleTableTaskActivation = new _OsScheduleTableTaskActivations(this);
+                }
+                return ___OsScheduleTableTaskActivation;
+            }
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTblAdjustableExpPoint")]
+        public IOsScheduleTblAdjustableExpPoint OsScheduleTblAdjustableExpPoint
+        {
+            get
+            {
+                IEcucContainerValue container = base.GetSubContainer("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTblAdjustableExpPoint");
+                if (container != null)
+                {
+                    return WrapperFactory.GetOrCreate<_OsScheduleTblAdjustableExpPoint>(container);
+                }
+                return null;
+            }
+        }
+
+        public IOsScheduleTblAdjustableExpPoint AddOsScheduleTblAdjustableExpPoint()
+        {
+            return WrapperFactory.SyncOrCreateNewByParent<_OsScheduleTblAdjustableExpPoint>((IEcucContainerValue)this);
+        }
+
+        public bool IsOsScheduleTblAdjustableExpPointAvailable
+        {
+            get
+            {
+                return base.GetSubContainer("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTblAdjustableExpPoint") != null;
+            }
+        }
+
+        public void ClearOsScheduleTblAdjustableExpPoint()
+        {
+            base.ClearSubContainer("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTblAdjustableExpPoint");
+        }
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTblExpPointOffset")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(EnumParameterType.Integer)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("0")]
+        public long OsScheduleTblExpPointOffset
+        {
+            get
+            {
+                return base.GetIntegerParameter("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTblExpPointOffset");
+            }
+            set
+            {
+                base.SetIntegerParameter("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTblExpPointOffset", value);
+            }
+        }
+
+        public IDefinitionInfoAtOsScheduleTableExpiryPoint DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtOsScheduleTableExpiryPoint();
+            }
+        }
+
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return base.AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            base.AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return base.AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return base.AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return base.AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData AdminData
+        {
+            get
+            {
+                return base.AutomationBase.AdminData;
+            }
+        }
+
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return base.AutomationBase.Annotations;
+            }
+        }
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return base.AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return base.AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return base.AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return base.AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return base.AutomationBase.Category;
+            }
+            set
+            {
+                base.AutomationBase.Category = value;
+            }
+        }
+
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                base.AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return base.AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return base.AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return base.AutomationBase.Index;
+            }
+            set
+            {
+                base.AutomationBase.Index = value;
+            }
+        }
+
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return base.AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return base.AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return base.AutomationBase.LongName;
+            }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return base.AutomationBase.MasterFiles;
+            }
+        }
+
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return base.AutomationBase.OwningPackage;
+            }
+        }
+
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return base.AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return base.AutomationBase.Parent;
+            }
+        }
+
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return base.AutomationBase.ReferenceValues;
+            }
+        }
+
+        public IApplication Root
+        {
+            get
+            {
+                return base.AutomationBase.Root;
+            }
+        }
+
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return base.AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return base.AutomationBase.S;
+            }
+            set
+            {
+                base.AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return base.AutomationBase.SdDescription;
+            }
+            set
+            {
+                base.AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return base.AutomationBase.ShortName;
+            }
+            set
+            {
+                base.AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return base.AutomationBase.SubContainers;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return base.AutomationBase.T;
+            }
+            set
+            {
+                base.AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return base.AutomationBase.Uuid;
+            }
+            set
+            {
+                base.AutomationBase.Uuid = value;
+            }
+        }
+
+        public IValidationManager Validate
+        {
+            get
+            {
+                return base.AutomationBase.Validate;
+            }
+        }
+
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return base.AutomationBase.VariationPoint;
+            }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return base.AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return base.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            base.AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public IAdminData SetNewAdminData()
+        {
+            return base.AutomationBase.SetNewAdminData();
+        }
+
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return base.AutomationBase.SetNewDesc();
+        }
+
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return base.AutomationBase.SetNewIntroduction();
+        }
+
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return base.AutomationBase.SetNewLongName();
+        }
+
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return base.AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return base.AutomationBase.SplitKey();
+        }
+    }
+
+    /// <summary>
+    /// Automation collection for the "torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint" definition.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("fe51113f-8e2b-595e-8e6d-f621f7a5d6f2")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.RequiresIndexAttribute(false)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(EnumContainerType.Placeholder)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(IOsScheduleTableExpiryPoints))]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(EnumContainerType.ParamConfContainer)]
+    public class _OsScheduleTableExpiryPoints
+        : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainers<_OsScheduleTableExpiryPoint, IOsScheduleTableExpiryPoint>, IOsScheduleTableExpiryPoints
+    {
+        /// <inheritdoc/>
+        public _OsScheduleTableExpiryPoints(object parent) : base(parent)
+        {
+        }
+
+        /// <inheritdoc/>
+        IOsScheduleTableExpiryPoint IOsScheduleTableExpiryPoints.Add(string nameParam)
+        {
+            return base.Add(nameParam);
+        }
+
+        /// <inheritdoc/>
+        IOsScheduleTableExpiryPoint IOsScheduleTableExpiryPoints.GetOrAdd(string nameParam)
+        {
+            return base.GetOrAdd(nameParam);
+        }
+
+        /// <inheritdoc/>
+        IOsScheduleTableExpiryPoint[] IOsScheduleTableExpiryPoints.AddNewRange(string[] nameParams)
+        {
+            return base.AddNewRange(nameParams);
+        }
+
+        /// <inheritdoc/>
+        IOsScheduleTableExpiryPoint IOsScheduleTableExpiryPoints.Item(string nameParam)
+        {
+            return base.Item(nameParam);
+        }
+
+        /// <inheritdoc/>
+        int IOsScheduleTableExpiryPoints.Count
+        {
+            get
+            {
+                return base.Count;
+            }
+        }
+
+        /// <inheritdoc/>
+        void IOsScheduleTableExpiryPoints.Clear()
+        {
+            base.Clear();
+        }
+
+        /// <inheritdoc/>
+        bool IOsScheduleTableExpiryPoints.Contains(IOsScheduleTableExpiryPoint element)
+        {
+            return base.Contains(element);
+        }
+
+        /// <inheritdoc/>
+        void IOsScheduleTableExpiryPoints.RemoveAt(int index)
+        {
+            base.RemoveAt(index);
+        }
+
+        /// <inheritdoc/>
+        void IOsScheduleTableExpiryPoints.Remove(IOsScheduleTableExpiryPoint element)
+        {
+            base.Remove(element);
+        }
+
+        /// <inheritdoc/>
+        void IOsScheduleTableExpiryPoints.RemoveRange(IOsScheduleTableExpiryPoint[] elementsToRemove)
+        {
+            base.RemoveRange(elementsToRemove);
+        }
+
+        /// <inheritdoc/>
+        int IOsScheduleTableExpiryPoints.IndexOf(IOsScheduleTableExpiryPoint element)
+        {
+            return base.IndexOf(element);
+        }
+
+        /// <inheritdoc/>
+        IOsScheduleTableExpiryPoint[] IOsScheduleTableExpiryPoints.Elements
+        {
+            get
+            {
+                return base.Elements;
+            }
+        }
+
+        /// <inheritdoc/>
+        string[] IOsScheduleTableExpiryPoints.Names
+        {
+            get
+            {
+                return base.Names;
+            }
+        }
+
+        /// <inheritdoc/>
+        void IOsScheduleTableExpiryPoints.SortByIntParameter(string parameterName)
+        {
+            base.SortByIntParameter(parameterName);
+        }
+
+        /// <inheritdoc/>
+        object IOsScheduleTableExpiryPoints.Parent
+        {
+            get
+            {
+                return base.Parent;
+            }
+        }
+    }
+}

@@ -1,0 +1,699 @@
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_2_0
+{
+    //****************************************************************************
+    //                        BASIC SOFTWARE OSTASK
+    //****************************************************************************
+    /// <summary>
+    /// C# wrapper class for the bsw module /torneTec_Sim/OsTask.
+    /// </summary>
+    //****************************************************************************
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IOsTask))]
+    [Guid("ce5f8ac7-9d06-521d-a7e3-30ba7ed7a57a")]
+    [DefinitionRef("/torneTec_Sim/Os/OsTask")]
+    [ContainerType(EnumContainerType.Default)]
+    public class _OsTask : SubContainer, IOsTask, IEcucContainerValue,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable,
+        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase,
+        torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase,
+        IEcucIndexableValue,
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
+        torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        private _OsTaskAccessingApplications ___OsTaskAccessingApplications;
+        private _OsTaskEventRefs ___OsTaskEventRefs;
+        private _OsTaskResourceRefs ___OsTaskResourceRefs;
+
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskAutostart")]
+        public IOsTaskAutostart OsTaskAutostart
+        {
+            get
+            {
+                IEcucContainerValue subContainer = this.GetSubContainer("/torneTec_Sim/Os/OsTask/OsTaskAutostart");
+                if (subContainer != null)
+                {
+                    return WrapperFactory.GetOrCreate<_OsTaskAutostart>(subContainer);
+                }
+                return null;
+            }
+        }
+
+        public IOsTaskAutostart AddOsTaskAutostart()
+        {
+            return (IOsTaskAutostart)(WrapperFactory.SyncOrCreateNewByParent<_OsTaskAutostart>(this));
+        }
+
+        public bool IsOsTaskAutostartAvailable
+        {
+            get 
+            { 
+                return (this.GetSubContainer("/torneTec_Sim/Os/OsTask/OsTaskAutostart") != null); 
+            }
+        }
+
+        public void ClearOsTaskAutostart()
+        {
+            this.ClearSubContainer("/torneTec_Sim/Os/OsTask/OsTaskAutostart");
+        }
+
+        /* parameter wrapper proposals */
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskActivation")]
+        [ParameterType(EnumParameterType.Integer)]
+        [ParameterDefaultValue("1")]
+        public long OsTaskActivation
+        {
+            get
+            {
+                return this.GetIntegerParameter("/torneTec_Sim/Os/OsTask/OsTaskActivation");
+            }
+            set
+            {
+                this.SetIntegerParameter("/torneTec_Sim/Os/OsTask/OsTaskActivation", value); 
+            }
+        }
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskPriority")]
+        [ParameterType(EnumParameterType.Integer)]
+        [ParameterDefaultValue("0")]
+        public long OsTaskPriority
+        {
+            get
+            {
+                return this.GetIntegerParameter("/torneTec_Sim/Os/OsTask/OsTaskPriority");
+            }
+            set
+            {
+                this.SetIntegerParameter("/torneTec_Sim/Os/OsTask/OsTaskPriority", value); 
+            }
+        }
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskStackSize")]
+        [ParameterType(EnumParameterType.Integer)]
+        [ParameterDefaultValue("16384")]
+        public ulong OsTaskStackSize
+        {
+            get
+            {
+                return this.GetUnsignedIntegerParameter("/torneTec_Sim/Os/OsTask/OsTaskStackSize");
+            }
+            set
+            {
+                this.SetUnsignedIntegerParameter("/torneTec_Sim/Os/OsTask/OsTaskStackSize", value); 
+            }
+        }
+
+
+        /// <summary>
+        /// Defined state for optional parameter. If this parameter is not active, its value is considered as undefined.
+        /// <br/> 
+        /// Returns True, if this parameter has already been defined.
+        /// </summary>
+        /// <returns>defined</returns>
+        public bool IsOsTaskPeriodDefined
+        {
+            get { return this.IsParameterAvailable("/torneTec_Sim/Os/OsTask/OsTaskPeriod"); }
+        }
+
+        /// <summary>
+        /// Removes the optional value.
+        /// </summary>
+        public void ClearOsTaskPeriod()
+        {
+            this.ClearParameter("/torneTec_Sim/Os/OsTask/OsTaskPeriod");
+        }
+
+        /// <summary>
+        /// Defines this otherwise optional parameter and adds it with its efault value.
+        /// </summary>
+        /// <returns>added or found parameter</returns>
+        public IEcucParameterValue SetNewOsTaskPeriod()
+        {
+            return this.GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/Os/OsTask/OsTaskPeriod");
+        }
+
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskPeriod")]
+        [ParameterType(EnumParameterType.Float)]
+        [ParameterDefaultValue("0.0")]
+        public double OsTaskPeriod
+        {
+            get
+            {
+                return this.GetFloatParameter("/torneTec_Sim/Os/OsTask/OsTaskPeriod");
+            }
+            set
+            {
+                this.SetFloatParameter("/torneTec_Sim/Os/OsTask/OsTaskPeriod", value); 
+            }
+        }
+
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskSchedule")]
+        [ParameterType(EnumParameterType.ParameterEnumeration)]
+        [ParameterDefaultValue("FULL")]
+        public OsTaskSchedule OsTaskSchedule
+        {
+            get
+            {
+                return (OsTaskSchedule)System.Enum.Parse(typeof(OsTaskSchedule), this.GetEnumParameterString("/torneTec_Sim/Os/OsTask/OsTaskSchedule"));
+            }
+            set
+            {
+                this.SetEnumParameter("/torneTec_Sim/Os/OsTask/OsTaskSchedule", value.ToString()); 
+            }
+        }
+
+        public string OsTaskScheduleString
+		{
+			get
+			{
+                return this.OsTaskSchedule.ToString();
+			}
+			set
+			{
+                this.OsTaskSchedule = (OsTaskSchedule)System.Enum.Parse(typeof(OsTaskSchedule), value);
+			}
+		}
+
+        public IOsTaskScheduleStringValues OsTaskScheduleStringValues
+		{
+			get
+			{
+				return new OsTaskScheduleStringValues();
+			}
+		}
+
+        /* reference accesses to other container proposals */
+
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskAccessingApplication")]
+        public IOsTaskAccessingApplications OsTaskAccessingApplications
+        {
+            get
+            {
+                if (___OsTaskAccessingApplications == null)
+                {
+                    ___OsTaskAccessingApplications = new _OsTaskAccessingApplications(this);
+                }
+                return ___OsTaskAccessingApplications;
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskEventRef")]
+        public IOsTaskEventRefs OsTaskEventRefs
+        {
+            get
+            {
+                if (___OsTaskEventRefs == null)
+                {
+                    ___OsTaskEventRefs = new _OsTaskEventRefs(this);
+                }
+
+                return ___OsTaskEventRefs;
+            }
+        }
+
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsTaskResourceRef")]
+        public IOsTaskResourceRefs OsTaskResourceRefs
+        {
+            get
+            {
+                if (___OsTaskResourceRefs == null)
+                {
+                    ___OsTaskResourceRefs = new _OsTaskResourceRefs(this);
+                }
+                return ___OsTaskResourceRefs;
+            }
+        }
+
+        [OptionalParameter(true)]
+        [DefinitionRef("/torneTec_Sim/Os/OsTask/OsMemoryMappingCodeLocationRef")]
+        [ParameterType(EnumParameterType.ParameterReferenceEnumeration)]
+        [ParameterDefaultValue("")]
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable OsMemoryMappingCodeLocationRef
+        {
+            get
+            {
+                return this.GetRefParameter("/torneTec_Sim/Os/OsTask/OsMemoryMappingCodeLocationRef", typeof(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable)) as torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable;
+            }
+            set
+            {
+                this.SetRefParameter("/torneTec_Sim/Os/OsTask/OsMemoryMappingCodeLocationRef", value); 
+            }
+        }
+
+        public void SetOsMemoryMappingCodeLocationRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsTask/OsMemoryMappingCodeLocationRef", target, path, dest, baseName);
+        }
+
+        public void SetOsMemoryMappingCodeLocationRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsTask/OsMemoryMappingCodeLocationRef", refInfo);
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetOsMemoryMappingCodeLocationRefInfo()
+        {
+            return this.GetRefParameterInformation("/torneTec_Sim/Os/OsTask/OsMemoryMappingCodeLocationRef");
+        }
+
+        public IDefinitionInfoAtOsTask DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtOsTask();
+            }
+        }
+
+#region IAutomationBase
+        public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+
+
+        public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+
+        public void Configure()
+        {
+            this.AutomationBase.Configure();
+        }
+
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+
+        public bool Delete()
+        {
+            return this.AutomationBase.Delete();
+        }
+
+
+        public bool DeleteWithDependencies()
+        {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get { return this.AutomationBase.AdminData; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get { return this.AutomationBase.Annotations; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        { 
+            get { return this.AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+            set { this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+        }
+
+
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get { return this.AutomationBase.AssignNewChildElementsMasterFile; }
+            set { this.AutomationBase.AssignNewChildElementsMasterFile = value; }
+        }
+
+        public string AUTOSARPathName
+        {
+            get { return this.AutomationBase.AUTOSARPathName; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get { return this.AutomationBase.AutosarProjectFiles; }
+        }
+
+        public string AutosarType
+        {
+            get { return this.AutomationBase.AutosarType; }
+        }
+
+        public object BswParent
+        {
+            get { return this.AutomationBase.BswParent; }
+        }
+
+
+        public string Category
+        {
+            get { return this.AutomationBase.Category; }
+            set { this.AutomationBase.Category = value; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get { return this.AutomationBase.CustomFileAttributes; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get { return this.AutomationBase.CustomStringAttributes; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        { 
+            get { return this.AutomationBase.DefinitionRef; }
+            set { this.AutomationBase.DefinitionRef = value; }
+        }
+
+        public string DefinitionRefBase
+        {
+            get { return this.AutomationBase.DefinitionRefBase; }
+        }
+        public string DefinitionRefBlueprintValue
+        {
+            get { return this.AutomationBase.DefinitionRefBlueprintValue; }
+        }
+
+        public string DefinitionRefDest
+        {
+            get { return this.AutomationBase.DefinitionRefDest; }
+        }
+
+
+        public string DefinitionReference
+        {
+            get { return this.AutomationBase.DefinitionReference; }
+        }
+
+
+        public int DefinitionRefIndex
+        {
+            get { return this.AutomationBase.DefinitionRefIndex; }
+        }
+
+        public string DefinitionRefPath
+        {
+            get { return this.AutomationBase.DefinitionRefPath; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get { return this.AutomationBase.DefinitionRefState; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get { return this.AutomationBase.Desc; }
+        }
+
+        public string ElementType
+        {
+            get { return this.AutomationBase.ElementType; }
+        }
+
+
+        public uint Index
+        {
+            get
+            {
+                return this.AutomationBase.Index;
+            }
+            set
+            {
+                this.AutomationBase.Index = value;
+            }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get
+            {
+                return this.AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get { return this.AutomationBase.IsIndexDefined; }
+            set { this.AutomationBase.IsIndexDefined = value; }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get { return this.AutomationBase.IsInSplittableRole; }
+        }
+
+        public bool IsTDefined
+        {
+            get { return this.AutomationBase.IsTDefined; }
+            set { this.AutomationBase.IsTDefined = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get { return this.AutomationBase.LongName; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get { return this.AutomationBase.MainSplitAutosarProjectFile; }
+            set { this.AutomationBase.MainSplitAutosarProjectFile = value; }
+        }
+
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get { return this.AutomationBase.MainSplitMasterFile; }
+            set { this.AutomationBase.MainSplitMasterFile = value; }
+        }
+
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get { return this.AutomationBase.MasterFiles; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get { return this.AutomationBase.OwningPackage; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get { return this.AutomationBase.ParameterValues; }
+        }
+
+        public object Parent
+        {
+            get { return this.AutomationBase.Parent; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get { return this.AutomationBase.ReferenceValues; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get { return this.AutomationBase.Root; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get { return this.AutomationBase.RootAutosar; }
+        }
+
+        public string S
+        {
+            get { return this.AutomationBase.S; }
+            set { this.AutomationBase.S = value; }
+        }
+
+        public string SdDescription
+        {
+            get { return this.AutomationBase.SdDescription; }
+            set { this.AutomationBase.SdDescription = value; }
+        }
+
+        public string ShortName
+        {
+            get { return this.AutomationBase.ShortName; }
+            set { this.AutomationBase.ShortName = value; }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get { return this.AutomationBase.ShortNameBlueprintValue; }
+            set { this.AutomationBase.ShortNameBlueprintValue = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get { return this.AutomationBase.ShortNameFragments; }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get { return this.AutomationBase.ShortNameNamePattern; }
+            set { this.AutomationBase.ShortNameNamePattern = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get { return this.AutomationBase.SubContainers; }
+        }
+
+        public System.DateTime T
+        {
+            get { return this.AutomationBase.T; }
+            set { this.AutomationBase.T = value; }
+        }
+
+        public string Uuid
+        {
+            get { return this.AutomationBase.Uuid; }
+            set { this.AutomationBase.Uuid = value; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get { return this.AutomationBase.Validate; }
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get { return this.AutomationBase.VariationPoint; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return this.AutomationBase.GetBswAutomationContainer();
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+
+        public void SetCategory(string pValue)
+        {
+            this.AutomationBase.SetCategory(pValue);
+        }
+
+
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return this.AutomationBase.SetNewAdminData();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return this.AutomationBase.SetNewDesc();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return this.AutomationBase.SetNewLongName();
+        }
+
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return this.AutomationBase.SplitKey();
+        }
+#endregion
+
+    }
+}

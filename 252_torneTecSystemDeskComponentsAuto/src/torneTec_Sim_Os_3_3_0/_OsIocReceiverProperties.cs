@@ -1,0 +1,618 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using BSW = torneTec.SystemDesk.Components.BswAutomation;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_3_0 {
+  /// <summary>
+  /// <para>Container class for object 'OsIocReceiverProperties' of type 'IOsIocReceiverProperties'</para>
+  /// </summary>
+  /// <remarks>
+  /// Do not use the constructor of this class to create an instance of type 'IOsIocReceiverProperties'. 
+  /// It is recommended to use the factory <see cref="ModuleClassFactory.CreateOsIocReceiverProperties(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues,String,torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile)" /> to create such instance.
+  /// </remarks>
+  [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [DefinitionRef("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties")]
+  [ComVisible(true),
+  ComDefaultInterface(typeof(IOsIocReceiverProperties)),
+  ClassInterface(ClassInterfaceType.None),
+  Guid("c6697841-f2e9-56d5-a049-a489d21dcb66")]
+  [ContainerTypeAttribute(ContainerType = EnumContainerType.SubContainer)]
+  public class _OsIocReceiverProperties :
+    SubContainer, 
+    IOsIocReceiverProperties {
+    
+   
+    public bool IsOsIocFunctionImplementationKindDefined
+    {
+      get
+      {
+        return IsParameterAvailable("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocFunctionImplementationKind");
+      }
+    }
+    
+    public void ClearOsIocFunctionImplementationKind()
+    {
+      ClearParameter("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocFunctionImplementationKind");
+    }
+    
+    public IEcucParameterValue SetNewOsIocFunctionImplementationKind()
+    {
+      return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocFunctionImplementationKind");
+    }
+
+
+    /// <summary>
+    /// <para>Gets or sets the value of 'OsIocFunctionImplementationKind' </para>
+    /// </summary>
+    [OptionalParameter(true)]
+    [DefinitionRef("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocFunctionImplementationKind")]
+    [ParameterType(EnumParameterType.ENUM)]
+    [ParameterDefaultValue("DO_NOT_CARE")]
+    
+
+    public OsIocFunctionImplementationKind OsIocFunctionImplementationKind
+    {
+      get { return (OsIocFunctionImplementationKind)Enum.Parse(typeof(OsIocFunctionImplementationKind), GetEnumParameterString("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocFunctionImplementationKind")); }
+      set
+      {
+         SetEnumParameter("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocFunctionImplementationKind", value.ToString());
+      }
+    }
+    
+    /// <summary>
+    /// <para>Gets or sets the string value of OsIocFunctionImplementationKind </para>
+    /// </summary>
+    /// <summary>Valid values:</summary>
+    /// <remarks>
+    /// The string value must be one of the following (case insensitive):
+    /// <list type="bullet">
+    /// <item> <description>"DO_NOT_CARE"  </description></item>
+    /// <item> <description>"SYNCHRONOUS"  </description></item>
+    /// <item> <description>"DEFERRED"  </description></item>
+    /// <item> <description>"BUFFER_ACCEPTANCE"  </description></item>
+    /// <item> <description>"ASYNCHRONOUS"  </description></item>
+    /// </list>
+    /// Additionally, the interface <see cref="IOsIocFunctionImplementationKindStringValues"/> can be used for this purpose.
+    /// </remarks>
+
+    public string OsIocFunctionImplementationKindString
+    {
+      get { return OsIocFunctionImplementationKind.ToString(); }
+      set {   OsIocFunctionImplementationKind = (OsIocFunctionImplementationKind)Enum.Parse(typeof(OsIocFunctionImplementationKind), value); }
+    }
+
+    /// <summary>
+    /// <para>Gets the object to retrieve valid values of type <see cref="IOsIocFunctionImplementationKindStringValues"/> for the string parameter OsIocFunctionImplementationKindString. </para>
+    /// </summary>
+    public IOsIocFunctionImplementationKindStringValues OsIocFunctionImplementationKindStringValues
+    {
+      get
+      {
+        return new OsIocFunctionImplementationKindStringValues();
+      }
+    }
+
+    public bool IsOsIocReceiverPullCBDefined
+    {
+      get
+      {
+        return IsParameterAvailable("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceiverPullCB");
+      }
+    }
+    
+    public void ClearOsIocReceiverPullCB()
+    {
+      ClearParameter("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceiverPullCB");
+    }
+    
+    public IEcucParameterValue SetNewOsIocReceiverPullCB()
+    {
+      return GetOrCreateParameter<IEcucParameterValue>("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceiverPullCB");
+    }
+
+
+    [OptionalParameter(true)]
+    [DefinitionRef("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceiverPullCB")]
+    [ParameterType(EnumParameterType.STRING)]
+    [ParameterDefaultValue("")]
+    
+
+    public string OsIocReceiverPullCB
+    {
+      get { return GetStringParameter("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceiverPullCB"); }
+      set
+      {
+         SetStringParameter("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceiverPullCB", value);
+      }
+    }
+
+
+    [OptionalParameter(false)]
+    [DefinitionRef("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceivingOsApplicationRef")]
+    [ParameterType(EnumParameterType.REFERENCE)]
+    [ParameterDefaultValue("")]
+    [DestinationRef("/AUTOSAR/EcucDefs/Os/OsApplication")]
+    
+    public object OsIocReceivingOsApplicationRef
+    {
+      get { return GetRefParameter("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceivingOsApplicationRef", "/AUTOSAR/EcucDefs/Os/OsApplication"); }
+      set
+      {
+         SetRefParameter("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceivingOsApplicationRef", value);
+      }
+    }
+    
+    /// <summary>
+    /// <para>Sets information about the definition reference and destination of OsIocReceivingOsApplicationRef </para>
+    /// </summary>
+    /// <param name="target">The value to set</param>
+    /// <param name="path">Path to destination</param>
+    /// <param name="dest">Destination type</param>
+    /// <param name="baseName">Base name of destination</param>
+    public void SetOsIocReceivingOsApplicationRef(IReferrable target, string path, string dest, string baseName)
+    {
+      SetRefParameterInformation("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceivingOsApplicationRef", target, path, dest, baseName);
+    }
+    
+    /// <summary>
+    /// <para>Sets the reference information of OsIocReceivingOsApplicationRef </para>
+    /// </summary>
+    /// <param name="refInfo">The value to set</param>
+    public void SetOsIocReceivingOsApplicationRefInfo(IReferenceInformation refInfo)
+    {
+      SetRefParameterInformation("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceivingOsApplicationRef", refInfo);
+    }
+    
+    /// <summary>
+    /// <para>Gets the reference information of OsIocReceivingOsApplicationRef </para>
+    /// </summary>
+    /// <returns>An instance of type IReferenceInformation</returns>
+    public IReferenceInformation GetOsIocReceivingOsApplicationRefInfo()
+    {
+      return GetRefParameterInformation("/torneTec_Sim/Os/OsIoc/OsIocCommunication/OsIocReceiverProperties/OsIocReceivingOsApplicationRef");
+    }
+
+    /// <summary>
+    /// <para> Used to set ARXML information attributes 'AdminData', 'Introduction', 'LongName', 'Desc' and 'VariationPoint' </para>
+    /// </summary>
+    public IDefinitionInfoAtOsIocReceiverProperties DefinitionInfo
+    {
+      get
+      {
+        return new _DefinitionInfoAtOsIocReceiverProperties();
+      }
+    }
+
+    public bool CheckUniqueName(IReferrable pItem)
+    {
+      return AutomationBase.CheckUniqueName(pItem);
+    }
+
+    public bool CheckUniqueNameString(IReferrable pItem, string pName)
+    {
+      return AutomationBase.CheckUniqueNameString(pItem, pName);
+    }
+
+    public void Configure()
+    {
+      AutomationBase.Configure();
+    }
+
+    public string CreateNewDefaultName(string iterationName, string proposalName)
+    {
+      return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+    }
+
+    public bool Delete()
+    {
+      return AutomationBase.Delete();
+    }
+
+    public bool DeleteWithDependencies()
+    {
+      return AutomationBase.DeleteWithDependencies();
+    }
+
+    public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+    {
+      return AutomationBase.FindChildElements(autosarTypeName);
+    }
+
+    public IAdminData AdminData
+    {
+      get { return AutomationBase.AdminData; }
+    }
+
+    public IAnnotations Annotations
+    {
+      get { return AutomationBase.Annotations; }
+    }
+
+    public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+    {
+      get
+      {
+        return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+      }
+      set
+      {
+        AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+      }
+    }
+
+    [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    public IMasterFile AssignNewChildElementsMasterFile
+    {
+      get
+      {
+        return AutomationBase.AssignNewChildElementsMasterFile;
+      }
+      set
+      {
+        AutomationBase.AssignNewChildElementsMasterFile = value;
+      }
+    }
+
+    public string AUTOSARPathName
+    {
+      get { return AutomationBase.AUTOSARPathName; }
+    }
+
+    public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+    {
+      get { return AutomationBase.AutosarProjectFiles; }
+    }
+
+    public string AutosarType
+    {
+      get { return AutomationBase.AutosarType; }
+    }
+
+    public object BswParent
+    {
+      get { return AutomationBase.BswParent; }
+    }
+
+    public string Category
+    {
+      get { return AutomationBase.Category; }
+      set { AutomationBase.Category = value; }
+    }
+
+    public ICustomFileAttributes CustomFileAttributes
+    {
+      get { return AutomationBase.CustomFileAttributes; }
+    }
+
+    public ICustomStringAttributes CustomStringAttributes
+    {
+      get { return AutomationBase.CustomStringAttributes; }
+    }
+
+    public IEcucContainerDef DefinitionRef
+    {
+      get { return AutomationBase.DefinitionRef; }
+      set { AutomationBase.DefinitionRef = value; }
+    }
+
+    public string DefinitionRefBase
+    {
+      get { return AutomationBase.DefinitionRefBase; }
+    }
+
+    public string DefinitionRefBlueprintValue
+    {
+      get { return AutomationBase.DefinitionRefBlueprintValue; }
+    }
+
+    public string DefinitionRefDest
+    {
+      get { return AutomationBase.DefinitionRefDest; }
+    }
+
+    public string DefinitionReference
+    {
+      get { return AutomationBase.DefinitionReference; }
+    }
+
+    public int DefinitionRefIndex
+    {
+      get { return AutomationBase.DefinitionRefIndex; }
+    }
+
+    public string DefinitionRefPath
+    {
+      get { return AutomationBase.DefinitionRefPath; }
+    }
+
+    public ORTargetAccessErrorKind DefinitionRefState
+    {
+      get { return AutomationBase.DefinitionRefState; }
+    }
+
+    public IMultiLanguageOverviewParagraph Desc
+    {
+      get { return AutomationBase.Desc; }
+    }
+
+    public string ElementType
+    {
+      get { return AutomationBase.ElementType; }
+    }
+
+    public uint Index
+    {
+      get { return AutomationBase.Index; }
+      set { AutomationBase.Index = value; }
+    }
+
+    public IDocumentationBlock Introduction
+    {
+      get { return AutomationBase.Introduction; }
+    }
+
+    public bool IsIndexDefined
+    {
+      get { return AutomationBase.IsIndexDefined; }
+      set { AutomationBase.IsIndexDefined = value; }
+    }
+
+    public bool IsInSplittableRole
+    {
+      get { return AutomationBase.IsInSplittableRole; }
+    }
+
+    public bool IsTDefined
+    {
+      get { return AutomationBase.IsTDefined; }
+      set { AutomationBase.IsTDefined = value; }
+    }
+
+    public IMultilanguageLongName LongName
+    {
+      get { return AutomationBase.LongName; }
+    }
+
+    public IAutosarProjectFile MainSplitAutosarProjectFile
+    {
+      get
+      {
+        return AutomationBase.MainSplitAutosarProjectFile;
+      }
+      set
+      {
+        AutomationBase.MainSplitAutosarProjectFile = value;
+      }
+    }
+
+    [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    public IMasterFile MainSplitMasterFile
+    {
+      get
+      {
+        return AutomationBase.MainSplitMasterFile;
+      }
+      set
+      {
+        AutomationBase.MainSplitMasterFile = value;
+      }
+    }
+
+    [System.Obsolete("Use property AutosarProjectFiles instead.")]
+    public IMultiFileSplittableMasterFiles MasterFiles
+    {
+      get { return AutomationBase.MasterFiles; }
+    }
+
+    public IARPackage OwningPackage
+    {
+      get { return AutomationBase.OwningPackage; }
+    }
+
+    public IEcucParameterValues ParameterValues
+    {
+      get { return AutomationBase.ParameterValues; }
+    }
+
+    public object Parent
+    {
+      get { return AutomationBase.Parent; }
+    }
+
+    public IEcucAbstractReferenceValues ReferenceValues
+    {
+      get { return AutomationBase.ReferenceValues; }
+    }
+
+    public IApplication Root
+    {
+      get { return AutomationBase.Root; }
+    }
+
+    public IAutosar RootAutosar
+    {
+      get { return AutomationBase.RootAutosar; }
+    }
+
+    public string S
+    {
+      get { return AutomationBase.S; }
+      set { AutomationBase.S = value; }
+    }
+
+    public string SdDescription
+    {
+      get { return AutomationBase.SdDescription; }
+      set { AutomationBase.SdDescription = value; }
+    }
+
+    public string ShortName
+    {
+      get { return AutomationBase.ShortName; }
+      set { AutomationBase.ShortName = value; }
+    }
+
+    public string ShortNameBlueprintValue
+    {
+      get { return AutomationBase.ShortNameBlueprintValue; }
+      set { AutomationBase.ShortNameBlueprintValue = value; }
+    }
+
+    public IShortNameFragments ShortNameFragments
+    {
+      get { return AutomationBase.ShortNameFragments; }
+    }
+
+    public string ShortNameNamePattern
+    {
+      get { return AutomationBase.ShortNameNamePattern; }
+      set { AutomationBase.ShortNameNamePattern = value; }
+    }
+
+    public IEcucContainerValues SubContainers
+    {
+      get { return AutomationBase.SubContainers; }
+    }
+
+    public DateTime T
+    {
+      get { return AutomationBase.T; }
+      set { AutomationBase.T = value; }
+    }
+
+    public string Uuid
+    {
+      get { return AutomationBase.Uuid; }
+      set { AutomationBase.Uuid = value; }
+    }
+
+    public IValidationManager Validate
+    {
+      get { return AutomationBase.Validate; }
+    }
+
+    public IVariationPoint VariationPoint
+    {
+      get { return AutomationBase.VariationPoint; }
+    }
+
+    public IEcucContainerValue GetBswAutomationContainer()
+    {
+      return AutomationBase.GetBswAutomationContainer();
+    }
+
+    public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+    {
+      return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+    }
+
+    public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+    {
+      return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+    }
+
+    public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+    {
+      return AutomationBase.GetElementsByARPath(autosarPath);
+    }
+
+    public IElementReference[] GetReferencedElements(bool includeInternals)
+    {
+      return AutomationBase.GetReferencedElements(includeInternals);
+    }
+
+    public IElementReference[] GetReferencingElements(bool includeInternals)
+    {
+      return AutomationBase.GetReferencingElements(includeInternals);
+    }
+
+    [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    public void MergeAllSplits(IMasterFile toMasterFile)
+    {
+      AutomationBase.MergeAllSplits(toMasterFile);
+    }
+
+    public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+    {
+      AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+    }
+
+    [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+    {
+      AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+    }
+
+    public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+    {
+      AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+    }
+
+    public void SetCategory(string pValue)
+    {
+      AutomationBase.SetCategory(pValue);
+    }
+
+    public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+    {
+      AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+    }
+
+    public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+    {
+      AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+    }
+
+    public IAdminData SetNewAdminData()
+    {
+      return AutomationBase.SetNewAdminData();
+    }
+
+    public IMultiLanguageOverviewParagraph SetNewDesc()
+    {
+      return AutomationBase.SetNewDesc();
+    }
+
+    public IDocumentationBlock SetNewIntroduction()
+    {
+      return AutomationBase.SetNewIntroduction();
+    }
+
+    public IMultilanguageLongName SetNewLongName()
+    {
+      return AutomationBase.SetNewLongName();
+    }
+
+    public IVariationPoint SetNewVariationPoint()
+    {
+      return AutomationBase.SetNewVariationPoint();
+    }
+
+    public void SortValuesAccordingToAutosarSpecification()
+    {
+      AutomationBase.SortValuesAccordingToAutosarSpecification();
+    }
+
+    public string SplitKey()
+    {
+      return AutomationBase.SplitKey();
+    }
+
+  }//EndClass _OsIocReceiverProperties
+
+} //EndNamespace

@@ -1,0 +1,759 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IOsApplication))]
+    [Guid("c10db609-621d-5b18-a191-6a925a02dfd8")]
+    [ContainerType(EnumContainerType.SUB_CONTAINER)]
+    [DefinitionRef("/torneTec_Sim/Os/OsApplication")]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+
+    public class _OsApplication : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IOsApplication
+    {
+        private _OsApplicationTrustedFunctions ___OsApplicationTrustedFunction;
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsApplicationHooks")]
+        public IOsApplicationHooks OsApplicationHooks
+        {
+            get
+            {
+                return WrapperFactory.SyncOrCreateNewByParent<_OsApplicationHooks>(this);
+            }
+        }
+        private _OsAppAlarmRefs ___OsAppAlarmRefs;
+        private _OsAppCounterRefs ___OsAppCounterRefs;
+        private _OsAppIsrRefs ___OsAppIsrRefs;
+        private _OsAppScheduleTableRefs ___OsAppScheduleTableRefs;
+        private _OsAppTaskRefs ___OsAppTaskRefs;
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsApplicationTrustedFunction")]
+        public IOsApplicationTrustedFunctions OsApplicationTrustedFunctions
+        {
+            get
+            {
+                if (___OsApplicationTrustedFunction == null)
+                {
+                    ___OsApplicationTrustedFunction = new _OsApplicationTrustedFunctions(this);
+                }
+                return ___OsApplicationTrustedFunction;
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsTrusted")]
+        [OptionalParameter(false)]
+        [ParameterType(EnumParameterType.BOOLEAN)]
+        [ParameterDefaultValue("false")]
+        public bool OsTrusted
+        {
+            get
+            {
+                return this.GetBooleanParameter("/torneTec_Sim/Os/OsApplication/OsTrusted");
+            }
+            set
+            {
+                this.SetBooleanParameter("/torneTec_Sim/Os/OsApplication/OsTrusted", value);
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsTrustedApplicationDelayTimingViolationCall")]
+        [OptionalParameter(false)]
+        [ParameterType(EnumParameterType.BOOLEAN)]
+        [ParameterDefaultValue("true")]
+        public bool OsTrustedApplicationDelayTimingViolationCall
+        {
+            get
+            {
+                return this.GetBooleanParameter("/torneTec_Sim/Os/OsApplication/OsTrustedApplicationDelayTimingViolationCall");
+            }
+            set
+            {
+                this.SetBooleanParameter("/torneTec_Sim/Os/OsApplication/OsTrustedApplicationDelayTimingViolationCall", value);
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsTrustedApplicationWithProtection")]
+        [OptionalParameter(false)]
+        [ParameterType(EnumParameterType.BOOLEAN)]
+        [ParameterDefaultValue("false")]
+        public bool OsTrustedApplicationWithProtection
+        {
+            get
+            {
+                return this.GetBooleanParameter("/torneTec_Sim/Os/OsApplication/OsTrustedApplicationWithProtection");
+            }
+            set
+            {
+                this.SetBooleanParameter("/torneTec_Sim/Os/OsApplication/OsTrustedApplicationWithProtection", value);
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsAppAlarmRef")]
+        public IOsAppAlarmRefs OsAppAlarmRefs
+        {
+            get
+            {
+                if (___OsAppAlarmRefs == null)
+                {
+                    ___OsAppAlarmRefs = new _OsAppAlarmRefs(this);
+                }
+                return ___OsAppAlarmRefs;
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsAppCounterRef")]
+        public IOsAppCounterRefs OsAppCounterRefs
+        {
+            get
+            {
+                if (___OsAppCounterRefs == null)
+                {
+                    ___OsAppCounterRefs = new _OsAppCounterRefs(this);
+                }
+                return ___OsAppCounterRefs;
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsAppEcucPartitionRef")]
+        [OptionalParameter(true)]
+        [DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucPartitionCollection/EcucPartition")]
+        [ParameterType(EnumParameterType.REFERENCE)]
+        [ParameterDefaultValue("")]
+        public object OsAppEcucPartitionRef
+        {
+            get
+            {
+                return this.GetRefParameter("/torneTec_Sim/Os/OsApplication/OsAppEcucPartitionRef", "/AUTOSAR/EcucDefs/EcuC/EcucPartitionCollection/EcucPartition");
+            }
+            set
+            {
+                this.SetRefParameter("/torneTec_Sim/Os/OsApplication/OsAppEcucPartitionRef", value);
+            }
+        }
+        public void SetOsAppEcucPartitionRef(IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsAppEcucPartitionRef", target, path, dest, baseName);
+        }
+        public void SetOsAppEcucPartitionRefInfo(IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsAppEcucPartitionRef", refInfo);
+        }
+        public IReferenceInformation GetOsAppEcucPartitionRefInfo()
+        {
+            return this.GetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsAppEcucPartitionRef");
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsAppIsrRef")]
+        public IOsAppIsrRefs OsAppIsrRefs
+        {
+            get
+            {
+                if (___OsAppIsrRefs == null)
+                {
+                    ___OsAppIsrRefs = new _OsAppIsrRefs(this);
+                }
+                return ___OsAppIsrRefs;
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsApplicationCoreRef")]
+        [OptionalParameter(true)]
+        [DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucHardware/EcucCoreDefinition")]
+        [ParameterType(EnumParameterType.REFERENCE)]
+        [ParameterDefaultValue("")]
+        public object OsApplicationCoreRef
+        {
+            get
+            {
+                return this.GetRefParameter("/torneTec_Sim/Os/OsApplication/OsApplicationCoreRef", "/AUTOSAR/EcucDefs/EcuC/EcucHardware/EcucCoreDefinition");
+            }
+            set
+            {
+                this.SetRefParameter("/torneTec_Sim/Os/OsApplication/OsApplicationCoreRef", value);
+            }
+        }
+        public void SetOsApplicationCoreRef(IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsApplicationCoreRef", target, path, dest, baseName);
+        }
+        public void SetOsApplicationCoreRefInfo(IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsApplicationCoreRef", refInfo);
+        }
+        public IReferenceInformation GetOsApplicationCoreRefInfo()
+        {
+            return this.GetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsApplicationCoreRef");
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsAppScheduleTableRef")]
+        public IOsAppScheduleTableRefs OsAppScheduleTableRefs
+        {
+            get
+            {
+                if (___OsAppScheduleTableRefs == null)
+                {
+                    ___OsAppScheduleTableRefs = new _OsAppScheduleTableRefs(this);
+                }
+                return ___OsAppScheduleTableRefs;
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsAppTaskRef")]
+        public IOsAppTaskRefs OsAppTaskRefs
+        {
+            get
+            {
+                if (___OsAppTaskRefs == null)
+                {
+                    ___OsAppTaskRefs = new _OsAppTaskRefs(this);
+                }
+                return ___OsAppTaskRefs;
+            }
+        }
+        [DefinitionRef("/torneTec_Sim/Os/OsApplication/OsRestartTask")]
+        [OptionalParameter(true)]
+        [DestinationRef("/AUTOSAR/EcucDefs/Os/OsTask")]
+        [ParameterType(EnumParameterType.REFERENCE)]
+        [ParameterDefaultValue("")]
+        public object OsRestartTask
+        {
+            get
+            {
+                return this.GetRefParameter("/torneTec_Sim/Os/OsApplication/OsRestartTask", "/AUTOSAR/EcucDefs/Os/OsTask");
+            }
+            set
+            {
+                this.SetRefParameter("/torneTec_Sim/Os/OsApplication/OsRestartTask", value);
+            }
+        }
+        public void SetOsRestartTask(IReferrable target, string path, string dest, string baseName)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsRestartTask", target, path, dest, baseName);
+        }
+        public void SetOsRestartTaskInfo(IReferenceInformation refInfo)
+        {
+            this.SetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsRestartTask", refInfo);
+        }
+        public IReferenceInformation GetOsRestartTaskInfo()
+        {
+            return this.GetRefParameterInformation("/torneTec_Sim/Os/OsApplication/OsRestartTask");
+        }
+        public IDefinitionInfoAtOsApplication DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtOsApplication();
+            }
+        }
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            this.AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return this.AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        public IAdminData AdminData
+        {
+            get
+            {
+                return this.AutomationBase.AdminData;
+            }
+        }
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return this.AutomationBase.Annotations;
+            }
+        }
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.", false)]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return this.AutomationBase.AUTOSARPathName;
+            }
+        }
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return this.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        public string AutosarType
+        {
+            get
+            {
+                return this.AutomationBase.AutosarType;
+            }
+        }
+        public object BswParent
+        {
+            get
+            {
+                return this.AutomationBase.BswParent;
+            }
+        }
+        public string Category
+        {
+            get
+            {
+                return this.AutomationBase.Category;
+            }
+            set
+            {
+                this.AutomationBase.Category = value;
+            }
+        }
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomFileAttributes;
+            }
+        }
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomStringAttributes;
+            }
+        }
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                this.AutomationBase.DefinitionRef = value;
+            }
+        }
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBase;
+            }
+        }
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefDest;
+            }
+        }
+        public string DefinitionReference
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionReference;
+            }
+        }
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefPath;
+            }
+        }
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefState;
+            }
+        }
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return this.AutomationBase.Desc;
+            }
+        }
+        public string ElementType
+        {
+            get
+            {
+                return this.AutomationBase.ElementType;
+            }
+        }
+        public uint Index
+        {
+            get
+            {
+                return this.AutomationBase.Index;
+            }
+            set
+            {
+                this.AutomationBase.Index = value;
+            }
+        }
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return this.AutomationBase.Introduction;
+            }
+        }
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsIndexDefined = value;
+            }
+        }
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return this.AutomationBase.IsInSplittableRole;
+            }
+        }
+        public bool IsTDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsTDefined = value;
+            }
+        }
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return this.AutomationBase.LongName;
+            }
+        }
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.", false)]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        [Obsolete("Use property AutosarProjectFiles instead.", false)]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return this.AutomationBase.MasterFiles;
+            }
+        }
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return this.AutomationBase.OwningPackage;
+            }
+        }
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return this.AutomationBase.ParameterValues;
+            }
+        }
+        public object Parent
+        {
+            get
+            {
+                return this.AutomationBase.Parent;
+            }
+        }
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return this.AutomationBase.ReferenceValues;
+            }
+        }
+        public IApplication Root
+        {
+            get
+            {
+                return this.AutomationBase.Root;
+            }
+        }
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return this.AutomationBase.RootAutosar;
+            }
+        }
+        public string S
+        {
+            get
+            {
+                return this.AutomationBase.S;
+            }
+            set
+            {
+                this.AutomationBase.S = value;
+            }
+        }
+        public string SdDescription
+        {
+            get
+            {
+                return this.AutomationBase.SdDescription;
+            }
+            set
+            {
+                this.AutomationBase.SdDescription = value;
+            }
+        }
+        public string ShortName
+        {
+            get
+            {
+                return this.AutomationBase.ShortName;
+            }
+            set
+            {
+                this.AutomationBase.ShortName = value;
+            }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameFragments;
+            }
+        }
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return this.AutomationBase.SubContainers;
+            }
+        }
+        public DateTime T
+        {
+            get
+            {
+                return this.AutomationBase.T;
+            }
+            set
+            {
+                this.AutomationBase.T = value;
+            }
+        }
+        public string Uuid
+        {
+            get
+            {
+                return this.AutomationBase.Uuid;
+            }
+            set
+            {
+                this.AutomationBase.Uuid = value;
+            }
+        }
+        public IValidationManager Validate
+        {
+            get
+            {
+                return this.AutomationBase.Validate;
+            }
+        }
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return this.AutomationBase.VariationPoint;
+            }
+        }
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return this.AutomationBase.GetBswAutomationContainer();
+        }
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.", false)]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.", false)]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(string pValue)
+        {
+            this.AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public IAdminData SetNewAdminData()
+        {
+            return this.AutomationBase.SetNewAdminData();
+        }
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return this.AutomationBase.SetNewDesc();
+        }
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return this.AutomationBase.SetNewLongName();
+        }
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return this.AutomationBase.SplitKey();
+        }
+    }
+}

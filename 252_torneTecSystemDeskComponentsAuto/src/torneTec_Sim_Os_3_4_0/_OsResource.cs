@@ -1,0 +1,715 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomation;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0;
+using torneTec.SystemDesk.Components.BswAutomationBase;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.StandardRole;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+using static torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterValueApi;
+
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0
+{
+	[ComDefaultInterface(typeof(IOsResource))]
+	[Guid("e9b5627e-a933-59e9-951a-b128a8107222")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[DefinitionRef("/torneTec_Sim/Os/OsResource")]
+	[ContainerType(EnumContainerType.SingleContainer)]
+	[ComVisible(true)]
+	[GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+	public class _OsResource : SubContainer, IOsResource
+	{
+		private _OsResourceAccessingApplications ___OsResourceAccessingApplications;
+
+		[OptionalParameter(false)]
+		[DefinitionRef("/torneTec_Sim/Os/OsResource/OsResourceProperty")]
+		[ParameterType(EnumParameterType.ENUM)]
+		[ParameterDefaultValue("INTERNAL")]
+		public torneTec_Sim_Os_3_4_0.OsResourceProperty OsResourceProperty
+		{
+			get
+			{
+				return (torneTec_Sim_Os_3_4_0.OsResourceProperty)Enum.Parse(
+						typeof(torneTec_Sim_Os_3_4_0.OsResourceProperty),
+						GetEnumParameterString("/torneTec_Sim/Os/OsResource/OsResourceProperty"));
+			}
+			set 
+			{
+				SetEnumParameter("/torneTec_Sim/Os/OsResource/OsResourceProperty", value.ToString());
+			}
+		}
+		public string OsResourcePropertyString
+		{
+			get
+			{ 
+				return OsResourceProperty.ToString();
+			}
+			set
+			{ 
+				OsResourceProperty = (torneTec_Sim_Os_3_4_0.OsResourceProperty)Enum.Parse(typeof(torneTec_Sim_Os_3_4_0.OsResourceProperty), value);
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0.IOsResourcePropertyStringValues OsResourcePropertyStringValues
+		{
+			get
+			{
+				return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0.OsResourcePropertyStringValues();
+			}
+		}
+
+		[DefinitionRef("/torneTec_Sim/Os/OsResource/OsResourceAccessingApplication")]
+		public IOsResourceAccessingApplications OsResourceAccessingApplications
+		{
+			get
+			{
+				if (___OsResourceAccessingApplications == null)
+				{
+					___OsResourceAccessingApplications = new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0._OsResourceAccessingApplications(this);
+				}
+
+				return ___OsResourceAccessingApplications;
+			}
+		}
+
+		[OptionalParameter(true)]
+		[DefinitionRef("/torneTec_Sim/Os/OsResource/OsResourceLinkedResourceRef")]
+		[ParameterType(EnumParameterType.REFERENCE)]
+		[ParameterDefaultValue("")]
+		[DestinationRef("/AUTOSAR/EcucDefs/Os/OsResource")]
+		public object OsResourceLinkedResourceRef
+		{
+			get
+			{
+				return GetRefParameter("/torneTec_Sim/Os/OsResource/OsResourceLinkedResourceRef", "/AUTOSAR/EcucDefs/Os/OsResource");
+			}
+			set
+			{ 
+				SetRefParameter("/torneTec_Sim/Os/OsResource/OsResourceLinkedResourceRef", value);
+			} 
+		}
+		public void SetOsResourceLinkedResourceRef(IReferrable target, string path, string dest, string baseName)
+		{ 
+			SetRefParameterInformation("/torneTec_Sim/Os/OsResource/OsResourceLinkedResourceRef", target, path, dest, baseName); 
+		}
+		public void SetOsResourceLinkedResourceRefInfo(IReferenceInformation refInfo)
+		{ 
+			SetRefParameterInformation("/torneTec_Sim/Os/OsResource/OsResourceLinkedResourceRef", refInfo); 
+		}
+		public IReferenceInformation GetOsResourceLinkedResourceRefInfo()
+		{ 
+			return GetRefParameterInformation("/torneTec_Sim/Os/OsResource/OsResourceLinkedResourceRef"); 
+		}
+
+		public IDefinitionInfoAtOsResource DefinitionInfo
+		{
+			get
+			{
+				return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0._DefinitionInfoAtOsResource();
+			}
+		}
+
+		public bool CheckUniqueName(IReferrable pItem)
+		{ 
+			return AutomationBase.CheckUniqueName(pItem);
+		}
+
+		public bool CheckUniqueNameString(IReferrable pItem, string pName)
+		{ 
+			return AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+
+		public void Configure()
+		{ 
+			AutomationBase.Configure();
+		}
+
+		public string CreateNewDefaultName(string iterationName, string proposalName)
+		{ 
+			return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+
+		public bool Delete()
+		{ 
+			return AutomationBase.Delete();
+		}
+
+		public bool DeleteWithDependencies()
+		{ 
+			return AutomationBase.DeleteWithDependencies();
+		}
+
+		public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+		{ 
+			return AutomationBase.FindChildElements(autosarTypeName);
+		}
+
+		public IAdminData AdminData
+		{
+			get
+			{ 
+				return AutomationBase.AdminData;
+			}
+		}
+
+		public IAnnotations Annotations
+		{
+			get
+			{ 
+				return AutomationBase.Annotations;
+			}
+		}
+
+		public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get
+			{ 
+				return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+			}
+			set
+			{ 
+				AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+			} 
+		}
+
+		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public IMasterFile AssignNewChildElementsMasterFile
+		{
+			get
+			{ 
+				return AutomationBase.AssignNewChildElementsMasterFile;
+			}
+			set
+			{ 
+				AutomationBase.AssignNewChildElementsMasterFile = value;
+			} 
+		}
+
+		public string AUTOSARPathName
+		{
+			get
+			{ 
+				return AutomationBase.AUTOSARPathName;
+			}
+		}
+
+		public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get
+			{ 
+				return AutomationBase.AutosarProjectFiles;
+			}
+		}
+
+		public string AutosarType
+		{
+			get
+			{ 
+				return AutomationBase.AutosarType;
+			}
+		}
+
+		public object BswParent
+		{
+			get
+			{ 
+				return AutomationBase.BswParent;
+			}
+		}
+
+		public string Category
+		{
+			get
+			{ 
+				return AutomationBase.Category;
+			}
+			set
+			{ 
+				AutomationBase.Category = value;
+			}
+		}
+
+		public ICustomFileAttributes CustomFileAttributes
+		{
+			get
+			{ 
+				return AutomationBase.CustomFileAttributes;
+			}
+		}
+
+		public ICustomStringAttributes CustomStringAttributes
+		{
+			get
+			{ 
+				return AutomationBase.CustomStringAttributes;
+			}
+		}
+
+		public IEcucContainerDef DefinitionRef
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionRef;
+			}
+			set
+			{ 
+				AutomationBase.DefinitionRef = value;
+			}
+		}
+
+		public string DefinitionRefBase
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionRefBase;
+			}
+		}
+
+		public string DefinitionRefBlueprintValue
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionRefBlueprintValue;
+			}
+		}
+
+		public string DefinitionRefDest
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionRefDest;
+			}
+		}
+
+		public string DefinitionReference
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionReference;
+			}
+		}
+
+		public int DefinitionRefIndex
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionRefIndex;
+			}
+		}
+
+		public string DefinitionRefPath
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionRefPath;
+			}
+		}
+
+		public ORTargetAccessErrorKind DefinitionRefState
+		{
+			get
+			{ 
+				return AutomationBase.DefinitionRefState;
+			}
+		}
+
+		public IMultiLanguageOverviewParagraph Desc
+		{
+			get
+			{ 
+				return AutomationBase.Desc;
+			}
+		}
+
+		public string ElementType
+		{
+			get
+			{ 
+				return AutomationBase.ElementType;
+			}
+		}
+
+		public UInt32 Index
+		{
+			get
+			{ 
+				return AutomationBase.Index;
+			}
+			set
+			{ 
+				AutomationBase.Index = value;
+			}
+		}
+
+		public IDocumentationBlock Introduction
+		{
+			get
+			{ 
+				return AutomationBase.Introduction;
+			}
+		}
+
+		public bool IsIndexDefined
+		{
+			get
+			{ 
+				return AutomationBase.IsIndexDefined;
+			}
+			set
+			{ 
+				AutomationBase.IsIndexDefined = value;
+			}
+		}
+
+		public bool IsInSplittableRole
+		{
+			get
+			{ 
+				return AutomationBase.IsInSplittableRole;
+			}
+		}
+
+		public bool IsTDefined
+		{
+			get
+			{ 
+				return AutomationBase.IsTDefined;
+			}
+			set
+			{ 
+				AutomationBase.IsTDefined = value;
+			}
+		}
+
+		public IMultilanguageLongName LongName
+		{
+			get
+			{ 
+				return AutomationBase.LongName;
+			}
+		}
+
+		public IAutosarProjectFile? MainSplitAutosarProjectFile
+		{
+			get
+			{ 
+				return AutomationBase.MainSplitAutosarProjectFile;
+			}
+			set
+			{ 
+				AutomationBase.MainSplitAutosarProjectFile = value;
+			}
+		}
+
+		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public IMasterFile? MainSplitMasterFile
+		{
+			get
+			{ 
+				return AutomationBase.MainSplitMasterFile;
+			}
+			set
+			{ 
+				AutomationBase.MainSplitMasterFile = value;
+			}
+		}
+
+		[Obsolete("Use property AutosarProjectFiles instead.")]
+		public IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get
+			{ 
+				return AutomationBase.MasterFiles;
+			}
+		}
+
+		public IARPackage OwningPackage
+		{
+			get
+			{ 
+				return AutomationBase.OwningPackage;
+			}
+		}
+
+		public IEcucParameterValues ParameterValues
+		{
+			get
+			{ 
+				return AutomationBase.ParameterValues;
+			}
+		}
+
+		public object Parent
+		{
+			get
+			{ 
+				return AutomationBase.Parent;
+			}
+		}
+
+		public IEcucAbstractReferenceValues ReferenceValues
+		{
+			get
+			{ 
+				return AutomationBase.ReferenceValues;
+			}
+		}
+
+		public IApplication Root
+		{
+			get
+			{ 
+				return AutomationBase.Root;
+			}
+		}
+
+		public IAutosar? RootAutosar
+		{
+			get
+			{ 
+				return AutomationBase.RootAutosar;
+			}
+		}
+
+		public string S
+		{
+			get
+			{ 
+				return AutomationBase.S;
+			}
+			set
+			{ 
+				AutomationBase.S = value;
+			}
+		}
+
+		public string SdDescription
+		{
+			get
+			{ 
+				return AutomationBase.SdDescription;
+			}
+			set
+			{ 
+				AutomationBase.SdDescription = value;
+			}
+		}
+
+		public string ShortName
+		{
+			get
+			{ 
+				return AutomationBase.ShortName;
+			}
+			set
+			{ 
+				AutomationBase.ShortName = value;
+			}
+		}
+
+		public string? ShortNameBlueprintValue
+		{
+			get
+			{ 
+				return AutomationBase.ShortNameBlueprintValue;
+			}
+			set
+			{ 
+				AutomationBase.ShortNameBlueprintValue = value;
+			}
+		}
+
+		public IShortNameFragments? ShortNameFragments
+		{
+			get
+			{ 
+				return AutomationBase.ShortNameFragments;
+			}
+		}
+
+		public string? ShortNameNamePattern
+		{
+			get
+			{ 
+				return AutomationBase.ShortNameNamePattern;
+			}
+			set
+			{ 
+				AutomationBase.ShortNameNamePattern = value;
+			}
+		}
+
+		public IEcucContainerValues SubContainers
+		{
+			get
+			{ 
+				return AutomationBase.SubContainers;
+			}
+		}
+
+		public DateTime T
+		{
+			get
+			{ 
+				return AutomationBase.T;
+			}
+			set
+			{ 
+				AutomationBase.T = value;
+			}
+		}
+
+		public string Uuid
+		{
+			get
+			{ 
+				return AutomationBase.Uuid;
+			}
+			set
+			{ 
+				AutomationBase.Uuid = value;
+			}
+		}
+
+		public IValidationManager Validate
+		{
+			get
+			{ 
+				return AutomationBase.Validate;
+			}
+		}
+
+		public IVariationPoint VariationPoint
+		{
+			get
+			{ 
+				return AutomationBase.VariationPoint;
+			}
+		}
+
+		public IEcucContainerValue GetBswAutomationContainer()
+		{ 
+			return AutomationBase.GetBswAutomationContainer();
+		}
+
+		public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+		{ 
+			return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+
+		public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+		{ 
+			return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+
+		public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+		{ 
+			return AutomationBase.GetElementsByARPath(autosarPath);
+		}
+
+		public IElementReference[] GetReferencedElements(bool includeInternals)
+		{ 
+			return AutomationBase.GetReferencedElements(includeInternals);
+		}
+
+		public IElementReference[] GetReferencingElements(bool includeInternals)
+		{ 
+			return AutomationBase.GetReferencingElements(includeInternals);
+		}
+
+		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(IMasterFile toMasterFile)
+		{ 
+			AutomationBase.MergeAllSplits(toMasterFile);
+		}
+
+		public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+		{ 
+			AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+
+		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+		{ 
+			AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+
+		public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+		{ 
+			AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+
+		public void SetCategory(string pValue)
+		{ 
+			AutomationBase.SetCategory(pValue);
+		}
+
+		public void SetDefinitionRef(IEcucContainerDef? pValue, int Index, string? BlueprintValue)
+		{ 
+			AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+
+		public void SetDefinitionRefByPath(
+			string autosarPath,
+			string? pDest,
+			string? baseName,
+			int Index,
+			string? BlueprintValue)
+		{ 
+			AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+
+		public IAdminData SetNewAdminData()
+		{ 
+			return AutomationBase.SetNewAdminData();
+		}
+
+		public IMultiLanguageOverviewParagraph SetNewDesc()
+		{ 
+			return AutomationBase.SetNewDesc();
+		}
+
+		public IDocumentationBlock SetNewIntroduction()
+		{ 
+			return AutomationBase.SetNewIntroduction();
+		}
+
+		public IMultilanguageLongName SetNewLongName()
+		{ 
+			return AutomationBase.SetNewLongName();
+		}
+
+		public IVariationPoint SetNewVariationPoint()
+		{ 
+			return AutomationBase.SetNewVariationPoint();
+		}
+
+		public void SortValuesAccordingToAutosarSpecification()
+		{ 
+			AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+
+		public string SplitKey()
+		{ 
+			return AutomationBase.SplitKey();
+		}
+	}
+}

@@ -1,0 +1,605 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_4_0
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    
+    /// <summary>
+    /// Software module Os: Specifies the event to be set and the task to which the event should be sent when a 
+    /// specific expiry point is reached.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    
+    [System.Runtime.InteropServices.GuidAttribute("3816defa-8b76-54ad-8763-b06f59d017c8")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.PARAM_CONF_CONTAINER_DEF)]
+    [System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IOsScheduleTableEventSetting))]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public class _OsScheduleTableEventSetting : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IOsScheduleTableEventSetting {
+        
+        /// <summary>
+        /// OsScheduleTableSetEventRef
+        /// <para>
+        /// Specifies which event should be set when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/OsScheduleTableSetEventRef")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.REFERENCE)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef("/AUTOSAR/EcucDefs/Os/OsEvent")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+        public object OsScheduleTableSetEventRef {
+            get {
+                return this.GetRefParameter("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting" +
+                        "/OsScheduleTableSetEventRef", "/AUTOSAR/EcucDefs/Os/OsEvent");
+            }
+            set {
+                this.SetRefParameter("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting" +
+                        "/OsScheduleTableSetEventRef", value);
+            }
+        }
+        
+        /// <summary>
+        /// Sets the reference information for the OsScheduleTableSetEventRef parameter. Please provide either a Referrable object or a valid target element path string.
+        /// <para>
+        /// Specifies which event should be set when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        public void SetOsScheduleTableSetEventRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName) {
+            base.SetRefParameterInformation(
+                "/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/Os" +
+                    "ScheduleTableSetEventRef",
+                target,
+                path,
+                dest,
+                baseName);
+        }
+        
+        /// <summary>
+        /// Sets the reference information for the OsScheduleTableSetEventRef parameter.
+        /// <para>
+        /// Specifies which event should be set when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        public void SetOsScheduleTableSetEventRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo) {
+            base.SetRefParameterInformation(
+                "/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/OsSchedu" +
+                    "leTableSetEventRef",
+                refInfo);
+        }
+        
+        /// <summary>
+        /// Gets the reference information for the OsScheduleTableSetEventRef parameter.
+        /// <para>
+        /// Specifies which event should be set when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetOsScheduleTableSetEventRefInfo() {
+            return base.GetRefParameterInformation("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/Os" +
+                    "ScheduleTableSetEventRef");
+        }
+        
+        /// <summary>
+        /// OsScheduleTableSetEventTaskRef
+        /// <para>
+        /// Specifies which task should receive the specified event when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/OsScheduleTableSetEventTaskRef")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.REFERENCE)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef("/AUTOSAR/EcucDefs/Os/OsTask")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+        public object OsScheduleTableSetEventTaskRef {
+            get {
+                return this.GetRefParameter("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting" +
+                        "/OsScheduleTableSetEventTaskRef", "/AUTOSAR/EcucDefs/Os/OsTask");
+            }
+            set {
+                this.SetRefParameter("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting" +
+                        "/OsScheduleTableSetEventTaskRef", value);
+            }
+        }
+        
+        /// <summary>
+        /// Sets the reference information for the OsScheduleTableSetEventTaskRef parameter. Please provide either a Referrable object or a valid target element path string.
+        /// <para>
+        /// Specifies which task should receive the specified event when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        public void SetOsScheduleTableSetEventTaskRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName) {
+            base.SetRefParameterInformation(
+                "/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/Os" +
+                    "ScheduleTableSetEventTaskRef",
+                target,
+                path,
+                dest,
+                baseName);
+        }
+        
+        /// <summary>
+        /// Sets the reference information for the OsScheduleTableSetEventTaskRef parameter.
+        /// <para>
+        /// Specifies which task should receive the specified event when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        public void SetOsScheduleTableSetEventTaskRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo) {
+            base.SetRefParameterInformation(
+                "/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/OsSchedu" +
+                    "leTableSetEventTaskRef",
+                refInfo);
+        }
+        
+        /// <summary>
+        /// Gets the reference information for the OsScheduleTableSetEventTaskRef parameter.
+        /// <para>
+        /// Specifies which task should receive the specified event when the specified expiry point is reached.
+        /// </para>
+        /// </summary>
+        public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetOsScheduleTableSetEventTaskRefInfo() {
+            return base.GetRefParameterInformation("/torneTec_Sim/Os/OsScheduleTable/OsScheduleTableExpiryPoint/OsScheduleTableEventSetting/Os" +
+                    "ScheduleTableSetEventTaskRef");
+        }
+        
+        /// <summary>
+        /// Gets access to the Definitions for the Events of this instance.
+        /// </summary>
+        public IDefinitionInfoAtOsScheduleTableEventSetting DefinitionInfo => new _DefinitionInfoAtOsScheduleTableEventSetting();
+        public bool CheckUniqueName(IReferrable pItem) {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+        
+        public bool CheckUniqueNameString(IReferrable pItem, string pName) {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        
+        public void Configure() {
+            this.AutomationBase.Configure();
+        }
+        
+        public string CreateNewDefaultName(string iterationName, string proposalName) {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        
+        public bool Delete() {
+            return this.AutomationBase.Delete();
+        }
+        
+        public bool DeleteWithDependencies() {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+        
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName) {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        
+        public IAdminData AdminData {
+            get {
+                return this.AutomationBase.AdminData;
+            }
+        }
+        
+        public IAnnotations Annotations {
+            get {
+                return this.AutomationBase.Annotations;
+            }
+        }
+        
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+            get {
+                return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set {
+                this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile {
+            get {
+                return this.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set {
+                this.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        
+        public string AUTOSARPathName {
+            get {
+                return this.AutomationBase.AUTOSARPathName;
+            }
+        }
+        
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles {
+            get {
+                return this.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        
+        public string AutosarType {
+            get {
+                return this.AutomationBase.AutosarType;
+            }
+        }
+        
+        public object BswParent {
+            get {
+                return this.AutomationBase.BswParent;
+            }
+        }
+        
+        public string Category {
+            get {
+                return this.AutomationBase.Category;
+            }
+            set {
+                this.AutomationBase.Category = value;
+            }
+        }
+        
+        public ICustomFileAttributes CustomFileAttributes {
+            get {
+                return this.AutomationBase.CustomFileAttributes;
+            }
+        }
+        
+        public ICustomStringAttributes CustomStringAttributes {
+            get {
+                return this.AutomationBase.CustomStringAttributes;
+            }
+        }
+        
+        public IEcucContainerDef DefinitionRef {
+            get {
+                return this.AutomationBase.DefinitionRef;
+            }
+            set {
+                this.AutomationBase.DefinitionRef = value;
+            }
+        }
+        
+        public string DefinitionRefBase {
+            get {
+                return this.AutomationBase.DefinitionRefBase;
+            }
+        }
+        
+        public string DefinitionRefBlueprintValue {
+            get {
+                return this.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        
+        public string DefinitionRefDest {
+            get {
+                return this.AutomationBase.DefinitionRefDest;
+            }
+        }
+        
+        public string DefinitionReference {
+            get {
+                return this.AutomationBase.DefinitionReference;
+            }
+        }
+        
+        public int DefinitionRefIndex {
+            get {
+                return this.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        
+        public string DefinitionRefPath {
+            get {
+                return this.AutomationBase.DefinitionRefPath;
+            }
+        }
+        
+        public ORTargetAccessErrorKind DefinitionRefState {
+            get {
+                return this.AutomationBase.DefinitionRefState;
+            }
+        }
+        
+        public IMultiLanguageOverviewParagraph Desc {
+            get {
+                return this.AutomationBase.Desc;
+            }
+        }
+        
+        public string ElementType {
+            get {
+                return this.AutomationBase.ElementType;
+            }
+        }
+        
+        public uint Index {
+            get {
+                return this.AutomationBase.Index;
+            }
+            set {
+                this.AutomationBase.Index = value;
+            }
+        }
+        
+        public IDocumentationBlock Introduction {
+            get {
+                return this.AutomationBase.Introduction;
+            }
+        }
+        
+        public bool IsIndexDefined {
+            get {
+                return this.AutomationBase.IsIndexDefined;
+            }
+            set {
+                this.AutomationBase.IsIndexDefined = value;
+            }
+        }
+        
+        public bool IsInSplittableRole {
+            get {
+                return this.AutomationBase.IsInSplittableRole;
+            }
+        }
+        
+        public bool IsTDefined {
+            get {
+                return this.AutomationBase.IsTDefined;
+            }
+            set {
+                this.AutomationBase.IsTDefined = value;
+            }
+        }
+        
+        public IMultilanguageLongName LongName {
+            get {
+                return this.AutomationBase.LongName;
+            }
+        }
+        
+        public IAutosarProjectFile MainSplitAutosarProjectFile {
+            get {
+                return this.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set {
+                this.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile {
+            get {
+                return this.AutomationBase.MainSplitMasterFile;
+            }
+            set {
+                this.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles {
+            get {
+                return this.AutomationBase.MasterFiles;
+            }
+        }
+        
+        public IARPackage OwningPackage {
+            get {
+                return this.AutomationBase.OwningPackage;
+            }
+        }
+        
+        public IEcucParameterValues ParameterValues {
+            get {
+                return this.AutomationBase.ParameterValues;
+            }
+        }
+        
+        public object Parent {
+            get {
+                return this.AutomationBase.Parent;
+            }
+        }
+        
+        public IEcucAbstractReferenceValues ReferenceValues {
+            get {
+                return this.AutomationBase.ReferenceValues;
+            }
+        }
+        
+        public IApplication Root {
+            get {
+                return this.AutomationBase.Root;
+            }
+        }
+        
+        public IAutosar RootAutosar {
+            get {
+                return this.AutomationBase.RootAutosar;
+            }
+        }
+        
+        public string S {
+            get {
+                return this.AutomationBase.S;
+            }
+            set {
+                this.AutomationBase.S = value;
+            }
+        }
+        
+        public string SdDescription {
+            get {
+                return this.AutomationBase.SdDescription;
+            }
+            set {
+                this.AutomationBase.SdDescription = value;
+            }
+        }
+        
+        public string ShortName {
+            get {
+                return this.AutomationBase.ShortName;
+            }
+            set {
+                this.AutomationBase.ShortName = value;
+            }
+        }
+        
+        public string ShortNameBlueprintValue {
+            get {
+                return this.AutomationBase.ShortNameBlueprintValue;
+            }
+            set {
+                this.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        
+        public IShortNameFragments ShortNameFragments {
+            get {
+                return this.AutomationBase.ShortNameFragments;
+            }
+        }
+        
+        public string ShortNameNamePattern {
+            get {
+                return this.AutomationBase.ShortNameNamePattern;
+            }
+            set {
+                this.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        
+        public IEcucContainerValues SubContainers {
+            get {
+                return this.AutomationBase.SubContainers;
+            }
+        }
+        
+        public System.DateTime T {
+            get {
+                return this.AutomationBase.T;
+            }
+            set {
+                this.AutomationBase.T = value;
+            }
+        }
+        
+        public string Uuid {
+            get {
+                return this.AutomationBase.Uuid;
+            }
+            set {
+                this.AutomationBase.Uuid = value;
+            }
+        }
+        
+        public IValidationManager Validate {
+            get {
+                return this.AutomationBase.Validate;
+            }
+        }
+        
+        public IVariationPoint VariationPoint {
+            get {
+                return this.AutomationBase.VariationPoint;
+            }
+        }
+        
+        public IEcucContainerValue GetBswAutomationContainer() {
+            return this.AutomationBase.GetBswAutomationContainer();
+        }
+        
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName) {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName) {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath) {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        
+        public IElementReference[] GetReferencedElements(bool includeInternals) {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        
+        public IElementReference[] GetReferencingElements(bool includeInternals) {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile) {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile) {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile) {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile) {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        
+        public void SetCategory(string pValue) {
+            this.AutomationBase.SetCategory(pValue);
+        }
+        
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue) {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        
+        public IAdminData SetNewAdminData() {
+            return this.AutomationBase.SetNewAdminData();
+        }
+        
+        public IMultiLanguageOverviewParagraph SetNewDesc() {
+            return this.AutomationBase.SetNewDesc();
+        }
+        
+        public IDocumentationBlock SetNewIntroduction() {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+        
+        public IMultilanguageLongName SetNewLongName() {
+            return this.AutomationBase.SetNewLongName();
+        }
+        
+        public IVariationPoint SetNewVariationPoint() {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+        
+        public void SortValuesAccordingToAutosarSpecification() {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        
+        public string SplitKey() {
+            return this.AutomationBase.SplitKey();
+        }
+    }
+}

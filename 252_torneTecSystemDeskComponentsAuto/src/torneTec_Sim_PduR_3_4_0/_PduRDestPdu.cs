@@ -1,0 +1,818 @@
+using System;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_4_0
+{
+	/// <summary>
+	/// <para>Key word: _PduRDestPdu</para>
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes","")]
+	[System.Runtime.InteropServices.Guid("5b666a9a-b6a4-5f8a-9114-aef51eb822ab")]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+	[System.Runtime.InteropServices.ComDefaultInterface(typeof(IPduRDestPdu))]
+	[System.Runtime.InteropServices.ComVisible(true)]
+	[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu")]
+	[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType)0)]
+    public class _PduRDestPdu : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IPduRDestPdu
+    {
+			/// <summary>
+			/// <para>Key word: PduRDefaultValue</para>
+			/// </summary>
+			[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDefaultValue")]
+			public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_4_0.IPduRDefaultValue PduRDefaultValue
+			{
+				get {
+					torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue subcontainer = this.GetSubContainer("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDefaultValue");
+					if (subcontainer != null) {
+						return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.GetOrCreate<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_4_0._PduRDefaultValue>(subcontainer);
+					}
+					return null;
+				}
+			}
+			
+			public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_4_0.IPduRDefaultValue AddPduRDefaultValue()
+			{
+				return torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.WrapperFactory.SyncOrCreateNewByParent<torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_4_0._PduRDefaultValue>(this);
+			}
+
+			public bool IsPduRDefaultValueAvailable
+			{
+				get {
+					return this.GetSubContainer("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDefaultValue") != null;
+				}
+			}
+			public void ClearPduRDefaultValue()
+			{
+				this.ClearSubContainer("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDefaultValue");
+			}
+			
+				/// <summary>
+				/// <para>Key word: PduRDestPduHandleId</para>
+				/// </summary>
+				public bool IsPduRDestPduHandleIdDefined
+				{
+					get {
+						return this.IsParameterAvailable("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduHandleId");
+					}
+				}
+				
+				public void ClearPduRDestPduHandleId()
+				{
+					this.ClearParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduHandleId");
+				}
+
+				public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewPduRDestPduHandleId()
+				{
+					return this.GetOrCreateParameter<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduHandleId");
+				}
+					/// <summary>
+					/// <para>Get or set parameter value</para>
+					/// </summary>
+					[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType)1)]
+					[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("0")]
+					[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduHandleId")]
+					[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(true)]
+					public ulong PduRDestPduHandleId
+					{
+						get {
+							return this.GetUnsignedIntegerParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduHandleId");
+						}
+						set {
+							this.SetUnsignedIntegerParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduHandleId", value);
+						}
+					}
+				
+			
+			/// <summary>
+			/// <para>Key word: PduRTransmissionConfirmation</para>
+			/// </summary>
+			public bool IsPduRTransmissionConfirmationDefined
+			{
+				get {
+					return this.IsParameterAvailable("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRTransmissionConfirmation");
+				}
+			}
+			
+			public void ClearPduRTransmissionConfirmation()
+			{
+				this.ClearParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRTransmissionConfirmation");
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewPduRTransmissionConfirmation()
+			{
+				return this.GetOrCreateParameter<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRTransmissionConfirmation");
+			}
+				/// <summary>
+				/// <para>Get or set parameter value</para>
+				/// </summary>
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType)0)]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("false")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRTransmissionConfirmation")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(true)]
+				public bool PduRTransmissionConfirmation
+				{
+					get {
+						return this.GetBooleanParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRTransmissionConfirmation");
+					}
+					set {
+						this.SetBooleanParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRTransmissionConfirmation", value);
+					}
+				}
+			
+				/// <summary>
+				/// <para>Get or set parameter value</para>
+				/// </summary>
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType)3)]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/DestLayerPduName")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+				public string DestLayerPduName
+				{
+					get {
+						return this.GetStringParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/DestLayerPduName");
+					}
+					set {
+						this.SetStringParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/DestLayerPduName", value);
+					}
+				}
+			
+			/// <summary>
+			/// <para>Key word: PduRDestPduDataProvision</para>
+			/// </summary>
+			public bool IsPduRDestPduDataProvisionDefined
+			{
+				get {
+					return this.IsParameterAvailable("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduDataProvision");
+				}
+			}
+			
+			public void ClearPduRDestPduDataProvision()
+			{
+				this.ClearParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduDataProvision");
+			}
+
+			public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewPduRDestPduDataProvision()
+			{
+				return this.GetOrCreateParameter<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue>("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduDataProvision");
+			}
+				/// <summary>
+				/// <para>Gets or sets parameter value</para>
+				/// </summary>
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType)7)]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("PDUR_DIRECT")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduDataProvision")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(true)]
+				public PduRDestPduDataProvision PduRDestPduDataProvision
+				{
+					get {
+						return (PduRDestPduDataProvision)System.Enum.Parse(typeof(PduRDestPduDataProvision), this.GetEnumParameterString("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduDataProvision"));
+					}
+					set {
+						this.SetEnumParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduDataProvision", value.ToString());
+					}
+				}
+
+				/// <summary>
+				/// <para>Gets or sets parameter value</para>
+				/// </summary>
+				public string PduRDestPduDataProvisionString
+				{
+					get {
+						return this.PduRDestPduDataProvision.ToString();
+					}
+					set {
+						this.PduRDestPduDataProvision = (PduRDestPduDataProvision)System.Enum.Parse(typeof(PduRDestPduDataProvision), value);
+					}
+				}
+
+				public IPduRDestPduDataProvisionStringValues PduRDestPduDataProvisionStringValues
+				{
+					get {
+						return new PduRDestPduDataProvisionStringValues();
+					}
+				}
+			
+				/// <summary>
+				/// <para>Key word: PduRDestPduRef</para>
+				/// <para>Gets or sets reference value</para>
+				/// </summary>
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType)8)]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduRef")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef("/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu")]
+				public object PduRDestPduRef
+				{
+					get {
+						return this.GetRefParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduRef", "/AUTOSAR/EcucDefs/EcuC/EcucPduCollection/Pdu");
+					}
+					set {
+						this.SetRefParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduRef", value);
+					}
+				}
+				/// <summary>
+				/// <para>Sets reference value for a switch container, parameter or PPortPrototype reference</para>
+				/// </summary>
+				public void SetPduRDestPduRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+				{
+					this.SetRefParameterInformation("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduRef", target, path, dest, baseName);
+				}
+				/// <summary>
+				/// <para>Sets reference value for a switch container, parameter or PPortPrototype reference</para>
+				/// </summary>
+				public void SetPduRDestPduRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+				{
+					this.SetRefParameterInformation("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduRef", refInfo);
+				}
+
+				/// <summary>
+				/// <para>Gets reference value for a switch container, parameter or PPortPrototype reference</para>
+				/// </summary>
+				public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetPduRDestPduRefInfo()
+				{
+					return this.GetRefParameterInformation("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRDestPduRef");
+				}
+			
+				/// <summary>
+				/// <para>Key word: PduRLayerTypeRef</para>
+				/// <para>Gets or sets reference value</para>
+				/// </summary>
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType((torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType)8)]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRLayerTypeRef")]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+				[torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DestinationRef("/AUTOSAR/EcucDefs/PduR/PduRBswModules")]
+				public object PduRLayerTypeRef
+				{
+					get {
+						return this.GetRefParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRLayerTypeRef", "/AUTOSAR/EcucDefs/PduR/PduRBswModules");
+					}
+					set {
+						this.SetRefParameter("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRLayerTypeRef", value);
+					}
+				}
+				/// <summary>
+				/// <para>Sets reference value for a switch container, parameter or PPortPrototype reference</para>
+				/// </summary>
+				public void SetPduRLayerTypeRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName)
+				{
+					this.SetRefParameterInformation("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRLayerTypeRef", target, path, dest, baseName);
+				}
+				/// <summary>
+				/// <para>Sets reference value for a switch container, parameter or PPortPrototype reference</para>
+				/// </summary>
+				public void SetPduRLayerTypeRefInfo(torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo)
+				{
+					this.SetRefParameterInformation("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRLayerTypeRef", refInfo);
+				}
+
+				/// <summary>
+				/// <para>Gets reference value for a switch container, parameter or PPortPrototype reference</para>
+				/// </summary>
+				public torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetPduRLayerTypeRefInfo()
+				{
+					return this.GetRefParameterInformation("/torneTec_Sim/PduR/PduRRoutingTables/PduRRoutingTable/PduRRoutingPath/PduRDestPdu/PduRLayerTypeRef");
+				}
+			
+		
+		public torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_4_0.IDefinitionInfoAtPduRDestPdu DefinitionInfo
+		{
+			get {
+				return new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_4_0._DefinitionInfoAtPduRDestPdu();
+			}
+		}
+
+		public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+		{
+			return base.AutomationBase.CheckUniqueName(pItem);
+		}
+
+		public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+		{
+			return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+		}
+
+		public void Configure()
+		{
+			base.AutomationBase.Configure();
+		}
+
+		public string CreateNewDefaultName(string iterationName, string proposalName)
+		{
+			return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+		}
+
+		public bool Delete()
+		{
+			return base.AutomationBase.Delete();
+		}
+
+		public bool DeleteWithDependencies()
+		{
+			return base.AutomationBase.DeleteWithDependencies();
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+		{
+			return base.AutomationBase.FindChildElements(autosarTypeName);
+		}
+
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+		{
+			get {
+				return base.AutomationBase.AdminData;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+		{
+			get {
+				return base.AutomationBase.Annotations;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		{
+			get {
+				return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+			}
+
+			set {
+				base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+			}
+		}
+
+		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+		{
+			get {
+				return base.AutomationBase.AssignNewChildElementsMasterFile;
+			}
+
+			set {
+				base.AutomationBase.AssignNewChildElementsMasterFile = value;
+			}
+		}
+
+		public string AUTOSARPathName
+		{
+			get {
+				return base.AutomationBase.AUTOSARPathName;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+		{
+			get {
+				return base.AutomationBase.AutosarProjectFiles;
+			}
+		}
+
+		public string AutosarType
+		{
+			get {
+				return base.AutomationBase.AutosarType;
+			}
+		}
+
+		public object BswParent
+		{
+			get {
+				return base.AutomationBase.BswParent;
+			}
+		}
+
+		public string Category
+		{
+			get {
+				return base.AutomationBase.Category;
+			}
+
+			set {
+				base.AutomationBase.Category = value;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+		{
+			get {
+				return base.AutomationBase.CustomFileAttributes;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+		{
+			get {
+				return base.AutomationBase.CustomStringAttributes;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+		{
+			get {
+				return base.AutomationBase.DefinitionRef;
+			}
+
+			set {
+				base.AutomationBase.DefinitionRef = value;
+			}
+		}
+
+		public string DefinitionRefBase
+		{
+			get {
+				return base.AutomationBase.DefinitionRefBase;
+			}
+		}
+
+		public string DefinitionRefBlueprintValue
+		{
+			get {
+				return base.AutomationBase.DefinitionRefBlueprintValue;
+			}
+		}
+
+		public string DefinitionRefDest
+		{
+			get {
+				return base.AutomationBase.DefinitionRefDest;
+			}
+		}
+
+		public string DefinitionReference
+		{
+			get {
+				return base.AutomationBase.DefinitionReference;
+			}
+		}
+
+		public int DefinitionRefIndex
+		{
+			get {
+				return base.AutomationBase.DefinitionRefIndex;
+			}
+		}
+
+		public string DefinitionRefPath
+		{
+			get {
+				return base.AutomationBase.DefinitionRefPath;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+		{
+			get {
+				return base.AutomationBase.DefinitionRefState;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+		{
+			get {
+				return base.AutomationBase.Desc;
+			}
+		}
+
+		public string ElementType
+		{
+			get {
+				return base.AutomationBase.ElementType;
+			}
+		}
+
+		public uint Index
+		{
+			get {
+				return base.AutomationBase.Index;
+			}
+
+			set {
+				base.AutomationBase.Index = value;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+		{
+			get {
+				return base.AutomationBase.Introduction;
+			}
+		}
+
+		public bool IsIndexDefined
+		{
+			get {
+				return base.AutomationBase.IsIndexDefined;
+			}
+
+			set {
+				base.AutomationBase.IsIndexDefined = value;
+			}
+		}
+
+		public bool IsInSplittableRole
+		{
+			get {
+				return base.AutomationBase.IsInSplittableRole;
+			}
+		}
+
+		public bool IsTDefined
+		{
+			get {
+				return base.AutomationBase.IsTDefined;
+			}
+
+			set {
+				base.AutomationBase.IsTDefined = value;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+		{
+			get {
+				return base.AutomationBase.LongName;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+		{
+			get {
+				return base.AutomationBase.MainSplitAutosarProjectFile;
+			}
+
+			set {
+				base.AutomationBase.MainSplitAutosarProjectFile = value;
+			}
+		}
+
+		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+		{
+			get {
+				return base.AutomationBase.MainSplitMasterFile;
+			}
+
+			set {
+				base.AutomationBase.MainSplitMasterFile = value;
+			}
+		}
+
+		[System.Obsolete("Use property AutosarProjectFiles instead.")]
+		public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+		{
+			get {
+				return base.AutomationBase.MasterFiles;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+		{
+			get {
+				return base.AutomationBase.OwningPackage;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+		{
+			get {
+				return base.AutomationBase.ParameterValues;
+			}
+		}
+
+		public object Parent
+		{
+			get {
+				return base.AutomationBase.Parent;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+		{
+			get {
+				return base.AutomationBase.ReferenceValues;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+		{
+			get {
+				return base.AutomationBase.Root;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+		{
+			get {
+				return base.AutomationBase.RootAutosar;
+			}
+		}
+
+		public string S
+		{
+			get {
+				return base.AutomationBase.S;
+			}
+
+			set {
+				base.AutomationBase.S = value;
+			}
+		}
+
+		public string SdDescription
+		{
+			get {
+				return base.AutomationBase.SdDescription;
+			}
+
+			set {
+				base.AutomationBase.SdDescription = value;
+			}
+		}
+
+		public string ShortName
+		{
+			get {
+				return base.AutomationBase.ShortName;
+			}
+
+			set {
+				base.AutomationBase.ShortName = value;
+			}
+		}
+
+		public string ShortNameBlueprintValue
+		{
+			get {
+				return base.AutomationBase.ShortNameBlueprintValue;
+			}
+
+			set {
+				base.AutomationBase.ShortNameBlueprintValue = value;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+		{
+			get {
+				return base.AutomationBase.ShortNameFragments;
+			}
+		}
+
+		public string ShortNameNamePattern
+		{
+			get {
+				return base.AutomationBase.ShortNameNamePattern;
+			}
+
+			set {
+				base.AutomationBase.ShortNameNamePattern = value;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+		{
+			get {
+				return base.AutomationBase.SubContainers;
+			}
+		}
+
+		public System.DateTime T
+		{
+			get {
+				return base.AutomationBase.T;
+			}
+
+			set {
+				base.AutomationBase.T = value;
+			}
+		}
+
+		public string Uuid
+		{
+			get {
+				return base.AutomationBase.Uuid;
+			}
+
+			set {
+				base.AutomationBase.Uuid = value;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+		{
+			get {
+				return base.AutomationBase.Validate;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+		{
+			get {
+				return base.AutomationBase.VariationPoint;
+			}
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+		{
+			return base.AutomationBase.GetBswAutomationContainer();
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+		{
+			return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+		{
+			return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+		{
+			return base.AutomationBase.GetElementsByARPath(autosarPath);
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+		{
+			return base.AutomationBase.GetReferencedElements(includeInternals);
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+		{
+			return base.AutomationBase.GetReferencingElements(includeInternals);
+		}
+
+		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+		{
+			base.AutomationBase.MergeAllSplits(toMasterFile);
+		}
+
+		public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+		{
+			base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+		}
+
+		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+		{
+			base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+		}
+
+		public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+		{
+			base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+		}
+
+		public void SetCategory(string pValue)
+		{
+			base.AutomationBase.SetCategory(pValue);
+		}
+
+		public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+		{
+			base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+		}
+
+		public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+		{
+			base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+		{
+			return base.AutomationBase.SetNewAdminData();
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+		{
+			return base.AutomationBase.SetNewDesc();
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+		{
+			return base.AutomationBase.SetNewIntroduction();
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+		{
+			return base.AutomationBase.SetNewLongName();
+		}
+
+		public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+		{
+			return base.AutomationBase.SetNewVariationPoint();
+		}
+
+		public void SortValuesAccordingToAutosarSpecification()
+		{
+			base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+		}
+
+		public string SplitKey()
+		{
+			return base.AutomationBase.SplitKey();
+		}
+    }                                         
+}

@@ -1,0 +1,668 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Pwm_3_2_0 {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ComDefaultInterface(typeof(IPwm))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [DefinitionRef("/torneTec_Sim/Pwm")]
+    [Guid("96ce0452-9b58-59ae-a835-a4847ab2188d")]
+    [AutomationClass("Pwm", typeof(Pwm), true)]
+    public class Pwm : ModuleConfigBase, IPwm {
+        
+        private Dictionary<string, Type> containerTypesDict = new Dictionary<string, Type>() {
+                {"/torneTec_Sim/Pwm/PwmChannelConfigSet", typeof(_PwmChannelConfigSet)},
+                {"/torneTec_Sim/Pwm/PwmChannelConfigSet/PwmChannel", typeof(_PwmChannel)},
+                {"/torneTec_Sim/Pwm/PwmConfigurationOfOptApiServices", typeof(_PwmConfigurationOfOptApiServices)},
+                {"/torneTec_Sim/Pwm/PwmGeneral", typeof(_PwmGeneral)},
+                {"/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig", typeof(_PwmPowerStateConfig)}
+            };
+        
+        public Pwm(IEcucModuleConfigurationValues moduleConfiguration) : 
+                base(moduleConfiguration) {
+        }
+        
+        protected override IDictionary<string, Type> ContainerTypesDict {
+            get {
+                return this.containerTypesDict;
+            }
+        }
+        
+        public string PythonEnumerationFile {
+            get {
+                return "torneTec_Sim_Pwm_3_2_0_7CD139A1";
+            }
+        }
+        
+        [DefinitionRef("/torneTec_Sim/Pwm/PwmChannelConfigSet")]
+        public IPwmChannelConfigSet PwmChannelConfigSet {
+            get {
+                return WrapperFactory.SyncOrCreateNewByParent<_PwmChannelConfigSet>(this);
+            }
+        }
+        
+        [DefinitionRef("/torneTec_Sim/Pwm/PwmConfigurationOfOptApiServices")]
+        public IPwmConfigurationOfOptApiServices PwmConfigurationOfOptApiServices {
+            get {
+                return WrapperFactory.SyncOrCreateNewByParent<_PwmConfigurationOfOptApiServices>(this);
+            }
+        }
+        
+        [DefinitionRef("/torneTec_Sim/Pwm/PwmGeneral")]
+        public IPwmGeneral PwmGeneral {
+            get {
+                return WrapperFactory.SyncOrCreateNewByParent<_PwmGeneral>(this);
+            }
+        }
+        
+        public IDefinitionInfoAtPwm DefinitionInfo {
+            get {
+                return new _DefinitionInfoAtPwm();
+            }
+        }
+        
+        public IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition() {
+            return this.AutomationBase.AutoAssignModuleDefinition();
+        }
+        
+        public bool CheckUniqueName(IReferrable pItem) {
+            return this.AutomationBase.CheckUniqueName(pItem);
+        }
+        
+        public bool CheckUniqueNameString(IReferrable pItem, string pName) {
+            return this.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        
+        public void Configure() {
+            this.AutomationBase.Configure();
+        }
+        
+        public void CopyToPackage(IARPackage pValue) {
+            this.AutomationBase.CopyToPackage(pValue);
+        }
+        
+        public string CreateNewDefaultName(string iterationName, string proposalName) {
+            return this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        
+        public IARPackage CreatePackageForBswElements(IARPackage defaultPackage, string typeName, bool isInterface) {
+            return this.AutomationBase.CreatePackageForBswElements(defaultPackage, typeName, isInterface);
+        }
+        
+        public bool Delete() {
+            return this.AutomationBase.Delete();
+        }
+        
+        public bool DeleteWithDependencies() {
+            return this.AutomationBase.DeleteWithDependencies();
+        }
+        
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName) {
+            return this.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData {
+            get {
+                return this.AutomationBase.AdminData;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations {
+            get {
+                return this.AutomationBase.Annotations;
+            }
+        }
+        
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+            get {
+                return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set {
+                this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile {
+            get {
+                return this.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set {
+                this.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        
+        public string AUTOSARPathName {
+            get {
+                return this.AutomationBase.AUTOSARPathName;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles {
+            get {
+                return this.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        
+        public string AutosarType {
+            get {
+                return this.AutomationBase.AutosarType;
+            }
+        }
+        
+        public IBuildActionManifests BuildActionManifests {
+            get {
+                return this.AutomationBase.BuildActionManifests;
+            }
+        }
+        
+        public string Category {
+            get {
+                return this.AutomationBase.Category;
+            }
+            set {
+                this.AutomationBase.Category = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues Containers {
+            get {
+                return this.AutomationBase.Containers;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
+            get {
+                return this.AutomationBase.CustomFileAttributes;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
+            get {
+                return this.AutomationBase.CustomStringAttributes;
+            }
+        }
+        
+        public IFileNameMacroSupport DefinitionFilename {
+            get {
+                return this.AutomationBase.DefinitionFilename;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucModuleDef DefinitionRef {
+            get {
+                return this.AutomationBase.DefinitionRef;
+            }
+            set {
+                this.AutomationBase.DefinitionRef = value;
+            }
+        }
+        
+        public string DefinitionRefBase {
+            get {
+                return this.AutomationBase.DefinitionRefBase;
+            }
+        }
+        
+        public string DefinitionRefBlueprintValue {
+            get {
+                return this.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        
+        public string DefinitionRefDest {
+            get {
+                return this.AutomationBase.DefinitionRefDest;
+            }
+        }
+        
+        public string DefinitionReference {
+            get {
+                return this.AutomationBase.DefinitionReference;
+            }
+        }
+        
+        public int DefinitionRefIndex {
+            get {
+                return this.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        
+        public string DefinitionRefPath {
+            get {
+                return this.AutomationBase.DefinitionRefPath;
+            }
+        }
+        
+        public ORTargetAccessErrorKind DefinitionRefState {
+            get {
+                return this.AutomationBase.DefinitionRefState;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc {
+            get {
+                return this.AutomationBase.Desc;
+            }
+        }
+        
+        public string EcucDefEdition {
+            get {
+                return this.AutomationBase.EcucDefEdition;
+            }
+            set {
+                this.AutomationBase.EcucDefEdition = value;
+            }
+        }
+        
+        public string ElementType {
+            get {
+                return this.AutomationBase.ElementType;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.EcucConfigurationVariantEnum ImplementationConfigVariant {
+            get {
+                return this.AutomationBase.ImplementationConfigVariant;
+            }
+            set {
+                this.AutomationBase.ImplementationConfigVariant = value;
+            }
+        }
+        
+        public IReadOnlyImportExportFiles ImportExportFileRefs {
+            get {
+                return this.AutomationBase.ImportExportFileRefs;
+            }
+        }
+        
+        public IReadOnlyEcucModuleConfigurationValuesList InactiveModuleConfigurations {
+            get {
+                return this.AutomationBase.InactiveModuleConfigurations;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction {
+            get {
+                return this.AutomationBase.Introduction;
+            }
+        }
+        
+        public bool IsInSplittableRole {
+            get {
+                return this.AutomationBase.IsInSplittableRole;
+            }
+        }
+        
+        public bool IsPostBuildVariantUsedDefined {
+            get {
+                return this.AutomationBase.IsPostBuildVariantUsedDefined;
+            }
+            set {
+                this.AutomationBase.IsPostBuildVariantUsedDefined = value;
+            }
+        }
+        
+        public bool IsTDefined {
+            get {
+                return this.AutomationBase.IsTDefined;
+            }
+            set {
+                this.AutomationBase.IsTDefined = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName {
+            get {
+                return this.AutomationBase.LongName;
+            }
+        }
+        
+        public IAutosarProjectFile MainSplitAutosarProjectFile {
+            get {
+                return this.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set {
+                this.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile {
+            get {
+                return this.AutomationBase.MainSplitMasterFile;
+            }
+            set {
+                this.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        
+        [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+        public IMasterFile MasterFileRef {
+            get {
+                return this.AutomationBase.MasterFileRef;
+            }
+        }
+        
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles {
+            get {
+                return this.AutomationBase.MasterFiles;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation.IBswImplementation ModuleDescriptionRef {
+            get {
+                return this.AutomationBase.ModuleDescriptionRef;
+            }
+            set {
+                this.AutomationBase.ModuleDescriptionRef = value;
+            }
+        }
+        
+        public string ModuleDescriptionRefBase {
+            get {
+                return this.AutomationBase.ModuleDescriptionRefBase;
+            }
+        }
+        
+        public string ModuleDescriptionRefBlueprintValue {
+            get {
+                return this.AutomationBase.ModuleDescriptionRefBlueprintValue;
+            }
+        }
+        
+        public string ModuleDescriptionRefDest {
+            get {
+                return this.AutomationBase.ModuleDescriptionRefDest;
+            }
+        }
+        
+        public int ModuleDescriptionRefIndex {
+            get {
+                return this.AutomationBase.ModuleDescriptionRefIndex;
+            }
+        }
+        
+        public string ModuleDescriptionRefPath {
+            get {
+                return this.AutomationBase.ModuleDescriptionRefPath;
+            }
+        }
+        
+        public ORTargetAccessErrorKind ModuleDescriptionRefState {
+            get {
+                return this.AutomationBase.ModuleDescriptionRefState;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage {
+            get {
+                return this.AutomationBase.OwningPackage;
+            }
+        }
+        
+        public object Parent {
+            get {
+                return this.AutomationBase.Parent;
+            }
+        }
+        
+        public bool PostBuildVariantUsed {
+            get {
+                return this.AutomationBase.PostBuildVariantUsed;
+            }
+            set {
+                this.AutomationBase.PostBuildVariantUsed = value;
+            }
+        }
+        
+        public string RefinedModuleDefinition {
+            get {
+                return this.AutomationBase.RefinedModuleDefinition;
+            }
+        }
+        
+        public IApplication Root {
+            get {
+                return this.AutomationBase.Root;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar {
+            get {
+                return this.AutomationBase.RootAutosar;
+            }
+        }
+        
+        public string S {
+            get {
+                return this.AutomationBase.S;
+            }
+            set {
+                this.AutomationBase.S = value;
+            }
+        }
+        
+        public string SdDescription {
+            get {
+                return this.AutomationBase.SdDescription;
+            }
+            set {
+                this.AutomationBase.SdDescription = value;
+            }
+        }
+        
+        public IAutosarSerializer Serializer {
+            get {
+                return this.AutomationBase.Serializer;
+            }
+        }
+        
+        public string ShortName {
+            get {
+                return this.AutomationBase.ShortName;
+            }
+            set {
+                this.AutomationBase.ShortName = value;
+            }
+        }
+        
+        public string ShortNameBlueprintValue {
+            get {
+                return this.AutomationBase.ShortNameBlueprintValue;
+            }
+            set {
+                this.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments {
+            get {
+                return this.AutomationBase.ShortNameFragments;
+            }
+        }
+        
+        public string ShortNameNamePattern {
+            get {
+                return this.AutomationBase.ShortNameNamePattern;
+            }
+            set {
+                this.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        
+        public DateTime T {
+            get {
+                return this.AutomationBase.T;
+            }
+            set {
+                this.AutomationBase.T = value;
+            }
+        }
+        
+        public string Uuid {
+            get {
+                return this.AutomationBase.Uuid;
+            }
+            set {
+                this.AutomationBase.Uuid = value;
+            }
+        }
+        
+        public IValidationManager Validate {
+            get {
+                return this.AutomationBase.Validate;
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint {
+            get {
+                return this.AutomationBase.VariationPoint;
+            }
+        }
+        
+        public IFileNameMacroSupport WorkingDirectory {
+            get {
+                return this.AutomationBase.WorkingDirectory;
+            }
+        }
+        
+        public string[] GetAvailablePluginOptions(string plugin) {
+            return this.AutomationBase.GetAvailablePluginOptions(plugin);
+        }
+        
+        public string[] GetBswPlugins() {
+            return this.AutomationBase.GetBswPlugins();
+        }
+        
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName) {
+            return this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName) {
+            return this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath) {
+            return this.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        
+        public IModuleConfigurationCollection GetModuleConfigurationCollection() {
+            return this.AutomationBase.GetModuleConfigurationCollection();
+        }
+        
+        public string GetPluginOption(string plugin, string optionName) {
+            return this.AutomationBase.GetPluginOption(plugin, optionName);
+        }
+        
+        public IElementReference[] GetReferencedElements(bool includeInternals) {
+            return this.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        
+        public IElementReference[] GetReferencingElements(bool includeInternals) {
+            return this.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        
+        public void ImportAndLinkSuggestedBuildActionManifestFiles() {
+            this.AutomationBase.ImportAndLinkSuggestedBuildActionManifestFiles();
+        }
+        
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile) {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile) {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile) {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile) {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        
+        public void MoveToPackage(IARPackage pValue) {
+            this.AutomationBase.MoveToPackage(pValue);
+        }
+        
+        public bool RegisterForCOMInterop() {
+            return this.AutomationBase.RegisterForCOMInterop();
+        }
+        
+        public IMessage RunBswPlugin(string plugin) {
+            return this.AutomationBase.RunBswPlugin(plugin);
+        }
+        
+        public IMessage RunBswPluginWithArgs(string plugin, object args) {
+            return this.AutomationBase.RunBswPluginWithArgs(plugin, args);
+        }
+        
+        public void SetCategory(string pValue) {
+            this.AutomationBase.SetCategory(pValue);
+        }
+        
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucModuleDef pValue, int Index, string BlueprintValue) {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        
+        public void SetModuleDescriptionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation.IBswImplementation pValue, int Index, string BlueprintValue) {
+            this.AutomationBase.SetModuleDescriptionRef(pValue, Index, BlueprintValue);
+        }
+        
+        public void SetModuleDescriptionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) {
+            this.AutomationBase.SetModuleDescriptionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData() {
+            return this.AutomationBase.SetNewAdminData();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc() {
+            return this.AutomationBase.SetNewDesc();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction() {
+            return this.AutomationBase.SetNewIntroduction();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName() {
+            return this.AutomationBase.SetNewLongName();
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint() {
+            return this.AutomationBase.SetNewVariationPoint();
+        }
+        
+        public void SetPluginOption(string plugin, string optionName, string optionValue) {
+            this.AutomationBase.SetPluginOption(plugin, optionName, optionValue);
+        }
+        
+        public void SortValuesAccordingToAutosarSpecification() {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        
+        public string SplitKey() {
+            return this.AutomationBase.SplitKey();
+        }
+        
+        public bool UnregisterForCOMInterop() {
+            return this.AutomationBase.UnregisterForCOMInterop();
+        }
+    }
+}

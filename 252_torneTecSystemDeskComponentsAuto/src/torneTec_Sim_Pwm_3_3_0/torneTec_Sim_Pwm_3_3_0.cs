@@ -1,0 +1,500 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Pwm_3_3_0
+{
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(IPwmPowerStateConfig))]
+    [System.Runtime.InteropServices.Guid("0842a0b8-8e20-52ea-8dba-1b168b049491")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.Single)]
+    public class _PwmPowerStateConfig : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IPwmPowerStateConfig, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    {
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig/PwmPowerState")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.INTEGER)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("0")]
+        public ulong PwmPowerState
+        {
+            get { return GetUnsignedIntegerParameter("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig/PwmPowerState"); }
+            set { SetUnsignedIntegerParameter("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig/PwmPowerState", value); }
+        }
+        public ulong SymbolicNameValue
+        {
+            get { return PwmPowerState; }
+            set { PwmPowerState = value; }
+        }
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig/PwmPowerStateReadyCbkRef")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.FUNCTION_NAME)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("")]
+        public string PwmPowerStateReadyCbkRef
+        {
+            get { return GetStringParameter("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig/PwmPowerStateReadyCbkRef"); }
+            set { SetStringParameter("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig/PwmPowerStateReadyCbkRef", value); }
+        }
+        public IDefinitionInfoAtPwmPowerStateConfig DefinitionInfo
+        {
+            get { return new _DefinitionInfoAtPwmPowerStateConfig(); }
+        }
+        public bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData
+        {
+            get { return AutomationBase.AdminData; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations
+        {
+            get { return AutomationBase.Annotations; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get { return AutomationBase.AssignNewChildElementsAutosarProjectFile; }
+            set { AutomationBase.AssignNewChildElementsAutosarProjectFile = value; }
+        }
+        [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
+        {
+            get { return AutomationBase.AssignNewChildElementsMasterFile; }
+            set { AutomationBase.AssignNewChildElementsMasterFile = value; }
+        }
+        public string AUTOSARPathName
+        {
+            get { return AutomationBase.AUTOSARPathName; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get { return AutomationBase.AutosarProjectFiles; }
+        }
+        public string AutosarType
+        {
+            get { return AutomationBase.AutosarType; }
+        }
+        public object BswParent
+        {
+            get { return AutomationBase.BswParent; }
+        }
+        public string Category
+        {
+            get { return AutomationBase.Category; }
+            set { AutomationBase.Category = value; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+        {
+            get { return AutomationBase.CustomFileAttributes; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+        {
+            get { return AutomationBase.CustomStringAttributes; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef DefinitionRef
+        {
+            get { return AutomationBase.DefinitionRef; }
+            set { AutomationBase.DefinitionRef = value; }
+        }
+        public string DefinitionRefBase
+        {
+            get { return AutomationBase.DefinitionRefBase; }
+        }
+        public string DefinitionRefBlueprintValue
+        {
+            get { return AutomationBase.DefinitionRefBlueprintValue; }
+        }
+        public string DefinitionRefDest
+        {
+            get { return AutomationBase.DefinitionRefDest; }
+        }
+        public string DefinitionReference
+        {
+            get { return AutomationBase.DefinitionReference; }
+        }
+        public int DefinitionRefIndex
+        {
+            get { return AutomationBase.DefinitionRefIndex; }
+        }
+        public string DefinitionRefPath
+        {
+            get { return AutomationBase.DefinitionRefPath; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
+        {
+            get { return AutomationBase.DefinitionRefState; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc
+        {
+            get { return AutomationBase.Desc; }
+        }
+        public string ElementType
+        {
+            get { return AutomationBase.ElementType; }
+        }
+        public uint Index
+        {
+            get { return AutomationBase.Index; }
+            set { AutomationBase.Index = value; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock Introduction
+        {
+            get { return AutomationBase.Introduction; }
+        }
+        public bool IsIndexDefined
+        {
+            get { return AutomationBase.IsIndexDefined; }
+            set { AutomationBase.IsIndexDefined = value; }
+        }
+        public bool IsInSplittableRole
+        {
+            get { return AutomationBase.IsInSplittableRole; }
+        }
+        public bool IsTDefined
+        {
+            get { return AutomationBase.IsTDefined; }
+            set { AutomationBase.IsTDefined = value; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName
+        {
+            get { return AutomationBase.LongName; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get { return AutomationBase.MainSplitAutosarProjectFile; }
+            set { AutomationBase.MainSplitAutosarProjectFile = value; }
+        }
+        [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
+        {
+            get { return AutomationBase.MainSplitMasterFile; }
+            set { AutomationBase.MainSplitMasterFile = value; }
+        }
+        [System.Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get { return AutomationBase.MasterFiles; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get { return AutomationBase.OwningPackage; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues
+        {
+            get { return AutomationBase.ParameterValues; }
+        }
+        public object Parent
+        {
+            get { return AutomationBase.Parent; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues
+        {
+            get { return AutomationBase.ReferenceValues; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
+        {
+            get { return AutomationBase.Root; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
+        {
+            get { return AutomationBase.RootAutosar; }
+        }
+        public string S
+        {
+            get { return AutomationBase.S; }
+            set { AutomationBase.S = value; }
+        }
+        public string SdDescription
+        {
+            get { return AutomationBase.SdDescription; }
+            set { AutomationBase.SdDescription = value; }
+        }
+        public string ShortName
+        {
+            get { return AutomationBase.ShortName; }
+            set { AutomationBase.ShortName = value; }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get { return AutomationBase.ShortNameBlueprintValue; }
+            set { AutomationBase.ShortNameBlueprintValue = value; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
+        {
+            get { return AutomationBase.ShortNameFragments; }
+        }
+        public string ShortNameNamePattern
+        {
+            get { return AutomationBase.ShortNameNamePattern; }
+            set { AutomationBase.ShortNameNamePattern = value; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers
+        {
+            get { return AutomationBase.SubContainers; }
+        }
+        public System.DateTime T
+        {
+            get { return AutomationBase.T; }
+            set { AutomationBase.T = value; }
+        }
+        public string Uuid
+        {
+            get { return AutomationBase.Uuid; }
+            set { AutomationBase.Uuid = value; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
+        {
+            get { return AutomationBase.Validate; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint
+        {
+            get { return AutomationBase.VariationPoint; }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(IPwmPowerStateConfigs))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Pwm/PwmGeneral/PwmPowerStateConfig")]
+    [System.Runtime.InteropServices.Guid("7876b0f9-90b1-5bc3-971c-ca325e57ffcc")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.RequiresIndexAttribute(false)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.Multi)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerTypeAttribute(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.Single)]
+    public class _PwmPowerStateConfigs : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainers<_PwmPowerStateConfig, IPwmPowerStateConfig>, IPwmPowerStateConfigs, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
+    {
+        public _PwmPowerStateConfigs(object parent) : base(parent)
+        {
+        }
+        IPwmPowerStateConfig IPwmPowerStateConfigs.Add(string nameParam)
+        {
+            return Add(nameParam);
+        }
+        IPwmPowerStateConfig IPwmPowerStateConfigs.GetOrAdd(string nameParam)
+        {
+            return GetOrAdd(nameParam);
+        }
+        IPwmPowerStateConfig[] IPwmPowerStateConfigs.AddNewRange(string[] nameParams)
+        {
+            return AddNewRange(nameParams);
+        }
+        IPwmPowerStateConfig IPwmPowerStateConfigs.Item(string nameParam)
+        {
+            return Item(nameParam);
+        }
+        int IPwmPowerStateConfigs.Count
+        {
+            get
+            {
+                return Count;
+            }
+        }
+        void IPwmPowerStateConfigs.Clear()
+        {
+            Clear();
+        }
+        bool IPwmPowerStateConfigs.Contains(IPwmPowerStateConfig element)
+        {
+            return Contains(element);
+        }
+        void IPwmPowerStateConfigs.RemoveAt(int index)
+        {
+            RemoveAt(index);
+        }
+        void IPwmPowerStateConfigs.Remove(IPwmPowerStateConfig element)
+        {
+            Remove(element);
+        }
+        void IPwmPowerStateConfigs.RemoveRange(IPwmPowerStateConfig[] elementsToRemove)
+        {
+            RemoveRange(elementsToRemove);
+        }
+        int IPwmPowerStateConfigs.IndexOf(IPwmPowerStateConfig element)
+        {
+            return IndexOf(element);
+        }
+        IPwmPowerStateConfig[] IPwmPowerStateConfigs.Elements
+        {
+            get
+            {
+                return Elements;
+            }
+        }
+        string[] IPwmPowerStateConfigs.Names
+        {
+            get
+            {
+                return Names;
+            }
+        }
+        void IPwmPowerStateConfigs.SortByIntParameter(string parameterName)
+        {
+            SortByIntParameter(parameterName);
+        }
+        object IPwmPowerStateConfigs.Parent
+        {
+            get
+            {
+                return Parent;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(IDefinitionInfoAtPwm))]
+    [System.Runtime.InteropServices.Guid("45aca7ca-34c3-593c-8f95-3e664fb14a97")]
+    public class _DefinitionInfoAtPwm : IDefinitionInfoAtPwm
+    {
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PwmChannelConfigSet
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("PwmChannelConfigSet", "/torneTec_Sim/Pwm/PwmChannelConfigSet", "ECUC-PARAM-CONF-CONTAINER-DEF", 1, 1, false, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PwmConfigurationOfOptApiServices
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("PwmConfigurationOfOptApiServices", "/torneTec_Sim/Pwm/PwmConfigurationOfOptApiServices", "ECUC-PARAM-CONF-CONTAINER-DEF", 1, 1, false, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PwmGeneral
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("PwmGeneral", "/torneTec_Sim/Pwm/PwmGeneral", "ECUC-PARAM-CONF-CONTAINER-DEF", 1, 1, false, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return [];
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return [];
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return [PwmChannelConfigSet, PwmConfigurationOfOptApiServices, PwmGeneral];
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface(typeof(IDefinitionInfoAtPwmChannelConfigSet))]
+    [System.Runtime.InteropServices.Guid("809fb535-87b7-5149-a56a-eff4d89b6c50")]
+    public class _DefinitionInfoAtPwmChannelConfigSet : IDefinitionInfoAtPwmChannelConfigSet
+    {
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PwmChannel
+        {
+            get { return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container("PwmChannel", "/torneTec_Sim/Pwm/PwmChannelConfigSet/PwmChannel", "ECUC-PARAM-CONF-CONTAINER-DEF", 1, uint.MaxValue, true, false); }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return [];
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return [];
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return [PwmChannel];
+        }
+    }
+}

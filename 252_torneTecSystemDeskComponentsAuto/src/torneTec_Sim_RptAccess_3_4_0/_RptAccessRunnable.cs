@@ -1,0 +1,777 @@
+using System;
+using System.Runtime.InteropServices;
+
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAccess_3_4_0
+{
+	// GENERATED TYPE
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true), ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAccess_3_4_0.IRptAccessRunnable))]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("cc898160-9864-514e-8c7b-5ad0b6c11e9e")]
+    [DefinitionRef("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable")]
+    [ContainerType(EnumContainerType.Normal)]
+    public class _RptAccessRunnable : SubContainer, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAccess_3_4_0.IRptAccessRunnable
+	{
+        [DefinitionRef("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/Bypass")]
+        [ParameterType(EnumParameterType.BooleanParameter)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("false")]
+        public bool Bypass
+        {
+			get
+			{
+				return (bool)GetBooleanParameter("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/Bypass");
+			}
+            set
+			{
+				SetBooleanParameter("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/Bypass", value);
+			}
+		}
+        [DefinitionRef("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/RunnableRef")]
+        [ParameterType(EnumParameterType.SymbolicNameReferenceParameter)]
+        [OptionalParameter(false)]
+        [ParameterDefaultValue("")]
+        public IReferrable RunnableRef
+        {
+			get
+			{
+				return GetRefParameter("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/RunnableRef", typeof(IReferrable)) as IReferrable;
+			}
+            set
+			{
+				SetRefParameter("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/RunnableRef", value);
+			}
+		}
+        public void SetRunnableRef(IReferrable target, string path, string dest, string baseName)
+        {
+            SetRefParameterInformation("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/RunnableRef", target, path, dest, baseName);
+        }
+
+        public void SetRunnableRefInfo(IReferenceInformation refInfo)
+        {
+            SetRefParameterInformation("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/RunnableRef", refInfo);
+        }
+
+        public IReferenceInformation GetRunnableRefInfo()
+        {
+            return GetRefParameterInformation("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable/RunnableRef");
+        }        
+
+        public IDefinitionInfoAtRptAccessRunnable DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtRptAccessRunnable();
+            }
+        }
+
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            AutomationBase.Configure();
+        }
+
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData AdminData
+        {
+            get
+            {
+                return AutomationBase.AdminData;
+            }
+        }
+
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return AutomationBase.Annotations;
+            }
+        }
+
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return AutomationBase.AUTOSARPathName;
+            }
+        }
+
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return AutomationBase.AutosarProjectFiles;
+            }
+        }
+
+        public string AutosarType
+        {
+            get
+            {
+                return AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return AutomationBase.Category;
+            }
+            set
+            {
+                AutomationBase.Category = value;
+            }
+        }
+
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomFileAttributes;
+            }
+        }
+
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return AutomationBase.CustomStringAttributes;
+            }
+        }
+
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                AutomationBase.DefinitionRef = value;
+            }
+        }
+
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBase;
+            }
+        }
+
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefDest;
+            }
+        }
+
+        public string DefinitionReference
+        {
+            get
+            {
+                return AutomationBase.DefinitionReference;
+            }
+        }
+
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefIndex;
+            }
+        }
+
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefPath;
+            }
+        }
+
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return AutomationBase.DefinitionRefState;
+            }
+        }
+
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return AutomationBase.Desc;
+            }
+        }
+
+        public string ElementType
+        {
+            get
+            {
+                return AutomationBase.ElementType;
+            }
+        }
+
+        public uint Index
+        {
+            get
+            {
+                return AutomationBase.Index;
+            }
+            set
+            {
+                AutomationBase.Index = value;
+            }
+        }
+
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return AutomationBase.Introduction;
+            }
+        }
+
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                AutomationBase.IsIndexDefined = value;
+            }
+        }
+
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return AutomationBase.IsInSplittableRole;
+            }
+        }
+
+        public bool IsTDefined
+        {
+            get
+            {
+                return AutomationBase.IsTDefined;
+            }
+            set
+            {
+                AutomationBase.IsTDefined = value;
+            }
+        }
+
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return AutomationBase.LongName;
+            }
+        }
+
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return AutomationBase.MasterFiles;
+            }
+        }
+
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return AutomationBase.OwningPackage;
+            }
+        }
+
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return AutomationBase.ParameterValues;
+            }
+        }
+
+        public object Parent
+        {
+            get
+            {
+                return AutomationBase.Parent;
+            }
+        }
+
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return AutomationBase.ReferenceValues;
+            }
+        }
+
+        public IApplication Root
+        {
+            get
+            {
+                return AutomationBase.Root;
+            }
+        }
+
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return AutomationBase.RootAutosar;
+            }
+        }
+
+        public string S
+        {
+            get
+            {
+                return AutomationBase.S;
+            }
+            set
+            {
+                AutomationBase.S = value;
+            }
+        }
+
+        public string SdDescription
+        {
+            get
+            {
+                return AutomationBase.SdDescription;
+            }
+            set
+            {
+                AutomationBase.SdDescription = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return AutomationBase.ShortName;
+            }
+            set
+            {
+                AutomationBase.ShortName = value;
+            }
+        }
+
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return AutomationBase.ShortNameFragments;
+            }
+        }
+
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return AutomationBase.SubContainers;
+            }
+        }
+
+        public DateTime T
+        {
+            get
+            {
+                return AutomationBase.T;
+            }
+            set
+            {
+                AutomationBase.T = value;
+            }
+        }
+
+        public string Uuid
+        {
+            get
+            {
+                return AutomationBase.Uuid;
+            }
+            set
+            {
+                AutomationBase.Uuid = value;
+            }
+        }
+
+        public IValidationManager Validate
+        {
+            get
+            {
+                return AutomationBase.Validate;
+            }
+        }
+
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return AutomationBase.VariationPoint;
+            }
+        }
+
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return AutomationBase.GetBswAutomationContainer();
+        }
+
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return AutomationBase.GetElementsByARPath(autosarPath);
+        }
+
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencedElements(includeInternals);
+        }
+
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return AutomationBase.GetReferencingElements(includeInternals);
+        }
+
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            AutomationBase.MergeAllSplits(toMasterFile);
+        }
+
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+
+        public void SetCategory(string pValue)
+        {
+            AutomationBase.SetCategory(pValue);
+        }
+
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+
+        public IAdminData SetNewAdminData()
+        {
+            return AutomationBase.SetNewAdminData();
+        }
+
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return AutomationBase.SetNewDesc();
+        }
+
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return AutomationBase.SetNewIntroduction();
+        }
+
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return AutomationBase.SetNewLongName();
+        }
+
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return AutomationBase.SetNewVariationPoint();
+        }
+
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+
+        public string SplitKey()
+        {
+            return AutomationBase.SplitKey();
+        }
+
+    }
+
+	// GENERATED TYPE
+
+	/// <summary>
+	/// Provides collection access to composite element"/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable".
+	/// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true), ComDefaultInterface(typeof(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAccess_3_4_0.IRptAccessRunnables))]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [Guid("322b08d7-d189-586f-a993-0c4c74c7df0f")]
+    [RequiresIndex(false)]
+    [DefinitionRef("/torneTec_Sim/RptAccess/RptAccessSoftwareComponentPrototype/RptAccessRunnable")]
+    [ContainerType(EnumContainerType.CollectionRoot)]
+    [ContainerType(EnumContainerType.Normal)]
+    public class _RptAccessRunnables : SubContainers<_RptAccessRunnable, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAccess_3_4_0.IRptAccessRunnable>, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_RptAccess_3_4_0.IRptAccessRunnables
+	{
+        public _RptAccessRunnables(object parent)
+            : base(parent)
+		{
+		}
+
+		#region IRptAccessRunnables Members
+		IRptAccessRunnable IRptAccessRunnables.Add(string nameParam)
+		{
+			return base.Add(nameParam);
+		}
+
+		IRptAccessRunnable IRptAccessRunnables.GetOrAdd(string nameParam)
+		{
+			return base.GetOrAdd(nameParam);
+		}
+
+		IRptAccessRunnable[] IRptAccessRunnables.AddNewRange(string[] nameParams)
+		{
+			return base.AddNewRange(nameParams);
+		}
+
+		IRptAccessRunnable IRptAccessRunnables.Item(string nameParam)
+		{
+			return base.Item(nameParam);
+		}
+
+        int IRptAccessRunnables.Count
+		{
+			get
+			{
+				return base.Count;
+			}
+		}
+
+        void IRptAccessRunnables.Clear()
+        {
+            base.Clear();
+        }
+
+        bool IRptAccessRunnables.Contains(IRptAccessRunnable element)
+        {
+            return base.Contains(element);
+        }
+
+        void IRptAccessRunnables.RemoveAt(int index)
+        {
+            base.RemoveAt(index);
+        }
+
+        void IRptAccessRunnables.Remove(IRptAccessRunnable element)
+        {
+            base.Remove(element);
+        }
+
+        void IRptAccessRunnables.RemoveRange(IRptAccessRunnable[] elementsToRemove)
+        {
+            base.RemoveRange(elementsToRemove);
+        }
+
+        int IRptAccessRunnables.IndexOf(IRptAccessRunnable element)
+        {
+            return base.IndexOf(element);
+        }
+
+        IRptAccessRunnable[] IRptAccessRunnables.Elements
+        {
+            get
+            {
+                return base.Elements;
+            }
+        }
+
+        string[] IRptAccessRunnables.Names
+        {
+            get
+            {
+                return base.Names;
+            }
+        }
+
+        void IRptAccessRunnables.SortByIntParameter(string parameterName)
+        {
+            base.SortByIntParameter(parameterName);
+        }			
+
+        object IRptAccessRunnables.Parent
+        {
+            get
+            {
+                return base.Parent;
+            }
+        }
+
+		#endregion
+	}
+}

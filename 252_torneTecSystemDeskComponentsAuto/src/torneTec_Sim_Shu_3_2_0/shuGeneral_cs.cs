@@ -1,0 +1,736 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+
+#pragma warning disable 1591
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Shu_3_2_0
+{
+    /// <summary>
+    /// Interface ShuGeneral
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [ComDefaultInterfaceAttribute(typeof(IShuGeneral))]
+    [GuidAttribute("f0846953-07dd-5422-a90d-407a1430b2fd")]
+    [DefinitionRefAttribute("/torneTec_Sim/Shu/ShuGeneral")]
+    [ContainerTypeAttribute(EnumContainerType.ParamConfContainerDef)]
+    public class _ShuGeneral : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IShuGeneral
+    {
+        
+        [OptionalParameterAttribute(false)]
+        [DefinitionRefAttribute("/torneTec_Sim/Shu/ShuGeneral/ShuDevErrorDetect")]
+        [ParameterTypeAttribute(EnumParameterType.Boolean)]
+        [ParameterDefaultValueAttribute("false")]
+        public bool ShuDevErrorDetect
+        {
+            get
+            {
+                return base.GetBooleanParameter("/torneTec_Sim/Shu/ShuGeneral/ShuDevErrorDetect");
+            }
+            set
+            {
+                base.SetBooleanParameter("/torneTec_Sim/Shu/ShuGeneral/ShuDevErrorDetect", value);
+            }
+        }
+        
+        public IDefinitionInfoAtShuGeneral DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtShuGeneral();
+            }
+        }
+        
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return base.AutomationBase.CheckUniqueName(pItem);
+        }
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+        public void Configure()
+        {
+            base.AutomationBase.Configure();
+        }
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+        public bool Delete()
+        {
+            return base.AutomationBase.Delete();
+        }
+        public bool DeleteWithDependencies()
+        {
+            return base.AutomationBase.DeleteWithDependencies();
+        }
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            return base.AutomationBase.FindChildElements(autosarTypeName);
+        }
+        public IAdminData AdminData
+        {
+            get
+            {
+                return base.AutomationBase.AdminData;
+            }
+        }
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return base.AutomationBase.Annotations;
+            }
+        }
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        [ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return base.AutomationBase.AUTOSARPathName;
+            }
+        }
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return base.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        public string AutosarType
+        {
+            get
+            {
+                return base.AutomationBase.AutosarType;
+            }
+        }
+        public object BswParent
+        {
+            get
+            {
+                return base.AutomationBase.BswParent;
+            }
+        }
+        public string Category
+        {
+            get
+            {
+                return base.AutomationBase.Category;
+            }
+            set
+            {
+                base.AutomationBase.Category = value;
+            }
+        }
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomFileAttributes;
+            }
+        }
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomStringAttributes;
+            }
+        }
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                base.AutomationBase.DefinitionRef = value;
+            }
+        }
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBase;
+            }
+        }
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefDest;
+            }
+        }
+        public string DefinitionReference
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionReference;
+            }
+        }
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefPath;
+            }
+        }
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefState;
+            }
+        }
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return base.AutomationBase.Desc;
+            }
+        }
+        public string ElementType
+        {
+            get
+            {
+                return base.AutomationBase.ElementType;
+            }
+        }
+        public uint Index
+        {
+            get
+            {
+                return base.AutomationBase.Index;
+            }
+            set
+            {
+                base.AutomationBase.Index = value;
+            }
+        }
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return base.AutomationBase.Introduction;
+            }
+        }
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsIndexDefined = value;
+            }
+        }
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return base.AutomationBase.IsInSplittableRole;
+            }
+        }
+        public bool IsTDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsTDefined = value;
+            }
+        }
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return base.AutomationBase.LongName;
+            }
+        }
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        [ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        [ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return base.AutomationBase.MasterFiles;
+            }
+        }
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return base.AutomationBase.OwningPackage;
+            }
+        }
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return base.AutomationBase.ParameterValues;
+            }
+        }
+        public object Parent
+        {
+            get
+            {
+                return base.AutomationBase.Parent;
+            }
+        }
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return base.AutomationBase.ReferenceValues;
+            }
+        }
+        public IApplication Root
+        {
+            get
+            {
+                return base.AutomationBase.Root;
+            }
+        }
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return base.AutomationBase.RootAutosar;
+            }
+        }
+        public string S
+        {
+            get
+            {
+                return base.AutomationBase.S;
+            }
+            set
+            {
+                base.AutomationBase.S = value;
+            }
+        }
+        public string SdDescription
+        {
+            get
+            {
+                return base.AutomationBase.SdDescription;
+            }
+            set
+            {
+                base.AutomationBase.SdDescription = value;
+            }
+        }
+        public string ShortName
+        {
+            get
+            {
+                return base.AutomationBase.ShortName;
+            }
+            set
+            {
+                base.AutomationBase.ShortName = value;
+            }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameFragments;
+            }
+        }
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return base.AutomationBase.SubContainers;
+            }
+        }
+        public System.DateTime T
+        {
+            get
+            {
+                return base.AutomationBase.T;
+            }
+            set
+            {
+                base.AutomationBase.T = value;
+            }
+        }
+        public string Uuid
+        {
+            get
+            {
+                return base.AutomationBase.Uuid;
+            }
+            set
+            {
+                base.AutomationBase.Uuid = value;
+            }
+        }
+        public IValidationManager Validate
+        {
+            get
+            {
+                return base.AutomationBase.Validate;
+            }
+        }
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return base.AutomationBase.VariationPoint;
+            }
+        }
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return base.AutomationBase.GetBswAutomationContainer();
+        }
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            return base.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(string pValue)
+        {
+            base.AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public IAdminData SetNewAdminData()
+        {
+            return base.AutomationBase.SetNewAdminData();
+        }
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return base.AutomationBase.SetNewDesc();
+        }
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return base.AutomationBase.SetNewIntroduction();
+        }
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return base.AutomationBase.SetNewLongName();
+        }
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return base.AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return base.AutomationBase.SplitKey();
+        }
+    }
+    
+    /// <summary>
+    /// DefinitionInfo interface for Shu
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [ComDefaultInterfaceAttribute(typeof(IDefinitionInfoAtShu))]
+    [GuidAttribute("d4f7a229-fc4f-5ba7-b8c7-306107d639e5")]
+    public class _DefinitionInfoAtShu : IDefinitionInfoAtShu
+    {
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ShuConfigSet
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container(("ShuConfigSet"), ("/torneTec_Sim/Shu/ShuConfigSet"), ("ECUC-PARAM-CONF-CONTAINER-DEF"), 1, 1, false, false);
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ShuGeneral
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container(("ShuGeneral"), ("/torneTec_Sim/Shu/ShuGeneral"), ("ECUC-PARAM-CONF-CONTAINER-DEF"), 1, 1, false, false);
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] {};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] {};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] {
+                    this.ShuConfigSet,
+                    this.ShuGeneral};
+        }
+    }
+    
+    /// <summary>
+    /// DefinitionInfo interface for ShuConfigSet
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [ComDefaultInterfaceAttribute(typeof(IDefinitionInfoAtShuConfigSet))]
+    [GuidAttribute("a1ff6340-0290-52d5-9bf1-33453f272970")]
+    public class _DefinitionInfoAtShuConfigSet : IDefinitionInfoAtShuConfigSet
+    {
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer ShuChannel
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container(("ShuChannel"), ("/torneTec_Sim/Shu/ShuConfigSet/ShuChannel"), ("ECUC-PARAM-CONF-CONTAINER-DEF"), 0, uint.MaxValue, true, false);
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] {};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] {};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] {
+                    this.ShuChannel};
+        }
+    }
+    
+    /// <summary>
+    /// DefinitionInfo interface for ShuChannel
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [ComDefaultInterfaceAttribute(typeof(IDefinitionInfoAtShuChannel))]
+    [GuidAttribute("fa552e8d-8149-5c27-bbe4-820c48f6c676")]
+    public class _DefinitionInfoAtShuChannel : IDefinitionInfoAtShuChannel
+    {
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IIntegerParam ShuChannelId
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.IntegerParam(("ShuChannelId"), ("/torneTec_Sim/Shu/ShuConfigSet/ShuChannel/ShuChannelId"), ("ECUC-INTEGER-PARAM-DEF"), 1, 1, false, false, false, null, 0, true);
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IFunctionNameParam ShuDataExtractFcnName
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.StringParam(("ShuDataExtractFcnName"), ("/torneTec_Sim/Shu/ShuConfigSet/ShuChannel/ShuDataExtractFcnName"), ("ECUC-FUNCTION-NAME-DEF"), 1, 1, false, false, false, null, false);
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IFunctionNameParam ShuDataCaptureFcnName
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.StringParam(("ShuDataCaptureFcnName"), ("/torneTec_Sim/Shu/ShuConfigSet/ShuChannel/ShuDataCaptureFcnName"), ("ECUC-FUNCTION-NAME-DEF"), 1, 1, false, false, false, null, false);
+            }
+        }
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IInternalRef ShuHwRegisterRef
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.InternalRef(("ShuHwRegisterRef"), ("/torneTec_Sim/Shu/ShuConfigSet/ShuChannel/ShuHwRegisterRef"), ("ECUC-REFERENCE-DEF"), 1, 1, false, false, ("/torneTec_Sim/Dap/DapContext/DapGroup/DapBlock/DapSignal"));
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] {
+                    this.ShuChannelId,
+                    this.ShuDataExtractFcnName,
+                    this.ShuDataCaptureFcnName};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] {
+                    this.ShuHwRegisterRef};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] {};
+        }
+    }
+    
+    /// <summary>
+    /// DefinitionInfo interface for ShuGeneral
+    /// </summary>
+    [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisibleAttribute(true)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [ComDefaultInterfaceAttribute(typeof(IDefinitionInfoAtShuGeneral))]
+    [GuidAttribute("07368923-f528-5fc4-b272-ad5c17db73ea")]
+    public class _DefinitionInfoAtShuGeneral : IDefinitionInfoAtShuGeneral
+    {
+        
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IBooleanParam ShuDevErrorDetect
+        {
+            get
+            {
+                return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.BooleanParam(("ShuDevErrorDetect"), ("/torneTec_Sim/Shu/ShuGeneral/ShuDevErrorDetect"), ("ECUC-BOOLEAN-PARAM-DEF"), 1, 1, false, false, false, null, false, false);
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] GetParameters()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam[] {
+                    this.ShuDevErrorDetect};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] GetReferences()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef[] {};
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers()
+        {
+            return new torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] {};
+        }
+    }
+}
+#pragma warning restore 1591

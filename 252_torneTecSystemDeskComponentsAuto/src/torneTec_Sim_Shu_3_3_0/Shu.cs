@@ -1,0 +1,391 @@
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Shu_3_3_0;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Shu_3_3_0
+{
+  /// <summary>
+  /// <em><strong>AUTOSAR:</strong> R19-11 / ECU Configuration Parameter Values:</em> The configuration of the ShU (Shared Communication) module.
+  /// </summary>
+  [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+  [DefinitionRef("/torneTec_Sim/Shu")]
+  [ComVisible(true)]
+  [Guid("4588e374-3955-5aea-920e-d8e44117c83d")]
+  [ComDefaultInterface(typeof(IShu))]
+  [ClassInterface(ClassInterfaceType.None)]
+  [AutomationClass("Shu", typeof(Shu), true)]
+  public class Shu : ModuleConfigBase, IShu
+  {
+    #region Implementation
+
+    public Shu(IEcucModuleConfigurationValues moduleConfiguration) : base(moduleConfiguration)
+    {
+    }        
+
+    private Dictionary<string, Type> containerTypesDict = new Dictionary<string, Type>()
+{
+  { "/torneTec_Sim/Shu/ShuConfigSet", typeof(_ShuConfigSet) },
+  { "/torneTec_Sim/Shu/ShuConfigSet/ShuChannel", typeof(_ShuChannel) },
+  { "/torneTec_Sim/Shu/ShuGeneral", typeof(_ShuGeneral) },
+};
+
+    protected override IDictionary<string, Type> ContainerTypesDict { get => this.containerTypesDict; }
+
+    public string PythonEnumerationFile => "torneTec_Sim_Shu_3_3_0_7CD139A1";
+
+    #endregion
+
+
+    /// <summary>
+    /// <em><strong>AUTOSAR:</strong> R19-11 / ECU Configuration Parameter Values:</em> This container contains the configuration of a ShU module as list of all supported Csm jobs.
+    /// </summary>
+    [DefinitionRef("/torneTec_Sim/Shu/ShuConfigSet")]
+    public IShuConfigSet ShuConfigSet => WrapperFactory.SyncOrCreateNewByParent<_ShuConfigSet>(this);
+
+    /// <summary>
+    /// <em><strong>AUTOSAR:</strong> R19-11 / ECU Configuration Parameter Values:</em> This container contains the configuration (parameters) of the ShU module.
+    /// </summary>
+    [DefinitionRef("/torneTec_Sim/Shu/ShuGeneral")]
+    public IShuGeneral ShuGeneral => WrapperFactory.SyncOrCreateNewByParent<_ShuGeneral>(this);
+
+    // --- Nonsplittable methods for non-nullable references
+
+    public IDefinitionInfoAtShu DefinitionInfo => new _DefinitionInfoAtShu();
+    public IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition() => AutomationBase.AutoAssignModuleDefinition();
+    public bool CheckUniqueName(IReferrable pItem) => AutomationBase.CheckUniqueName(pItem);
+    public bool CheckUniqueNameString(IReferrable pItem, string pName) => AutomationBase.CheckUniqueNameString(pItem, pName);
+    public void Configure() => AutomationBase.Configure();
+    public void CopyToPackage(IARPackage pValue) => AutomationBase.CopyToPackage(pValue);
+    public string CreateNewDefaultName(string iterationName, string proposalName) => AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+    public IARPackage CreatePackageForBswElements(IARPackage defaultPackage, string typeName, bool isInterface) => AutomationBase.CreatePackageForBswElements(defaultPackage, typeName, isInterface);
+    public bool Delete() => AutomationBase.Delete();
+    public bool DeleteWithDependencies() => AutomationBase.DeleteWithDependencies();
+    public IAutomationEntityBase[] FindChildElements(string autosarTypeName) => AutomationBase.FindChildElements(autosarTypeName);
+
+    // --- Nonsplittable properties for non-nullable references
+
+    public IAdminData AdminData => AutomationBase.AdminData;
+    public IAnnotations Annotations => AutomationBase.Annotations;
+    public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+    {
+      get
+      {
+        return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+      }
+      set
+      {
+        this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+      }
+    }
+
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+    public IMasterFile AssignNewChildElementsMasterFile
+    {
+      get
+      {
+        return this.AutomationBase.AssignNewChildElementsMasterFile;
+      }
+      set
+      {
+        this.AutomationBase.AssignNewChildElementsMasterFile = value;
+      }
+    }
+
+    public string AUTOSARPathName => AutomationBase.AUTOSARPathName;
+    public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles => AutomationBase.AutosarProjectFiles;
+    public string AutosarType => AutomationBase.AutosarType;
+    public IBuildActionManifests BuildActionManifests => AutomationBase.BuildActionManifests;
+    public string Category
+    {
+      get
+      {
+        return this.AutomationBase.Category;
+      }
+      set
+      {
+        this.AutomationBase.Category = value;
+      }
+    }
+
+    public IEcucContainerValues Containers => AutomationBase.Containers;
+    public ICustomFileAttributes CustomFileAttributes => AutomationBase.CustomFileAttributes;
+    public ICustomStringAttributes CustomStringAttributes => AutomationBase.CustomStringAttributes;
+    public IFileNameMacroSupport DefinitionFilename => AutomationBase.DefinitionFilename;
+    public IEcucModuleDef DefinitionRef
+    {
+      get
+      {
+        return this.AutomationBase.DefinitionRef;
+      }
+      set
+      {
+        this.AutomationBase.DefinitionRef = value;
+      }
+    }
+
+    public string DefinitionRefBase => AutomationBase.DefinitionRefBase;
+    public string DefinitionRefBlueprintValue => AutomationBase.DefinitionRefBlueprintValue;
+    public string DefinitionRefDest => AutomationBase.DefinitionRefDest;
+    public string DefinitionReference => AutomationBase.DefinitionReference;
+    public int DefinitionRefIndex => AutomationBase.DefinitionRefIndex;
+    public string DefinitionRefPath => AutomationBase.DefinitionRefPath;
+    public ORTargetAccessErrorKind DefinitionRefState => AutomationBase.DefinitionRefState;
+    public IMultiLanguageOverviewParagraph Desc => AutomationBase.Desc;
+    public string EcucDefEdition
+    {
+      get
+      {
+        return this.AutomationBase.EcucDefEdition;
+      }
+      set
+      {
+        this.AutomationBase.EcucDefEdition = value;
+      }
+    }
+
+    public string ElementType => AutomationBase.ElementType;
+    public EcucConfigurationVariantEnum ImplementationConfigVariant
+    {
+      get
+      {
+        return this.AutomationBase.ImplementationConfigVariant;
+      }
+      set
+      {
+        this.AutomationBase.ImplementationConfigVariant = value;
+      }
+    }
+
+    public IReadOnlyImportExportFiles ImportExportFileRefs => AutomationBase.ImportExportFileRefs;
+    public IReadOnlyEcucModuleConfigurationValuesList InactiveModuleConfigurations => AutomationBase.InactiveModuleConfigurations;
+    public IDocumentationBlock Introduction => AutomationBase.Introduction;
+    public bool IsInSplittableRole => AutomationBase.IsInSplittableRole;
+    public bool IsPostBuildVariantUsedDefined
+    {
+      get
+      {
+        return this.AutomationBase.IsPostBuildVariantUsedDefined;
+      }
+      set
+      {
+        this.AutomationBase.IsPostBuildVariantUsedDefined = value;
+      }
+    }
+
+    public bool IsTDefined
+    {
+      get
+      {
+        return this.AutomationBase.IsTDefined;
+      }
+      set
+      {
+        this.AutomationBase.IsTDefined = value;
+      }
+    }
+
+    public IMultilanguageLongName LongName => AutomationBase.LongName;
+    public IAutosarProjectFile MainSplitAutosarProjectFile
+    {
+      get
+      {
+        return this.AutomationBase.MainSplitAutosarProjectFile;
+      }
+      set
+      {
+        this.AutomationBase.MainSplitAutosarProjectFile = value;
+      }
+    }
+
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+    public IMasterFile MainSplitMasterFile
+    {
+      get
+      {
+          return this.AutomationBase.MainSplitMasterFile;
+        }
+        set
+        {
+        this.AutomationBase.MainSplitMasterFile = value;
+      }
+    }
+
+    [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
+    public IMasterFile MasterFileRef => AutomationBase.MasterFileRef;
+    [Obsolete("Use property AutosarProjectFiles instead.")]
+    public IMultiFileSplittableMasterFiles MasterFiles => AutomationBase.MasterFiles;
+    public IBswImplementation ModuleDescriptionRef
+    {
+      get
+      {
+        return this.AutomationBase.ModuleDescriptionRef;
+      }
+      set
+      {
+        this.AutomationBase.ModuleDescriptionRef = value;
+      }
+    }
+
+    public string ModuleDescriptionRefBase => AutomationBase.ModuleDescriptionRefBase;
+    public string ModuleDescriptionRefBlueprintValue => AutomationBase.ModuleDescriptionRefBlueprintValue;
+    public string ModuleDescriptionRefDest => AutomationBase.ModuleDescriptionRefDest;
+    public int ModuleDescriptionRefIndex => AutomationBase.ModuleDescriptionRefIndex;
+    public string ModuleDescriptionRefPath => AutomationBase.ModuleDescriptionRefPath;
+    public ORTargetAccessErrorKind ModuleDescriptionRefState => AutomationBase.ModuleDescriptionRefState;
+    public IARPackage OwningPackage => AutomationBase.OwningPackage;
+    public object Parent => AutomationBase.Parent;
+    public bool PostBuildVariantUsed
+    {
+      get
+      {
+        return this.AutomationBase.PostBuildVariantUsed;
+      }
+      set
+      {
+        this.AutomationBase.PostBuildVariantUsed = value;
+      }
+    }
+
+    public string RefinedModuleDefinition => AutomationBase.RefinedModuleDefinition;
+    public IApplication Root => AutomationBase.Root;
+    public IAutosar RootAutosar => AutomationBase.RootAutosar;
+    public string S
+    {
+      get
+      {
+        return this.AutomationBase.S;
+      }
+      set
+      {
+        this.AutomationBase.S = value;
+      }
+    }
+
+    public string SdDescription
+    {
+      get
+      {
+        return this.AutomationBase.SdDescription;
+      }
+      set
+      {
+        this.AutomationBase.SdDescription = value;
+      }
+    }
+
+    public IAutosarSerializer Serializer => AutomationBase.Serializer;
+    public string ShortName
+    {
+      get
+      {
+        return this.AutomationBase.ShortName;
+      }
+      set
+      {
+        this.AutomationBase.ShortName = value;
+      }
+    }
+
+    public string ShortNameBlueprintValue
+    {
+      get
+      {
+        return this.AutomationBase.ShortNameBlueprintValue;
+      }
+      set
+      {
+        this.AutomationBase.ShortNameBlueprintValue = value;
+      }
+    }
+
+    public IShortNameFragments ShortNameFragments => AutomationBase.ShortNameFragments;
+    public string ShortNameNamePattern
+    {
+      get
+      {
+        return this.AutomationBase.ShortNameNamePattern;
+      }
+      set
+      {
+        this.AutomationBase.ShortNameNamePattern = value;
+      }
+    }
+
+    public DateTime T
+    {
+      get
+      {
+        return this.AutomationBase.T;
+      }
+      set
+      {
+        this.AutomationBase.T = value;
+      }
+    }
+
+    public string Uuid
+    {
+      get
+      {
+        return this.AutomationBase.Uuid;
+      }
+      set
+      {
+        this.AutomationBase.Uuid = value;
+      }
+    }
+
+    public IValidationManager Validate => AutomationBase.Validate;
+    public IVariationPoint VariationPoint => AutomationBase.VariationPoint;
+    public IFileNameMacroSupport WorkingDirectory => AutomationBase.WorkingDirectory;
+    public string[] GetAvailablePluginOptions(string plugin) => AutomationBase.GetAvailablePluginOptions(plugin);
+    public string[] GetBswPlugins() => AutomationBase.GetBswPlugins();
+    public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName) => AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+    public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName) => AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+    public IAutomationEntityBase[] GetElementsByARPath(string autosarPath) => AutomationBase.GetElementsByARPath(autosarPath);
+    public IModuleConfigurationCollection GetModuleConfigurationCollection() => AutomationBase.GetModuleConfigurationCollection();
+    public string GetPluginOption(string plugin, string optionName) => AutomationBase.GetPluginOption(plugin, optionName);
+    public IElementReference[] GetReferencedElements(bool includeInternals) => AutomationBase.GetReferencedElements(includeInternals);
+    public IElementReference[] GetReferencingElements(bool includeInternals) => AutomationBase.GetReferencingElements(includeInternals);
+    public void ImportAndLinkSuggestedBuildActionManifestFiles() => AutomationBase.ImportAndLinkSuggestedBuildActionManifestFiles();
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+    public void MergeAllSplits(IMasterFile toMasterFile) => AutomationBase.MergeAllSplits(toMasterFile);
+    public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile) => AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+    public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile) => AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+    public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile) => AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+    public void MoveToPackage(IARPackage pValue) => AutomationBase.MoveToPackage(pValue);
+    public bool RegisterForCOMInterop() => AutomationBase.RegisterForCOMInterop();
+    public IMessage RunBswPlugin(string plugin) => AutomationBase.RunBswPlugin(plugin);
+    public IMessage RunBswPluginWithArgs(string plugin, object args) => AutomationBase.RunBswPluginWithArgs(plugin, args);
+    public void SetCategory(string pValue) => AutomationBase.SetCategory(pValue);
+    public void SetDefinitionRef(IEcucModuleDef pValue, int Index, string BlueprintValue) => AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+    public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) => AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+    public void SetModuleDescriptionRef(IBswImplementation pValue, int Index, string BlueprintValue) => AutomationBase.SetModuleDescriptionRef(pValue, Index, BlueprintValue);
+    public void SetModuleDescriptionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue) => AutomationBase.SetModuleDescriptionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+    public IAdminData SetNewAdminData() => AutomationBase.SetNewAdminData();
+    public IMultiLanguageOverviewParagraph SetNewDesc() => AutomationBase.SetNewDesc();
+    public IDocumentationBlock SetNewIntroduction() => AutomationBase.SetNewIntroduction();
+    public IMultilanguageLongName SetNewLongName() => AutomationBase.SetNewLongName();
+    public IVariationPoint SetNewVariationPoint() => AutomationBase.SetNewVariationPoint();
+    public void SetPluginOption(string plugin, string optionName, string optionValue) => AutomationBase.SetPluginOption(plugin, optionName, optionValue);
+    public void SortValuesAccordingToAutosarSpecification() => AutomationBase.SortValuesAccordingToAutosarSpecification();
+    public string SplitKey() => AutomationBase.SplitKey();
+    public bool UnregisterForCOMInterop() => AutomationBase.UnregisterForCOMInterop();
+  }
+}

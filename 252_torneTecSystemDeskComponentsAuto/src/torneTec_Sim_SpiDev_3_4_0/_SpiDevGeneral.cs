@@ -1,0 +1,683 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_SpiDev_3_4_0
+{
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+    using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.InteropServices;
+    
+    
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(ISpiDevGeneral))]
+    [Guid("b56f3509-606a-5689-af30-6db00f0e2b9f")]
+    [DefinitionRef("/torneTec_Sim/SpiDev/SpiDevGeneral")]
+    [ContainerType(EnumContainerType.OptionalContainer)]
+    public class _SpiDevGeneral : SubContainer, ISpiDevGeneral
+    {
+        [OptionalParameter(false)]
+        [DefinitionRef("/torneTec_Sim/SpiDev/SpiDevGeneral/SpiDevModuleName")]
+        [ParameterType(EnumParameterType.Symbol)]
+        [ParameterDefaultValue("")]
+        public string SpiDevModuleName
+        {
+            get
+            {
+                return GetStringParameter("/torneTec_Sim/SpiDev/SpiDevGeneral/SpiDevModuleName");
+            }
+            set
+            {
+                SetStringParameter("/torneTec_Sim/SpiDev/SpiDevGeneral/SpiDevModuleName", value);
+            }
+        }
+        
+        public string SymbolicNameValue
+        {
+            get
+            {
+                return this.SpiDevModuleName;
+            }
+            set
+            {
+                this.SpiDevModuleName = value;
+            }
+        }
+        
+        public IDefinitionInfoAtSpiDevGeneral DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtSpiDevGeneral();
+            }
+        }
+        
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            bool res;
+            res = this.AutomationBase.CheckUniqueName(pItem);
+            return res;
+        }
+        
+        public bool CheckUniqueNameString(IReferrable pItem, string pName)
+        {
+            bool res;
+            res = this.AutomationBase.CheckUniqueNameString(pItem, pName);
+            return res;
+        }
+        
+        public void Configure()
+        {
+            this.AutomationBase.Configure();
+        }
+        
+        public string CreateNewDefaultName(string iterationName, string proposalName)
+        {
+            string res;
+            res = this.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+            return res;
+        }
+        
+        public bool Delete()
+        {
+            bool res;
+            res = this.AutomationBase.Delete();
+            return res;
+        }
+        
+        public bool DeleteWithDependencies()
+        {
+            bool res;
+            res = this.AutomationBase.DeleteWithDependencies();
+            return res;
+        }
+        
+        public IAutomationEntityBase[] FindChildElements(string autosarTypeName)
+        {
+            IAutomationEntityBase[] res;
+            res = this.AutomationBase.FindChildElements(autosarTypeName);
+            return res;
+        }
+        
+        public IAdminData AdminData
+        {
+            get
+            {
+                return this.AutomationBase.AdminData;
+            }
+        }
+        
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return this.AutomationBase.Annotations;
+            }
+        }
+        
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsAutosarProjectFile = value;
+            }
+        }
+        
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.AssignNewChildElementsMasterFile = value;
+            }
+        }
+        
+        public string AUTOSARPathName
+        {
+            get
+            {
+                return this.AutomationBase.AUTOSARPathName;
+            }
+        }
+        
+        public IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return this.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        
+        public string AutosarType
+        {
+            get
+            {
+                return this.AutomationBase.AutosarType;
+            }
+        }
+        
+        public object BswParent
+        {
+            get
+            {
+                return this.AutomationBase.BswParent;
+            }
+        }
+        
+        public string Category
+        {
+            get
+            {
+                return this.AutomationBase.Category;
+            }
+            set
+            {
+                this.AutomationBase.Category = value;
+            }
+        }
+        
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomFileAttributes;
+            }
+        }
+        
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return this.AutomationBase.CustomStringAttributes;
+            }
+        }
+        
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                this.AutomationBase.DefinitionRef = value;
+            }
+        }
+        
+        public string DefinitionRefBase
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBase;
+            }
+        }
+        
+        public string DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        
+        public string DefinitionRefDest
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefDest;
+            }
+        }
+        
+        public string DefinitionReference
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionReference;
+            }
+        }
+        
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        
+        public string DefinitionRefPath
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefPath;
+            }
+        }
+        
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return this.AutomationBase.DefinitionRefState;
+            }
+        }
+        
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return this.AutomationBase.Desc;
+            }
+        }
+        
+        public string ElementType
+        {
+            get
+            {
+                return this.AutomationBase.ElementType;
+            }
+        }
+        
+        public uint Index
+        {
+            get
+            {
+                return this.AutomationBase.Index;
+            }
+            set
+            {
+                this.AutomationBase.Index = value;
+            }
+        }
+        
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return this.AutomationBase.Introduction;
+            }
+        }
+        
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsIndexDefined = value;
+            }
+        }
+        
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return this.AutomationBase.IsInSplittableRole;
+            }
+        }
+        
+        public bool IsTDefined
+        {
+            get
+            {
+                return this.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                this.AutomationBase.IsTDefined = value;
+            }
+        }
+        
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return this.AutomationBase.LongName;
+            }
+        }
+        
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitAutosarProjectFile = value;
+            }
+        }
+        
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return this.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                this.AutomationBase.MainSplitMasterFile = value;
+            }
+        }
+        
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return this.AutomationBase.MasterFiles;
+            }
+        }
+        
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return this.AutomationBase.OwningPackage;
+            }
+        }
+        
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return this.AutomationBase.ParameterValues;
+            }
+        }
+        
+        public object Parent
+        {
+            get
+            {
+                return this.AutomationBase.Parent;
+            }
+        }
+        
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return this.AutomationBase.ReferenceValues;
+            }
+        }
+        
+        public IApplication Root
+        {
+            get
+            {
+                return this.AutomationBase.Root;
+            }
+        }
+        
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return this.AutomationBase.RootAutosar;
+            }
+        }
+        
+        public string S
+        {
+            get
+            {
+                return this.AutomationBase.S;
+            }
+            set
+            {
+                this.AutomationBase.S = value;
+            }
+        }
+        
+        public string SdDescription
+        {
+            get
+            {
+                return this.AutomationBase.SdDescription;
+            }
+            set
+            {
+                this.AutomationBase.SdDescription = value;
+            }
+        }
+        
+        public string ShortName
+        {
+            get
+            {
+                return this.AutomationBase.ShortName;
+            }
+            set
+            {
+                this.AutomationBase.ShortName = value;
+            }
+        }
+        
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameBlueprintValue = value;
+            }
+        }
+        
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameFragments;
+            }
+        }
+        
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return this.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                this.AutomationBase.ShortNameNamePattern = value;
+            }
+        }
+        
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return this.AutomationBase.SubContainers;
+            }
+        }
+        
+        public DateTime T
+        {
+            get
+            {
+                return this.AutomationBase.T;
+            }
+            set
+            {
+                this.AutomationBase.T = value;
+            }
+        }
+        
+        public string Uuid
+        {
+            get
+            {
+                return this.AutomationBase.Uuid;
+            }
+            set
+            {
+                this.AutomationBase.Uuid = value;
+            }
+        }
+        
+        public IValidationManager Validate
+        {
+            get
+            {
+                return this.AutomationBase.Validate;
+            }
+        }
+        
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return this.AutomationBase.VariationPoint;
+            }
+        }
+        
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            IEcucContainerValue res;
+            res = this.AutomationBase.GetBswAutomationContainer();
+            return res;
+        }
+        
+        public IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName)
+        {
+            IReferrable[] res;
+            res = this.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+            return res;
+        }
+        
+        public IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName)
+        {
+            IARObject[] res;
+            res = this.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+            return res;
+        }
+        
+        public IAutomationEntityBase[] GetElementsByARPath(string autosarPath)
+        {
+            IAutomationEntityBase[] res;
+            res = this.AutomationBase.GetElementsByARPath(autosarPath);
+            return res;
+        }
+        
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            IElementReference[] res;
+            res = this.AutomationBase.GetReferencedElements(includeInternals);
+            return res;
+        }
+        
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            IElementReference[] res;
+            res = this.AutomationBase.GetReferencingElements(includeInternals);
+            return res;
+        }
+        
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            this.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            this.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        
+        public void SetCategory(string pValue)
+        {
+            this.AutomationBase.SetCategory(pValue);
+        }
+        
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        
+        public void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue)
+        {
+            this.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        
+        public IAdminData SetNewAdminData()
+        {
+            IAdminData res;
+            res = this.AutomationBase.SetNewAdminData();
+            return res;
+        }
+        
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            IMultiLanguageOverviewParagraph res;
+            res = this.AutomationBase.SetNewDesc();
+            return res;
+        }
+        
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            IDocumentationBlock res;
+            res = this.AutomationBase.SetNewIntroduction();
+            return res;
+        }
+        
+        public IMultilanguageLongName SetNewLongName()
+        {
+            IMultilanguageLongName res;
+            res = this.AutomationBase.SetNewLongName();
+            return res;
+        }
+        
+        public IVariationPoint SetNewVariationPoint()
+        {
+            IVariationPoint res;
+            res = this.AutomationBase.SetNewVariationPoint();
+            return res;
+        }
+        
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            this.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        
+        public string SplitKey()
+        {
+            string res;
+            res = this.AutomationBase.SplitKey();
+            return res;
+        }
+    }
+}

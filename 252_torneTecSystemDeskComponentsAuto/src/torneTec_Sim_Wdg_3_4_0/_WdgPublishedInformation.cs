@@ -1,0 +1,594 @@
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_4_0
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using torneTec.SystemDesk.Components.AutomationFacade;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
+    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+
+
+
+    [Guid("eb9550fe-c379-5774-88ee-7257b385daa7")]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ContainerType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType.eMultiple)]
+    [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Wdg/WdgPublishedInformation")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true)]
+    [ComDefaultInterface(typeof(IWdgPublishedInformation))]
+    [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    public class _WdgPublishedInformation : torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.SubContainer, IWdgPublishedInformation, IEcucContainerValue
+    {
+
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.OptionalParameter(false)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.DefinitionRef("/torneTec_Sim/Wdg/WdgPublishedInformation/WdgTriggerMode")]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterType(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType.eENUMERATION)]
+        [torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ParameterDefaultValue("WDG_BOTH")]
+        public WdgTriggerMode WdgTriggerMode
+        {
+            get
+            {
+                return (WdgTriggerMode)Enum.Parse(typeof(WdgTriggerMode), this.GetEnumParameterString("/torneTec_Sim/Wdg/WdgPublishedInformation/WdgTriggerMode"));
+            }
+
+            set
+            {
+                this.SetEnumParameter("/torneTec_Sim/Wdg/WdgPublishedInformation/WdgTriggerMode", value.ToString());
+            }
+        }
+
+        public string WdgTriggerModeString
+        {
+            get
+            {
+                return this.WdgTriggerMode.ToString();
+            }
+            set
+            {
+                this.WdgTriggerMode = (WdgTriggerMode)Enum.Parse(typeof(WdgTriggerMode), value);
+            }
+        }
+
+        public IWdgTriggerModeStringValues WdgTriggerModeStringValues
+        {
+            get
+            {
+                return new WdgTriggerModeStringValues();
+            }
+        }
+
+
+        public IDefinitionInfoAtWdgPublishedInformation DefinitionInfo
+        {
+            get
+            {
+                return new _DefinitionInfoAtWdgPublishedInformation();
+            }
+        }
+
+
+
+        public bool CheckUniqueName(IReferrable pItem)
+        {
+            return base.AutomationBase.CheckUniqueName(pItem);
+        }
+
+        public bool CheckUniqueNameString(IReferrable pItem, String pName)
+        {
+            return base.AutomationBase.CheckUniqueNameString(pItem, pName);
+        }
+
+        public void Configure()
+        {
+            base.AutomationBase.Configure();
+        }
+
+        public String CreateNewDefaultName(String iterationName, String proposalName)
+        {
+            return base.AutomationBase.CreateNewDefaultName(iterationName, proposalName);
+        }
+
+        public bool Delete()
+        {
+            return base.AutomationBase.Delete();
+        }
+
+        public bool DeleteWithDependencies()
+        {
+            return base.AutomationBase.DeleteWithDependencies();
+        }
+
+        public IAutomationEntityBase[] FindChildElements(String autosarTypeName)
+        {
+            return base.AutomationBase.FindChildElements(autosarTypeName);
+        }
+
+        public IAdminData AdminData
+        {
+            get
+            {
+                return base.AutomationBase.AdminData;
+            }
+        }
+        public IAnnotations Annotations
+        {
+            get
+            {
+                return base.AutomationBase.Annotations;
+            }
+        }
+        public IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsAutosarProjectFile = (value);
+            }
+        }
+        [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+        public IMasterFile AssignNewChildElementsMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.AssignNewChildElementsMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.AssignNewChildElementsMasterFile = (value);
+            }
+        }
+        public String AUTOSARPathName
+        {
+            get
+            {
+                return base.AutomationBase.AUTOSARPathName;
+            }
+        }
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles
+        {
+            get
+            {
+                return base.AutomationBase.AutosarProjectFiles;
+            }
+        }
+        public String AutosarType
+        {
+            get
+            {
+                return base.AutomationBase.AutosarType;
+            }
+        }
+
+        public object BswParent
+        {
+            get
+            {
+                return base.AutomationBase.BswParent;
+            }
+        }
+
+        public string Category
+        {
+            get
+            {
+                return base.AutomationBase.Category;
+            }
+            set
+            {
+                base.AutomationBase.Category = (value);
+            }
+        }
+        public ICustomFileAttributes CustomFileAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomFileAttributes;
+            }
+        }
+        public ICustomStringAttributes CustomStringAttributes
+        {
+            get
+            {
+                return base.AutomationBase.CustomStringAttributes;
+            }
+        }
+        public IEcucContainerDef DefinitionRef
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRef;
+            }
+            set
+            {
+                base.AutomationBase.DefinitionRef = (value);
+            }
+        }
+        public String DefinitionRefBase
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBase;
+            }
+        }
+        public String DefinitionRefBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefBlueprintValue;
+            }
+        }
+        public String DefinitionRefDest
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefDest;
+            }
+        }
+        public String DefinitionReference
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionReference;
+            }
+        }
+        public int DefinitionRefIndex
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefIndex;
+            }
+        }
+        public String DefinitionRefPath
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefPath;
+            }
+        }
+        public ORTargetAccessErrorKind DefinitionRefState
+        {
+            get
+            {
+                return base.AutomationBase.DefinitionRefState;
+            }
+        }
+        public IMultiLanguageOverviewParagraph Desc
+        {
+            get
+            {
+                return base.AutomationBase.Desc;
+            }
+        }
+        public String ElementType
+        {
+            get
+            {
+                return base.AutomationBase.ElementType;
+            }
+        }
+        public uint Index
+        {
+            get
+            {
+                return base.AutomationBase.Index;
+            }
+            set
+            {
+                base.AutomationBase.Index = (value);
+            }
+        }
+        public IDocumentationBlock Introduction
+        {
+            get
+            {
+                return base.AutomationBase.Introduction;
+            }
+        }
+        public bool IsIndexDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsIndexDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsIndexDefined = (value);
+            }
+        }
+        public bool IsInSplittableRole
+        {
+            get
+            {
+                return base.AutomationBase.IsInSplittableRole;
+            }
+        }
+        public bool IsTDefined
+        {
+            get
+            {
+                return base.AutomationBase.IsTDefined;
+            }
+            set
+            {
+                base.AutomationBase.IsTDefined = (value);
+            }
+        }
+        public IMultilanguageLongName LongName
+        {
+            get
+            {
+                return base.AutomationBase.LongName;
+            }
+        }
+        public IAutosarProjectFile MainSplitAutosarProjectFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitAutosarProjectFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitAutosarProjectFile = (value);
+            }
+        }
+        [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+        public IMasterFile MainSplitMasterFile
+        {
+            get
+            {
+                return base.AutomationBase.MainSplitMasterFile;
+            }
+            set
+            {
+                base.AutomationBase.MainSplitMasterFile = (value);
+            }
+        }
+        [Obsolete("Use property AutosarProjectFiles instead.")]
+        public torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles
+        {
+            get
+            {
+                return base.AutomationBase.MasterFiles;
+            }
+        }
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                return base.AutomationBase.OwningPackage;
+            }
+        }
+        public IEcucParameterValues ParameterValues
+        {
+            get
+            {
+                return base.AutomationBase.ParameterValues;
+            }
+        }
+        public object Parent
+        {
+            get
+            {
+                return base.AutomationBase.Parent;
+            }
+        }
+        public IEcucAbstractReferenceValues ReferenceValues
+        {
+            get
+            {
+                return base.AutomationBase.ReferenceValues;
+            }
+        }
+        public IApplication Root
+        {
+            get
+            {
+                return base.AutomationBase.Root;
+            }
+        }
+        public IAutosar RootAutosar
+        {
+            get
+            {
+                return base.AutomationBase.RootAutosar;
+            }
+        }
+        public string S
+        {
+            get
+            {
+                return base.AutomationBase.S;
+            }
+            set
+            {
+                base.AutomationBase.S = (value);
+            }
+        }
+        public string SdDescription
+        {
+            get
+            {
+                return base.AutomationBase.SdDescription;
+            }
+            set
+            {
+                base.AutomationBase.SdDescription = (value);
+            }
+        }
+        public string ShortName
+        {
+            get
+            {
+                return base.AutomationBase.ShortName;
+            }
+            set
+            {
+                base.AutomationBase.ShortName = (value);
+            }
+        }
+        public string ShortNameBlueprintValue
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameBlueprintValue;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameBlueprintValue = (value);
+            }
+        }
+        public IShortNameFragments ShortNameFragments
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameFragments;
+            }
+        }
+        public string ShortNameNamePattern
+        {
+            get
+            {
+                return base.AutomationBase.ShortNameNamePattern;
+            }
+            set
+            {
+                base.AutomationBase.ShortNameNamePattern = (value);
+            }
+        }
+        public IEcucContainerValues SubContainers
+        {
+            get
+            {
+                return base.AutomationBase.SubContainers;
+            }
+        }
+        public DateTime T
+        {
+            get
+            {
+                return base.AutomationBase.T;
+            }
+            set
+            {
+                base.AutomationBase.T = (value);
+            }
+        }
+        public String Uuid
+        {
+            get
+            {
+                return base.AutomationBase.Uuid;
+            }
+            set
+            {
+                base.AutomationBase.Uuid = (value);
+            }
+        }
+        public IValidationManager Validate
+        {
+            get
+            {
+                return base.AutomationBase.Validate;
+            }
+        }
+        public IVariationPoint VariationPoint
+        {
+            get
+            {
+                return base.AutomationBase.VariationPoint;
+            }
+        }
+        public IEcucContainerValue GetBswAutomationContainer()
+        {
+            return base.AutomationBase.GetBswAutomationContainer();
+        }
+        public IReferrable[] GetDirectlyReferencedElementsOfType(String autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencedElementsOfType(autosarTypeName);
+        }
+        public IARObject[] GetDirectlyReferencingElementsOfType(String autosarTypeName)
+        {
+            return base.AutomationBase.GetDirectlyReferencingElementsOfType(autosarTypeName);
+        }
+        public IAutomationEntityBase[] GetElementsByARPath(String autosarPath)
+        {
+            return base.AutomationBase.GetElementsByARPath(autosarPath);
+        }
+        public IElementReference[] GetReferencedElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencedElements(includeInternals);
+        }
+        public IElementReference[] GetReferencingElements(bool includeInternals)
+        {
+            return base.AutomationBase.GetReferencingElements(includeInternals);
+        }
+        [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+        public void MergeAllSplits(IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MergeAllSplits(toMasterFile);
+        }
+        public void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MergeAllSplitsToAutosarProjectFile(toAutosarProjectFile);
+        }
+        [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+        public void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile)
+        {
+            base.AutomationBase.MoveAssignedSplits(fromMasterFile, toMasterFile);
+        }
+        public void MoveAssignedSplitsToAutosarProjectFile(IAutosarProjectFile fromAutosarProjectFile, IAutosarProjectFile toAutosarProjectFile)
+        {
+            base.AutomationBase.MoveAssignedSplitsToAutosarProjectFile(fromAutosarProjectFile, toAutosarProjectFile);
+        }
+        public void SetCategory(String pValue)
+        {
+            base.AutomationBase.SetCategory(pValue);
+        }
+        public void SetDefinitionRef(IEcucContainerDef pValue, int Index, String BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRef(pValue, Index, BlueprintValue);
+        }
+        public void SetDefinitionRefByPath(String autosarPath, String pDest, String baseName, int Index, String BlueprintValue)
+        {
+            base.AutomationBase.SetDefinitionRefByPath(autosarPath, pDest, baseName, Index, BlueprintValue);
+        }
+        public IAdminData SetNewAdminData()
+        {
+            return base.AutomationBase.SetNewAdminData();
+        }
+        public IMultiLanguageOverviewParagraph SetNewDesc()
+        {
+            return base.AutomationBase.SetNewDesc();
+        }
+        public IDocumentationBlock SetNewIntroduction()
+        {
+            return base.AutomationBase.SetNewIntroduction();
+        }
+        public IMultilanguageLongName SetNewLongName()
+        {
+            return base.AutomationBase.SetNewLongName();
+        }
+        public IVariationPoint SetNewVariationPoint()
+        {
+            return base.AutomationBase.SetNewVariationPoint();
+        }
+        public void SortValuesAccordingToAutosarSpecification()
+        {
+            base.AutomationBase.SortValuesAccordingToAutosarSpecification();
+        }
+        public string SplitKey()
+        {
+            return base.AutomationBase.SplitKey();
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using torneTec.SystemDesk.Components.AutomationFacade;
+using torneTec.SystemDesk.Components.AutomationFacade.Support;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BasicStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.CalibSupportTechnique;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ConceptMapping;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.MeasurementDataExchange;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ApplicationStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BasicSoftwareModuleStructure;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComponentTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataType;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticsExtract.FieldsRelatedTemplates;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticsExtract.MethodsRelatedTemplates;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticsExtract.RoutinesRelatedTemplates;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticsExtract.ServicesRelatedTemplates;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCValueTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCValueTemplate.ConfigFinalizationTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCValueTemplate.ConfigTailoringTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCValueTemplate.ConfigTailoringTemplate.ConfigTailoringTemplateConstr;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCValueTemplate.ConfigTailoringTemplate.ConfigTailoringTemplateConstr.MetaModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.AdminData;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.AttributeSupport;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.Checksum;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.Documentation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.ModificationInformation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.UserDefinedNodes;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.VariationPoints;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureTemplate.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureTemplate.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MethodTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MultilanguageReferrable;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.RteExtract;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.CompositionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.PortTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.HwToplevelContent;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VariantHandling;
+using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ECUCDescriptionTemplate;
+
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_VEOS_Tmc_3_4_0
+{
+    [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComDefaultInterface(typeof(IDefinitionInfoAtTmc))]
+    [Guid("ebbcde93-d904-5fb7-9ada-4f72d1c491d6")]
+    public class _DefinitionInfoAtTmc : IDefinitionInfoAtTmc
+    {
+        public IContainer TmcGeneral
+        {
+            get { return new Container("TmcGeneral", "/torneTec_VEOS/Tmc/TmcGeneral", "ECUC-PARAM-CONF-CONTAINER-DEF", 1u, 1u, false, false); }
+        }
+        public IContainer TmcNetworking
+        {
+            get { return new Container("TmcNetworking", "/torneTec_VEOS/Tmc/TmcNetworking", "ECUC-PARAM-CONF-CONTAINER-DEF", 0u, 1u, false, false); }
+        }
+        public IGenericParam[] GetParameters()
+        {
+            return new IGenericParam[0];
+        }
+        public IGenericRef[] GetReferences()
+        {
+            return new IGenericRef[0];
+        }
+        public IContainer[] GetContainers()
+        {
+            return new IContainer[] { TmcGeneral, TmcNetworking };
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using torneTec.BusAccess.Ethernet;
+
+namespace torneTec.PlatformObjects.HardwareAccess.Helpers
+{
+    internal class InterfaceSearchAttributeBuilder
+    {
+        public static InterfacesSearchAttribute[]? GetUniqueSearchAttributes(IReadOnlyList<string>? ipAddresses)
+        {
+            IReadOnlyList<string>? uniqueIpAddresses = IpAddressListFilter.FilterIpAddresses(ipAddresses);
+
+            if (uniqueIpAddresses != null)
+            {
+                return new List<InterfacesSearchAttribute>(uniqueIpAddresses.Select(x => new InterfacesSearchAttribute()
+                {
+                    SearchAttributeType = InterfacesSearchAttributeType.IPv4,
+                    SearchAttribute = x
+                })).ToArray();
+            }
+
+            return null;
+        }
+    }
+}
