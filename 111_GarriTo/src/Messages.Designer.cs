@@ -58,7 +58,7 @@ namespace GarriTo {
         
         /// <summary>
         ///   Looks up a localized string similar to The job couldn&apos;t be executed successfully. Working directory: &quot;{1}&quot;.
-        /// Command: &quot;{0}&quot; MSBuild output could be found at: \{2}{3}MSBuild.exe.log.
+        /// Command: &quot;{0}&quot; Output could be found at: \{2}.
         /// </summary>
         internal static string ExecutionErr {
             get {
