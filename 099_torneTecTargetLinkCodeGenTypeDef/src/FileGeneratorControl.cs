@@ -4,6 +4,7 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Control
   using System.Collections.Generic;
   using System.Reflection;
   using torneTec.TargetLink.CodeGen;
+  using torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base;
   using torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base.Enums;
   using torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base.Exceptions;
   using torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base.Interfaces;

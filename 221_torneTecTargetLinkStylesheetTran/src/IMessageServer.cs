@@ -5,6 +5,7 @@ namespace torneTec.TargetLink.StylesheetTransformer
     public enum EMessageSeverity
     {
         SeverityNotSet = 0,
+        Undefined = SeverityNotSet,
         Trace = 1,
         Information = 2,
         Warning = 3,

@@ -24,5 +24,10 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base.Enums
         /// Code generation mode for the AdaptiveAUTOSAR target
         /// </summary>
         AdaptiveAUTOSAR
+        ,
+        // Names the type-definition generator (Control) uses: the option values "0".."3" above (standard production code takes the predefined target types), and the modes it adds.
+        Native = Standard, Stateflow = ClassicAUTOSAR, AutosarClassic = ClassicAUTOSAR, Classic = ClassicAUTOSAR, Autosar = ClassicAUTOSAR,
+        MultiTaskingStateFlow = RTOS, ModelCgUnitSL = AdaptiveAUTOSAR, AutosarAdaptive = AdaptiveAUTOSAR,
+        ProductionCodePredefinedTypes = Standard, ModelPredefinedTypes = 4, Cpp
     }
 }

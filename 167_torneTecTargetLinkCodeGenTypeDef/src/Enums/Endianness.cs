@@ -24,5 +24,8 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base.Enums
         /// Define for little endian (__TL_LITTLE_ENDIAN__)
         /// </summary>
         LittleEndian = 3
+        ,
+        // Names the type-definition generator (Control) uses.
+        None = Undefined, Unknown = Invalid, MixedEndianness = 4
     }
 }

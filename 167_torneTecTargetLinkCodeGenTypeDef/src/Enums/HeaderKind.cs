@@ -44,5 +44,11 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base.Enums
         /// Value for TL_LimitsSim.h
         /// </summary>
         TlLimitsSim
+        ,
+        // Names the type-definition generator (Control) uses for the kinds above, and the kinds it adds.
+        Base = TlBasetypes, BaseTypes = TlBasetypes, DsFxp = TlDsfxpTypes, DsfxpTypes = TlDsfxpTypes, Sim = TlSimTypes, SimTypes = TlSimTypes,
+        Std = TlStdTypes, Def = TlDefinableTypes, DefTypes = TlDefinableTypes, Lim = TlLimitsProdcode, ProdLimits = TlLimitsProdcode,
+        DsFxpLim = TlLimitsDsfxp, DsfxpLimits = TlLimitsDsfxp, SimLim = TlLimitsSim, SimLimits = TlLimitsSim,
+        IntermedMap, HdrPlatform = IntermedMap, HdrTypeLimits8, HdrTypeLimits16, HdrTypeLimits32
     }
 }

@@ -13,5 +13,9 @@ namespace torneTec.TargetLink.CodeGen.TypeDefinitionFileGenerator.Base.Enums
 
         /// <summary>Error Message that a user error or xml configuration has prohibited the execution of the module</summary>
         Error_TargetConfig = 7702,
+
+        // Ids the type-definition generator (Control) reports.
+        ParameterSetXmlParsingError = 7703, FileGenerationFailed = 7704, EX_WRITING_HEADER_FILE = 7705,
+        TTD_TARGET_CONFIG_NOT_FOUND = 7706, TTD_TARGET_CONFIG_RESOLVE_FAILED = 7707,
     }
 }
