@@ -7,9 +7,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10
 
     using torneTec.CmnEcuConfigBaseServices;
 
-    using torneTec.Common.ViVaModuleInterfaces.Attributes;
     using torneTec.Common.ViVaModuleInterfaces.Interfaces;
-    using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
 
     /// <summary>
     /// Interface representing the ViVa module element OsResource.

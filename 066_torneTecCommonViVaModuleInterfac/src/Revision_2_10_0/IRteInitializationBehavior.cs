@@ -4,7 +4,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
     using System.Runtime.CompilerServices;
-    using torneTec.CmnEcuConfigBaseServices.ConfigCommandEvaluationServices;
     
     
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

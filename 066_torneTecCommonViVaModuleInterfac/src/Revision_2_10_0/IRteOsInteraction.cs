@@ -5,7 +5,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_10
     using torneTec.CmnEcuConfigBaseServices;
     using System.Runtime.CompilerServices;
     using System;
-    using torneTec.CmnEcuConfigBaseServices.ConfigCommandEvaluationServices;
     
     
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

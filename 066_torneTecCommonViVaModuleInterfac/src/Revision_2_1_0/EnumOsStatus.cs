@@ -3,10 +3,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Attributes;
     using torneTec.CmnEcuConfigBaseServices.ClassFactory;
-    using torneTec.CmnEcuConfigBaseServices.CommonModelMapping;
-    using torneTec.CmnEcuConfigBaseServices.ConfigurationAttributes;
     
     [DescriptionAttribute("The Status attribute specifies whether a system with standard or extended status has to be used. Automatic assigment is not supported for this attribute.")]
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

@@ -3,10 +3,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Attributes;
     using torneTec.CmnEcuConfigBaseServices.ClassFactory;
-    using torneTec.CmnEcuConfigBaseServices.CommonModelMapping;
-    using torneTec.CmnEcuConfigBaseServices.ConfigurationAttributes;
     
     [DescriptionAttribute(@"Destination layer; identifies the target PDU Layer, i.e. the PDU shall be sent to.")]
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

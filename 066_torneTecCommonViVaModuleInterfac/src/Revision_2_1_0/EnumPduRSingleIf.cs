@@ -4,10 +4,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Attributes;
     using torneTec.CmnEcuConfigBaseServices.ClassFactory;
-    using torneTec.CmnEcuConfigBaseServices.CommonModelMapping;
-    using torneTec.CmnEcuConfigBaseServices.ConfigurationAttributes;
     
     [DescriptionAttribute("Single interface module in case zero cost operation is enabled (PDUR_ZERO_COST_OPERATION).")]
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

@@ -3,10 +3,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Attributes;
     using torneTec.CmnEcuConfigBaseServices.ClassFactory;
-    using torneTec.CmnEcuConfigBaseServices.CommonModelMapping;
-    using torneTec.CmnEcuConfigBaseServices.ConfigurationAttributes;
     
     [DescriptionAttribute(@"Lets you select the RTE code generation mode:
  – COMPATIBILITY The application header file of a software component can be generated in compatibility mode, which results in functions with standardized names and data structures. The resulting object code usually is not optimized. If the application header file is generated in compatibility mode, an RTE generator from any vendor can be used (provided that the RTE generator supports the compatibility mode).

@@ -3,10 +3,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Attributes;
     using torneTec.CmnEcuConfigBaseServices.ClassFactory;
-    using torneTec.CmnEcuConfigBaseServices.CommonModelMapping;
-    using torneTec.CmnEcuConfigBaseServices.ConfigurationAttributes;
     
     [DescriptionAttribute(@"Lets you specify code generation with regard to the measurement and stimulation of variables in a SystemDesk simulation:
  – NONE If enabled, only the variables for which you specified measurement access in the software architecture can be measured in a simulation.

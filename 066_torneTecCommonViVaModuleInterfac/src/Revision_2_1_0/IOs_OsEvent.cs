@@ -1,5 +1,4 @@
 using torneTec.CmnEcuConfigBaseServices;
-using torneTec.CmnEcuConfigBaseServices.Helper;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 

@@ -5,7 +5,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_
     using System.ComponentModel;
     using System.Xml.Serialization;
     using torneTec.CmnEcuConfigBaseServices;
-    using Gfx = torneTec.CmnEcuConfigBaseServices.Gfx;
 
     /// IRteInterventionServiceOutput
     [System.Reflection.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]

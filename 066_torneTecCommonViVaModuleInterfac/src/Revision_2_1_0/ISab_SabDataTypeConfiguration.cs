@@ -3,7 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_1_
     using System.Reflection;
     using System.Xml.Serialization;
     using torneTec.CmnEcuConfigBaseServices;
-    using Gfx = torneTec.CmnEcuConfigBaseServices.Gfx;
 
     /// ISab_SabDataTypeConfiguration
     [DefinitionRef("/torneTec_Sim/Sab")]

@@ -3,11 +3,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
-	using torneTec.Runtime.InteropServices;
-	using torneTec.Runtime.InteropServices.Attributes;
-	using DCF = torneTec.Runtime.InteropServices.DescriptionCustomizationFunctions;
     using torneTec.CmnEcuConfigBaseServices;
-	using static torneTec.CmnEcuConfigBaseServices.CommonFunctions;
 
 	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
 	[Description(@"This parameter defines the upper layer (UL) module to which the notifications about positive former requested wake up sources have to be routed via <User_ValidateWakeupEvent>. If parameter CANIF_WAKEUP_CHECK_VALIDATION_API is disabled, this parameter cannot be configured.")]

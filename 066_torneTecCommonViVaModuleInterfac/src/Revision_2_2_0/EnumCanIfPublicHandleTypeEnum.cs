@@ -3,11 +3,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
-	using torneTec.Runtime.InteropServices;
-	using torneTec.Runtime.InteropServices.Attributes;
-	using DCF = torneTec.Runtime.InteropServices.DescriptionCustomizationFunctions;
     using torneTec.CmnEcuConfigBaseServices;
-	using static torneTec.CmnEcuConfigBaseServices.CommonFunctions;
 
 	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
 	[Description(@"This parameter is used to configure the Can_HwHandleType. The Can_HwHandleType represents the hardware object handles of a CAN hardware unit. For CAN hardware units with more than 255 HW objects the extended range shall be used (UINT16).")]

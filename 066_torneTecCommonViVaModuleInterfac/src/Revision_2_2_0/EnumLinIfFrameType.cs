@@ -4,11 +4,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
-	using torneTec.Runtime.InteropServices;
-	using torneTec.Runtime.InteropServices.Attributes;
-	using DCF = torneTec.Runtime.InteropServices.DescriptionCustomizationFunctions;
     using torneTec.CmnEcuConfigBaseServices;
-	using static torneTec.CmnEcuConfigBaseServices.CommonFunctions;
 
 	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
 	[Description(@"Type of frame that is described (e.g. sporadic frame). Note that types 7-11 are the fixed MRF types.

@@ -4,12 +4,8 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
-	using torneTec.Runtime.InteropServices;
-	using torneTec.Runtime.InteropServices.Attributes;
 	using System.Runtime.InteropServices;
-	using DCF = torneTec.Runtime.InteropServices.DescriptionCustomizationFunctions;
     using torneTec.CmnEcuConfigBaseServices;
-	using static torneTec.CmnEcuConfigBaseServices.CommonFunctions;
 
 	[GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
 	[Description(@"A scalability class for each System Object OS has to be selected. In order to customize the operating system to the needs of the user and to take full advantage of the processor features the operating system can be scaled according to the scalability classes.

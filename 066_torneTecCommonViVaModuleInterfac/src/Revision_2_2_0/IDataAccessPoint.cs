@@ -4,10 +4,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Exceptions;
-    using torneTec.CmnEcuConfigBaseServices.Interfaces.Definition;
-    using torneTec.CmnEcuConfigBaseServices.Interfaces.Simple;
-    using torneTec.CmnEcuConfigBaseServices.Utilities;
     
     
     /// <summary>

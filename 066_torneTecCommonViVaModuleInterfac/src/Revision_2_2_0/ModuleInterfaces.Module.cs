@@ -3,9 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_2_
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using torneTec.CmnEcuConfigBaseServices.ConvertConstraints;
-    using torneTec.CmnEcuConfigBaseServices.DomainServices;
-    using torneTec.CmnEcuConfigBaseServices.DomainServices.Attributes;
     using torneTec.CmnEcuConfigBaseServices;
 
 

@@ -2,7 +2,6 @@ using torneTec.CmnEcuConfigBaseServices;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.Common.DataInterchange;
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using torneTec.CmnEcuConfigBaseServices;
 using System.Linq;
-using torneTec.Common.DataInterchange;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0

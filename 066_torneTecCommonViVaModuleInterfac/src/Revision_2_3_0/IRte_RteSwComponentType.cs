@@ -1,7 +1,6 @@
 using torneTec.CmnEcuConfigBaseServices;
 using System.CodeDom.Compiler;
 using System.Linq;
-using torneTec.Common.DataInterchange;
 using System.Diagnostics.CodeAnalysis;
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
 {

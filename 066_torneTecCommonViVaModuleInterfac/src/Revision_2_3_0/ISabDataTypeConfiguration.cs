@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System;
-using torneTec.Common.DataInterchange;
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_3_0
 {
     /// <summary>

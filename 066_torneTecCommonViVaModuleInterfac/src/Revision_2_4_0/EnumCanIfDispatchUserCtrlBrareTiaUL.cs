@@ -1,6 +1,5 @@
 using torneTec.CmnEcuConfigBaseServices;
 using System.Linq;
-using torneTec.Common.DataInterchange;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,4 @@
 using torneTec.CmnEcuConfigBaseServices;
-using torneTec.Common.DataInterchange;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -2,7 +2,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_8_
 {
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Formatting;
     using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0;
     using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_4_0;
 

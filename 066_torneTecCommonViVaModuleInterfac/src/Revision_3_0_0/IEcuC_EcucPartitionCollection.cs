@@ -5,8 +5,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Resources;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.AutosarOperation;
-    using torneTec.CmnEcuConfigBaseServices.UserDefinedAttributes;
     
     
     [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

@@ -4,11 +4,6 @@
 
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
 {
-    using LEE = torneTec.CmnEcuConfigBaseServices.LineEndings;
-    using ModuleData = torneTec.CmnEcuConfigBaseServices.ModuleData;
-    using collection = torneTec.CmnEcuConfigBaseServices.Collections;
-    using attribute = torneTec.CmnEcuConfigBaseServices.AttributeConventions;
-    using column = torneTec.CmnEcuConfigBaseServices.Ports.Output.DatabaseSupport.ColumnSpecifications;
     using data = System.ComponentModel.DataAnnotations;
     using System;
     using System.CodeDom.Compiler;

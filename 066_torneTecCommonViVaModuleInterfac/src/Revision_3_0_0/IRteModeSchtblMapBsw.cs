@@ -1,7 +1,6 @@
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
 {
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.ScriptingReflectionWrapper;
 
     /// <summary>
     /// SubModule RteModeSchtblMapBsw

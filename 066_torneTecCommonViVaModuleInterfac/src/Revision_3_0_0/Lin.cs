@@ -2,7 +2,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
 {
     using System.CodeDom.Compiler;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Elements.BasicTypes;
 
     [DefinitionRef("/torneTec_Sim/Lin")]
     [RefinedDefinitionRef("/AUTOSAR/EcucDefs/Lin")]

@@ -3,7 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.Elements.BasicTypes;
 
     [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     public interface IMemMapAddressingMode : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider

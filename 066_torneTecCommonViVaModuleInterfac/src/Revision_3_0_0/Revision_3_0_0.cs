@@ -731,6 +731,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
     NvMFeeRef = 1,
   }
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
   /// <summary>
   /// This parameter indicates the count direction for the whole OCU driver.
   /// </summary>
@@ -741,7 +742,9 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
     OCU_DOWNCOUNTING = 0,
     OCU_UPCOUNTING = 1,
   }
+#endif
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
   /// <summary>
   /// The parameter OcuOutputPinDefaultState represents the state that a pin associated with a channel shall be set to after initialisation.
   /// </summary>
@@ -752,6 +755,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
     OCU_HIGH = 0,
     OCU_LOW = 1,
   }
+#endif
 
   /// <summary>
   /// This container defines which type of notification is used when the alarm expires.

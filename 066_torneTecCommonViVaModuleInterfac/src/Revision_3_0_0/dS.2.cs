@@ -1,48 +1,10 @@
 using torneTec.CmnEcuConfigBaseServices;
-using torneTec.ModulePart.Services.Elements.Module;
-using torneTec.ModuleContainerCovVeriResultTypeService.Services;
-using torneTec.ModuleContainerManagementService.Services;
-using torneTec.ModuleContainerRestrictionManagementService.Services;
-using torneTec.ModulePart.Services.ModelAccess;
-using torneTec.ModuleVariantTypes;
-using torneTec.ModuleUserAttributesService.Services;
-using torneTec.ModuleElementDocumentationTypeService.Services;
-using torneTec.ModuleVariantStringDocumentationTypeService.Services;
-using torneTec.ModuleInfoAttributeTypeService.Services;
-using torneTec.ModuleLocalizationService.Services;
-using torneTec.ModuleInfoBlockTypeService.Services;
-using torneTec.ModuleUnitService.Services;
-using torneTec.ModuleEcucBooleanType.Services;
-using torneTec.ModuleEcucBooleanWithOriginType.Services;
-using torneTec.ModuleEcucIdentifierWithOriginType.Services;
-using torneTec.ModuleEcucIntegerType.Services;
-using torneTec.ModuleEcucIntegerWithOriginType.Services;
-using torneTec.ModuleEcucUIntegerWithOriginType.Services;
-using torneTec.ModuleEcucFilenameWithOriginType.Services;
-using torneTec.ModuleEcucPathWithOriginType.Services;
-using torneTec.ModuleEcucFloatType.Services;
-using torneTec.ModuleEcucFloatWithOriginType.Services;
-using torneTec.ModuleEcucStringType.Services;
-using torneTec.ModuleEcucStringWithOriginType.Services;
-using torneTec.ModuleEcucEnumType.Services;
-using torneTec.ModuleEcucFunctionNameWithOriginType.Services;
-using torneTec.ModuleEcucLinkerSymbol.Services;
-using torneTec.ModuleEcucLinkerSymbolWithOriginType.Services;
-using torneTec.ModuleEcucUrlWithOriginType.Services;
-using torneTec.ModuleEcucValueCollection.Services;
-using torneTec.ModuleEcucValueCollectionIteratorWithOriginType.Services;
-using torneTec.ModuleEcucValueCollectionWithOriginType.Services;
-using torneTec.ModuleEcucReferences.Services;
-using torneTec.ModuleEcucReferenceWithOriginType.Services;
-using torneTec.ModuleEcucReferencesWithOriginType.Services;
-using torneTec.ModuleEcucModuleReferenceType.Services;
-using torneTec.ModuleEcucModuleReferenceWithOriginType.Services;
-using torneTec.ModuleSharedParameters.Services;
 using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0;
 
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0
 {
 #region Choices
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Choice 'EnumNvMApiConfigClass'
     /// Comment:API_CONFIG_CLASS_1: WriteProt, WriteRam and InvalidateNV callable request API calls are removed from NVM module.API_CONFIG_CLASS_2: All API calls are callable.API_CONFIG_CLASS_3: Only single block request API calls for unprotected NV-RAM blocks are callable.  
@@ -62,7 +24,9 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
         /// </summary>
         API_CONFIG_CLASS_3
     }
+#endif
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Choice 'EnumNvMBlockCrcType'
     /// Comment:Select CRC data width 8 or 16 bit. 8_BIT: NVM_CRC8 16_BIT: NVM_CRC16
@@ -78,7 +42,9 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
         /// </summary>
         _16_BIT
     }
+#endif
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Choice 'EnumNvMBlockManagementType'
     /// Comment:Defines the block management type for the NVRAM block.[NVM137] NVM_DATASET, NVM_REDUNDANT, NVM_NATIVE 
@@ -98,6 +64,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_
         /// </summary>
         NVM_NATIVE
     }
+#endif
 #endregion
 
 #region Generated interfaces

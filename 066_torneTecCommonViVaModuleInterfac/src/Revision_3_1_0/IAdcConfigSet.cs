@@ -1,5 +1,4 @@
 using torneTec.CmnEcuConfigBaseServices;
-using torneTec.CmnEcuConfigBaseServices.Types;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 

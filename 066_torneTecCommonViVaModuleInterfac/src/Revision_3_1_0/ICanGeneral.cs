@@ -4,6 +4,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Enumeration represents Autosar versions.
     /// </summary>
@@ -21,6 +22,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_
         [Description("4_0_3")]
         V_4_0_3,
     }
+#endif
     
     /// <summary>
     /// Module ICanGeneral.

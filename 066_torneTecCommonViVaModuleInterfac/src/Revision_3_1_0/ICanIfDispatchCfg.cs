@@ -4,6 +4,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Enumeration represents the upper layer module.
     /// </summary>
@@ -12,7 +13,9 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_
         [Description("EcuM")]
         EcuM,
     }
+#endif
     
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Enumeration represents the upper layer module.
     /// </summary>
@@ -21,6 +24,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_
         [Description("EcuM")]
         EcuM,
     }
+#endif
     
     /// <summary>
     /// Enumeration represents the upper layer module.

@@ -4,6 +4,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Enumeration represents the software filtering.
     /// </summary>
@@ -18,6 +19,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_1_
         [Description("INDEX-BINARY")]
         INDEX_BINARY,
     }
+#endif
     
     /// <summary>
     /// Module ICanIfPrivateCfg.

@@ -3,7 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_
 using System.ComponentModel;
 using torneTec.CmnEcuConfigBaseServices;
 using System.CodeDom.Compiler;
-using torneTec.CmnEcuConfigBaseServices.TypeDescription;
 
 /// <summary>
 ///Represents a CddPduRUpperLayerRxPdu (EcucParamConfContainerDef).

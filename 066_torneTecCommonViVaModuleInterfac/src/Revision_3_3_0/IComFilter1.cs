@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using torneTec.CmnEcuConfigBaseServices;
 using System.CodeDom.Compiler;
-using torneTec.CmnEcuConfigBaseServices.TypeDescription;
 
 /// <summary>
 ///Represents a ComFilter (EcucParamConfContainerDef).

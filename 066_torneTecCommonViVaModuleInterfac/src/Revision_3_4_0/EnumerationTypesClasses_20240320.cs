@@ -797,6 +797,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     }
 
     
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [System.ComponentModel.DescriptionAttribute("Configures the handling of the buffer in case the mode is Timestamp")]
     public enum EnumIcuTimestampMeasurementProperty {
@@ -805,6 +806,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
         
         ICU_LINEAR_BUFFER,
     }
+#endif
 
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
@@ -845,6 +847,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     }
 
     
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [System.ComponentModel.DescriptionAttribute("Type of checksum that the frame is using.")]
     public enum EnumLinIfChecksumType {
@@ -853,6 +856,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
         
         ENHANCED,
     }
+#endif
 
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
@@ -885,6 +889,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     }
 
     
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [System.ComponentModel.DescriptionAttribute("This parameter defines the upper layer (UL) module to which the confirmation of the " +
         "goto-sleep command shall be sent.")]
@@ -894,4 +899,5 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
         
         LIN_SM,
     }
+#endif
 }

@@ -5,9 +5,9 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
   using System.Xml.Serialization;
   using torneTec.CmnEcuConfigBaseServices;
   using torneTec.Common.ViVaModuleInterfaces;
-  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
   using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
   /// <summary>
   /// The enum EnumIcuSignalMeasurementProperty represents the enumeration of Icu
   /// </summary>
@@ -27,6 +27,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     /// </summary>
     LowTime
   }
+#endif
 
   /// <summary><para>This represents the container /torneTec_Sim/Icu::IcuConfigSet/IcuChannel::IcuSignalMeasurement.</para></summary>
   [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

@@ -5,7 +5,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
   using System.Xml.Serialization;
   using torneTec.CmnEcuConfigBaseServices;
   using torneTec.Common.ViVaModuleInterfaces;
-  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
   using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
 
   /// <summary>

@@ -3,7 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
   using System.CodeDom.Compiler;
   using torneTec.CmnEcuConfigBaseServices;
   using torneTec.Common.ViVaModuleInterfaces;
-  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
   using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
 
   /// <summary><para>Implements the /torneTec_Sim/Icu::IcuGeneral element.</para></summary>

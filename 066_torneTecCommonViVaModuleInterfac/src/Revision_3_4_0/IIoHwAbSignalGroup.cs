@@ -4,7 +4,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
   using System.CodeDom.Compiler;
   using torneTec.CmnEcuConfigBaseServices;
   using torneTec.Common.ViVaModuleInterfaces;
-  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
   using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
 
   /// <summary><para>This represents the container /torneTec_Sim/IoHwAb::IoHwAbSignalGroup.</para></summary>

@@ -5,9 +5,9 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
   using System.CodeDom.Compiler;
   using torneTec.CmnEcuConfigBaseServices;
   using torneTec.Common.ViVaModuleInterfaces;
-  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
   using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
   /// <summary>
   /// The enum EnumLinARVersion represents the enumeration of Lin
   /// </summary>
@@ -23,6 +23,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     /// </summary>
     LIN_3_0_0
   }
+#endif
 
   /// <summary><para>This represents the container /torneTec_Sim/Lin::LinGeneral.</para></summary>
   [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

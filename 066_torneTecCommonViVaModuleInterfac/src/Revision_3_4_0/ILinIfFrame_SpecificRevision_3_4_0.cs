@@ -6,7 +6,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
   using System.Xml.Serialization;
   using torneTec.CmnEcuConfigBaseServices;
   using torneTec.Common.ViVaModuleInterfaces;
-  using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic;
   using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
 
   /// <summary>
@@ -29,6 +28,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     LIN_EXT_CHECKSUM
   }
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
   /// <summary>
   /// The enum EnumLinIfFrameType represents the enumeration of Lin
   /// </summary>
@@ -76,6 +76,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     /// </summary>
     LIN_FREE_FORMAT
   }
+#endif
 
   /// <summary><para>This represents the container /torneTec_Sim/Lin::LinIfGlobalConfig/LinIfFrame.</para></summary>
   [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

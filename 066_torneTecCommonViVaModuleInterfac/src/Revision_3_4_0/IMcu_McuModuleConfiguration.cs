@@ -1,5 +1,4 @@
 using torneTec.CmnEcuConfigBaseServices;
-using torneTec.Common.ViVaModuleInterfaces.Interfaces.Generic.Base;
 
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
 {

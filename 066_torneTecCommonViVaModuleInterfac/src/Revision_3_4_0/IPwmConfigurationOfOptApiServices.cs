@@ -1,6 +1,5 @@
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0
 {
-    using torneTec.Common.ViVaModuleInterfaces.Interfaces.Common;
     using torneTec.CmnEcuConfigBaseServices;
 
     using System.CodeDom.Compiler;

@@ -14,18 +14,22 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     {
         CONTINUE_AT_IT_POINT,
         START_FROM_BEGINNING}
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [DescriptionAttribute("This parameter defines the upper layer (UL) module to which the indication of the goto-sleep command shall be sent.")]
     public enum EnumLinIfGotoSleepIndicationUL
     {
         CDD,
         LIN_SM}
+#endif
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [DescriptionAttribute(@"This parameter defines the upper layer (UL) module to which the confirmation of the successfully performed schedule table change shall be sent.")]
     public enum EnumLinIfScheduleRequestConfirmationUL
     {
         CDD,
         LIN_SM}
+#endif
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [DescriptionAttribute("This parameter defines the upper layer (UL) module to which the indication of the successfully received LinIfRxPdu has to be routed via <User_RxIndication>.")]
     public enum EnumLinIfUserRxIndicationUL
@@ -38,12 +42,14 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
     {
         CDD,
         PDUR}
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [DescriptionAttribute("This parameter defines the upper layer (UL) module to which the confirmation of the wake-up shall be sent.")]
     public enum EnumLinIfWakeupConfirmationUL
     {
         CDD,
         LIN_SM}
+#endif
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [DescriptionAttribute("Direction of the frame")]
     public enum EnumLinIfPduDirection
@@ -450,12 +456,14 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_
         NVM_API_CONFIG_CLASS_2,
         NVM_API_CONFIG_CLASS_3
     }
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [DescriptionAttribute(@"Specifies the LIN node type of this channel.")]
     public enum EnumLinNodeType
     {
         MASTER,
         SLAVE}
+#endif
     [GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     [DescriptionAttribute("Represents the data type PduIdType within the COM-STACK.")]
     public enum EnumPlatformComStackPduIdType

@@ -183,9 +183,9 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Generation
                     // Only the exact, case-sensitive value "RawDataAccessPoints" selects raw data
                     // access. Any other category becomes the ASAP kind.
                     if (categoryStr.Equals("RawDataAccessPoints", StringComparison.Ordinal))
-                        dapContext.DapContextKind = EnumDapContextKind.DapRawDataAccess;
+                        dapContext.DapContextKind = EnumDapContextKind.RawDataAccessPoints;
                     else
-                        dapContext.DapContextKind = EnumDapContextKind.DapContextTypeAsap;
+                        dapContext.DapContextKind = EnumDapContextKind.IoPoints;
 
                     // Create a new XmlNodeList based on the <DapGroup> XML node tag under the Dap context
                     XmlNodeList dapGroupListNodeList = dapContextNode.SelectNodes("DapGroup");
@@ -308,17 +308,17 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Generation
                                                     // "UInt16" and "uint16" both map to UInt16.
                                                     switch (xmlDapSignalNodeAttrb.Value.ToLowerInvariant())
                                                     {
-                                                        case "int8": dapSignal.DapBaseType = EnumDapBaseType.Int8; break;
-                                                        case "int16": dapSignal.DapBaseType = EnumDapBaseType.Int16; break;
-                                                        case "int32": dapSignal.DapBaseType = EnumDapBaseType.Int32; break;
-                                                        case "int64": dapSignal.DapBaseType = EnumDapBaseType.Int64; break;
-                                                        case "uint8": dapSignal.DapBaseType = EnumDapBaseType.UInt8; break;
-                                                        case "uint16": dapSignal.DapBaseType = EnumDapBaseType.UInt16; break;
-                                                        case "uint32": dapSignal.DapBaseType = EnumDapBaseType.UInt32; break;
-                                                        case "uint64": dapSignal.DapBaseType = EnumDapBaseType.UInt64; break;
-                                                        case "float32": dapSignal.DapBaseType = EnumDapBaseType.Float32; break;
-                                                        case "float64": dapSignal.DapBaseType = EnumDapBaseType.Float64; break;
-                                                        case "bool": dapSignal.DapBaseType = EnumDapBaseType.Bool; break;
+                                                        case "int8": dapSignal.DapBaseType = EnumDapBaseType.sint8; break;
+                                                        case "int16": dapSignal.DapBaseType = EnumDapBaseType.sint16; break;
+                                                        case "int32": dapSignal.DapBaseType = EnumDapBaseType.sint32; break;
+                                                        case "int64": dapSignal.DapBaseType = EnumDapBaseType.sint64; break;
+                                                        case "uint8": dapSignal.DapBaseType = EnumDapBaseType.uint8; break;
+                                                        case "uint16": dapSignal.DapBaseType = EnumDapBaseType.uint16; break;
+                                                        case "uint32": dapSignal.DapBaseType = EnumDapBaseType.uint32; break;
+                                                        case "uint64": dapSignal.DapBaseType = EnumDapBaseType.uint64; break;
+                                                        case "float32": dapSignal.DapBaseType = EnumDapBaseType.float32; break;
+                                                        case "float64": dapSignal.DapBaseType = EnumDapBaseType.float64; break;
+                                                        case "bool": dapSignal.DapBaseType = EnumDapBaseType.boolean; break;
                                                         // An unknown type aborts generation instead of
                                                         // falling back to a default type.
                                                         default:
@@ -466,9 +466,9 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Generation
                                 // Only "full", in any case, gives full preemption. Every other
                                 // value gives non-preemptive scheduling.
                                 if (xmlTaskAttrb.Value.ToLower() == "full")
-                                    osTask.OsTaskSchedule = EnumOsTaskSchedule.Full;
+                                    osTask.OsTaskSchedule = EnumOsTaskSchedule.FULL;
                                 else
-                                    osTask.OsTaskSchedule = EnumOsTaskSchedule.NonePreemptive;
+                                    osTask.OsTaskSchedule = EnumOsTaskSchedule.NON;
                                 break;
                             case "Autostart":
                                 // Autostart is enabled only by the exact value "1". Any other
@@ -497,7 +497,7 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Generation
                     // Counter defaults: hardware type, 1 tick per base, maximum 65535, minimum
                     // cycle 1 and 1.0 s per tick. Attributes override them.
                     IOsCounter osCounter = m_Os.OsCounter.AddNew("Counter");
-                    osCounter.OsCounterType = EnumOsCounterType.Hardware;
+                    osCounter.OsCounterType = EnumOsCounterType.HARDWARE;
                     osCounter.OsCounterTicksPerBase = 1;
                     osCounter.OsCounterMaxAllowedValue = 65535;
                     osCounter.OsCounterMinCycle = 1;
@@ -518,9 +518,9 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Generation
                                 break;
                             case "CounterType":
                                 if (xmlCountertAttrb.Value.ToLower() == "software")
-                                    osCounter.OsCounterType = EnumOsCounterType.Software;
+                                    osCounter.OsCounterType = EnumOsCounterType.SOFTWARE;
                                 else
-                                    osCounter.OsCounterType = EnumOsCounterType.Hardware;
+                                    osCounter.OsCounterType = EnumOsCounterType.HARDWARE;
                                 break;
                             case "SecondsPerTick":
                                 // Parsed with the invariant culture so that "0.001" reads the same
@@ -607,9 +607,9 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Generation
                                 // Only "absolute", in any case, is absolute. Everything else is
                                 // relative.
                                 if (xmlCountertAttrb.Value.ToLower() == "absolute")
-                                    osAlarmAutostart.OsAlarmAutostartType = EnumOsAlarmAutostartType.Absolute;
+                                    osAlarmAutostart.OsAlarmAutostartType = EnumOsAlarmAutostartType.ABSOLUTE;
                                 else
-                                    osAlarmAutostart.OsAlarmAutostartType = EnumOsAlarmAutostartType.Relative;
+                                    osAlarmAutostart.OsAlarmAutostartType = EnumOsAlarmAutostartType.RELATIVE;
                                 break;
                         }
 

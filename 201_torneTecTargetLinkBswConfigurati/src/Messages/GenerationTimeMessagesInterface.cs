@@ -16,6 +16,7 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Messages
         public Message[] Message { get; set; }
     }
 
+#if DUPLICATE_LEFT_OUT // Message.cs holds the Message class that BaseMessage fills and Flush writes
     [XmlRoot(ElementName = "message")]
     public class Message
     {
@@ -40,6 +41,7 @@ namespace torneTec.TargetLink.BswConfigurationGenerator.Messages
         [XmlElement(ElementName = "details")]
         public MessageDetail Details { get; set; }
     }
+#endif
 
     [XmlRoot(ElementName = "details")]
     public class MessageDetail

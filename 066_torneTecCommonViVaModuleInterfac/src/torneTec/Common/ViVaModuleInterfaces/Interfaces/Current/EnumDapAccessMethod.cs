@@ -9,5 +9,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
     {
         ReadByReference,
         WriteByReference,
+        ReadByValue,
     }
 }

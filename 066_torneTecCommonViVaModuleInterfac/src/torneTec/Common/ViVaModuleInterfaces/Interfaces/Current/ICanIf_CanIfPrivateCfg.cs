@@ -1,7 +1,6 @@
 namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
 {
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.IO;
 
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
 {
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.IO;
 
 
     /// <summary>

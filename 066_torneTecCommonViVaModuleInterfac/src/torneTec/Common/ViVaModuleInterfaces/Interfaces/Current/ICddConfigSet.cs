@@ -3,7 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
     using System.Collections.Generic;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using torneTec.CmnEcuConfigBaseServices.IO;
 
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
 {
     using System.CodeDom.Compiler;
     using torneTec.CmnEcuConfigBaseServices;
-    using static torneTec.CmnEcuConfigBaseServices.SubscripArrayAliases;
 
     #region Interface Factory
 

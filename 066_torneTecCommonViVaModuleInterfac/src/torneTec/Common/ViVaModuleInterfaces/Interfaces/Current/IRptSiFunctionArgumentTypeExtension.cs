@@ -3,7 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using torneTec.CmnEcuConfigBaseServices;
-    using static torneTec.CmnEcuConfigBaseServices.SubscripArrayAliases;
 
     #region Interface Factory
 

@@ -3,7 +3,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
    using System.CodeDom.Compiler;
    using System.ComponentModel;
    using torneTec.CmnEcuConfigBaseServices;
-   using ATP = torneTec.CmnEcuConfigBaseServices.ATPResources;
    
    
    [GeneratedCode("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]

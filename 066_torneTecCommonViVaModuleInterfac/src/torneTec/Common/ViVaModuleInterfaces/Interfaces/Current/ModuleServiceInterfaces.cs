@@ -122,6 +122,7 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
     }
 
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.CmnEcuConfigBaseServices", "25.2.0.523")]
     public interface ISenderReceiver : global::torneTec.CmnEcuConfigBaseServices.IModuleContainer, global::torneTec.CmnEcuConfigBaseServices.IContainerHome, global::torneTec.CmnEcuConfigBaseServices.IContainerSource, global::torneTec.CmnEcuConfigBaseServices.IModulePart, global::torneTec.CmnEcuConfigBaseServices.IApplyCancel, global::torneTec.CmnEcuConfigBaseServices.IUserAttributeProvider
     {
@@ -144,8 +145,10 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
         [global::System.ComponentModel.Description("This parameter specifies the origin of the data to be used for sending/receiving data. RTE means the data originates from a physical port in the system. EXTERN indicates that the data originates from the host PC.")]
         EnumIoHwAbSenderReceiverDataOrigin DataOrigin { get; set; }
     }
+#endif
 
 
+#if DUPLICATE_LEFT_OUT // a fuller copy of this type is built from another file of this folder
     /// <summary>
     /// Client/server variant of a signal. Unlike the sender/receiver form it has no age setting.
     /// </summary>
@@ -165,5 +168,6 @@ namespace torneTec.Common.ViVaModuleInterfaces.Interfaces.Current
         [global::System.ComponentModel.Description("This parameter specifies the origin of the data to be used for sending and receiving data. RTE means the data originates from a physical port in the system. EXTERN indicates that the data originates from the host PC.")]
         EnumIoHwAbClientServerDataOrigin DataOrigin { get; set; }
     }
+#endif
     #endregion IoHwAb
 }
