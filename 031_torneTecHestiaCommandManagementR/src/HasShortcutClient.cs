@@ -18,7 +18,7 @@ namespace torneTec.Hestia.CommandManagement.Requirements
         public bool Satisfies(IBaseEnvironment environment)
         {
             // The null-conditional makes a null environment compare unequal and return false.
-            return environment?.CommandClient == Interfaces.Commands.CommandClient.Shortcut;
+            return environment?.CommandClient == Interfaces.Commands.CommandClient.KeyboardShortcut;
         }
     }
 }

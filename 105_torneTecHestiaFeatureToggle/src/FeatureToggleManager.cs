@@ -101,7 +101,7 @@ public sealed class FeatureToggleManager : IFeatureToggleManager
     /// The state of a specific feature toggle.
     /// </summary>
     /// <param name="featureToggleId">The <see cref="FeatureToggleId"/> of the feature toggle.</param>
-    /// <returns>The <see cref="FeatureToggleState"/> of the feature toggle. <see cref="FeatureToggleState.Unknown"/> if the state cannot be retrieved.</returns>
+    /// <returns>The <see cref="FeatureToggleState"/> of the feature toggle. <see cref="FeatureToggleState.Undefined"/> if the state cannot be retrieved.</returns>
     public FeatureToggleState GetState(FeatureToggleId featureToggleId)
     {
         ArgumentNullException.ThrowIfNull(featureToggleId, nameof(featureToggleId));
@@ -112,8 +112,8 @@ public sealed class FeatureToggleManager : IFeatureToggleManager
         }
 
         LogFeatureToggleNotFound(featureToggleId);
-        // Unknown is returned only for unregistered ids, and a warning is logged each time.
-        return FeatureToggleState.Unknown;
+        // Undefined is returned only for unregistered ids, and a warning is logged each time.
+        return FeatureToggleState.Undefined;
     }
 
     /// <summary>

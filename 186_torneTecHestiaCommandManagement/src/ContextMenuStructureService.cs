@@ -80,7 +80,7 @@ public class ContextMenuStructureService : IContextMenuStructureService
         }
 
         // Context menus are always built for the interactive client environment.
-        var environment = commandEnvironmentProvider.GetEnvironment(CommandClient.Client);
+        var environment = commandEnvironmentProvider.GetEnvironment(CommandClient.ContextMenu);
         return PopulateContextMenu(structure, entries, environment);
     }
 
@@ -104,7 +104,7 @@ public class ContextMenuStructureService : IContextMenuStructureService
                     // Localization lookup may fail, and in that case the parent is still added
                     // with default localization data.
                     var commandLocalizationData = default(ICommandLocalizationData);
-                    commandLocalizationService.TryGetLocalizationData(item.CommandId, environment.CommandClient, ref commandLocalizationData);
+                    commandLocalizationService.TryGetLocalizationData(item.CommandId, environment.CommandClient, out commandLocalizationData);
                     // Children are built lazily by the callback, using the same view entries and
                     // environment as the parent.
                     var subMenuParentItem = new MenuItemSubMenuParent(item.CommandId, () => PopulateContextMenu(item.Children, entries, environment), commandLocalizationData, environment.CommandClient);

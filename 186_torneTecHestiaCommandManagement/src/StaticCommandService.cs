@@ -66,7 +66,7 @@ public class StaticCommandService : IStaticCommandService
         ArgumentNullException.ThrowIfNull(commandId);
 
         // All failures, including ones raised by the environment provider or the command, are
-        // turned into a FatalError result instead of propagating.
+        // turned into a Failed result instead of propagating.
         try
         {
             if (!this.commands.TryGetValue(commandId, out var command))
@@ -77,7 +77,7 @@ public class StaticCommandService : IStaticCommandService
 
             var env = this.commandEnvironmentProvider.GetEnvironment(commandClient);
 
-            // When the command's condition fails, the result reports RequirementsNotSatisfied with
+            // When the command's condition fails, the result reports NotExecutable with
             // zero duration, and the command is not run.
             if (!command.CanExecute.Satisfies(env))
             {

@@ -59,7 +59,7 @@ public static class VersionAdmissionConfigurationHelper
 
                 if (Version.TryParse(parts[0], out var exactVersion))
                 {
-                    versionAdmissionConfiguration = new VersionAdmissionConfiguration(exactVersion, exactVersion, true, true);
+                    versionAdmissionConfiguration = new VersionAdmissionConfiguration(Normalize(exactVersion), Normalize(exactVersion), true, true);
                     return true;
                 }
 

@@ -10,6 +10,8 @@ internal sealed partial class NoOpStoragePersistence : IStoragePersistence
         StringComparer = StringComparer.Ordinal;
     }
 
+    public StringComparer StringComparer { get; }
+
 
     /// <summary>
     /// Returns a new empty dictionary each time, so callers may change it freely without effect.

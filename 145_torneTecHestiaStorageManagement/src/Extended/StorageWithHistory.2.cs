@@ -10,11 +10,15 @@ namespace torneTec.Hestia.StorageManagement.Extended;
 /// </summary>
 public sealed partial class StorageWithHistory : IStorageWithHistory
 {
+    private readonly IStoragePersistence storagePersistence;
+
     /// <summary>
     /// <see cref="StoragePersistence"/> for <see cref="StorageWithHistory"/>.
     /// </summary>
     private sealed partial class StoragePersistence : IStoragePersistence
     {
+        private readonly StorageWithHistory storageWithHistory;
+
         /// <summary>
         /// Creates a new <see cref="StoragePersistence"/> instance.
         /// </summary>

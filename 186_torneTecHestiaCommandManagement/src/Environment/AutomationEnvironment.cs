@@ -19,7 +19,7 @@ public sealed class AutomationEnvironment : BaseEnvironment, IAutomationEnvironm
     #region Constructors and Destructors
 
     public AutomationEnvironment(IContainerHandle containerHandle, Dictionary<string, object> arguments, IEvaluationService evaluationService)
-        : base(containerHandle, CommandClient.Script, evaluationService)
+        : base(containerHandle, CommandClient.Automation, evaluationService)
     {
         // Assigning to the read-only interface first lets the null-coalescing fall back to an
         // empty frozen dictionary for null input.

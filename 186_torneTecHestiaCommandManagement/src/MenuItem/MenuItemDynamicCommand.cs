@@ -39,7 +39,7 @@ internal class MenuItemDynamicCommand : MenuItemBase
     public override CommandId CommandId => this.command.StructureItemId;
 
     /// <inheritdoc />
-    public override MenuItemType MenuItemType => MenuItemType.DynamicItem;
+    public override MenuItemType MenuItemType => MenuItemType.DynamicStructureCommand;
 
     /// <inheritdoc />
     public override ReadOnlyObservableCollection<Interfaces.MenuItem.IMenuItem> Children { get; } = ReadOnlyObservableCollection<Interfaces.MenuItem.IMenuItem>.Empty;

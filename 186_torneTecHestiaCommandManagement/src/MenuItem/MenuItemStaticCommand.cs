@@ -50,7 +50,7 @@ public class MenuItemStaticCommand : MenuItemBase
     public override CommandId CommandId => this.commandId;
 
     /// <inheritdoc />
-    public override MenuItemType MenuItemType => MenuItemType.Item;
+    public override MenuItemType MenuItemType => MenuItemType.StaticCommand;
 
     /// <inheritdoc />
     public override ReadOnlyObservableCollection<Interfaces.MenuItem.IMenuItem> Children { get; } = ReadOnlyObservableCollection<Interfaces.MenuItem.IMenuItem>.Empty;

@@ -20,7 +20,7 @@ internal class AutomationResult : CommandExecutionResult, IAutomationResult
     }
 
     /// <summary>
-    /// This is used when the condition is not satisfied. The state is RequirementsNotSatisfied with
+    /// This is used when the condition is not satisfied. The state is NotExecutable with
     /// zero duration.
     /// </summary>
     public AutomationResult(IAutomationEnvironment environment)

@@ -3,8 +3,8 @@ using torneTec.Hestia.CommandManagement.Interfaces.Commands;
 namespace torneTec.Hestia.CommandManagement.Result;
 
 /// <summary>
-/// Each constructor fixes one outcome. A duration is set only on Ok, and Exception is set only on
-/// FatalError.
+/// Each constructor fixes one outcome. A duration is set only on Successful, and Exception is set only on
+/// Failed.
 /// </summary>
 internal class CommandExecutionResult : ICommandExecutionResult
 {
@@ -14,7 +14,7 @@ internal class CommandExecutionResult : ICommandExecutionResult
     /// <param name="timeSpan">The execution duration.</param>
     public CommandExecutionResult(TimeSpan timeSpan)
     {
-        this.State = CommandExecutionState.Ok;
+        this.State = CommandExecutionState.Successful;
         this.ExecutionDuration = timeSpan;
     }
 
@@ -24,9 +24,9 @@ internal class CommandExecutionResult : ICommandExecutionResult
     /// <param name="exception">The exception.</param>
     public CommandExecutionResult(Exception exception)
     {
-        // A FatalError result must carry its exception, so a null exception is rejected.
+        // A Failed result must carry its exception, so a null exception is rejected.
         this.Exception = exception ?? throw new ArgumentNullException(nameof(exception));
-        this.State = CommandExecutionState.FatalError;
+        this.State = CommandExecutionState.Failed;
         this.ExecutionDuration = TimeSpan.Zero;
     }
 
@@ -35,7 +35,7 @@ internal class CommandExecutionResult : ICommandExecutionResult
     /// </summary>
     public CommandExecutionResult()
     {
-        this.State = CommandExecutionState.RequirementsNotSatisfied;
+        this.State = CommandExecutionState.NotExecutable;
         this.ExecutionDuration = TimeSpan.Zero;
     }
 

@@ -11,7 +11,7 @@ namespace torneTec.Hestia.CommandManagement.Result;
 internal sealed class DuplicateAutomationArgumentKeyResult : IAutomationResult
 {
     /// <inheritdoc />
-    public CommandExecutionState State => CommandExecutionState.DuplicateAutomationKey;
+    public CommandExecutionState State => CommandExecutionState.DuplicateAutomationArgumentKey;
 
     /// <inheritdoc />
     public TimeSpan ExecutionDuration => TimeSpan.Zero;

@@ -11,7 +11,7 @@ namespace torneTec.Hestia.CommandManagement.Result;
 internal sealed class IdIsNotManagedResult : IAutomationResult
 {
     /// <inheritdoc />
-    public CommandExecutionState State => CommandExecutionState.InvalidId;
+    public CommandExecutionState State => CommandExecutionState.IdIsNotManaged;
 
     /// <inheritdoc />
     public TimeSpan ExecutionDuration => TimeSpan.Zero;

@@ -54,7 +54,7 @@ public static class CommandExtensions
         ArgumentNullException.ThrowIfNull(menuItem);
         // The cast relies on the menu item type; a non-static item throws here instead of failing
         // inside the cast.
-        return menuItem.MenuItemType != MenuItemType.Static
+        return menuItem.MenuItemType != MenuItemType.StaticCommand
             ? throw new ArgumentException("MenuItem is not based upon a static command.")
             : (StaticCommandId)menuItem.CommandId;
     }

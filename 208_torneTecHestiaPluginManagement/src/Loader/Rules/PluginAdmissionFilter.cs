@@ -23,9 +23,9 @@ internal sealed class PluginAdmissionFilter : IPluginLoadFilter<IAssemblyFileInf
     {
         var admission = this.admissionManager.CheckAdmission(assemblyFileInformation.PluginId, assemblyFileInformation.PluginVersion);
 
-        // None means no objection; any other value is logged with its name and the plugin is
+        // Allowed means no objection; any other value is logged with its name and the plugin is
         // skipped.
-        if (admission == PluginAdmission.None)
+        if (admission == PluginAdmission.Allowed)
         {
             return true;
         }
