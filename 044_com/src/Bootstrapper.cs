@@ -5,6 +5,6 @@ internal class Bootstrapper
 {
 	internal static void Initialize()
 	{
-		com.teldevel.cps.rt.RuntimeInitializer.hvxebjvnms();
+		com.teldevel.cps.rt.RuntimeBootstrap.Initialize();
 	}
 }

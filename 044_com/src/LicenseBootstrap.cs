@@ -5,6 +5,6 @@ internal class LicenseBootstrap
 	/// </summary>
 	internal static void StartRuntime()
 	{
-		com.teldevel.cps.rt.bs.WFwuPgVuDHHmiE4s();
+		com.teldevel.cps.rt.RuntimeBootstrap.Initialize();
 	}
 }

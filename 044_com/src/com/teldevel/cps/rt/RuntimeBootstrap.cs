@@ -4,7 +4,7 @@ using System.Runtime.Versioning;
 
 namespace com.teldevel.cps.rt;
 
-public class RuntimeBootstrap
+public partial class RuntimeBootstrap
 {
   private static void SetTargetFrameworkName(string i)
   {

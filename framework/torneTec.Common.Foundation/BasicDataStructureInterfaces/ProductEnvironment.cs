@@ -1,0 +1,43 @@
+using System;
+using System.IO;
+
+namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
+{
+    /// <summary>What the running product knows about its installation; set once at start-up through Setter.</summary>
+    public static class ProductEnvironment
+    {
+        private static string productName;
+        private static DirectoryInfo productRootDirectory;
+        private static DirectoryInfo productDirectory;
+        private static Guid installationGuid;
+        private static DirectoryInfo installationSetDirectory;
+
+        public static class Setter
+        {
+            public static void SetProductName(string name) { productName = name; }
+
+            public static void SetProductRootDirectory(DirectoryInfo directory) { productRootDirectory = directory; }
+
+            public static void SetProductDirectory(DirectoryInfo directory) { productDirectory = directory; }
+
+            public static void SetInstallationGuid(Guid guid) { installationGuid = guid; }
+
+            public static void SetInstallationSetDirectory(DirectoryInfo directory) { installationSetDirectory = directory; }
+        }
+
+        /// <summary>The sub-directory of the product root; throws when no root is set.</summary>
+        public static DirectoryInfo GetProductRootDirectory(string subDirectory)
+        {
+            if (productRootDirectory == null)
+            {
+                throw new InvalidOperationException("The product root directory is not set.");
+            }
+            return new DirectoryInfo(Path.Combine(productRootDirectory.FullName, subDirectory));
+        }
+
+        public static DirectoryInfo GetInstallationSetDirectory()
+        {
+            return installationSetDirectory;
+        }
+    }
+}
