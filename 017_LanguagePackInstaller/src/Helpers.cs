@@ -13,6 +13,7 @@ using torneTec.SetupGen.Helpers;
 using Microsoft.Win32;
 using NLog;
 using Version = System.Version;
+using Console = System.Console;
 
 #endregion
 

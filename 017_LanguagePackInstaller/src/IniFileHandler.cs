@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.IO;
-using Tornetec.SetupGen.Logging;
+using torneTec.SetupGen.Logging;
 
 namespace LanguagePackInstaller
 {

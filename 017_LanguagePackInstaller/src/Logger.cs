@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.IO;
 using System.Reflection;
-using Tornetec.SetupGen.Logging;
+using torneTec.SetupGen.Logging;
 
 namespace LanguagePackInstaller
 {

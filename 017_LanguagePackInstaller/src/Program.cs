@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Security.Principal;
-using Tornetec.SetupGen.Logging;
+using torneTec.SetupGen.Logging;
 using torneTec.SetupGen.Helpers.GlobalLogging;
 
 namespace LanguagePackInstaller

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.IO;
 using System.Diagnostics;
 
-using Tornetec.SetupGen.Logging;
+using torneTec.SetupGen.Logging;
 
 
 namespace LanguagePackInstaller

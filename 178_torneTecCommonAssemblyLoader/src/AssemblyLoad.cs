@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using torneTec.Common.AssemblyLoader.Caching;
 
@@ -1217,9 +1218,8 @@ namespace torneTec.Common.AssemblyLoader
         /// </returns>
         public static ICollection GetAttributesNonGeneric(string attribute, string filter)
         {
-            // The attribute name is ignored; every class-level Attribute of every attributed type
-            // is returned, whatever was asked for.
-            return (ICollection)GetAttributes<Attribute>(filter);
+            // The class-level attributes of that name on every attributed type in the cache.
+            return Cache.GetTypesForAttribute(attribute).SelectMany(t => t.Type.GetCustomAttributes(false)).Where(a => a.GetType().FullName == attribute).ToList();
         }
         #endregion
 

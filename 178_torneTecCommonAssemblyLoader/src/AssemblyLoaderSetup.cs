@@ -53,7 +53,8 @@ namespace torneTec.Common.AssemblyLoader
                     if (runtimeSection != null)
                     {
                         XmlDocument doc = new XmlDocument();
-                        doc.LoadXml(runtimeSection.SectionInformation.GetRawXml());
+                        // Mono keeps no raw XML for the ignored runtime section; then it is read from the file itself.
+                        doc.LoadXml(string.IsNullOrEmpty(runtimeSection.SectionInformation.GetRawXml()) ? System.Xml.Linq.XDocument.Load(map.ExeConfigFilename).Root.Element("runtime").ToString() : runtimeSection.SectionInformation.GetRawXml());
 
                         XmlElement runtimeNode = doc.FirstChild as XmlElement;
                         if (runtimeNode != null)

@@ -95,5 +95,8 @@ public class ProcessHelper
             process.Kill();
             throw new Exception($"Process {processName} dont exit after {timeoutToWaitInMs} ms.");
         }
+
+        // Waits for the asynchronous output and error handlers to receive the last lines.
+        process.WaitForExit();
     }
 }

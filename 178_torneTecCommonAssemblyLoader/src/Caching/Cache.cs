@@ -339,7 +339,7 @@ namespace torneTec.Common.AssemblyLoader.Caching
         private bool LoadDllsInDirectory(string dir, List<Assembly> loadedAssemblies)
         {
             string normDir = NormalizeDirectoryName(dir);
-            if (!Directory.Exists(normDir))
+            if (!Directory.Exists(dir))
             {
                 return false;
             }
@@ -352,7 +352,7 @@ namespace torneTec.Common.AssemblyLoader.Caching
 
             loadedDirectories.Add(normDir);
 
-            foreach (string file in Directory.GetFiles(normDir, AssemblyLoad.DefaultFilter))
+            foreach (string file in Directory.GetFiles(dir, AssemblyLoad.DefaultFilter))
             {
                 try
                 {
