@@ -1,6 +1,6 @@
 using torneTec.Common.VariableFramework.SdfConverter.Importer;
 using torneTec.Common.VariableFramework.SdfConverter.SdfParser;
-using torneTec.Common.VariableFramework.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser;
 
 namespace torneTec.Common.VariableFramework.SdfConverter;
 

@@ -12,25 +12,25 @@ public static class Parser
     /// </summary>
     private static readonly Dictionary<string, DataType> Types = new()
     {
-        { "bool", DataType.T_BOOL },
-        { "float32", DataType.T_FLOAT_32 },
-        { "float64", DataType.T_FLOAT_64 },
-        { "sint", DataType.T_SIGNED_INTEGER },
-        { "sint8", DataType.T_SIGNED_8 },
-        { "sint16", DataType.T_SIGNED_16 },
-        { "sint32", DataType.T_SIGNED_32 },
-        { "sint64", DataType.T_SIGNED_64 },
-        { "int", DataType.T_SIGNED_INTEGER },
-        { "int8", DataType.T_SIGNED_8 },
-        { "int16", DataType.T_SIGNED_16 },
-        { "int32", DataType.T_SIGNED_32 },
-        { "int64", DataType.T_SIGNED_64 },
-        { "uint", DataType.T_UNSIGNED_INTEGER },
-        { "uint8", DataType.T_UNSIGNED_8 },
-        { "uint16", DataType.T_UNSIGNED_16 },
-        { "uint32", DataType.T_UNSIGNED_32 },
-        { "uint64", DataType.T_UNSIGNED_64 },
-        { "struct", DataType.T_STRUCT }
+        { "bool", DataType.Bool },
+        { "float32", DataType.Float32 },
+        { "float64", DataType.Float64 },
+        { "sint", DataType.Int },
+        { "sint8", DataType.Int8 },
+        { "sint16", DataType.Int16 },
+        { "sint32", DataType.Int32 },
+        { "sint64", DataType.Int64 },
+        { "int", DataType.Int },
+        { "int8", DataType.Int8 },
+        { "int16", DataType.Int16 },
+        { "int32", DataType.Int32 },
+        { "int64", DataType.Int64 },
+        { "uint", DataType.UInt },
+        { "uint8", DataType.UInt8 },
+        { "uint16", DataType.UInt16 },
+        { "uint32", DataType.UInt32 },
+        { "uint64", DataType.UInt64 },
+        { "struct", DataType.Struct }
     };
 
     /// <summary>
@@ -55,7 +55,7 @@ public static class Parser
 
         // Synthetic root struct that collects the top-level types; it is returned only if it
         // received at least one child.
-        var rootStruct = new Element(DataType.T_STRUCT, 1, 0);
+        var rootStruct = new Element(DataType.Struct, 1, 0);
         var context = new ParserContext
         {
             CurrentStruct = rootStruct
@@ -154,7 +154,7 @@ public static class Parser
 
         // Entering a struct makes it the parent for following types and clears the current simple
         // type so suffixes cannot attach to the previous sibling.
-        if (dataType == DataType.T_STRUCT)
+        if (dataType == DataType.Struct)
         {
             context.CurrentStruct = element;
             context.CurrentSimpleType = null;

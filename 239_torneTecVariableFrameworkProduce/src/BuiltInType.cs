@@ -7,6 +7,7 @@ namespace torneTec.VariableFramework.Producer.TrcParser;
 public enum BuiltInType
 {
     None = 0,
+    Unknown = None,
     Float,
     Float32,
     Float64,
@@ -19,5 +20,7 @@ public enum BuiltInType
     UInt8,
     UInt16,
     UInt32,
-    UInt64
+    UInt64,
+    // Names the SDF converter (019) gives the default-size and unsigned types.
+    Float32AsFloat64 = Float, IntegerAsSintX = Int, IntegerAsUintX = UInt, Uint8 = UInt8, Uint16 = UInt16, Uint32 = UInt32, Uint64 = UInt64
 }

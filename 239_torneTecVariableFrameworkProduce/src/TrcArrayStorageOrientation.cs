@@ -6,5 +6,6 @@ namespace torneTec.VariableFramework.Producer.TrcParser;
 public enum TrcArrayStorageOrientation
 {
     RowOriented,
-    ColumnOriented
+    ColumnOriented,
+    RowMajor = RowOriented, ColumnMajor = ColumnOriented
 }

@@ -6,5 +6,6 @@ namespace torneTec.VariableFramework.Producer.TrcParser;
 public enum TrcEncoding
 {
     ASCII,
-    UTF8
+    UTF8,
+    Unicode = UTF8
 }

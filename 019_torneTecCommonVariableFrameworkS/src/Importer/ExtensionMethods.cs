@@ -1,7 +1,8 @@
-using torneTec.Common.VariableFramework.TrcParser;
-using torneTec.Common.VariableFramework.TrcParser.Document;
-using torneTec.Common.VariableFramework.TrcParser.Parser;
+using torneTec.VariableFramework.Producer.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser.Document;
+using torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using Variable = torneTec.VariableFramework.Producer.TrcParser.Parser.Variable;
 
 
 using MemoryLayout = torneTec.Common.VariableFramework.VariableDescriptionModel.MemoryLayout;
@@ -32,7 +33,7 @@ internal static class ExtensionMethods
     public static NumericVariant? ToNumericVariant(this TrcNumericVariant? trcValue)
         => trcValue?.ToNumericVariant();
 
-    public static Range<NumericVariant> ToRange(this TrcRange<TrcNumericVariant> trcRange) =>
+    public static Range<NumericVariant> ToRange(this torneTec.VariableFramework.Utils.Range<TrcNumericVariant> trcRange) =>
         Helper.MapRange(trcRange.LowerBound, trcRange.UpperBound);
     
     /// <summary>

@@ -1,6 +1,6 @@
 using torneTec.Common.VariableFramework.SdfConverter.Exceptions;
-using torneTec.Common.VariableFramework.TrcParser;
-using torneTec.Common.VariableFramework.TrcParser.Document;
+using torneTec.VariableFramework.Producer.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser.Document;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 

@@ -1,7 +1,8 @@
-using torneTec.Common.VariableFramework.TrcParser;
-using torneTec.Common.VariableFramework.TrcParser.Document;
-using torneTec.Common.VariableFramework.TrcParser.Parser;
+using torneTec.VariableFramework.Producer.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser.Document;
+using torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using Variable = torneTec.VariableFramework.Producer.TrcParser.Parser.Variable;
 
 
 namespace torneTec.Common.VariableFramework.SdfConverter.Importer

@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using torneTec.Common.VariableFramework.SdfConverter.Messages;
-using torneTec.Common.VariableFramework.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 namespace torneTec.Common.VariableFramework.SdfConverter.Importer;

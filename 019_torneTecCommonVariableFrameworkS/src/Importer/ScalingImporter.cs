@@ -1,4 +1,4 @@
-using torneTec.Common.VariableFramework.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 namespace torneTec.Common.VariableFramework.SdfConverter.Importer;

@@ -1,7 +1,7 @@
 using torneTec.Common.VariableFramework.SdfConverter.Messages;
 using torneTec.Common.VariableFramework.SdfConverter.SdfParser;
 using torneTec.Common.VariableFramework.SdfConverter.SdfParser.Model;
-using torneTec.Common.VariableFramework.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using static System.Globalization.CultureInfo;
 using static System.IO.Path;

@@ -1,5 +1,6 @@
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
-using torneTec.Common.VariableFramework.TrcParser.Parser;
+using torneTec.VariableFramework.Producer.TrcParser.Parser;
+using Variable = torneTec.Common.VariableFramework.VariableDescriptionModel.Variable;
 
 namespace torneTec.Common.VariableFramework.SdfConverter.Importer;
 

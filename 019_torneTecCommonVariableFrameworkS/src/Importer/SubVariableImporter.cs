@@ -1,4 +1,4 @@
-using torneTec.Common.VariableFramework.TrcParser.Parser;
+using torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,7 @@
 using torneTec.Common.VariableFramework.SdfConverter.Messages;
-using torneTec.Common.VariableFramework.TrcParser.Parser;
+using torneTec.VariableFramework.Producer.TrcParser.Parser;
+using StructField = torneTec.VariableFramework.Producer.TrcParser.Parser.StructField;
+using SamplingPeriod = torneTec.VariableFramework.Producer.TrcParser.Parser.SamplingPeriod;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using System;
 using System.Collections.Generic;
@@ -46,8 +48,9 @@ internal class TrcImportCallback : TrcParserCallback
         this.groupStack.Push((VariableDescriptionModel.Group)containerPart.RootGroup);
     }
 
-    public override void OnGlobalProperties(ref TrcParser.Parser.GlobalProperties globalProperties)
+    public override void OnGlobalProperties(in TrcParser.Parser.GlobalProperties globalPropertiesIn)
     {
+        var globalProperties = globalPropertiesIn;
         this.containerPart.Description = globalProperties.Description;
 
         // Only 32 and 64 are accepted as float sizes. Any other value throws a
@@ -85,28 +88,33 @@ internal class TrcImportCallback : TrcParserCallback
         }
     }
 
-    public override void OnSamplingPeriod(ref SamplingPeriod samplingPeriod)
+    public override void OnSamplingPeriod(in SamplingPeriod samplingPeriodIn)
     {
+        var samplingPeriod = samplingPeriodIn;
         this.rasterImporter.CreateRaster(ref samplingPeriod);
     }
 
-    public override void OnTypedef(ref Typedef typedef)
+    public override void OnTypedef(in Typedef typedefIn)
     {
+        var typedef = typedefIn;
         this.typedefImporter.ImportTrcTypedef(ref typedef);
     }
 
-    public override void OnString(ref TrcParser.Parser.String @string)
+    public override void OnString(in TrcParser.Parser.String @stringIn)
     {
+        var @string = @stringIn;
         this.typedefImporter.ImportTrcString(ref @string);
     }
 
-    public override void OnStruct(ref Struct @struct)
+    public override void OnStruct(in Struct @structIn)
     {
+        var @struct = @structIn;
         this.typedefImporter.BeginTrcStruct(ref @struct);
     }
 
-    public override void OnStructField(ref StructField structField)
+    public override void OnStructField(in StructField structFieldIn)
     {
+        var structField = structFieldIn;
         this.typedefImporter.AddTrcStructField(ref structField);
     }
 
@@ -115,13 +123,15 @@ internal class TrcImportCallback : TrcParserCallback
         this.typedefImporter.EndTrcStruct();
     }
 
-    public override void OnEnum(ref TrcParser.Parser.Enum @enum)
+    public override void OnEnum(in TrcParser.Parser.Enum @enumIn)
     {
+        var @enum = @enumIn;
         this.scalingImporter.AddEnum(ref @enum);
     }
 
-    public override void OnGroup(ref TrcParser.Parser.Group trcGroup)
+    public override void OnGroup(in TrcParser.Parser.Group trcGroupIn)
     {
+        var trcGroup = trcGroupIn;
         // The new group is created under the current top of the stack and then pushed, so the
         // following variables and validations target it.
         var dsModelGroup = this.groupImporter.ProcessGroup(this.groupStack.Peek(), ref trcGroup);
@@ -156,8 +166,9 @@ internal class TrcImportCallback : TrcParserCallback
         this.blockTypeOfCurrentGroup = GroupBlockType.None;
     }
 
-    public override void OnVariable(ref TrcParser.Parser.Variable trcVariable)
+    public override void OnVariable(in TrcParser.Parser.Variable trcVariableIn)
     {
+        var trcVariable = trcVariableIn;
         // With detection disabled, variables in lookup groups are imported as ordinary variables.
         if (this.blockTypeOfCurrentGroup == GroupBlockType.None || this.importOptions.DisableLookupDetection)
         {
@@ -175,8 +186,9 @@ internal class TrcImportCallback : TrcParserCallback
         }
     }
 
-    public override void OnReference(ref TrcParser.Parser.Variable trcVariable)
+    public override void OnReference(in TrcParser.Parser.Variable trcVariableIn)
     {
+        var trcVariable = trcVariableIn;
         // A reference outside a lookup group is an ad-hoc reference. Inside one, it is handled as
         // part of the lookup, and this happens regardless of DisableLookupDetection.
         if (this.blockTypeOfCurrentGroup == GroupBlockType.None)
@@ -208,7 +220,7 @@ internal class TrcImportCallback : TrcParserCallback
         return !this.groupStack.Peek().SubGroups.Contains(groupName);
     }
 
-    public override bool ValidateReferenceNameIsUnique(string referenceName)
+    public bool ValidateReferenceNameIsUnique(string referenceName)
     {
         return !this.groupStack.Peek().References.Contains(referenceName);
     }

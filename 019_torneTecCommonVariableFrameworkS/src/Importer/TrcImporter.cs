@@ -1,8 +1,8 @@
 using torneTec.Common.VariableFramework.SdfConverter.Messages;
 using torneTec.Common.VariableFramework.SdfConverter.SdfParser.Model;
-using torneTec.Common.VariableFramework.TrcParser;
-using torneTec.Common.VariableFramework.TrcParser.Messages;
-using torneTec.Common.VariableFramework.TrcParser.Parser;
+using torneTec.VariableFramework.Producer.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser.Messages;
+using torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer;
 /// Adapts the parser's progress values to the progress manager and tags each value with the TRC
 /// file it belongs to.
 /// </summary>
-internal class TrcProgressMapper : IProgress<double>
+internal class TrcProgressMapper : IProgress<double>, IProgress<TrcParser.TrcParseProgress>
 {
     private readonly ProgressManager progressManager;
     private readonly FileInfo trcFile;
@@ -22,4 +22,6 @@ internal class TrcProgressMapper : IProgress<double>
     {
         this.progressManager.HandleTrcParserProgress(this.trcFile, value);
     }
+
+    public void Report(TrcParser.TrcParseProgress value) => this.Report(value.CurrentProgress);
 }

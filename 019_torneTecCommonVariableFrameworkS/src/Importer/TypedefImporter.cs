@@ -1,10 +1,10 @@
-using torneTec.Common.VariableFramework.TrcParser;
-using torneTec.Common.VariableFramework.TrcParser.Document;
-using torneTec.Common.VariableFramework.TrcParser.Parser;
+using torneTec.VariableFramework.Producer.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser.Document;
+using torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using System.Diagnostics.CodeAnalysis;
-using TrcStructField = torneTec.Common.VariableFramework.TrcParser.Parser.StructField;
-using TrcType = torneTec.Common.VariableFramework.TrcParser.Parser.Type;
+using TrcStructField = torneTec.VariableFramework.Producer.TrcParser.Parser.StructField;
+using TrcType = torneTec.VariableFramework.Producer.TrcParser.Parser.Type;
 
 namespace torneTec.Common.VariableFramework.SdfConverter.Importer
 {
@@ -418,7 +418,7 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
             return false;
         }
 
-        internal void ImportTrcString(ref torneTec.Common.VariableFramework.TrcParser.Parser.String trcString)
+        internal void ImportTrcString(ref torneTec.VariableFramework.Producer.TrcParser.Parser.String trcString)
         {
             var sanitizedName = Helper.SanitizeTypeName(trcString.Name, true);
             // Any encoding other than Unicode, including a missing one, is treated as ASCII.
@@ -446,7 +446,7 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
             return stringTypeInfoDirect;
         }
 
-        internal AxisTypeInformation? GetOrCreateAxisTypeInfo(torneTec.Common.VariableFramework.TrcParser.Parser.Type type)
+        internal AxisTypeInformation? GetOrCreateAxisTypeInfo(torneTec.VariableFramework.Producer.TrcParser.Parser.Type type)
         {
             var sanitizedAxisTypeName = Helper.GetAxisTypeName(type.TypeName, type.IsPointer);
             if (containerPart.TypeInformation.TryGetValue(sanitizedAxisTypeName, out var existingTypeInfo))
@@ -493,7 +493,7 @@ namespace torneTec.Common.VariableFramework.SdfConverter.Importer
             return axisTypeInfo;
         }
 
-        internal LookupTypeInformation? GetOrCreateLookupTypeInfo(torneTec.Common.VariableFramework.TrcParser.Parser.Type type)
+        internal LookupTypeInformation? GetOrCreateLookupTypeInfo(torneTec.VariableFramework.Producer.TrcParser.Parser.Type type)
         {
             var lookupTypeName = Helper.GetLookupTypeName(type.TypeName, type.IsPointer);
             if (containerPart.TypeInformation.TryGetValue(lookupTypeName, out var existingTypeInfo))

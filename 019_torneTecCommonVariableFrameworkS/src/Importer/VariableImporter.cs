@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.Common.VariableFramework.ExtensionMethods;
 using torneTec.Common.VariableFramework.SdfConverter.Messages;
-using torneTec.Common.VariableFramework.TrcParser;
+using torneTec.VariableFramework.Producer.TrcParser;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using Group = torneTec.Common.VariableFramework.VariableDescriptionModel.Group;
-using Variable = torneTec.Common.VariableFramework.TrcParser.Parser.Variable;
+using Variable = torneTec.VariableFramework.Producer.TrcParser.Parser.Variable;
 
 namespace torneTec.Common.VariableFramework.SdfConverter.Importer
 {

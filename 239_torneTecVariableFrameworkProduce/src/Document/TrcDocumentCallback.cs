@@ -389,7 +389,7 @@ internal class TrcDocumentCallback : TrcParserCallback
         return this.Document.Typedefs[type.TypeName];
     }
 
-    private TrcBuiltInType GetTypedefByBuiltInType(Parser.BuiltInType builtInType)
+    private TrcBuiltInType GetTypedefByBuiltInType(BuiltInType builtInType)
     {
         // Float, Int and UInt use the document defaults, so OnGlobalProperties must run before
         // types using them.

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using TrcToken = torneTec.VariableFramework.Producer.TrcParser.Lexer.Token;
 
 namespace torneTec.VariableFramework.Producer.TrcParser.Parser;
 

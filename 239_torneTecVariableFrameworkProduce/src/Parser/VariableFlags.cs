@@ -12,5 +12,7 @@ public enum VariableFlags
     ReadOnly = 0x004,
     Deprecated = 0x008,
     Hidden = 0x010,
-    InitOnly = 0x020
+    InitOnly = 0x020,
+    // Names the converters (019, 176) use: a measured (OUTPUT) variable is read, a PARAM written.
+    IsReadOnly = ReadOnly, IsHidden = Hidden, IsInitParameter = InitOnly, Read = Output, Write = Param, Virtual = 0x040
 }

@@ -1,0 +1,75 @@
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel
+{
+    /// <summary>
+    /// How an element is reached: in place (at base address plus offset) or through a pointer that
+    /// is dereferenced before the offset applies. The importers use several names for each mode.
+    /// </summary>
+    public enum AddressMode
+    {
+        Direct = 0,
+        Offset = Direct,
+        Variable = Direct,
+        Indirect = 1,
+        Pointer = Indirect,
+        Absolute = Direct
+    }
+
+    /// <summary>
+    /// Encoding of a scalar value in memory.
+    /// </summary>
+    public enum NumberFormat
+    {
+        Signed = 0,
+        SignedInteger = Signed,
+        TrcSigned = Signed,
+        Unsigned = 1,
+        UnsignedInteger = Unsigned,
+        TrcUnsigned = Unsigned,
+        Float = 2,
+        FLOAT = Float,
+        TrcFloat = Float,
+        Void = 3,
+        TrcVoid = Void,
+        String = 4
+    }
+
+    /// <summary>
+    /// Whether the number of axis points of a lookup table can change at run time.
+    /// </summary>
+    public enum ResizeMode
+    {
+        None = 0,
+        CompileTimeFix = None,
+        RuntimeFix = 1,
+        Resizeable = 2,
+        Dynamic = Resizeable,
+        DynamicSizeData = Resizeable,
+        DynamicRecordLayout = Resizeable
+    }
+
+    /// <summary>
+    /// Order of multi-dimensional values in memory. XYZ: first index varies fastest (column major);
+    /// ZYX: last index varies fastest (row major); the Alternate layouts interleave axis points and
+    /// function values of a lookup table.
+    /// </summary>
+    public enum MemoryLayout
+    {
+        ZYX = 0,
+        RowMajor = ZYX,
+        RowMajorOrder = ZYX,
+        RowOriented = ZYX,
+        RowBased = ZYX,
+        RowWise = ZYX,
+        RowDirection = ZYX,
+        FlatZMajor = ZYX,
+        XYZ = 1,
+        ColumnMajor = XYZ,
+        ColumnMajorOrder = XYZ,
+        ColumnDirection = XYZ,
+        YXZ = 2,
+        AxisPointsColumnFunctionValuesRow = 3,
+        AlternateWithX = AxisPointsColumnFunctionValuesRow,
+        AxisPointsRowFunctionValuesColumn = 4,
+        AlternateWithY = AxisPointsRowFunctionValuesColumn
+    }
+}

@@ -1,0 +1,162 @@
+using System;
+using VfUtils = torneTec.VariableFramework.Utils;
+
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel
+{
+    /// <summary>
+    /// A number of the model kept in the format it was given in (signed, unsigned or float);
+    /// reading it in another format converts it like a cast. The arithmetic is that of the
+    /// torneTec.VariableFramework.Utils.NumericVariant, which this wraps.
+    /// </summary>
+    public readonly partial struct NumericVariant : IEquatable<NumericVariant>, IComparable<NumericVariant>
+    {
+        private readonly VfUtils.NumericVariant value;
+
+        public NumericVariant(long value) => this.value = value;
+
+        public NumericVariant(ulong value) => this.value = value;
+
+        public NumericVariant(double value) => this.value = value;
+
+        public NumberFormat Type => this.value.Type switch
+        {
+            VfUtils.NumberFormat.SignedInteger => NumberFormat.Signed,
+            VfUtils.NumberFormat.UnsignedInteger => NumberFormat.Unsigned,
+            _ => NumberFormat.Float
+        };
+
+        public long SignedInteger => this.value.SignedInteger;
+
+        public ulong UnsignedInteger => this.value.UnsignedInteger;
+
+        public double Float => this.value.Float;
+
+        public static implicit operator NumericVariant(sbyte value) => new NumericVariant((long)value);
+        public static implicit operator NumericVariant(short value) => new NumericVariant((long)value);
+        public static implicit operator NumericVariant(int value) => new NumericVariant((long)value);
+        public static implicit operator NumericVariant(long value) => new NumericVariant(value);
+        public static implicit operator NumericVariant(byte value) => new NumericVariant((ulong)value);
+        public static implicit operator NumericVariant(ushort value) => new NumericVariant((ulong)value);
+        public static implicit operator NumericVariant(uint value) => new NumericVariant((ulong)value);
+        public static implicit operator NumericVariant(ulong value) => new NumericVariant(value);
+        public static implicit operator NumericVariant(float value) => new NumericVariant((double)value);
+        public static implicit operator NumericVariant(double value) => new NumericVariant(value);
+        public static explicit operator long(NumericVariant value) => value.SignedInteger;
+        public static explicit operator ulong(NumericVariant value) => value.UnsignedInteger;
+        public static explicit operator double(NumericVariant value) => value.Float;
+
+        public static bool operator ==(NumericVariant left, NumericVariant right) => left.Equals(right);
+        public static bool operator !=(NumericVariant left, NumericVariant right) => !left.Equals(right);
+        public static bool operator <(NumericVariant left, NumericVariant right) => left.CompareTo(right) < 0;
+        public static bool operator >(NumericVariant left, NumericVariant right) => left.CompareTo(right) > 0;
+        public static bool operator <=(NumericVariant left, NumericVariant right) => left.CompareTo(right) <= 0;
+        public static bool operator >=(NumericVariant left, NumericVariant right) => left.CompareTo(right) >= 0;
+
+        public int CompareTo(NumericVariant other) => this.value.CompareTo(other.value);
+
+        public bool Equals(NumericVariant other) => this.value.Equals(other.value);
+
+        public override bool Equals(object obj) => obj is NumericVariant other && this.Equals(other);
+
+        public override int GetHashCode() => this.value.GetHashCode();
+
+        public override string ToString() => this.value.ToString();
+    }
+
+    /// <summary>
+    /// Whether the bounds belong to a range.
+    /// </summary>
+    public enum RangeClassification
+    {
+        Inclusive = 0,
+        Closed = Inclusive,
+        Exclusive = 1,
+        Open = Exclusive,
+        LowerInclusive = 2,
+        UpperInclusive = 3
+    }
+
+    /// <summary>
+    /// A range of values, by default with both bounds included.
+    /// </summary>
+    public readonly partial struct Range<T> where T : IComparable<T>
+    {
+        public Range(T lowerBound, T upperBound, RangeClassification classification = RangeClassification.Inclusive)
+        {
+            this.LowerBound = lowerBound;
+            this.UpperBound = upperBound;
+            this.Classification = classification;
+        }
+
+        public T LowerBound { get; }
+        public T UpperBound { get; }
+        public RangeClassification Classification { get; }
+
+        public bool Contains(T value) =>
+            new VfUtils.Range<T>(this.LowerBound, this.UpperBound, (VfUtils.RangeClassification)(int)this.Classification).Contains(value);
+
+        public override string ToString() => $"[{this.LowerBound}; {this.UpperBound}]";
+    }
+
+    /// <summary>
+    /// Whether limits are given in raw values (Identical) or in the physical values of the scaling.
+    /// </summary>
+    public enum ConversionType
+    {
+        Identical,
+        Customized
+    }
+
+    /// <summary>
+    /// Limits of a variable: the weak (recommended) range, the hard range and the conversion their
+    /// values are given in.
+    /// </summary>
+    public partial class LimitInfo
+    {
+        public LimitInfo(ConversionType conversionType, Range<NumericVariant>? weakLimits, Range<NumericVariant>? hardLimits = null)
+        {
+            this.LimitConversionType = conversionType;
+            this.WeakLimits = weakLimits;
+            this.HardLimits = hardLimits;
+        }
+
+        public ConversionType LimitConversionType { get; }
+        public Range<NumericVariant>? WeakLimits { get; }
+        public Range<NumericVariant>? HardLimits { get; }
+    }
+
+    /// <summary>
+    /// Character encoding of a string type. ASCII and Unicode are the names the TRC importer uses
+    /// for its two encodings (ASCII and UTF-8).
+    /// </summary>
+    public enum Encoding
+    {
+        Ascii,
+        ASCII = Ascii,
+        Utf8,
+        Unicode = Utf8,
+        Utf16,
+        Utf32,
+        Iso8859
+    }
+
+    public enum ByteOrder
+    {
+        LittleEndian,
+        BigEndian
+    }
+
+    /// <summary>
+    /// What a variable stands for.
+    /// </summary>
+    public enum VariableKind
+    {
+        None,
+        Variable,
+        Label,
+        Measured,
+        Value,
+        Fixed,
+        TuningParameter
+    }
+}
