@@ -112,7 +112,7 @@ namespace LanguagePackInstaller
             foreach (string processToKill in listProcessesToKill)
             {
                 String processNameToKill = processToKill.Substring(0, processToKill.Length - 4);
-                foreach (Process runProcess in Process.GetProcesses())
+                foreach (Process runProcess in Process.GetProcessesByName(processNameToKill))
                 {
                     if (runProcess.ProcessName == processNameToKill)
                     {

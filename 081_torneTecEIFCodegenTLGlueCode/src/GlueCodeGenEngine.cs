@@ -85,12 +85,12 @@ namespace torneTec.EIF.Codegen.TLGlueCode
             string globalMakeName = rapidAccessor.dataAccessorName.GetData(application);
 
             string globalMakePath = rapidAccessor.dataAccessorOutputFolder.GetData(application);
-            // The output folder must contain a backslash, otherwise LastIndexOf returns -1 and
-            // Substring throws. For "C:\proj\out", userMakePath becomes "C:\proj" and
+            // The output folder must contain a path separator, otherwise LastIndexOfAny returns -1
+            // and Substring throws. For "C:\proj\out", userMakePath becomes "C:\proj" and
             // relativeOutputFolder becomes "out".
-            string userMakePath = globalMakePath.Substring(0, globalMakePath.LastIndexOf(@"\"));
+            string userMakePath = globalMakePath.Substring(0, globalMakePath.LastIndexOfAny(new[] { '\\', '/' }));
             string outputFile = "";
-            relativeOutputFolder = (globalMakePath.Substring(globalMakePath.LastIndexOf(@"\") + 1));
+            relativeOutputFolder = (globalMakePath.Substring(globalMakePath.LastIndexOfAny(new[] { '\\', '/' }) + 1));
 
             IDataObject build = rapidAccessor.relationAccessorBuild.GetChildren(application).FirstOrDefault();
             IDataObject makeFile = rapidAccessor.relationAccessorMakeFile.GetChildren(build).FirstOrDefault();

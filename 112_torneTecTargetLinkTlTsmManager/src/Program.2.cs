@@ -124,7 +124,7 @@ namespace torneTec.TargetLink.TlTsmManager
                   // An installed module is cloned from the application tool folders resolved from
                   // environment variables. Each folder path except the first is taken one level up
                   // with "..".
-                  if (CommandLineParser.CloneLocation.Installed == parser.Location)
+                  if (CommandLineParser.LocationDef.FromTl == parser.Location)
                   {
                     tsmCommands.CloneExport(
                       parser.Board,

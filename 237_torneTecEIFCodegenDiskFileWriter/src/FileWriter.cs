@@ -30,7 +30,7 @@ namespace torneTec.EIF.Codegen.DiskFileWriter
         if (!File.Exists(absoluteFPath))
         {
           //create a new file
-          Directory.CreateDirectory(absoluteFPath.Substring(0,absoluteFPath.LastIndexOf("\\")));
+          Directory.CreateDirectory(Path.GetDirectoryName(absoluteFPath));
           fs = File.Create(absoluteFPath);
         }
         else

@@ -10,6 +10,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryDotNetWrapper {
         /// Default constructor
         /// </summary>
         public SafeLibraryHandle() : base(true) { }
+        internal SafeLibraryHandle(System.IntPtr libHandle) : base(true) { SetHandle(libHandle); }
 
         /// <summary>
         /// Reease handle method

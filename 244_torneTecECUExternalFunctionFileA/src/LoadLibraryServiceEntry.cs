@@ -22,7 +22,7 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryService
             // once the process-id endpoint exists. A missing event is skipped.
             if (!string.IsNullOrWhiteSpace(eventName))
             {
-                if (EventWaitHandle.TryOpenExisting(eventName, out var namedEvent))
+                if (System.OperatingSystem.IsWindows() && EventWaitHandle.TryOpenExisting(eventName, out var namedEvent))
                 {
                     namedEvent.Set();
                 }

@@ -62,7 +62,8 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.Api
       string eventName = Guid.NewGuid().ToString();
 
       // create a wait handle for the server process
-      EventWaitHandle eventWaitHandle = new EventWaitHandle(false, EventResetMode.ManualReset, eventName);
+      // Named events exist only on Windows; elsewhere the pipe connect itself waits for the service.
+      EventWaitHandle eventWaitHandle = OperatingSystem.IsWindows() ? new EventWaitHandle(false, EventResetMode.ManualReset, eventName) : new EventWaitHandle(true, EventResetMode.ManualReset);
 
       // prepare the service arguments
       StringBuilder serviceArgs = new StringBuilder();

@@ -56,15 +56,15 @@ namespace torneTec.ECUExternalFunctionFileAccess.LoadLibraryServiceAccess.RPC.Pi
             }
         }
 
-        public void WaitForPipeDrain() => pipeStream.WaitForPipeDrain();
+        public void WaitForPipeDrain() { if (OperatingSystem.IsWindows()) pipeStream.WaitForPipeDrain(); else pipeStream.Flush(); }
 
         public void Write(ReadOnlySpan<byte> buffer) => pipeStream.Write(buffer);
 
         /// <summary>
         /// Both ends derive the same name from the process id, so client and server must be given
-        /// the same id.
+        /// the same id. Outside Windows a pipe name must be a plain file name.
         /// </summary>
         private static string CreateName(int id)
-            => $@"net.pipe://localhost/torneTec/RPCService/1.0/{id}/ServiceContract";
+            => OperatingSystem.IsWindows() ? $@"net.pipe://localhost/torneTec/RPCService/1.0/{id}/ServiceContract" : $"torneTec.RPCService.1.0.{id}.ServiceContract";
     }
 }

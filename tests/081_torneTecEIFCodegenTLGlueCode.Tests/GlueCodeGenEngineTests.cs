@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using torneTec.EIF.Codegen;
+using torneTec.EIF.Codegen.DiskFileWriter;
+using torneTec.EIF.Codegen.TLGlueCode;
+using Xunit;
+
+namespace EifGlueCode.Tests
+{
+    public class GlueCodeGenEngineTests : IDisposable
+    {
+        readonly string root = Path.Combine(Path.GetTempPath(), "eif" + Guid.NewGuid().ToString("N"));
+        string Out => Path.Combine(root, "out");
+        public void Dispose() { if (Directory.Exists(root)) Directory.Delete(root, true); }
+
+        Obj Application(uint major = 1, uint minor = 3)
+        {
+            var makeFile = new Obj("app.mk").Set("CompilerName", "gcc")
+                .Add("MakeFileInclude", new Obj("model.mk").Set("SourceFileMacro", "MODEL_SRC").Set("LibraryMacro", "MODEL_LIB"));
+            var linker = new Obj("app.loc").Set("IntBypConfigAddress", 0x1000u).Set("IntBypConfigLength", 0x20u)
+                .Add("MemorySegment", new Obj("RAM1").Set("MemoryType", "RAM").Set("Address", 0x70000000u).Set("Length", 0x800u).Set("Index", 1)
+                    .Add("SegmentSection", new Obj(".bss_app").Set("SectionType", "VAR")))
+                .Add("MemorySegment", new Obj("FLASH1").Set("MemoryType", "FLASH").Set("Address", 0x80000000u).Set("Length", 0x4000u).Set("Index", 0)
+                    .Add("SegmentSection", new Obj(".text_app").Set("SectionType", "CODE")))
+                .Add("StaticSymbolLink", new Obj("l").Set("Symbol", "ecu_counter").Set("Address", 0xD0001234u));
+            var merge = new Obj("merge.bat").Set("IntBypConfigStartAddress", 0x1F00u).Set("IntBypConfigEndAddress", 0x2000u)
+                .Add("HexFile_Source_Generated", new Obj("gen.hex").Set("Location", "C:\\gen").Set("ByteSize", 36u))
+                .Add("MemoryTag", new Obj("t").Set("TagType", "STRING").Set("Content", "41 42").Set("Address", 0x1000u).Set("Length", 0x20u));
+            var build = new Obj("build.bat").Set("ECUType", "TRICORE").Set("CompilerType", "gnu").Set("DynamicLinkerType", "DSINTBYPLOADER")
+                .Add("MakeFile", makeFile).Add("LinkerScript", linker).Add("MergeApplication", merge)
+                .Add("Command_PostProcess", new Obj("post.bat").Set("Command", "echo post"))
+                .Add("UserFile_Code", new Obj("user.c").Set("Version", 5u))
+                .Add("UserFile_Make", new Obj("user.mk").Set("Version", 2u));
+            return new Obj("app").Set("OutputFolder", Out).Set("DBVersionMajor", major).Set("DBVersionMinor", minor).Add("Build", build);
+        }
+
+        [Fact]
+        public void GenerateCode_WritesAllGlueFilesThroughTheDiskWriter()
+        {
+            var engine = new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), false);
+
+            Assert.Equal(0, engine.GenerateCode(Application()));
+
+            string make = File.ReadAllText(Path.Combine(Out, "app.mk"));
+            Assert.Contains("$(MODEL_SRC)", make);
+            Assert.Contains("-D_DSINTBYPLOADER", make);
+            Assert.Contains("merge.bat", make);
+            string merge = File.ReadAllText(Path.Combine(Out, "merge.bat"));
+            Assert.Contains("-generate 0x1000 0x1020 -repeat-string \"AB\"", merge);
+            Assert.DoesNotContain("00001F00", merge);   // no merge without user source and destination
+            Assert.Contains("echo post", File.ReadAllText(Path.Combine(Out, "post.bat")));
+            Assert.Contains("app.mk", File.ReadAllText(Path.Combine(Out, "build.bat")));
+            // user files go into the parent of the output folder
+            Assert.True(File.Exists(Path.Combine(root, "user.c")));
+            Assert.True(File.Exists(Path.Combine(root, "user.mk")));
+        }
+
+        [Fact]
+        public void GenerateCode_KeepsAnExistingUserCodeFile()
+        {
+            Directory.CreateDirectory(root);
+            File.WriteAllText(Path.Combine(root, "user.c"), "mine");
+
+            new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), false).GenerateCode(Application());
+
+            Assert.Equal("mine", File.ReadAllText(Path.Combine(root, "user.c")));
+        }
+
+        [Fact]
+        public void GenerateCode_LinkerScriptOnly_WritesScriptAndStartupCode()
+        {
+            var engine = new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), true);
+
+            Assert.Equal(0, engine.GenerateCode(Application()));
+
+            string script = File.ReadAllText(Path.Combine(Out, "app.loc"));
+            Assert.Contains("FLASH1 : ORIGIN = 0x80000000 , LENGTH = 0x00004000", script);
+            Assert.True(script.IndexOf("FLASH1 :") < script.IndexOf("RAM1 :"), "segments ordered by Index");
+            Assert.Contains("*(.text_app)", script);
+            Assert.Contains("} > RAM1", script);
+            Assert.Contains("ecu_counter = 0xD0001234;", script);
+            Assert.Contains("INTBYP_CONFIG : ORIGIN = 0x00000000 , LENGTH = 8", script);
+            Assert.Contains("__clear_table", File.ReadAllText(Path.Combine(Out, "app_startup.c")));
+            Assert.False(File.Exists(Path.Combine(Out, "app.mk")));
+        }
+
+        [Theory]
+        [InlineData(1u, 4u, 1)]
+        [InlineData(2u, 0u, 1)]
+        [InlineData(1u, 2u, 0)]
+        [InlineData(0u, 9u, 0)]
+        public void GenerateCode_RefusesOnlyNewerDatabases(uint major, uint minor, int expected)
+        {
+            var engine = new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), false);
+
+            Assert.Equal(expected, engine.GenerateCode(Application(major, minor)));
+            Assert.Equal(expected == 0, Directory.Exists(Out));
+            if (expected == 1)
+                Assert.Equal((int)CodeGenEngineBase.CodeGenEngineReturn.CodeGenEngine_DBVersionUnsupported, expected);
+        }
+    }
+}
