@@ -1,4 +1,5 @@
 using torneTec.ConfigurationDesk.Pandora.Configurations;
+using torneTec.ConfigurationDesk.Pandora.Interfaces;
 
 using System;
 using System.Collections.Generic;

@@ -72,8 +72,9 @@ namespace torneTec.ConfigurationDesk.Connector.IoC
             // resolved next can depend on them.
             atlasBuilder.ConfigureServices(serviceCollection =>
             {
-                serviceCollection.AddSingleton<IStoragePersistenceFactory, StoragePersistenceFactory>();
+                serviceCollection.AddSingleton<StorageManager.Interfaces.IPersistenceStrategyFactory, PersistenceStrategyFactory>();
                 serviceCollection.AddSingleton<IStorageFactory, StorageFactory>();
+                serviceCollection.AddSingleton<StorageManager.Interfaces.IStorageFactory, ConfigurationDeskStorageFactory>();
             });
             // Resolving IModuleManager here triggers module registrations such as ModuleLoader,
             // which add the connector's own singletons.

@@ -53,7 +53,7 @@ public class MatlabAssemblyResolver
         XmlDocument xmlDoc = new XmlDocument();
         // The file must sit directly in binFolderPath; a missing file or an assembly node without
         // "name" or "minimalSupportedVersion" throws here and the handler is never attached.
-        string text = Path.Combine(binFolderPath + "\\torneTec.MatlabAssemblyResolver.Assemblies.xml");
+        string text = Path.Combine(binFolderPath, "torneTec.MatlabAssemblyResolver.Assemblies.xml");
 
         xmlDoc.Load(text);
         XmlNodeList xmlNodeList = xmlDoc.SelectNodes("/assemblies/assembly");

@@ -2,7 +2,6 @@ namespace torneTec.MatlabConnector.Core.Configuration
 {
     using System.IO;
     using ConfigurationDesk.StorageManager.Interfaces;
-    using Hestia.StorageManagement.Interfaces.DataSource;
     using Microsoft.Extensions.DependencyInjection;
     using Microsoft.Extensions.Logging;
     using Hestia.Commons.Basic.Contracts;
@@ -67,7 +66,7 @@ namespace torneTec.MatlabConnector.Core.Configuration
 
                 this.matlabConnectorConfigStorage = this.storageFactory.CreateStorage(
                     persistenceStrategy,
-                    StorageType.File);
+                    StorageType.Readonly);
 
                 // The storage is built before the strategy is disposed, so file content must
                 // already be read here.

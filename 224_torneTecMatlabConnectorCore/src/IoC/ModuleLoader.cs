@@ -53,6 +53,7 @@ public class ModuleLoader : IModuleRegistration
       serviceCollection.AddSingleton<ILastAddressCache, LastAddressCache>();
       serviceCollection.AddSingleton<DefaultValueReader>();
       serviceCollection.AddSingleton<IServerInitializer ,ServerInitializer>();
+      serviceCollection.AddSingleton<IServer, GrpcServer>();
       // The same rule applies to IConfigurationReader: a reader already registered is kept instead
       // of the default.
       if (!builder.IsRegistered<IConfigurationReader>())

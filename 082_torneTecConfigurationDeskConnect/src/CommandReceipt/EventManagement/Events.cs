@@ -1,5 +1,4 @@
 using torneTec.ConfigurationDesk.Connector.IoC;
-using torneTec.Hestia.Commons.Basic.Common.ObjectManagement.Interfaces;
 using torneTec.ConfigurationDesk.Connector.CommandReceipt.EventManagement.EventArgs;
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.Hestia.Commons.Basic.Contracts;

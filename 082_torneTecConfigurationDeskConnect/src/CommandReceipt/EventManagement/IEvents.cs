@@ -1,5 +1,4 @@
 using torneTec.ConfigurationDesk.Connector.CommandReceipt.EventManagement.EventArgs;
-using torneTec.ConfigurationDesk.Connector.Logging;
 
 namespace torneTec.ConfigurationDesk.Connector.CommandReceipt.EventManagement
 {

@@ -1,5 +1,4 @@
 using torneTec.ConfigurationDesk.Connector.CommandReceipt.EventManagement.EventArgs.Base;
-using torneTec.ConfigurationDesk.Connector.Logging;
 using torneTec.ConfigurationDesk.Protos;
 using torneTec.ConfigurationDesk.Protos.Commands.Request.CfdToMatlab;
 using torneTec.MatlabConnector.MatlabServer.MatlabOperation.Response.Streaming.MessageProducers;

@@ -3,7 +3,6 @@ using torneTec.MatlabConnector.MatlabServer.MatlabOperation.Response.Streaming.M
 
 namespace torneTec.ConfigurationDesk.Connector.CommandReceipt.EventManagement.EventArgs.Base
 {
-    using ConfigurationDesk.Protos.Commands.Results;
     using System;
 
     /// <summary>
