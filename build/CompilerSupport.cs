@@ -3,3 +3,15 @@ namespace System.Runtime.CompilerServices
 {
     internal static class IsExternalInit { }
 }
+
+// [SupportedOSPlatform] of .NET 5+, an annotation only (added for issue 9: folders 029, 037).
+namespace System.Runtime.Versioning
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    internal sealed class SupportedOSPlatformAttribute : Attribute
+    {
+        public SupportedOSPlatformAttribute(string platformName) { this.PlatformName = platformName; }
+
+        public string PlatformName { get; }
+    }
+}

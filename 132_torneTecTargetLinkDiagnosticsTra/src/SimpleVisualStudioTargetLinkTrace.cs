@@ -3,6 +3,7 @@ using System.ComponentModel.Composition;
 using System.Diagnostics;
 using System.Globalization;
 using torneTec.TargetLink.Diagnostics.Tracing.Enumerations;
+using TraceLevel = torneTec.TargetLink.Diagnostics.Tracing.Enumerations.TraceLevel;
 
 namespace torneTec.TargetLink.Diagnostics.Tracing
 {
@@ -45,7 +46,7 @@ namespace torneTec.TargetLink.Diagnostics.Tracing
 
         bool ITargetLinkTrace.IsWarnEnabled
         {
-            get { return currentLevel <= TraceLevel.Warn; }
+            get { return currentLevel <= TraceLevel.Warning; }
         }
 
         /// <summary>
@@ -228,37 +229,37 @@ namespace torneTec.TargetLink.Diagnostics.Tracing
 
         void ITargetLinkTrace.Warn( object message, Exception exception )
         {
-            WriteTrace( TraceLevel.Warn, message, exception );
+            WriteTrace( TraceLevel.Warning, message, exception );
         }
 
         void ITargetLinkTrace.Warn( object message )
         {
-            WriteTrace( TraceLevel.Warn, message, null );
+            WriteTrace( TraceLevel.Warning, message, null );
         }
 
         void ITargetLinkTrace.WarnFormat( IFormatProvider provider, string format, params object[] args )
         {
-            WriteTrace( TraceLevel.Warn, provider, format, args );
+            WriteTrace( TraceLevel.Warning, provider, format, args );
         }
 
         void ITargetLinkTrace.WarnFormat( string format, object arg0, object arg1, object arg2 )
         {
-            WriteTrace( TraceLevel.Warn, format, arg0, arg1, arg2 );
+            WriteTrace( TraceLevel.Warning, format, arg0, arg1, arg2 );
         }
 
         void ITargetLinkTrace.WarnFormat( string format, object arg0, object arg1 )
         {
-            WriteTrace( TraceLevel.Warn, format, arg0, arg1 );
+            WriteTrace( TraceLevel.Warning, format, arg0, arg1 );
         }
 
         void ITargetLinkTrace.WarnFormat( string format, object arg0 )
         {
-            WriteTrace( TraceLevel.Warn, format, arg0 );
+            WriteTrace( TraceLevel.Warning, format, arg0 );
         }
 
         void ITargetLinkTrace.WarnFormat( string format, params object[] args )
         {
-            WriteTrace( TraceLevel.Warn, format, args );
+            WriteTrace( TraceLevel.Warning, format, args );
         }
 
         void ITargetLinkTrace.StartOperation( object message )

@@ -419,7 +419,7 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
             {
                 // Dispatcher.Invoke is synchronous, so the scheduler thread waits for the callback
                 // to finish; an exception from the callback is rethrown here.
-                this.InitFinishDispatcher.Invoke(callback);
+                this.InitFinishDispatcher.Invoke((Delegate)callback);
             }
             else
             {

@@ -51,7 +51,12 @@ namespace torneTec.TargetLink.Diagnostics.Tracing.Enumerations
         /// <summary>
         /// Indicate a very severe error that will presumably lead to aborting.
         /// </summary>
-        Fatal = 8
+        Fatal = 8,
+
+        /// <summary>
+        /// Above every message level: nothing is traced.
+        /// </summary>
+        Off = 9
     }
 
     /// <summary>
@@ -91,8 +96,8 @@ namespace torneTec.TargetLink.Diagnostics.Tracing.Enumerations
                     return "ERROR";
                 case TraceLevel.Fatal:
                     return "FATAL";
-                // Values outside the declared members, e.g. (TraceLevel)9 from a cast, fall back
-                // to ToString(), which yields the number itself ("9") rather than throwing.
+                // Values outside the declared members, e.g. (TraceLevel)10 from a cast, fall back
+                // to ToString(), which yields the number itself ("10") rather than throwing.
                 default:
                     return level.ToString();
             }

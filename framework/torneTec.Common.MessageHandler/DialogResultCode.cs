@@ -1,0 +1,17 @@
+namespace torneTec.Common.MessageHandler
+{
+    /// <summary>
+    /// The button that answers a message dialog (a subset of the Win32 dialog results); added by issue 12.
+    /// </summary>
+    public enum DialogResultCode
+    {
+        None = 0,
+        OK = 1,
+        Cancel = 2,
+        Abort = 3,
+        Retry = 4,
+        Ignore = 5,
+        Yes = 6,
+        No = 7,
+    }
+}

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+
+namespace torneTec.Common.MessageHandler
+{
+    public interface IMessageHandler
+    {
+        /// <summary>
+        /// Shows and/or logs the message nested under parentMessage (null: top level) and returns it, so
+        /// it can be the parent of the next ones.
+        /// </summary>
+        IMessage SubmitMessage(IMessage message, IMessage parentMessage, object owner);
+    }
+
+    public static class MessageHandlerFactory
+    {
+        /// <summary>
+        /// The log file that messages with DialogFormat.LogFile are appended to; null: none.
+        /// </summary>
+        public static string LogFile { get; set; }
+
+        public static IMessageHandler CreateMessageHandler(int mainModuleNumber, int subModuleNumber, string moduleName)
+        {
+            return new MessageHandler(mainModuleNumber, subModuleNumber, moduleName);
+        }
+    }
+
+    internal sealed class MessageHandler : IMessageHandler
+    {
+        private readonly int mainModuleNumber;
+        private readonly int subModuleNumber;
+        private readonly string moduleName;
+
+        internal MessageHandler(int mainModuleNumber, int subModuleNumber, string moduleName)
+        {
+            this.mainModuleNumber = mainModuleNumber;
+            this.subModuleNumber = subModuleNumber;
+            this.moduleName = moduleName;
+        }
+
+        public IMessage SubmitMessage(IMessage message, IMessage parentMessage, object owner)
+        {
+            if (message is BaseMessage baseMessage)
+            {
+                // Numbers the message does not set come from the handler's module.
+                if (baseMessage.MainModuleNumber == 0)
+                {
+                    baseMessage.MainModuleNumber = this.mainModuleNumber;
+                }
+
+                if (baseMessage.SubModuleNumber == 0)
+                {
+                    baseMessage.SubModuleNumber = this.subModuleNumber;
+                }
+
+                if (string.IsNullOrEmpty(baseMessage.ModuleName))
+                {
+                    baseMessage.ModuleName = this.moduleName;
+                }
+
+                baseMessage.NestUnder(parentMessage as BaseMessage);
+            }
+
+            if ((message.DialogFormat & DialogFormat.Window) != 0 && parentMessage == null)
+            {
+                MessageDialogService.Show(message);
+            }
+
+            var logFile = MessageHandlerFactory.LogFile;
+            if ((message.DialogFormat & DialogFormat.LogFile) != 0 && !string.IsNullOrEmpty(logFile))
+            {
+                var depth = 0;
+                for (var parent = message.ParentMessage; parent != null; parent = parent.ParentMessage)
+                {
+                    depth++;
+                }
+
+                File.AppendAllText(logFile, new string(' ', 2 * depth) + message + Environment.NewLine);
+            }
+
+            return message;
+        }
+    }
+
+    public class UpdateHelpCommandEventArgs : EventArgs
+    {
+        public UpdateHelpCommandEventArgs(IMessage message)
+        {
+            this.Message = message;
+        }
+
+        public IMessage Message { get; }
+
+        public bool CanExecute { get; set; }
+    }
+
+    public class ExecuteHelpCommandEventArgs : EventArgs
+    {
+        public ExecuteHelpCommandEventArgs(IMessage message)
+        {
+            this.Message = message;
+        }
+
+        public IMessage Message { get; }
+
+        public bool IsHandled { get; set; }
+    }
+
+    public class LinkClickedEventArgs : EventArgs
+    {
+        public LinkClickedEventArgs(string linkInfo)
+        {
+            this.LinkInfo = linkInfo;
+        }
+
+        public string LinkInfo { get; }
+    }
+
+    /// <summary>
+    /// The message window: the top-level messages it shows (with their nested ones) and the help button
+    /// and parameter links it offers.
+    /// </summary>
+    public static class MessageDialogService
+    {
+        private static readonly ObservableCollection<IMessage> messages = new ObservableCollection<IMessage>();
+
+        public static event EventHandler<UpdateHelpCommandEventArgs> UpdateHelpCommand;
+
+        public static event EventHandler<ExecuteHelpCommandEventArgs> ExecuteHelpCommand;
+
+        public static event EventHandler<LinkClickedEventArgs> LinkClicked;
+
+        public static ReadOnlyObservableCollection<IMessage> Messages { get; } = new ReadOnlyObservableCollection<IMessage>(messages);
+
+        public static void Show(IMessage message)
+        {
+            lock (messages)
+            {
+                messages.Add(message);
+            }
+        }
+
+        public static void Clear()
+        {
+            lock (messages)
+            {
+                messages.Clear();
+            }
+        }
+
+        /// <summary>
+        /// The help button of the selected message: asks whether help can be given, then requests it.
+        /// Returns true when a handler took the request.
+        /// </summary>
+        public static bool RequestHelp(IMessage message)
+        {
+            var update = new UpdateHelpCommandEventArgs(message);
+            UpdateHelpCommand?.Invoke(null, update);
+            if (!update.CanExecute)
+            {
+                return false;
+            }
+
+            var execute = new ExecuteHelpCommandEventArgs(message);
+            ExecuteHelpCommand?.Invoke(null, execute);
+            return execute.IsHandled;
+        }
+
+        public static void ClickLink(MessageParameter parameter)
+        {
+            LinkClicked?.Invoke(null, new LinkClickedEventArgs(parameter.LinkInfo));
+        }
+    }
+}

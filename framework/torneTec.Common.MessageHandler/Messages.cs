@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+
+namespace torneTec.Common.MessageHandler
+{
+    public enum Severity
+    {
+        Information,
+        Info = Information,
+        Warning,
+        Error,
+        Question,
+        Hint,
+        MsgBox_Information,
+        MsgBox_Warning,
+    }
+
+    /// <summary>
+    /// Where a message goes: the message window, the log file and/or the log book.
+    /// </summary>
+    [Flags]
+    public enum DialogFormat
+    {
+        None = 0,
+        Window = 1,
+        LogFile = 2,
+        LogBook = 4,
+        Both = Window | LogFile,
+    }
+
+    /// <summary>
+    /// A numbered message: module numbers, code, severity, parameters and the message it is nested under.
+    /// </summary>
+    public interface IMessage
+    {
+        string ModuleName { get; }
+
+        int MainModuleNumber { get; }
+
+        int SubModuleNumber { get; }
+
+        int MessageCode { get; }
+
+        Severity Severity { get; }
+
+        DialogFormat DialogFormat { get; }
+
+        IReadOnlyList<MessageParameter> Parameters { get; }
+
+        IMessage ParentMessage { get; }
+
+        IReadOnlyList<IMessage> ChildMessages { get; }
+    }
+
+    /// <summary>
+    /// A message parameter; one with link info raises MessageDialogService.LinkClicked when clicked.
+    /// </summary>
+    public class MessageParameter
+    {
+        public MessageParameter(string text, string linkInfo)
+        {
+            this.Text = text;
+            this.LinkInfo = linkInfo;
+        }
+
+        public string Text { get; }
+
+        public string LinkInfo { get; }
+
+        public override string ToString() => this.Text;
+    }
+
+    public abstract class BaseMessage : IMessage
+    {
+        private readonly List<MessageParameter> parameters = new List<MessageParameter>();
+        private readonly List<IMessage> childMessages = new List<IMessage>();
+
+        protected BaseMessage(Severity severity)
+        {
+            this.Severity = severity;
+            this.DialogFormat = DialogFormat.Both;
+        }
+
+        public string ModuleName { get; set; }
+
+        public int MainModuleNumber { get; set; }
+
+        public int SubModuleNumber { get; set; }
+
+        public int MessageCode { get; set; }
+
+        public Severity Severity { get; set; }
+
+        public DialogFormat DialogFormat { get; set; }
+
+        public IReadOnlyList<MessageParameter> Parameters => this.parameters;
+
+        public IMessage ParentMessage { get; private set; }
+
+        public IReadOnlyList<IMessage> ChildMessages => this.childMessages;
+
+        public void AddParameter(object value)
+        {
+            this.parameters.Add(new MessageParameter(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture), null));
+        }
+
+        public void AddParameter(string text, string linkInfo)
+        {
+            this.parameters.Add(new MessageParameter(text, linkInfo));
+        }
+
+        internal void NestUnder(BaseMessage parent)
+        {
+            this.ParentMessage = parent;
+            parent?.childMessages.Add(this);
+        }
+
+        public override string ToString()
+        {
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} #{1}.{2}.{3:D5} {4}: {5}",
+                this.ModuleName, this.MainModuleNumber, this.SubModuleNumber, this.MessageCode, this.Severity,
+                string.Join(", ", this.parameters));
+        }
+    }
+}
