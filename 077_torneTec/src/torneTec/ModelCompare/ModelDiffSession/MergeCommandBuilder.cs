@@ -8,7 +8,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// Gathers named parameters for one merge command. Most setters skip null or empty input, so
     /// that parameter keeps its earlier value or is left out of the command.
     /// </summary>
-    internal class MergeCommandBuilder
+    internal partial class MergeCommandBuilder
     {
         private const string PropAnnotationPosition = @"annotationPosition";
         private const string PropAnnotationText = @"annotationText";

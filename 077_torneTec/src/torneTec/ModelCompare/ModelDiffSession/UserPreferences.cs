@@ -16,7 +16,7 @@ namespace torneTec.ModelCompare.ModelDiffSession;
 /// </summary>
 [XmlRoot("GuiPreferences")]
 [Obfuscation(Exclude = true)]
-public class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserPreferences
+public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserPreferences
 {
     private bool autoColumnWidth;
 

@@ -8,7 +8,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.DSL;
 /// <summary>
 /// State of a licence check, handed between threads.
 /// </summary>
-internal class LicenseThreadData : ICloneable
+internal partial class LicenseThreadData : ICloneable
 {
     /// <summary>
     /// undefined is the default value until a check finishes.

@@ -6,7 +6,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.MatlabBatch
     /// <summary>
     /// MATLAB-Batch-Client
     /// </summary>
-    public class MatlabBatchClient : IMatlabClient
+    public partial class MatlabBatchClient : IMatlabClient
     {
         private MatlabBatchManager batchManager;
         private List<string> openModels;

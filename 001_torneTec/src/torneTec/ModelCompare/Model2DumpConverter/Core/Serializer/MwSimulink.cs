@@ -7,7 +7,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer;
 [System.Xml.Serialization.XmlTypeAttribute("MwSimulink", Namespace="", AnonymousType=true)]
 [System.Xml.Serialization.XmlRootAttribute("MwSimulink", Namespace="")]
 [System.ComponentModel.Description("The root node. The child node of Simulink, the model node may have multiple instances, depending on the number of referenced models and the library models. The model node can hold any number of attributes. The Defaults node is the container for defaults pertaining to models, blocks, lines and annotations. The SchemaVersion attribute is used to indicate the present version of the schema.")]
-public class MwSimulink {
+public partial class MwSimulink {
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     private System.Collections.ObjectModel.Collection<SlHook> _mocHooks;

@@ -14,7 +14,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute("SlSystem", Namespace="")]
     [System.ComponentModel.DescriptionAttribute(@"The system element is used to represent blocks which are containers(subsystems). It will contain lines, blocks, other systems and annotations. Atributes stored include the name of the subsystem and other properties which differ from the default values of the Subsystem blocktype.")]
-    public class SlSystem : IPropertyContainer, IDumpSystem, IModelElement {
+    public partial class SlSystem : IPropertyContainer, IDumpSystem, IModelElement {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         private Collection<HookIndex> _hI;
@@ -53,7 +53,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool AnnotationSpecified {
-            get;
+            get => this._annotation != null && this._annotation.Count > 0;
         }
         
         /// <remarks/>
@@ -69,7 +69,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool BlockSpecified {
-            get;
+            get => this._block != null && this._block.Count > 0;
         }
         
         /// <remarks/>
@@ -117,7 +117,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool LineSpecified {
-            get;
+            get => this._line != null && this._line.Count > 0;
         }
         
         /// <remarks/>
@@ -149,7 +149,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Serializer {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SystemSpecified {
-            get;
+            get => this._system != null && this._system.Count > 0;
         }
         
         /// <remarks/>

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 
 namespace torneTec.ModelCompare.Model2DumpConverter.Core.Model.Simulink
 {
-    public class SlModelElement : SlPropertyListBase, IChildItem<SlModelElement>
+    public partial class SlModelElement : SlPropertyListBase, IChildItem<SlModelElement>
     {
         /// <summary>
         /// A new Guid is made for each instance and is never serialized, so it differs between runs

@@ -1,6 +1,6 @@
 namespace torneTec.ModelCompare.Model2DumpConverter.Core.Model.Simulink
 {
-    public class SlProperty
+    public partial class SlProperty
     {
         /// <summary>
         /// Never assigned in the code shown, so both fields stay null.

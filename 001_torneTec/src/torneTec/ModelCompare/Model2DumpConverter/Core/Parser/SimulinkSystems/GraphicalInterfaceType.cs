@@ -6,7 +6,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Parser.SimulinkSystems 
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class GraphicalInterfaceType {
+    public partial class GraphicalInterfaceType {
         
         private object[] _items;
         private ItemsChoiceType2[] _itemsElementName;

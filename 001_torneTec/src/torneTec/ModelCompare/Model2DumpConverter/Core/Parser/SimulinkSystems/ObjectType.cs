@@ -14,7 +14,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Parser.SimulinkSystems 
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class ObjectType {
+    public partial class ObjectType {
         
         private System.Collections.Generic.List<object> _items;
         

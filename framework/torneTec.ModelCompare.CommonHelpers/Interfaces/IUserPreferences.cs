@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Drawing;
+using torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences;
+
+namespace torneTec.ModelCompare.CommonHelpers.Interfaces
+{
+    /// <summary>How ModelCompare connects to MATLAB.</summary>
+    public enum MatlabConnStrategy
+    {
+        UseRunningInstance,
+        StartNewInstance,
+        BatchMode,
+    }
+
+    /// <summary>The kinds of difference that get their own colours.</summary>
+    public enum DifferenceColorType
+    {
+        Unchanged,
+        Modified,
+        Added,
+        Deleted,
+        Moved,
+        Conflict,
+    }
+
+    /// <summary>Colours of one difference kind.</summary>
+    public interface IColorInfo
+    {
+        DifferenceColorType Type { get; }
+
+        Color BackgroundColor { get; }
+
+        Color ForegroundColor { get; }
+    }
+
+    /// <summary>Settings of an external diff tool.</summary>
+    public interface IExternalDiffOptions
+    {
+    }
+
+    /// <summary>Where the model windows are moved to when a system is shown.</summary>
+    public class RelocateSystemWindowsPositionInfo
+    {
+        public int Monitor { get; set; }
+
+        public ExtendedContentAlignment Position { get; set; }
+    }
+
+    /// <summary>The user preferences of ModelCompare that other parts read.</summary>
+    public interface IUserPreferences
+    {
+        IWindowPlacementConfiguration WindowPlacementTwoWay { get; }
+
+        IWindowPlacementConfiguration WindowPlacementThreeWay { get; }
+
+        IExternalDiffOptions ExternalDiffTwoWay { get; }
+
+        IEnumerable<IColorInfo> TreeViewColors { get; }
+
+        IEnumerable<IColorInfo> PropertyPaneColors { get; }
+    }
+
+    /// <summary>The MATLAB side of one model of a comparison.</summary>
+    public interface IMatlabAdapter
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces
+{
+    /// <summary>A dump file of a comparison: its XML file, title and creation time.</summary>
+    public interface IDumpFileInfo
+    {
+        string XmlFilePath { get; }
+
+        string Title { get; }
+
+        DateTime DumpCreationTime { get; }
+    }
+
+    /// <summary>Options of a model dump.</summary>
+    public interface IDumpOptions
+    {
+    }
+
+    /// <summary>The models and tree views of a comparison window.</summary>
+    public interface ISessionWindow
+    {
+    }
+}
