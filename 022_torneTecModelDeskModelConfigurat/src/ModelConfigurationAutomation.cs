@@ -1,7 +1,4 @@
-using torneTec.ScenarioManagement.ScenarioAccess.Data.ManeuverConfiguration.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.ModelConfiguration.Interfaces;
-using torneTec.ScenarioManagement.ScenarioAccess.Data.RoadConfiguration.Interfaces;
-using torneTec.ScenarioManagement.ScenarioAccess.Data.ScenarioConfiguration.Interfaces;
 using System;
 using System.Runtime.InteropServices;
 using torneTec.Common.Automation;

@@ -1,5 +1,4 @@
 using torneTec.Common.MessageHandler;
-using torneTec.Common.MessageHandler.MessageWrapper;
 using torneTec.Common.PythonInterpreter;
 using torneTec.ModelDesk.BaseLibraries.FrameSupport;
 using torneTec.ModelDesk.BaseLibraries.MessageHandling;

@@ -19,7 +19,7 @@ namespace torneTec.Common.Configuration
     /// Reads the installation facts from the process environment: TORNETEC_PRODUCT_NAME,
     /// TORNETEC_PRODUCT_ROOT, TORNETEC_INSTALLATION_GUID and TORNETEC_INSTALLATION_SET.
     /// </summary>
-    public class EnvironmentAccessor : IEnvironmentAccessor
+    public partial class EnvironmentAccessor : IEnvironmentAccessor
     {
         public string ProductName => Environment.GetEnvironmentVariable("TORNETEC_PRODUCT_NAME");
 

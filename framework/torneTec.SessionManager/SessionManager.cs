@@ -42,13 +42,13 @@ namespace torneTec.SessionManager.Interfaces
 
 namespace torneTec.SessionManager
 {
-    public class Product : IProduct
+    public partial class Product : IProduct
     {
         public string UniqueName { get; set; }
         public string Version { get; set; }
     }
 
-    public class InstallationSet : IInstallationSet
+    public partial class InstallationSet : IInstallationSet
     {
         public InstallationSetKind Type { get; set; }
         public bool IsActive { get; set; }

@@ -9,7 +9,7 @@ public class LibraryConfigurationWrapper : ILibraryConfigurationWrapper
     /// One provider per wrapper instance; the factory caches the wrapper, so normally one provider
     /// is used.
     /// </summary>
-    private I3DLibraryConfigurationProvider libraryConfigurationProvider = new LibraryConfigurationProvider();
+    private I3DLibraryConfigurationProvider libraryConfigurationProvider = new torneTec.LibraryConfigurationProvider.LibraryConfigurationProvider();
 
     public string CustomerObjectsLocation => libraryConfigurationProvider.CustomerObjectsLocation;
 }

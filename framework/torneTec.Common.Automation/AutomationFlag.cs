@@ -1,0 +1,42 @@
+using System;
+
+namespace torneTec.Common.Automation
+{
+    /// <summary>
+    /// Marks, for the lifetime of the object, that the current thread executes an automation call.
+    /// Flags nest; the mark is gone when the last one is disposed.
+    /// </summary>
+    public sealed class AutomationFlag : IDisposable
+    {
+        [ThreadStatic]
+        private static int depth;
+
+        private bool active;
+
+        public AutomationFlag(bool automation)
+        {
+            if (automation)
+            {
+                depth++;
+                this.active = true;
+            }
+        }
+
+        /// <summary>
+        /// True while an automation call runs on this thread.
+        /// </summary>
+        public static bool IsAutomated
+        {
+            get { return depth > 0; }
+        }
+
+        public void Dispose()
+        {
+            if (this.active)
+            {
+                depth--;
+                this.active = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+
+namespace torneTec.Common.Configuration
+{
+    /// <summary>
+    /// The environment of another tool, given by the path of its executable: its settings are the INI file
+    /// beside it with the executable's name (added by issue 12).
+    /// </summary>
+    public partial class EnvironmentAccessor
+    {
+        private readonly string toolPath;
+
+        public EnvironmentAccessor()
+        {
+        }
+
+        public EnvironmentAccessor(string toolPath)
+        {
+            this.toolPath = toolPath;
+        }
+
+        /// <summary>The settings of the tool; null for the accessor of this process.</summary>
+        public IReadSettings ReadSettings
+        {
+            get { return this.toolPath == null ? null : new IniSettings(Path.ChangeExtension(this.toolPath.Replace('\\', Path.DirectorySeparatorChar), ".ini")); }
+        }
+
+        /// <summary>Settings of an INI file: "[section]" lines and "key=value" lines.</summary>
+        private sealed class IniSettings : IReadSettings
+        {
+            private readonly Dictionary<string, string> values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+            public IniSettings(string path)
+            {
+                string section = string.Empty;
+                foreach (string raw in File.ReadAllLines(path))
+                {
+                    string line = raw.Trim();
+                    if (line.StartsWith("[", StringComparison.Ordinal) && line.EndsWith("]", StringComparison.Ordinal))
+                    {
+                        section = line.Substring(1, line.Length - 2).Trim();
+                    }
+                    else if (line.IndexOf('=') > 0 && !line.StartsWith(";", StringComparison.Ordinal))
+                    {
+                        int split = line.IndexOf('=');
+                        this.values[section + "\n" + line.Substring(0, split).Trim()] = line.Substring(split + 1).Trim();
+                    }
+                }
+            }
+
+            public string ReadString(string section, string key, string defaultValue)
+            {
+                string value;
+                return this.values.TryGetValue(section + "\n" + key, out value) ? value : defaultValue;
+            }
+
+            public int ReadInt32(string section, string key, int defaultValue)
+            {
+                string value = this.ReadString(section, key, null);
+                return value == null ? defaultValue : int.Parse(value, CultureInfo.InvariantCulture);
+            }
+
+            public uint ReadUInt32(string section, string key, uint defaultValue)
+            {
+                string value = this.ReadString(section, key, null);
+                return value == null ? defaultValue : uint.Parse(value, CultureInfo.InvariantCulture);
+            }
+
+            public float ReadFloat32(string section, string key, float defaultValue)
+            {
+                string value = this.ReadString(section, key, null);
+                return value == null ? defaultValue : float.Parse(value, CultureInfo.InvariantCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+
+namespace torneTec.Common.ServiceProvider
+{
+    /// <summary>
+    /// Services of the running application, keyed by their interface; the frame adds its services at
+    /// start-up and components look them up by interface or by the interface's GUID.
+    /// </summary>
+    public partial class ServiceProvider
+    {
+        private readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
+
+        public static ServiceProvider Instance { get; } = new ServiceProvider();
+
+        /// <summary>Registers (or replaces) the service for the given interface.</summary>
+        public void AddService(Type serviceType, object service)
+        {
+            lock (this.services)
+            {
+                this.services[serviceType] = service;
+            }
+        }
+
+        /// <summary>The service registered for the interface with this GUID; null when there is none.</summary>
+        public object GetService(Guid serviceGuid)
+        {
+            lock (this.services)
+            {
+                foreach (KeyValuePair<Type, object> entry in this.services)
+                {
+                    if (entry.Key.GUID == serviceGuid)
+                    {
+                        return entry.Value;
+                    }
+                }
+                return null;
+            }
+        }
+
+        /// <summary>The service registered for the interface T; null when there is none.</summary>
+        public T GetService<T>() where T : class
+        {
+            lock (this.services)
+            {
+                object service;
+                return this.services.TryGetValue(typeof(T), out service) ? service as T : null;
+            }
+        }
+    }
+}

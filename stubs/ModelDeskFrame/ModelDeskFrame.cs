@@ -1,0 +1,43 @@
+// Stand-in for the ModelDesk frame (host application): offers the application, its loaded components, its environment and its undo service as services.
+using System.Collections.Generic;
+using torneTec.Common.Configuration;
+using torneTec.Common.FrameComponent;
+using torneTec.Common.ServiceProvider;
+using torneTec.Common.UndoService;
+using torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces;
+
+namespace ModelDeskFrame.Stub
+{
+    public class ModelDeskFrame : IApplication, IMNXModelDeskComponentAccess
+    {
+        public ModelDeskFrame(string version)
+        {
+            this.Version = version;
+        }
+
+        public string Version { get; }
+
+        /// <summary>The components loaded in the frame, by name.</summary>
+        public IDictionary<string, object> Components { get; } = new Dictionary<string, object>();
+
+        /// <summary>Registers the frame's own services, as the frame does at start-up.</summary>
+        public void Start()
+        {
+            this.Register<IApplication>(this);
+            this.Register<IMNXModelDeskComponentAccess>(this);
+            this.Register<IEnvironmentAccessor2>(new FrameEnvironment());
+            this.Register<IUndoManager>(new UndoManager());
+        }
+
+        /// <summary>Registers a further service under the interface T.</summary>
+        public void Register<T>(T service) where T : class
+        {
+            ServiceProvider.Instance.AddService(typeof(T), service);
+        }
+
+        /// <summary>The frame's environment: the installation facts from the process environment.</summary>
+        private sealed class FrameEnvironment : EnvironmentAccessor, IEnvironmentAccessor2
+        {
+        }
+    }
+}

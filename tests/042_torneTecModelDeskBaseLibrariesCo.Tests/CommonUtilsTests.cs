@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using torneTec.Common.HelpAccess;
+using torneTec.Common.PythonInterpreter;
+using torneTec.ModelDesk.BaseLibraries.CommonUtils;
+using torneTec.ModelDesk.BaseLibraries.FrameSupport;
+using Xunit;
+
+namespace CommonUtilsTests
+{
+    public partial class CommonUtilsTests
+    {
+        public class Signal
+        {
+            public string Name { get; set; }
+        }
+
+        private static readonly ModelDeskFrame.Stub.ModelDeskFrame Frame = StartFrame();
+
+        private static ModelDeskFrame.Stub.ModelDeskFrame StartFrame()
+        {
+            var frame = new ModelDeskFrame.Stub.ModelDeskFrame("24.1");
+            frame.Start();
+            return frame;
+        }
+
+        [Fact]
+        public void UndoRedo_OfModelEdits_OnTheDocumentStack()
+        {
+            var document = new object();
+            var signal = new Signal { Name = "a" };
+            var list = new ObservableCollection<string> { "x", "y" };
+            var stacks = UndoRedoStackManager.Instance;
+            stacks.CreateStack(document);
+
+            signal.Name = "b";
+            stacks.AddToUndoStack(new UndoRedoEditPropertyCommand(signal, "Name", "b", "a"));
+            using (stacks.StartRecording("Replace y by z"))
+            {
+                list.Remove("y");
+                stacks.AddToUndoStack(new UndoRedoRemoveCommand(list, "y", 1));
+                list.Insert(0, "z");
+                stacks.AddToUndoStack(new UndoRedoInsertCommand(list, "z", 0));
+            }
+
+            ServiceProviderAdapter.UndoManager.Undo();
+            Assert.Equal(new[] { "x", "y" }, list);
+            Assert.Equal("b", signal.Name);
+            ServiceProviderAdapter.UndoManager.Undo();
+            Assert.Equal("a", signal.Name);
+            ServiceProviderAdapter.UndoManager.Redo();
+            ServiceProviderAdapter.UndoManager.Redo();
+            Assert.Equal("b", signal.Name);
+            Assert.Equal(new[] { "z", "x" }, list);
+
+            // commands of a deactivated document are dropped, and its stack no longer answers Undo
+            stacks.DeactivateStack(document);
+            stacks.AddToUndoStack(new UndoRedoEditPropertyCommand(signal, "Name", "c", "b"));
+            ServiceProviderAdapter.UndoManager.Undo();
+            Assert.Equal("b", signal.Name);
+            stacks.DeleteStack(document);
+        }
+
+        private sealed class TestMatlabAdapter : MlConAdapterBase
+        {
+            private readonly string root;
+
+            public TestMatlabAdapter(string root)
+            {
+                this.root = root;
+            }
+
+            protected override void GetMatlabToConnectTo(out string matlabRoot, out bool startNewMatlabInstance)
+            {
+                matlabRoot = this.root;
+                startNewMatlabInstance = true;
+            }
+        }
+
+        [Fact]
+        public void RunMatlabCommands_GivesSuccessAndMatlabOutput()
+        {
+            var adapter = new TestMatlabAdapter(Path.GetTempPath());
+            Assert.False(adapter.IsMatlabOpen);
+
+            Assert.True(adapter.Execute("gain = 2.5;"));
+            Assert.True(adapter.IsMatlabOpen);
+            Assert.True(adapter.Execute("gain", null, false, true, out string output));
+            Assert.Equal("gain = 2.5", output.Trim());
+            Assert.False(adapter.Execute("offset", null, false, true, out output));
+            Assert.Equal(string.Empty, output);
+
+            var noMatlab = new TestMatlabAdapter(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()));
+            Assert.False(noMatlab.Execute("gain = 1;"));
+            Assert.False(noMatlab.IsMatlabOpen);
+        }
+
+        /// <summary>Records what the adapter hands to the application's Python execution context.</summary>
+        private sealed class RecordingContext : IPythonExecutionContext, IPythonExecutionContextFactory
+        {
+            public readonly List<string> Calls = new List<string>();
+            public IPythonExecutionContextEvents Events;
+
+            public IPythonExecutionContext CreatExecutionContext() => this;
+
+            public int AdviseEvents(IPythonExecutionContextEvents events) { Events = events; return 7; }
+
+            public void UnadviseEvents(int cookie) => Calls.Add("unadvise " + cookie);
+
+            public void SetVariable(string name, object variable) => Calls.Add("set " + name);
+
+            public void ExecuteCode(string pythonCode, ref string result) { Calls.Add(pythonCode); result = null; }
+
+            public void Delete() => Calls.Add("delete");
+        }
+
+        [Fact]
+        public void RunPythonScripts_ThroughTheApplicationContext_ReportsExceptions()
+        {
+            var context = new RecordingContext();
+            Frame.Register<IPythonExecutionContextFactory>(context);
+            var adapter = PythonExecutionAdapter.Create();
+            string stackTrace = null;
+            adapter.ExceptionHappened += (sender, e) => stackTrace = e.StackTrace;
+
+            adapter.SetVariable("model", new object());
+            Assert.Equal(string.Empty, adapter.ExecuteScript(@"C:\it's\run.py"));
+            context.Events.ExceptionOccurred("Traceback: NameError");
+            adapter.Dispose();
+            adapter.Dispose();
+
+            Assert.Equal(new[]
+            {
+                "set model",
+                @"exec(compile(open('C:\\it\'s\\run.py').read(), 'C:\\it\'s\\run.py', 'exec'))",
+                "unadvise 7",
+                "delete",
+            }, context.Calls);
+            Assert.Equal("Traceback: NameError", stackTrace);
+        }
+
+        private sealed class HelpManager : IHelpManager { }
+
+        [Fact]
+        public void HelpAccessAndInvalidPathChars()
+        {
+            var help = new HelpManager();
+            Frame.Register<IHelpManager>(help);
+            Assert.Same(help, new HelpManagerHolder().Instance);
+
+            char[] invalid = PathExtensions.GetInvalidPathChars();
+            Assert.Contains('"', invalid);
+            Assert.Contains('<', invalid);
+            Assert.Contains('>', invalid);
+            Assert.Contains('\0', invalid);
+        }
+    }
+}
