@@ -129,7 +129,7 @@ namespace torneTec.XIL.Testbench.Common {
             "ZBA0Eg4KClNhd1NlZ21lbnQQNRIKCgZTY3JpcHQQNhIXChNTY3JpcHRQYXJh",
             "bWV0ZXJJbmZvEDcSHAoYU2VnbWVudFNpZ25hbERlc2NyaXB0aW9uEDgSFQoR",
             "U2lnbmFsRGVzY3JpcHRpb24QORIeChpTaWduYWxEZXNjcmlwdGlvblBhcmFt",
-            "ZXRlchA6EhgKFFNpZ25hbERlc2NyaXB0aW9uU2V0ESollaTraHgoaU2lnbmFsRGVz",
+            "ZXRlchA6EhgKFFNpZ25hbERlc2NyaXB0aW9uU2V0EDsSHgoaU2lnbmFsRGVz",
             "Y3JpcHRpb25TZXRSZWFkZXIQPBIhCh1TaWduYWxEZXNjcmlwdGlvblNldFN0",
             "aVJlYWRlchA9EiEKHVNpZ25hbERlc2NyaXB0aW9uU2V0U3RpV3JpdGVyED4S",
             "IQodU2lnbmFsRGVzY3JpcHRpb25TZXRTdHpSZWFkZXIQPxIhCh1TaWduYWxE",

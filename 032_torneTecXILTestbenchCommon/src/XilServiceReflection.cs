@@ -133,7 +133,7 @@ namespace torneTec.XIL.Testbench.Common {
             "Eg4KClNhd1NlZ21lbnQQNRIKCgZTY3JpcHQQNhIXChNTY3JpcHRQYXJhbWV0",
             "ZXJJbmZvEDcSHAoYU2VnbWVudFNpZ25hbERlc2NyaXB0aW9uEDgSFQoRU2ln",
             "bmFsRGVzY3JpcHRpb24QORIeChpTaWduYWxEZXNjcmlwdGlvblBhcmFtZXRl",
-            "chA6EhgKFFNpZ25hbERlc2NyaXB0aW9uU2V0ESollaTraHgoaU2lnbmFsRGVzY3Jp",
+            "chA6EhgKFFNpZ25hbERlc2NyaXB0aW9uU2V0EDsSHgoaU2lnbmFsRGVzY3Jp",
             "cHRpb25TZXRSZWFkZXIQPBIhCh1TaWduYWxEZXNjcmlwdGlvblNldFN0aVJl",
             "YWRlchA9EiEKHVNpZ25hbERlc2NyaXB0aW9uU2V0U3RpV3JpdGVyED4SIQod",
             "U2lnbmFsRGVzY3JpcHRpb25TZXRTdHpSZWFkZXIQPxIhCh1TaWduYWxEZXNj",

@@ -46,7 +46,7 @@ namespace torneTec.Visualization.Instruments
                 // The AutomationFlag scope covers the whole internal call, including the
                 // PropertyChanged event raised by the setter, so handlers run while the flag is
                 // set; it is disposed even when an exception is thrown.
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -65,7 +65,7 @@ namespace torneTec.Visualization.Instruments
                     m_STAInvoker.Call<bool>(d, value);
                     return;
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -86,7 +86,7 @@ namespace torneTec.Visualization.Instruments
                     STAInvoker.STACallWrapper<DisplayFormatStyleFull> d = () => ((IViDisplayFormat)this).Format;
                     return m_STAInvoker.Call<DisplayFormatStyleFull>(d);
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -103,7 +103,7 @@ namespace torneTec.Visualization.Instruments
                     m_STAInvoker.Call<DisplayFormatStyleFull>(d, value);
                     return;
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -124,7 +124,7 @@ namespace torneTec.Visualization.Instruments
                     STAInvoker.STACallWrapper<int> d = () => ((IViDisplayFormat)this).Precision;
                     return m_STAInvoker.Call<int>(d);
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -141,7 +141,7 @@ namespace torneTec.Visualization.Instruments
                     m_STAInvoker.Call<int>(d, value);
                     return;
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -162,7 +162,7 @@ namespace torneTec.Visualization.Instruments
                     STAInvoker.STACallWrapper<bool> d = () => ((IViDisplayFormat)this).UsePrecision;
                     return m_STAInvoker.Call<bool>(d);
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -179,7 +179,7 @@ namespace torneTec.Visualization.Instruments
                     m_STAInvoker.Call<bool>(d, value);
                     return;
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -200,7 +200,7 @@ namespace torneTec.Visualization.Instruments
                     STAInvoker.STACallWrapper<bool> d = () => ((IViDisplayFormat)this).UseVariableFormat;
                     return m_STAInvoker.Call<bool>(d);
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -217,7 +217,7 @@ namespace torneTec.Visualization.Instruments
                     m_STAInvoker.Call<bool>(d, value);
                     return;
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -238,7 +238,7 @@ namespace torneTec.Visualization.Instruments
                     STAInvoker.STACallWrapper<bool> d = () => ((IViDisplayFormat)this).UseWidth;
                     return m_STAInvoker.Call<bool>(d);
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -255,7 +255,7 @@ namespace torneTec.Visualization.Instruments
                     m_STAInvoker.Call<bool>(d, value);
                     return;
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -276,7 +276,7 @@ namespace torneTec.Visualization.Instruments
                     STAInvoker.STACallWrapper<int> d = () => ((IViDisplayFormat)this).Width;
                     return m_STAInvoker.Call<int>(d);
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -293,7 +293,7 @@ namespace torneTec.Visualization.Instruments
                     m_STAInvoker.Call<int>(d, value);
                     return;
                 }
-                using (new AutomationFlag(incrementFlag: true))
+                using (new AutomationFlag(true))
                 {
                     if (IsValid)
                     {
@@ -317,7 +317,7 @@ namespace torneTec.Visualization.Instruments
                 m_STAInvoker.Call(d);
                 return;
             }
-            using (new AutomationFlag(incrementFlag: true))
+            using (new AutomationFlag(true))
             {
                 if (IsValid)
                 {
@@ -339,7 +339,7 @@ namespace torneTec.Visualization.Instruments
                 m_STAInvoker.Call(d);
                 return;
             }
-            using (new AutomationFlag(incrementFlag: true))
+            using (new AutomationFlag(true))
             {
                 if (IsValid)
                 {

@@ -20,7 +20,7 @@ namespace torneTec.Visualization.Instruments
     /// Automation Implementation wrapper for easy automation access to the
     /// UserDataObject
     /// </summary>
-    [Guid("7BD7928E-A040-4GALMEREX-8F61-35503A8EF8D5")]
+    [Guid("7BD7928E-A040-4AE0-8F61-35503A8EF8D5")]
     [ComDefaultInterface(typeof(IViInstrumentDefaults))]
     [ComVisible(true)]
     public sealed class InstrumentUserDataObject : IViInstrumentDefaults, IDisplayModeAccess, IPropPageEvents, IInstrumentDefaultsInternal, IGlobalSelectionBorderStyle

@@ -12,9 +12,9 @@ namespace torneTec.VariableFramework.Storage.InMemory
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
     public class BusCANFrameTriggering : global::torneTec.VariableFramework.Storage.InMemory.BusFrameTriggering, IBusCANFrameTriggering
     {
-        private protected ProducerInterfaces.ECanFrameTxBehavior @canFrameBehavior;
-        private protected ProducerInterfaces.ECanFrameRxBehavior? @canFrameRxBehavior;
-        private protected ProducerInterfaces.ECanFrameTxBehavior? @canFrameTxBehavior;
+        private protected ECanFrameTxBehavior @canFrameBehavior;
+        private protected ECanFrameRxBehavior? @canFrameRxBehavior;
+        private protected ECanFrameTxBehavior? @canFrameTxBehavior;
         private protected bool? @extendedAddressing;
         private protected int? @lowerId;
         private protected uint? @rxMask;
@@ -22,7 +22,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         private protected uint? @txMask;
         private protected int? @upperId;
         private protected bool @isCanFdCapable;
-        public ProducerInterfaces.ECanFrameTxBehavior CanFrameBehavior
+        public ECanFrameTxBehavior CanFrameBehavior
         {
             get => this.@canFrameBehavior;
             set
@@ -31,7 +31,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
             }
         }
 
-        public ProducerInterfaces.ECanFrameRxBehavior? CanFrameRxBehavior
+        public ECanFrameRxBehavior? CanFrameRxBehavior
         {
             get => this.@canFrameRxBehavior;
             set
@@ -40,7 +40,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
             }
         }
 
-        public ProducerInterfaces.ECanFrameTxBehavior? CanFrameTxBehavior
+        public ECanFrameTxBehavior? CanFrameTxBehavior
         {
             get => this.@canFrameTxBehavior;
             set

@@ -12,7 +12,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
     public class BusCanControllerFdConfiguration : global::torneTec.VariableFramework.Storage.InMemory.BusObject, IBusCanControllerFdConfiguration
     {
-        private protected ProducerInterfaces.EProtocol @busProtocol;
+        private protected EProtocol @busProtocol;
         private protected uint? @paddingValue;
         private protected int? @propagationDelay;
         private protected int? @syncJumpWidth;
@@ -20,7 +20,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         private protected int? @timeSeg1;
         private protected double? @trcvDelayCompensationOffset;
         private protected bool? @txBitRateSwitch;
-        public ProducerInterfaces.EProtocol BusProtocol
+        public EProtocol BusProtocol
         {
             get => this.@busProtocol;
             set

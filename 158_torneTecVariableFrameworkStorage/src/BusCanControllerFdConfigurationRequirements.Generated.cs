@@ -12,7 +12,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
     public class BusCanControllerFdConfigurationRequirements : global::torneTec.VariableFramework.Storage.InMemory.BusObject, IBusCanControllerFdConfigurationRequirements
     {
-        private protected ProducerInterfaces.EProtocol @busProtocol;
+        private protected EProtocol @busProtocol;
         private protected int? @maxNumberOfTimeQuantaPerBit;
         private protected double? @maxSamplePoint;
         private protected double? @maxSyncJumpWidth;
@@ -23,7 +23,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         private protected double? @minTrcvDelayCompensationOffset;
         private protected uint? @paddingValue;
         private protected bool? @txBitRateSwitch;
-        public ProducerInterfaces.EProtocol BusProtocol
+        public EProtocol BusProtocol
         {
             get => this.@busProtocol;
             set

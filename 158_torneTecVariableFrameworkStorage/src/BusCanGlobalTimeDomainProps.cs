@@ -2,6 +2,7 @@ using System;
 using torneTec.VariableFramework.Storage.ConsumerInterfaces;
 using torneTec.VariableFramework.Storage.ProducerInterfaces;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Types;
+using Producer = torneTec.VariableFramework.Storage.InMemory;
 
 namespace torneTec.VariableFramework.Storage.InMemory
 {

@@ -5,7 +5,7 @@ using System;
 namespace torneTec.VariableFramework.Storage.InMemory
 {
     /// <summary>
-    ///  Represents <see cref="torneTec.VariableFramework.Storage.ConsumerInterfaces.IBusSomeipTransformationISignalProps"/> objects.
+    ///  Represents <see cref="torneTec.VariableFramework.Storage.InMemory.IBusSomeipTransformationISignalProps"/> objects.
     /// </summary>
     [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
     public class BusSomeipTransformationISignalProps : BusTransformationISignalProps, IBusSomeipTransformationISignalProps

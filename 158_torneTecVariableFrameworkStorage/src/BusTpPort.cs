@@ -18,7 +18,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     /// Implements the <see cref="torneTec.VariableFramework.Model.BusTpPort" />.
     /// </summary>
     [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusTpPort : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Model.IBusTpPort
+    public class BusTpPort : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Storage.InMemory.IBusTpPort
     {
         #region Field declarations
         private protected System.Nullable<bool> dynamicallyAssigned;
@@ -79,11 +79,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTpPort/TcpUdpConfiguration">TcpUdpConfiguration</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusTcpUdpConfiguration TcpUdpConfiguration
+        public torneTec.VariableFramework.Storage.InMemory.IBusTcpUdpConfiguration TcpUdpConfiguration
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusTcpUdpConfiguration>(tcpUdpConfiguration);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusTcpUdpConfiguration>(tcpUdpConfiguration);
             }
             set
             {
@@ -186,7 +186,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
             base.DeepCopyProperties(other, copyProtocol);
             other.dynamicallyAssigned = dynamicallyAssigned;
             other.portNumber = portNumber;
-            other.TcpUdpConfiguration = (torneTec.VariableFramework.Model.IBusTcpUdpConfiguration)((VariableDescriptionEntityBase)this.TcpUdpConfiguration)?.CopyToModel(other.model, copyProtocol);
+            other.TcpUdpConfiguration = (torneTec.VariableFramework.Storage.InMemory.IBusTcpUdpConfiguration)((VariableDescriptionEntityBase)this.TcpUdpConfiguration)?.CopyToModel(other.model, copyProtocol);
         }
         #endregion
         #region IReferences

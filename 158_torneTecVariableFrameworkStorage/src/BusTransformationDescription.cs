@@ -17,7 +17,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     /// Implements the <see cref="torneTec.VariableFramework.Model.BusTransformationDescription" />.
     /// </summary>
     [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public abstract class BusTransformationDescription : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Model.IBusTransformationDescription
+    public abstract class BusTransformationDescription : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Storage.InMemory.IBusTransformationDescription
     {
         #region Field declarations
         private protected long transformationTechnology;
@@ -46,11 +46,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransformationDescription/TransformationTechnology">TransformationTechnology</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusTransformationTechnology TransformationTechnology
+        public torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology TransformationTechnology
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusTransformationTechnology>(transformationTechnology);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology>(transformationTechnology);
             }
             set
             {
@@ -79,7 +79,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         private protected void DeepCopyProperties(BusTransformationDescription other, CopyProtocol copyProtocol)
         {
             base.DeepCopyProperties(other, copyProtocol);
-            other.TransformationTechnology = (torneTec.VariableFramework.Model.IBusTransformationTechnology)((VariableDescriptionEntityBase)this.TransformationTechnology)?.CopyToModel(other.model, copyProtocol);
+            other.TransformationTechnology = (torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology)((VariableDescriptionEntityBase)this.TransformationTechnology)?.CopyToModel(other.model, copyProtocol);
         }
         #endregion
         #region IReferences

@@ -17,7 +17,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     /// Implements the <see cref="torneTec.VariableFramework.Model.BusTransformationISignalProps" />.
     /// </summary>
     [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public abstract class BusTransformationISignalProps : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Model.IBusTransformationISignalProps
+    public abstract class BusTransformationISignalProps : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Storage.InMemory.IBusTransformationISignalProps
     {
         #region Field declarations
         private protected long iSignalBase;
@@ -48,11 +48,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransformationISignalProps/ISignalBase">ISignalBase</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusISignalBase ISignalBase
+        public torneTec.VariableFramework.Storage.InMemory.IBusISignalBase ISignalBase
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusISignalBase>(iSignalBase);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusISignalBase>(iSignalBase);
             }
             set
             {
@@ -63,11 +63,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransformationISignalProps/SomeipServiceProperties">SomeipServiceProperties</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusSomeipServiceProperties SomeipServiceProperties
+        public torneTec.VariableFramework.Storage.InMemory.IBusSomeipServiceProperties SomeipServiceProperties
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusSomeipServiceProperties>(someipServiceProperties);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusSomeipServiceProperties>(someipServiceProperties);
             }
             set
             {
@@ -78,11 +78,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransformationISignalProps/Transformer">Transformer</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusTransformationTechnology Transformer
+        public torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology Transformer
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusTransformationTechnology>(transformer);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology>(transformer);
             }
             set
             {
@@ -113,9 +113,9 @@ namespace torneTec.VariableFramework.Storage.InMemory
         private protected void DeepCopyProperties(BusTransformationISignalProps other, CopyProtocol copyProtocol)
         {
             base.DeepCopyProperties(other, copyProtocol);
-            other.ISignalBase = (torneTec.VariableFramework.Model.IBusISignalBase)((VariableDescriptionEntityBase)this.ISignalBase)?.CopyToModel(other.model, copyProtocol);
-            other.SomeipServiceProperties = (torneTec.VariableFramework.Model.IBusSomeipServiceProperties)((VariableDescriptionEntityBase)this.SomeipServiceProperties)?.CopyToModel(other.model, copyProtocol);
-            other.Transformer = (torneTec.VariableFramework.Model.IBusTransformationTechnology)((VariableDescriptionEntityBase)this.Transformer)?.CopyToModel(other.model, copyProtocol);
+            other.ISignalBase = (torneTec.VariableFramework.Storage.InMemory.IBusISignalBase)((VariableDescriptionEntityBase)this.ISignalBase)?.CopyToModel(other.model, copyProtocol);
+            other.SomeipServiceProperties = (torneTec.VariableFramework.Storage.InMemory.IBusSomeipServiceProperties)((VariableDescriptionEntityBase)this.SomeipServiceProperties)?.CopyToModel(other.model, copyProtocol);
+            other.Transformer = (torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology)((VariableDescriptionEntityBase)this.Transformer)?.CopyToModel(other.model, copyProtocol);
         }
         #endregion
         #region IReferences

@@ -18,17 +18,17 @@ namespace torneTec.VariableFramework.Storage.InMemory
     /// Implements the <see cref="torneTec.VariableFramework.Model.BusTransformationTechnology" />.
     /// </summary>
     [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusTransformationTechnology : torneTec.VariableFramework.Storage.InMemory.BusNamedBusObject, torneTec.VariableFramework.Model.IBusTransformationTechnology
+    public class BusTransformationTechnology : torneTec.VariableFramework.Storage.InMemory.BusNamedBusObject, torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology
     {
         #region Field declarations
         private protected int headerLength;
         private protected string protocol;
-        private protected torneTec.VariableFramework.Model.ETransformerClass transformerClass;
+        private protected torneTec.VariableFramework.Storage.InMemory.ETransformerClass transformerClass;
         private protected string version;
         private protected long bufferComputation;
         private protected long transformationDescription;
-        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Model.IBusDataTransformation> dataTransformations;
-        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Model.IBusTransformationISignalProps> transformationISignalPropss;
+        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Storage.InMemory.IBusDataTransformation> dataTransformations;
+        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Storage.InMemory.IBusTransformationISignalProps> transformationISignalPropss;
         #endregion
         #region Constructors
         /// <summary>
@@ -88,7 +88,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the TransformerClass.
         /// </summary>
-        public torneTec.VariableFramework.Model.ETransformerClass TransformerClass
+        public torneTec.VariableFramework.Storage.InMemory.ETransformerClass TransformerClass
         {
             get
             {
@@ -118,11 +118,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransformationTechnology/BufferComputation">BufferComputation</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusCompuScale BufferComputation
+        public torneTec.VariableFramework.Storage.InMemory.IBusCompuScale BufferComputation
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusCompuScale>(bufferComputation);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusCompuScale>(bufferComputation);
             }
             set
             {
@@ -133,11 +133,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransformationTechnology/TransformationDescription">TransformationDescription</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusTransformationDescription TransformationDescription
+        public torneTec.VariableFramework.Storage.InMemory.IBusTransformationDescription TransformationDescription
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusTransformationDescription>(transformationDescription);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusTransformationDescription>(transformationDescription);
             }
             set
             {
@@ -148,7 +148,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransformationTechnology/DataTransformations">DataTransformations</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IOrderedCollection<torneTec.VariableFramework.Model.IBusDataTransformation> DataTransformations
+        public torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusDataTransformation> DataTransformations
         {
             get
             {
@@ -159,7 +159,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransformationTechnology/TransformationISignalPropss">TransformationISignalPropss</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IOrderedCollection<torneTec.VariableFramework.Model.IBusTransformationISignalProps> TransformationISignalPropss
+        public torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusTransformationISignalProps> TransformationISignalPropss
         {
             get
             {
@@ -170,7 +170,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransformationTechnology/DataTransformations">DataTransformations</see>.
         /// </summary>
-        IReadOnlyOrderedCollection<torneTec.VariableFramework.Model.IBusDataTransformation> torneTec.VariableFramework.Model.IBusTransformationTechnology.DataTransformations
+        IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusDataTransformation> torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology.DataTransformations
         {
             get
             {
@@ -181,7 +181,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransformationTechnology/TransformationISignalPropss">TransformationISignalPropss</see>.
         /// </summary>
-        IReadOnlyOrderedCollection<torneTec.VariableFramework.Model.IBusTransformationISignalProps> torneTec.VariableFramework.Model.IBusTransformationTechnology.TransformationISignalPropss
+        IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusTransformationISignalProps> torneTec.VariableFramework.Storage.InMemory.IBusTransformationTechnology.TransformationISignalPropss
         {
             get
             {
@@ -291,8 +291,8 @@ namespace torneTec.VariableFramework.Storage.InMemory
             other.protocol = protocol;
             other.transformerClass = transformerClass;
             other.version = version;
-            other.BufferComputation = (torneTec.VariableFramework.Model.IBusCompuScale)((VariableDescriptionEntityBase)this.BufferComputation)?.CopyToModel(other.model, copyProtocol);
-            other.TransformationDescription = (torneTec.VariableFramework.Model.IBusTransformationDescription)((VariableDescriptionEntityBase)this.TransformationDescription)?.CopyToModel(other.model, copyProtocol);
+            other.BufferComputation = (torneTec.VariableFramework.Storage.InMemory.IBusCompuScale)((VariableDescriptionEntityBase)this.BufferComputation)?.CopyToModel(other.model, copyProtocol);
+            other.TransformationDescription = (torneTec.VariableFramework.Storage.InMemory.IBusTransformationDescription)((VariableDescriptionEntityBase)this.TransformationDescription)?.CopyToModel(other.model, copyProtocol);
             other.dataTransformations.DeepCopyFrom(this.dataTransformations, copyProtocol);
             other.transformationISignalPropss.DeepCopyFrom(this.transformationISignalPropss, copyProtocol);
         }

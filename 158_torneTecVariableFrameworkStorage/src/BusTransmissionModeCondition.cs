@@ -18,13 +18,13 @@ namespace torneTec.VariableFramework.Storage.InMemory
     /// Implements the <see cref="torneTec.VariableFramework.Model.BusTransmissionModeCondition" />.
     /// </summary>
     [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusTransmissionModeCondition : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Model.IBusTransmissionModeCondition
+    public class BusTransmissionModeCondition : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeCondition
     {
         #region Field declarations
-        private protected readonly OrderedAttributeCollection<torneTec.VariableFramework.Model.MinMaxValueStruct> intervals;
+        private protected readonly OrderedAttributeCollection<torneTec.VariableFramework.Storage.InMemory.MinMaxValueStruct> intervals;
         private protected long signalInstance;
         private protected long transmissionModeDeclaration;
-        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Model.IBusSignalInstance> dependentSignalInstance;
+        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Storage.InMemory.IBusSignalInstance> dependentSignalInstance;
         #endregion
         #region Constructors
         /// <summary>
@@ -34,7 +34,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         public BusTransmissionModeCondition(VariableDescriptionModel model)
             : base(model)
         {
-            this.intervals = new OrderedAttributeCollection<torneTec.VariableFramework.Model.MinMaxValueStruct>(model);
+            this.intervals = new OrderedAttributeCollection<torneTec.VariableFramework.Storage.InMemory.MinMaxValueStruct>(model);
             this.dependentSignalInstance = new OrderedReferenceCollection<IBusSignalInstance>(model, null, null);
         }
 
@@ -46,7 +46,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         internal BusTransmissionModeCondition(VariableDescriptionModel model, long entityId)
             : base(model, entityId)
         {
-            this.intervals = new OrderedAttributeCollection<torneTec.VariableFramework.Model.MinMaxValueStruct>(model);
+            this.intervals = new OrderedAttributeCollection<torneTec.VariableFramework.Storage.InMemory.MinMaxValueStruct>(model);
             this.dependentSignalInstance = new OrderedReferenceCollection<IBusSignalInstance>(model, null, null);
         }
         #endregion
@@ -54,7 +54,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the attribute collection described by <see href="#/types/BusTransmissionModeCondition/Intervals">Intervals</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IOrderedCollection<torneTec.VariableFramework.Model.MinMaxValueStruct> Intervals
+        public torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<torneTec.VariableFramework.Storage.InMemory.MinMaxValueStruct> Intervals
         {
             get
             {
@@ -65,11 +65,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransmissionModeCondition/SignalInstance">SignalInstance</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusSignalInstance SignalInstance
+        public torneTec.VariableFramework.Storage.InMemory.IBusSignalInstance SignalInstance
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusSignalInstance>(signalInstance);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusSignalInstance>(signalInstance);
             }
             set
             {
@@ -80,11 +80,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransmissionModeCondition/TransmissionModeDeclaration">TransmissionModeDeclaration</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusTransmissionModeDeclaration TransmissionModeDeclaration
+        public torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeDeclaration TransmissionModeDeclaration
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusTransmissionModeDeclaration>(transmissionModeDeclaration);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeDeclaration>(transmissionModeDeclaration);
             }
             set
             {
@@ -95,7 +95,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransmissionModeCondition/DependentSignalInstance">DependentSignalInstance</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IOrderedCollection<torneTec.VariableFramework.Model.IBusSignalInstance> DependentSignalInstance
+        public torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusSignalInstance> DependentSignalInstance
         {
             get
             {
@@ -106,7 +106,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the attribute collection described by <see href="#/types/BusTransmissionModeCondition/Intervals">Intervals</see>.
         /// </summary>
-        IReadOnlyOrderedCollection<torneTec.VariableFramework.Model.MinMaxValueStruct> torneTec.VariableFramework.Model.IBusTransmissionModeCondition.Intervals
+        IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.MinMaxValueStruct> torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeCondition.Intervals
         {
             get
             {
@@ -117,7 +117,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransmissionModeCondition/DependentSignalInstance">DependentSignalInstance</see>.
         /// </summary>
-        IReadOnlyOrderedCollection<torneTec.VariableFramework.Model.IBusSignalInstance> torneTec.VariableFramework.Model.IBusTransmissionModeCondition.DependentSignalInstance
+        IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusSignalInstance> torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeCondition.DependentSignalInstance
         {
             get
             {
@@ -220,8 +220,8 @@ namespace torneTec.VariableFramework.Storage.InMemory
         {
             base.DeepCopyProperties(other, copyProtocol);
             other.intervals.CopyFrom(this.intervals);
-            other.SignalInstance = (torneTec.VariableFramework.Model.IBusSignalInstance)((VariableDescriptionEntityBase)this.SignalInstance)?.CopyToModel(other.model, copyProtocol);
-            other.TransmissionModeDeclaration = (torneTec.VariableFramework.Model.IBusTransmissionModeDeclaration)((VariableDescriptionEntityBase)this.TransmissionModeDeclaration)?.CopyToModel(other.model, copyProtocol);
+            other.SignalInstance = (torneTec.VariableFramework.Storage.InMemory.IBusSignalInstance)((VariableDescriptionEntityBase)this.SignalInstance)?.CopyToModel(other.model, copyProtocol);
+            other.TransmissionModeDeclaration = (torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeDeclaration)((VariableDescriptionEntityBase)this.TransmissionModeDeclaration)?.CopyToModel(other.model, copyProtocol);
             other.dependentSignalInstance.DeepCopyFrom(this.dependentSignalInstance, copyProtocol);
         }
         #endregion

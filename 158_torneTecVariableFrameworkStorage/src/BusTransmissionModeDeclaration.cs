@@ -18,13 +18,13 @@ namespace torneTec.VariableFramework.Storage.InMemory
     /// Implements the <see cref="torneTec.VariableFramework.Model.BusTransmissionModeDeclaration" />.
     /// </summary>
     [GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusTransmissionModeDeclaration : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Model.IBusTransmissionModeDeclaration
+    public class BusTransmissionModeDeclaration : torneTec.VariableFramework.Storage.InMemory.BusObject, torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeDeclaration
     {
         #region Field declarations
         private protected long standardIPDU;
         private protected long transmissionModeFalseTiming;
         private protected long transmissionModeTrueTiming;
-        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Model.IBusTransmissionModeCondition> transmissionModeCondition;
+        private protected readonly OrderedReferenceCollection<torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeCondition> transmissionModeCondition;
         #endregion
         #region Constructors
         /// <summary>
@@ -52,11 +52,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransmissionModeDeclaration/StandardIPDU">StandardIPDU</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusStandardIPDU StandardIPDU
+        public torneTec.VariableFramework.Storage.InMemory.IBusStandardIPDU StandardIPDU
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusStandardIPDU>(standardIPDU);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusStandardIPDU>(standardIPDU);
             }
             set
             {
@@ -67,11 +67,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransmissionModeDeclaration/TransmissionModeFalseTiming">TransmissionModeFalseTiming</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusTransmissionModeTiming TransmissionModeFalseTiming
+        public torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeTiming TransmissionModeFalseTiming
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusTransmissionModeTiming>(transmissionModeFalseTiming);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeTiming>(transmissionModeFalseTiming);
             }
             set
             {
@@ -82,11 +82,11 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or Sets the reference element described by <see href="#/types/BusTransmissionModeDeclaration/TransmissionModeTrueTiming">TransmissionModeTrueTiming</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IBusTransmissionModeTiming TransmissionModeTrueTiming
+        public torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeTiming TransmissionModeTrueTiming
         {
             get
             {
-                return model.Get<torneTec.VariableFramework.Model.IBusTransmissionModeTiming>(transmissionModeTrueTiming);
+                return model.Get<torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeTiming>(transmissionModeTrueTiming);
             }
             set
             {
@@ -97,7 +97,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransmissionModeDeclaration/TransmissionModeCondition">TransmissionModeCondition</see>.
         /// </summary>
-        public torneTec.VariableFramework.Model.IOrderedCollection<torneTec.VariableFramework.Model.IBusTransmissionModeCondition> TransmissionModeCondition
+        public torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeCondition> TransmissionModeCondition
         {
             get
             {
@@ -108,7 +108,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets the reference collection described by <see href="#/types/BusTransmissionModeDeclaration/TransmissionModeCondition">TransmissionModeCondition</see>.
         /// </summary>
-        IReadOnlyOrderedCollection<torneTec.VariableFramework.Model.IBusTransmissionModeCondition> torneTec.VariableFramework.Model.IBusTransmissionModeDeclaration.TransmissionModeCondition
+        IReadOnlyOrderedCollection<torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeCondition> torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeDeclaration.TransmissionModeCondition
         {
             get
             {
@@ -210,9 +210,9 @@ namespace torneTec.VariableFramework.Storage.InMemory
         private protected void DeepCopyProperties(BusTransmissionModeDeclaration other, CopyProtocol copyProtocol)
         {
             base.DeepCopyProperties(other, copyProtocol);
-            other.StandardIPDU = (torneTec.VariableFramework.Model.IBusStandardIPDU)((VariableDescriptionEntityBase)this.StandardIPDU)?.CopyToModel(other.model, copyProtocol);
-            other.TransmissionModeFalseTiming = (torneTec.VariableFramework.Model.IBusTransmissionModeTiming)((VariableDescriptionEntityBase)this.TransmissionModeFalseTiming)?.CopyToModel(other.model, copyProtocol);
-            other.TransmissionModeTrueTiming = (torneTec.VariableFramework.Model.IBusTransmissionModeTiming)((VariableDescriptionEntityBase)this.TransmissionModeTrueTiming)?.CopyToModel(other.model, copyProtocol);
+            other.StandardIPDU = (torneTec.VariableFramework.Storage.InMemory.IBusStandardIPDU)((VariableDescriptionEntityBase)this.StandardIPDU)?.CopyToModel(other.model, copyProtocol);
+            other.TransmissionModeFalseTiming = (torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeTiming)((VariableDescriptionEntityBase)this.TransmissionModeFalseTiming)?.CopyToModel(other.model, copyProtocol);
+            other.TransmissionModeTrueTiming = (torneTec.VariableFramework.Storage.InMemory.IBusTransmissionModeTiming)((VariableDescriptionEntityBase)this.TransmissionModeTrueTiming)?.CopyToModel(other.model, copyProtocol);
             other.transmissionModeCondition.DeepCopyFrom(this.transmissionModeCondition, copyProtocol);
         }
         #endregion

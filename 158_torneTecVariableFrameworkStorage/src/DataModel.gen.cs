@@ -691,7 +691,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <inheritdoc/>
         public IUnorderedCollection<string, IVariable> Fields => fields;
 
-        IReadOnlyUnorderedCollection<string, IVariable> Storage.ConsumerInterfaces.IStructVariable.Fields => fields;
+        IReadOnlyUnorderedCollection<string, IVariable> IStructVariable.Fields => fields;
         
         /// <inheritdoc/>
         public IStructTypeInformation TypeInfo
@@ -959,7 +959,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <inheritdoc/>
         public IOrderedCollection<NumericVariant> AxisPoints => axisPoints;
 
-        IReadOnlyOrderedCollection<NumericVariant> Storage.ConsumerInterfaces.IFixedAxis.AxisPoints => axisPoints;
+        IReadOnlyOrderedCollection<NumericVariant> IFixedAxis.AxisPoints => axisPoints;
 
 #region  constructors
         /// <summary>Initializes a new instance of the <see cref="FixedAxis"/> class.</summary>

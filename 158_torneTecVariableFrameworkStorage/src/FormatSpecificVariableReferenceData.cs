@@ -68,7 +68,7 @@ public class FormatSpecificVariableReferenceData : VariableDescriptionEntityBase
     /// <summary>Applies a visitor to the entity.</summary>
     /// <param name="visitor">The visitor to be applied.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
+    public override TResult Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
     {
         return visitor.VisitFormatSpecificVariableReferenceData(this);
     }
@@ -77,7 +77,7 @@ public class FormatSpecificVariableReferenceData : VariableDescriptionEntityBase
     /// <param name="visitor">The visitor to be applied.</param>
     /// <param name="argument">An optional argument that can be passed to the visitor.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TArg, TResult>(
+    public override TResult Accept<TArg, TResult>(
         IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
     {
         return visitor.VisitFormatSpecificVariableReferenceData(this, argument);

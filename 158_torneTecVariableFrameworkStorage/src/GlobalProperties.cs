@@ -117,7 +117,7 @@ public class GlobalProperties : VariableDescriptionEntityBase, IGlobalProperties
     /// <summary>Applies a visitor to the entity.</summary>
     /// <param name="visitor">The visitor to be applied.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
+    public override TResult Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
     {
         return visitor.VisitGlobalProperties(this);
     }
@@ -126,7 +126,7 @@ public class GlobalProperties : VariableDescriptionEntityBase, IGlobalProperties
     /// <param name="visitor">The visitor to be applied.</param>
     /// <param name="argument">An optional argument that can be passed to the visitor.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TArg, TResult>(
+    public override TResult Accept<TArg, TResult>(
         IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
     {
         return visitor.VisitGlobalProperties(this, argument);

@@ -18,7 +18,7 @@ namespace torneTec.VariableFramework.Storage.InMemory;
 [DebuggerDisplay("Dimensions = {DebuggerDisplay,nq}")]
 [DebuggerTypeProxy(typeof(MultiDimensionalAttributeCollection<>.DebuggerProxy))]
 [ExcludeFromCodeCoverage]
-internal sealed class MultiDimensionalAttributeCollection<T> : IMultiDimensionalCollection<T>, ICustomTypeDescriptor
+internal sealed class MultiDimensionalAttributeCollection<T> : IMultiDimensionalCollection<T>, IReadOnlyMultiDimensionalCollection<T>, ICustomTypeDescriptor
 {
 	private Array? array;
 

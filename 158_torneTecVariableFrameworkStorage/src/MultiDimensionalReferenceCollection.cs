@@ -20,7 +20,7 @@ namespace torneTec.VariableFramework.Storage.InMemory;
 [DebuggerTypeProxy(typeof(MultiDimensionalReferenceCollection<>.DebuggerProxy))]
 [DebuggerDisplay("Dimensions = {DebuggerDisplay,nq}")]
 internal sealed class MultiDimensionalReferenceCollection<TInterface>
-    : IMultiDimensionalCollection<TInterface>, ICustomTypeDescriptor
+    : IMultiDimensionalCollection<TInterface>, IReadOnlyMultiDimensionalCollection<TInterface>, ICustomTypeDescriptor
         where TInterface : IVariableDescriptionEntity
 {
     private readonly VariableDescriptionModel model;
@@ -170,7 +170,7 @@ internal sealed class MultiDimensionalReferenceCollection<TInterface>
 
     public int Count => array?.Length ?? 0;
 
-    internal IEnumerable<long> InternalStorage => array?.Cast<long>() ?? Enumerable.Empty<long>();
+    internal EntityIdList InternalStorage => new EntityIdList(array?.Cast<long>().ToArray());
 
     [DebuggerStepThrough]
     public IEnumerator<TInterface> GetEnumerator()

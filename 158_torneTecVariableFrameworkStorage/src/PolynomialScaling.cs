@@ -84,7 +84,7 @@ public class PolynomialScaling : Scaling, IPolynomialScaling
     /// <summary>Applies a visitor to the entity.</summary>
     /// <param name="visitor">The visitor to be applied.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
+    public override TResult Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
     {
         return visitor.VisitPolynomialScaling(this);
     }
@@ -93,7 +93,7 @@ public class PolynomialScaling : Scaling, IPolynomialScaling
     /// <param name="visitor">The visitor to be applied.</param>
     /// <param name="argument">An optional argument that can be passed to the visitor.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TArg, TResult>(
+    public override TResult Accept<TArg, TResult>(
         IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
     {
         return visitor.VisitPolynomialScaling(this, argument);

@@ -8,7 +8,6 @@
 
 namespace torneTec.VariableFramework.Storage.InMemory
 {
-  using EqualityHelper = torneTec.VariableFramework.Utils.EqualityHelper;
 
   /// <summary>A generated data structure class.Contains the type and the method.</summary>
   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]

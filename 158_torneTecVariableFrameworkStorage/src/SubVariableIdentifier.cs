@@ -8,7 +8,6 @@
 
 namespace torneTec.VariableFramework.Storage.InMemory
 {
-  using EqualityHelper = torneTec.VariableFramework.Utils.EqualityHelper;
 
   /// <summary>A generated data structure class.Consists of the struct field name and the array indices if element is contained within an array.</summary>
   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]

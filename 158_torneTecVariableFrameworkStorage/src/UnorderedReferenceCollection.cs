@@ -17,7 +17,7 @@ namespace torneTec.VariableFramework.Storage.InMemory;
 [DebuggerTypeProxy(typeof(UnorderedReferenceCollection<,,>.DebuggerProxy))]
 [ExcludeFromCodeCoverage]
 internal class UnorderedReferenceCollection<TOuterKey, TInnerKey, TValue>
-    : IUnorderedCollection<TOuterKey, TValue>, ICustomTypeDescriptor
+    : IUnorderedCollection<TOuterKey, TValue>, IReadOnlyUnorderedCollection<TOuterKey, TValue>, ICustomTypeDescriptor
     where TValue : IVariableDescriptionEntity
 {
     private Dictionary<TInnerKey, long>? dict = null;

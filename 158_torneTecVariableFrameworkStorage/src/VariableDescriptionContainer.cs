@@ -105,7 +105,7 @@ public class VariableDescriptionContainer : VariableDescriptionEntityBase, IVari
     /// <summary>Applies a visitor to the entity.</summary>
     /// <param name="visitor">The visitor to be applied.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
+    public override TResult Accept<TResult>(IVariableDescriptionResultVisitor<TResult> visitor)
     {
         return visitor.VisitVariableDescriptionContainer(this);
     }
@@ -114,7 +114,7 @@ public class VariableDescriptionContainer : VariableDescriptionEntityBase, IVari
     /// <param name="visitor">The visitor to be applied.</param>
     /// <param name="argument">An optional argument that can be passed to the visitor.</param>
     /// <returns>Result of the visit operation.</returns>
-    public override TResult? Accept<TArg, TResult>(
+    public override TResult Accept<TArg, TResult>(
         IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
     {
         return visitor.VisitVariableDescriptionContainer(this, argument);

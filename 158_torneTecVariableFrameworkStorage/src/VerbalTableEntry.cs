@@ -8,7 +8,6 @@
 
 namespace torneTec.VariableFramework.Storage.InMemory
 {
-  using EqualityHelper = torneTec.VariableFramework.Utils.EqualityHelper;
 
   /// <summary>A generated data structure class.Contains the verbal description of a discrete data variable.</summary>
   [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]

@@ -1,9 +1,9 @@
 namespace torneTec.VariableFramework.Storage.InMemory
 {
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusArgument : global::torneTec.VariableFramework.Storage.InMemory.BusNamedBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusArgument, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionEntity
+    public class BusArgument : global::torneTec.VariableFramework.Storage.InMemory.BusNamedBusObject, global::torneTec.VariableFramework.Storage.InMemory.IBusArgument, global::torneTec.VariableFramework.Storage.InMemory.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.InMemory.IBusObject, global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionEntity
     {
-        private protected global::System.Nullable<global::torneTec.VariableFramework.Storage.ProducerInterfaces.EArgumentDirection> direction;
+        private protected global::System.Nullable<global::torneTec.VariableFramework.Storage.InMemory.EArgumentDirection> direction;
         
         private protected uint position;
         
@@ -16,16 +16,16 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// An ordered collection of definitions for new dynamically created TLV data ids.
         /// </summary>
-        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusTlvDataIdDefinition> tlvDataIdDefinitions;
+        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusTlvDataIdDefinition> tlvDataIdDefinitions;
         
-        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField> getterFields;
+        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField> getterFields;
         
-        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField> setterFields;
+        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField> setterFields;
         
         /// <summary>
         /// Gets or sets the direction of the argument.
         /// </summary>
-        public global::System.Nullable<global::torneTec.VariableFramework.Storage.ProducerInterfaces.EArgumentDirection> Direction
+        public global::System.Nullable<global::torneTec.VariableFramework.Storage.InMemory.EArgumentDirection> Direction
         {
             get => this.direction;
             set => this.ChangeProperty(ref this.direction, value);
@@ -43,59 +43,59 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or sets the application data type of the argument.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusApplicationDataType ApplicationDataType
+        public global::torneTec.VariableFramework.Storage.InMemory.IBusApplicationDataType ApplicationDataType
         {
-            get => this.model.Get<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusApplicationDataType>(this.applicationDataType);
+            get => this.model.Get<global::torneTec.VariableFramework.Storage.InMemory.IBusApplicationDataType>(this.applicationDataType);
             set => this.ChangeProperty(ref this.applicationDataType, value);
         }
         
         /// <summary>
         /// Gets or sets the implementation data type of the argument.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusImplementationDataType ImplementationDataType
+        public global::torneTec.VariableFramework.Storage.InMemory.IBusImplementationDataType ImplementationDataType
         {
-            get => this.model.Get<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusImplementationDataType>(this.implementationDataType);
+            get => this.model.Get<global::torneTec.VariableFramework.Storage.InMemory.IBusImplementationDataType>(this.implementationDataType);
             set => this.ChangeProperty(ref this.implementationDataType, value);
         }
         
         /// <summary>
         /// Gets or sets the method around which the argument is placed.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusMethod Method
+        public global::torneTec.VariableFramework.Storage.InMemory.IBusMethod Method
         {
-            get => this.model.Get<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusMethod>(this.method);
+            get => this.model.Get<global::torneTec.VariableFramework.Storage.InMemory.IBusMethod>(this.method);
             set => this.ChangeProperty(ref this.method, value);
         }
         
         /// <summary>
         /// Gets an ordered collection of definitions for new dynamically created TLV data ids.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusTlvDataIdDefinition> TlvDataIdDefinitions => this.tlvDataIdDefinitions;
+        public global::torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusTlvDataIdDefinition> TlvDataIdDefinitions => this.tlvDataIdDefinitions;
         
         /// <summary>
         /// Gets an ordered collection of definitions for new dynamically created TLV data ids.
         /// </summary>
-        global::torneTec.VariableFramework.Storage.ProducerInterfaces.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusTlvDataIdDefinition> global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusArgument.TlvDataIdDefinitions => this.tlvDataIdDefinitions;
+        global::torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusTlvDataIdDefinition> global::torneTec.VariableFramework.Storage.InMemory.IBusArgument.TlvDataIdDefinitions => this.tlvDataIdDefinitions;
         
         /// <summary>
         /// Gets an ordered collection of getter fields of this argument.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField> GetterFields => this.getterFields;
+        public global::torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField> GetterFields => this.getterFields;
         
         /// <summary>
         /// Gets an ordered collection of getter fields of this argument.
         /// </summary>
-        global::torneTec.VariableFramework.Storage.ProducerInterfaces.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField> global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusArgument.GetterFields => this.getterFields;
+        global::torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField> global::torneTec.VariableFramework.Storage.InMemory.IBusArgument.GetterFields => this.getterFields;
         
         /// <summary>
         /// Gets an ordered collection of setter fields of this argument.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField> SetterFields => this.setterFields;
+        public global::torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField> SetterFields => this.setterFields;
         
         /// <summary>
         /// Gets an ordered collection of setter fields of this argument.
         /// </summary>
-        global::torneTec.VariableFramework.Storage.ProducerInterfaces.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField> global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusArgument.SetterFields => this.setterFields;
+        global::torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField> global::torneTec.VariableFramework.Storage.InMemory.IBusArgument.SetterFields => this.setterFields;
         
         /// <summary>
         /// Initializes a new instance of the BusArgument class.
@@ -104,9 +104,9 @@ namespace torneTec.VariableFramework.Storage.InMemory
         public BusArgument(global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionModel model) : 
                 base(model)
         {
-            this.tlvDataIdDefinitions = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusTlvDataIdDefinition>(model);
-            this.getterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField>(model);
-            this.setterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField>(model);
+            this.tlvDataIdDefinitions = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusTlvDataIdDefinition>(model);
+            this.getterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField>(model);
+            this.setterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField>(model);
         }
         
         /// <summary>
@@ -117,31 +117,31 @@ namespace torneTec.VariableFramework.Storage.InMemory
         internal BusArgument(global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionModel model, long entityId) : 
                 base(model, entityId)
         {
-            this.tlvDataIdDefinitions = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusTlvDataIdDefinition>(model);
-            this.getterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField>(model);
-            this.setterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusField>(model);
+            this.tlvDataIdDefinitions = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusTlvDataIdDefinition>(model);
+            this.getterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField>(model);
+            this.setterFields = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusField>(model);
         }
 
         /// <inheritdoc/>
-        public override void Accept(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor visitor)
+        public override void Accept(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor visitor)
         {
             visitor.VisitBusArgument(this);
         }
 
         /// <inheritdoc/>
-        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
+        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
         {
             visitor.VisitBusArgument(this, argument);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TResult> visitor)
+        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TResult> visitor)
         {
             return visitor.VisitBusArgument(this);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
+        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
         {
             return visitor.VisitBusArgument(this, argument);
         }
@@ -215,9 +215,9 @@ namespace torneTec.VariableFramework.Storage.InMemory
             base.DeepCopyProperties(other, copyProtocol);
             other.direction = this.direction;
             other.position = this.position;
-            other.ApplicationDataType = (global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusApplicationDataType)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.ApplicationDataType))?.CopyToModel(other.model, copyProtocol));
-            other.ImplementationDataType = (global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusImplementationDataType)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.ImplementationDataType))?.CopyToModel(other.model, copyProtocol));
-            other.Method = (global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusMethod)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.Method))?.CopyToModel(other.model, copyProtocol));
+            other.ApplicationDataType = (global::torneTec.VariableFramework.Storage.InMemory.IBusApplicationDataType)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.ApplicationDataType))?.CopyToModel(other.model, copyProtocol));
+            other.ImplementationDataType = (global::torneTec.VariableFramework.Storage.InMemory.IBusImplementationDataType)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.ImplementationDataType))?.CopyToModel(other.model, copyProtocol));
+            other.Method = (global::torneTec.VariableFramework.Storage.InMemory.IBusMethod)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.Method))?.CopyToModel(other.model, copyProtocol));
             other.tlvDataIdDefinitions.DeepCopyFrom(this.tlvDataIdDefinitions, copyProtocol);
             other.getterFields.DeepCopyFrom(this.getterFields, copyProtocol);
             other.setterFields.DeepCopyFrom(this.setterFields, copyProtocol);
@@ -291,16 +291,16 @@ namespace torneTec.VariableFramework.Storage.InMemory
     }
     
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusAssignFrameIDEntry : global::torneTec.VariableFramework.Storage.InMemory.BusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusAssignFrameIDEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINScheduleTableEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionEntity
+    public class BusAssignFrameIDEntry : global::torneTec.VariableFramework.Storage.InMemory.BusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusAssignFrameIDEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusLINScheduleTableEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.InMemory.IBusObject, global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionEntity
     {
         private protected long frameTriggering;
         
         /// <summary>
         /// Gets or sets the referenced LIN frame triggering.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINFrameTriggering FrameTriggering
+        public global::torneTec.VariableFramework.Storage.InMemory.IBusLINFrameTriggering FrameTriggering
         {
-            get => this.model.Get<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINFrameTriggering>(this.frameTriggering);
+            get => this.model.Get<global::torneTec.VariableFramework.Storage.InMemory.IBusLINFrameTriggering>(this.frameTriggering);
             set => this.ChangeProperty(ref this.frameTriggering, value);
         }
         
@@ -324,25 +324,25 @@ namespace torneTec.VariableFramework.Storage.InMemory
         }
 
         /// <inheritdoc/>
-        public override void Accept(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor visitor)
+        public override void Accept(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor visitor)
         {
             visitor.VisitBusAssignFrameIDEntry(this);
         }
 
         /// <inheritdoc/>
-        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
+        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
         {
             visitor.VisitBusAssignFrameIDEntry(this, argument);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TResult> visitor)
+        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TResult> visitor)
         {
             return visitor.VisitBusAssignFrameIDEntry(this);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
+        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
         {
             return visitor.VisitBusAssignFrameIDEntry(this, argument);
         }
@@ -407,7 +407,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         private protected void DeepCopyProperties(BusAssignFrameIDEntry other, CopyProtocol copyProtocol)
         {
             base.DeepCopyProperties(other, copyProtocol);
-            other.FrameTriggering = (global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINFrameTriggering)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.FrameTriggering))?.CopyToModel(other.model, copyProtocol));
+            other.FrameTriggering = (global::torneTec.VariableFramework.Storage.InMemory.IBusLINFrameTriggering)(((global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionEntityBase)(this.FrameTriggering))?.CopyToModel(other.model, copyProtocol));
         }
 
         internal override global::System.Collections.Generic.IEnumerable<long> AllReferences()
@@ -435,7 +435,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     }
     
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusAssignFrameIdRangeEntry : global::torneTec.VariableFramework.Storage.InMemory.BusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusAssignFrameIdRangeEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINScheduleTableEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionEntity
+    public class BusAssignFrameIdRangeEntry : global::torneTec.VariableFramework.Storage.InMemory.BusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusAssignFrameIdRangeEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusLINScheduleTableEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.InMemory.IBusObject, global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionEntity
     {
         private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedAttributeCollection<long> framePids;
         
@@ -444,12 +444,12 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets an ordered collection of frame pids.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IOrderedCollection<long> FramePids => this.framePids;
+        public global::torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<long> FramePids => this.framePids;
         
         /// <summary>
         /// Gets an ordered collection of frame pids.
         /// </summary>
-        global::torneTec.VariableFramework.Storage.ProducerInterfaces.IReadOnlyOrderedCollection<long> global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusAssignFrameIdRangeEntry.FramePids => this.framePids;
+        global::torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<long> global::torneTec.VariableFramework.Storage.InMemory.IBusAssignFrameIdRangeEntry.FramePids => this.framePids;
         
         /// <summary>
         /// Gets or sets the starting index.
@@ -482,25 +482,25 @@ namespace torneTec.VariableFramework.Storage.InMemory
         }
 
         /// <inheritdoc/>
-        public override void Accept(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor visitor)
+        public override void Accept(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor visitor)
         {
             visitor.VisitBusAssignFrameIdRangeEntry(this);
         }
 
         /// <inheritdoc/>
-        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
+        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
         {
             visitor.VisitBusAssignFrameIdRangeEntry(this, argument);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TResult> visitor)
+        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TResult> visitor)
         {
             return visitor.VisitBusAssignFrameIdRangeEntry(this);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
+        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
         {
             return visitor.VisitBusAssignFrameIdRangeEntry(this, argument);
         }
@@ -572,7 +572,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     }
     
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusAssignNadEntry : global::torneTec.VariableFramework.Storage.InMemory.BusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusAssignNadEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusLINScheduleTableEntry, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionEntity
+    public class BusAssignNadEntry : global::torneTec.VariableFramework.Storage.InMemory.BusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusAssignNadEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusLINConfigurationEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusLINScheduleTableEntry, global::torneTec.VariableFramework.Storage.InMemory.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.InMemory.IBusObject, global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionEntity
     {
         private protected global::System.Nullable<int> functionID;
         
@@ -638,25 +638,25 @@ namespace torneTec.VariableFramework.Storage.InMemory
         }
 
         /// <inheritdoc/>
-        public override void Accept(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor visitor)
+        public override void Accept(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor visitor)
         {
             visitor.VisitBusAssignNadEntry(this);
         }
 
         /// <inheritdoc/>
-        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
+        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
         {
             visitor.VisitBusAssignNadEntry(this, argument);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TResult> visitor)
+        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TResult> visitor)
         {
             return visitor.VisitBusAssignNadEntry(this);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
+        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
         {
             return visitor.VisitBusAssignNadEntry(this, argument);
         }
@@ -732,7 +732,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
     }
     
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusCANChannel : global::torneTec.VariableFramework.Storage.InMemory.BusChannel, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCANChannel, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusChannel, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionEntity
+    public class BusCANChannel : global::torneTec.VariableFramework.Storage.InMemory.BusChannel, global::torneTec.VariableFramework.Storage.InMemory.IBusCANChannel, global::torneTec.VariableFramework.Storage.InMemory.IBusChannel, global::torneTec.VariableFramework.Storage.InMemory.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.InMemory.IBusObject, global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionEntity
     {
         /// <summary>
         /// Initializes a new instance of the BusCANChannel class.
@@ -754,25 +754,25 @@ namespace torneTec.VariableFramework.Storage.InMemory
         }
 
         /// <inheritdoc/>
-        public override void Accept(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor visitor)
+        public override void Accept(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor visitor)
         {
             visitor.VisitBusCANChannel(this);
         }
 
         /// <inheritdoc/>
-        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
+        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
         {
             visitor.VisitBusCANChannel(this, argument);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TResult> visitor)
+        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TResult> visitor)
         {
             return visitor.VisitBusCANChannel(this);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
+        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
         {
             return visitor.VisitBusCANChannel(this, argument);
         }
@@ -840,13 +840,13 @@ namespace torneTec.VariableFramework.Storage.InMemory
     }
     
     [System.CodeDom.Compiler.GeneratedCode("torneTec.VariableFramework.Tools.DataModelGenerator", "1.0.0.0")]
-    public class BusCANCluster : global::torneTec.VariableFramework.Storage.InMemory.BusCluster, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCANCluster, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCluster, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusObject, global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionEntity
+    public class BusCANCluster : global::torneTec.VariableFramework.Storage.InMemory.BusCluster, global::torneTec.VariableFramework.Storage.InMemory.IBusCANCluster, global::torneTec.VariableFramework.Storage.InMemory.IBusCluster, global::torneTec.VariableFramework.Storage.InMemory.IBusNamedBusObject, global::torneTec.VariableFramework.Storage.InMemory.IBusObject, global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionEntity
     {
         private protected global::System.Nullable<uint> canFdBaudrate;
         
-        private protected global::torneTec.VariableFramework.Storage.ProducerInterfaces.ECanProtocol canProtocol;
+        private protected global::torneTec.VariableFramework.Storage.InMemory.ECanProtocol canProtocol;
         
-        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCustomAttribute> customAttributes;
+        private protected readonly global::torneTec.VariableFramework.Storage.InMemory.OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusCustomAttribute> customAttributes;
         
         /// <summary>
         /// Gets or sets the maximum supported data baudrate when using CAN FD in bits per second (bits/s).
@@ -861,7 +861,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets or sets the high speed CAN protocol in use.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.ECanProtocol CanProtocol
+        public global::torneTec.VariableFramework.Storage.InMemory.ECanProtocol CanProtocol
         {
             get => this.canProtocol;
             set => this.ChangeProperty(ref this.canProtocol, value);
@@ -870,12 +870,12 @@ namespace torneTec.VariableFramework.Storage.InMemory
         /// <summary>
         /// Gets an ordered collection of handler-defined custom attributes.
         /// </summary>
-        public global::torneTec.VariableFramework.Storage.ProducerInterfaces.IOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCustomAttribute> CustomAttributes => this.customAttributes;
+        public global::torneTec.VariableFramework.Storage.InMemory.IOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusCustomAttribute> CustomAttributes => this.customAttributes;
         
         /// <summary>
         /// Gets an ordered collection of handler-defined custom attributes.
         /// </summary>
-        global::torneTec.VariableFramework.Storage.ProducerInterfaces.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCustomAttribute> global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCANCluster.CustomAttributes => this.customAttributes;
+        global::torneTec.VariableFramework.Storage.InMemory.IReadOnlyOrderedCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusCustomAttribute> global::torneTec.VariableFramework.Storage.InMemory.IBusCANCluster.CustomAttributes => this.customAttributes;
         
         /// <summary>
         /// Initializes a new instance of the BusCANCluster class.
@@ -884,7 +884,7 @@ namespace torneTec.VariableFramework.Storage.InMemory
         public BusCANCluster(global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionModel model) : 
                 base(model)
         {
-            this.customAttributes = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCustomAttribute>(model);
+            this.customAttributes = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusCustomAttribute>(model);
         }
         
         /// <summary>
@@ -895,29 +895,29 @@ namespace torneTec.VariableFramework.Storage.InMemory
         internal BusCANCluster(global::torneTec.VariableFramework.Storage.InMemory.VariableDescriptionModel model, long entityId) : 
                 base(model, entityId)
         {
-            this.customAttributes = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.ProducerInterfaces.IBusCustomAttribute>(model);
+            this.customAttributes = new OrderedReferenceCollection<global::torneTec.VariableFramework.Storage.InMemory.IBusCustomAttribute>(model);
         }
 
         /// <inheritdoc/>
-        public override void Accept(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor visitor)
+        public override void Accept(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor visitor)
         {
             visitor.VisitBusCANCluster(this);
         }
 
         /// <inheritdoc/>
-        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
+        public override void Accept<TArg>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionVisitor<TArg> visitor, TArg argument)
         {
             visitor.VisitBusCANCluster(this, argument);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TResult> visitor)
+        public override TResult Accept<TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TResult> visitor)
         {
             return visitor.VisitBusCANCluster(this);
         }
 
         /// <inheritdoc/>
-        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.ProducerInterfaces.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
+        public override TResult Accept<TArg, TResult>(global::torneTec.VariableFramework.Storage.InMemory.IVariableDescriptionResultVisitor<TArg, TResult> visitor, TArg argument)
         {
             return visitor.VisitBusCANCluster(this, argument);
         }

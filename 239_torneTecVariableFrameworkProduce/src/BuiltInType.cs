@@ -22,5 +22,5 @@ public enum BuiltInType
     UInt32,
     UInt64,
     // Names the SDF converter (019) gives the default-size and unsigned types.
-    Float32AsFloat64 = Float, IntegerAsSintX = Int, IntegerAsUintX = UInt, Uint8 = UInt8, Uint16 = UInt16, Uint32 = UInt32, Uint64 = UInt64
+    Float32AsFloat64 = Float, IntegerAsSintX = Int, IntegerAsUintX = UInt, Uint8 = UInt8, Uint16 = UInt16, Uint32 = UInt32, Uint64 = UInt64, Uint = UInt
 }

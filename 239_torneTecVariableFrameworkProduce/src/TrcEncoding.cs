@@ -7,5 +7,6 @@ public enum TrcEncoding
 {
     ASCII,
     UTF8,
-    Unicode = UTF8
+    Unicode = UTF8,
+    Utf16le
 }

@@ -9,6 +9,7 @@ using torneTec.VariableFramework.Producer.TrcParser.Document.Visitor;
 using torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.VariableFramework.Utils;
 using Xunit;
+using Encoding = System.Text.Encoding;
 
 public class TrcParserTests
 {

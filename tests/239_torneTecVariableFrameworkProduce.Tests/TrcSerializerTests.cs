@@ -6,6 +6,7 @@ using torneTec.VariableFramework.Producer.TrcParser;
 using torneTec.VariableFramework.Producer.TrcParser.Document;
 using torneTec.VariableFramework.Utils;
 using Xunit;
+using Encoding = System.Text.Encoding;
 
 public class TrcSerializerTests
 {

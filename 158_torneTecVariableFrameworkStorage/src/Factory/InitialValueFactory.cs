@@ -2,6 +2,7 @@ using torneTec.VariableFramework.Storage.ProducerInterfaces;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Variables;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Variables.ValueTreeVisitor;
 using torneTec.VariableFramework.Utils;
+using Global = torneTec.VariableFramework.Storage.ProducerInterfaces.Global;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection.Metadata;
 
@@ -73,7 +74,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             }
             else if (node.Type != InitialValueTreeNodeType.Number)
             {
-                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(Variable.VariableType.Scalar), lineNumber);
+                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Scalar), lineNumber);
                 return false;
             }
             else
@@ -121,7 +122,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             }
             else
             {
-                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(Variable.VariableType.String), lineNumber);
+                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(ConsumerInterfaces.VariableType.String), lineNumber);
                 return false;
             }
         }
@@ -130,7 +131,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
         {
             if (node.Type != InitialValueTreeNodeType.SubTree)
             {
-                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(Variable.VariableType.Struct), lineNumber);
+                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Struct), lineNumber);
                 return false;
             }
 
@@ -175,7 +176,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             }
             else if (node.Type != InitialValueTreeNodeType.SubTree)
             {
-                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(VariableFramework.Variable.VariableType.Array), lineNumber);
+                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Array), lineNumber);
                 return false;
             }
 
@@ -216,7 +217,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             }
             else if (node.Type != InitialValueTreeNodeType.SubTree)
             {
-                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(VariableFramework.Variable.VariableType.Array), lineNumber);
+                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Array), lineNumber);
                 return false;
             }
 
@@ -283,7 +284,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             }
             else if (node.Type != InitialValueTreeNodeType.SubTree)
             {
-                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(VariableFramework.Variable.VariableType.Array), lineNumber);
+                messageSink?.ReportVariableValueTypeMismatch(containerPartId, node.ToString(), node.Type.ToString(), nameof(ConsumerInterfaces.VariableType.Array), lineNumber);
                 return false;
             }
 

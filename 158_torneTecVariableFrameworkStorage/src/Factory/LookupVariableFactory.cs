@@ -343,7 +343,7 @@ namespace torneTec.VariableFramework.Storage.InMemory.Factory
             ulong maxAxisPointCount =
                 (ulong)arrayTypeInfo.Dimensions.First(
                     d => d > 1); // either the first index (row-wise order) or the last index (column-wise) is 1, or the matrix has only one dimension
-            var apComponent = new AxisPointsComponent(model, SortOrder.Ascending)
+            var apComponent = new AxisPointsComponent(model, 0)
             {
                 AddressMode = addressMode,
                 SizeInBytes = arrayTypeInfo.SizeInBytes

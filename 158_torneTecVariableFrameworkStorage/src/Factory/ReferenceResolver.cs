@@ -97,7 +97,7 @@ internal class ReferenceResolver
 
             // The base variable is not checked here; any parse failure returns null instead of
             // throwing.
-            if (this.identifierFactory.TryParseVariablePath(uniqueName, this.model, out var id, checkBaseVariable: false) is false)
+            if (this.identifierFactory.TryParseVariablePath(uniqueName, this.model, out var id, false) is false)
             {
                 return null;
             }

@@ -64,7 +64,7 @@ internal class GenericQueries : IGenericQueries
     {
         // A non-strict parse, so loosely formed names can still resolve. A name that fails to
         // parse gives null.
-        if (identifierFactory.TryParseVariablePath(uniqueName, container.Model, out var identifier, strict: false))
+        if (identifierFactory.TryParseVariablePath(uniqueName, container.Model, out var identifier, false))
         {
             return identifierResolver.ResolveVariable(identifier, container.Model);
         }
@@ -73,7 +73,7 @@ internal class GenericQueries : IGenericQueries
 
     public VariableReferenceDto? GetVariableReferenceByUniqueName(string uniqueName)
     {
-        if (!identifierFactory.TryParseVariablePath(uniqueName, container.Model, out var identifier, strict: false))
+        if (!identifierFactory.TryParseVariablePath(uniqueName, container.Model, out var identifier, false))
         {
             // Returns null for a name that fails to parse, in the same way as
             // FindVariableByUniqueName.

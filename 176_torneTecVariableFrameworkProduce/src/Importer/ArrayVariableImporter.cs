@@ -6,10 +6,10 @@ using torneTec.VariableFramework.Storage.ProducerInterfaces.Global;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.TypeInfos;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Variables;
 using torneTec.VariableFramework.Utils;
-using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
 
 namespace torneTec.VariableFramework.Producer.SdfConverter.Importer
 {
+    using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
     internal class ArrayVariableImporter : VariableImporterBase
     {
         private readonly IArrayVariableFactory arrayVariableFactory;

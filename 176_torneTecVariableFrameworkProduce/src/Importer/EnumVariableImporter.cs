@@ -2,10 +2,10 @@ using torneTec.VariableFramework.Storage.ProducerInterfaces;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Global;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.TypeInfos;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Variables;
-using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
 
 namespace torneTec.VariableFramework.Producer.SdfConverter.Importer
 {
+    using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
     internal class EnumVariableImporter : VariableImporterBase
     {
         private readonly IScalarVariableFactory scalarVariableFactory;

@@ -1,9 +1,9 @@
 using torneTec.VariableFramework.Producer.TrcParser;
 using torneTec.VariableFramework.Utils;
-using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
 
 namespace torneTec.VariableFramework.Producer.SdfConverter.Importer
 {
+    using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
     internal static class ExtensionMethods
     {
         public static MemoryLayout ToMemoryLayout(this TrcArrayStorageOrientation storageOrientation)

@@ -1,10 +1,10 @@
 using torneTec.VariableFramework.Storage.ProducerInterfaces;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Global;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Variables;
-using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
 
 namespace torneTec.VariableFramework.Producer.SdfConverter.Importer
 {
+    using TrcParser = torneTec.VariableFramework.Producer.TrcParser.Parser;
     internal class GroupImporter
     {
         private readonly IGroupFactory factory;

@@ -5,6 +5,7 @@ using System.Linq;
 using torneTec.VariableFramework.Producer.SdfConverter.Messages;
 using torneTec.VariableFramework.Producer.TrcParser;
 using torneTec.VariableFramework.Producer.TrcParser.Parser;
+using Parser = torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.VariableFramework.Storage.ProducerInterfaces;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Global;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Scalings;
@@ -546,7 +547,7 @@ internal class LookupVariableImporter
                 },
                 Bitmask = Bitmask,
                 Limits = Limits,
-                AxisPointCountVariableId = maxIndexId,
+                AxisPointCountVariableId = maxIndexId ?? default,
                 AxisPointCountVariableArrayIndex = maxIndexArrayIndex,
                 InputQuantityVariableId = inputQuantityId,
                 ArrayTypeInfoId = ArrayTypeInfoId,
@@ -610,7 +611,7 @@ internal class LookupVariableImporter
                     Name = Name
                 },
                 Reference = Reference,
-                AxisPointCountVariableId = maxIndexId,
+                AxisPointCountVariableId = maxIndexId ?? default,
                 AxisPointCountVariableArrayIndex = maxIndexArrayIndex,
                 InputQuantityVariableId = inputQuantityId
             };

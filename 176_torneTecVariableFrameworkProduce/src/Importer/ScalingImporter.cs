@@ -8,6 +8,7 @@ using torneTec.VariableFramework.Storage.ProducerInterfaces.Global;
 using torneTec.VariableFramework.Storage.ProducerInterfaces.Scalings;
 using torneTec.VariableFramework.Utils;
 using EnumScale = torneTec.VariableFramework.Producer.TrcParser.Parser.Scale;
+using Enum = torneTec.VariableFramework.Producer.TrcParser.Parser.Enum;
 
 namespace torneTec.VariableFramework.Producer.SdfConverter.Importer;
 

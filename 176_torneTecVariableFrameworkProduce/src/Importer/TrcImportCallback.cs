@@ -232,7 +232,7 @@ internal class TrcImportCallback : torneTec.VariableFramework.Producer.TrcParser
         }
         else
         {
-            variableId = lookupVariableImporter.ProcessLookupVariable(groupStack.Peek().Id, in trcVariable, blockTypeOfCurrentGroup);
+            variableId = lookupVariableImporter.ProcessLookupVariable(groupStack.Peek().Id, in trcVariable, blockTypeOfCurrentGroup) ?? default;
         }
 
         // Dictionary.Add throws on a duplicate alias or name. The parser is expected to reject

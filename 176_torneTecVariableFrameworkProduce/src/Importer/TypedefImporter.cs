@@ -21,7 +21,7 @@ namespace torneTec.VariableFramework.Producer.SdfConverter.Importer;
 /// Registers type information for one container part and caches it by sanitized name, so each
 /// scalar, struct, string or array type is created once and later lookups reuse its id.
 /// </summary>
-internal class TypedefImporter
+internal partial class TypedefImporter
 {
     private readonly ITypeInformationFactory factory;
     private readonly VariableDescriptionContainerPartData.Id containerPartId;

@@ -4,6 +4,7 @@ using torneTec.VariableFramework.Producer.TrcParser.Document.Values;
 using torneTec.VariableFramework.Producer.TrcParser.Parser;
 using torneTec.VariableFramework.Producer.TrcParser.Utilities;
 using torneTec.VariableFramework.Utils;
+using Encoding = System.Text.Encoding;
 
 namespace torneTec.VariableFramework.Producer.TrcParser.Document;
 

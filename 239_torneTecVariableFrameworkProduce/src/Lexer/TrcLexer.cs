@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Text;
 using torneTec.VariableFramework.Utils;
+using Encoding = System.Text.Encoding;
 
 namespace torneTec.VariableFramework.Producer.TrcParser.Lexer;
 

@@ -6,6 +6,7 @@ using System.Text;
 using torneTec.VariableFramework.Producer.TrcParser.Lexer;
 using torneTec.VariableFramework.Producer.TrcParser.Messages;
 using torneTec.VariableFramework.Utils;
+using Encoding = System.Text.Encoding;
 
 namespace torneTec.VariableFramework.Producer.TrcParser.Parser;
 

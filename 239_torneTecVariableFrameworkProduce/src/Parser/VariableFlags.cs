@@ -14,5 +14,6 @@ public enum VariableFlags
     Hidden = 0x010,
     InitOnly = 0x020,
     // Names the converters (019, 176) use: a measured (OUTPUT) variable is read, a PARAM written.
-    IsReadOnly = ReadOnly, IsHidden = Hidden, IsInitParameter = InitOnly, Read = Output, Write = Param, Virtual = 0x040
+    IsReadOnly = ReadOnly, IsHidden = Hidden, IsInitParameter = InitOnly, Read = Output, Write = Param, Virtual = 0x040,
+    NoInterface = Hidden, IsActive = InitOnly, IO_STATE = 0x080, REG_STATE = 0x100, STATE = 0x200
 }

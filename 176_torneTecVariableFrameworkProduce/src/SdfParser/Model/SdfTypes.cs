@@ -54,6 +54,7 @@ public enum SdfSystemType
     /// Undefined is the default when no system type is given.
     /// </summary>
     Undefined,
+    Unknown = Undefined,
     SingleProcessorSystem,
     MultiProcessorSystem
 }

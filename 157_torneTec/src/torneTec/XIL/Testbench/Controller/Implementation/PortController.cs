@@ -17,13 +17,13 @@ namespace torneTec.XIL.Testbench.Controller.Implementation
       switch (type)
       {
         case PortType.ECUPort:
-          _portController.DisposePorts(InstanceType.ECUPort);
+          _portController.DisposePorts(InstanceType.EcuPort);
           break;
         case PortType.MAPort:
-          _portController.DisposePorts(InstanceType.MAPort);
+          _portController.DisposePorts(InstanceType.MaPort);
           break;
         default:
-          _portController.DisposePorts(InstanceType.Undefined);
+          _portController.DisposePorts(InstanceType.NoInstanceType);
           break;
       }
     }
@@ -40,13 +40,13 @@ namespace torneTec.XIL.Testbench.Controller.Implementation
       switch (type)
       {
         case PortType.ECUPort:
-          notDisposedPorts = _portController.GetNotDisposedPorts(InstanceType.ECUPort);
+          notDisposedPorts = _portController.GetNotDisposedPorts(InstanceType.EcuPort);
           break;
         case PortType.MAPort:
-          notDisposedPorts = _portController.GetNotDisposedPorts(InstanceType.MAPort);
+          notDisposedPorts = _portController.GetNotDisposedPorts(InstanceType.MaPort);
           break;
         default:
-          notDisposedPorts = _portController.GetNotDisposedPorts(InstanceType.Undefined);
+          notDisposedPorts = _portController.GetNotDisposedPorts(InstanceType.NoInstanceType);
           break;
       }
 

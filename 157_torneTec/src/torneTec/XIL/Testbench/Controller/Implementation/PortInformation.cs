@@ -16,7 +16,7 @@ namespace torneTec.XIL.Testbench.Controller.Implementation
 
       Name = portInformation.Name;
       // Any client type other than MAPort, Undefined included, is reported as ECUPort.
-      Type = (portInformation.Type == InstanceType.MAPort ? PortType.MAPort : PortType.ECUPort);
+      Type = (portInformation.Type == InstanceType.MaPort ? PortType.MAPort : PortType.ECUPort);
       CreationDate = portInformation.CreationDate;
     }
 

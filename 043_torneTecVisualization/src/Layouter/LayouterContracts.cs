@@ -1,0 +1,77 @@
+namespace torneTec.Visualization.Layouter
+{
+    using System.Drawing;
+
+    // Layouter contracts that the instrument interfaces of this assembly refer to. Partial, so that the
+    // instrument assemblies can add the members they call in their own files.
+
+    /// <summary>
+    /// The kind of region a point of an instrument falls into (hit testing of the layouter).
+    /// </summary>
+    public enum InstrRegionType
+    {
+        None = 0,
+        NoHit,
+        Outside,
+        Default,
+        Object,
+        Control,
+        Component,
+        Content,
+        Client,
+        Grid,
+        Instrument,
+        InstrumentSpace,
+        Layout,
+        Title,
+        Resizable,
+        ScrollArea,
+        CursorBar,
+        DragFromDefault,
+        ExtDataAreaHScroll,
+        GenInstrBkGnd,
+        InstrIntTimePlotBackground,
+        InstrIntTimePlotSeriesLeftHeader,
+        NoUserSelection,
+        PlotName,
+        TabRegionTopLevel,
+        eILeft,
+        eNone,
+        gpLegendPanelHit,
+        gpNothing,
+    }
+
+    /// <summary>
+    /// The shape of the variable a mapping resolves to.
+    /// </summary>
+    public enum MappingCharacteristic
+    {
+        Undefined = 0,
+        Array,
+        Matrix,
+        Pointer,
+        Structure,
+        ValueAxis,
+    }
+
+    /// <summary>
+    /// Receives the mouse input that the layouter routes to an instrument.
+    /// </summary>
+    public partial interface IMouseInputReceiver
+    {
+    }
+
+    /// <summary>
+    /// The window that hosts instruments.
+    /// </summary>
+    public partial interface IParentWindow
+    {
+    }
+
+    /// <summary>
+    /// An element of the instrument library (what a drop of library data creates).
+    /// </summary>
+    public partial interface ILibraryElement
+    {
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using torneTec.XIL.Testbench.ECUPort.Interfaces;
+
+namespace torneTec.XIL.Testbench.ExtendedInterfaces.Testbench
+{
+    /// <summary>The vendor's testbench root beyond the ASAM one: port types, version numbers and the ECU port factory.</summary>
+    public interface IDSTestbench : ASAM.XIL.Interfaces.Testbench.ITestbench
+    {
+        IList<System.Type> AvailablePortTypes { get; }
+        string BuildNumber { get; }
+        ulong MajorNumber { get; }
+        ulong MinorNumber { get; }
+        ulong RevisionNumber { get; }
+        IECUPortFactory ECUPortFactory { get; }
+    }
+}
+
+namespace torneTec.XIL.Testbench.ECUPort.Interfaces
+{
+    /// <summary>The vendor's ECU port (measurement and calibration of an ECU).</summary>
+    public interface IECUPort : ASAM.XIL.Interfaces.Testbench.IPort { }
+
+    public interface IECUPortConfig : ASAM.XIL.Interfaces.Testbench.IPortConfig { }
+
+    public interface IECUPortVariableInfo : ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.IVariableInfo { }
+
+    public interface IECUPortFactory
+    {
+        IECUPort CreateECUPort(string name);
+    }
+}
+
+namespace torneTec.XIL.Testbench.DSCommon.Interfaces
+{
+    /// <summary>Where a signal lies in an MDF4 file: data vector, channel and channel group.</summary>
+    public interface IDSMDF4SignalInfo
+    {
+        string DataVectorName { get; }
+        string ChannelPath { get; }
+        string ChannelSource { get; }
+        string GroupName { get; }
+        string GroupPath { get; }
+        string GroupSource { get; }
+    }
+}

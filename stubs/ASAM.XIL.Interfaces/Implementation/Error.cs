@@ -1,0 +1,32 @@
+// Stand-in for the ASAM XIL API implementation assembly (ASAM.XIL.Implementation.Testbench.*.Error): the port exception classes and standard error codes.
+using System;
+using ASAM.XIL.Interfaces.Testbench.Common.Error;
+
+namespace ASAM.XIL.Implementation.Testbench.Common.Error
+{
+    public class TestbenchPortException_impl : TestbenchPortException
+    {
+        public TestbenchPortException_impl(Exception innerException, ulong code, string codeDescription, ulong vendorCode, string vendorCodeDescription)
+            : base(codeDescription + (string.IsNullOrEmpty(vendorCodeDescription) ? string.Empty : " " + vendorCodeDescription), innerException)
+        {
+            Code = code;
+            CodeDescription = codeDescription;
+            VendorCode = vendorCode;
+            VendorCodeDescription = vendorCodeDescription;
+        }
+
+        public override ulong Code { get; }
+        public override string CodeDescription { get; }
+        public override ulong VendorCode { get; }
+        public override string VendorCodeDescription { get; }
+    }
+}
+
+namespace ASAM.XIL.Implementation.Testbench.EESPort.Error
+{
+    public class EESPortException_impl : ASAM.XIL.Implementation.Testbench.Common.Error.TestbenchPortException_impl
+    {
+        public EESPortException_impl(Exception innerException, ulong code, string codeDescription, ulong vendorCode, string vendorCodeDescription)
+            : base(innerException, code, codeDescription, vendorCode, vendorCodeDescription) { }
+    }
+}

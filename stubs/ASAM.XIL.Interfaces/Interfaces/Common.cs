@@ -1,0 +1,151 @@
+// Stand-in for the ASAM XIL API interface assembly (ASAM.XIL.Interfaces 2.2): the common object interfaces (capturing, meta info, signals, symbols, durations, watchers) the callers use.
+namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing
+{
+    public interface ICapture { }
+    public interface ICapturingFactory { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling
+{
+    public interface IDocumentManager { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.CaptureResult
+{
+    public interface ICaptureResult { }
+    public interface ICaptureEvent { }
+    public interface ICaptureClientEvent : ICaptureEvent { }
+    public interface ICaptureTriggerEvent : ICaptureEvent { }
+    public interface ICaptureSignalGroup { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo
+{
+    public interface IDataTypeInfo { }
+    public interface ITaskInfo { }
+    public interface IUnitInfo { }
+    public interface IVariableInfo { }
+    public interface ICompuMethodInfo { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.CompuMethod
+{
+    public interface ICompuMethod { }
+    public interface ICustomCompuMethod : ICompuMethod { }
+    public interface IIdenticalCompuMethod : ICompuMethod { }
+    public interface ILinearCompuMethod : ICompuMethod { }
+    public interface IRationalFunctionCompuMethod : ICompuMethod { }
+    public interface ITexttableCompuMethod : ICompuMethod { }
+    public interface ITexttableEntry { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef
+{
+    public interface IVariableRef { }
+    public interface IGenericVariableRef : IVariableRef { }
+    public interface IMatrixElementRef : IVariableRef { }
+    public interface IVectorElementRef : IVariableRef { }
+    public interface IVariableRefFactory { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Duration
+{
+    public interface IDuration { }
+    public interface ICycleNumberDuration : IDuration { }
+    public interface ITimeSpanDuration : IDuration { }
+    public interface IDurationFactory { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Error
+{
+    public interface IErrorInfo { }
+
+    public enum TestbenchErrorCodes : ulong
+    {
+        COMMON_ERROR = 1,
+        UNEXPECTED_COMMON_ERROR = 2,
+        PATH_NOT_FOUND_ERROR = 3,
+        CONTROLLER_NOT_AVAILABLE = 4,
+    }
+
+    public abstract class TestbenchPortException : System.Exception, ITestbenchPortException
+    {
+        protected TestbenchPortException(string message, System.Exception innerException) : base(message, innerException) { }
+        public abstract ulong Code { get; }
+        public abstract string CodeDescription { get; }
+        public abstract ulong VendorCode { get; }
+        public abstract string VendorCodeDescription { get; }
+    }
+    public interface ITestbenchPortException
+    {
+        ulong Code { get; }
+        string CodeDescription { get; }
+        ulong VendorCode { get; }
+        string VendorCodeDescription { get; }
+    }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Script
+{
+    public interface IScript { }
+    public interface IScriptParameterInfo { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Signal
+{
+    public interface ISignalDescription { }
+    public interface ISegmentSignalDescription : ISignalDescription { }
+    public interface IOperationSignalDescription : ISignalDescription { }
+    public interface ISignalDescriptionSet { }
+    public interface ISignalDescriptionParameter { }
+    public interface ISignalSegment { }
+    public interface IConstSegment : ISignalSegment { }
+    public interface IDataFileSegment : ISignalSegment { }
+    public interface IExpSegment : ISignalSegment { }
+    public interface IIdleSegment : ISignalSegment { }
+    public interface ILoopSegment : ISignalSegment { }
+    public interface INoiseSegment : ISignalSegment { }
+    public interface IOperationSegment : ISignalSegment { }
+    public interface IPulseSegment : ISignalSegment { }
+    public interface IRampSegment : ISignalSegment { }
+    public interface IRampSlopeSegment : ISignalSegment { }
+    public interface ISawSegment : ISignalSegment { }
+    public interface ISignalValueSegment : ISignalSegment { }
+    public interface ISineSegment : ISignalSegment { }
+    public interface ISignalFactory { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator
+{
+    public interface ISignalGenerator { }
+    public interface ISignalGeneratorReader { }
+    public interface ISignalGeneratorWriter { }
+    public interface ISignalGeneratorSTIReader : ISignalGeneratorReader { }
+    public interface ISignalGeneratorSTIWriter : ISignalGeneratorWriter { }
+    public interface ISignalGeneratorSTZReader : ISignalGeneratorReader { }
+    public interface ISignalGeneratorSTZWriter : ISignalGeneratorWriter { }
+    public interface ISignalGeneratorFactory { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Symbol
+{
+    public interface ISymbol { }
+    public interface IConstSymbol : ISymbol { }
+    public interface ISignalSymbol : ISymbol { }
+    public interface IStringSymbol : ISymbol { }
+    public interface ISymbolFactory { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.TargetScript
+{
+    public interface ITargetScript { }
+    public interface ITargetScriptFactory { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling
+{
+    public interface IWatcher { }
+    public interface IConditionWatcher : IWatcher { }
+    public interface IDurationWatcher : IWatcher { }
+    public interface IWatcherFactory { }
+}

@@ -1,0 +1,66 @@
+// Stand-in for the ASAM XIL API interface assembly (ASAM.XIL.Interfaces 2.2): the value container interfaces (IBaseValue and its kinds).
+using System.Collections.Generic;
+using ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum;
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
+{
+    public enum DataType
+    {
+        eBOOLEAN, eINT, eUINT, eFLOAT, eSTRING,
+        eINT_VECTOR, eFLOAT_VECTOR, eSTRING_VECTOR, eBOOLEAN_VECTOR, eUINT_VECTOR,
+        eINT_MATRIX, eFLOAT_MATRIX, eSTRING_MATRIX, eBOOLEAN_MATRIX, eUINT_MATRIX,
+        eMAP, eCURVE, eXY, eSIGNAL_VALUE, eSIGNAL_GROUP_VALUE
+    }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
+{
+    public interface IAttributes
+    {
+        string Description { get; set; }
+        string Name { get; set; }
+        string Unit { get; set; }
+        IDictionary<string, string> Properties { get; }
+        void SetProperty(string key, string value);
+        string GetProperty(string key);
+    }
+
+    public interface IBaseValue
+    {
+        DataType Type { get; }
+        IAttributes Attributes { get; }
+    }
+
+    public interface IBooleanValue : IBaseValue { bool Value { get; set; } }
+    public interface IIntValue : IBaseValue { long Value { get; set; } }
+    public interface IUintValue : IBaseValue { ulong Value { get; set; } }
+    public interface IFloatValue : IBaseValue { double Value { get; set; } }
+    public interface IStringValue : IBaseValue { string Value { get; set; } }
+
+    public interface IVectorValue : IBaseValue { int Count { get; } }
+    public interface IBooleanVectorValue : IVectorValue { IList<bool> Value { get; set; } }
+    public interface IIntVectorValue : IVectorValue { IList<long> Value { get; set; } }
+    public interface IUintVectorValue : IVectorValue { IList<ulong> Value { get; set; } }
+    public interface IFloatVectorValue : IVectorValue { IList<double> Value { get; set; } }
+    public interface IStringVectorValue : IVectorValue { IList<string> Value { get; set; } }
+
+    public interface IMatrixValue : IBaseValue { int RowCount { get; } int ColumnCount { get; } }
+    public interface IBooleanMatrixValue : IMatrixValue { IList<IList<bool>> Value { get; set; } }
+    public interface IIntMatrixValue : IMatrixValue { IList<IList<long>> Value { get; set; } }
+    public interface IUintMatrixValue : IMatrixValue { IList<IList<ulong>> Value { get; set; } }
+    public interface IFloatMatrixValue : IMatrixValue { IList<IList<double>> Value { get; set; } }
+    public interface IStringMatrixValue : IMatrixValue { IList<IList<string>> Value { get; set; } }
+
+    public interface IMapValue : IBaseValue { IVectorValue XVector { get; } IVectorValue YVector { get; } IMatrixValue Value { get; } }
+    public interface ICurveValue : IBaseValue { IVectorValue XVector { get; } IVectorValue Value { get; } }
+    public interface IXYValue : IBaseValue { IVectorValue XVector { get; } IVectorValue YVector { get; } }
+    public interface ISignalValue : IBaseValue { IVectorValue Timestamps { get; } IVectorValue Value { get; } }
+    public interface ISignalGroupValue : IBaseValue
+    {
+        IVectorValue Timestamps { get; }
+        IList<IVectorValue> Value { get; }
+        IList<string> VariableNames { get; set; }
+    }
+
+    public interface IValueFactory { }
+}

@@ -1,0 +1,86 @@
+// Tests of the part of 070 that waits for 216 (VariableAccessOptions); compiled once the csproj lines that leave it out are gone.
+using System;
+using System.Drawing;
+using torneTec.Common.Configuration;
+using torneTec.Common.OptionsPages;
+using torneTec.Common.Types.Utilities;
+using torneTec.ControlDesk.Options;
+using torneTec.ControlDesk.VariableAccessManager;
+using torneTec.Visualization.Instruments;
+using Xunit;
+
+[Collection("ServiceAccess")]
+public class UserDataObjectTests
+{
+    // The host's instrumentation options.
+    private sealed class Instrumentation : IInstrumentationProperties
+    {
+        public bool UseCustomBackgroundColor { get; set; }
+        public Color CustomBackgroundColor { get; set; }
+        public Color InitialBackgroundColor => Color.White;
+        public bool ImportKeyBasedConnections { get; set; }
+        public bool ExportEmptyConnections { get; set; }
+        public bool KeepInvalidConnections { get; set; }
+        public bool AskOverwriteLayoutsWithSameName { get; set; }
+    }
+
+    private sealed class OptionsDialog : IOptionsPageRequest
+    {
+        public event EventHandler<PageRequestedEventArgs> PageRequested;
+    }
+
+    private static MemorySettings Host(MemorySettings settings)
+    {
+        ServiceAccess.RegisterService<IReadSettings>(settings);
+        ServiceAccess.RegisterService<IWriteSettings>(settings);
+        ServiceAccess.RegisterService<IOptionsPageRequest>(new OptionsDialog());
+        return settings;
+    }
+
+    [Fact]
+    public void HoldGlobalDefaults_StoredBgrColoursAreReadAndChangesWrittenAndAnnounced()
+    {
+        var settings = Host(new MemorySettings());
+        settings.WriteUInt32("InstrumentUserDataObject", "UpColor", 0x0080FF);
+        var defaults = new InstrumentUserDataObject();
+        Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), defaults.UpColor.ToArgb());
+
+        Color announced = Color.Empty;
+        defaults.UpColorChanged += c => announced = c;
+        defaults.UpColor = Color.FromArgb(0, 0, 255);
+        Assert.Equal("16711680", settings.Values["InstrumentUserDataObject/UpColor"]);
+        Assert.Equal(Color.FromArgb(0, 0, 255), announced);
+    }
+
+    [Fact]
+    public void EditInstrumentDefaults_ClosingWithoutSavingRevertsToTheSnapshot()
+    {
+        Host(new MemorySettings());
+        var defaults = new InstrumentUserDataObject();
+        defaults.Save();
+        var page = new InstrumentOptions(defaults);
+        page.InstrumentHeaderVisible = false;
+        Assert.True(page.IsModified);
+        page.OnClosing();
+        Assert.True(defaults.InstrumentHeaderVisible);
+
+        page.InstrumentHeaderVisible = false;
+        page.SaveChanges();
+        page.OnClosing();
+        Assert.False(defaults.InstrumentHeaderVisible);
+        Assert.False(page.IsModified);
+    }
+
+    [Fact]
+    public void EditVisualizationOptions_SaveChangesWritesToInstrumentationAndVariableOptions()
+    {
+        var instrumentation = new Instrumentation();
+        ServiceAccess.RegisterService<IInstrumentationProperties>(instrumentation);
+        ServiceAccess.RegisterService<IVariableVisualizationOptionsChangedEvents>(VariableAccessOptions.Instance);
+        var page = new VisualizationOptions { ImportKeyBasedConnections = true, RemoveUnusedSignalsFromConfiguration = true };
+        page.SaveChanges();
+        Assert.True(instrumentation.ImportKeyBasedConnections);
+        Assert.True(VariableAccessOptions.Instance.AutoremoveUnusedSignals);
+        Assert.False(page.IsModified);
+    }
+}
