@@ -10,12 +10,12 @@ namespace torneTec.BusNavigator.BusProtocolCore.FrameModel
     public class PduModel : IPduModel
     {
         /// <inheritdoc cref="IPduModel.Name" />
-        public string Name { get; init; }
+        public string Name { get; set; }
 
         /// <inheritdoc cref="IPduModel.Signals" />
-        public IReadOnlyList<ISignalModel> Signals { get; init; }
+        public IReadOnlyList<ISignalModel> Signals { get; set; }
 
         /// <inheritdoc cref="IPduModel.PduInformation" />
-        public IPduInformation PduInformation { get; init; } = new PduInformation();
+        public IPduInformation PduInformation { get; set; } = new PduInformation();
     }
 }

@@ -82,7 +82,8 @@ namespace torneTec.ControlDesk.BusDecoder.TSharkDecoder
 
                 wiresharkProc.StartInfo.FileName = tsharkPath;
                 wiresharkProc.StartInfo.ArgumentList.Add("-i");
-                wiresharkProc.StartInfo.ArgumentList.Add($"\\\\.\\pipe\\{this.PipeName}");
+                // Outside Windows the named pipe is a socket in the temp folder, which TShark opens as a pipe interface.
+                wiresharkProc.StartInfo.ArgumentList.Add(OperatingSystem.IsWindows() ? $"\\\\.\\pipe\\{this.PipeName}" : Path.Combine(Path.GetTempPath(), "CoreFxPipe_" + this.PipeName));
                 // -l flushes output after each packet, so the PDML for a frame arrives without
                 // waiting for more input.
                 wiresharkProc.StartInfo.ArgumentList.Add("-l");

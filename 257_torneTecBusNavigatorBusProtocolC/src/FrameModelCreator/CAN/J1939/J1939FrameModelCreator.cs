@@ -6,6 +6,7 @@ using torneTec.BusNavigator.BusProtocolCore.FrameModel.CAN.J1939;
 using torneTec.BusNavigator.BusProtocolCore.InternalInterfaces.FrameModel;
 using torneTec.BusNavigator.BusProtocolCore.InternalInterfaces.FrameModelCreator;
 using torneTec.BusNavigator.BusProtocolInterfaces.DataModel;
+using torneTec.BusNavigator.BusProtocolInterfaces.DataModel.CAN;
 using torneTec.BusNavigator.BusProtocolInterfaces.FrameModelInterfaces;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.J1939;
 using torneTec.BusNavigator.Data.Model.Extensions;

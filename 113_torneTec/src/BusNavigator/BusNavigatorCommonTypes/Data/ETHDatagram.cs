@@ -1,0 +1,9 @@
+namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
+{
+    /// <summary>
+    /// A recorded Ethernet datagram of the monitoring buffer.
+    /// </summary>
+    public class ETHDatagram
+    {
+    }
+}

@@ -1,0 +1,255 @@
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.BusNavigator.Data.Model.Bus.Enums;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
+
+
+namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
+{
+    using torneTec.BusNavigator.Data.Model.Bus;
+    /// <summary>
+    /// A network node (ECU) of a communication matrix.
+    /// </summary>
+    public interface INetworkNode
+    {
+        string Name { get; }
+        IEnumerable<IChannel> Channels { get; }
+    }
+
+    /// <summary>
+    /// A bus channel of a network node with the frames it sends or receives.
+    /// </summary>
+    public interface IChannel
+    {
+        IEnumerable<IFrame> Frames { get; }
+    }
+
+    /// <summary>
+    /// A frame of the matrix with the PDUs it carries.
+    /// </summary>
+    public interface IFrame
+    {
+        string Name { get; }
+        uint ID { get; }
+        MessageFormat CanMessageFormat { get; }
+        IEnumerable<IMessage> PDUs { get; }
+    }
+
+    /// <summary>
+    /// A PDU (message) of the matrix.
+    /// </summary>
+    public interface IMessage
+    {
+        string Name { get; }
+        int Length { get; }
+        MessageType MessageType { get; }
+        ulong? SwitchCode { get; }
+        List<IPhysicalSignal> PhysicalSignals { get; }
+    }
+
+    public interface IPhysicalSignal
+    {
+        string Name { get; }
+        ISignalDecodingInfo DecodingInfo { get; }
+    }
+
+    public interface ISignalGroup
+    {
+        List<IPhysicalSignal> PhysicalSignals { get; }
+    }
+
+    /// <summary>
+    /// Matrix-wide settings.
+    /// </summary>
+    public interface ICommunicationMatrixSettings
+    {
+        BitCountingPolicy? BitCountingPolicy { get; }
+        bool? IsHighLowBitOrder { get; }
+        BusType? Protocol { get; }
+    }
+
+    /// <summary>
+    /// One communication matrix (bus description) of the configuration.
+    /// </summary>
+    public interface ICommunicationMatrix
+    {
+        string Name { get; }
+        IEnumerable<INetworkNode> NetworkNodes { get; }
+        ICommunicationMatrixSettings CommunicationMatrixSettings { get; }
+    }
+
+    /// <summary>
+    /// All communication matrices of the configuration.
+    /// </summary>
+    public interface ICommunicationMatrices : IEnumerable<ICommunicationMatrix>
+    {
+    }
+}
+
+namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager
+{
+    using torneTec.BusNavigator.Data.Model;
+    /// <summary>
+    /// A PDU as the bus manager keeps it, with its layout details.
+    /// </summary>
+    public interface IBmMessage : IMessage
+    {
+        /// <summary>The frame (or PDU) that owns this PDU.</summary>
+        object Parent { get; }
+        object BmIdentifier { get; }
+        ProtocolType ProtocolType { get; }
+        List<IMessage> SubPDUs { get; }
+        List<ISignalGroup> SignalGroups { get; }
+        IMultiplexedPduInfo MultiplexedPduInfo { get; }
+        IContainerPduInfo ContainerPduInfo { get; }
+        ISecuredIPduInfo SecuredIPduInfo { get; }
+        object ConnectionInfo { get; }
+    }
+
+    public interface IMultiplexedPduInfo
+    {
+        SegmentData MuxSegmentData { get; }
+        IMuxSwitchData MuxSwitchData { get; }
+    }
+
+    public interface IMuxSwitchData
+    {
+        string Name { get; }
+        uint BitLength { get; }
+        ByteOrder ByteOrder { get; }
+        uint StartBitPosition { get; }
+    }
+
+    public interface IContainerPduInfo
+    {
+        ContainerIpduHeaderType? HeaderType { get; }
+        /// <summary>Byte offset of a contained PDU in its container.</summary>
+        uint? Offset { get; }
+        uint? ShortHeaderId { get; }
+        uint? LongHeaderId { get; }
+    }
+
+    public interface ISecuredIPduInfo
+    {
+        bool? UseAsCryptographicIPdu { get; }
+        int? UseSecuredPduHeader { get; }
+    }
+}
+
+namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.J1939
+{
+    using torneTec.BusNavigator.Data.Model.Bus.Enums;
+    public interface IJ1939ConnectionInfo
+    {
+        int SourceAddress { get; }
+        int DestinationAddress { get; }
+        int Priority { get; }
+        J1939DataLinkVersion J1939DataLinkVersion { get; }
+    }
+
+    public enum PduFormat
+    {
+        /// <summary>Destination specific (PF below 240): the PS byte holds the destination address.</summary>
+        Pdu1,
+        /// <summary>Broadcast (PF 240 and above): the PS byte is the group extension.</summary>
+        Pdu2
+    }
+
+    /// <summary>
+    /// The J1939 identity of a network node on one cluster.
+    /// </summary>
+    public interface IJ1939NodeInfo
+    {
+        string Name { get; }
+        string ClusterName { get; }
+        int? TransportProtocolAddress { get; }
+    }
+
+    public interface IBmNetworkNode : INetworkNode
+    {
+        IEnumerable<IJ1939NodeInfo> J1939NodeInfos { get; }
+    }
+}
+
+namespace torneTec.BusNavigator.Data.Model
+{
+    using torneTec.BusNavigator.Data.Model.Bus.Enums;
+
+    /// <summary>
+    /// Static and dynamic segment of a multiplexed PDU.
+    /// </summary>
+    public class SegmentData
+    {
+        public ByteOrder StaticSegmentByteOrder { get; set; }
+        public uint StaticSegmentBitLength { get; set; }
+        public uint StaticSegmentStartBitPosition { get; set; }
+        public ByteOrder DynamicSegmentByteOrder { get; set; }
+        public uint DynamicSegmentBitLength { get; set; }
+        public uint DynamicSegmentStartBitPosition { get; set; }
+    }
+}
+
+namespace torneTec.BusNavigator.Data.Model.Bus
+{
+    using torneTec.BusNavigator.Data.Model.Bus.Enums;
+
+    public interface ILinearScalingInfo
+    {
+        double Offset { get; }
+        double Factor { get; }
+    }
+
+    /// <summary>
+    /// Where and how a signal sits in its PDU.
+    /// </summary>
+    public interface ISignalDecodingInfo
+    {
+        uint SignalStartBit { get; }
+        uint Length { get; }
+        MessageEndianess ByteLayout { get; }
+        DataType MatrixOriginatedDataType { get; }
+        ILinearScalingInfo MonitoringScalingInfo { get; }
+        string Unit { get; }
+    }
+}
+
+namespace torneTec.BusNavigator.Data.Model.Bus.Enums
+{
+    public enum BitCountingPolicy { SawTooth, MsbOnly }
+
+    public enum BusType { Can, CanFd, LinJ2602, FrFlexRay }
+
+    public enum DataType { Unknown, In8, Un8, In16, Un16, In32, Un32, Fp32, In64, Un64, Fp64, BitArray }
+
+    public enum MessageEndianess { Pritatro, Intel, FlInverse, FlTranslated }
+
+    public enum ByteOrder { Pritatro, Intel }
+
+    public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader }
+
+    public enum ProtocolType { Can, CanFd, CanJ1939 }
+
+    public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci }
+
+    public enum J1939DataLinkVersion { J1939_21, J1939_22 }
+
+    [System.Flags]
+    public enum MessageType
+    {
+        None = 0,
+        SignalPdu = 1,
+        Multiplexer = 2,
+        StaticPdu = 4,
+        DynamicPdu = 8,
+        ContainerPdu = 16,
+        SecuredPduContainer = 32
+    }
+}
+
+namespace torneTec.BusNavigator.Data.Model.Extensions
+{
+    public static class EnumerableExtensions
+    {
+        public static bool IsNullOrEmpty<T>(this IEnumerable<T> source) => source == null || !source.Any();
+    }
+}

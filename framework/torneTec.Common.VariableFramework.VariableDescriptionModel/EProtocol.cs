@@ -1,0 +1,13 @@
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel
+{
+    /// <summary>
+    /// Physical layer (bus protocol) of bus variables (added for issue 16).
+    /// </summary>
+    public enum EProtocol
+    {
+        CAN,
+        CAN_FD,
+        LIN,
+        FLEXRAY
+    }
+}
