@@ -8,6 +8,7 @@ using torneTec.Common.VariableFramework.A2LParser.Messages;
 using torneTec.Common.VariableFramework.A2LParser.Model;
 using torneTec.Common.VariableFramework.A2LParser.Antlr;
 using torneTec.Common.VariableFramework.A2LParser.Internal.IfData;
+using A2LModelTypes = torneTec.Common.VariableFramework.A2LParser.Model;
 
 namespace torneTec.Common.VariableFramework.A2LParser.Internal;
 
@@ -135,7 +136,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 	/// each entry lands on the innermost open element. Every push needs a matching AddIfData on
 	/// exit, or later entries go to the wrong owner.
 	/// </summary>
-	private readonly Stack<List<Model.IfData>> ifData = new Stack<List<Model.IfData>>();
+	private readonly Stack<List<A2LModelTypes.IfData>> ifData = new Stack<List<A2LModelTypes.IfData>>();
 	/// <summary>
 	/// This set is shared by AXIS_PTS, CHARACTERISTIC, INSTANCE and MEASUREMENT, so a name may be
 	/// used only once across all four kinds. It is never cleared, so the rule also spans modules.
@@ -495,7 +496,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 			newAxisPts.StepSize = ParseHelper.ParseDouble(context.StepSize.StepSize, result);
 		}
 
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 
 		AxisPts = newAxisPts;
 	}
@@ -667,7 +668,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 			// For VAL_BLK, NUMBER is kept as Number. For other types it becomes a single
 			// dimension, but only when no dimension is set yet. For example, NUMBER 8 gives
 			// MatrixDim [8].
-			if (Characteristic.Type == CharacteristicType.VAL_BLK)
+			if (Characteristic.Type == CharacteristicTypeEnum.VAL_BLK)
 			{
 				Characteristic.Number = ParseHelper.ParseULong(context.Number.Number, result);
 			}
@@ -722,7 +723,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 
 		// The IF_DATA list for a characteristic is pushed here, not in EnterCharacteristic. It is
 		// consumed in ExitCharacteristic_optionals, so both must stay on the same grammar rule.
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -1111,7 +1112,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 
 		this.Function = newFunction;
 
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -1199,7 +1200,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 
 		this.Group = newGroup;
 
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -1230,7 +1231,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 		if (matchResult.Success)
 		{
 			IfDataSyntaxTreeWalker walker = new IfDataSyntaxTreeWalker(model, result);
-			Model.IfData ifDataEntry = walker.Walk(matchResult.Node);
+			A2LModelTypes.IfData ifDataEntry = walker.Walk(matchResult.Node);
 			if (ifDataEntry != null)
 			{
 				// Peek assumes an enclosing element has pushed a list. Entries the walker turns
@@ -1313,7 +1314,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 
 		Instance = newInstance;
 
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -1479,7 +1480,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 
 		this.Measurement = newMeasurement;
 
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -1526,7 +1527,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 
 		((ModPar)Module.ModPar).MemoryLayouts.Add(MemoryLayout);
 
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -1611,7 +1612,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 		MemorySegment.Offset.Add(ParseHelper.ParseLong(context.Offset3, result));
 		MemorySegment.Offset.Add(ParseHelper.ParseLong(context.Offset4, result));
 
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -1807,7 +1808,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 	{
 		// The module's IF_DATA list is opened around the optionals, matching ExitModule_optionals.
 		// A module entered twice collects IF_DATA on each pass.
-		ifData.Push(new List<Model.IfData>());
+		ifData.Push(new List<A2LModelTypes.IfData>());
 	}
 
 	/// <summary>
@@ -2550,7 +2551,7 @@ internal class GlobalParseTreeListener : A2LParserBaseListener
 		{
 			// Same precedence as for CHARACTERISTIC: VAL_BLK keeps Number, and other types turn it
 			// into a one-element MatrixDim.
-			if (typedefCharacteristic.Type == CharacteristicType.VAL_BLK)
+			if (typedefCharacteristic.Type == CharacteristicTypeEnum.VAL_BLK)
 			{
 				typedefCharacteristic.Number = ParseHelper.ParseULong(context.Number.Number, result);
 			}

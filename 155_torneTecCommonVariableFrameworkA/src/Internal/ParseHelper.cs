@@ -7,7 +7,8 @@ namespace torneTec.Common.VariableFramework.A2LParser.Internal
 
     using Antlr;
     using Antlr4.Runtime;
-    using Model;
+    using torneTec.Common.VariableFramework.A2LParser.Model;
+    using A2LModelTypes = torneTec.Common.VariableFramework.A2LParser.Model;
     using Messages;
 
     /// <summary>
@@ -784,14 +785,14 @@ namespace torneTec.Common.VariableFramework.A2LParser.Internal
         /// <param name="ifDataCollection">Collection to add if data.</param>
         /// <param name="startToken">Start debug information.</param>
         /// <param name="result">Parse result.</param>
-        internal static void AddIfData(Stack<List<IfData>> modelIfData,
+        internal static void AddIfData(Stack<List<A2LModelTypes.IfData>> modelIfData,
             IUnorderedCollection<string, IIfData> ifDataCollection,
             IToken startToken,
             A2LParseResult result)
         {
             // The top list is popped, so its scope is consumed whether or not any entry is added.
             // An empty stack makes Pop throw InvalidOperationException.
-            foreach (IfData ifData in modelIfData.Pop())
+            foreach (A2LModelTypes.IfData ifData in modelIfData.Pop())
             {
                 // On a duplicate name, the first entry stays and later ones are dropped with a
                 // warning. The warning is placed at the enclosing start token, not at the IF_DATA
@@ -817,8 +818,8 @@ namespace torneTec.Common.VariableFramework.A2LParser.Internal
             string unitTypeStr = ParseStringLiteral(token);
             return unitTypeStr switch
             {
-                "DERIVED" => Model.UnitType.Derived,
-                "EXTENDED_SI" => Model.UnitType.ExtendedSi,
+                "DERIVED" => A2LModelTypes.UnitType.Derived,
+                "EXTENDED_SI" => A2LModelTypes.UnitType.ExtendedSi,
                 _ => throw new NotSupportedException($"Unit type enum not supported."),
             };
         }

@@ -16,7 +16,7 @@ namespace torneTec.Common.VariableFramework.A2LParser.Model
         /// <summary>
         /// Readonly ordered collection of the Values contained in the AmlEnum.
         /// </summary>
-        IReadOnlyOrderedCollection<A2LParser.Internal.Model.AmlEnumValue> Values { get; }
+        IReadOnlyOrderedCollection<AmlEnumValue> Values { get; }
 
     }
 }

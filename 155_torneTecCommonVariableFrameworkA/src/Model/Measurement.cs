@@ -302,9 +302,9 @@ namespace torneTec.Common.VariableFramework.A2LParser.Model
             other.symbolLink = this.symbolLink;
             other.@virtual.CopyFrom(this.@virtual);
             other.annotation.DeepCopyFrom(this.annotation, copyProtocol);
-            other.BitOperation = (IBitOperation?)this.BitOperation?.CopyToModel(other.model, copyProtocol);
+            other.BitOperation = (IBitOperation?)((A2LEntityBase?)this.BitOperation)?.CopyToModel(other.model, copyProtocol);
             other.ifData.DeepCopyFrom(this.ifData, copyProtocol);
-            other.MaxRefresh = (IMaxRefresh?)this.MaxRefresh?.CopyToModel(other.model, copyProtocol);
+            other.MaxRefresh = (IMaxRefresh?)((A2LEntityBase?)this.MaxRefresh)?.CopyToModel(other.model, copyProtocol);
         }
 
         internal override IEnumerable<long> AllReferences()

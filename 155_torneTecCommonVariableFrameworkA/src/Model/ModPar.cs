@@ -98,6 +98,7 @@ namespace torneTec.Common.VariableFramework.A2LParser.Model
         public long EcuCalibrationOffset
         {
             get => ecuCalibrationOffset;
+            set => ChangeProperty(ref ecuCalibrationOffset, value);
         }
 
         /// <summary>

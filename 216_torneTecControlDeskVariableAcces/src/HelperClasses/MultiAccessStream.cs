@@ -522,7 +522,7 @@ namespace torneTec.ControlDesk.VariableAccessManager.HelperClasses
                 {
                     unsafe
                     {
-                        *(uint*)pcbRead.ToPointer() = (uint)(m_ManagedStream.Position - lPos);
+                        *(uint*)pcbRead = (uint)(m_ManagedStream.Position - lPos);
                     }
                 }
             }
@@ -635,7 +635,7 @@ namespace torneTec.ControlDesk.VariableAccessManager.HelperClasses
                 {
                     unsafe
                     {
-                        *(uint*)plibNewPosition.ToPointer() = (uint)m_ManagedStream.Position;
+                        *(uint*)plibNewPosition = (uint)m_ManagedStream.Position;
                     }
                 }
             }
@@ -779,7 +779,7 @@ namespace torneTec.ControlDesk.VariableAccessManager.HelperClasses
                 {
                     unsafe
                     {
-                        *(uint*)pcbWritten.ToPointer() = (uint)(m_ManagedStream.Position - lStart);
+                        *(uint*)pcbWritten = (uint)(m_ManagedStream.Position - lStart);
                     }
                 }
             }

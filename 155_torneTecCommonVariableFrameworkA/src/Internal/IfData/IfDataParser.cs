@@ -151,7 +151,7 @@ internal partial class IfDataParser
     {
         // Only at-most-once members are parsed a single time; every other multiplicity goes
         // through the repeating path.
-        return member.Multiplicity == Multiplicity.ZeroOrOne
+        return member.Multiplicity == AmlMultiplicity.Once
             ? this.MemberOnce(member)
             : this.MemberAny(member);
     }
@@ -251,7 +251,7 @@ internal partial class IfDataParser
         while ((childMember = this.FindTaggedMember(taggedStruct.Members)) != null)
         {
             IfDataMatchResult<IfDataSyntaxTreeNodeTaggedMember> childResult;
-            if (childMember.Multiplicity == Multiplicity.ZeroOrOne)
+            if (childMember.Multiplicity == AmlMultiplicity.Once)
             {
                 // A tag allowed at most once is tracked by name; its second appearance fails the
                 // whole tagged struct and reports the position of the repeated tag.
@@ -314,7 +314,7 @@ internal partial class IfDataParser
 
         var rootResult = new IfDataSyntaxTreeNodeTaggedUnion(taggedUnion);
         IfDataMatchResult<IfDataSyntaxTreeNodeTaggedMember> childResult;
-        if (childMember.Multiplicity == Multiplicity.ZeroOrOne)
+        if (childMember.Multiplicity == AmlMultiplicity.Once)
         {
             childResult = this.TaggedMemberOnce(childMember);
         }

@@ -4,6 +4,7 @@ using torneTec.Common.VariableFramework.A2LParser.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using A2LModelTypes = torneTec.Common.VariableFramework.A2LParser.Model;
 
 namespace torneTec.Common.VariableFramework.A2LParser.Internal.IfData;
 
@@ -20,11 +21,11 @@ internal class IfDataSyntaxTreeWalker : IIfDataSyntaxTreeVisitor
         this.result = result;
     }
 
-    internal Model.IfData? Walk(IfDataSyntaxTreeNodeRoot root)
+    internal A2LModelTypes.IfData? Walk(IfDataSyntaxTreeNodeRoot root)
     {
         try
         {
-            var ifData = new Model.IfData(model, root.Name);
+            var ifData = new A2LModelTypes.IfData(model, root.Name);
             // The root IfData is the bottom of the stack and is never popped, so every Peek during
             // the walk has a target.
             blockStack.Push(ifData);
@@ -70,7 +71,7 @@ internal class IfDataSyntaxTreeWalker : IIfDataSyntaxTreeVisitor
             }
             else
             {
-                valueEntry.Values.Add(new IfDataValue(null, amlEnumValue.Name, amlEnumValue.Value, null, null));
+                valueEntry.Values.Add(new IfDataValue(null, amlEnumValue.Value.Name, amlEnumValue.Value.Value, null, null));
             }
         }
 

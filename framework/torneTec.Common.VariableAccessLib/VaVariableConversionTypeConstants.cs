@@ -1,0 +1,22 @@
+namespace torneTec.Common.VariableAccessLib
+{
+    /// <summary>
+    /// Kind of conversion a connected variable uses; instruments compare it to tell tab-verbal (engineering)
+    /// conversions, whose converted value is text, from numeric ones.
+    /// </summary>
+    public enum VaVariableConversionTypeConstants
+    {
+        EngineeringValue,
+        EngineeringDelta,
+
+        // The conversion rule of a variable's scaling, as the variable access manager reports it (216, ScalingExtensions).
+        VaVariableConversionTypeConstantLinearFactorOffset,
+        VaVariableConversionTypeConstantRational,
+        VaVariableConversionTypeConstantTabIntp,
+        VaVariableConversionTypeConstantFormula,
+        VaVariableConversionTypeConstantTabVerbal,
+        VaVariableConversionTypeConstantTabVerbalRange,
+        VaVariableConversionTypeConstantTabInterpolated,
+        VaVariableConversionTypeConstantTab,
+    }
+}
