@@ -3,12 +3,9 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using torneTec.Common.Automation;
 
-using IUtility = torneTec.Common.Automation.Internal.IUtility;
-using ControlDesk.Visualization.Core.Automation;
-using ctrldsk = ControlDesk.Visualization.Core.Automation;
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Automation.Internal;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Visualization.Automation;
 
 namespace torneTec.Visualization.Instruments

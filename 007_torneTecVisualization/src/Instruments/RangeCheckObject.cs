@@ -672,14 +672,14 @@ namespace torneTec.Visualization.Instruments
 						// The comparison must use the same units as the value read in
 						// IsCheckAllowed: source units in source mode or under engineering
 						// conversion, converted units otherwise.
-						double minValue = VariableManager.ValueConversionMode == ValueConversionMode.SourceValue || IsTabVerb ? RangeMinSource : RangeMinConverted;
+						double minValue = VariableManager.ValueConversionMode == ValueConversionMode.Source || IsTabVerb ? RangeMinSource : RangeMinConverted;
 						if (value < minValue)
 						{
 							newState = RangeCheckState.Under;
 						}
 						// Over is checked last, so it wins when the bounds are inverted and the
 						// value lies outside both.
-						double maxValue = VariableManager.ValueConversionMode == ValueConversionMode.SourceValue || IsTabVerb ? RangeMaxSource : RangeMaxConverted;
+						double maxValue = VariableManager.ValueConversionMode == ValueConversionMode.Source || IsTabVerb ? RangeMaxSource : RangeMaxConverted;
 						if (value > maxValue)
 						{
 							newState = RangeCheckState.Over;

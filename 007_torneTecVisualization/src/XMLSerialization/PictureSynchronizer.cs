@@ -75,7 +75,7 @@ namespace torneTec.Visualization.XMLSerialization
         }
 
         /// <inheritdoc/>
-        public void UpdateStyle(Common.Automation.Enums.PictureStyleConstants pictureStyle)
+        public void UpdateStyle(torneTec.Common.Automation.Enums.PictureStyleConstants pictureStyle)
         {
             var styleElement = this.Element?.XPathSelectElement("./Style");
             if (styleElement != null)

@@ -1,0 +1,194 @@
+// Added: border, background and picture of an instrument and their synchronizer contracts, which no folder holds;
+// they stand here because they use this assembly's synchronizer interfaces.
+using System.Drawing;
+using torneTec.Common.Automation.Enums;
+using torneTec.Visualization.XMLSerialization;
+
+namespace torneTec.Visualization.XMLSerialization
+{
+    /// <summary>
+    /// Writes changes of an instrument border into its layout element.
+    /// </summary>
+    public interface IBorderSynchronizer : IBaseSynchronizer
+    {
+        void UpdateEnabled(bool enabled);
+
+        void UpdateAutoHide(bool autoHide);
+
+        void UpdateBorderWidth(int width);
+
+        void UpdateBevelWidth(int bevelWidth);
+
+        void UpdateColor(Color color);
+
+        void UpdateBevelInnerStyle(BevelStyleConstants bevelStyle);
+
+        void UpdateBevelOuterStyle(BevelStyleConstants bevelStyle);
+    }
+
+    /// <summary>
+    /// Writes changes of an instrument background into its layout element.
+    /// </summary>
+    public interface IBackgroundSynchronizer : IBaseSynchronizer
+    {
+        void UpdateColor(Color color);
+
+        void UpdateTransparent(bool transparent);
+    }
+}
+
+namespace torneTec.Visualization.Instruments
+{
+    /// <summary>
+    /// The border of an instrument.
+    /// </summary>
+    public interface IBorder
+    {
+        bool Enabled { get; set; }
+
+        bool AutoHide { get; set; }
+
+        int Width { get; set; }
+
+        int BevelWidth { get; set; }
+
+        Color Color { get; set; }
+
+        BevelStyleConstants BevelInnerStyle { get; set; }
+
+        BevelStyleConstants BevelOuterStyle { get; set; }
+    }
+
+    /// <summary>
+    /// The border of an instrument: width, colour and bevels.
+    /// </summary>
+    public class Border : ChangeNotifyingBase, IBorder
+    {
+        private bool enabled;
+        private bool autoHide;
+        private int width;
+        private int bevelWidth;
+        private Color color = Color.Black;
+        private BevelStyleConstants bevelInnerStyle;
+        private BevelStyleConstants bevelOuterStyle;
+
+        public bool Enabled { get => enabled; set => Set(ref enabled, value); }
+
+        public bool AutoHide { get => autoHide; set => Set(ref autoHide, value); }
+
+        public int Width { get => width; set => Set(ref width, value); }
+
+        public int BevelWidth { get => bevelWidth; set => Set(ref bevelWidth, value); }
+
+        public Color Color { get => color; set => Set(ref color, value); }
+
+        public BevelStyleConstants BevelInnerStyle { get => bevelInnerStyle; set => Set(ref bevelInnerStyle, value); }
+
+        public BevelStyleConstants BevelOuterStyle { get => bevelOuterStyle; set => Set(ref bevelOuterStyle, value); }
+    }
+
+    /// <summary>
+    /// A picture shown by an instrument (e.g. its background picture).
+    /// </summary>
+    public interface IPicture
+    {
+        bool Visible { get; set; }
+
+        string PicturePath { get; set; }
+
+        PictureStyleConstants Style { get; set; }
+
+        bool Embedded { get; set; }
+    }
+
+    /// <summary>
+    /// The layout an instrument is placed in, as far as pictures need it: relative picture paths are stored against its directory.
+    /// </summary>
+    public interface IInstrumentContainer
+    {
+        string LayoutDirectory { get; }
+
+        /// <summary>
+        /// The directory the layout was loaded from before it was saved elsewhere.
+        /// </summary>
+        string OldLayoutDirectory { get; }
+    }
+
+    /// <summary>
+    /// The instrument a picture belongs to.
+    /// </summary>
+    public interface IPictureOwner
+    {
+        IInstrumentContainer InstrumentContainer { get; }
+    }
+
+    /// <summary>
+    /// A picture of an instrument: file, style, visibility and whether it is embedded in the layout.
+    /// </summary>
+    public class Picture : ChangeNotifyingBase, IPicture
+    {
+        private bool visible = true;
+        private string picturePath;
+        private PictureStyleConstants style;
+        private bool embedded;
+
+        public Picture(IPictureOwner owner)
+        {
+            Owner = owner;
+        }
+
+        public IPictureOwner Owner { get; }
+
+        public IPictureSynchronizer Synchronizer { get; set; }
+
+        public bool Visible { get => visible; set { if (Set(ref visible, value)) Synchronizer?.UpdateVisible(value); } }
+
+        public string PicturePath { get => picturePath; set { if (Set(ref picturePath, value)) Synchronizer?.UpdatePicturePath(value); } }
+
+        public PictureStyleConstants Style { get => style; set { if (Set(ref style, value)) Synchronizer?.UpdateStyle(value); } }
+
+        public bool Embedded { get => embedded; set { if (Set(ref embedded, value)) Synchronizer?.UpdateEmbedded(value); } }
+    }
+
+    /// <summary>
+    /// The background of an instrument.
+    /// </summary>
+    public interface IBackground
+    {
+        Color Color { get; set; }
+
+        IPicture Picture { get; }
+    }
+
+    /// <summary>
+    /// The background of an instrument: a colour and a picture.
+    /// </summary>
+    public class Background : ChangeNotifyingBase, IBackground
+    {
+        private Color color = SystemColors.Control;
+
+        public Background(IPictureOwner owner)
+        {
+            Picture = new Picture(owner);
+        }
+
+        public Color Color { get => color; set => Set(ref color, value); }
+
+        public IPicture Picture { get; }
+    }
+
+    /// <summary>
+    /// A background that can also be transparent.
+    /// </summary>
+    public class BackgroundTransparent : Background
+    {
+        private bool transparent;
+
+        public BackgroundTransparent(IPictureOwner owner)
+            : base(owner)
+        {
+        }
+
+        public bool Transparent { get => transparent; set => Set(ref transparent, value); }
+    }
+}

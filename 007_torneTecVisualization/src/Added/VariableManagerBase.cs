@@ -1,0 +1,350 @@
+// Added: the variable manager base and the value pairs of the instruments, which no folder holds; they stand here
+// (not in framework/) because they use this assembly's synchronizer interfaces and RangeCheckObject.
+using System;
+using System.ComponentModel;
+using System.Xml.Linq;
+using torneTec.Common;
+using torneTec.Common.Automation.Enums;
+using torneTec.Common.VariableAccessLib;
+using torneTec.Visualization.XMLSerialization;
+
+namespace torneTec.Visualization.Instruments
+{
+    /// <summary>
+    /// Connects an instrument to one variable: the identity of the variable, the conversion mode the instrument works in,
+    /// bitmask, custom conversion, assignment rule and display formats, the variable's current value and the range
+    /// checker that limits written values. Changes of the settings are written to the layout through the synchronizer.
+    /// </summary>
+    public abstract class VariableManagerBase : IIsValidProvider, IValueAccessAsDouble
+    {
+        private ValueConversionMode valueConversionMode = ValueConversionMode.Converted;
+        private PageDisplayMode pageDisplayMode;
+        private WriteMode writeMode;
+        private double value;
+        private double sourceValue;
+
+        protected VariableManagerBase()
+        {
+            InstrumentBitmask.PropertyChanged += (_, e) =>
+            {
+                switch (e.PropertyName)
+                {
+                    case nameof(InstrumentBitmask.Enabled): Synchronizer?.UpdateBitmaskEnabled(InstrumentBitmask.Enabled); break;
+                    case nameof(InstrumentBitmask.StartBit): Synchronizer?.UpdateBitmaskStartBit(InstrumentBitmask.StartBit); break;
+                    case nameof(InstrumentBitmask.NumberOfBits): Synchronizer?.UpdateBitmaskNumberOfBits(InstrumentBitmask.NumberOfBits); break;
+                }
+            };
+            CustomValueConversion.PropertyChanged += (_, e) =>
+            {
+                switch (e.PropertyName)
+                {
+                    case nameof(CustomValueConversion.Enabled): Synchronizer?.UpdateCustomValueConversionEnabled(CustomValueConversion.Enabled); break;
+                    case nameof(CustomValueConversion.ForwardFunction): Synchronizer?.UpdateCustomValueConversionForwardFunction(CustomValueConversion.ForwardFunction); break;
+                    case nameof(CustomValueConversion.BackwardFunction): Synchronizer?.UpdateCustomValueConversionBackwardFunction(CustomValueConversion.BackwardFunction); break;
+                    case nameof(CustomValueConversion.UnitConverted): Synchronizer?.UpdateCustomValueConversionUnitConverted(CustomValueConversion.UnitConverted); break;
+                    case nameof(CustomValueConversion.UnitSource): Synchronizer?.UpdateCustomValueConversionUnitSource(CustomValueConversion.UnitSource); break;
+                }
+            };
+            ConnectionAssignment.PropertyChanged += (_, e) =>
+            {
+                switch (e.PropertyName)
+                {
+                    case nameof(ConnectionAssignment.Enabled): Synchronizer?.UpdateConnectionAssignmentEnabled(ConnectionAssignment.Enabled); break;
+                    case nameof(ConnectionAssignment.Mode): Synchronizer?.UpdateConnectionAssignmentMode(ConnectionAssignment.Mode); break;
+                    case nameof(ConnectionAssignment.PathEndsWith): Synchronizer?.UpdateConnectionAssignmentPathEndsWith(ConnectionAssignment.PathEndsWith); break;
+                    case nameof(ConnectionAssignment.RegularExpressionString): Synchronizer?.UpdateConnectionAssignmentRegex(ConnectionAssignment.RegularExpressionString); break;
+                    case nameof(ConnectionAssignment.UriContains): Synchronizer?.UpdateConnectionAssignmentUriContains(ConnectionAssignment.UriContains); break;
+                }
+            };
+        }
+
+        public event Action<ValueConversionMode> ValueConversionModeChanged;
+
+        public event EventHandler ValueChanged;
+
+        #region Connected variable
+        public string UniqueName { get; set; }
+
+        public string DeviceDisplayName { get; set; }
+
+        public string VariableCharacteristics { get; set; }
+
+        public string IDFFileName { get; set; }
+
+        public string DeviceName { get; set; }
+
+        public string RasterName { get; set; }
+
+        public string UniformResourceIdentifier { get; set; }
+
+        public bool IsMappingVariableInfo { get; set; }
+
+        /// <summary>
+        /// The conversion of the connected variable, if it has one.
+        /// </summary>
+        public VaVariableConversionTypeConstants? ConversionType { get; set; }
+
+        /// <summary>
+        /// True while a variable is connected.
+        /// </summary>
+        public bool IsConnected => !string.IsNullOrEmpty(UniformResourceIdentifier) || !string.IsNullOrEmpty(UniqueName);
+
+        bool IIsValidProvider.IsValid => IsConnected;
+        #endregion
+
+        #region Settings
+        public ValueConversionMode ValueConversionMode
+        {
+            get => valueConversionMode;
+            set
+            {
+                if (valueConversionMode != value)
+                {
+                    valueConversionMode = value;
+                    ValueConversionModeChanged?.Invoke(value);
+                }
+            }
+        }
+
+        public PageDisplayMode PageDisplayMode
+        {
+            get => pageDisplayMode;
+            set
+            {
+                if (pageDisplayMode != value)
+                {
+                    pageDisplayMode = value;
+                    Synchronizer?.UpdateDataSource(value);
+                }
+            }
+        }
+
+        public WriteMode WriteMode
+        {
+            get => writeMode;
+            set
+            {
+                if (writeMode != value)
+                {
+                    writeMode = value;
+                    Synchronizer?.UpdateWriteMode(value);
+                }
+            }
+        }
+
+        public InstrumentBitmask InstrumentBitmask { get; } = new InstrumentBitmask();
+
+        public CustomValueConversion CustomValueConversion { get; } = new CustomValueConversion();
+
+        public ConnectionAssignment ConnectionAssignment { get; } = new ConnectionAssignment();
+
+        public DisplayFormats DisplayFormats { get; } = new DisplayFormats();
+
+        /// <summary>
+        /// The number base source values are shown in.
+        /// </summary>
+        public DisplayFormatManager DisplayFormatManagerSource { get; } = new DisplayFormatManager();
+
+        /// <summary>
+        /// The range check that limits the values written through this manager.
+        /// </summary>
+        public RangeCheckObject RangeChecker { get; private set; }
+        #endregion
+
+        #region Layout
+        [Browsable(false)]
+        public IVariableManagerSynchronizer Synchronizer { get; set; }
+
+        /// <summary>
+        /// The Connections element of the layout this manager is stored in.
+        /// </summary>
+        [Browsable(false)]
+        public XElement XElement { get; set; }
+
+        /// <summary>
+        /// Reads the connected variable from the Connections element of a layout.
+        /// </summary>
+        public void LoadConnectionsFromElement(XElement connections)
+        {
+            UniqueName = connections.Element("UniqueName")?.Value;
+            DeviceDisplayName = connections.Element("DeviceDisplayName")?.Value;
+            VariableCharacteristics = connections.Element("VariableCharacteristics")?.Value;
+            IDFFileName = connections.Element("FileName")?.Value;
+            DeviceName = connections.Element("DeviceName")?.Value;
+            RasterName = connections.Element("RasterName")?.Value;
+            UniformResourceIdentifier = connections.Element("UniformResourceIdentifier")?.Value;
+            IsMappingVariableInfo = connections.Element("IsMapping")?.Value == "true";
+        }
+        #endregion
+
+        #region Value
+        public double Value => value;
+
+        public double SourceValue => sourceValue;
+
+        public void SetRangeChecker(RangeCheckObject rangeChecker)
+        {
+            RangeChecker = rangeChecker;
+        }
+
+        /// <summary>
+        /// Switches the display mode: converted, or source in decimal, hexadecimal or binary.
+        /// </summary>
+        public void SetConversionMode(ValueConversionModeConstants mode)
+        {
+            if (mode == ValueConversionModeConstants.Converted)
+            {
+                ValueConversionMode = ValueConversionMode.Converted;
+                return;
+            }
+
+            DisplayFormatManagerSource.Mode = mode switch
+            {
+                ValueConversionModeConstants.SourceHex => DisplayFormatMode.Hex,
+                ValueConversionModeConstants.SourceBin => DisplayFormatMode.Bin,
+                _ => DisplayFormatMode.Dec,
+            };
+            ValueConversionMode = ValueConversionMode.Source;
+        }
+
+        /// <summary>
+        /// Takes a new value of the variable and tells the listeners.
+        /// </summary>
+        public void UpdateValue(double newSourceValue, double newConvertedValue)
+        {
+            sourceValue = newSourceValue;
+            value = newConvertedValue;
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// The variable manager of an instrument connected to one variable.
+    /// </summary>
+    public class VariableManager : VariableManagerBase
+    {
+    }
+
+    /// <summary>
+    /// The instrument that owns a range check: gives its variable manager and hears of range check state changes.
+    /// </summary>
+    public interface IRangeCheckOwner
+    {
+        VariableManagerBase VariableManager { get; }
+
+        void RangeCheckStateChanged();
+    }
+
+    /// <summary>
+    /// A value given as source value and converted value, with the conversion mode its user edits it in.
+    /// </summary>
+    [Serializable, TypeConverter(typeof(ExpandableObjectConverter))]
+    public class SourceConvertedValuePair2 : ChangeNotifyingBase
+    {
+        private double sourceValue;
+        private double convertedValue;
+        private ValueConversionMode conversionMode;
+
+        public SourceConvertedValuePair2(double value, SyncProperty syncProperty)
+        {
+            sourceValue = value;
+            convertedValue = value;
+            SyncProperty = syncProperty;
+        }
+
+        public SourceConvertedValuePair2(double sourceValue, double convertedValue, bool convertedValueIsMaster)
+        {
+            this.sourceValue = sourceValue;
+            this.convertedValue = convertedValue;
+            conversionMode = convertedValueIsMaster ? ValueConversionMode.Converted : ValueConversionMode.Source;
+        }
+
+        [field: NonSerialized]
+        public event Action<double> SourceValueChanged;
+
+        [field: NonSerialized]
+        public event Action<double> ConvertedValueChanged;
+
+        [field: NonSerialized]
+        public event Action<ValueConversionMode> ConversionModeChanged;
+
+        /// <summary>
+        /// The property of the variable this pair follows, if it follows one.
+        /// </summary>
+        public SyncProperty? SyncProperty { get; }
+
+        /// <summary>
+        /// The variable manager whose variable this pair belongs to.
+        /// </summary>
+        [Browsable(false)]
+        [field: NonSerialized]
+        public VariableManagerBase VariableManager { get; set; }
+
+        public double SourceValue
+        {
+            get => sourceValue;
+            set { if (Set(ref sourceValue, value)) SourceValueChanged?.Invoke(value); }
+        }
+
+        public double ConvertedValue
+        {
+            get => convertedValue;
+            set { if (Set(ref convertedValue, value)) ConvertedValueChanged?.Invoke(value); }
+        }
+
+        public ValueConversionMode ConversionMode
+        {
+            get => conversionMode;
+            set { if (Set(ref conversionMode, value)) ConversionModeChanged?.Invoke(value); }
+        }
+    }
+
+    /// <summary>
+    /// A range from a minimum to a maximum value pair, passing on the changes of its ends.
+    /// </summary>
+    [Serializable, TypeConverter(typeof(ExpandableObjectConverter))]
+    public class SourceConvertedValueRange
+    {
+        [NonSerialized]
+        private VariableManagerBase variableManager;
+
+        public SourceConvertedValueRange(double minSource, double minConverted, double maxSource, double maxConverted)
+        {
+            Minimum = new SourceConvertedValuePair2(minSource, minConverted, false);
+            Maximum = new SourceConvertedValuePair2(maxSource, maxConverted, false);
+            Minimum.SourceValueChanged += v => MinimumSourceValueChanged?.Invoke(v);
+            Minimum.ConvertedValueChanged += v => MinimumConvertedValueChanged?.Invoke(v);
+            Maximum.SourceValueChanged += v => MaximumSourceValueChanged?.Invoke(v);
+            Maximum.ConvertedValueChanged += v => MaximumConvertedValueChanged?.Invoke(v);
+        }
+
+        [field: NonSerialized]
+        public event Action<double> MinimumSourceValueChanged;
+
+        [field: NonSerialized]
+        public event Action<double> MinimumConvertedValueChanged;
+
+        [field: NonSerialized]
+        public event Action<double> MaximumSourceValueChanged;
+
+        [field: NonSerialized]
+        public event Action<double> MaximumConvertedValueChanged;
+
+        public SourceConvertedValuePair2 Minimum { get; }
+
+        public SourceConvertedValuePair2 Maximum { get; }
+
+        [Browsable(false)]
+        public VariableManagerBase VariableManager
+        {
+            get => variableManager;
+            set
+            {
+                variableManager = value;
+                Minimum.VariableManager = value;
+                Maximum.VariableManager = value;
+            }
+        }
+    }
+}
