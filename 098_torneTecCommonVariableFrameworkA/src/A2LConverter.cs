@@ -160,7 +160,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                 case A2LParser.Messages.Severity.Warning:
                     message = new Warning_ParserWarning(parserMessage);
                     break;
-                case A2LParser.Messages.Severity.Information:
+                case A2LParser.Messages.Severity.Info:
                     message = new Info_ParserInfo(parserMessage);
                     break;
                 // Any severity other than Warning or Information, including future values, is

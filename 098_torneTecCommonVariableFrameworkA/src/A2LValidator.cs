@@ -96,7 +96,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
         }
 
         /// <summary>
-        /// Removes AXIS_PTS blocks whose byte order is INVALID or OPAQUE. A missing byte order is
+        /// Removes AXIS_PTS blocks whose byte order is MSB_FIRST_MSW_LAST or MSB_LAST_MSW_FIRST. A missing byte order is
         /// accepted.
         /// </summary>
         private void ValidateAxisPts(IReadOnlyUnorderedCollection<string, IAxisPts> moduleAxisPts)
@@ -192,7 +192,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                     isIgnoreMeasurement = true;
                 }
 
-                if (measurement.Datatype == DataTypeEnum.AUINT64)
+                if (measurement.Datatype == DataTypeEnum.A_UINT64)
                 {
                     this.importContext.Result.Messages.Add(new Warning_KeywordNotSupportedElementSkipped(Resources.A2LBlockMeasurement, measurement.Name, measurement.Datatype.ToString()));
                     isIgnoreMeasurement = true;
@@ -303,8 +303,8 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                 switch (characteristic.Type)
                 {
                     case CharacteristicTypeEnum.CUBOID:
-                    case CharacteristicTypeEnum.CUBOID4:
-                    case CharacteristicTypeEnum.CUBOID5:
+                    case CharacteristicTypeEnum.CUBE_4:
+                    case CharacteristicTypeEnum.CUBE_5:
                         this.importContext.Result.Messages.Add(new Warning_KeywordNotSupportedElementSkipped(Resources.A2lBlockCharacteristic, characteristic.Name, characteristic.Type.ToString()));
                         isIgnoreCharacteristic = true;
                         break;
@@ -369,7 +369,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                         }
                         // A missing DEPOSIT counts as the enum default here, and only an explicit
                         // DIFFERENCE removes the characteristic.
-                        if (axisDescr.Deposit.GetValueOrDefault() == torneTec.Common.VariableFramework.A2LParser.Model.DepositModeEnum.DIFFERENCE)
+                        if (axisDescr.Deposit.GetValueOrDefault() == torneTec.Common.VariableFramework.A2LParser.Model.DepositModeEnum.Difference)
                         {
                             this.importContext.Result.Messages.Add(new Warning_DepositDifferenceNotSupported(Resources.A2lBlockCharacteristic + "." + Resources.A2lBlockAxisDescr, characteristic.Name, characteristic.Name));
                             isIgnoreCharacteristic = true;
@@ -474,7 +474,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                 // is what removes characteristics.
                 if (modCommon.Deposit.HasValue)
                 {
-                    if (modCommon.Deposit.Value == DepositModeEnum.DIFFERENCE)
+                    if (modCommon.Deposit.Value == DepositModeEnum.Difference)
                     {
                         this.importContext.Result.Messages.Add(new Warning_ModCommonDepositDifferenceNotSupported());
                     }
@@ -543,8 +543,8 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                     switch (typedefCharacteristic.Type)
                     {
                         case CharacteristicTypeEnum.CUBOID:
-                        case CharacteristicTypeEnum.CUBOID4:
-                        case CharacteristicTypeEnum.CUBOID5:
+                        case CharacteristicTypeEnum.CUBE_4:
+                        case CharacteristicTypeEnum.CUBE_5:
                             this.importContext.Result.Messages.Add(new Warning_KeywordNotSupportedElementSkipped(Resources.A2LBlockTypedefCharacteristic, typedef.Name, typedefCharacteristic.Type.ToString()));
                             isIgnoreTypedef = true;
                             break;
@@ -591,7 +591,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                         isIgnoreTypedef = true;
                     }
 
-                    if (typedefMeasurement.Datatype == DataTypeEnum.AUINT64)
+                    if (typedefMeasurement.Datatype == DataTypeEnum.A_UINT64)
                     {
                         this.importContext.Result.Messages.Add(new Warning_KeywordNotSupportedElementSkipped(Resources.A2LBlockTypedefMeasurement, typedef.Name, typedefMeasurement.Datatype.ToString()));
                         isIgnoreTypedef = true;
@@ -727,8 +727,8 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                             case CharacteristicTypeEnum.CURVE:
                             case CharacteristicTypeEnum.MAP:
                             case CharacteristicTypeEnum.CUBOID:
-                            case CharacteristicTypeEnum.CUBOID4:
-                            case CharacteristicTypeEnum.CUBOID5:
+                            case CharacteristicTypeEnum.CUBE_4:
+                            case CharacteristicTypeEnum.CUBE_5:
                             {
                                 this.importContext.Result.Messages.Add(new Warning_DoublePointerNotSupported(instance.Name, Resources.A2LBlockTypedefCharacteristic, typedefCharacteristic.Name));
                                 instances.Remove(instance.Name);
@@ -812,8 +812,8 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                 case ByteOrderEnum.LITTLE_ENDIAN:
                 case ByteOrderEnum.BIG_ENDIAN:
                     return true;
-                case ByteOrderEnum.INVALID:
-                case ByteOrderEnum.OPAQUE:
+                case ByteOrderEnum.MSB_FIRST_MSW_LAST:
+                case ByteOrderEnum.MSB_LAST_MSW_FIRST:
                     return false;
             }
 

@@ -5,6 +5,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
   using torneTec.Common.VariableFramework.VariableDescriptionModel;
   using System.IO;
   using System.Linq;
+  using Group = torneTec.Common.VariableFramework.VariableDescriptionModel.Group;
 
   /// <summary>
   /// Imports the global A2L data.
@@ -199,7 +200,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     private FormatSpecificVariableDescriptionContainerData CreateFormatSpecificContainerData(
       VariableDescriptionModel model, string a2LFileName, IReadOnlyList<string> includedFiles, bool ignoreVariablesAtAddressZero, List<string> additionalIncludeDirectories, IA2LDocument document)
     {
-      var a2LImportOptions = new A2LImportOptions(model) { IgnoreVariablesAtAddressZero = ignoreVariablesAtAddressZero };
+      var a2LImportOptions = new torneTec.Common.VariableFramework.VariableDescriptionModel.A2LImportOptions(model) { IgnoreVariablesAtAddressZero = ignoreVariablesAtAddressZero };
       a2LImportOptions.AdditionalIncludeDirectories.AddRange(additionalIncludeDirectories);
 
       var a2LVariableDescriptionContainerData = new A2LVariableDescriptionContainerData(model )

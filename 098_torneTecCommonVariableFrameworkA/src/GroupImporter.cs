@@ -4,6 +4,8 @@ namespace torneTec.Common.VariableFramework.A2LConverter
   using torneTec.Common.VariableFramework.A2LParser.Model;
   using torneTec.Common.VariableFramework.VariableDescriptionModel;
   using torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier;
+  using Group = torneTec.Common.VariableFramework.VariableDescriptionModel.Group;
+  using IGroup = torneTec.Common.VariableFramework.A2LParser.Model.IGroup;
 
   /// <summary>
   /// Handles the import of groups and functions into the Variable Description Model.

@@ -76,33 +76,33 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (datatype)
       {
-        case DataTypeEnum.Int8:
+        case DataTypeEnum.SBYTE:
           return new Range<NumericVariant>(sbyte.MinValue, sbyte.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Int16:
+        case DataTypeEnum.SWORD:
           return new Range<NumericVariant>(short.MinValue, short.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Int32:
+        case DataTypeEnum.SLONG:
           return new Range<NumericVariant>(int.MinValue, int.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Int64:
+        case DataTypeEnum.A_INT64:
           return new Range<NumericVariant>(long.MinValue, long.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Uint8:
+        case DataTypeEnum.UBYTE:
           return new Range<NumericVariant>(byte.MinValue, byte.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Uint16:
+        case DataTypeEnum.UWORD:
           return new Range<NumericVariant>(ushort.MinValue, ushort.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Uint32:
+        case DataTypeEnum.ULONG:
           return new Range<NumericVariant>(uint.MinValue, uint.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Uint64:
+        case DataTypeEnum.A_UINT64:
           return new Range<NumericVariant>(ulong.MinValue, ulong.MaxValue, RangeClassification.Inclusive);
-        case DataTypeEnum.Float16_IEEE:
+        case DataTypeEnum.FLOAT16_IEEE:
           // 65504 is the largest finite half-precision value, so the range is symmetric around
           // zero.
           var float16Min = -65504d; // similar to float.MinValue/float.MaxValue
           var float16Max = 65504d;
           return new Range<NumericVariant>(float16Min, float16Max, RangeClassification.Inclusive);
-        case DataTypeEnum.Float32_IEEE:
+        case DataTypeEnum.FLOAT32_IEEE:
           var float32Min = float.MinValue;
           var float32Max = float.MaxValue;
           return new Range<NumericVariant>(float32Min, float32Max, RangeClassification.Inclusive);
-        case DataTypeEnum.Float64_IEEE:
+        case DataTypeEnum.FLOAT64_IEEE:
           var float64Min = double.MinValue;
           var float64Max = double.MaxValue;
           return new Range<NumericVariant>(float64Min, float64Max, RangeClassification.Inclusive);
@@ -115,19 +115,19 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (dataType)
       {
-        case DataTypeEnum.Int8:
-        case DataTypeEnum.Int16:
-        case DataTypeEnum.Int32:
-        case DataTypeEnum.Int64:
+        case DataTypeEnum.SBYTE:
+        case DataTypeEnum.SWORD:
+        case DataTypeEnum.SLONG:
+        case DataTypeEnum.A_INT64:
           return NumberFormat.Signed;
-        case DataTypeEnum.Uint8:
-        case DataTypeEnum.Uint16:
-        case DataTypeEnum.Uint32:
-        case DataTypeEnum.Uint64:
+        case DataTypeEnum.UBYTE:
+        case DataTypeEnum.UWORD:
+        case DataTypeEnum.ULONG:
+        case DataTypeEnum.A_UINT64:
           return NumberFormat.Unsigned;
-        case DataTypeEnum.Float16_IEEE:
-        case DataTypeEnum.Float32_IEEE:
-        case DataTypeEnum.Float64_IEEE:
+        case DataTypeEnum.FLOAT16_IEEE:
+        case DataTypeEnum.FLOAT32_IEEE:
+        case DataTypeEnum.FLOAT64_IEEE:
           return NumberFormat.Float;
         default:
           throw new InvalidOperationException("Unknown DataType " + dataType);
@@ -138,14 +138,11 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (dataSize)
       {
-        case DataSizeEnum._8_Bit:
+        case DataSizeEnum.BYTE:
           return 1;
-        case DataSizeEnum._16_Bit:
+        case DataSizeEnum.WORD:
           return 2;
-        case DataSizeEnum._32_Bit:
-        // 64-bit data sizes fall through to the same 4-byte result as 32-bit and any unlisted
-        // size, so this never returns 8.
-        case DataSizeEnum._64_Bit:
+        case DataSizeEnum.LONG:
         default:
           return 4;
       }
@@ -155,13 +152,13 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (indexMode)
       {
-        case IndexModeEnum.COLUMN_DIR:
+        case IndexModeEnum.ColumnDir:
           return MemoryLayout.ColumnDirection;
-        case IndexModeEnum.ROW_DIR:
+        case IndexModeEnum.RowDir:
           return MemoryLayout.RowDirection;
-        case IndexModeEnum.ALTERNATE_WITH_X:
+        case IndexModeEnum.AlternateWithX:
           return MemoryLayout.AlternateWithX;
-        case IndexModeEnum.ALTERNATE_WITH_Y:
+        case IndexModeEnum.AlternateWithY:
           return MemoryLayout.AlternateWithY;
         default:
           throw new NotImplementedException(indexMode.ToString());
@@ -172,23 +169,23 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (datatype)
       {
-        case DataTypeEnum.Uint8:
-        case DataTypeEnum.Int8:
+        case DataTypeEnum.UBYTE:
+        case DataTypeEnum.SBYTE:
           return 1;
-        case DataTypeEnum.Uint16:
-        case DataTypeEnum.Int16:
+        case DataTypeEnum.UWORD:
+        case DataTypeEnum.SWORD:
           return 2;
-        case DataTypeEnum.Uint32:
-        case DataTypeEnum.Int32:
+        case DataTypeEnum.ULONG:
+        case DataTypeEnum.SLONG:
           return 4;
-        case DataTypeEnum.Uint64:
-        case DataTypeEnum.Int64:
+        case DataTypeEnum.A_UINT64:
+        case DataTypeEnum.A_INT64:
           return 8;
-        case DataTypeEnum.Float16_IEEE:
+        case DataTypeEnum.FLOAT16_IEEE:
           return 2;
-        case DataTypeEnum.Float32_IEEE:
+        case DataTypeEnum.FLOAT32_IEEE:
           return 4;
-        case DataTypeEnum.Float64_IEEE:
+        case DataTypeEnum.FLOAT64_IEEE:
           return 8;
         default:
           throw new ArgumentOutOfRangeException(nameof(datatype), datatype, "Unknown data type at measurement detected.");
@@ -282,8 +279,8 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     /// </summary>
     internal static NumericDisplayFormat? GetNumericDisplayFormat(string format)
     {
-      var (result, formatPattern) = NumericDisplayFormatHelper.TryParseCFormatString(format, NumericDisplayFormatHelper.ParseCFormatStringOptions.Default);
-      if (result != NumericDisplayFormatHelper.ParseCFormatStringResult.Successful)
+      var (result, formatPattern) = NumericDisplayFormatHelper.TryParseCFormatString(format, NumericDisplayFormatHelper.ParseCFormatStringOptions.Sloppy);
+      if (result != NumericDisplayFormatHelper.ParseCFormatStringResult.Ok)
       {
         return null;
       }
@@ -427,20 +424,14 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (memoryType)
       {
-        case MemoryType.FLASH:
+        case MemoryType.Flash:
           return A2LMemoryType.Flash;
-        case MemoryType.EPEEPROM:
+        case MemoryType.Eeprom:
           return A2LMemoryType.EePEeprom;
-        case MemoryType.RAM:
+        case MemoryType.Ram:
           return A2LMemoryType.Ram;
-        case MemoryType.NEXEC:
-          return A2LMemoryType.Nexec;
-        case MemoryType.REGISTER:
+        case MemoryType.Register:
           return A2LMemoryType.Register;
-        case MemoryType.EXCLUDED_FROM_FLASH:
-          return A2LMemoryType.ExcludedFromFlash;
-        case MemoryType.HOLD_AREA:
-          return A2LMemoryType.HoldArea;
         default:
           throw new NotSupportedException("Unknown MemoryType enum.");
       }
@@ -450,9 +441,9 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (attribute)
       {
-        case SegmentAttribute.Internal:
+        case SegmentAttribute.Intern:
           return A2LMemoryLocation.Internal;
-        case SegmentAttribute.External:
+        case SegmentAttribute.Extern:
           return A2LMemoryLocation.External;
         default:
           throw new NotSupportedException("Unknown ATTRIBUTE enum.");
@@ -463,21 +454,19 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (prgType)
       {
-        case PrgType.DATA:
+        case PrgType.Data:
           return A2LMemoryContent.Data;
-        case PrgType.ABS:
-          return A2LMemoryContent.Abs;
-        case PrgType.CALIBRATION_VARIABLES:
+        case PrgType.CalibrationVariables:
           return A2LMemoryContent.CalibrationVariables;
-        case PrgType.CODE:
+        case PrgType.Code:
           return A2LMemoryContent.Code;
-        case PrgType.OFFLINE_DATA:
+        case PrgType.OfflineData:
           return A2LMemoryContent.OfflineData;
-        case PrgType.RESERVED:
+        case PrgType.Reserved:
           return A2LMemoryContent.Reserved;
-        case PrgType.SERAM:
+        case PrgType.Seram:
           return A2LMemoryContent.Seram;
-        case PrgType.VARIABLES:
+        case PrgType.Variables:
           return A2LMemoryContent.Variables;
         default:
           throw new NotSupportedException("Unknown PRG_TYPE enum.");
@@ -495,7 +484,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
         return !readOnly;
       }
 
-      return calibrationAccess.Value != CalibrationAccessEnum.READ_ONLY;
+      return calibrationAccess.Value != CalibrationAccessEnum.NO_CALIBRATION;
     }
 
     /// <summary>
@@ -545,14 +534,12 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (encoding)
       {
-        case EncodingEnum.ASCII:
+        case EncodingEnum.Ansi:
           return Encoding.Ascii;
         case EncodingEnum.UTF8:
           return Encoding.Utf8;
         case EncodingEnum.UTF16:
           return Encoding.Utf16;
-        case EncodingEnum.ISO8859:
-          return Encoding.Iso8859_1;
         default:
           throw new NotSupportedException("Unknown ENCODING enum.");
       }
@@ -661,27 +648,27 @@ namespace torneTec.Common.VariableFramework.A2LConverter
     {
       switch (recordLayout.DataType)
       {
-        case DataTypeEnum.Uint8:
+        case DataTypeEnum.UBYTE:
           return recordLayout.RecordLayout.AlignmentByte;
-        case DataTypeEnum.Int8:
+        case DataTypeEnum.SBYTE:
           return recordLayout.RecordLayout.AlignmentByte;
-        case DataTypeEnum.Uint16:
+        case DataTypeEnum.UWORD:
           return recordLayout.RecordLayout.AlignmentWord;
-        case DataTypeEnum.Int16:
+        case DataTypeEnum.SWORD:
           return recordLayout.RecordLayout.AlignmentWord;
-        case DataTypeEnum.Uint32:
+        case DataTypeEnum.ULONG:
           return recordLayout.RecordLayout.AlignmentLong;
-        case DataTypeEnum.Int32:
+        case DataTypeEnum.SLONG:
           return recordLayout.RecordLayout.AlignmentLong;
-        case DataTypeEnum.Uint64:
+        case DataTypeEnum.A_UINT64:
           return recordLayout.RecordLayout.AlignmentInt64;
-        case DataTypeEnum.Int64:
+        case DataTypeEnum.A_INT64:
           return recordLayout.RecordLayout.AlignmentInt64;
-        case DataTypeEnum.Float16_IEEE:
+        case DataTypeEnum.FLOAT16_IEEE:
           return recordLayout.RecordLayout.AlignmentFloat16Ieee;
-        case DataTypeEnum.Float32_IEEE:
+        case DataTypeEnum.FLOAT32_IEEE:
           return recordLayout.RecordLayout.AlignmentFloat32Ieee;
-        case DataTypeEnum.Float64_IEEE:
+        case DataTypeEnum.FLOAT64_IEEE:
           return recordLayout.RecordLayout.AlignmentFloat64Ieee;
         default:
           throw new ArgumentOutOfRangeException();

@@ -72,18 +72,15 @@ namespace torneTec.Common.VariableFramework.A2LConverter
         {
             switch (recordLayoutElementTyped.Type)
             {
-                case RecordLayoutElementTypeEnum.NumberOfAxisPoints_X:
-                case RecordLayoutElementTypeEnum.CurveAxisReferenceScalar:
-                    // A curve axis reference scalar is treated like the X point count and so maps
-                    // to axis index 0.
+                case RecordLayoutElementTypeEnum.NO_AXIS_PTS_X:
                     return CreateNumberOfAxisPoints(recordLayoutElementTyped, 0);
-                case RecordLayoutElementTypeEnum.NumberOfAxisPoints_Y:
+                case RecordLayoutElementTypeEnum.NO_AXIS_PTS_Y:
                     return CreateNumberOfAxisPoints(recordLayoutElementTyped, 1);
-                case RecordLayoutElementTypeEnum.NumberOfAxisPoints_Z:
+                case RecordLayoutElementTypeEnum.NO_AXIS_PTS_Z:
                     return CreateNumberOfAxisPoints(recordLayoutElementTyped, 2);
-                case RecordLayoutElementTypeEnum.NumberOfAxisPoints_4:
+                case RecordLayoutElementTypeEnum.NO_AXIS_PTS_4:
                     return CreateNumberOfAxisPoints(recordLayoutElementTyped, 3);
-                case RecordLayoutElementTypeEnum.NumberOfAxisPoints_5:
+                case RecordLayoutElementTypeEnum.NO_AXIS_PTS_5:
                     return CreateNumberOfAxisPoints(recordLayoutElementTyped, 4);
                 default:
                     // Any other typed element is not interpreted and only occupies its data type's
@@ -114,17 +111,17 @@ namespace torneTec.Common.VariableFramework.A2LConverter
         {
             switch (recordLayoutElementAxis.Type)
             {
-                case RecordLayoutElementTypeEnum.AxisPoints_X:
+                case RecordLayoutElementTypeEnum.AXIS_PTS_X:
                     // The list must hold an entry for each axis index used, otherwise the indexer
                     // throws ArgumentOutOfRangeException.
                     return CreateAxisPointsComponent(recordLayoutElementAxis, 0, maxNumberOfAxisPoints[0]);
-                case RecordLayoutElementTypeEnum.AxisPoints_Y:
+                case RecordLayoutElementTypeEnum.AXIS_PTS_Y:
                     return CreateAxisPointsComponent(recordLayoutElementAxis, 1, maxNumberOfAxisPoints[1]);
-                case RecordLayoutElementTypeEnum.AxisPoints_Z:
+                case RecordLayoutElementTypeEnum.AXIS_PTS_Z:
                     return CreateAxisPointsComponent(recordLayoutElementAxis, 2, maxNumberOfAxisPoints[2]);
-                case RecordLayoutElementTypeEnum.AxisPoints_4:
+                case RecordLayoutElementTypeEnum.AXIS_PTS_4:
                     return CreateAxisPointsComponent(recordLayoutElementAxis, 3, maxNumberOfAxisPoints[3]);
-                case RecordLayoutElementTypeEnum.AxisPoints_5:
+                case RecordLayoutElementTypeEnum.AXIS_PTS_5:
                     return CreateAxisPointsComponent(recordLayoutElementAxis, 4, maxNumberOfAxisPoints[4]);
                 default:
                     // Only the five axis point types reach this visitor, so any other type is
@@ -148,7 +145,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter
             {
                 AddressMode = Helper.MapAddressTypeToAddressMode(element.AddressType),
                 Alignment = Helper.GetLocalAlignmentFromRecordLayout(element),
-                AxisPointsOrder = element.IndexOrder == IndexOrderEnum.DecreasingIndex ? AxisPointsOrder.Decreasing : AxisPointsOrder.Increasing,
+                AxisPointsOrder = element.IndexOrder == IndexOrderEnum.IndexDecreasing ? AxisPointsOrder.Decreasing : AxisPointsOrder.Increasing,
                 PointerSize = Helper.MapAddressTypeToPointerSize(element.AddressType),
                 SizeInBytes = sizeInBytes is null ? null : sizeInBytes
             };

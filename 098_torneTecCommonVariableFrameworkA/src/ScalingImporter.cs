@@ -72,9 +72,9 @@ namespace torneTec.Common.VariableFramework.A2LConverter
             switch (compuMethod.ConversionType)
             {
                 // Having no conversion yields no scaling and no warning.
-                case ConversionTypeEnum.NoConversion:
+                case ConversionTypeEnum.IDENTICAL:
                     return null;
-                case ConversionTypeEnum.Formula:
+                case ConversionTypeEnum.FORM:
 
                     // The inverse formula is checked only when the caller asks for one. Without an
                     // inverse the variable gets no scaling, and a warning is logged instead.
@@ -84,14 +84,14 @@ namespace torneTec.Common.VariableFramework.A2LConverter
                         return null;
                     }
                     return CreateFormulaScaling(compuMethod);
-                case ConversionTypeEnum.Linear:
+                case ConversionTypeEnum.LINEAR:
                     return CreateLinearScaling(compuMethod);
-                case ConversionTypeEnum.RatFunc:
+                case ConversionTypeEnum.RAT_FUNC:
                     return CreateRationalScaling(compuMethod);
-                case ConversionTypeEnum.TabInterp:
-                case ConversionTypeEnum.TabNointp:
+                case ConversionTypeEnum.TAB_INTP:
+                case ConversionTypeEnum.TAB_NOINTP:
                     return CreateNumericTableScaling(compuMethod, module);
-                case ConversionTypeEnum.VerbalTable:
+                case ConversionTypeEnum.TAB_VERB:
                     return CreateVerbalTableScaling(compuMethod, module);
                 default:
                     // An unknown conversion type throws instead of giving a warning.
@@ -227,11 +227,11 @@ namespace torneTec.Common.VariableFramework.A2LConverter
             }
 
             // Entries are sorted by input value, because the file may list them in any order.
-            var entries = compuTab.Values.OrderBy(v => v.InVal).Select(v => new NumericTableEntry(v.InVal, v.OutVal));
+            var entries = compuTab.Values.OrderBy(v => v.InVal).Select(v => new NumericTableEntry(new Range<NumericVariant>(v.InVal, v.InVal), v.OutVal));
 
             return new NumericTableScaling(importContext.Model, compuMethod.Name, entries)
             {
-                IsInterpolated = compuMethod.ConversionType == ConversionTypeEnum.TabInterp,
+                IsInterpolated = compuMethod.ConversionType == ConversionTypeEnum.TAB_INTP,
                 DefaultStringValue = compuTab.DefaultValue,
                 DefaultNumericValue = compuTab.DefaultValueNumeric,
                 DisplayFormat = Helper.GetNumericDisplayFormat(compuMethod.Format),
@@ -273,11 +273,11 @@ namespace torneTec.Common.VariableFramework.A2LConverter
         {
             scaling = null;
             PolynomialScaling? polynomialScaling;
-            if (compuMethod.ConversionType == ConversionTypeEnum.Linear)
+            if (compuMethod.ConversionType == ConversionTypeEnum.LINEAR)
             {
                 polynomialScaling = CreateLinearScaling(compuMethod);
             }
-            else if (compuMethod.ConversionType == ConversionTypeEnum.RatFunc)
+            else if (compuMethod.ConversionType == ConversionTypeEnum.RAT_FUNC)
             {
                 polynomialScaling = CreateRationalScaling(compuMethod);
             }

@@ -205,7 +205,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
             return null;
         }
 
-        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefMeasurement.Conversion, typedefMeasurement.Module, typedefMeasurement.Name, Resources.A2LBlockTypedefMeasurement, isNumeric: false);
+        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefMeasurement.Conversion, typedefMeasurement.Module, typedefMeasurement.Name, Resources.A2LBlockTypedefMeasurement, isInverseFormulaRequired: false);
 
         string arrayName = GetVariableName();
         string longIdentifier = GetLongIdentifier(typedefMeasurement);
@@ -236,7 +236,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
                                                return CreateScalarVariable(typedefMeasurement,
                                                                            arrayVariable.FormatSpecificData?.A2LData,
                                                                            suffix,
-                                                                           typeInfo.ElementTypeInfo,
+                                                                           (IScalarTypeInformation)typeInfo.ElementTypeInfo,
                                                                            scaling);
                                            });
 
@@ -270,7 +270,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
 
         // Unlike the measurement path, scaling is keyed by the INSTANCE name and treated as
         // numeric.
-        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefCharacteristic.Conversion, typedefCharacteristic.Module, Instance.Name, Resources.A2LBlockTypedefCharacteristic, isNumeric: true);
+        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefCharacteristic.Conversion, typedefCharacteristic.Module, Instance.Name, Resources.A2LBlockTypedefCharacteristic, isInverseFormulaRequired: true);
 
         string arrayName = GetVariableName();
         string longIdentifier = GetLongIdentifier(typedefCharacteristic);
@@ -301,7 +301,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
                                                return CreateScalarVariable(typedefCharacteristic,
                                                                            arrayVariable.FormatSpecificData?.A2LData,
                                                                            suffix,
-                                                                           typeInfo.ElementTypeInfo,
+                                                                           (IScalarTypeInformation)typeInfo.ElementTypeInfo,
                                                                            scaling);
                                            });
 
@@ -327,12 +327,12 @@ internal class TypedefXxxImporter(ImportContext importContext,
         // up itself.
         if (typeInfo == null)
         {
-            typeInfo = typeInfoImporterAccessor.TypeInfoImporterMeasurement.GetOrCreateScalarTypeInfoByDataType(typedefMeasurement.Datatype, addressType);
+            typeInfo = typeInfoImporterAccessor.TypeInfoImporterMeasurement.GetOrCreateScalarTypeInfoByDataType(typedefMeasurement.Datatype, addressType, null);
         }
 
         if (scaling == null)
         {
-            scaling = scalingImporter.GetOrCreateScaling(typedefMeasurement.Conversion, typedefMeasurement.Module, Instance.Name, Resources.A2LBlockTypedefMeasurement, isNumeric: false);
+            scaling = scalingImporter.GetOrCreateScaling(typedefMeasurement.Conversion, typedefMeasurement.Module, Instance.Name, Resources.A2LBlockTypedefMeasurement, isInverseFormulaRequired: false);
         }
 
         // Limits that cannot be parsed drop the variable with a warning. For an array element, the
@@ -362,7 +362,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
             DisplayFormat = Helper.GetNumericDisplayFormatWithScalingFallback(typedefMeasurement), // A2L specification: If DISPLAY_IDENTIFIER is not available the forma must be taken from COMPU_METHOD
             DisplayName = displayName,
             FormatSpecificData = Helper.CreateFormatSpecificVariableData(importContext, Instance.IfData, a2LVariableData),
-            Kind = VariableKind.ValueVariable,
+            Kind = VariableKind.Value,
             IsReadable = true,
             IsWritable = Instance.ReadWrite,
             Limits = limits,
@@ -406,7 +406,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
 
         if (scaling == null)
         {
-            scaling = scalingImporter.GetOrCreateScaling(typedefCharacteristic.Conversion, typedefCharacteristic.Module, Instance.Name, Resources.A2LBlockTypedefCharacteristic, isNumeric: true);
+            scaling = scalingImporter.GetOrCreateScaling(typedefCharacteristic.Conversion, typedefCharacteristic.Module, Instance.Name, Resources.A2LBlockTypedefCharacteristic, isInverseFormulaRequired: true);
         }
 
         if (limitsFactory.TryParseLimits(typedefCharacteristic, scaling, Helper.GetLimitConversionTypeByCompuMethod(typedefCharacteristic.Module, typedefCharacteristic.Conversion), out LimitInfo limits) == false)
@@ -448,7 +448,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
     {
         // DIFFERENCE deposit is not converted; the axis is dropped with a warning before any type
         // info is created.
-        if (typedefAxis.Deposit.HasValue && typedefAxis.Deposit.Value == DepositModeEnum.DIFFERENCE)
+        if (typedefAxis.Deposit.HasValue && typedefAxis.Deposit.Value == DepositModeEnum.Difference)
         {
             importContext.Result.Messages.Add(new Warning_DepositDifferenceNotSupported(Resources.A2LBlockTypedefAxis, typedefAxis.Name, Instance.Name));
             return null;
@@ -464,7 +464,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
             return null;
         }
 
-        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefAxis.Conversion, typedefAxis.Module, Instance.Name, Resources.A2LBlockTypedefAxis, isNumeric: true);
+        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefAxis.Conversion, typedefAxis.Module, Instance.Name, Resources.A2LBlockTypedefAxis, isInverseFormulaRequired: true);
 
         if (limitsFactory.TryParseLimits(typedefAxis, scaling, Helper.GetLimitConversionTypeByCompuMethod(typedefAxis.Module, typedefAxis.Conversion), out LimitInfo limits) == false)
         {
@@ -668,7 +668,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
     {
         // Same DIFFERENCE rule as for shared axes, but reported against AXIS_DESCR and the
         // characteristic name.
-        if (axisDescr.Deposit == DepositModeEnum.DIFFERENCE)
+        if (axisDescr.Deposit == DepositModeEnum.Difference)
         {
             importContext.Result.Messages.Add(new Warning_DepositDifferenceNotSupported(Resources.A2lBlockAxisDescr, typedefCharacteristic.Name, Instance.Name));
             return null;
@@ -684,7 +684,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
 
         // Axis scaling is keyed by "<instance>.<axis>", so each axis of a lookup gets its own
         // entry apart from the map values.
-        IScaling scaling = scalingImporter.GetOrCreateScaling(axisDescr.Conversion, typedefCharacteristic.Module, Instance.Name + "." + axisName, Resources.A2LBlockTypedefCharacteristic, isNumeric: true);
+        IScaling scaling = scalingImporter.GetOrCreateScaling(axisDescr.Conversion, typedefCharacteristic.Module, Instance.Name + "." + axisName, Resources.A2LBlockTypedefCharacteristic, isInverseFormulaRequired: true);
 
         if (limitsFactory.TryParseLimits(axisDescr, scaling, Helper.GetLimitConversionTypeByCompuMethod(typedefCharacteristic.Module, axisDescr.Conversion), out LimitInfo limitInfo) == false)
         {
@@ -718,7 +718,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
 
     private FixedAxis CreateFixedAxis(ITypedefCharacteristic typedefCharacteristic, IAxisDescr axisDescr, string axisName)
     {
-        if (axisDescr.Deposit == DepositModeEnum.DIFFERENCE)
+        if (axisDescr.Deposit == DepositModeEnum.Difference)
         {
             importContext.Result.Messages.Add(new Warning_DepositDifferenceNotSupported(Resources.A2lBlockAxisDescr, typedefCharacteristic.Name, Instance.Name));
             return null;
@@ -764,7 +764,7 @@ internal class TypedefXxxImporter(ImportContext importContext,
 
         AxisTypeInformation typeInfo = typeInfoImporterAccessor.TypeInfoImporterCharacteristic.GetOrCreateFixAxisTypeInfoByRecordLayout(typedefCharacteristic.Module, typedefCharacteristic.RecordLayout, axisName, axisDescr.MaxAxisPoints);
 
-        IScaling scaling = scalingImporter.GetOrCreateScaling(axisDescr.Conversion, typedefCharacteristic.Module, Instance.Name + "." + axisName, Resources.A2LBlockTypedefCharacteristic, isNumeric: true);
+        IScaling scaling = scalingImporter.GetOrCreateScaling(axisDescr.Conversion, typedefCharacteristic.Module, Instance.Name + "." + axisName, Resources.A2LBlockTypedefCharacteristic, isInverseFormulaRequired: true);
 
         // Fixed axis points are constants held in the model, so the axis is never writable and has
         // no limits.
@@ -842,8 +842,8 @@ internal class TypedefXxxImporter(ImportContext importContext,
         }
 
         // Type info is built only after all axes exist, because it is derived from them.
-        ILookupTypeInformation typeInfo = typeInfoImporterAccessor.TypeInfoImporterCharacteristic.GetOrCreateLookupTypeInfoByTypedefCharacteristic(typedefCharacteristic, axes, variableName);
-        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefCharacteristic.Conversion, typedefCharacteristic.Module, Instance.Name, Resources.A2LBlockTypedefCharacteristic, isNumeric: true);
+        ILookupTypeInformation typeInfo = typeInfoImporterAccessor.TypeInfoImporterCharacteristic.GetOrCreateLookupTypeInfoByTypedefCharacteristic(typedefCharacteristic, axes, variableName, IsPartOfStructureComponent ? null : GetOuterAddressType());
+        IScaling scaling = scalingImporter.GetOrCreateScaling(typedefCharacteristic.Conversion, typedefCharacteristic.Module, Instance.Name, Resources.A2LBlockTypedefCharacteristic, isInverseFormulaRequired: true);
 
         if (limitsFactory.TryParseLimits(typedefCharacteristic, scaling, Helper.GetLimitConversionTypeByCompuMethod(typedefCharacteristic.Module, typedefCharacteristic.Conversion), out LimitInfo valuePath) == false)
         {

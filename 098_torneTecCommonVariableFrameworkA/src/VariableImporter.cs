@@ -208,7 +208,7 @@ internal class VariableImporter
 
         if (typeInfo == null)
         {
-            typeInfo = typeInfoImporterAccessor.TypeInfoImporterMeasurement.GetOrCreateScalarTypeInfoByDataType(measurement.Datatype, measurement.AddressType);
+            typeInfo = typeInfoImporterAccessor.TypeInfoImporterMeasurement.GetOrCreateScalarTypeInfoByDataType(measurement.Datatype, measurement.AddressType, null);
         }
 
         if (scaling == null)
@@ -241,7 +241,7 @@ internal class VariableImporter
             IsReadable = true,
             IsWritable = measurement.ReadWrite,
             Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(measurement.Module, measurement.Conversion),
-                new Range<NumericVariant>(measurement.LowerLimit, measurement.UpperLimit, RangeClassification.Regular)),
+                new Range<NumericVariant>(measurement.LowerLimit, measurement.UpperLimit, RangeClassification.Inclusive)),
             Scaling = scaling,
             Unit = measurement.PhysicalUnit,
         };
@@ -309,13 +309,13 @@ internal class VariableImporter
         if (characteristic.ExtendedLimits != null)
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(characteristic.Module, characteristic.Conversion),
-                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Regular),
-                new Range<NumericVariant>(characteristic.ExtendedLimits.LowerLimit, characteristic.ExtendedLimits.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Inclusive),
+                new Range<NumericVariant>(characteristic.ExtendedLimits.LowerLimit, characteristic.ExtendedLimits.UpperLimit, RangeClassification.Inclusive));
         }
         else
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(characteristic.Module, characteristic.Conversion),
-                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Inclusive));
         }
         return variable;
     }
@@ -396,7 +396,7 @@ internal class VariableImporter
         variable.Elements.SetElements(variable.TypeInfo.Dimensions, (dim) =>
         {
             var suffix = Helper.GetArraySuffix(dim);
-            var element = CreateScalarVariable(measurement, suffix, typeInfo.ElementTypeInfo, scaling, variable.FormatSpecificData?.A2LData);
+            var element = CreateScalarVariable(measurement, suffix, (IScalarTypeInformation)typeInfo.ElementTypeInfo, scaling, variable.FormatSpecificData?.A2LData);
             return element;
         });
 
@@ -444,7 +444,7 @@ internal class VariableImporter
         variable.Elements.SetElements(variable.TypeInfo.Dimensions, (dim) =>
         {
             var suffix = Helper.GetArraySuffix(dim);
-            var element = CreateScalarVariable(characteristic, suffix, typeInfo.ElementTypeInfo, scaling, variable.FormatSpecificData?.A2LData);
+            var element = CreateScalarVariable(characteristic, suffix, (IScalarTypeInformation)typeInfo.ElementTypeInfo, scaling, variable.FormatSpecificData?.A2LData);
             return element;
         });
 
@@ -466,7 +466,7 @@ internal class VariableImporter
         // with wrong values.
         if (axisPts.DepositMode.HasValue)
         {
-            if (axisPts.DepositMode.Value == DepositModeEnum.DIFFERENCE)
+            if (axisPts.DepositMode.Value == DepositModeEnum.Difference)
             {
                 importContext.Result.Messages.Add(new Warning_DepositDifferenceNotSupported(Properties.Resources.A2lBlockAxisPts, axisPts.Name, axisPts.Name));
                 return null;
@@ -506,13 +506,13 @@ internal class VariableImporter
         if (axisPts.ExtendedLimits != null)
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(axisPts.Module, axisPts.Conversion),
-                new Range<NumericVariant>(axisPts.LowerLimit, axisPts.UpperLimit, RangeClassification.Regular),
-                new Range<NumericVariant>(axisPts.ExtendedLimits.LowerLimit, axisPts.ExtendedLimits.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(axisPts.LowerLimit, axisPts.UpperLimit, RangeClassification.Inclusive),
+                new Range<NumericVariant>(axisPts.ExtendedLimits.LowerLimit, axisPts.ExtendedLimits.UpperLimit, RangeClassification.Inclusive));
         }
         else
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(axisPts.Module, axisPts.Conversion),
-                new Range<NumericVariant>(axisPts.LowerLimit, axisPts.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(axisPts.LowerLimit, axisPts.UpperLimit, RangeClassification.Inclusive));
         }
 
         // "NO_INPUT_QUANTITY" marks an axis without an input quantity and must not be looked up as
@@ -555,13 +555,13 @@ internal class VariableImporter
         if (axisDescr.ExtendedLimits != null)
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(characteristic.Module, axisDescr.Conversion),
-                new Range<NumericVariant>(axisDescr.LowerLimit, axisDescr.UpperLimit, RangeClassification.Regular),
-                new Range<NumericVariant>(axisDescr.ExtendedLimits.LowerLimit, axisDescr.ExtendedLimits.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(axisDescr.LowerLimit, axisDescr.UpperLimit, RangeClassification.Inclusive),
+                new Range<NumericVariant>(axisDescr.ExtendedLimits.LowerLimit, axisDescr.ExtendedLimits.UpperLimit, RangeClassification.Inclusive));
         }
         else
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(characteristic.Module, axisDescr.Conversion),
-                new Range<NumericVariant>(axisDescr.LowerLimit, axisDescr.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(axisDescr.LowerLimit, axisDescr.UpperLimit, RangeClassification.Inclusive));
         }
 
         if (!string.IsNullOrEmpty(axisDescr.InputQuantity) && axisDescr.InputQuantity != "NO_INPUT_QUANTITY") //// Default undefined
@@ -590,7 +590,7 @@ internal class VariableImporter
     {
         // Difference-coded axis values are not supported; the whole lookup is dropped because the
         // caller returns null.
-        if (axisDescr.Deposit == DepositModeEnum.DIFFERENCE)
+        if (axisDescr.Deposit == DepositModeEnum.Difference)
         {
             importContext.Result.Messages.Add(new Warning_DepositDifferenceNotSupported(Properties.Resources.A2lBlockAxisDescr, axisName, characteristic.Name));
             return null;
@@ -755,13 +755,13 @@ internal class VariableImporter
         if (characteristic.ExtendedLimits != null)
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(characteristic.Module, characteristic.Conversion),
-                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Regular),
-                new Range<NumericVariant>(characteristic.ExtendedLimits.LowerLimit, characteristic.ExtendedLimits.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Inclusive),
+                new Range<NumericVariant>(characteristic.ExtendedLimits.LowerLimit, characteristic.ExtendedLimits.UpperLimit, RangeClassification.Inclusive));
         }
         else
         {
             variable.Limits = new LimitInfo(Helper.GetLimitConversionTypeByCompuMethod(characteristic.Module, characteristic.Conversion),
-                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Regular));
+                new Range<NumericVariant>(characteristic.LowerLimit, characteristic.UpperLimit, RangeClassification.Inclusive));
         }
         return variable;
     }

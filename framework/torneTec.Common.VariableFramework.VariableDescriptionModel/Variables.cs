@@ -192,7 +192,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.Fields.AddRange(fields);
         }
 
-        public new IStructTypeInformation TypeInfo { get; }
+        public new IStructTypeInformation TypeInfo { get; set; }
         public NamedElementCollection<IVariable> Fields { get; }
         protected override ITypeInformation TypeInfoCore => this.TypeInfo;
 

@@ -18,10 +18,10 @@ internal class ArrayConfiguration
     public List<uint> MatrixDim { get; private set; }
 
     /// <summary>
-    /// Defaults to IndexIncr and keeps that value when the source gives no layout, e.g. when the
+    /// Defaults to RowDir and keeps that value when the source gives no layout, e.g. when the
     /// first record layout element is not a function values element.
     /// </summary>
-    public IndexModeEnum IndexModeEnum { get; private set; } = IndexModeEnum.IndexIncr;
+    public IndexModeEnum IndexModeEnum { get; private set; } = IndexModeEnum.RowDir;
 
     // General notes about matrix dimensions and ordering of array indices
     // practically all matrix dimensions in A2L files use IndexMode.IndexIncr except of 1-2 values using IndexMode.ColumnDir in CHARACTERISTIC objects

@@ -44,7 +44,7 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
 
         // A FIX_NO_AXIS_PTS_X value in the layout replaces the given maximum before it is used in
         // the name and size, so the fixed count wins.
-        maxNumberOfAxisPoints = GetNumberOfAxisPointsDependingOnFixNoAxisPoints(RecordLayout.KeyWordAxisPtsX, maxNumberOfAxisPoints, recordLayout);
+        maxNumberOfAxisPoints = GetNumberOfAxisPointsDependingOnFixNoAxisPoints("AXIS_PTS_X", maxNumberOfAxisPoints, recordLayout);
 
         bool recordLayoutHasNumberOfAxisPtsX = false;
         IRecordLayoutElementAxis? axisPtsX = null;
@@ -52,17 +52,13 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
         {
             switch (recordLayoutElement.Type)
             {
-                case RecordLayoutElementTypeEnum.NumberOfAxisPtsX:
+                case RecordLayoutElementTypeEnum.NO_AXIS_PTS_X:
                     recordLayoutHasNumberOfAxisPtsX = true;
                     break;
 
-                case RecordLayoutElementTypeEnum.AxisPtsX:
+                case RecordLayoutElementTypeEnum.AXIS_PTS_X:
                     // When AXIS_PTS_X appears more than once, the last one is used.
                     axisPtsX = (IRecordLayoutElementAxis)recordLayoutElement;
-                    break;
-
-                // for shared AXIS without value, it only specifies how the axis values shall be used
-                case RecordLayoutElementTypeEnum.FixNumberOfAxisPtsX:
                     break;
 
                 default:
@@ -73,7 +69,7 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
 
         if (axisPtsX is null)
         {
-            this.ImportContext.Result.Messages.Add(new Warning_RecordLayoutElementMissing(recordLayoutName, RecordLayout.KeyWordAxisPtsX, variableName));
+            this.ImportContext.Result.Messages.Add(new Warning_RecordLayoutElementMissing(recordLayoutName, "AXIS_PTS_X", variableName));
             return null;
         }
 
@@ -118,7 +114,7 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
     {
         switch (axisElementName)
         {
-            case RecordLayout.KeyWordAxisPtsX:
+            case "AXIS_PTS_X":
                 if (recordLayout.FixNumberOfAxisPointsX is not null)
                 {
                     return recordLayout.FixNumberOfAxisPointsX.Value;
@@ -126,7 +122,7 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
 
                 break;
 
-            case RecordLayout.KeyWordAxisPtsY:
+            case "AXIS_PTS_Y":
                 if (recordLayout.FixNumberOfAxisPointsY is not null)
                 {
                     return recordLayout.FixNumberOfAxisPointsY.Value;
@@ -134,7 +130,7 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
 
                 break;
 
-            case RecordLayout.KeyWordAxisPtsZ:
+            case "AXIS_PTS_Z":
                 if (recordLayout.FixNumberOfAxisPointsZ is not null)
                 {
                     return recordLayout.FixNumberOfAxisPointsZ.Value;
@@ -142,7 +138,7 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
 
                 break;
 
-            case RecordLayout.KeyWordAxisPts4:
+            case "AXIS_PTS_4":
                 if (recordLayout.FixNumberOfAxisPoints4 is not null)
                 {
                     return recordLayout.FixNumberOfAxisPoints4.Value;
@@ -150,7 +146,7 @@ internal class TypeInfoImporterAxis : TypeInfoImporterBase
 
                 break;
 
-            case RecordLayout.KeyWordAxisPts5:
+            case "AXIS_PTS_5":
                 if (recordLayout.FixNumberOfAxisPoints5 is not null)
                 {
                     return recordLayout.FixNumberOfAxisPoints5.Value;

@@ -22,7 +22,7 @@ internal class TypeInfoImporterCalibratables : TypeInfoImporterBase
     /// The scalar is shared by name, so setting Alignment here overwrites the value seen by every
     /// other user of the same instance.
     /// </summary>
-    public ScalarTypeInformation GetOrCreateScalarTypeInfoByDataTypeForCalibratables(IRecordLayoutElementTyped recordLayoutElementTyped, uint? alignment, AddressTypeEnum addressType = AddressTypeEnum.Direct, bool overrideAlignmentToNull = false)
+    public ScalarTypeInformation GetOrCreateScalarTypeInfoByDataTypeForCalibratables(IRecordLayoutElementTyped recordLayoutElementTyped, uint? alignment, AddressTypeEnum addressType = AddressTypeEnum.DIRECT, bool overrideAlignmentToNull = false)
     {
         ScalarTypeInformation scalarTypeInformation = GetOrCreateScalarTypeInfoByDataType(recordLayoutElementTyped.DataType, addressType, alignment);
 
@@ -87,10 +87,10 @@ internal class TypeInfoImporterCalibratables : TypeInfoImporterBase
                 // lets not handle this special case.
                 // The original code assumes that this element fixedly corresponds to recordLayout.RecordLayoutElements[0]
                 // but its actually unclear
-                recordLayoutElementFncValues = recordLayout.RecordLayoutElements.FirstOrDefault(e => e.Type == RecordLayoutElementTypeEnum.FunctionValues) as IRecordLayoutElementFunctionValues;
+                recordLayoutElementFncValues = recordLayout.RecordLayoutElements.FirstOrDefault(e => e.Type == RecordLayoutElementTypeEnum.FNC_VALUES) as IRecordLayoutElementFunctionValues;
                 if (recordLayoutElementFncValues is null)
                 {
-                    this.ImportContext.Result.Messages.Add(new Warning_RecordLayoutElementMissing(recordLayoutName, RecordLayout.KeyWordFunctionValues, variableName));
+                    this.ImportContext.Result.Messages.Add(new Warning_RecordLayoutElementMissing(recordLayoutName, "FNC_VALUES", variableName));
                     return null;
                 }
             }
@@ -102,7 +102,7 @@ internal class TypeInfoImporterCalibratables : TypeInfoImporterBase
 
             // A2L specification: "user-defined address type 'ADB PTR' no longer is supported. The element ADDRESS_TYPE is released for use instead."
 
-            AddressTypeEnum addressType = AddressTypeEnum.Direct;
+            AddressTypeEnum addressType = AddressTypeEnum.DIRECT;
             if (considerAddressTypeFromRecordLayout)
             {
                 // A2L specification: if not present, ASAP2 Inteface assumes addr_type = direct

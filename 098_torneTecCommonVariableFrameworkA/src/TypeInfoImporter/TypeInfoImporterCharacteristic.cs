@@ -60,7 +60,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter.TypeInfoImporter
             uint? localAlignment = Helper.GetLocalAlignmentFromRecordLayout(element);  
             // Uses LONG addressing regardless of any outer address type, and marks the scalar as
             // not part of an array.
-            return typeInfoImporterCalibratables.GetOrCreateScalarTypeInfoByDataTypeForCalibratables(element, localAlignment, AddressTypeEnum.LONG, usedByArray: false);
+            return typeInfoImporterCalibratables.GetOrCreateScalarTypeInfoByDataTypeForCalibratables(element, localAlignment, AddressTypeEnum.PLONG);
 
         }
 
@@ -139,7 +139,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter.TypeInfoImporter
             uint? localAlignment = Helper.GetLocalAlignmentFromRecordLayout(fncValues);
             // The element scalar always uses LONG addressing; the harmonized address type applies
             // only to the array itself.
-            ScalarTypeInformation? scalarTypeInformation = typeInfoImporterCalibratables.GetOrCreateScalarTypeInfoByDataTypeForCalibratables(fncValues, localAlignment, AddressTypeEnum.LONG, usedByArray: true);
+            ScalarTypeInformation? scalarTypeInformation = typeInfoImporterCalibratables.GetOrCreateScalarTypeInfoByDataTypeForCalibratables(fncValues, localAlignment, AddressTypeEnum.PLONG);
 
             List<int> dimensions = arrayConfiguration.MatrixDim.Select(dim => (int)dim).ToList();
 
@@ -189,7 +189,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter.TypeInfoImporter
 
             // This scalar is resolved before the cache lookup; a null here means no lookup is
             // returned, even when a cached entry exists under the same key.
-            IScalarTypeInformation? scalarTypeInformation = typeInfoImporterCalibratables.GetOrCreateScalarTypeInfoByRecordLayout(module, recordLayoutName, outerAddressType, lookupName: lookupName, usedByArray: false, needFnc: false);
+            IScalarTypeInformation? scalarTypeInformation = typeInfoImporterCalibratables.GetOrCreateScalarTypeInfoByRecordLayout(module, recordLayoutName, outerAddressType, lookupName, considerAddressTypeFromRecordLayout: true, fncValueMustAppearAtFirst: false);
             if (scalarTypeInformation is null) return null;
 
             List<IAxisTypeInformation> axisTypeInformation = new();
@@ -375,7 +375,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter.TypeInfoImporter
 
 
 
-            ScalarTypeInformation scalarType = GetOrCreateScalarTypeInfoByDataType(axis.DataType, AddressTypeEnum.LONG, null);
+            ScalarTypeInformation scalarType = GetOrCreateScalarTypeInfoByDataType(axis.DataType, AddressTypeEnum.PLONG, null);
 
 
             AxisTypeInformation axisTypeInformation = new(ImportContext.Model, uniqueName, scalarType, Array.Empty<ILookupComponent>(), maxNumberOfAxisPoints)
@@ -416,7 +416,7 @@ namespace torneTec.Common.VariableFramework.A2LConverter.TypeInfoImporter
             }
 
 
-            ScalarTypeInformation scalarType = GetOrCreateScalarTypeInfoByDataType(DataTypeEnum.UWORD, AddressTypeEnum.LONG, null);
+            ScalarTypeInformation scalarType = GetOrCreateScalarTypeInfoByDataType(DataTypeEnum.UWORD, AddressTypeEnum.PLONG, null);
 
 
             AxisTypeInformation axisTypeInformation = new(ImportContext.Model, uniqueName, scalarType, Array.Empty<ILookupComponent>(), maxNumberOfAxisPoints)

@@ -33,7 +33,7 @@ internal class TypeInfoImporterMeasurement : TypeInfoImporterBase
             return null;
         }
 
-        return GetOrCreateArrayTypeInfoByMeasurementVariants(AddressTypeEnum.Direct,
+        return GetOrCreateArrayTypeInfoByMeasurementVariants(AddressTypeEnum.DIRECT,
             measurement.Datatype, measurement.AddressType, arrayConfiguration, measurement.MatrixDim, null,
             measurement.Name);
     }
@@ -92,7 +92,7 @@ internal class TypeInfoImporterMeasurement : TypeInfoImporterBase
         // The element scalar is always requested with Direct addressing; indirection belongs to
         // the array, not to each element.
         var scalarTypeInformation =
-            GetOrCreateScalarTypeInfoByDataType(dataType, AddressTypeEnum.Direct, alignment);
+            GetOrCreateScalarTypeInfoByDataType(dataType, AddressTypeEnum.DIRECT, alignment);
 
         var dimensionsList = dimensions.ToList();
 

@@ -191,7 +191,7 @@ internal class TypeInfoImporterStruct : TypeInfoImporterBase
                     case ITypedefBlob:
                         break;
                     case ITypedefCharacteristic typedefCharacteristic:
-                        if (typedefCharacteristic.Type == CharacteristicTypeEnum.ValBlk)
+                        if (typedefCharacteristic.Type == CharacteristicTypeEnum.VAL_BLK)
                         {
                             structTypeInformation =
                                 typeInfoImporterCharacteristic.GetOrCreateArrayTypeInfoByTypedefCharacteristic(
@@ -204,7 +204,7 @@ internal class TypeInfoImporterStruct : TypeInfoImporterBase
                                 typeInfoImporterCalibratables.GetOrCreateScalarTypeInfoByRecordLayout(
                                     typedefCharacteristic.Module, typedefCharacteristic.RecordLayout,
                                     null,
-                                    typedefComponent.Name, true);
+                                    typedefComponent.Name, true, true);
                         }
 
                         break;

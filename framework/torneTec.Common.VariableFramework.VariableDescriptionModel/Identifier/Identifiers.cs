@@ -1,0 +1,157 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
+{
+    /// <summary>One step below a variable: a struct field name or array indices.</summary>
+    public readonly partial struct SubVariableStep
+    {
+        public SubVariableStep(string fieldName) : this() => this.FieldName = fieldName;
+
+        public SubVariableStep(IReadOnlyList<int> indices) : this() => this.Indices = indices;
+
+        public string FieldName { get; }
+        public IReadOnlyList<int> Indices { get; }
+    }
+
+    /// <summary>A variable of a container: base variable name and the steps to a field or element below it.</summary>
+    public partial struct VariableDescriptionContainerVariableIdentifier
+    {
+        public VariableDescriptionContainerVariableIdentifier(string variableName, IReadOnlyList<SubVariableStep> steps)
+        {
+            this.VariableName = variableName;
+            this.Steps = steps;
+        }
+
+        public string VariableName { get; }
+        public IReadOnlyList<SubVariableStep> Steps { get; }
+    }
+
+    public partial interface IIdentifierFactory
+    {
+        bool TryParseVariablePath(string path, VariableDescriptionModel model, out VariableDescriptionContainerVariableIdentifier identifier, bool checkBaseVariable);
+    }
+
+    public partial interface IIdentifierResolver
+    {
+        IVariable ResolveVariable(ref VariableDescriptionContainerVariableIdentifier identifier, VariableDescriptionModel model);
+    }
+
+    /// <summary>Parses paths like "name.field[1][2]" or "name[1,2].field".</summary>
+    public partial class IdentifierFactory : IIdentifierFactory
+    {
+        public bool TryParseVariablePath(string path, VariableDescriptionModel model, out VariableDescriptionContainerVariableIdentifier identifier, bool checkBaseVariable)
+        {
+            identifier = default;
+            if (string.IsNullOrEmpty(path))
+            {
+                return false;
+            }
+
+            var end = path.IndexOfAny(new[] { '.', '[' });
+            var baseName = end < 0 ? path : path.Substring(0, end);
+            if (baseName.Length == 0)
+            {
+                return false;
+            }
+
+            var steps = new List<SubVariableStep>();
+            var pos = end < 0 ? path.Length : end;
+            while (pos < path.Length)
+            {
+                if (path[pos] == '.')
+                {
+                    var next = path.IndexOfAny(new[] { '.', '[' }, pos + 1);
+                    var field = next < 0 ? path.Substring(pos + 1) : path.Substring(pos + 1, next - pos - 1);
+                    if (field.Length == 0)
+                    {
+                        return false;
+                    }
+
+                    steps.Add(new SubVariableStep(field));
+                    pos = next < 0 ? path.Length : next;
+                }
+                else if (path[pos] == '[')
+                {
+                    var close = path.IndexOf(']', pos);
+                    if (close < 0)
+                    {
+                        return false;
+                    }
+
+                    var indices = new List<int>();
+                    foreach (var part in path.Substring(pos + 1, close - pos - 1).Split(','))
+                    {
+                        if (!int.TryParse(part.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out var index))
+                        {
+                            return false;
+                        }
+
+                        indices.Add(index);
+                    }
+
+                    steps.Add(new SubVariableStep(indices));
+                    pos = close + 1;
+                }
+                else
+                {
+                    return false;
+                }
+            }
+
+            identifier = new VariableDescriptionContainerVariableIdentifier(baseName, steps);
+            return !checkBaseVariable || IdentifierResolver.FindBaseVariable(model, baseName) != null;
+        }
+    }
+
+    /// <summary>Finds the variable an identifier names in the parts of the model's container.</summary>
+    public partial class IdentifierResolver : IIdentifierResolver
+    {
+        public IVariable ResolveVariable(ref VariableDescriptionContainerVariableIdentifier identifier, VariableDescriptionModel model)
+        {
+            var variable = FindBaseVariable(model, identifier.VariableName);
+            foreach (var step in identifier.Steps ?? Enumerable.Empty<SubVariableStep>())
+            {
+                if (step.FieldName != null)
+                {
+                    IVariable field = null;
+                    if (!(variable is IStructVariable structVariable) || !structVariable.Fields.TryGetValue(step.FieldName, out field))
+                    {
+                        return null;
+                    }
+
+                    variable = field;
+                }
+                else
+                {
+                    var elements = (variable as IArrayVariable)?.Elements;
+                    if (elements == null || elements.DimensionCount != step.Indices.Count
+                        || step.Indices.Where((index, i) => index >= elements.Dimensions[i]).Any())
+                    {
+                        return null;
+                    }
+
+                    variable = elements[step.Indices];
+                }
+            }
+
+            return variable;
+        }
+
+        internal static IVariable FindBaseVariable(VariableDescriptionModel model, string name)
+        {
+            IVariable Find(IGroup group)
+            {
+                if (group.Variables.TryGetValue(name, out var variable))
+                {
+                    return variable;
+                }
+
+                return group.SubGroups.Select(Find).FirstOrDefault(v => v != null);
+            }
+
+            return model?.Root?.VariableDescriptions.Where(p => p.RootGroup != null).Select(p => Find(p.RootGroup)).FirstOrDefault(v => v != null);
+        }
+    }
+}
