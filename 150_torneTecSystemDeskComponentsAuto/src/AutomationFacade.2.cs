@@ -28,8 +28,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Update is exposed so scripts can trigger a refresh of the configuration on demand.
         /// </summary>
         void Update();
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     
@@ -83,8 +83,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IParameterValues ParameterValues { get; }
         IReferenceValues ReferenceValues { get; }
         ISubContainers SubContainers { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     /// <summary>
@@ -129,8 +129,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IParameterValues ParameterValues { get; }
         IReferenceValues ReferenceValues { get; }
         ISubContainers SubContainers { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("e2ba5137-6e74-4003-ae44-9a26ea5c6e6b"), ComVisible(true)]
@@ -146,8 +146,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         object Parent { get; }
         IApplication Root { get; }
         int HandleID { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("57af8bef-7086-47df-b423-5402901869d6"), ComVisible(true)]
@@ -211,8 +211,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IApplication Root { get; }
         string CallbackName { get; set; }
         string NotificationType { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("added92d-5576-4769-ae8c-3d4b19bef829"), ComVisible(true)]
@@ -248,8 +248,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IComNotification AddNewNotificationError();
         IComNotification NotificationError { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("868d86b9-7b7b-442d-9b85-a2a98e563811"), ComVisible(true)]
@@ -294,8 +294,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         uint TimeOffsetFactor { get; set; }
         uint TimePeriodFactor { get; set; }
         string Mode { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     /// <summary>
@@ -320,8 +320,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         int SWPatchVersion { get; set; }
         string VendorApiInfix { get; set; }
         int VendorID { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

@@ -53,8 +53,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         ICodeFileURIs CodeFileURIs { get; }
         string CodeType { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("6977839d-fe06-497b-8b29-f5d1a8fc31c5"), ComVisible(true)]
@@ -98,8 +98,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IVersion ToolVersion { get; }
         string Notation { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("e6f90dff-6c2a-4e16-a9c8-c1a25560c0f2"), ComVisible(true)]
@@ -138,8 +138,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IApplication Root { get; }
         string OutputDirectory { get; set; }
         string DDTemplateFile { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("80a64f33-cc76-4eba-b4f5-abf1d0229d5d"), ComVisible(true)]
@@ -185,8 +185,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// NetworkMessages is typed as IFrameParts, not as a message-specific collection.
         /// </summary>
         IFrameParts NetworkMessages { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     /// <summary>
@@ -209,8 +209,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IVersion Version { get; }
         string Vendor { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

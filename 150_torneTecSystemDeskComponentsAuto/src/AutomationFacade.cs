@@ -578,11 +578,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -692,11 +692,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -850,11 +850,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomFileAttributes object.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Sorts the element's ID and subordinate elements in the project explorer.
 		/// </summary>
@@ -943,11 +943,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -1054,11 +1054,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -1167,11 +1167,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -1214,11 +1214,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -1338,11 +1338,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Returns a reference to the CustomFileAttributes object.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -1542,11 +1542,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Returns the CustomFileAttributes.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -1663,11 +1663,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomFileAttributes object.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Sorts the elements ID and those of all subordinate elements, starting at this element, in the project explorer.
 		/// </summary>
@@ -1825,11 +1825,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -1929,11 +1929,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -2055,11 +2055,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>
@@ -2284,11 +2284,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Returns a reference to the CustomAttributes object.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Gets the CustomFileAttributes.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// Checks the element or its children.
 		/// </summary>

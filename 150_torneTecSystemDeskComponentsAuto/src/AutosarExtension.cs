@@ -59,8 +59,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Creates a library type from this part inside the given library folder.
         /// </summary>
         IClientServerInterfaceType MakeType(ILibraryFolder libraryObject);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }
@@ -114,8 +114,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Moves this type into another library folder.
         /// </summary>
         void MoveTo(ILibraryFolder libraryElement);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }
@@ -166,8 +166,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Like the part form, a library type can be derived from this value.
         /// </summary>
         IClientServerInterfaceType MakeType(ILibraryFolder libraryObject);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }

@@ -30,8 +30,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IClusterSignalReceivers ClusterSignalReceivers { get; }
         bool NeedUpdatedIndication { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }  
     [Guid("864bc8cd-0272-4067-8280-573a087596c2"), ComVisible(true)]
@@ -48,8 +48,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         float Timeout { get; set; }
         INetworkNode NetworkNode { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [Guid("1be044de-f7d7-4745-8bd1-d98f634685f3"), ComVisible(true)]

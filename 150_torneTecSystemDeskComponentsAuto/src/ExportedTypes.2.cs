@@ -146,8 +146,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         object Parent { get; }
         string UUID { get; set; }
         string ElementType { get; }
@@ -196,8 +196,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IApplication Root { get; }
         IDataTypeValue DataType { get; }
         IDataTypeValue AddDataType(IDataType typeParam);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IDataTypeValue AddLocalDataType(string nameParam);
         IStructElement LibraryElementLink { get; }
@@ -239,8 +239,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IValidationManager Validate { get; }
         IApplication Root { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
     /// <summary>
@@ -286,8 +286,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         double CycleTime { get; set; }
         IDisabledModeValues DisabledModes { get; }
         IRunnableValue Runnable { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         /// <summary>
         /// Read-only link to the library element this value was created from.
@@ -330,8 +330,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         string UUID { get; set; }
         string ElementType { get; }
         IValidationManager Validate { get; }
@@ -370,8 +370,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         string UUID { get; set; }
         string ElementType { get; }
         IValidationManager Validate { get; }
@@ -427,8 +427,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         bool Delete();
         bool IsWritable { get; }
         string UUID { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         int NumberDataSets { get; set; }
         bool IsReadonly { get; set; }
@@ -471,8 +471,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         bool Delete();
         bool IsWritable { get; }
         string UUID { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         int NumberDataSets { get; set; }
         bool IsReadonly { get; set; }
@@ -518,8 +518,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         string UUID { get; set; }
         object Parent { get; }
         string ElementType { get; }
@@ -544,8 +544,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         object Parent { get; }
         string UUID { get; set; }
         string ElementType { get; }
@@ -588,8 +588,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         string UUID { get; set; }
         string ElementType { get; }
         IValidationManager Validate { get; }
@@ -657,8 +657,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// object.
         /// </summary>
         ITriggerEventValues TriggerEvents { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IWaitPoint LibraryElementLink { get; }
         string LongName { get; set; }
@@ -701,8 +701,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IValidationManager Validate { get; }
         IApplication Root { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
     [GuidAttribute("1c0ec246-1a70-4c21-8077-673b14e54ef9")]
@@ -725,8 +725,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IValidationManager Validate { get; }
         IApplication Root { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
     #endregion
@@ -748,8 +748,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IValidationManager Validate { get; }
         IApplication Root { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
     [GuidAttribute("156b69bc-5e1a-423f-978b-ddd9c233c6f6")]
@@ -767,8 +767,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IApplication Root { get; }
         VariableAccessType AccessType { get; set; }
         IInterRunnableVariableValue AssociatedVariable { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IUsedInterRunnableVariable LibraryElementLink { get; }
         string LongName { get; set; }

@@ -31,8 +31,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		string Name { get; set;}
 		string Author { get; set;}
 		string Description { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		object Parent { get;}
 		string UUID { get; set;}
 		string ElementType { get;}
@@ -108,8 +108,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		string Name { get; set;}
 		string Author { get; set;}
 		string Description { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		string UUID { get; set;}
 		object Parent { get;}
 		string ElementType { get;}
@@ -166,8 +166,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		string Name { get; set;}
 		string Author { get; set;}
 		string Description { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		object Parent { get;}
 		string UUID { get; set;}
 		string ElementType { get;}
@@ -231,8 +231,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		string Name { get; set;}
 		string Author { get; set;}
 		string Description { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		object Parent { get;}
 		string UUID { get; set;}
 		string ElementType { get;}
@@ -325,8 +325,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		/// </summary>
 		torneTec.SystemDesk.Components.AutomationFacade.IIdeProjectConfigData AddNewIdeProjectConfig();
 		torneTec.SystemDesk.Components.AutomationFacade.IIdeProjectConfigData IdeProjectConfig { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.IExportManager Export { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.ICompilers Compilers { get;}
@@ -475,8 +475,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		void ClearMinValue();
 		bool IsMinValueAvailable { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.CommunicationApproach CommunicationApproach { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.IMeasurementInfoValue MeasurementInfo { get;}
 		/// <summary>
@@ -552,8 +552,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
 		torneTec.SystemDesk.Components.AutomationFacade.IIdeProjectConfigData AddNewIdeProjectConfig();
 		torneTec.SystemDesk.Components.AutomationFacade.IIdeProjectConfigData IdeProjectConfig { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.IExportManager Export { get;}
 		/// <summary>
@@ -630,8 +630,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		/// contract inherited from IClusterValue.
 		/// </summary>
 		torneTec.SystemDesk.Components.AutomationFacade.ILinPhysicalChannelValues Channels { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
 		string Description { get; set;}
 		string ElementType { get;}
 		/// <summary>
@@ -677,8 +677,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		/// interface.
 		/// </summary>
 		object Controller { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
 		string Description { get; set;}
 		string ElementType { get;}
 		/// <summary>
@@ -727,8 +727,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		void ClearMessageId();
 		torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get;}
 		bool IsWritable { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
 		string ElementType { get;}
 		object Parent { get;}
 		torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get;}
@@ -777,8 +777,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; set;}
 
 		bool Delete();
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
 		bool SortChildren();
 	}
 
@@ -799,8 +799,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		string Name { get; set;}
 		string Author { get; set;}
 		string Description { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		object Parent { get;}
 		string UUID { get; set;}
 		string ElementType { get;}
@@ -856,8 +856,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		string Name { get; set;}
 		string Author { get; set;}
 		string Description { get; set;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get;}
-		torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 		object Parent { get;}
 		string UUID { get; set;}
 		string ElementType { get;}

@@ -50,8 +50,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         object Parent { get; }
         IApplication Root { get; }
         IDataSRMappings DataSRMappings { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -73,8 +73,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// IBaseOfDataAndEvent type rather than a specific element type.
         /// </summary>
         IBaseOfDataAndEvent AssociatedElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -92,8 +92,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IDisabledModes DisabledModes { get; }
         IRunnable Runnable { get; set; }
         IBaseOfDataAndEvent AssociatedElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -122,8 +122,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues { get; }
         IReferenceValues ReferenceValues { get; }
         ISubContainers SubContainers { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -168,8 +168,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// IBaseOfDataAndEvent used by the receive events.
         /// </summary>
         IDataAccess AssociatedElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -211,8 +211,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// </summary>
         void MoveTo(ILibraryFolder element);
         IStructElements StructElements { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }
@@ -264,8 +264,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// A float, so as a COM property it marshals as VT_R4.
         /// </summary>
         float MaxTransferTime { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -281,8 +281,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// Read-only status flag for this connection.
         /// </summary>
         bool IsCorrectConnected { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -299,8 +299,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// </summary>
         IPosition Position { get; set; }
         ISize Size { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -315,8 +315,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         bool IsWritable { get; }
         object Parent { get; }
         IApplication Root { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -370,8 +370,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// </summary>
         IEcuPorts ECUCommunicationPorts { get; }
         IPlatform Platform { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -417,8 +417,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         int CommPortId { get; set; }
         int CommunicationSpeedPort { get; set; }
         bool WakeUpOnCommPortSupported { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -469,8 +469,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// IEncryptionDetails.Add.
         /// </summary>
         string CryptClass { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -509,8 +509,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// </summary>
         float RepeatCycleTime { get; set; }
         float DebounceTime { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -535,8 +535,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         double MinValue { get; }
         int ArrayWidth { get; }
         ILibraryScalingType Scaling { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -585,8 +585,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IEventElementValue[] AllConnectedAtomicInterfaceElements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; }
         IEventElementValue[] AllConnectedInterfaceElements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; }
         IEventElementValue[] ConnectedInterfaceElements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -619,8 +619,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// </summary>
         IOsEvent OSEvent { get; set; }
         IRteEvent RteEvent { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -657,8 +657,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// Optimization is a free string.
         /// </summary>
         string Optimization { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]
@@ -683,8 +683,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IOsResource OSResource { get; set; }
         bool CanBeOmitted { get; set; }
         string ProtectionType { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
     [ComVisible(true)]

@@ -16,8 +16,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string UUID { get; set; }
         IApplication Root { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
 }

@@ -32,8 +32,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IIdeProjectConfigData AddNewIdeProjectConfig();
         IIdeProjectConfigData IdeProjectConfig { get; }
         void MoveTo(ILibraryFolder libraryElement);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         /// <summary>
         /// The "new" modifier hides the inherited Export member under this interface's own

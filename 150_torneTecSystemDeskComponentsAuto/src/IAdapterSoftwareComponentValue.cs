@@ -39,8 +39,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IComponentDiagram OpenComponentDiagram();
         IAdapterSoftwareComponentType Type { get; }
         IAdapterSoftwareComponentType MakeType(ILibraryFolder libraryObject);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         new IExportManager Export { get; }
         IBaseOfDataAndEvent GetTargetValueForDataAccess(IDataAccess dataAccess);

@@ -44,8 +44,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// namespace.
         /// </summary>
         Simulation.ISimulationExperiment Experiment { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
         /// <summary>

@@ -25,8 +25,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IMaxJitters MaxJitters { get; }
         IMaxTransferTimeDetails MaxTransferTimes { get; }
         IEncryptionDetails Encryptions { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IMaxJitterDetailValues MaxJitters { get; }
         IMaxTransferTimeDetailValues MaxTransferTimes { get; }
         IEncryptionDetailValues Encryptions { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IPortValue FirstEnd { get; }
         IPortValue SecondEnd { get; }

@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Read-only, while Runnable can be reassigned.
         /// </summary>
         IOperationAccess AssociatedElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
     }
 }

@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// The operation access this event is bound to; read-only.
         /// </summary>
         IOperationAccessValue AssociatedElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IAsynchronousServerCallReturnEvent LibraryElementLink { get; }
         string LongName { get; set; }
         IValidationManager Validate { get; }

@@ -31,8 +31,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IComponentDiagram OpenComponentDiagram();
         IAtomicSoftwareComponentType Type { get; }
         IAtomicSoftwareComponentType MakeType(ILibraryFolder libraryObject);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         /// <summary>
         /// Hides the inherited Export member with "new".

@@ -113,8 +113,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string LongName { get; set; }
         bool Delete();
         string UUID { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
 }

@@ -117,8 +117,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string AutosarArrayElementType { get; set; }
         string LongName { get; set; }
         string AutosarPackagePath { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
         /// <summary>
         /// Returns if the value can be changed gettable and settable

@@ -28,8 +28,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         /// <remarks>Setter is not supported from within DS</remarks>
         IPortValue SecondPort { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         bool SortChildren();
     }

@@ -61,8 +61,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string ElementType { get; }
         IApplication Root { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// Sorts the child elements and returns whether it succeeded.
         /// </summary>
@@ -90,8 +90,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         bool IsWritable { get; }
         bool Delete();
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// Used to set or to get the AUTOSAR-model long name of a basic element.
         /// The long name is used for readability.
@@ -133,8 +133,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Returns whether the value was deleted.
         /// </summary>
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
     /// <summary>
@@ -229,8 +229,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string ElementType { get; }
         IApplication Root { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// Sorts the child elements and returns whether it succeeded.
         /// </summary>

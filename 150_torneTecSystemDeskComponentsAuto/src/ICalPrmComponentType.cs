@@ -18,8 +18,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         void MoveTo(ILibraryFolder libraryElement);
         string Author { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         string Description { get; set; }
         IExportManager Export { get; }
         bool IsWritable { get; }

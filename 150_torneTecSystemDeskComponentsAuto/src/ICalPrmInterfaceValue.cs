@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         [Obsolete("Use the method 'CreateLibraryElementLink' instead.")]
         ICalPrmInterfaceType MakeType(ILibraryFolder libraryObject);
         string Author { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         string Description { get; set; }
         IExportManager Export { get; }
         bool IsWritable { get; }

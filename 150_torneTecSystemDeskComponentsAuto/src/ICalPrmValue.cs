@@ -45,8 +45,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         ISwAddrMethod SwAddrMethod { get; set; }
         string UUID { get; set; }
         bool Delete();
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
         bool IsMaxValueAvailable { get; }
         bool IsMinValueAvailable { get; }

@@ -58,8 +58,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         void RemoveSwAddrMethod();
         bool Delete();
         string UUID { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
         bool IsMaxValueAvailable { get; }
         bool IsMinValueAvailable { get; }

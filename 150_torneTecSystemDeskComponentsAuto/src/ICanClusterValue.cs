@@ -13,8 +13,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IPackageGroup AssociatedPackageGroup { get; }
         string Author { get; set; }
         ICanPhysicalChannelValues Channels { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         string Description { get; set; }
         string ElementType { get; }
         /// <summary>

@@ -16,8 +16,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// controller.
         /// </summary>
         ICanCommunicationConnectorValue[] Connectors { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         string Description { get; set; }
         string ElementType { get; }
         string Name { get; set; }

@@ -12,8 +12,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
     public interface ICommunicationConnectorValue : IAutomationEntityBase, IAutomationBase
     {
         string Author { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         string Description { get; set; }
         string ElementType { get; }
         /// <summary>

@@ -83,12 +83,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// <summary>
         /// Manage custom file attributes
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// manage custom string attributes
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// Sort children

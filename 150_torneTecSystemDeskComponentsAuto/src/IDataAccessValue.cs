@@ -21,8 +21,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// kinds.
         /// </summary>
         object AssociatedInterfaceElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         string Name { get; set; }
         string Author { get; set; }

@@ -27,8 +27,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// The result is typed as object because the associated element can be of several kinds.
         /// </summary>
         object AssociatedElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         /// <summary>
         /// This links to the library event that this value instance mirrors.

@@ -25,8 +25,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// object.
         /// </summary>
         IDataAccessValue AssociatedElement { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         /// <summary>
         /// This links to the library event that this value instance mirrors.

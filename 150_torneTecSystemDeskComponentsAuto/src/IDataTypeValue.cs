@@ -60,8 +60,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IScalingValue AddScaling(IScalingType scalingParam);
         IScalingValue AddLocalScaling(string nameParam);
         IStructElementValues StructElements { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
         /// <summary>

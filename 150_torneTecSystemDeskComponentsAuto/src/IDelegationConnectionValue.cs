@@ -22,8 +22,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// DelegationEnd or AssemblyEnd.
         /// </summary>
         bool IsCorrectConnected { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IPortValue DelegationEnd { get; }
         IPortValue AssemblyEnd { get; }

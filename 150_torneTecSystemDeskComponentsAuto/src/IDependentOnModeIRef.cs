@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IModeDeclaration ModeDeclaration { get; }
         string ElementType { get; }
         string UUID { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
 }

@@ -26,8 +26,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         ICommunicationConnectorValues Connectors{ get;}
         ICommunicationControllerValues Controllers{ get;}
         double ComProcessingPeriod{ get; set; }
-        ICustomFileAttributes CustomFileAttributes{ get;}
-        ICustomStringAttributes CustomStringAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes{ get;}
         string Description{ get; set; }
         /// <summary>
         /// DiagnosticAddress follows the same optional pattern.

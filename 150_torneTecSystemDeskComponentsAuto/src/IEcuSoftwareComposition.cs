@@ -31,8 +31,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// lay out its parts.
         /// </summary>
         IComponentDiagram OpenComponentDiagram();
-        ICustomStringAttributes CustomStringAttributes{ get;}
-        ICustomFileAttributes CustomFileAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes{ get;}
         IValidationManager Validate{ get;}
         IExportManager Export{ get;}
         IPackageGroup AssociatedPackageGroup{ get;}

@@ -17,8 +17,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string UUID { get; set; }
         IApplication Root { get; }
         string CryptClass { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IEncryptionDetail LibraryElementLink { get; }
         bool SortChildren();

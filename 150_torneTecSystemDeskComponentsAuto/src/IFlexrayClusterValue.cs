@@ -46,8 +46,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         int CasRxLowMin{ get; set; }
         IFlexrayPhysicalChannelValues Channels{ get;}
         int ColdStartAttempts{ get; set; }
-        ICustomFileAttributes CustomFileAttributes{ get;}
-        ICustomStringAttributes CustomStringAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes{ get;}
         /// <summary>
         /// FlexRay communication cycle time
         /// </summary>

@@ -21,8 +21,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IFlexrayPhysicalChannelValue Channel{ get; set; }
         IFlexrayCommunicationControllerValue Controller{ get; set; }
-        ICustomFileAttributes CustomFileAttributes{ get;}
-        ICustomStringAttributes CustomStringAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes{ get;}
         string Description{ get; set; }
         string ElementType{ get;}
         /// <summary>

@@ -28,8 +28,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// the controller through their own Controller property.
         /// </summary>
         IFlexrayCommunicationConnectorValue[] Connectors { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]get; }
-        ICustomFileAttributes CustomFileAttributes{ get;}
-        ICustomStringAttributes CustomStringAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes{ get;}
         /// <summary>
         /// Time lag between the falling edges of the receive signal RxD and the receive strobe signal to allow for decoding propagation delays
         /// Unit: Sample clock periods

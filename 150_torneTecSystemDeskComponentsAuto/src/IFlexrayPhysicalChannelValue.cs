@@ -19,8 +19,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Connectors is read-only and shows which ECU connectors attach to this channel.
         /// </summary>
         IFlexrayCommunicationConnectorValue[] Connectors{ [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]get;}
-        ICustomFileAttributes CustomFileAttributes{ get;}
-        ICustomStringAttributes CustomStringAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes{ get;}
         string Description{ get; set; }
         string ElementType{ get;}
         IFlexrayFrameTriggeringValues FrameTriggerings{ get;}

@@ -17,9 +17,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IGeneralCommunicationControllerValue Controller { get; set; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         string Description { get; set; }
 

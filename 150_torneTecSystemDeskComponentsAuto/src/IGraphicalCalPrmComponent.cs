@@ -73,9 +73,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         bool AddConnectedElements();
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         // IGraphicalCalPrmComponent.Export does not provide any functionality. The property only exists for backwards compatibility due to inheritance.

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using torneTec.Runtime.InterfaceEditor;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade
 {
@@ -92,10 +91,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IColor LineColor { get; set;}
 
         // Gets a manager object that contains attributes of string data type that are defined with custom attribute definitions.
-        ICustomStringAttributes CustomStringAttributes { get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get;}
 
         // Gets a manager object that contains file attributes that are defined with custom attribute definitions.
-        ICustomFileAttributes CustomFileAttributes { get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get;}
 
         // Class to validate an XRAPID element.
         IValidationManager Validate { get;}

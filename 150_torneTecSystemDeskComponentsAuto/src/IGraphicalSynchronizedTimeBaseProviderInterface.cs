@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.IdentifiablesAtPackageLevel;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;

@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.IdentifiablesAtPackageLevel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.TriggerDeclaration;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;

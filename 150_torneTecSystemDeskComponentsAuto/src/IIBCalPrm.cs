@@ -59,9 +59,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         string LongName { get; set; }
 
-        new ICustomFileAttributes CustomFileAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
-        new ICustomStringAttributes CustomStringAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// Hides the inherited SortChildren.

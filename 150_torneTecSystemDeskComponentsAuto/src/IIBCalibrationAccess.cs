@@ -46,9 +46,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// <summary>
         /// Custom string attributes of this element.
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
 

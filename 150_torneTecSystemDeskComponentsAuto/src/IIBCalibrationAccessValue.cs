@@ -45,9 +45,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         //! "Deletes this calibrationAccess element from its parent element."
         bool Delete();
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using torneTec.Runtime.InterfaceEditor;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade
 {

@@ -9,8 +9,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 	public interface ILinPhysicalChannelValue: IPhysicalChannelValue, IAutomationEntityBase, IAutomationBase {
 		string Name { get; set; }
 		bool Delete();
-		ICustomFileAttributes CustomFileAttributes { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		string Description { get; set; }
 		string Author { get; set; }
 		string UUID { get; set; }

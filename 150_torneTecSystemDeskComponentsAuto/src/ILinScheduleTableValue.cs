@@ -16,8 +16,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		bool Delete();
 		string Author { get; set; }
 		string Description { get; set; }
-		ICustomStringAttributes CustomStringAttributes { get; }
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		object Parent { get; }
 		string UUID { get; set; }
 		string ElementType { get; }

@@ -9,8 +9,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 	public interface ILinSlaveCommunicationControllerValue: ICommunicationControllerValue, IAutomationEntityBase, IAutomationBase {
 		string Name { get; set; }
 		bool Delete();
-		ICustomFileAttributes CustomFileAttributes { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		string Description { get; set; }
 		/// <summary>
 		/// ConfiguredNad, FunctionId, SupplierId and VariantId are plain ints, so any range

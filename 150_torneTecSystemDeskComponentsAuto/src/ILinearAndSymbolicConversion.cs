@@ -12,8 +12,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		bool IsWritable { get; }
 		object Parent { get; }
 		IApplication Root { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		IValidationManager Validate { get; }
 		/// <summary>
 		/// Both conversion parts are read-only getters; a default value exists only after

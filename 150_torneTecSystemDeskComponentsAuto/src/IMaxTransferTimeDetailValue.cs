@@ -20,8 +20,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		IApplication Root { get; }
 		object Parent { get; }
 		bool IsWritable { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		IValidationManager Validate { get; }
 		IMaxTransferTimeDetail LibraryElementLink { get; }
 		bool SortChildren();

@@ -7,14 +7,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 	[ComVisibleAttribute(true)]
 	public interface IMeasurementInfo: ICalMeasElement, IAutomationEntityBase, IAutomationBase {
 		bool Delete();
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		/// <summary>
 		/// AccessMode is a CalibrationAccess enum, passed as its numeric value across COM.
 		/// </summary>
 		CalibrationAccess AccessMode { get; set; }
 		string DisplayIdentifier { get; set; }
 		string DisplayFormat { get; set; }
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		string UniqueName { get; set; }
 		string VariableGroup { get; set; }
 		object Parent { get; }

@@ -7,11 +7,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 	[ComVisibleAttribute(true)]
 	public interface IMeasurementInfoValue: IAutomationEntityBase, IAutomationBase {
 		bool Delete();
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		CalibrationAccess AccessMode { get; set; }
 		string DisplayIdentifier { get; set; }
 		string DisplayFormat { get; set; }
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		string UniqueName { get; set; }
 		string VariableGroup { get; set; }
 		object Parent { get; }

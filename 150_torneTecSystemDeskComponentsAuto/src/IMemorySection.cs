@@ -10,8 +10,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		string Name { get; set; }
 		string Author { get; set; }
 		string Description { get; set; }
-		ICustomStringAttributes CustomStringAttributes { get; }
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		string UUID { get; set; }
 		string ElementType { get; }
 		IValidationManager Validate { get; }

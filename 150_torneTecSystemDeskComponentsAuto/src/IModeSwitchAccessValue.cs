@@ -16,8 +16,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		object Parent { get; }
 		string UUID { get; set; }
 		IApplication Root { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		IValidationManager Validate { get; }
 		/// <summary>
 		/// Fixed at creation through the list's Add method; there is no setter.

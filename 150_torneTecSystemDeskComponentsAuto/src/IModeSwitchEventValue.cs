@@ -25,8 +25,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		/// </summary>
 		IRunnableValue Runnable { get; set; }
 		IModeDeclarationValue AssociatedElement { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		string UUID { get; set; }
 		IModeSwitchEvent LibraryElementLink { get; }
 		string LongName { get; set; }

@@ -25,8 +25,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 		/// The mode switch point is read-only on this event and refers to a library-level access.
 		/// </summary>
 		IModeSwitchAccess ModeSwitchPoint { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		IValidationManager Validate { get; }
 		string UUID { get; set; }
 		string LongName { get; set; }

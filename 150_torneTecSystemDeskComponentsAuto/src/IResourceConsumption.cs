@@ -25,11 +25,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             set;
         }
         
-        ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
         
-        ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         

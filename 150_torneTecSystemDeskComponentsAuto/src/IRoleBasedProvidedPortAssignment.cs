@@ -48,11 +48,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             set;
         }
         
-        ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         
-        ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
 

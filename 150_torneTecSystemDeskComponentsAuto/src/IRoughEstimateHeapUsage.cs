@@ -31,8 +31,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// A plain int with no unit stated here; callers must agree on the unit.
         /// </summary>
         int MemoryConsumption { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

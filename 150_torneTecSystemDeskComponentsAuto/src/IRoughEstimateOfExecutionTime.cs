@@ -32,8 +32,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IHardwareConfiguration AddNewHardwareConfiguration();
         IHardwareConfiguration HardwareConfiguration { get; }
         IMemorySectionLocations MemorySectionLocations { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

@@ -28,8 +28,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// A plain int whose unit is not stated here.
         /// </summary>
         int MemoryConsumption { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

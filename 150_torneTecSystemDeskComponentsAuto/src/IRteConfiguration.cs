@@ -35,8 +35,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IExclusiveAreaRealizations InterRunnableVariables { get; }
         ICommonPublishedInformation CommonInformation { get; }
         ISubContainers SubContainers { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

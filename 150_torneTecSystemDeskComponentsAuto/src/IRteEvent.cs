@@ -22,8 +22,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// The runnable that this event triggers; it can be set to point at another runnable.
         /// </summary>
         IRunnable Runnable { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

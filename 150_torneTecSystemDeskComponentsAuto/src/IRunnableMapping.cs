@@ -33,8 +33,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IParameterValues ParameterValues { get; }
         IReferenceValues ReferenceValues { get; }
         ISubContainers SubContainers { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

@@ -103,11 +103,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             get;
         }
         
-        ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
         
-        ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
 

@@ -89,11 +89,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// </summary>
         void MoveTo(ILibraryFolder libraryElement);
         
-        ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
         
-        ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
 

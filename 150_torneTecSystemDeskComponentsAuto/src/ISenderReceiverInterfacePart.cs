@@ -30,8 +30,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Creates a library type in the given folder; Type then reads the linked type.
         /// </summary>
         ISenderReceiverInterfaceType MakeType(ILibraryFolder libraryObject);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }

@@ -26,8 +26,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         void MoveTo(ILibraryFolder element);
         IEventElementParts EventElements { get; }
         IDataElementParts DataElements { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }

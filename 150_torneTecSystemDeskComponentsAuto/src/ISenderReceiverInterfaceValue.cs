@@ -27,8 +27,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Creates a library type in the given folder, as on the part interface.
         /// </summary>
         ISenderReceiverInterfaceType MakeType(ILibraryFolder libraryObject);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }

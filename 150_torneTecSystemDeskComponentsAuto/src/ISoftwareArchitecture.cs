@@ -31,8 +31,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Returns a diagram object for this architecture rather than a collection entry.
         /// </summary>
         IComponentDiagram OpenComponentDiagram();
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
         IImportManager Import { get; }

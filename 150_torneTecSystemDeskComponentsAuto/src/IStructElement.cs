@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Attaches the given data type to this element and returns the resulting type object.
         /// </summary>
         IDataType AddType(IDataType type);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

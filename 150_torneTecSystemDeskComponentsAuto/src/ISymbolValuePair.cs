@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         double InternalValue { get; set; }
         string SymbolValue { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
     }
 }

@@ -28,8 +28,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// The runnable that this event triggers; it can be reassigned.
         /// </summary>
         IRunnable Runnable { get; set; }
-        new ICustomStringAttributes CustomStringAttributes { get; }
-        new ICustomFileAttributes CustomFileAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         new IValidationManager Validate { get; }
     }
 }

@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         string UsageType { get; set; }
         IExclusiveArea AssociatedExclusiveArea { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Which variable is referenced is fixed when the entry is added and cannot be set here.
         /// </summary>
         IInterRunnableVariable AssociatedVariable { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.ModuleConverter;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade

@@ -25,8 +25,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// Add the events that end the wait to this collection.
         /// </summary>
         ITriggerEventReferences TriggerEvents { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 }

@@ -37,8 +37,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         float MaximumExecutionTime { get; set; }
         float MinimumExecutionTime { get; set; }
         IMemorySectionLocations MemorySectionLocations { get; }
-        new ICustomStringAttributes CustomStringAttributes { get; }
-        new ICustomFileAttributes CustomFileAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         new IValidationManager Validate { get; }
     }
 }

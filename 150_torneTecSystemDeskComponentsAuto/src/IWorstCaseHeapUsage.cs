@@ -33,8 +33,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// MemoryConsumption is an int, so any value above int.MaxValue cannot be stored.
         /// </summary>
         int MemoryConsumption { get; set; }
-        new ICustomStringAttributes CustomStringAttributes { get; }
-        new ICustomFileAttributes CustomFileAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         new IValidationManager Validate { get; }
     }
 }

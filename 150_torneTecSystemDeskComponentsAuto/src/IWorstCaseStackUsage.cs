@@ -95,12 +95,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
     /// <summary>
     /// Gets the custom string attributes
     /// </summary>
-    ICustomStringAttributes CustomStringAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
     /// <summary>
     /// Gets the custom file attributes
     /// </summary>
-    ICustomFileAttributes CustomFileAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
     /// <summary>
     /// Gets the validation manager

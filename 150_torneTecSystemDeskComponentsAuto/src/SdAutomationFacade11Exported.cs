@@ -32,8 +32,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         object Parent { get; }
         IApplication Root { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IImplementation Implementation { get; }
     }
@@ -166,8 +166,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IComplexConstantValues AddNewComplexInitValue();
         IComplexConstantValues ComplexInitValues { get; }
         string CommunicationApproach { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -201,8 +201,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         ISenderReceiverInterfacePart SecondInterface { get; }
         IPortPart FirstPort { get; }
         IPortPart SecondPort { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -254,8 +254,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IIdeProjectConfigData AddNewIdeProjectConfig();
         IIdeProjectConfigData IdeProjectConfig { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
         IBaseOfSoftwareComponent SoftwareComponent { get; }
@@ -297,8 +297,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         object Parent { get; }
         IApplication Root { get; }
         IInternalBehavior InternalBehavior { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -356,8 +356,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         IVersion MinVersion { get; }
         ISoftwareSystemToolDescription AddNewTool();
         ISoftwareSystemToolDescription Tool { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -387,8 +387,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// A folder moves only into another ILibraryFolder, per the parameter type.
         /// </summary>
         void MoveTo(ILibraryFolder libraryElement);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
         /// <summary>
@@ -475,8 +475,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IUnit AddLocalUnit(string name);
         void MoveTo(ILibraryFolder libraryElement);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }
@@ -512,8 +512,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// value is supplied when the detail is created through IMaxJitters.Add.
         /// </summary>
         float MaxJitter { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -585,8 +585,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         float MaximumExecutionTime { get; set; }
         float MinimumExecutionTime { get; set; }
         string TestPattern { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -615,8 +615,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         int MaximumMemoryConsumption { get; set; }
         int MinimumMemoryConsumption { get; set; }
         string TestPattern { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -642,8 +642,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         int MaximumMemoryConsumption { get; set; }
         int MinimumMemoryConsumption { get; set; }
         string TestPattern { get; set; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -656,8 +656,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         bool IsWritable { get; }
         object Parent { get; }
         IApplication Root { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -698,8 +698,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// A mode declaration moves only into an IModeDeclarationGroupType.
         /// </summary>
         void MoveTo(IModeDeclarationGroupType element);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
     }
 
@@ -745,8 +745,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         IModeDeclarationGroupType MakeType(ILibraryFolder libraryObject);
         IModeDeclarations ModeDeclarations { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }
@@ -792,8 +792,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// ILibraryFolder parameter used by folders and scalings.
         /// </summary>
         void MoveTo(IBaseOfLibraryObject element);
-        ICustomStringAttributes CustomStringAttributes { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         IValidationManager Validate { get; }
         IExportManager Export { get; }
     }

@@ -25,8 +25,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// without recreating the action.
         /// </summary>
         IOsTask OSTask {get ; set ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -70,8 +70,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IOsActivateTask OSActivateTask {get ;}
         IOsSetEvent OSSetEvent {get ;}
         IOsAlarmIncrementCounter OSAlarmIncrementCounter {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -100,8 +100,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -120,8 +120,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -147,8 +147,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// counter.
         /// </summary>
         IOsCounter OSCounter {get ; set ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -266,8 +266,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
         ITrustedFunctions TrustedFunctions {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -293,8 +293,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -348,8 +348,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IOsMessages OSMessages {get ;}
         IOsResources OSResources {get ;}
         IOsTasks OSTasks {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -404,8 +404,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -488,8 +488,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -575,8 +575,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
         IOsHooks OSHooks {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -603,8 +603,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -632,8 +632,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -711,8 +711,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -734,8 +734,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
         string FlagName {get ; set ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -758,8 +758,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }
@@ -782,8 +782,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         IParameterValues ParameterValues {get ;}
         IReferenceValues ReferenceValues {get ;}
         ISubContainers SubContainers {get ;}
-        ICustomStringAttributes CustomStringAttributes {get ;}
-        ICustomFileAttributes CustomFileAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get ;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get ;}
         IValidationManager Validate {get ;}
     }
 }

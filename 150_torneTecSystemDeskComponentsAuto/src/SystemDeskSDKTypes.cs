@@ -44,9 +44,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         string CDataType { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -92,9 +92,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         ISubContainers SubContainers { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -236,9 +236,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IOsEvent OSEvent { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -302,9 +302,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IApplicationModeReferences AutoStartModes { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -423,9 +423,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IPackageGroups Groups { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
 
@@ -511,9 +511,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         void VersionControlUndoCheckOut();
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
 
@@ -604,9 +604,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         string ParameterType { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -662,9 +662,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IFramePart NetworkMessage { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -754,9 +754,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         string TypeInCode { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -794,9 +794,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IPerInstanceMemory PerInstanceMemory { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -858,9 +858,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string PlatformName { get; set; }
         string TargetConfigPath { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -888,9 +888,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IConstantValueBases Arguments { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -972,9 +972,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         bool IsInterfaceElementIncluded(IBaseOfDataAndEvent element);
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -1084,9 +1084,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         bool IsInterfaceElementIncluded(IBaseOfDataAndEvent element);
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }
@@ -1164,9 +1164,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
 
         IModeDeclarationGroupTypes ModeDeclarationGroups { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
 
@@ -1257,9 +1257,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         int Period { get; set; }
         int X { get; set; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         IValidationManager Validate { get; }
     }

@@ -32,8 +32,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         torneTec.SystemDesk.Components.AutomationFacade.IDisabledModeValues DisabledModes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IRunnableValue Runnable { get; set; }
         torneTec.SystemDesk.Components.AutomationFacade.IModeSwitchAccessValue ModeSwitchPoint { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         string UUID { get; set; }
         /// <summary>
@@ -90,8 +90,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         object Parent { get; }
         string UUID { get; set; }
         string ElementType { get; }
@@ -161,8 +161,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string Author { get; set; }
         string Description { get; set; }
         string LongName { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         object Parent { get; }
         string UUID { get; set; }
         string ElementType { get; }
@@ -221,8 +221,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string Author { get; set; }
         string Description { get; set; }
         string LongName { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         object Parent { get; }
         string UUID { get; set; }
         string ElementType { get; }
@@ -274,8 +274,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// IOperationAccessValues.Add.
         /// </summary>
         torneTec.SystemDesk.Components.AutomationFacade.IOperationValue AssociatedOperation { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IOperationAccess LibraryElementLink { get; }
         string LongName { get; set; }
@@ -351,8 +351,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         bool IsArrayWidthAvailable { get; }
         void ClearArrayWidth();
         torneTec.SystemDesk.Components.AutomationFacade.ArgumentMode ArgumentMode { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IMeasurementInfoValue MeasurementInfo { get; }
         torneTec.SystemDesk.Components.AutomationFacade.CalibrationAccess AccessMode { get; set; }
@@ -406,8 +406,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// triggers the runnable.
         /// </summary>
         torneTec.SystemDesk.Components.AutomationFacade.IOperationValue AssociatedElement { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         string UUID { get; set; }
         torneTec.SystemDesk.Components.AutomationFacade.IOperationInvokedEvent LibraryElementLink { get; }
@@ -440,8 +440,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         object AssociatedElement { get; }
         void MoveTo(torneTec.SystemDesk.Components.AutomationFacade.IPackageGroup element);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
 
@@ -490,8 +490,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         string Name { get; set; }
         string Author { get; set; }
         string Description { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         object Parent { get; }
         string UUID { get; set; }
         string ElementType { get; }
@@ -532,8 +532,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
     public interface IPhysicalChannelValue : IAutomationEntityBase
     {
         string Author { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         string Description { get; set; }
         string ElementType { get; }
         /// <summary>
@@ -571,8 +571,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         /// </summary>
         object Interface { get; set; }
         torneTec.SystemDesk.Components.AutomationFacade.IDataTypeAssociatedConstantValues Arguments { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         bool EnableTakeAddress { get; set; }
         bool IndirectApi { get; set; }
@@ -614,8 +614,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; set; }
         bool IsWritable { get; }
         bool Delete();
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         /// <summary>
         /// Unlike the other value types, LibraryElementLink is typed as object here.
@@ -645,8 +645,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; set; }
         bool IsWritable { get; }
         bool Delete();
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         string LongName { get; set; }
         bool SortChildren();
@@ -662,8 +662,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         bool Delete();
         string UUID { get; set; }
         torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         bool SortChildren();
     }
 
@@ -707,8 +707,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade
         bool IsWritable { get; }
         object Parent { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         /// <summary>
         /// Both conversions are read-only here. The only creation member shown is

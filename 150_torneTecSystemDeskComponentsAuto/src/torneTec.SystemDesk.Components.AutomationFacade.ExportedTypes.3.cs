@@ -129,10 +129,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         torneTec.SystemDesk.Components.AutomationFacade.IDiagramNotice DiagramNotice {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -243,10 +243,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// Accepts any automation entity and returns the entity as placed on the diagram.
         /// </summary>
         torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase AddElement(torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase element);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -412,10 +412,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// Creates a composition type in the given library folder from this part and returns it.
         /// </summary>
         torneTec.SystemDesk.Components.AutomationFacade.ICompositionType MakeType(torneTec.SystemDesk.Components.AutomationFacade.ILibraryFolder libraryObject);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -521,10 +521,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// added.
         /// </summary>
         torneTec.SystemDesk.Components.AutomationFacade.IBaseOfSoftwareComponent AddElement(torneTec.SystemDesk.Components.AutomationFacade.IBaseOfSoftwareComponent element);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -632,10 +632,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.ICompositionType MakeType(torneTec.SystemDesk.Components.AutomationFacade.ILibraryFolder libraryObject);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -728,10 +728,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         /// Attaches the given data type to the constant and returns the type now in use.
         /// </summary>
         torneTec.SystemDesk.Components.AutomationFacade.IDataType AddType(torneTec.SystemDesk.Components.AutomationFacade.IDataType type);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -780,10 +780,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IDataType AddType(torneTec.SystemDesk.Components.AutomationFacade.IDataType type);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -860,10 +860,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         torneTec.SystemDesk.Components.AutomationFacade.IConversionWithTable ConversionWithTable {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -897,10 +897,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             get;
             set;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
     }
@@ -974,10 +974,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         torneTec.SystemDesk.Components.AutomationFacade.IConversionValuePairs ConversionValuePairs {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -1024,35 +1024,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             set;
         }
     }
-    [Guid("3F73E3A9-FFBD-4994-A03E-91B9D71AF7EC")]
-    [ComVisible(true)]
-    public interface ICustomFileAttributes {
-        int Count {
-            get;
-        }
-        void Clear();
-        bool Contains(torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase element);
-        void RemoveAt(int index);
-        int IndexOf(torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase element);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttribute[] Elements {
-            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-            get;
-        }
-        string[] Names {
-            get;
-        }
-        object Parent {
-            get;
-        }
-        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
-            get;
-        }
-        /// <summary>
-        /// Custom file attributes are added with both the attribute name and the file name.
-        /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttribute Add(string name, string customFileName);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttribute Item(string name);
-    }
     [Guid("CEFF072B-583F-4777-8017-8CDF25F4F21C")]
     [ComVisible(true)]
     public interface ICustomStringAttribute {
@@ -1088,41 +1059,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             get;
             set;
         }
-    }
-    [Guid("72BB6AE6-F742-4bd5-8574-E48EAD5559FD")]
-    [ComVisible(true)]
-    public interface ICustomStringAttributes {
-        int Count {
-            get;
-        }
-        void Clear();
-        bool Contains(torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase element);
-        void RemoveAt(int index);
-        int IndexOf(torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase element);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttribute[] Elements {
-            [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-            get;
-        }
-        string[] Names {
-            get;
-        }
-        object Parent {
-            get;
-        }
-        torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
-            get;
-        }
-        /// <summary>
-        /// Values sits next to Names as a separate string array for the attribute values.
-        /// </summary>
-        string[] Values {
-            get;
-        }
-        /// <summary>
-        /// Custom string attributes are added as a name and value pair.
-        /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttribute Add(string name, string value);
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttribute Item(string name);
     }
     [Guid("53432DFD-AB33-49cb-B784-E02E84652520")]
     [ComVisible(true)]
@@ -1163,10 +1099,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             get;
             set;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -1203,10 +1139,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         torneTec.SystemDesk.Components.AutomationFacade.IBaseOfDataAndEvent PortElement {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -1361,10 +1297,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
         torneTec.SystemDesk.Components.AutomationFacade.ILibraryScalingType Scaling {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
@@ -1512,10 +1448,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade {
             [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
-        torneTec.SystemDesk.Components.AutomationFacade.ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {

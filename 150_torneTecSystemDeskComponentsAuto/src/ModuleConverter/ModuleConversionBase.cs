@@ -198,7 +198,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.ModuleConverter
             // call would fail. After the copy, the target holds exactly the source's string
             // attributes.
             target.CustomStringAttributes.Clear();
-            foreach (ICustomStringAttribute attribute in source.CustomStringAttributes.Elements)
+            foreach (CustomAttributes.ICustomStringAttribute attribute in source.CustomStringAttributes.Elements)
             {
                 target.CustomStringAttributes.Add(attribute.Name, attribute.Value);
             }
@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.ModuleConverter
             // The clear-then-copy steps mirror the string version, so any file attributes already
             // on the target are lost.
             target.CustomFileAttributes.Clear();
-            foreach (ICustomFileAttribute attribute in source.CustomFileAttributes.Elements)
+            foreach (CustomAttributes.ICustomFileAttribute attribute in source.CustomFileAttributes.Elements)
             {
                 target.CustomFileAttributes.Add(attribute.Name, attribute.Value);
             }

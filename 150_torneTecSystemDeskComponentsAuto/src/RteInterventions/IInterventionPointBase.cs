@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.RteInterventions
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Tracing;
 
   /// <summary>
   /// This interface represents an intervention point to be mapped to an RTE function call point.

@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.RteInterventions
 {
   using System.Runtime.InteropServices;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Tracing;
 
   /// <summary>
   /// This interface represents a possible intervention point to be mapped

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.RteInterventions
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Tracing;
 
   /// <summary>
   /// This interface represents rte interventions.

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 
-using torneTec.SystemDesk.Components.AutomationFacade.TransformationModel;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 {

@@ -29,14 +29,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// Gets the custom string attribute.
 		/// This is an alias for <see cref="IAutomationEntityBase.CustomStringAttributes"/>.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
 
 		/// <summary>
 		/// Gets the custom file attribute.
 		/// This is an alias for <see cref="IAutomationEntityBase.CustomFileAttributes"/>.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         #endregion
 

@@ -54,12 +54,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Gets the custom string attributes.
 		/// </summary>
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
 		/// <summary>
 		/// Gets the custom file attributes.
 		/// </summary>
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
 		/// <summary>
 		/// Gets the validation manager.

@@ -74,12 +74,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Simulation
 		/// <summary>
 		/// Gets the custom string attribute.
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
 		/// <summary>
 		/// Gets the custom file attribute.
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
 		/// <summary>
 		/// Gets the validation manager (related to approved by QH, not to LD validation tool).

@@ -2,10 +2,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Splittables
 {
   using System;
   using System.Runtime.InteropServices;
-  using torneTec.SystemDesk.Common.AutomationFacade;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Tracing;
 
   /// <summary>
   /// This interface represents a multimaster splittable.

@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Splittables
 {
   using System.Runtime.InteropServices;
-  using torneTec.SystemDesk.Common.AutomationFacade;
 
   /// <summary>
   /// This interface provides a collection of all assigned AUTOSAR project files of a splittable.

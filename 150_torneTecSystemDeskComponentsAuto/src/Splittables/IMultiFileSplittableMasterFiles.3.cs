@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Splittables
 {
   using System;
   using System.Runtime.InteropServices;
-  using torneTec.SystemDesk.Common.AutomationFacade;
 
   /// <summary>
   /// This interface provides a collection of all assigned master files of a splittable.

@@ -1,7 +1,6 @@
 using torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation;
 using System;
 using System.Runtime.InteropServices;
-using VEcuCodeFiles = torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.VEcuArtifactFiles.VEcuCodeFiles;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.VEcu
 {

@@ -6,14 +6,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ElementLevelPhysicalConstraints;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamMcd.Cdf;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamMcd.McData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamMcd.Messages;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedTextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
@@ -55,8 +50,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_
         String AutosarType { get; }
         Object BswParent { get; }
         String Category { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IEcucContainerDef DefinitionRef { get; set; }
         String DefinitionRefBase { get; }
         String DefinitionRefBlueprintValue { get; }

@@ -127,8 +127,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_
 
 
         string Category {get;set;}
-        ICustomFileAttributes CustomFileAttributes {get;}
-        ICustomStringAttributes CustomStringAttributes {get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get;}
         IEcucContainerDef DefinitionRef {get;set;}
         string DefinitionRefBase
         {

@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using torneTec.TypeLibraries.AbstractAutomationEntityCollection;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Can_3_3_0_FMI2
 {

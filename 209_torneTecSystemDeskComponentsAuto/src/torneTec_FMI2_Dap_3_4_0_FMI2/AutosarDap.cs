@@ -11,10 +11,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Dap_
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationBase;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.Common;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.Detail;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.Streaming;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     #pragma warning disable

@@ -10,45 +10,16 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiA
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.HDO_Configuration_Tree;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.HDO_Generic_Structure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.HDO_Measurement_Calibration;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswImplementation;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleDescriptionTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataExchangeFormat;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.DocumentIniElements;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.DocumentMediaElements;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.DocumentRevisionList;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TraceableText;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TraceableText.TraceableTextConstraints;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TraceableText.TraceableTextTags;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.CustomInlineStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.ExternalDocumentReference;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.HyperTextFormat;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.HyperTextRichTextModel;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.LineBasedTextModel;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent.Admonition;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent.MixedContentTextElements;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent.MixedContentTextElements.MixedContentTextElementsLists;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent.MixedContentTextElements.MixedContentTextElementsSubDocuments;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EraseSRecord.BSWModuleDescriptionTemplateExt;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.PackageableElement;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.PredefinedVariant;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.SdVariantConditions;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Variant;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.VariantConstraints;
-	using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiAd_3_4_0_FMI2.Attributes;
 		using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
@@ -162,9 +133,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_FmiA
 			set;
 		}
 
-		ICustomFileAttributes CustomFileAttributes {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get;}
 
-		ICustomStringAttributes CustomStringAttributes {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get;}
 
 		IEcucContainerDef DefinitionRef
 		{

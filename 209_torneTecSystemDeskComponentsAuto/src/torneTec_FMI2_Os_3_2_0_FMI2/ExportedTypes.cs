@@ -231,7 +231,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 		/// <summary>
 		/// ORTargetAccessErrorKind DefinitionRefState { get; }
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind DefinitionRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
 		{
 			get;
 		}
@@ -642,11 +642,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 		/// Adds a reference info.
 		/// </summary>
 		int AddRefInfo( 
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_2_0_FMI2.IReferenceInformation refInfo);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		/// <summary>
 		/// Returns the reference information of the elements.
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_2_0_FMI2.IReferenceInformation[] GetReferenceInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation[] GetReferenceInfo();
 		/// <summary>
 		/// Empties the collection.
 		/// </summary>
@@ -720,11 +720,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 		/// Adds a reference info.
 		/// </summary>
 		int AddRefInfo( 
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_2_0_FMI2.IReferenceInformation refInfo);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		/// <summary>
 		/// Returns the reference information of the elements.
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_2_0_FMI2.IReferenceInformation[] GetReferenceInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation[] GetReferenceInfo();
 		/// <summary>
 		/// Empties the collection.
 		/// </summary>
@@ -798,11 +798,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 		/// Adds a reference info.
 		/// </summary>
 		int AddRefInfo( 
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_2_0_FMI2.IReferenceInformation refInfo);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		/// <summary>
 		/// Returns the reference information of the elements.
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_2_0_FMI2.IReferenceInformation[] GetReferenceInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation[] GetReferenceInfo();
 		/// <summary>
 		/// Empties the collection.
 		/// </summary>
@@ -1199,7 +1199,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 		/// <summary>
 		/// ORTargetAccessErrorKind DefinitionRefState { get; }
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind DefinitionRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
 		{
 			get;
 		}

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 	using System.Runtime.InteropServices.ComTypes;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BlueprintedElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -13,9 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.Components.AutomationFacade.Bsw.AutosarCommon.Core;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-	using torneTec.SystemDesk.Components.AutomationFacade.Plugins;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	
 	

@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -163,12 +162,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
         /// <summary>
         /// <para>Returns the CustomFileAttributes of type ICustomFileAttributes.</para>
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// <para>Returns the CustomStringAttributes of type ICustomStringAttributes.</para>
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// <para>Returns or sets the DefinitionRef of type ECUCParameterDefTemplate.IEcucContainerDef.</para>
@@ -1081,12 +1080,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
         /// <summary>
         /// <para>Returns the CustomFileAttributes of type ICustomFileAttributes.</para>
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// <para>Returns the CustomStringAttributes of type ICustomStringAttributes.</para>
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// <para>Returns or sets the DefinitionRef of type ECUCParameterDefTemplate.IEcucContainerDef.</para>

@@ -22,6 +22,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
         void SortByIntParameter(string parameterName);
         object Parent { get; }
         [System.Runtime.InteropServices.ComVisible(false)]
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
     }
 }

@@ -8,11 +8,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
         int Count { get; }
         object[] Elements { get; }
         object Parent { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         int Add(object element);
         int AddRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-        int AddRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2.IReferenceInformation refInfo);
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2.IReferenceInformation[] GetReferenceInfo();
+        int AddRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation[] GetReferenceInfo();
         void Clear();
         void RemoveAt(int index);
         bool Remove(object element);

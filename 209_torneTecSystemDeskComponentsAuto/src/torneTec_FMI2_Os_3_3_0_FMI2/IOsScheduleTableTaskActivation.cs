@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_3_0_FMI2
 {
-   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCSymbolicValuesTemplate;
    
    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
    [System.Runtime.InteropServices.ComVisibleAttribute(true)]

@@ -22,8 +22,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
         IAutomationEntityBase,
         IAutomationBase,
         IEcucIndexableValue,
-        IMultiFileSplittable,
-        ISplittable
+        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
+        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         /// <summary>
         /// Check if parameter 'OsEventMask' is defined.
@@ -653,8 +653,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
         IAutomationEntityBase,
         IAutomationBase,
         IEcucIndexableValue,
-        IMultiFileSplittable,
-        ISplittable
+        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
+        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         /// <summary>
         /// Set or get the property 'OsErrorHook'.
@@ -1202,8 +1202,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
         IAutomationEntityBase,
         IAutomationBase,
         IEcucIndexableValue,
-        IMultiFileSplittable,
-        ISplittable
+        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
+        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         /// <summary>
         /// Get multiple instance container 'OsIocCommunication'.

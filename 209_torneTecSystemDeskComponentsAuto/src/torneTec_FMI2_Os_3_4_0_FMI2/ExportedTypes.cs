@@ -3,9 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ClassicPlatform.DeploymentTechnology.OS.MethodDefTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ClassicPlatform.DeploymentTechnology.OS.ScalabilityClassAndOptionDef;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ClassicPlatform.DeploymentTechnology.OS.SystemServiceTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -1,44 +1,21 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3_4_0_FMI2
 {
     using System.Runtime.InteropServices;
-    using torneTec.Runtime.InterfaceAutomation;
-    using torneTec.Runtime.InterfaceAutomation.Java;
-    using torneTec.Runtime.InterfaceAutomation.Python;
-    using torneTec.Runtime.InterfaceAutomation.Generic;
     using torneTec.SystemDesk;
-    using torneTec.SystemDesk.Utilities;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.DataTypes;
     using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Constraints;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.LifeCycleInfo;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.LifeCycleInfo.Implementation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.Implementation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AtpStructureElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AtpStructureElements.AtpStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.Implementation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SoftwareComponentTemplate.ComponentType;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SplitableElement;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractStructure.Multilanguage;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractStructure.Implementation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractStructure.ARExtentions;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constants;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constants.Implementation;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-    using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.Implementation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractStructure.Constants;
-    using torneTec.Runtime.InterfaceAutomation.Embedded;
     
     [ComVisibleAttribute(true)]
     [GuidAttribute("d685bcdb-c83d-5625-8bb9-33a046a1e5c7")]

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.Containers.CollectionProperties;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 

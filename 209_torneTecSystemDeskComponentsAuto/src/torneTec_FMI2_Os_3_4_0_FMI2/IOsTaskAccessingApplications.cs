@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.Containers;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.Containers.CollectionProperties;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;

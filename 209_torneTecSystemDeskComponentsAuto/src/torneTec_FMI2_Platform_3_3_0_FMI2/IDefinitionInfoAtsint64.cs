@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
-    using ARPath = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPath;
     using ORTargetAccessErrorKind                                               = torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind;
     
     

@@ -4,11 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
-    using ARPath = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPath;
-    using SchemaVersion_4_2_2 = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.AUTOSAR_MMD_4_2_2_schema.SchemaVersion;
-    using SchemaVersion_4_3_0 = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.AUTOSAR_MMD_4_3_0_schema.SchemaVersion;
-    using SchemaVersion_4_3_1 = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.AUTOSAR_MMD_4_3_1_schema.SchemaVersion;
-    using SchemaVersion_4_4_0 = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.AUTOSAR_MMD_4_4_0_schema.SchemaVersion;
     using ORTargetAccessErrorKind                                               = torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind;
     
     

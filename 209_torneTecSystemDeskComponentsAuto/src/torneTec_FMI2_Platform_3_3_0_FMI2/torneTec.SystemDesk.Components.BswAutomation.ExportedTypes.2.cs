@@ -161,39 +161,39 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IEnumerationParam PlatformCPUType { get; }
         IEnumerationParam PlatformCPUBitOrder { get; }
         IEnumerationParam PlatformCPUByteOrder { get; }
-        IContainer boolean { get; }
-        IContainer uint8 { get; }
-        IContainer uint16 { get; }
-        IContainer uint32 { get; }
-        IContainer uint64 { get; }
-        IContainer sint8 { get; }
-        IContainer sint16 { get; }
-        IContainer sint32 { get; }
-        IContainer sint64 { get; }
-        IContainer uint8_least { get; }
-        IContainer uint16_least { get; }
-        IContainer uint32_least { get; }
-        IContainer sint8_least { get; }
-        IContainer sint16_least { get; }
-        IContainer sint32_least { get; }
-        IContainer float32 { get; }
-        IContainer float64 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer boolean { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer uint8 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer uint16 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer uint32 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer uint64 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer sint8 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer sint16 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer sint32 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer sint64 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer uint8_least { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer uint16_least { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer uint32_least { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer sint8_least { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer sint16_least { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer sint32_least { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer float32 { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer float64 { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("982e85ea-e25b-5082-a683-49929873e9fa")]
     [ComVisible(true)]
     public interface IDefinitionInfoAtPlatform
     {
-        IContainer PlatformComStackTypes { get; }
-        IContainer PlatformBaseTypes { get; }
-        IContainer PlatformStandardTypes { get; }
-        IContainer PlatformCompilerAbstraction { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PlatformComStackTypes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PlatformBaseTypes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PlatformStandardTypes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PlatformCompilerAbstraction { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("50afa317-c070-5d69-8941-892452cb851c")]
@@ -203,7 +203,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IBooleanParam PlatformGenerateCompilerAbstraction { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("40845a56-1f79-5a50-9770-231718dd03b5")]
@@ -215,7 +215,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IEnumerationParam PlatformComStackPduLengthType { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("d3d17dce-2403-5d14-a54e-8a06c6552ccc")]
@@ -225,7 +225,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IBooleanParam PlatformGenerateStandardTypes { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("7219f351-24f8-5b09-9ce1-0448f2722f38")]
@@ -237,7 +237,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("beeda36c-b9aa-54af-a07f-00890f589743")]
@@ -249,7 +249,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("5cdfc542-e6e9-5aca-a5be-9587480c18dc")]
@@ -261,7 +261,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("5d11b786-9600-571e-93d3-45efe5508a33")]
@@ -273,7 +273,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("a56df482-6c37-50ef-8b6e-ea8a01aca00d")]
@@ -285,7 +285,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("2031be6a-e8d5-580c-8bac-8469e7403f12")]
@@ -297,7 +297,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("79a0b1ea-af56-5cb0-98ba-9833479704ce")]
@@ -309,7 +309,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("de149011-86d3-5427-9e94-7fbb47ed9b7c")]
@@ -321,7 +321,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("3adc0d68-5c59-527a-ab5c-53f04c233e85")]
@@ -333,7 +333,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [Guid("e88df12e-2534-559a-a572-8f8193ed84b7")]
@@ -345,6 +345,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Plat
         IMultilineStringParam PlatformTypeDescription { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
 }

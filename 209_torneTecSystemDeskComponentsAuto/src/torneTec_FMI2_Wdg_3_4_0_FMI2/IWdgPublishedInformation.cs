@@ -3,8 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Wdg_
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CompuMethodTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataTypeDefinition.DataDefinitionOverview;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -12,7 +10,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Wdg_
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Interfaces;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using System;

@@ -144,13 +144,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Xcp_
       }
 
       
-      ICustomFileAttributes CustomFileAttributes
+      global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
       {
          get;
       }
 
       
-      ICustomStringAttributes CustomStringAttributes
+      global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
       {
          get;
       }

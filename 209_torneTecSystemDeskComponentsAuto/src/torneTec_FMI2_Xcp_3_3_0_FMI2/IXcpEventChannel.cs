@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.EcucValueCollectionsFolder;
 using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;

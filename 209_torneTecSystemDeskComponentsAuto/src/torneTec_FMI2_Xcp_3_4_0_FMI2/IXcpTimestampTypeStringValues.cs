@@ -6,29 +6,22 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Xcp_
     using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using global::torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using global::torneTec.SystemDesk.Components.AutomationFacade.Validation;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BlueprintsPackage;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswBehavior;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.BasicStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDefinitionValueAssignments;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeDeclarationTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortTemplateInterfaces;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
 
     [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

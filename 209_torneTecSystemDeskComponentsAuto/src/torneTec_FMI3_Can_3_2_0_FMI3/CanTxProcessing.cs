@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
     using global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using global::torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using global::torneTec.SystemDesk.Components.AutomationFacade.Validation;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     

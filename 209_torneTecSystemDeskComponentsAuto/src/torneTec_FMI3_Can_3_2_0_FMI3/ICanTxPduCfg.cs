@@ -77,12 +77,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
         /// <summary>
         /// Sets given value as IReferenceInformation instance for reference CanTxPduHthIdRef.
         /// </summary>
-        void SetCanTxPduHthIdRefInfo(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceInformation refInfo);
+        void SetCanTxPduHthIdRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
         /// <summary>
         /// Gets IReferenceInformation instance for reference CanTxPduHthIdRef.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceInformation GetCanTxPduHthIdRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanTxPduHthIdRefInfo();
 
         /// <summary>
         /// There are no comments for CanTxPduRef in the schema.
@@ -97,12 +97,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
         /// <summary>
         /// Sets given value as IReferenceInformation instance for reference CanTxPduRef.
         /// </summary>
-        void SetCanTxPduRefInfo(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceInformation refInfo);
+        void SetCanTxPduRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
         /// <summary>
         /// Gets IReferenceInformation instance for reference CanTxPduRef.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceInformation GetCanTxPduRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanTxPduRefInfo();
 
         /// <summary>
         /// Provides static information of a specific item
@@ -237,7 +237,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
         /// <summary>
         /// Gets in what state the definition reference is (known, unknown at all or unknown in project).
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind DefinitionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
         /// <summary>
         /// There are no comments for Desc in the schema.

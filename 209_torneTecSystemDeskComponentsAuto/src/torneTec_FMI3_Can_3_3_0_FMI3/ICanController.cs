@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
     [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.Guid("6b854301-e9e7-5c09-b311-64b1a7764f9c")]
     [System.Runtime.InteropServices.ComVisible(true)]
-    public interface ICanController: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue
+    public partial interface ICanController: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue
     {
         ICanControllerBaudrateConfigs CanControllerBaudrateConfigs
         {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using torneTec.Runtime.InteropServices;
-using torneTec.Runtime.InteropServices.BaseTypes;
 using System.CodeDom.Compiler;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_3_0_FMI3

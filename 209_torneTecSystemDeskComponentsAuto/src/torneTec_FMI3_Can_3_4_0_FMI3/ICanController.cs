@@ -247,9 +247,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
         /// </summary>
         void SetCanControllerDefaultBaudrate(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 
-        void SetCanControllerDefaultBaudrateInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3.IReferenceInformation refInfo);
+        void SetCanControllerDefaultBaudrateInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3.IReferenceInformation GetCanControllerDefaultBaudrateInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanControllerDefaultBaudrateInfo();
 
         // Reference: CanCpuClockRef
         global::System.Object CanCpuClockRef
@@ -264,9 +264,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
         /// </summary>
         void SetCanCpuClockRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 
-        void SetCanCpuClockRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3.IReferenceInformation refInfo);
+        void SetCanCpuClockRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3.IReferenceInformation GetCanCpuClockRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanCpuClockRefInfo();
 
         // Reference: CanWakeupSourceRef
         global::System.Object CanWakeupSourceRef
@@ -281,9 +281,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_
         /// </summary>
         void SetCanWakeupSourceRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 
-        void SetCanWakeupSourceRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3.IReferenceInformation refInfo);
+        void SetCanWakeupSourceRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3.IReferenceInformation GetCanWakeupSourceRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanWakeupSourceRefInfo();
         global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3.IDefinitionInfoAtCanController DefinitionInfo
         {
             get;

@@ -6,19 +6,12 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTe
 using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.Placeholders.PlaceholderInterfaces;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TimingExtensions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AMParameterView;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseStructure.SupportObjects;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseStructure.ObjectImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCConstraintsTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Can_3_4_0_FMI3

@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Dap_
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("2f2bce96-8e69-5186-8063-e3b72b7b2410")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public interface IDapBlocks : Bsw.torneTec_FMI3_Dap_3_4_0_FMI3.IAutomationBase
+    public interface IDapBlocks : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
     
     
@@ -122,7 +122,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Dap_
 		/// Value of property Root.
 		/// </summary>
 		[System.Runtime.InteropServices.ComVisibleAttribute(false)]
-		Bsw.torneTec_FMI3_Dap_3_4_0_FMI3.IApplication Root {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
 			get;
 		}
     }

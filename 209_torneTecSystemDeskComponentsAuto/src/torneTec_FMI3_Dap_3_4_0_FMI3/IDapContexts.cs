@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Dap_
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("a8da9fe8-aed4-5818-a383-66c2dcd55252")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public interface IDapContexts : Bsw.torneTec_FMI3_Dap_3_4_0_FMI3.IAutomationBase
+    public interface IDapContexts : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
     
     
@@ -122,7 +122,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Dap_
 		/// Value of property Root.
 		/// </summary>
 		[System.Runtime.InteropServices.ComVisibleAttribute(false)]
-		Bsw.torneTec_FMI3_Dap_3_4_0_FMI3.IApplication Root {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
 			get;
 		}
     }

@@ -1,7 +1,6 @@
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.Recorder.Services.DynamicRecorder;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_LS_Bus_Fr_3_4_0_FMI3
 {

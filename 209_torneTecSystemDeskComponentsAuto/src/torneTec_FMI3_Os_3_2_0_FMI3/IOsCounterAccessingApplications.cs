@@ -45,9 +45,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
 		/// <summary>
 		/// Adds a reference from a stored reference-information record rather than a live target.
 		/// </summary>
-		int AddRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_2_0_FMI3.OSCounter.IReferenceInformation refInfo);
+		int AddRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_2_0_FMI3.OSCounter.IReferenceInformation[] GetReferenceInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation[] GetReferenceInfo();
 		
 		void Clear();
 		

@@ -27,13 +27,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
 		/// <summary>
 		/// Sets the channel reference from a stored reference-information record.
 		/// </summary>
-		void SetOsGptChannelRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_2_0_FMI3.OSGptChannel.IReferenceInformation refInfo);
+		void SetOsGptChannelRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		
 		/// <summary>
 		/// Reads the channel reference back as a reference-information record, the same form
 		/// SetOsGptChannelRefInfo accepts.
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_2_0_FMI3.OSGptChannel.IReferenceInformation GetOsGptChannelRefInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetOsGptChannelRefInfo();
 		
 		/// <summary>
 		/// Redeclared with new and narrowed to the driver-specific definition info type.

@@ -148,7 +148,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
 			get; 
 		}
 
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ExternalReferences.ORTargetAccessErrorKind DefinitionRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
 		{
 			get; 
 		}

@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
         /// <returns>int</returns>
         [ComVisible(true)]
 		int AddRef(
-			[MarshalAs(UnmanagedType.Interface)] IReferrable target,
+			[MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target,
 			[MarshalAs(UnmanagedType.BStr)] string path,
 			[MarshalAs(UnmanagedType.BStr)] string dest,
 			[MarshalAs(UnmanagedType.BStr)] string baseName);

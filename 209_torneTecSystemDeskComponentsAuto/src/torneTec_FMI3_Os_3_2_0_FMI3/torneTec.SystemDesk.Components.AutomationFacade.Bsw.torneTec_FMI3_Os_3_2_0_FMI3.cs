@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
     using System.ComponentModel;
     using System.Linq;
     using System.Runtime.InteropServices;
-    using BswS=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Bsw.AUTOSAR20;
     
     
     /// <summary>

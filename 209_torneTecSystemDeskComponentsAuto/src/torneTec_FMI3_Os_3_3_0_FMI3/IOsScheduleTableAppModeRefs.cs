@@ -4,8 +4,6 @@ using System.Linq;
 using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Components.AutomationFacade.Common;
-using torneTec.SystemDesk.Components.AutomationFacade.Common.ScriptSupport;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_3_0_FMI3
 {

@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
 {
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.Components.BswAutomationBase;
     
     
     [ComVisibleAttribute(true)]

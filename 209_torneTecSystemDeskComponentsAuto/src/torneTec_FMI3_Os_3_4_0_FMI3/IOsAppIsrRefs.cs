@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
     
     [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [ComVisible(true)]
-    [Guid("5a1e247f-galmerex2-554e-9b67-c6cbabf4b66d")]
+    [Guid("5a1e247f-6aa2-554e-9b67-c6cbabf4b66d")]
     public interface IOsAppIsrRefs
     {
         int Count { get; }

@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.System_4_4_Ecuc_4_4_Fmi3;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.XML;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;

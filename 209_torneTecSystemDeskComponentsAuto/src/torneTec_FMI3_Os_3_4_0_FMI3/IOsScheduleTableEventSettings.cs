@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[ComVisible(true)]
 	[Guid("b87418b6-4c9a-50d7-9e78-a98a319521ba")]
-	public interface IOsScheduleTableEventSettings : global::torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.IAutomationBase
+	public interface IOsScheduleTableEventSettings : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 		IOsScheduleTableEventSetting Add(string nameParam);
 		IOsScheduleTableEventSetting GetOrAdd(string nameParam);

@@ -4,8 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
     using System.Runtime.InteropServices;
 
     using Aas = global::torneTec.SystemDesk.Components.AutomationFacade;
-    using Expr = global::torneTec.SystemDesk.Components.AutomationFacade.Expressions;
-    using UTILS = global::torneTec.SystemDesk.Components.AutomationFacade.Utils;
     #region STRUCT definitions
     #endregion
 

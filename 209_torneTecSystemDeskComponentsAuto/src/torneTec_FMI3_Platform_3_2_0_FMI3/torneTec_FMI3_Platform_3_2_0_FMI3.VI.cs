@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Plat
     using System.Runtime.InteropServices.ComTypes;
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
-    using Osek;
 
     /// <summary>
     ///  List of the string values for Attribute ""

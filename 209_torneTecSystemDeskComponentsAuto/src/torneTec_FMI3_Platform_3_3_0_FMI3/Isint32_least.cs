@@ -7,9 +7,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Plat
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-    using torneTec.SystemDesk.Components.AutomationFacade.Attributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
-    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.Support.NotifyRequest;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
@@ -112,11 +110,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Plat
             set;
         }
 
-        ICustomFileAttributes CustomFileAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
 
-        ICustomStringAttributes CustomStringAttributes {
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.Components.AutomationFacade.Internals;
 
 using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
 

@@ -369,7 +369,7 @@ public interface Iuint8_least : IEcucContainerValue, IIdentifiable, IMultilangua
 	/// <summary>
 	/// This automation property represents the custom file attributes of the referring item.
 	/// </summary>
-	ICustomFileAttributes CustomFileAttributes
+	global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
 	{
 		get;
 	}
@@ -377,7 +377,7 @@ public interface Iuint8_least : IEcucContainerValue, IIdentifiable, IMultilangua
 	/// <summary>
 	/// This automation property represents the custom string attributes of the referring item.
 	/// </summary>
-	ICustomStringAttributes CustomStringAttributes
+	global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
 	{
 		get;
 	}

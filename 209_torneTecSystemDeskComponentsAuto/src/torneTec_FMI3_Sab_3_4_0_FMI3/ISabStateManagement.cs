@@ -1,8 +1,6 @@
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswUtilityTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComponentTemplate;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;

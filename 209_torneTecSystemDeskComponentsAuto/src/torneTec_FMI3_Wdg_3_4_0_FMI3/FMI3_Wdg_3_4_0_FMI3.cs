@@ -150,12 +150,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Wdg_
             get;
         }
 
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
 
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }
@@ -611,12 +611,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Wdg_
         }
 
 
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
 
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

@@ -3,8 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Xcp_
 	using System;
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk.Components.AutomationFacade;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Metamodel.Class;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Model;
 	
 	/// <summary>
 	/// Represents the generic collection of XCP event channel configurations.

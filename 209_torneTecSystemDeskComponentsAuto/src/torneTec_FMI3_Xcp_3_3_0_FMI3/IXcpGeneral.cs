@@ -5,22 +5,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Xcp_
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.CommonStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constraints;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModelElements.Autosar400ClassesPartial;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.TimingModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Ids;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IdsGateway;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Model;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Model.SimpleConfig;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SpecialData.DataDefinitions;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splitting;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	
@@ -64,8 +55,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Xcp_
 		string AutosarType { get; }
 		object BswParent { get; }
 		string Category { get; set; }
-		ICustomFileAttributes CustomFileAttributes { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		IEcucContainerDef DefinitionRef { get; set; }
 		string DefinitionRefBase { get; }
 		string DefinitionRefBlueprintValue { get; }

@@ -112,12 +112,12 @@ public interface IXcpTcpIpConfig : IEcucContainerValue, IIdentifiable, IMultilan
         set;
     }
 
-    ICustomFileAttributes CustomFileAttributes
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
     {
         get;
     }
 
-    ICustomStringAttributes CustomStringAttributes
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
     {
         get;
     }

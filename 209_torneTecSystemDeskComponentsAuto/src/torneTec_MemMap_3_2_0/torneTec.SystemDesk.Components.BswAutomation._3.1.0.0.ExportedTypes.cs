@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "10.0.1522.33926")]
 	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[System.Runtime.InteropServices.GuidAttribute("f061a587-631c-5315-b1bc-e7956c739257")]
-	public interface IMemMapGenericMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::IAutomationEntityBase, global::IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
+	public interface IMemMapGenericMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
 		
 		object MemMapAddressingModeSetRef {
 			get;
@@ -16,9 +16,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		void SetMemMapAddressingModeSetRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 		
-		void SetMemMapAddressingModeSetRefInfo(global::IReferenceInformation refInfo);
+		void SetMemMapAddressingModeSetRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		
-		global::IReferenceInformation GetMemMapAddressingModeSetRefInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetMemMapAddressingModeSetRefInfo();
 		
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable MemMapSwAddressMethodRef {
 			get;
@@ -27,11 +27,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		void SetMemMapSwAddressMethodRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 		
-		void SetMemMapSwAddressMethodRefInfo(global::IReferenceInformation refInfo);
+		void SetMemMapSwAddressMethodRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		
-		global::IReferenceInformation GetMemMapSwAddressMethodRefInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetMemMapSwAddressMethodRefInfo();
 		
-		global::IDefinitionInfoAtMemMapGenericMapping DefinitionInfo {
+		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_2_0.IDefinitionInfoAtMemMapGenericMapping DefinitionInfo {
 			get;
 		}
 		
@@ -47,7 +47,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		bool DeleteWithDependencies();
 		
-		global::IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 		
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData {
 			get;
@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
 			get;
 			set;
 		}
@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		global::IMasterFile AssignNewChildElementsMasterFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
 			get;
 			set;
 		}
@@ -131,7 +131,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::ORTargetAccessErrorKind DefinitionRefState {
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState {
 			get;
 		}
 		
@@ -170,7 +170,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::IAutosarProjectFile MainSplitAutosarProjectFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
 			get;
 			set;
 		}
@@ -181,7 +181,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
-		global::IMasterFile MainSplitMasterFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
 			get;
 			set;
 		}
@@ -211,7 +211,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::IApplication Root {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
 			get;
 		}
 		
@@ -262,7 +262,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			set;
 		}
 		
-		global::IValidationManager Validate {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
 			get;
 		}
 		
@@ -276,29 +276,29 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
 		
-		global::IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		
-		global::IElementReference[] GetReferencedElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 		
-		global::IElementReference[] GetReferencingElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 		
 		/// <summary>
 		/// Use method <see cref="Splittables.IMultiFileSplittable.MergeAllSplits"
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(global::IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
-		void MergeAllSplitsToAutosarProjectFile(global::IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
 		/// <summary>
 		/// Use method <see cref="Splittables.IMultiFileSplittable.MoveAssignedSplits"
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(global::IMasterFile fromMasterFile, global::IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
-		void MoveAssignedSplitsToAutosarProjectFile(global::IAutosarProjectFile fromAutosarProjectFile, global::IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
 		void SetCategory(string pValue);
 		
@@ -327,7 +327,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "10.0.1522.33926")]
 	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[System.Runtime.InteropServices.GuidAttribute("69fc4a40-c5cf-5224-9fc5-e309dce4264f")]
-	public interface IMemMapGenericMappings : global::IAutomationBase {
+	public interface IMemMapGenericMappings : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
 		
 		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_2_0.IMemMapGenericMapping Add(string nameParam);
 		
@@ -386,7 +386,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		/// Gets parent SystemDesk Application instance.
 		/// </summary>
 		[System.Runtime.InteropServices.ComVisibleAttribute(false)]
-		global::IApplication Root {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
 			get;
 		}
 	}
@@ -418,7 +418,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "10.0.1522.33926")]
 	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[System.Runtime.InteropServices.GuidAttribute("652237d9-05cb-56dd-985f-ccd1d6b19dc3")]
-	public interface IMemMapSectionSpecificMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::IAutomationEntityBase, global::IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
+	public interface IMemMapSectionSpecificMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
 		
 		object MemMapAddressingModeSetRef {
 			get;
@@ -427,9 +427,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		void SetMemMapAddressingModeSetRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 		
-		void SetMemMapAddressingModeSetRefInfo(global::IReferenceInformation refInfo);
+		void SetMemMapAddressingModeSetRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		
-		global::IReferenceInformation GetMemMapAddressingModeSetRefInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetMemMapAddressingModeSetRefInfo();
 		
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable MemMapMemorySectionRef {
 			get;
@@ -438,11 +438,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		void SetMemMapMemorySectionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 		
-		void SetMemMapMemorySectionRefInfo(global::IReferenceInformation refInfo);
+		void SetMemMapMemorySectionRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		
-		global::IReferenceInformation GetMemMapMemorySectionRefInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetMemMapMemorySectionRefInfo();
 		
-		global::IDefinitionInfoAtMemMapSectionSpecificMapping DefinitionInfo {
+		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_2_0.IDefinitionInfoAtMemMapSectionSpecificMapping DefinitionInfo {
 			get;
 		}
 		
@@ -458,7 +458,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		bool DeleteWithDependencies();
 		
-		global::IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 		
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData {
 			get;
@@ -468,7 +468,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
 			get;
 			set;
 		}
@@ -479,7 +479,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		global::IMasterFile AssignNewChildElementsMasterFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
 			get;
 			set;
 		}
@@ -542,7 +542,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::ORTargetAccessErrorKind DefinitionRefState {
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState {
 			get;
 		}
 		
@@ -581,7 +581,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::IAutosarProjectFile MainSplitAutosarProjectFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
 			get;
 			set;
 		}
@@ -592,7 +592,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
-		global::IMasterFile MainSplitMasterFile {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
 			get;
 			set;
 		}
@@ -622,7 +622,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			get;
 		}
 		
-		global::IApplication Root {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
 			get;
 		}
 		
@@ -673,7 +673,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 			set;
 		}
 		
-		global::IValidationManager Validate {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
 			get;
 		}
 		
@@ -687,29 +687,29 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
 		
-		global::IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		
-		global::IElementReference[] GetReferencedElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 		
-		global::IElementReference[] GetReferencingElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 		
 		/// <summary>
 		/// Use method <see cref="Splittables.IMultiFileSplittable.MergeAllSplits"
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(global::IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
-		void MergeAllSplitsToAutosarProjectFile(global::IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
 		/// <summary>
 		/// Use method <see cref="Splittables.IMultiFileSplittable.MoveAssignedSplits"
 		/// />instead.
 		/// </summary>
 		[System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(global::IMasterFile fromMasterFile, global::IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
-		void MoveAssignedSplitsToAutosarProjectFile(global::IAutosarProjectFile fromAutosarProjectFile, global::IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
 		void SetCategory(string pValue);
 		
@@ -738,7 +738,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "10.0.1522.33926")]
 	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[System.Runtime.InteropServices.GuidAttribute("55bc79bf-0f62-5273-9357-db7d75c94db9")]
-	public interface IMemMapSectionSpecificMappings : global::IAutomationBase {
+	public interface IMemMapSectionSpecificMappings : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
 		
 		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_2_0.IMemMapSectionSpecificMapping Add(string nameParam);
 		
@@ -797,7 +797,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_MemMap_3_
 		/// Gets parent SystemDesk Application instance.
 		/// </summary>
 		[System.Runtime.InteropServices.ComVisibleAttribute(false)]
-		global::IApplication Root {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
 			get;
 		}
 	}

@@ -5,11 +5,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes.Implementation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Units;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ExecutableEntityExport;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.Mapping;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;

@@ -1234,7 +1234,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_
         /// There are no further documentation comments available for this element.
         /// Automatically created, do not change!
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_3_3_0.IModuleConfigurationCollection GetModuleConfigurationCollection();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IModuleConfigurationCollection GetModuleConfigurationCollection();
 
         /// <summary>
         /// There are no further documentation comments available for this element.

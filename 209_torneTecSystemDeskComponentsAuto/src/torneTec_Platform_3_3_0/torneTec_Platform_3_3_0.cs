@@ -14,7 +14,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-    using torneTec.SystemDesk.Components.AutomationFacade.Common;
     /// <summary>
     /// A parameter configuration container to specify a PlatformTypeAtomicAccess for type uint8_least.
     /// depends on AMD Version: 4.2.2 
@@ -207,7 +206,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_
         /// ]]>
         /// </code>
         /// </example>
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
@@ -239,7 +238,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Platform_
         /// ]]>
         /// </code>
         /// </example>
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

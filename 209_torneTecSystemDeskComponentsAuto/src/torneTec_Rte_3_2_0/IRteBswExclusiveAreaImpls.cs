@@ -4,17 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
     using System.Runtime.InteropServices;
     
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.ComponentStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.FaultModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.Generators;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.InterfaceMapping;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.L2;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.RuntimeData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ServiceNeeds;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.SoftwareComponentTemplate.ComponentStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.SwcInternalBehavior;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.SystemModelSystemDesignView;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Autosar422.AsamHdo.SwitchedConnections;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

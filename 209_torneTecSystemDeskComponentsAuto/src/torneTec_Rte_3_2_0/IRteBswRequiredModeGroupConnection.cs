@@ -166,12 +166,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
     /// <summary>
     /// Returns an object to handle file custom attributes
     /// </summary>
-    new ICustomFileAttributes CustomFileAttributes { get; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
     /// <summary>
     /// Returns an object to handle string custom attributes
     /// </summary>
-    new ICustomStringAttributes CustomStringAttributes { get; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
     /// <summary>
     /// Sets the definition reference of this particular element.

@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
 {
   using System;
   using System.Linq;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.General;
 
   #region
 
@@ -10,7 +9,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Bsw.ModeDeclaration;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -20,7 +18,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
   using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-  using torneTec.SystemDesk.Components.AutomationFacade.Validation.Errors;
   using System.Runtime.InteropServices;
   using System.CodeDom.Compiler;
 

@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
 {
   using System;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.General;
 
   #region
 
@@ -9,7 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Bsw.ModeDeclaration;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -19,7 +17,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
   using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-  using torneTec.SystemDesk.Components.AutomationFacade.Validation.Errors;
   using System.Runtime.InteropServices;
   using System.CodeDom.Compiler;
 

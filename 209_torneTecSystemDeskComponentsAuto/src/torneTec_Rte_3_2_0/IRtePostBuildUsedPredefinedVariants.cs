@@ -10,11 +10,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BaseTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Composition;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Composition.Components;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComputationMethod;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataConstraints;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
@@ -23,20 +18,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Measurement;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Monitoring;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.OS;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Port;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Record;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Sender_Receiver;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SoftwareComponentTemplate.Behavior;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Special;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.System;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Thresholds;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Trigger;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Value;
-    using torneTec.SystemDesk.Components.AutomationFacade.CoreSubstitutions;
-    using torneTec.SystemDesk.Components.AutomationFacade.CoreSubstitutions.Collections;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.CommonInteropServices;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.CommonInteropServices;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -446,12 +445,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
         /// GetRteOsEventRefInfo, the resulting reference information may require modification before passing
         /// it to SetRteOsEventRefInfo
         /// </summary>
-        void SetRteOsEventRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0.IReferenceInformation refInfo);
+        void SetRteOsEventRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
         
         /// <summary>
         /// Retrieves the reference information of the referenced element.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0.IReferenceInformation GetRteOsEventRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRteOsEventRefInfo();
         
         /// <summary>
         /// Referenced element: RteEventRef Maximum cardinality: 1 Source type: BSW_AutomationInterface
@@ -484,12 +483,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
         /// GetRteEventRefInfo, the resulting reference information may require modification before passing
         /// it to SetRteEventRefInfo
         /// </summary>
-        void SetRteEventRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0.IReferenceInformation refInfo);
+        void SetRteEventRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
         
         /// <summary>
         /// Retrieves the reference information of the referenced element.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0.IReferenceInformation GetRteEventRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRteEventRefInfo();
         
         /// <summary>
         /// Referenced element: RteWaitPointRef Maximum cardinality: 1 Source type: BSW_AutomationInterface
@@ -523,12 +522,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0
         /// GetRteWaitPointRefInfo, the resulting reference information may require modification before
         /// passing it to SetRteWaitPointRefInfo
         /// </summary>
-        void SetRteWaitPointRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0.IReferenceInformation refInfo);
+        void SetRteWaitPointRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
         
         /// <summary>
         /// Retrieves the reference information of the referenced element.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_2_0.IReferenceInformation GetRteWaitPointRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRteWaitPointRefInfo();
         
         #endregion Associations
         

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.CommonInteropServices;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -53,12 +52,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_3_0
         /// GetDapSignalRefInfo, the resulting reference information may require modification before
         /// passing it to SetDapSignalRefInfo
         /// </summary>
-        void SetDapSignalRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_3_0.IReferenceInformation refInfo);
+        void SetDapSignalRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
         
         /// <summary>
         /// Retrieves the reference information of the referenced element.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_3_0.IReferenceInformation GetDapSignalRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetDapSignalRefInfo();
         
         #endregion Associations
         

@@ -71,8 +71,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_3_0
 			set;
 		}
 		IEcucContainerValues Containers {get;}
-		ICustomFileAttributes CustomFileAttributes {get;}
-		ICustomStringAttributes CustomStringAttributes {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get;}
 		IFileNameMacroSupport DefinitionFilename {get;}
 		IEcucModuleDef DefinitionRef
 		{

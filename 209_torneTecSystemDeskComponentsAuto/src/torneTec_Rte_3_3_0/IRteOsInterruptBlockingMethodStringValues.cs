@@ -12,43 +12,23 @@
 // ------------------------------------------------------------------------------
 using System;
 using System.CodeDom.Compiler;
-using torneTec.Runtime.InteropServices;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.BasicTypes;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Files;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdoBasedExtensions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constraints;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswModuleStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.CommonStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Identifier;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.IndexAndLabel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Structure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.ECUCVariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Implementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImplementationDataTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImplementationDataTemplate.DatatypeSwDataDefProps;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ManifestTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Predefined;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SoftwareComponentTemplate.InternalBehavior;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralDefinitionsSystem;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Mappings;
-using torneTec.SystemDesk.Components.AutomationBase;
-using torneTec.SystemDesk.Components.AutomationBase.Ecuc;
 
 
 

@@ -7,7 +7,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
 {
     using torneTec.SystemDesk.Components;
-    using torneTec.SystemDesk.Bsw.torneTec_Rte_3_4_0;
     using System;
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;

@@ -2,7 +2,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
 {
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using AutomationFacadeTypes = torneTec.SystemDesk.Components.AutomationFacade;
-    using ORTargetAccessTypes = torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccess;
+    using ORTargetAccessTypes = torneTec.SystemDesk.Components.AutomationFacade;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("169e655b-e1ee-5d16-bfc1-515009688cef")]
@@ -51,10 +51,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
 
         AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
 
-        AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         [System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
         string AUTOSARPathName { get; }
 
@@ -102,10 +102,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
 
         AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
 
-        AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         [System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
-        AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
         [System.ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
         Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
@@ -157,14 +157,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
         IElementReference[] GetReferencingElements(bool includeInternals);
 
         [System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        void MergeAllSplitsToAutosarProjectFile(AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         [System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(AutomationFacade.Splittables.IMasterFile fromMasterFile, AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        void MoveAssignedSplitsToAutosarProjectFile(AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         void SetCategory(string pValue);
 

@@ -8,13 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResource.DataMacroAttribute;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResource.DataStorageAttribute;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BaseExtension;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VersionIndependentGenericStructure.requirements;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.VariationPointDetails;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.XMLStructure;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints.ConstraintComposition;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
   using System.ComponentModel.Design;
   using System.Xml.Serialization;

@@ -9,13 +9,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResource.DataMacroAttribute;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResource.DataStorageAttribute;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BaseExtension;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VersionIndependentGenericStructure.requirements;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.VariationPointDetails;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.XMLStructure;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints.ConstraintComposition;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
@@ -63,8 +56,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Rte_3_4_0
     string AutosarType { get; }
     object BswParent { get; }
     string Category { get; set; }
-    ICustomFileAttributes CustomFileAttributes { get; }
-    ICustomStringAttributes CustomStringAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
     IEcucContainerDef DefinitionRef { get; set; }
     string DefinitionRefBase { get; }
     string DefinitionRefBlueprintValue { get; }

@@ -7,11 +7,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Adc_3
 
 	using torneTec.SystemDesk.Components.AutomationFacade.ExportedTypes;
 
-using IAdcClockSourceStringValues = torneTec.SystemDesk.Components.AutomationFacade.IAdcClockSourceStringValues;
-using IAdcHwUnitIdStringValues = torneTec.SystemDesk.Components.AutomationFacade.IAdcHwUnitIdStringValues;
-using IAdcChannelRangeSelectStringValues = torneTec.SystemDesk.Components.AutomationFacade.IAdcChannelRangeSelectStringValues;
-using IAdcGroupAccessModeStringValues = torneTec.SystemDesk.Components.AutomationFacade.IAdcGroupAccessModeStringValues;
-using IAdcGroupConversionModeStringValues = torneTec.SystemDesk.Components.AutomationFacade.IAdcGroupConversionModeStringValues;
 
 
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

@@ -24,9 +24,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
-            new global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
             [global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-            new global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
             new string AUTOSARPathName { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
             new string AutosarType { get; }
@@ -55,11 +55,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new bool IsPostBuildVariantUsedDefined { get; set; }
             new bool IsTDefined { get; set; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
-            new global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
             [global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-            new global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile MainSplitMasterFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
             [global::System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-            new global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile MasterFileRef { get; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
             [global::System.Obsolete("Use property AutosarProjectFiles instead.")]
             new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation.IBswImplementation ModuleDescriptionRef { get; set; }
@@ -98,11 +98,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
             new void ImportAndLinkSuggestedBuildActionManifestFiles();
             [global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-            new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile toMasterFile);
-            new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+            new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+            new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
             [global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-            new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile toMasterFile);
-            new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+            new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+            new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
             new void MoveToPackage(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
             new bool RegisterForCOMInterop();
             new global::torneTec.SystemDesk.Components.AutomationFacade.IMessage RunBswPlugin(string plugin);
@@ -142,9 +142,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
-            new global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
             [global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-            new global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
             new string AUTOSARPathName { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
             new string AutosarType { get; }
@@ -168,9 +168,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new bool IsInSplittableRole { get; }
             new bool IsTDefined { get; set; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
-            new global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
             [global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-            new global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile MainSplitMasterFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
             [global::System.Obsolete("Use property AutosarProjectFiles instead.")]
             new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
@@ -197,11 +197,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
             new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
             [global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-            new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile toMasterFile);
-            new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+            new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+            new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
             [global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-            new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile toMasterFile);
-            new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+            new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+            new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
             new void SetCategory(string pValue);
             new void SetDefinitionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
             new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
@@ -231,9 +231,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
-            new global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
             [global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-            new global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
             new string AUTOSARPathName { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
             new string AutosarType { get; }
@@ -257,9 +257,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new bool IsInSplittableRole { get; }
             new bool IsTDefined { get; set; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
-            new global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
             [global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-            new global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile MainSplitMasterFile { get; set; }
+            new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
             [global::System.Obsolete("Use property AutosarProjectFiles instead.")]
             new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
             new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
@@ -286,11 +286,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
             new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
             new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
             [global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-            new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile toMasterFile);
-            new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+            new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+            new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
             [global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-            new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.MasterFile.IMasterFile toMasterFile);
-            new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+            new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+            new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
             new void SetCategory(string pValue);
             new void SetDefinitionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
             new void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
     using System.Runtime.InteropServices;
     using System.Runtime.Versioning;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.TypedAxIF;
     using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
     [ComVisible(true)]
     [Guid("7bfd11b3-654c-5f9e-80cc-298086d8d6bd")]

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
     using System.Runtime.InteropServices;
     using System.Runtime.Versioning;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.TypedAxIF;
     using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
     using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
 

@@ -183,7 +183,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
         /// <summary>
         /// Gets the interface ICustomFileAttributes of the sub-dependency CustomFileAttributes
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
@@ -191,7 +191,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
         /// <summary>
         /// Gets the interface ICustomStringAttributes of the sub-dependency CustomStringAttributes
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
     /// Automation interface for ApuVirtualChannel
     /// </summary>
     [ComVisible(true)]
-    [Guid("3abed25b-telrinia7-533b-8105-d35e35bfb5fc")]
+    [Guid("3abed25b-fea7-533b-8105-d35e35bfb5fc")]
     [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     public interface IApuVirtualChannel : IEcucContainerValue
     {
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
         /// <summary>
         /// Gets the interface ICustomFileAttributes of the sub-dependency CustomFileAttributes
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
@@ -193,7 +193,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Apu_3
         /// <summary>
         /// Gets the interface ICustomStringAttributes of the sub-dependency CustomStringAttributes
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

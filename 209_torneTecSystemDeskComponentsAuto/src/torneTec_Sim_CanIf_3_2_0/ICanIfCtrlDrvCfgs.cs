@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0
 {
 	using System;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NamedCollections;
 	using global::System.Runtime.InteropServices;
 	using global::System.Collections.Generic;
 	using global::System.Diagnostics.CodeAnalysis;

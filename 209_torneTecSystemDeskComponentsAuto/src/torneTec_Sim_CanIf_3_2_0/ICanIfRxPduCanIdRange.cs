@@ -1,7 +1,6 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.BswAutomation;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0
 {
@@ -158,13 +157,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf
         /// <summary>
         /// A collection of CustomFileAttributes to provide custom information on Autosar Project File directory mapping etc.
         /// </summary>
-        new ICustomFileAttributes CustomFileAttributes {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes {
             get;
         }
         /// <summary>
         /// A collection of CustomStringAttributes to provide custom information on Autosar elements.
         /// </summary>
-        new ICustomStringAttributes CustomStringAttributes {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {
             get;
         }
         /// <summary>

@@ -43,12 +43,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf
         string CanIfRxPduUserRxIndicationName { get; set; }
         object CanIfRxPduHrhIdRef { get; set; }
         void SetCanIfRxPduHrhIdRef([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string path, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string dest, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string baseName);
-        void SetCanIfRxPduHrhIdRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation refInfo);
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation GetCanIfRxPduHrhIdRefInfo();
+        void SetCanIfRxPduHrhIdRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanIfRxPduHrhIdRefInfo();
         object CanIfRxPduRef { get; set; }
         void SetCanIfRxPduRef([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string path, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string dest, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string baseName);
-        void SetCanIfRxPduRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation refInfo);
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation GetCanIfRxPduRefInfo();
+        void SetCanIfRxPduRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanIfRxPduRefInfo();
         torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IDefinitionInfoAtCanIfRxPduCfg DefinitionInfo { get; }
         bool CheckUniqueName([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
         bool CheckUniqueNameString([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, [System.Runtime.InteropServices.In()] string pName);

@@ -52,12 +52,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf
         string CanIfTxPduUserTxConfirmationName { get; set; }
         object CanIfTxPduBufferRef { get; set; }
         void SetCanIfTxPduBufferRef([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string path, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string dest, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string baseName);
-        void SetCanIfTxPduBufferRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation refInfo);
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation GetCanIfTxPduBufferRefInfo();
+        void SetCanIfTxPduBufferRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanIfTxPduBufferRefInfo();
         object CanIfTxPduRef { get; set; }
         void SetCanIfTxPduRef([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string path, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string dest, [System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.In()] string baseName);
-        void SetCanIfTxPduRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation refInfo);
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IReferenceInformation GetCanIfTxPduRefInfo();
+        void SetCanIfTxPduRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetCanIfTxPduRefInfo();
         torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_2_0.IDefinitionInfoAtCanIfTxPduCfg DefinitionInfo { get; }
         bool CheckUniqueName([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
         bool CheckUniqueNameString([System.Runtime.InteropServices.In()] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, [System.Runtime.InteropServices.In()] string pName);

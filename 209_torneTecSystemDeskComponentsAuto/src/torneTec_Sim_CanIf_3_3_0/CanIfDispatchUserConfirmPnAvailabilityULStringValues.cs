@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_3_0.Enumerations;
 using System.Runtime.InteropServices;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_3_0

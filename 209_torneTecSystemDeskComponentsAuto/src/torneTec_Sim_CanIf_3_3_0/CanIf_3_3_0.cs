@@ -7,21 +7,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf
 
 	using torneTec.SystemDesk.Components.AutomationFacade.ExportedTypes;
 
-using ICanIfDispatchUserValidateWakeupEventULStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfDispatchUserValidateWakeupEventULStringValues;
-using ICanIfHrhRangeRxPduRangeCanIdTypeStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfHrhRangeRxPduRangeCanIdTypeStringValues;
-using ICanIfRxPduCanIdTypeStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfRxPduCanIdTypeStringValues;
-using ICanIfRxPduUserRxIndicationULStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfRxPduUserRxIndicationULStringValues;
-using ICanIfTxPduCanIdTypeStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfTxPduCanIdTypeStringValues;
-using ICanIfTxPduTypeStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfTxPduTypeStringValues;
-using ICanIfTxPduUserTxConfirmationULStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfTxPduUserTxConfirmationULStringValues;
-using ICanIfPrivateSoftwareFilterTypeStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfPrivateSoftwareFilterTypeStringValues;
-using ICanIfPublicHandleTypeEnumStringValues = torneTec.SystemDesk.Components.AutomationFacade.ICanIfPublicHandleTypeEnumStringValues;
 
 
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[ComVisible(true), Guid("535612c8-982a-554f-b6cf-3764f0f6becd"), ClassInterface(ClassInterfaceType.None)]
 	[ComDefaultInterface(typeof(ICanIfDispatchUserValidateWakeupEventULStringValues))]
-	public  class CanIfDispatchUserValidateWakeupEventULStringValues : ICanIfDispatchUserValidateWakeupEventULStringValues
+	public  class CanIfDispatchUserValidateWakeupEventULStringValues : global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_CanIf_3_3_0.ICanIfDispatchUserValidateWakeupEventULStringValues
 	{
 		public string CDD
 		{ 

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.Enumerations;
 using System.Runtime.InteropServices;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0

@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Gets the definition information of the element.
         /// </summary>
-        IDefinitionInfoAtCanHwFilter DefinitionInfo
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.IDefinitionInfoAtCanHwFilter DefinitionInfo
         {
             get;
         }
@@ -435,7 +435,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Gets the definition information of the element.
         /// </summary>
-        IDefinitionInfoAtCanMainFunctionRWPeriods DefinitionInfo
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.IDefinitionInfoAtCanMainFunctionRWPeriods DefinitionInfo
         {
             get;
         }

@@ -52,7 +52,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// Returns the method definition info object for CanControllerFdBaudrateConfig.
         /// </summary>
         /// <remarks>Do not cache the result of this method. When you obtain the DefinitionInfo object again elsewhere you will work with different objects.</remarks>
-        IDefinitionInfoAtCanControllerFdBaudrateConfig DefinitionInfo { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.IDefinitionInfoAtCanControllerFdBaudrateConfig DefinitionInfo { get; }
         /// <summary>
         /// Check if the Item's name is unique in its namespace. Checks if another item with the item's name exists in the parent matching the AUTOSAR type predicate. If the item's name is invalid it returns False.
         /// </summary>

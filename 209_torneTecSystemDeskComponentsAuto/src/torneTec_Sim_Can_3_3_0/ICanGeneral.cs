@@ -232,7 +232,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Access to the definition-related information for the container CanGeneral. 
         /// </summary>
-        IDefinitionInfoAtCanGeneral DefinitionInfo { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.IDefinitionInfoAtCanGeneral DefinitionInfo { get; }
         #endregion
         #region Methods
         /// <summary>
@@ -308,11 +308,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Gets the custom file attributes of the element. 
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// Gets the custom string attributes of the element. 
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <remarks>
         /// This reference describes the upper multiplicity of the parent Container.
         /// </remarks>

@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// This parameter allows to select the processing mode used for Can_MainShutdownBraretiaProcessing. Polling: polling mode is selected. Interrupt: interrupt mode is selected
         /// </summary>
-        CanBraretiaProcessing CanBraretiaProcessing
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanBraretiaProcessing CanBraretiaProcessing
         {
             get;
             set;
@@ -190,7 +190,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
             set;
         }
 
-        ICanBraretiaProcessingStringValues CanBraretiaProcessingStringValues
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.ICanBraretiaProcessingStringValues CanBraretiaProcessingStringValues
         {
             get;
         }
@@ -198,7 +198,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// This parameter allows to select the processing mode used for Can_MainFunctionRead. Polling: polling mode is selected. Interrupt: Interrupt mode is selected. Interrupt lock: disable/enable mechanisms will be used.
         /// </summary>
-        CanRxProcessing CanRxProcessing
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanRxProcessing CanRxProcessing
         {
             get;
             set;
@@ -224,7 +224,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// Interrupt: Interrupt mode is selected. 
         /// Interrupt lock: disable/enable mechanisms will be used..
         /// </summary>
-        CanTxProcessing CanTxProcessing
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanTxProcessing CanTxProcessing
         {
             get;
             set;
@@ -250,7 +250,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// This parameter allows to select the processing mode used for Can_MainFunctionWakeup. Polling: polling mode is selected. Interrupt: Interrupt mode is selected.
         /// </summary>
-        CanWakeupProcessing CanWakeupProcessing
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanWakeupProcessing CanWakeupProcessing
         {
             get;
             set;

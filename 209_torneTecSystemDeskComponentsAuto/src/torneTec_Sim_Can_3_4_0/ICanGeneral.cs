@@ -161,7 +161,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Property CanIfARVersion
         /// </summary>
-        CanIfARVersion CanIfARVersion
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanIfARVersion CanIfARVersion
         {
             get;
             set;

@@ -95,7 +95,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Property CanHandleType
         /// </summary>
-        CanHandleType CanHandleType
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanHandleType CanHandleType
         {
             get;
             set;
@@ -118,7 +118,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Property CanIdType
         /// </summary>
-        CanIdType CanIdType
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanIdType CanIdType
         {
             get;
             set;
@@ -141,7 +141,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Property CanObjectType
         /// </summary>
-        CanObjectType CanObjectType
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.CanObjectType CanObjectType
         {
             get;
             set;

@@ -83,13 +83,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Assign file for all new child elements
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         /// <summary>
         /// Kept for older scripts; it warns, not errors, and names its replacement.
         /// </summary>
         [global::System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.", error: false)]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
         /// <summary>
         /// Get access to internal short names in an AUTOSAR package hierarchy.
@@ -231,13 +231,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// <summary>
         /// Allows read or write access to the autosar project file of the element with the main split.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
         
         /// <summary>
         /// Allows read or write access to the master file of the element with the main split.
         /// </summary>
         [global::System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.", error: false)]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
         /// <summary>
         /// Provides access to the AUTOSAR project files with splittable parts.
@@ -368,23 +368,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
         /// Master-file variant kept for compatibility only.
         /// </summary>
         [global::System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.", error: false)]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Moves all assigned splits of the element to the new target file.
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         /// <summary>
         /// Master-file variant kept for compatibility only.
         /// </summary>
         [global::System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.", error: false)]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         
         /// <summary>
         /// Moves only the splits assigned to the source file to the target file.
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         /// <summary>
         /// used to invoke the setter of the Category property. This function is necessary because VB.Net does not

@@ -129,7 +129,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3
 		/// The requirements for the system version (e.g., partition interactions, R5CommunicationMappings) are considered for the check.
 		/// </summary>
 		/// <returns>The result of automatic module definition assignment.</returns>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
 		#endregion
 
 		#region Module configuration members

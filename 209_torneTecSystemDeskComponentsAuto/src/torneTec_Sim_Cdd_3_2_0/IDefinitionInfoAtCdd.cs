@@ -5,8 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
-    using torneTec.SystemDesk.Components.AutomationFacade.IntParameter;
-    using torneTec.SystemDesk.Components.AutomationFacade.StringParameter;
 
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

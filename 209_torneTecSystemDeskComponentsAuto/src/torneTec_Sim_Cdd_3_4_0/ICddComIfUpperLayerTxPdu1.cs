@@ -161,12 +161,12 @@ using System.Runtime.InteropServices;using System.Reflection;
 		/// <summary>
 		/// Returns or sets the custom file attributes of this element..  
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
 		/// <summary>
 		/// Returns or sets the custom string attributes of this element..  
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
 		/// <summary>
 		/// Returns or sets the 'reference' DefinitionRef which can be assigned via the property..  

@@ -1,17 +1,8 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_4_0
 {
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.BswInterface;
-    using torneTec.SystemDesk.Components.BswAutomation;
-    using torneTec.SystemDesk.Components.AutomationFacade.ApplicationFramework;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityFramework;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationFramework;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.BaseElements;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
-    using torneTec.SystemDesk.Components.AutomationFacade.DocumentationManagement;
-    using torneTec.SystemDesk.Components.AutomationFacade.RepositoryStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
@@ -21,7 +12,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.AtCdd;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("2458d3bf-05ba-55aa-b1f9-f6fc50ce9eaf")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]

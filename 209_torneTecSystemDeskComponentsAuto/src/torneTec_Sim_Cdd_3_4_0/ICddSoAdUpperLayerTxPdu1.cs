@@ -2,16 +2,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3
 {
     using System;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.BswInterface;
-    using torneTec.SystemDesk.Components.AutomationFacade.ApplicationFramework;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityFramework;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutomationFramework;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.BaseElements;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
-    using torneTec.SystemDesk.Components.AutomationFacade.DocumentationManagement;
-    using torneTec.SystemDesk.Components.AutomationFacade.RepositoryStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
@@ -22,8 +14,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.AtCdd;
-    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.Cd;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("b242fbe8-c017-5ec3-975e-bc4eebdefbd3")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]

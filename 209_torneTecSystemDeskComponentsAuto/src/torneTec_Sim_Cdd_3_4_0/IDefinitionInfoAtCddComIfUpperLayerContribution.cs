@@ -1,9 +1,7 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_4_0
 {
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.BswInterface;
     using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
-    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.AtCdd;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("adc550e8-2baf-577b-94c4-833d9a9eb051")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]

@@ -135,9 +135,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3
 
         new string Category { get; set; }
 
-        new ICustomFileAttributes CustomFileAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
-        new ICustomStringAttributes CustomStringAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         new IEcucContainerDef DefinitionRef { get; set; }
 

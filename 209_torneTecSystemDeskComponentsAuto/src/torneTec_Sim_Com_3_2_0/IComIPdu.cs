@@ -5,11 +5,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeManagement;      
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses; 
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImplementationAndAlternatives;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BuildStateManagement;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;

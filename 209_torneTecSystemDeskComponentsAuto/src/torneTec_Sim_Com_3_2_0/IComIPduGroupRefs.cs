@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeManagement;      
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses; 
 	

@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeManagement;      
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

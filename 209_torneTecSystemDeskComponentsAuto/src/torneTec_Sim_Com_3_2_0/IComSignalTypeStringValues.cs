@@ -1,8 +1,6 @@
-using torneTec.SystemDesk.Components.AutomationFacade.BswBase.Attributes;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.BswBase.InternalFunctionalities.Enumeration;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3_2_0 {
 [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

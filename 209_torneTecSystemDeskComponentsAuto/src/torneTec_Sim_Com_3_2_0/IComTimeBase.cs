@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.BswBase.Attributes;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;

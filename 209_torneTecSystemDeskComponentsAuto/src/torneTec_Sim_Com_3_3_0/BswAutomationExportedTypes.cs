@@ -546,8 +546,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
 	[ComVisible(true)]
 	[Guid("134ec9e7-1c16-590a-8d5e-c02890c0150a")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComDefaultInterface(typeof(ICanBraretiaProcessingStringValues))]
-	public class CanBraretiaProcessingStringValues : ICanBraretiaProcessingStringValues
+	[ComDefaultInterface(typeof(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.ICanBraretiaProcessingStringValues))]
+	public class CanBraretiaProcessingStringValues : global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3_2_0.ICanBraretiaProcessingStringValues
 	{
 		public string INTERRUPT
 		{

@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3
 	/// </summary>
 	[global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[global::System.Runtime.InteropServices.ComVisible(true)]
-	[global::System.Runtime.InteropServices.Guid("720683ab-fa93-55c8-b31b-telrinia2d2474c30")]
+	[global::System.Runtime.InteropServices.Guid("720683ab-fa93-55c8-b31b-fea2d2474c30")]
 	public interface IComTxModeTrue : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue
 	{
 		#region Subcontainers

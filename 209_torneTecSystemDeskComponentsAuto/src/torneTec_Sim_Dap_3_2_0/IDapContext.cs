@@ -44,11 +44,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
 
         sysDAnnot.IAnnotations Annotations { get; }
 
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         
             [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
         string AUTOSARPathName { get; }
 
@@ -78,7 +78,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
 
         string DefinitionRefPath { get; }
 
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind DefinitionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
         sysDTextModel.IMultiLanguageOverviewParagraph Desc { get; }
 
@@ -96,11 +96,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
 
         sysDTextModel.IMultilanguageLongName LongName { get; }
 
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         
             [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
         
             [System.Obsolete("Use property AutosarProjectFiles instead.")]
@@ -153,15 +153,15 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
         global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         
             [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         void SetCategory(string pValue);
         void SetDefinitionRef(sysDECUCParamDef.IEcucContainerDef pValue, int Index, string BlueprintValue);
         void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
@@ -175,8 +175,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
         sysDGenTempl.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
         sysDGenTempl.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
         global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencedElements(bool includeInternals);
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         sysDECUCDescrTemplate.IEcucContainerValue GetBswAutomationContainer();
         #endregion
     } // end of interface IDapContext

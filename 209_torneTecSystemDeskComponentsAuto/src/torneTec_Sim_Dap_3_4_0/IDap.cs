@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
         string PythonEnumerationFile { get; }
 
         /// <summary>Invokes the Automatic Module Definition Assignmentmechanism for AUTOSAR elements contained in the referenced BSW module description and for aggregated BSW modules.</summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
 
         /// <summary>Checks if the short name of this item is unique within the owning package and its sub packages.</summary>
         /// <param name="pItem">Referrable item - (ARPackages excluded) - to check.</param>
@@ -91,7 +91,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
 
         new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
 
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         /// <summary>
         /// Kept for scripts that still use master files; new code should use
@@ -176,7 +176,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
 
         new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
 
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         [global::System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
         new IMasterFile MainSplitMasterFile { get; set; }
@@ -262,13 +262,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
 
         new torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswModuleDescription.IModuleConfigurationCollection GetModuleConfigurationCollection();
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IModuleConfigurationCollection GetModuleConfigurationCollection();
 
         new string GetPluginOption(string plugin, string optionName);
 
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
         new void ImportAndLinkSuggestedBuildActionManifestFiles();
 
@@ -279,7 +279,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
         [global::System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
         new void MergeAllSplits(IMasterFile toMasterFile);
 
-        new void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Obsolete; MoveAssignedSplitsToAutosarProjectFile takes source and target project files
@@ -288,7 +288,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
         [global::System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
         new void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
 
-        new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         new void MoveToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
 

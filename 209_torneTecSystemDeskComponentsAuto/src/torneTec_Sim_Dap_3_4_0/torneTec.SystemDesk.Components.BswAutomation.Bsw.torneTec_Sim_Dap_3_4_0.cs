@@ -409,18 +409,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
         string SplitKey();
     }
 
-    [System.CodeDom.Compiler.GeneratedCode(@"torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
-    [System.Runtime.InteropServices.Guid("59321fc0-1959-50fa-95dc-450201c1f4b3")]
-    [System.Runtime.InteropServices.ComVisible(true)]
-    public interface IDapContextKindStringValues
-    {
-        string IoPoints { get; }
-
-        string TestPoints { get; }
-
-
-        string RawDataAccessPoints { get; }
-    }
 
     [System.CodeDom.Compiler.GeneratedCode(@"torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.Guid("112b4d76-cb52-5182-a66b-a032060bb136")]
@@ -472,13 +460,4 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3
         IApplication Root { get; }
     }
 
-    [System.CodeDom.Compiler.GeneratedCode(@"torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
-    [System.Runtime.InteropServices.Guid("778902db-1374-597a-8950-7df9c54df3ff")]
-    [System.Runtime.InteropServices.ComVisible(true)]
-    public interface IDapDataFlowDirectionStringValues
-    {
-        string Read { get; }
-
-        string Write { get; }
-    }
 }

@@ -2,9 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel;
-using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel.Signals;
-using torneTec.SystemDesk.Components.AutomationFacade.SimulationModel.Blocks;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Det_3_2_0
 {

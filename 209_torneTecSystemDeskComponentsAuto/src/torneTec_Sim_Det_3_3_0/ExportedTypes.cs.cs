@@ -13,7 +13,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Det_3
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.AutomationLib.ORInterfaces;
     
     #region Interfaces
     [GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

@@ -159,7 +159,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Det_3
 		{
 			get;
 		}
-		torneTec.Runtime.ProgIDCompatibility.ORTargetAccessErrorKind DefinitionRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
 		{
 			get;
 		}

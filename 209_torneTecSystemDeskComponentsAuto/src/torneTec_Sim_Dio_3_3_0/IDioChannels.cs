@@ -7,12 +7,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.BswModuleClientServerEntrys;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.CalPrms;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.SpeedConsts;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate.Ticks;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Interfaces;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Base;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
@@ -31,8 +30,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3
                 torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
                 torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable,
                 torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
-                torneTec.SystemDesk.Components.AutomationFacade.Base.IAutomationEntityBase,
-                torneTec.SystemDesk.Components.AutomationFacade.Base.IAutomationBase,
+                global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase,
+                global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase,
                 torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue,
                 torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
                 torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
@@ -109,7 +108,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3
         /// </summary>
         bool DeleteWithDependencies();
 
-        torneTec.SystemDesk.Components.AutomationFacade.Base.IAutomationEntityBase[] FindChildElements(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(
             string autosarTypeName
             );
 
@@ -219,7 +218,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3
             get;
         }
     
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind DefinitionRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
         {
             get;
         }
@@ -391,15 +390,15 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3
             string autosarTypeName
             );
 
-        torneTec.SystemDesk.Components.AutomationFacade.Base.IAutomationEntityBase[] GetElementsByARPath(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(
             string autosarPath
             );
 
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencedElements(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(
             bool includeInternals
             );
 
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencingElements(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(
             bool includeInternals
             );
 

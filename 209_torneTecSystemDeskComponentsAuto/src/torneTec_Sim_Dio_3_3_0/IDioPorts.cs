@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Base;
 using Bsw = torneTec.SystemDesk.Components.AutomationFacade.Bsw;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3_3_0
 {
@@ -11,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dio_3
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [global::System.Runtime.InteropServices.GuidAttribute("117ea110-18ff-5450-820c-7890b53a1395")]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public interface IDioPorts : torneTec.SystemDesk.Components.AutomationFacade.Base.IAutomationBase
+    public interface IDioPorts : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         //
         // Services

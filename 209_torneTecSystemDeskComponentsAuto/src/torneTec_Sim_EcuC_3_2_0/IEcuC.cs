@@ -62,8 +62,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuC_
         IBuildActionManifests BuildActionManifests { get; }
         string Category { get; set; }
         IEcucContainerValues Containers { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IFileNameMacroSupport DefinitionFilename { get; }
         IEcucModuleDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }

@@ -45,8 +45,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuC_
         string AutosarType { get; }
         object BswParent { get; }
         string Category { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IEcucContainerDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }
         string DefinitionRefBlueprintValue { get; }

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using torneTec;
-using torneTec.TypeInterop.COMObjects.SystemDesk;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.BswAutomationBase;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
@@ -17,7 +15,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStr
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 
-using BswAutomation = torneTec.SystemDesk.Components.BswAutomation;
 using System.CodeDom.Compiler;
 using AF = torneTec.SystemDesk.Components;
 

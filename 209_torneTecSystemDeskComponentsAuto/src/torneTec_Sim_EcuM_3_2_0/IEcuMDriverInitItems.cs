@@ -15,23 +15,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
         /// <summary>
         /// Method to create a new element of type IEcuMDriverInitItem and add it to the collection.
         /// </summary>
-        IEcuMDriverInitItem Add(string nameParam);
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem Add(string nameParam);
 
         /// <summary>
         /// Finds an element of type IEcuMDriverInitItem in the collection by its name, or creates it if it does not exist.
         /// </summary>
-        IEcuMDriverInitItem GetOrAdd(string nameParam);
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem GetOrAdd(string nameParam);
 
         /// <summary>
         /// Method to create new IEcuMDriverInitItem elements from the given name parameters and add them to the collection.
         /// </summary>
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        IEcuMDriverInitItem[] AddNewRange(string[] nameParams);
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem[] AddNewRange(string[] nameParams);
 
         /// <summary>
         /// Finds an element of type IEcuMDriverInitItem in the collection by its name. Returns null if no such element exists.
         /// </summary>
-        IEcuMDriverInitItem Item(string nameParam);
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem Item(string nameParam);
 
         /// <summary>
         /// Gets the number of collection members. 
@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
         /// <summary>
         /// Checks whether or not a collection contains a specific element. 
         /// </summary>
-        bool Contains(IEcuMDriverInitItem element);
+        bool Contains(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem element);
 
         /// <summary>
         /// Removes an element from a collection at a specific position. 
@@ -59,22 +59,22 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
         /// <summary>
         /// Removes an element from a collection. 
         /// </summary>
-        void Remove(IEcuMDriverInitItem element);
+        void Remove(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem element);
 
         /// <summary>
         /// Removes a range of elements from a collection. 
         /// </summary>
-        void RemoveRange(IEcuMDriverInitItem[] elementsToRemove);
+        void RemoveRange(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem[] elementsToRemove);
 
         /// <summary>
         /// Gets a position of an element in a collection. 
         /// </summary>
-        int IndexOf(IEcuMDriverInitItem element);
+        int IndexOf(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem element);
 
         /// <summary>
         /// Returns a list of elements contained in this collection. 
         /// </summary>
-        IEcuMDriverInitItem[] Elements
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_3_4_0.IEcuMDriverInitItem[] Elements
         {
             [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
             get;

@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
 {
     using System.Diagnostics.CodeAnalysis;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.BswAutomation;
     
     
     // Automation interface class that provides specific functionality 

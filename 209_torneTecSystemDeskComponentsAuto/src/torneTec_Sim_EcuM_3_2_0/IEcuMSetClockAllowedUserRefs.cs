@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
     using System.Diagnostics.CodeAnalysis;
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.BswAutomation;
     
     
     /// <summary>

@@ -76,9 +76,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
         [return: MarshalAs(UnmanagedType.BStr)]
         string Category { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
-        ICustomFileAttributes CustomFileAttributes { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { [return: MarshalAs(UnmanagedType.Interface)] get; }
 
-        ICustomStringAttributes CustomStringAttributes { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         IEcucContainerDef DefinitionRef { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         

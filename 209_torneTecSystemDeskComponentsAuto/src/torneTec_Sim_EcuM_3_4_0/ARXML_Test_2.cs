@@ -6,37 +6,16 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_EcuM_
     using System.Runtime.InteropServices.ComTypes;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.MultiSourceElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-    using torneTec.SystemDesk.Components.AutomationFacade.DependencyAnalysis;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CryptoServicePrimitivesTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswModuleDescription;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleEntryCallSequenceTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticCommunication.UDSServiceFramework;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SoftwareComponentTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ApplicationDataTypeTemplate.AtomicDataType.PredefinedDataTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Defencing;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUConfigurationDescription;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.HardwareTopology;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NvMBlockComponentTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkInformation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkManagement.NMClusterTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkManagement.NMCoordinationClusterTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkManagement.NMCoordinationClusterMappingTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkManagement.NMCoordinatorConfigTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceMapping;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.HardwareAbstraction.MemoryHardwareAbstraction;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.DltTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.DltTemplate.DltCollection;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
 
     /// <summary>

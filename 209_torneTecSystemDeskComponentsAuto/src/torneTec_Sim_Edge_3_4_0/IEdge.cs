@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 			get;
 		}
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
 		
 		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
 		
@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 			get;
 		}
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IBuildActionManifests BuildActionManifests
+		global::torneTec.SystemDesk.Components.AutomationFacade.IBuildActionManifests BuildActionManifests
 		{
 			get;
 		}
@@ -215,7 +215,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 			get;
 		}
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IFileNameMacroSupport DefinitionFilename
+		global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport DefinitionFilename
 		{
 			get;
 		}
@@ -411,7 +411,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 			set;
 		}
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IReadOnlyImportExportFiles ImportExportFileRefs
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs
 		{
 			get;
 		}
@@ -853,7 +853,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 			get;
 		}
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IFileNameMacroSupport WorkingDirectory
+		global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport WorkingDirectory
 		{
 			get;
 		}
@@ -868,13 +868,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 		
 		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IModuleConfigurationCollection GetModuleConfigurationCollection();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IModuleConfigurationCollection GetModuleConfigurationCollection();
 		
 		string GetPluginOption(string plugin, string optionName);
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IElementReference[] GetReferencedElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IElementReference[] GetReferencingElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 		
 		void ImportAndLinkSuggestedBuildActionManifestFiles();
 
@@ -892,9 +892,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 		
 		bool RegisterForCOMInterop();
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IMessage RunBswPlugin(string plugin);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMessage RunBswPlugin(string plugin);
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IMessage RunBswPluginWithArgs(string plugin, object args);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMessage RunBswPluginWithArgs(string plugin, object args);
 		
 		void SetCategory(string pValue);
 		

@@ -731,9 +731,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_
 		
 		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IElementReference[] GetReferencedElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 		
-		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Edge_3_4_0.IElementReference[] GetReferencingElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
 		[global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
 		void MergeAllSplits(IMasterFile toMasterFile);

@@ -234,7 +234,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// <exception cref="System.ArgumentException">
       /// The value cannot be assigned because the master file is not contained within the application model or is read only.
       /// </exception>
-      new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+      new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
       {
          get;
          set;
@@ -248,7 +248,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// The value cannot be assigned because the master file is not contained within the application model or is read only.
       /// </exception>
       [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-      new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IMasterFile AssignNewChildElementsMasterFile
+      new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
       {
          get;
          set;
@@ -377,7 +377,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// <summary>
       /// Returns the state of the referenced resource which contains the specification or definition. (ORNoTargetSet, ORNoDestinationFound, ORBaseNameNotAvailable, ORAutosarTargetNotAvailable, ORAutosarTypeMismatch, ORResolveSucceeded).
       /// </summary>
-      new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.ORTargetAccessErrorKind DefinitionRefState
+      new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
       {
          get;
       }
@@ -457,7 +457,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// <exception cref="System.ArgumentException">
       /// The value cannot be assigned because the master file is not contained within the application model or is read only.
       /// </exception>
-      new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IAutosarProjectFile MainSplitAutosarProjectFile
+      new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
       {
          get;
          set;
@@ -470,7 +470,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// The value cannot be assigned because the master file is not contained within the application model or is read only.
       /// </exception>
       [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-      new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IMasterFile MainSplitMasterFile
+      new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
       {
          get;
          set;
@@ -682,7 +682,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// The master file that becomes the new MainSplit.
       /// </param>
       [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-      new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IMasterFile toMasterFile);
+      new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
       /// <summary>
       /// Merges all splits of this element into the specified AUTOSAR project file.
@@ -690,7 +690,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// <param name="toAutosarProjectFile">
       /// The AUTOSAR project file that becomes the new MainSplit.
       /// </param>
-      new void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IAutosarProjectFile toAutosarProjectFile);
+      new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
       
       /// <summary>
       /// Moves the assigned splits of this element from one master file to another master file.
@@ -702,7 +702,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// The master file that becomes the new MainSplit.
       /// </param>
       [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-      new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IMasterFile toMasterFile);
+      new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
       /// <summary>
       /// Moves the assigned splits of this element from one AUTOSAR project file to another AUTOSAR project file.
@@ -713,7 +713,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       /// <param name="toAutosarProjectFile">
       /// The AUTOSAR project file that becomes the new MainSplit.
       /// </param>
-      new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IAutosarProjectFile toAutosarProjectFile);
+      new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
           
       /// <summary>
       /// Sets the category to a new category name.
@@ -818,8 +818,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
       }
       int Add(object element);
       int AddRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-      int AddRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IReferenceInformation refInfo);
-      torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_2_0.IReferenceInformation[] GetReferenceInfo();
+      int AddRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+      global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation[] GetReferenceInfo();
       void Clear();
       void RemoveAt(int index);
       bool Remove(object element);

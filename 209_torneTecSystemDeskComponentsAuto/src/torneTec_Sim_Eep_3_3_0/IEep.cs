@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
             get;
         }
         
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
         
         /// <summary>Checks whether the specified item has a unique name within its context.</summary>
         bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
@@ -88,14 +88,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
         /// same project file as their parent element. If a element is to be assigned to its parent’s project file by default,
         /// the parent element’s property value AssignNewChildElementsAutosarProjectFile may be left empty.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
             get;
             set;
         }
         
         /// <summary>AssignNewChildElementsMasterFile is obsolete. Use AssignNewChildElementsAutosarProjectFile instead.</summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
             get;
             set;
         }
@@ -117,7 +117,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
         }
         
         /// <summary>Returns the collection of build action manifests (BARs) in EEP.</summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation.IBuildActionManifests BuildActionManifests {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IBuildActionManifests BuildActionManifests {
             get;
         }
         
@@ -139,7 +139,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
         }
         
         /// <summary>Returns the file name of the ECU parameter definition file.</summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariableDataPrototypes.IFileNameMacroSupport DefinitionFilename {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport DefinitionFilename {
             get;
         }
         
@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
             get;
         }
         
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind DefinitionRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState {
             get;
         }
         
@@ -230,21 +230,21 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
         }
         
         /// <summary>The AUTOSAR project file to which the element shall be assigned preferably, if it is split.</summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
             get;
             set;
         }
         
         /// <summary>MainSplitMasterFile is obsolete. Use MainSplitAutosarProjectFile instead.</summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
             get;
             set;
         }
         
         /// <summary>MasterFileRef is obsolete. Use AutosarProjectFiles to manage file assignments.</summary>
         [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef {
             get;
         }
         
@@ -279,7 +279,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
             get;
         }
         
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind ModuleDescriptionRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ModuleDescriptionRefState {
             get;
         }
         
@@ -362,7 +362,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
         }
         
         /// <summary>Returns the working directory for the current project.</summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariableDataPrototypes.IFileNameMacroSupport WorkingDirectory {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport WorkingDirectory {
             get;
         }
         
@@ -384,7 +384,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
         /// <summary>
         /// Returns module configurations of the current Bsw element in order to e.g. access multiple Dio instances.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IModuleConfigurationCollection GetModuleConfigurationCollection();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IModuleConfigurationCollection GetModuleConfigurationCollection();
         
         /// <summary>Returns the plugin option value as a string.</summary>
         /// <param name="plugin">Name of the BSW plugin (plugin name without extension).</param>
@@ -400,14 +400,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
         void ImportAndLinkSuggestedBuildActionManifestFiles();
         
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         
-        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         
-        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         /// <summary>
         /// For internal use only.

@@ -1,8 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3_3_0
 {
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.Extensions;
-    using torneTec.SystemDesk.Components.AutomationFacade.ForeignFragments;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     

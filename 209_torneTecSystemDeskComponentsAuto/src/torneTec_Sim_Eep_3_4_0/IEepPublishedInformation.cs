@@ -267,12 +267,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eep_3
     /// <summary>
     /// Non-derivable association CustomFileAttributes of the Autosar class IEepPublishedInformation gets an instance of type ICustomFileAttributes.
 	  /// </summary>
-    ICustomFileAttributes CustomFileAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
     /// <summary>
     /// Non-derivable association CustomStringAttributes of the Autosar class IEepPublishedInformation gets an instance of type ICustomStringAttributes.
 	  /// </summary>
-    ICustomStringAttributes CustomStringAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
     /// <summary>
     /// Gets/Sets the definition of a container.

@@ -169,11 +169,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Api wrapper object for handling of custom AUTOSAR file attributes
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// Api wrapper object for handling of custom AUTOSAR string attributes
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// Read/write access to the AUTOSAR child element 'DefinitionRef' of type AR-ELEMENT (if any)
         /// </summary>
@@ -705,11 +705,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Api wrapper object for handling of custom AUTOSAR file attributes
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// Api wrapper object for handling of custom AUTOSAR string attributes
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// Read/write access to the AUTOSAR child element 'DefinitionRef' of type AR-ELEMENT (if any)
         /// </summary>

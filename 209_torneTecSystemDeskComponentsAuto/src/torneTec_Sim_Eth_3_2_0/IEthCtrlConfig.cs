@@ -16,7 +16,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.Classes;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using System.Runtime.InteropServices;

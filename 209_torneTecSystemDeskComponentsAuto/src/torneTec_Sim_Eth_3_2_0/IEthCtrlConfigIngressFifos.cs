@@ -5,9 +5,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleDescriptionTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BSWModuleTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
@@ -16,15 +13,8 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTem
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.Autosar;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SW_Component_Template;
-using torneTec.SystemDesk.Components.AutomationFacade.Compat;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.PortInterfaceMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.RTE;
-using torneTec.SystemDesk.Components.AutomationFacade.Simulink;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using ORTargetAccessErrorKind = torneTec.SystemDesk.Components.AutomationFacade.Autosar.ORTargetAccessErrorKind;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3_2_0
 {
 	/// <remarks>

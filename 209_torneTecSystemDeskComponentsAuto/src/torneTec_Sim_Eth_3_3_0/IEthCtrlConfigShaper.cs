@@ -12,19 +12,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess.DataObjects;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess.OsekUtilities;
-	using torneTec.SystemDesk.Components.AutomationFacade.Bsw.DataAccess.BswManagement.Helper;
 
-	using Helper;
-	using VersionIndependentCollectionRoleDescriptor = Helper.VersionIndependentCollectionRoleDescriptor;
-	using BswCategories = Helper.BswCategories;
-	using BswCategoriesHelper = Helper.BswCategoriesHelper;
-	using BswModeChoices = Helper.BswModeChoices;
-	using BswModeChoicesHelper = Helper.BswModeChoicesHelper;
 	
-	using BswAutomationBaseTypes = torneTec.SystemDesk.Components.AutomationFacade.Bsw.Helper.BswAutomationBaseTypes;
 
 	[ComVisible(true)]
 	[Guid("2c6712bb-e580-5f4a-906b-1ebe396805ee")]

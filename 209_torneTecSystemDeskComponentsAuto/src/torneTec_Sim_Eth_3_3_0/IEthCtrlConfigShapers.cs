@@ -5,11 +5,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
 	using System.Diagnostics.CodeAnalysis;
 	
 	using torneTec.SystemDesk.Components.AutomationFacade;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess;
-	using torneTec.SystemDesk.Components.AutomationFacade.Bsw.DataAccess.BswManagement.Helper;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess.OsekUtilities;
 	
-	using VersionIndependentCollectionRoleDescriptor = Helper.VersionIndependentCollectionRoleDescriptor;
 
 	[ComVisible(true)]
 	[Guid("fd9e891a-f45c-57f2-abd5-93d77d0c251b")]

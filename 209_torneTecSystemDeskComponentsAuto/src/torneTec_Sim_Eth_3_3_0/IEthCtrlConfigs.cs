@@ -5,11 +5,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
 	using System.Diagnostics.CodeAnalysis;
 	
 	using torneTec.SystemDesk.Components.AutomationFacade;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess;
-	using torneTec.SystemDesk.Components.AutomationFacade.Bsw.DataAccess.BswManagement.Helper;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess.OsekUtilities;
 	
-	using VersionIndependentCollectionRoleDescriptor = Helper.VersionIndependentCollectionRoleDescriptor;
 
 	[ComVisible(true)]
 	[Guid("8be97b2b-0aa6-5a85-94ab-7bf6287ce20c")]

@@ -12,17 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess.DataObjects;
-	using torneTec.SystemDesk.Components.AutomationFacade.DataAccess.OsekUtilities;
-	using torneTec.SystemDesk.Components.AutomationFacade.Bsw.DataAccess.BswManagement.Helper;
 
-	using Helper;
-	using VersionIndependentCollectionRoleDescriptor = Helper.VersionIndependentCollectionRoleDescriptor;
-	using BswCategories = Helper.BswCategories;
-	using BswCategoriesHelper = Helper.BswCategoriesHelper;
-	using BswModeChoices = Helper.BswModeChoices;
-	using BswModeChoicesHelper = Helper.BswModeChoicesHelper;
 
 	[ComVisible(true)]
 	[Guid("94124012-12bb-52bf-af06-b42a98a4f526")]

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     using System.Collections.Generic;
-    using torneTec.SystemDesk.Components.AutomationFacade.BswAutomationBase;
     
     
     /// <summary>

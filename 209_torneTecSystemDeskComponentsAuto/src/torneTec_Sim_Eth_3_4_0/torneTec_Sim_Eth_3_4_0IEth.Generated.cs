@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
     [global::System.Runtime.InteropServices.ComVisible(true)]
     [global::System.Runtime.InteropServices.Guid("0CA944FA-51D7-5FC9-AE8A-B1A0856DA729")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
-    public interface IEth : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    public interface IEth : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         /// <summary>
         /// InfoNode EthConfigSet 
@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         // interfaces, so late-bound COM and scripting clients resolve them on this interface
         // first. Each one must keep the exact signature of the member it hides, or the hiding
         // breaks.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
         // Returns whether the name of pItem is unique; it takes the item itself rather than a
         // separate name string.
         new bool CheckUniqueName(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
@@ -55,7 +55,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         new bool DeleteWithDependencies();
         // Searches by AUTOSAR type name as a string and returns the generic entity base type, so
         // callers must cast the results to the concrete interface.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
         /// <summary>
         /// Adminitrative Data
         /// </summary>
@@ -67,12 +67,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Sets the AutosarProjectFile to which the children of the splittable element will be assigned at creation.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {get;set;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {get;set;}
         /// <summary>
         /// Sets the MasterFile to which the children of the splittable element will be assigned at creation.
         /// </summary>
         [global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile {get;set;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {get;set;}
         /// <summary>
         /// Unique AUTOSAR path name of a model element and its Variation Variants intersected in this variant effect.
         /// </summary>
@@ -87,7 +87,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         new string AutosarType {get;}
         // Typed to the IBuildActionManifests interface of this module's own namespace rather than
         // to a shared base type.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3_4_0.IBuildActionManifests BuildActionManifests {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IBuildActionManifests BuildActionManifests {get;}
         /// <summary>
         /// The categories of BSWMD (BSW Module Description) file BswMDBML{BswModuleDescription}.BswMDBML{BswModuleDescription.Implementation}. It shall be one of the following: CALIBRATION, OS_EXTENSION, RTE_CODE, VENDOR_SW_COMPONENT, SERVICE_COMPONENT, SERVICE_COMPONENT(classic platform), SYSTEM_SERVICE(adaptive platform), HARDWARE_ABSTRACTION, PLATFORM_ABSTRACTION, FUNCTION_LIBRABRY, ECU_ABSTRACTION, GLOBAL_TYPES, TEMPLATE_TYPES, STATE_MACHINE, INTERRUPT_MAPPING, OS_LOW_LEVEL, AUTOSAR_ADAPTIVE_PLATFORM_SERVICE_API_STUB, AUTOSAR_ADAPTIVE_PLATFORM_SERVICE_WITH_AP_BINDING.
         /// </summary>
@@ -105,7 +105,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// </summary>
         new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes {get;}
         // Exposed through the file-name macro support type rather than as a plain string path.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Utilities.IFileNameMacroSupport DefinitionFilename {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport DefinitionFilename {get;}
         /// <summary>
         /// Module description of this implementation.
         /// </summary>
@@ -137,7 +137,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// An enumeration value indicating if the referenced element is currently accessible.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.ArTarget.ORTargetAccessErrorKind DefinitionRefState {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState {get;}
         /// <summary>
         /// Model element containing short introduction for the current object.
         /// </summary>
@@ -155,7 +155,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// </summary>
         new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.EcucConfigurationVariantEnum ImplementationConfigVariant {get;set;}
         // Read-only view; the interface offers no setter for import/export file references.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs {get;}
         /// <summary>
         /// Module configurations without module description reference.
         /// </summary>
@@ -183,17 +183,17 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Gets or sets the primary AutosarProjectFile of a splittable element.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile {get;set;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {get;set;}
         /// <summary>
         /// Gets or sets the primary AutosarProjectFile of a splittable element.
         /// </summary>
         [global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile {get;set;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {get;set;}
         /// <summary>
         /// Returns the primary AUTOSAR.SystemDesk Project File of a (possibly) split project element or 0.
         /// </summary>
         [global::System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef {get;}
         /// <summary>
         /// Access to the AUTOSAR.SystemDesk Master Files collection.
         /// </summary>
@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// An enumeration value indicating if the referenced element is currently accessible.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.ArTarget.ORTargetAccessErrorKind ModuleDescriptionRefState {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ModuleDescriptionRefState {get;}
         /// <summary>
         /// Currently owning package of a model element.
         /// </summary>
@@ -246,7 +246,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Gets the root element of this object.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Application.IApplication Root {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {get;}
         /// <summary>
         /// Access to the AUTOSAR root element containing properties of the entire AUTOSAR project.
         /// </summary>
@@ -263,7 +263,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Accessor to a serialization utility class providing general purpose read and write support of model fragments to the port configuration XML format.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Serialization.IAutosarSerializer Serializer {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer {get;}
         /// <summary>
         /// Sets or returns the Shortname of an element. The shortname of an element represents its internal AUTOSAR name according to the AUTOSAR naming rules.
         ///Note that in an entire AUTOSAR project, every short name must be unique. Also, every Short name must match the following regular expression pattern: ^[a-zA-Z][a-zA-Z0-9_]*$ <br />
@@ -293,7 +293,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Access to a validation manager interface to control how plausability checks are performed inside the AUTOSAR breakout session in SystemDesk.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Validation.IValidationManager Validate {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {get;}
         /// <summary>
         /// Access to the VariationPoint of the object.
         /// </summary>
@@ -301,7 +301,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// <summary>
         /// Working directory.
         /// </summary>
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Utilities.IFileNameMacroSupport WorkingDirectory {get;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport WorkingDirectory {get;}
         // Option names are looked up per plugin; plugin is a name string, of the kind returned by
         // GetBswPlugins.
         new string[] GetAvailablePluginOptions(string plugin);
@@ -313,15 +313,15 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         // IARObject, since a referrer need not be referrable itself.
         new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
         // Returns an array because a single AUTOSAR path string may match more than one element.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
-        new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IModuleConfigurationCollection GetModuleConfigurationCollection();
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IModuleConfigurationCollection GetModuleConfigurationCollection();
         // Reads an option as a string; SetPluginOption writes it with the same plugin/optionName
         // pair.
         new string GetPluginOption(string plugin, string optionName);
         // includeInternals decides whether internal references are included in the result.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IElementReference[] GetReferencedElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         // Reverse lookup of GetReferencedElements; it takes the same includeInternals switch.
-        new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IElementReference[] GetReferencingElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         // Takes no arguments; the suggested manifest files are determined internally.
         new void ImportAndLinkSuggestedBuildActionManifestFiles();
         /// <summary>
@@ -329,23 +329,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3
         /// Splittable elements which are not to be merged have to be moved first out of the Master Files to be merged.
         /// </summary>
         [global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Merges all split elements to a Master File. All elements contained in one of the splits will be copied and becoming moved to one AUTOSAR.SystemDesk Project File which should be the main one. This procedure executes implicitly the SplitPermission::Accept() method on each element.
         /// Splittable elements which are not to be merged have to be moved first out of the Master Files to be merged.
         /// </summary>
-        new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// Moves all split elements matching the Master File source argument to a other Master File. All elements contained in one of the splits contained in the Master File argument will be copied and removed from that source AUTOSAR.SystemDesk Project File and becoming moved to another AUTOSAR.SystemDesk Project File. This procedure executes implicitly the SplitPermission::Accept() method on each element.
         /// Splittable elements which are not to be moved can be first moved out of the Master Files to be moved for example to the main AUTOSAR.SystemDesk Project File.
         /// </summary>
         [global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Moves all split elements matching the AUTOSAR.SystemDesk Project File source argument to a other AUTOSAR.SystemDesk Project File. All elements contained in one of the splits contained in the AUTOSAR.SystemDesk Project File argument will be copied and removed from that source AUTOSAR.SystemDesk Project File and becoming moved to another AUTOSAR.SystemDesk Project File. This procedure executes implicitly the SplitPermission::Accept() method on each element.
         /// Splittable elements which are not to be moved can be first moved out of the AUTOSAR.SystemDesk Project Files to be moved for example to the main AUTOSAR.SystemDesk Project File.
         /// </summary>
-        new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         // Move counterpart of CopyToPackage; it takes the same IARPackage argument.
         new void MoveToPackage(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
         // RegisterForCOMInterop and UnregisterForCOMInterop form a pair; both report success as a

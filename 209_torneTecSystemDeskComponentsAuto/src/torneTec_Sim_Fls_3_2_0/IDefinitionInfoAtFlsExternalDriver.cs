@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.BswAutomationBase;
     using definition = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
     
     [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Fls_3
 	
 	using AUTOSAR = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	using Documentation = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
-	using DataConstraints = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataConstraints;
 	using Splittables = torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using CustomAttributes = torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	

@@ -137,7 +137,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
         /// Custom file based attributes can be used by the automation client to be stored within the Autosar file where an IARElement is saved and can be read by the automation client again when the Autosar file is read into SystemDesk again.
         /// The StringAttribute_Key and FileAttribute_Key of the particular Custom...Attributes object that have to be used to define the key under which a text value shall be stored in the autosar file.
         /// </remarks>
-        new ICustomFileAttributes CustomFileAttributes
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
@@ -149,7 +149,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
         /// Custom string based attributes can be used by the automation client to be stored within the Autosar file where an IARElement is saved and can be read by the automation client again when the Autosar file is read into SystemDesk again.
         /// The StringAttribute_Key and FileAttribute_Key of the particular Custom...Attributes object that have to be used to define the key under which a text value shall be stored in the autosar file.
         /// </remarks>
-        new ICustomStringAttributes CustomStringAttributes
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

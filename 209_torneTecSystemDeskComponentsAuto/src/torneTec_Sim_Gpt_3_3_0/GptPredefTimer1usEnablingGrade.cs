@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarObjects;
 using System;
 using System.CodeDom.Compiler;
 

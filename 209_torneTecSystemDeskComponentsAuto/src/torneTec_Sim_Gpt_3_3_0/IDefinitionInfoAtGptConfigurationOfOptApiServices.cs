@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarObjects;
 using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
 using System;
 using System.CodeDom.Compiler;

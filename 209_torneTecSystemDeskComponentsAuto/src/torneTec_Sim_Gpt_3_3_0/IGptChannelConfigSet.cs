@@ -13,7 +13,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
     using Splittables;
     using CustomAttributes;
     using AUTOSAR.AutosarTopLevelStructure;
-    using AUTOSAR.AutosarArXmlFile;
     
     
     /// <summary>

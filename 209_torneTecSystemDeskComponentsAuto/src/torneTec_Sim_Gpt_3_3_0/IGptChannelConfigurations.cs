@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
 	using System.Runtime.InteropServices;
     using AUTOSAR.ECUCDescriptionTemplate;
     using AUTOSAR.AutosarTopLevelStructure;
-    using AUTOSAR.AutosarArXmlFile;
     
     
     /// <summary>

@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
     using System.Runtime.InteropServices;
     using AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using AUTOSAR.AutosarTopLevelStructure;
-    using AUTOSAR.AutosarArXmlFile;
     
     
     /// <summary>

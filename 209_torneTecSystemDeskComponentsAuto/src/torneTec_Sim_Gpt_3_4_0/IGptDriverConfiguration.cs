@@ -29,9 +29,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
 
         void SetGptKernelEcucPartitionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 
-        void SetGptKernelEcucPartitionRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IReferenceInformation refInfo);
+        void SetGptKernelEcucPartitionRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IReferenceInformation GetGptKernelEcucPartitionRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetGptKernelEcucPartitionRefInfo();
 
         torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IDefinitionInfoAtGptDriverConfiguration DefinitionInfo { get; }
 
@@ -86,7 +86,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
 
         new string DefinitionRefPath { get; }
 
-        new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.ORTargetAccessErrorKind DefinitionRefState { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
         new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
 

@@ -15,9 +15,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
 
         void SetGptWakeupSourceRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
 
-        void SetGptWakeupSourceRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IReferenceInformation refInfo);
+        void SetGptWakeupSourceRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IReferenceInformation GetGptWakeupSourceRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetGptWakeupSourceRefInfo();
         
         torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.IDefinitionInfoAtGptWakeupConfiguration DefinitionInfo { get; }
         
@@ -72,7 +72,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3
         
         new string DefinitionRefPath { get; }
         
-        new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_4_0.ORTargetAccessErrorKind DefinitionRefState { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
         
         new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
         

@@ -307,12 +307,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
     [GuidAttribute("7512d93a-716c-58be-baf2-26708071dd22")]
     public partial interface IDefinitionInfoAtIcu
     {
-        IContainer IcuConfigSet { get; }
-        IContainer IcuGeneral { get; }
-        IContainer IcuOptionalApis { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuConfigSet { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuGeneral { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuOptionalApis { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -330,13 +330,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         IEnumerationParam IcuDefaultStartEdge { get; }
         IEnumerationParam IcuMeasurementMode { get; }
         IInternalRef IcuChannelEcucPartitionRef { get; }
-        IContainer IcuSignalEdgeDetection { get; }
-        IContainer IcuSignalMeasurement { get; }
-        IContainer IcuTimestampMeasurement { get; }
-        IContainer IcuWakeup { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuSignalEdgeDetection { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuSignalMeasurement { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuTimestampMeasurement { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuWakeup { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -350,10 +350,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
     public partial interface IDefinitionInfoAtIcuConfigSet
     {
         IIntegerParam IcuMaxChannel { get; }
-        IContainer IcuChannel { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer IcuChannel { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -372,7 +372,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         IInternalRef IcuKernelEcucPartitionRef { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -400,7 +400,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         IBooleanParam IcuWakeupFunctionalityApi { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -416,7 +416,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         IFunctionNameParam IcuSignalNotification { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -434,7 +434,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         IInternalRef IcuPeriodDapSignalRef { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -451,7 +451,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         IFunctionNameParam IcuTimestampNotification { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
     
     /// <summary>
@@ -467,6 +467,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         IInternalRef IcuChannelWakeupInfo { get; }
         IGenericParam[] GetParameters();
         IGenericRef[] GetReferences();
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
 }

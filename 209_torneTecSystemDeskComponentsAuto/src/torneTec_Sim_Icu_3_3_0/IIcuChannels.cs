@@ -34,6 +34,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
         void SortByIntParameter(string parameterName);
         object Parent {get;}
         [System.Runtime.InteropServices.ComVisible(false)]
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3_3_0.IApplication Root {get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {get;}
     }
 }

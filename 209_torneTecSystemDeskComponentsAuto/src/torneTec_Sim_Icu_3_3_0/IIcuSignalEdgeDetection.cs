@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Icu_3
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
-    using torneTec.SystemDesk.Components.AutomationFacade.Bsw.Bsw_Base_Modules_3_2_0;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;

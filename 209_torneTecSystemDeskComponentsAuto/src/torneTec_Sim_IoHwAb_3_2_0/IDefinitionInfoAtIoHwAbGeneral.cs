@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_IoHwA
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [ComVisible(true)]
-    [Guid("824f1a86-galmerex4-5818-9169-717fdef75649")]
+    [Guid("824f1a86-6aa4-5818-9169-717fdef75649")]
     public interface IDefinitionInfoAtIoHwAbGeneral
     {
         IFloatParam DefaultSampleFunctionSampleTime { get; }

@@ -61,9 +61,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_IoHwA
     
     IAdminData AdminData { get; }
     IAnnotations Annotations { get; }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
     [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
     string AUTOSARPathName { get; }
     IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
     string AutosarType { get; }
@@ -88,9 +88,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_IoHwA
     bool IsInSplittableRole { get; }
     bool IsTDefined { get; set; }
     IMultilanguageLongName LongName { get; }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
     [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile MainSplitMasterFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
     [Obsolete("Use property AutosarProjectFiles instead.")]
     IMultiFileSplittableMasterFiles MasterFiles { get; }
     IARPackage OwningPackage { get; }
@@ -117,11 +117,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_IoHwA
     torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements (bool includeInternals);
     torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements (bool includeInternals);
     [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-    void MergeAllSplits (torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile);
-    void MergeAllSplitsToAutosarProjectFile (torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAutosarProjectFile toAutosarProjectFile);
+    void MergeAllSplits (global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    void MergeAllSplitsToAutosarProjectFile (global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-    void MoveAssignedSplits (torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile);
-    void MoveAssignedSplitsToAutosarProjectFile (torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAutosarProjectFile toAutosarProjectFile);
+    void MoveAssignedSplits (global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    void MoveAssignedSplitsToAutosarProjectFile (global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     void SetCategory (string pValue);
     void SetDefinitionRef (IEcucContainerDef pValue, int Index, string BlueprintValue);
     void SetDefinitionRefByPath (string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);

@@ -467,7 +467,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
         /// <summary>
         /// For details see <see cref="DefinitionRef"/>
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORXml.ORTargetAccessErrorKind DefinitionRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState {
             get;
         }
         
@@ -628,7 +628,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
         /// <summary>
         /// For details see <see cref="ModuleDescriptionRef"/>
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORXml.ORTargetAccessErrorKind ModuleDescriptionRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ModuleDescriptionRefState {
             get;
         }
         

@@ -4,34 +4,19 @@ using System.ComponentModel.Design;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.CommonAutomationInterfaces;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AnyElement;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Chassis.ChassisInterface;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.AnySimpleParameter;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCContainerValueExtractTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.TopLevelPackages;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MultiLanguage;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex40.Fibex40Can;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4.CouplingPort;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreCommunication;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemExtract;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemExtract.GatewayMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.BswBuildActions;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.BswModules;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.BswPerilsTypes;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 
@@ -79,16 +64,16 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
 		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfWakeupConfirmationULStringValues LinIfWakeupConfirmationULStringValues { get; }
 		object LinIfChannelRef { get; set; }
 		void SetLinIfChannelRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-		void SetLinIfChannelRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.IReferenceInformation refInfo);
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.IReferenceInformation GetLinIfChannelRefInfo();
+		void SetLinIfChannelRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetLinIfChannelRefInfo();
 		object LinIfComMNetworkHandleRef { get; set; }
 		void SetLinIfComMNetworkHandleRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-		void SetLinIfComMNetworkHandleRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.IReferenceInformation refInfo);
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.IReferenceInformation GetLinIfComMNetworkHandleRefInfo();
+		void SetLinIfComMNetworkHandleRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetLinIfComMNetworkHandleRefInfo();
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable LinIfCddRef { get; set; }
 		void SetLinIfCddRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-		void SetLinIfCddRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.IReferenceInformation refInfo);
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.IReferenceInformation GetLinIfCddRefInfo();
+		void SetLinIfCddRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetLinIfCddRefInfo();
 		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.IDefinitionInfoAtLinIfChannel DefinitionInfo { get; }
 		bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
 		bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);

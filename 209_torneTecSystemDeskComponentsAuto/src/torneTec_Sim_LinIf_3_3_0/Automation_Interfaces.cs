@@ -134,12 +134,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
 		/// <summary>
 		/// Gets the custom attributes for files
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		
 		/// <summary>
 		/// Gets the custom attributes for strings
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
 		/// <summary>
 		/// Sets a reference to the definition node
@@ -576,12 +576,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
 		/// <summary>
 		/// Gets the custom attributes for files
 		/// </summary>
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		
 		/// <summary>
 		/// Gets the custom attributes for strings
 		/// </summary>
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
 		/// <summary>
 		/// Sets a reference to the definition node

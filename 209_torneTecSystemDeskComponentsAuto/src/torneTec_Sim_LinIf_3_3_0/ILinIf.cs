@@ -7,27 +7,14 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Trace;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Variation.StructuredReqsForPartialVariants;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.LiteralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SchemaStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.SwcComposition;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.SwcImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcTemplate.System;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VariantTypeConditions;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.DataTypeRelaxation;
-using torneTec.SystemDesk.Components.AutomationFacade.ISignals;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_3_0

@@ -3,9 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using DYXMISCMGDLib;
-using torneTec.BswAutomation.Base;
-using torneTec.BswAutomation.Base.Exceptions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
@@ -16,7 +13,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTem
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.BswStructureElements;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using Microsoft.Win32;

@@ -1,8 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_3_0;
 
 using System.Diagnostics.CodeAnalysis;
-using DYXMISCMGDLib;
-using torneTec.BswAutomation.Base;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using ValidationManager;
 
@@ -14,7 +12,7 @@ using ValidationManager;
 [global::System.Runtime.InteropServices.GuidAttribute("7720c043-2b4c-567f-b32d-19da50b03e91")]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface ILinIfSubstitutionFramess
-	: global::torneTec.BswAutomation.Base.IAutomationBase
+	: global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 {
 	ILinIfSubstitutionFrames Add(string nameParam);
 	/// <summary>

@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
         string LinIfLinProtocolVersionString { get; set; }
     
         /// <summary>This property returns the available string values of the object 'LinIfLinProtocolVersionString'.</summary>
-        ILinIfLinProtocolVersionStringValues LinIfLinProtocolVersionStringValues { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfLinProtocolVersionStringValues LinIfLinProtocolVersionStringValues { get; }
         /// <summary>This property sets and returns the object reference 'LinIfResponseErrorSignal' of the object 'LinIfSlave'.</summary>
         object LinIfResponseErrorSignal { get; set; }
     
@@ -37,11 +37,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     
         /// <summary>This method sets the object reference 'LinIfResponseErrorSignal' of the object 'LinIfSlave' by reference information.</summary>
         /// <param name="refInfo">The reference information of the target.</param>
-        void SetLinIfResponseErrorSignalInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.IReferenceInformation refInfo);
+        void SetLinIfResponseErrorSignalInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
     
         /// <summary>This method gets the object reference information 'LinIfResponseErrorSignal' of the object 'LinIfSlave'.</summary>
         /// <returns> The object reference information ('LinIfResponseErrorSignal').</returns>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.IReferenceInformation GetLinIfResponseErrorSignalInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetLinIfResponseErrorSignalInfo();
     
         /// <summary>This property returns the object 'DefinitionInfo' of the object 'LinIfSlave'.</summary>
         IDefinitionInfoAtLinIfSlave DefinitionInfo { get; }
@@ -547,11 +547,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     
         /// <summary>This method sets the object reference 'LinIfSubstitutionFrameRef' of the object 'LinIfSubstitutionFrames' by reference information.</summary>
         /// <param name="refInfo">The reference information of the target.</param>
-        void SetLinIfSubstitutionFrameRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.IReferenceInformation refInfo);
+        void SetLinIfSubstitutionFrameRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
     
         /// <summary>This method gets the object reference information 'LinIfSubstitutionFrameRef' of the object 'LinIfSubstitutionFrames'.</summary>
         /// <returns> The object reference information ('LinIfSubstitutionFrameRef').</returns>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.IReferenceInformation GetLinIfSubstitutionFrameRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetLinIfSubstitutionFrameRefInfo();
     
         /// <summary>This property returns the object 'DefinitionInfo' of the object 'LinIfSubstitutionFrames'.</summary>
         IDefinitionInfoAtLinIfSubstitutionFrames DefinitionInfo { get; }

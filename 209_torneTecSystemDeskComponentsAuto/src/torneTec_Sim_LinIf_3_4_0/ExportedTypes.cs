@@ -236,7 +236,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
         /// <summary>
         /// Always creates a new object! Reads '' Multiplicities 0..1. Config Id: 'LinIfMaster'
         /// </summary>
-        ILinIfMaster AddLinIfNodeTypeLinIfMaster();
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfMaster AddLinIfNodeTypeLinIfMaster();
         
         /// <summary>
         /// Always creates a new object! Reads '' Multiplicities 0..1. Config Id: 'LinIfSlave'
@@ -448,7 +448,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
         /// <summary>
         /// Always creates a new object! Reads '' Multiplicities 0..1. Config Id: 'LinIfInternalPdu'
         /// </summary>
-        ILinIfInternalPdu AddLinIfPduDirectionLinIfInternalPdu();
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfInternalPdu AddLinIfPduDirectionLinIfInternalPdu();
         
         /// <summary>
         /// Always creates a new object! Reads '' Multiplicities 0..1. Config Id: 'LinIfRxPdu'

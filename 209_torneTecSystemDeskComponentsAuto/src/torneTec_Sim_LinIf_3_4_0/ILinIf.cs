@@ -42,7 +42,7 @@ AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues
 		/// <summary>
 		/// <para>Gets the container 'LinIfGlobalConfig'.</para>
 		/// </summary>
-		ILinIfGlobalConfig LinIfGlobalConfig { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfGlobalConfig LinIfGlobalConfig { get; }
 
 		/// <summary>
 		/// <para>Returns the MCD definition information available for AUTOSAR container 'LinIf'.</para>

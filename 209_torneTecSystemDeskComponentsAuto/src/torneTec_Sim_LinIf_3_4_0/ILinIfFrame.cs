@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
 
         void ClearLinIfPduDirection();
 
-        ILinIfInternalPdu AddLinIfPduDirectionLinIfInternalPdu();
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfInternalPdu AddLinIfPduDirectionLinIfInternalPdu();
 
         ILinIfRxPdu AddLinIfPduDirectionLinIfRxPdu();
 

@@ -2,9 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.ECUCDestinations;
 using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
-using torneTec.SystemDesk.Components.AutomationFacade.Bsw.BswContainers;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_4_0
 {

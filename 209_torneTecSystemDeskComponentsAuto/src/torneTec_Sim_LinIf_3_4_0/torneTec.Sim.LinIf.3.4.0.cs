@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
       get;
     }
     void ClearLinIfNodeType();
-    ILinIfMaster AddLinIfNodeTypeLinIfMaster();
+    global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfMaster AddLinIfNodeTypeLinIfMaster();
     ILinIfSlave AddLinIfNodeTypeLinIfSlave();
     ILinIfNodeType LinIfNodeTypeGeneric {
       get;
@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     double LinIfMainFunctionPeriod { get; set; }
     LinIfGotoSleepConfirmationUL LinIfGotoSleepConfirmationUL { get; set; }
     string LinIfGotoSleepConfirmationULString { get; set; }
-    ILinIfGotoSleepConfirmationULStringValues LinIfGotoSleepConfirmationULStringValues {
+    global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfGotoSleepConfirmationULStringValues LinIfGotoSleepConfirmationULStringValues {
       get;
     }
     bool IsLinIfGotoSleepIndicationULDefined {
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValue SetNewLinIfGotoSleepIndicationUL();
     LinIfGotoSleepIndicationUL LinIfGotoSleepIndicationUL { get; set; }
     string LinIfGotoSleepIndicationULString { get; set; }
-    ILinIfGotoSleepIndicationULStringValues LinIfGotoSleepIndicationULStringValues {
+    global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf_3_2_0.ILinIfGotoSleepIndicationULStringValues LinIfGotoSleepIndicationULStringValues {
       get;
     }
     bool IsLinIfScheduleRequestConfirmationULDefined {
@@ -148,7 +148,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     string DefinitionRefPath {
       get;
     }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind DefinitionRefState {
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState {
       get;
     }
     torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc {
@@ -203,7 +203,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     }
     System.DateTime T { get; set; }
     string Uuid { get; set; }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ValidationManagerTemplate.IValidationManager Validate {
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
       get;
     }
     torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint {
@@ -363,7 +363,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     string DefinitionRefPath {
       get;
     }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind DefinitionRefState {
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState {
       get;
     }
     torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc {
@@ -418,7 +418,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_LinIf
     }
     System.DateTime T { get; set; }
     string Uuid { get; set; }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ValidationManagerTemplate.IValidationManager Validate {
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
       get;
     }
     torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint {

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.Members;
 using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Lin_3_2_0

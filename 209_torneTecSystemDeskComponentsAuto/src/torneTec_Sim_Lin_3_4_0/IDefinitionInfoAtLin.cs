@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
-using DefInfoCon = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Lin_3_4_0.DefinitionInformation.Container;
-using DefInfoGe = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Lin_3_4_0.DefinitionInformation.GenericRef;
 using AUTOSARTypeDefInfoArray = System.Collections.Generic.List<torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam>;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Lin_3_4_0
 {

@@ -8,7 +8,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.V
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-using torneTec.SystemDesk.Components.AutomationFacade.Documentation.Links;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;

@@ -9,61 +9,13 @@ using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswDescriptionImplementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.GeneralMultilanguageinformation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Identifiable;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationBehaviorReferenceElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeManagement;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeManagement.Icollectable;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Settings.ResourceManagement;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SoftwareComponentTemplate.StyleClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SwcInternal.InternalStructures;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SwcInternal.InternalStructures.DataTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SwcInternal.InternalStructures.PortApis;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComplexDeviceDriverTemplate.CddImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Crypto.KeyManagement.KeyDefinition;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Crypto.WrappedKeyElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CryptoDrvTemplate.CryptoDrvDescriptionBase;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CryptoModuleTemplate.CryptoImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CryptoPrimitiveTemplate.CryptoPrimitiveImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Diagnostic.DM;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Graphics;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.ObjectDescriptions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExecutableEntityTemplate.ExecutableEntity;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExecutableEntityTemplate.ExecutableEntityReferences;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExternalDataTemplate.ExternalDataBase;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlashModuleTemplate.FlashImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayAbstractionModuleTemplate.FlexrayAbsGeneric;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayAbstractionModuleTemplate.FlexrayAbsImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayTransceiverDriverModuleTemplate.FlexrayTrcvGeneric;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayTransceiverDriverModuleTemplate.FlexrayTrcvImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FrArTpModuleTemplate.FrArTpImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FrNmModuleTemplate.FrNmImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Instances;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Interfaces;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Refinable;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.References;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.General.CommonSwBaseTypes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdminAccess;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Arobject;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.AtpElement;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ConfigurableElement;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.EngineProperties;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Multilanguage;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Timing;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImplementataionDatatypes.Implementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfoStructure.AsamMcdOdx;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfoStructure.AsamMcdOdx20X;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfoStructure.InformationExclusions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Meta.Primitives;
 
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3_3_0 {
@@ -253,7 +205,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		
 		string AUTOSARPathName { get; }
 		
-		IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
 		
 		string AutosarType { get; }
 		
@@ -261,9 +213,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		
 		string Category { get; set; }
 		
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		
 		IEcucContainerDef DefinitionRef { get; set; }
 		
@@ -303,7 +255,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		IMasterFile MainSplitMasterFile { get; set; }
 		
 		[ObsoleteAttribute("Use property AutosarProjectFiles instead.")]
-		IMultiFileSplittableMasterFiles MasterFiles { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
 		
 		IARPackage OwningPackage { get; }
 		
@@ -337,7 +289,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		
 		IValidationManager Validate { get; }
 		
-		IVariationPoint VariationPoint { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
 		
 		IEcucContainerValue GetBswAutomationContainer();
 		IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
@@ -358,7 +310,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		IMultiLanguageOverviewParagraph SetNewDesc();
 		IDocumentationBlock SetNewIntroduction();
 		IMultilanguageLongName SetNewLongName();
-		IVariationPoint SetNewVariationPoint();
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
 		void SortValuesAccordingToAutosarSpecification();
 		string SplitKey();
 	}

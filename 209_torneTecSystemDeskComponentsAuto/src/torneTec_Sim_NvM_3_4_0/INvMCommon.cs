@@ -404,7 +404,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
         ///   <li>Read-only.</li>
         /// </ul>
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3_4_0.ORTargetAccessErrorKind DefinitionRefState { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
         /// <summary>
 		/// <ul>

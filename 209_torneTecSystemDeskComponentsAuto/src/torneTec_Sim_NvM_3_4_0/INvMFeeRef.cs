@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 	[global::System.Runtime.InteropServices.GuidAttribute("101cf0f8-e2cc-5c53-ae49-e5365ae1fa69")]
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
-	public interface INvMFeeRef : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	public interface INvMFeeRef : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 	{
 		
 		/// <summary>
@@ -45,20 +45,20 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		new global::System.String CreateNewDefaultName(string iterationName, string proposalName);
 		new global::System.Boolean Delete();
 		new global::System.Boolean DeleteWithDependencies();
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationEntityBase[] FindChildElements(global::System.String autosarTypeName);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(global::System.String autosarTypeName);
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
 		/// <summary>
 		/// Decides which project file new child elements are written to when the model is split
 		/// over several files.
 		/// </summary>
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 		/// <summary>
 		/// Kept next to its replacement so older scripts still bind; both members must keep
 		/// reaching the same setting.
 		/// </summary>
 		[global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 		new global::System.String AUTOSARPathName { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
 		new global::System.String AutosarType { get; }
@@ -81,7 +81,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		/// Tells a resolved definition apart from a broken one, so check it before trusting
 		/// DefinitionRef.
 		/// </summary>
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind DefinitionRefState { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
 		new global::System.String ElementType { get; }
 		new global::System.UInt32 Index { get; set; }
@@ -98,16 +98,16 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		/// </summary>
 		new global::System.Boolean IsTDefined { get; set; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 		[global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 		[global::System.Obsolete("Use property AutosarProjectFiles instead.")]
 		new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
 		new global::System.Object Parent { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IApplication Root { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
 		new global::System.String S { get; set; }
 		new global::System.String SdDescription { get; set; }
@@ -118,24 +118,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
 		new global::System.DateTime T { get; set; }
 		new global::System.String Uuid { get; set; }
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IValidationManager Validate { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(global::System.String autosarTypeName);
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(global::System.String autosarTypeName);
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationEntityBase[] GetElementsByARPath(global::System.String autosarPath);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(global::System.String autosarPath);
 		/// <summary>
 		/// The flag chooses whether references inside the element's own subtree are returned as
 		/// well.
 		/// </summary>
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencedElements(bool includeInternals);
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencingElements(bool includeInternals);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 		[global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile toMasterFile);
-		new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+		new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		[global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile toMasterFile);
-		new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+		new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		new void SetCategory(string pValue);
 		/// <summary>
 		/// Index and BlueprintValue are stored with the definition reference, so give them whenever

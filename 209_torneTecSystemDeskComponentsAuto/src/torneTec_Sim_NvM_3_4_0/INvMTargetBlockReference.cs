@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 	[global::System.Runtime.InteropServices.GuidAttribute("496892ca-64a1-5feb-b01c-d59b16fae0ac")]
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
-	public interface INvMTargetBlockReference : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	public interface INvMTargetBlockReference : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 	{
 		
 		/// <summary>
@@ -44,16 +44,16 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		new global::System.String CreateNewDefaultName(string iterationName, string proposalName);
 		new global::System.Boolean Delete();
 		new global::System.Boolean DeleteWithDependencies();
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationEntityBase[] FindChildElements(global::System.String autosarTypeName);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(global::System.String autosarTypeName);
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 		/// <summary>
 		/// Obsolete form kept so older scripts still bind; it must keep reaching the same setting
 		/// as the newer property.
 		/// </summary>
 		[global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 		new global::System.String AUTOSARPathName { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
 		new global::System.String AutosarType { get; }
@@ -72,7 +72,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		/// Check this before using DefinitionRef, because a reference whose target cannot be
 		/// reached still returns a path.
 		/// </summary>
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind DefinitionRefState { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
 		new global::System.String ElementType { get; }
 		new global::System.UInt32 Index { get; set; }
@@ -89,16 +89,16 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		/// </summary>
 		new global::System.Boolean IsTDefined { get; set; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultilanguageLongName LongName { get; }
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 		[global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 		[global::System.Obsolete("Use property AutosarProjectFiles instead.")]
 		new global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucParameterValues ParameterValues { get; }
 		new global::System.Object Parent { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucAbstractReferenceValues ReferenceValues { get; }
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IApplication Root { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
 		new global::System.String S { get; set; }
 		new global::System.String SdDescription { get; set; }
@@ -109,24 +109,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_NvM_3
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValues SubContainers { get; }
 		new global::System.DateTime T { get; set; }
 		new global::System.String Uuid { get; set; }
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IValidationManager Validate { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(global::System.String autosarTypeName);
 		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(global::System.String autosarTypeName);
-		new global::torneTec.SystemDesk.Components.AutomationFacade.Interfaces.IAutomationEntityBase[] GetElementsByARPath(global::System.String autosarPath);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(global::System.String autosarPath);
 		/// <summary>
 		/// includeInternals decides whether references within this container's own children are
 		/// listed.
 		/// </summary>
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencedElements(bool includeInternals);
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencingElements(bool includeInternals);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 		[global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile toMasterFile);
-		new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+		new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		[global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IMasterFile toMasterFile);
-		new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+		new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		new void SetCategory(string pValue);
 		/// <summary>
 		/// Setting the definition also sets its index and blueprint value in the same call.

@@ -250,7 +250,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
         /// <value>
         ///   Returns the sub-element 'CustomFileAttributes' of type 'ICustomFileAttributes' (read access).
         /// </value>
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
@@ -262,7 +262,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
         /// <value>
         ///   Returns the sub-element 'CustomStringAttributes' of type 'ICustomStringAttributes' (read access).
         /// </value>
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

@@ -7,7 +7,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
 	using System.CodeDom.Compiler;
 	using System.Runtime.InteropServices;
 	using System.Xml.Serialization;
-	using torneTec.SystemDesk.Components.AutomationFacade.ProviderInterface;
 	
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

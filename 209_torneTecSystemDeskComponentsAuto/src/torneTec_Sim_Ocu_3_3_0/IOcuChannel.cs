@@ -126,9 +126,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
         
         void SetOcuHardwareTriggeredAdcRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
         
-        void SetOcuHardwareTriggeredAdcRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3_3_0.IReferenceInformation refInfo);
+        void SetOcuHardwareTriggeredAdcRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
         
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3_3_0.IReferenceInformation GetOcuHardwareTriggeredAdcRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetOcuHardwareTriggeredAdcRefInfo();
         
         object OcuOutputPinDapRef
         {
@@ -138,9 +138,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
         
         void SetOcuOutputPinDapRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
         
-        void SetOcuOutputPinDapRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3_3_0.IReferenceInformation refInfo);
+        void SetOcuOutputPinDapRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
         
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3_3_0.IReferenceInformation GetOcuOutputPinDapRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetOcuOutputPinDapRefInfo();
         
         object OcuCurrentTriggerTimeDapRef
         {
@@ -150,9 +150,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
         
         void SetOcuCurrentTriggerTimeDapRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
         
-        void SetOcuCurrentTriggerTimeDapRefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3_3_0.IReferenceInformation refInfo);
+        void SetOcuCurrentTriggerTimeDapRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
         
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3_3_0.IReferenceInformation GetOcuCurrentTriggerTimeDapRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetOcuCurrentTriggerTimeDapRefInfo();
         
         torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3_3_0.IOcuChannelEcucPartitionRefs OcuChannelEcucPartitionRefs
         {

@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
     /// 'container' is STRUCTURE-SUB-ELEMENT of 'EcucPartition'
     /// </summary>
     ///
-    [CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
     [global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [ComVisible(true), Guid("72f25287-9ae4-57c7-9d85-495a0ea2dc5d")]
     public interface IOcuConfigSet : AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue

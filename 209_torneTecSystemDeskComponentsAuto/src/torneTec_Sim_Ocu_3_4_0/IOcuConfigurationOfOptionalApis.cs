@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
     /// 'container' is STRUCTURE-SUB-ELEMENT of 'OcuConfiguration'
     /// </summary>
     ///
-    [CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
     [global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [ComVisible(true), Guid("3993fa2f-764d-5d7f-b06f-567b567f1966")]
     public interface IOcuConfigurationOfOptionalApis : AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue

@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Ocu_3
     /// Update
     /// </summary>
     ///
-    [CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
     [global::System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [ComVisible(true), Guid("a8411851-06f8-5e85-a1cc-40d116d7e053")]
     public interface IOcuGeneral : AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue

@@ -3,9 +3,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     using System;
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade.Bsw;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.RootObjectInterface;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
-    using torneTec.SystemDesk.Components.Assistants.AutomationEntities.Enumerations;
     using torneTec.SystemDesk.Components.AutomationFacade;
     
     

@@ -5,23 +5,14 @@ using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using System.Linq.Expressions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AuEntities.AuNodes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AuEntities;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AutosGeneration;
-using torneTec.SystemDesk.Components.AutomationFacade.ComponentBase.ComponentModel.CompositionTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.ComponentBase.ComponentModel.SwComponentTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.ComponentBase.ComponentModel.SwComponentTemplate.Internal;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.EcuTargetExtractors;
-using torneTec.SystemDesk.Components.AutomationFacade.EvDescription;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.Templates.AtGenDescriptionOverviewPages;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_2_0
 {

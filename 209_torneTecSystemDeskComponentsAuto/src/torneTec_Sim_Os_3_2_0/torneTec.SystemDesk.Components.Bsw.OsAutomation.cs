@@ -13,7 +13,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTem
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_2_0

@@ -121,7 +121,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// The result is returned as an object, so the caller can inspect how the module definition
         /// was assigned.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_2_0.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
         /// <summary>
         /// Both unique-name checks return a flag rather than throwing. CheckUniqueNameString tests
         /// a candidate name for pItem before it is applied.

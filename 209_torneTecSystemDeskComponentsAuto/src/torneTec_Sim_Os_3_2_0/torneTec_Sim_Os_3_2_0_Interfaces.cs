@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices.ComTypes;
-    using torneTec.SystemDesk.Components.BswAutomation.Definitions.torneTec_Sim_Os_3_2_0;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -835,7 +834,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     }
     
     [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
-    [GuidAttribute("telrinia5b0f2-d77b-5f26-a665-08f52026702d")]
+    [GuidAttribute("fea5b0f2-d77b-5f26-a665-08f52026702d")]
     [ComVisibleAttribute(true)]
     public interface IOsApplications : torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
         

@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using System.Linq;
 using System.ComponentModel;
-using torneTec.SystemDesk.ComponentDevelopment.ToolInterface;
-using torneTec.SystemDesk.Components.BswAutomation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
@@ -23,7 +21,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("c9190eb3-ed0b-5717-8285-ad007387dd8e")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public interface IOsScheduleTableExpiryPoint : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.BswAutomation.IAutomationEntityBase, torneTec.SystemDesk.Components.BswAutomation.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
+    public interface IOsScheduleTableExpiryPoint : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable {
         
         /// <summary>
         /// This aggregation is multi, ordered and NOT splittable.
@@ -92,7 +90,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <summary>
         /// Finds the direct childelements with the specified autosar typename in the element's subtree.
         /// </summary>
-        torneTec.SystemDesk.Components.BswAutomation.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
         
         /// <summary>
         /// This relation is 0..1 and NOT splittable.
@@ -107,13 +105,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <summary>
         /// Define the AutosarProjectFile to which new child elements of this element shall be assigned. Set AssignNewMasterFile to null, if the (implicit) AutosarProjectFile of this element should be used.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
         
         /// <summary>
         /// Define the MasterFile to which new child elements of this element shall be assigned. Set AssignNewMasterFile to null, if the (implicit) MasterFile of this element should be used.
         /// </summary>
         [System.ObsoleteAttribute("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         
         /// <summary>
         /// Shortname path of this atp entity.
@@ -161,7 +159,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         
         string DefinitionRefPath { get; }
         
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.ORTargetAccessErrorKind DefinitionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
         
         /// <summary>
         /// This relation is 0..1 and splittable.
@@ -196,7 +194,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <remarks>
         /// The MainSplitAutosarProjectFile represents the AUTOSAR project file, containing the primary associated element, that provides context to subordinate elements in other AUTOSAR project files.
         /// </remarks>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
         
         /// <summary>
         /// </summary>
@@ -204,7 +202,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// The MainSplitMasterFile represents the master file, containing the primary associated element, that provides context to subordinate elements in other master files.
         /// </remarks>
         [System.ObsoleteAttribute("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
         
         /// <summary>
         /// This collection is NOT ordered.
@@ -238,7 +236,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <summary>
         /// The root BswAutomationSession object of this instance.
         /// </summary>
-        torneTec.SystemDesk.Components.BswAutomation.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         
         /// <summary>
         /// Contains a reference to the respective AUTOSAR element  in the AUTOSAR model structure.
@@ -272,7 +270,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <summary>
         /// See AUTOSAR specification.
         /// </summary>
-        torneTec.SystemDesk.Components.BswAutomation.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         
         /// <summary>
         /// This relation is 0..1 and NOT splittable.
@@ -294,17 +292,17 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <summary>
         /// Get elements by AUTOSAR path
         /// </summary>
-        torneTec.SystemDesk.Components.BswAutomation.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
         
         /// <summary>
         /// Determines all objects the given element references.
         /// </summary>
-        torneTec.SystemDesk.Components.BswAutomation.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         
         /// <summary>
         /// Determines all objects that reference the given element.
         /// </summary>
-        torneTec.SystemDesk.Components.BswAutomation.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         
         /// <summary>
         /// This method merges all AUTOSAR elements with this element to a single AUTOSAR element in a merged AUTOSAR project file.
@@ -313,7 +311,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// The MasterFile to which the element will be moved
         /// </param>
         [System.ObsoleteAttribute("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         
         /// <summary>
         /// This method moves all AUTOSAR elements belonging to this element to another AUTOSAR project file.
@@ -321,7 +319,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <param name="toAutosarProjectFile">
         /// The AUTOSAR project file to which the element will be merged
         /// </param>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         /// <summary>
         /// This method moves all AUTOSAR elements belonging to this element to another AUTOSAR project file and
@@ -334,7 +332,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// The MasterFile to which the element will be moved.
         /// </param>
         [System.ObsoleteAttribute("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         
         /// <summary>
         /// This method moves all AUTOSAR elements belonging to this element to another AUTOSAR project file and
@@ -346,7 +344,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <param name="toAutosarProjectFile">
         /// The AUTOSAR project file to which the element will be moved.
         /// </param>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         void SetCategory(string pValue);
         

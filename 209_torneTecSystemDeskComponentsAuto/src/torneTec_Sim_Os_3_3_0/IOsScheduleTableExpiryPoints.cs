@@ -1,8 +1,6 @@
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using System.Linq;
-using torneTec.SystemDesk.ComponentDevelopment.ToolInterface;
-using torneTec.SystemDesk.Components.BswAutomation;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_3_0 {
     /// <summary>
     /// A non-indexable (unordered) collection for OsScheduleTableExpiryPoint.
@@ -10,7 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.GuidAttribute("0d0c2bfe-0bc3-52af-845b-c73a787d6f88")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public interface IOsScheduleTableExpiryPoints : torneTec.SystemDesk.Components.BswAutomation.IAutomationBase {
+    public interface IOsScheduleTableExpiryPoints : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
         
         /// <summary>
         /// Adds a new element to this collection with the provided name. 
@@ -89,6 +87,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         object Parent { get; }
         
         [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-        torneTec.SystemDesk.Components.BswAutomation.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
     }
 }

@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.ComponentDevelopment.ToolInterface;
-using torneTec.SystemDesk.Components.BswAutomation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_3_0 {
     /// <summary>
@@ -24,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         
         object Parent { get; }
         
-        torneTec.SystemDesk.Components.BswAutomation.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         
         int Add(object element);
         

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     using System.Runtime.InteropServices;
     using System.ComponentModel;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.InformationHandling;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
@@ -149,12 +148,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <summary>
         ///Accessor to the identifiable element's file attributes.
         ///</summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         ///Accessor to the identifiable element's string attributes.
         ///</summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         ///Reference to the container definition

@@ -184,11 +184,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
         /// <summary>
         /// Gets the CustomFileAttributes container object.
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// Gets the CustomStringAttributes container object.
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// Gets the filename macro support object <see cref="T:torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport" />.
         /// </summary>

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
 {
     [GeneratedCode(tool: "torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", version: "")]
     [ComVisible(true)]
-    [Guid("9db78a92-99f9-5c96-9572-galmerex3fb5d9b07")]
+    [Guid("9db78a92-99f9-5c96-9572-6aa3fb5d9b07")]
     public interface IDefinitionInfoAtOsIoc
     {
         IContainer OsIocCommunication { get; }

@@ -3,13 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
-    using torneTec.SystemDesk.Components.BswAutomation.Executer;
-    using torneTec.SystemDesk.Components.BswAutomation.RuntimeViewProvider;
-    using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
-    using torneTec.SystemDesk.Components.FscDotNetBridge;
-    using torneTec.SystemDesk.Components.FscDotNetBridge.AutomationFacade;
-    using torneTec.SystemDesk.Components.FscDotNetBridge.VariantEncoding;
-    using torneTec.SystemDesk.VirtualECU.RuntimeInstantiation;
     
     
     [GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

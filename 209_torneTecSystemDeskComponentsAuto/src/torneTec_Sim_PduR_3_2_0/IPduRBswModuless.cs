@@ -33,7 +33,7 @@ get;}
         void SortByIntParameter(string parameterName);
         object Parent { get;}
         [ComVisibleAttribute(false)]
-        torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_3_2_0.IApplication Root { get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get;}
 
     }
 }

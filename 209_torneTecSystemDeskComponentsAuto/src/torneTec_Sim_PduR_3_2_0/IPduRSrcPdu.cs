@@ -1,12 +1,5 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Communication.PhysicalLayer;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommunicationConnectorTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComplexDeviceDriver;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CpPhysicalLayerExtensions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CpPlatform;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticCommunication;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Diagnostics;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
@@ -16,10 +9,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTe
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IdsmExtensions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MemMap;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Platform;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.RTE;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using System;

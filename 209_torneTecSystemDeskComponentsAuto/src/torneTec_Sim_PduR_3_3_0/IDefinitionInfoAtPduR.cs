@@ -363,7 +363,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_PduR_
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    [System.Runtime.InteropServices.GuidAttribute("telrinia5c43e-2cc0-56a3-ae7f-5b42b08ad5f4")]
+    [System.Runtime.InteropServices.GuidAttribute("fea5c43e-2cc0-56a3-ae7f-5b42b08ad5f4")]
     public interface IDefinitionInfoAtPduRGeneral
     {
         

@@ -10,12 +10,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface IDefinitionInfoAtPort
     {
-        IContainer PortConfigSet
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PortConfigSet
         {
             get;
         }
 
-        IContainer PortGeneral
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PortGeneral
         {
             get;
         }
@@ -24,6 +24,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 
         IGenericRef[] GetReferences();
 
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
 }

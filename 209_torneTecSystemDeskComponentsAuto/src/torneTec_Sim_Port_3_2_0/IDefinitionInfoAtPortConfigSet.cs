@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface IDefinitionInfoAtPortConfigSet
     {
-        IContainer PortContainer
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PortContainer
         {
             get;
         }
@@ -19,6 +19,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 
         IGenericRef[] GetReferences();
 
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
 }

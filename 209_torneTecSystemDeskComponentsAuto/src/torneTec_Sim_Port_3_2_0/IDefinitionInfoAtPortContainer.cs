@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
             get;
         }
 
-        IContainer PortPin
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer PortPin
         {
             get;
         }
@@ -24,6 +24,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 
         IGenericRef[] GetReferences();
 
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
 }

@@ -54,6 +54,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 
         IGenericRef[] GetReferences();
 
-        IContainer[] GetContainers();
+        global::torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer[] GetContainers();
     }
 }

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[System.Runtime.InteropServices.GuidAttribute("58cfc19d-ae3a-58ca-b349-a867a53d48f3")]
-	public interface IPortPin : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.Bsw.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.Bsw.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	public interface IPortPin : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 	{
 		/// <summary>
 		/// Gets or sets the value of parameter &apos;PortPinId&apos;.
@@ -129,7 +129,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 		///  refInfo specifies the referenced element. The method throws an exception if the referenced item does not exist.
 		/// </param>
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
-		void SetPortPinIORefInfo(torneTec.SystemDesk.Components.AutomationFacade.Bsw.IReferenceInformation refInfo);
+		void SetPortPinIORefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 		
 		/// <summary>
 		/// Gets the reference parameter &apos;PortPinIORef&apos;.
@@ -139,7 +139,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 		///  Throws an exception if no target element could be referenced.
 		/// </returns>
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.IReferenceInformation GetPortPinIORefInfo();
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetPortPinIORefInfo();
 
 		torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_3_3_0.IDefinitionInfoAtPortPin DefinitionInfo { get; }
 
@@ -161,7 +161,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 		bool DeleteWithDependencies();
 
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData.IAdminData AdminData { get; }
@@ -224,7 +224,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 		string DefinitionRefPath { get; }
 		
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.ORTargetAccessErrorKind DefinitionRefState { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
@@ -321,7 +321,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
 
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
-		torneTec.SystemDesk.Components.AutomationFacade.Bsw.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		
 		[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 		IElementReference[] GetReferencedElements(bool includeInternals);

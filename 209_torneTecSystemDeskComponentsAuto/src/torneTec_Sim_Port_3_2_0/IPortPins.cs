@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
    [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[System.Runtime.InteropServices.GuidAttribute("1f558e69-305d-54b6-91f3-1ef099185c82")]
-	public interface IPortPins : torneTec.SystemDesk.Components.AutomationFacade.Bsw.IAutomationBase
+	public interface IPortPins : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 		/// <summary>
 		/// Inserts a new object on target level to the end of the collection.

@@ -119,7 +119,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
         {
             get;
         }
-        new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_3_3_0.IBuildActionManifests BuildActionManifests
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IBuildActionManifests BuildActionManifests
         {
             get;
         }
@@ -207,7 +207,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
             get;
             set;
         }
-        new torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_3_3_0.IReadOnlyImportExportFiles ImportExportFileRefs
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs
         {
             get;
         }

@@ -211,17 +211,17 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
         /// Deprecated, use property AssignNewChildElementsAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile {get;set;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {get;set;}
         /// <summary>
         /// Deprecated, use property MainSplitAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile {get;set;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {get;set;}
         /// <summary>
         /// Deprecated, use the properties and methods for managing assignments of splittable elements.
         /// </summary>
         [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef {get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef {get;}
         /// <summary>
         /// Deprecated, use property AutosarProjectFiles instead.
         /// </summary>
@@ -375,12 +375,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Port_
         /// Deprecated, use property AssignNewChildElementsAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile {get;set;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {get;set;}
         /// <summary>
         /// Deprecated, use property MainSplitAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile {get;set;}
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {get;set;}
         /// <summary>
         /// Deprecated, use property AutosarProjectFiles instead.
         /// </summary>

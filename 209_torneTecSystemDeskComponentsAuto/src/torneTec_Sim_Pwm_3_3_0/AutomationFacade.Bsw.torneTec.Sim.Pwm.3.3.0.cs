@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Pwm_3
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [System.Runtime.InteropServices.GuidAttribute("d10ea44b-ee3b-5414-8169-356727e49ad3")]
-    public interface IPwmPowerStateConfigs : torneTec.SystemDesk.Components.AutomationFacade.AutomationBase.IAutomationBase
+    public interface IPwmPowerStateConfigs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
 
         // <summary>
@@ -118,7 +118,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Pwm_3
         // Determines the application root object of this IAutomationEntityBase.
         // </summary>
         [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-        torneTec.SystemDesk.Components.AutomationFacade.Application.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

@@ -34,13 +34,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Rfm_3
         /// Sets the given target as value of the reference RfmMemoryModuleRef 
         /// .
         /// </summary>
-        void SetRfmMemoryModuleRefInfo(torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IReferenceInformation refInfo);
+        void SetRfmMemoryModuleRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
         /// <summary>
         /// 
         /// Returns the reference RfmMemoryModuleRef's destination.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IReferenceInformation GetRfmMemoryModuleRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRfmMemoryModuleRefInfo();
 
         /// <summary>
         /// Gets access meta information (see <see cref="T:torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IDefinitionInfo" />).
@@ -347,13 +347,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Rfm_3
         /// Sets the given target as value of the reference RfmMemoryModuleRef 
         /// .
         /// </summary>
-        void SetRfmMemoryModuleRefInfo(torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IReferenceInformation refInfo);
+        void SetRfmMemoryModuleRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
         /// <summary>
         /// 
         /// Returns the reference RfmMemoryModuleRef's destination.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IReferenceInformation GetRfmMemoryModuleRefInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetRfmMemoryModuleRefInfo();
 
         /// <summary>
         /// Gets access meta information (see <see cref="T:torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IDefinitionInfo" />).

@@ -59,8 +59,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
         IBuildActionManifests BuildActionManifests { get; }
         string Category { get; set; }
         IEcucContainerValues Containers { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IFileNameMacroSupport DefinitionFilename { get; }
         IEcucModuleDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }

@@ -9,14 +9,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswImplementation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.AssociatedFileRequirements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AssertionsConstraints;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.Facade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 
@@ -37,7 +34,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
         ISabContainerContents AddSabContainerContents();
         void ClearSabContainerContents();
         ISabContainerContents SabContainerContents { get; }
-        IDefinitionInfoAtSab DefinitionInfo { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_2_0.IDefinitionInfoAtSab DefinitionInfo { get; }
         string PythonEnumerationFile { get; }
         IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
         bool CheckUniqueName(IReferrable pItem);
@@ -60,8 +57,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
         IBuildActionManifests BuildActionManifests { get; }
         string Category { get; set; }
         IEcucContainerValues Containers { get; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IFileNameMacroSupport DefinitionFilename { get; }
         IEcucModuleDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }
@@ -161,7 +158,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
         SabContainedModuleName SabContainedModuleName { get; set; }
         string SabContainedModuleNameString { get; set; }
         ISabContainedModuleNameStringValues SabContainedModuleNameStringValues { get; }
-        IDefinitionInfoAtSabContainedModule DefinitionInfo { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_2_0.IDefinitionInfoAtSabContainedModule DefinitionInfo { get; }
         bool CheckUniqueName(IReferrable pItem);
         bool CheckUniqueNameString(IReferrable pItem, string pName);
         void Configure();
@@ -179,8 +176,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
         string AutosarType { get; }
         object BswParent { get; }
         string Category { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IEcucContainerDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }
         string DefinitionRefBlueprintValue { get; }

@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
             get;
         }
 
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_4_0.IDefinitionInfoAtSabContainerContents DefinitionInfo
+        new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_3_0.IDefinitionInfoAtSabContainerContents DefinitionInfo
         {
             get;
         }

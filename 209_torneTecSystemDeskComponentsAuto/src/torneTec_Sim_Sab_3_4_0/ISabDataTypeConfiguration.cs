@@ -98,7 +98,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
             set;
         }
 
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_4_0.IDefinitionInfoAtSabDataTypeConfiguration DefinitionInfo
+        new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_3_0.IDefinitionInfoAtSabDataTypeConfiguration DefinitionInfo
         {
             get;
         }

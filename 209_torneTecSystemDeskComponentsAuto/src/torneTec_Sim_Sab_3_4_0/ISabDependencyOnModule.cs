@@ -115,7 +115,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
             get;
         }
 
-        new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_4_0.IDefinitionInfoAtSabDependencyOnModule DefinitionInfo
+        new global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_3_0.IDefinitionInfoAtSabDependencyOnModule DefinitionInfo
         {
             get;
         }

@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
             set; 
         }
         
-        IDefinitionInfoAtSabMemorySegment DefinitionInfo 
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_2_0.IDefinitionInfoAtSabMemorySegment DefinitionInfo 
         { 
             get; 
         }

@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
             get; 
         }
         
-        IDefinitionInfoAtSabMemorySegmentConfiguration DefinitionInfo 
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_2_0.IDefinitionInfoAtSabMemorySegmentConfiguration DefinitionInfo 
         { 
             get; 
         }

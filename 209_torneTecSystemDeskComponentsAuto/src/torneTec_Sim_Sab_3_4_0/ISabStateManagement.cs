@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3
             get; 
         }
         
-        IDefinitionInfoAtSabStateManagement DefinitionInfo 
+        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sab_3_2_0.IDefinitionInfoAtSabStateManagement DefinitionInfo 
         { 
             get; 
         }

@@ -8,12 +8,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.TraceManagement;
-    using torneTec.SystemDesk.Components.AutomationFacade.AutosarRootTerminator;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GeneralTemplateClasses;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.ComVisible(true)]

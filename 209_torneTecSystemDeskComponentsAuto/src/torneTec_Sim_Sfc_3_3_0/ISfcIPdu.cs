@@ -27,20 +27,20 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3
     global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.ISfcIPduSignalRefs SfcIPduSignalRefs { get; }
     object SfcPduIdRef { get; set; }
     void SetSfcPduIdRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-    void SetSfcPduIdRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation refInfo);
-    global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation GetSfcPduIdRefInfo();
+    void SetSfcPduIdRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+    global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetSfcPduIdRefInfo();
     object SfcPduSyncManagementDapSignalRef { get; set; }
     void SetSfcPduSyncManagementDapSignalRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-    void SetSfcPduSyncManagementDapSignalRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation refInfo);
-    global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation GetSfcPduSyncManagementDapSignalRefInfo();
+    void SetSfcPduSyncManagementDapSignalRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+    global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetSfcPduSyncManagementDapSignalRefInfo();
     object SfcPduUpdateBitDapSignalRef { get; set; }
     void SetSfcPduUpdateBitDapSignalRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-    void SetSfcPduUpdateBitDapSignalRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation refInfo);
-    global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation GetSfcPduUpdateBitDapSignalRefInfo();
+    void SetSfcPduUpdateBitDapSignalRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+    global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetSfcPduUpdateBitDapSignalRefInfo();
     global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable SfcPduTriggeringRef { get; set; }
     void SetSfcPduTriggeringRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable target, string path, string dest, string baseName);
-    void SetSfcPduTriggeringRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation refInfo);
-    global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IReferenceInformation GetSfcPduTriggeringRefInfo();
+    void SetSfcPduTriggeringRefInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
+    global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetSfcPduTriggeringRefInfo();
     global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Sfc_3_3_0.IDefinitionInfoAtSfcIPdu DefinitionInfo { get; }
     bool CheckUniqueName(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
     bool CheckUniqueNameString(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);

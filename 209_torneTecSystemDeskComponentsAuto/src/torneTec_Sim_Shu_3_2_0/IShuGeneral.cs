@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Shu_3
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;
     using System.Linq;
-    using SystemDesk.Components.AutomationFacade.AdditionalFacadeFeatures;
     using SystemDesk.Components.AutomationFacade.AUTOSAR;
     using SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo;
     using SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
@@ -17,9 +16,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Shu_3
     using SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArObject;
-    using SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
-    using SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referable;
     using SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using SystemDesk.Components.AutomationFacade.Bsw;
     using SystemDesk.Components.AutomationFacade.CustomAttributes;

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 
     using System.Runtime.CompilerServices;
 
-    using torneTec.Runtime.InteropServices;
 
     using DateTime = System.DateTime;
 

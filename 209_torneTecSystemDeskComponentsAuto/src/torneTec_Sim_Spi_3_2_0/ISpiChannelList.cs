@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3_2_0
 {
-    using torneTec.SystemDesk.Components.AutomationFacade.Attributes;
     
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
@@ -210,7 +209,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
         /// Shows whether the definition reference could be resolved, so check it before relying on
         /// DefinitionRef being non-null.
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Attributes.ORTargetAccessErrorKind DefinitionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
         global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.IMultiLanguageOverviewParagraph Desc { get; }
 

@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3_2_0
 {
-    using torneTec.SystemDesk.Components.AutomationFacade.Attributes;
     
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;

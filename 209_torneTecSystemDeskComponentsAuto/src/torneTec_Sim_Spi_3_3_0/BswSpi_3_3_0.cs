@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 {
     using System.Runtime.CompilerServices;
 
-    using torneTec.Runtime.InteropServices;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]

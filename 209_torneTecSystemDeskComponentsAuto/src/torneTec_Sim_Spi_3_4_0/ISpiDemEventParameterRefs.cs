@@ -6,22 +6,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Units;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.VariableDataPrototypes;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.VariableDataPrototypes.Calibration;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.VariableDataPrototypes.Instance;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDefTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModeDeclarationModelTop;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModuleConfigurationMetaModel;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ModuleConfigurationTop;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Named;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3_4_0;
@@ -96,7 +87,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 		IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {get;set;}
 		
 		/// <summary>Use property AssignNewChildElementsAutosarProjectFile instead.</summary>
-		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
+		[global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
 		IMasterFile AssignNewChildElementsMasterFile {get;set;}
 		
 		/// <summary>Provides the full qualified name of an element according to the AUTOSAR specification. Representation of the element's ARPath.</summary>
@@ -151,7 +142,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 		string ElementType {get;}
 		
 		/// <summary>Gets or sets the parameter INDEX.</summary>
-		UInt32 Index {get; set;}
+		System.UInt32 Index {get; set;}
 		
 		/// <summary>Provides access to the introduction section of the documentation object.</summary>
 		IDocumentationBlock Introduction {get;}
@@ -172,11 +163,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 		IAutosarProjectFile MainSplitAutosarProjectFile {get;set;}
 		
 		/// <summary>Use property MainSplitAutosarProjectFile instead.</summary>
-		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
+		[global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
 		IMasterFile MainSplitMasterFile {get;set;}
 		
 		/// <summary>Use property AutosarProjectFiles instead.</summary>
-		[Obsolete("Use property AutosarProjectFiles instead.")]
+		[global::System.Obsolete("Use property AutosarProjectFiles instead.")]
 		IMultiFileSplittableMasterFiles MasterFiles {get;}
 		
 		/// <summary>Provides the owning AUTOSAR package of the element.</summary>
@@ -220,7 +211,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 		IEcucContainerValues SubContainers {get;}
 		
 		/// <summary>Gets or sets the parameter T.</summary>
-		DateTime T {get; set;}
+		System.DateTime T {get; set;}
 		
 		/// <summary>Gets or sets the Version 5 Universal Unique Identifier (DCE UUID) of the AUTOSAR model element.<para>Note: It is important to understand that any modification must not contradict the uniqueness of the UUID.</para> </summary>
 		string Uuid {get; set;}
@@ -256,7 +247,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 		IElementReference[] GetReferencingElements(bool includeInternals);
 		
 		/// <summary>Use method MergeAllSplitsToAutosarProjectFile instead.</summary>
-		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		[global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
 		void MergeAllSplits(IMasterFile toMasterFile);
 		
 		/// <summary>Merge splits of types PortInterface and SwComponentType - 
@@ -264,7 +255,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Spi_3
 		void MergeAllSplitsToAutosarProjectFile(IAutosarProjectFile toAutosarProjectFile);
 		
 		/// <summary>Use method MoveAssignedSplitsToAutosarProjectFile instead.</summary>
-		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		[global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
 		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
 		
 		/// <summary>Move root element of given type to other adt file - 

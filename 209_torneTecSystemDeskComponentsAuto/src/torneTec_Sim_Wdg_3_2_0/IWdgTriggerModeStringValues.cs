@@ -7,8 +7,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTem
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NativeTypeDefTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFiles;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_2_0

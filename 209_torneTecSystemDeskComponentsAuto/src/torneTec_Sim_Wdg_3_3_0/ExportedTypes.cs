@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
     [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("9840e5e6-f5d1-5833-84c5-51260e91493d")]
-    public interface IWdg : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    public interface IWdg : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         /// <summary>
         /// Returns whether the optional WdgDemEventParameterRefs is available or not
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutomaticModuleDefinitionAssignmentResult (CCI Id: c718bef6-8c25-51b8-82df-e1c78c8d60f9)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomaticModuleDefinitionAssignmentResult AutoAssignModuleDefinition();
         bool CheckUniqueName(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
         bool CheckUniqueNameString(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
         void Configure();
@@ -71,7 +71,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutomationEntityBase (CCI Id: f9b1ff43-ff8f-59ba-8d73-c7a8087b0131)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
         /// <summary>
         /// The exported type IAdminData (CCI Id: 1e77a077-cefa-541d-9c60-81d57ef0dda0)
@@ -86,13 +86,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
         string AUTOSARPathName { get; }
 
@@ -106,7 +106,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IBuildActionManifests (CCI Id: 774c7e0a-da5d-5cc4-a237-f28dc4a5df4a)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IBuildActionManifests BuildActionManifests { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IBuildActionManifests BuildActionManifests { get; }
 
         string Category { get; set; }
 
@@ -128,7 +128,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IFileNameMacroSupport (CCI Id: e709c562-1085-5996-a9c7-f05e99851612)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IFileNameMacroSupport DefinitionFilename { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport DefinitionFilename { get; }
 
         /// <summary>
         /// The exported type IEcucModuleDef (CCI Id: 81dc2d27-7191-52b7-976a-2cd2c7ac6eb3)
@@ -144,7 +144,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type ORTargetAccessErrorKind (CCI Id: 008044cd-38e3-5c19-bb38-e5b4511663fa)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.ORTargetAccessErrorKind DefinitionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
         /// <summary>
         /// The exported type IMultiLanguageOverviewParagraph (CCI Id: 3a61645c-42de-5e37-8c24-f8e2848cfe1a)
@@ -161,7 +161,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IReadOnlyImportExportFiles (CCI Id: 232d855b-caac-5c42-9246-8e3039e69370)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 
         /// <summary>
         /// The exported type IReadOnlyEcucModuleConfigurationValuesList (CCI Id: 11ef6c2d-61c3-5e21-b61f-641562e30545)
@@ -196,19 +196,19 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile MasterFileRef { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 
         /// <summary>
         /// The exported type IMultiFileSplittableMasterFiles (CCI Id: e0b55e4a-6e1b-52cb-a46a-f82fa9f54d3e)
@@ -229,7 +229,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type ORTargetAccessErrorKind (CCI Id: 008044cd-38e3-5c19-bb38-e5b4511663fa)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.ORTargetAccessErrorKind ModuleDescriptionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ModuleDescriptionRefState { get; }
 
         /// <summary>
         /// The exported type IARPackage (CCI Id: 78a4d630-8a7f-5ed3-a885-b6fe19396147)
@@ -242,7 +242,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IApplication (CCI Id: 0e3b3431-c184-5c9f-95cb-e93d5bb04bf8)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         /// <summary>
         /// The exported type IAutosar (CCI Id: 4a910a8e-a529-534b-8f26-3bf45e81eb0e)
@@ -254,7 +254,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutosarSerializer (CCI Id: 69e4ae6b-9959-59cb-8215-f250024671b6)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IAutosarSerializer Serializer { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
         string ShortName { get; set; }
         string ShortNameBlueprintValue { get; set; }
 
@@ -269,7 +269,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IValidationManager (CCI Id: 4a4c2e37-9638-55e6-a0cf-65c61da26e56)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
         /// <summary>
         /// The exported type IVariationPoint (CCI Id: 64e8eafb-e10c-5d81-b6b0-6179ffc47043)
@@ -279,7 +279,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IFileNameMacroSupport (CCI Id: e709c562-1085-5996-a9c7-f05e99851612)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IFileNameMacroSupport WorkingDirectory { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IFileNameMacroSupport WorkingDirectory { get; }
         string[] GetAvailablePluginOptions(string plugin);
         string[] GetBswPlugins();
 
@@ -296,52 +296,52 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutomationEntityBase (CCI Id: f9b1ff43-ff8f-59ba-8d73-c7a8087b0131)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
         /// <summary>
         /// The exported type IModuleConfigurationCollection (CCI Id: 62900061-8a53-53d6-9e68-f93b5e9b3054)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IModuleConfigurationCollection GetModuleConfigurationCollection();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IModuleConfigurationCollection GetModuleConfigurationCollection();
         string GetPluginOption(string plugin, string optionName);
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
         /// <summary>
         /// The exported type IElementReference (CCI Id: b1f0cbb1-661b-5800-ba08-a11fa8f6a750)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         void ImportAndLinkSuggestedBuildActionManifestFiles();
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         void MoveToPackage(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
         bool RegisterForCOMInterop();
 
         /// <summary>
         /// The exported type IMessage (CCI Id: 24376863-f634-5db9-9e77-7920abd80a18)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IMessage RunBswPlugin(string plugin);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMessage RunBswPlugin(string plugin);
         /// <summary>
         /// The exported type IMessage (CCI Id: 24376863-f634-5db9-9e77-7920abd80a18)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IMessage RunBswPluginWithArgs(string plugin, object args);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMessage RunBswPluginWithArgs(string plugin, object args);
         void SetCategory(string pValue);
         void SetDefinitionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucModuleDef pValue, int Index, string BlueprintValue);
         void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);
@@ -397,7 +397,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
     [System.CodeDom.Compiler.GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("810522d2-6ecc-54b0-b8d9-35f0850f6015")]
-    public interface IWdgDemEventParameterRefs : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    public interface IWdgDemEventParameterRefs : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucIndexableValue, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         /// <summary>
         /// The exported type IReferrable (CCI Id: 8e832ea6-0818-5358-aa02-5e62fb822a5e)
@@ -408,12 +408,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IReferenceInformation (CCI Id: 14dad2af-e53a-5c40-8122-86352e67c164)
         /// </summary>
-        void SetWDG_E_DISABLE_REJECTEDInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IReferenceInformation refInfo);
+        void SetWDG_E_DISABLE_REJECTEDInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
         /// <summary>
         /// The exported type IReferenceInformation (CCI Id: 14dad2af-e53a-5c40-8122-86352e67c164)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IReferenceInformation GetWDG_E_DISABLE_REJECTEDInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetWDG_E_DISABLE_REJECTEDInfo();
 
         /// <summary>
         /// The exported type IReferrable (CCI Id: 8e832ea6-0818-5358-aa02-5e62fb822a5e)
@@ -424,12 +424,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IReferenceInformation (CCI Id: 14dad2af-e53a-5c40-8122-86352e67c164)
         /// </summary>
-        void SetWDG_E_MODE_FAILEDInfo(global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IReferenceInformation refInfo);
+        void SetWDG_E_MODE_FAILEDInfo(global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation refInfo);
 
         /// <summary>
         /// The exported type IReferenceInformation (CCI Id: 14dad2af-e53a-5c40-8122-86352e67c164)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IReferenceInformation GetWDG_E_MODE_FAILEDInfo();
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReferenceInformation GetWDG_E_MODE_FAILEDInfo();
 
         /// <summary>
         /// The exported type IDefinitionInfoAtWdgDemEventParameterRefs (CCI Id: 8e427b31-2a4c-5331-b7d4-3afc8a575e70)
@@ -445,7 +445,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutomationEntityBase (CCI Id: f9b1ff43-ff8f-59ba-8d73-c7a8087b0131)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
         /// <summary>
         /// The exported type IAdminData (CCI Id: 1e77a077-cefa-541d-9c60-81d57ef0dda0)
@@ -460,13 +460,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         string AUTOSARPathName { get; }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type ORTargetAccessErrorKind (CCI Id: 008044cd-38e3-5c19-bb38-e5b4511663fa)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.ORTargetAccessErrorKind DefinitionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState { get; }
 
         /// <summary>
         /// The exported type IMultiLanguageOverviewParagraph (CCI Id: 3a61645c-42de-5e37-8c24-f8e2848cfe1a)
@@ -538,13 +538,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
         /// <summary>
         /// The exported type IMultiFileSplittableMasterFiles (CCI Id: e0b55e4a-6e1b-52cb-a46a-f82fa9f54d3e)
@@ -571,7 +571,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IApplication (CCI Id: 0e3b3431-c184-5c9f-95cb-e93d5bb04bf8)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         /// <summary>
         /// The exported type IAutosar (CCI Id: 4a910a8e-a529-534b-8f26-3bf45e81eb0e)
@@ -598,7 +598,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         /// <summary>
         /// The exported type IValidationManager (CCI Id: 4a4c2e37-9638-55e6-a0cf-65c61da26e56)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
         /// <summary>
         /// The exported type IVariationPoint (CCI Id: 64e8eafb-e10c-5d81-b6b0-6179ffc47043)
@@ -611,35 +611,35 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate.IEcucContainerValue GetBswAutomationContainer();
         global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName);
         global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName);
-        global::torneTec.SystemDesk.Components.AutomationFacade.AutomationEntityBase.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
         /// <summary>
         /// The exported type IElementReference (CCI Id: b1f0cbb1-661b-5800-ba08-a11fa8f6a750)
         /// </summary>
-        global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// The exported type IMasterFile (CCI Id: a3c12493-4c9a-5230-a6c3-1206d0988b90)
         /// </summary>
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.SplitFile.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// The exported type IAutosarProjectFile (CCI Id: d9e5217f-92e0-5cae-a9ef-b7f32b2dfd36)
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AutosarProject.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         void SetCategory(string pValue);
         void SetDefinitionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate.IEcucContainerDef pValue, int Index, string BlueprintValue);
         void SetDefinitionRefByPath(string autosarPath, string pDest, string baseName, int Index, string BlueprintValue);

@@ -37,7 +37,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
 		/// <summary>
 		/// There are no comments for DefinitionInfo in the schema.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.IDefinitionInfoAtWdgExternalConfiguration DefinitionInfo { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IDefinitionInfoAtWdgExternalConfiguration DefinitionInfo { get; }
 		
 		/// <summary>
 		/// There are no comments for CheckUniqueName in the schema.
@@ -502,7 +502,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
 		/// <summary>
 		/// There are no comments for DefinitionInfo in the schema.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.IDefinitionInfoAtWdgGeneral DefinitionInfo { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IDefinitionInfoAtWdgGeneral DefinitionInfo { get; }
 		
 		/// <summary>
 		/// There are no comments for CheckUniqueName in the schema.
@@ -907,7 +907,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
 		/// <summary>
 		/// There are no comments for DefinitionInfo in the schema.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.IDefinitionInfoAtWdgPublishedInformation DefinitionInfo { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3_3_0.IDefinitionInfoAtWdgPublishedInformation DefinitionInfo { get; }
 		
 		/// <summary>
 		/// There are no comments for CheckUniqueName in the schema.

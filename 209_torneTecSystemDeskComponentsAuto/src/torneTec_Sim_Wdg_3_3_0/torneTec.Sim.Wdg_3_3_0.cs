@@ -5,26 +5,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.CommonTypes.EngineeringModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.CommonTypes.EngineeringModel.Options;	
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCModuleConfigurationValuesTemplate;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCModuleConfigurationValuesTemplate.Bsw;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;	
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.Postbuild;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.SwMapping;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.VariationPointProxy;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCCommonTemplateHeaderFilesStructure;	
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCCommonTemplateHeaderFilesStructure.EcucparameterdefTemplate;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.Postbuild;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.SwMapping;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.VariationPointProxy;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;	
@@ -114,8 +101,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         string AutosarType { get; }
         object BswParent { get; }
         string Category { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IEcucContainerDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }
         string DefinitionRefBlueprintValue { get; }
@@ -242,8 +229,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         string AutosarType { get; }
         object BswParent { get; }
         string Category { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IEcucContainerDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }
         string DefinitionRefBlueprintValue { get; }
@@ -342,8 +329,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         string AutosarType { get; }
         object BswParent { get; }
         string Category { get; set; }
-        ICustomFileAttributes CustomFileAttributes { get; }
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         IEcucContainerDef DefinitionRef { get; set; }
         string DefinitionRefBase { get; }
         string DefinitionRefBlueprintValue { get; }

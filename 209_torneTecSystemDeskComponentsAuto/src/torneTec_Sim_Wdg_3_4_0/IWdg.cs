@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         {
             get;
         }
-        new torneTec.SystemDesk.Components.ORTargetAccessErrorKind DefinitionRefState
+        new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
         {
             get;
         }
@@ -228,7 +228,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Wdg_3
         {
             get;
         }
-        new torneTec.SystemDesk.Components.ORTargetAccessErrorKind ModuleDescriptionRefState
+        new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ModuleDescriptionRefState
         {
             get;
         }

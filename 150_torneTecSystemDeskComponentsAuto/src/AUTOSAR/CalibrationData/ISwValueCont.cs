@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using SysDsAPI = torneTec.SystemDesk.Components.AutomationFacade;
-using Helper = torneTec.SystemDesk.Components.AutomationFacade.AutomationHelper;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CalibrationData
 {
     

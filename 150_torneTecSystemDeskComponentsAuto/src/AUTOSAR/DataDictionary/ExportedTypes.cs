@@ -73,7 +73,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// AccessErrorReason of a target reference
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ORTargetAccessErrorKind SharedAxisTypeRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SharedAxisTypeRefState { get; }
 
         /// <summary>
         /// This AttributeValueVariationPoint contains the sequential index of the SwAxisIndividual element (other than SwAxisCont) within the ASAM-ASRT SW-CALPRM-AXIS-SET/SW-AXIS-INDIVIDUAL or SW-CURVE/SW-AXIS-CONTS or SW-CURVE/SW-AXIS-INDIVIDUAL or SW-MAP/SW-AXIS-CONTS0 or SW-MAP/SW-AXIS-CONTS1 or SW-MAP/SW-AXIS-INDIVIDUAL or SW-CUBOID/SW-AXIS-CONTS0 or SW-CUBOID/SW-AXIS-CONTS1 or SW-CUBOID/SW-AXIS-CONTS2 or SW-CUBOID/SW-AXIS-INDIVIDUAL or SW-CUBE_4/SW-AXIS-CONTS0 or SW-CUBE_4/SW-AXIS-CONTS1 or SW-CUBE_4/SW-AXIS-CONTS2 or SW-CUBE_4/SW-AXIS-CONTS3 or SW-CUBE_4/SW-AXIS-INDIVIDUAL or SW-CUBE_5/SW-AXIS-CONTS0 or SW-CUBE_5/SW-AXIS-CONTS1 or SW-CUBE_5/SW-AXIS-CONTS2 or SW-CUBE_5/SW-AXIS-CONTS3 or SW-CUBE_5/SW-AXIS-CONTS4 or SW-CUBE_5/SW-AXIS-INDIVIDUAL or SW-TEXT/SW-AXIS-INDIVIDUAL or SW-VAL_BLK/SW-VAR-AXIS-CONTS or SW-VAL_BLK/SW-VAR-AXIS-INDIVIDUAL or SW-FIXED-AXIS/SW-AXIS-CONST or SW-FIXED-AXIS/SW-AXIS-INDIVIDUAL.
@@ -162,7 +162,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// AccessErrorReason of a target reference
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ORTargetAccessErrorKind McDataInstanceRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind McDataInstanceRefState { get; }
 
         /// <summary>
         /// Returns a ValidationManager for the current element.
@@ -355,7 +355,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// AccessErrorReason of a target reference
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ORTargetAccessErrorKind InputVariableTypeRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind InputVariableTypeRefState { get; }
 
         /// <summary>
         /// Offers READ-ONLY access to the elements once they reside in the AUTOSAR tree.
@@ -437,7 +437,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// AccessErrorReason of a target reference
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ORTargetAccessErrorKind CompuMethodRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind CompuMethodRefState { get; }
 
         /// <summary>
         /// The the axis according to DIN 1357 Ch. 5.2.If unit is specified by the VG95321CR SE NS or DIN 1357 Ch. 6, the unit
@@ -501,7 +501,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// AccessErrorReason of a target reference
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ORTargetAccessErrorKind UnitRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind UnitRefState { get; }
 
         /// <summary>
         /// Attribute value to allow for configurable amount of values for axis. This is an integer number; the value of me
@@ -591,7 +591,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// AccessErrorReason of a target reference
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ORTargetAccessErrorKind DataConstrRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DataConstrRefState { get; }
 
         /// <summary>
         /// This association is reserved for future extensions.

@@ -14,11 +14,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Bloc
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Serialize;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.Common;
-using torneTec.SystemDesk.Components.AutomationFacade.Utility;
-using torneTec.SystemDesk.Components.AutomationFacade.Utility.Extensions;
 
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary

@@ -382,7 +382,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwBitRepresentation.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwBitRepresentation SwBitRepresentation
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwBitRepresentation SwBitRepresentation
         {
             get;
         }
@@ -393,7 +393,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwBitRepresentation.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwBitRepresentation SetNewSwBitRepresentation();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwBitRepresentation SetNewSwBitRepresentation();
         /// <summary>
         /// This provides management capabilities for local data by definition of a set
         /// of attributes, which express measurement, check, and/or calibration access
@@ -432,7 +432,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwCalprmAxisSet.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwCalprmAxisSet SwCalprmAxisSet
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwCalprmAxisSet SwCalprmAxisSet
         {
             get;
         }
@@ -443,7 +443,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwCalprmAxisSet.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwCalprmAxisSet SetNewSwCalprmAxisSet();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwCalprmAxisSet SetNewSwCalprmAxisSet();
         /// <summary>
         /// General specific settings for Data Objects based on a ApplicationPrimitive-
         /// DataTypes of category STRING.
@@ -451,7 +451,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwTextProps.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwTextProps SwTextProps
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwTextProps SwTextProps
         {
             get;
         }
@@ -462,14 +462,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwTextProps.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwTextProps SetNewSwTextProps();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwTextProps SetNewSwTextProps();
         /// <summary>
         /// List of variables for which the restriction should be checked.
         /// 
         /// SystemDesk application object: sub-element SwComparisonVariables.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwVariableRefProxys SwComparisonVariables
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwVariableRefProxys SwComparisonVariables
         {
             get;
         }
@@ -646,7 +646,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwDataDependency.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwDataDependency SwDataDependency
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwDataDependency SwDataDependency
         {
             get;
         }
@@ -657,7 +657,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwDataDependency.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwDataDependency SetNewSwDataDependency();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwDataDependency SetNewSwDataDependency();
         /// <summary>
         /// The display format of the Data Object.
         /// 
@@ -757,7 +757,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwHostVariable.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwVariableRefProxy SwHostVariable
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwVariableRefProxy SwHostVariable
         {
             get;
         }
@@ -768,7 +768,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwHostVariable.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwVariableRefProxy SetNewSwHostVariable();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwVariableRefProxy SetNewSwHostVariable();
         /// <summary>
         /// This attribute describes the Implementation policy for the corresponding
         /// variable [VariableDataPrototype, SwCalibrationPrototype, CalibrationParameter]
@@ -972,7 +972,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwPointerTargetProps.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwPointerTargetProps SwPointerTargetProps
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwPointerTargetProps SwPointerTargetProps
         {
             get;
         }
@@ -983,7 +983,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: sub-element SwPointerTargetProps.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.DataDefProperties.ISwPointerTargetProps SetNewSwPointerTargetProps();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary.ISwPointerTargetProps SetNewSwPointerTargetProps();
         /// <summary>
         /// This attribute allows to assign a specific SwRecordLayout to a data object
         /// i.e. a variable or a parameter
@@ -1261,7 +1261,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: element of a multi-file splittable.
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
@@ -1273,7 +1273,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// 
         /// SystemDesk application object: element of a multi-file splittable.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
@@ -1284,7 +1284,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// SystemDesk application object: element of a multi-file splittable.
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
@@ -1294,7 +1294,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// 
         /// SystemDesk application object: element of a multi-file splittable.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -1326,25 +1326,25 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// multi-file splittable and its direct children.
         /// </summary>
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Moves the assigned splits of this multi-file splittable from one AUTOSAR
         /// project file to another AUTOSAR project file. The assigned splits are the
         /// root element of the multi-file splittable and its direct children.
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// Merges all splits of this multi-file splittable and moves them to a specific
         /// master file. All splits refer to this multi-file splittable's root element.
         /// </summary>
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Merges all splits of this multi-file splittable and moves them to a specific
         /// AUTOSAR project file. All splits refer to this multi-file splittable's root
         /// element.
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// Returns the split key of this multi-file splittable element. All split
         /// elements with the same key belong to one assignment group.
@@ -1455,7 +1455,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// Returns the top application object the current object belongs to.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }
@@ -1489,7 +1489,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
     }
 }

@@ -71,7 +71,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// Contains the contained root AUTOSAR object
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         /// <summary>
         /// Removes element of type ISwGenericAxisParam from AutomationList.

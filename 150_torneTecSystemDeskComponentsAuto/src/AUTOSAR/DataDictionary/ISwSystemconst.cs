@@ -3,10 +3,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.ModelingServer;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Expressions;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.MeasurementCalibrationSupport;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
@@ -15,7 +13,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-    using torneTec.SystemDesk.Components.AutomationFacade.Implementation;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 
     [ComVisible(true)]

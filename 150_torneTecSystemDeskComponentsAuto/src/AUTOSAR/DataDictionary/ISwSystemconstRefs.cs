@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.Implementation;
 
     [ComVisible(true)]
     [Guid("3ff4a53f-acd8-44d8-9fe3-316df38f28de")]

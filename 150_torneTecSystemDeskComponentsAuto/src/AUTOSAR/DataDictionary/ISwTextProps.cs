@@ -3,10 +3,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.ModelingServer;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseTypes;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Annotations;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;

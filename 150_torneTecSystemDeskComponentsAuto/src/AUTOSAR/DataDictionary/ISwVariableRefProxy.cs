@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.ModelingServer;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.MeasurementCalibrationSupport;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary
         /// Returns the root element of the model (application object).
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         /// <summary>
         /// Removes a specific element from the List(Of T).

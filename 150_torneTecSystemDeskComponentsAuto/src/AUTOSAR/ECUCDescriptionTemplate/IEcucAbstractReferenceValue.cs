@@ -160,7 +160,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptio
     #region interface for generated accessors
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     string AutosarType { get; }

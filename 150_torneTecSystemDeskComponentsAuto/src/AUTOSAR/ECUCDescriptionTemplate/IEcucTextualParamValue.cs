@@ -30,12 +30,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptio
 		/// This property has been deprecated, i.e. do not use it!
 		/// </summary>
 		[System.Obsolete("Use property AutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFile {get; set;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFile {get; set;}
 
 		/// <summary>
 		/// The AUTOSAR project file of this element. Value is null when the element is not inside a project file.<br/>
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AutosarProjectFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AutosarProjectFile
 		{
 			get; set;
 		}

@@ -5,10 +5,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime;
-using torneTec.SystemDesk.Components.AutomationFacade.Bases;
-using torneTec.SystemDesk.Components.AutomationFacade.AutomationLists;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Navigation;
 
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate

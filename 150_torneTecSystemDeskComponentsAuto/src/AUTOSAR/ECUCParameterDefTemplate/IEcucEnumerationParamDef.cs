@@ -228,12 +228,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
         /// Gets the "CustomFileAttributes" child element of the AUTOSAR element EcucEnumerationParamDef.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// Gets the "CustomStringAttributes" child element of the AUTOSAR element EcucEnumerationParamDef.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// Gets or sets the "SdDescription" attribute of the AUTOSAR element EcucEnumerationParamDef.
         /// </summary>

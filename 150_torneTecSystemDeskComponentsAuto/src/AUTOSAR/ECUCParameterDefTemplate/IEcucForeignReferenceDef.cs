@@ -323,7 +323,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind RelatedTraceItemRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RelatedTraceItemRefState
         {
             get;
         }

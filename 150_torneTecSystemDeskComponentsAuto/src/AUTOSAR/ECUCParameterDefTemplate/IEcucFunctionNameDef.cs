@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.ScriptingInterfaces.ScriptingServices;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.RolesAndRights;

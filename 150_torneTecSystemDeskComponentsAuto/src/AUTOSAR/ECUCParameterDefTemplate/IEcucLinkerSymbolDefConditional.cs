@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate
 {
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Identity;
     using System.CodeDom.Compiler;
     
     [System.Runtime.InteropServices.ComVisible(true)]

@@ -288,7 +288,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
     /// Adds a new element to the collection with the given default shortname of type EcucIntegerParamDef.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    IEcucIntegerParamDef AddNewEcucIntegerParamDef(string ShortName=null); 
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCParameterDefTemplate.IEcucIntegerParamDef AddNewEcucIntegerParamDef(string ShortName=null); 
     #endregion
     #region Methods
 
@@ -298,7 +298,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
     [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-    IEcucIntegerParamDef[] AddNewEcucIntegerParamDefRange(string[] shortNames); 
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCParameterDefTemplate.IEcucIntegerParamDef[] AddNewEcucIntegerParamDefRange(string[] shortNames); 
     #endregion
     #region Methods
 
@@ -306,7 +306,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
     /// Represents the method which invokes the extension list of type [EcucIntegerParamDef].
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    IEcucIntegerParamDef[] EcucIntegerParamDefs { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; } 
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCParameterDefTemplate.IEcucIntegerParamDef[] EcucIntegerParamDefs { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; } 
     #endregion
     #region Methods
 

@@ -7,20 +7,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructureImplementation.ElementsGeneric;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Admindata;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.ImplementationObjects;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Blueprints;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints;
     using System.CodeDom.Compiler;
-    using ARObject = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject;
-    using Identifiable = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
-    using MultilanguageReferrable = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrable;
-    using Referrable = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referrable;
-    using Constants = torneTec.SystemDesk.Components.AutomationFacade.GeneratedCode.Constants;
     
     
     /// <summary>

@@ -2,10 +2,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
 {
     using System;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-    using torneTec.SystemDesk.Components.AutomationFacade.GeneratedCode.EntityLists;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using System.CodeDom.Compiler;
-    using Constants = torneTec.SystemDesk.Components.AutomationFacade.GeneratedCode.Constants;
     
     
     /// <summary>

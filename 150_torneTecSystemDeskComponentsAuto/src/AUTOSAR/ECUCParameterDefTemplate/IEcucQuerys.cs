@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate
 {
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-    using torneTec.SystemDesk.Components.AutomationFacade.GeneratedCode.EntityLists;
     using System.CodeDom.Compiler;
     
     

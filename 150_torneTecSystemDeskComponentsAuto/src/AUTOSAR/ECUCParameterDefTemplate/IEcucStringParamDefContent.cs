@@ -12,12 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints.DataConsistency;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.PredefinedVariant;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.TemplateSupport;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.TemplateSupport.Variability;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
@@ -502,13 +497,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCParameterD
         /// Represents the attribute CustomFileAttributes
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         
         /// <summary>
         /// Represents the attribute CustomStringAttributes
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         
         /// <summary>
         /// Represents the attribute SdDescription

@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTem
 	/// </summary>
 	[Guid ("0d7c3e9a-1edc-430e-a29c-9e1c0caa58c0")]
 	[ComVisible (true)]
-	public interface IHwElementConnector : IDescribable, IMultiFileSplittable, ISplittable
+	public interface IHwElementConnector : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, IMultiFileSplittable, ISplittable
 	{
 		/// <summary>
 		/// Gets an instance of the AUTOSAR element IHwElementRefs.

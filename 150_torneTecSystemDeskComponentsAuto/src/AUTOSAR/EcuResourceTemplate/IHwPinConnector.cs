@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTem
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("dd7c55d0-117f-407e-ab78-b7bc8cf15c2a")]
-    public interface IHwPinConnector : IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, Splittables.IMultiFileSplittable, Splittables.ISplittable
+    public interface IHwPinConnector : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, Splittables.IMultiFileSplittable, Splittables.ISplittable
     {
         #region Attributes
 

@@ -2,22 +2,10 @@ using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Automation.Helpers;
-using torneTec.SystemDesk.Automation;
-using torneTec.SystemDesk.Simulation;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Datatypes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Checksums;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EAEcucAddInfoHandler;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IdentifiableRelatedElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.InfrastructureTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MultilevelPlatformTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VariantHandling;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate
 {
@@ -27,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTem
   ///
   [Guid("19f57522-00f2-4bcc-a076-e58b3b400520"),
   ComVisible(true)]
-  public partial interface IHwPinGroupConnector : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable 
+  public partial interface IHwPinGroupConnector : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable 
   {
     #region Properties
 

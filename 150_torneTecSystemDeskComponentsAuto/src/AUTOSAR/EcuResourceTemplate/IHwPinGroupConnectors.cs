@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Automation.Helpers;
-using torneTec.SystemDesk.Automation;
-using torneTec.SystemDesk.Simulation;
 using torneTec.SystemDesk.Components.AutomationFacade;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate

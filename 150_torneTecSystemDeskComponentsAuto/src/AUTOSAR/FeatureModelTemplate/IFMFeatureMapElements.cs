@@ -11,11 +11,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Bloc
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.Buses.J1939.Hdo;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Buses.J1939.Rdo.J1939TpConfig;
-using torneTec.SystemDesk.Components.AutomationFacade.Common.ExecutionInfrastructure.DynamicModelling.Types;
-using torneTec.SystemDesk.Components.AutomationFacade.Common.RequirementsEngineering.Types;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FeatureModelTemplate
 {
     /// <summary>

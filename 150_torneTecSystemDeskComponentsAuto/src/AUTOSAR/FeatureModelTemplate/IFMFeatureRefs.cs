@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FeatureModelTe
         new string RefDestForIndex(int pIndex);
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
         #endregion
 
         #region IApplicationElementList Interface

@@ -1,7 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal.AutosarModel;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal.Templates;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using System.Runtime.InteropServices;

@@ -1,6 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.Internal;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal.AutosarModel;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal.Templates;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;

@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SecurityExtrac
         /// </summary>
         /// <value>A <see cref = "IIdsCommonElement" /> instance.</value>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IIdsCommonElement IdsCommonElementRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IIdsCommonElement IdsCommonElementRef { get; set; }
 
         /// <summary>
         /// Creates a binding to a <see cref = "IIdsCommonElement" />.
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SecurityExtrac
         /// </summary>
         /// <param name = "pValue">An instance implementing the <see cref = "IIdsCommonElement" />.</param>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetIdsCommonElementRef(IIdsCommonElement pValue, int Index = -1, string BlueprintValue = null);
+        void SetIdsCommonElementRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IIdsCommonElement pValue, int Index = -1, string BlueprintValue = null);
 
         /// <summary>
         /// Creates a binding to a <see cref = "IIdsCommonElement" /> which is specified as AUTOSAR path

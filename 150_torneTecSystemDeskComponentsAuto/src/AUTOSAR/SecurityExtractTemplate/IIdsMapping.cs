@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SecurityExtrac
     using Documentation.Annotation;
     using Documentation.BlockElements;
     using Documentation.TextModel;
-    using EcuInstanceTemplate;
     using GenericStructure.GeneralTemplateClasses;
     using GenericStructure.VariantHandling;
     using Splittables;

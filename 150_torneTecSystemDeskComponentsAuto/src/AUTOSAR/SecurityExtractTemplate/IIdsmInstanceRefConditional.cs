@@ -8,10 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SecurityExtrac
     using System.Runtime.CompilerServices;
     using System.CodeDom.Compiler;
     
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericPackagingUtilities.ModelManagement;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.ClassicPlatform.ClassicPlatformTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.Internal;
     
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IntrusionDetectionSystem;

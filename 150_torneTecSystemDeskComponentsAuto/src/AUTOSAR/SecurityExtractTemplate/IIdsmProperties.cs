@@ -364,7 +364,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SecurityExtrac
         /// Gets the CustomFileAttributes
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
@@ -373,7 +373,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SecurityExtrac
         /// Gets the CustomStringAttributes
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

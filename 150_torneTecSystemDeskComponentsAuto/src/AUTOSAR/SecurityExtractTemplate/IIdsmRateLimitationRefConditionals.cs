@@ -5,13 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SecurityExtrac
     using System.Runtime.InteropServices;
     using System.Linq;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.Acl;
-    using torneTec.SystemDesk.Components.AutomationFacade.ASCII;
-    using torneTec.SystemDesk.Components.AutomationFacade.Interop;
-    using torneTec.SystemDesk.Components.AutomationFacade.Interop.Atom;
-    using torneTec.SystemDesk.Components.AutomationFacade.Infra;
-    using torneTec.SystemDesk.Components.AutomationFacade.Collections;
-    using torneTec.SystemDesk.Components.AutomationFacade.Proxy;
     using DSA = torneTec.SystemDesk.Components.AutomationFacade;
     using AUTOSAR = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 

@@ -464,14 +464,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
 		
 		/// <remarks>Manually generated! Override in Partial Class.</remarks>
 		[global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarSerializer Serializer
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
 		{
 			get;
 		}
 		
 		/// <remarks>Manually generated! Override in Partial Class.</remarks>
 		[global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IBlueprintPolicys BlueprintPolicys
+		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IBlueprintPolicys BlueprintPolicys
 		{
 			// Policies that say which parts of a cloned element may differ from this blueprint.
 			get;

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [global::System.Runtime.InteropServices.GuidAttribute("94186145-e8e0-489f-bb8b-80b9dec3f29a")]
-    public interface IPncMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
+    public interface IPncMapping : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
     {
     	#pragma warning disable 0108
     	

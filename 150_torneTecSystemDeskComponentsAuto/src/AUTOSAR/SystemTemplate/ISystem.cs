@@ -9,7 +9,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EngineeringObjects.MultiplatformExtensions.ParameterBehaviors;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SystemDesign;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.CddSupport;
@@ -23,7 +22,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttcan;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.DataMapping;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ManifestDesignDescriptions;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using System.Linq;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
@@ -32,19 +30,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.SystemDesk.Components.AutomationFacade.DeploymentGenerator.Com;
-    using torneTec.SystemDesk.Components.AutomationFacade.ContextSensitiveSelection;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcImplementation;
-    using torneTec.SystemDesk.Components.AutomationFacade.Logging;
-    using torneTec.SystemDesk.Components.AutomationFacade.Validation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.TopLevel;
     using torneTec.SystemDesk.Components.AutomationFacade.SystemElements;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Serializer;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using System.Security.Cryptography.X509Certificates;
-    using torneTec.SystemDesk.Components.AutomationFacade.ValueObjects.ArConfig;
 
     /// <summary>
     /// This interface represents an AUTOSAR System with its ECU instances, communication clusters, software compositions and the mappings between them.
@@ -283,7 +275,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="pEcuInstance">The ECU instance</param>
         [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
 
-        I_Pdu[] GetIncomingPdus(IEcuInstance pEcuInstance);
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu[] GetIncomingPdus(IEcuInstance pEcuInstance);
 
 
         /// <summary>
@@ -292,7 +284,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="pEcuInstance">The ECU instance</param>
         [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
 
-        I_Pdu[] GetOutgoingPdus(IEcuInstance pEcuInstance);
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu[] GetOutgoingPdus(IEcuInstance pEcuInstance);
 
 
         /// <summary>
@@ -321,7 +313,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="pEcuInstance">The ECU instance</param>
         [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
 
-        I_Pdu[] GetPdus(IEcuInstance pEcuInstance);
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu[] GetPdus(IEcuInstance pEcuInstance);
 
 
         /// <summary>

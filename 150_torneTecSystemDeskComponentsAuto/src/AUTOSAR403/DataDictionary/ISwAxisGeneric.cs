@@ -2,16 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Interfaces;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Constraints;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.ImplementationDataTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Limit;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.OtherInterfaces;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Identification;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.ImplementationDataTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Pws;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDictionary

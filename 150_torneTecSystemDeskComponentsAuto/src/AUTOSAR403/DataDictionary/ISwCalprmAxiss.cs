@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Interfaces;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.ElementCollections;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDictionary
 {
 	/// <summary>

@@ -169,7 +169,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind SwAddrMethodRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SwAddrMethodRefState { get; }
 
       /// <summary>
       /// Specifies the minimum byte alignment for the data
@@ -214,7 +214,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind BaseTypeRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind BaseTypeRefState { get; }
 
       /// <summary>
       /// The SwBitRepresentation element is containment to configure bit specific aspects of the calibration parameter, axis, and local variable
@@ -307,7 +307,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind CompuMethodRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind CompuMethodRefState { get; }
 
       /// <summary>
       /// Reference to the data constraint that defines the permissible range of physical values for the data
@@ -340,7 +340,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind DataConstrRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DataConstrRefState { get; }
 
       /// <summary>
       /// The SwDataDependency element containment allows specifying a formula with arguments for the value of the Data Object with Data Definition Properties
@@ -391,7 +391,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind ImplementationDataTypeRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ImplementationDataTypeRefState { get; }
 
       /// <summary>
       /// The SwHostVariable element identifies the variable whose type is being defined by the DataDefProps element
@@ -551,7 +551,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind SwRecordLayoutRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SwRecordLayoutRefState { get; }
 
       /// <summary>
       /// The SwRefreshTiming element is used to specify the repetition cycles for a Data Object that is represented in the generated code as an array of structures
@@ -596,7 +596,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind UnitRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind UnitRefState { get; }
 
       /// <summary>
       /// The required data type of a characteristic axis
@@ -629,7 +629,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind ValueAxisDataTypeRefState { get; } 
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ValueAxisDataTypeRefState { get; } 
 
       /// <summary>
       /// The Validate property is used to validate the current element and all

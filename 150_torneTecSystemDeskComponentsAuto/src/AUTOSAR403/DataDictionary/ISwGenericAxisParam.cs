@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind SwGenericAxisParamTypeRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SwGenericAxisParamTypeRefState { get; }
 
       /// <summary>
       /// The numerical value of the generic axis parameter.

@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
       /// <summary>
       /// Gets the current state of reference.
       /// </summary>              
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.ORTargetAccessErrorKind DataConstrRefState { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DataConstrRefState { get; }
 
       /// <summary>
       /// The Validate property is used to validate the current element and all

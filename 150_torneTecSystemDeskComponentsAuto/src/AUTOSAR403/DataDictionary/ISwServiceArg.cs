@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDiction
         /// This is an enum, so it always holds some member. A script that never sets it gets the
         /// enum's default.
         /// </summary>
-        ArgumentDirectionEnum Direction { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArgumentDirectionEnum Direction { get; set; }
         IValueList SwArraysize { get; }
         /// <summary>
         /// The array size is created on demand. SwArraysize returns only an existing one.

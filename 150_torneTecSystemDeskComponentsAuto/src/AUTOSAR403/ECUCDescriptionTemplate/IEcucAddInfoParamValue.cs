@@ -11,14 +11,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCDescrip
     {
         
         // returns the 'DocumentationBlock'/N object representing attribute 'Value'
-        BlockElements.IDocumentationBlock Value
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements.IDocumentationBlock Value
         {
             // Read-only; SetNewValue creates the value element.
             get;
         }
         
         // creates and premanent adds a 'DocumentationBlock'/N object representing attribute 'Value'
-        BlockElements.IDocumentationBlock SetNewValue();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements.IDocumentationBlock SetNewValue();
         
         // Validation facility for the object
         IValidationManager Validate

@@ -192,14 +192,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCDescrip
         AsamHdo.AdminData.IAdminData SetNewAdminData();
         
         // returns the 'DocumentationBlock' object representing attribute 'INTRODUCTION'
-        BlockElements.IDocumentationBlock Introduction
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements.IDocumentationBlock Introduction
         {
             // Read-only; SetNewIntroduction creates the introduction block.
             get;
         }
         
         // creates and premanent adds a 'DocumentationBlock' object representing attribute 'INTRODUCTION'
-        BlockElements.IDocumentationBlock SetNewIntroduction();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements.IDocumentationBlock SetNewIntroduction();
         
         // returns the container for the Annotation objects that belong to this object.
         Documentation.Annotation.IAnnotations Annotations

@@ -58,7 +58,7 @@ public interface IEcucModuleConfigurationValues : torneTec.SystemDesk.Components
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind DefinitionRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
     {
         // DefinitionRefState reports whether the stored reference reaches its target; check it
         // before relying on DefinitionRef.
@@ -127,7 +127,7 @@ public interface IEcucModuleConfigurationValues : torneTec.SystemDesk.Components
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind ModuleDescriptionRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ModuleDescriptionRefState
     {
         get;
     }
@@ -145,7 +145,7 @@ public interface IEcucModuleConfigurationValues : torneTec.SystemDesk.Components
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }
@@ -323,7 +323,7 @@ public interface IEcucModuleConfigurationValues : torneTec.SystemDesk.Components
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AUTOSAR.IAutosarSerializer Serializer
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
     {
         get;
     }

@@ -57,7 +57,7 @@ public interface IEcucModuleConfigurationValuesRefConditional : torneTec.SystemD
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind EcucModuleConfigurationValuesRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind EcucModuleConfigurationValuesRefState
     {
         get;
     }
@@ -80,7 +80,7 @@ public interface IEcucModuleConfigurationValuesRefConditional : torneTec.SystemD
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }

@@ -84,7 +84,7 @@ public interface IEcucModuleConfigurationValuesRefs : torneTec.SystemDesk.Compon
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind RefStateForIndex(int index);
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int index);
 
     /// <summary>
     /// no documentation available.

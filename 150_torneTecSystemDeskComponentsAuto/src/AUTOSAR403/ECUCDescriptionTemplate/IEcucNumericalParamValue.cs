@@ -30,7 +30,7 @@ public interface IEcucNumericalParamValue : IEcucParameterValue, IEcucIndexableV
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }
@@ -125,7 +125,7 @@ public interface IEcucNumericalParamValue : IEcucParameterValue, IEcucIndexableV
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind DefinitionRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
     {
         get;
     }

@@ -55,7 +55,7 @@ public interface IEcucParameterValue : IEcucIndexableValue, torneTec.SystemDesk.
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind DefinitionRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
     {
         get;
     }
@@ -104,7 +104,7 @@ public interface IEcucParameterValue : IEcucIndexableValue, torneTec.SystemDesk.
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }

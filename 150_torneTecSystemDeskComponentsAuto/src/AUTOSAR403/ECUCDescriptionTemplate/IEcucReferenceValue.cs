@@ -57,7 +57,7 @@ public interface IEcucReferenceValue : IEcucAbstractReferenceValue, IEcucIndexab
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind ValueRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ValueRefState
     {
         get;
     }
@@ -65,7 +65,7 @@ public interface IEcucReferenceValue : IEcucAbstractReferenceValue, IEcucIndexab
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }
@@ -158,7 +158,7 @@ public interface IEcucReferenceValue : IEcucAbstractReferenceValue, IEcucIndexab
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind DefinitionRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
     {
         get;
     }

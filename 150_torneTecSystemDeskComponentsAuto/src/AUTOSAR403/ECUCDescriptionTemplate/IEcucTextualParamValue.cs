@@ -25,7 +25,7 @@ public interface IEcucTextualParamValue : IEcucParameterValue, IEcucIndexableVal
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }
@@ -117,7 +117,7 @@ public interface IEcucTextualParamValue : IEcucParameterValue, IEcucIndexableVal
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind DefinitionRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DefinitionRefState
     {
         get;
     }

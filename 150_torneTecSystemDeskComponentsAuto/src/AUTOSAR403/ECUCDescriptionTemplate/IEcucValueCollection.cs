@@ -55,7 +55,7 @@ public interface IEcucValueCollection : torneTec.SystemDesk.Components.Automatio
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.EntityNavigation.ORTargetAccessErrorKind EcuExtractRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind EcuExtractRefState
     {
         get;
     }
@@ -73,7 +73,7 @@ public interface IEcucValueCollection : torneTec.SystemDesk.Components.Automatio
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }
@@ -249,7 +249,7 @@ public interface IEcucValueCollection : torneTec.SystemDesk.Components.Automatio
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AUTOSAR.IAutosarSerializer Serializer
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
     {
         get;
     }

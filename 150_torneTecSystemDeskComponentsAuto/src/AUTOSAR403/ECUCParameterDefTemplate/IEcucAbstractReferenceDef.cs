@@ -136,7 +136,7 @@ public interface IEcucAbstractReferenceDef : IEcucCommonAttributes, IEcucDefinit
     /// <summary>
     /// no documentation available.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SchemaValidation.IValidationManager Validate
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         get;
     }

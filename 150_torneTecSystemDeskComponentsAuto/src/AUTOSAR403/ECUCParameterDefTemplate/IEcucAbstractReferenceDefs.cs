@@ -1,5 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AmSrvIFAccess;
-using torneTec.SystemDesk.Components.AutomationFacade.Proxys;
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.FormulaLanguage;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCParameterDefTemplate
@@ -10,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCParamet
 	/// </summary>
 	[ComVisible(true)]
 	[Guid("4f842c36-9125-4872-abfe-a50ce7c5214a")]
-	public interface IEcucConditionFormula : IFormulaExpression, IARObject, IAutomationEntityBase, IAutomationBase
+	public interface IEcucConditionFormula : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage.IFormulaExpression, IARObject, IAutomationEntityBase, IAutomationBase
 	{
 		IAutomationMixedStringContentList MixedContent { get; }
 

@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCParamet
 	/// </summary>
 	[Guid("e6837c8f-6b4b-4100-9802-b40a56bb7baa")]
 	[ComVisible(true)]
-	public interface IEcucDefinitionCollection : IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable
+	public interface IEcucDefinitionCollection : IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable
 	{
 		/// <summary>
 		/// Holds references to module definitions, which are not owned by the collection.

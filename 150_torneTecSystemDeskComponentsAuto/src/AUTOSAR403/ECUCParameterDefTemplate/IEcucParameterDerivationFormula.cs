@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.FormulaLanguage;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using System.Runtime.InteropServices;
 
@@ -11,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ECUCParamet
     /// </summary>
     [ComVisible(true)]
     [Guid("43d314c8-985c-41af-91f6-c717d77609ce")]
-    public interface IEcucParameterDerivationFormula : IFormulaExpression
+    public interface IEcucParameterDerivationFormula : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage.IFormulaExpression
     {
         #region Properties
         /// <summary>

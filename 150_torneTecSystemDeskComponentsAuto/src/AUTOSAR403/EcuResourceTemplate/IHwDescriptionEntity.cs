@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
 		/// Assigning an element stores a reference to an existing hardware type; the path members
 		/// describe the same reference.
 		/// </summary>
-		IHwType HwTypeRef
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwType HwTypeRef
 		{ get; set;}
 
 		/// <summary>
@@ -41,10 +41,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
 		ORTargetAccessErrorKind HwTypeRefState
 		{ get;}
 
-		IHwCategoryRefs HwCategoryRefs
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwCategoryRefs HwCategoryRefs
 		{ get;}
 
-		IHwAttributeValues HwAttributeValues
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwAttributeValues HwAttributeValues
 		{ get;}
 
 	}

@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
 		{ get;}
 
 		// override IHwDescriptionEntity
-		IHwType HwTypeRef
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwType HwTypeRef
 		{ get; set;}
 
 		// override IHwDescriptionEntity
@@ -153,11 +153,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
 		{ get;}
 
 		// override IHwDescriptionEntity
-		IHwCategoryRefs HwCategoryRefs
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwCategoryRefs HwCategoryRefs
 		{ get;}
 
 		// override IHwDescriptionEntity
-		IHwAttributeValues HwAttributeValues
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwAttributeValues HwAttributeValues
 		{ get;}
 
 		// override IAutomationEntityBase

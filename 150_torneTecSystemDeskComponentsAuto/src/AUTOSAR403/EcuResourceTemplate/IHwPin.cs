@@ -85,12 +85,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
         /// <summary>
         /// Gets the CustomFileAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_File object to the CustomFileAttributes object.
         /// </summary> 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// Gets the CustomStringAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_String object to the CustomStringAttributes object.
         /// </summary> 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// Gets or sets the Uuid that is used as DocRef ID.
@@ -141,7 +141,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
         /// <summary>
         /// Gets or sets the HwTypeRef of this object
         /// </summary>
-        IHwType HwTypeRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwType HwTypeRef { get; set; }
 
         /// <summary>
         /// Sets the HwTypeRef of this object by referring to an ARObject by its AUTOSAR path. If the reference can't be set, an error is thrown.
@@ -181,12 +181,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
         /// <summary>
         /// Gets the HwCategoryRefs of this object
         /// </summary>
-        IHwCategoryRefs HwCategoryRefs { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwCategoryRefs HwCategoryRefs { get; }
 
         /// <summary>
         /// Gets the HwAttributeValues of this object
         /// </summary>
-        IHwAttributeValues HwAttributeValues { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwAttributeValues HwAttributeValues { get; }
 
         /// <summary>
         /// Gets the parent of this object.

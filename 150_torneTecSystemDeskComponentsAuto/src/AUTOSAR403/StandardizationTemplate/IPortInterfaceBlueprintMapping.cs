@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Standardiza
     /// </summary>
     [ComVisible(true)]
     [Guid("381de583-3822-4e25-8dcd-6d341d8bfb9e")]
-    public interface IPortInterfaceBlueprintMapping : IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintMapping
+    public interface IPortInterfaceBlueprintMapping : IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintMapping
     {
         #region Properties
 

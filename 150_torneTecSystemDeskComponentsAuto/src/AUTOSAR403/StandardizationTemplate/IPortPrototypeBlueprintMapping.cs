@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Standardiza
     /// </summary>
     [ComVisible(true)]
     [Guid("801bed6b-9d10-4c46-b645-be1494d45542")]
-    public interface IPortPrototypeBlueprintMapping : IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintMapping
+    public interface IPortPrototypeBlueprintMapping : IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintMapping
     {
         #region Properties
 

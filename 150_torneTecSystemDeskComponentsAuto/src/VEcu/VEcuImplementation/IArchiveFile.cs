@@ -2,7 +2,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
 using torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.Files;
 using System;
 using System.Runtime.InteropServices;
-using VEcuCodeFiles = torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.VEcuArtifactFiles.VEcuCodeFiles;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation
 {

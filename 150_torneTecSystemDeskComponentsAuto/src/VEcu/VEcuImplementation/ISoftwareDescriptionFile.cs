@@ -3,7 +3,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.Core.TypedLists;
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using VEcuCodeFiles = torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.VEcuArtifactFiles.VEcuCodeFiles;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation
 {

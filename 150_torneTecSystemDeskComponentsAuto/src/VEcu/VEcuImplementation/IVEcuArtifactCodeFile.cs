@@ -4,7 +4,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.Fi
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using VEcuCodeFiles = torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.VEcuArtifactFiles.VEcuCodeFiles;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation
 {

@@ -1,8 +1,6 @@
 using torneTec.SystemDesk.Components.AutomationFacade.Core.TypedLists;
-using torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.VEcuArtifactFiles;
 using System;
 using System.Runtime.InteropServices;
-using VEcuCodeFiles = torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation.VEcuArtifactFiles.VEcuCodeFiles;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuImplementation
 {

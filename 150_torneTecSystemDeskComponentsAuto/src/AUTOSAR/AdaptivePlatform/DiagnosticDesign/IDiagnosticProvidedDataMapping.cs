@@ -12,7 +12,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SoftwareCluster;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.AutosarSerialization;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
     
@@ -249,14 +248,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         string CreateNewDefaultName(string iterationName, string proposalName);
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
             get;
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
             get;

@@ -3,8 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using System.CodeDom.Compiler;
-    using torneTec.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.Engine;
     
     
     /// <summary>
@@ -72,7 +70,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         ///<para xml:lang="en">Returns the object root of current object.</para>
         ///</summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ExecutionManifest.IApplication Root {get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {get;}
         
         /// <summary>
         ///<para xml:lang="en">Removes an item from the collection.</para>

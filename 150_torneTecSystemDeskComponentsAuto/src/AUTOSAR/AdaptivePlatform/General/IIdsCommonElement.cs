@@ -1,8 +1,5 @@
 using System;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal.AutosarModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal.Templates;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;

@@ -1,11 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.AutosarApplication;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.HealthChannel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.Authority;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.FileTransfer;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -71,13 +67,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
 
 		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get ; set ; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get ; set ; }
 
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get ; set ; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get ; set ; }
 		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get ; set ; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get ; set ; }
 
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get ; set ; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get ; set ; }
 		[Obsolete ("Use property AutosarProjectFiles instead.")]
 
 		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
@@ -85,14 +81,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
 
 		[Obsolete ("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-		void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		[Obsolete ("Use method MergeAllSplitsToAutosarProjectFile instead.")]
 
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-		void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		string SplitKey();
 		bool IsInSplittableRole { get; }
 
@@ -107,7 +103,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-	    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IValidationManager Validate { get; }
+	    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
 
 		/// <summary>
@@ -161,10 +157,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
@@ -326,11 +322,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 	    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
 		[System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-	    torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+	    global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
 	    void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
@@ -352,7 +348,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-	    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AUTOSAR4XSchema.IAutosarSerializer Serializer { get; }
+	    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
 
 		/// <summary>
 		/// <p>Relation DeploymentRef.</p>
@@ -368,10 +364,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.IRawDataStreamDeployment DeploymentRef { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.RawDataStreamMapping.IRawDataStreamDeployment DeploymentRef { get; set; }
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-		void SetDeploymentRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.IRawDataStreamDeployment pValue, int Index = -1, string BlueprintValue = null);
+		void SetDeploymentRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.RawDataStreamMapping.IRawDataStreamDeployment pValue, int Index = -1, string BlueprintValue = null);
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
 		void SetDeploymentRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
@@ -386,7 +382,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
 		System.String DeploymentRefBlueprintValue { get; }
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind DeploymentRefState { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DeploymentRefState { get; }
 
 
 
@@ -449,7 +445,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
 		System.String ProcessRefBlueprintValue { get; }
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind ProcessRefState { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ProcessRefState { get; }
 
 
 
@@ -524,7 +520,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
 		System.String TlsSecureComPropsRefBlueprintValue { get; }
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind TlsSecureComPropsRefState { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TlsSecureComPropsRefState { get; }
 
 
 
@@ -544,7 +540,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// </summary>
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Project.IApplication Root { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
 		bool Delete();

@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[Guid("327b2b93-c2ee-4ca5-9391-354fc58b1122")]
 
-	public interface IRawDataStreamEthernetTcpUdpCredentials : IAbstractRawDataStreamEthernetCredentials, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
+	public interface IRawDataStreamEthernetTcpUdpCredentials : IAbstractRawDataStreamEthernetCredentials, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
 
 	{
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

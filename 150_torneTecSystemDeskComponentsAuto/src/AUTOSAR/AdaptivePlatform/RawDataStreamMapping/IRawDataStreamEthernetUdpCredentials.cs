@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[Guid("f1b85087-d079-4971-bd72-c04fa3f18474")]
-	public interface IRawDataStreamEthernetUdpCredentials : IAbstractRawDataStreamEthernetCredentials, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
+	public interface IRawDataStreamEthernetUdpCredentials : IAbstractRawDataStreamEthernetCredentials, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
 
 	{
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

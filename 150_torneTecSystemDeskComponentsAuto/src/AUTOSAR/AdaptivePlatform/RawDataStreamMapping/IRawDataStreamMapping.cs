@@ -73,24 +73,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// This property will not affect the assignment of existing child elements.
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         /// <summary>
         /// Gets or sets the <see cref="Splittables.IAutosarProjectFile"/> to which new child elements will be assigned to.
         /// This property will not affect the assignment of existing child elements.
         /// </summary>
-        Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         /// <summary>
         /// Gets or sets the <see cref="Splittables.IMasterFile"/> to which all other <see cref="Splittables.ISplittable"/>
         /// <see cref="IAutomationEntity"/>s are assigned.
         /// </summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
         /// <summary>
         /// Gets or sets the <see cref="Splittables.IAutosarProjectFile"/> to which all other <see cref="Splittables.ISplittable"/>
         /// <see cref="IAutomationEntity"/>s are assigned.
         /// </summary>
-        Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         /// <summary>
         /// Gets a collection which exposes the assigned <see cref="Splittables.IMasterFile"/>s.
@@ -107,24 +107,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// The empty "<see cref="Splittables.IMasterFile"/>" is NOT deleted.
         /// </summary>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(Splittables.IMasterFile fromMasterFile, Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Moves all the <see cref="Splittables.IAutosarProjectFile"/> assignments from the first to the second <see cref="Splittables.IAutosarProjectFile"/>.
         /// The empty "<see cref="Splittables.IAutosarProjectFile"/>" is NOT deleted.
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(Splittables.IAutosarProjectFile fromAutosarProjectFile, Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Moves all child and referenced objects of this <see cref="IAutomationEntity"/> into the
         /// given <see cref="Splittables.IMasterFile"/>.
         /// </summary>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Moves all child and referenced objects of this <see cref="IAutomationEntity"/> into the
         /// given <see cref="Splittables.IAutosarProjectFile"/>.
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         string SplitKey();
 

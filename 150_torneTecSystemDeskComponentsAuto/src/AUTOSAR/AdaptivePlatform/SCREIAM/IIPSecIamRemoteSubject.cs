@@ -2,12 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SerializerHelper;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SerializationHelper;
-using torneTec.SystemDesk.Components.AutomationFacade.ExceptionHelper;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.Common.Validation;
-using torneTec.SystemDesk.Components.AutomationFacade.Object;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SCREIAM
 {
     /// <Summary>

@@ -2,14 +2,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Generator;
     using CommonStructure = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
-    using Test = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Test;
     using SystemTemplate = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
-    using PackageableElements = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PackageableElements;
     using AsamHdo = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo;
-    using Generator = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.RootArchitecturalElement.Parsing.Generator;
-    using AUTOSAR.Transformation.Base;
 
     [ComVisible(true)]
     [Guid("f34caf42-59ca-444e-91c8-fec471b8cf3c")]

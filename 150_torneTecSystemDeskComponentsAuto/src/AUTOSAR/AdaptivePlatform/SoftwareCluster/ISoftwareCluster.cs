@@ -432,7 +432,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Property AssignNewChildElementsMasterFile gets or sets the master file which will be assigned when new elements are created in this container. This property is for scripting support only. Getting or setting property AssignNewChildElementsMasterFile doesn't change the container's assignment to a master file.
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
@@ -441,7 +441,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <summary>
         /// Property AssignNewChildElementsAutosarProjectFile gets or sets the autosar project file which will be assigned when new elements are created in this container. This property is for scripting support only. Getting or setting property AssignNewChildElementsAutosarProjectFile doesn't change the container's assignment to a autosar project file.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
@@ -451,7 +451,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Property MainSplitMasterFile gets or sets a reference to a main split master file that is assigned to the splittable. This property is for scripting support only. A main split may have other splits, the sub-splits. These are assigned to main splits with property AssignedSplitMasterFile. Getting or setting property MainSplitMasterFile doesn't change the splittable's assignment to a master file.
         /// </summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
@@ -460,7 +460,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <summary>
         /// Property MainSplitAutosarProjectFile gets or sets a reference to a main split autosar project file that is assigned to the splittable. This property is for scripting support only. A main split may have other splits, the sub-splits. These are assigned to main splits with property AssignedSplitAutosarProjectFile. Getting or setting property MainSplitAutosarProjectFile doesn't change the splittable's assignment to a autosar project file.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -489,27 +489,27 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <param name="fromMasterFile">the master file from which the assigned splits will be moved </param>
         /// <param name="toMasterFile">the master file to which the assigned splits will be moved </param>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Method MoveAssignedSplitsToAutosarProjectFile will assign all the splits which are currently assigned to autosar project file fromAutosarProjectFile to another split autosar project file toAutosarProjectFile. The method does not only assign split messages whose main split file is fromAutosarProjectFile but also those which have a sub split assigned to fromAutosarProjectFile.
         /// </summary>
         /// <param name="fromAutosarProjectFile">the autosar project file from which the assigned splits will be moved </param>
         /// <param name="toAutosarProjectFile">the autosar project file to which the assigned splits will be moved </param>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Method MergeAllSplits() will assign all the main and sub splits which are currently assigned to the master file (main splits or sub splits) to the specified new master file.The method can be useful in the context of unsettin g split files.Unsetting a split file can be achieved by dragging the element partition file in SystemDesk's UI back in the project browser (where you usually open it).This will unsplit the file, delete it and assign all assigned splits to the first project file of the project (and in the folder of the element partition file).What will not be done automatically is reassigning splits which are not assigned to the element partition file.However, this method will support the process in DSSDNetAPI context. 
         /// </summary>
         /// <param name="toMasterFile">defines the split master file to which all main and sub splits shall be assigned </param>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Method MergeAllSplitsToAutosarProjectFile() will assign all the main and sub splits which are currently assigned to the autosar project file (main splits or sub splits) to the specified new autosar project file.The method can be useful in the context of unsettin g split files.Unsetting a split file can be achieved by dragging the element partition file in SystemDesk's UI back in the project browser (where you usually open it).This will unsplit the file, delete it and assign all assigned splits to the first project file of the project (and in the folder of the element partition file).What will not be done automatically is reassigning splits which are not assigned to the element partition file.However, this method will support the process in DSSDNetAPI context. 
         /// </summary>
         /// <param name="toAutosarProjectFile">defines the split autosar project file to which all main and sub splits shall be assigned </param>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Method SplitKey gives access to the unique split key of an element associated with an element partition. The identifier is generated as soon as an element is assigned to an element partition and can never change. Use SplitKey() as input for TryGetSplittable().
@@ -527,7 +527,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// A class for validating the object.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ValidationServices.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -612,7 +612,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </summary>
         /// <param name="autosarPath">Absolute AUTOSAR path of the required elements.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 
         /// <summary>
         /// Returns the elements referenced by this element.
@@ -620,7 +620,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <param name="includeInternals">If set to TRUE, the result also includes the elements, which are referenced by aggregations.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
         /// <summary>
         /// Returns the elements which reference this element.
@@ -628,7 +628,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <param name="includeInternals">If set to TRUE, the result also includes the elements, which reference this element by aggregations.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
         /// <summary>
         /// Retrieves all the elements of the desired type that naming directly referenced in the current object.
@@ -812,7 +812,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
         [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef
         {
             get;
         }
@@ -821,7 +821,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Property ImportExportFileRefs provides read access to the file references of the element. These file references toggle file access such as import, export, or include functionality.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs
         {
             get;
         }
@@ -859,7 +859,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Returns a serializer object to serialize the element.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarDomServices.IAutosarSerializer Serializer
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
         {
             get;
         }
@@ -930,6 +930,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <param name="autosarTypeName">Name of the Autosar type.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
     }
 }

@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Property MasterFile gets or sets the master file assigned to this splittable. This property is for scripting support only. Getting or setting property MasterFile doesn't change the splittable's assignment to a master file.
         /// </summary>
         [Obsolete("Use property AutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFile
         {
             get;
             set;
@@ -33,7 +33,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <summary>
         /// Property AutosarProjectFile gets or sets the autosar project file assigned to this splittable. This property is for scripting support only. Getting or setting property AutosarProjectFile doesn't change the splittable's assignment to a autosar project file.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AutosarProjectFile
         {
             get;
             set;
@@ -50,7 +50,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// A class for validating the object.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ValidationServices.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -186,6 +186,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <param name="autosarTypeName">Name of the Autosar type.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
     }
 }

@@ -8,20 +8,6 @@ using DebuggerNonUserCodeAttribute = System.Diagnostics.DebuggerNonUserCodeAttri
 using MarshalAsAttribute = System.Runtime.InteropServices.MarshalAsAttribute;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
 using VarEnum = System.Runtime.InteropServices.VarEnum;
-using CollectionBrowsable = torneTec.SystemDesk.Components.AutomationFacade.CollectionBrowsableAttribute;
-using CollectionBrowsableMode = torneTec.SystemDesk.Components.AutomationFacade.CollectionBrowsableMode;
-using IAutosarCollectionBrowsableNames = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarCollectionBrowsableNames;
-using IAutosarFunctionCallName = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallName;
-using IAutosarFunctionCallClosed = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed;
-using IAutosarFunctionCallClosed_Elements = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed_Elements_Collection;
-using IAutosarFunctionCallClosed_Elements_ElementProperty = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed_Elements_Collection.ElementProperty;
-using IAutosarFunctionCallClosed_Value = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed.ValueProperty;
-using IAutosarFunctionCallRW = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW;
-using IAutosarFunctionCallRW_Parameter = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW_Parameter_Collection;
-using IAutosarFunctionCallRW_Parameter_ParameterProperty = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW_Parameter_Collection.ParameterProperty;
-using IAutosarFunctionCallRW_CallType = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW.CallTypeProperty;
-using AutosarFunctionCallRWCallTypeEnum = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarFunctionCallRWCallTypeEnum;
-using IAutosarFunctionCallRW_ODXLink = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW.ODXLinkProperty;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SoftwareCluster
 {
     /// <summary>
@@ -102,7 +88,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// The reference to the C# application entity (as torneTec.SystemDesk.Components.AutomationFacade.IApplicationEntity).
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

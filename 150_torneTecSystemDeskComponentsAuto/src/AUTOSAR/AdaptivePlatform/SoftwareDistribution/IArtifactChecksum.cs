@@ -8,20 +8,6 @@ using DebuggerNonUserCodeAttribute = System.Diagnostics.DebuggerNonUserCodeAttri
 using MarshalAsAttribute = System.Runtime.InteropServices.MarshalAsAttribute;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
 using VarEnum = System.Runtime.InteropServices.VarEnum;
-using CollectionBrowsable = torneTec.SystemDesk.Components.AutomationFacade.CollectionBrowsableAttribute;
-using CollectionBrowsableMode = torneTec.SystemDesk.Components.AutomationFacade.CollectionBrowsableMode;
-using IAutosarCollectionBrowsableNames = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarCollectionBrowsableNames;
-using IAutosarFunctionCallName = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallName;
-using IAutosarFunctionCallClosed = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed;
-using IAutosarFunctionCallClosed_Elements = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed_Elements_Collection;
-using IAutosarFunctionCallClosed_Elements_ElementProperty = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed_Elements_Collection.ElementProperty;
-using IAutosarFunctionCallClosed_Value = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallClosed.ValueProperty;
-using IAutosarFunctionCallRW = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW;
-using IAutosarFunctionCallRW_Parameter = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW_Parameter_Collection;
-using IAutosarFunctionCallRW_Parameter_ParameterProperty = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW_Parameter_Collection.ParameterProperty;
-using IAutosarFunctionCallRW_CallType = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW.CallTypeProperty;
-using AutosarFunctionCallRWCallTypeEnum = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarFunctionCallRWCallTypeEnum;
-using IAutosarFunctionCallRW_ODXLink = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarFunctionCallRW.ODXLinkProperty;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SoftwareDistribution
 {
     /// <summary>
@@ -60,7 +46,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Direct access to arxml file name property of splitted element, that is used for containing future new child elements.
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
@@ -69,7 +55,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <summary>
         /// AutosarProjectFile where new child elements are inserted. Override this property for setting and getting the arxml file name.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
@@ -81,7 +67,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Direct access to arxml file name property, where the type element is defined, that holds all splits of this instance.
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
@@ -90,7 +76,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <summary>
         /// Gets the AutosarProjectFile with the main split, which defines the splittable type as root element.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -144,7 +130,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         ///     javaApplication.MoveAssignedSplits(projectFileFrom, projectFileTo);
         /// </summary>
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Base class method (overload).
@@ -159,7 +145,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </summary>
         /// <param name="fromAutosarProjectFile">source master file</param>
         /// <param name="toAutosarProjectFile">target master file</param>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Overload of parent implementation with covariance.
@@ -169,7 +155,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Code example: See AutomationFacade.Application.MergeSplittableIntoDataModel() method.
         /// </summary>
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Base class method (overload).
@@ -178,7 +164,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         ///
         /// Code example: See AutomationFacade.Application.MergeSplittableIntoDataModel() method.
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Overload of parent implementation with covariance.
@@ -319,14 +305,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencedElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
         /// <summary>
         /// Overload of parent implementation with covariance.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencingElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
         /// <summary>
         /// Returns a list of all existing references to this element.
@@ -563,7 +549,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// The reference to the .NET application entity (as torneTec.SystemDesk.Components.AutomationFacade.IApplicationEntity).
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }
@@ -736,7 +722,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// The reference to the C# application entity (as torneTec.SystemDesk.Components.AutomationFacade.IApplicationEntity).
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

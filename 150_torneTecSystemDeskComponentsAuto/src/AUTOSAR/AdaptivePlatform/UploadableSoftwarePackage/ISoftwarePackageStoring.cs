@@ -4,11 +4,8 @@ using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComputationMethodAndUnit;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.CommonStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constraints;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AUTOSAR4XDes;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage
 {
 	/// <summary>

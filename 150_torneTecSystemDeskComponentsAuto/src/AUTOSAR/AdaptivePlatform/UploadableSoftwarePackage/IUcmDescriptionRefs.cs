@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage
 {
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.Helper;
     using System;
     using System.CodeDom.Compiler;
     /// <summary>

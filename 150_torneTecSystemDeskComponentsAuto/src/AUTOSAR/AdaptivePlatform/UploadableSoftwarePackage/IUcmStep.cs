@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 {
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.Helper;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using System;
     using System.CodeDom.Compiler;

@@ -12,7 +12,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminD
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-	using torneTec.SystemDesk.Components.AutomationFacade.Extensibility;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 

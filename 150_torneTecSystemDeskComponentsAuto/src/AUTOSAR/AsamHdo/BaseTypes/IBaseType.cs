@@ -13,7 +13,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseTy
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-	using torneTec.SystemDesk.Components.AutomationFacade.Extensibility;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 
@@ -265,13 +264,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseTy
 		/// Collection of custom file attributes. In DomainModel <customFileAttributeRef> element.
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		
 		/// <summary>
 		/// Contains the optional attribute customStringAttributes of type CustomStringAttribute
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		
 		/// <summary>
 		/// Contains the optional attribute sdDescription of type String

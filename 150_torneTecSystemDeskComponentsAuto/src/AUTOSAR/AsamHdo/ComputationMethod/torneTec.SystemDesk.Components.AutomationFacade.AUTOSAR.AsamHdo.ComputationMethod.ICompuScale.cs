@@ -6,9 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    using torneTec.SystemDesk.Components.AutomationFacade.Base;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Autosar;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Common;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 
     /// <summary>
@@ -208,20 +205,20 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
         /// <para>Gets or sets the default <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile"/> this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/> gets moved to when a change is applied (e.g. when this element is created using an Add method).</para>
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         /// <summary>
         /// <para>Gets or sets the default <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile"/> this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/> gets moved to when a change is applied (e.g. when this element is created using an Add method).</para>
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
         /// <summary>
         /// <para>Gets or sets the <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile"/> which contains the main <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/> of this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/>.</para>
         /// </summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
         /// <summary>
         /// <para>Gets or sets the <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile"/> which contains the main <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/> of this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/>.</para>
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
         /// <summary>
         /// <para>Gets the <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile"/>s this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/> contains <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/>s in.</para>
         /// </summary>
@@ -235,20 +232,20 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
         /// <para>Moves the single <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/> of this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/> with <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit.Assigned"/> State <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.AssignedState.Assigned"/> from one <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile"/> to another <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile"/>.</para>
         /// </summary>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// <para>Moves the single <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/> of this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/> with <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit.Assigned"/> State <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.AssignedState.Assigned"/> from one <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile"/> to another <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile"/>.</para>
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// <para>Merges all <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/>s of this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/> to one <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile"/> in a new single <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/>.</para>
         /// </summary>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// <para>Merges all <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/>s of this <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable"/> to one <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile"/> in a new single <see cref="torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplit"/>.</para>
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// <para>Gets the key (usually short name) of this splittable.</para>
         /// </summary>
@@ -264,7 +261,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
         /// <para>This property gives access to the validation-specific methods.</para>
         /// </remarks>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Base.Autosar.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         /// <summary>
         /// <para>Provides direct access to the "subtype name" of the current instance.</para>
         /// <para>Applies from the base interface IAutomationEntityBase.AutosarType.</para>
@@ -336,7 +333,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
         /// <para>Gets the SystemDesk <see cref="torneTec.SystemDesk.Components.AutomationFacade.Base.Base.IApplication"/> this entity belongs to.</para>
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Base.Base.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         /// <summary>
         /// <para>Deletes this automation element.</para>
         /// </summary>

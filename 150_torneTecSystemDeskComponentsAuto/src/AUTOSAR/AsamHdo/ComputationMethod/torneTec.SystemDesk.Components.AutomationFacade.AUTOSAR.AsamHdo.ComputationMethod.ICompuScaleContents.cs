@@ -6,9 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    using torneTec.SystemDesk.Components.AutomationFacade.Base;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Autosar;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Common;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 
     /// <summary>
@@ -26,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
         /// <para>This property gives access to the validation-specific methods.</para>
         /// </remarks>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Base.Autosar.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         /// <summary>
         /// <para>Provides direct access to the "subtype name" of the current instance.</para>
         /// <para>Applies from the base interface IAutomationEntityBase.AutosarType.</para>
@@ -98,7 +95,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
         /// <para>Gets the SystemDesk <see cref="torneTec.SystemDesk.Components.AutomationFacade.Base.Base.IApplication"/> this entity belongs to.</para>
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Base.Base.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         /// <summary>
         /// <para>Deletes this automation element.</para>
         /// </summary>

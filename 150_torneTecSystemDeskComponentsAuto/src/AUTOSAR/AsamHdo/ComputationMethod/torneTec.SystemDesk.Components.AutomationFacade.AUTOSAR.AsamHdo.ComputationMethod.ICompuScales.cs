@@ -5,18 +5,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
 
-    using torneTec.SystemDesk.Components.AutomationFacade.Base;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Autosar;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Commands;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Common;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Selection;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 
     /// <summary>
     /// <para>Base interface for all classes implementing the collection type ICompuScales.</para>
     /// </summary>
     [ComVisible(true)]
-    [Guid("galmerex8d7d8-e898-4e9a-b9b7-fbedcd3d3ae3")]
+    [Guid("6aa8d7d8-e898-4e9a-b9b7-fbedcd3d3ae3")]
     public partial interface ICompuScales : IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComputationMethod.ICompuScale, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComputationMethod.ICompuScale>, IAutomationBase
     {
             
@@ -66,7 +61,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Comput
         /// <para>Gets the root application of this object instance.</para>
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Base.Base.IApplication Root { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         /// <summary>
         /// <para>Removes the pElement in the collection.</para>
         /// </summary>

@@ -11,7 +11,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constr
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints;
 
     #region Interface declaration
     /// <summary><para>Base type only.</para></summary>
@@ -222,13 +221,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constr
         /// Gets the custom file attributes of a referrable element.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// Gets the custom string attributes of a referrable element.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// Contains the SystemDesk specific description.

@@ -168,7 +168,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constr
 		/// <para>En: 'UnitRef'</para>
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		IUnit UnitRef
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units.IUnit UnitRef
 		{
 			// Holds the referenced unit object. SetUnitRef and SetUnitRefByPath also set this
 			// reference, and take index and blueprint arguments this setter does not.
@@ -183,7 +183,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constr
 		/// <para>En: 'SetUnitRef'</para>
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		void SetUnitRef(IUnit pValue, int Index = -1, string BlueprintValue = null);
+		void SetUnitRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units.IUnit pValue, int Index = -1, string BlueprintValue = null);
 		
 		/// <summary>
 		/// <para>De: 'SetUnitRefByPath'</para>

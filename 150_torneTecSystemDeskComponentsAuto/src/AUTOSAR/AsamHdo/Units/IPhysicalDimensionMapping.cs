@@ -92,7 +92,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units
         }
         
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AUTOSARGenericStructureClasses.ORTargetAccessErrorKind FirstPhysicalDimensionRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind FirstPhysicalDimensionRefState
         {
             get; 
         }
@@ -177,13 +177,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units
         }
         
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AUTOSARGenericStructureClasses.ORTargetAccessErrorKind SecondPhysicalDimensionRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SecondPhysicalDimensionRefState
         {
             get; 
         }
         
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ValidationUtils.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get; 
         }

@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units
 	/// </summary>
 	[ComVisible(true)]
 	[Guid("4dc5ec52-ab07-4309-b967-7021b1013e62")]
-	public partial interface IPhysicalDimensionMappings : AutomationBase.IAutomationNamelessEntityList<IPhysicalDimensionMapping, IPhysicalDimensionMapping>
+	public partial interface IPhysicalDimensionMappings : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<IPhysicalDimensionMapping, IPhysicalDimensionMapping>
 	{
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		new int Count { get;}

@@ -4,11 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ExecutableEntities;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Meas;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcRteTemplate.Primitive.RelationalElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Primitive.RelationalElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TimingExtension.CommonElements;
     
     
     [ComVisible(true)]

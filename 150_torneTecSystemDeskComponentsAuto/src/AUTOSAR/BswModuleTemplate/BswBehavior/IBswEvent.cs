@@ -71,7 +71,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
         /// Gets or sets the element StartsOnEvent.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.IBswModuleEntity StartsOnEventRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswBehavior.IBswModuleEntity StartsOnEventRef
         {
             get;
             set;
@@ -84,7 +84,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
         /// <param name="Index">Index at which value should be inserted. -1 means append at end of collection.</param>
         /// <param name="BlueprintValue">Blueprint string for use with PreConfigure.</param>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetStartsOnEventRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.IBswModuleEntity pValue, int Index = -1, string BlueprintValue = null);
+        void SetStartsOnEventRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.BswBehavior.IBswModuleEntity pValue, int Index = -1, string BlueprintValue = null);
 
         /// <summary>
         /// Sets property StartsOnEventRef by path. Used in case of element reference has multiplicity '*'.

@@ -80,14 +80,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
 
 		/// <summary>Controls into which file a AUTOSAR element shall be added if it is created while its parent already is assigned to a file.</summary>
 		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
 		{
 			get;
 			set;
 		}
 
 		/// <summary>Controls into which file a AUTOSAR element shall be added if it is created while its parent already is assigned to a file.</summary>
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
 		{
 			get;
 			set;
@@ -95,14 +95,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
 
 		/// <summary>The master file into which the split of the AUTOSAR element is collected when it is merged.</summary>
 		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
 		{
 			get;
 			set;
 		}
 
 		/// <summary>The autosar project file into which the split of the AUTOSAR element is collected when it is merged.</summary>
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
 		{
 			get;
 			set;
@@ -123,14 +123,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
 
 		/// <summary>Moves the assignment of all splits of a AUTOSAR element from one file to another file.</summary>
 		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		/// <summary>Moves the assignment of all splits of a AUTOSAR element from one autosar project file to another.</summary>
-		void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		/// <summary>Collects all splits of a splittable AUTOSAR element into the specified master file.</summary>
 		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		/// <summary>Collects all splits of a splittable AUTOSAR element into the specified autosar project file.</summary>
-		void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		/// <summary>Returns a unique identifier of the multi-file splittable element. If the element has splits in different files the returned string is identical for all splits.</summary>
 		string SplitKey();
 		/// <summary>Returns if the element is in a splittable role.</summary>

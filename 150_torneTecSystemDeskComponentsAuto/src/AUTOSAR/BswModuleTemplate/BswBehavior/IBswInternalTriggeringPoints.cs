@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
     using System.CodeDom.Compiler;
     using System.Linq;
     using System.Runtime.InteropServices;
-    using torneTec.ConfigurationPlatform;
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate;

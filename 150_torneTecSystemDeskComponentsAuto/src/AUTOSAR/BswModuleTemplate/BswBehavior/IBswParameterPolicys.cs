@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
            get;
        }
        [GeneratedCode("AutosarEntityGenerator", "1.0")]
-       torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+       global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
        {
            get;
        }

@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
     /// The object of the validation manager.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-    new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {get;}
 
     /// <summary>

@@ -136,7 +136,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
         /// <param name="fromMasterFile">The 'MasterFile' from which all splitable elements are moved.</param>
         /// <param name="toMasterFile">The 'MasterFile' to which all splitable elements are moved.</param> 
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(MasterFiles.IMasterFile fromMasterFile, MasterFiles.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Moves all splitable elements and their optional child splittables from 'AutosarProjectFile' given as argument to the given new 'MasterFile' given as argument.
@@ -144,7 +144,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
         /// </summary>
         /// <param name="fromAutosarProjectFile">The 'AutosarProjectFile' from which all splitable elements are moved.</param>
         /// <param name="toAutosarProjectFile">The 'AutosarProjectFile' to which all splitable elements are moved.</param> 
-        void MoveAssignedSplitsToAutosarProjectFile(MasterFiles.IAutosarProjectFile fromAutosarProjectFile, MasterFiles.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Moves all splitable elements and their optional child splittables from any 'MasterFile' to the given 'MasterFile' given as argument.
@@ -152,14 +152,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
         /// </summary>
         /// <param name="toMasterFile">The 'MasterFile' to which all splitable elements are moved.</param>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(MasterFiles.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Moves all splitable elements and their optional child splittables from any 'AutosarProjectFile' to the given 'AutosarProjectFile' given as argument.
         /// Splitable elements in the given 'AutosarProjectFile' file which have the same name are overwritten by the ones in the moved splitables.
         /// </summary>
         /// <param name="toAutosarProjectFile">The 'AutosarProjectFile' to which all splitable elements are moved.</param>
-        void MergeAllSplitsToAutosarProjectFile(MasterFiles.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         ///  Generates the key used to identify a splittable element.</summary>
@@ -177,7 +177,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
 		/// Gets the IValidationManager interface that allows to test AUTOSAR elements for completeness.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode(@"AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
 		/// <summary>
 		/// The AUTOSAR type of this instance.

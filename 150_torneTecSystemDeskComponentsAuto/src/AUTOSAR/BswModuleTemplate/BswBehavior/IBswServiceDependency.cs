@@ -1,17 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractStructure.Identification;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractStructure.Atp;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.ServiceMapping;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.MetaData;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.Helper;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
@@ -321,10 +316,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTempl
 		/// Tags: atp.Status=draft
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new ISymbolicNameProps SymbolicNameProps { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractSoftwareComponentTypes.ISymbolicNameProps SymbolicNameProps { get; }
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new ISymbolicNameProps SetNewSymbolicNameProps();
+		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractSoftwareComponentTypes.ISymbolicNameProps SetNewSymbolicNameProps();
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		object Parent { get; }

@@ -530,7 +530,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [System.Runtime.InteropServices.GuidAttribute("17a61d37-7b4c-4481-a8f0-e24397782b61")]
-    public interface IRuleArgumentss : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.IAutomationNamelessEntityList<IRuleArguments,IRuleArguments>, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
+    public interface IRuleArgumentss : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<IRuleArguments,IRuleArguments>, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         int Count {

@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		string ConstantRefBlueprintValue { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.ORTargetAccessErrorKind ConstantRefState { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ConstantRefState { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		IValidationManager Validate { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Returns the element referenced by <see cref="IConstantSpecificationMapping.ApplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IConstantSpecification ApplConstantRef
 		{
 			get;
@@ -48,7 +48,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <exception cref="System.InvalidOperationException">If the specified target is located in a file from a read-only package.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to other references or attributes of the holder element.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to properties of the target element.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void SetApplConstantRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecification pValue, int Index = -1, string BlueprintValue = null);
 
 		/// <summary>
@@ -64,49 +64,49 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <exception cref="System.InvalidOperationException">If the specified target is located in a file from a read-only package.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to other references or attributes of the holder element.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to properties of the target element.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void SetApplConstantRefByPath(string autosarPath, string pDest, string baseName= null, int Index = -1, string BlueprintValue = null);
 		
 		/// <summary>
 		/// Returns the AUTOSAR path of the element referenced by <see cref="IConstantSpecificationMapping.ApplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ApplConstantRefPath { get; }
 
 		/// <summary>
 		/// Returns the base name of the element referenced by <see cref="IConstantSpecificationMapping.ApplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ApplConstantRefBase { get; }
 
 		/// <summary>
 		/// Returns the destination model of the element referenced by <see cref="IConstantSpecificationMapping.ApplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ApplConstantRefDest { get; }
 
 		/// <summary>
 		/// Returns the index of the 'ApplConstantRef' reference.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		int ApplConstantRefIndex { get; }
 
 		/// <summary>
 		/// Get the resolved blueprint model value for reference 'ApplConstantRef', independent if referenced by this or indirectly.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ApplConstantRefBlueprintValue { get; }
 
 		/// <summary>
 		/// Gets the interpretation state of the target element for reference 'ApplConstantRef'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		ORTargetAccessErrorKind ApplConstantRefState { get; }
 
 		/// <summary>
 		/// Returns the element referenced by <see cref="IConstantSpecificationMapping.ImplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IConstantSpecification ImplConstantRef
 		{
 			get;
@@ -124,7 +124,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <exception cref="System.InvalidOperationException">If the specified target is located in a file from a read-only package.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to other references or attributes of the holder element.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to properties of the target element.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void SetImplConstantRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecification pValue, int Index = -1, string BlueprintValue = null);
 
 		/// <summary>
@@ -140,73 +140,73 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <exception cref="System.InvalidOperationException">If the specified target is located in a file from a read-only package.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to other references or attributes of the holder element.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to properties of the target element.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void SetImplConstantRefByPath(string autosarPath, string pDest, string baseName= null, int Index = -1, string BlueprintValue = null);
 		
 		/// <summary>
 		/// Returns the AUTOSAR path of the element referenced by <see cref="IConstantSpecificationMapping.ImplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ImplConstantRefPath { get; }
 
 		/// <summary>
 		/// Returns the base name of the element referenced by <see cref="IConstantSpecificationMapping.ImplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ImplConstantRefBase { get; }
 
 		/// <summary>
 		/// Returns the destination model of the element referenced by <see cref="IConstantSpecificationMapping.ImplConstantRef"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ImplConstantRefDest { get; }
 
 		/// <summary>
 		/// Returns the index of the 'ImplConstantRef' reference.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		int ImplConstantRefIndex { get; }
 
 		/// <summary>
 		/// Get the resolved blueprint model value for reference 'ImplConstantRef', independent if referenced by this or indirectly.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ImplConstantRefBlueprintValue { get; }
 
 		/// <summary>
 		/// Gets the interpretation state of the target element for reference 'ImplConstantRef'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		ORTargetAccessErrorKind ImplConstantRefState { get; }
 
 		/// <summary>
 		/// Method to access other validation functionalities.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IValidationManager Validate { get; }
 
 		/// <summary>
 		/// Returns the type of the element in AUTOSAR context.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string AutosarType { get; }
 
 		/// <summary>
 		/// Returns the overall root Autosar model object.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
 
 		/// <summary>
 		/// Returns the package the element directly belongs to.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
 
 		/// <summary>
 		/// Get all elements of referenced by this element.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
 
@@ -215,7 +215,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'S'.</value>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string S
 		{
 			get;
@@ -227,7 +227,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'T'.</value>
 		/// <exception cref="System.ArgumentOutOfRangeException">If the <paramref name="value"/> parameter is out of range.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		DateTime T
 		{
 			get;
@@ -239,7 +239,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'IsTDefined'.</value>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		bool IsTDefined
 		{
 			get;
@@ -250,21 +250,21 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// Parent of this element.
 		/// </summary>
 		/// <value>Parent of this element. </value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new object Parent { get; }
 
 		/// <summary>
 		/// Gets the element type.
 		/// </summary>
 		/// <value> The element type.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string ElementType { get; }
 
 		/// <summary>
 		/// Gets the <see cref="torneTec.SystemDesk.Components.AutomationFacade.IApplication"/>.
 		/// </summary>
 		/// <value> The root application of the DOM model.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new IApplication Root { get; }
 
 		/// <summary>
@@ -272,7 +272,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>True on success, otherwise false.</returns>
 		/// <exception cref="System.SystemException">General unspecific exception.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool Delete();
 
 		/// <summary>
@@ -280,14 +280,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>True on success, otherwise false.</returns>
 		/// <exception cref="System.SystemException">General unspecific exception.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool DeleteWithDependencies();
 
 		/// <summary>
 		/// Opens the configuration page for this object.
 		/// </summary>
 		/// <exception cref="System.Exception">General Automation exception due to the internal state or due to problems in configuring the internal configuration page.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void Configure();
 
 		/// <summary>
@@ -296,7 +296,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pItem">[in] Item to be checked.</param>
 		/// <param name="pName">[in] The name that should be compared with the item.</param>
 		/// <returns>True if unique, otherwise false.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
 
 		/// <summary>
@@ -304,7 +304,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <param name="pItem">[in] Item to be checked.</param>
 		/// <returns>True if unique, otherwise false.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
 
 		/// <summary>
@@ -312,7 +312,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <param name="autosarTypeName">[in] Name of the type as defined in the AUTOSAR standard.</param>
 		/// <returns>List of all child elements owned by the element or an empty list if none found.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 	}

@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Returns the <see cref="IConstantSpecificationMappings"/> aggregated by <see cref="IConstantSpecificationMappingSet.Mappings"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappings Mappings { get; }
 
 		/// <summary>
@@ -101,31 +101,31 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Method to access other validation functionalities.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IValidationManager Validate { get; }
 
 		/// <summary>
 		/// Returns the type of the element in AUTOSAR context.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string AutosarType { get; }
 
 		/// <summary>
 		/// Returns the overall root Autosar model object.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar { get; }
 
 		/// <summary>
 		/// Returns the package the element directly belongs to.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage { get; }
 
 		/// <summary>
 		/// Get all elements of referenced by this element.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable[] GetDirectlyReferencedElementsOfType(string autosarTypeName = null);
 
@@ -134,7 +134,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'S'.</value>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string S
 		{
 			get;
@@ -146,7 +146,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'T'.</value>
 		/// <exception cref="System.ArgumentOutOfRangeException">If the <paramref name="value"/> parameter is out of range.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		DateTime T
 		{
 			get;
@@ -158,7 +158,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'IsTDefined'.</value>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		bool IsTDefined
 		{
 			get;
@@ -168,7 +168,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// See <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAUTOSARPathElement.AUTOSARPathName"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string AUTOSARPathName { get; }
 
 		/// <summary>
@@ -176,7 +176,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <param name="autosarPath">[in] The AUTOSAR path.</param>
 		/// <returns>List of all elements found or an empty list otherwise.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 
 		/// <summary>
@@ -184,7 +184,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <param name="includeInternals">[in] If true, internal references should also be returned.</param>
 		/// <returns>List of all elements this element references.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		IElementReference[] GetReferencedElements(bool includeInternals);
 
@@ -193,7 +193,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <param name="includeInternals">[in] If true, internal references should also be returned.</param>
 		/// <returns>List of all elements referencing the element.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		IElementReference[] GetReferencingElements(bool includeInternals);
 
@@ -201,7 +201,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Get all elements of a certain type directly referencing this element.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
 
@@ -211,7 +211,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <value> The contents of attribute 'SHORT-NAME'.</value>
 		/// <exception cref="System.ArgumentOutOfRangeException">If the <paramref name="value"/> parameter is out of range.</exception>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ShortNameBlueprintValue
 		{
 			get;
@@ -224,7 +224,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <value> The contents of attribute 'SHORT-NAME'.</value>
 		/// <exception cref="System.ArgumentOutOfRangeException">If the <paramref name="value"/> parameter is out of range.</exception>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ShortNameNamePattern
 		{
 			get;
@@ -237,7 +237,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <value> The contents of attribute 'SHORT-NAME'.</value>
 		/// <exception cref="System.ArgumentOutOfRangeException">If the <paramref name="value"/> parameter is out of range.</exception>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string ShortName
 		{
 			get;
@@ -247,7 +247,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Returns the contents of aggregated entity class 'SHORT-NAME-FRAGMENTS'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IShortNameFragments ShortNameFragments
 		{
 			get;
@@ -256,7 +256,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Gets or sets the contents for entity class 'LONG-NAME'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IMultilanguageLongName LongName
 		{
 			get;
@@ -265,7 +265,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Sets a <see cref="IMultilanguageLongName"/> for entity class 'LONG-NAME'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IMultilanguageLongName SetNewLongName();
 
 		/// <summary>
@@ -274,25 +274,25 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <value> The contents of attribute 'CATEGORY'.</value>
 		/// <exception cref="System.ArgumentOutOfRangeException">If the <paramref name="value"/> parameter is out of range.</exception>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void SetCategory(string pValue);
 
 		/// <summary>
 		/// Creates a new unique name.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string CreateNewDefaultName(string iterationName, string proposalName);
 
 		/// <summary>
 		/// Grants access to the additional attributes that can be assigned to <see cref="IFileBasedAttributedModelElement"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		ICustomFileAttributes CustomFileAttributes { get; }
 
 		/// <summary>
 		/// Grants access to the additional attributes with string value.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		ICustomStringAttributes CustomStringAttributes { get; }
 
 		/// <summary>
@@ -300,7 +300,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'SD'.</value>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string SdDescription
 		{
 			get;
@@ -312,7 +312,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <value> The contents of attribute 'UUID'.</value>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string Uuid
 		{
 			get;
@@ -322,13 +322,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Returns the <see cref="IMultiLanguageOverviewParagraph"/> aggregated by <see cref="IMultilanguageReferrable.Desc"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IMultiLanguageOverviewParagraph Desc { get; }
 
 		/// <summary>
 		/// Sets a new <see cref="IMultiLanguageOverviewParagraph"/> for entity class 'DESC'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IMultiLanguageOverviewParagraph SetNewDesc();
 
 		/// <summary>
@@ -337,7 +337,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <value> The contents of attribute 'CATEGORY'.</value>
 		/// <exception cref="System.ArgumentOutOfRangeException">If the <paramref name="value"/> parameter is out of range.</exception>
 		/// <exception cref="System.FormatException">If the value is not correct writen.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		string Category
 		{
 			get;
@@ -347,97 +347,97 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Returns the <see cref="IAdminData"/> aggregated by <see cref="IReferrable.AdminData"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IAdminData AdminData { get; }
 
 		/// <summary>
 		/// Sets a new <see cref="IAdminData"/> for entity class 'ADMIN-DATA'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IAdminData SetNewAdminData();
 
 		/// <summary>
 		/// Returns the <see cref="IDocumentationBlock"/> aggregated by <see cref="IARElement.Introduction"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IDocumentationBlock Introduction { get; }
 
 		/// <summary>
 		/// Sets a <see cref="IDocumentationBlock"/> for entity class 'INTRODUCTION'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IDocumentationBlock SetNewIntroduction();
 
 		/// <summary>
 		/// Returns the <see cref="IAnnotations"/> aggregated by <see cref="IARElement.Annotations"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IAnnotations Annotations { get; }
 
 		/// <summary>
 		/// Returns the element referenced by <see cref="IARElement.MasterFileRef"/>.
 		/// </summary>
 		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IMasterFile MasterFileRef { get; }
 
 		/// <summary>
 		/// Returns the elements referenced by <see cref="IARElement.ImportExportFileRefs"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 
 		/// <summary>
 		/// Copies item to specified package.
 		/// </summary>
 		/// <param name="pValue">[in] IARPackage object of target package where it is copied to.</param>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
 
 		/// <summary>
 		/// Moves the element to specified package.
 		/// </summary>
 		/// <param name="pValue">[in] IARPackage object of target package.</param>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void MoveToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
 
 		/// <summary>
 		/// Returns the <see cref="IVariationPoint"/> aggregated by <see cref="IVariationPointProxy.VariationPoint"/>.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IVariationPoint VariationPoint { get; }
 
 		/// <summary>
 		/// Sets a new <see cref="IVariationPoint"/> for entity class 'VARIATION-POINT'.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IVariationPoint SetNewVariationPoint();
 
 		/// <summary>
 		/// Gets the serializer instance which supports methods to query and serialize the object as or into its AUTOSAR representation.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		IAutosarSerializer Serializer { get; }
 
 		/// <summary>
 		/// Parent of this element.
 		/// </summary>
 		/// <value>Parent of this element. </value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		object Parent { get; }
 
 		/// <summary>
 		/// Gets the element type.
 		/// </summary>
 		/// <value> The element type.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string ElementType { get; }
 
 		/// <summary>
 		/// Gets the <see cref="torneTec.SystemDesk.Components.AutomationFacade.IApplication"/>.
 		/// </summary>
 		/// <value> The root application of the DOM model.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new IApplication Root { get; }
 
 		/// <summary>
@@ -445,7 +445,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>True on success, otherwise false.</returns>
 		/// <exception cref="System.SystemException">General unspecific exception.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool Delete();
 
 		/// <summary>
@@ -453,14 +453,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>True on success, otherwise false.</returns>
 		/// <exception cref="System.SystemException">General unspecific exception.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool DeleteWithDependencies();
 
 		/// <summary>
 		/// Opens the configuration page for this object.
 		/// </summary>
 		/// <exception cref="System.Exception">General Automation exception due to the internal state or due to problems in configuring the internal configuration page.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void Configure();
 
 		/// <summary>
@@ -469,7 +469,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pItem">[in] Item to be checked.</param>
 		/// <param name="pName">[in] The name that should be compared with the item.</param>
 		/// <returns>True if unique, otherwise false.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool CheckUniqueNameString(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem, string pName);
 
 		/// <summary>
@@ -477,7 +477,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <param name="pItem">[in] Item to be checked.</param>
 		/// <returns>True if unique, otherwise false.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
 
 		/// <summary>
@@ -485,7 +485,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <param name="autosarTypeName">[in] Name of the type as defined in the AUTOSAR standard.</param>
 		/// <returns>List of all child elements owned by the element or an empty list if none found.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		new IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 	}

@@ -21,13 +21,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>Number of elements in list.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new int Count { get; }
 
 		/// <summary>
 		/// Removes all elements in the list.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void Clear();
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElement">[in] Item to look for in the list.</param>
 		/// <returns>True if element is contained in list and false otherwise.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool Contains(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet pElement);
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElement">[in] Item to look for in the list.</param>
 		/// <returns>-1 if element is not contained in list, positive number otherwise.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new int IndexOf(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet pElement);
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pItem">[in] item to be moved.</param>
 		/// <param name="targetIndex">[in] The target position in the list. The value is 0-based.</param>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void MoveTo(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet pItem, int targetIndex);
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>All elements in list.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet[] Elements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] get; }
 
 		/// <summary>
@@ -72,7 +72,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>Element at index position or null if no element is found.</returns>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet ElementAt(int pIndex);
 
 		/// <summary>
@@ -80,7 +80,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <remarks>The list position corresponds with the <see cref="IAutomationReference.RefPathForIndex"/> index position. All elements always have a unique name, even if an element has no name.</remarks>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string[] Names { get; }
 
 		/// <summary>
@@ -90,7 +90,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>Element with the specified name or null.</returns>
 		/// <exception cref="System.ArgumentOutOfRangeException">The parameter is null or empty.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet Item(string nameParam);
 
 		/// <summary>
@@ -100,7 +100,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>Returns an empty String if there is no reference set for the specified index.</returns>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string RefPathForIndex(int pIndex);
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>Returns an empty String if there is no reference set for the specified index.</returns>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string RefBaseForIndex(int pIndex);
 
 		/// <summary>
@@ -120,7 +120,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>Returns an empty String if there is no reference set for the specified index.</returns>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string RefDestForIndex(int pIndex);
 
 		/// <summary>
@@ -130,21 +130,21 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>The interpretation state of the element.</returns>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 
 		/// <summary>
 		/// Parent of this element.
 		/// </summary>
 		/// <value>Parent of this element. </value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new object Parent { get; }
 
 		/// <summary>
 		/// Gets the <see cref="torneTec.SystemDesk.Components.AutomationFacade.IApplication"/>.
 		/// </summary>
 		/// <value> The root application of the DOM model.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new IApplication Root { get; }
 
 		/// <summary>
@@ -153,7 +153,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElement">[in] Element to be removed.</param>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void Remove(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet pElement);
 
 		/// <summary>
@@ -162,7 +162,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElements">[in] Array of elements to be removed.</param>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void RemoveRange(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet[] pElements);
 
 		/// <summary>
@@ -171,14 +171,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pIndex">[in] Index from which the element is to be returned.</param>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void RemoveAt(int pIndex);
 
 		/// <summary>
 		/// Gets the common element type of the items in the list.
 		/// </summary>
 		/// <value> The element type.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string ElementType { get; }
 
 		/// <summary>
@@ -192,7 +192,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <exception cref="System.InvalidOperationException">If the specified target is located in a file from a read-only package.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to other references or attributes of the holder element.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to properties of the target element.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void Add(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet pItem, int Index = -1, string BlueprintValue = null);
 
 		/// <summary>
@@ -208,14 +208,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <exception cref="System.InvalidOperationException">If the specified target is located in a file from a read-only package.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to other references or attributes of the holder element.</exception>
 		/// <exception cref="System.InvalidOperationException">If the new reference may validly not be set due to properties of the target element.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		void AddByPath(string autosarPath, string pDest, string baseName= null, int Index = -1, string BlueprintValue = null);
 		
 		/// <summary>
 		/// Returns the references which are included in this model element.
 		/// </summary>
 		/// <returns>inclusion references.</returns>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittableReference[] SplittableReferences { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] get; }
 	}
 	#endregion

@@ -21,13 +21,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>Number of elements in list.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new int Count { get; }
 
 		/// <summary>
 		/// Removes all elements in the list.
 		/// </summary>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void Clear();
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElement">[in] Item to look for in the list.</param>
 		/// <returns>True if element is contained in list and false otherwise.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new bool Contains(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping pElement);
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElement">[in] Item to look for in the list.</param>
 		/// <returns>-1 if element is not contained in list, positive number otherwise.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new int IndexOf(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping pElement);
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pItem">[in] item to be moved.</param>
 		/// <param name="targetIndex">[in] The target position in the list. The value is 0-based.</param>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void MoveTo(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping pItem, int targetIndex);
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>All elements in list.</returns>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping[] Elements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] get; }
 
 		/// <summary>
@@ -72,21 +72,21 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>Element at index position or null if no element is found.</returns>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping ElementAt(int pIndex);
 
 		/// <summary>
 		/// Parent of this element.
 		/// </summary>
 		/// <value>Parent of this element. </value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new object Parent { get; }
 
 		/// <summary>
 		/// Gets the <see cref="torneTec.SystemDesk.Components.AutomationFacade.IApplication"/>.
 		/// </summary>
 		/// <value> The root application of the DOM model.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new IApplication Root { get; }
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElement">[in] Element to be removed.</param>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void Remove(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping pElement);
 
 		/// <summary>
@@ -104,7 +104,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pElements">[in] Array of elements to be removed.</param>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void RemoveRange(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping[] pElements);
 
 		/// <summary>
@@ -113,14 +113,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <param name="pIndex">[in] Index from which the element is to be returned.</param>
 		/// <exception cref="System.ArgumentException">Invalid adressing.</exception>
 		/// <exception cref="System.InvalidOperationException">Element not in valid AUTOSAR model state.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new void RemoveAt(int pIndex);
 
 		/// <summary>
 		/// Gets the common element type of the items in the list.
 		/// </summary>
 		/// <value> The element type.</value>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new string ElementType { get; }
 
 		/// <summary>
@@ -128,7 +128,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// </summary>
 		/// <returns>Returns the created element object.</returns>
 		/// <exception cref="System.InvalidOperationException">Unspecific.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping AddNew();
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <returns>Returns an array of all elements created.</returns>
 		/// <exception cref="System.ArgumentException">If the <paramref name="amount"/> is negative or zero.</exception>
 		/// <exception cref="System.InvalidOperationException">Unspecific.</exception>
-		[GeneratedCode(toolName:"AutosarEntityGenerator", version:"1.0")]
+		[GeneratedCode(tool:"AutosarEntityGenerator", version:"1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMapping[] AddNewRange(int amount);
 	}

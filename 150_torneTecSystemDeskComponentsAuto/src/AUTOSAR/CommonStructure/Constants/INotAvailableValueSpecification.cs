@@ -46,20 +46,20 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         ///  Can be used to determine in which master file new elements will be added by default in assignments.
         /// </summary>
         [Obsolete("Use property " + nameof(AssignNewChildElementsAutosarProjectFile) + " instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         /// <summary>
         ///  Can be used to determine in which AUTOSAR project file new elements will be added by default in assignments.
         /// </summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
         /// <summary>
         ///  Represents the main split (directly available file).
         /// </summary>
         [Obsolete("Use property " + nameof(MainSplitAutosarProjectFile) + " instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
         /// <summary>
         ///  Represents the main split in the AUTOSAR project (faster access than using the collection).
         /// </summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
         /// <summary>
         ///  The collection of IMasterFiles defined for this object.
         /// </summary>
@@ -71,13 +71,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
 
         [Obsolete("Use method " + nameof(MoveAssignedSplitsToAutosarProjectFile) + " instead.")]
-        new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         ///  Move all references to the given AUTOSAR project file to another AUTOSAR project file.
         /// </summary>
         /// <param name="fromAutosarProjectFile">Origin AUTOSAR project file.</param>
         /// <param name="toAutosarProjectFile">Target AUTOSAR project file</param>
-        new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         [Obsolete("Use method " + nameof(MergeAllSplitsToAutosarProjectFile) + " instead.")]
         new void MergeAllSplits(IMasterFile toMasterFile);
         /// <summary>

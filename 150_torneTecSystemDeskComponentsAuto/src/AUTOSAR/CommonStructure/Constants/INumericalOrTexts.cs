@@ -4,7 +4,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 {
     [GuidAttribute("20ea256c-fd2b-4d32-b5f5-9ef836c9179f")]
     [ComVisibleAttribute(true)]
-    public interface INumericalOrTexts : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntityList<INumericalOrText, INumericalOrText>
+    public interface INumericalOrTexts : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<INumericalOrText, INumericalOrText>
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         new int Count { get; }

@@ -53,7 +53,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     }
     
     [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.FlatMap.ORTargetAccessErrorKind AssociatedCrossSwClusterComRtePluginRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind AssociatedCrossSwClusterComRtePluginRefState
     {
       get;
     }
@@ -102,7 +102,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     }
     
     [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.FlatMap.ORTargetAccessErrorKind AssociatedRtePluginRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind AssociatedRtePluginRefState
     {
       get;
     }

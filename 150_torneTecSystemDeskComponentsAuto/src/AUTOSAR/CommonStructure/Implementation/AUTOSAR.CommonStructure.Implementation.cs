@@ -150,7 +150,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// <para>AUTOSAR: '[minOccurs:0; maxOccurs:1; variationPoint:configurable]'.</para>
         /// </remarks>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IResourceConsumption ResourceConsumption { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ResourceConsumption.IResourceConsumption ResourceConsumption { get; }
         
         /// <summary>
         /// <para>The Resource Consumption of an Executable (or Partition) on an ECU.</para>
@@ -160,7 +160,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// <para>AUTOSAR: '[minOccurs:0; maxOccurs:1; variationPoint:configurable]'.</para>
         /// </remarks>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IResourceConsumption SetNewResourceConsumption();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ResourceConsumption.IResourceConsumption SetNewResourceConsumption();
         
         /// <summary>
         /// <para>Version of this artifact descriptor in a software version control system.</para>
@@ -544,13 +544,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// <para>Provides a set of custom file attributes of elements</para>
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         
         /// <summary>
         /// <para>Provides a set of custom string attributes of elements</para>
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         
         /// <summary>
         /// <para>Get or set the short description of the element, which is exported to AUTOSAR as xml comment</para>

@@ -2,7 +2,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Anno
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using ApplicationException = torneTec.SystemDesk.Components.AutomationFacade.Exceptions.ApplicationException;
 
 // ReSharper disable InconsistentNaming
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes

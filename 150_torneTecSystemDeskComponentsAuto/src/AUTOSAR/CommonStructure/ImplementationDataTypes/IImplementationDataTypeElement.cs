@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 	using System.ComponentModel;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using torneTec.SystemDesk.Components.AutomationFacade.Interop;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComputationMethod;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;

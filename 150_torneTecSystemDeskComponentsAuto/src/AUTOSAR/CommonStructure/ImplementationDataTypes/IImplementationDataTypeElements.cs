@@ -4,9 +4,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 	using System.CodeDom.Compiler;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using torneTec.SystemDesk.Components.AutomationFacade.Interop;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-	using torneTec.SystemDesk.Components.AutomationFacade.AutomationCollection;
 
 	/// <summary>AUTOSAR IImplementationDataTypeElements interface.</summary>
 	[System.Runtime.InteropServices.GuidAttribute("eccdfbc9-c52a-44f9-bb8a-9b0448b38ae2")]

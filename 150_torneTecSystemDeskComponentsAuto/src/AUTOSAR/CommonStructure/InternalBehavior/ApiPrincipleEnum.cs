@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 	using System.CodeDom.Compiler;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using torneTec.SystemDesk.Components.AutomationFacade.Interop;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	[System.Runtime.InteropServices.GuidAttribute("657f0753-9cdd-488f-9a57-8879b35f977a")]

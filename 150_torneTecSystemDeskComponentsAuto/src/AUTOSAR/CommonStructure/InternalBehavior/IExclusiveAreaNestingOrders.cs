@@ -1,9 +1,6 @@
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ApplicationInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.PredefinedDataInstances;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ApplicationStruture;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior
 {
 	[System.Runtime.InteropServices.ComVisible(true)]

@@ -1,14 +1,11 @@
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ApplicationInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.PredefinedDataInstances;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ApplicationStruture;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior
 {
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("093a4dc2-7a67-4474-b3fc-107567b9e4bb")]
-	public interface IExclusiveAreaRefs : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationReferenceList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveArea>
+	public interface IExclusiveAreaRefs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReferenceList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveArea>
 	{
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		int Count { get; }
@@ -50,6 +47,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		string RefDestForIndex(int pIndex);
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 	}
 }

@@ -10,12 +10,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Anno
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.RelationTemplates;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.MultilanguageReferenceable;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Symbols;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.UniqueNumbering;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Implementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.TagWithOptionalValue;
 using torneTec.SystemDesk.Components.AutomationFacade;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior

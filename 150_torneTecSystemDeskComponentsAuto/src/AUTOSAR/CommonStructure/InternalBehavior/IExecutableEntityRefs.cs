@@ -1,8 +1,6 @@
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Models;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImplementationTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;

@@ -1,10 +1,8 @@
 using System;
-using torneTec.SystemDesk.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.MeasurementCalibrationSupport;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutosarCS;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 

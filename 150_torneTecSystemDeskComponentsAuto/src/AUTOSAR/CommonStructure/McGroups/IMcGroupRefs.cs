@@ -1,5 +1,4 @@
 using System;
-using torneTec.SystemDesk.AutomationFacade;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 

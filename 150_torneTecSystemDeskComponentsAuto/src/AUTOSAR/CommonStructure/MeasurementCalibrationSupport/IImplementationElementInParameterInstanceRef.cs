@@ -1,9 +1,7 @@
 using System;
-using torneTec.SystemDesk.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.SystemDesk.Components.AutosarCS;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 

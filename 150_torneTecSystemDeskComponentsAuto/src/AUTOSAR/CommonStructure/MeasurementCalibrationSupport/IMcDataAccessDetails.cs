@@ -1,7 +1,5 @@
 using System;
-using torneTec.SystemDesk.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutosarCS;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 

@@ -22,10 +22,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     {
         #region ExclusiveAreaRef
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IExclusiveArea ExclusiveAreaRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveArea ExclusiveAreaRef { get; set; }
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetExclusiveAreaRef(IExclusiveArea pValue, int Index = -1, string BlueprintValue = null);
+        void SetExclusiveAreaRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveArea pValue, int Index = -1, string BlueprintValue = null);
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         void SetExclusiveAreaRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
@@ -256,10 +256,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         string CreateNewDefaultName(String iterationName, String proposalName);
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         string SdDescription { get; set; }

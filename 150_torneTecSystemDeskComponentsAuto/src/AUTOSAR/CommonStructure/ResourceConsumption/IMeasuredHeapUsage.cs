@@ -259,13 +259,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// <summary>Accesses the custom file attributes of the element.</summary>
         #region IMultilanguageReferrable_CustomFileAttributes
         [GeneratedCode(@"AutosarEntityGenerator", @"1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         #endregion
 
         /// <summary>Accesses the custom string attributes of the element.</summary>
         #region IMultilanguageReferrable_CustomStringAttributes
         [GeneratedCode(@"AutosarEntityGenerator", @"1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         #endregion
 
         /// <summary>Accesses the AUTOSAR object description.</summary>

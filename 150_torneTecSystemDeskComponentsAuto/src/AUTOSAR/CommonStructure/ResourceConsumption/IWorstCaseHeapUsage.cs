@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.Basics;
-using torneTec.SystemDesk.Components.AutomationFacade.Documentation;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;

@@ -1,14 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using Helper;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcInternalBehavior;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Specification;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;

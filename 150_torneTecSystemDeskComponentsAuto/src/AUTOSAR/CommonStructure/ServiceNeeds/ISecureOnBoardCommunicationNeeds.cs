@@ -20,12 +20,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        ISymbolicNameProps SymbolicNameProps
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractSoftwareComponentTypes.ISymbolicNameProps SymbolicNameProps
         {
             get;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        ISymbolicNameProps SetNewSymbolicNameProps();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractSoftwareComponentTypes.ISymbolicNameProps SetNewSymbolicNameProps();
     }
 
     /// <summary>

@@ -9,7 +9,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Text
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-using torneTec.SystemDesk.Components.AutomationFacade.ServiceNeeds;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds {
 

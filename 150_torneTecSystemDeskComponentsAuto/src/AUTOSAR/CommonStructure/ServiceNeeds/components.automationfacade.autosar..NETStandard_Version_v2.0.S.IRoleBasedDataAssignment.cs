@@ -49,13 +49,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
     IAutosarParameterRef SetNewUsedParameterElement();
 
     [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    IPerInstanceMemory UsedPimRef {
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IPerInstanceMemory UsedPimRef {
       get;
       set;
     }
     
     [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    void SetUsedPimRef(IPerInstanceMemory pValue, int Index = -1, string BlueprintValue = null);
+    void SetUsedPimRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IPerInstanceMemory pValue, int Index = -1, string BlueprintValue = null);
 
     [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
     void SetUsedPimRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);

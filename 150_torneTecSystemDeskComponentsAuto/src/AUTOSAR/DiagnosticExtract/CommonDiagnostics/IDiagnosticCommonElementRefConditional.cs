@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         }
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.ORTargetAccessErrorKind DiagnosticCommonElementRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DiagnosticCommonElementRefState {
             get;
         }
         
@@ -163,7 +163,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         }
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
             get;
         }
         

@@ -56,7 +56,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         string RefDestForIndex(int pIndex);
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         object Parent {
@@ -64,7 +64,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         }
 
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
             get;
         }
 

@@ -14,8 +14,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Bloc
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Diagnostic;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Diagnostic.Dcm;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm

@@ -7,8 +7,6 @@ using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Diagnostic;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Diagnostic.Dcm;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
 

@@ -2,12 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.Core;
-using torneTec.SystemDesk.Components.AutosarSerialization;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutosarMetamodel;
-using torneTec.SystemDesk.Components.Utility.Helper;
-using torneTec.SystemDesk.Components.UtilityCommon;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.DiagnosticContribution
 {
@@ -16,7 +12,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
     /// </summary>
     [ComVisible(true)]
     [Guid("8980b987-e459-4373-a2f1-b4224c02894d")]
-    public interface IDiagnosticServiceTableRefConditional : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.Base.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.Core.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    public interface IDiagnosticServiceTableRefConditional : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         IDiagnosticServiceTable DiagnosticServiceTableRef { get; set; }

@@ -3,11 +3,8 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.Core;
-using torneTec.SystemDesk.Components.AutosarSerialization;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutosarMetamodel;
-using torneTec.SystemDesk.Components.Utility.Helper;
 
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.DiagnosticContribution
@@ -17,7 +14,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
     /// </summary>
     [ComVisible(true)]
     [Guid("71b9942c-f646-41ce-bfa2-d34a31bdaedf")]
-    public interface IDiagnosticServiceTableRefConditionals : torneTec.SystemDesk.Components.AutomationFacade.Core.IAutomationNamelessEntityList<IDiagnosticServiceTableRefConditional, IDiagnosticServiceTableRefConditional>, torneTec.SystemDesk.Components.AutomationFacade.Core.IAutomationBase
+    public interface IDiagnosticServiceTableRefConditionals : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<IDiagnosticServiceTableRefConditional, IDiagnosticServiceTableRefConditional>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         /// <summary>
         /// Returns the number of elements within the collection.

@@ -331,7 +331,7 @@ using System;
         ///  Validation Management, GetChecks: Build tasks for Validation
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         { 
             get;
         }
@@ -595,7 +595,7 @@ using System;
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile MasterFileRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef
         { 
             get;
         }
@@ -604,7 +604,7 @@ using System;
         ///  Files links with the element
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IReadOnlyImportExportFiles ImportExportFileRefs
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs
         { 
             get;
         }
@@ -639,7 +639,7 @@ using System;
         ///  Exports the element into a file
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarSerializer Serializer
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
         { 
             get;
         }

@@ -133,7 +133,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
 
         /// <summary>Returns the validation manager of the Autosar element.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AutomationFacade.AUTOSAR.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
         /// <summary>Returns the Autosar type name, such as "SWC".</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -437,7 +437,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
 
         /// <summary>Returns the validation manager of the Autosar element.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AutomationFacade.AUTOSAR.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
         /// <summary>Returns the Autosar type name, such as "SWC".</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]

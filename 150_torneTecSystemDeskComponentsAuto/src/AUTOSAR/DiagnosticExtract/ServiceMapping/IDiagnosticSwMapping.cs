@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.ComDependabilityHelper;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem.DiagnosticMapping;
@@ -140,7 +139,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
         [Browsable(false), ComVisible(true), Description("")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IReferrable[] GetDirectlyReferencedElementsOfType([Optional, Description("")] string autosarTypeName = null);
+        IReferrable[] GetDirectlyReferencedElementsOfType([Description("")] string autosarTypeName = null);
         /// <value>
         /// <pp><p>
         /// Typeless Attribute.
@@ -183,7 +182,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
         [Browsable(false), ComVisible(true), Description("")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IARObject[] GetDirectlyReferencingElementsOfType([Optional, Description("")] string autosarTypeName = null);
+        IARObject[] GetDirectlyReferencingElementsOfType([Description("")] string autosarTypeName = null);
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), ComVisible(true), Description("")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         string ShortNameBlueprintValue { get; set; }
@@ -295,10 +294,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         ICpSoftwareCluster ProviderSoftwareClusterRef { get; set; }
         [Browsable(false), ComVisible(true), Description("Sets the reference to the given element. If the reference is in state NotRefed, it is created. If the Index is provided, the element will be converted")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetProviderSoftwareClusterRef(ICpSoftwareCluster pValue, [Optional, Description("")] int Index = -1, [Optional, Description("")] string BlueprintValue = null);
+        void SetProviderSoftwareClusterRef(ICpSoftwareCluster pValue, [Description("")] int Index = -1, [Description("")] string BlueprintValue = null);
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), ComVisible(true), Description("Sets the reference to the given start path and base type. If the reference is in state NotRefed, it is created. If the Index is provided, the element will be converted into a index reference. If an xPath reference is used, then it will stay unresolved until the xPath or the destination type is set")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetProviderSoftwareClusterRefByPath(string autosarPath, string pDest, [Optional, Description("")] string baseName = null, [Optional, Description("")] int Index = -1, [Optional, Description("")] string BlueprintValue = null);
+        void SetProviderSoftwareClusterRefByPath(string autosarPath, string pDest, [Description("")] string baseName = null, [Description("")] int Index = -1, [Description("")] string BlueprintValue = null);
         [Browsable(false), ComVisible(true), Description("")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         string ProviderSoftwareClusterRefPath { get; }
@@ -322,10 +321,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         ICpSoftwareCluster RequesterSoftwareClusterRef { get; set; }
         [Browsable(false), ComVisible(true), Description("Sets the reference to the given element. If the reference is in state NotRefed, it is created. If the Index is provided, the element will be converted")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetRequesterSoftwareClusterRef(ICpSoftwareCluster pValue, [Optional, Description("")] int Index = -1, [Optional, Description("")] string BlueprintValue = null);
+        void SetRequesterSoftwareClusterRef(ICpSoftwareCluster pValue, [Description("")] int Index = -1, [Description("")] string BlueprintValue = null);
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), ComVisible(true), Description("Sets the reference to the given start path and base type. If the reference is in state NotRefed, it is created. If the Index is provided, the element will be converted into a index reference. If an xPath reference is used, then it will stay unresolved until the xPath or the destination type is set")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetRequesterSoftwareClusterRefByPath(string autosarPath, string pDest, [Optional, Description("")] string baseName = null, [Optional, Description("")] int Index = -1, [Optional, Description("")] string BlueprintValue = null);
+        void SetRequesterSoftwareClusterRefByPath(string autosarPath, string pDest, [Description("")] string baseName = null, [Description("")] int Index = -1, [Description("")] string BlueprintValue = null);
         [Browsable(false), ComVisible(true), Description("")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         string RequesterSoftwareClusterRefPath { get; }

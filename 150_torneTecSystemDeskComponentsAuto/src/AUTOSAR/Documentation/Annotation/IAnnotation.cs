@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.ComDependabilityHelper;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -24,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.
     /// </p></pp></summary>
     [Guid("e06ef9fe-679e-4408-a6b6-0107c6de3a33")]
     [ComVisible(true)]
-    public interface IAnnotation : IGeneralAnnotation
+    public interface IAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
     {
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never), ComVisible(true), Description("")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -41,7 +40,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
         [Browsable(false), ComVisible(true), Description("")]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IReferrable[] GetDirectlyReferencedElementsOfType([Optional, Description("")] string autosarTypeName = null);
+        IReferrable[] GetDirectlyReferencedElementsOfType([Description("")] string autosarTypeName = null);
         /// <value>
         /// <pp><p>
         /// Typeless Attribute.

@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.ComDependabilityHelper;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using System.ComponentModel;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation

@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements
 {
-    using torneTec.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;

@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements
 {
     using torneTec;
-    using torneTec.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
@@ -14,7 +13,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.
     
     [System.Runtime.InteropServices.GuidAttribute("400a0ac2-8362-47b8-aa01-be1c142436f3")]
     [ComVisibleAttribute(true)]
-    public interface IGraphic : IEngineeringObject, IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
+    public interface IGraphic : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IEngineeringObject, IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.
 	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
 	[System.Runtime.InteropServices.GuidAttribute("f141b064-4509-4c15-bc0c-7f378c500f3e")]
 	public interface ITraceableText : 
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.ITraceable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.IDocumentViewSelectable, torneTec.SystemDesk.Components.AutomationFacade.IPaginateable
+		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.ITraceable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentViewSelectable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IPaginateable
 	{
 			/// <summary>
 			/// Returns the DOCUMENTATION-BLOCK.
@@ -263,13 +263,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.
 			/// Gets or sets the value of the BREAK attribute in the CHAPTER element.
 			/// </summary>
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-			torneTec.SystemDesk.Components.AutomationFacade.ChapterEnumBreakEnum Break_ { get; set; }
+			global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.ChapterEnumBreakEnum Break_ { get; set; }
 			
 			/// <summary>
 			/// Gets or sets the value of the KeepWithPrevious attribute in the CHAPTER element.
 			/// </summary>
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-			torneTec.SystemDesk.Components.AutomationFacade.KeepWithPreviousEnum KeepWithPrevious { get; set; }
+			global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.KeepWithPreviousEnum KeepWithPrevious { get; set; }
 			
 			/// <summary>
 			/// Returns the Parent of the element in the AUTOSAR tree.

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using torneTec.RuntimeTypeSystem;
-using torneTec.RuntimeTypeSystem.BWCommon;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataBinding;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.RuntimeTypeSystem;
-using torneTec.RuntimeTypeSystem.BWCommon;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

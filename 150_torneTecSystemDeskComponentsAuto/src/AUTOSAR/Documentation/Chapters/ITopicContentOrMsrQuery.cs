@@ -1,15 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.RuntimeTypeSystem;
-using torneTec.RuntimeTypeSystem.BWCommon;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MsrQuery;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Chapters;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TraceabilityMatrix;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Changelogs;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Chapters

@@ -426,7 +426,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    [System.Runtime.InteropServices.GuidAttribute("telrinia49c6d-330a-4467-82f6-d9638bfa9e06")]
+    [System.Runtime.InteropServices.GuidAttribute("fea49c6d-330a-4467-82f6-d9638bfa9e06")]
     public interface IMsrQueryTopic1 : IARObject, IAutomationEntityBase, IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IDocumentViewSelectable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements.IPaginateable {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         IMsrQueryProps MsrQueryProps {

@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.SingleLanguageData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 

@@ -9,7 +9,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTem
     using System.Runtime.InteropServices;
     using System.ComponentModel;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.Components.AutomationFacade.Enums;
     
     /// <summary>
     /// <b>Class hierarchy</b><br />

@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTem
     using System.Linq;
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.Components.AutomationFacade.Enums;
     
     /// <summary>
     /// <b>Class hierarchy</b><br />

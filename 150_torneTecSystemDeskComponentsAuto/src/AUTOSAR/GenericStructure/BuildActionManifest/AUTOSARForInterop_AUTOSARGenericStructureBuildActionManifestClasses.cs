@@ -303,7 +303,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     /// </summary>
     [ComVisible(true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0"), Guid("60261d94-982d-4296-88a1-99035827cd12")]
-    public interface IBuildEngineeringObject : IEngineeringObject
+    public interface IBuildEngineeringObject : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IEngineeringObject
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         string FileType

@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
 	using System;
 	using System.CodeDom.Compiler;
     using System.Linq;
-    using torneTec.SystemDesk.Components.AutomationFacade.Interface;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using System.Runtime.InteropServices;

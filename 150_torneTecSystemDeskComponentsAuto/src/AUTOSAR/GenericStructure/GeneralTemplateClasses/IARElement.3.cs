@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
       /// <para>readonly attribute IAutosarSerializer Serializer</para>
       /// <para>Serializer managing the containment tree of multi file splittable artifacts (including their split artifacts) as parent.</para>
       /// </summary>
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarSerializer Serializer { get ; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get ; }
 
       /// <summary>
       /// <para>attribute IMasterFile AssignNewChildElementsMasterFile</para>
@@ -48,7 +48,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
       /// The MoveElement operation of a partial child element of AUTOSAR ASAM-MCD artifact initiates moving the element to or within the master file of the destination element for any owner of the destination element. If this is ambiguous, the operation relies on the owning AUTOSAR ASAM-MCD artifact:AssignNewChildElementsMasterFile property.</para>
       /// </summary>
       [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-      Autosar_2_Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
       /// <summary>
       /// <para>attribute IAutosarProjectFile AssignNewChildElementsAutosarProjectFile</para>
@@ -65,7 +65,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
       /// The MoveElement operation of AUTOSAR ASAM-MCD artifact initiates moving its partial child elements to the master file owning the destination element. If this is ambiguous, the operation relies on the owning AUTOSAR ASAM-MCD artifact:AssignNewChildElementsMasterFile property.
       /// The MoveElement operation of a partial child element of AUTOSAR ASAM-MCD artifact initiates moving the element to or within the master file of the destination element for any owner of the destination element. If this is ambiguous, the operation relies on the owning AUTOSAR ASAM-MCD artifact:AssignNewChildElementsMasterFile property.</para>
       /// </summary>
-      Autosar_2_Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
       /// <summary>
       /// <para>attribute IMasterFile MainSplitMasterFile</para>
@@ -73,14 +73,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
       /// <para>Note that this property is not inherited to the children of the element, and you have to set it for each child of an instance explicitly if you want to give it another main split.</para>
       /// </summary>
       [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-      Autosar_2_Splittables.IMasterFile MainSplitMasterFile { get; set; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
       /// <summary>
       /// <para>attribute IAutosarProjectFile MainSplitAutosarProjectFile</para>
       /// <para>AUTOSAR project file that shall receive the main split of this artifact.</para>
       /// <para>Note that this property is not inherited to the children of the element, and you have to set it for each child of an instance explicitly if you want to give it another main split.</para>
       /// </summary>
-      Autosar_2_Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
       /// <summary>
       /// <para>readonly attribute IMultiFileSplittableMasterFiles MasterFiles</para>
@@ -101,14 +101,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
       /// <param name="fromMasterFile">Master file owning the packaging reference for the splits that shall be moved away.</param>
       /// <param name="toMasterFile">Master file that shall receive the packaging reference for the splits that shall be moved.</param>
       [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-      void MoveAssignedSplits(Autosar_2_Splittables.IMasterFile fromMasterFile, Autosar_2_Splittables.IMasterFile toMasterFile);
+      void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
       /// <summary>
       /// <para>Moves all splits from one AUTOSAR project file, to another AUTOSAR project file. Note, the operation will fail, if the AUTOSAR project file that shall be moved to contains equally named elements of the same type as contained in the()AUTOSAR project file that shall be moved.</para>
       /// </summary>
       /// <param name="fromAutosarProjectFile">AUTOSAR project file owning the packaging reference for the splits that shall be moved away.</param>
       /// <param name="toAutosarProjectFile">AUTOSAR project file that shall receive the packaging reference for the splits that shall be moved.</param>
-      void MoveAssignedSplitsToAutosarProjectFile(Autosar_2_Splittables.IAutosarProjectFile fromAutosarProjectFile, Autosar_2_Splittables.IAutosarProjectFile toAutosarProjectFile);
+      void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
       /// <summary>
       /// <para>Merges all splits genrated by the rule splittable equality.</para>
@@ -118,7 +118,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
       /// <param name="toMasterFile">Master file that shall receive the assigned elements, so that all split
       /// elements are united within one master file.</param>
       [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-      void MergeAllSplits(Autosar_2_Splittables.IMasterFile toMasterFile);
+      void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
       /// <summary>
       /// <para>Merges all splits genrated by the rule splittable equality.</para>
@@ -127,7 +127,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
       /// </summary>
       /// <param name="toAutosarProjectFile">AUTOSAR project file that shall receive the assigned elements, so that all split
       /// elements are united within one AUTOSAR project file.</param>
-      void MergeAllSplitsToAutosarProjectFile(Autosar_2_Splittables.IAutosarProjectFile toAutosarProjectFile);
+      void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
       /// <summary>
       /// <para>For a multi file splittable, this function can be used to check for equality of a split element. Equality is defined as follows: splits of a multi file splittable are equal, if they are owned by the same master file or AUTOSAR project file and have the same SplitKey.</para>
@@ -378,13 +378,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
 
       [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
       [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      Autosar_2_Splittables.IMasterFile MasterFileRef { get ; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get ; }
 
       /// <summary>
       /// <para>readonly attribute IReadOnlyImportExportFiles ImportExportFileRefs</para>
       /// </summary>
       [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      Autosar_2_Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get ; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get ; }
 
       /// <summary>
       /// <para>Copies and the corresponding shalow element tree to a package. Note, the operation will fail, if the target package(or a package within) currently already owns an element of the same type as contained in the()element that shall be copied.</para>

@@ -7,7 +7,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseStructureElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;

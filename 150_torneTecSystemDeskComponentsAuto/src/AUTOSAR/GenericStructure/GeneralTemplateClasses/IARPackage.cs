@@ -3,10 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     using System;
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.MetaModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CollectableElement;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.StructuringClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Identification;
     
     
     /// <summary>
@@ -21,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     ///</summary>
     [ComVisible(true)]
     [Guid("729055a9-2a8b-465a-80cb-8f0b90471003")]
-    public interface IARPackage : ICollectableElement, IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.StructuringClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprint, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
+    public interface IARPackage : ICollectableElement, IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprint, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
     {
         
         /// <summary>
@@ -68,7 +64,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
         IReferenceBases ReferenceBases { get; }
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IPackageableElements Elements { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IPackageableElements Elements { get; }
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         IARPackages ArPackages { get; }

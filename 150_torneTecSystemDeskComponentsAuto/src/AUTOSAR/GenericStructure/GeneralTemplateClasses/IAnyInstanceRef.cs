@@ -3,11 +3,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     using System;
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.MetaModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CollectableElement;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.StructuringClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Identification;
     
     
     /// <summary>

@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
 
 	[ComVisible(true)]
 	[GuidAttribute("8d917b16-7fa4-440d-a9e3-60830c30a02a")]
-	public interface IAutosarEngineeringObject : IEngineeringObject
+	public interface IAutosarEngineeringObject : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IEngineeringObject
 	{
 		/// <summary>
 		/// Collection of all Files of the StringsContainer.

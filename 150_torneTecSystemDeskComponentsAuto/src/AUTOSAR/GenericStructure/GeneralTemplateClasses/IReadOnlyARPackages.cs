@@ -18,8 +18,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     [ComVisibleAttribute(true), 
      GuidAttribute("1FEA0756-93C2-4c24-95BB-F98787D381EE")]
     public interface IReadOnlyARPackages : 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationReadOnlyList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage>, 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationBase
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReadOnlyList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage>, 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         /// <summary>
         /// Use property Count instead!

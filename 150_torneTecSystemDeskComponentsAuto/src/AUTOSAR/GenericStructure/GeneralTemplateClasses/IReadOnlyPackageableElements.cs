@@ -13,8 +13,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     [ComVisibleAttribute(true), 
      GuidAttribute("992A8E76-B7DD-462f-8CFB-B1D9FA2DD03C")]
     public interface IReadOnlyPackageableElements : 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationReadOnlyList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement>, 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationBase
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReadOnlyList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement>, 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         
         /// <summary>Number of elements contained in this stream.</summary>

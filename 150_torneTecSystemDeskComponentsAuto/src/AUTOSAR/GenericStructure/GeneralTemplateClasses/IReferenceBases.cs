@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     [ComVisibleAttribute(true), 
      GuidAttribute("5bf6618f-1a38-432f-86a2-3d6606ee04f3")]
     public interface IReferenceBases : 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationNamelessEntityList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceBase,AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceBase>, 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationBase
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceBase,AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferenceBase>, 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

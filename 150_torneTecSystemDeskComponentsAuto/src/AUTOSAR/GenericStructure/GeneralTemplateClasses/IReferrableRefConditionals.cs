@@ -22,8 +22,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     [ComVisibleAttribute(true), 
      GuidAttribute("629171ee-abe4-4020-956e-a6f79c6f54d5")]
     public interface IReferrableRefConditionals : 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationNamelessEntityList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrableRefConditional,AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrableRefConditional>, 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationBase
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrableRefConditional,AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrableRefConditional>, 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

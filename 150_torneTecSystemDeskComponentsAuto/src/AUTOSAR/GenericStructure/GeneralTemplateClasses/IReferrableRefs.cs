@@ -24,8 +24,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     [ComVisibleAttribute(true), 
      GuidAttribute("39570db7-8e54-49c9-a384-b3433bd5e0bf")]
     public interface IReferrableRefs : 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationReferenceList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable>, 
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarBase.IAutomationBase
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReferenceList<AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable>, 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

@@ -1,14 +1,6 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AppCompositionFlowModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Ethernet.ClusterTopology;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.StbTiming;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayCommunicationController.FlexrayController.AbsFlexrayController.AbsFlexrayController_Base.TransceiverConfiguration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceInterfaceFacility.SomeipServiceInterfaceSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TimingModelElements.TimingAnalysisElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CanCommunicationController.CanController;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AppCompositionComponent.InternalBehavior;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
@@ -17,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     public interface ITimeRangeTypeTolerance : IARObject, IAutomationEntityBase, IAutomationBase
     {
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         string AutosarType { get; }
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -38,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         string ElementType { get; }
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         bool Delete();
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -51,6 +43,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
         bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
     }
 }

@@ -4,11 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.PathHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.Logging;
-using torneTec.SystemDesk.Components.AutomationFacade.ErrorHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AdminCommon;
-using torneTec.SystemDesk.Components.AutomationFacade.Project;
 using System.CodeDom.Compiler;
 
 #endregion

@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImpositionTimes
 {
-    using RuntimeInteroperabilityUtils;
 
     [System.Runtime.InteropServices.Guid("b81aecc1-5af7-4523-a513-1f8935d26977")]
     [System.Runtime.InteropServices.ComVisible(true)]

@@ -34,14 +34,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
 
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICollection CollectionRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ICollection CollectionRef
         {
             get;
             set;
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetCollectionRef(ICollection pValue, int Index = -1, string BlueprintValue = null);
+        void SetCollectionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ICollection pValue, int Index = -1, string BlueprintValue = null);
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         void SetCollectionRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.Base;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling
 {
@@ -31,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
         string VariantCriterionRefBlueprintValue { get; }
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AutosarTools.UndefinedAutosarEntities.ORTargetAccessErrorKind VariantCriterionRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind VariantCriterionRefState { get; }
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         IIntegerValueVariationPoint Value { get; }

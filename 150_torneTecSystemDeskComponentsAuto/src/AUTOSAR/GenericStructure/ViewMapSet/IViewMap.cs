@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MappingSupport;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ViewMapSet
 {

@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     /// </remarks>
     [ComVisible(true)]
     [Guid("5af9aea6-b0b7-4f5f-9bff-d32f394bc4a9")]
-    public interface ISenderAnnotation : ISenderReceiverAnnotation, IGeneralAnnotation, IARObject, IAutomationEntityBase, IAutomationBase
+    public interface ISenderAnnotation : ISenderReceiverAnnotation, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation, IARObject, IAutomationEntityBase, IAutomationBase
     {
 #region "System Attributes"
 
@@ -375,7 +375,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     /// </remarks>
     [ComVisible(true)]
     [Guid("7155205a-1d91-4214-b2d2-5a9503033014")]
-    public interface ISenderReceiverAnnotation : IGeneralAnnotation, IARObject, IAutomationEntityBase, IAutomationBase
+    public interface ISenderReceiverAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation, IARObject, IAutomationEntityBase, IAutomationBase
     {
 #region "SenderReceiverAnnotation"
 #region "System Attributes"
@@ -911,7 +911,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     /// </remarks>
     [ComVisible(true)]
     [Guid("5c6da911-a6df-4c74-ae4b-097d21f4d1c4")]
-    public interface ITriggerPortAnnotation : IGeneralAnnotation, IARObject, IAutomationEntityBase, IAutomationBase
+    public interface ITriggerPortAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation, IARObject, IAutomationEntityBase, IAutomationBase
     {
 #region "TriggerPortAnnotation"
 #region "System Attributes"

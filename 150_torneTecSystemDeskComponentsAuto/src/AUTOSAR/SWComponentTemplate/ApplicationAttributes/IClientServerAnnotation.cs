@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     /// </remarks>
     [ComVisible(true)]
     [Guid("51c2d16f-adca-47ef-bb01-0052fea9d787")]
-    public interface IClientServerAnnotation : IGeneralAnnotation
+    public interface IClientServerAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
     {
         #region Ordinary Attributes
         #region OperationRef

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.ApplicationAttributes
 {
     [ComVisible(true), Guid("7a14fcf8-3455-4c96-bde0-a316c1748077")]
-    public interface IDelegatedPortAnnotation : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
+    public interface IDelegatedPortAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
     {
 
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

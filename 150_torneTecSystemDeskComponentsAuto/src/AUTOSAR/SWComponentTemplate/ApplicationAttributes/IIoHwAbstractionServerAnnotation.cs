@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.ApplicationAttributes
 {
     [ComVisible(true), Guid("9a72b106-c3c0-4bd0-9db4-6b5091c32967")]
-    public interface IIoHwAbstractionServerAnnotation : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
+    public interface IIoHwAbstractionServerAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
     {
 
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

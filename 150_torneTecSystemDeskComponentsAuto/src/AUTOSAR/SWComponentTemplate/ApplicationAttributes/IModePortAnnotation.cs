@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.ApplicationAttributes
 {
     [ComVisible(true), Guid("0d4d9c03-2815-4720-bf13-2c63658cc94b")]
-    public interface IModePortAnnotation : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
+    public interface IModePortAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation
     {
 
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Common;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
     /// <summary>
     /// Generates a list of &lt;see cref="ModePortAnnotations"/> elements.

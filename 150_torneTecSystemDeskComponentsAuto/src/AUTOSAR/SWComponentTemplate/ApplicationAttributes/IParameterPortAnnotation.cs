@@ -7,14 +7,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Common;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
     /// <summary>
     /// An &lt;see cref="ParameterPortAnnotation"/> is anchored at a parameter port referenced by an &lt;see cref="ApplicationParameterInSystemMapping"/> that has been used to map an &lt;see cref="ContainerValue"/> to the &lt;see cref="ApplicationSwComponentType"/>.
     /// </summary>
     [ComVisible(true)]
     [Guid("d7498e8e-3137-4709-8172-ec7e71fbbe3d")]
-    public interface IParameterPortAnnotation : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
+    public interface IParameterPortAnnotation : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IGeneralAnnotation, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
     {
         #region Members of ParameterPortAnnotation
         /// <summary>

@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// The state.
 		/// </value>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ORTargetAccessErrorKind GetterRefState {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind GetterRefState {get;}
 		/// <summary>
 		/// Gets the associated OperationRef element
 		///
@@ -231,7 +231,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// The state.
 		/// </value>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ORTargetAccessErrorKind OperationRefState {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind OperationRefState {get;}
 		/// <summary>
 		/// Gets the associated setter reference element
 		///
@@ -324,7 +324,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// The state.
 		/// </value>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ORTargetAccessErrorKind SetterRefState {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SetterRefState {get;}
 		/// <summary>
 		/// Gets the associated TransformationComSpecPropss element.
 		/// </summary>
@@ -409,7 +409,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// </summary>
 		/// <value> An IValidationManager object which allows validating this AUTOSAR element. </value>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {get;}
 		/// <summary>
 		/// Gets the AUTOSAR type
 		/// </summary>

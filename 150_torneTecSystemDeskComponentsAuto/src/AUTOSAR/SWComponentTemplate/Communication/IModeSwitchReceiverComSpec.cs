@@ -128,7 +128,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// The state.
 		/// </value>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ORTargetAccessErrorKind ModeGroupRefState {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ModeGroupRefState {get;}
 		/// <summary>
 		/// Gets or sets the associated SupportsAsynchronousModeSwitch element.
 		///
@@ -223,7 +223,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// </summary>
 		/// <value> An IValidationManager object which allows validating this AUTOSAR element. </value>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {get;}
 		/// <summary>
 		/// Gets the AUTOSAR type
 		/// </summary>

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImplementationTemplate.SwcImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.Workspaces;
-using torneTec.SystemDesk.Components.AutomationFacade.Base;
-using torneTec.SystemDesk.Components.AutomationFacade.Base.Interfaces;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
@@ -224,7 +220,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to Validation Functions.
 		///</summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate{get;}
         /// <summary>
         /// This function indicates the Autosar datatype
         ///</summary>
@@ -355,7 +351,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// returns the DataElementRef  target ptr state
 		///</summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind DataElementRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DataElementRefState
 		{
 			get;
 		}
@@ -390,21 +386,21 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
 		#region TransmissionAcknowledge
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionAcknowledgementRequest TransmissionAcknowledge{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ITransmissionAcknowledgementRequest TransmissionAcknowledge{get;}
 		/// <summary>
 		/// creates a new TransmissionAcknowledgementRequest element and set this as new aggregated object
 		///</summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionAcknowledgementRequest SetNewTransmissionAcknowledge();
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ITransmissionAcknowledgementRequest SetNewTransmissionAcknowledge();
 		#endregion
 		#region TransmissionProps
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionComSpecProps TransmissionProps{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ITransmissionComSpecProps TransmissionProps{get;}
 		/// <summary>
 		/// creates a new TransmissionComSpecProps element and set this as new aggregated object
 		///</summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.ITransmissionComSpecProps SetNewTransmissionProps();
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ITransmissionComSpecProps SetNewTransmissionProps();
 		#endregion
 		#region UsesEndToEndProtection
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]

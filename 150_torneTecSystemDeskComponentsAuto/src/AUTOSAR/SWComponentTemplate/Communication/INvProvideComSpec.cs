@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.Workspaces;
-using torneTec.SystemDesk.Components.AutomationFacade.Base;
-using torneTec.SystemDesk.Components.AutomationFacade.Base.Interfaces;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
@@ -238,7 +235,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// returns the VariableRef  target ptr state
 		///</summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind VariableRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind VariableRefState
 		{
 			get;
 		}
@@ -356,7 +353,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to Validation Functions.
 		///</summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate{get;}
         /// <summary>
         /// This function indicates the Autosar datatype
         ///</summary>

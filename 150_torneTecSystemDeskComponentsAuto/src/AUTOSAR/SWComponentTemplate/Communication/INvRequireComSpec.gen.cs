@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.AccessorMethods;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;

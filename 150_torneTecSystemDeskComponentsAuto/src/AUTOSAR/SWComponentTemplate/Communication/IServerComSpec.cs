@@ -2,14 +2,11 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using AutosarXml;
-using torneTec.Sdk.Core;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.Settings;
 
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using AutosarXml;
-using torneTec.Sdk.Core;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
@@ -22,7 +20,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 	/// </summary>
     [ComVisible(true),
     Guid("6801925d-a006-4ed1-b586-b5f765fb247c")]
-    public interface ITransformationComSpecProps : IDescribable
+    public interface ITransformationComSpecProps : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable
     {
 		/// <summary>
 		/// <para lang="en">Gets the Validation Manager object of the ITransformationComSpecProps object</para>

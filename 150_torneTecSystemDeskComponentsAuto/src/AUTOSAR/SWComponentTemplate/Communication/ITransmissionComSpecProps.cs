@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CategoryDefinitions;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using System;
     using System.CodeDom.Compiler;
@@ -189,7 +188,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     /// <category>Generated Interfaces</category>
     [Guid("6555063c-6e2e-4f34-9b2c-774fe806ce50")]
     [ComVisible(true)]
-    public interface IUserDefinedTransformationComSpecProps : ITransformationComSpecProps, IDescribable, IARObject, IAutomationEntityBase, IAutomationBase
+    public interface IUserDefinedTransformationComSpecProps : ITransformationComSpecProps, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, IARObject, IAutomationEntityBase, IAutomationBase
     {
         /// <summary>
         /// Use this property to get a reference to an object which can be used to validate this element.

@@ -27,11 +27,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.RteEventToOsTaskMapping;
-    using torneTec.SystemDesk.Components.AutomationFacade.Compatibility;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuWizardOptions;
-    using torneTec.SystemDesk.Components.AutomationFacade.VFC;
     
     
     #region Interface

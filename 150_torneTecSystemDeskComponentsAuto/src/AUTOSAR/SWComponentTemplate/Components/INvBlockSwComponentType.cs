@@ -1,9 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using EcuDeployment;
-using torneTec.SystemDesk.Founding.Editors.Services.Management;
-using torneTec.Runtime.InterCom;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components
 {

@@ -191,14 +191,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         /// The default child elements of the element are assigned to the master file indicated here.
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
             get;
             set;
         }
         /// <summary>
         ///  The default child elements of the element are assigned to the AUTOSAR project file indicated here.
         /// </summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
             get;
             set;
         }
@@ -206,14 +206,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         /// The element may be split along with its child elements. These split parts (also referred to as "splits" or "split files") are then be located in the main split. Furthermore, the element may be associated with some master file to define the set of split parts that will be generated or written. Normally, the value of the MainSplit equals the master file's SplitFileName.
         /// </summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
             get;
             set;
         }
         /// <summary>
         /// The element may be split along with its child elements. These split parts (also referred to as "splits" or "split files") are then be located in the main split. If the element isn't in Application or CodeDescription package, it should have an AUTOSAR project file.
         /// </summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
             get;
             set;
         }
@@ -235,7 +235,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         /// Moves all assigned splits of the object from the source master file to the destination master file. Also transforms internal references during the move.
         /// </summary>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         ///  Moves all assigned splits of the object from the source AUTOSAR project file to the destination AUTOSAR project file. Also transforms internal references during the move.
         /// </summary>
@@ -244,7 +244,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         /// Merges all subtree elements from assigned splits of the object into the specified master file. Removes all assigned splits. Also transforms internal references during the merge.
         /// </summary>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Merges all subtree elements from assigned splits of the object into the specified AUTOSAR project file. Removes all assigned splits. Also transforms internal references during the merge.
         /// </summary>

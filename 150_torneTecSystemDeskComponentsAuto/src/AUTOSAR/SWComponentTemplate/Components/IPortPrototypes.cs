@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ComponentTemplate.Event;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components
 {

@@ -1,12 +1,9 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Implementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarProjectFiles;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.Validation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal;
 using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;

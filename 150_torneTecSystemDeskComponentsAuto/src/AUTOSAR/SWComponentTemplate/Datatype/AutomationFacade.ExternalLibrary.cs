@@ -44,23 +44,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype.IApplicationRecordElements Elements { get; }
       
         [System.Obsolete(@"Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { 
             get; 
             set; 
         }
       
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { 
             get; 
             set; 
         }
       
         [System.Obsolete(@"Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { 
             get; 
             set; 
         }
       
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { 
             get; 
             set; 
         }
@@ -72,26 +72,26 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
         [System.Obsolete(@"Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
         void MoveAssignedSplits(
-                                torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, 
-                                torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+                                global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, 
+                                global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         void MoveAssignedSplitsToAutosarProjectFile(
-                                                    torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, 
-                                                    torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+                                                    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, 
+                                                    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         [System.Obsolete(@"Use method MergeAllSplitsToAutosarProjectFile instead.")]
         void MergeAllSplits(
-                            torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+                            global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         void MergeAllSplitsToAutosarProjectFile(
-                                                torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+                                                global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         string SplitKey();
 
         bool IsInSplittableRole { get; }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ValidationManager.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
       
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         string AutosarType { get; }
@@ -131,12 +131,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(
                     bool includeInternals);
       
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(
                     bool includeInternals);
       
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
@@ -227,10 +227,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [System.Obsolete(@"Use the properties and methods for managing assignments of splittable elements.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
       
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
       
         // ********** Methods
       
@@ -277,7 +277,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         string ElementType { get; }
       
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
       
         // ********** Methods
       

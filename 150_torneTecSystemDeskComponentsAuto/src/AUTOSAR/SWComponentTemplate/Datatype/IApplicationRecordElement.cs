@@ -25,24 +25,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     new AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
     [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-    new AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
-    new AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
     [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-    new AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
-    new AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
     [Obsolete("Use property AutosarProjectFiles instead.")]
     new AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
     new AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
     [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-    new void MoveAssignedSplits(AutomationFacade.Splittables.IMasterFile fromMasterFile, AutomationFacade.Splittables.IMasterFile toMasterFile);
-    new void MoveAssignedSplitsToAutosarProjectFile(AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+    new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-    new void MergeAllSplits(AutomationFacade.Splittables.IMasterFile toMasterFile);
-    new void MergeAllSplitsToAutosarProjectFile(AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+    new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     new string SplitKey();
     new bool IsInSplittableRole { get; }
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    new AUTOSAR.GenericStructure.ValidationTools.IValidationManager Validate { get; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     new string AutosarType { get; }
     [GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -77,26 +77,26 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
 		
 		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile AssignNewChildElementsMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
 		{
 			get;
 			set;
 		}
 		
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
 		{
 			get;
 			set;
 		}
 		
 		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile MainSplitMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
 		{
 			get;
 			set;
 		}
 		
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile MainSplitAutosarProjectFile
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
 		{
 			get;
 			set;
@@ -114,14 +114,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		}
 		
 		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile toMasterFile);
+		new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
-		new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile toAutosarProjectFile);
+		new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
 		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IMasterFile toMasterFile);
+		new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
-		new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile toAutosarProjectFile);
+		new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
 		new string SplitKey();
 		
@@ -361,7 +361,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		}
 		
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind TypeTrefState
+		new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TypeTrefState
 		{
 			get;
 		}
@@ -379,7 +379,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		}
 		
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

@@ -53,7 +53,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		new string RefDestForIndex(int pIndex);
 		
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 		
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
 		new object Parent
@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		}
 		
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

@@ -1,8 +1,5 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.ProxyInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.SWInfrastructure.CompuMethodBase;
-using torneTec.SystemDesk.Components.AutomationFacade.SWInfrastructure.MemoryMapping.VariableGroups;
 using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;

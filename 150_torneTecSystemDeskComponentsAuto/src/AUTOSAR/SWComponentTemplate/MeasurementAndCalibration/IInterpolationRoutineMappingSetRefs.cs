@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.Configuration;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using System.CodeDom.Compiler;
 #pragma warning disable 0108
@@ -49,7 +48,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     string RefDestForIndex(int pIndex);
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     object Parent
     {
@@ -57,7 +56,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
     }
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.Configuration.IApplication Root
+    global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
     {
       get;
     }

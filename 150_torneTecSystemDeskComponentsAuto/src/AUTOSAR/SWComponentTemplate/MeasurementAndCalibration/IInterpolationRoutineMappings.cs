@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.Configuration;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using System.CodeDom.Compiler;
 #pragma warning disable 0108
@@ -42,7 +41,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
     }
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.Configuration.IApplication Root
+    global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
     {
       get;
     }

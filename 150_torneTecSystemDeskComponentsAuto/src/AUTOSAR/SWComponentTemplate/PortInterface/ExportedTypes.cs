@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 	using System.CodeDom.Compiler;
 	using System.Linq;
 	using System.Runtime.InteropServices;
-	using torneTec.SystemDesk.Components.AutomationFacade.Helpers;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 
 
@@ -549,7 +548,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 	using System.CodeDom.Compiler;
 	using System.Linq;
 	using System.Runtime.InteropServices;
-	using torneTec.SystemDesk.Components.AutomationFacade.Helpers;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using System.Runtime.CompilerServices;
 

@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface
 {
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.Entities;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     
@@ -10,8 +9,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     [ComVisible(true)]
     public interface IClientServerApplicationErrorMapping : 
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, 
-        torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationEntityBase, 
-        torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationBase
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         #region IClientServerApplicationErrorMapping - Attributes
            
@@ -59,7 +58,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         }
     
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind FirstApplicationErrorRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind FirstApplicationErrorRefState
         {
             get;
         }
@@ -108,7 +107,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         }
     
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind SecondApplicationErrorRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SecondApplicationErrorRefState
         {
             get;
         }
@@ -200,7 +199,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
         #endregion
     }
 }

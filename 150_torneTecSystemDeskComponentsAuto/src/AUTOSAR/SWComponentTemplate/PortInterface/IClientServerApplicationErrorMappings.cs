@@ -1,15 +1,14 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface
 {
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.Entities;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     
     
     [Guid("5fb64158-70a2-4a50-a5d5-53a8a649eba3")]
     [ComVisible(true)]
     public interface IClientServerApplicationErrorMappings : 
-        torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.IClientServerApplicationErrorMapping, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.IClientServerApplicationErrorMapping>, 
-        torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationBase
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.IClientServerApplicationErrorMapping, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.IClientServerApplicationErrorMapping>, 
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
         #region IClientServerApplicationErrorMappings - Attributes
            

@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
     using System.Runtime.InteropServices;
     using Datatype;
     using GenericStructure.GeneralTemplateClasses;
-    using GenericStructure.EcucDefStructure;
     using AutosarTopLevelStructure;
     using GenericStructure.VariantHandling;
     using Splittables;

@@ -2,41 +2,19 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 
-using torneTec.Runtime.InteropServices;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Adaptivity;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ClientServerCommunication;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Communication.ModeBasedCommunication;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.DiagnosticCommunication;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.DisplaySupportability;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Documentation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.IRSD;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcToImplMapping;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.DataMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.ECUInstanceMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.FibexElement;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures.AssociationChainSensorActuator;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GeneralPurposeConfigurationFeatures.ChecksumPerDataElementAssignment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SoftwarePackageMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping.ResourceAcessControl;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping.VendorSpecificExtensionMechanism;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.DSParser.DSModelBuilding;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AccessControl;
 
-using AsrtBaseApt;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface
 {

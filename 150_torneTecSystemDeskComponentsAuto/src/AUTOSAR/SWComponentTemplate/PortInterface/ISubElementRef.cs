@@ -34,25 +34,25 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Gets or sets the current AUTOSAR project file to which the assign new child elements to.
 		/// </summary>
 		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
 		{ get; set; }
 
 		/// <summary>
 		/// Gets or sets the current AUTOSAR project file to move new child elements to.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
 		/// <summary>
 		/// This is the root AUTOSAR project file that exists when the application is about to split all splittable elements into separate files.
 		/// </summary>
 		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
 		{ get; set; }
 
 		/// <summary>
 		/// This is the root AUTOSAR project file that exists when the application is about to split all splittable elements into separate files.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
 		/// <summary>
 		/// Returns an instance of the master file manager which is responsible for all files splitted from the current model.
@@ -73,27 +73,27 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// <param name="fromMasterFile">Specifies the AUTOSAR project file you want to move all splits from.</param>
 		/// <param name="toMasterFile">Specifies the AUTOSAR project file you want to move all splits to.</param>
 		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
 		/// <summary>
 		/// Moves all items which are assigned as splits to an AUTOSAR project file from one AUTOSAR project file to another. 
 		/// </summary>
 		/// <param name="fromAutosarProjectFile">Specifies the AUTOSAR project file you want to move all splits from.</param>
 		/// <param name="toAutosarProjectFile">Specifies the AUTOSAR project file you want to move all splits to.</param>
-		void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		/// <summary>
 		/// Merges all splits of splittable elements from their assigned AUTOSAR project files into a specified AUTOSAR project file.
 		/// </summary>
 		/// <param name="toMasterFile">Specifies the file you want to merge all splits to.</param>
 		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
 		/// <summary>
 		/// Merges all splits of splittable elements from their assigned AUTOSAR project files into a specified AUTOSAR project file.
 		/// </summary>
 		/// <param name="toAutosarProjectFile">Specifies the file you want to merge all splits to.</param>
-		void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		/// <summary>
 		/// Returns the unique key which identifies the splittable element within the logic model.
@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to the validation service for this element.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate{
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate{
 			get;
 		}
 
@@ -196,7 +196,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to the root application instance.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Root.IApplication Root{
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{
 			get;
 		}
 
@@ -245,6 +245,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// 	</returns>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.Collections.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 	}
 }

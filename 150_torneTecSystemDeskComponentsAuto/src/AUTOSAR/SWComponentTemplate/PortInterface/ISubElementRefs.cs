@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 	/// </summary>
 	[Guid("9dd179eb-d511-43ef-a67f-9dfbc6c3238b")]
 	[ComVisible(true)]
-	public interface ISubElementRefs : torneTec.SystemDesk.Components.AutomationFacade.Collections.IAutomationNamelessEntityList<ISubElementRef, ISubElementRef>,
+	public interface ISubElementRefs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<ISubElementRef, ISubElementRef>,
 		IAutomationBase
 	{
 		/// <summary>
@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to the root application instance.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Root.IApplication Root{
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{
 			get;
 		}
 

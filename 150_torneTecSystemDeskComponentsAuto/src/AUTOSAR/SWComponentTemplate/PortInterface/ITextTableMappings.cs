@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 	/// </summary>
 	[Guid("befceb18-bdfd-48c8-8378-dcc0ee4ee05d")]
 	[ComVisible(true)]
-	public interface ITextTableMappings : torneTec.SystemDesk.Components.AutomationFacade.Collections.IAutomationNamelessEntityList<ITextTableMapping, ITextTableMapping>,
+	public interface ITextTableMappings : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<ITextTableMapping, ITextTableMapping>,
 		IAutomationBase
 	{
 		/// <summary>
@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to the root application instance.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Root.IApplication Root{
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{
 			get;
 		}
 

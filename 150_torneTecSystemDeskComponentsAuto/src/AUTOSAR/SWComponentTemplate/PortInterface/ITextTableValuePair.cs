@@ -50,7 +50,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to the validation service for this element.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate{
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate{
 			get;
 		}
 
@@ -134,7 +134,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to the root application instance.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Root.IApplication Root{
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{
 			get;
 		}
 
@@ -183,6 +183,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// 	</returns>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.Collections.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 	}
 }

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 	/// </summary>
 	[Guid("e8760e60-41fe-480f-b449-aa97a9c09c60")]
 	[ComVisible(true)]
-	public interface ITextTableValuePairs : torneTec.SystemDesk.Components.AutomationFacade.Collections.IAutomationNamelessEntityList<ITextTableValuePair, ITextTableValuePair>,
+	public interface ITextTableValuePairs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<ITextTableValuePair, ITextTableValuePair>,
 		IAutomationBase
 	{
 		/// <summary>
@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// Provides access to the root application instance.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Root.IApplication Root{
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{
 			get;
 		}
 

@@ -3,7 +3,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.DataExchange;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using System;
 using System.CodeDom.Compiler;

@@ -352,13 +352,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         /// Additional file attributes if CustomFileAttributes customizing is defined.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// Additional string attributes if CustomStringAttributes customizing is defined.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// Gets or sets the content of the SdDescription attribute.

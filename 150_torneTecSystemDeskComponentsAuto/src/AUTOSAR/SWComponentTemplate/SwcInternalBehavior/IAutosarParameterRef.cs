@@ -1,6 +1,5 @@
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributeCommon;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;

@@ -14,7 +14,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.V
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.Splittables.AtpSes;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {
     /// <summary>

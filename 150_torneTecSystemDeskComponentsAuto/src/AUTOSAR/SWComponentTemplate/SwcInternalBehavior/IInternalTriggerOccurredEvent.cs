@@ -14,12 +14,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IInternalTriggeringPoint EventSourceRef {
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IInternalTriggeringPoint EventSourceRef {
       get;
       set;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    void SetEventSourceRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IInternalTriggeringPoint pValue, int Index = -1, string BlueprintValue = null);
+    void SetEventSourceRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IInternalTriggeringPoint pValue, int Index = -1, string BlueprintValue = null);
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
     void SetEventSourceRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
@@ -43,24 +43,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind EventSourceRefState {
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind EventSourceRefState {
       get;
     }
     [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-    new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile {
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
       get;
       set;
     }
-    new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
       get;
       set;
     }
     [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-    new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile {
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
       get;
       set;
     }
-    new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile {
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
       get;
       set;
     }
@@ -72,17 +72,17 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       get;
     }
     [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-    new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-    new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+    new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-    new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-    new void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+    new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     new string SplitKey();
     new bool IsInSplittableRole {
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarSchemaValidator.IValidationManager Validate {
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
@@ -234,7 +234,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind ActivationReasonRepresentationRefState {
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ActivationReasonRepresentationRefState {
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
@@ -242,12 +242,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IRunnableEntity StartOnEventRef {
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRunnableEntity StartOnEventRef {
       get;
       set;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    void SetStartOnEventRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.InternalBehavior.IRunnableEntity pValue, int Index = -1, string BlueprintValue = null);
+    void SetStartOnEventRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRunnableEntity pValue, int Index = -1, string BlueprintValue = null);
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
     void SetStartOnEventRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
@@ -271,7 +271,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind StartOnEventRefState {
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind StartOnEventRefState {
       get;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.Utilities;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {

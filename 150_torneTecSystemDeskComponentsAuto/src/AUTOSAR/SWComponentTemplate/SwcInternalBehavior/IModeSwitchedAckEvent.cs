@@ -24,9 +24,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         long MapWithPriority { get; set; }
         bool IsMapWithPriorityDefined { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components.IModeSwitchPoint EventSourceRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IModeSwitchPoint EventSourceRef { get; set; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetEventSourceRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components.IModeSwitchPoint pValue, [Optional] [In, DefaultParameterValue(-1)] int Index, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string BlueprintValue);
+        void SetEventSourceRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IModeSwitchPoint pValue, [Optional] [In, DefaultParameterValue(-1)] int Index, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string BlueprintValue);
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         void SetEventSourceRefByPath([In, MarshalAs(UnmanagedType.BStr)] string autosarPath, [In, MarshalAs(UnmanagedType.BStr)] string pDest, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string baseName, [Optional][In, DefaultParameterValue(-1)] int Index, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string BlueprintValue);
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -40,26 +40,26 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         string EventSourceRefBlueprintValue { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind EventSourceRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind EventSourceRefState { get; }
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
         [Obsolete("Use property AutosarProjectFiles instead.")]
         torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
         torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits([In, MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, [In, MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-        void MoveAssignedSplitsToAutosarProjectFile([In, MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, [In, MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplits([In, MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, [In, MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile([In, MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, [In, MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits([In, MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-        void MergeAllSplitsToAutosarProjectFile([In, MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplits([In, MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile([In, MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         string SplitKey();
         bool IsInSplittableRole { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         string AutosarType { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -145,13 +145,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         string ActivationReasonRepresentationRefBlueprintValue { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind ActivationReasonRepresentationRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ActivationReasonRepresentationRefState { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components.IRModeInAtomicSwcInstanceRefs DisabledModeIrefs { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components.IRunnableEntity StartOnEventRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRunnableEntity StartOnEventRef { get; set; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetStartOnEventRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components.IRunnableEntity pValue, [Optional] [In, DefaultParameterValue(-1)] int Index, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string BlueprintValue);
+        void SetStartOnEventRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRunnableEntity pValue, [Optional] [In, DefaultParameterValue(-1)] int Index, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string BlueprintValue);
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         void SetStartOnEventRefByPath([In, MarshalAs(UnmanagedType.BStr)] string autosarPath, [In, MarshalAs(UnmanagedType.BStr)] string pDest, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string baseName, [Optional][In, DefaultParameterValue(-1)] int Index, [Optional][In, MarshalAs(UnmanagedType.BStr)][DefaultParameterValue(null)] string BlueprintValue);
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         string StartOnEventRefBlueprintValue { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind StartOnEventRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind StartOnEventRefState { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
          get;
       }
       [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-      global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind StartOnEventRefState
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind StartOnEventRefState
       {
          get;
       }
@@ -376,7 +376,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
          get;
       }
       [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-      global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind ActivationReasonRepresentationRefState
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ActivationReasonRepresentationRefState
       {
          get;
       }

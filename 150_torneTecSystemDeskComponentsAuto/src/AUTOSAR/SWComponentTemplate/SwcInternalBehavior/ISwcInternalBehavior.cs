@@ -140,7 +140,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		/// </summary>
 		/// <value>Returns the runtime environment events instance.</value>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		IRTEEvents Events
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IRTEEvents Events
 		{
 			get;
 		}

@@ -323,7 +323,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         /// The access to all AUTOSAR validation related functionalities.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Validations.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         { [GeneratedCode("AutosarEntityGenerator", "1.0")] get; }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         { [GeneratedCode("AutosarEntityGenerator", "1.0")] get; [GeneratedCode("AutosarEntityGenerator", "1.0")] set; }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds.ISymbolicNameProps SymbolicNameProps
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractSoftwareComponentTypes.ISymbolicNameProps SymbolicNameProps
         { [GeneratedCode("AutosarEntityGenerator", "1.0")] get; }
 
         /// <summary>
@@ -570,7 +570,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
         /// The newly created object.
         /// </returns>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds.ISymbolicNameProps SetNewSymbolicNameProps();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractSoftwareComponentTypes.ISymbolicNameProps SetNewSymbolicNameProps();
         #endregion AUTOSAR API for Class ServiceDependency
         #region AUTOSAR API for Class AUTOMATIONBASE
 

@@ -60,7 +60,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
 		/// <summary>Automation wrapper for <see cref="IMasterFileSplittable.AssignNewChildElementsMasterFile"/></summary>
 		/// <remarks>Obsolete. Use property AssignNewChildElementsAutosarProjectFile instead.</remarks>
-		[ Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.") ]
+		[ global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.") ]
 		IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
 		/// <summary>Automation wrapper for <see cref="IAutosarProjectFileSplittable.AssignNewChildElementsAutosarProjectFile"/></summary>
@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
 		/// <summary>Automation wrapper for <see cref="IMasterFileSplittable.MainSplitMasterFile"/></summary>
 		/// <remarks>Obsolete. Use property MainSplitAutosarProjectFile instead.</remarks>
-		[ Obsolete("Use property MainSplitAutosarProjectFile instead.") ]
+		[ global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.") ]
 		IMasterFile MainSplitMasterFile { get; set; }
 
 		/// <summary>Automation wrapper for <see cref="IAutosarProjectFileSplittable.MainSplitAutosarProjectFile"/></summary>
@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
 		/// <summary>Automation wrapper for <see cref="IMasterFileSplittable.MasterFiles"/></summary>
 		/// <remarks>Obsolete. Use property AutosarProjectFiles instead.</remarks>
-		[ Obsolete("Use property AutosarProjectFiles instead.") ]
+		[ global::System.Obsolete("Use property AutosarProjectFiles instead.") ]
 		IMultiFileSplittableMasterFiles MasterFiles { get; }
 
 		/// <summary>Automation wrapper for <see cref="IAutosarProjectFileSplittable.AutosarProjectFiles"/></summary>
@@ -84,7 +84,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 
 		/// <summary>Automation wrapper for <see cref="IMasterFileSplittable.MoveAssignedSplits"/></summary>
 		/// <remarks>Obsolete. Use method MoveAssignedSplitsToAutosarProjectFile instead.</remarks>
-		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
+		[global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
 		void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
 
 		/// <summary>Automation wrapper for <see cref="IAutosarProjectFileSplittable.MoveAssignedSplitsToAutosarProjectFile"/></summary>
@@ -92,7 +92,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTem
 		
 		/// <summary>Automation wrapper for <see cref="IMasterFileSplittable.MergeAllSplits"/></summary>
 		/// <remarks>Obsolete. Use method MergeAllSplitsToAutosarProjectFile instead.</remarks>
-		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
+		[global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
 		void MergeAllSplits(IMasterFile toMasterFile);
 
 		/// <summary>Automation wrapper for <see cref="IAutosarProjectFileSplittable.MergeAllSplitsToAutosarProjectFile"/></summary>

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.AbstractStructureElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;

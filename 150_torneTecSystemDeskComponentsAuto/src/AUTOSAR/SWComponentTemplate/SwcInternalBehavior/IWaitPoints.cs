@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.AbstractStructureElements;
 using System.CodeDom.Compiler;
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;

@@ -3,12 +3,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using Common.AutomationFacade.Autosar.GeneratedApi;
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.Bases;
-    using torneTec.SystemDesk.Components.AutomationFacade.Generated;
 
     /// <summary>
     /// The Interface for the 'CanIdRangeMapping' elements.

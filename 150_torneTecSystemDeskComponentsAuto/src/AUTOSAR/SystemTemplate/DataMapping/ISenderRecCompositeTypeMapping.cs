@@ -4,10 +4,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using System.Runtime.InteropServices;
     using System.Runtime;
     using System.Linq.Expressions;
-    using torneTec.SystemDesk.Components.AutomationFacade.Commands;
     using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
-    using torneTec.SystemDesk.Components.AutomationFacade.Interfaces;
-    using torneTec.SystemDesk.Components.AutomationFacade.Services;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Gets the Autosar container that contains the DiagnosticConnectionRefConditional.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IAutosar RootAutosar
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosar RootAutosar
         {
             get;
         }

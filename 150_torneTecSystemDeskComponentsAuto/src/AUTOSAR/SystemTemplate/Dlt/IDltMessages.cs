@@ -2,13 +2,10 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Support;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-using SysDMenu = torneTec.SystemDesk.Components.AutomationFacade.Menu;
 using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Diagnostic;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Dlt
 {
     /// <summary>

@@ -176,7 +176,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         }
         /// <summary>NetworkSegmentId property (type = ReadOnlyReference).</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.INetworkSegmentIdentification NetworkSegmentId
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.INetworkSegmentIdentification NetworkSegmentId
         {
             // This reference is read-only. A value is created through SetNewNetworkSegmentId,
             // which returns the new object for clients to fill in.
@@ -184,7 +184,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         }
         /// <summary>SetNewNetworkSegmentId method (returns INetworkSegmentIdentification).</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.INetworkSegmentIdentification SetNewNetworkSegmentId();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.INetworkSegmentIdentification SetNewNetworkSegmentId();
         /// <remarks>The value is stored in a referrer, therefore the parent package may have an effect on this property when assigning and reading elements.</remarks>
         /// <summary>Offset reference(path, type = ReadWriteReference).</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <return>Not applicable</return>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile AssignNewChildElementsMasterFile { get;
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get;
             set;
         }
 
@@ -64,7 +64,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <return>Not applicable</return>
 
-        Fibex.FibexCore.CoreTopology.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get;
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get;
             set;
         }
 
@@ -78,7 +78,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <return>Not applicable</return>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile MainSplitMasterFile { get;
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get;
             set;
         }
 
@@ -91,7 +91,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <return>Not applicable</return>
 
-        Fibex.FibexCore.CoreTopology.IAutosarProjectFile MainSplitAutosarProjectFile { get;
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get;
             set;
         }
 
@@ -129,7 +129,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="toMasterFile"><para>The AUTOSAR project file to which all assignments are moved.</para></param>
 
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits( AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile fromMasterFile,  AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile toMasterFile);
+        void MoveAssignedSplits( global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile,  global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// <para>Moves all assignments of splittable elements in a multi file splittable element from one AUTOSAR project file to another.
@@ -143,7 +143,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="fromAutosarProjectFile"><para>The AUTOSAR project file from which all assignments are moved.</para></param>
         /// <param name="toAutosarProjectFile"><para>The AUTOSAR project file to which all assignments are moved.</para></param>
 
-        void MoveAssignedSplitsToAutosarProjectFile( Fibex.FibexCore.CoreTopology.IAutosarProjectFile fromAutosarProjectFile,  Fibex.FibexCore.CoreTopology.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile( global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile,  global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 
 
@@ -158,7 +158,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="toMasterFile"><para>The AUTOSAR project file that shall reference the splittable element.</para></param>
 
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits( AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology.IMasterFile toMasterFile);
+        void MergeAllSplits( global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// <para>Merges all assignments of a splittable element onto a given AUTOSAR project file. If the element was not assigned 
@@ -168,7 +168,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <param name="toAutosarProjectFile"><para>The AUTOSAR project file that shall reference the splittable element.</para></param>
 
-        void MergeAllSplitsToAutosarProjectFile( Fibex.FibexCore.CoreTopology.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile( global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// <para>Informs about the split key of this splittable element.</para>

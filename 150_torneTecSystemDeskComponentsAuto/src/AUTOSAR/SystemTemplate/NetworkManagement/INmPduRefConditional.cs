@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
     String NmPduRefBlueprintValue { get; }
     [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind NmPduRefState { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind NmPduRefState { get; }
     [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
     torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
     #endregion

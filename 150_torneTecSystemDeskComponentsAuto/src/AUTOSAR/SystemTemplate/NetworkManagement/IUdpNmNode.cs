@@ -42,15 +42,15 @@ public interface IUdpNmNode : INmNode, IIdentifiable, IMultilanguageReferrable, 
 [GeneratedCode("AutosarEntityGenerator", "1.0")] bool NmPnHandleMultipleNetworkRequests { get ; set ; }
 [GeneratedCode("AutosarEntityGenerator", "1.0")] bool IsNmPnHandleMultipleNetworkRequestsDefined { get ; set ; }
 [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]IMasterFile AssignNewChildElementsMasterFile { get ; set ; }
-torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get ; set ; }
+global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get ; set ; }
 [Obsolete("Use property MainSplitAutosarProjectFile instead.")]IMasterFile MainSplitMasterFile { get ; set ; }
-torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get ; set ; }
+global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get ; set ; }
 [Obsolete("Use property AutosarProjectFiles instead.")]IMultiFileSplittableMasterFiles MasterFiles { get ; }
 IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get ; }
 [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]void MoveAssignedSplits(IMasterFile fromMasterFile, IMasterFile toMasterFile);
-void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]void MergeAllSplits(IMasterFile toMasterFile);
-void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 string SplitKey();
 bool IsInSplittableRole { get ; }
 [GeneratedCode("AutosarEntityGenerator", "1.0")] IValidationManager Validate { get ; }

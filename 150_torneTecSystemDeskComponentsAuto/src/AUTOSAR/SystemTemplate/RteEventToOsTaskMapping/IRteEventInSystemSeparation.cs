@@ -9,8 +9,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DatatypeTemplate.ValueSpec;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DatatypeTemplate.CommonBaseTypes;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.RteEventToOsTaskMapping{
 	#region IRteEventInSystemSeparation
 

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using ALMExport = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ExtendedAttributes;
 using ALM = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-using ALMDeployment = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Deployment;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using ALMExport = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ExtendedAttributes;
 using ALM = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping

@@ -25,12 +25,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         IDocumentationBlock SetNewIntroduction();
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        IResourceConsumption BswResourceEstimation
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ResourceConsumption.IResourceConsumption BswResourceEstimation
         {
             get;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        IResourceConsumption SetNewBswResourceEstimation();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ResourceConsumption.IResourceConsumption SetNewBswResourceEstimation();
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         IEcuInstance EcuInstanceRef
         {
@@ -72,12 +72,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
             get;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        IResourceConsumption RteResourceEstimation
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ResourceConsumption.IResourceConsumption RteResourceEstimation
         {
             get;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        IResourceConsumption SetNewRteResourceEstimation();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ResourceConsumption.IResourceConsumption SetNewRteResourceEstimation();
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         ISwcToEcuMappingRefs SwCompToEcuMappingRefs
         {

@@ -31,17 +31,14 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IndentAndOneLine.RelationTypesFragment;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.NetworkManagement;
 
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SwComponentsInSystemInstance;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping;
 
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemMapping;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping
 {

@@ -4,17 +4,16 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.ProjectFiles;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping
 {
     [Guid("7851bb4e-b88a-42ac-b3c8-2de991831503"), ComVisible(true)]
     public interface ISwcToEcuMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping.IComponentInSystemInstanceRef AddComponent(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype[] swcs);
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping.IComponentInSystemInstanceRef AddComponentByTargetSwc(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype[] swcs, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype targetSwc);
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.IComponentInSystemInstanceRef AddComponent(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype[] swcs);
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.IComponentInSystemInstanceRef AddComponentByTargetSwc(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype[] swcs, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype targetSwc);
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SWmapping.IComponentInSystemInstanceRefs ComponentIrefs
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.IComponentInSystemInstanceRefs ComponentIrefs
         {
             get;
         }
@@ -149,7 +148,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Queries or sets the master file/session to which new child elements are assigned to by default.
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
@@ -157,7 +156,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <summary>
         /// Queries or sets the AUTOSAR project file/session to which new child elements are assigned to by default.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.ProjectFiles.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
@@ -166,7 +165,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Queries or sets the master file/session on which this element is located.
         /// </summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
@@ -174,7 +173,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <summary>
         /// Queries or sets the AUTOSAR project file on which this element is located.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.ProjectFiles.IAutosarProjectFile MainSplitAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -200,24 +199,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="fromMasterFile">Specifies the master file from which to move child elements.</param>
         /// <param name="toMasterFile">Specifies the master file to which child elements are assigned.</param>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// [To be used with splittable elements] Re-Assigns any child elements of this element, which are located in <paramref name="fromAutosarProjectFile" />, to <paramref name="toAutosarProjectFile" />.
         /// </summary>
         /// <param name="fromAutosarProjectFile">Specifies the AUTOSAR project file from which to move child elements.</param>
         /// <param name="toAutosarProjectFile">Specifies the AUTOSAR project file to which child elements are assigned.</param>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.ProjectFiles.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.ProjectFiles.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// [To be used with splittable elements] Merges all split child elements of this element to the given <paramref name="toMasterFile" />
         /// </summary>
         /// <param name="toMasterFile">Specifies the master file to which all child elements from all master files are moved.</param>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// [To be used with splittable elements] Merges all split child elements of this element to the given <paramref name="toAutosarProjectFile" />
         /// </summary>
         /// <param name="toAutosarProjectFile">Specifies the AUTOSAR project file to which all child elements from all AUTOSAR project files are moved.</param>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.ProjectFiles.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// [To be used with splittable elements] Creates a split key string for this element.
         /// </summary>
@@ -233,7 +232,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Allows to get validation result information for object and its contained children.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -306,14 +305,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="includeInternals">If this parameter is set to <c>true</c>, references are taken into account which are internal for the given AUTOSAR model.</param>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         /// <summary>
         /// Gets all AUTOSAR elements which are referencing this element.
         /// </summary>
         /// <param name="includeInternals">If this parameter is set to <c>true</c>, references are taken into account which are internal for the given AUTOSAR model.</param>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         /// <summary>
         /// Gets referrable AUTOSAR directly referencing elements optionally filtered by an AUTOSAR type name.
         /// </summary>

@@ -81,7 +81,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     string ComponentImplementationRefBlueprintValue { get; }
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind ComponentImplementationRefState { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ComponentImplementationRefState { get; }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
     IComponentInSystemInstanceRefs ComponentIrefs { get; }

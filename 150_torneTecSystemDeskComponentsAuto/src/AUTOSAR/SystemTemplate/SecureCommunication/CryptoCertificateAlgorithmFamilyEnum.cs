@@ -4,7 +4,7 @@ using System.CodeDom.Compiler;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SecureCommunication
 {
-  [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0"), ComVisibleAttribute(true), Guid("0B7A6F07-4618-4AB2-961D-C10AD4D2TELRINIA4")]
+  [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0"), ComVisibleAttribute(true), Guid("0B7A6F07-4618-4AB2-961D-C10AD4D2fEa4")]
   public enum CryptoCertificateAlgorithmFamilyEnum
   {
     /// <summary>Undefined value</summary>

@@ -24,26 +24,26 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
 
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile AssignNewChildElementsMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
         }
 
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
         }
 
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile MainSplitMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
         }
 
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IAutosarProjectFile MainSplitAutosarProjectFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -61,14 +61,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         }
 
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile toMasterFile);
+        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IAutosarProjectFile toAutosarProjectFile);
+        new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IMasterFile toMasterFile);
+        new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        new void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IAutosarProjectFile toAutosarProjectFile);
+        new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         new string SplitKey();
 
@@ -133,15 +133,15 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
@@ -268,7 +268,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }
@@ -290,6 +290,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
     }
 }

@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SecureCommunication
 {
     using System;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarNodes;
     using System.Runtime.InteropServices;
     using System.Collections.Generic;
     using System.Linq;

@@ -2,7 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 {
     using System;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarNodes;
 
     /// <summary>
     /// List of <see cref="IMacSecCipherSuiteConfig"/> elements.

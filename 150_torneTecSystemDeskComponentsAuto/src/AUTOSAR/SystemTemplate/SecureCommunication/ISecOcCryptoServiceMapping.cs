@@ -7,11 +7,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	using System.Runtime.InteropServices;
 	using System.CodeDom.Compiler;
 	using System.Linq;
-	using torneTec.Runtime.InteropServices;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommunicationStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataElement;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -19,7 +16,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-	using CP = torneTec.SystemDesk.Components.AutomationFacade.Utility.ChangeProhibitorCP;
 
 	/// <summary>
 	/// Wrapper interface for the <see cref="ISecOcCryptoServiceMapping"/> instances.

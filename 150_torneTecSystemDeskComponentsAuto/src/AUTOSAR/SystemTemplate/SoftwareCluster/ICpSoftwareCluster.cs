@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SwComponent;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;

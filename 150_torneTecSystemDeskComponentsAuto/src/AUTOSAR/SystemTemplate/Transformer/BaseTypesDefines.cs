@@ -182,7 +182,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     [System.Runtime.InteropServices.ComVisible(true), 
      System.Runtime.InteropServices.Guid("ae70b0ab-8d9f-478f-b487-56509856255b")]
     public interface ITransformationISignalProps : 
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable,
+      global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable,
       IAutomationEntityBase,
       IMultiFileSplittable
     {

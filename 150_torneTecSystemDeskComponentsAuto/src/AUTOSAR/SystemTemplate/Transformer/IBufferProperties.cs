@@ -1,7 +1,5 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.Commons;
-using torneTec.SystemDesk.Components.AutomationFacade.DataAccess;
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.XPath;

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using System.Diagnostics.CodeAnalysis;
-    using HorizontalSD;
     
     
     [System.Runtime.InteropServices.GuidAttribute("179ea177-859b-49d2-9de5-6f6833ff9858")]

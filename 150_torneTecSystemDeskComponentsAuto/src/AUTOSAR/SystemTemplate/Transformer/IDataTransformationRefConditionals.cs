@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using System.Diagnostics.CodeAnalysis;
-    using HorizontalSD;
 
     [Guid("f2264148-3e12-4805-87ac-daafd454989c")]
     [ComVisible(true)]

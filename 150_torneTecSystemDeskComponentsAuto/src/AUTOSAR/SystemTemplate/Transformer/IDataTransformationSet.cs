@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using System.Diagnostics.CodeAnalysis;
-    using HorizontalSD;
     
     
     [System.Runtime.InteropServices.GuidAttribute("233c708b-ce95-4187-8461-dea53f812af0")]

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using System.Diagnostics.CodeAnalysis;
-    using HorizontalSD;
     
     
     [System.Runtime.InteropServices.GuidAttribute("c433e834-739c-4172-91dc-36c4643227a3")]

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
   /// </summary>
   [ComVisible(true)]
   [Guid("cc7f50f1-5b78-4ad2-8d93-b42fb39cbef3")]
-  public interface ISOMEIPTransformationDescription : ITransformationDescription, IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
+  public interface ISOMEIPTransformationDescription : ITransformationDescription, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
   {
     /// <summary>
     /// Property for just a single # value.

@@ -1,7 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Transformer {
 	using torneTec;
-	using torneTec.AutosarObjectModel.SystemTemplate.Transformer;
-	using torneTec.Runtime.InteropServices;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
@@ -13,7 +11,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.CommonStructure.Communication;
 	using System;
 	using System.Runtime.InteropServices;
 	using System.CodeDom.Compiler;

@@ -1,7 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Transformer {
 	using torneTec;
-	using torneTec.AutosarObjectModel.SystemTemplate.Transformer;
-	using torneTec.Runtime.InteropServices;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;

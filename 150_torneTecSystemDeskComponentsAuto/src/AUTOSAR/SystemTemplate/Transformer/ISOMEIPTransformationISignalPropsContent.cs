@@ -1,5 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.General;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Introspection.MetaModel.MetamodelMemberIf;
 using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
@@ -18,11 +16,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Packages;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.XGoalProgMgmt;
-using Inf = torneTec.SystemDesk.Components.AutomationFacade.Introspection.Fibex;
-using torneTec.SystemDesk.Components.AutomationFacade.Introspection.Fibex.Common.Pdu;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Transformer
 {
@@ -1022,7 +1016,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
     [ComVisible(true)]
     [Guid("edd0fe4f-3d57-4ec7-b803-c9c421a380b8")]
-    public interface ITransformationDescription : AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, Splittables.IMultiFileSplittable, Splittables.ISplittable
+    public interface ITransformationDescription : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase, Splittables.IMultiFileSplittable, Splittables.ISplittable
     {
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         IVariationPoint VariationPoint

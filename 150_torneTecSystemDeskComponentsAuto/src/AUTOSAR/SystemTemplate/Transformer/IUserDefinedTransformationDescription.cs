@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
   [ComVisible(true)]
   [Guid("9ad6b08b-5be4-4bc7-90c5-2b26efb58bb5")]
-  public interface IUserDefinedTransformationDescription : ITransformationDescription, IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
+  public interface IUserDefinedTransformationDescription : ITransformationDescription, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
   {
     [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
     IMasterFile AssignNewChildElementsMasterFile { get; set; }

@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	/// </summary>
 	[Guid("52ddbef6-f0b5-4c4e-b08e-0c17b333fc48")]
 	[ComVisible(true)]
-	public interface IUserDefinedTransformationISignalProps : ITransformationISignalProps, IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
+	public interface IUserDefinedTransformationISignalProps : ITransformationISignalProps, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
 	{
 		#region Own properties
 

@@ -260,7 +260,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Provides access to the validation result for the whole subtree.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -353,7 +353,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <returns>The root application object. If called on the root object itself [...]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

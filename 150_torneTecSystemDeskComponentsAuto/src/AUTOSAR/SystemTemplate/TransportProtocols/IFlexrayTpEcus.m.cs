@@ -6,8 +6,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.PowerAutomation;
-    using torneTec.SystemDesk.Components.AutomationFacade.Logging;
     using System.Runtime.InteropServices;
 	
 	

@@ -2,8 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 {
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.PowerAutomation;
-    using torneTec.SystemDesk.Components.AutomationFacade.Logging;
     using System.Runtime.InteropServices;
     
     

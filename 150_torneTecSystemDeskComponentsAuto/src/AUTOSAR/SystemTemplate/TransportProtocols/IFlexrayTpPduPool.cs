@@ -1,6 +1,4 @@
-using torneTec.SystemDesk.Components.AutomationFacade.Enums;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.MasterFile;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
@@ -32,20 +30,20 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// If set, new children of this entity are located in the given master file.
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.MasterFile.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         /// <summary>
         /// If set, new children of this entity are located in the given AUTOSAR project file.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AutosarProjectFile.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
         /// <summary>
         /// Returns master file in which this entity's main split is located in. Setting a new main split master file will move this entity to the choosen master file and also let it meet all necessary file dependencies.
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.MasterFile.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
         /// <summary>
         /// Returns AUTOSAR project file in which this entity's main split is located in. Setting a new main split AUTOSAR project file will move this entity to the chosen AUTOSAR project file and will keep all references valid.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AutosarProjectFile.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
         /// <summary>
         /// Provides access to master files containing splits of this entity. New master files can be added and existing splits can be removed.
         /// </summary>
@@ -59,20 +57,20 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Move all splits of this entity from one master file to another one maintaining all references in a valid way.
         /// </summary>
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.MasterFile.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.MasterFile.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Move all splits of this entity from one AUTOSAR project file to another maintaining all references in a valid way.
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AutosarProjectFile.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// Merge all splits of this entity to one master file maintaining all references in a valid way.
         /// </summary>
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.MasterFile.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Merge all splits of this entity to one AUTOSAR project file maintaining all references in a valid way.
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AutosarProjectFile.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// Provides a unique identifier for references to this element. There's no detail view and no shortcut in the automation support available for this property.
         /// </summary>
@@ -137,13 +135,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         /// <summary>
         /// Retrieves all directly referencing elements of this instance.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.Enums;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 /// <summary>
 /// FlexrayTpPduPools collection object

@@ -208,7 +208,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		#region CustomFileAttributes
 
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		DSA.CustomAttributes.ICustomFileAttributes CustomFileAttributes
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
 		{
 			get;
 		}
@@ -217,7 +217,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		#region CustomStringAttributes
 
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		DSA.CustomAttributes.ICustomStringAttributes CustomStringAttributes
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
 		{
 			get;
 		}

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     [inn.Guid("9da69797-101a-419f-9450-91ab730a3074")]
     [inn.ComVisible(true)]
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    public interface IJ1939TpConfig : ar.SystemTemplate.DiagnosticConnection.ITpConfig, ar.SystemTemplate.Fibex.FibexCore.IFibexElement, ar.AdaptivePlatform.General.IUploadableDesignElement, ar.AdaptivePlatform.General.IUploadablePackageElement, generalTemplateClasses.IARElement, generalTemplateClasses.IPackageableElement, generalTemplateClasses.ICollectableElement, generalTemplateClasses.IIdentifiable, generalTemplateClasses.IMultilanguageReferrable, generalTemplateClasses.IReferrable, generalTemplateClasses.IARObject, com.IAutomationEntityBase, com.IAutomationBase, com.Splittables.IMultiFileSplittable, com.Splittables.ISplittable
+    public interface IJ1939TpConfig : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols.ITpConfig, ar.SystemTemplate.Fibex.FibexCore.IFibexElement, ar.AdaptivePlatform.General.IUploadableDesignElement, ar.AdaptivePlatform.General.IUploadablePackageElement, generalTemplateClasses.IARElement, generalTemplateClasses.IPackageableElement, generalTemplateClasses.ICollectableElement, generalTemplateClasses.IIdentifiable, generalTemplateClasses.IMultilanguageReferrable, generalTemplateClasses.IReferrable, generalTemplateClasses.IARObject, com.IAutomationEntityBase, com.IAutomationBase, com.Splittables.IMultiFileSplittable, com.Splittables.ISplittable
     {
         
         #region properties
@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <value>The TpAddresss element.</value>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new ar.SystemTemplate.DiagnosticConnection.ITpAddresss TpAddresss
+        new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols.ITpAddresss TpAddresss
         {
             get;
         }
@@ -173,7 +173,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <value>The Validate element.</value>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new ar.IValidationManager Validate
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -292,7 +292,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </returns>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: inn.MarshalAs(inn.UnmanagedType.SafeArray, SafeArraySubType=inn.VarEnum.VT_DISPATCH)]
-        new ar.IElementReference[] GetReferencedElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         
         /// <summary>
         /// Gets a collection of all referencing AUTOSAR elements.
@@ -307,7 +307,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </returns>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: inn.MarshalAs(inn.UnmanagedType.SafeArray, SafeArraySubType=inn.VarEnum.VT_DISPATCH)]
-        new ar.IElementReference[] GetReferencingElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         
         /// <summary>
         /// Returns a list of all AUTOSAR objects that have a reference to this instance.
@@ -625,7 +625,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <value>The element itself (used for AUTOSAR persistency).</value>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new com.ARSerializer.IAutosarSerializer Serializer
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
         {
             get;
         }

@@ -582,7 +582,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <value>The Validate element.</value>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new ar.IValidationManager Validate
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }

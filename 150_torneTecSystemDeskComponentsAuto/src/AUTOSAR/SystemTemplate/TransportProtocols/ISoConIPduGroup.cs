@@ -1,8 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols {
     using System;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.Common;
-    using torneTec.SystemDesk.Components.AutomationFacade.Common.Utilities;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     
     /// <summary>

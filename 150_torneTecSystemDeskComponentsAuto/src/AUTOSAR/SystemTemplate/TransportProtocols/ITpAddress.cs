@@ -2,8 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.Common;
-    using torneTec.SystemDesk.Components.AutomationFacade.Common.Utilities;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     
     /// <summary>

@@ -69,7 +69,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Bas
             set;
         }
 
-        ByteOrderEnum ByteOrder
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ByteOrderEnum ByteOrder
         {
             get;
             set;

@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Bas
     /// </summary>
     [GuidAttribute("3e6d074b-2e15-498b-af1c-5db1f54a895c")]
     [ComVisible(true)]
-    public interface ISwBaseType : IBaseType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable
+    public interface ISwBaseType : IBaseType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable
     {
         new IValidationManager Validate
         {
@@ -177,7 +177,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Bas
             set;
         }
 
-        new ByteOrderEnum ByteOrder
+        new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ByteOrderEnum ByteOrder
         {
             get;
             set;

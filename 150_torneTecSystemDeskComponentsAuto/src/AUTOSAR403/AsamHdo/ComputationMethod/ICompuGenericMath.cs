@@ -1,6 +1,5 @@
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.FormulaLanguage;
 using System.Runtime.InteropServices;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.ComputationMethod
@@ -10,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Com
     /// </summary>
     [GuidAttribute("37464c70-4393-4e7b-9ee9-7296273e6516")]
     [ComVisible(true)]
-    public interface ICompuGenericMath : IFormulaExpression, IARObject
+    public interface ICompuGenericMath : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage.IFormulaExpression, IARObject
     {
         string Level
         {

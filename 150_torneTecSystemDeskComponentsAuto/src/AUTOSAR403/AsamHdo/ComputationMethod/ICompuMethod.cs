@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Com
     /// </summary>
     [GuidAttribute("586ccace-83b5-449a-a41a-facccbc4fd06")]
     [ComVisible(true)]
-    public interface ICompuMethod : IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable
+    public interface ICompuMethod : IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable
     {
         /// <summary>
         /// Tells which kind of conversion the internal-to-physical direction holds, read-only.

@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Con
             .GeneralTemplateClasses.IARObject, 
             IAutomationEntityBase, 
             IAutomationBase, 
-            torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate
+            global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate
             .IAtpBlueprintable
     {
 

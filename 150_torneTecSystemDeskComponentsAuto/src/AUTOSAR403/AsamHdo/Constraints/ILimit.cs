@@ -13,8 +13,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Con
             .VariantHandling.IAttributeValueVariationPoint, 
             torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure
             .VariantHandling.ISwSystemconstDependentFormula, 
-            torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure
-            .FormulaLanguage.IFormulaExpression, 
+            global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage
+            .IFormulaExpression, 
             torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure
             .GeneralTemplateClasses.IARObject, 
             IAutomationEntityBase, 

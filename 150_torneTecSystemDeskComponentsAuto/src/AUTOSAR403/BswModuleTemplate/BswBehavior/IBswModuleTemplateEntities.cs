@@ -4,11 +4,9 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.TriggerDeclaration;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Implementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.VariableData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.InternalBehavior;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.AbstractRequirements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDictionary;
 using System;

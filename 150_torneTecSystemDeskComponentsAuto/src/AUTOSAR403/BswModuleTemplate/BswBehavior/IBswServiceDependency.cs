@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.BswModuleTe
     /// interface.
     /// </summary>
     [Guid("bef2ff03-482c-4112-94c0-aac1a6dfdeaf"), ComVisible(true)]
-    public interface IBswServiceDependency : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.ServiceNeeds.IServiceDependency, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
+    public interface IBswServiceDependency : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds.IServiceDependency, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
     {
         /// <summary>
         /// Read-only handle; data assignments are edited through the returned list rather than by

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.BswModuleTe
     /// </summary>
     [Guid("fee19cc6-004c-4c2e-b3ad-1bbe44b9ebcb")]
     [ComVisible(true)]
-    public interface IBswModuleEntry : AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IPackageableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.ICollectableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable, AUTOSAR403.StandardizationTemplate.IAtpBlueprintable {
+    public interface IBswModuleEntry : AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IPackageableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.ICollectableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable {
         
         /// <summary>
         /// <para>Attribute serviceId</para>

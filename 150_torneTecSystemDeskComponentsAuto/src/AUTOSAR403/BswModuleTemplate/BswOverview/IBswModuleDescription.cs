@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.BswModuleTe
     /// </summary>
     [Guid("dfd53068-0b1f-4e6c-a3c3-b4d99f4370b8")]
     [ComVisible(true)]
-    public interface IBswModuleDescription : AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IPackageableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.ICollectableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable, AUTOSAR403.StandardizationTemplate.IAtpBlueprintable, AUTOSAR403.GenericStructure.AbstractStructure.IAtpClassifier, AUTOSAR403.GenericStructure.AbstractStructure.IAtpFeature, AUTOSAR403.GenericStructure.AbstractStructure.IAtpStructureElement {
+    public interface IBswModuleDescription : AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IPackageableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.ICollectableElement, AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, AUTOSAR403.GenericStructure.AbstractStructure.IAtpClassifier, AUTOSAR403.GenericStructure.AbstractStructure.IAtpFeature, AUTOSAR403.GenericStructure.AbstractStructure.IAtpStructureElement {
         
         /// <summary>
         /// <para>Attribute moduleId</para>
@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.BswModuleTe
         /// <summary>
         /// <para>Aggregation bswModuleDocumentation: SwComponentDocumentation [1..*]</para>
         /// </summary>
-        AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations BswModuleDocumentations {
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations BswModuleDocumentations {
             // The model demands at least one documentation item, but the list starts empty and
             // validation is what reports this.
             get;

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.DataModelUtil;
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarValidation;
-using torneTec.SystemDesk.Components.AutomationFacade.BaseClasses;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants {
   /// <summary>

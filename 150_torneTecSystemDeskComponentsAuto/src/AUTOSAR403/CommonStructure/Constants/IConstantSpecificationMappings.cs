@@ -4,9 +4,6 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.DataModelUtil;
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarValidation;
-using torneTec.SystemDesk.Components.AutomationFacade.BaseClasses;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants {
   /// <summary>

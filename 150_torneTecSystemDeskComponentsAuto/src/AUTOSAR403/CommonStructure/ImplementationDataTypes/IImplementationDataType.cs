@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [global::System.Runtime.InteropServices.GuidAttribute("46089568-9aca-4112-8d0f-6a1c2e680fa6")]
-    public interface IImplementationDataType : IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType
+    public interface IImplementationDataType : IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType
     {
         ICompuMethod CompuMethod
         {

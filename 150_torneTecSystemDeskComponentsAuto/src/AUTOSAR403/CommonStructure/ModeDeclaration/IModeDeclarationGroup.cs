@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
   /// </summary>
   [Guid("ac8b1194-f88e-470d-ba51-a70c56aeff5a")]
   [ComVisible(true)]
-  public interface IModeDeclarationGroup : IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType
+  public interface IModeDeclarationGroup : IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType
   {
     /// <summary>
     /// @name="INITIAL-MODE-REF"

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Management;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.T
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AUTOSAR403.Modes.ModeDecl;
 
 
 #endregion

@@ -191,8 +191,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
 		IMultilanguageLongName LongName { get; }
 		IMultilanguageLongName SetNewLongName();
 		void SetCategory(string value);
-		ICustomFileAttributes CustomFileAttributes { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Hidden from COM, so scripts cannot read or change the Uuid directly.
 		/// </summary>

@@ -64,8 +64,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
 		IMultilanguageLongName LongName { get; }
 		IMultilanguageLongName SetNewLongName();
 		void SetCategory(string value);
-		ICustomFileAttributes CustomFileAttributes { get; }
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		/// <summary>
 		/// Uuid is not visible to COM clients.
 		/// </summary>

@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
     /// relying on EcuConfigurationRef, because the path properties can hold a value while the
     /// target is unreachable.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ORTargetAccessErrorKind EcuConfigurationRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind EcuConfigurationRefState
     {
       get;
     }

@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
     /// <summary>
     /// Tells whether the behavior reference resolves; read this before using BehaviorRef.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ORTargetAccessErrorKind BehaviorRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind BehaviorRefState
     {
       get;
     }
@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
     /// <summary>
     /// Resolution state of the component reference only; it says nothing about BehaviorRefState.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ORTargetAccessErrorKind ComponentRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ComponentRefState
     {
       get;
     }

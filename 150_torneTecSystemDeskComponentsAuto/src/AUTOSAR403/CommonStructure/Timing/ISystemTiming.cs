@@ -37,7 +37,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
     /// Check this before using SystemRef, because a stored path may not resolve to a system
     /// element.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ORTargetAccessErrorKind SystemRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SystemRefState
     {
       get;
     }

@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
     /// <summary>
     /// Resolution state of ComponentRef; consult it before using the resolved component.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ORTargetAccessErrorKind ComponentRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ComponentRefState
     {
       get;
     }

@@ -10,7 +10,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentati
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.GeneralTypes;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.MsrQuery;

@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
         /// <summary>
         /// Gets the HwAttributeLiterals of this object
         /// </summary>
-        IHwAttributeLiteralDefs HwAttributeLiterals { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwAttributeLiteralDefs HwAttributeLiterals { get; }
 
         /// <summary>
         /// Gets or sets the IsRequired of this object
@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
         /// <summary>
         /// Gets or sets the UnitRef of this object
         /// </summary>
-        IUnit UnitRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Units.IUnit UnitRef { get; set; }
 
         /// <summary>
         /// Sets the UnitRef of this object by referring to an ARObject by its AUTOSAR path. If the reference can't be set, an error is thrown.
@@ -119,12 +119,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
         /// <summary>
         /// Gets the CustomFileAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_File object to the CustomFileAttributes object.
         /// </summary> 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// Gets the CustomStringAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_String object to the CustomStringAttributes object.
         /// </summary> 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// Gets or sets the Uuid that is used as DocRef ID.

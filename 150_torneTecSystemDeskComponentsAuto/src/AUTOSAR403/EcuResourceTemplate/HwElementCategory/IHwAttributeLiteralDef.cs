@@ -63,12 +63,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.EcuResource
         /// <summary>
         /// Gets the CustomFileAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_File object to the CustomFileAttributes object.
         /// </summary> 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// Gets the CustomStringAttributes container of this object. Use Add() to add a new AUTOSARAttributeType_String object to the CustomStringAttributes object.
         /// </summary> 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>
         /// Gets or sets the Uuid that is used as DocRef ID.

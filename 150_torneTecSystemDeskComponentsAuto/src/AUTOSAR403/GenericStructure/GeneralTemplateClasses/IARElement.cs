@@ -4,7 +4,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.A
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.Dynamic;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;

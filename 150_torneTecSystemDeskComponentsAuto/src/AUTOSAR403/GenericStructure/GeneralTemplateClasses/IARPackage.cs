@@ -6,7 +6,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.T
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Dynamic;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 
@@ -18,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStru
   /// </summary>
   [Guid("b2d416df-572c-4922-995c-2dc6f5be3631")]
   [ComVisible(true)]
-  public interface IARPackage : ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable
+  public interface IARPackage : ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable
   {
     /// <summary>
     /// IARPackage does not derive from IPackageableElement, so it declares its own Serializer, copy

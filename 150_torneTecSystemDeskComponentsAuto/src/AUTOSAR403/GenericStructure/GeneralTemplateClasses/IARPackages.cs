@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.Dynamic;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System;

@@ -5,7 +5,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.B
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Dynamic;
 using System.Diagnostics.CodeAnalysis;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses

@@ -287,9 +287,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStru
             get;
         }
 
-        AUTOSAR403.GenericStructure.DocumentationOnM1.IDocumentation AddNewDocumentation();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DocumentationOnM1.IDocumentation AddNewDocumentation();
 
-        AUTOSAR403.GenericStructure.DocumentationOnM1.IDocumentation[] Documentations
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DocumentationOnM1.IDocumentation[] Documentations
         {
             [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
             get;
@@ -440,13 +440,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStru
             get;
         }
 
-        AUTOSAR403.EcuResourceTemplate.HwElementCategory.IHwCategory AddNewHwCategory();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwCategory AddNewHwCategory();
 
         /// <summary>
         /// The name follows the plural rule used across this interface, so it stays HwCategorys
         /// rather than a spelling with "ies".
         /// </summary>
-        AUTOSAR403.EcuResourceTemplate.HwElementCategory.IHwCategory[] HwCategorys
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwCategory[] HwCategorys
         {
             [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
             get;
@@ -460,9 +460,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStru
             get;
         }
 
-        AUTOSAR403.EcuResourceTemplate.HwElementCategory.IHwType AddNewHwType();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwType AddNewHwType();
 
-        AUTOSAR403.EcuResourceTemplate.HwElementCategory.IHwType[] HwTypes
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplate.HwElementCategory.IHwType[] HwTypes
         {
             [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
             get;
@@ -806,9 +806,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStru
             get;
         }
 
-        AUTOSAR403.SWComponentTemplate.SwcImplementation.ISwcImplementation AddNewSwcImplementation();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcImplementation.ISwcImplementation AddNewSwcImplementation();
 
-        AUTOSAR403.SWComponentTemplate.SwcImplementation.ISwcImplementation[] SwcImplementations
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcImplementation.ISwcImplementation[] SwcImplementations
         {
             [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
             get;

@@ -4,24 +4,11 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructur
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.MenuInformation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ElementCollections;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Processor;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Processor.Memory;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.ComputationMethod;
-using torneTec.SystemDesk.Components.AutomationFacade.Device;
-using torneTec.SystemDesk.Components.AutomationFacade.ExecutableEntity;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.BaseTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.PhysicalDimensions;
-using torneTec.SystemDesk.Components.AutomationFacade.Deployment.GlobalConstraints;
-using torneTec.SystemDesk.Components.AutomationFacade.Port;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Port.RptConstRestrictedToRTEParameter;
-using torneTec.SystemDesk.Components.AutomationFacade.Port.RptConstRestrictedToSysConst;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDictionary;
 
 

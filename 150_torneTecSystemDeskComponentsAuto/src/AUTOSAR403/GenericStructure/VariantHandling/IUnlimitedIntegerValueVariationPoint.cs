@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStru
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
     using torneTec.SystemDesk.Components.AutomationFacade;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.FormulaLanguage;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.DataDictionary;
     
@@ -15,7 +14,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStru
     /// </summary>
     [ComVisible(true)]
     [Guid("3d9f2f1d-5f14-489d-ab97-636832b8ae16")]
-    public interface IUnlimitedIntegerValueVariationPoint : IAttributeValueVariationPoint, ISwSystemconstDependentFormula, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.FormulaLanguage.IFormulaExpression, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
+    public interface IUnlimitedIntegerValueVariationPoint : IAttributeValueVariationPoint, ISwSystemconstDependentFormula, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage.IFormulaExpression, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase {
         
         IValidationManager Validate {
             get;

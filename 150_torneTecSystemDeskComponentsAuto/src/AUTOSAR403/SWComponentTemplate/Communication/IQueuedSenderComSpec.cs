@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// This redeclares the ISenderComSpec member so that it appears on this interface's own COM
 		/// surface. The same reason applies to every "new" member below.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure.IValidationManager Validate
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			get;
 		}
@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

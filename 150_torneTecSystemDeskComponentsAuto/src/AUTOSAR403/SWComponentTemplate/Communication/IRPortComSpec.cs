@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		IARObject
 	{
 		#region Members
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure.IValidationManager Validate
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			get;
 		}
@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

@@ -115,7 +115,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// This creates the boolean variation point and returns it for editing.
 		/// </summary>
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.IBooleanValueVariationPoint SetNewUsesEndToEndProtection();
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure.IValidationManager Validate
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			get;
 		}
@@ -142,7 +142,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

@@ -1,17 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.DataMapping;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Ecuc;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.HmiDocument;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Communication;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Composition;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SystemElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
@@ -46,8 +40,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// This opens a diagram for this component and returns it.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components.IGraphicalComponentDiagram OpenComponentDiagram();
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure.IValidationManager Validate
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IGraphicalComponentDiagram OpenComponentDiagram();
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			get;
 		}
@@ -137,7 +131,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IARFile ArFileRef
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IARFile ArFileRef
 		{
 			get;
 		}
@@ -157,11 +151,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// This creates the variation point and returns it. VariationPoint reads the current value.
 		/// </summary>
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IAutosarSerializer Serializer
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations
+		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations
 		{
 			get;
 		}
@@ -200,7 +194,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

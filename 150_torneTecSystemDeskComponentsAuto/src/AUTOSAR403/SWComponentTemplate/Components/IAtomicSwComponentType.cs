@@ -1,17 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.DataMapping;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Ecuc;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.HmiDocument;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Communication;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Composition;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SystemElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
@@ -38,7 +32,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// This opens a diagram for this component and returns it.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components.IGraphicalComponentDiagram OpenComponentDiagram();
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IGraphicalComponentDiagram OpenComponentDiagram();
 		/// <summary>
 		/// InternalBehaviors is a list object. Edits go through the list.
 		/// </summary>
@@ -55,7 +49,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// value.
 		/// </summary>
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components.ISymbolProps SetNewSymbolProps();
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure.IValidationManager Validate
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			get;
 		}
@@ -145,7 +139,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IARFile ArFileRef
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IARFile ArFileRef
 		{
 			get;
 		}
@@ -165,11 +159,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// This creates the variation point and returns it.
 		/// </summary>
 		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IAutosarSerializer Serializer
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations
+		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations
 		{
 			get;
 		}
@@ -192,7 +186,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		{
 			get;
 		}
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

@@ -16,7 +16,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.A
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components {
 	/// <summary>
@@ -24,12 +23,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	/// </summary>
 	[Guid("673ba090-8a81-48c5-a71b-b19404451a64")]
 	[ComVisibleAttribute(true)]
-	public interface IEcuAbstractionSwComponentType : IAtomicSwComponentType, ISwComponentType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType {
+	public interface IEcuAbstractionSwComponentType : IAtomicSwComponentType, ISwComponentType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType {
 		/// <summary>
 		///  AUTOSAR element: ContainerManager 'ContainerManager' (EntityType)
 		///  Multiplicity: Min:0, Max:1.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components.IContainerManager ContainerManager {
+		global::torneTec.SystemDesk.Components.AutomationFacade.IContainerManager ContainerManager {
 			// The 'new' members below repeat members of the base interfaces so COM sees them on
 			// this interface's own layout. COM clients bind to that layout by position, so adding,
 			// removing or reordering members here breaks callers compiled against the current
@@ -53,7 +52,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		///  Command 'Validate'.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate {
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
 			// Validate is a property, not a method, so script languages read it without
 			// parentheses to get the validation manager.
 			get;
@@ -235,7 +234,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		///  Read-only property SwComponentDocumentations.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations {
+		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations {
 			// These collection properties are read-only. Ports, PortGroups and InternalBehaviors
 			// are changed through the returned lists.
 			get;

@@ -74,7 +74,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		///  Command 'Validate'.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate {
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
 			// These inherited members are redeclared with 'new' so they keep a fixed place in this
 			// COM interface.
 			get;

@@ -16,7 +16,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.A
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.NvBlockComponent;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components {
@@ -25,7 +24,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	/// </summary>
 	[Guid("778a2204-17c6-4a52-90b6-72b214d4d7f5")]
 	[ComVisibleAttribute(true)]
-	public interface INvBlockSwComponentType : IAtomicSwComponentType, ISwComponentType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType {
+	public interface INvBlockSwComponentType : IAtomicSwComponentType, ISwComponentType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType {
 		/// <summary>
 		///  Command 'OpenComponentDiagram'.
 		/// </summary>
@@ -42,7 +41,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		///  Command 'Validate'.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate {
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
 			// Validate is where a missing mandatory descriptor would surface.
 			get;
 		}
@@ -202,7 +201,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		///  Read-only property SwComponentDocumentations.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations {
+		new global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations {
 			get;
 		}
 

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		///  Command 'Validate'.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate {
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
 			// This base type declares only the common members. Use
 			// IPOperationInAtomicSwcInstanceRef for the port and operation references.
 			get;

@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	/// </summary>
 	[Guid("e26257a1-875a-4b3e-8324-3b4dc244f4fb")]
 	[ComVisibleAttribute(true)]
-	public interface IPPortPrototype : IPortPrototype, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpFeature, IAtpPrototype {
+	public interface IPPortPrototype : IPortPrototype, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpFeature, IAtpPrototype {
 		/// <summary>
 		///  Command 'SetNewSenderReceiverInterface'.
 		/// </summary>
@@ -131,7 +131,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		///  Command 'Validate'.
 		/// </summary>
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate {
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
 			// The Set...Interface commands above assign the port interface. The SetNew... forms
 			// create a new interface of the named kind, and the others take an existing
 			// IPortInterface.

@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Provides access to the part of the Validation Automation Model that refers to the current model element.
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			// Validation is reached per element, so results returned here apply to this component
 			// rather than to the whole model.
@@ -222,7 +222,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Returns the Named list SwComponentDocumentations (AR-BswModuleTemplate::Components::SwComponentType).
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations
 		{
 			get;
 		}
@@ -259,7 +259,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Returns the SystemDesk application.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			// Root gives the application object, letting a client reach the rest of the model from
 			// any element.

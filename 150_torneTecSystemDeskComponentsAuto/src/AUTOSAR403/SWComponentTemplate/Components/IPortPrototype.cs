@@ -160,7 +160,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Provides access to the part of the Validation Automation Model that refers to the current model element.
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			// Validation results returned here are scoped to this port prototype.
 			get;
@@ -309,7 +309,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Returns the SystemDesk application.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			// Root leads back to the application from this port.
 			get;

@@ -56,7 +56,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Returns the SystemDesk application.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			// Root returns the application object.
 			get;

@@ -102,7 +102,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Provides access to the part of the Validation Automation Model that refers to the current model element.
 		/// </summary>
-		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IValidationManager Validate
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			// Validation is scoped to this instance reference.
 			get;
@@ -149,7 +149,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 		/// <summary>
 		/// Returns the SystemDesk application.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IApplication Root
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

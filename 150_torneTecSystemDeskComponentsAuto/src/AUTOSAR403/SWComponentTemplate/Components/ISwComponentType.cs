@@ -9,7 +9,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.T
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components
@@ -23,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
       IGraphicalComponentDiagram OpenComponentDiagram();
 
       /// <summary>Gets the software component description of the currently selected <see cref="Components.ISwComponentType" />.</summary>
-      ISwComponentDocumentations SwComponentDocumentations { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations { get; }
 
       /// <summary>Gets the port prototypes that the currently selected <see cref="Components.ISwComponentType" /> has.</summary>
       IPortPrototypes Ports { get; }

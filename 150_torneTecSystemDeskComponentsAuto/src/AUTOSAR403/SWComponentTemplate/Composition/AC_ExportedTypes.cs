@@ -308,7 +308,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     /// </summary>
     [Guid("13b6b1e6-f99a-44e6-8acd-14bcde0c62e8")]
     [ComVisible(true)]
-    public interface IApplicationArrayDataType : IApplicationCompositeDataType, IApplicationDataType, IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType
+    public interface IApplicationArrayDataType : IApplicationCompositeDataType, IApplicationDataType, IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType
     {
         // Member properties
         ICompuMethod CompuMethod { get; set; }

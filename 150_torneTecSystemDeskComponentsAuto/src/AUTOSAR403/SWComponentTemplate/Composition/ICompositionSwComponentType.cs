@@ -5,7 +5,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminDa
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
@@ -19,7 +18,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 {
    /// <since>6.5.2</since>
    [ComVisible(true), Guid("93296fcf-bec6-4a36-bbc5-10ec44777ea8")]
-   public interface ICompositionSwComponentType : ISwComponentType, IAtpBlueprintable, IAtpType
+   public interface ICompositionSwComponentType : ISwComponentType, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpType
    {
       /// <summary>Gets list of factories for creating composition diagram instances.</summary>
       /// <since>6.5</since>
@@ -233,7 +232,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
       /// These three members are declared on ISwComponentType with summaries. They are repeated
       /// here only to keep them in this interface's COM vtable.
       /// </summary>
-      ISwComponentDocumentations SwComponentDocumentations { get; }
+      global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation.ISwComponentDocumentations SwComponentDocumentations { get; }
 
       IPortPrototypes Ports { get; }
 

@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     /// </summary>
     [Guid("05ef5469-425f-477a-a2fc-31fffb80ee16")]
     [ComVisible(true)]
-    public interface IApplicationPrimitiveDataType : IApplicationDataType, IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType
+    public interface IApplicationPrimitiveDataType : IApplicationDataType, IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType
     {
         #region attributes
         /// <summary>

@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     /// </summary>
     [Guid("b59b35c3-e2b6-45a4-a073-a4efb356c7cc")]
     [ComVisible(true)]
-    public interface IApplicationRecordDataType : IApplicationCompositeDataType, IApplicationDataType, IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType
+    public interface IApplicationRecordDataType : IApplicationCompositeDataType, IApplicationDataType, IAutosarDataType, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType
     {
         #region attributes
         /// <summary>

@@ -3,9 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	using System;
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk;
-	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.Adapters;
-	using torneTec.SystemDesk.SDUI.Command;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;

@@ -3,8 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	using System;
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk;
-	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.Adapters;
 
 	/// <summary>
 	/// Represents a list of type <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype.IAutosarDataType"/>.

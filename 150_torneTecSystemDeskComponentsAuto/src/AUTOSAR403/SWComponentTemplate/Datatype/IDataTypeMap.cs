@@ -3,16 +3,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	using System;
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk;
-	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.Adapters;
-	using torneTec.SystemDesk.SDUI.Command;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ValidationManagement;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403;
 
 

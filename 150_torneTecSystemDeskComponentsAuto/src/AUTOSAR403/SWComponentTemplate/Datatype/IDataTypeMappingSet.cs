@@ -3,9 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	using System;
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk;
-	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.Adapters;
-	using torneTec.SystemDesk.SDUI.Command;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
@@ -13,7 +10,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ValidationManagement;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate;
 
@@ -24,7 +20,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	[ComVisible(true)]
 	public interface IDataTypeMappingSet :
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement,
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate.IAtpBlueprintable 
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable 
 	{
         /// <summary>
         /// The owned type maps; this list creates entries through AddNew rather than taking

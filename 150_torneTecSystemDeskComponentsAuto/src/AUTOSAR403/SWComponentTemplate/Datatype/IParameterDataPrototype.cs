@@ -3,8 +3,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	using System;
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk;
-	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.Adapters;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
@@ -14,7 +12,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Constants;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Views;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 

@@ -1,7 +1,5 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.BswModuleTemplate.BswInterfaces;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration.Internals;
-using torneTec.SystemDesk.Components.AutomationFacade.CommonModels;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using System;
 using System.Runtime.InteropServices;

@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration.Internals;
-using torneTec.SystemDesk.Components.AutomationFacade.CommonModels;
 using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;

@@ -1,5 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration.Internals;
-using torneTec.SystemDesk.Components.AutomationFacade.CommonModels;
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,7 +1,5 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.NvBlockComponent.Internals;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.CommonModels;
 using System;
 using System.Runtime.InteropServices;
 

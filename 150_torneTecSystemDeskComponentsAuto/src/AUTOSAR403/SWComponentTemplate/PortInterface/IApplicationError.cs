@@ -1,6 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.PortInterface.Internals;
-using torneTec.SystemDesk.Components.AutomationFacade.CommonModels;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using System;
 using System.Runtime.InteropServices;

@@ -23,8 +23,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// Whether the argument is passed into the operation, returned from it, or both, as given
         /// by the enum.
         /// </summary>
-        ArgumentDirectionEnum Direction { get; set; }
-        ServerArgumentImplPolicyEnum ServerArgumentImplPolicy { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArgumentDirectionEnum Direction { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.ServerArgumentImplPolicyEnum ServerArgumentImplPolicy { get; set; }
         /// <summary>
         /// Validation entry point for this element.
         /// </summary>

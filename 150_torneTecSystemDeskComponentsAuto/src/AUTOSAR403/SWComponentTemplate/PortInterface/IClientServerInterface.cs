@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     /// </summary>
     [ComVisible(true)]
     [GuidAttribute("eedd0829-d080-45c0-ab7b-b34b2d60d10a")]
-    public interface IClientServerInterface : IPortInterface, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IAtpBlueprintable, IAtpClassifier, IAtpType
+    public interface IClientServerInterface : IPortInterface, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, IAtpClassifier, IAtpType
     {
         /// <summary>
         /// Live list of the operations owned by this interface.

@@ -15,8 +15,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// <summary>
         /// Read-only; use SetNewImplementationDataTypeElement to create the instance reference.
         /// </summary>
-        IArVariableInImplementationDataInstanceRef ImplementationDataTypeElement { get; }
-        IArVariableInImplementationDataInstanceRef SetNewImplementationDataTypeElement();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IArVariableInImplementationDataInstanceRef ImplementationDataTypeElement { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IArVariableInImplementationDataInstanceRef SetNewImplementationDataTypeElement();
         IValidationManager Validate { get; }
         string S { get; set; }
         DateTime T { get; set; }

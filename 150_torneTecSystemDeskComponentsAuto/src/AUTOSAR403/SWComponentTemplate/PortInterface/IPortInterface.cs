@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel.StructureElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;

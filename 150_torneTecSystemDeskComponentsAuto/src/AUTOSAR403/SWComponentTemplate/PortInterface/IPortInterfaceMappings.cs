@@ -91,9 +91,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
             get;
         }
 
-    IVariableAndParameterInterfaceMapping AddNewVariableAndParameterInterfaceMapping();
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.IVariableAndParameterInterfaceMapping AddNewVariableAndParameterInterfaceMapping();
 
-        IVariableAndParameterInterfaceMapping[] VariableAndParameterInterfaceMappings
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.IVariableAndParameterInterfaceMapping[] VariableAndParameterInterfaceMappings
         {
             [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
             get;

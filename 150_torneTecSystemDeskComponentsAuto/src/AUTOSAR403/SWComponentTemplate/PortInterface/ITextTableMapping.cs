@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// <summary>
         /// The direction in which the value pairs are applied.
         /// </summary>
-        MappingDirectionEnum MappingDirection { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface.MappingDirectionEnum MappingDirection { get; set; }
         /// <summary>
         /// The value pairs, owned by this mapping.
         /// </summary>

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     /// </summary>
     [ComVisible(true)]
     [Guid("22e52196-41a5-40fb-9c46-b6a43e08af1f")]
-    public interface IAsynchronousServerCallResultPoints : IAutomationEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint>
+    public interface IAsynchronousServerCallResultPoints : IAutomationEntityList<global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint>
     {
     /// <summary>
     /// Returns the number of the elements in the list.
@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// <returns> 
         /// True, if the element exists at the list. 
         /// </returns>
-        bool Contains(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint element);
+        bool Contains(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint element);
   
         /// <summary> 
         /// Removes an element from the list depended by its index.
@@ -49,13 +49,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// <returns> 
         /// The return value is the index of the element.
         /// </returns>
-        int IndexOf(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint element);
+        int IndexOf(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint element);
  
         #region COM Support    
         /// <summary>
         /// Returns the elements of the list. 
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint[] Elements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint[] Elements { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)] get; }
     
         /// <summary> 
         /// Returns the names of the elements in the list.
@@ -71,7 +71,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// <returns> 
         /// The return value is the found element. 
         /// </returns>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint Item(string nameParam);
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint Item(string nameParam);
   
         /// <summary> 
         /// Returns the parent element.
@@ -89,7 +89,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// <param name="element">
         /// The element to remove.
         /// </param>
-        void Remove(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint element);
+        void Remove(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint element);
         
         /// <summary>
         /// Delivers the elements type.
@@ -103,7 +103,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// Add a new element.
         /// </summary>
         /// <returns>The added element.</returns>
-        IAsynchronousServerCallResultPoint AddNew();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint AddNew();
         #endregion
     }
     
@@ -119,7 +119,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     /// <summary>
     /// Points to the asynchronous call result point (either a client or a server).
     /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint EventSourceRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallResultPoint EventSourceRef
         {
     /// <summary>
     /// Returns the reference for the ASR path. 
@@ -614,14 +614,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
     /// <summary>
     /// Returns the reference for an autosar variable defined in the implementation data view.
     /// </summary>
-        IArVariableInImplementationDataInstanceRef AutosarVariableInImplDatatype { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IArVariableInImplementationDataInstanceRef AutosarVariableInImplDatatype { get; }
         
         /// <summary>
         /// Creates a new implementation data instance reference and returns it.
         /// AutosarVariableInImplDatatype is get-only, so through this interface this is the way to
         /// attach one.
         /// </summary>
-        IArVariableInImplementationDataInstanceRef SetNewAutosarVariableInImplDatatype();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IArVariableInImplementationDataInstanceRef SetNewAutosarVariableInImplDatatype();
   
     /// <summary>
     /// Returns the reference for an autosar variable defined in the behavior view of an SWC.

@@ -25,8 +25,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// <summary>
         /// There is no generic AddNew, so the caller chooses the call kind when creating the point.
         /// </summary>
-        IAsynchronousServerCallPoint AddNewAsynchronousServerCallPoint();
-        IAsynchronousServerCallPoint[] AsynchronousServerCallPoints { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallPoint AddNewAsynchronousServerCallPoint();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAsynchronousServerCallPoint[] AsynchronousServerCallPoints { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] get; }
         ISynchronousServerCallPoint AddNewSynchronousServerCallPoint();
         ISynchronousServerCallPoint[] SynchronousServerCallPoints { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] get; }
     }

@@ -10,8 +10,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructur
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Mapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcImplementation;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using global::System;
 using global::System.Runtime.InteropServices;
@@ -31,7 +29,7 @@ public interface ISwcInternalBehavior : IInternalBehavior, torneTec.SystemDesk.C
     /// members in their declared order. Changing the Guid, or adding, removing or reordering
     /// members, can break scripts and early-bound callers built against the current layout.
     /// </summary>
-    ISwcImplementations Implementations {get;} 
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcImplementation.ISwcImplementations Implementations {get;} 
 
     IVariableDataPrototypes ArTypedPerInstanceMemorys {get;} 
 

@@ -145,13 +145,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// Reports the resolution outcome of the port reference; read it before using
         /// PortPrototypeRef, which may not resolve when only a path was set.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.ORTargetAccessErrorKind PortPrototypeRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind PortPrototypeRefState { get; }
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype.IVariableDataPrototype RootVariableDataPrototypeRef { get; set; }
         void SetRootVariableDataPrototypeRefByPath(string autosarPath, string dest, string baseName);
         string RootVariableDataPrototypeRefPath { get; }
         string RootVariableDataPrototypeRefBase { get; }
         string RootVariableDataPrototypeRefDest { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.ORTargetAccessErrorKind RootVariableDataPrototypeRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RootVariableDataPrototypeRefState { get; }
         /// <summary>
         /// An ordered chain of context prototypes between the root and the target; it is a list,
         /// not a single reference, so it has no by-path setter.
@@ -162,7 +162,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         string TargetDataPrototypeRefPath { get; }
         string TargetDataPrototypeRefBase { get; }
         string TargetDataPrototypeRefDest { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.ORTargetAccessErrorKind TargetDataPrototypeRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TargetDataPrototypeRefState { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         string S { get; set; }
         System.DateTime T { get; set; }
@@ -269,12 +269,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponent
         /// The event that releases the wait; it can also be set by path, and TriggerRefState tells
         /// whether that path resolved.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Events.IRTEEvent TriggerRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.IRTEEvent TriggerRef { get; set; }
         void SetTriggerRefByPath(string autosarPath, string dest, string baseName);
         string TriggerRefPath { get; }
         string TriggerRefBase { get; }
         string TriggerRefDest { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.ORTargetAccessErrorKind TriggerRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TriggerRefState { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         string S { get; set; }
         System.DateTime T { get; set; }
@@ -332,7 +332,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Standardiza
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("cf3e5a30-81db-4136-a3aa-41b6a80c900a")]
-    public interface IBlueprintMapping: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.AbstractStructure.IAtpBlueprintMapping
+    public interface IBlueprintMapping: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAtpBlueprintMapping
     {
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ICollectableElement BlueprintRef { get; set; }
         void SetBlueprintRefByPath(string autosarPath, string dest, string baseName);
@@ -344,13 +344,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Standardiza
         /// one in SwcInternalBehavior of the same name; values are not interchangeable between
         /// them.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate.ORTargetAccessErrorKind BlueprintRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind BlueprintRefState { get; }
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable DerivedObjectRef { get; set; }
         void SetDerivedObjectRefByPath(string autosarPath, string dest, string baseName);
         string DerivedObjectRefPath { get; }
         string DerivedObjectRefBase { get; }
         string DerivedObjectRefDest { get; }
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate.ORTargetAccessErrorKind DerivedObjectRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DerivedObjectRefState { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         string S { get; set; }
         System.DateTime T { get; set; }
@@ -402,7 +402,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Standardiza
         void MoveToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARPackage value);
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IAutosarSerializer Serializer { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
         object Parent { get; }
         string ElementType { get; }
         IApplication Root { get; }
@@ -420,7 +420,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Standardiza
         /// <summary>
         /// A list of plain classification strings; empty when the keyword has none.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.StandardizationTemplate.IStrings Classifications { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IStrings Classifications { get; }
         torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         string S { get; set; }
         System.DateTime T { get; set; }

@@ -294,7 +294,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
             get;
         }
 
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.IARFile ArFileRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.IARFile ArFileRef
         {
             get;
         }

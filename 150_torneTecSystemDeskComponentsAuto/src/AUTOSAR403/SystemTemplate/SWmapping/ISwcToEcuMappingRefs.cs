@@ -2,8 +2,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 {
     using System;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.ExternalApplication;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AutosarStructure;
 
     /// <summary>
     /// Proxy interface for SWmapping.SwcToEcuMappingRefs.

@@ -3,14 +3,11 @@ using System.Runtime.InteropServices;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.SwcImplementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AutosarStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.ExternalApplication;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.SWmapping
 {
@@ -190,7 +187,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 		/// <summary>
 		/// Gets or sets the atp:-ref ComponentImplementationRef AUTOSAR 4.x reference attribute.
 		/// </summary>
-		ISwcImplementation ComponentImplementationRef { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcImplementation.ISwcImplementation ComponentImplementationRef { get; set; }
 
 		/// <summary>
 		/// Sets the reference target by an AUTOSAR path considering its base and the destination of the reference.

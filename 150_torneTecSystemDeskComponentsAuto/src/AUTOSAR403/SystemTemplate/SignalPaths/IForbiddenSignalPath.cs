@@ -5,7 +5,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructur
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
-using torneTec.SystemDesk.Components.AutomationFacade.ExternalApplication;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.SignalPaths
 {

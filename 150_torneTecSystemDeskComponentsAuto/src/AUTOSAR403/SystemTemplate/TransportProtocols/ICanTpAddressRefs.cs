@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.ExternalApplication;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AutosarStructure;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.TransportProtocols
 {

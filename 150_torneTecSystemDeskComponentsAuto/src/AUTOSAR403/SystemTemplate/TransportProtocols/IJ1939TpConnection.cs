@@ -52,7 +52,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 		/// <summary>
 		/// Receivers are references to nodes owned elsewhere, held in IJ1939TpNodes.
 		/// </summary>
-		IJ1939TpNodeRefs ReceiverRefs { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols.IJ1939TpNodeRefs ReceiverRefs { get; }
 
 		IIPduRefs TpSduRefs { get; }
 

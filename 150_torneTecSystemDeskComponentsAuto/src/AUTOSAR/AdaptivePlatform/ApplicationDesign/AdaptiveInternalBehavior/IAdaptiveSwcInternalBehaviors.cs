@@ -1,23 +1,18 @@
 using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using torneTec.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.CompuMethods;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeDeclaration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.DataConstraints;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Constraints;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AUTOSAR4_2_2;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.AdaptiveInternalBehavior {
 [ComVisible(true)]
 [Guid("218e83a0-678c-4849-af7c-fae595bef2b7")]
 public interface IAdaptiveSwcInternalBehaviors :
-torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityList<IAdaptiveSwcInternalBehavior, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.AdaptiveInternalBehavior.IAdaptiveSwcInternalBehavior>,
-torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntityList<IAdaptiveSwcInternalBehavior, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.AdaptiveInternalBehavior.IAdaptiveSwcInternalBehavior>,
+global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityList<IAdaptiveSwcInternalBehavior, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.AdaptiveInternalBehavior.IAdaptiveSwcInternalBehavior>,
+global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<IAdaptiveSwcInternalBehavior, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.AdaptiveInternalBehavior.IAdaptiveSwcInternalBehavior>,
 IAutomationBase
 {
 #region Members CLASS_COMMON_OPERATIONS

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using torneTec.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
@@ -19,7 +18,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTem
 using torneTec.SystemDesk.Components.AutomationFacade.VEcu;
 using torneTec.SystemDesk.Components.AutomationFacade.VEcu.VEcuWizardOptions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.AdaptiveInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.VirtualFunctionBus;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     [Guid(@"51f65dff-509f-4f01-9031-29ee54e7452d")]
     [ComVisible(true)]
     public partial interface IExecutableImplementationProps:
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable
     {
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         IValidationManager Validate { get; }

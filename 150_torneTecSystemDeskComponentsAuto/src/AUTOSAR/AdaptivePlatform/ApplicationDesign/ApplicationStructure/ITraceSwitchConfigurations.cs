@@ -2,9 +2,6 @@ using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Collections;
-using torneTec.SystemDesk.Components.AutomationFacade.QueryAble;
-using torneTec.SystemDesk.Components.AutomationFacade.Variants;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 

@@ -3,16 +3,8 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 
-using torneTec.SystemDesk.Components.Automation.Common;
-using torneTec.SystemDesk.Components.Automation.Common.RegistrySubKeys;
-using torneTec.SystemDesk.Components.AutomationFacade.AnyKit;
-using torneTec.SystemDesk.Components.AutomationFacade.ArXml;
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarModel;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Dscfx;
-using torneTec.SystemDesk.Components.AutomationFacade.RAPID;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.VCD;
 
 using System.Runtime.InteropServices;
 
@@ -214,7 +206,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         string ElementType { get;}
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarModel.IApplication Root { get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get;}
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         bool Delete();

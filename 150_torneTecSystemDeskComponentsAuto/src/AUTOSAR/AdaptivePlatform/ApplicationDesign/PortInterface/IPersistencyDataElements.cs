@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 {
     [ComVisible(true)]
 	[Guid("d9759158-164C-4ddd-9d39-e5ccd4d897ee")]
-	public interface IPersistencyDataElements : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityList< IPersistencyDataElement , IPersistencyDataElement > , torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationNamelessEntityList< IPersistencyDataElement , IPersistencyDataElement > , torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationBase
+	public interface IPersistencyDataElements : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityList< IPersistencyDataElement , IPersistencyDataElement > , global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList< IPersistencyDataElement , IPersistencyDataElement > , global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 		/// <summary>
 		/// The number of elements in the collection

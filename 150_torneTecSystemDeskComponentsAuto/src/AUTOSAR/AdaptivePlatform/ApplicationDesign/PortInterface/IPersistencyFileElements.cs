@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 	/// </summary>
 	[ComVisible(true)]
 	[Guid("f565ae0e-0c64-483b-9f0c-e9129ebfc2b1")]
-	public interface IPersistencyFileElements : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityList< IPersistencyFileElement , IPersistencyFileElement > , torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationNamelessEntityList< IPersistencyFileElement , IPersistencyFileElement > , torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationBase
+	public interface IPersistencyFileElements : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityList< IPersistencyFileElement , IPersistencyFileElement > , global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList< IPersistencyFileElement , IPersistencyFileElement > , global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 		/// <summary>
 		/// The number of elements in the collection

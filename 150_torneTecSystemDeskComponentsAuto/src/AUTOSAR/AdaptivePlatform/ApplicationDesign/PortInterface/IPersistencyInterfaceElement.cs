@@ -1,9 +1,6 @@
 using System;
-using torneTec.SystemDesk.Components.AutomationFacade.Common.Utility;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSARStructureImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.Specialized;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface

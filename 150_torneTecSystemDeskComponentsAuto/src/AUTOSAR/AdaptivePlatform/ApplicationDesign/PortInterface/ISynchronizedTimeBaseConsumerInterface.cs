@@ -11,14 +11,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     {
         /// <summary>Gets/sets the master file to which new child elements are assigned.</summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IMasterFile AssignNewChildElementsMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
         }
 
         /// <summary>Gets/sets the AUTOSAR project file to which new child elements are assigned.</summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
@@ -26,14 +26,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
         /// <summary>Gets/sets the settings for this element: The main split. If there is not a valid assignment for each child element to autosar project file specified in this main split file setting, using this element can lead to exceptions! This delegates to the underlying implementation.</summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IMasterFile MainSplitMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
         }
 
         /// <summary>Gets/sets the settings for this element: The main split. If there is not a valid assignment for each child element to autosar project file specified in this main split file setting, using this element can lead to exceptions! This delegates to the underlying implementation.</summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IAutosarProjectFile MainSplitAutosarProjectFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -54,17 +54,17 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
         /// <summary>Moves the assigned splits to another AUTOSAR project file by calling the underlying implementation.</summary>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IMasterFile toMasterFile);
+        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>Moves the assigned splits to another AUTOSAR project file by calling the underlying implementation.</summary>
-        new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IAutosarProjectFile toAutosarProjectFile);
+        new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>Merges all splits to another AUTOSAR project file by calling the underlying implementation.</summary>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IMasterFile toMasterFile);
+        new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>Merges all splits to another AUTOSAR project file by calling the underlying implementation.</summary>
-        new void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IAutosarProjectFile toAutosarProjectFile);
+        new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>Returns the split key of the underlying implementation.</summary>
         new string SplitKey();
@@ -289,7 +289,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <summary>Gets the Autosar project file reference of this element.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProjectPlanning.IMasterFile MasterFileRef
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef
         {
             get;
         }
@@ -322,7 +322,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
         /// <summary>Gets the serializer settings of the end-to-end protection.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds.IAutosarSerializer Serializer
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
         {
             get;
         }

@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Collections;
-using torneTec.SystemDesk.Components.AutomationFacade.QueryAble;
-using torneTec.SystemDesk.Components.AutomationFacade.Variants;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
@@ -207,7 +204,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
 		///<summary>AUTOSAR defined validation access API definition Property for Validation.</summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IValidationManager Validate
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			get
 			;
@@ -445,7 +442,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		}
 		///<summary>Represents the ImportExport specific attributes for. Only to be used by the ImportExport module to handle documents spanning multiples MasterFiles.</summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.IReadOnlyImportExportFiles ImportExportFileRefs
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs
 		{
 			get
 			;
@@ -473,7 +470,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
 		///<summary>AUTOSAR defined read-only PrimitiveValueType Serializer.</summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarSerializer Serializer
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer
 		{
 			get
 			;

@@ -7,7 +7,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
@@ -64,9 +63,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		string CreateNewDefaultName(string iterationName, string proposalName);
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		ICustomFileAttributes CustomFileAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		ICustomStringAttributes CustomStringAttributes { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		string SdDescription { get; set; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]

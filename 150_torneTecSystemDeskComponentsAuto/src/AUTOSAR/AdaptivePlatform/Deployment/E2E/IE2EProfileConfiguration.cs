@@ -90,7 +90,7 @@ string E2EProfileCompatibilityPropsRefBlueprintValue
 
 
 [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind E2EProfileCompatibilityPropsRefState
+global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind E2EProfileCompatibilityPropsRefState
 {
 	get;
 }
@@ -265,7 +265,7 @@ bool IsWindowSizeValidDefined
 
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -356,7 +356,7 @@ bool IsWindowSizeValidDefined
         /// Gets all referenced elements of the specified AUTOSAR element type.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 
 
         /// <summary>
@@ -365,7 +365,7 @@ bool IsWindowSizeValidDefined
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
 
         /// <summary>
@@ -374,7 +374,7 @@ bool IsWindowSizeValidDefined
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
         /// <summary>
         /// Find out all directly referencing elements of the given item.
@@ -585,7 +585,7 @@ bool IsWindowSizeValidDefined
         /// Gets the root automation element. Useful for creating new elements.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }
@@ -637,6 +637,6 @@ bool IsWindowSizeValidDefined
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
     }
 }

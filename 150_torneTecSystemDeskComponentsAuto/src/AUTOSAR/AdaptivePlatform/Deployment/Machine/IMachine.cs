@@ -18,7 +18,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Text
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.PlainClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.Components.AutomationFacade.DeploymentGenerator;
 using torneTec.SystemDesk.Components.AutomationFacade.DeploymentGenerator.Com;

@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk;
     using torneTec.SystemDesk.Components;
-    using torneTec.SystemDesk.Utilities;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PlatformHealthManagement;
 
 

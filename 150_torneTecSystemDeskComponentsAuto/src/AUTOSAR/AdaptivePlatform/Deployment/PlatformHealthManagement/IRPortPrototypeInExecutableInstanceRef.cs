@@ -105,7 +105,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         ///the code is regenerated.
         ///</generatedCode>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.ORTargetAccessErrorKind ContextRootSwComponentPrototypeRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ContextRootSwComponentPrototypeRefState {
             get;
         }
         
@@ -212,7 +212,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         ///the code is regenerated.
         ///</generatedCode>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.ORTargetAccessErrorKind TargetRPortPrototypeRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TargetRPortPrototypeRefState {
             get;
         }
         
@@ -223,7 +223,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         ///the code is regenerated.
         ///</generatedCode>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
             get;
         }
         
@@ -335,7 +335,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         ///the code is regenerated.
         ///</generatedCode>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IApplication Root {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
             get;
         }
         

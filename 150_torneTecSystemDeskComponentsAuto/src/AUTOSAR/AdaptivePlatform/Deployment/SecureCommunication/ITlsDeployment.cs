@@ -3,24 +3,15 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 	using System;
 	using System.Runtime.InteropServices;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AUTOSAR4x;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Diagnostic;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataPrototypes;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DualLayer.BaseDataTypes;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Flag.BaseObjects.IsoStandard5338;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Ieee1722.DataElementToCanBus;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Ieee1722.DataElementToLinBus;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Keyword;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaData.BaseObjects.IsoStandard5338;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 

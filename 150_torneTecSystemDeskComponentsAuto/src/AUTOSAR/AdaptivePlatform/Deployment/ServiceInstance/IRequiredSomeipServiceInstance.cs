@@ -7,153 +7,18 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Ara;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.E2E;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ExecutableDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.LifecycleDeployment;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance.UCM;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.AdaptiveApplicationSwComponentType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.DataDefinition;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.ModeDclaration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.Port;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.ProcessDesign;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.ServiceInteraction;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.ServiceInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.ServiceInterfaceDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.Socket;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Module.StateMachine;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ModuleConfiguration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Service.ServiceSwComponentType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.StaticModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AperiodicInteractions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseTypes.ApplicationBaseType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ElementCollection;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Records;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.RecordUnit;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.RecordUnit.Base;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.RecordUnit.Collections;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.RecordUnit.Single;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units.SI;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units.SI.Prefixes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.VariableObject;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AtomicSoftwareComponent.DataComponents;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AtomicSoftwareComponent.PortPrototypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AtomicSoftwareComponent.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Behavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Behavior.PortGroups;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Behavior.SharedTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Behavior.StatementComponents;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Behavior.StatementComponents.Actions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Behavior.StatementComponents.Expressions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Behavior.StatementComponents.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Bswm;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ClassicPlatform.Module.BswConfigurationResources;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataConstraints;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataType.DataConstraints;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataType.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticConnectionResource;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticDataDescription;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.DiagnosticEnhancedEvents;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.RESTApiInfrastructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.RESTApiInfrastructure.ServiceInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.RESTApiInfrastructure.ServiceInterface.DataSerialization;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.RESTApiInfrastructure.ServiceInterface.DataSerializationDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.RESTApiInfrastructure.ServiceInterface.DataType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure.ServiceInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure.ServiceInterface.DataSerialization;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure.ServiceInterface.DataSerializationDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure.ServiceInterface.DataType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure.ServiceInterface.Deployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure.ServiceInterface.Deployment.SD;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.SOMEIPApiInfrastructure.ServiceInterface.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.Interface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.Interface.UserDefinedServiceInstanceImplementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.Interface.UserDefinedServiceInstanceImplementation.SomeipDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.Interface.UserDefinedServiceInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.Interface.UserDefinedServiceInterface.DataType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.Interface.UserDefinedServiceInterface.UserDefinedMethodCallPoint;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.Interface.UserDefinedServiceInterface.UserDefinedMethodCallPoint.Implementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtraction.UserDefinedDeployment.UserDefinedProvidedDiagnosticService.System;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticProtocol;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucDescription;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucDescription.ObjectCollection;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucDescription.ObjectConstraint;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucDescription.ObjectValue;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucDescription.Parameter;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucDescription.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExclusiveArea;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Generated;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Generator;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Interoperability;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SngHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.InternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Implementation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Instantiation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IoHwAb;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Layout;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Logging;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Memory;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NetworkTopology;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.NvData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ParameterInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PhysicalDimensions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface.AbstractPorts;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface.ApplicationErrors;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface.Events;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface.TriggerBasedData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.System;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemDesign;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemDesign.ConstantSpecification;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemDesign.SystemMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemDesign.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.NetworkEndpoints;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.ProvidedServiceInstances;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.RemoteServiceInstances;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.RequiredServiceInstances;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.ServiceInstanceCollections;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.ServiceInstanceToMachineMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.ServiceSockets;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.ServiceSockets.EventConsumers;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.ServiceSockets.EventProviders;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.ServiceSockets.MethodProviders;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInterfaceMetadata;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Foundation.Foundation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Message;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Message.DataHeader;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Message.InvalidationHeader;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Message.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.ProcessDesign;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTradeoffAnalyzer;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTradeoffAnalyzer.StAPortProfile;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTradeoffAnalyzer.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TimingExtensions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VehicleSignal;
-using torneTec.SystemDesk.Components.AutomationFacade.Application;
-using torneTec.SystemDesk.Components.AutomationFacade.Automation;
-using torneTec.SystemDesk.Components.AutomationFacade.Basics;
-using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributeAccess;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Interop.Serialization;
-using torneTec.SystemDesk.Components.AutomationFacade.Interop.Services.AutomationFramework;
-using torneTec.SystemDesk.Components.AutomationFacade.Interop.Tools.AutosarBuilder;
 #pragma warning disable CA1801,CA1806,CS3009,CS0108
 #region asBaseTypes
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance {
@@ -294,7 +159,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// once the suppression is gone.
         /// </summary>
         [Obsolete( "Use property AssignNewChildElementsAutosarProjectFile instead." )]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile AssignNewChildElementsMasterFile {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
             get;
             set;
         }
@@ -304,7 +169,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// are redeclared here so that COM clients reaching this interface directly see them
         /// without walking the base interfaces. New code should read and write this one only.
         /// </summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
             get;
             set;
         }
@@ -314,12 +179,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// to MainSplitAutosarProjectFile, so the two must stay paired if either is renamed.
         /// </summary>
         [Obsolete( "Use property MainSplitAutosarProjectFile instead." )]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile MainSplitMasterFile {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
             get;
             set;
         }
     
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile MainSplitAutosarProjectFile {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
             get;
             set;
         }
@@ -343,18 +208,18 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// and the target second, so swapping arguments moves splits the opposite way.
         /// </summary>
         [Obsolete( "Use method MoveAssignedSplitsToAutosarProjectFile instead." )]
-        new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile fromMasterFile,torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile);
+        new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile,global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
     
-        new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile fromAutosarProjectFile,torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile toAutosarProjectFile);
+        new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile,global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     
         /// <summary>
         /// This is the obsolete form of MergeAllSplitsToAutosarProjectFile. The only argument is
         /// the target that receives every split.
         /// </summary>
         [Obsolete( "Use method MergeAllSplitsToAutosarProjectFile instead." )]
-        new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile);
+        new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
     
-        new void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile toAutosarProjectFile);
+        new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     
         /// <summary>
         /// This is declared as a method rather than a property, so COM clients must call it with
@@ -563,7 +428,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [Obsolete( "Use the properties and methods for managing assignments of splittable elements." )]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile MasterFileRef {
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef {
             get;
         }
     

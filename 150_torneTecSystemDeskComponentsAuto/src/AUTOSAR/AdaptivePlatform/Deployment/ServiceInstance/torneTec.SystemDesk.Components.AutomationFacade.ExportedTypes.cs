@@ -28,7 +28,7 @@ public interface IProvidedSomeipServiceInstance
 	  torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
 	  torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable,
 	  torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
-	  torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase,
+	  global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase,
 	  IAutomationBase,
 	  torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
 	  torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
@@ -111,7 +111,7 @@ public interface IProvidedSomeipServiceInstance
 	// This reports the state of resolving the reference target as an ORTargetAccessErrorKind.
 	// Check it before relying on SdServerConfigRef when the reference was set by path.
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind SdServerConfigRefState { get; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SdServerConfigRefState { get; }
 
 	// The instance id uses the value-plus-flag pattern. Because it is a uint, any bit pattern is
 	// accepted here, and only IsServiceInstanceIdDefined marks it as present.
@@ -125,14 +125,14 @@ public interface IProvidedSomeipServiceInstance
 	// existing callers still compile and bind. Removing one breaks those callers rather than
 	// redirecting them.
 	[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-	new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 	
-	new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
 	[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-	new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 	
-	new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
 	[Obsolete("Use property AutosarProjectFiles instead.")]
 	new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
@@ -142,16 +142,16 @@ public interface IProvidedSomeipServiceInstance
 	// This is the obsolete counterpart of MoveAssignedSplitsToAutosarProjectFile, kept for
 	// compatibility. New code should use the project-file overload.
 	[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-	new void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+	new void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 	
-	new void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+	new void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 	// This is the obsolete counterpart of MergeAllSplitsToAutosarProjectFile, kept for
 	// compatibility with existing callers.
 	[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-	new void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+	new void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 	
-	new void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+	new void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 	// This member is declared without "new", unlike most others here. It does not hide an
 	// inherited member of the same name, so adding "new" would only be correct if a base interface
@@ -162,7 +162,7 @@ public interface IProvidedSomeipServiceInstance
 	bool IsInSplittableRole { get; }
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IValidationManager Validate { get; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	new string AutosarType { get; }
@@ -197,19 +197,19 @@ public interface IProvidedSomeipServiceInstance
 	// Unlike the neighbouring array-returning members, this one carries no SafeArray marshalling
 	// attribute, so the default interop marshalling applies to its result.
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] GetElementsByARPath(
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(
 		string autosarPath);
 	
 	// The includeInternals flag is required and has no default, so COM callers must always pass
 	// it.
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(
 		bool includeInternals);
 	
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(
 		bool includeInternals);
 	
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
@@ -283,7 +283,7 @@ public interface IProvidedSomeipServiceInstance
 	// This is obsolete in favour of the split-assignment members above, and is read-only.
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-	new torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	new IReadOnlyImportExportFiles ImportExportFileRefs { get; }
@@ -303,7 +303,7 @@ public interface IProvidedSomeipServiceInstance
 	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarSerializer Serializer { get; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.E2E.IEnd2EndEventProtectionPropss E2EEventProtectionPropss { get; }
@@ -345,7 +345,7 @@ public interface IProvidedSomeipServiceInstance
 	// This is the resolution state of ServiceInterfaceDeploymentRef; read it before relying on the
 	// resolved object.
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind ServiceInterfaceDeploymentRefState { get; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ServiceInterfaceDeploymentRefState { get; }
 
 	// The parent is typed as object, so callers must cast it to the concrete interface they
 	// expect.
@@ -356,7 +356,7 @@ public interface IProvidedSomeipServiceInstance
 	new string ElementType { get; }
 	
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IApplication Root { get; }
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 	
 	// The result is a bool rather than an exception path, so callers must check the returned
 	// value.
@@ -379,7 +379,7 @@ public interface IProvidedSomeipServiceInstance
 	
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 	[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-	new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] FindChildElements(
+	new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(
 		string autosarTypeName);
 	
 	#endregion

@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInstanceMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.Hardware;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.APApplicationEndpoint;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstanceMapping
@@ -8,22 +7,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using System.CodeDom.Compiler;
     using System.Linq;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.Aaos;
-    using torneTec.SystemDesk.Components.AutomationFacade.Collections;
-    using torneTec.SystemDesk.Components.AutomationFacade.ExceptionElements;
-    using torneTec.SystemDesk.Components.AutomationFacade.Internal;
-    using torneTec.SystemDesk.Components.AutomationFacade.IO;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Manifest;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Manifest.VehicleAbstraction;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstanceMapping;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.APApplicationEndpoint;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInterface;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInstanceMapping;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

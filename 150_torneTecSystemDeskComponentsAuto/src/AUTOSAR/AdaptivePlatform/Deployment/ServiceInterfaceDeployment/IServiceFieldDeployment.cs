@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;

@@ -3,13 +3,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Buildingblocks;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using System;

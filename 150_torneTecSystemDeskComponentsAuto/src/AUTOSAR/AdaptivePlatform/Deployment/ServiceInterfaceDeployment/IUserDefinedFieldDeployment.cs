@@ -12,7 +12,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStr
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FIBEX.FIBEXElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;

@@ -2,18 +2,10 @@ using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using System;
 using System.CodeDom.Compiler;
-using FD=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FibexDataModel;
 using GF=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using IO=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IoHardwareAbstraction;
 using AAS=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment;
-using SOA=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SOMEIP.TransportLayerProtocol;
-using GFP=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Port;
 using System.Linq;
 using System.Runtime.InteropServices;
-using TT=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds;
-using MMD=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModelDeviations;
-using CMD=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ClassicPlatform.Deployment;
-using AP=torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ManifestTemplate;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment
 {

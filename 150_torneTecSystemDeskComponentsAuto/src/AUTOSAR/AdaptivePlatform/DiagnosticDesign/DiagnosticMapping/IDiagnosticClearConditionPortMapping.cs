@@ -312,13 +312,13 @@ public interface IDiagnosticClearConditionPortMapping : IDiagnosticSwMapping, ID
     string CreateNewDefaultName(string iterationName, string proposalName);
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    ICustomFileAttributes CustomFileAttributes
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
     {
         get;
     }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    ICustomStringAttributes CustomStringAttributes
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
     {
         get;
     }

@@ -5,10 +5,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CustomAdaptivePlatform;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CVCBaseSWTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataTypeMappingTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem;
@@ -18,7 +15,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SoftwareComponentTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;

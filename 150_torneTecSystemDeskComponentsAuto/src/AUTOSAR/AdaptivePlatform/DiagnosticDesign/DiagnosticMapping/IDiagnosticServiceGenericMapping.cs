@@ -6,7 +6,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImportExportFileRefs;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SoftwareCluster;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;

@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using SD_CF_Wrapper;
-using torneTec.SystemDesk.Components.AutomationFacade.Implementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;

@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using SD_CF_Wrapper;
-using torneTec.SystemDesk.Components.AutomationFacade.Implementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;

@@ -37,14 +37,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </summary>
         // This code is generated from your Autosar file.
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.IPortInterfaceElementInImplementationDatatypeRef ElementInImplDatatype { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IPortInterfaceElementInImplementationDatatypeRef ElementInImplDatatype { get; }
         
         /// <summary>
         /// Sets the new [PortInterfaceElementInImplementationDatatypeRef] element as [ELEMENT_IN_IMPL_DATATYPE].
         /// </summary>
         // This code is generated from your Autosar file.
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.IPortInterfaceElementInImplementationDatatypeRef SetNewElementInImplDatatype();
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IPortInterfaceElementInImplementationDatatypeRef SetNewElementInImplDatatype();
     	
     	// This code is generated from your Autosar file.
     	/// <summary>

@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         }
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind CryptoCertificateRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind CryptoCertificateRefState {
             get;
         }
         
@@ -84,7 +84,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         }
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind CryptoServiceCertificateRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind CryptoServiceCertificateRefState {
             get;
         }
 
@@ -298,7 +298,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         }
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IReadOnlyImportExportFiles ImportExportFileRefs {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs {
             get;
         }
         

@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Base;
-using torneTec.SystemDesk.Components.AutomationFacade.ComProgId;
 using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
@@ -13,53 +11,14 @@ using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Utility;
 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SWComponentModel.Communication.Buffering;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InternalBehavior.Events;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SWComponentModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.PortInterfaceSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BaseTypeSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImplementationDataTypeSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BehaviorExtensions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Headers;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.General;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DataConstrSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SoftwareSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.EcuResourceSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.PortInterfaceSupport.ApplicationInterfaces;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SwcBswMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Serialization;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CalibrationSupport;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Datatype.DataDefProperties;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DataProvisionSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.DataDictionarySupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SystemStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Mode;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.PostBuildSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GuardsAndConditions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.RuntimeDataSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.SWComponentModel.Assembly;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Constants.ValueSpecification;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ExecutionManifest;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.CryptoDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationSwComponentType;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.FunctionalCluster;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.NetworkManagement;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Diagnostics;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PersistencyHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PlatformHealth;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PhmDeployment;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Ara;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PersistencyDeployment;
   
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.CryptoDeployment
 {

@@ -257,7 +257,7 @@ using System.CodeDom.Compiler;
     ///
     ///</summary>
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.IValidationManager Validate
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
     {
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         get;

@@ -174,7 +174,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
             get;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

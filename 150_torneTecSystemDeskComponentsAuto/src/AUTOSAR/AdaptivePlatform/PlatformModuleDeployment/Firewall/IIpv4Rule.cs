@@ -1,26 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EthernetTopology;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SoftwareComponentTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking.NetworkManager;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.LifecycleManagement.LifecycleManager;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.LifecycleManagement.StateManagement;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking.NetworkInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking.NetworkRouting;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Security.CSM;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.UpdateManagement.UCM;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.LifecycleManagement;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall
 {
@@ -37,7 +21,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     [ComVisible(true)]
     [Guid("f6826c1e-276a-4c58-997b-54a04da88e29")]
-    public interface IIpv4Rule : INetworkLayerRule, IARObject, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityBase
+    public interface IIpv4Rule : INetworkLayerRule, IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase
     {
         #region Attributes
 

@@ -1,26 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcuResourceTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EthernetTopology;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SoftwareComponentTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking.NetworkManager;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.LifecycleManagement.LifecycleManager;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.LifecycleManagement.StateManagement;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking.NetworkInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Networking.NetworkRouting;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.Security.CSM;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.UpdateManagement.UCM;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleConfiguration.LifecycleManagement;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall
 {
@@ -37,7 +21,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     [ComVisible(true)]
     [Guid("698fb599-c77e-46b4-9c65-28809173e37b")]
-    public interface IIpv6Rule : INetworkLayerRule, IARObject, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityBase
+    public interface IIpv6Rule : INetworkLayerRule, IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase
     {
         #region Attributes
 

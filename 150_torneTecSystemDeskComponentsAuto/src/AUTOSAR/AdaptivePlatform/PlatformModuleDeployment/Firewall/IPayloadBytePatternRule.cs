@@ -4,10 +4,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.NetworkConfiguration;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModel.BaseTypes;
 
     [Guid("777ad762-bcb3-47f5-9341-134ea21cb2a2")]
     [ComVisible(true)]

@@ -4,10 +4,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.NetworkConfiguration;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModel.BaseTypes;
 
     [Guid("27aac6e8-bf1a-40b4-b808-dd950ddaaa62")]
     [ComVisible(true)]

@@ -4,10 +4,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.NetworkConfiguration;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModel.BaseTypes;
 
     [Guid("417235aa-4bdb-4d9c-8d72-6e3729418a96")]
     [ComVisible(true)]

@@ -1,8 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall
 {
-    using Autosar4Typelib;
-    using torneTec.SystemDesk.Model;
-    using torneTec.SystemDesk.Model.SharedInterfaces;
     using System;
     using System.Runtime.InteropServices;
     using System.Diagnostics.CodeAnalysis;

@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("72cc8a27-1868-4a68-bde3-c052f47fa09f")]
     [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-    public interface IComEventGrant : td.AUTOSAR.AdaptivePlatform.SCREIAM.IComGrant, td.AUTOSAR.AdaptivePlatform.SCREIAM.IGrant, td.AUTOSAR.AdaptivePlatform.General.IUploadableDeploymentElement, td.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, td.IAutomationEntityBase, td.IAutomationBase, td.Splittables.IMultiFileSplittable, td.Splittables.ISplittable {
+    public interface IComEventGrant : td.AUTOSAR.AdaptivePlatform.SCREIAM.IComGrant, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IGrant, td.AUTOSAR.AdaptivePlatform.General.IUploadableDeploymentElement, td.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, td.IAutomationEntityBase, td.IAutomationBase, td.Splittables.IMultiFileSplittable, td.Splittables.ISplittable {
         /// <summary>
         ///        The following methods provide access to the design reference. To access
         ///        the corresponding element, a new application window might have to be
@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         }
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        td.AUTOSAR.ORTargetAccessErrorKind DesignRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind DesignRefState {
             get;
         }
         
@@ -114,7 +114,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         }
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        td.AUTOSAR.ORTargetAccessErrorKind ServiceDeploymentRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ServiceDeploymentRefState {
             get;
         }
         
@@ -128,7 +128,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Destination class: IMasterFile <br />
         /// </detail>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        td.Splittables.IMasterFile AssignNewChildElementsMasterFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
             get;
             set;
         }
@@ -142,7 +142,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Inherited from: ISplittableBase::AssignNewChildElementsAutosarProjectFile<br />
         /// Destination class: IAutosarProjectFile <br />
         /// </detail>
-        td.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
             get;
             set;
         }
@@ -157,7 +157,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Destination class: IMasterFile <br />
         /// </detail>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        td.Splittables.IMasterFile MainSplitMasterFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
             get;
             set;
         }
@@ -171,7 +171,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Inherited from: ISplittable::MainSplitAutosarProjectFile<br />
         /// Destination class: IAutosarProjectFile <br />
         /// </detail>
-        td.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
             get;
             set;
         }
@@ -217,7 +217,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </param>
         /// <remarks>Moves all assignments of splittable instances from a source IMasterFile to a target IMasterFile. This IMasterFile is removed by the MoveAssignedSplits, when it is no longer referenced, even if it still has assigned elements.</remarks>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(td.Splittables.IMasterFile fromMasterFile, td.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         
         /// <summary>
         ///        Moves all assignments of splittable instances from a source
@@ -232,7 +232,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
         /// </param>
         /// <remarks>Moves all assignments of splittable instances from a source IAutosarProjectFile to a target IAutosarProjectFile. This IAutosarProjectFile is removed by the MoveAssignedSplits, when it is no longer referenced, even if it still has assigned elements.</remarks>
-        void MoveAssignedSplitsToAutosarProjectFile(td.Splittables.IAutosarProjectFile fromAutosarProjectFile, td.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         /// <summary>
         ///        Moves all assignments of splittable instances to the specified
@@ -243,7 +243,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </param>
         /// <remarks>Moves all assignments of splittable instances to the specified IMasterFile.</remarks>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(td.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         
         /// <summary>
         ///        Moves all assignments of splittable instances to the specified
@@ -253,7 +253,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
         /// </param>
         /// <remarks>Moves all assignments of splittable instances to the specified IAutosarProjectFile.</remarks>
-        void MergeAllSplitsToAutosarProjectFile(td.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         /// <summary>
         /// </summary>
@@ -282,7 +282,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Destination class: IValidationManager <br />
         /// </detail>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        td.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
             get;
         }
         
@@ -654,7 +654,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// </detail>
         [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        td.Splittables.IMasterFile MasterFileRef {
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef {
             get;
         }
         
@@ -853,7 +853,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Destination enumeration: ORTargetAccessErrorKind <br />
         /// </detail>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        td.AUTOSAR.ORTargetAccessErrorKind ServiceInstanceRefState {
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ServiceInstanceRefState {
             get;
         }
         

@@ -21,8 +21,8 @@ global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure
 global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable,
 global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable,
 global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
-global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutomationEntityBase,
-global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutomationBase,
+global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase,
+global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase,
 global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable,
 global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
@@ -127,14 +127,14 @@ global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 
         #endregion
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         /// <summary>
         /// The AUTOSAR project file to which the new child elements are assigned.
         /// </summary>
         #region DocXml
 
         #endregion
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         /// <summary>
         /// The master file to which the main split is assigned.
@@ -143,14 +143,14 @@ global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 
         #endregion
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
         /// <summary>
         /// The AUTOSAR project file to which the main split is assigned.
         /// </summary>
         #region DocXml
 
         #endregion
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
 
 
@@ -187,8 +187,8 @@ global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
         #endregion
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
         void MoveAssignedSplits(
-              global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IMasterFile fromMasterFile,
-      global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IMasterFile toMasterFile
+              global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile,
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile
       );
         /// <summary>
         /// Moves the element's assignments to other AUTOSAR project files.
@@ -205,8 +205,8 @@ global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 
         #endregion
         void MoveAssignedSplitsToAutosarProjectFile(
-              global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutosarProjectFile fromAutosarProjectFile,
-      global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutosarProjectFile toAutosarProjectFile
+              global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile,
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile
       );
         /// <summary>
         /// Merges all splits of the element to another master file.
@@ -223,7 +223,7 @@ global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
         #endregion
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
         void MergeAllSplits(
-          global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IMasterFile toMasterFile
+          global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile
           );
         /// <summary>
         /// Merges all splits of the element to another AUTOSAR project file.
@@ -238,7 +238,7 @@ global::torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 
         #endregion
         void MergeAllSplitsToAutosarProjectFile(
-          global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutosarProjectFile toAutosarProjectFile
+          global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile
           );
 
         /// <summary>
@@ -264,7 +264,7 @@ string SplitKey();
 
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         /// <summary>
         /// AUTOSAR type name
         /// </summary>
@@ -359,7 +359,7 @@ string SplitKey();
 
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutomationEntityBase[] GetElementsByARPath(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(
             string autosarPath
         );
         /// <summary>
@@ -371,7 +371,7 @@ string SplitKey();
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = global::System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         /// <summary>
         /// Find all the referencing elements of this element.
         /// </summary>
@@ -381,7 +381,7 @@ string SplitKey();
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = global::System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         /// <summary>
         /// Get all elements that this element references directly
         /// </summary>
@@ -592,7 +592,7 @@ string SplitKey();
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IMasterFile MasterFileRef { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
         /// <summary>
         /// Reference to all files that will be imported (if the model is split in various files)
         /// </summary>
@@ -600,7 +600,7 @@ string SplitKey();
 
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
         /// <summary>
         /// Copy the element to another package
         /// </summary>
@@ -646,7 +646,7 @@ string SplitKey();
 
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutosarSerializer Serializer { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
         #region link:DesignRef
         /// <summary>
         /// Reference to raw data stream grant design
@@ -772,7 +772,7 @@ string SplitKey();
 
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }
@@ -829,7 +829,7 @@ string SplitKey();
         #endregion
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = global::System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IdentityAccessManagement.IAutomationEntityBase[] FindChildElements(
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(
             string autosarTypeName
         );
         #endregion

@@ -4,19 +4,12 @@ using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using System.Windows;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ProcessDesign;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ServiceDesign;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Configurability.ExecutableEntity;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Identification;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PrimitiveTypes.BaseTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PrimitiveTypes.ParameterValues;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PrimitiveTypes.Verification;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PlatformHealthManagement {
 	/// <summary>
@@ -124,7 +117,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// Returns the application object the entity object belongs to.
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root { get ; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get ; }
 
 		/// <summary>
 		/// Removes a fixed item.

@@ -7,17 +7,11 @@ using System.Runtime.InteropServices;
 using System.Windows;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Configurability.ExecutableEntity;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Configurability.GenericValueSpecification;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Identification;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PrimitiveTypes.BaseTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PrimitiveTypes.ParameterValues;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PrimitiveTypes.Verification;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PlatformHealthManagement {
 	/// <summary>
@@ -96,7 +90,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// Moves all assigned split artifacts from one master file to another.
 		/// </summary>
 		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(IMasterFile fromMasterFile, AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile) ;
+		void MoveAssignedSplits(IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile) ;
 
 		/// <summary>
 		/// Moves all assigned split artifacts from one AUTOSAR Project File to another.
@@ -108,7 +102,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// </summary>
 		/// <remarks>Artifacts in other master files are merged into the main split artifact. Use this method to merge all splits of the element and remove master file references for all splits but the main split.</remarks>
 		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile) ;
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile) ;
 
 		/// <summary>
 		/// Merges all split artifacts into an AUTOSAR Project File.
@@ -383,7 +377,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// Returns the application object the entity object belongs to.
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root { get ; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get ; }
 
 		/// <summary>
 		/// Deletes the element from the model.

@@ -1,13 +1,10 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AttributeDefTemplateClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModelVersionSpecific;
 using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
-using torneTec.SystemDesk.AUTOSAR.AdaptivePlatform;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PlatformHealthManagement
 {
@@ -91,7 +88,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Returns the root element of the current element
         /// </summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]  
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
 
         /// <summary>

@@ -600,7 +600,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Method Root.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         /// <summary>
         /// Method Delete.

@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.InternalInterfaces;
     using System;
     using System.Runtime.InteropServices;
     using System.CodeDom.Compiler;

@@ -228,13 +228,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         string CreateNewDefaultName(string iterationName, string proposalName);
 
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
 
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }

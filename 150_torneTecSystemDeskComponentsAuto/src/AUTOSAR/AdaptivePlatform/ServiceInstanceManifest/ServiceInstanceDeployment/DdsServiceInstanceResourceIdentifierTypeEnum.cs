@@ -6,7 +6,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.CryptoDeployment;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.TraceItem;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;

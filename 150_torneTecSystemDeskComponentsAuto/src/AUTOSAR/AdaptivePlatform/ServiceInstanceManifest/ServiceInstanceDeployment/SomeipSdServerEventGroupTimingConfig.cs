@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using torneTec.SystemDesk.Components.AutomationFacade.Utilities;
-using Attributes = torneTec.SystemDesk.Components.AutomationFacade.Attributes;
-using Utilities = torneTec.SystemDesk.Components.AutomationFacade.Utilities;
 using System.ComponentModel.Design.Serialization;
 using System.Collections.Concurrent;
 

@@ -296,13 +296,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         // IDdsSecureComProps.CustomFileAttributes
         // -----------------------------------------------------------------
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         // -----------------------------------------------------------------
         // IDdsSecureComProps.CustomStringAttributes
         // -----------------------------------------------------------------
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         // -----------------------------------------------------------------
         // IDdsSecureComProps.SdDescription

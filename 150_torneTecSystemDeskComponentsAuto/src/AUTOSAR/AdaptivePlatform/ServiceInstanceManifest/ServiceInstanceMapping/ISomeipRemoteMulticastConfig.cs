@@ -38,14 +38,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         bool IsUdpPortDefined { get; set; }
 
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         [System.Obsolete("Use property AutosarProjectFiles instead.")]
         torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
@@ -53,14 +53,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
 
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         string SplitKey();
 
@@ -171,10 +171,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 
         [System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);

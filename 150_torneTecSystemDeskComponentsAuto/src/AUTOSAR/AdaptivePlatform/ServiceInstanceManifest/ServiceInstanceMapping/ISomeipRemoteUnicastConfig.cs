@@ -1,9 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Common;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Deployment.ServiceInterfaceDeployment;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.Platform;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;

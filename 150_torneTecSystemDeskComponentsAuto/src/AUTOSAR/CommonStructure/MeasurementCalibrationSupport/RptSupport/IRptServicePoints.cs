@@ -6,10 +6,7 @@ using System.Xml.Serialization;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport;
-using InternalDataTypesAPI;
-using InternalDataTypesAPI.CodeGenerator;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
 {
 	[ComVisible(true)]

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using torneTec.ASAM.Ars;
-using torneTec.ASAM.Ars.Services.Serialization;
-using torneTec.SystemDesk.Components.AutomationFacade.Impl.Internal;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;

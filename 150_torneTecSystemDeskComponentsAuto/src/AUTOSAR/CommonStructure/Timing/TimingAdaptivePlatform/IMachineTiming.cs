@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
       /// <param name="Index">Optional parameter. For setting a particular value of a multivalue reference (0-based).</param>
       /// <param name="BlueprintValue">Optional parameter. Sets a blueprint value for the multivalue reference.</param>
       [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      void SetMachineRef(IMachine pValue, int Index = -1, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(null)] string BlueprintValue);
+      void SetMachineRef(IMachine pValue, int Index = -1, string BlueprintValue = null);
 
       /// <summary>
       /// Sets an spcified AUTOSAR path in the 'Machine reference (machineRef)' attribute.
@@ -47,7 +47,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
       /// <param name="Index">Optional parameter. For setting a referred element of a particular multivalue reference (0-based).</param>
       /// <param name="BlueprintValue">Optional parameter. Sets a blueprint value for the multivalue reference.</param>
       [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      void SetMachineRefByPath(string autosarPath, string pDest, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(null)] string baseName, int Index = -1, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(null)] string BlueprintValue);
+      void SetMachineRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
 
       /// <summary>
       /// Gets the AUTOSAR path of the referred element of the 'Machine reference (machineRef)' attribute.

@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// Returns the state of the references.
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Xml.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 		/// <summary>
 		/// Returns the Parent IAutomationEntityBase of this list
 		/// </summary>

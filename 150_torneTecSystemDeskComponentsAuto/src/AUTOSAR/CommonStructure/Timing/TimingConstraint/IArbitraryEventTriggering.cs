@@ -3,7 +3,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStr
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingConditional;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.ExternalReference;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using System.Runtime.InteropServices;
 
@@ -64,7 +63,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         ///   Use property AssignNewChildElementsAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IMasterFile AssignNewChildElementsMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
@@ -73,7 +72,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Assigns the new child AUTOSAR elements to the AUTOSAR project file given here.
 		/// </summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
@@ -83,7 +82,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// Use property MainSplitAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IMasterFile MainSplitMasterFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
@@ -92,7 +91,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		/// <summary>
 		/// Gets the group of the splitted elements.
 		/// </summary>
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IAutosarProjectFile MainSplitAutosarProjectFile
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -119,26 +118,26 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// Use method MoveAssignedSplitsToAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
 		/// <summary>
 		/// Moves the splits assigned to the given source AUTOSAR project file to the given target AUTOSAR project file.
 		/// </summary>
 		/// <param name="fromAutosarProjectFile">From autosar project file.</param>
 		/// <param name="toAutosarProjectFile">To autosar project file.</param>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
         /// <summary>
         /// Use method MergeAllSplitsToAutosarProjectFile instead.
         /// </summary>
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		
 		/// <summary>
 		/// Merges this element with all other splits into the given AUTOSAR project file.
 		/// </summary>
 		/// <param name="toAutosarProjectFile">To autosar project file.</param>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Persistency.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		
 		/// <summary>
 		/// Returns the unique key that connects the splits of an element
@@ -151,7 +150,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         bool IsInSplittableRole { get; }	
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ValueSpecifications.IValidationManager Validate
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -210,11 +209,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
@@ -410,7 +409,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         }
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.ExternalReference.ORTargetAccessErrorKind TimingConditionRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TimingConditionRefState
         {
             get;
         }
@@ -498,7 +497,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         }
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.ExternalReference.ORTargetAccessErrorKind EventRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind EventRefState
         {
             get;
         }

@@ -1,5 +1,5 @@
 using IAutomationNamelessEntityBaseList = 
-  torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationNamelessEntityList
+  global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList
      <torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingConstraint.IConfidenceInterval, 
 	  torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingConstraint.IConfidenceInterval>;
 

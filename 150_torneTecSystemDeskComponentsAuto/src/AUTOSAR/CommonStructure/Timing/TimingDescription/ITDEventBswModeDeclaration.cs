@@ -16,7 +16,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.BswModuleTemplate.
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeDeclaration;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingClock;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.GenericInterfaces;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription
 {

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel.Design;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.CommonInterfaces;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade;

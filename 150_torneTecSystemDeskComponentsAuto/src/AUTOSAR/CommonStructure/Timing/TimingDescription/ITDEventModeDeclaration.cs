@@ -5,8 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Debug;
-    using torneTec.SystemDesk.Components.AutomationFacade.Factory;
     using torneTec.SystemDesk.Components.AutomationFacade.Proxies;
     using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
 
@@ -34,7 +32,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 
         /// <summary>The rolename of the association EntryModeDeclaration</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IModeDeclaration EntryModeDeclarationRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclaration EntryModeDeclarationRef { get; set; }
 
         #endregion
 
@@ -42,7 +40,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 
         /// <summary>The rolename of the association EntryModeDeclaration</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetEntryModeDeclarationRef(IModeDeclaration pValue, int Index = -1, string BlueprintValue = null);
+        void SetEntryModeDeclarationRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclaration pValue, int Index = -1, string BlueprintValue = null);
 
         /// <summary>The rolename of the association EntryModeDeclaration</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -74,11 +72,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 
         /// <summary>The rolename of the association ExitModeDeclaration</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IModeDeclaration ExitModeDeclarationRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclaration ExitModeDeclarationRef { get; set; }
 
         /// <summary>The rolename of the association ExitModeDeclaration</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetExitModeDeclarationRef(IModeDeclaration pValue, int Index = -1, string BlueprintValue = null);
+        void SetExitModeDeclarationRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclaration pValue, int Index = -1, string BlueprintValue = null);
 
         /// <summary>The rolename of the association ExitModeDeclaration</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -379,13 +377,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// Interface for Custom Attributes of element type &quot;File&quot;
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
         /// <summary>
         /// Interface for Custom Attributes of element type &quot;String&quot;
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         /// <summary>Text value of simple element SdDescription.</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

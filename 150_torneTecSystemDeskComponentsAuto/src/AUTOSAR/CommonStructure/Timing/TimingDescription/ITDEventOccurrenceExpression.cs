@@ -5,8 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 
     using torneTec.SystemDesk.Components.AutomationFacade;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.Base.Debug;
-    using torneTec.SystemDesk.Components.AutomationFacade.Factory;
     using torneTec.SystemDesk.Components.AutomationFacade.Proxies;
     using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
 

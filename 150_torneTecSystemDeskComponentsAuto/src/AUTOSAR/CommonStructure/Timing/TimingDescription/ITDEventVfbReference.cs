@@ -176,15 +176,15 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		}
 		
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 		
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 		
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
@@ -409,6 +409,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 		
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 	}
 }

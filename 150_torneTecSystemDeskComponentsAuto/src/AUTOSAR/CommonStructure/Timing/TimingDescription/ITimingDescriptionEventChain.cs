@@ -4,18 +4,9 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.Common;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.EventHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.ModeHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.Trigger;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TriggerConditions.TimingConditions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.TopLevelPackagesAndSubpackages;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.Components;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ExternalTriggering;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using Asam.Automation.Sdk;
 #pragma warning disable CS0108,CA1201,CA1717
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription

@@ -2,10 +2,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
 {
 	using System;
 	using System.ComponentModel;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Elements.AutosarExported;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Timing.TimingDescription;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.Components;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;

@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         void SetProcessRef(AUTOSAR.AdaptivePlatform.ApplicationDesign.ProcessDesign.IProcessDesign pValue, [Optional, DefaultParameterValue(-1)] int Index, string BlueprintValue = null);
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetProcessRefByPath(string autosarPath, string pDest, string baseName = null, [Optional, DefaultParameterValue(-1)] int Index, string BlueprintValue = null);
+        void SetProcessRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         string ProcessRefPath { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -18,7 +18,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.V
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.CommonDiagnostics;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.ObdService
 {

@@ -109,7 +109,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// because either the reference is not assigned (see TestIdRefState), the reference is otherwise incomplete (see TestIdRefState), or the reference target is not available through the Automation object hierarchy (see TestIdRefState).
         /// </remarks>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        IDiagnosticTestRoutineIdentifier TestIdRef { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticTestRoutineIdentifier TestIdRef { get; set; }
 
         /// <summary>
         /// Assigns a new value to the reference to the diagnostic object.
@@ -123,7 +123,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <param name="BlueprintValue">Short name of element to be referenced; element with different short name is looked up; heeded only when Index equals -1.
         /// </param>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetTestIdRef(IDiagnosticTestRoutineIdentifier pValue, int Index = -1, string BlueprintValue = null);
+        void SetTestIdRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticTestRoutineIdentifier pValue, int Index = -1, string BlueprintValue = null);
 
         /// <summary>
         /// Assigns an indirectly specified new value to the reference to the diagnostic object.
@@ -237,25 +237,25 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <param name="fromMasterFile">Source main-splittable.</param>
         /// <param name="toMasterFile">Target main-splittable.</param>
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// For SRP extension to reduce scattered definition and to support splitting of single SRs [AR4.2: 3.6.2.4 SRP Extension].Allows to move the complete set of splits that belongs to a specific main-split to another main-split.
         /// Therefore, all references to elements whose package is moved are updated, too.This method throws an exception if a target file SplitKey (main-split or any split) does not already exist.
         /// </summary>
         /// <param name="fromAutosarProjectFile">Source main-splittable.</param>
         /// <param name="toAutosarProjectFile">Target main-splittable.</param>
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// Move all elements to a designated target split.
         /// </summary>
         /// <param name="toMasterFile">Target main-splittable.</param>
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
         /// <summary>
         /// Move all elements to a designated target split.
         /// </summary>
         /// <param name="toAutosarProjectFile">Target main-splittable.</param>
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         /// <summary>
         /// Returns the string used for identifying the element as part of its main-split.
         /// Applications can use this to simplify grouping tasks.

@@ -8,22 +8,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStr
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem.DiagnosticEvent;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.DiagnosticCommon;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.DiagnosticCommon.DataTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.DiagnosticCommon.PredefinedDataTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.NvData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.DataTransferProtocol;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.DataTransferProtocol.DataAccessProfiles;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.DataTransferProtocol.DataTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.DataTransferProtocol.Services;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.NecDeviceConnection;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.NecDeviceDefinition;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.NecDeviceDefinition.State;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.ProcessFlow;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.ProcessFlow.External;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.ProcessFlow.External.Commands;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Reprogramming.ProcessFlow.External.Events;
 
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dem.DiagnosticEvent

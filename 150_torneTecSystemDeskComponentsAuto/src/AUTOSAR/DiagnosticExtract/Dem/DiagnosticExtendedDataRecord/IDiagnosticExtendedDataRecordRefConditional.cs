@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
     /// </note>
     /// </summary>
     [ComVisible(true)]
-    [Guid("03d93d5a-3edc-4de1-b70c-telrinia2aaaf99c2")]
+    [Guid("03d93d5a-3edc-4de1-b70c-fea2aaaf99c2")]
     public interface IDiagnosticExtendedDataRecordRefConditional : IARObject, IAutomationBase, IMultiFileSplittable
     {
         /// <summary>Provides the referenced entity.</summary>

@@ -13,7 +13,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImportExport;
 
 
     /// <summary>

@@ -10,28 +10,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.AttributeValueVariationPoints;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.VariantConditions;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.ParameterMapping;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Chapter12.DiagnosticsManagement.DiagnosticConfigurableClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.RequirementsTracing;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Events.ModeSwitchEvents;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ProjectAndDataDictionary;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.SwcInternalBehavior.ConstantSpecification;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.DataExchangePoints;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.UseCaseEntities;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Dependency;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BuiltInTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Security;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.PublicTransport;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Chapter10.KeywordParameterCollection;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.RecordLayout;
     
     /// <summary>
     /// COM-visible list of conditional trouble code references; the fixed Guid identifies the

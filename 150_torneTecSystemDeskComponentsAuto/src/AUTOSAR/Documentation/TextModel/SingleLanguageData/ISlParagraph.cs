@@ -8,7 +8,6 @@ using System.Xml.XPath;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TextElement;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
@@ -28,7 +27,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.
     #region validation
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate { get; }
+    new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
     #endregion
 

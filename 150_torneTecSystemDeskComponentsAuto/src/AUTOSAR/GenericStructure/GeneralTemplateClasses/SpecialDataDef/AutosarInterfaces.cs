@@ -7,33 +7,16 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
     using System.Runtime.InteropServices;
     using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Autosar;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BaseStructure.Identifiable;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BaseStructure.MultilanguageReferrable;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BaseStructure.Referrable;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CommonStructure.AbstractEntities;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CommonStructure.DataDefProperties;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CommonStructure.ImplementationDataType;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Foundation.AbstractStructureTemplate;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Foundation.AtpStructureElements.AbstractStructureAtpInterfaces;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.General.AbstractEntities;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArObjectChecker;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArPackage;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.DismantledPackage;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Identifier.AbstractIdentifier;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.IntegrationElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-	using torneTec.SystemDesk.Components.AutomationFacade.Variation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralSoftwareComponentElements;
     
     
     /// <summary>This element captures the SDG class.</summary>
@@ -248,11 +231,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
         
         /// <summary>Returns the custom file attributes of this instance.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         
         /// <summary>Returns the custom string attributes of this instance.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         
         /// <summary>Sets the SD specific attribute "description", which can be shown in the tooltip of the element, unlike the original AUTOSAR attribute.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -578,11 +561,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructu
         
         /// <summary>Returns the custom file attributes of this instance.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         
         /// <summary>Returns the custom string attributes of this instance.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         
         /// <summary>Sets the SD specific attribute "description", which can be shown in the tooltip of the element, unlike the original AUTOSAR attribute.</summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -1,6 +1,5 @@
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.TopLevelPackages;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
@@ -8,30 +7,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStr
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.BaseElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Identifiable;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.References;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Multilanguage;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Paths;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.UpperMultiplicityAndMultiplicityRestriction;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.VariationPointClasses.VariationValueTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.VariationPointRestriction;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ManufacturingInformation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SoftwareResource.Datatype.CommonSemanticsForApplicationElements;
-using torneTec.SystemDesk.FunctionArchitecture.Common;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.Commons;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdvancedTraceability;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.PackageableElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.Timing;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.UpperMultiplicity;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.VariationPointClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.VariationPointRestrictions.VariationValueRestrictions.VariationValues;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.XcpProperties;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ManufacturingInformation.Definitions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SoftwareResource.Datatype.BaseTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SpecialStructures;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.FunctionArchitecture.Scripting;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.SpecialDataDef
 {

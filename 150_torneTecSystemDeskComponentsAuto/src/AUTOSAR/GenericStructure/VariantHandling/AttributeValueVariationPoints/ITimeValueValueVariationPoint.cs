@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataConstraints;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DataDictionary;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -8,8 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
 	using CodeDom = System.CodeDom;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
-	using torneTec.SystemDesk.Components.AutomationFacade.ClientServer;
-	using torneTec.SystemDesk.Components.AutomationFacade.SensorActuator;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
@@ -17,7 +15,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Xml.SdRelated.AutomationOptions;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint;
 
 	/// <summary>

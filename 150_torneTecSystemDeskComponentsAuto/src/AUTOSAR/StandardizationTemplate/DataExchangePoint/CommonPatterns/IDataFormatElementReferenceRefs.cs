@@ -6,11 +6,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
 	using CodeDom = System.CodeDom;
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
-	using torneTec.SystemDesk.Components.AutomationFacade.ClientServer;
-	using torneTec.SystemDesk.Components.AutomationFacade.SensorActuator;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Xml.SdRelated.AutomationOptions;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.Components.AutomationFacade.Integration;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
 {

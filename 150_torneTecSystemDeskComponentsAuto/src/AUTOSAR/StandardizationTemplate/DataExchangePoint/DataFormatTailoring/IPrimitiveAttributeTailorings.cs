@@ -2,9 +2,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
 {
    using System.Runtime.InteropServices;
    using System.CodeDom.Compiler;
-   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.AtpTypes;
    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.SubElementCollections;
    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
    
    

@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
         ///Validate
         ///</summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -207,7 +207,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
         ///Root
         ///</summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

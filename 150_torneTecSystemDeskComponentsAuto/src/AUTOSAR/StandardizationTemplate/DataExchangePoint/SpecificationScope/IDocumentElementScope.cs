@@ -144,7 +144,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
         ///Validate
         ///</summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -288,7 +288,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
         ///</summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         #endregion
 
         #region GetReferencingElementsImplementation
@@ -301,7 +301,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
         ///</summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH)]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         #endregion
 
         #region GetDirectlyReferencingElementsOfTypeImplementation
@@ -637,7 +637,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
         ///so it returns the automation interface to the application object.
         ///</summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }
@@ -846,7 +846,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Standardizatio
         ///so it returns the automation interface to the application object.
         ///</summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

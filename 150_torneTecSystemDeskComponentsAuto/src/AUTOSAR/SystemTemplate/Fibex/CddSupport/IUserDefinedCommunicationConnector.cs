@@ -312,7 +312,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
     /// <summary>Determines in which way PNCs are supported by a Network or an ECU.</summary>
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
 
     /// <summary>Provides the variation point of the element.</summary>
     [GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -9,38 +9,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SystemConstants;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ComponentTemplate.SwComponent;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.CascadingItems;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BehaviorTemplate.BehaviorModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.TimingExtensions;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.TimingModel;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ServiceTemplate.ComponentInterface;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ServiceTemplate.ServiceInterface;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BehaviorTemplate.DataType;
     using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Cdd;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexTemplate.TransformerClusterTemplate;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.General;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationCluster;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationConnector;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexTemplate.LargeDataTransmission;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.Assignments;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Enums;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Diagnostic;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexTemplate.Diagnostic;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuResources;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcucUserDefined;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.EcucValueTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCoreTp.ComTransformations;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCoreTp;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.SystemDesign;
 
     /// <summary>
@@ -305,7 +280,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Custom file-attributes added to this element.
         /// </summary>
         [GeneratedCode(@"AutosarEntityGenerator", @"1.0")]
-        new ICustomFileAttributes CustomFileAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// (SystemDesk meta-role CustomStringAttributes)
         /// Custom string-attributes added to this element; this is necessary because
@@ -313,7 +288,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// string-attributes must differ in key.
         /// </summary>
         [GeneratedCode(@"AutosarEntityGenerator", @"1.0")]
-        new ICustomStringAttributes CustomStringAttributes { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// (SystemDesk meta-role SdDescription)
         /// Simple description for this element used by the tool-GUI. If you need a more

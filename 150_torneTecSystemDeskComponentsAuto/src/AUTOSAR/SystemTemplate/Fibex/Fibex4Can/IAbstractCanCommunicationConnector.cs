@@ -595,7 +595,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
 
     [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType
     {
       get;
       set;

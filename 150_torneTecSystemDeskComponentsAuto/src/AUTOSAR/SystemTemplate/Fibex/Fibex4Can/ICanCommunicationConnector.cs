@@ -643,7 +643,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         ///  Defines if the network shall behave as partial network gateway. .
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        PncGatewayTypeEnum PncGatewayType { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
 
         /// <inheritdoc cref="IARObjectOrALResource.VariationPoint"/>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -330,7 +330,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 			bool WakeUpByControllerSupported { get; set; }
 
 			[GeneratedCode("AutosarEntityGenerator", "1.0")]
-			torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ICouplingPorts CouplingPorts { get; }
+			global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ICouplingPorts CouplingPorts { get; }
 			[GeneratedCode("AutosarEntityGenerator", "1.0")]
 			torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.EthernetMacLayerTypeEnum MacLayerType { get; set; }
 

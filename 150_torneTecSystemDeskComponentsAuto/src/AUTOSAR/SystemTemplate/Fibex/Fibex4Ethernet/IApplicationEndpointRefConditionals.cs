@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using GeneralTemplateClasses = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.GeneralTemplateClasses;
-using GenericStructureRoot = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GenericStructureRoot;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {

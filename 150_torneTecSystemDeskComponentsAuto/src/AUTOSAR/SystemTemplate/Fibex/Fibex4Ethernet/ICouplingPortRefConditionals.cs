@@ -3,21 +3,12 @@ using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.SwDataDefPropsConditionals;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.Datatype.BswImplementation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.Datatype;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.BehaviorInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.ComponentType.BswModuleClassification;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.ExecutableEntities;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwComponentTemplate.ComponentType.Composition;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Constants;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
-    [System.Guid("efa28b20-72bf-47a7-84c3-7b983704c712")]
+    [System.Runtime.InteropServices.Guid("efa28b20-72bf-47a7-84c3-7b983704c712")]
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface ICouplingPortRefConditionals: IAutomationNamelessEntityList<ICouplingPortRefConditional, ICouplingPortRefConditional>, IAutomationBase
     {

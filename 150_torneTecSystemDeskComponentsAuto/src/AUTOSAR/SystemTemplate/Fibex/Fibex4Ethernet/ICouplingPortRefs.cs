@@ -5,7 +5,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStr
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
-    [System.Guid("15ada66e-9a06-4cd9-a7f5-febc714fa118")]
+    [System.Runtime.InteropServices.Guid("15ada66e-9a06-4cd9-a7f5-febc714fa118")]
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface ICouplingPortRefs: IAutomationReferenceList<ICouplingPort>, IAutomationEntityList<ICouplingPort, ICouplingPort>, IAutomationNamelessEntityList<ICouplingPort, ICouplingPort>, IAutomationBase
     {
@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         string RefDestForIndex(int pIndex);
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         object Parent {get;}

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.Constants;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
@@ -13,7 +12,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
-    [System.Guid("c73dd701-7b39-4230-b74c-6916b639d03a")]
+    [System.Runtime.InteropServices.Guid("c73dd701-7b39-4230-b74c-6916b639d03a")]
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface ICouplingPortShaper: ICouplingPortStructuralElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
     {
@@ -48,7 +47,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         string PredecessorFifoRefBlueprintValue {get;}
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.ORTargetAccessErrorKind PredecessorFifoRefState {get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind PredecessorFifoRefState {get;}
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         IValidationManager Validate {get;}
@@ -89,11 +88,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
         
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]

@@ -11,7 +11,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Helper;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet

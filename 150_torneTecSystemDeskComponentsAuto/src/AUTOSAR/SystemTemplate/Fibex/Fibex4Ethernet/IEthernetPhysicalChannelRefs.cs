@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.Helper;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {

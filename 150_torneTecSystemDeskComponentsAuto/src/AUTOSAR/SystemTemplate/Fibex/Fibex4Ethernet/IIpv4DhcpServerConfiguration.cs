@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
 		[ComVisible(true)]
 		[Guid("3AEE767F-244B-40D4-8BE1-B0D0C762D2E7")]
-		public interface IIpv4DhcpServerConfiguration : AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable
+		public interface IIpv4DhcpServerConfiguration : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable
 		{
 			#region 'AddressRangeLowerBound' ARAttribute
 

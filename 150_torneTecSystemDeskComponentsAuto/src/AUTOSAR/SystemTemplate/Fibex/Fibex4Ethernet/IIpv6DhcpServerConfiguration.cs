@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
 		[ComVisible(true)]
 		[Guid("70D54A6D-5B1C-4FD6-B95D-CE563E1D37F5")]
-		public interface IIpv6DhcpServerConfiguration : AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable
+		public interface IIpv6DhcpServerConfiguration : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable
 		{
 			#region 'AddressRangeLowerBound' ARAttribute
 

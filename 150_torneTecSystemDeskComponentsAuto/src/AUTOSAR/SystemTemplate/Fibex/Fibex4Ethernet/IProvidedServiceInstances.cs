@@ -80,7 +80,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         object Parent { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModelManagement.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         void Remove(IProvidedServiceInstance pElement);

@@ -7,15 +7,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ARStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GeneralElementBehavior;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImplementationDataTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.SchemaVersionSpecificElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units;
     
         /// <summary>
@@ -23,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         [ComVisible(true)]
         [Guid("8fae4231-8319-49cf-a9db-8594204db5ae")]
-        public interface ISocketAddressRefConditionals : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntityList<ISocketAddressRefConditional, ISocketAddressRefConditional>
+        public interface ISocketAddressRefConditionals : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<ISocketAddressRefConditional, ISocketAddressRefConditional>
         {
 
             /// <summary>

@@ -7,15 +7,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ARStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GeneralElementBehavior;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImplementationDataTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.SchemaVersionSpecificElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units;
     
         /// <summary>
@@ -23,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         [ComVisible(true)]
         [Guid("076cb71a-5cf7-4a2a-a295-e49c88365a23")]
-        public interface ISocketAddresss : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityList<ISocketAddress, ISocketAddress>, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntityList<ISocketAddress, ISocketAddress>
+        public interface ISocketAddresss : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityList<ISocketAddress, ISocketAddress>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<ISocketAddress, ISocketAddress>
         {
 
             /// <summary>

@@ -7,15 +7,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ARStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GeneralElementBehavior;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ImplementationDataTypes;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MixedContent;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.PortInterface;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.SchemaVersionSpecificElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units;
     
         /// <summary>
@@ -23,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         [ComVisible(true)]
         [Guid("83350de3-a424-4e7e-8b52-e39cd0a5d28b")]
-        public interface ISocketConnection : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
+        public interface ISocketConnection : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
         {
             /// <summary>
             /// Defines if the 'ShortLabel' attribute has a predefined value in the blueprint.

@@ -90,7 +90,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     // ******************************************************************
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IValidationManager Validate {
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
       get;
     }
     

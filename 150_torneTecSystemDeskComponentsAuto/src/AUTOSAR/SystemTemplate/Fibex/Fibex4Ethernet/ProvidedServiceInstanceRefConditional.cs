@@ -146,7 +146,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// referenced IRefables.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
         #endregion
 
         #endregion
@@ -189,7 +189,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         string ElementType { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModelManagement.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         bool Delete();
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -203,7 +203,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
         #endregion
     }
@@ -266,7 +266,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         object Parent { get; }
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ModelManagement.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         void Remove(IProvidedServiceInstanceRefConditional pElement);

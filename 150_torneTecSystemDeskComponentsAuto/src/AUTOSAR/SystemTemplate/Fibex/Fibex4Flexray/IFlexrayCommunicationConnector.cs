@@ -275,7 +275,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		IUints PncFilterArrayMasks { get; }
 
 		[global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
 
 		[global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }

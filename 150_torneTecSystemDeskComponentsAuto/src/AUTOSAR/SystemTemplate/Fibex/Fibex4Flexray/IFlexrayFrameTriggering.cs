@@ -350,7 +350,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <summary>
         /// Gets the State of the reference value.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind FrameRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind FrameRefState { get; }
         /// <summary>
         /// This association establishes the possibility to reference PduTriggerings, unordered and as references that are part of variation.<br/>Element is a Reference in AUTOSAR.XSD.<br/>Reference to type: PduTriggeringConditional<br/>Exactly 1; plays the role of pduTriggeringRefConditional<br/>See also: PduTriggeringRefConditional aggregated by FlexrayFrameTriggering, PduTriggeringConditional
         /// </summary>

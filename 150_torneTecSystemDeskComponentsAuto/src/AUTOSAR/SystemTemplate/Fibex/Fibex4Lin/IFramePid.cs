@@ -41,7 +41,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         }
         
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin.IValidationManager Validate { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
 		string AutosarType { get; }
@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         string ElementType { get;}
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin.IApplication Root{ get;}
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{ get;}
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
 		bool Delete();
@@ -88,6 +88,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
     }
 }

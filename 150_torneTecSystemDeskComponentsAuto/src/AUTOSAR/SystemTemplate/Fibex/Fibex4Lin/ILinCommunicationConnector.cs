@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// AUTOSAR interface type: generic.LinCommunicationConnector
     /// </summary>
     [ComVisible(true)]
-    [Guid("62F9077B-5182-4aca-9D0B-65TELRINIA4E54E26")]
+    [Guid("62F9077B-5182-4aca-9D0B-65fEa4E54E26")]
     [SuppressMessage("Microsoft.Naming", "CA1704", MessageId = "LIN"),
     SuppressMessage("Microsoft.Naming", "CA1707"),
     SuppressMessage("Microsoft.Naming", "CA1716"),
@@ -93,23 +93,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// Property for splittable in splittable role to define the new child elements AutomationMasterFile.
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
         /// <summary>
         /// Property for splittable in splittable role to define the new child elements AutosarProjectFile.
         /// </summary>
-        AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         /// <summary>
         /// Property for Split Element to define in which AutomationMasterFile the element shall be stored.
         /// </summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
         /// <summary>
         /// Property for Split Element to define in which AutosarProjectFile the element shall be stored.
         /// </summary>
-        AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         /// <summary>
         /// Property for Splittable to get list of MasterFiles this element or child elements of this element are assigned to.
@@ -128,27 +128,27 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="fromMasterFile">master file from which all assigned elements shall be removed</param>
         /// <param name="toMasterFile">master file to which all elements shall be added to</param>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(AutomationFacade.Splittables.IMasterFile fromMasterFile, AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Method for splittable in splittable role to move all child elements being assigned to a specific AutosarProjectFile to another AutosarProjectFile.
         /// </summary>
         /// <param name="fromAutosarProjectFile">AutosarProjectFile from which all assigned elements shall be removed</param>
         /// <param name="toAutosarProjectFile">AutosarProjectFile to which all elements shall be added to</param>
-        void MoveAssignedSplitsToAutosarProjectFile(AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Method for splittable in splittable role to move all child elements being assigned to any AutomationMasterFile to a specific AutomationMasterFile.
         /// </summary>
         /// <param name="toMasterFile">master file to which all elements shall be added to</param>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Method for splittable in splittable role to move all child elements being assigned to any AutosarProjectFile to a specific AutosarProjectFile.
         /// </summary>
         /// <param name="toAutosarProjectFile">AutosarProjectFile to which all elements shall be added to</param>
-        void MergeAllSplitsToAutosarProjectFile(AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Method for getting the splitKey from class implementing the interface ISplittable.
@@ -516,7 +516,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// describes the result of the last reference access.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AUTOSAREntities.ORTargetAccessErrorKind CommControllerRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind CommControllerRefState { get; }
 
         #endregion
 
@@ -581,7 +581,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// contains the AUTOSAR enumeration type PNCGatewayTypeEnum
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
         /// <summary>
         /// Represents the AUTOSAR child element container variationPoint.
         ///

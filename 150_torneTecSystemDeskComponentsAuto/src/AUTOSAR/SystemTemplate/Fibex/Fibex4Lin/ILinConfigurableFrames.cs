@@ -1,8 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.SystemDeskVocabulary;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;

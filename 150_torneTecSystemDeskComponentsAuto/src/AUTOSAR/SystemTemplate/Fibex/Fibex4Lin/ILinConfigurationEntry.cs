@@ -7,8 +7,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-using torneTec.SystemDesk.Components.AutomationFacade.Constants;
-using torneTec.SystemDesk.Components.AutomationFacade.SystemDeskVocabulary;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {

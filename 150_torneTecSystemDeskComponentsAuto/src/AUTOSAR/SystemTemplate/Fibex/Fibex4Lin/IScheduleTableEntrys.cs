@@ -5,16 +5,11 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Generic.ExportedTypes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.CommonStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ImplementationDataTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Generic.NamespaceDocumentation;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {

@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	///</summary>
 	[ComVisible(true)]
 	[Guid("d46c6ede-3c3c-4fdf-8e8a-d32a7dd52844")]
-	public interface IDefaultValueElements : torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IDefaultValueElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IDefaultValueElement>, torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationBase
+	public interface IDefaultValueElements : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IDefaultValueElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IDefaultValueElement>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 
 		#region Predefined operations
@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Entities.IApplication Root
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

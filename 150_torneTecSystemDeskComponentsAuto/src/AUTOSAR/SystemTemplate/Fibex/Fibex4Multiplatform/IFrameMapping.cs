@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	///</summary>
 	[ComVisible(true)]
 	[Guid("ad6d5e9e-cbaf-4c1c-8652-46ed086580e2")]
-	public interface IFrameMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	public interface IFrameMapping : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 	{
 
 		#region XGetter operation
@@ -84,7 +84,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Entities.ORTargetAccessErrorKind SourceFrameRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind SourceFrameRefState
 		{
 			get;
 		}
@@ -133,7 +133,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Entities.ORTargetAccessErrorKind TargetFrameRefState
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TargetFrameRefState
 		{
 			get;
 		}
@@ -152,26 +152,26 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		#region Implemented interface methods
 
 		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
 		{
 			get;
 			set;
 		}
 
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
 		{
 			get;
 			set;
 		}
 
 		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
 		{
 			get;
 			set;
 		}
 
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
 		{
 			get;
 			set;
@@ -189,14 +189,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		}
 
 		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-		void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-		void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		string SplitKey();
 
@@ -206,7 +206,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
 		{
 			get;
 		}
@@ -267,7 +267,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Entities.IApplication Root
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}
@@ -289,7 +289,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 		#endregion
 	}
 }

@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	///</summary>
 	[ComVisible(true)]
 	[Guid("43cb5e86-4787-473b-bef9-30797693c078")]
-	public interface IFrameMappings : torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IFrameMapping, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IFrameMapping>, torneTec.SystemDesk.Components.AutomationFacade.Entities.IAutomationBase
+	public interface IFrameMappings : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IFrameMapping, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform.IFrameMapping>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 
 		#region Predefined operations
@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator","1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Entities.IApplication Root
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
 		{
 			get;
 		}

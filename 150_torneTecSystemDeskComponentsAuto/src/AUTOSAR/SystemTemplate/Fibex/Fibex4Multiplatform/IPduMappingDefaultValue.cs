@@ -13,8 +13,8 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		#region Specific
 		#region DefaultValueElements
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.
-		GenericStructure.GeneralTemplateClasses.IDefaultValueElements DefaultValueElements { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform
+		.IDefaultValueElements DefaultValueElements { get; }
 		#endregion DefaultValueElements
 		#endregion Specific
 

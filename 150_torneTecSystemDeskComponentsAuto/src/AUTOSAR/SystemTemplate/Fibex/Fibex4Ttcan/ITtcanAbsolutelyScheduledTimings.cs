@@ -15,7 +15,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.G
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
-using torneTec.SystemDesk.Components.AutomationFacade.Properties;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttcan
 {
 	[ComVisible(true), Guid("af73a53b-afea-47b9-9a5d-1ba0223e3e83")]

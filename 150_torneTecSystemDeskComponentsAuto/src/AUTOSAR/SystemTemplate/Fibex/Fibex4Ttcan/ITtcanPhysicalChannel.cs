@@ -11,7 +11,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.SystemDesk.DataFlowEntities;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;

@@ -3,22 +3,17 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	using torneTec.SystemDesk.Components.AutomationFacade;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseStructure;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.CommonStructure.Dataconstrs;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.CommonStructure.ManagementData;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.CommonStructure.Meta;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Req;
 	using System;
 	using System.Runtime.InteropServices;
 
 	[ComVisible(true)]
 	[Guid("a371246d-b425-4216-84e6-aa1dcbd8f7ad")]
-	public interface IAbsoluteTolerance : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.ITimeRangeTypeTolerance 
+	public interface IAbsoluteTolerance : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ITimeRangeTypeTolerance 
 	{
 
 		#region Autosar Entity Methods

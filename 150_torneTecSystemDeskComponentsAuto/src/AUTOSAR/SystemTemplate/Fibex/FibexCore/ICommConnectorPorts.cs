@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
 	using torneTec.SystemDesk.Components.AutomationFacade;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using System.Runtime.InteropServices;
 

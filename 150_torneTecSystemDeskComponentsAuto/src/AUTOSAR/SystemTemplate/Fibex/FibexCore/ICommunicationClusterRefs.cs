@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	using System;
 
 	using System.Runtime.InteropServices;
-	using torneTec.SystemDesk.Components.AutomationFacade.AdaptivePlatform;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 
 	/// <summary>Collection of Autosar model elements. This interface provides access to the model element collection and its management methods.</summary>

@@ -99,7 +99,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <p>Type: Enumeration</p>
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        PncGatewayTypeEnum PncGatewayType { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.PncGatewayTypeEnum PncGatewayType { get; set; }
 
         /// <summary>
         /// <p>Name: VariationPoint</p>

@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     [GuidAttribute("1c13e4f1-f822-46c7-82f5-9d2587efa57c")]
     [ComVisibleAttribute(true)]
     public interface IContainedIPduPropss :
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IContainedIPduProps, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IContainedIPduProps>
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IContainedIPduProps, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IContainedIPduProps>
     {
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         new int Count { get; }
@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         new object Parent { get; }
 
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        new torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root { get; }
+        new global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         new void Remove(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IContainedIPduProps pElement);

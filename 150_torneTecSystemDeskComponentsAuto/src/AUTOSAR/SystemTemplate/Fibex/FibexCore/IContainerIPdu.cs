@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
   [System.Runtime.InteropServices.ComVisible(true)]
   [System.Runtime.InteropServices.GuidAttribute("8010cdb2-9e0a-467f-ae14-89e7cd07c4c3")] 
   [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-  public interface IContainerIPdu : IIPdu, I_Pdu, IFibexElement, IUploadableDesignElement, IUploadablePackageElement, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
+  public interface IContainerIPdu : IIPdu, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu, IFibexElement, IUploadableDesignElement, IUploadablePackageElement, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject, IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
   {
     /// <summary> Provides read access to the element ContainedIPduTriggeringPropss which is defined by the AUTOSAR template class <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.ContainerIPdu"/></summary>
     [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

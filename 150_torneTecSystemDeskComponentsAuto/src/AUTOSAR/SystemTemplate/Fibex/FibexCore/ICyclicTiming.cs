@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// </summary>
     [Guid("94cc2a86-0f59-47d5-a64f-c4a2625017ec")]
     [ComVisible(true)]
-    public interface ICyclicTiming : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable
+    public interface ICyclicTiming : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable
     {
         /// <summary>
         /// <para>an offset of a cyclic timing action</para>

@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <param name="pSystem">The system to which the ECU configuration is to be assigned.</param>
         /// <param name="ecuDefaultConfiguration">The default configuration for the ECU.</param>
         /// <returns>The ECU configuration.</returns>
-        AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuConfiguration CreatePreconfiguredECUConfiguration(ISystem pSystem, string ecuDefaultConfiguration);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IEcuConfiguration CreatePreconfiguredECUConfiguration(ISystem pSystem, string ecuDefaultConfiguration);
 
         /// <summary>
         /// Retrieves all I-SIGNAL-I-PDU-GROUP elements that exist for the specified ECU instance in the current system.

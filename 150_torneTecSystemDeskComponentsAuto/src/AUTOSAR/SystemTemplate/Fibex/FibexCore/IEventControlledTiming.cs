@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// </summary>
     [Guid("d223ec2a-55a6-41de-b7a7-092f89307aae")]
     [ComVisible(true)]
-    public interface IEventControlledTiming : IDescribable
+    public interface IEventControlledTiming : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable
     {
         #region Autosar properties
 

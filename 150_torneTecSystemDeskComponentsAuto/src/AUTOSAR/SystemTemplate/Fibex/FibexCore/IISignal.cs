@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.GuidAttribute("252f7a6c-708c-4f13-b38a-021f9860255e")]
-	public interface IISignal : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IFibexElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadableDesignElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+	public interface IISignal : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IFibexElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadableDesignElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ICollectableElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
 	{
 
 		/// <summary>
@@ -340,14 +340,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Reference to the MasterFile to which newly created child elements are to be assigned. This reference is optional. If this reference is undefined, only child elements moved explicitly to a MasterFile via FromMasterfile are assigned to a MasterFile.
 		/// </summary>
 		[Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IMasterFile AssignNewChildElementsMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
 		{
 			get; set; }
 
 		/// <summary>
 		/// Reference to the AutosarProjectFile to which newly created child elements are to be assigned. This reference is optional. If this reference is undefined, only child elements moved explicitly to a AutosarProjectFile via FromAutosarProjectFile are assigned to a AutosarProjectFile.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
 		{
 			get; set; }
 		
@@ -355,10 +355,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Reference to the MasterFile where the parent xml element of this Splittable (self) resides in or where it is intended to reside upon serialization. This parent xml element will be generated to this MasterFile for every Splittable that resides in the top level of this MasterFile recursively, regardless of the settings of the child Splittables. The parent xml element of this Splittable (self) is "Faux (i.e. a phantom generated by Automation, without a corresponding M2 element)". In such a case this reference specifies, from which MasterFile to carry over all metadata attributes and subelements used for the Splittable (self); note that the child elements (i.e. nested within self) are carried over from del MasterFileRef of the Splittable (self), regardless of this reference setting. If this reference is undefined, no Faux Parent element is generated upon serialization.
 		/// </summary>
 		[Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IMasterFile MainSplitMasterFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
 		{get; set; }
 
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutosarProjectFile MainSplitAutosarProjectFile
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
 		{get; set; }
 
 		[Obsolete("Use property AutosarProjectFiles instead.")]
@@ -372,17 +372,17 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Moves Splits of GeneralPackageableElement idexed by fromMasterFile to toMasterFile - including all Splits recursively nested in these in a MultiFileSplittableSubelementRole. Override to move other elements as well.
 		/// </summary>
 		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-		void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		/// <summary>
 		/// Moves all previously MasterFile-Assigned Splits, including the recently created instance of the type on which this method was invoked, to toMasterFile - including all Splits recursively nested in these in a MultiFileSplittableSubelementRole. If toMasterFile is uninitialized, MERGING will move Splits to their previous destinations, if they are moved subsequently, their new masterfile will again be uninitialized.
 		/// </summary>
 		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
-		void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		/// <summary>
 		/// Returns the unique split key of this element. The unique split key is used to identify the element when it is split to another fibex file and merged into the original file later. Overwrite this method for each class that can be split and return an unique string.
@@ -400,7 +400,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// This is the parent instance for all the methods that control the validation of this AUTOSAR instance.
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IValidationManager Validate {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {get;}
 
 		/// <summary>
 		/// Returns the M2 Type, e.g. IADC.
@@ -460,7 +460,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Gets all the elements with the complete Autosar path of this element starting with the name of the ARPackage ('ARPackage.shortName') or Root element ('shortName')
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 
 
 		/// <summary>
@@ -468,14 +468,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IElementReference[] GetReferencedElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
 		/// <summary>
 		/// Returns an array of Referencing Elements and their corresponding references pointing to ("reference") elements or other referrables If includeInternals is false only element residing outside this instance are returned.
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IElementReference[] GetReferencingElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
 		/// <summary>
 		/// Returns an array of child elements that reference ("access") this element. If autosarTypeName is provided only element with that matching M2 type are returned.
@@ -634,7 +634,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		[Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IMasterFile MasterFileRef
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef
 		{get;}
 
 		/// <summary>
@@ -643,7 +643,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Every non faux parent xml element requires a MasterFileRef or a defining ImportExportFileRef or a FromAutosarProjectFile. Note: This reference, ImportExportFileRef attribute, and FromAutosarProjectFile will be merged into one reference represented through Splittables shortname/metadata in next major release. ParentMasterFileRef or ParentImportExportFileRef will become dumb attributes only, used to determine parenting packages.
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IReadOnlyImportExportFiles ImportExportFileRefs
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs
 		{get;}
 
 		/// <summary>
@@ -681,7 +681,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// </summary>
 		/// <returns>The proprietary Automation serializer of this element.</returns>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutosarSerializer Serializer {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer {get;}
 
 		/// <summary>
 		/// Returns the parent element of this element. If the element has no potential parent, i.e. it is an Autosar element under the Servicelayer or Packages, null is returned.
@@ -702,7 +702,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// 
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IApplication Root {get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {get;}
 
 
 		/// <summary>
@@ -747,7 +747,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// </summary>
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
 	}
 }

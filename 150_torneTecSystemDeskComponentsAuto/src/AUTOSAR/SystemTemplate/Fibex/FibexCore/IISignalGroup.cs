@@ -3,11 +3,8 @@ using System.Linq;
 using System.ComponentModel;
 
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.AsamMcd;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.NameMapping;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.Tasking.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore

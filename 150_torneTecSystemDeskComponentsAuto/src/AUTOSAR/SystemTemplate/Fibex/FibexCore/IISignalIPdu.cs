@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     /// </summary>
     [ComVisible(true)]
     [Guid("3fee9b26-eaf8-4127-9d65-254b8fb00205")]
-    public interface IISignalIPdu : IIPdu, I_Pdu, IFibexElement,
+    public interface IISignalIPdu : IIPdu, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu, IFibexElement,
         AUTOSAR.AdaptivePlatform.General.IUploadableDesignElement,
         AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement,
         AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement,
@@ -60,14 +60,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// existing scripts keep compiling; new code should use the replacements.
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
         
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
         
-        Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         [Obsolete("Use property AutosarProjectFiles instead.")]
         Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
@@ -78,12 +78,12 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// the same move.
         /// </summary>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(Splittables.IMasterFile fromMasterFile, Splittables.IMasterFile toMasterFile);
-        void MoveAssignedSplitsToAutosarProjectFile(Splittables.IAutosarProjectFile fromAutosarProjectFile, Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(Splittables.IMasterFile toMasterFile);
-        void MergeAllSplitsToAutosarProjectFile(Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
         
         string SplitKey();
 
@@ -216,10 +216,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         [G("AutosarEntityGenerator", "1.0")]
         [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 
         [G("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 
         [G("AutosarEntityGenerator", "1.0")]
         void CopyToPackage(AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
@@ -234,7 +234,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
 
         [G("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Attributes.AutosarSerializer.IAutosarSerializer Serializer { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
 
         [G("AutosarEntityGenerator", "1.0")]
         bool HasDynamicLength { get; set; }

@@ -4,7 +4,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 {
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.GuidAttribute("c46d146a-eac7-49b2-b724-951ca7c44492")]
-    public 			   						interface	IISignalIPduGroupRefs : Containers.IAutomationReferenceList<IISignalIPduGroup>, Containers.IAutomationEntityList<IISignalIPduGroup,IISignalIPduGroup>, Containers.IAutomationNamelessEntityList<IISignalIPduGroup,IISignalIPduGroup>, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
+    public 			   						interface	IISignalIPduGroupRefs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReferenceList<IISignalIPduGroup>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityList<IISignalIPduGroup,IISignalIPduGroup>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<IISignalIPduGroup,IISignalIPduGroup>, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 
 		#region Properties
@@ -55,13 +55,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		string RefDestForIndex(int pIndex);
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		object Parent{get;}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		Framework.IApplication Root{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{get;}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		void Remove(IISignalIPduGroup pElement);

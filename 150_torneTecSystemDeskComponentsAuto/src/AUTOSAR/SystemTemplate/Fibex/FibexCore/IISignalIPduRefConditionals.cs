@@ -2,7 +2,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 {
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.GuidAttribute("3ca1816c-fe83-41cd-badd-3d1352581759")]
-    public 			   						interface	IISignalIPduRefConditionals : Containers.IAutomationNamelessEntityList<IISignalIPduRefConditional,IISignalIPduRefConditional>, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
+    public 			   						interface	IISignalIPduRefConditionals : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<IISignalIPduRefConditional,IISignalIPduRefConditional>, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
 	{
 
 		#region Properties
@@ -41,7 +41,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		object Parent{get;}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-		Framework.IApplication Root{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root{get;}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
 		void Remove(IISignalIPduRefConditional pElement);

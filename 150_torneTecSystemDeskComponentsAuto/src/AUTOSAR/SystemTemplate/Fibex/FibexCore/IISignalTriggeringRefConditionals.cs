@@ -2,10 +2,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal;
-using torneTec.SystemDesk.Components.AutomationFacade.Internal.Behaviors;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using torneTec.SystemDesk.Components.AutomationFacade.BlueprintSupport;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     [System.Runtime.InteropServices.ComVisible(true)]

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
 	[Guid("9424c47f-0d9e-4310-80c4-edf9a9408e62")]
 	[ComVisible(true)]
-	public interface IMultiplexedIPdu : IIPdu, I_Pdu, IFibexElement, IUploadableDesignElement,
+	public interface IMultiplexedIPdu : IIPdu, global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu, IFibexElement, IUploadableDesignElement,
 			IUploadablePackageElement, IARElement, IPackageableElement, ICollectableElement,
 			IIdentifiable, IMultilanguageReferrable, IReferrable, IARObject,
 			IAutomationEntityBase, IAutomationBase, IMultiFileSplittable, ISplittable
@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		IStaticParts StaticParts { get; }
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		TriggerModeEnum TriggerMode { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.TriggerModeEnum TriggerMode { get; set; }
 
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		int UnusedBitPattern { get; set; }

@@ -5,7 +5,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("32f4ec1e-f0df-43ac-8c8f-0c92455167f3")]
-	public interface INmPdu : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.I_Pdu, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadableDesignElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
+	public interface INmPdu : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadableDesignElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable
 	{
 
 		 #region Methods
@@ -70,23 +70,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Property assigning new child elements (which are not assigned with MainSplit of their parent) to a specific master-file. This property has no getter function.
 		/// </summary>
 		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
 		/// <summary>
 		/// Property assigning new child elements (which are not assigned with MainSplit of their parent) to a specific master-file. This property has no getter function.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
 		/// <summary>
 		/// Property assigning new split-parent element and new child elements of splittable elements to a specific master-file. This property can only be used if the element is in MergedFileStorage. This property has no getter function.
 		/// </summary>
 		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
 		/// <summary>
 		/// Property assigning new split-parent element and new child elements of splittable elements to a specific master-file. This property can only be used if the element is in MergedFileStorage. This property has no getter function.
 		/// </summary>
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
 		/// <summary>
 		/// Property provides access to the master files of the splittable element.
@@ -103,23 +103,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Moves all splits of this splittable element including the main split from one master-file to another master-file.
 		/// </summary>
 		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
 		/// <summary>
 		/// Moves all splits of this splittable element including the main split from one Autosar project file to another Autosar project file.
 		/// </summary>
-		void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		/// <summary>
 		/// Merges all splits of this element including main split into a specific master file.
 		/// </summary>
 		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
 		/// <summary>
 		/// Merges all splits of this element including main split into a specific Autosar project file.
 		/// </summary>
-		void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 		/// <summary>
 		/// Returns the key of the splittable element.
@@ -140,7 +140,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Instance of class <see cref="IValidationManager"/>.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IValidationManager Validate { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
 		/// <summary>
 		/// Yields the AUTOSAR type name.
@@ -208,21 +208,21 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Search which elements are pointed to by a given AUTOSAR entity path resolving all referrable entities on that path. If no matching item at the given path is found an empty array is returned.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 
 		/// <summary>
 		/// Get elements referenced by this element (via closed references). This operation is expensive.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ObjectOrientation.IElementReference[] GetReferencedElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
 		/// <summary>
 		/// Get elements referencing this element (via closed reference). This is a reverse lookup.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.ObjectOrientation.IElementReference[] GetReferencingElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
 		/// <summary>
 		/// Get referencing elements of specific type directly using those elements via closed or open references (direct use which does not resolve open references to others elements). Particularly useful for back reference navigation.
@@ -360,13 +360,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 
 		/// <summary>
 		/// Instance of class <see cref="IReadOnlyImportExportFiles"/>.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 
 		#endregion
 		#region Methods
@@ -405,7 +405,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Get the serializer for this instance.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarSerializer Serializer { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
 
 		/// <summary>
 		/// Instance of AttributeDefValueBoolean class <see cref="bool"/>.
@@ -450,7 +450,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Gets the root application
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
 		/// <summary>
 		/// Delete the element.
@@ -487,7 +487,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
 		#endregion
 	}

@@ -5,7 +5,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("7c257af1-f792-49bc-84cf-9fceabc8ce8a")]
-	public interface INmPduRefs : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutomationReferenceList<AUTOSAR.SystemTemplate.Fibex.FibexCore.INmPdu>
+	public interface INmPduRefs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReferenceList<AUTOSAR.SystemTemplate.Fibex.FibexCore.INmPdu>
 	{
 		 #region Properties
 
@@ -105,7 +105,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Returns the state of a referenced element.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+		global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 
 		#endregion
 
@@ -122,7 +122,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Gets the root application
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
 		#endregion
 		#region Methods

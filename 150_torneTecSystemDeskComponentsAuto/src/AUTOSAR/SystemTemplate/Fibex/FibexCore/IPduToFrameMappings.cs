@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         object Parent { get; }
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Application.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         void Remove(IPduToFrameMapping pElement);

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
     [Guid("9bd42b4d-2743-42ef-8778-5e2c72ad620d")]
     [ComVisible(true)]
-    public interface IPduTriggeringRefConditional : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.Components.AutomationFacade._AllInterfaces.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
+    public interface IPduTriggeringRefConditional : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase, torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittable, torneTec.SystemDesk.Components.AutomationFacade.Splittables.ISplittable
     {
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IPduTriggering PduTriggeringRef { get; set; }
@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         string PduTriggeringRefBlueprintValue { get; }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind PduTriggeringRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind PduTriggeringRefState { get; }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint VariationPoint { get; }
@@ -51,14 +51,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
 
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
         [Obsolete("Use property AutosarProjectFiles instead.")]
         torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
@@ -130,6 +130,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade._AllInterfaces.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
     }
 }

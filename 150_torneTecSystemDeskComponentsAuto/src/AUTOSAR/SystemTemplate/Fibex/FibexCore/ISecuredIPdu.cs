@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	[Guid("fb3bc53c-fc02-48db-a565-38465b63a21b")]
 	public interface ISecuredIPdu :
 	IIPdu
-	,I_Pdu
+	,global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.I_Pdu
 	,IFibexElement
 	,IUploadableDesignElement
 	,IUploadablePackageElement

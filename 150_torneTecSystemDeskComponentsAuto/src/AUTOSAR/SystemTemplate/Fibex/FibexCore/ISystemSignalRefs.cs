@@ -1,14 +1,6 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AppCompositionFlowModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Ethernet.ClusterTopology;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.StbTiming;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlexrayCommunicationController.FlexrayController.AbsFlexrayController.AbsFlexrayController_Base.TransceiverConfiguration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ServiceInterfaceFacility.SomeipServiceInterfaceSupport;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TimingModelElements.TimingAnalysisElements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CanCommunicationController.CanController;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AppCompositionComponent.InternalBehavior;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
@@ -47,11 +39,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         string RefDestForIndex(int pIndex);
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         object Parent { get; }
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
         void Remove(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.ISystemSignal pElement);
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -135,7 +135,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		#endregion
 		#region TransferProperty
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		TransferPropertyEnum TransferProperty
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore.TransferPropertyEnum TransferProperty
 		{
 			get;
 			set;

@@ -264,13 +264,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// <para xml:lang="de">
         /// Liefert die AUTOSAR-benutzerdefinierten Dateiattribute der aktuellen Entität</para>
         /// </summary>
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
         /// <summary>
         /// <para>Returns the AUTOSAR custom string attributes of the current entity</para>
         /// <para xml:lang="de">
         /// Liefert AUTOSAR-benutzerdefinierten Zeichenfolgeattribute der aktuellen Entität</para>
         /// </summary>
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
         /// <summary>
         /// <para>Gets or sets SdDescription</para>
         /// <para xml:lang="de">

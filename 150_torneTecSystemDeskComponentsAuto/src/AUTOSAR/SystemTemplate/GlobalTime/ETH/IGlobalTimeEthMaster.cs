@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// This element contains the configuration of sub TLVs to be used by the respective Sync formatter (master port configuration).
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		IEthTSynSubTlvConfig SubTlvConfig
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IEthTSynSubTlvConfig SubTlvConfig
 		{
 			get;
 		}
@@ -75,7 +75,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// This element contains the configuration of sub TLVs to be used by the respective Sync formatter (master port configuration).
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		IEthTSynSubTlvConfig SetNewSubTlvConfig();
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IEthTSynSubTlvConfig SetNewSubTlvConfig();
 
 		/// <summary>
 		/// The main purpose of this property is to disclose the same property from other Split States, which are specializations of this

@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	{
 		#region Properties
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.ETH.GlobalTimeCrcValidationEnum CrcValidated
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.GlobalTimeCrcValidationEnum CrcValidated
 		{
 			get;
 			set;
@@ -320,7 +320,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
 		}
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.ETH.GlobalTimeIcvVerificationEnum IcvVerification
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.GlobalTime.GlobalTimeIcvVerificationEnum IcvVerification
 		{
 			get;
 			set;

@@ -1,5 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AutosarApi.Service;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarPath;
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using System.Runtime.InteropServices;

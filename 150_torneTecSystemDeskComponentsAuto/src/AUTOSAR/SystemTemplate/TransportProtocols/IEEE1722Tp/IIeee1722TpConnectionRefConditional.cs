@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
       /// Access state of the referenced connection. Read it before using the reference target.
       /// </summary>
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind IeeE1722TpConnectionRefState
+      global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind IeeE1722TpConnectionRefState
       {
          get;
       }
@@ -83,23 +83,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
       /// counterparts.
       /// </summary>
       [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles.IMasterFile AssignNewChildElementsMasterFile
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
       {
          get;
          set;
       }
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
       {
          get;
          set;
       }
       [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles.IMasterFile MainSplitMasterFile
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
       {
          get;
          set;
       }
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles.IAutosarProjectFile MainSplitAutosarProjectFile
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
       {
          get;
          set;
@@ -114,18 +114,18 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
          get;
       }
       [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-      void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles.IMasterFile toMasterFile);
-      void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles.IAutosarProjectFile toAutosarProjectFile);
+      void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+      void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
       [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-      void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles.IMasterFile toMasterFile);
-      void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles.IAutosarProjectFile toAutosarProjectFile);
+      void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+      void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
       string SplitKey();
       bool IsInSplittableRole
       {
          get;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IValidationManager Validate
+      global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
       {
          get;
       }

@@ -64,7 +64,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
     /// Reports whether ScopeRef resolves; without a resolvable scope, the age limits have no
     /// prototype to apply to.
     /// </summary>
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.ORTargetAccessErrorKind ScopeRefState
+    global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ScopeRefState
     {
       get;
     }

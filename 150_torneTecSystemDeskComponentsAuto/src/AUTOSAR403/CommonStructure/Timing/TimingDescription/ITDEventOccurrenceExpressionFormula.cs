@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.FormulaLanguage;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingDescription
@@ -33,7 +32,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStruc
 	/// </para>
 	/// </summary>
 	[Guid("c8b6603b-6102-4ce5-af20-ce3d88c822cc"), ComVisible(true)]
-	public interface ITDEventOccurrenceExpressionFormula : IFormulaExpression
+	public interface ITDEventOccurrenceExpressionFormula : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FormulaLanguage.IFormulaExpression
 	{
 		/// <summary>
 		/// Returns the 'MixedContent' aggregation.

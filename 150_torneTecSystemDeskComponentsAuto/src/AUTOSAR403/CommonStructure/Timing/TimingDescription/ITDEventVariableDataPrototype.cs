@@ -1,20 +1,16 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingConditions;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.SoftwareScheduling.TimingDescription;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Components;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Utilities;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.Components.AutomationFacade.System;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingDescription
 {

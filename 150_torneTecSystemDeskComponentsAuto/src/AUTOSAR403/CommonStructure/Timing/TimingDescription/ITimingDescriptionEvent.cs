@@ -7,10 +7,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructur
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.Utilities;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.Components.AutomationFacade.System;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingConditions;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingDescription
 {

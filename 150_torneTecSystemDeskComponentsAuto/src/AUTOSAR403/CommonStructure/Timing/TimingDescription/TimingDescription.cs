@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutosarConstr;
-using torneTec.SystemDesk.Components.AutomationProvider;
 using torneTec.SystemDesk.Components.AutomationFacade;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.Timing.TimingDescription

@@ -114,14 +114,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 
         [Automatable(false)]
         [InheritedFrom("IMultilanguageReferrable", "torneTec")]
-        ICustomFileAttributes CustomFileAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes
         {
             get;
         }
 
         [Automatable(false)]
         [InheritedFrom("IMultilanguageReferrable", "torneTec")]
-        ICustomStringAttributes CustomStringAttributes
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes
         {
             get;
         }
@@ -221,7 +221,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
         /// <summary>
         /// Removes this element from the model; the bool reports whether removal succeeded.
         /// </summary>
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         bool Delete();
 
         #endregion
@@ -293,7 +293,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
         /// <summary>
         /// Creates a new conditional content entry, attaches it to this list and returns it.
         /// </summary>
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         IFlexrayCommunicationControllerConditional AddNew();
 
         #endregion
@@ -783,7 +783,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 
         #region title___Remove
 
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         bool Delete();
 
         #endregion
@@ -1500,7 +1500,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 
         #region title___Remove
 
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         bool Delete();
 
         #endregion

@@ -275,7 +275,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 
         #region title___Remove
 
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         bool Delete();
 
         #endregion
@@ -340,7 +340,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
         /// <summary>
         /// Creates, attaches and returns a new FIFO configuration.
         /// </summary>
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         IFlexrayFifoConfiguration AddNew();
 
         #endregion

@@ -114,7 +114,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 
         #region title___Remove
 
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         bool Delete();
 
         #endregion
@@ -181,7 +181,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
         /// Creates, attaches and returns an empty range with both bounds undefined until they are
         /// set.
         /// </summary>
-        [ExcludeFromCodeCoverage]
+        [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         IFlexrayFifoRange AddNew();
 
         #endregion

@@ -1,18 +1,14 @@
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.CommonStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.AttributeGroups;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.BaseStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Automation.COM;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.AutomationCommon.Utilities;
-using torneTec.SystemDesk.AutomationCommon.CoreIfc;
-using Marshaler = torneTec.SystemDesk.AutomationCommon.CoreIfc.AutomationDataMarshaler;
 using System.Xml.XPath;
 using System;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.Fibex4Multiplatform

@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
-using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.Internal;
 using System;
 using System.Runtime.InteropServices;
 

@@ -7,7 +7,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructur
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.Internal;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 {

@@ -87,9 +87,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
         /// </summary>
         void SetCategory(string value);
 
-        ICustomFileAttributes CustomFileAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
-        ICustomStringAttributes CustomStringAttributes { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
         string Uuid { get; set; }
 

@@ -3,12 +3,9 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
-using IAutomationEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationEntity;
-using IAutomationNamelessEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntity;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.Civil;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore
@@ -45,7 +42,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
             /// The byte order decides how StartPosition is read within the packet, so change the
             /// two together.
             /// </summary>
-            torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ByteOrderEnum PackingByteOrder { get; set; }
+            global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ByteOrderEnum PackingByteOrder { get; set; }
             /// <summary>
             /// StartPosition is valid only while IsStartPositionDefined is true; a default int
             /// value of 0 cannot be told apart from an explicit 0 without the flag.

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using IAutomationEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationEntity;
-using IAutomationNamelessEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntity;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 {
         [ComVisible(true)]

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using IAutomationEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationEntity;
-using IAutomationNamelessEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntity;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.Civil;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.CommonStructure.ModeDeclaration;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore

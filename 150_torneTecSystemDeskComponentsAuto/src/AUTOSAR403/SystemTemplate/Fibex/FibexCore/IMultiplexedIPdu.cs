@@ -3,12 +3,9 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.TextModel;
-using IAutomationEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationEntity;
-using IAutomationNamelessEntity = torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntity;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.Civil;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.VariantHandling;
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTemplate.Fibex.FibexCore
@@ -26,7 +23,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
             /// The selector byte order decides how the start position is interpreted, so change the
             /// two together.
             /// </summary>
-            torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ByteOrderEnum SelectorFieldByteOrder { get; set; }
+            global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ByteOrderEnum SelectorFieldByteOrder { get; set; }
             /// <summary>
             /// The selector field length and start position count only when their Defined flags are
             /// true; read the flags before the values.

@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
         /// <summary>
         /// Byte order for the mapping of PDUs.
         /// </summary>
-        ByteOrderEnum PackingByteOrder
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ByteOrderEnum PackingByteOrder
         {
             // Sets the byte order used when the PDU is packed into the frame. It affects how
             // StartPosition is read.

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.SystemTempl
 		/// <summary>
 		/// Byte order used to read this segment out of the I-PDU.
 		/// </summary>
-		ByteOrderEnum SegmentByteOrder {get; set;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ByteOrderEnum SegmentByteOrder {get; set;}
 
 
 		/// <summary>

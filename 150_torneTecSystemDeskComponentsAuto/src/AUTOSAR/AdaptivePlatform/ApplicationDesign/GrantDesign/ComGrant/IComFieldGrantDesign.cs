@@ -5,7 +5,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
   using System.Runtime.InteropServices;
   using torneTec.SystemDesk.Components.AutomationFacade;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
-  using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AbstractTypes;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.GrantDesign.ComGrant;
   using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.General.SomethingInExecutableInstanceRef;
@@ -154,10 +153,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     string CreateNewDefaultName(string iterationName, string proposalName);
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    ICustomFileAttributes CustomFileAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    ICustomStringAttributes CustomStringAttributes { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     string SdDescription

@@ -16,7 +16,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.BaseStructureElements;
 
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
     [System.Runtime.InteropServices.GuidAttribute("0be44f0d-3b39-4a90-9b55-849f89ea72a3")]

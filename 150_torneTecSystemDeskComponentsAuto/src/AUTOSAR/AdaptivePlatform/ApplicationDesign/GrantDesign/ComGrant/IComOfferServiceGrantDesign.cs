@@ -350,7 +350,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         }
         
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

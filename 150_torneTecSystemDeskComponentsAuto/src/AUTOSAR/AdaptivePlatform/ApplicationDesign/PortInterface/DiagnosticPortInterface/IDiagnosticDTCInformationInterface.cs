@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
 {
-    using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.CommunicationPortInterface;
     using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;

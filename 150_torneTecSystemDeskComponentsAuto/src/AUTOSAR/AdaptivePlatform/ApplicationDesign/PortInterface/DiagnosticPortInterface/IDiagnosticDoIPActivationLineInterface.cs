@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// <para>Use method <see cref="IDiagnosticDoIPActivationLineInterface.MoveAssignedSplitsToAutosarProjectFile"/> instead.</para>
 		/// </summary>
 		[Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IMasterFile toMasterFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		#endregion // MoveAssignedSplits
 		
 
@@ -143,7 +143,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// <remarks>
 		/// <para>Supported in SystemDesk 6.0.0 and later.</para>
 		/// </remarks>
-		void MoveAssignedSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAutosarProjectFile fromAutosarProjectFile, [MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, [MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		#endregion // MoveAssignedSplitsToAutosarProjectFile
 		
 
@@ -153,7 +153,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// <para>Use method <see cref="IDiagnosticDoIPActivationLineInterface.MergeAllSplitsToAutosarProjectFile"/> instead.</para>
 		/// </summary>
 		[Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IMasterFile toMasterFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 		#endregion // MergeAllSplits
 		
 
@@ -164,7 +164,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
 		/// <remarks>
 		/// <para>Supported in SystemDesk 6.0.0 and later.</para>
 		/// </remarks>
-		void MergeAllSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.StandardizationTemplate.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		#endregion // MergeAllSplitsToAutosarProjectFile
 		
 

@@ -6,7 +6,6 @@ using Contract = System.Diagnostics.Contracts.Contract;
 using System.CodeDom.Compiler;
 using System.Windows;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
-using System.ArrayExtensions;
 
 // ReSharper disable CheckNamespace
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface

@@ -13,24 +13,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     // after it; scripts still compile against the obsolete one but are pointed by the attribute
     // message to the replacement, so keep both signatures until callers move.
     [global::System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile AssignNewChildElementsMasterFile { get; set; }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
     [global::System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile MainSplitMasterFile { get; set; }
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
     [global::System.Obsolete("Use property AutosarProjectFiles instead.")]
     torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
     torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
     // Obsolete overload kept for older scripts; new code should call
     // MoveAssignedSplitsToAutosarProjectFile with project files instead of master files.
     [global::System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-    void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile);
-    void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile toAutosarProjectFile);
+    void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     // Obsolete overload kept for older scripts; new code should call
     // MergeAllSplitsToAutosarProjectFile.
     [global::System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-    void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile toMasterFile);
-    void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IAutosarProjectFile toAutosarProjectFile);
+    void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     // Paired with IsInSplittableRole; both come from the splittable contract this interface
     // inherits.
     string SplitKey();
@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     // Members from here on carry the GeneratedCode attribute from the entity generator, so hand
     // edits to their declarations must stay in step with the generator's output.
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
     string AutosarType { get; }
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -68,10 +68,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     // method that returns elements to COM scripts.
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = global::System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+    global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = global::System.Runtime.InteropServices.VarEnum.VT_DISPATCH)]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+    global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
     // Marshalled as a SafeArray of dispatch objects; the element type is IARObject rather than
     // IReferrable, so callers must not assume every result has a short name.
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -125,9 +125,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     // single file reference.
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
     [global::System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IMasterFile MasterFileRef { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
     void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
     [global::System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.GuidAttribute("2f03563c-22e7-4d55-bb05-5256dcc79017")]
     public partial interface IPersistencyKeyValueDataTypeMapping :
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDescribable,
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IDescribable,
         torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject,
         IAutomationEntityBase,
         IAutomationBase
@@ -46,7 +46,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         { get; }
     
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind CurrentDataTypeRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind CurrentDataTypeRefState
         { get; }
     	
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -84,7 +84,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         { get; }
     
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind PreviousDataTypeRefState
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind PreviousDataTypeRefState
         { get; }
     
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

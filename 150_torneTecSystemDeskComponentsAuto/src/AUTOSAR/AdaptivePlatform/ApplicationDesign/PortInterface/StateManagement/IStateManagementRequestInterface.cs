@@ -3,50 +3,20 @@ using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Behavior;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Constraints;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.Units;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.AbstractRequirements;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.AccessControl;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.DataBinding;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.DataMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.Diagnostics;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ImplementationProperties;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ModeDclaration;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.PerInstanceMemories;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SecureCommunication;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.ServiceNeeds;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SwcInternalBehavior;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructure.SystemSignal;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.MultiLanguage;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucDescription;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.EcucParameterDefTemplate;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.FlatMap;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.AbstractStructure.Satellites.BuyMe;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariableHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.PortInterface;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SWComponentTemplate.SwcComponentExtensions;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SwcToImplementationMapping;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.TimingDescription;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Multiplicity;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.RoleBasedTypes;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.RoleBasedValueSpecifications;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ProcessingValueProps;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ValueSpecification.nonScaling;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VehicleBuildsManagement;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VfbDiagnostics;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VfbTiming;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.VfbTimingServices;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
@@ -57,7 +27,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
   /// <exclude />
     [System.Runtime.InteropServices.GuidAttribute("a7ec27e9-83a7-44b9-b2ec-b3971e0fd126")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-public interface IStateManagementRequestInterface : AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.StateManagement.IStateManagementPortInterface
+public interface IStateManagementRequestInterface : global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.IStateManagementPortInterface
     , AUTOSAR.SWComponentTemplate.PortInterface.IPortInterface
     , AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement
     , AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement

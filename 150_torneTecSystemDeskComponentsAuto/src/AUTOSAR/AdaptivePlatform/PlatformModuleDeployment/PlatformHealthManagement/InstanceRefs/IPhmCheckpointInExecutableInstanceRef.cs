@@ -3,9 +3,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.MetaModelVersionSpecific;
 using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
-using torneTec.SystemDesk.AUTOSAR.AdaptivePlatform;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.PlatformHealthManagement.InstanceRefs
 {
@@ -84,7 +82,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Gets the object access error of ContextRootSwComponentPrototypeRef object
         /// </summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind ContextRootSwComponentPrototypeRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ContextRootSwComponentPrototypeRefState { get; }
 
 
         /// <summary>
@@ -162,7 +160,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Gets the object access error of ContextRPortPrototypeRef object
         /// </summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind ContextRPortPrototypeRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ContextRPortPrototypeRefState { get; }
 
 
         /// <summary>
@@ -233,14 +231,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Gets the object access error of TargetPhmCheckpointRef object
         /// </summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind TargetPhmCheckpointRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind TargetPhmCheckpointRefState { get; }
 
 
         /// <summary>
         /// Returns the validation manager
         /// </summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
 
         /// <summary>
@@ -312,7 +310,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// Returns the root element of the current element
         /// </summary>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
 
 
         /// <summary>
@@ -356,7 +354,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AdaptivePlatfo
         /// <param name="autosarTypeName">the type of the autosar element</param>
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 
 
     }

@@ -88,9 +88,9 @@ using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		new string CreateNewDefaultName(string iterationName, string proposalName);
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new ICustomFileAttributes CustomFileAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes { get; }
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-		new ICustomStringAttributes CustomStringAttributes { get; }
+		new global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes { get; }
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
 		new string SdDescription { get; set; }
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]

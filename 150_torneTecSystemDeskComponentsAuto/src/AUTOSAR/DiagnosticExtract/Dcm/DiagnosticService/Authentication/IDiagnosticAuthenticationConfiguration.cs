@@ -1,4 +1,3 @@
-using IntegraBridge;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -171,7 +170,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
     /// AUTOSAR reference to an element.
     /// </summary>
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.Authentication.IDiagnosticAccessPermission AccessPermissionRef { get; set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.IDiagnosticAccessPermission AccessPermissionRef { get; set; }
     /// <summary>
     /// Assign a concrete element to the AUTOSAR reference.
     /// </summary>
@@ -179,7 +178,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
     /// <param name="Index">Index which can be used to access this reference.</param>
     /// <param name="BlueprintValue">Blueprint reference path.</param>
     [GeneratedCode("AutosarEntityGenerator", "1.0")]
-    void SetAccessPermissionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.Authentication.IDiagnosticAccessPermission pValue, int Index = -1, string BlueprintValue = null);
+    void SetAccessPermissionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.IDiagnosticAccessPermission pValue, int Index = -1, string BlueprintValue = null);
     /// <summary>
     /// Navigate the reference via an AUTOSAR element path.
     /// </summary>

@@ -268,14 +268,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticAccessPermission AccessPermissionRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.IDiagnosticAccessPermission AccessPermissionRef
         {
             get;
             set;
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        void SetAccessPermissionRef(AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticAccessPermission pValue, global::System.Int32 Index = -1, global::System.String BlueprintValue = null);
+        void SetAccessPermissionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.IDiagnosticAccessPermission pValue, global::System.Int32 Index = -1, global::System.String BlueprintValue = null);
 
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         void SetAccessPermissionRefByPath(System.String autosarPath, System.String pDest, global::System.String baseName = null, global::System.Int32 Index = -1, global::System.String BlueprintValue = null);

@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// Autosar file which shall be used for asssigning new child elements. Using this property requires to use at least product version 6.0.
         /// </summary>
         [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        SystemDeskComponentsAutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile
         {
             get;
             set;
@@ -41,7 +41,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <summary>
         /// Autosar file which shall be used for asssigning new child elements. Using this property requires to use at least product version 7.0.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile
         {
             get;
             set;
@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// Main split file of this element. Can not be null, if ChildFileRefs.Count is &gt; 0.
         /// </summary>
         [Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        SystemDeskComponentsAutomationFacade.Splittables.IMasterFile MainSplitMasterFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile
         {
             get;
             set;
@@ -60,7 +60,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <summary>
         /// Main split file of this element. Can not be null, if ChildFileRefs.Count is &gt; 0. Using this property requires to use at least product version 7.0.
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile
         {
             get;
             set;
@@ -87,23 +87,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// Move all assigned splits to another master file. The new file will be associated with the target master file. The old file will be deleted.
         /// </summary>
         [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(SystemDeskComponentsAutomationFacade.Splittables.IMasterFile fromMasterFile, SystemDeskComponentsAutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Move all assigned splits to another master file. The new file will be associated with the target master file. The old file will be deleted. Using this method requires to use at least product version 7.0.
         /// </summary>
-        void MoveAssignedSplitsToAutosarProjectFile(SystemDeskComponentsAutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, SystemDeskComponentsAutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Merge all assigned splits into master file.
         /// </summary>
         [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(SystemDeskComponentsAutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
         /// <summary>
         /// Merge all assigned splits into master file. Using this method requires to use at least product version 7.0.
         /// </summary>
-        void MergeAllSplitsToAutosarProjectFile(SystemDeskComponentsAutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
         /// <summary>
         /// Returns a string key marking the instances that are arranged in one portable structure by being splitted to one distinctively named xml file.Returns null if no fitting master file is given. Such strings are only comparable if they are returned using the same master file. 
@@ -122,7 +122,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// Validation manager of the element.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        SystemDesk.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -418,7 +418,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        SystemDeskComponentsAutomationFacade.Splittables.IMasterFile MasterFileRef
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef
         {
             get;
         }
@@ -427,7 +427,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// references to assigned import/export files
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs
         {
             get;
         }

@@ -5,7 +5,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
   /// </summary>
 [System.Runtime.InteropServices.ComVisible(true)]
   [System.Runtime.InteropServices.Guid("04fb4590-53b9-406c-937c-782fbde364a2")]
-    public interface IDiagnosticServiceInstanceRefs : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.BaseStructure.IAutomationReferenceList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService.IDiagnosticServiceInstance>  {
+    public interface IDiagnosticServiceInstanceRefs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReferenceList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService.IDiagnosticServiceInstance>  {
         /// <summary>
         // This attribute defines the number of elements of the list.
         /// </summary>
@@ -94,7 +94,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <param name="pIndex">The index into the 'item' reference list.</param>
         /// <returns>The reference state.</returns>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
         /// <summary>
         // Gets the parent object of this object.
         /// </summary>
@@ -104,7 +104,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         // This method returns the SystemDesk application object.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.App.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         /// <summary>
         // Removes a specified element from this list.
         /// </summary>

@@ -8,7 +8,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.InternalDebugging;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade;

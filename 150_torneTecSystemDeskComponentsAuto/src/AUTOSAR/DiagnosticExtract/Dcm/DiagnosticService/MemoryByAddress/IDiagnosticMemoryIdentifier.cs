@@ -173,14 +173,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
         [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
 
 
         /// <summary>
         /// <para>Represents the project file in which new elements are contained when assigning elements to a splittable.</para>
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 
 
         /// <summary>
@@ -188,14 +188,14 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
         [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
 
 
         /// <summary>
         /// <para>Represents the project file in which the main split of the splittable is contained.</para>
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         [System.Diagnostics.CodeAnalysis.SuppressMessage("", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "to", Justification = "The method must be named like this.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "from", Justification = "The method must be named like this.")]
         [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-        void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "to", Justification = "The method must be named like this.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "from", Justification = "The method must be named like this.")]
-        void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "to", Justification = "The method must be named like this.")]
         [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-        void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
+        void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
 
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "to", Justification = "The method must be named like this.")]
-        void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+        void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Common.XML.IValidationManager Validate { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+        global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 
 
         /// <summary>
@@ -553,7 +553,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
         [Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 
 
         /// <summary>
@@ -561,7 +561,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 
 
         /// <summary>
@@ -603,7 +603,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// <para>For more information please see the documentation of the corresponding AutomationFacade interface.</para>
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AutosarSerializer.IAutosarSerializer Serializer { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
 
 
         /// <summary>

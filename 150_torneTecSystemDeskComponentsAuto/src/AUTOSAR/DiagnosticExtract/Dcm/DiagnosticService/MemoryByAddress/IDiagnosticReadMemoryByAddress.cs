@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsBsw.Bsw.ModeDeclarations;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsBsw.Dcm.Events;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
@@ -12,7 +10,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Bloc
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.Components.AutomationFacade.Constants.Builder;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 

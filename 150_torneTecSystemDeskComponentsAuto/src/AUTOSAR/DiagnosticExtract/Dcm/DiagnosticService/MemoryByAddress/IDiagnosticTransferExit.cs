@@ -28,24 +28,24 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		ORTargetAccessErrorKind TransferExitClassRefState { get; }
 		[System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IMasterFile AssignNewChildElementsMasterFile { get; set; }
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get; set; }
 		[System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IMasterFile MainSplitMasterFile { get; set; }
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get; set; }
 		[System.Obsolete("Use property AutosarProjectFiles instead.")]
 		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
 		torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
 		[System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-		void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IMasterFile toMasterFile);
-		void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IAutosarProjectFile toAutosarProjectFile);
+		void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+		void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		[System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-		void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IMasterFile toMasterFile);
-		void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IAutosarProjectFile toAutosarProjectFile);
+		void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+		void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
 		string SplitKey();
 		bool IsInSplittableRole { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		Splittables.IValidationManager Validate { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		string AutosarType { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -67,10 +67,10 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
 		IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+		global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)]
 		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
@@ -116,9 +116,9 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
 		AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		[System.Obsolete("Use the properties and methods for managing assignments of splittable elements.")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IMasterFile MasterFileRef { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.FileStructure.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
@@ -128,11 +128,11 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		AUTOSAR.GenericStructure.VariantHandling.IVariationPoint SetNewVariationPoint();
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		AUTOSAR.IAutosarSerializer Serializer { get; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarSerializer Serializer { get; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticAccessPermission AccessPermissionRef { get; set; }
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.IDiagnosticAccessPermission AccessPermissionRef { get; set; }
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		void SetAccessPermissionRef(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.CommonDiagnostics.IDiagnosticAccessPermission pValue, int Index = -1, string BlueprintValue = null);
+		void SetAccessPermissionRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.IDiagnosticAccessPermission pValue, int Index = -1, string BlueprintValue = null);
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
 		void SetAccessPermissionRefByPath(string autosarPath, string pDest, string baseName = null, int Index = -1, string BlueprintValue = null);
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]

@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtr
         /// Provides access to the existing AUTOSAR 'PeriodicRates' element.
         /// </summary>
         [GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticCommon.IDiagnosticPeriodicRates PeriodicRates
+        global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.ReadDataByPeriodicID.IDiagnosticPeriodicRates PeriodicRates
         {
            get;
         }

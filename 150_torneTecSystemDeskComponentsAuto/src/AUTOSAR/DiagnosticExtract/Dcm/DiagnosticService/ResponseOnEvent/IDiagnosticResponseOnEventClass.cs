@@ -9,7 +9,6 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommonService;
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.ImportExport;
 using System;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;

@@ -15,7 +15,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfrastructureError;
 	using System.Runtime.InteropServices;
 	using System.Linq;
 
@@ -220,13 +219,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Provides access to the custom file attributes of this element
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		ICustomFileAttributes CustomFileAttributes{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomFileAttributes CustomFileAttributes{get;}
 
 		/// <summary>
 		/// Provides access to the custom string attributes of this element
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		ICustomStringAttributes CustomStringAttributes{get;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes.ICustomStringAttributes CustomStringAttributes{get;}
 	
 		/// <summary>
 		/// Gets or sets the SystemDesk specific description text of this element.

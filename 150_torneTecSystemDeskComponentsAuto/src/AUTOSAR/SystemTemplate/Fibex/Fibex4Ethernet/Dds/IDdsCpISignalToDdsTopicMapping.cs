@@ -15,7 +15,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.InfrastructureError;
 	using System.Runtime.InteropServices;
 	using System.Linq;
 
@@ -96,13 +95,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 		/// Gets or sets the &quot;ISignalRef&quot; reference of &quot;DdsCpISignalToDdsTopicMapping&quot;.
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		IISignal ISignalRef{get;set;}
+		global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IISignal ISignalRef{get;set;}
 			
 		/// <summary>
 		/// Sets the &quot;ISignalRef&quot; reference of &quot;DdsCpISignalToDdsTopicMapping&quot; to the ISignal element specified as the parameter.
 		/// </summary>
 		[GeneratedCode("AutosarEntityGenerator", "1.0")]
-		void SetISignalRef(IISignal pValue, int Index=-1, string BlueprintValue=null);
+		void SetISignalRef(global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.FibexCore.IISignal pValue, int Index=-1, string BlueprintValue=null);
 
 
 		

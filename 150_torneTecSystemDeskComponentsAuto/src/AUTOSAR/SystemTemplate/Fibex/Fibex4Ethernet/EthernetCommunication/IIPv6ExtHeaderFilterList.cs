@@ -10,13 +10,13 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
     public interface IIPv6ExtHeaderFilterList : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IMultilanguageReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, IAutomationEntityBase, IAutomationBase
     {
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IUints AllowedIPv6ExtHeaders
+        global::torneTec.SystemDesk.Components.AutomationFacade.IUints AllowedIPv6ExtHeaders
         {
             get;
         }
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IValidationManager Validate
+        global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate
         {
             get;
         }
@@ -206,7 +206,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         }
         
         [GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Base;
 using System.Runtime.InteropServices;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology

@@ -3,7 +3,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
 
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("58675b07-c1a8-4848-ad8c-c4d767f61098")]
-    public interface ISwitchStreamIdentificationRefs : torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationReferenceList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification>, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification>, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification>, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationBase
+    public interface ISwitchStreamIdentificationRefs : global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationReferenceList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationNamelessEntityList<torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification, torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.ISwitchStreamIdentification>, global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationBase
     {
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// </summary>
         /// <param name="pIndex">The reference index.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind RefStateForIndex(int pIndex);
 
         /// <summary>
         /// The parent of this collection (actually the same as  .Parent). Can be NULL if not given.
@@ -123,7 +123,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate
         /// The application object on root level. For instance, the programmatic root object for an AUTOSAR object is <see cref="torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Application.IApplication"/>.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Application.IApplication Root
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root
         {
             get;
         }

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Xml.Serialization; 
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes; 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses; 
-using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Fibex.FibexCommon.CommonStructure; 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AsamHdo.AdminData; 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation; 
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure; 

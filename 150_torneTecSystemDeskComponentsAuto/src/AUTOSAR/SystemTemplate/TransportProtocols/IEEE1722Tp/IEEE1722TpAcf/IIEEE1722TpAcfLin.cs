@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.SystemDesk.IRuntimeValidationClasses;
 using System.CodeDom.Compiler;
 
 

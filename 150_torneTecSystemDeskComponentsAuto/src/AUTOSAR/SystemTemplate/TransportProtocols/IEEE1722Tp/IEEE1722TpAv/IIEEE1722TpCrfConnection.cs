@@ -10,7 +10,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
 
 
 
-[GeneratedCode("AutosarEntityGenerator", "1.0")] [ComVisible(true)] [Guid("d4a1bf69-fdd7-43bb-9a21-b48ef9626ca3")] public interface IIEEE1722TpCrfConnection: torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAv.IIEEE1722TpAvConnection
+[GeneratedCode("AutosarEntityGenerator", "1.0")] [ComVisible(true)] [Guid("d4a1bf69-fdd7-43bb-9a21-b48ef9626ca3")] public interface IIEEE1722TpCrfConnection: global::torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IIEEE1722TpAvConnection
 {
     [GeneratedCode("AutosarEntityGenerator", "1.0")] uint BaseFrequency { get;set; }
     
@@ -28,25 +28,25 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
     
     [GeneratedCode("AutosarEntityGenerator", "1.0")] bool IsTimestampIntervalDefined { get;set; }
     
-    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile { get;set; }
-    torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get;set; }
+    [Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile { get;set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile { get;set; }
     
-    [Obsolete("Use property MainSplitAutosarProjectFile instead.")] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile { get;set; }
-    torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile { get;set; }
+    [Obsolete("Use property MainSplitAutosarProjectFile instead.")] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile { get;set; }
+    global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile { get;set; }
     
     [Obsolete("Use property AutosarProjectFiles instead.")] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableMasterFiles MasterFiles { get; }
     torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMultiFileSplittableAutosarProjectFiles AutosarProjectFiles { get; }
     
-    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")] void MoveAssignedSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-    void MoveAssignedSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
-    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")] void MergeAllSplits(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-    void MergeAllSplitsToAutosarProjectFile(torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+    [Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")] void MoveAssignedSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    void MoveAssignedSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
+    [Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")] void MergeAllSplits(global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+    void MergeAllSplitsToAutosarProjectFile(global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
     
     string SplitKey();
     
     bool IsInSplittableRole { get; }
     
-    [GeneratedCode("AutosarEntityGenerator", "1.0")] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")] global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate { get; }
     
     [GeneratedCode("AutosarEntityGenerator", "1.0")] string AutosarType { get; }
     
@@ -64,11 +64,11 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
     
     [GeneratedCode("AutosarEntityGenerator", "1.0")] string AUTOSARPathName { get; }
     
-    [GeneratedCode("AutosarEntityGenerator", "1.0")] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
+    [GeneratedCode("AutosarEntityGenerator", "1.0")] global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] GetElementsByARPath(string autosarPath);
     
-    [GeneratedCode("AutosarEntityGenerator", "1.0")] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencedElements(bool includeInternals);
+    [GeneratedCode("AutosarEntityGenerator", "1.0")] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencedElements(bool includeInternals);
     
-    [GeneratedCode("AutosarEntityGenerator", "1.0")] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IElementReference[] GetReferencingElements(bool includeInternals);
+    [GeneratedCode("AutosarEntityGenerator", "1.0")] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] global::torneTec.SystemDesk.Components.AutomationFacade.IElementReference[] GetReferencingElements(bool includeInternals);
     
     [GeneratedCode("AutosarEntityGenerator", "1.0")] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject[] GetDirectlyReferencingElementsOfType(string autosarTypeName = null);
     
@@ -112,9 +112,9 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
     
     [GeneratedCode("AutosarEntityGenerator", "1.0")] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Annotation.IAnnotations Annotations { get; }
     
-    [GeneratedCode("AutosarEntityGenerator", "1.0")] [Obsolete("Use the properties and methods for managing assignments of splittable elements.")] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MasterFileRef { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")] [Obsolete("Use the properties and methods for managing assignments of splittable elements.")] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MasterFileRef { get; }
     
-    [GeneratedCode("AutosarEntityGenerator", "1.0")] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
+    [GeneratedCode("AutosarEntityGenerator", "1.0")] global::torneTec.SystemDesk.Components.AutomationFacade.IReadOnlyImportExportFiles ImportExportFileRefs { get; }
     
     [GeneratedCode("AutosarEntityGenerator", "1.0")] void CopyToPackage(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage pValue);
     
@@ -184,7 +184,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.G
     
     [GeneratedCode("AutosarEntityGenerator", "1.0")] bool CheckUniqueName(torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable pItem);
     
-    [GeneratedCode("AutosarEntityGenerator", "1.0")] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
+    [GeneratedCode("AutosarEntityGenerator", "1.0")] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_DISPATCH)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutomationEntityBase[] FindChildElements(string autosarTypeName);
 }
 
 }

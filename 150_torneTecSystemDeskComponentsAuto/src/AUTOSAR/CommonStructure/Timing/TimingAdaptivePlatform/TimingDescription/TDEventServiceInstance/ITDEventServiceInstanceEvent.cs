@@ -96,7 +96,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// Multiplicity: 1<br></br>
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind EventRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind EventRefState { get; }
 
 		/// <summary>
         /// Optionally kind of event.<br></br>
@@ -553,7 +553,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// Multiplicity: 1<br></br>
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind ClockReferenceRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ClockReferenceRefState { get; }
 		/// <summary>
         /// Defines the formal occurrence expression for executing the application to platform mapping.<br></br>
         /// Datatype: TDEventOccurrenceExpression<br></br>
@@ -642,7 +642,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// Multiplicity: 1<br></br>
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        AUTOSAR.GenericStructure.GeneralTemplateClasses.ORTargetAccessErrorKind ServiceInstanceToPortPrototypeMappingRefState { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.ORTargetAccessErrorKind ServiceInstanceToPortPrototypeMappingRefState { get; }
         /// <summary>
         /// Get the parent AUTOSAR element of the current element.<br></br>
         /// Note: the returned parent is already correctly typed. <br></br>
@@ -661,7 +661,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
         /// return SystemDesk Application object, quivalent to calling C++ IWorkspaceProjectNode::GetSystemDeskApp<br></br>
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0")]
-        torneTec.SystemDesk.Components.AutomationFacade.SystemDeskApp.IApplication Root { get; }
+        global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root { get; }
         /// <summary>
         /// Deletes the element from persistence.<br></br>
         /// </summary>

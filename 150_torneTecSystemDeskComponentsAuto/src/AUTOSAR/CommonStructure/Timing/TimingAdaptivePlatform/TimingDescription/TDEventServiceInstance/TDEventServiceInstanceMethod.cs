@@ -44,23 +44,23 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
       [System.Obsolete("Use property AssignNewChildElementsAutosarProjectFile instead.")]
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile AssignNewChildElementsMasterFile {
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile AssignNewChildElementsMasterFile {
          get;
          set;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile AssignNewChildElementsAutosarProjectFile {
          get;
          set;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
       [System.Obsolete("Use property MainSplitAutosarProjectFile instead.")]
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile MainSplitMasterFile {
+      global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile MainSplitMasterFile {
          get;
          set;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile MainSplitAutosarProjectFile {
+      global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile MainSplitAutosarProjectFile {
          get;
          set;
       }
@@ -74,18 +74,18 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
          get;
       }
       [System.Obsolete("Use method MoveAssignedSplitsToAutosarProjectFile instead.")]
-      void MoveAssignedSplits([MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile fromMasterFile, [MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-      void MoveAssignedSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile fromAutosarProjectFile, [MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+      void MoveAssignedSplits([MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile fromMasterFile, [MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+      void MoveAssignedSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile fromAutosarProjectFile, [MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
       [System.Obsolete("Use method MergeAllSplitsToAutosarProjectFile instead.")]
-      void MergeAllSplits([MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IMasterFile toMasterFile);
-      void MergeAllSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] torneTec.SystemDesk.Components.AutomationFacade.Splittables.IAutosarProjectFile toAutosarProjectFile);
+      void MergeAllSplits([MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IMasterFile toMasterFile);
+      void MergeAllSplitsToAutosarProjectFile([MarshalAs(UnmanagedType.Interface)] global::torneTec.SystemDesk.Components.AutomationFacade.IAutosarProjectFile toAutosarProjectFile);
       [return: MarshalAs(UnmanagedType.BStr)]
       string SplitKey();
       bool IsInSplittableRole {
          get;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IValidationManager Validate {
+      global::torneTec.SystemDesk.Components.AutomationFacade.IValidationManager Validate {
          get;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
@@ -284,7 +284,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.CommonStructur
          get;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]
-      torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses.IApplication Root {
+      global::torneTec.SystemDesk.Components.AutomationFacade.IApplication Root {
          get;
       }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0")]

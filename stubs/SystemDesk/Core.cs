@@ -1,0 +1,117 @@
+// Stand-in for the message and logging core of the SystemDesk host program.
+using System;
+using System.Collections.Generic;
+
+namespace torneTec.SystemDesk.Core
+{
+    public enum Severity
+    {
+        Information,
+        Warning,
+        Error
+    }
+
+    [Flags]
+    public enum DialogFormat
+    {
+        None = 0,
+        Component = 1,
+        LogOnly = 2
+    }
+
+    /// <summary>A message of a component; <see cref="Submit"/> hands it to the host's log.</summary>
+    public class RawMessage
+    {
+        private readonly List<object> parameters = new List<object>();
+
+        private RawMessage(string component, int group, int number, int version, Severity severity, DialogFormat format, string text)
+        {
+            Component = component;
+            Group = group;
+            Number = number;
+            Version = version;
+            Severity = severity;
+            Format = format;
+            Text = text;
+        }
+
+        /// <summary>The messages submitted so far, oldest first.</summary>
+        public static List<RawMessage> Log { get; } = new List<RawMessage>();
+
+        public string Component { get; }
+
+        public int Group { get; }
+
+        public int Number { get; }
+
+        public int Version { get; }
+
+        public Severity Severity { get; }
+
+        public DialogFormat Format { get; }
+
+        public string Text { get; }
+
+        public IReadOnlyList<object> Parameters => parameters;
+
+        public static RawMessage CreateMessage(string component, int group, int number, int version, Severity severity, DialogFormat format, string text)
+        {
+            return new RawMessage(component, group, number, version, severity, format, text);
+        }
+
+        public void AddParameter(object parameter)
+        {
+            parameters.Add(parameter);
+        }
+
+        public void Submit()
+        {
+            lock (Log)
+            {
+                Log.Add(this);
+            }
+        }
+
+        public override string ToString()
+        {
+            return Text ?? string.Join(" ", parameters);
+        }
+    }
+
+    public static class MessageHelper
+    {
+        /// <summary>A message parameter that may link to an element.</summary>
+        public class ParameterLinkItem
+        {
+            private ParameterLinkItem(Enumerations.LinkType linkType, string text)
+            {
+                LinkType = linkType;
+                Text = text;
+            }
+
+            public Enumerations.LinkType LinkType { get; }
+
+            public string Text { get; }
+
+            public static ParameterLinkItem Create(Enumerations.LinkType linkType, string text)
+            {
+                return new ParameterLinkItem(linkType, text);
+            }
+
+            public override string ToString()
+            {
+                return Text;
+            }
+        }
+    }
+}
+
+namespace torneTec.SystemDesk.Core.Enumerations
+{
+    public enum LinkType
+    {
+        None,
+        Element,
+        File
+    }
+}
