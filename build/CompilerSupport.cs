@@ -15,3 +15,12 @@ namespace System.Runtime.Versioning
         public string PlatformName { get; }
     }
 }
+
+// [NotNull] of .NET Core 3+, a nullable-analysis annotation only (added for issue 28: folder 233).
+namespace System.Diagnostics.CodeAnalysis
+{
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.ReturnValue, Inherited = false)]
+    internal sealed class NotNullAttribute : Attribute
+    {
+    }
+}

@@ -21,12 +21,12 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // The numbers 65 and 6 with code 56 identify this message. Codes in this file run from
             // 56 to 103 under the same module numbers, one code per class. Reusing a code already
             // taken here would give two classes the same identity.
-            this.MessageCode = (uint)56;
+            this.MessageCode = 56;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The parameters are added in a fixed order, source path first and target path second.
             // Swapping the two calls swaps their positions in the message.
@@ -55,11 +55,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 57 directly follows the copy failure (56). Copy and move failures share the
             // same two-path parameter layout but keep separate codes.
-            this.MessageCode = (uint)57;
+            this.MessageCode = 57;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The source path comes before the target path, matching the order used by the copy
             // failure above.
@@ -87,11 +87,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 58 carries a single parameter, the directory name, so it has one position where
             // the path-based messages above have two.
-            this.MessageCode = (uint)58;
+            this.MessageCode = 58;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(directoryName);
         }
@@ -116,10 +116,10 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 59 has Error severity and one parameter.
-            this.MessageCode = (uint)59;
+            this.MessageCode = 59;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(currentLogicalTestCaseName);
         }
@@ -144,11 +144,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // The test case id is passed as an int, not a string, so callers supply the number
             // itself.
-            this.MessageCode = (uint)60;
+            this.MessageCode = 60;
             this.DialogFormat = DialogFormat.ModalCancel;
             // This is the only parameter, so the message has exactly one position.
             this.AddParameter(concreteTestCaseId);
@@ -175,9 +175,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)61;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 61;
             // This message and the loading failure (62) use ModalOK, unlike the ModalCancel used
             // by most other error messages in this file.
             this.DialogFormat = DialogFormat.ModalOK;
@@ -208,9 +208,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)62;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 62;
             // The buttons match the reloading failure (61), so both project-load errors offer the
             // same choice.
             this.DialogFormat = DialogFormat.ModalOK;
@@ -239,9 +239,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
         {
             // Warning severity with no parameters, so the text cannot name the missing signal.
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)63;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 63;
             // No AddParameter call follows, so the message has no parameters.
             this.DialogFormat = DialogFormat.ModalCancel;
         }
@@ -267,11 +267,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 64 pairs a string name with an int id. The same pair, in the same order, is
             // reused by code 88.
-            this.MessageCode = (uint)64;
+            this.MessageCode = 64;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The name is added before the id, and code 88 keeps this order.
             this.AddParameter(logicalTestCaseName);
@@ -301,11 +301,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Info)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Here the message code happens to equal the main module number (both 65). The two
             // values are assigned independently.
-            this.MessageCode = (uint)65;
+            this.MessageCode = 65;
             this.DialogFormat = DialogFormat.ModalCancel;
             // Four parameters in a fixed order: function id, result, picture path, report text.
             // Inserting a parameter shifts the positions of every one after it.
@@ -335,11 +335,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Info)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 66 is the Info counterpart of the Error message with code 67. Both take one
             // test name.
-            this.MessageCode = (uint)66;
+            this.MessageCode = 66;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(testName);
         }
@@ -364,10 +364,10 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Same single-parameter layout as code 66, but with Error severity.
-            this.MessageCode = (uint)67;
+            this.MessageCode = 67;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(testName);
         }
@@ -392,11 +392,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Codes 68, 69, 70 and 82 use ModalOKCancel, which gives these messages both OK and
             // Cancel buttons.
-            this.MessageCode = (uint)68;
+            this.MessageCode = 68;
             this.DialogFormat = DialogFormat.ModalOKCancel;
             // The message carries a single error text. Code 69 adds the stack trace as a second
             // parameter.
@@ -424,9 +424,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)69;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 69;
             this.DialogFormat = DialogFormat.ModalOKCancel;
             // The message is added first and the stack trace second. Code 70 keeps the same order.
             this.AddParameter(errorMessage);
@@ -454,11 +454,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 70 has the same layout as code 69 (message, then stack trace) but is a separate
             // code.
-            this.MessageCode = (uint)70;
+            this.MessageCode = 70;
             this.DialogFormat = DialogFormat.ModalOKCancel;
             this.AddParameter(errorMessage);
             this.AddParameter(errorStackTrace);
@@ -485,10 +485,10 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 71 takes the identifier first and the name second.
-            this.MessageCode = (uint)71;
+            this.MessageCode = 71;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(variableIdentifier);
             this.AddParameter(variableName);
@@ -514,10 +514,10 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 72 has the same single int parameter layout as code 60.
-            this.MessageCode = (uint)72;
+            this.MessageCode = 72;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(concreteTestCaseId);
         }
@@ -537,10 +537,10 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 73 follows 72 with no gap.
-            this.MessageCode = (uint)73;
+            this.MessageCode = 73;
             this.DialogFormat = DialogFormat.ModalCancel;
             // telbezoID is passed as an int.
             this.AddParameter(telbezoID);
@@ -561,9 +561,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)74;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 74;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(path);
         }
@@ -584,9 +584,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)75;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 75;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -605,9 +605,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)76;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 76;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -626,9 +626,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)77;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 77;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -647,9 +647,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)78;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 78;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -668,9 +668,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)79;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 79;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -689,9 +689,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)80;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 80;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -710,9 +710,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)81;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 81;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -731,9 +731,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)82;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 82;
             // Unlike code 75, this message uses ModalOKCancel.
             this.DialogFormat = DialogFormat.ModalOKCancel;
             this.AddParameter(errormessage);
@@ -754,9 +754,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Warning)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)83;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 83;
             // This is the only Warning in this file that uses ModalOK.
             this.DialogFormat = DialogFormat.ModalOK;
             // The file path comes first and the reason second.
@@ -779,9 +779,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)84;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 84;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(capture_path);
         }
@@ -801,9 +801,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Warning)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)85;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 85;
             this.DialogFormat = DialogFormat.ModalCancel;
             // telbezoID is passed as an int, as in code 73.
             this.AddParameter(telbezoID);
@@ -824,9 +824,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Info)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)86;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 86;
             this.DialogFormat = DialogFormat.ModalCancel;
             // Takes ltcName as given.
             this.AddParameter(ltcName);
@@ -847,9 +847,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Info)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)87;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 87;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(relReportPath);
         }
@@ -869,9 +869,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)88;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 88;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(logicalTestCaseName);
             // The int id is the second parameter.
@@ -893,9 +893,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)89;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 89;
             this.DialogFormat = DialogFormat.ModalCancel;
             this.AddParameter(ltcName);
         }
@@ -915,9 +915,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)90;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 90;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -936,9 +936,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Question)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)91;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 91;
             // ModalYesNo offers Yes and No buttons, with no Cancel.
             this.DialogFormat = DialogFormat.ModalYesNo;
             // The parameter name is used as it stands.
@@ -965,10 +965,10 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 92 has no parameters, so the message cannot show the rejected name.
-            this.MessageCode = (uint)92;
+            this.MessageCode = 92;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -990,10 +990,10 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Info)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Codes 93, 94 and 95 are Info messages with no parameters.
-            this.MessageCode = (uint)93;
+            this.MessageCode = 93;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -1015,9 +1015,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Info)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)94;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 94;
             this.DialogFormat = DialogFormat.ModalCancel;
         }
 
@@ -1036,9 +1036,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Info)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)95;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 95;
             // Code 95 completes the sequence of three messages started by codes 93 and 94.
             this.DialogFormat = DialogFormat.ModalCancel;
         }
@@ -1059,9 +1059,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
         {
             // Code 96 is a Question that offers three buttons.
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)96;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 96;
             // This is the only use of ModalYesNoCancel in this file.
             this.DialogFormat = DialogFormat.ModalYesNoCancel;
         }
@@ -1087,9 +1087,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Warning)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)97;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 97;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The alias context type is added first and the variable name second.
             this.AddParameter(AliasContextType);
@@ -1116,9 +1116,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)98;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 98;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The function id is passed as an int.
             this.AddParameter(functionId);
@@ -1142,9 +1142,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Warning)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)99;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 99;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The signal name is the only parameter.
             this.AddParameter(signalname);
@@ -1171,9 +1171,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)100;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 100;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The folder path is added first and the exception message second.
             this.AddParameter(absPathToFolder);
@@ -1198,9 +1198,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Error)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)101;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 101;
             this.DialogFormat = DialogFormat.ModalCancel;
             // Code 101 carries only the exception message, without the folder path.
             this.AddParameter(exceptionMessage);
@@ -1224,9 +1224,9 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Warning)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
-            this.MessageCode = (uint)102;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
+            this.MessageCode = 102;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The two parameters keep the order param1, then param2.
             this.AddParameter(param1);
@@ -1251,11 +1251,11 @@ namespace torneTec.ModelDesk.TestingMD.Messages
             : base(Severity.Warning)
         {
             this.ModuleName = @"Testing";
-            this.MainModuleNumber = (uint)65;
-            this.SubModuleNumber = (uint)6;
+            this.MainModuleNumber = 65;
+            this.SubModuleNumber = 6;
             // Code 103 is the last code in this file. A new message here would take the next free
             // code.
-            this.MessageCode = (uint)103;
+            this.MessageCode = 103;
             this.DialogFormat = DialogFormat.ModalCancel;
             // The two parameters keep the order param1, then param2, as in code 102.
             this.AddParameter(param1);

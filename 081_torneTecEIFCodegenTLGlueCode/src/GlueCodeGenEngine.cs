@@ -113,7 +113,7 @@ namespace torneTec.EIF.Codegen.TLGlueCode
                     // earlier application.
                     createASAP2Flag = "on";
                     generateA2LBatchFileName = rapidAccessor.dataAccessorName.GetData(asapFile);
-                    outputFile = globalMakePath + "\\" + generateA2LBatchFileName;
+                    outputFile = globalMakePath + Path.DirectorySeparatorChar + generateA2LBatchFileName;
                     fileWriter.WriteFile(outputFile, GenerateA2LProcessingFile(application));
                 }
                 // chech if merging application should be created
@@ -121,14 +121,14 @@ namespace torneTec.EIF.Codegen.TLGlueCode
                 {
                     mergeEcuApplicationFlag = "on";
                     mergeApplicationBatchFileName = rapidAccessor.dataAccessorName.GetData(mergeApplication);
-                    outputFile = globalMakePath + "\\" + mergeApplicationBatchFileName;
+                    outputFile = globalMakePath + Path.DirectorySeparatorChar + mergeApplicationBatchFileName;
                     fileWriter.WriteFile(outputFile, GenerateMergeApplicationBatchFile(application));
                 }
                 // chech if flashing application should be created
                 if (flashCommand != null)
                 {
                     flashingBatchFileName = rapidAccessor.dataAccessorName.GetData(flashCommand);
-                    outputFile = globalMakePath + "\\" + flashingBatchFileName;
+                    outputFile = globalMakePath + Path.DirectorySeparatorChar + flashingBatchFileName;
                     fileWriter.WriteFile(outputFile, GenerateFlashingBatchFile(application));
                 }
                 // chech if application should be post processed
@@ -136,7 +136,7 @@ namespace torneTec.EIF.Codegen.TLGlueCode
                 {
                     performPostProcessFlag = "on";
                     postProcessBatchFileName = rapidAccessor.dataAccessorName.GetData(postCommand);
-                    outputFile = globalMakePath + "\\" + postProcessBatchFileName;
+                    outputFile = globalMakePath + Path.DirectorySeparatorChar + postProcessBatchFileName;
                     fileWriter.WriteFile(outputFile, GeneratePostProcessBatchFile(application));
                 }
                 // user defined source file name
@@ -146,7 +146,7 @@ namespace torneTec.EIF.Codegen.TLGlueCode
 
                 // glue code batch file name
                 string globalMakeBatchFileName = rapidAccessor.dataAccessorName.GetData(build);
-                outputFile = globalMakePath + "\\" + globalMakeBatchFileName;
+                outputFile = globalMakePath + Path.DirectorySeparatorChar + globalMakeBatchFileName;
                 // All of the "on" flags and batch file names are set above this point, because
                 // GenerateMakeFile copies them from the fields. Moving the makefile step earlier
                 // would write the defaults "off" and "Dummy...bat" into it.
@@ -154,12 +154,12 @@ namespace torneTec.EIF.Codegen.TLGlueCode
 
                 // glue code make file name
                 string makeFileName = rapidAccessor.dataAccessorName.GetData(makeFile);
-                outputFile = globalMakePath + "\\" + makeFileName;
+                outputFile = globalMakePath + Path.DirectorySeparatorChar + makeFileName;
                 fileWriter.WriteFile(outputFile, GenerateMakeFile(application));
 
                 // User code and user make files go into the parent of the output folder, not into
                 // the output folder itself.
-                outputFile = userMakePath + "\\" + userCodeFileName;
+                outputFile = userMakePath + Path.DirectorySeparatorChar + userCodeFileName;
                 // don't overwrite existing user code file
                 if (!File.Exists(outputFile))
                 {
@@ -167,7 +167,7 @@ namespace torneTec.EIF.Codegen.TLGlueCode
                     fileWriter.WriteFile(outputFile, GenerateUserCodeFile(application));
                 }
 
-                outputFile = userMakePath + "\\" + userMakeFileName;
+                outputFile = userMakePath + Path.DirectorySeparatorChar + userMakeFileName;
                 // don't overwrite existing user make file
                 if (!File.Exists(outputFile))
                 {
@@ -179,7 +179,7 @@ namespace torneTec.EIF.Codegen.TLGlueCode
             if (generateLinkerScriptOnly)
             { 
                 string linkerScriptFileName = rapidAccessor.dataAccessorName.GetData(linkerScript);
-                outputFile = globalMakePath + "\\" + linkerScriptFileName;
+                outputFile = globalMakePath + Path.DirectorySeparatorChar + linkerScriptFileName;
 
                 string linkerScriptContent = "";
                 string startupCodeContent = "";
@@ -191,7 +191,7 @@ namespace torneTec.EIF.Codegen.TLGlueCode
                 fileWriter.WriteFile(outputFile, linkerScriptContent);
 
                 // Append a special _startup name to the linker script file name for the startup code file
-                fileWriter.WriteFile(globalMakePath + "\\" + linkerScriptFileName.Replace(".loc", "") + "_startup.c", startupCodeContent);
+                fileWriter.WriteFile(globalMakePath + Path.DirectorySeparatorChar + linkerScriptFileName.Replace(".loc", "") + "_startup.c", startupCodeContent);
 
             }
 

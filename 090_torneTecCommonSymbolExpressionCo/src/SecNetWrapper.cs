@@ -195,8 +195,9 @@ namespace torneTec.Common.SymbolExpressionCompiler
                     try
                     {
                         SEC_GetErrorMessage(pSrcString, (uint)srcStringLen);
-                        // Reads the UTF-16 message up to the native terminator.
-                        throw new Exception(Marshal.PtrToStringUni(pSrcString));
+                        // Reads exactly 512 UTF-16 characters, so the message text can carry
+                        // trailing characters after the native terminator.
+                        throw new Exception(Marshal.PtrToStringUni(pSrcString, srcStringLen));
                     }
                     finally
                     {
@@ -332,14 +333,14 @@ namespace torneTec.Common.SymbolExpressionCompiler
                 }
                 else
                 {
-                    // Same error path as in ValidateCondition: 2048 bytes are reserved and the
-                    // UTF-16 message is read up to its terminator.
+                    // Same error path as in ValidateCondition: 2048 bytes are reserved and 512
+                    // UTF-16 characters are read back.
                     var srcStringLen = 512;
                     var pSrcString = Marshal.AllocHGlobal(srcStringLen * 4);
                     try
                     {
                         SEC_GetErrorMessage(pSrcString, (uint)srcStringLen);
-                        throw new Exception(Marshal.PtrToStringUni(pSrcString));
+                        throw new Exception(Marshal.PtrToStringUni(pSrcString, srcStringLen));
                     }
                     finally
                     {

@@ -109,7 +109,7 @@ internal class BaseTypeConverter
     }
 
     /// <summary>
-    /// Only plain CAN and CAN FD are accepted; any other protocol type throws.
+    /// Plain CAN, J1939 (carried on CAN) and CAN FD are accepted; any other protocol type throws.
     /// </summary>
     public static torneTec.ControlDesk.BusDecoder.BusModel.Interfaces.Enums.CanProtocol ConvertToCanProtocol(
       ProtocolType protocolType)
@@ -117,6 +117,7 @@ internal class BaseTypeConverter
         switch (protocolType)
         {
             case ProtocolType.Can:
+            case ProtocolType.CanJ1939:
                 return BusModel.Interfaces.Enums.CanProtocol.Can;
             case ProtocolType.CanFd:
                 return BusModel.Interfaces.Enums.CanProtocol.CanFd;

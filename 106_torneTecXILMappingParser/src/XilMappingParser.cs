@@ -192,7 +192,7 @@ namespace torneTec.XIL.MappingParser
 
                 // The merged mapping is taken only when merging produced neither warnings nor
                 // errors, so any merge warning stops parsing and leaves the parser empty.
-                if (ret.State == XilMappingResultState.Success)
+                if (ret.State == XilMappingResultState.Succeeded)
                 {
                     if (!mergeResult.XilMapping.LabelMappings.Any())
                     {
@@ -212,7 +212,7 @@ namespace torneTec.XIL.MappingParser
 
             // Parsing replaces ret entirely, so errors and warnings gathered above are only
             // dropped when the state was still Success, where both lists are empty.
-            if (ret.State == XilMappingResultState.Success)
+            if (ret.State == XilMappingResultState.Succeeded)
             {
                 ret = (XilMappingResult)ParseMapping(xilMapping);
             }

@@ -60,10 +60,9 @@ namespace torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects
     {
       get
       {
-        // Two chunks cover the primary key and the success flag; the message count chunk written
-        // by GetByteStream is not included here, so the total is one short of what GetByteStream
-        // produces.
-        int numberOfByteStreamElements = 2;
+        // Three chunks cover the primary key, the success flag and the message count written by
+        // GetByteStream.
+        int numberOfByteStreamElements = 3;
         foreach (IMatlabMessageData mm in this.matlabMessages)
         {
           if (mm is MatlabMessageData matlabMessageData)
@@ -84,7 +83,7 @@ namespace torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects
     internal bool PutByteStream(byte[][] byteStream)
     {
       // The length check uses the current message list, not the incoming count, so with an empty
-      // list it only demands two chunks; later indexing can still run past the end if the stream
+      // list it only demands three chunks; later indexing can still run past the end if the stream
       // is shorter than the messages it announces.
       if (byteStream == null || byteStream.GetLength(0) < this.NumberOfByteStreamElements)
       {

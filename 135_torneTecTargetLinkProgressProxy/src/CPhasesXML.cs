@@ -54,7 +54,7 @@ namespace torneTec.TargetLink.ProgressProxy
     {
       String progressDefinitionPath;
 
-      progressDefinitionPath = Path.Combine(TLRootPath, @"Matlab\Tl\XML\progress\ProgressDefinition.xml");
+      progressDefinitionPath = Path.Combine(TLRootPath, "Matlab", "Tl", "XML", "progress", "ProgressDefinition.xml");
 
       var xmlDoc = new XmlDocument();
       xmlDoc.Load(progressDefinitionPath);

@@ -77,7 +77,7 @@ namespace torneTec.TargetLink.ProgressProxy
         m_WindowProcess = Process.Start(startInfo);
         // Waits until the window's message loop is idle so its pipe server is likely listening
         // before connecting.
-        m_WindowProcess.WaitForInputIdle();
+        if (OperatingSystem.IsWindows()) m_WindowProcess.WaitForInputIdle();
         starteted = true;
       }
       catch (Exception ex)

@@ -51,7 +51,7 @@ namespace torneTec.TargetLink.ProgressProxy
                 {
                     // The log directory is shared with the Logger before InitLogging runs in
                     // init_cg, which creates the directory there.
-                    m_Flags.LogBasePath = Path.Combine(AppsettingsPath, "Logs\\Xcg\\Progress");
+                    m_Flags.LogBasePath = Path.Combine(AppsettingsPath, "Logs", "Xcg", "Progress");
                     Logger.LogBasePath = m_Flags.LogBasePath;
                     m_Flags.TLBasePath = getTLBasePath();
 
@@ -82,7 +82,7 @@ namespace torneTec.TargetLink.ProgressProxy
             string assemblyLocation = Path.GetDirectoryName(Assembly.GetAssembly(typeof(ProgressProxy)).Location);
             // The base path is three directory levels above the assembly folder; moving the
             // assembly in the install tree changes this result.
-            string basePath = Path.GetFullPath(Path.Combine(assemblyLocation, "..\\..\\..\\"));
+            string basePath = Path.GetFullPath(Path.Combine(assemblyLocation, "..", "..", ".."));
             return basePath;
         }
 

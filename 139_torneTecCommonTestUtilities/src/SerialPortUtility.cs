@@ -131,6 +131,8 @@ public class SerialPortUtility
     [SupportedOSPlatform("windows")]
     private static string GetDevicePortName(IntPtr deviceInfoSet, ref UnsafeFunctions.SpDevinfoData deviceInfoData)
     {
+        // Linux has no registry (no SafeRegistryHandle can be made there): the setupapi stand-in names the port (its device node) as friendly name.
+        if (!OperatingSystem.IsWindows()) return GetDeviceRegistryProperty(deviceInfoSet, ref deviceInfoData, UnsafeFunctions.SpdrpFriendlyName);
         string devicePortName;
         using (var regKeyHandle = UnsafeFunctions.SetupDiOpenDevRegKey(deviceInfoSet, ref deviceInfoData, UnsafeFunctions.DicsFlagGlobal, 0, UnsafeFunctions.DiregDev, UnsafeFunctions.KeyQueryValue))
         {
@@ -172,6 +174,7 @@ public class SerialPortUtility
         public const uint SpdrpDevicedesc = 0x00000000;
         public const uint SpdrpHardwareID = 0x00000001;
         public const uint SpdrpMfg = 0x0000000B; // manufacturer
+        public const uint SpdrpFriendlyName = 0x0000000C;
 
         private const string SetupApiLib = "setupapi.dll";
 

@@ -442,12 +442,12 @@ namespace torneTec.TargetLink.StylesheetTransformer
             currentToken.Start = currentToken.StartNext;
             currentToken.Type = TokenType.TOKEN;
 
-            while (false == foundCompleteToken && position < stringLength)
+            while (false == foundCompleteToken && position <= stringLength)
             {
                 if (position >= stringLength)
                 {
                     foundCompleteToken = true;
-                    nextTokenStart = position + 1;
+                    nextTokenStart = position;
                     break;
                 }
                 charAtPosition = sourceCodeChars[position];

@@ -91,5 +91,10 @@ namespace torneTec.Common.Automation.Enums
     {
         rbsDefault = 0,
         PltRadioButton_Palette,
+        viRadioButtonStyleAutomatic,
+        RadioButton,
+        Diamond,
+        AmericanStyleFlushLeft,
+        AmericanStyleFlushRight,
     }
 }

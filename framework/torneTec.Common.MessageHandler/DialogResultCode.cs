@@ -13,5 +13,7 @@ namespace torneTec.Common.MessageHandler
         Ignore = 5,
         Yes = 6,
         No = 7,
+        DialogNone = None,
+        Unknown = -1,
     }
 }

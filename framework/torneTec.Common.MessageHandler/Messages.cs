@@ -13,6 +13,10 @@ namespace torneTec.Common.MessageHandler
         Hint,
         MsgBox_Information,
         MsgBox_Warning,
+        CRITICAL,
+        Verbose,
+        ERROR = Error,
+        INFORMATION = Information,
     }
 
     /// <summary>
@@ -26,6 +30,23 @@ namespace torneTec.Common.MessageHandler
         LogFile = 2,
         LogBook = 4,
         Both = Window | LogFile,
+
+        // Added by issue 32 (ModelDesk messages): the window/log channels each format uses, plus its look.
+        Dialog = Window | LogFile,
+        Information = Window | LogFile,
+        NoDialogCorrespondingMessageBoxTextHasToBeWritten = LogFile,
+        StatusBar = 8 | LogFile,
+        NoIcon = 16 | Window | LogFile,
+        NoText = 32 | Window | LogFile,
+        OK = 64 | Window | LogFile,
+        ModalOK = OK,
+        ModalCancel = 128 | Window | LogFile,
+        ModalOKCancel = OK | ModalCancel,
+        YesNo = 256 | Window | LogFile,
+        ModalYesNo = YesNo,
+        MessageBoxYesNo = YesNo,
+        ModalYesNoCancel = YesNo | ModalCancel,
+        MessageBoxYesNoCancel = ModalYesNoCancel,
     }
 
     /// <summary>

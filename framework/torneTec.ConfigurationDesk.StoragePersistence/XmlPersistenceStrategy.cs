@@ -8,92 +8,23 @@ using torneTec.ConfigurationDesk.StorageManager.Interfaces;
 namespace torneTec.ConfigurationDesk.StoragePersistence
 {
     /// <summary>
-    /// Sections and entries held in memory, read from and written to XML of the form
+    /// Sections and entries read from and written to XML of the form
     /// <c>&lt;Sections&gt;&lt;Section&gt;&lt;Key Data="Value"&gt;text&lt;/Key&gt;&lt;List Data="Collection"&gt;&lt;Item&gt;a&lt;/Item&gt;&lt;/List&gt;&lt;/Section&gt;&lt;/Sections&gt;</c>.
     /// Without a file or stream it only keeps the data in memory.
     /// </summary>
-    internal sealed class XmlPersistenceStrategy : IPersistenceStrategy
+    internal sealed class XmlPersistenceStrategy : PersistenceStrategy
     {
-        private readonly FileInfo file;
-        private readonly Stream stream;
-
-        public XmlPersistenceStrategy(FileInfo file = null, Stream stream = null)
-        {
-            this.file = file;
-            this.stream = stream;
-            Data = new Dictionary<string, ICollection<IEntry>>();
-            file?.Refresh();
-            if (file != null && file.Exists)
-            {
-                using (var read = file.OpenRead()) { Load(read); }
-            }
-            else if (stream != null && stream.CanRead && stream.Length > 0)
-            {
-                Load(stream);
-            }
-        }
-
-        public IDictionary<string, ICollection<IEntry>> Data { get; private set; }
-
-        public void Persist(IDictionary<string, ICollection<IEntry>> data)
-        {
-            Data = data ?? throw new ArgumentNullException(nameof(data));
-            var document = new XDocument(new XElement("Sections", data.Select(section =>
-                new XElement(section.Key, section.Value.Select(ToXml)))));
-            if (file != null)
-            {
-                document.Save(file.FullName);
-            }
-            else if (stream != null && stream.CanWrite)
-            {
-                stream.SetLength(0);
-                document.Save(stream);
-                stream.Flush();
-            }
-        }
-
-        public void CreateOrUpdate(string section, IEntry entry)
-        {
-            if (section == null) throw new ArgumentNullException(nameof(section));
-            if (entry == null) throw new ArgumentNullException(nameof(entry));
-            if (!Data.TryGetValue(section, out var entries))
-            {
-                Data[section] = entries = new List<IEntry>();
-            }
-            foreach (var old in entries.Where(e => e.Key == entry.Key).ToList())
-            {
-                entries.Remove(old);
-            }
-            entries.Add(entry);
-        }
-
-        public void RemoveEntry(string section, string key)
-        {
-            if (key == null) throw new ArgumentNullException(nameof(key));
-            foreach (var old in Section(section).Where(e => e.Key == key).ToList())
-            {
-                Data[section].Remove(old);
-            }
-        }
-
-        public void RemoveSection(string section)
-        {
-            Section(section);
-            Data.Remove(section);
-        }
-
-        public void Dispose()
+        public XmlPersistenceStrategy(FileInfo file = null, Stream stream = null) : base(file, stream)
         {
         }
 
-        private ICollection<IEntry> Section(string section)
+        protected override void Save(IDictionary<string, ICollection<IEntry>> data, Stream target)
         {
-            if (section == null) throw new ArgumentNullException(nameof(section));
-            if (!Data.TryGetValue(section, out var entries)) throw new ArgumentException($"Unknown section [{section}].", nameof(section));
-            return entries;
+            new XDocument(new XElement("Sections", data.Select(section =>
+                new XElement(section.Key, section.Value.Select(ToXml))))).Save(target);
         }
 
-        private void Load(Stream source)
+        protected override void Load(Stream source)
         {
             var root = XDocument.Load(source).Root;
             foreach (var section in root.Elements())
@@ -133,7 +64,7 @@ namespace torneTec.ConfigurationDesk.StoragePersistence
     }
 
     /// <summary>
-    /// Creates persistence strategies; the file system and stream strategies read and write XML.
+    /// Creates persistence strategies; the file system and stream strategies read and write XML, JSON or YAML.
     /// </summary>
     public sealed class PersistenceStrategyFactory : IPersistenceStrategyFactory
     {
@@ -141,23 +72,24 @@ namespace torneTec.ConfigurationDesk.StoragePersistence
 
         public IPersistenceStrategy InMemoryPersistence => new XmlPersistenceStrategy();
 
-        public IPersistenceStrategy Create(PersistenceFormat persistenceFormat, FileInfo fileInfo)
-        {
-            AssertXml(persistenceFormat);
-            return new XmlPersistenceStrategy(file: fileInfo ?? throw new ArgumentNullException(nameof(fileInfo)));
-        }
+        public IPersistenceStrategy Create(PersistenceFormat persistenceFormat, FileInfo fileInfo) =>
+            Create(persistenceFormat, fileInfo ?? throw new ArgumentNullException(nameof(fileInfo)), null);
 
-        public IPersistenceStrategy Create(PersistenceFormat persistenceFormat, Stream stream)
-        {
-            AssertXml(persistenceFormat);
-            return new XmlPersistenceStrategy(stream: stream ?? throw new ArgumentNullException(nameof(stream)));
-        }
+        public IPersistenceStrategy Create(PersistenceFormat persistenceFormat, Stream stream) =>
+            Create(persistenceFormat, null, stream ?? throw new ArgumentNullException(nameof(stream)));
 
-        private static void AssertXml(PersistenceFormat persistenceFormat)
+        private static IPersistenceStrategy Create(PersistenceFormat persistenceFormat, FileInfo fileInfo, Stream stream)
         {
-            if (persistenceFormat != PersistenceFormat.Xml)
+            switch (persistenceFormat)
             {
-                throw new NotSupportedException($"Persistence format [{persistenceFormat}] is not supported.");
+                case PersistenceFormat.Xml:
+                    return new XmlPersistenceStrategy(fileInfo, stream);
+                case PersistenceFormat.Json:
+                    return new JsonPersistenceStrategy(fileInfo, stream);
+                case PersistenceFormat.Yaml:
+                    return new YamlPersistenceStrategy(fileInfo, stream);
+                default:
+                    throw new NotSupportedException($"Persistence format [{persistenceFormat}] is not supported.");
             }
         }
     }

@@ -16,7 +16,7 @@ namespace torneTec.ModelDesk.BaseLibraries.MessageHandling
             this.handler = MessageHandlerFactory.CreateMessageHandler(mainModuleNumber, subModuleNumber, moduleName);
         }
 
-        public static IMessageManager GetInstance(string moduleName, int mainModuleNumber, int subModuleNumber)
+        public static MessageManager GetInstance(string moduleName, int mainModuleNumber, int subModuleNumber)
         {
             string key = moduleName + "/" + mainModuleNumber + "/" + subModuleNumber;
             lock (Instances)
@@ -33,7 +33,7 @@ namespace torneTec.ModelDesk.BaseLibraries.MessageHandling
 
         public DialogResultCode Submit(IMessage message, DialogResultCode defaultResult = DialogResultCode.OK, object owner = null)
         {
-            this.handler.SubmitMessage(message, null, owner);
+            this.SubmitInGroup(message, owner);
             return defaultResult;
         }
     }

@@ -28,7 +28,17 @@ namespace torneTec.Visualization.PropertyGrid
             HelpId = helpId;
         }
 
+        /// <summary>
+        /// A help topic given by its key instead of its number.
+        /// </summary>
+        public HelpIDAttribute(string helpKey)
+        {
+            HelpKey = helpKey;
+        }
+
         public int HelpId { get; }
+
+        public string HelpKey { get; }
     }
 
     /// <summary>

@@ -215,13 +215,13 @@ int SEC_Convert(const char *expression, SecRpnStack *rpnStack)
     return 1;
 }
 
-/* Writes the last error as a zero-terminated UTF-16 string of at most bufferSize characters. */
+/* Fills all bufferSize UTF-16 characters, as the caller reads them: the last error, then zeros (as wcsncpy does). */
 int SEC_GetErrorMessage(uint16_t *errorMsg, uint32_t bufferSize)
 {
     if (!errorMsg || bufferSize == 0) return 0;
     uint32_t i = 0;
     for (; g_error[i] && i + 1 < bufferSize; i++) errorMsg[i] = (unsigned char)g_error[i];
-    errorMsg[i] = 0;
+    for (; i < bufferSize; i++) errorMsg[i] = 0;
     return 1;
 }
 

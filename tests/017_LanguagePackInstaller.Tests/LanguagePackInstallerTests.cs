@@ -9,23 +9,55 @@ using Microsoft.Win32;
 using Xunit;
 
 /// <summary>
-/// The installer works on HKLM (Mono's registry files when run as root) and on folders beside its assembly:
-/// each test makes the keys and files it needs and removes them.
+/// The installer works on HKLM (Mono's registry files, kept in a temp folder through MONO_REGISTRY_PATH) and on
+/// folders beside its assembly (a copy of the program in the test's temp folder): each test makes the keys and files
+/// it needs and removes them.
 /// </summary>
-public class LanguagePackInstallerTests : IDisposable
+public class LanguagePackInstallerTests : IDisposable, IClassFixture<LanguagePackInstallerTests.MachineFolders>
 {
     private const string Instances = @"SOFTWARE\torneTec\InstallationInformation\InstallationInstances";
     private const string Uninstall = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
     private const string ControlDesk = "D92AEA44-F34A-4753-9FD6-781EE7CCE9E0";
     private const string CanApi = "0B144826-AD56-4ADE-B424-2B1167273B80";
     private const string TargetLink = "48542D0A-6778-4A56-94FD-EDF0CCADF24";
+    private const string SetupGuid = "89A9C5D7-EEF2-44E9-A4B7-050E12D31F80";
 
-    private static readonly string BinDir = Path.GetDirectoryName(typeof(Helpers).Assembly.Location);
+    private static readonly string BinDir = Path.GetDirectoryName(typeof(LanguagePackInstallerTests).Assembly.Location);
     private readonly string dir = Path.Combine(Path.GetTempPath(), "lpi" + Guid.NewGuid().ToString("N").Substring(0, 8));
+    private readonly string app;
+    private readonly string common;
     private readonly List<string> keys = new List<string>();
-    private readonly List<string> paths = new List<string>();
 
-    public LanguagePackInstallerTests() => Directory.CreateDirectory(dir);
+    /// <summary>
+    /// Mono's machine registry goes to a temp folder before the first registry access of this process (the installer
+    /// started by the tests inherits it); the installer's logs in CommonApplicationData are removed at the end.
+    /// </summary>
+    public sealed class MachineFolders : IDisposable
+    {
+        private static readonly string RegistryDir = Path.Combine(Path.GetTempPath(), "lpireg" + Guid.NewGuid().ToString("N").Substring(0, 8));
+        private static readonly string Logs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "torneTec");
+        private readonly bool logsExisted = Directory.Exists(Logs);
+
+        static MachineFolders() => Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", RegistryDir);
+
+        public void Dispose()
+        {
+            if (Directory.Exists(RegistryDir)) Directory.Delete(RegistryDir, true);
+            var setupLogs = Path.Combine(Logs, SetupGuid);
+            if (Directory.Exists(setupLogs) && !logsExisted) Directory.Delete(Logs, true);
+        }
+    }
+
+    public LanguagePackInstallerTests()
+    {
+        app = Path.Combine(dir, "app");
+        common = Path.Combine(dir, "Common");
+        Directory.CreateDirectory(app);
+        foreach (var file in Directory.GetFiles(BinDir).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe") || f.EndsWith(".config")))
+        {
+            File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
+        }
+    }
 
     public void Dispose()
     {
@@ -37,17 +69,66 @@ public class LanguagePackInstallerTests : IDisposable
         {
             windows?.DeleteValue("CommonW6432Dir", false);
         }
-        foreach (var path in paths.Concat(new[] { dir }))
-        {
-            if (Directory.Exists(path)) Directory.Delete(path, true);
-            if (File.Exists(path)) File.Delete(path);
-        }
+        Directory.Delete(dir, true);
     }
 
     private RegistryKey Key(string path)
     {
         keys.Add(path);
         return Registry.LocalMachine.CreateSubKey(path);
+    }
+
+    /// <summary>Registers ControlDesk as installed, with the common files folder of this test.</summary>
+    private void InstallControlDesk()
+    {
+        Key(Instances + @"\" + ControlDesk).Close();
+        using (var entry = Key(Uninstall + @"\{" + ControlDesk + "}")) entry.Flush();
+        using (var windows = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion"))
+        {
+            windows.SetValue("CommonW6432Dir", common);
+            windows.Flush();
+        }
+    }
+
+    /// <summary>Writes the files as ControlDesk/ControlDesk_JPN.zip beside the program copy.</summary>
+    private void ControlDeskPatch(params (string Path, string Text)[] files)
+    {
+        var patchDir = Path.Combine(app, "ControlDesk");
+        Directory.CreateDirectory(patchDir);
+        if (files.Length == 0) return;
+        var content = Path.Combine(dir, "zip");
+        foreach (var (path, text) in files)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(content, path)));
+            File.WriteAllText(Path.Combine(content, path), text);
+        }
+        ZipFile.CreateFromDirectory(content, Path.Combine(patchDir, "ControlDesk_JPN.zip"));
+    }
+
+    /// <summary>Runs the program copy as a user would and returns its exit code and console output.</summary>
+    private (int ExitCode, string Output) RunInstaller(string arguments)
+    {
+        var start = new ProcessStartInfo("mono", "\"" + Path.Combine(app, "LanguagePackInstaller.exe") + "\" " + arguments)
+        {
+            UseShellExecute = false,
+            RedirectStandardOutput = true
+        };
+        start.EnvironmentVariables["CommonProgramW6432"] = common;
+        start.EnvironmentVariables["TMPDIR"] = dir;
+        using (var process = Process.Start(start))
+        {
+            var output = process.StandardOutput.ReadToEnd();
+            Assert.True(process.WaitForExit(60000));
+            return (process.ExitCode, output);
+        }
+    }
+
+    private string LanguagePackMark()
+    {
+        using (var key = Registry.LocalMachine.OpenSubKey(Uninstall + @"\{" + ControlDesk + "}"))
+        {
+            return (string)key.GetValue("LanguagePack");
+        }
     }
 
     [Fact]
@@ -79,54 +160,45 @@ public class LanguagePackInstallerTests : IDisposable
     [Fact]
     public void Program_NoGui_InstallsZipPatchIntoProductAndMarksUninstallEntry()
     {
-        Key(Instances + @"\" + ControlDesk).Close();
-        using (var entry = Key(Uninstall + @"\{" + ControlDesk + "}")) entry.Flush();
-        var common = Path.Combine(dir, "Common");
-        using (var windows = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion"))
-        {
-            windows.SetValue("CommonW6432Dir", common);
-            windows.Flush();
-        }
+        InstallControlDesk();
+        ControlDeskPatch(("ControlDesk/Doc/Help_JPN.txt", "ja"), ("GlobalRoot64/Fonts/jp.txt", "font"));
 
-        var patchDir = Path.Combine(BinDir, "ControlDesk");
-        paths.Add(patchDir);
-        Directory.CreateDirectory(patchDir);
-        var content = Path.Combine(dir, "zip");
-        Directory.CreateDirectory(Path.Combine(content, "ControlDesk", "Doc"));
-        Directory.CreateDirectory(Path.Combine(content, "GlobalRoot64", "Fonts"));
-        File.WriteAllText(Path.Combine(content, "ControlDesk", "Doc", "Help_JPN.txt"), "ja");
-        File.WriteAllText(Path.Combine(content, "GlobalRoot64", "Fonts", "jp.txt"), "font");
-        ZipFile.CreateFromDirectory(content, Path.Combine(patchDir, "ControlDesk_JPN.zip"));
+        var (exitCode, output) = RunInstaller("--nogui --ignorependingreboot");
 
-        var start = new ProcessStartInfo("mono", "\"" + typeof(Helpers).Assembly.Location + "\" --nogui --ignorependingreboot")
-        {
-            UseShellExecute = false,
-            RedirectStandardOutput = true
-        };
-        start.EnvironmentVariables["CommonProgramW6432"] = common;
-        using (var process = Process.Start(start))
-        {
-            var output = process.StandardOutput.ReadToEnd();
-            Assert.True(process.WaitForExit(60000));
-            Assert.True(process.ExitCode == 0, output);
-        }
-
+        Assert.True(exitCode == 0, output);
         Assert.Equal("ja", File.ReadAllText(Path.Combine(common, "torneTec", "Help 2019-A", "ControlDesk", "Doc", "Help_JPN.txt")));
         Assert.Equal("font", File.ReadAllText(Path.Combine(common, "torneTec", "Fonts", "jp.txt")));
-        using (var key = Registry.LocalMachine.OpenSubKey(Uninstall + @"\{" + ControlDesk + "}"))
-        {
-            Assert.Equal("JPN=1.0;", key.GetValue("LanguagePack"));
-        }
+        Assert.Equal("JPN=1.0;", LanguagePackMark());
+    }
+
+    [Fact]
+    public void Program_NoGui_ImportsHelpSetsOfThePatchThroughHelpInstaller()
+    {
+        InstallControlDesk();
+        var helpDeskBin = Path.Combine(common, "torneTec", "HelpDeskAccess", "bin");
+        Directory.CreateDirectory(helpDeskBin);
+        File.Copy(Path.Combine(BinDir, "HelpInstaller.exe"), Path.Combine(helpDeskBin, "HelpInstaller.exe"));
+        ControlDeskPatch(("HelpSets_JPN/ControlDesk_JPN.cobz", "help set"));
+
+        var (exitCode, output) = RunInstaller("--nogui --ignorependingreboot");
+
+        Assert.True(exitCode == 0, output);
+        Assert.Equal("help set", File.ReadAllText(Path.Combine(common, "torneTec", "HelpDeskAccess", "HelpSets", "ControlDesk_JPN.cobz")));
+        var log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "torneTec", SetupGuid, "torneTecInstaller", "HelpInstaller.log");
+        Assert.Contains("Installed help set " + Path.Combine(common, "torneTec", "Help 2019-A", "HelpSets_JPN", "ControlDesk_JPN.cobz"), File.ReadAllText(log));
     }
 
     [Fact]
     public void InstallPatch_MissingOrEmptyPatchFolder_IsNothingToInstall()
     {
         Assert.Equal(int.MaxValue, Helpers.InstallPatch("NoSuchProduct", ControlDesk, null, new System.Collections.ObjectModel.Collection<string>(), new System.Collections.ObjectModel.Collection<string>(), false));
-        var empty = Path.Combine(BinDir, "EmptyProduct");
-        paths.Add(empty);
-        Directory.CreateDirectory(empty);
-        Assert.Equal(int.MaxValue, Helpers.InstallHelpDeskZip("EmptyProduct", ControlDesk, "2019-A", null, new System.Collections.ObjectModel.Collection<string>(), new System.Collections.ObjectModel.Collection<string>(), null));
+
+        InstallControlDesk();
+        ControlDeskPatch();
+        var (exitCode, output) = RunInstaller("--nogui --ignorependingreboot");
+
+        Assert.True(exitCode == 0, output);
+        Assert.Null(LanguagePackMark());
     }
 
     [Fact]
@@ -138,22 +210,18 @@ public class LanguagePackInstallerTests : IDisposable
     }
 
     [Fact]
-    public void RunningPrograms_ListsRunningGuiLessProgramsAndKillsThem()
+    public void Program_KillsRunningGuiLessProgramsListedBesideIt()
     {
         var name = Path.GetFileName(dir);
         File.Copy("/bin/sleep", Path.Combine(dir, name));
         Process.Start("chmod", "+x \"" + Path.Combine(dir, name) + "\"").WaitForExit();
-        var programs = Path.Combine(BinDir, "programs.txt");
-        paths.Add(programs);
-        File.WriteAllText(programs, "[GUI]\nd1=NotRunningAtAll.exe\n[GUIless]\nd2=" + name + ".exe\nd3=AlsoNotRunning.exe\n");
+        File.WriteAllText(Path.Combine(app, "programs.txt"), "[GUI]\nd1=NotRunningAtAll.exe\n[GUIless]\nd2=" + name + ".exe\nd3=AlsoNotRunning.exe\n");
 
         using (var sleeper = Process.Start(Path.Combine(dir, name), "60"))
         {
-            Assert.True(RunningPrograms.CheckRunningPrograms(out var gui, out var guiLess, null));
-            Assert.Empty(gui);
-            Assert.Equal(new[] { name + ".exe" }, guiLess);
+            var (exitCode, output) = RunInstaller("--nogui");
 
-            RunningPrograms.KillProceses(guiLess, null);
+            Assert.True(exitCode == 0, output);
             Assert.True(sleeper.WaitForExit(5000));
         }
     }

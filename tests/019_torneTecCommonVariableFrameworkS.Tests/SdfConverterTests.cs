@@ -68,7 +68,7 @@ public class SdfConverterTests : IDisposable
     }
 
     private string Sdf(string extra = "") => Write("system.sdf",
-        "[System]\nVersion=1\nSystemType=SingleProcessor\nCYVANIX=cpu1\nDAQService=HostService\n" + extra +
+        "[System]\nVersion=1\nSystemType=SingleProcessorSystem\nCYVANIX=cpu1\nDAQService=HostService\n" + extra +
         "\n[cpu1]\nType=DS1006\nServiceId=1\nTraceFile=model.trc\nId=app1\n");
 
     [Fact]

@@ -77,7 +77,7 @@ public class TrcImportTests : IDisposable
     {
         File.WriteAllText(Path.Combine(dir, "model.trc"), Trc);
         var sdf = Path.Combine(dir, "s.sdf");
-        File.WriteAllText(sdf, "[System]\nVersion=1\nSystemType=SingleProcessor\nCYVANIX=cpu1\n[cpu1]\nType=DS1104\nTraceFile=model.trc\n");
+        File.WriteAllText(sdf, "[System]\nVersion=1\nSystemType=SingleProcessorSystem\nCYVANIX=cpu1\n[cpu1]\nType=DS1104\nTraceFile=model.trc\n");
 
         var result = new SdfConverter().Import(sdf);
 
@@ -101,12 +101,13 @@ public class TrcImportTests : IDisposable
     [Fact]
     public void SdfParser_ParsesSectionsAndPorts()
     {
-        var text = "[System]\nVersion=2\nSystemType=MultiProcessor\nStatus=Load\nCYVANIX=a\nDAQService=DsDAQ\n[a]\nType=DS1006\nPort0=b:1:TX\nPort1=b:2\n";
+        var text = "[System]\nVersion=2\nSystemType=MultiProcessorSystem\nStatus=Load\nCYVANIX=a\nDAQService=DsDAQ\n[a]\nType=DS1006\nPort0=b:1:TX\nPort1=b:2\n";
 
         var result = new SdfParser().Parse(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(text)));
 
         Assert.True(result.ParseSucceeded);
         var doc = result.Document;
+        Assert.Equal(SdfSystemType.MultiProcessorSystem, doc.SystemType);
         Assert.Equal(SdfSystemStatus.Load, doc.Status);
         Assert.Contains(SdfDaqServiceType.DsDaq, doc.SupportedDaqServices);
         var ports = doc.CyvanixSections["a"].Ports;

@@ -6,7 +6,7 @@ namespace TsmManagerUtilityLib.Tests
     /// <summary>A TSM extension folder with one container B1_C1 (board package, symbol parser config, description).</summary>
     public sealed class TsmTree : IDisposable
     {
-        public readonly string Root = Path.Combine("/tmp", "tsmt" + Guid.NewGuid().ToString("N").Substring(0, 8));
+        public readonly string Root = Path.Combine(Path.GetTempPath(), "tsmt" + Guid.NewGuid().ToString("N").Substring(0, 8));
         public string Dir(string name) { string d = Path.Combine(Root, name); Directory.CreateDirectory(d); return d; }
 
         public string Container(string name = "src", string version = "Major=\"1\" Minor=\"0\" Build=\"2\" Maintenance=\"3\"", string minVersion = "Major=\"1\" Minor=\"0\"")

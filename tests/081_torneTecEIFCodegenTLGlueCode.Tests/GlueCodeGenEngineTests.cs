@@ -84,6 +84,25 @@ namespace EifGlueCode.Tests
             Assert.False(File.Exists(Path.Combine(Out, "app.mk")));
         }
 
+        sealed class PathRecorder : IFileWriter
+        {
+            public readonly System.Collections.Generic.List<string> Paths = new System.Collections.Generic.List<string>();
+            public int WriteFile(string fPath, string fString) { Paths.Add(fPath); return new FileWriter().WriteFile(fPath, fString); }
+        }
+
+        // Holds without MONO_IOMAP too: the engine itself must join the output folder and the file name with the platform separator.
+        [Theory]
+        [InlineData(false, "out/merge.bat", "out/post.bat", "out/build.bat", "out/app.mk", "user.c", "user.mk")]
+        [InlineData(true, "out/app.loc", "out/app_startup.c")]
+        public void GenerateCode_WritesEachFileIntoItsFolder(bool linkerScriptOnly, params string[] expected)
+        {
+            var writer = new PathRecorder();
+
+            new GlueCodeGenEngine(new FakeDatabase(), writer, linkerScriptOnly).GenerateCode(Application());
+
+            Assert.Equal(Array.ConvertAll(expected, e => Path.Combine(root, e.Replace('/', Path.DirectorySeparatorChar))), writer.Paths.ToArray());
+        }
+
         [Theory]
         [InlineData(1u, 4u, 1)]
         [InlineData(2u, 0u, 1)]

@@ -18,8 +18,9 @@ public class SecNetWrapperTests
     public void ValidateCondition_InvalidExpression_ThrowsNativeMessage()
     {
         var ex = Assert.Throws<Exception>(() => SecNetWrapper.ValidateCondition("a + * b"));
-        Assert.StartsWith("Operand expected at position 5", ex.Message);
-        Assert.DoesNotContain("\0", ex.Message);
+        // The wrapper reads the fixed 512 characters that the native side fills: the message, then zeros.
+        Assert.Equal(512, ex.Message.Length);
+        Assert.Equal("Operand expected at position 5 in \"a + * b\"", ex.Message.TrimEnd('\0'));
     }
 
     [Fact]

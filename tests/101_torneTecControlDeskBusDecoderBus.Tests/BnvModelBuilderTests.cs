@@ -107,20 +107,19 @@ public class BnvModelBuilderTests
     }
 
     [Theory]
-    [InlineData(6, 0xFF, 0x01, 0x1825FF01u)]
-    [InlineData(9, 0x12, 0x34, 0x04251234u)]   // only the low 3 priority bits count
-    public void J1939MultiPg_CanIdFromConnectionInfo(int priority, int destination, int source, uint canId)
+    [InlineData(J1939DataLinkVersion.J1939_21, new[] { 0x18FEF101u, 0x1825FF01u })]   // multi-PG: own frame and the shared MultiPG frame
+    [InlineData(J1939DataLinkVersion.J1939_22, new[] { 0x18FEF101u })]
+    public void BuildDecoderModel_J1939Message_GetsItsFieldsAndMultiPgFrame(J1939DataLinkVersion version, uint[] frameIds)
     {
-        Assert.Equal(canId, J1939Helper.ComputeCanIdForMultiPg(new J1939Info(source, destination, priority, J1939DataLinkVersion.J1939_22)));
-    }
+        var message = new Msg("EngineTemp", 8, MessageType.SignalPdu, new Sig("Coolant", 0, 8))
+        {
+            ProtocolType = ProtocolType.CanJ1939, ConnectionInfo = new J1939Info(0x01, 0xFF, 6, version), ShortHeaderId = 0x7
+        };
 
-    [Theory]
-    [InlineData(ProtocolType.CanJ1939, J1939DataLinkVersion.J1939_21, true)]
-    [InlineData(ProtocolType.CanJ1939, J1939DataLinkVersion.J1939_22, false)]
-    [InlineData(ProtocolType.Can, J1939DataLinkVersion.J1939_21, false)]
-    public void J1939MultiPg_RecognisedByProtocolAndDataLinkVersion(ProtocolType protocol, J1939DataLinkVersion version, bool isMultiPg)
-    {
-        var message = new Msg("M", 8, MessageType.SignalPdu) { ProtocolType = protocol, ConnectionInfo = new J1939Info(1, 2, 3, version) };
-        Assert.Equal(isMultiPg, J1939Helper.IsMultiPg(message));
+        var fields = Build(out var errors, new Mtx(new Frm("ET1", 0x18FEF101, message) { CanMessageFormat = MessageFormat.ExtendedSae }));
+
+        Assert.Empty(errors);
+        Assert.All(fields, f => Assert.Equal("Coolant", f.Name));
+        Assert.Equal(frameIds, fields.Select(f => ((Signal)f).TryGetParent<IFrame>(out var frame) ? ((CanFrameIdentifier)frame.Identifier).CanIdentifier : 0));
     }
 }

@@ -7,7 +7,7 @@ namespace TlTsmManager.Tests
     [Collection("TlTsmManager")]   // Main works on process-wide state (log, settings path)
     public class TlTsmManagerTests : IDisposable
     {
-        readonly string root = Path.Combine("/tmp", "tlm" + Guid.NewGuid().ToString("N").Substring(0, 8));
+        readonly string root = Path.Combine(Path.GetTempPath(), "tlm" + Guid.NewGuid().ToString("N").Substring(0, 8));
 
         public TlTsmManagerTests()
         {

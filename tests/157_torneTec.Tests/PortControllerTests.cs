@@ -50,6 +50,8 @@ public class PortControllerTests
         foreach (string dll in new[] { "Google.Protobuf.dll", "Grpc.Core.Api.dll", "Grpc.Core.dll", "Grpc.Net.Client.dll", "Grpc.Net.Common.dll", "torneTec.XIL.Testbench.Client.dll" })
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dll), Path.Combine(bin, dll));
         string imfDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ASAM", "XIL", "Implementation");
+        string createdDir = null;   // the uppermost folder of imfDir that this test creates
+        for (string d = imfDir; !Directory.Exists(d); d = Path.GetDirectoryName(d)) createdDir = d;
         Directory.CreateDirectory(imfDir);
         string imf = Path.Combine(imfDir, "torneTec_ImplementationManifest_2025-B.imf");
         File.WriteAllText(imf, "<Modules xmlns='urn:test'><NetTestbenchImplementation><AssemblyPath>" + Path.Combine(root, "A", "B", "C") + "</AssemblyPath></NetTestbenchImplementation></Modules>");
@@ -81,6 +83,7 @@ public class PortControllerTests
         {
             server.ShutdownAsync().Wait();
             File.Delete(imf);
+            if (createdDir != null) Directory.Delete(createdDir, true);
             Directory.Delete(root, true);
         }
     }

@@ -4,6 +4,7 @@ using System.Linq;
 using torneTec.VariableFramework.Producer.SdfConverter;
 using torneTec.VariableFramework.Storage.ConsumerInterfaces;
 using torneTec.VariableFramework.Storage.InMemory;
+using Encoding = torneTec.VariableFramework.Utils.Encoding;
 using Xunit;
 
 public class TrcImportTests : IDisposable
@@ -90,5 +91,49 @@ public class TrcImportTests : IDisposable
         var lookup = storage.SpecificQueries.EnumerateVariableUris().Select(queries.GetVariableByUri).OfType<LookupVariableDto>().Single();
         Assert.Equal(new[] { 3 }, ((LookupTypeInformationDto)lookup.TypeInfo).Dimensions);
         Assert.Single(lookup.Axes);
+    }
+    [Fact]
+    public void Import_TrcStringVariablesWithInitialValue_KeepEncodingAndValue()
+    {
+        File.WriteAllText(Path.Combine(dir, "model.trc"), """
+            string Tag
+            {
+              encoding: ASCII
+              numbytes: 4
+            }
+            string Name
+            {
+              encoding: UTF8
+              numbytes: 8
+            }
+            group "Root"
+              tag
+              {
+                addr:  0x100
+                type:  Tag
+                flags: PARAM
+                value: "abc"
+              }
+              name
+              {
+                addr:  0x200
+                type:  Name
+                flags: PARAM
+                value: "Größe"
+              }
+            endgroup
+            """, new System.Text.UTF8Encoding(true));
+        var sdf = Path.Combine(dir, "s.sdf");
+        File.WriteAllText(sdf, "[System]\nVersion=1\nSystemType=SingleProcessorSystem\nCYVANIX=cpu1\n[cpu1]\nType=DS1104\nTraceFile=model.trc\n");
+        var storage = new InMemoryVariableDescriptionStorage();
+
+        var result = new SdfConverter().Import(storage, sdf);
+
+        Assert.True(result.HasSucceeded, string.Join("\n", result.Messages.SelectMany(m => m.Children.Prepend(m)).Select(m => m.Text)));
+        var queries = storage.GenericQueries;
+        var tag = Assert.IsType<StringVariableDto>(queries.GetVariableByUniqueName("Root/tag"));
+        var name = Assert.IsType<StringVariableDto>(queries.GetVariableByUniqueName("Root/name"));
+        Assert.Equal(("abc", Encoding.ASCII), (tag.InitialValue, tag.TypeInfo.Encoding));
+        Assert.Equal(("Größe", Encoding.UTF8), (name.InitialValue, name.TypeInfo.Encoding));
     }
 }

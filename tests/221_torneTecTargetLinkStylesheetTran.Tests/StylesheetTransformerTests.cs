@@ -43,6 +43,26 @@ public class StylesheetTransformerTests
     }
 
     [Fact]
+    public void TransformXmlWithStylesheet_OutputWithoutTrailingNewlineIsWritten()
+    {
+        var dir = NewDir();
+        var xsl = Path.Combine(dir, "vars.xsl");
+        File.WriteAllText(xsl, Xsl.Replace(";&#10;", ";"));
+        var done = new ManualResetEvent(false);
+        var trafo = new Transformer(4, done, xsl, new DefaultMessageServer(), null);
+        trafo.SetSchemata("", "", "");
+        trafo.InitializeTransformer(null);
+        trafo.OutputBaseDir = dir;
+        trafo.FileName = "vars.c";
+        trafo.XmlBuffer = "<vars><var name='a' init='1'/><var name='b' init='2'/></vars>";
+        ThreadPool.QueueUserWorkItem(trafo.DoXmlTrafo);
+        Assert.True(done.WaitOne(20000), "line-length processing did not finish");
+
+        Assert.Null(trafo.RaisedException);
+        Assert.Equal("int a = 1;int b = 2;", File.ReadAllText(Path.Combine(dir, "vars.c")));
+    }
+
+    [Fact]
     public void TransformXmlWithStylesheet_SchemaViolationIsReportedAsTransformationProblem()
     {
         var dir = NewDir();

@@ -7,7 +7,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
-using Microsoft.AspNetCore.Http;
+using Grpc.Core;
+using Grpc.Net.Client;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.DependencyInjection;
 using torneTec.ConfigurationDesk.Protos.Commands.Common;
 using torneTec.ConfigurationDesk.Protos.Commands.Request.MatlabToCfd;
 using torneTec.ConfigurationDesk.Protos.Commands.Response;
@@ -21,7 +25,6 @@ using torneTec.MatlabConnector.Core.Initialization.Client.ProcessDiscovery.Proce
 using torneTec.MatlabConnector.Core.Initialization.Exceptions;
 using torneTec.MatlabConnector.Core.Initialization.PortRange;
 using torneTec.MatlabConnector.Core.Initialization.Server;
-using torneTec.MatlabConnector.Core.Middleware;
 using torneTec.MatlabConnector.Core.Request;
 using torneTec.MatlabConnector.Core.Response;
 using torneTec.SessionManager;
@@ -251,17 +254,73 @@ public class MatlabConnectorCoreTests
         Assert.True(own.GetCancellationToken().IsCancellationRequested);
     }
 
+    private static readonly Method<StringValue, StringValue> EchoMethod = new(MethodType.Unary, "test.Echo", "Echo",
+        Marshallers.Create<StringValue>(m => m.ToByteArray(), StringValue.Parser.ParseFrom),
+        Marshallers.Create<StringValue>(m => m.ToByteArray(), StringValue.Parser.ParseFrom));
+
+    /// <summary>A service the test registers on the connector's server: answers with the request and "!", counts its calls.</summary>
+    private sealed class EchoProvider : IServerServiceProvider
+    {
+        public int Calls;
+
+        public ServerServiceDefinition[] GetServerServices() => new[]
+        {
+            ServerServiceDefinition.CreateBuilder().AddMethod(EchoMethod, (request, context) =>
+            {
+                Interlocked.Increment(ref Calls);
+                return Task.FromResult(new StringValue { Value = request.Value + "!" });
+            }).Build()
+        };
+    }
+
+    private static Host HostWith(EchoProvider provider, params (string Key, string Value)[] configuration)
+    {
+        var host = new Host(configuration);
+        host.Builder.ConfigureServices(s => s.AddSingleton<IServerServiceProvider>(provider));
+        host.Get<IConfigurationFilePath>().Set(host.Folder);
+        return host;
+    }
+
+    [Fact]
+    public async Task Server_ServesRegisteredServicesOnLoopback()
+    {
+        var first = FreePortPairStart();
+        var provider = new EchoProvider();
+        using var host = HostWith(provider, ("ServerPortRangeFirst", first.ToString()), ("ServerPortRangeLast", first.ToString()));
+        var server = host.Get<IServerInitializer>();
+        var address = server.InitializeServer();
+        try
+        {
+            using var channel = GrpcChannel.ForAddress($"http://{address.Host}:{address.Port}");
+            var reply = await channel.CreateCallInvoker().AsyncUnaryCall(EchoMethod, null, new CallOptions(), new StringValue { Value = "a" });
+            Assert.Equal("a!", reply.Value);
+        }
+        finally
+        {
+            await server.ShutdownAsync();
+        }
+    }
+
     [Theory]
     [InlineData("127.0.0.1", true)]
+    [InlineData("::1", true)]
     [InlineData("10.1.2.3", false)]
-    public async Task LocalhostFilter_PassesLoopbackOnly(string remote, bool passes)
+    public async Task Server_RefusesRequestsFromRemoteAddresses(string remote, bool served)
     {
-        var reached = false;
-        var middleware = new LocalhostFilterMiddleware(_ => { reached = true; return Task.CompletedTask; });
-        var context = new DefaultHttpContext();
-        context.Connection.RemoteIpAddress = IPAddress.Parse(remote);
-        if (passes) await middleware.InvokeAsync(context);
-        else await Assert.ThrowsAsync<InvalidOperationException>(() => middleware.InvokeAsync(context));
-        Assert.Equal(passes, reached);
+        var provider = new EchoProvider();
+        using var host = HostWith(provider);
+        // The server's own pipeline on an in-memory server; the request's remote address is set on its connection.
+        await using var app = ((GrpcServer)host.Get<IServer>()).Build(web => web.UseTestServer());
+        await app.StartAsync();
+        var test = app.GetTestServer();
+        using var channel = GrpcChannel.ForAddress(test.BaseAddress, new GrpcChannelOptions
+        {
+            HttpHandler = test.CreateHandler(context => context.Connection.RemoteIpAddress = IPAddress.Parse(remote))
+        });
+        var call = channel.CreateCallInvoker().AsyncUnaryCall(EchoMethod, null, new CallOptions(), new StringValue { Value = "a" });
+
+        if (served) Assert.Equal("a!", (await call).Value);
+        else Assert.Contains("remote machines", (await Assert.ThrowsAsync<RpcException>(() => call.ResponseAsync)).ToString());
+        Assert.Equal(served ? 1 : 0, provider.Calls);
     }
 }

@@ -12,17 +12,19 @@ public class TestbenchTests : IDisposable
 {
     private readonly string pimDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ASAM", "XIL", "Implementation");
     private readonly string pimFile;
+    private readonly string createdDir;   // the uppermost folder of pimDir that this test creates
 
     public TestbenchTests()
     {
+        for (string d = pimDir; !Directory.Exists(d); d = Path.GetDirectoryName(d)) createdDir = d;
         Directory.CreateDirectory(pimDir);
         pimFile = Path.Combine(pimDir, "test_torneTec_Port_Implementation_Manifest_2025-B.pim");
     }
 
     public void Dispose()
     {
-        // The folder stays: other test runs may use it at the same time.
         File.Delete(pimFile);
+        if (createdDir != null) Directory.Delete(createdDir, true);
     }
 
     private void WriteManifest(string productVersion, string className)
@@ -51,11 +53,24 @@ public class TestbenchTests : IDisposable
     [Theory]
     [InlineData("2024-A", nameof(ManifestDurationFactory), DsTestbenchErrorCodes.eDS_TB_PIM_FILE_NO_MATCHING_VERSION)]
     [InlineData("2025-B", "NoSuchFactory", DsTestbenchErrorCodes.eDS_TB_CREATE_FACTORY_TYPE_NOT_FOUND)]
+    [InlineData("2025-B", "", DsTestbenchErrorCodes.eDS_TB_PIM_CLASSNAME_EMPTY)]
     public void GetXilFactories_ManifestErrors_AreTestbenchExceptions(string version, string className, DsTestbenchErrorCodes expected)
     {
         WriteManifest(version, className);
 
         Assert.Equal((ulong)expected, VendorCode(() => _ = new Testbench().DurationFactory));
+    }
+
+    [Theory]
+    [InlineData("<PortImplementationManifest VendorName='torneTec GmbH'><DurationFactory/></PortImplementationManifest>", DsTestbenchErrorCodes.eDS_TB_PIM_XML_VALIDATION_ERROR)]
+    [InlineData("<PortImplementationManifest", DsTestbenchErrorCodes.eDS_TB_PIM_FILE_LOAD_ERROR)]   // not well-formed
+    public void GetXilFactories_UnreadableManifest_ReportsWhyWithTheReadersMessage(string manifest, DsTestbenchErrorCodes expected)
+    {
+        File.WriteAllText(pimFile, manifest);
+
+        var error = Assert.IsAssignableFrom<TestbenchPortException>(Record.Exception(() => _ = new Testbench().DurationFactory));
+        Assert.Equal((ulong)expected, error.VendorCode);
+        Assert.EndsWith(error.InnerException.Message, error.VendorCodeDescription);
     }
 
     [Fact]

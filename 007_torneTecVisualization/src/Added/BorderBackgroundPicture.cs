@@ -102,19 +102,6 @@ namespace torneTec.Visualization.Instruments
     }
 
     /// <summary>
-    /// The layout an instrument is placed in, as far as pictures need it: relative picture paths are stored against its directory.
-    /// </summary>
-    public interface IInstrumentContainer
-    {
-        string LayoutDirectory { get; }
-
-        /// <summary>
-        /// The directory the layout was loaded from before it was saved elsewhere.
-        /// </summary>
-        string OldLayoutDirectory { get; }
-    }
-
-    /// <summary>
     /// The instrument a picture belongs to.
     /// </summary>
     public interface IPictureOwner

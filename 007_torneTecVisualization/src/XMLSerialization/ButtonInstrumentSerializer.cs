@@ -18,7 +18,7 @@ namespace torneTec.Visualization.XMLSerialization
         /// Narrows the base instrument; the base type must already be set to a button instrument
         /// before this is used.
         /// </summary>
-        protected override ButtonInstrumentBase Instrument => (ButtonInstrumentBase)base.Instrument;
+        protected new ButtonInstrumentBase Instrument => (ButtonInstrumentBase)base.Instrument;
 
         public override void CreateFromElement(XElement element, object context)
         {

@@ -42,7 +42,7 @@ namespace torneTec.Visualization.XMLSerialization
             Element.XPathSelectElement("./Connections/DisplayFormats")?.Remove();
         }
 
-        public override ButtonInstrumentBase Instrument => (ButtonInstrumentBase)base.Instrument;
+        public new ButtonInstrumentBase Instrument => (ButtonInstrumentBase)base.Instrument;
 
         public void UpdateOrientation(OrientationConstants orientation)
         {

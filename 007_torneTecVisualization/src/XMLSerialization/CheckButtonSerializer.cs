@@ -18,7 +18,7 @@ namespace torneTec.Visualization.XMLSerialization
 
     public override string InstrumentType => "Check Button";
 
-    protected override CheckButtonInstrument Instrument => (CheckButtonInstrument)base.Instrument;
+    protected new CheckButtonInstrument Instrument => (CheckButtonInstrument)base.Instrument;
 
     public override void CreateFromElement(XElement element, object context)
     {

@@ -28,7 +28,7 @@ namespace torneTec.Visualization.XMLSerialization
     IArtefactsSerializer,
     IOnEndCreatingSerializer
   {
-    public sealed override CheckButtonInstrument Instrument => (CheckButtonInstrument) base.Instrument;
+    public new CheckButtonInstrument Instrument => (CheckButtonInstrument) base.Instrument;
 
     protected override string InstrumentXMLName => "CheckButton";
 

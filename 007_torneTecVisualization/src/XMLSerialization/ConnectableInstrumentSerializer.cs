@@ -7,6 +7,6 @@ namespace torneTec.Visualization.XMLSerialization
   /// </summary>
   public abstract class ConnectableInstrumentSerializer : InstrumentRootSerializer
   {
-    protected override ConnectableInstrument Instrument => (ConnectableInstrument) base.Instrument;
+    protected new ConnectableInstrument Instrument => (ConnectableInstrument) base.Instrument;
   }
 }

@@ -14,7 +14,7 @@ namespace torneTec.Visualization.XMLSerialization
     IArtefactsSerializer,
     IOnEndCreatingSerializer
   {
-    public override ConnectableInstrument Instrument => (ConnectableInstrument) base.Instrument;
+    public new ConnectableInstrument Instrument => (ConnectableInstrument) base.Instrument;
 
     protected ConnectableInstrumentSynchronizer(XElement element, ConnectableInstrument instrument)
       : base(element, (InstrumentRoot) instrument)

@@ -20,7 +20,7 @@ namespace torneTec.Visualization.XMLSerialization
 
         public override string InstrumentType => "Display";
 
-        protected override DisplayInstrument Instrument => (DisplayInstrument)base.Instrument;
+        protected new DisplayInstrument Instrument => (DisplayInstrument)base.Instrument;
 
         public override void CreateFromElement(XElement element, object context)
         {
@@ -192,7 +192,7 @@ namespace torneTec.Visualization.XMLSerialization
 
         #region Members of SingleConnectionInstrumentSynchronizer
 
-        public override DisplayInstrument Instrument => (DisplayInstrument)base.Instrument;
+        public new DisplayInstrument Instrument => (DisplayInstrument)base.Instrument;
 
         #endregion
 

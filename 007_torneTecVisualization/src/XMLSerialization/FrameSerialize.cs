@@ -29,7 +29,7 @@ namespace torneTec.Visualization.XMLSerialization
         /// <value>
         /// The instrument.
         /// </value>
-        protected override FrameInstrument Instrument => (FrameInstrument)base.Instrument;
+        protected new FrameInstrument Instrument => (FrameInstrument)base.Instrument;
 
         #endregion Protected Properties
 
@@ -81,7 +81,7 @@ namespace torneTec.Visualization.XMLSerialization
 
 
         #region Properties
-        public override FrameInstrument Instrument => (FrameInstrument)base.Instrument;
+        public new FrameInstrument Instrument => (FrameInstrument)base.Instrument;
         
         /// <summary>
         /// Gets the name of the instrument element.

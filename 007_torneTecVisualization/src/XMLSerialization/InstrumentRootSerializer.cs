@@ -11,7 +11,7 @@ namespace torneTec.Visualization.XMLSerialization
     public abstract class InstrumentRootSerializer : InstrumentCoreSerializer
     {
         /// <exclude />
-        protected override InstrumentRoot Instrument
+        protected new InstrumentRoot Instrument
         {
             get
             {

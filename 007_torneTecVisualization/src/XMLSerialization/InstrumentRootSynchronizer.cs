@@ -55,7 +55,7 @@ namespace torneTec.Visualization.XMLSerialization
         }
 
         /// <exclude />
-        public override InstrumentRoot Instrument
+        public new InstrumentRoot Instrument
         {
             get
             {

@@ -20,7 +20,7 @@ namespace torneTec.Visualization.XMLSerialization
         public override string InstrumentType => "Numeric Input";
 
         /// <exclude />
-        protected override NumericInputInstrument Instrument
+        protected new NumericInputInstrument Instrument
         {
             get
             {

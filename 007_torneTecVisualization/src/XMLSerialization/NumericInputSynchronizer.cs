@@ -49,7 +49,7 @@ namespace torneTec.Visualization.XMLSerialization
         }
 
         /// <exclude />
-        public override NumericInputInstrument Instrument
+        public new NumericInputInstrument Instrument
         {
             get
             {

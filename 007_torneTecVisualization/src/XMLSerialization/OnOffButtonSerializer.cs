@@ -24,7 +24,7 @@ namespace torneTec.Visualization.XMLSerialization
         public override string InstrumentType => "On/Off Button";
 
         /// <exclude />
-        protected override OnOffButtonInstrument Instrument
+        protected new OnOffButtonInstrument Instrument
         {
             get
             {

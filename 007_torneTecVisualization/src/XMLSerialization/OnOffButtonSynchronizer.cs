@@ -43,7 +43,7 @@ namespace torneTec.Visualization.XMLSerialization
         }
 
         /// <exclude />
-        public override sealed OnOffButtonInstrument Instrument
+        public new OnOffButtonInstrument Instrument
         {
             get
             {

@@ -19,7 +19,7 @@ namespace torneTec.Visualization.XMLSerialization
         public override string InstrumentType => "Push Button";
 
         /// <inheritdoc/>
-        protected override PushButtonInstrument Instrument => (PushButtonInstrument)base.Instrument;
+        protected new PushButtonInstrument Instrument => (PushButtonInstrument)base.Instrument;
 
         /// <inheritdoc/>
         public override void CreateFromElement(XElement element, object context)

@@ -41,7 +41,7 @@ namespace torneTec.Visualization.XMLSerialization
 
         #region IPushButtonSynchronizer
         /// <inheritdoc/>
-        public sealed override PushButtonInstrument Instrument => (PushButtonInstrument)base.Instrument;
+        public new PushButtonInstrument Instrument => (PushButtonInstrument)base.Instrument;
         #endregion
 
         /// <inheritdoc/>

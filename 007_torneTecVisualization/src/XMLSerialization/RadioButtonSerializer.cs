@@ -19,7 +19,7 @@ namespace torneTec.Visualization.XMLSerialization
         public override string InstrumentType => "Radio Button";
 
         /// <inheritdoc/>
-        protected override RadioButtonInstrument Instrument => (RadioButtonInstrument)base.Instrument;
+        protected new RadioButtonInstrument Instrument => (RadioButtonInstrument)base.Instrument;
 
         /// <inheritdoc/>
         public override void CreateFromElement(XElement element, object context)

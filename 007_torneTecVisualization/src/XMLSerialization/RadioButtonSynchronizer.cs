@@ -36,7 +36,7 @@ namespace torneTec.Visualization.XMLSerialization
 
         #region IRadioButtonSynchronizer
         /// <inheritdoc/>
-        public sealed override RadioButtonInstrument Instrument => (RadioButtonInstrument)base.Instrument;
+        public new RadioButtonInstrument Instrument => (RadioButtonInstrument)base.Instrument;
 
         /// <inheritdoc/>
         public void UpdateButtonStyle(RadioButtonStyleConstants style)

@@ -13,7 +13,7 @@ namespace torneTec.Visualization.XMLSerialization
         #region protected methods
 
         /// <inheritdoc/>
-        protected override SingleConnectionInstrument Instrument => (SingleConnectionInstrument)base.Instrument;
+        protected new SingleConnectionInstrument Instrument => (SingleConnectionInstrument)base.Instrument;
 
         /// <inheritdoc/>
         public override void CreateFromElement(XElement element, object context)

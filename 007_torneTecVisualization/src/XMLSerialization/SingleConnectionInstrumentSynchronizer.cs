@@ -33,7 +33,7 @@ namespace torneTec.Visualization.XMLSerialization
         }
 
         /// <inheritdoc/>
-        public override SingleConnectionInstrument Instrument => (SingleConnectionInstrument)base.Instrument;
+        public new SingleConnectionInstrument Instrument => (SingleConnectionInstrument)base.Instrument;
         #endregion
     }
 }

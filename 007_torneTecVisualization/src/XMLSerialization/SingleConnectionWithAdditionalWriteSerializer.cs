@@ -14,7 +14,7 @@ namespace torneTec.Visualization.XMLSerialization
         #region protected methods
 
         /// <inheritdoc/>
-        protected override SingleConnectionInstrumentAdditionalWrite Instrument => (SingleConnectionInstrumentAdditionalWrite)base.Instrument;
+        protected new SingleConnectionInstrumentAdditionalWrite Instrument => (SingleConnectionInstrumentAdditionalWrite)base.Instrument;
 
         /// <inheritdoc/>
         public override void CreateFromElement(XElement element, object context)

@@ -43,14 +43,14 @@ namespace torneTec.Visualization.XMLSerialization
         }
 
         /// <inheritdoc/>
-        public override SingleConnectionInstrumentAdditionalWrite Instrument => (SingleConnectionInstrumentAdditionalWrite)base.Instrument;
+        public new SingleConnectionInstrumentAdditionalWrite Instrument => (SingleConnectionInstrumentAdditionalWrite)base.Instrument;
 
         #endregion
 
         #region public additional write connection functions
 
         /// <inheritdoc/>
-        public void AddAdditionalWriteConnection(Common.VariableAccessLib.IVaVariableInfo connection)
+        public void AddAdditionalWriteConnection(torneTec.Common.VariableAccessLib.IVaVariableInfo connection)
         {
             // Null when the container was never written; the add then does nothing.
             var additionalConnections = this.Element.XPathSelectElement($"./Connections/AdditionalWriteConnections");
@@ -73,7 +73,7 @@ namespace torneTec.Visualization.XMLSerialization
         }
 
         /// <inheritdoc/>
-        public void RemoveAdditionalWriteConnection(Common.VariableAccessLib.IVaVariableInfo connection)
+        public void RemoveAdditionalWriteConnection(torneTec.Common.VariableAccessLib.IVaVariableInfo connection)
         {
             var additionalConnections = this.Element.XPathSelectElement($"./Connections/AdditionalWriteConnections");
             if (connection is ControlDesk.VariableAccessManager.VariableInfo varInfo && additionalConnections != null)

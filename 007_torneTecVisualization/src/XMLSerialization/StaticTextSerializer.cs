@@ -21,7 +21,7 @@ namespace torneTec.Visualization.XMLSerialization
         public override string InstrumentType => "Static Text";
 
         /// <inheritdoc/>
-        protected override StaticTextInstrument Instrument => (StaticTextInstrument)base.Instrument;
+        protected new StaticTextInstrument Instrument => (StaticTextInstrument)base.Instrument;
 
         /// <inheritdoc/>
         public override void CreateFromElement(XElement element, object context)

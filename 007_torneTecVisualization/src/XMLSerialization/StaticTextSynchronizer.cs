@@ -54,7 +54,7 @@ namespace torneTec.Visualization.XMLSerialization
         /// This property exists for convenience reasons only to avoid too many casts of the base class property to <see cref="StaticTextInstrument"/>.
         /// Also the type has been (re)named in order to remind to the fact that whenever using the base class instrument no static text destinguishing features/properties are available.
         /// </remarks>
-        public override StaticTextInstrument Instrument => (StaticTextInstrument)base.Instrument;
+        public new StaticTextInstrument Instrument => (StaticTextInstrument)base.Instrument;
 
         /// <summary>
         /// Gets the name of the XML element associated with synchronized instrument.

@@ -7,7 +7,7 @@ internal class TestbenchLabelListNodeParser : NodeParserBase
     /// <summary>
     /// Only PortId is kept; every TestbenchLabel inside this list takes it when it begins.
     /// </summary>
-    private protected override void OnAttribute(ParserState parserState, string attributeName, string attributeValue)
+    protected internal override void OnAttribute(ParserState parserState, string attributeName, string attributeValue)
     {
         if (attributeName == "PortId")
         {
@@ -18,7 +18,7 @@ internal class TestbenchLabelListNodeParser : NodeParserBase
     /// <summary>
     /// Clearing on end stops a later list without PortId from inheriting this port.
     /// </summary>
-    private protected override void OnEnd(ParserState parserState)
+    protected internal override void OnEnd(ParserState parserState)
     {
         parserState.CurrentPortId = null;
     }

@@ -16,7 +16,7 @@ internal class TestbenchLabelNodeParser : NodeParserBase
     /// The port must already be set by the enclosing TestbenchLabelList, because it is copied here
     /// and never updated later.
     /// </summary>
-    private protected override void OnBegin(ParserState parserState)
+    protected internal override void OnBegin(ParserState parserState)
     {
         parserState.CurrentTestbenchLabel = new TestbenchLabel()
         {
@@ -24,7 +24,7 @@ internal class TestbenchLabelNodeParser : NodeParserBase
         };
     }
 
-    private protected override void OnAttribute(ParserState parserState, string attributeName, string attributeValue)
+    protected internal override void OnAttribute(ParserState parserState, string attributeName, string attributeValue)
     {
         switch (attributeName)
         {
@@ -111,7 +111,7 @@ internal class TestbenchLabelNodeParser : NodeParserBase
     /// A curve needs an X axis and a map needs both, even when their attributes are missing,
     /// because the merger decides multiplicity from which axes exist.
     /// </summary>
-    private protected override void OnBeginChildElement(ParserState parserState, string elementName)
+    protected internal override void OnBeginChildElement(ParserState parserState, string elementName)
     {
         switch (elementName)
         {
@@ -149,7 +149,7 @@ internal class TestbenchLabelNodeParser : NodeParserBase
         }
     }
 
-    private protected override void OnEndChildElement(ParserState parserState, string elementName)
+    protected internal override void OnEndChildElement(ParserState parserState, string elementName)
     {
         switch (elementName)
         {
@@ -166,7 +166,7 @@ internal class TestbenchLabelNodeParser : NodeParserBase
     /// The label is added even without an Id; the reference is cleared so stray attributes cannot
     /// change it after it is stored.
     /// </summary>
-    private protected override void OnEnd(ParserState parserState)
+    protected internal override void OnEnd(ParserState parserState)
     {
         parserState.MappingFile.TestbenchLabels.Add(parserState.CurrentTestbenchLabel);
         parserState.CurrentTestbenchLabel = null;

@@ -233,8 +233,8 @@ internal partial class TypedefImporter
     {
         var typedefName = Helper.SanitizeTypeName(trcString.Name, true);
 
-        // Any encoding other than UTF-16LE is stored as Unknown.
-        var encoding = trcString.Encoding == TrcEncoding.Utf16le ? Encoding.Utf16le : Encoding.Unknown;
+        // Each TRC encoding is stored as its own value; a string without one stays Unknown.
+        var encoding = trcString.Encoding switch { TrcEncoding.ASCII => Encoding.ASCII, TrcEncoding.UTF8 => Encoding.UTF8, TrcEncoding.Utf16le => Encoding.Utf16le, _ => Encoding.Unknown };
 
         var typeInfo = new StringTypeInformationData
         {

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
-using Common.Automation.Enums;
+using torneTec.Common.Automation.Enums;
 using torneTec.Visualization;
 using torneTec.Visualization.Automation;
 using torneTec.Visualization.PropertyGrid;

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 
-using Common.Automation.Enums;
+using torneTec.Common.Automation.Enums;
 
 using torneTec.Visualization;
 using torneTec.Visualization.Automation;

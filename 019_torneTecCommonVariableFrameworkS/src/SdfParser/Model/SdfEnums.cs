@@ -15,8 +15,8 @@ public enum SdfSystemStatus
 public enum SdfSystemType
 {
     NotSpecified,
-    SingleProcessor,
-    MultiProcessor
+    SingleProcessorSystem,
+    MultiProcessorSystem
 }
 
 /// <summary>

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 
 #pragma warning restore 1591
 
+#if ROAD_V56_OWN_COMMON_COPY // Common.v56 is built once, in the Traffic.v56 assembly (036)
 namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Common.v56
 {
     /// <remarks/>
@@ -226,6 +227,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Common.v56
         }
     }
 }
+#endif
 
 namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v56
 {

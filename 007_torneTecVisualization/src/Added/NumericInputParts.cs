@@ -1,0 +1,147 @@
+// Added: the parts of the numeric input that its controllers in Instruments/NumericInput use and no folder holds.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using torneTec.Visualization.PropertyGrid;
+
+namespace torneTec.Visualization.Instruments
+{
+    /// <summary>
+    /// The custom increments of a connected variable: a small and a big step, each as source and converted value.
+    /// </summary>
+    [Serializable]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class Increments : ChangeNotifyingBase
+    {
+        private bool useCustomIncrements;
+
+        public Increments()
+        {
+            SmallIncrement = new SourceConvertedValuePair2(1, 1, true);
+            BigIncrement = new SourceConvertedValuePair2(10, 10, true);
+            SmallIncrement.PropertyChanged += (_, _) => OnPropertyChanged(nameof(SmallIncrement));
+            BigIncrement.PropertyChanged += (_, _) => OnPropertyChanged(nameof(BigIncrement));
+        }
+
+        public bool UseCustomIncrements
+        {
+            get => useCustomIncrements;
+            set => Set(ref useCustomIncrements, value);
+        }
+
+        public SourceConvertedValuePair2 SmallIncrement { get; }
+
+        public SourceConvertedValuePair2 BigIncrement { get; }
+
+        [Browsable(false)]
+        public double SourceSmall { get => SmallIncrement.SourceValue; set => SmallIncrement.SourceValue = value; }
+
+        [Browsable(false)]
+        public double ConvertedSmall { get => SmallIncrement.ConvertedValue; set => SmallIncrement.ConvertedValue = value; }
+
+        [Browsable(false)]
+        public double SourceBig { get => BigIncrement.SourceValue; set => BigIncrement.SourceValue = value; }
+
+        [Browsable(false)]
+        public double ConvertedBig { get => BigIncrement.ConvertedValue; set => BigIncrement.ConvertedValue = value; }
+    }
+}
+
+namespace torneTec.Visualization.Instruments.Instruments.Interfaces
+{
+    /// <summary>
+    /// The text box of a numeric input as its layout serializer fills it.
+    /// </summary>
+    public interface ITextBoxController
+    {
+        torneTec.Common.Automation.Enums.AlignmentConstants TextAlignment { get; set; }
+
+        Color TextColor { get; set; }
+
+        torneTec.Common.Automation.Enums.TextBoxStyleConstants TextBoxStyle { get; set; }
+
+        Color EditBoxColor { get; set; }
+
+        Font TextFont { get; set; }
+    }
+}
+
+namespace torneTec.Visualization.Instruments.NumericInput
+{
+    /// <summary>
+    /// The font of a numeric output: the instrument's numeric-output font unless a custom font is set.
+    /// </summary>
+    public sealed class NumericOutputFontWrapper : IDisposable
+    {
+        private readonly InstrumentRoot instrument;
+        private Font customFont;
+
+        public NumericOutputFontWrapper(InstrumentRoot instrument, Font font)
+        {
+            this.instrument = instrument;
+            customFont = font;
+        }
+
+        public event EventHandler FontChanged;
+
+        /// <summary>
+        /// The font set for this output.
+        /// </summary>
+        public Font CustomFont
+        {
+            get => customFont;
+            set
+            {
+                if (!Equals(customFont, value))
+                {
+                    customFont = value;
+                    FontChanged?.Invoke(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The font the output is drawn in: the custom font where the instrument uses custom fonts, else its global one.
+        /// </summary>
+        public Font Font
+        {
+            get => instrument != null && !instrument.GlobalProperties.UseCustomFonts
+                ? instrument.GlobalProperties.NumericOutputFont
+                : customFont;
+            set => CustomFont = value;
+        }
+
+        public void Dispose()
+        {
+            FontChanged = null;
+        }
+    }
+
+    /// <summary>
+    /// Shows the increments controller expandable in the property grid.
+    /// </summary>
+    public class IncrementsControllerTypeConverter : ExpandableObjectConverter
+    {
+    }
+
+    /// <summary>
+    /// Shows the custom increments expandable in the property grid.
+    /// </summary>
+    public class CustomIncrementsNITpyeConverter : ExpandableObjectConverter
+    {
+    }
+
+    /// <summary>
+    /// Copies the increment settings of one numeric input onto another.
+    /// </summary>
+    public class IncrementsControllerAssignPropertiesDescriptor : AssignPropertiesDescriptor
+    {
+        public override void AssignProperties(AssignPropertiesInfo assignPropertiesInfo)
+        {
+            if (assignPropertiesInfo.SourceObject is IncrementsController source && assignPropertiesInfo.TargetObject is IncrementsController target)
+            {
+                target.Mode = source.Mode;
+            }
+        }
+    }
+}

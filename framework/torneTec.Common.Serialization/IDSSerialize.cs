@@ -1,0 +1,38 @@
+namespace torneTec.Common.Serialization
+{
+    /// <summary>Whether a serialization stream is read or written.</summary>
+    public enum StreamMode
+    {
+        DS_STREAM_READ,
+        DS_STREAM_WRITE,
+    }
+
+    /// <summary>Result of a stream operation.</summary>
+    public enum dSTransDataID_t_Values
+    {
+        Result_OK = 0,
+        Result_NotFound = 1,
+    }
+
+    /// <summary>
+    /// A stream of nested named sections holding named data values. Writing: NewSection, WriteData, CloseSection.
+    /// Reading: OpenSection with a name opens that child section; with null it opens the next child section and
+    /// returns its name. ReadData gives the value written under the name in the open section (null if none).
+    /// </summary>
+    public interface IDSSerialize
+    {
+        void OpenStream(StreamMode mode, string path);
+
+        void CloseStream();
+
+        void NewSection(string name);
+
+        dSTransDataID_t_Values OpenSection(ref string name);
+
+        void CloseSection();
+
+        void WriteData(string name, object value);
+
+        void ReadData(ref string name, out object value);
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace torneTec.ControlDesk.Infrastructure.Startup
+{
+    /// <summary>
+    /// A part of the program that takes part in the start: it adds its callbacks to the phases it is handed.
+    /// </summary>
+    public interface IStartup
+    {
+        void OnStarting(IStartupPhases startupPhases);
+    }
+
+    /// <summary>
+    /// The phases of the start that parts can join.
+    /// </summary>
+    public interface IStartupPhases
+    {
+        /// <summary>
+        /// Services are registered in the service collection of the program.
+        /// </summary>
+        StartupPhase<IServiceCollection> RegisterServices { get; }
+    }
+
+    /// <summary>
+    /// One phase of the start: the callbacks added to it are run in the order they were added.
+    /// </summary>
+    public class StartupPhase<T>
+    {
+        private readonly List<Action<T>> callbacks = new List<Action<T>>();
+
+        public void AddCallback(Action<T> callback)
+        {
+            if (callback == null)
+            {
+                throw new ArgumentNullException(nameof(callback));
+            }
+            callbacks.Add(callback);
+        }
+
+        public void Run(T argument)
+        {
+            foreach (Action<T> callback in callbacks)
+            {
+                callback(argument);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The phases handed to the parts while they start.
+    /// </summary>
+    public class StartupPhases : IStartupPhases
+    {
+        public StartupPhase<IServiceCollection> RegisterServices { get; } = new StartupPhase<IServiceCollection>();
+    }
+
+    /// <summary>
+    /// Starts the parts: hands each <see cref="IStartup"/> the phases, then runs the service registration into one
+    /// service collection and builds the service provider from it.
+    /// </summary>
+    public class Starter
+    {
+        private readonly IReadOnlyList<IStartup> startups;
+
+        /// <summary>
+        /// Starts the parts that the loaded assemblies declare (public classes implementing <see cref="IStartup"/>).
+        /// </summary>
+        public Starter()
+            : this(FindStartups(AppDomain.CurrentDomain.GetAssemblies()))
+        {
+        }
+
+        public Starter(IEnumerable<IStartup> startups)
+        {
+            this.startups = startups.ToList();
+        }
+
+        /// <summary>
+        /// Lets every part register its services and returns the provider of them all.
+        /// </summary>
+        public IServiceProvider RegisterServices()
+        {
+            var phases = new StartupPhases();
+            foreach (IStartup startup in startups)
+            {
+                startup.OnStarting(phases);
+            }
+            var services = new ServiceCollection();
+            phases.RegisterServices.Run(services);
+            return services.BuildServiceProvider();
+        }
+
+        public static IEnumerable<IStartup> FindStartups(IEnumerable<Assembly> assemblies)
+        {
+            foreach (Assembly assembly in assemblies)
+            {
+                Type[] types;
+                try
+                {
+                    types = assembly.GetTypes();
+                }
+                catch (ReflectionTypeLoadException e)
+                {
+                    types = e.Types.Where(t => t != null).ToArray();
+                }
+                foreach (Type type in types)
+                {
+                    if (type.IsClass && !type.IsAbstract && type.IsPublic && typeof(IStartup).IsAssignableFrom(type)
+                        && type.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        yield return (IStartup)Activator.CreateInstance(type);
+                    }
+                }
+            }
+        }
+    }
+}
