@@ -128,7 +128,7 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
             return AliasListVMs.Count > 0;
         }
 
-        private void ExecuteExpandAll (object parameter)
+        internal void ExecuteExpandAll (object parameter)
         {
             // The command raises a change notice named after itself instead of changing state;
             // views listening for this name expand their lists.
@@ -140,7 +140,7 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
             return AliasListVMs.Count > 0;
         }
 
-        private void ExecuteCollapseAll (object parameter)
+        internal void ExecuteCollapseAll (object parameter)
         {
             // Same pattern as ExpandAll, with the name the views use for collapsing.
             OnPropertyChanged("ExecuteCollapseAll");

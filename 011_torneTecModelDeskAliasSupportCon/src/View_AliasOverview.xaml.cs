@@ -82,7 +82,7 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
             // subscriptions here are removed in Dispose.
             WindowSite.HelpID = 32801.ToString();
 
-            site.Caption = Resources.ToolWindowSite_Caption;
+            site.Caption = Properties.Resources.ToolWindowSite_Caption;
             site.AddIcon(torneTec.ModelDesk.AliasSupport.Data.Properties.Resources.Icon_AliasOverview_16);
 
             WindowSite.Activated += OnActivated;
@@ -218,7 +218,7 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
                 // failing one keeps its default layout.
                 AliasListsGridMaster.RestoreLayoutFromXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}AliasListsGridLayout.xml");
                 AliasVariablesGridDetail.RestoreLayoutFromXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}AliasVariablesGridLayout.xml");
-                TorneTec.RestoreLayoutFromXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}PropertyReferencesGridLayout.xml");
+                PropertyReferencesGridDetail.RestoreLayoutFromXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}PropertyReferencesGridLayout.xml");
             }
             catch (Exception)
             {
@@ -237,7 +237,7 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
                 // match the ones read in LoadLayout.
                 AliasListsGridMaster.SaveLayoutToXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}AliasListsGridLayout.xml");
                 AliasVariablesGridDetail.SaveLayoutToXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}AliasVariablesGridLayout.xml");
-                TorneTec.SaveLayoutToXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}PropertyReferencesGridLayout.xml");
+                PropertyReferencesGridDetail.SaveLayoutToXml($"{ServiceProviderAdapter.EnvironmentAccessor.ApplicationSettingsPath}{Path.DirectorySeparatorChar}PropertyReferencesGridLayout.xml");
             }
             catch (Exception)
             {
@@ -374,24 +374,24 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
                         case ResultValue.Empty:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.Error_AliasVariableName_Empty; 
+                            e.ErrorContent = Properties.Resources.Error_AliasVariableName_Empty; 
                             return;
                         case ResultValue.InvalidType:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.Error_AliasVariableName_InvalidType;
+                            e.ErrorContent = Properties.Resources.Error_AliasVariableName_InvalidType;
                             return;
                         case ResultValue.Duplicate:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.Error_AliasVariableName_Duplicate;
+                            e.ErrorContent = Properties.Resources.Error_AliasVariableName_Duplicate;
                             return;
                         // Unlike the other cases this one breaks instead of returning; either way
                         // the method ends with the cell marked invalid.
                         case ResultValue.MatlabConformity:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.Error_AliasVariableName_MatlabConformity;
+                            e.ErrorContent = Properties.Resources.Error_AliasVariableName_MatlabConformity;
                             break;
                     }
                 }
@@ -421,12 +421,12 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
                         case ResultValue.Empty:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.ErrorContent_AliasVariable_Min_Empty;
+                            e.ErrorContent = Properties.Resources.ErrorContent_AliasVariable_Min_Empty;
                             break;
                         case ResultValue.InvalidType:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.ErrorContent_AliasVariable_Min_InvalidType;
+                            e.ErrorContent = Properties.Resources.ErrorContent_AliasVariable_Min_InvalidType;
                             break;
                     }
                 }
@@ -454,12 +454,12 @@ namespace torneTec.ModelDesk.AliasSupport.Controls
                         case ResultValue.Empty:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.ErrorContent_AliasVariable_Max_Empty;
+                            e.ErrorContent = Properties.Resources.ErrorContent_AliasVariable_Max_Empty;
                             break;
                         case ResultValue.InvalidType:
                             e.IsValid = false;
                             e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                            e.ErrorContent = Resources.ErrorContent_AliasVariable_Max_InvalidType;
+                            e.ErrorContent = Properties.Resources.ErrorContent_AliasVariable_Max_InvalidType;
                             break;
                     }
                 }

@@ -429,8 +429,8 @@ namespace torneTec.ModelDesk.ModelConfigurationMD
                 case UpdateReason.DS_UPDATE_GENERAL:
                     // GENERAL arrives on creating, opening or loading a project, so the data goes
                     // back to defaults before ReadProjectInformation fills it for the new project,
-                    // including the reader data.
-                    this.data.ResetToDefault(includeModelConfigurationReaderData: true);
+                    // including the advanced configuration.
+                    this.data.ResetToDefault(resetAdvancedConfiguration: true);
                     break;
                 case UpdateReason.DS_UPDATE_CLOSED:
                     // On close the automation wrapper is invalidated so automation clients holding

@@ -106,15 +106,15 @@ namespace torneTec.Veos.Plugins.VeosFrameCodeGenerator
 
 		protected override IVeosFrameConfiguration CreateModuleViewInternal()
 		{
-			// All three lookups pass generateOnMissing false, so an absent configuration comes
+			// All three lookups pass throwExceptionIfNotFound false, so an absent configuration comes
 			// back as null instead of being created.
-			ISimulationFrameSettings simulationFrameSettings = base.Configuration.GetConfigurationByUniqueIdentifier<ISimulationFrameSettings>(base.Properties.UniqueTargetSoftwareConfigurationId, generateOnMissing: false);
+			ISimulationFrameSettings simulationFrameSettings = base.Configuration.GetConfigurationByUniqueIdentifier<ISimulationFrameSettings>(base.Properties.UniqueTargetSoftwareConfigurationId, throwExceptionIfNotFound: false);
 			// Index 0 refers to the single required type declared in the attribute, the global
 			// element set.
-			torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements.IGlobalElementSet globalElementSet = base.Configuration.GetConfigurationByUniqueIdentifier<torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements.IGlobalElementSet>(base.Properties.RequiredAdditionalTargetSoftwareConfigurationIds[0], generateOnMissing: false);
+			torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements.IGlobalElementSet globalElementSet = base.Configuration.GetConfigurationByUniqueIdentifier<torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements.IGlobalElementSet>(base.Properties.RequiredAdditionalTargetSoftwareConfigurationIds[0], throwExceptionIfNotFound: false);
 			// Index 0 refers to the single optional type declared in the attribute, the XCP
 			// configuration. The result may be null.
-			IXcpConfiguration xcpConfiguration = base.Configuration.GetConfigurationByUniqueIdentifier<IXcpConfiguration>(base.Properties.OptionalAdditionalTargetSoftwareConfigurationIds[0], generateOnMissing: false);
+			IXcpConfiguration xcpConfiguration = base.Configuration.GetConfigurationByUniqueIdentifier<IXcpConfiguration>(base.Properties.OptionalAdditionalTargetSoftwareConfigurationIds[0], throwExceptionIfNotFound: false);
 			// Without frame settings there is no module view. The other two lookups may already
 			// have returned null at this point.
 			if (simulationFrameSettings == null)

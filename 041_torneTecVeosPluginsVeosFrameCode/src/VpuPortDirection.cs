@@ -18,6 +18,8 @@ namespace torneTec.Veos.Plugins.VeosFrameCodeGenerator
         /// <summary>
         /// Receiver.
         /// </summary>
-        Receive = 2
+        Receive = 2,
+
+        Off = Undefined
     }
 }

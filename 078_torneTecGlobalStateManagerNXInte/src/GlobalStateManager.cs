@@ -42,7 +42,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
     [Guid("AECC2A03-D107-44FD-81D0-B54C4105F7DC"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGlobalStateCCPoint
     {
-        void AdviseForState([In] ref Guid riid, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object DataSink, [In] int StateID, [In] int Priority, out int Cookie);
+        void AdviseForState([In] ref Guid riid, [In, MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object DataSink, [In] int StateID, [In] int Priority, ref int Cookie);
         void UnadviseState([In] int Cookie);
     }
 
@@ -65,7 +65,7 @@ namespace torneTec.GlobalStateManagerNXInternalLib
         /// The parameter is named StateID here, but it selects the notification number to listen
         /// for.
         /// </summary>
-        void AdviseForNotification([In] ref Guid riid, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown), In] object DataSink, [In] int StateID, [In] int Priority, out int Cookie);
+        void AdviseForNotification([In] ref Guid riid, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown), In] object DataSink, [In] int StateID, [In] int Priority, ref int Cookie);
         void UnadviseNotification([In] int Cookie);
     }
 

@@ -846,8 +846,8 @@ namespace torneTec.GlobalStateManagerNXInternalLib
     [System.Runtime.InteropServices.GuidAttribute("3E48EA20-4119-4F01-B626-4BA90EF9DAB5")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("torneTec.GlobalStateManagerNXInternalLib._GlobalStateManagerEvents\0dSPACE.GlobalStateManagerNXInternalLib.IGlobalNotifyCCPoint\0dSPACE.GlobalStateManagerNXInternalLib.IGlobalStateCCPoint\0\0")]
-    public class GlobalStateManagerClass : _GlobalStateManager2, GlobalStateManager, _GlobalStateManagerEvents_Event, torneTec.Common.Postprocessing.ITimeCursorManager, IGSMComponentComBridge, IGlobalNotifyCCPoint_Event, IGlobalStateCCPoint_Event
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("torneTec.GlobalStateManagerNXInternalLib._GlobalStateManagerEvents\0torneTec.GlobalStateManagerNXInternalLib.IGlobalNotifyCCPoint\0torneTec.GlobalStateManagerNXInternalLib.IGlobalStateCCPoint\0\0")]
+    public partial class GlobalStateManagerClass : _GlobalStateManager2, GlobalStateManager, _GlobalStateManagerEvents_Event, torneTec.Common.Postprocessing.ITimeCursorManager, IGSMComponentComBridge, IGlobalNotifyCCPoint_Event, IGlobalStateCCPoint_Event
     {
         /// <summary>
         /// The DispIds are part of the COM contract, and late-bound callers depend on them.

@@ -31,7 +31,7 @@ namespace torneTec.Veos.Libraries.BuilderTypes
             }
 
             // Get the field.
-            var field = type.GetMember(Enum.GetName(type, enumValue))
+            var field = type.GetMember(Enum.GetName(type, enumValue) ?? string.Empty)
                 .FirstOrDefault(item => item.MemberType == MemberTypes.Field);
 
             // Enum.GetName returns null for a value that matches no named field, so no field is

@@ -14,7 +14,7 @@ namespace torneTec.MC3ServerLib
     [GuidAttribute("595E58A8-007F-4463-A64C-0D5E26BC7277")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
-    public class MCDbProjectClass : IMCDbProject, MCDbProject, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCDbProjectClass : IMCDbProject, MCDbProject, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         /// <summary>
         ///IMCDbObject Interface
@@ -231,7 +231,7 @@ namespace torneTec.MC3ServerLib
     [GuidAttribute("B5EE6CEC-B3B7-4E41-BC60-187232546DD5")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
-    public class MCDbProjectConfigurationClass : IMCDbProjectConfiguration, MCDbProjectConfiguration, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCDbProjectConfigurationClass : IMCDbProjectConfiguration, MCDbProjectConfiguration, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         /// <summary>
         ///Close Method
@@ -320,7 +320,7 @@ namespace torneTec.MC3ServerLib
     [GuidAttribute("26B11F24-B800-49D0-AD06-7D3D55D2740C")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
-    public class MCDbProjectDescriptionClass : IMCDbProjectDescription, MCDbProjectDescription, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCDbProjectDescriptionClass : IMCDbProjectDescription, MCDbProjectDescription, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         /// <summary>
         ///IMCDbObject Interface
@@ -489,7 +489,7 @@ namespace torneTec.MC3ServerLib
     [System.Reflection.DefaultMemberAttribute("GetItemByIndex")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
-    public class MCDbProjectDescriptionsClass : IMCDbProjectDescriptions, MCDbProjectDescriptions, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable {
+    public partial class MCDbProjectDescriptionsClass : IMCDbProjectDescriptions, MCDbProjectDescriptions, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable {
         
         /// <summary>
         ///GetEnumerator Method

@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib
 	[ComImportAttribute()]
 	[GuidAttribute("EC7C3FD1-2AB9-4660-BED5-30C4E78E42A1")]
 	[ClassInterfaceAttribute(ClassInterfaceType.None)]
-	public class MCCDbPhysicalVehicleLinkOrInterfaceClass : ASAM.MC3.IMCDbPhysicalVehicleLinkOrInterface, MCCDbPhysicalVehicleLinkOrInterface, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+	public partial class MCCDbPhysicalVehicleLinkOrInterfaceClass : ASAM.MC3.IMCDbPhysicalVehicleLinkOrInterface, MCCDbPhysicalVehicleLinkOrInterface, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 	{
 		/// <summary>
 		/// Returns the ObjectType as enumerated state
@@ -101,7 +101,7 @@ namespace torneTec.MC3ServerLib
 	[GuidAttribute("AD1F8543-6AF7-43D4-9C64-F028E5814A02")]
 	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	[DefaultMemberAttribute("GetItemByIndex")]
-	public class MCCDbPhysicalVehicleLinkOrInterfacesClass : ASAM.MC3.IMCDbPhysicalVehicleLinkOrInterfaces, MCCDbPhysicalVehicleLinkOrInterfaces, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable
+	public partial class MCCDbPhysicalVehicleLinkOrInterfacesClass : ASAM.MC3.IMCDbPhysicalVehicleLinkOrInterfaces, MCCDbPhysicalVehicleLinkOrInterfaces, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable
 	{
 		/// <summary>
 		/// Returns the ObjectType as enumerated state
@@ -192,7 +192,7 @@ namespace torneTec.MC3ServerLib
 	[ComImportAttribute()]
 	[GuidAttribute("C6B4772F-7597-45FF-AC76-EC480E873003")]
 	[ClassInterfaceAttribute(ClassInterfaceType.None)]
-	public class MCCDbTabClass : ASAM.MC3.IMCDbTab, MCCDbTab, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+	public partial class MCCDbTabClass : ASAM.MC3.IMCDbTab, MCCDbTab, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 	{
 		/// <summary>
 		/// Returns the ObjectType as enumerated state
@@ -286,7 +286,7 @@ namespace torneTec.MC3ServerLib
 	[GuidAttribute("0CA25039-EDDC-41FB-8FB7-05DF8BB0E343")]
 	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	[DefaultMemberAttribute("GetItemByIndex")]
-	public class MCCDbTabsClass : ASAM.MC3.IMCDbTabs, MCCDbTabs, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable
+	public partial class MCCDbTabsClass : ASAM.MC3.IMCDbTabs, MCCDbTabs, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable
 	{
 		/// <summary>
 		/// Returns the ObjectType as enumerated state
@@ -377,7 +377,7 @@ namespace torneTec.MC3ServerLib
 	[ComImportAttribute()]
 	[GuidAttribute("BB229757-85B2-474B-ACAF-07471BDCCA39")]
 	[ClassInterfaceAttribute(ClassInterfaceType.None)]
-	public class MCCDbUnitClass : ASAM.MC3.IMCDbUnit, MCCDbUnit, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+	public partial class MCCDbUnitClass : ASAM.MC3.IMCDbUnit, MCCDbUnit, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 	{
 		/// <summary>
 		/// Returns the ObjectType as enumerated state
@@ -543,7 +543,7 @@ namespace torneTec.MC3ServerLib
 	[GuidAttribute("DD3FA614-F6C6-419A-A9A3-A11EEEE2C1E2")]
 	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	[DefaultMemberAttribute("GetItemByIndex")]
-	public class MCCDbUnitsClass : ASAM.MC3.IMCDbUnits, MCCDbUnits, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable
+	public partial class MCCDbUnitsClass : ASAM.MC3.IMCDbUnits, MCCDbUnits, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable
 	{
 		/// <summary>
 		/// Returns the ObjectType as enumerated state

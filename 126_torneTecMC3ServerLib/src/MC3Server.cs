@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib {
     [TypeLibType(((short)(2)))]
     [Guid("B9825E97-B8BC-4F9C-9460-75B332663C74")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class MCDbScalarCharacteristicClass : ASAM.MC3.IMCDbScalarCharacteristic, MCDbScalarCharacteristic, ASAM.MC3.IMCDbCharacteristic, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCDbScalarCharacteristicClass : ASAM.MC3.IMCDbScalarCharacteristic, MCDbScalarCharacteristic, ASAM.MC3.IMCDbCharacteristic, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -330,7 +330,7 @@ namespace torneTec.MC3ServerLib {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ASAM.MC3.IMCEventHandler, ASAM.MCSystemLib101, Version=1.0.0.0, Culture=neut" +
         "ral, PublicKeyToken=f9604847d8afbfbb\0\0")]
-    public class MCLogicalLinkClass : ASAM.MC3.IMCLogicalLink, MCLogicalLink, IMCEventHandler_Event, IMCLogicalLinkInternal, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCLogicalLinkClass : ASAM.MC3.IMCLogicalLink, MCLogicalLink, IMCEventHandler_Event, IMCLogicalLinkInternal, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -14,7 +14,7 @@ namespace torneTec.MC3ServerLib
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("1D287EFA-6810-4449-9B4D-F33E13BD4C76")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class MCSystemClass : ASAM.MC3.IMCSystem, MCSystem, IMCEventHandler_Event, MC3.IMCNamedObject, MC3.IMCObject, IMc3ComBridge
+    public partial class MCSystemClass : ASAM.MC3.IMCSystem, MCSystem, IMCEventHandler_Event, MC3.IMCNamedObject, MC3.IMCObject, IMc3ComBridge
     {
         /// <summary>
         /// DispIds must match the server's type library. A wrong id makes late-bound calls hit
@@ -144,7 +144,7 @@ namespace torneTec.MC3ServerLib
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("6FA1FA3D-FAEE-4108-9E15-6931171D7133")]
-    public class MCScalarCollectorDescriptionClass : ASAM.MC3.IMCScalarCollectorDescription, MCScalarCollectorDescription, MC3.IMCCollectorDescription, MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+    public partial class MCScalarCollectorDescriptionClass : ASAM.MC3.IMCScalarCollectorDescription, MCScalarCollectorDescription, MC3.IMCCollectorDescription, MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
     {
         [DispId(101)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -11,7 +11,7 @@ namespace torneTec.MC3ServerLib {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("9E5EEF00-3BE5-4E02-9E48-808C529D9A3C")]
     [ComImport()]
-    public class MCBufferClass : ASAM.MC3.IMCBuffer, MCBuffer, IMCBufferInternal, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCBufferClass : ASAM.MC3.IMCBuffer, MCBuffer, IMCBufferInternal, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         [DispId(101)]
         public virtual extern tagMCOBJECTTYPE get_ObjectType();

@@ -91,7 +91,7 @@ namespace torneTec.MC3ServerLib
 		/// the text it maps to.
 		/// </summary>
 		[ComImport, ClassInterface(ClassInterfaceType.None), Guid("86C35D5F-4B31-4FD4-915C-6B04E6ABC83F")]
-		public class MCCDbVTabClass : ASAM.MC3.IMCDbVTab, MCCDbVTab, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+		public partial class MCCDbVTabClass : ASAM.MC3.IMCDbVTab, MCCDbVTab, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 		{
 				/// <summary>
 				/// DispIds group members by interface level: 1xx for IMCObject, 2xx for naming, 4xx
@@ -151,7 +151,7 @@ namespace torneTec.MC3ServerLib
 		/// text it maps to.
 		/// </summary>
 		[ComImport, ClassInterface(ClassInterfaceType.None), Guid("44B5B746-3EFE-4069-89DC-840B71677A95")]
-		public class MCCDbVTabRangeClass : ASAM.MC3.IMCDbVTabRange, MCCDbVTabRange, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+		public partial class MCCDbVTabRangeClass : ASAM.MC3.IMCDbVTabRange, MCCDbVTabRange, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 		{
 				[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(101)]
 				public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();
@@ -208,7 +208,7 @@ namespace torneTec.MC3ServerLib
 		/// indexing the object calls it.
 		/// </summary>
 		[ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("GetItemByIndex"), Guid("4E38D2C6-8468-4900-805E-19C6688519C1")]
-		public class MCCDbVTabRangesClass : ASAM.MC3.IMCDbVTabRanges, MCCDbVTabRanges, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
+		public partial class MCCDbVTabRangesClass : ASAM.MC3.IMCDbVTabRanges, MCCDbVTabRanges, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
 		{
 				[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(101)]
 				public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();
@@ -280,7 +280,7 @@ namespace torneTec.MC3ServerLib
 		/// the same dispatch ids.
 		/// </summary>
 		[ComImport, Guid("1E6B9F68-ABFF-40DA-85E9-9EE990178DD6"), ClassInterface(ClassInterfaceType.None), DefaultMember("GetItemByIndex")]
-		public class MCCDbVTabsClass : ASAM.MC3.IMCDbVTabs, MCCDbVTabs, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
+		public partial class MCCDbVTabsClass : ASAM.MC3.IMCDbVTabs, MCCDbVTabs, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
 		{
 				[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(101)]
 				public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();
@@ -333,7 +333,7 @@ namespace torneTec.MC3ServerLib
 		/// physical vehicle links or interfaces as child collections.
 		/// </summary>
 		[ComImport, ClassInterface(ClassInterfaceType.None), Guid("BD84118C-DD0F-425A-8124-8641ABF8D566")]
-		public class MCCDbVehicleInformationClass : ASAM.MC3.IMCDbVehicleInformation, MCCDbVehicleInformation, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+		public partial class MCCDbVehicleInformationClass : ASAM.MC3.IMCDbVehicleInformation, MCCDbVehicleInformation, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 		{
 				[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(101)]
 				public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();
@@ -388,7 +388,7 @@ namespace torneTec.MC3ServerLib
 		/// the other collections.
 		/// </summary>
 		[ComImport, ClassInterface(ClassInterfaceType.None), Guid("B2888B27-9754-4E90-8678-76BA1FD21234"), DefaultMember("GetItemByIndex")]
-		public class MCCDbVehicleInformationsClass : ASAM.MC3.IMCDbVehicleInformations, MCCDbVehicleInformations, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
+		public partial class MCCDbVehicleInformationsClass : ASAM.MC3.IMCDbVehicleInformations, MCCDbVehicleInformations, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
 		{
 				[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(101)]
 				public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

@@ -10,7 +10,7 @@ namespace torneTec.MC3ServerLib {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [Guid("3168B76B-8752-4993-8379-CF08B123FD83")]
-    public class MCCDbAxisDescriptionClass : ASAM.MC3.IMCDbAxisDescription, MCCDbAxisDescription, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCCDbAxisDescriptionClass : ASAM.MC3.IMCDbAxisDescription, MCCDbAxisDescription, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         [DispId(101)]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

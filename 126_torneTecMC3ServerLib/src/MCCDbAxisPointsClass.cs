@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib {
     [Guid("3A51BF3F-A43E-472B-BFDF-3B03D053CDEE")]
     [DefaultMember("GetItemByIndex")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class MCCDbAxisPointsClass : ASAM.MC3.IMCDbAxisPoints, MCCDbAxisPoints, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable {
+    public partial class MCCDbAxisPointsClass : ASAM.MC3.IMCDbAxisPoints, MCCDbAxisPoints, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, System.Collections.IEnumerable {
         
         [DispId(101)]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

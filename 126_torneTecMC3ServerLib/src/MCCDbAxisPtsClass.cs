@@ -10,7 +10,7 @@ namespace torneTec.MC3ServerLib {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("B53A45EA-B0E5-4514-AA43-AAD8A33739B9")]
     [ComImport()]
-    public class MCCDbAxisPtsClass : ASAM.MC3.IMCDbAxisPts, MCCDbAxisPts, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCCDbAxisPtsClass : ASAM.MC3.IMCDbAxisPts, MCCDbAxisPts, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         [DispId(101)]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

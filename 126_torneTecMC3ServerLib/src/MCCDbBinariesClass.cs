@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib
     /// routed to GetItemByIndex.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("4F82A4A1-2B2B-407A-BB5E-6C5C80578BED"), ComImport, DefaultMember("GetItemByIndex")]
-    public class MCCDbBinariesClass : ASAM.MC3.IMCDbBinaries, MCCDbBinaries, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
+    public partial class MCCDbBinariesClass : ASAM.MC3.IMCDbBinaries, MCCDbBinaries, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
     {
         [DispId(101), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

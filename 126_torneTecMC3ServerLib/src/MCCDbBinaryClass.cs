@@ -9,7 +9,7 @@ namespace torneTec.MC3ServerLib
     /// class, since the runtime activates that class and forwards every extern member to it.
     /// </summary>
     [Guid("7C31EE22-3C83-457F-A7E0-96387AF1E4F7"), ComImport, ClassInterface(ClassInterfaceType.None)]
-    public class MCCDbBinaryClass : ASAM.MC3.IMCDbBinary, MCCDbBinary, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+    public partial class MCCDbBinaryClass : ASAM.MC3.IMCDbBinary, MCCDbBinary, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
     {
         [DispId(101), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

@@ -10,7 +10,7 @@ namespace torneTec.MC3ServerLib
     /// registered under this Guid.
     /// </summary>
     [Guid("C8A6DB4B-6348-4DC4-8386-60280253AA6F"), ClassInterface(ClassInterfaceType.None), ComImport]
-    public class MCCDbCharacteristicClass : ASAM.MC3.IMCDbCharacteristic, MCCDbCharacteristic, ASAM.MC3.IMCNamedObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IMCDbVariableInternal
+    public partial class MCCDbCharacteristicClass : ASAM.MC3.IMCDbCharacteristic, MCCDbCharacteristic, ASAM.MC3.IMCNamedObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IMCDbVariableInternal
     {
         [DispId(101), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

@@ -11,7 +11,7 @@ namespace torneTec.MC3ServerLib
     /// and the Guid must match the registered server class.
     /// </summary>
     [DefaultMember("GetItemByIndex"), ClassInterface(ClassInterfaceType.None), Guid("9897DFD7-09F8-4EE2-A122-AA200422E808"), ComImport]
-    public class MCCDbCharacteristicsClass : ASAM.MC3.IMCDbCharacteristics, MCCDbCharacteristics, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
+    public partial class MCCDbCharacteristicsClass : ASAM.MC3.IMCDbCharacteristics, MCCDbCharacteristics, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
     {
         [DispId(101), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

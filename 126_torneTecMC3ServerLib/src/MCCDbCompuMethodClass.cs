@@ -14,7 +14,7 @@ namespace torneTec.MC3ServerLib {
     Guid("09C548A1-998A-471B-8217-EA40179F8157"),
     ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    public class MCCDbCompuMethodClass : IMCDbCompuMethod, MCCDbCompuMethod, IMCDbObject, IMCNamedObject, IMCObject, IMCObjectInternal {
+    public partial class MCCDbCompuMethodClass : IMCDbCompuMethod, MCCDbCompuMethod, IMCDbObject, IMCNamedObject, IMCObject, IMCObjectInternal {
         /// <summary>
         /// Every extern member has no managed body. InternalCall routes it to the COM object, so
         /// member order and DispIds must stay in step with the server's type library.

@@ -16,7 +16,7 @@ namespace torneTec.MC3ServerLib {
     Guid("840DBDB3-2CA2-40A7-A601-1AF3D2D74ED2"),
     ClassInterface(ClassInterfaceType.None),
     DefaultMember("GetItemByIndex")]
-    public class MCCDbCompuMethodsClass : IMCDbCompuMethods, MCCDbCompuMethods, IMCObject, IMCObjectInternal, IEnumerable {
+    public partial class MCCDbCompuMethodsClass : IMCDbCompuMethods, MCCDbCompuMethods, IMCObject, IMCObjectInternal, IEnumerable {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(101)]
         public virtual extern tagMCOBJECTTYPE get_ObjectType();

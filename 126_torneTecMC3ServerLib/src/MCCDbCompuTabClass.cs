@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib {
     Guid("3D24379A-A30A-4327-B392-16A183ED45EE"),
     ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    public class MCCDbCompuTabClass : IMCDbCompuTab, MCCDbCompuTab, IMCObject, IMCObjectInternal {
+    public partial class MCCDbCompuTabClass : IMCDbCompuTab, MCCDbCompuTab, IMCObject, IMCObjectInternal {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(101)]
         public virtual extern tagMCOBJECTTYPE get_ObjectType();

@@ -15,7 +15,7 @@ namespace torneTec.MC3ServerLib {
     Guid("587EC1DB-66C4-483D-8780-CEA38101189D"),
     ClassInterface(ClassInterfaceType.None),
     DefaultMember("GetItemByIndex")]
-    public class MCCDbCompuTabsClass : IMCDbCompuTabs, MCCDbCompuTabs, IMCObject, IMCObjectInternal, IEnumerable {
+    public partial class MCCDbCompuTabsClass : IMCDbCompuTabs, MCCDbCompuTabs, IMCObject, IMCObjectInternal, IEnumerable {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(101)]
         public virtual extern tagMCOBJECTTYPE get_ObjectType();

@@ -12,7 +12,7 @@ namespace torneTec.MC3ServerLib {
     Guid("83C598C6-54A8-490B-A0CB-AF1C420F678E"),
     ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    public class MCCDbCompuVTabClass : IMCDbCompuVTab, MCCDbCompuVTab, IMCObject, IMCObjectInternal {
+    public partial class MCCDbCompuVTabClass : IMCDbCompuVTab, MCCDbCompuVTab, IMCObject, IMCObjectInternal {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(101)]
         public virtual extern tagMCOBJECTTYPE get_ObjectType();

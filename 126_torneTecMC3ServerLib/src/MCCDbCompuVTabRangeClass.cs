@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib {
     Guid("8B257BC4-CBB9-4BBA-A416-3ABDE5E0401C"),
     ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    public class MCCDbCompuVTabRangeClass : IMCDbCompuVTabRange, MCCDbCompuVTabRange, IMCObject, IMCObjectInternal {
+    public partial class MCCDbCompuVTabRangeClass : IMCDbCompuVTabRange, MCCDbCompuVTabRange, IMCObject, IMCObjectInternal {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(101)]
         public virtual extern tagMCOBJECTTYPE get_ObjectType();

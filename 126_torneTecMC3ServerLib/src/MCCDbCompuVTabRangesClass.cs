@@ -17,7 +17,7 @@ namespace torneTec.MC3ServerLib
     [DefaultMember("GetItemByIndex")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class MCCDbCompuVTabRangesClass : 
+    public partial class MCCDbCompuVTabRangesClass : 
         ASAM.MC3.IMCDbCompuVTabRanges, 
         MCCDbCompuVTabRanges,
         ASAM.MC3.IMCObject, 

@@ -17,7 +17,7 @@ namespace torneTec.MC3ServerLib
     [DefaultMember("GetItemByIndex")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class MCCDbCompuVTabsClass : 
+    public partial class MCCDbCompuVTabsClass : 
         ASAM.MC3.IMCDbCompuVTabs, 
         MCCDbCompuVTabs,
         ASAM.MC3.IMCObject, 

@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib
     [Guid("F0BDAA62-5551-4040-B42A-7825B6BE0963")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class MCCDbFunctionClass : 
+    public partial class MCCDbFunctionClass : 
         ASAM.MC3.IMCDbFunction, 
         MCCDbFunction,
         ASAM.MC3.IMCObject, 

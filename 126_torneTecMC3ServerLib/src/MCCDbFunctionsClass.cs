@@ -16,7 +16,7 @@ namespace torneTec.MC3ServerLib
     [DefaultMember("GetItemByIndex")]
     [Guid("535307E2-2BDE-49B4-83F8-A5B42EA3B051")]
     [ComImport]
-    public class MCCDbFunctionsClass : 
+    public partial class MCCDbFunctionsClass : 
         ASAM.MC3.IMCDbFunctions, 
         MCCDbFunctions,
         ASAM.MC3.IMCObject, 

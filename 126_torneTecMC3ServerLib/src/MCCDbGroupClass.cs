@@ -12,7 +12,7 @@ namespace torneTec.MC3ServerLib
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("99F81FEF-3FB8-4BAB-8C39-38ABA195B0E9")]
     [ComImport]
-    public class MCCDbGroupClass : 
+    public partial class MCCDbGroupClass : 
         ASAM.MC3.IMCDbGroup, 
         MCCDbGroup,
         ASAM.MC3.IMCObject, 

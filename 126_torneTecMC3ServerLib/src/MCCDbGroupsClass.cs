@@ -16,7 +16,7 @@ namespace torneTec.MC3ServerLib
     [DefaultMember("GetItemByIndex")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("B88D0A16-3567-4AA3-BFDD-9C87801EC47F")]
-    public class MCCDbGroupsClass : 
+    public partial class MCCDbGroupsClass : 
         ASAM.MC3.IMCDbGroups, 
         MCCDbGroups,
         ASAM.MC3.IMCObject, 

@@ -12,7 +12,7 @@ namespace torneTec.MC3ServerLib
     /// runtime as a call into the COM object, so none of these members has a managed body.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("24A48CCF-0793-4FE8-8AA9-8F0C8879816C"), ComImport]
-    public class MCCDbLogicalLinkClass : IMCDbLogicalLink, MCCDbLogicalLink, IMCObject, IMCObjectInternal
+    public partial class MCCDbLogicalLinkClass : IMCDbLogicalLink, MCCDbLogicalLink, IMCObject, IMCObjectInternal
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x191)]
         public virtual extern IMCDbLocation get_DbLocation();

@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib
     /// maps to GetItemByIndex, which has DispId 0, the COM default value member.
     /// </summary>
     [DefaultMember("GetItemByIndex"), ClassInterface(ClassInterfaceType.None), Guid("BBB02A35-F51F-4045-9A4D-6A3E023B25BC"), ComImport]
-    public class MCCDbLogicalLinksClass : IMCDbLogicalLinks, MCCDbLogicalLinks, IMCObject, IMCObjectInternal, IEnumerable
+    public partial class MCCDbLogicalLinksClass : IMCDbLogicalLinks, MCCDbLogicalLinks, IMCObject, IMCObjectInternal, IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard COM NewEnum slot. The custom marshaler wraps the returned

@@ -11,7 +11,7 @@ namespace torneTec.MC3ServerLib
     /// variable interface, which the server uses to bind the signal to collectors.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("C390CA6E-23F6-445B-8865-5121666C4F62"), ComImport]
-    public class MCCDbMeasurementClass : IMCDbMeasurement, MCCDbMeasurement, IMCDbObject, IMCObject, IMCObjectInternal, IMCDbVariableInternal
+    public partial class MCCDbMeasurementClass : IMCDbMeasurement, MCCDbMeasurement, IMCDbObject, IMCObject, IMCObjectInternal, IMCDbVariableInternal
     {
         /// <summary>
         /// DispIds from 0x191 upward are the signal-specific properties. DispIds 0xc9 to 0xcb are

@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib
     /// collection, differing only in the element type.
     /// </summary>
     [DefaultMember("GetItemByIndex"), ClassInterface(ClassInterfaceType.None), Guid("766A63BE-B7D7-4D9A-8C6A-4EA7B8E72233"), ComImport]
-    public class MCCDbMeasurementsClass : IMCDbMeasurements, MCCDbMeasurements, IMCObject, IMCObjectInternal, IEnumerable
+    public partial class MCCDbMeasurementsClass : IMCDbMeasurements, MCCDbMeasurements, IMCObject, IMCObjectInternal, IEnumerable
     {
         /// <summary>
         /// DispId -4 is the NewEnum slot. The custom marshaler adapts IEnumVARIANT to IEnumerator

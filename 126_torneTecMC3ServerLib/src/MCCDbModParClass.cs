@@ -11,7 +11,7 @@ namespace torneTec.MC3ServerLib
     /// string, and any of them may be empty if the database leaves that field unset.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("45804A4F-6893-4472-9BC9-2F08C42E231F"), ComImport]
-    public class MCCDbModParClass : IMCDbModPar, MCCDbModPar, IMCObject, IMCObjectInternal
+    public partial class MCCDbModParClass : IMCDbModPar, MCCDbModPar, IMCObject, IMCObjectInternal
     {
         /// <summary>
         /// DispIds 0x191 to 0x197 must match the server's type library order. Shifting one of them

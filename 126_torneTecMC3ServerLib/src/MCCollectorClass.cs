@@ -10,7 +10,7 @@ namespace torneTec.MC3ServerLib
 	/// list of event interfaces, which lets .NET handlers subscribe to the collector's events.
 	/// </summary>
 	[ComImport, Guid("45469DE3-56EA-4075-8453-6EA03593789C"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ASAM.MC3.IMCEventHandler, ASAM.MCSystemLib101, Version=1.0.0.0, Culture=neutral, PublicKeyToken=f9604847d8afbfbb\0\0")]
-	public class MCCollectorClass : ASAM.MC3.IMCCollector, MCCollector, IMCEventHandler_Event, IMCCollectorInternal, IMCEventHandlerInternal, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+	public partial class MCCollectorClass : ASAM.MC3.IMCCollector, MCCollector, IMCEventHandler_Event, IMCCollectorInternal, IMCEventHandlerInternal, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 	{
 		/// <summary>
 		/// DispIds must match the server's type library, because late-bound callers look members up

@@ -9,7 +9,7 @@ namespace torneTec.MC3ServerLib
 	/// calls are forwarded to the COM object like the collector's.
 	/// </summary>
 	[ComImport, Guid("C15296CE-8713-43AB-A926-81FAD49776BC"), ClassInterface(ClassInterfaceType.None)]
-	public class MCCollectorDescriptionClass : ASAM.MC3.IMCCollectorDescription, MCCollectorDescription, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+	public partial class MCCollectorDescriptionClass : ASAM.MC3.IMCCollectorDescription, MCCollectorDescription, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
 	{
 		[DispId(101), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern public virtual ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

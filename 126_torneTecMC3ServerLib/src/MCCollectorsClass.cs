@@ -11,7 +11,7 @@ namespace torneTec.MC3ServerLib
 	/// DispId 0 on that method, so the two must be changed together.
 	/// </summary>
 	[ComImport, Guid("DEDE81AE-CC86-43CF-A612-5339503B93EA"), DefaultMember("GetItemByIndex"), ClassInterface(ClassInterfaceType.None)]
-	public class MCCollectorsClass : ASAM.MC3.IMCCollectors, MCCollectors, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
+	public partial class MCCollectorsClass : ASAM.MC3.IMCCollectors, MCCollectors, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IEnumerable
 	{
 		[DispId(101), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern public virtual ASAM.MC3.tagMCOBJECTTYPE get_ObjectType();

@@ -14,7 +14,7 @@ namespace torneTec.MC3ServerLib
 	[Guid("B0553292-F738-4F1B-9BCB-FE17253EB07F")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	public class MCCurveCollectorDescriptionClass : IMCCurveCollectorDescription, MCCurveCollectorDescription, IMCCollectorDescription, IMCObject, IMCObjectInternal
+	public partial class MCCurveCollectorDescriptionClass : IMCCurveCollectorDescription, MCCurveCollectorDescription, IMCCollectorDescription, IMCObject, IMCObjectInternal
 	{
 		[DispId(101)]
 		public virtual extern tagMCOBJECTTYPE ObjectType

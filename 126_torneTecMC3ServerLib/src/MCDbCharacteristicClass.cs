@@ -13,7 +13,7 @@ namespace torneTec.MC3ServerLib
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	public class MCDbCharacteristicClass : IMCDbCharacteristic, MCDbCharacteristic, IMCDbObject, IMCNamedObject, IMCObject, IMCObjectInternal
+	public partial class MCDbCharacteristicClass : IMCDbCharacteristic, MCDbCharacteristic, IMCDbObject, IMCNamedObject, IMCObject, IMCObjectInternal
 	{
 		[DispId(409)]
 		public virtual extern tagMCCHARACTERISTICTYPE Type

@@ -11,7 +11,7 @@ namespace torneTec.MC3ServerLib {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("B3E6365E-3C44-4534-A20B-EB5925212D05")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class MCDbCurveCharacteristicClass : ASAM.MC3.IMCDbCurveCharacteristic, MCDbCurveCharacteristic, ASAM.MC3.IMCDbCharacteristic, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
+    public partial class MCDbCurveCharacteristicClass : ASAM.MC3.IMCDbCurveCharacteristic, MCDbCurveCharacteristic, ASAM.MC3.IMCDbCharacteristic, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal {
         
         /// <summary>
         /// DispId values on the public members are the dispatch identifiers used by late-bound
@@ -345,7 +345,7 @@ namespace torneTec.MC3ServerLib {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2BE972ED-74F3-47F8-976D-8264561F2278")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class MCDbLocationClass : ASAM.MC3.IMCDbLocation, MCDbLocation, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IMCDbLocationInternal {
+    public partial class MCDbLocationClass : ASAM.MC3.IMCDbLocation, MCDbLocation, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IMCDbLocationInternal {
         
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE ObjectType {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -15,7 +15,7 @@ namespace torneTec.MC3ServerLib
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("5D20CB21-0C7C-41C2-9361-86FF8E290BD0")]
     [DefaultMember("GetItemByIndex")]
-    public class MCDbLocationsClass : ASAM.MC3.IMCDbLocations, MCDbLocations, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IMCDbLocationsInternal, IEnumerable
+    public partial class MCDbLocationsClass : ASAM.MC3.IMCDbLocations, MCDbLocations, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal, IMCDbLocationsInternal, IEnumerable
     {
         [DispId(101)]
         public virtual extern ASAM.MC3.tagMCOBJECTTYPE ObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get; }

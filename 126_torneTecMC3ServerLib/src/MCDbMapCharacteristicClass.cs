@@ -12,7 +12,7 @@ namespace torneTec.MC3ServerLib
     [ComImport]
     [Guid("187ADD46-3F2E-4C4A-B589-857F7D267334")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class MCDbMapCharacteristicClass : ASAM.MC3.IMCDbMapCharacteristic, MCDbMapCharacteristic, ASAM.MC3.IMCDbCharacteristic, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
+    public partial class MCDbMapCharacteristicClass : ASAM.MC3.IMCDbMapCharacteristic, MCDbMapCharacteristic, ASAM.MC3.IMCDbCharacteristic, ASAM.MC3.IMCDbObject, ASAM.MC3.IMCNamedObject, ASAM.MC3.IMCObject, torneTec.MC3SERVERMBVLib.IMCObjectInternal
     {
         [DispId(101)]
 		public virtual extern ASAM.MC3.tagMCOBJECTTYPE ObjectType { [MethodImpl(MethodImplOptions.InternalCall)] get;}

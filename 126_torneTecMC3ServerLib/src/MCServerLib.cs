@@ -283,7 +283,7 @@ namespace torneTec.MC3ServerLib
     /// Parent.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None), global::System.Runtime.InteropServices.Guid("17B7ECA6-F900-4337-98B6-B88FC4C69100")]
-    public class MCVersionClass : global::ASAM.MC3.IMCVersion, global::torneTec.MC3ServerLib.MCVersion, global::ASAM.MC3.IMCObject, global::torneTec.MC3SERVERMBVLib.IMCObjectInternal
+    public partial class MCVersionClass : global::ASAM.MC3.IMCVersion, global::torneTec.MC3ServerLib.MCVersion, global::ASAM.MC3.IMCObject, global::torneTec.MC3SERVERMBVLib.IMCObjectInternal
     {
         [global::System.Runtime.InteropServices.DispId(101)]
         public virtual extern global::ASAM.MC3.tagMCOBJECTTYPE ObjectType

@@ -16,6 +16,8 @@ namespace torneTec.ControlDesk.DataSetManager
     /// </summary>
     public class DataSetManagerComponent : IFrameComponent, IComponentComBridgeSite
     {
+        public string Name => GetType().Name;
+
         IFrameComponentSite site;
         IComponentComBridge bridge;
         OptionsPageProvider optionsPageProvider;

@@ -89,7 +89,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         /// All signals must be related, meaning same file, platform, raster and request parameters.
         /// The first signal decides the file type that serves the whole list.
         /// </summary>
-        internal Task<IRequestResultWithTimestamps[]> CreateTimeSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, double beginTimestamp, double endTimestamp, bool includeSurroundingSamples, CancellationToken cancellationToken)
+        internal Task<IRequestResultWithTimestamps[]> CreateTimeSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, double beginTimestamp, double endTimestamp, bool includeSurroundingSamples, CancellationToken cancellationToken = default)
         {
             Task<IRequestResultWithTimestamps[]> task;
             var signals = CollectSignalsAndCheckRequest(signalIdentifications, (sig) => new TimeSectionRequest(sig, beginTimestamp, endTimestamp, includeSurroundingSamples), out BaseMessage message);
@@ -146,7 +146,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             return task;
         }
 
-        internal Task<IRequestResultWithTimestamps[]> CreateDownsampledTimeSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, double beginTimestamp, double endTimestamp, double intervalLength, double tolerance, bool includeSurroundingIntervals, RequestDownsamplingMode downsamplingMode, CancellationToken cancellationToken)
+        internal Task<IRequestResultWithTimestamps[]> CreateDownsampledTimeSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, double beginTimestamp, double endTimestamp, double intervalLength, double tolerance, bool includeSurroundingIntervals, RequestDownsamplingMode downsamplingMode, CancellationToken cancellationToken = default)
         {
             Task<IRequestResultWithTimestamps[]> task;
             var signals = CollectSignalsAndCheckRequest(signalIdentifications, (sig) => new DownsampledTimeSectionRequest(sig, beginTimestamp, endTimestamp, intervalLength, tolerance, includeSurroundingIntervals, downsamplingMode), out BaseMessage message);
@@ -193,7 +193,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             return task;
         }
 
-        internal Task<IRequestResultWithTimestamps[]> CreateIndexSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, ulong beginIndex, ulong endIndex, CancellationToken cancellationToken)
+        internal Task<IRequestResultWithTimestamps[]> CreateIndexSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, ulong beginIndex, ulong endIndex, CancellationToken cancellationToken = default)
         {
             Task<IRequestResultWithTimestamps[]> task;
             var signals = CollectSignalsAndCheckRequest(signalIdentifications, (sig) => new IndexSectionRequest(sig, beginIndex, endIndex), out BaseMessage message);
@@ -238,7 +238,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             return task;
         }
 
-        internal Task<IRequestResultWithTimestamps[]> CreateDownsampledIndexSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, ulong beginIndex, ulong endIndex, ulong intervalLength, RequestDownsamplingMode downsamplingMode, CancellationToken cancellationToken)
+        internal Task<IRequestResultWithTimestamps[]> CreateDownsampledIndexSectionTask(List<PostprocessingSignalIdentification> signalIdentifications, ulong beginIndex, ulong endIndex, ulong intervalLength, RequestDownsamplingMode downsamplingMode, CancellationToken cancellationToken = default)
         {
             Task<IRequestResultWithTimestamps[]> task;
             var signals = CollectSignalsAndCheckRequest(signalIdentifications, (sig) => new DownsampledIndexSectionRequest(sig, beginIndex, endIndex, intervalLength, downsamplingMode), out BaseMessage message);

@@ -137,12 +137,12 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 	/// </summary>
 	public enum OverwriteViewSetBehaviorEnum
 	{
-		OverwriteExisting = 1,
+		Overwrite = 1,
 
-		AutoRenameExisting,
+		AutoRename,
 
-		ExcludeExisting,
+		Exclude,
 
-		CancelImport
+		Cancel
 	}
 }

@@ -68,7 +68,8 @@ namespace torneTec.PlatformObjects.GNSSApi
             foreach (var channel in channels)
             {
                 // ToLower uses the current culture, and a null channel name throws here.
-                if (channel.Channel.ToLower().StartsWith("com"))
+                // On Linux serial ports are named by their device node (/dev/ttyS0, /dev/ttyUSB0).
+                if (channel.Channel.ToLower().StartsWith("com") || channel.Channel.StartsWith("/dev/tty"))
                 {
                     foundComPorts.Add(channel);
                 }

@@ -82,7 +82,7 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole
             // Only SSZ archives and SSV files pass; any other extension stops parsing before the
             // output path is looked at.
             var fileFormat = ContainerConfiguration.GetContainerExtension(Options.InputFile);
-            if (fileFormat != InputFileFormat.Ssz && fileFormat != InputFileFormat.Ssv)
+            if (fileFormat != InputFileFormat.SSP && fileFormat != InputFileFormat.SSD)
             {
                 VeosBuildSspApplication.Logger.Log(
                     Resources.ParsingError_InvalidInputFileFormat,

@@ -46,7 +46,7 @@ namespace torneTec.PlatformObjects.HardwareAccess
             // below reads the hardware time through this same handler.
             ConnectionHandler interfaceConnector = new ConnectionHandler(channelFactory, dataProvider);
             // The API type is checked a second time by HardwareInterfaceBuilderFactory, which
-            // accepts only GreenwichEthernet.
+            // accepts only Ethernet.
             HardwareAccess hardwareAccess = new HardwareAccess(HardwareInterfaceBuilderFactory.Create(apiType, interfaceProvider, apiChannelFactory), hardwareInterfaceFactory, interfaceConnector, dataProvider, new InterfaceTime(interfaceConnector, new PerformanceCounter()));
 
             return hardwareAccess;

@@ -10,7 +10,7 @@ namespace torneTec.Common.OptionsPages
     {
         string Title { get; }
 
-        bool IsModified { get; set; }
+        bool IsModified { get; }
 
         event EventHandler ModifiedChanged;
 

@@ -19,7 +19,7 @@ namespace torneTec.Common.Serialization
     /// Reading: OpenSection with a name opens that child section; with null it opens the next child section and
     /// returns its name. ReadData gives the value written under the name in the open section (null if none).
     /// </summary>
-    public interface IDSSerialize
+    public partial interface IDSSerialize
     {
         void OpenStream(StreamMode mode, string path);
 

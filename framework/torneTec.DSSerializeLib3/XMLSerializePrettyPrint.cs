@@ -8,7 +8,7 @@ using torneTec.Common.Serialization;
 namespace torneTec.DSSerializeLib3
 {
     /// <summary>The indented XML serializer.</summary>
-    public interface XMLSerializePrettyPrint : IDSSerialize
+    public partial interface XMLSerializePrettyPrint : IDSSerialize
     {
     }
 
@@ -16,7 +16,7 @@ namespace torneTec.DSSerializeLib3
     /// Writes sections as XML elements and data as elements with their value type in the "type" attribute, indented;
     /// reads such a file back with the values in their written types.
     /// </summary>
-    public class XMLSerializePrettyPrintClass : XMLSerializePrettyPrint
+    public partial class XMLSerializePrettyPrintClass : XMLSerializePrettyPrint
     {
         private const string TypeAttribute = "type";
 

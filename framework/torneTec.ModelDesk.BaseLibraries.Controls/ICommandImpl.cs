@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.Windows.Input;
 
 namespace torneTec.ModelDesk.BaseLibraries.Controls
@@ -27,12 +26,4 @@ namespace torneTec.ModelDesk.BaseLibraries.Controls
         public void Execute(object parameter) => this.execute(parameter);
     }
 
-    /// <summary>Moves the keyboard focus from an element to the next (or previous) element of the tab order.</summary>
-    public static class MoveFocusHelper
-    {
-        public static bool MoveFocus(UIElement element, bool backwards)
-        {
-            return element.MoveFocus(new TraversalRequest(backwards ? FocusNavigationDirection.Previous : FocusNavigationDirection.Next));
-        }
-    }
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-namespace torneTec.SystemDesk.Components.BswAutomation.ExportedTypes
+namespace torneTec.SystemDesk.Components.BswAutomation
 {
     /// <summary>The part of the BSW automation component that scripts reach by its part GUID.</summary>
     [ComVisible(true)]
@@ -25,7 +25,10 @@ namespace torneTec.SystemDesk.Components.BswAutomation.ExportedTypes
 
         string TypeName { get; }
     }
+}
 
+namespace torneTec.SystemDesk.Components.BswAutomation.ExportedTypes
+{
     /// <summary>Marks the assembly that holds the exported BSW automation types.</summary>
     public interface IFromAssemblyBswAutomationExportedTypes
     {

@@ -186,6 +186,13 @@ namespace torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base
             return EcucAccess.References(ChildReferences, definitionRef).FirstOrDefault()?.ValueRef;
         }
 
+        /// <summary>The target of the reference, when it is of the expected type; otherwise null.</summary>
+        protected object GetRefParameter(string definitionRef, Type expectedType)
+        {
+            var target = EcucAccess.References(ChildReferences, definitionRef).FirstOrDefault()?.ValueRef;
+            return expectedType.IsInstanceOfType(target) ? target : null;
+        }
+
         protected void SetRefParameter(string definitionRef, object value)
         {
             GetOrAddReference(definitionRef).SetValueRef((IReferrable)value);
@@ -239,6 +246,16 @@ namespace torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base
     /// <summary>Base of the generated wrappers of one ECUC module configuration.</summary>
     public class ModuleConfigBase : EcucValueWrapper
     {
+        public ModuleConfigBase()
+        {
+        }
+
+        /// <summary>Wraps the module configuration the host hands to the module class.</summary>
+        public ModuleConfigBase(IEcucModuleConfigurationValues moduleConfiguration)
+        {
+            AutomationBase = moduleConfiguration;
+        }
+
         /// <summary>The wrapped module configuration of the host.</summary>
         public IEcucModuleConfigurationValues AutomationBase { get; private set; }
 

@@ -5,10 +5,8 @@ namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.ProgressbarSta
     /// <summary>
     /// Progress of an asynchronous (MATLAB side) task, addressed to the task by its TsId.
     /// </summary>
-    public class ProgressbarStatusMessageData
+    public class ProgressbarStatusMessageData : TransactionInfo
     {
-        public int TsId { get; set; }
-
         public double Counter { get; set; }
 
         public bool IsTaskFinished { get; set; }

@@ -133,7 +133,9 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiServiceInterface.WindowPlacem
     /// </summary>
     public interface IWindowPlacementService
     {
-        void SetMainWindowAsOwner(Window window);
+        /// <summary>The window (a WPF Window) is passed as object, so that processes without WPF (the MATLAB-side
+        /// facade, the IPC layer under Mono) can load and implement this contract.</summary>
+        void SetMainWindowAsOwner(object window);
 
         void MinimizeMainWindow();
 

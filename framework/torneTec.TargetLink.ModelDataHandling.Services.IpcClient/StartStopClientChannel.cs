@@ -3,11 +3,15 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.IO.Pipes;
+using System.Linq;
 using System.Threading;
 using Google.Protobuf;
 using GrpcService1;
+using Prism.Events;
 using torneTec.TargetLink.Diagnostics.Tracing;
+using torneTec.TargetLink.ModelDataHandling.AggregationEvents.IpcErrorMessage;
 using torneTec.TargetLink.ModelDataHandling.Services.IPCServiceInterface;
+using ServiceProvider = torneTec.TargetLink.ModelDataHandling.Services.ServiceProvider;
 
 namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
 {
@@ -47,6 +51,7 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
             }
 
             s_SenderMediator.Attach(pipe);
+            s_ReceiverMediator.Sender = s_SenderMediator;
             var reader = new Thread(() => s_ReceiverMediator.ReadLoop(pipe, trace)) { IsBackground = true, Name = "IpcClientReader" };
             reader.Start();
             msg = string.Empty;
@@ -70,9 +75,12 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
         private readonly object waitLock = new object();
         private readonly Dictionary<int, ManualResetEventSlim> waiting = new Dictionary<int, ManualResetEventSlim>();
         private readonly HashSet<int> canceled = new HashSet<int>();
+        private readonly Dictionary<int, string> errors = new Dictionary<int, string>();
         private Stream stream;
 
-        internal void Attach(Stream channel)
+        public bool IsConnected => this.stream != null;
+
+        public void Attach(Stream channel)
         {
             lock (this.writeLock)
             {
@@ -80,7 +88,7 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
             }
         }
 
-        internal void Detach()
+        public void Detach()
         {
             lock (this.writeLock)
             {
@@ -97,8 +105,12 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
         /// Sends the command and waits up to timeoutSeconds for the peer's answer with the same TsId. False when
         /// none came in time or the transaction was canceled.
         /// </summary>
-        public bool WriteAndWait(SimpleCommand command, int timeoutSeconds)
+        public bool WriteAndWait(SimpleCommand command, int timeoutSeconds) => this.WriteAndWait(command, timeoutSeconds, out _);
+
+        /// <summary>As WriteAndWait; error is the text the peer acknowledged the command with, if it failed there.</summary>
+        public bool WriteAndWait(SimpleCommand command, int timeoutSeconds, out string error)
         {
+            error = null;
             var answered = new ManualResetEventSlim(false);
             lock (this.waitLock)
             {
@@ -120,6 +132,10 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
                 lock (this.waitLock)
                 {
                     this.waiting.Remove(command.TsId);
+                    if (this.errors.TryGetValue(command.TsId, out error))
+                    {
+                        this.errors.Remove(command.TsId);
+                    }
                 }
             }
         }
@@ -145,10 +161,15 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
         }
 
         /// <summary>Called by the reader once an answer for tsId has been handled.</summary>
-        internal void Answered(int tsId)
+        public void Answered(int tsId, string error = null)
         {
             lock (this.waitLock)
             {
+                if (error != null && this.waiting.ContainsKey(tsId))
+                {
+                    this.errors[tsId] = error;
+                }
+
                 if (this.waiting.TryGetValue(tsId, out var answered))
                 {
                     answered.Set();
@@ -181,18 +202,22 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
 
     /// <summary>
     /// Hands incoming commands to the receivers: Data Dictionary answers (ChanelEnum.ToModif) to the DD receiver,
-    /// all others to the MATLAB receiver. "Acknowledge" only ends a WriteAndWait.
+    /// all others to the MATLAB receiver. "Acknowledge" only ends a WriteAndWait; a command that requires a handshake
+    /// is acknowledged once handled (with the error text, when its receiver failed).
     /// </summary>
     public class ReceiverMediator
     {
         private IIpcReceiver receiver;
         private IIpcReceiver ddReceiver;
 
+        /// <summary>Where acknowledgements go and whose waits the answers end.</summary>
+        public SenderMediator Sender { get; set; }
+
         public void RegisterReceiver(IIpcReceiver matlabReceiver) => this.receiver = matlabReceiver;
 
         public void RegisterDdReceiver(IIpcReceiver dataDictionaryReceiver) => this.ddReceiver = dataDictionaryReceiver;
 
-        internal void ReadLoop(Stream channel, ITargetLinkTrace trace)
+        public void ReadLoop(Stream channel, ITargetLinkTrace trace)
         {
             try
             {
@@ -222,16 +247,38 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
                 var cmd = envelope.SimpleCommand;
                 if (cmd.Command != "Acknowledge")
                 {
-                    (cmd.ChanelEnum == ChanelEnum.ToModif ? this.ddReceiver : this.receiver)?.CommandCallbackAsync(cmd);
+                    string error = null;
+                    try
+                    {
+                        (cmd.ChanelEnum == ChanelEnum.ToModif ? this.ddReceiver : this.receiver)?.CommandCallbackAsync(cmd);
+                    }
+                    catch (Exception e)
+                    {
+                        error = e.Message;
+                        throw;
+                    }
+                    finally
+                    {
+                        if (cmd.RequiresHandshake)
+                        {
+                            var ack = new SimpleCommand { ChanelEnum = cmd.ChanelEnum, Command = "Acknowledge", TsId = cmd.TsId };
+                            if (error != null)
+                            {
+                                ack.Parameters.Add(new CommandParameter { Property = "Error", PropertyValue = error });
+                            }
+
+                            this.Sender?.WriteAsync(ack);
+                        }
+                    }
                 }
 
-                StartStopClientChannel.s_SenderMediator.Answered(cmd.TsId);
+                this.Sender?.Answered(cmd.TsId, cmd.Command == "Acknowledge" ? cmd.Parameters.FirstOrDefault(p => p.Property == "Error")?.PropertyValue : null);
             }
             else if (envelope.ContentCase == IpcEnvelope.ContentOneofCase.DataCommand)
             {
                 var data = envelope.DataCommand;
                 (data.ChanelEnum == ChanelEnum.ToModif ? this.ddReceiver : this.receiver)?.DataCallbackAsync(data);
-                StartStopClientChannel.s_SenderMediator.Answered(data.TsId);
+                this.Sender?.Answered(data.TsId);
             }
         }
     }
@@ -250,6 +297,46 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
         {
             trace?.Error(source + ": " + exception.Message, exception);
             this.ExceptionPublished?.Invoke(this, Tuple.Create(source, exception));
+            if (ServiceProvider.Instance.Exists<IEventAggregator>())
+            {
+                ServiceProvider.Instance.Service<IEventAggregator>().GetEvent<IpcErrorMessageAggEvent>()
+                    .Publish(new IpcErrorMessageData { Text = source, Parameter = exception.Message });
+            }
+        }
+    }
+}
+
+namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
+{
+    /// <summary>
+    /// Splits a long byte stream into packages that fit one IPC message.
+    /// </summary>
+    public static class DataTransferHelper
+    {
+        /// <summary>The most bytes one package carries (a single larger element gets a package of its own).</summary>
+        public static int MaxPackageBytes = 1 << 20;
+
+        public static IEnumerable<byte[][]> Packetize(IEnumerable<byte[]> stream)
+        {
+            var package = new List<byte[]>();
+            long size = 0;
+            foreach (var element in stream)
+            {
+                if (package.Count > 0 && size + element.Length > MaxPackageBytes)
+                {
+                    yield return package.ToArray();
+                    package.Clear();
+                    size = 0;
+                }
+
+                package.Add(element);
+                size += element.Length;
+            }
+
+            if (package.Count > 0)
+            {
+                yield return package.ToArray();
+            }
         }
     }
 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
+using torneTec.Common.FrameComponent;
 using torneTec.Visualization.XMLSerialization;
 
 namespace torneTec.Visualization.Instruments
@@ -35,16 +36,9 @@ namespace torneTec.Visualization.Layouter
     }
 
     /// <summary>
-    /// The keyboard context of an instrument: the name under which its accelerators and shortcuts are looked up, and the
-    /// context it derives from.
+    /// The keyboard context of an instrument (the frame's <see cref="IKeyboardContext"/>): the name under which its
+    /// accelerators and shortcuts are looked up, and the context it derives from.
     /// </summary>
-    public interface IKeyboardContext
-    {
-        string Name { get; }
-
-        IKeyboardContext Parent { get; }
-    }
-
     public class KeyboardContextImpl : IKeyboardContext
     {
         public KeyboardContextImpl(string name, IKeyboardContext parent)
@@ -98,7 +92,7 @@ namespace torneTec.Visualization.Layouter
         public event PropertyChangedEventHandler PropertyChanged;
 
         [Browsable(false)]
-        public IInstrumentCoreSynchronizer Synchronizer { get; set; }
+        public IBaseSynchronizer Synchronizer { get; set; }
 
         public string Name
         {
@@ -108,7 +102,7 @@ namespace torneTec.Visualization.Layouter
                 if (name != value)
                 {
                     name = value ?? string.Empty;
-                    Synchronizer?.UpdateName(name);
+                    (Synchronizer as IInstrumentCoreSynchronizer)?.UpdateName(name);
                     SetModified();
                     OnPropertyChanged(nameof(Name));
                 }
@@ -127,7 +121,7 @@ namespace torneTec.Visualization.Layouter
                 if (position != value)
                 {
                     position = value;
-                    Synchronizer?.UpdatePosition(value);
+                    (Synchronizer as IInstrumentCoreSynchronizer)?.UpdatePosition(value);
                     OnPositionChanged();
                     SetModified();
                 }

@@ -23,7 +23,9 @@ namespace torneTec.Visualization.XMLSerialization
 
     /// <summary>
     /// The layout element of an instrument: either the element it was read from, or a new one built from the instrument
-    /// (name, position, script and process-control sections, in that order; the derived synchronizers add theirs).
+    /// (name, script, the instrument's SizeAndPosition and the process-control section, in that order; the derived
+    /// synchronizers insert theirs relative to these: border after the script, the parts' settings after the last
+    /// SizeAndPosition, which is the instrument's own).
     /// </summary>
     public abstract class InstrumentCoreSynchronizer : IInstrumentCoreSynchronizer, IArtefactsSerializer, IOnEndCreatingSerializer
     {
@@ -40,8 +42,8 @@ namespace torneTec.Visualization.XMLSerialization
             this.instrument = instrument;
             Element = new XElement(InstrumentXMLName,
                 new XElement("Name", instrument.Name),
-                RectangleSynchronizerFormat.ToElement("Position", instrument.Position),
                 new XElement("Script"),
+                RectangleSynchronizerFormat.ToElement("SizeAndPosition", instrument.Position),
                 new XElement("ProcessControl"));
         }
 
@@ -65,10 +67,10 @@ namespace torneTec.Visualization.XMLSerialization
 
         public void UpdatePosition(Rectangle position)
         {
-            XElement positionElement = Element?.Element("Position");
+            XElement positionElement = Element?.Element("SizeAndPosition");
             if (positionElement != null)
             {
-                positionElement.ReplaceWith(RectangleSynchronizerFormat.ToElement("Position", position));
+                positionElement.ReplaceWith(RectangleSynchronizerFormat.ToElement("SizeAndPosition", position));
             }
         }
 
@@ -79,8 +81,15 @@ namespace torneTec.Visualization.XMLSerialization
         {
         }
 
+        /// <summary>
+        /// Ends the load of the instrument from its layout.
+        /// </summary>
         public virtual void CreateFromElementOnEndCreating()
         {
+            if (instrument != null)
+            {
+                instrument.IsCurrentlyDeserializingFromXml = false;
+            }
         }
     }
 
@@ -110,7 +119,7 @@ namespace torneTec.Visualization.XMLSerialization
             {
                 instrument.Name = nameElement.Value;
             }
-            XElement positionElement = element.Element("Position");
+            XElement positionElement = element.Element("SizeAndPosition");
             if (positionElement != null)
             {
                 instrument.Position = RectangleSynchronizerFormat.FromElement(positionElement);

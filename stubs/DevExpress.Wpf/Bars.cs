@@ -10,20 +10,20 @@ using System.Windows.Markup;
 namespace DevExpress.Xpf.Bars
 {
     /// <summary>A command item of a bar or menu.</summary>
-    public class BarItem : FrameworkContentElement
+    public partial class BarItem : FrameworkContentElement
     {
         public object Content { get; set; }
 
         public ICommand Command { get; set; }
     }
 
-    public class BarButtonItem : BarItem
+    public partial class BarButtonItem : BarItem
     {
     }
 
     /// <summary>A tool bar: a WPF ToolBar showing one button per item.</summary>
     [ContentProperty(nameof(Items))]
-    public class ToolBarControl : ToolBar
+    public partial class ToolBarControl : ToolBar
     {
         public ToolBarControl()
         {
@@ -41,12 +41,12 @@ namespace DevExpress.Xpf.Bars
     }
 
     /// <summary>A change of a shown menu.</summary>
-    public abstract class BarManagerControllerActionBase
+    public abstract partial class BarManagerControllerActionBase
     {
     }
 
     /// <summary>Removes the item with the given name from a menu.</summary>
-    public class RemoveBarItemAndLinkAction : BarManagerControllerActionBase
+    public partial class RemoveBarItemAndLinkAction : BarManagerControllerActionBase
     {
         public string ItemName { get; set; }
     }

@@ -74,7 +74,7 @@ namespace DevExpress.Xpf.Grid
         FixedTotalSummary,
     }
 
-    public class InitNewRowEventArgs : EventArgs
+    public partial class InitNewRowEventArgs : EventArgs
     {
         public InitNewRowEventArgs(int rowHandle)
         {
@@ -84,14 +84,14 @@ namespace DevExpress.Xpf.Grid
         public int RowHandle { get; }
     }
 
-    public class InvalidRowExceptionEventArgs : EventArgs
+    public partial class InvalidRowExceptionEventArgs : EventArgs
     {
         public ExceptionMode ExceptionMode { get; set; }
 
         public string ErrorText { get; set; }
     }
 
-    public class CellValueChangedEventArgs : EventArgs
+    public partial class CellValueChangedEventArgs : EventArgs
     {
         public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value, object oldValue)
         {
@@ -111,7 +111,7 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>Validation of a row or cell: handlers set IsValid, ErrorContent and ErrorType.</summary>
-    public class GridValidationEventArgsBase : EventArgs
+    public partial class GridValidationEventArgsBase : EventArgs
     {
         public GridValidationEventArgsBase(object row, object value, int rowHandle)
         {
@@ -134,7 +134,7 @@ namespace DevExpress.Xpf.Grid
         public ErrorType ErrorType { get; set; }
     }
 
-    public class GridRowValidationEventArgs : GridValidationEventArgsBase
+    public partial class GridRowValidationEventArgs : GridValidationEventArgsBase
     {
         public GridRowValidationEventArgs(object row, int rowHandle)
             : base(row, row, rowHandle)
@@ -142,7 +142,7 @@ namespace DevExpress.Xpf.Grid
         }
     }
 
-    public class GridCellValidationEventArgs : GridValidationEventArgsBase
+    public partial class GridCellValidationEventArgs : GridValidationEventArgsBase
     {
         public GridCellValidationEventArgs(object row, object value, int rowHandle, GridColumn column)
             : base(row, value, rowHandle)
@@ -153,7 +153,7 @@ namespace DevExpress.Xpf.Grid
         public GridColumn Column { get; }
     }
 
-    public class CustomGetParentEventArgs : EventArgs
+    public partial class CustomGetParentEventArgs : EventArgs
     {
         public CustomGetParentEventArgs(object child)
         {
@@ -167,7 +167,7 @@ namespace DevExpress.Xpf.Grid
         public bool Handled { get; set; }
     }
 
-    public class GridMenuEventArgs : EventArgs
+    public partial class GridMenuEventArgs : EventArgs
     {
         public GridMenuEventArgs(GridMenuType menuType)
         {
@@ -180,7 +180,7 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>A grid column bound to the row property FieldName.</summary>
-    public class GridColumn : FrameworkContentElement
+    public partial class GridColumn : FrameworkContentElement
     {
         public string FieldName { get; set; }
 
@@ -189,7 +189,7 @@ namespace DevExpress.Xpf.Grid
         public event EventHandler<GridCellValidationEventArgs> Validate;
     }
 
-    public class GridColumnCollection : ObservableCollection<GridColumn>
+    public partial class GridColumnCollection : ObservableCollection<GridColumn>
     {
         /// <summary>The column bound to the field (or named so); null if none.</summary>
         public GridColumn this[string fieldName] =>
@@ -197,7 +197,7 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>The table view of a grid: focused row, visible columns, row editing and validation events.</summary>
-    public class TableView : Control
+    public partial class TableView : Control
     {
         public GridControl Grid { get; internal set; }
 
@@ -225,26 +225,26 @@ namespace DevExpress.Xpf.Grid
         }
     }
 
-    public abstract class DetailDescriptorBase : FrameworkContentElement
+    public abstract partial class DetailDescriptorBase : FrameworkContentElement
     {
     }
 
     /// <summary>The detail of a master row: a grid over the child rows; CustomGetParent names the master of a child.</summary>
     [ContentProperty(nameof(DataControl))]
-    public class DataControlDetailDescriptor : DetailDescriptorBase
+    public partial class DataControlDetailDescriptor : DetailDescriptorBase
     {
         public GridControl DataControl { get; set; }
 
         public event EventHandler<CustomGetParentEventArgs> CustomGetParent;
     }
 
-    public abstract class DataControlBase : Control
+    public abstract partial class DataControlBase : Control
     {
         public static bool AllowInfiniteGridSize { get; set; }
     }
 
     /// <summary>A grid over ItemsSource; row handles are the indexes of the rows.</summary>
-    public class GridControl : DataControlBase
+    public partial class GridControl : DataControlBase
     {
         private readonly HashSet<int> expandedRows = new HashSet<int>();
         private TableView view;

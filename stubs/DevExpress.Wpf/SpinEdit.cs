@@ -4,7 +4,7 @@ using System.Windows.Controls;
 
 namespace DevExpress.Xpf.Editors
 {
-    public class EditValueChangingEventArgs : EventArgs
+    public partial class EditValueChangingEventArgs : EventArgs
     {
         public EditValueChangingEventArgs(object oldValue, object newValue)
         {
@@ -24,7 +24,7 @@ namespace DevExpress.Xpf.Editors
     public delegate void EditValueChangingEventHandler(object sender, EditValueChangingEventArgs e);
 
     /// <summary>A numeric editor: a new value is offered to EditValueChanging first and kept unless a handler cancels it.</summary>
-    public class SpinEdit : TextBox
+    public partial class SpinEdit : TextBox
     {
         private object editValue;
 

@@ -29,6 +29,12 @@ namespace ModelDeskFrame.Stub
             this.Register<IUndoManager>(new UndoManager());
         }
 
+        /// <summary>A component makes itself known to the frame under its name.</summary>
+        public void Register(object component, string name)
+        {
+            this.Components[name] = component;
+        }
+
         /// <summary>Registers a further service under the interface T.</summary>
         public void Register<T>(T service) where T : class
         {

@@ -141,7 +141,7 @@ namespace CommonUtilsTests
             Assert.Equal("Traceback: NameError", stackTrace);
         }
 
-        private sealed class HelpManager : IHelpManager { }
+        private sealed class HelpManager : IHelpManager { public void DisplayHelp(string helpFile, int contextId, HelpCommands command, int parentWindow = 0) { } }
 
         [Fact]
         public void HelpAccessAndInvalidPathChars()

@@ -121,6 +121,55 @@ namespace DataDictionaryBridge.Tests
             Assert.Equal(0, Requests("GetDdObjectData"));
         }
 
+        [Theory]
+        [InlineData("Alarm")]
+        [InlineData("Block")]
+        [InlineData("BuildEnvironmentExtensions")]
+        [InlineData("ClientPort")]
+        [InlineData("DataElement")]
+        [InlineData("Event")]
+        [InlineData("ExchangeableWidth")]
+        [InlineData("FileSpecification")]
+        [InlineData("FunctionClass")]
+        [InlineData("InterRunnableVariable")]
+        [InlineData("ISR")]
+        [InlineData("MATLABFunction")]
+        [InlineData("Message")]
+        [InlineData("ModeElement")]
+        [InlineData("ModeReceiverPort")]
+        [InlineData("ModeSenderPort")]
+        [InlineData("Module")]
+        [InlineData("Namespace")]
+        [InlineData("NvDataElement")]
+        [InlineData("NvPort")]
+        [InlineData("Operation")]
+        [InlineData("OperationArgument")]
+        [InlineData("PortDefinedArgument")]
+        [InlineData("PropertyValueList")]
+        [InlineData("ProtectionMechanism")]
+        [InlineData("ReceiverComSpec")]
+        [InlineData("ReplaceableDataItem")]
+        [InlineData("RequirementInfo")]
+        [InlineData("Runnable")]
+        [InlineData("Scaling")]
+        [InlineData("SenderComSpec")]
+        [InlineData("SenderReceiverPort")]
+        [InlineData("ServerPort")]
+        [InlineData("Signature")]
+        [InlineData("SoftwareComponent")]
+        [InlineData("Task")]
+        [InlineData("Typedef")]
+        [InlineData("Variable")]
+        [InlineData("VariableClass")]
+        public void EachKind_GetsTheReferenceOfThatKind(string kind)
+        {
+            var reference = new DdDataProxy().GetDdRefData("/Pool/" + kind, kind, 3, false, out bool connected);
+
+            Assert.True(connected);
+            Assert.Equal(kind, reference.ObjectKind);
+            Assert.Equal("/Pool/" + kind, reference.DdPath);
+        }
+
         [Fact]
         public void GetDdTreeData_ReturnsTheTreeTheDdSends()
         {

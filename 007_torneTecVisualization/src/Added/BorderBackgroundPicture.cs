@@ -99,6 +99,8 @@ namespace torneTec.Visualization.Instruments
         PictureStyleConstants Style { get; set; }
 
         bool Embedded { get; set; }
+
+        IBaseSynchronizer Synchronizer { get; set; }
     }
 
     /// <summary>
@@ -126,15 +128,63 @@ namespace torneTec.Visualization.Instruments
 
         public IPictureOwner Owner { get; }
 
-        public IPictureSynchronizer Synchronizer { get; set; }
+        public IBaseSynchronizer Synchronizer { get; set; }
 
-        public bool Visible { get => visible; set { if (Set(ref visible, value)) Synchronizer?.UpdateVisible(value); } }
+        private IPictureSynchronizer PictureSynchronizer => Synchronizer as IPictureSynchronizer;
 
-        public string PicturePath { get => picturePath; set { if (Set(ref picturePath, value)) Synchronizer?.UpdatePicturePath(value); } }
+        public bool Visible { get => visible; set { if (Set(ref visible, value)) PictureSynchronizer?.UpdateVisible(value); } }
 
-        public PictureStyleConstants Style { get => style; set { if (Set(ref style, value)) Synchronizer?.UpdateStyle(value); } }
+        public string PicturePath { get => picturePath; set { if (Set(ref picturePath, value)) PictureSynchronizer?.UpdatePicturePath(value); } }
 
-        public bool Embedded { get => embedded; set { if (Set(ref embedded, value)) Synchronizer?.UpdateEmbedded(value); } }
+        public PictureStyleConstants Style { get => style; set { if (Set(ref style, value)) PictureSynchronizer?.UpdateStyle(value); } }
+
+        public bool Embedded { get => embedded; set { if (Set(ref embedded, value)) PictureSynchronizer?.UpdateEmbedded(value); } }
+
+        /// <summary>
+        /// Where the picture is drawn (pixels of the instrument).
+        /// </summary>
+        public Rectangle Bounds { get; set; }
+
+        /// <summary>
+        /// Draws the picture into its bounds: stretched, or centred at its own size.
+        /// </summary>
+        public void Draw(System.Windows.Forms.PaintEventArgs e)
+        {
+            Image image = Image;
+            if (image == null || !visible)
+            {
+                return;
+            }
+            using (image)
+            {
+                if (style == PictureStyleConstants.Stretch)
+                {
+                    e.Graphics.DrawImage(image, Bounds);
+                }
+                else
+                {
+                    e.Graphics.DrawImage(image, Bounds.X + (Bounds.Width - image.Width) / 2, Bounds.Y + (Bounds.Height - image.Height) / 2, image.Width, image.Height);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The picture itself, read from its file (relative paths against the layout directory); null without a readable file.
+        /// </summary>
+        public Image Image
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(picturePath))
+                {
+                    return null;
+                }
+                string path = System.IO.Path.IsPathRooted(picturePath) || Owner?.InstrumentContainer?.LayoutDirectory == null
+                    ? picturePath
+                    : System.IO.Path.Combine(Owner.InstrumentContainer.LayoutDirectory, picturePath);
+                return System.IO.File.Exists(path) ? Image.FromFile(path) : null;
+            }
+        }
     }
 
     /// <summary>

@@ -295,6 +295,11 @@ namespace torneTec.Visualization.Instruments.Button
             OperatingElement?.SetModified();
         }
 
+        protected void SetModified()
+        {
+            OperatingElement?.SetModified();
+        }
+
         public override string ToString() => Text;
 
         public virtual void OnDeserialization(object sender)
@@ -883,7 +888,6 @@ namespace torneTec.Visualization.Instruments.Button
         {
             var radioButton = new RadioButton(this);
             Add(radioButton);
-            radioButton.Initialize(false);
             return radioButton;
         }
 
@@ -895,5 +899,25 @@ namespace torneTec.Visualization.Instruments.Button
             return this.Cast<RadioButton>().FirstOrDefault(button =>
                 (conversionMode == ValueConversionMode.Converted ? button.Value.ConvertedValue : button.Value.SourceValue).Equals(value));
         }
+    }
+}
+
+namespace torneTec.Visualization.Instruments.Button
+{
+    /// <summary>
+    /// What the buttons dialog of a button instrument shows: its buttons, one per entry.
+    /// </summary>
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class ButtonConfigurationDescriptor
+    {
+        public ButtonConfigurationDescriptor(ButtonCollection buttons)
+        {
+            Buttons = buttons;
+        }
+
+        [ButtonDisplayName("BUTTONOPELTBASE_DISPLAYNAME_BUTTONCOLLECTION")]
+        public ButtonCollection Buttons { get; }
+
+        public override string ToString() => Buttons.Count.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 }

@@ -462,6 +462,10 @@ namespace torneTec.Visualization.Instruments
         public Color ButtonColor { get; set; } = SystemColors.Control;
 
         public Color FocusColor { get; set; } = SystemColors.Highlight;
+
+        public Color ForegroundDisabledLeftUpUnSelected { get; set; } = SystemColors.GrayText;
+
+        public Color ForegroundDisabledRightDown { get; set; } = SystemColors.ControlLightLight;
     }
 
     /// <summary>
@@ -659,12 +663,14 @@ namespace torneTec.Visualization.Instruments
         protected SingleConnectionInstrument()
         {
             VariableManagerInternal = new VariableManager();
+            VariableManagerInternal.SetRangeChecker(new RangeCheckObject(this, this));
         }
 
         protected SingleConnectionInstrument(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
             VariableManagerInternal = new VariableManager();
+            VariableManagerInternal.SetRangeChecker(new RangeCheckObject(this, this));
         }
 
         public event EventHandler RangeCheckStateChanged;

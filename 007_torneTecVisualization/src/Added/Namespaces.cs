@@ -11,5 +11,4 @@ namespace torneTec.Visualization.Instruments.Paintable { }
 namespace torneTec.Visualization.Instruments.ScaleUsing { }
 namespace torneTec.Visualization.Instruments.Descriptor.PropertyGrid { }
 namespace torneTec.Visualization.Interfaces.Elements { }
-namespace torneTec.Visualization.PropertyGrid.Dialogs { }
 namespace torneTec.Visualization.ExtensionMethods { }

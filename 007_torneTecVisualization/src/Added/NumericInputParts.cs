@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using torneTec.Visualization.Automation;
 using torneTec.Visualization.PropertyGrid;
 
 namespace torneTec.Visualization.Instruments
@@ -19,8 +20,6 @@ namespace torneTec.Visualization.Instruments
         {
             SmallIncrement = new SourceConvertedValuePair2(1, 1, true);
             BigIncrement = new SourceConvertedValuePair2(10, 10, true);
-            SmallIncrement.PropertyChanged += (_, _) => OnPropertyChanged(nameof(SmallIncrement));
-            BigIncrement.PropertyChanged += (_, _) => OnPropertyChanged(nameof(BigIncrement));
         }
 
         public bool UseCustomIncrements
@@ -71,7 +70,7 @@ namespace torneTec.Visualization.Instruments.NumericInput
     /// <summary>
     /// The font of a numeric output: the instrument's numeric-output font unless a custom font is set.
     /// </summary>
-    public sealed class NumericOutputFontWrapper : IDisposable
+    public sealed class NumericOutputFontWrapper : IDisposable, ICustomFontAccessOnlyForSerialization
     {
         private readonly InstrumentRoot instrument;
         private Font customFont;
@@ -111,10 +110,33 @@ namespace torneTec.Visualization.Instruments.NumericInput
             set => CustomFont = value;
         }
 
+        Font ICustomFontAccessOnlyForSerialization.Font => customFont;
+
         public void Dispose()
         {
             FontChanged = null;
         }
+    }
+
+    /// <summary>
+    /// The font a wrapper holds itself (not the global font it may show), for serialization only.
+    /// </summary>
+    public interface ICustomFontAccessOnlyForSerialization
+    {
+        Font Font { get; }
+    }
+
+    /// <summary>
+    /// The custom increments of a numeric input as automation clients see them.
+    /// </summary>
+    public class CustomIncrementSettings : IViNumericInputIncrementCustomSettings
+    {
+        public CustomIncrementSettings(IncrementsController controller)
+        {
+            Controller = controller;
+        }
+
+        public IncrementsController Controller { get; }
     }
 
     /// <summary>

@@ -9,7 +9,7 @@ namespace torneTec.Visualization.Instruments.Button
     public sealed class ButtonCategoryAttribute : LocalizableCategoryAttribute
     {
         public ButtonCategoryAttribute(string resourceKey)
-            : base(resourceKey, "torneTec.Visualization.Instruments.Button.Properties.Resources", "InstrumentFundamentals")
+            : base(resourceKey, "torneTec.Visualization.Instruments.Instruments.Button.Properties.Resources", "InstrumentFundamentals")
         {
         }
     }
@@ -18,7 +18,7 @@ namespace torneTec.Visualization.Instruments.Button
     public sealed class ButtonDisplayNameAttribute : LocalizableDisplayNameAttribute
     {
         public ButtonDisplayNameAttribute(string resourceKey)
-            : base(resourceKey, "torneTec.Visualization.Instruments.Button.Properties.Resources", "InstrumentFundamentals")
+            : base(resourceKey, "torneTec.Visualization.Instruments.Instruments.Button.Properties.Resources", "InstrumentFundamentals")
         {
         }
     }
@@ -27,7 +27,7 @@ namespace torneTec.Visualization.Instruments.Button
     public sealed class ButtonDescriptionAttribute : LocalizableDescriptionAttribute
     {
         public ButtonDescriptionAttribute(string resourceKey)
-            : base(resourceKey, "torneTec.Visualization.Instruments.Button.Properties.Resources", "InstrumentFundamentals")
+            : base(resourceKey, "torneTec.Visualization.Instruments.Instruments.Button.Properties.Resources", "InstrumentFundamentals")
         {
         }
     }

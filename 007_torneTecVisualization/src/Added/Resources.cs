@@ -1,5 +1,5 @@
 // Added: the texts of the button instruments, which ship without their resource files; plain English texts.
-namespace torneTec.Visualization.Instruments.Button.Properties
+namespace torneTec.Visualization.Instruments.Instruments.Button.Properties
 {
     internal static class Resources
     {

@@ -2,6 +2,7 @@
 // (not in framework/) because they use this assembly's synchronizer interfaces and RangeCheckObject.
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Xml.Linq;
 using torneTec.Common;
 using torneTec.Common.Automation.Enums;
@@ -61,6 +62,17 @@ namespace torneTec.Visualization.Instruments
         public event Action<ValueConversionMode> ValueConversionModeChanged;
 
         public event EventHandler ValueChanged;
+
+        /// <summary>
+        /// Raised when the connected variable or its settings changed.
+        /// </summary>
+        public event EventHandler VariableChanged;
+
+        /// <summary>
+        /// Raised with each value written through this manager (source value, converted value), after the range check:
+        /// the platform connection takes the written values from here.
+        /// </summary>
+        public event Action<double, double> ValueWritten;
 
         #region Connected variable
         public string UniqueName { get; set; }
@@ -149,6 +161,36 @@ namespace torneTec.Visualization.Instruments
         /// The range check that limits the values written through this manager.
         /// </summary>
         public RangeCheckObject RangeChecker { get; private set; }
+
+        /// <summary>
+        /// False while the instrument does not take part in writing (e.g. its bitmask or connection is switched off).
+        /// </summary>
+        public bool Enabled { get; set; } = true;
+
+        /// <summary>
+        /// True where the connected variable can only be read.
+        /// </summary>
+        public bool ReadOnly { get; set; }
+
+        /// <summary>
+        /// The custom increments a numeric input steps the variable by.
+        /// </summary>
+        public Increments CustomIncrements { get; } = new Increments();
+
+        /// <summary>
+        /// The further variables the written values go to.
+        /// </summary>
+        public System.Collections.Generic.List<XElement> AdditionalWriteConnections { get; } = new System.Collections.Generic.List<XElement>();
+
+        /// <summary>
+        /// Reads the additional write connections (Connection elements) of a layout.
+        /// </summary>
+        public void LoadAdditionalWriteConnectionsFromElement(XElement additionalWriteConnections)
+        {
+            AdditionalWriteConnections.Clear();
+            AdditionalWriteConnections.AddRange(additionalWriteConnections.Elements("Connection").Select(e => new XElement(e)));
+            VariableChanged?.Invoke(this, EventArgs.Empty);
+        }
         #endregion
 
         #region Layout
@@ -181,6 +223,60 @@ namespace torneTec.Visualization.Instruments
         public double Value => value;
 
         public double SourceValue => sourceValue;
+
+        /// <summary>
+        /// Writes a value to the variable (source value, converted value; NaN where only the other one is given): the
+        /// value of the conversion mode the manager works in is limited by the range check, taken as the variable's value
+        /// and handed on to the platform connection. Returns the value written.
+        /// </summary>
+        public double WriteValue(double sourceValue, double convertedValue)
+        {
+            bool converted = valueConversionMode == ValueConversionMode.Converted;
+            double written = converted
+                ? (double.IsNaN(convertedValue) ? sourceValue : convertedValue)
+                : (double.IsNaN(sourceValue) ? convertedValue : sourceValue);
+            if (RangeChecker != null)
+            {
+                if (converted)
+                {
+                    RangeChecker.CheckAndLimitValue(ref written);
+                }
+                else
+                {
+                    RangeChecker.CheckAndLimitSourceValues(ref written);
+                }
+            }
+            // Without the variable's own conversion (the platform's), a written value stands for both.
+            UpdateValue(written, written);
+            ValueWritten?.Invoke(written, written);
+            return written;
+        }
+
+        public bool UseCustomIncrements => CustomIncrements.UseCustomIncrements;
+
+        public void IncrementSmall() => Step(+1, big: false);
+
+        public void IncrementBig() => Step(+1, big: true);
+
+        public void DecrementSmall() => Step(-1, big: false);
+
+        public void DecrementBig() => Step(-1, big: true);
+
+        /// <summary>
+        /// Steps the value of the variable by the small or big increment (the custom one where set, else 1 and 10), in
+        /// the conversion mode the manager works in.
+        /// </summary>
+        private void Step(int direction, bool big)
+        {
+            bool converted = valueConversionMode == ValueConversionMode.Converted;
+            double step = !CustomIncrements.UseCustomIncrements
+                ? (big ? 10 : 1)
+                : big ? (converted ? CustomIncrements.ConvertedBig : CustomIncrements.SourceBig)
+                      : (converted ? CustomIncrements.ConvertedSmall : CustomIncrements.SourceSmall);
+            double current = converted ? value : sourceValue;
+            double next = current + direction * step;
+            WriteValue(converted ? double.NaN : next, converted ? next : double.NaN);
+        }
 
         public void SetRangeChecker(RangeCheckObject rangeChecker)
         {
@@ -281,16 +377,40 @@ namespace torneTec.Visualization.Instruments
         [field: NonSerialized]
         public VariableManagerBase VariableManager { get; set; }
 
+        /// <summary>
+        /// The source value; for a pair of a connected variable, setting it sets the converted value too (by identity:
+        /// the variable's own conversion is the platform's, 216).
+        /// </summary>
         public double SourceValue
         {
             get => sourceValue;
-            set { if (Set(ref sourceValue, value)) SourceValueChanged?.Invoke(value); }
+            set
+            {
+                if (Set(ref sourceValue, value))
+                {
+                    SourceValueChanged?.Invoke(value);
+                    if (VariableManager != null)
+                    {
+                        ConvertedValue = value;
+                    }
+                }
+            }
         }
 
         public double ConvertedValue
         {
             get => convertedValue;
-            set { if (Set(ref convertedValue, value)) ConvertedValueChanged?.Invoke(value); }
+            set
+            {
+                if (Set(ref convertedValue, value))
+                {
+                    ConvertedValueChanged?.Invoke(value);
+                    if (VariableManager != null)
+                    {
+                        SourceValue = value;
+                    }
+                }
+            }
         }
 
         public ValueConversionMode ConversionMode
@@ -298,6 +418,11 @@ namespace torneTec.Visualization.Instruments
             get => conversionMode;
             set { if (Set(ref conversionMode, value)) ConversionModeChanged?.Invoke(value); }
         }
+
+        /// <summary>
+        /// The source value, as the layout stores it.
+        /// </summary>
+        public override string ToString() => sourceValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 
     /// <summary>

@@ -14,10 +14,10 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
         IAdditionalElement
     {
         public TAdditionalElement(string tagName, IPathNavigator pathNavigator)
-            : this(pathNavigator, new System.Xml.Linq.XElement(tagName))
+            : this(pathNavigator, new global::System.Xml.Linq.XElement(tagName))
         { }
 
-        public TAdditionalElement(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TAdditionalElement(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
         { }
 

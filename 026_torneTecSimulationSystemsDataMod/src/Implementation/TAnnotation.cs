@@ -25,7 +25,7 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
             : base(pathNavigator)
             => Type = type;
 
-        public TAnnotation(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TAnnotation(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
         { }
 

@@ -21,7 +21,7 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
             : base(pathNavigator)
         { }
 
-        public TAnnotationsNode(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TAnnotationsNode(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
         { }
 

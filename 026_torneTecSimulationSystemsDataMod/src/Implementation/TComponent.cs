@@ -28,7 +28,7 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
             : base(pathNavigator)
             => RegisterTypedChildren();
 
-        public TComponent(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TComponent(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
             => RegisterTypedChildren();
 

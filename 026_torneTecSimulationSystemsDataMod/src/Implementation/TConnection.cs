@@ -19,7 +19,7 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
             : base(pathNavigator)
         { }
 
-        public TConnection(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TConnection(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
         { }
 

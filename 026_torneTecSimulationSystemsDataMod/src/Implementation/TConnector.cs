@@ -19,7 +19,7 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
             : base(pathNavigator)
         { }
 
-        public TConnector(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TConnector(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
         { }
 

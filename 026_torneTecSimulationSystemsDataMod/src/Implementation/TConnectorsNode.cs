@@ -20,7 +20,7 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
             : base(pathNavigator)
         { }
 
-        public TConnectorsNode(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TConnectorsNode(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
         { }
 

@@ -18,7 +18,7 @@ namespace torneTec.SimulationSystems.DataModel.Implementation
             : base(pathNavigator)
         { }
 
-        public TDictionaryEntry(IPathNavigator pathNavigator, System.Xml.Linq.XElement xElement)
+        public TDictionaryEntry(IPathNavigator pathNavigator, global::System.Xml.Linq.XElement xElement)
             : base(pathNavigator, xElement)
         { }
 

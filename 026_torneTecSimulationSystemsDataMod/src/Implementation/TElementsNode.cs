@@ -1,7 +1,7 @@
 namespace torneTec.SimulationSystems.DataModel.Implementation
 {
-    using System.Collections.Generic;
-    using System.Xml.Linq;
+    using global::System.Collections.Generic;
+    using global::System.Xml.Linq;
 
     using torneTec.SimulationSystems.DataModel;
     using torneTec.SimulationSystems.DataModel.Abstractions;

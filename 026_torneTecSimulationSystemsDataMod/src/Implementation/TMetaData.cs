@@ -1,7 +1,7 @@
 namespace torneTec.SimulationSystems.DataModel.Implementation
 {
-    using System;
-    using System.Xml.Linq;
+    using global::System;
+    using global::System.Xml.Linq;
 
     using torneTec.SimulationSystems.DataModel.Abstractions;
     using torneTec.SimulationSystems.DataModel.Attributes;

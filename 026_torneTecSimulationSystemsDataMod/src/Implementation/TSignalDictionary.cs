@@ -1,9 +1,9 @@
 namespace torneTec.SimulationSystems.DataModel.Implementation
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Xml.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Xml.Linq;
 
     using torneTec.SimulationSystems.DataModel.Abstractions;
     using torneTec.SimulationSystems.DataModel.Abstractions.Navigation;

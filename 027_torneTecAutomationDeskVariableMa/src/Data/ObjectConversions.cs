@@ -31,7 +31,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// Makes sure FrameworkLabelList[0] and its FrameworkLabels list exist. Only index 0 is
         /// ever filled. Existing lists are left as they are.
         /// </summary>
-        public static void EnsureFrameworkLabelList(Mapping mapping)
+        public static void EnsureFrameworkLabelList(this Mapping mapping)
         {
             if (mapping.FrameworkLabelList == null)
             {
@@ -54,7 +54,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// mapping and one empty string mapping group when those lists are empty. That way callers
         /// can index [0] without checks.
         /// </summary>
-        public static void EnsureMappingReferenceTable(Mapping mapping)
+        public static void EnsureMappingReferenceTable(this Mapping mapping)
         {
 
             if (mapping.MappingTable == null)
@@ -143,11 +143,11 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
             };
         }
 
-        public static StringMappingGroup NewStringMappingGroup(string port)
+        public static StringMappingGroup NewStringMappingGroup(this string port)
         {
             return new StringMappingGroup() { PortId = port, StringMappings = new List<StringMapping>() };
         }
-        public static StringMapping NewStringMapping(string frameworkString, string testbenchString)
+        public static StringMapping NewStringMapping(this string frameworkString, string testbenchString)
         {
             return new StringMapping() { FrameworkString = frameworkString, TestbenchString = testbenchString };
         }
@@ -208,7 +208,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// port. A new label gets a simple string type. Expects map.TestbenchLabelReference to be
         /// non-null, for example after EnsureLabelMapping.
         /// </summary>
-        public static TestbenchLabel EnsureTestbenchLabel(LabelMapping map, Mapping mapping)
+        public static TestbenchLabel EnsureTestbenchLabel(this LabelMapping map, Mapping mapping)
         {
             var testbenchLabelList = EnsureTestbenchLabelList(map.TestbenchLabelReference.PortId, mapping);
             TestbenchLabel testbenchLabel = null;
@@ -263,7 +263,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// "b_c". Later entries overwrite earlier ones. Both TestbenchLabelList and every
         /// TestbenchLabels must be non-null.
         /// </summary>
-        internal static Dictionary<string, TestbenchLabel> GetAllTestbenchlabels(Mapping mapping)
+        internal static Dictionary<string, TestbenchLabel> GetAllTestbenchlabels(this Mapping mapping)
         {
             var testbenchLabels = new Dictionary<string, TestbenchLabel>();
             foreach (var port in mapping.TestbenchLabelList)
@@ -441,7 +441,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// <summary>
         /// Always writes the 2.2.0 namespace, whatever namespace the mapping was read with.
         /// </summary>
-        public static string GetMappingAsString(Mapping mapping)
+        public static string GetMappingAsString(this Mapping mapping)
         {
             var sb = new StringBuilder();
 
@@ -518,7 +518,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// unknown framework label, port or testbench label; a duplicate framework reference; or a
         /// non-simple testbench label. A null mapping or table is accepted without checks.
         /// </summary>
-        public static void CheckMapping(Mapping mapping)
+        public static void CheckMapping(this Mapping mapping)
         {
             if (mapping != null &&
                 mapping.MappingTable != null && mapping.MappingTable.Count > 0 &&
@@ -807,7 +807,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
             return portTestbenchLabelDict;
         }
 
-        public static void SerializeMappingToXml(Mapping mapping)
+        public static void SerializeMappingToXml(this Mapping mapping)
         {
             var dlg = SaveXmlFile();
 
@@ -823,7 +823,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// written. Every list must be non-null when the call starts, and lists nulled here make a
         /// second call throw.
         /// </summary>
-        public static void SerializeMappingToXml(Mapping mapping, string filepath)
+        public static void SerializeMappingToXml(this Mapping mapping, string filepath)
         {
             // Before exporting remove groups (workaround for RV BugTracker ID 250825)
             mapping.GroupList = null;
@@ -983,7 +983,7 @@ namespace torneTec.AutomationDesk.VariableMapping.Data
         /// <param name="value">string</param>
         /// <param name="list">enumeration of string</param>
         /// <returns></returns>
-        public static string GetUniqueString(string value, IEnumerable<string> list)
+        public static string GetUniqueString(this string value, IEnumerable<string> list)
         {
             // The value is kept unchanged when it is not in the list already. A null list counts
             // as empty.

@@ -260,7 +260,7 @@ namespace torneTec.AutomationDesk.VariableMapping.VariableFileManager
                     return FormatNumberFormat(lk.TypeInfo.FunctionValueTypeInfo.NumberFormat, lk.TypeInfo.FunctionValueTypeInfo.SizeInBytes.Value);
                 case IStringVariable st:
                     // Strings are reported as unsigned, sized by their byte length.
-                    return FormatNumberFormat(NumberFormat.Unsigned, st.TypeInfo.SizeInBytes.Value);
+                    return FormatNumberFormat(NumberFormat.UnsignedInteger, st.TypeInfo.SizeInBytes.Value);
             }
 
             return string.Empty;
@@ -271,26 +271,26 @@ namespace torneTec.AutomationDesk.VariableMapping.VariableFileManager
             var variable = GetVariable(variableDescription, modelPath) as IScalarVariable;
             // Returns 0 both for a hard lower bound of 0 and for a missing limit. Check
             // HasMinValue to tell them apart. Only scalars have limits here.
-            return (double)(variable?.Limits.Hard?.LowerBound ?? 0);
+            return (double)(variable?.Limits.Range?.LowerBound ?? 0);
         }
 
         public bool HasMinValue(IVariableDescriptionContainer variableDescription, string modelPath)
         {
             var variable = GetVariable(variableDescription, modelPath) as IScalarVariable;
-            return variable?.Limits.Hard != null;
+            return variable?.Limits.Range != null;
         }
 
         public double GetMaxValue(IVariableDescriptionContainer variableDescription, string modelPath)
         {
             var variable = GetVariable(variableDescription, modelPath) as IScalarVariable;
             // Same as the minimum: 0 can mean no hard limit, so check HasMaxValue.
-            return (double)(variable?.Limits.Hard?.UpperBound ?? 0);
+            return (double)(variable?.Limits.Range?.UpperBound ?? 0);
         }
 
         public bool HasMaxValue(IVariableDescriptionContainer variableDescription, string modelPath)
         {
             var variable = GetVariable(variableDescription, modelPath) as IScalarVariable;
-            return variable?.Limits.Hard != null;
+            return variable?.Limits.Range != null;
         }
 
         public string GetVariableTypeAsString(IVariableDescriptionContainer variableDescription, string modelPath)
@@ -309,7 +309,7 @@ namespace torneTec.AutomationDesk.VariableMapping.VariableFileManager
                     var arrayType = ar.TypeInfo.ElementTypeInfo is IStructTypeInformation ? "Structure array" : $"{ar.Kind} {Array}";
                     // Value-kind arrays are always "Value block", even when their elements are
                     // structures.
-                    return ar.Kind == VariableKind.Value ? Value_block : arrayType;
+                    return ar.Kind == VariableKind.Data ? Value_block : arrayType;
                 case IStructVariable _:
                     return Struct;
                 case IAxis _:
@@ -437,13 +437,13 @@ namespace torneTec.AutomationDesk.VariableMapping.VariableFileManager
         {
             switch (numberFormat)
             {
-                case NumberFormat.IEEEFormat:
+                case NumberFormat.Float:
                     // Any IEEE size other than 4 bytes is reported as double.
                     return sizeInBytes == 4 ? "Float 32 bit" : "Double 64 bit";
-                case NumberFormat.Signed:
+                case NumberFormat.SignedInteger:
                     // Bytes become bits, e.g. 2 bytes give "Signed 16 bit".
                     return "Signed " + sizeInBytes * 8 + " bit";
-                case NumberFormat.Unsigned:
+                case NumberFormat.UnsignedInteger:
                     return "Unsigned " + sizeInBytes * 8 + " bit";
                 default:
                     return "Undefined";

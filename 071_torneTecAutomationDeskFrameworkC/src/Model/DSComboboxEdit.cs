@@ -38,7 +38,7 @@ public class DSComboBoxEdit : ComboBoxEdit
         // Only cells on the testbench tab are rewritten; other editors with this settings type are
         // left as they are.
         if (DataContext.GetType() == typeof(EditGridCellData) &&
-            Settings.Tag.ToString().Equals(Resources.TabTestbenchLabel))
+            Settings.Tag.ToString().Equals(Properties.Resources.TabTestbenchLabel))
         {
             var str = e.NewValue as string;
             if (str != null)

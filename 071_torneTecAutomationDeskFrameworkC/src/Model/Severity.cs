@@ -15,7 +15,7 @@ public enum Severity
    /// so comparisons such as greater than Warning depend on this order; inserting a member in the
    /// middle changes those comparisons.
    /// </summary>
-   Okay,
+   NoIssues,
    /// <summary>
    /// Purely informational, as in "Unit has been added"; it ranks above Okay and below Warning.
    /// </summary>

@@ -11,6 +11,10 @@ namespace torneTec.Veos.Libraries.BuilderTypes.CodeGeneration
     {
         InstructionSet32Bit,
 
-        InstructionSet64Bit
+        InstructionSet64Bit,
+
+        Width32 = InstructionSet32Bit, Bits32 = InstructionSet32Bit, Bit32 = InstructionSet32Bit,
+
+        Width64 = InstructionSet64Bit, Bits64 = InstructionSet64Bit, Bit64 = InstructionSet64Bit
     }
 }

@@ -95,7 +95,9 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Topology
     {
         Unknown,
         Periodic,
-        NonPeriodic
+        NonPeriodic,
+        Default = Unknown,
+        Aperiodic = NonPeriodic
     }
     /// <summary>
     /// Unknown is 0, so it is the value of an unset field.
@@ -106,7 +108,9 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Topology
         Scalar,
         Vector,
         VarSize,
-        Binary
+        Binary,
+        VarDim,
+        Reference = Binary
     }
     /// <summary>
     /// Enumeration yields the common IDataSignalTopology type, so simple and binary signals come
@@ -408,7 +412,10 @@ namespace torneTec.Veos.Libraries.BuilderTypes.VariableDescription
     {
         Any,
         AsamMcd2Mc,
-        Trace
+        Trace,
+        Symbolic,
+        DecimalUnconverted,
+        SpecialFormat
     }
     /// <summary>
     /// Values are set explicitly. None (0) is the default, so a descriptor whose access was never
@@ -420,6 +427,8 @@ namespace torneTec.Veos.Libraries.BuilderTypes.VariableDescription
         Write = 1u,
         Calibrate = 2u,
         ProtectedCalibration = 3u,
-        InitializationOnly = 4u
+        InitializationOnly = 4u,
+        Available = Write,
+        Denied = None
     }
 }

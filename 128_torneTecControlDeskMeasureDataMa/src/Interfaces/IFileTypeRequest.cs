@@ -16,7 +16,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Int
     ///     Captures all required capabilities of file types for requesting section data from the measurement file.
     ///     Note that some of these methods are similar to the request methods in <see cref="MeasurementDataDistribution.Interfaces.IDataDistributionEngine"/>.
     /// </summary>
-    public interface IFileTypeRequest
+    public interface IFileTypeRequest : IFileType
     {
         /// <summary>
         ///     Returns whether this file type supports section definitions (e.g. sample ranges, time ranges).

@@ -39,8 +39,8 @@ namespace torneTec.PlatformObjects.GNSSApi.VariableDescription
         {
             switch (dataType)
             {
-                case VariableDataType.Integer:
-                case VariableDataType.DecimalNumber:
+                case VariableDataType.Long:
+                case VariableDataType.Double:
                     // Both supported types take 8 bytes (64-bit integer or double).
                     byteLength = 8;
                     break;

@@ -14,6 +14,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.V
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;
 using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.BswUtilities;
 

@@ -16,6 +16,7 @@ using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.Documentation.Bloc
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Dap_3_2_0

@@ -5,6 +5,7 @@ using System.Linq;
 using torneTec.SystemDesk.Components.AutomationFacade;
 
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.BswAutomationBase.Exceptions;
 

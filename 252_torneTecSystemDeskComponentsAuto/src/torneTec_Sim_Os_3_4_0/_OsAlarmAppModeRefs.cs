@@ -2,6 +2,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
 {
 	using torneTec.SystemDesk.Components.BswAutomation;
 	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
+	using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 	
 	using System;

@@ -22,9 +22,9 @@ namespace torneTec.PlatformObjects.HardwareAccess.HardwareInterface
         public static IHardwareInterfaceBuilder Create(ApiType apiType, IInterfaceProvider interfaceProvider, IApiChannelFactory apiChannelFactory)
         {
             IHardwareInterfaceBuilder result;
-            // Only GreenwichEthernet is supported. Any other type throws, and the thrown
+            // Only Ethernet is supported. Any other type throws, and the thrown
             // HardwareAccessException logs itself as it is created.
-            if (apiType == ApiType.GreenwichEthernet)
+            if (apiType == ApiType.Ethernet)
             {
                 result = new HardwareInterfaceBuilder(interfaceProvider, apiChannelFactory);
             }

@@ -12,7 +12,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Helpers
             {
                 return new List<InterfacesSearchAttribute>(uniqueIpAddresses.Select(x => new InterfacesSearchAttribute()
                 {
-                    SearchAttributeType = InterfacesSearchAttributeType.IPv4,
+                    SearchAttributeType = InterfacesSearchAttributeType.IpV4Address,
                     SearchAttribute = x
                 })).ToArray();
             }

@@ -23,7 +23,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Time
             ulong time = 0;
             long preTime = performanceCounter.GetTimestamp();
 
-            if (connectionHandler.State == InterfaceAccessState.Connected)
+            if (connectionHandler.State == ConnectionState.Connected)
             {
                 time = connectionHandler.ConnectedChannel.Time;
             }

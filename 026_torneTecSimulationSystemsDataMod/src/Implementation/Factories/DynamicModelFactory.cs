@@ -58,7 +58,7 @@ internal class DynamicModelFactory : IDynamicModelFactory
         // ActivatorUtilities fills constructor arguments from the given parameters first and from
         // the service provider for the rest, for example the path navigator.
         return new Result<object>(
-            element: ActivatorUtilities.CreateInstance(this.serviceProvider, instanceClassType, parameters)
+            resultElement: ActivatorUtilities.CreateInstance(this.serviceProvider, instanceClassType, parameters)
             );
     }
 

@@ -61,9 +61,9 @@ internal class PathNavigator : IPathNavigator
 
             // Each XElement must carry exactly one ISystemDataElement annotation, otherwise Single
             // throws and the catch below reports it.
-            return new Results.Result<TResult>(resultElements.Single().Annotations<ISystemDataElement>().Single());
+            return new Results.Result<TResult>(resultElements.Single().Annotations<ISystemDataElement>().Single() as TResult);
         }
-        catch (System.Xml.XPath.XPathException)
+        catch (XPathException)
         {
             return Issues.InvalidXPathExpression(elementPath, startElement).ToResult<TResult>();
         }
@@ -151,7 +151,7 @@ internal class PathNavigator : IPathNavigator
 
         // An unsupported type is logged and gives null rather than failing.
         if (tagName == null)
-            logger.LogInformation(string.Format(Resources.ElementUnavailableForPathNavigation, element.GetType()));
+            logger.LogInformation(string.Format(Properties.Resources.ElementUnavailableForPathNavigation, element.GetType()));
 
         return tagName;
     }

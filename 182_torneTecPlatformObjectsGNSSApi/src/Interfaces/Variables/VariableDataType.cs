@@ -7,6 +7,8 @@ namespace torneTec.PlatformObjects.GNSSApi.Interfaces.Variables
     {
         Double,
 
-        Long
+        Long,
+
+        Byte
     }
 }

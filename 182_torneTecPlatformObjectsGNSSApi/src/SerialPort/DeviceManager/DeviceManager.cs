@@ -215,6 +215,8 @@ namespace torneTec.PlatformObjects.GNSSApi.SerialPort.DeviceManager
 		private static string GetDevicePortName(
 			IntPtr deviceInfoSet, ref UnsafeFunctions.SpDevinfoData deviceInfoData)
 		{
+			// Linux has no registry (Mono's setupapi.dll stand-in opens no device key): the port is named there as the device's friendly name (SPDRP_FRIENDLYNAME).
+			if (Environment.OSVersion.Platform == PlatformID.Unix) return GetDeviceRegistryProperty(deviceInfoSet, ref deviceInfoData, 0x0000000C);
 			using (SafeRegistryHandle safeHandle = UnsafeFunctions.SetupDiOpenDevRegKey(
 				deviceInfoSet, ref deviceInfoData, UnsafeFunctions.DicsFlagGlobal,
 				0, UnsafeFunctions.DiregDev, UnsafeFunctions.KeyQueryValue))

@@ -13,7 +13,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Channel.Filter
         {
             // An empty container short-circuits here, so GetChannel is not called and does not
             // throw.
-            bool isFilterSupported = channelContainer is ChannelContainer.ChannelContainer
+            bool isFilterSupported = channelContainer is DataProvider.ChannelContainer.ChannelContainer
                 && channelContainer.GetChannel().HardwareAccessInterface.SupportFilter;
 
             if (!isFilterSupported)

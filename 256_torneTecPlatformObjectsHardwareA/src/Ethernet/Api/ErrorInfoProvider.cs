@@ -35,7 +35,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.Api
                 builder.AppendLine();
                 // If this lookup fails, VendorErrorCode stays 0 while UsesProviderSpecificError is
                 // still true.
-                result = Functions.GetLastAccessProviderSpecificError(handle, ref lastProviderError, ref lastProviderSpecificErrorText);
+                result = Functions.GetLastAccessProviderSpecificError(handle, out lastProviderError, out lastProviderSpecificErrorText);
                 if (result != ErrorCode.NoError)
                 {
                     builder.Append(string.Format(Resource.ErrorCodeToStringConverter_GetErrorText_The_function_DSETH_GetLastAccessProviderSpecificError_returned_the_following_error_code___0_, result));

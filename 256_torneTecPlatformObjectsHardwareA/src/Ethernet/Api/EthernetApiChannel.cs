@@ -71,7 +71,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.Api
             get
             {
                 uint sizeInBytes = 0;
-                var result = Functions.GetInterfaceBufferSize(handle, ref sizeInBytes);
+                var result = Functions.GetInterfaceBufferSize(handle, out sizeInBytes);
 
                 ErrorHandler.ThrowException(result, handle, HardwareInterface);
 
@@ -93,7 +93,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.Api
                 int handle = this.handle;
                 if(handle != -1)
                 {
-                    var result = Functions.IsInterfaceAccessible(handle, ref isAccessible);
+                    var result = Functions.IsInterfaceAccessible(handle, out isAccessible);
 
                     ErrorHandler.ThrowException(result, handle, HardwareInterface);
                 }
@@ -223,7 +223,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.Api
                 HardwareInterface.InterfaceName,
                 HardwareInterface.InterfaceSerialNumber,
                 HardwareInterface.ChannelIdentifier,
-                ref available,
+                out available,
                 searchAttributes);
             ErrorHandler.ThrowException(result, handle, HardwareInterface);
 
@@ -249,7 +249,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.Api
                 HardwareInterface.InterfaceName,
                 HardwareInterface.InterfaceSerialNumber,
                 HardwareInterface.ChannelIdentifier,
-                ref newHandle);
+                out newHandle);
 
             // The handle is stored only after success, so a failed registration leaves the channel
             // unregistered.

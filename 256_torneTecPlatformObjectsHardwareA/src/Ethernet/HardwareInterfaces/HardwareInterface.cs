@@ -114,13 +114,13 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.HardwareInterfaces
                     {
                         switch (frc)
                         {
-                            case BusAccess.Ethernet.FrameType.EthernetII:
+                            case BusAccess.Ethernet.FrameType.EthernetFrame:
                                 result.Add(EthernetFrameType.EthernetII);
                                 break;
-                            case BusAccess.Ethernet.FrameType.NullLoopback:
+                            case BusAccess.Ethernet.FrameType.LoopbackFrame:
                                 result.Add(EthernetFrameType.NullLoopback);
                                 break;
-                            case BusAccess.Ethernet.FrameType.EthernetIInoFCS:
+                            case BusAccess.Ethernet.FrameType.EthernetFrameWithoutFcs:
                                 result.Add(EthernetFrameType.EthernetIInoFCS);
                                 break;
                         }

@@ -34,8 +34,8 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.HardwareInterfaces
             get
             {
                 // A vendor counts as installed unless its error state is exactly
-                // ERR9005_DRIVER_API_NOT_INSTALLED. Other errors still report it as installed.
-                return interfaceProvider.GetAvailableAccessProviders().Select(x => new InterfaceVendor(x.AccessProviderName, x.ApiErrorState != BusAccess.Ethernet.ErrorCode.ERR9005_DRIVER_API_NOT_INSTALLED)).ToList();
+                // LoadAccessProviderApi. Other errors still report it as installed.
+                return interfaceProvider.GetAvailableAccessProviders().Select(x => new InterfaceVendor(x.AccessProviderName, x.ApiErrorState != BusAccess.Ethernet.ErrorCode.LoadAccessProviderApi)).ToList();
             }
         }
 

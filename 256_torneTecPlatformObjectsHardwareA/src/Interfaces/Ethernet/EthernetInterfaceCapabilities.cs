@@ -8,6 +8,8 @@ using System;
 [Flags]
 public enum EthernetInterfaceCapabilities
 {
+    None = 0,
+
     /// <summary>
     /// Interface is a host PC interface.
     /// </summary>

@@ -23,7 +23,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.BerkeleyFilter.Expres
         public override void Build (StringBuilder stringBuilder)
         {
             // Any transport layer other than Tcp is written as "udp".
-            stringBuilder.Append(transportLayer == TransportLayer.Tcp ? "tcp" : "udp");
+            stringBuilder.Append(transportLayer == TransportLayer.TCP ? "tcp" : "udp");
             stringBuilder.Append(" ");
             stringBuilder.Append(direction == Direction.Destination ? "dst" : "src");
             stringBuilder.Append(" port ");
@@ -50,7 +50,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Ethernet.BerkeleyFilter.Expres
         {
             stringBuilder.Append("ip6 protochain ");
             // 6 and 17 are the IP protocol numbers of TCP and UDP.
-            stringBuilder.Append(transportLayer == TransportLayer.Tcp ? "6" : "17");
+            stringBuilder.Append(transportLayer == TransportLayer.TCP ? "6" : "17");
         }
     }
 }

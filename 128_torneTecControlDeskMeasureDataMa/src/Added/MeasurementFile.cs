@@ -1,0 +1,123 @@
+// Added by issue 40: the measurement file model of MeasurementFileServices (file, platforms, master axes, signals)
+// that the file-type plug-ins fill and the request processor looks data up in.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.PropertyClasses;
+
+namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
+{
+    /// <summary>A loaded measurement file: its platforms with their master axes (rasters) and signals.</summary>
+    public class MeasurementFile
+    {
+        public MeasurementFile(string filePath)
+        {
+            FilePath = filePath;
+            Name = filePath;
+        }
+
+        /// <summary>The name the measurement is known by (requests name the file by it).</summary>
+        public string Name { get; set; }
+
+        public string FilePath { get; set; }
+
+        public List<Platform> Platforms { get; } = new List<Platform>();
+
+        public MeasurementProperties MeasurementProperties { get; set; } = new MeasurementProperties();
+
+        public Range Range { get; set; } = new Range();
+
+        public Platform AddPlatform(string name)
+        {
+            Platform platform = new Platform(this, name);
+            Platforms.Add(platform);
+            return platform;
+        }
+
+        public Signal FindSignal(string platformName, string masterAxisName, string variableName)
+        {
+            return Platforms.Where(p => p.IsSamePlatformName(platformName))
+                .SelectMany(p => p.MasterAxes).Where(m => m.IsSameMasterAxisName(masterAxisName))
+                .SelectMany(m => m.Signals).FirstOrDefault(s => s.Variable?.Name == variableName);
+        }
+    }
+
+    /// <summary>A platform (data source) of a measurement file.</summary>
+    public class Platform
+    {
+        public Platform(MeasurementFile file, string name)
+        {
+            File = file;
+            Name = name;
+        }
+
+        public MeasurementFile File { get; }
+
+        public string Name { get; set; }
+
+        public List<MasterAxis> MasterAxes { get; } = new List<MasterAxis>();
+
+        public static bool IsSamePlatformName(string name1, string name2) => string.Equals(name1, name2, StringComparison.OrdinalIgnoreCase);
+
+        public bool IsSamePlatformName(string name) => IsSamePlatformName(Name, name);
+
+        public MasterAxis AddMasterAxis(string name)
+        {
+            MasterAxis masterAxis = new MasterAxis(this, name);
+            MasterAxes.Add(masterAxis);
+            return masterAxis;
+        }
+    }
+
+    /// <summary>A master axis (raster): the time stamps that its signals were sampled at.</summary>
+    public class MasterAxis
+    {
+        public MasterAxis(Platform platform, string name)
+        {
+            Platform = platform;
+            Name = name;
+        }
+
+        public Platform Platform { get; }
+
+        public string Name { get; set; }
+
+        public List<Signal> Signals { get; } = new List<Signal>();
+
+        public ulong NumberOfAvailableSamples { get; set; }
+
+        public double MinimumTimestamp { get; set; }
+
+        public double MaximumTimestamp { get; set; }
+
+        /// <summary>The sampling period in seconds; 0 for a raster without a fixed period.</summary>
+        public double SamplingPeriod { get; set; }
+
+        public static bool IsSameMasterAxisName(string name1, string name2) => string.Equals(name1, name2, StringComparison.OrdinalIgnoreCase);
+
+        public bool IsSameMasterAxisName(string name) => IsSameMasterAxisName(Name, name);
+
+        public Signal AddSignal(IVariable variable)
+        {
+            Signal signal = new Signal(this, variable);
+            Signals.Add(signal);
+            return signal;
+        }
+    }
+
+    /// <summary>A recorded signal: a variable sampled on a master axis.</summary>
+    public class Signal
+    {
+        public Signal(MasterAxis masterAxis, IVariable variable)
+        {
+            MasterAxis = masterAxis;
+            Variable = variable;
+        }
+
+        public MasterAxis MasterAxis { get; }
+
+        public IVariable Variable { get; set; }
+    }
+}

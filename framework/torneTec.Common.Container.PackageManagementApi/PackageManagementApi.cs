@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using torneTec.Common.Container.Foundation;
+
+namespace torneTec.Common.Container.PackageManagementApi
+{
+    /// <summary>A container document made of packages, each described by a PackageDescription.xml part.</summary>
+    public interface IPackageManagementApiContainerDocument : IContainerDocument
+    {
+        IList<IPackageDescriptionContainerPart> PackageDescriptionContainerParts { get; }
+    }
+
+    public interface IPackageDescriptionContainerPart : IContainerPart { }
+
+    public interface IPlatformDescriptionContainerPart : IContainerPart
+    {
+        /// <summary>The package description of the package (folder) that holds this platform description.</summary>
+        IPackageDescriptionContainerPart PackageDescriptionPart { get; }
+    }
+
+    public interface ISoftwareDescriptionContainerPart : IContainerPart { }
+
+    public interface IModuleConfigurationFileContainerPart : IContainerPart
+    {
+        /// <summary>The definition path of the configured module (e.g. "/AUTOSAR/EcucDefs/Os"), empty if not read.</summary>
+        string ModuleType { get; }
+    }
+
+    public interface ISourceFileContainerPart : IContainerPart { }
+    public interface IHeaderFileContainerPart : IContainerPart { }
+    public interface IObjectFileContainerPart : IContainerPart { }
+    public interface ILibraryFileContainerPart : IContainerPart { }
+}
+
+namespace torneTec.Common.Container.PackageManagementApi.Commands
+{
+    using torneTec.Common.Container.Foundation.Commands.Implementation;
+
+    /// <summary>Validation of package containers: the rules its subclasses add, then each part's content.</summary>
+    public class PackageManagementApiValidationCommand : ValidationCommand
+    {
+        public PackageManagementApiValidationCommand(IContainerObject contextElement = null) : base(contextElement) { }
+    }
+}
+
+namespace torneTec.Common.Container.PackageManagementApi.Commands.Implementation
+{
+    using torneTec.Common.Container.Foundation.Commands.Implementation;
+
+    public class PackageManagementApiLoadCommand : LoadCommand
+    {
+        public PackageManagementApiLoadCommand(IContainerObject contextElement = null) : base(contextElement) { }
+    }
+
+    public class PackageManagementApiSaveCommand : SaveCommand
+    {
+        public PackageManagementApiSaveCommand(IContainerObject contextElement = null) : base(contextElement) { }
+    }
+
+    public class PackageManagementApiFindCommand : FindCommand
+    {
+        public PackageManagementApiFindCommand(IContainerObject contextElement = null) : base(contextElement) { }
+    }
+}

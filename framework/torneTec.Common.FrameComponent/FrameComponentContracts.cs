@@ -1,0 +1,79 @@
+using System;
+using System.Drawing;
+using System.Windows.Input;
+
+namespace torneTec.Common.FrameComponent
+{
+    // Contracts between the NX frame and its components (added by issue 32).
+
+    /// <summary>A component the frame loads: the frame hands it its site, then raises the site's start-up events.</summary>
+    public partial interface IFrameComponent
+    {
+        string Name { get; }
+
+        void SetSite(IFrameComponentSite site);
+    }
+
+    public partial class CreateUserInterfaceEventArgs : EventArgs
+    {
+    }
+
+    /// <summary>The frame asks whether a command can run now; the handler sets IsEnabled.</summary>
+    public partial class UpdateCommandStateEventArgs : EventArgs
+    {
+        public UpdateCommandStateEventArgs(string commandID)
+        {
+            this.CommandID = commandID;
+        }
+
+        public string CommandID { get; }
+
+        public bool IsEnabled { get; set; }
+    }
+
+    /// <summary>The frame's side of a component: start-up events and the command bindings the component adds.</summary>
+    public partial interface IFrameComponentSite
+    {
+        event EventHandler<CreateUserInterfaceEventArgs> CreateUserInterface;
+
+        event EventHandler ConnectToOtherComponents;
+
+        event EventHandler StartupCompleted;
+
+        FrameCommandBindings Commands { get; }
+    }
+
+    /// <summary>A command of the frame (menu entry, tool bar button) with its texts.</summary>
+    public partial interface IFrameCommand : ICommand
+    {
+        string CommandID { get; }
+
+        string Caption { get; set; }
+
+        string Tooltip { get; set; }
+
+        string Description { get; set; }
+    }
+
+    /// <summary>Hands out the frame's command object for a command id (created on first request).</summary>
+    public partial interface IFrameCommandManager
+    {
+        IFrameCommand GetCommand(string commandID);
+    }
+
+    public partial interface IIconHolder
+    {
+        void AddIcon(Bitmap icon);
+    }
+
+    /// <summary>An item of the project navigator; Modified (non-zero) marks it as changed.</summary>
+    public partial interface IDSNavigatorItem
+    {
+        int Modified { get; set; }
+    }
+
+    /// <summary>Collects the content of a report.</summary>
+    public partial interface IDSReportCollector
+    {
+    }
+}

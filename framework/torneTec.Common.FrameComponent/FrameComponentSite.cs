@@ -1,0 +1,49 @@
+// Added by issue 40: the members of the frame component site that the ControlDesk components call
+// (shutdown events, component services, the application with its variables and icons).
+using System;
+using System.Drawing;
+
+namespace torneTec.Common.FrameComponent
+{
+    public partial interface IFrameComponentSite
+    {
+        /// <summary>Raised before shutdown: the component releases what it took from other components.</summary>
+        event EventHandler RemoveComponentConnections;
+
+        /// <summary>Raised last at shutdown: the component detaches from the frame.</summary>
+        event EventHandler Disconnect;
+
+        IComponentServices Services { get; }
+
+        IFrameApplication Application { get; }
+    }
+
+    /// <summary>The services the components export to each other.</summary>
+    public interface IComponentServices
+    {
+        /// <summary>The exported service of type T, or null when none is exported.</summary>
+        T TryGetExport<T>() where T : class;
+    }
+
+    /// <summary>Named string values the application keeps for its components across sessions.</summary>
+    public interface IApplicationVariables
+    {
+        bool TryGetValue(string name, out string value);
+
+        void SetValue(string name, string value);
+    }
+
+    /// <summary>The application as its components see it through their site.</summary>
+    public partial interface IFrameApplication : IApplication
+    {
+        IApplicationVariables ApplicationVariables { get; }
+
+        /// <summary>Registers an icon under an id (commands show the icon of their id).</summary>
+        void AddIcon(string iconId, Bitmap icon);
+    }
+
+    public partial class UpdateCommandStateEventArgs
+    {
+        public bool IsChecked { get; set; }
+    }
+}

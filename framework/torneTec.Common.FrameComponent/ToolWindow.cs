@@ -1,0 +1,55 @@
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Windows.Input;
+
+namespace torneTec.Common.FrameComponent
+{
+    /// <summary>A keyboard context: the scope in which the frame routes the shortcuts of a window.</summary>
+    public interface IKeyboardContext
+    {
+        string Name { get; }
+    }
+
+    /// <summary>A command of a frame component bound to the frame (menus, toolbars, shortcuts).</summary>
+    public class FrameCommandBinding
+    {
+        public FrameCommandBinding(ICommand command)
+        {
+            Command = command;
+        }
+
+        public ICommand Command { get; }
+    }
+
+    /// <summary>The commands a window offers to the frame.</summary>
+    public class FrameCommandBindings : Collection<FrameCommandBinding>
+    {
+    }
+
+    /// <summary>The frame's side of a tool window.</summary>
+    public interface IToolWindowSite
+    {
+        string Caption { get; set; }
+
+        string HelpID { get; set; }
+
+        void AddIcon(Bitmap icon);
+
+        IKeyboardContext CreateKeyboardContext(string name);
+
+        /// <summary>Brings the tool window to the front.</summary>
+        void Activate();
+    }
+
+    /// <summary>A tool window of a frame component; the frame hands it its site, then shows WindowContent.</summary>
+    public interface IToolWindow
+    {
+        void SetSite(IToolWindowSite site);
+
+        FrameCommandBindings Commands { get; }
+
+        IKeyboardContext KeyboardContext { get; }
+
+        object WindowContent { get; }
+    }
+}

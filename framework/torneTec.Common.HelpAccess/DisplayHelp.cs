@@ -1,0 +1,14 @@
+namespace torneTec.Common.HelpAccess
+{
+    /// <summary>How the help is opened (added by issue 32).</summary>
+    public enum HelpCommands
+    {
+        HelpOnContext = 2,
+    }
+
+    public partial interface IHelpManager
+    {
+        /// <summary>Opens the help file (empty: the application's help) at the topic of the context id.</summary>
+        void DisplayHelp(string helpFile, int contextId, HelpCommands command, int parentWindow = 0);
+    }
+}

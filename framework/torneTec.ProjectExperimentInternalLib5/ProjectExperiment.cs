@@ -1,0 +1,97 @@
+using System.Runtime.InteropServices;
+using torneTec.Common.DataTypes;
+using torneTec.Common.FrameComponent;
+using torneTec.Common.Serialization;
+
+namespace torneTec.ProjectExperimentInternalLib5
+{
+    public enum UpdateReason
+    {
+        DS_UPDATE_GENERAL,
+        DS_UPDATE_OPENED,
+        DS_UPDATE_CLOSED,
+    }
+
+    public enum WizardType
+    {
+        DS_WIZARD_NEW_PROJECT,
+        DS_WIZARD_NEW_EXPERIMENT,
+    }
+
+    public partial interface IDSProject
+    {
+        string Name { get; }
+    }
+
+    public partial interface IDSExperiment
+    {
+        string Name { get; }
+    }
+
+    /// <summary>The frame's project manager: the project that is open (null: none).</summary>
+    public partial interface IDSProjectManager
+    {
+        IDSProject GetActiveProject();
+    }
+
+    /// <summary>Events of the project manager, delivered through its connection point.</summary>
+    [Guid("4E0C5A44-93B1-4F4B-9D0E-2C6C3B0E8D11"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public partial interface IDSProjectManagerEvents
+    {
+        void ProjectUpdating(IDSProject Project, UpdateReason Reason);
+
+        void ProjectUpdated(IDSProject Project, UpdateReason Reason);
+
+        void ExperimentUpdating(IDSExperiment Experiment, UpdateReason Reason);
+
+        void ExperimentUpdated(IDSExperiment Experiment, UpdateReason Reason);
+    }
+
+    /// <summary>The project experiment support: routes the project's files, items and stored data to the registered components.</summary>
+    public partial interface IDSComponentSupport
+    {
+        void AddComponent(string name, object component);
+    }
+
+    /// <summary>What a component does for the project: items in the navigator, its commands and its data in the project file.</summary>
+    public partial interface IDSProjectExperimentSupport
+    {
+        int CanHandleFile(string fileName, IDSNavigatorItem parentItem);
+
+        void Command(IDSNavigatorItem item, string commandID);
+
+        void CommandMultipleItems(IUnknowns items, string commandID);
+
+        void CreateReport(string displayName, IDSReportCollector reportStream);
+
+        string EditReportSettings(string displayName);
+
+        void GetReportContentProviders(out IStrings displayNames, out IStrings settings);
+
+        int InsertItem(IDSNavigatorItem item, IDSNavigatorItem parentItem, int flags);
+
+        void ProvideCommands(IDSNavigatorItem item, out IStrings commands, out IStrings ids, out ILongs keys, out string defaultValue);
+
+        void ProvideCommandsMultipleItems(IUnknowns items, out IStrings commands, out IStrings ids, out ILongs keys, out string defaultValue);
+
+        void ProvideWizardPages(WizardType purpose, out IUnknowns ppgObjects, out ILongs priorities);
+
+        IStrings QueryImplicitlyDependentFiles(IDSNavigatorItem item);
+
+        void ReadExperimentInformation(IDSSerialize stream);
+
+        void ReadProjectInformation(IDSSerialize stream);
+
+        int ReleaseFileForExternalUse(string fileName);
+
+        void ReloadItemData(IDSNavigatorItem item);
+
+        int RemoveItem(IDSNavigatorItem item);
+
+        void SaveExperimentInformation(IDSSerialize stream);
+
+        void SaveItemData(IDSNavigatorItem item);
+
+        void SaveProjectInformation(IDSSerialize stream);
+    }
+}

@@ -1,0 +1,13 @@
+using torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects;
+
+namespace torneTec.TargetLink.ModelDataHandling.DataModelCoreInterface
+{
+    /// <summary>
+    /// The Property Manager's data model.
+    /// </summary>
+    public interface IDataModelCore
+    {
+        /// <summary>Takes the possible values of a configuration that MATLAB sent.</summary>
+        void SetConfigPropertyData(IConfigPropertyData configPropertyData);
+    }
+}

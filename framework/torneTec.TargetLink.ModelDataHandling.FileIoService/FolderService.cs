@@ -1,0 +1,9 @@
+using torneTec.TargetLink.ModelDataHandling.FileIoServiceInterface;
+
+namespace torneTec.TargetLink.ModelDataHandling.FileIoService
+{
+    public class FolderService : IFolderService
+    {
+        public string LocalAppDataPath { get; set; } = string.Empty;
+    }
+}

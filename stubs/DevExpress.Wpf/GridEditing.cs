@@ -1,0 +1,258 @@
+// Stands in for the editing, selection, clipboard and hit-test parts of the DevExpress WPF grid (DevExpress.Xpf.Grid,
+// DevExpress.Xpf.Bars, DevExpress.Xpf.Core, not served here): state kept on the plain controls of Grid.cs (added by issue 58).
+using System;
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using DevExpress.Xpf.Editors;
+
+namespace DevExpress.Xpf.Core
+{
+    /// <summary>Whether DevExpress controls drop their UI automation events.</summary>
+    public static class ClearAutomationEventsHelper
+    {
+        public static bool IsEnabled { get; set; }
+    }
+}
+
+namespace DevExpress.Xpf.Bars
+{
+    /// <summary>Holds the links of other bar items in a menu.</summary>
+    public class BarLinkContainerItem : BarItem
+    {
+        public ObservableCollection<BarItem> ItemLinks { get; } = new ObservableCollection<BarItem>();
+    }
+
+    public class BarItemSeparator : BarItem
+    {
+    }
+
+    /// <summary>Information shown in a popup menu.</summary>
+    public class PopupMenuInfo : System.Windows.Controls.ContentControl
+    {
+    }
+}
+
+namespace DevExpress.Xpf.Grid
+{
+    public class PastingFromClipboardEventArgs : RoutedEventArgs
+    {
+    }
+
+    public delegate void PastingFromClipboardEventHandler(object sender, PastingFromClipboardEventArgs e);
+
+    /// <summary>A cell editor is about to open; a handler may make the column read-only.</summary>
+    public class ShowingEditorEventArgs : RoutedEventArgs
+    {
+        public ShowingEditorEventArgs(GridColumn column, int rowHandle)
+        {
+            Column = column;
+            RowHandle = rowHandle;
+        }
+
+        public GridColumn Column { get; }
+
+        public int RowHandle { get; }
+    }
+
+    public delegate void ShowingEditorEventHandler(object sender, ShowingEditorEventArgs e);
+
+    public class EditorEventArgs : RoutedEventArgs
+    {
+        public EditorEventArgs(BaseEdit editor)
+        {
+            Editor = editor;
+        }
+
+        public BaseEdit Editor { get; }
+    }
+
+    public delegate void EditorEventHandler(object sender, EditorEventArgs e);
+
+    /// <summary>Where a point of the grid lies: in which row, if any.</summary>
+    public class TableViewHitInfo
+    {
+        public TableViewHitInfo(int rowHandle)
+        {
+            RowHandle = rowHandle;
+        }
+
+        public int RowHandle { get; }
+
+        public bool InRow => RowHandle >= 0;
+    }
+
+    /// <summary>Makes the column chooser of a view.</summary>
+    public interface IColumnChooserFactory
+    {
+        IColumnChooser Create(Control owner);
+    }
+
+    public interface IColumnChooser
+    {
+        void Show();
+
+        void Hide();
+    }
+
+    public partial class GridColumn
+    {
+        public bool ReadOnly { get; set; }
+
+        /// <summary>Binds the cell value to the row instead of FieldName.</summary>
+        public BindingBase Binding { get; set; }
+
+        public DataTemplate CellTemplate { get; set; }
+    }
+
+    /// <summary>The text a cell shows; a handler may change DisplayText.</summary>
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value)
+        {
+            Column = column;
+            Value = value;
+            DisplayText = Convert.ToString(value);
+        }
+
+        public GridColumn Column { get; }
+
+        public object Value { get; }
+
+        public string DisplayText { get; set; }
+    }
+
+    public partial class GridControl
+    {
+        public event EventHandler<CustomColumnDisplayTextEventArgs> CustomColumnDisplayText;
+
+        /// <summary>The row item of the focused row.</summary>
+        public object CurrentItem => View == null ? null : GetRow(View.FocusedRowHandle);
+
+        /// <summary>The text the cell shows: its value, as the CustomColumnDisplayText handlers make it.</summary>
+        public string GetDisplayText(int rowHandle, GridColumn column)
+        {
+            var args = new CustomColumnDisplayTextEventArgs(column, GetCellValue(rowHandle, column.FieldName));
+            CustomColumnDisplayText?.Invoke(this, args);
+            return args.DisplayText;
+        }
+
+        /// <summary>Reads the rows from ItemsSource again (the stand-in reads them on each access).</summary>
+        public void RefreshData()
+        {
+        }
+
+        public static readonly DependencyProperty SelectedItemsProperty =
+            DependencyProperty.Register(nameof(SelectedItems), typeof(IList), typeof(GridControl));
+
+        private int updateLevel;
+
+        public event PastingFromClipboardEventHandler PastingFromClipboard;
+
+        public MultiSelectMode SelectionMode { get; set; }
+
+        public IList SelectedItems
+        {
+            get => (IList)GetValue(SelectedItemsProperty);
+            set => SetValue(SelectedItemsProperty, value);
+        }
+
+        public bool IsUpdateLocked => updateLevel > 0;
+
+        public void BeginDataUpdate() => updateLevel++;
+
+        public void EndDataUpdate() => updateLevel = Math.Max(0, updateLevel - 1);
+
+        /// <summary>The index in ItemsSource of the row (rows are not sorted or grouped here, so it is the handle).</summary>
+        public int GetListIndexByRowHandle(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;
+
+        /// <summary>Raised for a paste into the grid; true when a handler took it.</summary>
+        public bool OnPastingFromClipboard()
+        {
+            var args = new PastingFromClipboardEventArgs();
+            PastingFromClipboard?.Invoke(this, args);
+            return args.Handled;
+        }
+    }
+
+    public partial class TableView
+    {
+        private BaseEdit activeEditor;
+
+        public event ShowingEditorEventHandler ShowingEditor;
+
+        public event EditorEventHandler ShownEditor;
+
+        public IColumnChooserFactory ColumnChooserFactory { get; set; }
+
+        public BaseEdit ActiveEditor => activeEditor;
+
+        public bool IsEditing => activeEditor != null;
+
+        /// <summary>The row the element belongs to: the row whose item is the element's data context.</summary>
+        public TableViewHitInfo CalcHitInfo(DependencyObject element)
+        {
+            object item = (element as FrameworkElement)?.DataContext ?? (element as FrameworkContentElement)?.DataContext;
+            var rows = Grid?.ItemsSource?.Cast<object>().ToList();
+            return new TableViewHitInfo(rows == null || item == null ? -1 : rows.IndexOf(item));
+        }
+
+        /// <summary>An element showing the row (its data context is the row's item).</summary>
+        public FrameworkElement GetRowElementByRowHandle(int rowHandle) =>
+            Grid != null && Grid.IsValidRowHandle(rowHandle) ? new ContentControl { DataContext = Grid.GetRow(rowHandle), Content = Grid.GetRow(rowHandle) } : null;
+
+        /// <summary>Opens the editor of the current cell, unless a ShowingEditor handler makes the column read-only.</summary>
+        public void ShowEditor()
+        {
+            var column = Grid?.CurrentColumn;
+            if (column == null) return;
+            ShowingEditor?.Invoke(this, new ShowingEditorEventArgs(column, FocusedRowHandle));
+            if (column.ReadOnly) return;
+            activeEditor = new BaseEdit
+            {
+                DataContext = new EditGridCellData { Column = column, RowData = new RowData { Row = Grid.GetRow(FocusedRowHandle) } },
+                EditValue = Grid.GetCellValue(FocusedRowHandle, column.FieldName)
+            };
+            ShownEditor?.Invoke(this, new EditorEventArgs(activeEditor));
+        }
+
+        /// <summary>Writes the editor's value into the cell.</summary>
+        public bool ValidateEditor()
+        {
+            if (activeEditor?.DataContext is EditGridCellData data && !activeEditor.HasValidationError)
+            {
+                Grid.SetCellValue(FocusedRowHandle, data.Column.FieldName, activeEditor.EditValue);
+                return true;
+            }
+            return false;
+        }
+
+        public void HideEditor() => activeEditor = null;
+
+        /// <summary>Validates the open editor and closes it.</summary>
+        public bool CommitEditing(bool forceCommit, bool cleanErrors)
+        {
+            if (activeEditor == null) return true;
+            bool valid = ValidateEditor() || forceCommit;
+            if (cleanErrors) activeEditor.HasValidationError = false;
+            if (valid) HideEditor();
+            return valid;
+        }
+    }
+}
+
+namespace DevExpress.Xpf.Editors
+{
+    /// <summary>A cell editor: its value, validation state and the WPF control doing the editing.</summary>
+    public class BaseEdit : Control
+    {
+        public object EditValue { get; set; }
+
+        public bool HasValidationError { get; set; }
+
+        public FrameworkElement EditCore { get; set; } = new TextBox();
+    }
+}

@@ -1,0 +1,52 @@
+// Stand-in for PythonWrapper (the bridge into AutomationDesk's embedded CPython interpreter): the Python objects of the
+// host are plain .NET objects here, handed in by whoever plays the host.
+using System;
+using System.Collections.Generic;
+
+namespace PythonWrapper
+{
+    /// <summary>A Python exception that crossed the bridge.</summary>
+    public class PyWrapperException : Exception
+    {
+        public PyWrapperException(string pythonType, string message) : base(message)
+        {
+            PythonType = pythonType;
+        }
+
+        public string PythonType { get; }
+    }
+
+    /// <summary>The .NET object behind a Python object of the bridge.</summary>
+    public static class PythonDotNETBridge
+    {
+        /// <summary>A Python object that wraps a .NET object gives that object; a plain .NET object (the stand-in's Python object) is itself.</summary>
+        public static object GetDotNETObject(object pythonObject)
+        {
+            return pythonObject is PyDotNetObject wrapper ? wrapper.Target : pythonObject;
+        }
+    }
+
+    /// <summary>A Python object that wraps a .NET object.</summary>
+    public class PyDotNetObject
+    {
+        public PyDotNetObject(object target)
+        {
+            Target = target;
+        }
+
+        public object Target { get; }
+    }
+
+    /// <summary>
+    /// The interpreter of the host: its lock (the GIL), the element tree of the open projects (by element id) and the
+    /// current context element.
+    /// </summary>
+    public static class PythonHost
+    {
+        public static readonly object InterpreterLock = new object();
+
+        public static Dictionary<int, object> Elements { get; } = new Dictionary<int, object>();
+
+        public static int CurrentContextId { get; set; } = -1;
+    }
+}
