@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.ValidationRulesBase
 			// than finding a fault; an unlisted severity throws.
 			var severity = rule.RuleSeverity switch
 			{
-				ValidationRuleSeverity.Info => Core.Severity.Information,
+				ValidationRuleSeverity.Information => Core.Severity.Information,
 				ValidationRuleSeverity.Warning or ValidationRuleSeverity.Error => Core.Severity.Warning,
 				_ => throw new ArgumentOutOfRangeException(nameof(rule.RuleSeverity), rule.RuleSeverity, null)
 			};

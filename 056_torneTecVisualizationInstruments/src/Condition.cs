@@ -4,7 +4,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Formatters;
     using Automation.Internal;
-    using Common.Automation.Enums;
+    using torneTec.Common.Automation.Enums;
     using Common;
     using Device;
 

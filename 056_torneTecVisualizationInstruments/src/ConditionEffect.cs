@@ -7,8 +7,8 @@ namespace torneTec.Visualization.Instruments.SteeringController
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
     using Automation;
-    using Common.Automation;
-    using Common.Automation.Enums;
+    using torneTec.Common.Automation;
+    using torneTec.Common.Automation.Enums;
     using PropertyGrid;
     using Vortice.DirectInput;
     using Internal = torneTec.Visualization.Automation.Internal;

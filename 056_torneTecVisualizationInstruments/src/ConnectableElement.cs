@@ -6,7 +6,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
     using System.Runtime.Serialization.Formatters;
     using Automation.Internal;
     using Common;
-    using Common.Automation.Enums;
+    using torneTec.Common.Automation.Enums;
     using ControlDesk.VariableAccessManager;
     using Properties;
     using PropertyGrid;

@@ -1358,13 +1358,13 @@ public sealed class PointOfViewSwitch :
     /// <summary>
     /// Gets or sets <c>WriteMode</c> of the object.
     /// </summary>
-    Common.Automation.Enums.WriteMode Automation.IViSteeringControllerPointOfViewSwitch.WriteMode
+    torneTec.Common.Automation.Enums.WriteMode Automation.IViSteeringControllerPointOfViewSwitch.WriteMode
     {
         get
         {
             if (this.m_STAInvoker.InvokeRequired)
             {
-                dd.STACallWrapper<Common.Automation.Enums.WriteMode> getProperty = () => ((Automation.IViSteeringControllerPointOfViewSwitch)this).WriteMode;
+                dd.STACallWrapper<torneTec.Common.Automation.Enums.WriteMode> getProperty = () => ((Automation.IViSteeringControllerPointOfViewSwitch)this).WriteMode;
                 return this.m_STAInvoker.Call(getProperty);
             }
 
@@ -1383,7 +1383,7 @@ public sealed class PointOfViewSwitch :
         {
             if (this.m_STAInvoker.InvokeRequired)
             {
-                dd.STACallWrapperVoid<Common.Automation.Enums.WriteMode> setProperty = v => ((Automation.IViSteeringControllerPointOfViewSwitch)this).WriteMode = v;
+                dd.STACallWrapperVoid<torneTec.Common.Automation.Enums.WriteMode> setProperty = v => ((Automation.IViSteeringControllerPointOfViewSwitch)this).WriteMode = v;
                 this.m_STAInvoker.Call(setProperty, value);
                 return;
             }

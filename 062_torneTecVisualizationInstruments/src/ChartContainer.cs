@@ -706,7 +706,7 @@ namespace torneTec.Visualization.Instruments.XChart
                         break;
 
                     case "XChart.Properties.Resources.curve":
-                        result = Resources.Curve;
+                        result = Resources.curve;
                         break;
                 }
             }

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using XChart.Properties;
+using torneTec.Visualization.Instruments.XChart.Properties;
 
 namespace torneTec.Visualization.Instruments.XChart
 {

@@ -1317,7 +1317,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl
                     {
                         var predicate = new MyPredicate<T>(
                             searchColumnInfo,
-                            ComparisionOperator.Like,
+                            ComparisionOperator.Match,
                             text,
                             this.UseCaseSensitiveSearch,
                             this.UseStartsWithForSearch);
@@ -1513,7 +1513,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl
                 columnInfo = this.OriginalColumns[0];
             }
 
-            return new MyPredicate<T>(columnInfo, ComparisionOperator.Like, wildcard, caseSensitive, useStartsWith);
+            return new MyPredicate<T>(columnInfo, ComparisionOperator.Match, wildcard, caseSensitive, useStartsWith);
         }
 
         /// <summary>
@@ -3936,7 +3936,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl
                         // Descending and becomes Ascending. A new column always starts Ascending.
                         if (sortingColumn != null && sortingColumn.UniqueId == columnToBeSorted.UniqueId)
                         {
-                            if (sortOrder == SortOrder.Descending || sortOrder == SortOrder.Unsorted)
+                            if (sortOrder == SortOrder.Descending || sortOrder == SortOrder.Unspecified)
                             {
                                 sortOrder = SortOrder.Ascending;
                             }

@@ -30,7 +30,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         /// <param name="variableManager">Variable manager for the cell.</param>
         /// <param name="displayName">Unique display name that is displayed in the navigator.</param>
         /// <param name="isVisibleInInstrumentNavigator">Value that indicates whether the cells are shown in the navigator.</param>
-        public BarCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true) : base(tab, row, column, HierarchyArrayCellTypeConstants.CellTypeHierarchyArrayBar, variableManager, displayName, isVisibleInInstrumentNavigator)
+        public BarCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true) : base(tab, row, column, HierarchyArrayCellTypeConstants.Bar, variableManager, displayName, isVisibleInInstrumentNavigator)
         {
         }
 

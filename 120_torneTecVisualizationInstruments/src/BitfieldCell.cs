@@ -878,7 +878,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         /// <param name="variableManager">Variable manager for the cell</param>
         public BitfieldCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager
             , string displayName = null, bool isVisibleInInstrumentNavigator = true)
-            : base(tab, row, column, HierarchyArrayCellTypeConstants.HierarchyArrayCellTypeBitfield, variableManager,
+            : base(tab, row, column, HierarchyArrayCellTypeConstants.Bitfield, variableManager,
                 displayName, isVisibleInInstrumentNavigator)
         {
             ResetBits();

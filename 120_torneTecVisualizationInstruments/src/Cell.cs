@@ -774,43 +774,43 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
             switch (newCellType)
             {
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Input:
+                case HierarchyArrayCellTypeConstants.NumericInput:
                     newCell = new NumericInputCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Bar:
+                case HierarchyArrayCellTypeConstants.Bar:
                     newCell = new BarCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Bitfield:
+                case HierarchyArrayCellTypeConstants.Bitfield:
                     newCell = new BitfieldCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_CheckButton:
+                case HierarchyArrayCellTypeConstants.CheckButton:
                     newCell = new CheckButtonCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Display:
+                case HierarchyArrayCellTypeConstants.Display:
                     newCell = new DisplayCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Led:
+                case HierarchyArrayCellTypeConstants.Led:
                     newCell = new LedCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_On_Off_Button:
+                case HierarchyArrayCellTypeConstants.OnOffButton:
                     newCell = new OnOffButtonCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Push_Button:
+                case HierarchyArrayCellTypeConstants.PushButton:
                     newCell = new PushButtonCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Selection_Box:
+                case HierarchyArrayCellTypeConstants.SelectionBox:
                     newCell = new SelectionBoxCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Slider:
+                case HierarchyArrayCellTypeConstants.Slider:
                     newCell = new SliderCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Text:
+                case HierarchyArrayCellTypeConstants.Label:
                     newCell = new TextCell(Tab, Row, Column, variableManager);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_IconCell:
+                case HierarchyArrayCellTypeConstants.Icon:
                     newCell = new IconCell(Tab, Row, Column);
                     break;
-                case HierarchyArrayCellTypeConstants.HierarchyArrayCell_Radio_Button:
+                case HierarchyArrayCellTypeConstants.RadioButton:
                     newCell = new RadioButtonCell(Tab, Row, Column, variableManager);
                     break;
             }

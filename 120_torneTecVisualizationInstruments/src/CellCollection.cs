@@ -144,43 +144,43 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
             switch (cellType)
             {
-                case HierarchyArrayCellTypeConstants.hacBar:
+                case HierarchyArrayCellTypeConstants.Bar:
                     cell = new BarCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacBitfield:
+                case HierarchyArrayCellTypeConstants.Bitfield:
                     cell = new BitfieldCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacCheckButton:
+                case HierarchyArrayCellTypeConstants.CheckButton:
                     cell = new CheckButtonCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacDisplay:
+                case HierarchyArrayCellTypeConstants.Display:
                     cell = new DisplayCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacLed:
+                case HierarchyArrayCellTypeConstants.Led:
                     cell = new LedCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacNumericInput:
+                case HierarchyArrayCellTypeConstants.NumericInput:
                     cell = new NumericInputCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacOnOffButton:
+                case HierarchyArrayCellTypeConstants.OnOffButton:
                     cell = new OnOffButtonCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacPushButton:
+                case HierarchyArrayCellTypeConstants.PushButton:
                     cell = new PushButtonCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacSelectionBox:
+                case HierarchyArrayCellTypeConstants.SelectionBox:
                     cell = new SelectionBoxCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacSlider:
+                case HierarchyArrayCellTypeConstants.Slider:
                     cell = new SliderCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacText:
+                case HierarchyArrayCellTypeConstants.Label:
                     cell = new TextCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacIcon:
+                case HierarchyArrayCellTypeConstants.Icon:
                     cell = new IconCell(tab, Row, column, displayName, isVisibleInInstrumentNavigator);
                     break;
-                case HierarchyArrayCellTypeConstants.hacRadioButton:
+                case HierarchyArrayCellTypeConstants.RadioButton:
                     cell = new RadioButtonCell(tab, Row, column, null, displayName, isVisibleInInstrumentNavigator);
                     break;
             }

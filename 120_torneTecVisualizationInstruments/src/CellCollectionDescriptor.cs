@@ -45,55 +45,55 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             if (infoText.Text == Properties.Resources.DisplayName_BitfieldCell)
             {
                 // The null and true arguments are passed the same way for every cell type.
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.BitfieldCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.Bitfield, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_CheckButtonCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.CheckButtonCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.CheckButton, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_OnOffButtonCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.OnOffButtonCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.OnOffButton, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_PushButtonCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.PushButtonCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.PushButton, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_IconCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.IconCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.Icon, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_LedCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.LedCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.Led, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_BarCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.BarCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.Bar, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_SliderCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.SliderCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.Slider, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_NumericInputCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.NumericInputCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.NumericInput, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_SelectionBoxCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.SelectionBoxCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.SelectionBox, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_TextCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.TextCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.Label, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_DisplayCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.DisplayCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.Display, null, true);
             }
             else if (infoText.Text == Properties.Resources.DisplayName_RadioButtonCell)
             {
-                this.cellCollection.Add(HierarchyArrayCellTypeConstants.RadioButtonCell, null, true);
+                this.cellCollection.Add(HierarchyArrayCellTypeConstants.RadioButton, null, true);
             }
         }
 

@@ -20,32 +20,32 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
 		private void ChangeToBar_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.BarInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Bar);
 		}
 
 		private void ChangeToBitfield_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.BitfieldInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Bitfield);
 		}
 
 		private void ChangeToCheckButton_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.CheckButtonInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.CheckButton);
 		}
 
 		private void ChangeToDisplay_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.DisplayInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Display);
 		}
 
 		private void ChangeToIcon_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.IconInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Icon);
 		}
 
 		private void ChangeToLed_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.LedInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Led);
 		}
 
 		private void ChangeToNumericInput_Click(object sender, EventArgs e)
@@ -55,32 +55,32 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
 		private void ChangeToOnOffButton_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.OnOffButtonInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.OnOffButton);
 		}
 
 		private void ChangeToPushButton_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.PushButtonInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.PushButton);
 		}
 
 		private void ChangeToSelectionBox_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.SelectionBoxInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.SelectionBox);
 		}
 
 		private void ChangeToSlider_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.SliderInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Slider);
 		}
 
 		private void ChangeToText_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Text);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.Label);
 		}
 
 		private void ChangeToRadioButton_Click(object sender, EventArgs e)
 		{
-			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.RadioButtonInstrument);
+			this.cell.ChangeCellType(HierarchyArrayCellTypeConstants.RadioButton);
 		}
 
 		private void Delete_Click(object sender, EventArgs e)

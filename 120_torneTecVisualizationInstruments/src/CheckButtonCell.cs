@@ -51,7 +51,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             : base(tab,
                   row,
                   column,
-                  HierarchyArrayCellTypeConstants.hierarchyArrayCellTypeCheckButton,
+                  HierarchyArrayCellTypeConstants.CheckButton,
                   variableManager,
                   displayName,
                   isVisibleInInstrumentNavigator)

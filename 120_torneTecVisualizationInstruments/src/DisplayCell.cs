@@ -62,7 +62,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 		/// <param name="variableManager">The variable manager.</param>
 		/// <param name="displayName">Name of the display.</param>
 		/// <param name="isVisibleInInstrumentNavigator">if set to <c>true</c> [is visible in instrument navigator].</param>
-		public DisplayCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true) : base(tab, row, column, HierarchyArrayCellTypeConstants.vaCellTypeDisplay, variableManager, displayName, isVisibleInInstrumentNavigator)
+		public DisplayCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true) : base(tab, row, column, HierarchyArrayCellTypeConstants.Display, variableManager, displayName, isVisibleInInstrumentNavigator)
 		{
 			// This subscribes to the manager and format events and builds the first display
 			// string. Every path that creates a cell, constructor or deserialization, must reach

@@ -589,7 +589,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         ///   True if the cell shall be visible in the Instrument Naviagtor.
         /// </param>
         public IconCell(ITab tab, IRow owningRow, IColumn owningCol, string displayName = null, bool isVisibleInInstrumentNavigator = true)
-            : base(tab, owningRow, owningCol, HierarchyArrayCellTypeConstants.HaCellIcon, displayName, isVisibleInInstrumentNavigator)
+            : base(tab, owningRow, owningCol, HierarchyArrayCellTypeConstants.Icon, displayName, isVisibleInInstrumentNavigator)
         {
             // A freshly built cell always starts with a visible picture tied to the instrument
             // root that owns the tab.

@@ -26,7 +26,7 @@ public class LedCell : VariableCell, IViHierarchyArrayLedCell, ILedCell, IVariab
 {
 	private torneTec.Common.Automation.STAInvoker m_STAInvoker = new torneTec.Common.Automation.STAInvoker();
 
-	private LedStyleConstants style = LedStyleConstants.viValueAndCaption;
+	private LedStyleConstants style = LedStyleConstants.LedStyleChromeLargeLed;
 
 	private IDrawingItem visibleState;
 
@@ -754,7 +754,7 @@ public class LedCell : VariableCell, IViHierarchyArrayLedCell, ILedCell, IVariab
 	/// Starts with an empty state collection and shows the default state.
 	/// </summary>
 	public LedCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true)
-		: base(tab, row, column, HierarchyArrayCellTypeConstants.viHierarchyArrayLedCell, variableManager, displayName, isVisibleInInstrumentNavigator)
+		: base(tab, row, column, HierarchyArrayCellTypeConstants.Led, variableManager, displayName, isVisibleInInstrumentNavigator)
 	{
 		DefaultState = new LedDefaultState(this);
 		LedStates = new LedStateCollection(this);
@@ -1041,8 +1041,8 @@ public class LedCell : VariableCell, IViHierarchyArrayLedCell, ILedCell, IVariab
 			// text width alone, and 0 when no text is visible.
 			switch (Style)
 			{
-			case LedStyleConstants.viValueAndCaption:
-			case LedStyleConstants.viCaption:
+			case LedStyleConstants.LedStyleChromeLargeLed:
+			case LedStyleConstants.LedStyleFocusableLargeLed:
 				num += Math.Max(PreferredHeight, base.Height);
 				break;
 			}

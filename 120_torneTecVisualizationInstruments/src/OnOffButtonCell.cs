@@ -622,7 +622,7 @@ public class OnOffButtonCell : ButtonCell, IViHierarchyArrayOnOffButtonCell, IOn
     VariableManagerHierarchyArray variableManager,
     string displayName = null,
     bool isVisibleInInstrumentNavigator = true)
-    : base(tab, row, column, HierarchyArrayCellTypeConstants.hcOnOffButton, (VariableManagerBase) variableManager, displayName, isVisibleInInstrumentNavigator)
+    : base(tab, row, column, HierarchyArrayCellTypeConstants.OnOffButton, (VariableManagerBase) variableManager, displayName, isVisibleInInstrumentNavigator)
   {
     this.OnValue = new SourceConvertedValuePair2(1.0, 1.0, true);
     this.OffValue = new SourceConvertedValuePair2(0.0, 0.0, true);

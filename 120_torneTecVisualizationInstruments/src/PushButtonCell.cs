@@ -919,7 +919,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         }
 
         public PushButtonCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true)
-            : base(tab, row, column, HierarchyArrayCellTypeConstants.HierarchyArrayCellPushButton, variableManager, displayName, isVisibleInInstrumentNavigator)
+            : base(tab, row, column, HierarchyArrayCellTypeConstants.PushButton, variableManager, displayName, isVisibleInInstrumentNavigator)
         {
             // Both sides start at zero with the converted value as master. The pair itself links
             // the two sides; this cell relies on it only through its change events.

@@ -45,7 +45,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
     /// <param name="displayName">The display name.</param>
     /// <param name="isVisibleInInstrumentNavigator">True if this object is visible in notes and instrument navigator, false otherwise.</param>
     public SelectionBoxCell(ITab tab, IRow row, IColumn column, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true) :
-      base(tab, row, column, HierarchyArrayCellTypeConstants.hacSelectionBox, variableManager, displayName, isVisibleInInstrumentNavigator)
+      base(tab, row, column, HierarchyArrayCellTypeConstants.SelectionBox, variableManager, displayName, isVisibleInInstrumentNavigator)
     {
       // Items must exist before CreateComputationTableItems runs, because that method clears and
       // fills this collection.

@@ -50,7 +50,7 @@ public class SliderCell : LinearScaleCell, IViHierarchyArraySliderCell, ISliderC
     public SliderCell(ITab tab, IRow row, IColumn column,
         VariableManagerHierarchyArray variableManager,
         string displayName = null, bool isVisibleInInstrumentNavigator = true) : base(tab,
-        row, column, HierarchyArrayCellTypeConstants.ICSliderCell, variableManager, displayName,
+        row, column, HierarchyArrayCellTypeConstants.Slider, variableManager, displayName,
         isVisibleInInstrumentNavigator)
     {
     }

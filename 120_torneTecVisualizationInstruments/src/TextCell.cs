@@ -1152,7 +1152,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         #region Constructor
 
         public TextCell(ITab tab, IRow owningRow, IColumn owningCol, VariableManagerHierarchyArray variableManager, string displayName = null, bool isVisibleInInstrumentNavigator = true)
-            : base(tab, owningRow, owningCol, HierarchyArrayCellTypeConstants.HierarchyArrayCellTypeDynLinearTextCell, variableManager, displayName, isVisibleInInstrumentNavigator)
+            : base(tab, owningRow, owningCol, HierarchyArrayCellTypeConstants.Label, variableManager, displayName, isVisibleInInstrumentNavigator)
         {
             // Initialize subscribes to instrument events and expands the macros for the first
             // time. It needs Tab, which the base constructor sets.

@@ -59,7 +59,7 @@ namespace torneTec.PlatformObjects.GNSSApi
         }
 
         /// <summary>
-        /// Keeps only channels whose name starts with "com", ignoring case, so "COM3" and "com10"
+        /// Keeps only channels whose name starts with "com", ignoring case, or "/dev/tty", so "COM3" and "com10"
         /// pass and an empty name is dropped.
         /// </summary>
         private IReadOnlyList<IChannel> FilterChannels(IReadOnlyList<IChannel> channels)

@@ -19,10 +19,10 @@ namespace torneTec.LegacyAddressCalculatorWrapper
     /// </summary>
     public class ACAddressCalculator : IACAddressCalculator
     {
-        private readonly torneTec.ControlDesk.VariablesManagementInterfaces.ILegacyVarDescWrapperConverter wrapperConverter;
+        private readonly torneTec.ControlDesk.VariablesManagement.Interfaces.ILegacyVarDescWrapperConverter wrapperConverter;
         private readonly IAddressCalculator addressCalculator;
 
-        public ACAddressCalculator(torneTec.ControlDesk.VariablesManagementInterfaces.ILegacyVarDescWrapperConverter wrapperConverter, IAddressCalculator addressCalculator)
+        public ACAddressCalculator(torneTec.ControlDesk.VariablesManagement.Interfaces.ILegacyVarDescWrapperConverter wrapperConverter, IAddressCalculator addressCalculator)
         {
             this.wrapperConverter = wrapperConverter;
             this.addressCalculator = addressCalculator;
@@ -71,7 +71,7 @@ namespace torneTec.LegacyAddressCalculatorWrapper
 
             // Variables without any address info still get a typed address object, built from base
             // address 0 and an empty offset list.
-            return this.GetACAddress(variable, new AddressCalculationResult(0, new ulong[] {}));
+            return this.GetACAddress(variable, new AddressCalculationResult(0, new ulong[] {}, null));
         }
 
         /// <summary>

@@ -223,7 +223,7 @@ namespace torneTec.CmnEcuConfigBaseServices
     }
 
     /// <summary>A module configuration: the root container of one BSW module.</summary>
-    public class Module : ModuleContainer, IModule
+    public partial class Module : ModuleContainer, IModule
     {
         /// <summary>Short name of the AR-PACKAGE that holds the exported module configurations.</summary>
         public const string PackageName = "EcucValues";

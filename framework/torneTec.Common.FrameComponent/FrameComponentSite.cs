@@ -38,8 +38,17 @@ namespace torneTec.Common.FrameComponent
     {
         IApplicationVariables ApplicationVariables { get; }
 
+        IApplicationServices Services { get; }
+
         /// <summary>Registers an icon under an id (commands show the icon of their id).</summary>
         void AddIcon(string iconId, Bitmap icon);
+    }
+
+    /// <summary>The services of the application that components use.</summary>
+    public interface IApplicationServices
+    {
+        /// <summary>Raises PageRequested when the options dialog opens; components add their pages.</summary>
+        torneTec.Common.OptionsPages.IOptionsPageRequest OptionsPageRequest { get; }
     }
 
     public partial class UpdateCommandStateEventArgs

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Input;
@@ -19,6 +20,26 @@ namespace torneTec.Common.FrameComponent
         }
 
         public ICommand Command { get; }
+
+        /// <summary>The id of the frame command this binding serves.</summary>
+        public string CommandID => (Command as IFrameCommand)?.CommandID;
+
+        /// <summary>Raised when the frame runs the command.</summary>
+        public event EventHandler Executed;
+
+        /// <summary>Raised when the frame asks for the state (enabled, checked) of the command.</summary>
+        public event EventHandler<UpdateCommandStateEventArgs> UpdateCommandState;
+
+        /// <summary>Runs the command (called by the frame).</summary>
+        public void Execute() => Executed?.Invoke(this, EventArgs.Empty);
+
+        /// <summary>Asks the handlers for the command state (called by the frame).</summary>
+        public UpdateCommandStateEventArgs QueryState()
+        {
+            UpdateCommandStateEventArgs args = new UpdateCommandStateEventArgs(CommandID);
+            UpdateCommandState?.Invoke(this, args);
+            return args;
+        }
     }
 
     /// <summary>The commands a window offers to the frame.</summary>

@@ -11,7 +11,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Variable = Direct,
         Indirect = 1,
         Pointer = Indirect,
-        Absolute = Direct
+        Absolute = Direct,
+        None = 2
     }
 
     /// <summary>

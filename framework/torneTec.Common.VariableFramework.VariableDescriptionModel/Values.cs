@@ -155,6 +155,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Variable,
         Label,
         Measured,
+        Measurement = Measured,
         Value,
         Fixed,
         TuningParameter

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.SignalStream.Interfaces;
 
 namespace torneTec.SignalStream.Interfaces
@@ -37,24 +38,6 @@ namespace torneTec.SignalStream.Interfaces
 
 namespace torneTec.SignalStream
 {
-    /// <summary>The element types of fetched samples.</summary>
-    public enum BaseType
-    {
-        Unknown,
-        Boolean,
-        Int8,
-        UInt8,
-        Int16,
-        UInt16,
-        Int32,
-        UInt32,
-        Int64,
-        UInt64,
-        Float32,
-        Float64,
-        String,
-    }
-
     public enum BlockInfoType
     {
         CaptureBlockStart,

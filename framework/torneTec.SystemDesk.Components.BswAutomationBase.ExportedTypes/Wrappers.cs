@@ -186,6 +186,12 @@ namespace torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base
             return EcucAccess.References(ChildReferences, definitionRef).FirstOrDefault()?.ValueRef;
         }
 
+        /// <summary>The target of a reference that may point to containers of several definitions.</summary>
+        protected object GetRefParameter(string definitionRef, string[] destinationRefs)
+        {
+            return EcucAccess.References(ChildReferences, definitionRef).FirstOrDefault()?.ValueRef;
+        }
+
         /// <summary>The target of the reference, when it is of the expected type; otherwise null.</summary>
         protected object GetRefParameter(string definitionRef, Type expectedType)
         {

@@ -6,7 +6,7 @@ using torneTec.Veos.Libraries.DataModel;
 namespace torneTec.Veos.Components.ModelController.Entities
 {
     /// <summary>Creates model elements; they join the model when a service adds them.</summary>
-    public class EntityFactory
+    public partial class EntityFactory
     {
         public IExecutableApplication CreateExecutableApplication() => new ExecutableApplication(Guid.NewGuid());
         public ISimulatorExtension CreateSimulatorExtension(Guid id) => new SimulatorExtension(id);
@@ -99,7 +99,7 @@ namespace torneTec.Veos.Components.ModelController.Immutable
     }
 
     /// <summary>Creates the immutable values of the model.</summary>
-    public class ImmutableFactory
+    public partial class ImmutableFactory
     {
         public IProcessMetaData CreateProcessMetaData(DateTime creationTime, string author, string description, string version, DateTime compilationTime,
             string creationWorkingPath, string workingPath, IEnumerable<string> compilerSwitches, IEnumerable<string> issues)

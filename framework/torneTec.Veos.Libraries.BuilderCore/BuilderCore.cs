@@ -15,7 +15,7 @@ namespace torneTec.Veos.Libraries.BuilderCore
     /// The core of the VEOS builder: one instance per process, found by the code generators through FindInstance.
     /// It holds the trace manager whose current aspect tells whether debugging code is generated.
     /// </summary>
-    public sealed class BuilderCore : ICoreConfiguration, IBuildCoreServices
+    public sealed partial class BuilderCore : ICoreConfiguration, IBuildCoreServices
     {
         private static readonly object SyncRoot = new object();
         private static BuilderCore instance;

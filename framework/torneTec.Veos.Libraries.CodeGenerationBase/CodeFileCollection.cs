@@ -7,7 +7,7 @@ using torneTec.Veos.Libraries.BuilderTypes.IO;
 namespace torneTec.Veos.Libraries.CodeGenerationBase
 {
     /// <summary>A file written by a code generator.</summary>
-    public sealed class CodeFileDescriptor : ICodeFileDescriptor
+    public sealed partial class CodeFileDescriptor : ICodeFileDescriptor
     {
         public CodeFileDescriptor(string fullPath, CodeFileFormat format)
         {

@@ -28,26 +28,26 @@ namespace torneTec.Veos.Libraries.DataModel
         IExtensionDataDictionary ExtensionData { get; }
     }
 
-    public interface IExecutableApplication : IEntity
+    public partial interface IExecutableApplication : IEntity
     {
         IEntityCollection<IBusCluster> BusClusters { get; }
         IEntityCollection<ISimulatorExtension> SimulatorExtensions { get; }
         ISourceContainer SourceContainer { get; }
     }
 
-    public interface IBusCluster : IEntity
+    public partial interface IBusCluster : IEntity
     {
         BusProtocol BusProtocol { get; }
         IEntityCollection<IBusChannel> Channels { get; }
     }
 
-    public interface IBusChannel : IEntity
+    public partial interface IBusChannel : IEntity
     {
         BusProtocol BusProtocol { get; }
         IEnumerable<IBusConnector> BusConnectors { get; }
     }
 
-    public interface IBusConnector : IExtensionProvider
+    public partial interface IBusConnector : IExtensionProvider
     {
         BusProtocol BusProtocol { get; }
         uint HandleId { get; }
@@ -62,7 +62,7 @@ namespace torneTec.Veos.Libraries.DataModel
         IEntityCollection<IPort> Ports { get; }
     }
 
-    public interface ISimulatorExtension : IPortContainer, IExtensionProvider
+    public partial interface ISimulatorExtension : IPortContainer, IExtensionProvider
     {
         string ExtensionType { get; }
         double? StepSize { get; }
@@ -75,7 +75,7 @@ namespace torneTec.Veos.Libraries.DataModel
 
     public interface IPortGroup : IPortContainer { }
 
-    public interface ISignalContainer : IEntity
+    public partial interface ISignalContainer : IEntity
     {
         IEntityCollection<ISignalGroup> SignalGroups { get; }
         IEntityCollection<ISignal> Signals { get; }
@@ -85,7 +85,7 @@ namespace torneTec.Veos.Libraries.DataModel
 
     public interface ISignalGroup : ISignalContainer { }
 
-    public interface ISignal : IEntity
+    public partial interface ISignal : IExtensionProvider
     {
         Type ElementType { get; }
         bool IsIncoming { get; }
@@ -93,7 +93,7 @@ namespace torneTec.Veos.Libraries.DataModel
         uint AccessIndex { get; }
     }
 
-    public interface IInSignal<T> : ISignal
+    public partial interface IInSignal<T> : ISignal
     {
         T[] InitialValues { get; }
     }
@@ -114,7 +114,7 @@ namespace torneTec.Veos.Libraries.DataModel
         object this[int index] { get; }
     }
 
-    public interface IApplicationProcess : IEntity { }
+    public partial interface IApplicationProcess : IEntity { }
 
     public interface ITargetMachine : IEntity { }
 
@@ -151,7 +151,7 @@ namespace torneTec.Veos.Libraries.DataModel
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class ExecutableApplication : Entity, IExecutableApplication
+    public partial class ExecutableApplication : Entity, IExecutableApplication
     {
         public ExecutableApplication(Guid id) : base(id) { }
         public EntityCollection<IBusCluster> BusClusters { get; } = new EntityCollection<IBusCluster>();
@@ -161,7 +161,7 @@ namespace torneTec.Veos.Libraries.DataModel
         IEntityCollection<ISimulatorExtension> IExecutableApplication.SimulatorExtensions => SimulatorExtensions;
     }
 
-    public class BusCluster : Entity, IBusCluster
+    public partial class BusCluster : Entity, IBusCluster
     {
         public BusCluster(Guid id) : base(id) { }
         public BusProtocol BusProtocol => GetProperty<BusProtocol>(nameof(BusProtocol));
@@ -169,7 +169,7 @@ namespace torneTec.Veos.Libraries.DataModel
         IEntityCollection<IBusChannel> IBusCluster.Channels => Channels;
     }
 
-    public class BusChannel : Entity, IBusChannel
+    public partial class BusChannel : Entity, IBusChannel
     {
         public BusChannel(Guid id) : base(id) { }
         public BusProtocol BusProtocol => GetProperty<BusProtocol>(nameof(BusProtocol));
@@ -177,7 +177,7 @@ namespace torneTec.Veos.Libraries.DataModel
         IEnumerable<IBusConnector> IBusChannel.BusConnectors => BusConnectors;
     }
 
-    public class BusConnector : Entity, IBusConnector
+    public partial class BusConnector : Entity, IBusConnector
     {
         public BusConnector(Guid id) : base(id) { }
         public BusProtocol BusProtocol => GetProperty<BusProtocol>(nameof(BusProtocol));
@@ -197,7 +197,7 @@ namespace torneTec.Veos.Libraries.DataModel
         IEntityCollection<IPort> IPortContainer.Ports => Ports;
     }
 
-    public class SimulatorExtension : PortContainer, ISimulatorExtension
+    public partial class SimulatorExtension : PortContainer, ISimulatorExtension
     {
         public SimulatorExtension(Guid id) : base(id) { }
         public string ExtensionType => GetProperty<string>(nameof(ExtensionType));
@@ -216,7 +216,7 @@ namespace torneTec.Veos.Libraries.DataModel
         public PortGroup(Guid id) : base(id) { }
     }
 
-    public class SignalContainer : Entity, ISignalContainer
+    public partial class SignalContainer : Entity, ISignalContainer
     {
         public SignalContainer(Guid id) : base(id) { }
         public EntityCollection<ISignalGroup> SignalGroups { get; } = new EntityCollection<ISignalGroup>();
@@ -236,7 +236,7 @@ namespace torneTec.Veos.Libraries.DataModel
     }
 
     /// <summary>An IO signal of element type T, incoming or outgoing.</summary>
-    public class Signal<T> : Entity, IInSignal<T>, IOutSignal<T>
+    public partial class Signal<T> : Entity, IInSignal<T>, IOutSignal<T>
     {
         public Signal(Guid id, bool isIncoming) : base(id) { IsIncoming = isIncoming; }
         public Type ElementType => typeof(T);
@@ -244,6 +244,7 @@ namespace torneTec.Veos.Libraries.DataModel
         public string Origin => GetProperty<string>(nameof(Origin));
         public uint AccessIndex => GetProperty<uint>(nameof(AccessIndex));
         public T[] InitialValues => GetProperty<T[]>(nameof(InitialValues));
+        public IExtensionDataDictionary ExtensionData => GetProperty<IExtensionDataDictionary>(nameof(ExtensionData));
     }
 
     public class ExtensionDataDictionary : Entity, IExtensionDataDictionary

@@ -3,7 +3,7 @@ namespace torneTec.Veos.Libraries.DataModel
     /// <summary>Data type of an IO signal.</summary>
     public enum SignalDataType { Boolean, Int8, Int16, Int32, Int64, Uint8, Uint16, Uint32, Uint64, Single, Double, Binary }
 
-    public enum BusProtocol { Can, Lin, Eth }
+    public enum BusProtocol { Can, Lin, Eth, FlexRay, Unspecified, Ethernet = Eth }
 
     public enum CanBusOperationMode { Can, FdCan }
 

@@ -20,7 +20,7 @@ namespace torneTec.Veos.Libraries.VeosCore.FileSystem
         IDirectoryAccess Directory { get; }
     }
 
-    public class DirectoryAccess : IDirectoryAccess
+    public partial class DirectoryAccess : IDirectoryAccess
     {
         public DirectoryAccess(string path)
         {

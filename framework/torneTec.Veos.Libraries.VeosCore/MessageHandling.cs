@@ -12,7 +12,13 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
         Error,
         ErrorExit,
         ModelError,
-        ProcessingError
+        ProcessingError,
+        Informational,
+        Trace,
+        Success,
+        Information,
+        Failure,
+        Fatal
     }
 
     /// <summary>How the message dialog shows the message.</summary>
@@ -22,7 +28,8 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
         ByNumberAndCode,
         ImportantParamSmallCaption,
         PlainTextMessage,
-        See
+        See,
+        Tooltip
     }
 
     /// <summary>A message after it was submitted.</summary>

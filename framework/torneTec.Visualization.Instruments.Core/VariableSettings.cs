@@ -14,13 +14,21 @@ namespace torneTec.Visualization.Instruments
         Reference,
     }
 
+}
+
+namespace torneTec.Common.Automation.Enums
+{
     /// <summary>
-    /// How an instrument writes its value to the variable.
+    /// How an instrument writes its value to the variable (the Steering Controller's automation names it in this namespace).
     /// </summary>
     public enum WriteMode
     {
         Continuous,
     }
+}
+
+namespace torneTec.Visualization.Instruments
+{
 
     /// <summary>
     /// Base of the small setting objects and parts of instruments: tells its owner of each change.

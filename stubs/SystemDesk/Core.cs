@@ -8,7 +8,9 @@ namespace torneTec.SystemDesk.Core
     {
         Information,
         Warning,
-        Error
+        Error,
+        Critical,
+        Ignored
     }
 
     [Flags]
@@ -20,7 +22,7 @@ namespace torneTec.SystemDesk.Core
     }
 
     /// <summary>A message of a component; <see cref="Submit"/> hands it to the host's log.</summary>
-    public class RawMessage
+    public partial class RawMessage
     {
         private readonly List<object> parameters = new List<object>();
 
@@ -46,7 +48,7 @@ namespace torneTec.SystemDesk.Core
 
         public int Version { get; }
 
-        public Severity Severity { get; }
+        public Severity Severity { get; set; }
 
         public DialogFormat Format { get; }
 
@@ -78,10 +80,10 @@ namespace torneTec.SystemDesk.Core
         }
     }
 
-    public static class MessageHelper
+    public static partial class MessageHelper
     {
         /// <summary>A message parameter that may link to an element.</summary>
-        public class ParameterLinkItem
+        public partial class ParameterLinkItem
         {
             private ParameterLinkItem(Enumerations.LinkType linkType, string text)
             {
@@ -112,6 +114,7 @@ namespace torneTec.SystemDesk.Core.Enumerations
     {
         None,
         Element,
-        File
+        File,
+        Entity
     }
 }

@@ -83,7 +83,7 @@ public class ModelConfigurationComponentTests : IClassFixture<LoadedFrame>, IDis
     public void OpenCommandIsEnabledOnlyWhileAProjectIsOpen()
     {
         var binding = this.frame.Site.Commands.Single(b => b.CommandID == "ModelConfiguration.Command.Open");
-        Assert.False(binding.QueryState());
+        Assert.False(binding.QueryState().IsEnabled);
 
         string path = Path.Combine(this.dir, "empty.xml");
         new XElement("Project").Save(path);
@@ -92,7 +92,7 @@ public class ModelConfigurationComponentTests : IClassFixture<LoadedFrame>, IDis
         stream.OpenSection(ref root);
         this.frame.Projects.Open(new Project("P1"), stream);
 
-        Assert.True(binding.QueryState());
+        Assert.True(binding.QueryState().IsEnabled);
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
@@ -22,26 +23,31 @@ namespace torneTec.PlatformObjects.GNSSApi.Tests
         private static IGNSSApi CreateApi() =>
             GNSSApiFactory.CreateInstance(new MessageHandlerWrapperFactory().Create(56, 13, () => "GNSSApi"));
 
-        private static IRecords FetchUntil(ICapture capture, IRaster raster, int rows)
+        /// <summary>Fetches until each raster has delivered a record; returns the last record of each.</summary>
+        internal static Dictionary<IRaster, IRecords> FetchUntil(ICapture capture, params IRaster[] rasters)
         {
             var watch = Stopwatch.StartNew();
-            IRecords records = null;
-            var seen = 0;
+            var records = new Dictionary<IRaster, IRecords>();
             while (watch.ElapsedMilliseconds < 10000)
             {
                 var result = capture.Fetch();
-                if (result.AvailableRaster.Contains(raster) && result.GetRecord(raster).TimeStamps.Count > 0)
+                foreach (var raster in result.AvailableRaster.Where(r => result.GetRecord(r).TimeStamps.Count > 0))
                 {
-                    records = result.GetRecord(raster);
-                    seen += records.TimeStamps.Count;
-                    if (seen >= rows) return records;
+                    records[raster] = result.GetRecord(raster);
                 }
 
+                if (rasters.All(records.ContainsKey)) return records;
                 Thread.Sleep(20);
             }
 
-            throw new TimeoutException("no data for " + raster.Name);
+            throw new TimeoutException("no data for " + string.Join(", ", rasters.Where(r => !records.ContainsKey(r)).Select(r => r.Name)));
         }
+
+        internal static double Double(IRecords records, IVariable variable, int index = 0) =>
+            BitConverter.ToDouble(records.GetValues(variable).GetValueAsBytes(index), 0);
+
+        internal static long Long(IRecords records, IVariable variable, int index = 0) =>
+            BitConverter.ToInt64(records.GetValues(variable).GetValueAsBytes(index), 0);
 
         [Fact]
         public void GetAvailableChannels_ListsTheReceiverPortAndConnectOpensIt()
@@ -80,19 +86,20 @@ namespace torneTec.PlatformObjects.GNSSApi.Tests
                     }
 
                     capture.Start();
-                    receiver.Send("garbage" + Gga.Substring(0, 20));
+                    receiver.Send("noise\r\n" + Gga.Substring(0, 20));
                     receiver.Send(Gga.Substring(20) + Rmc);
 
-                    var position = FetchUntil(capture, latitude.Raster, 1);
-                    Assert.Equal(48.1173, BitConverter.ToDouble(position.GetValues(latitude).GetValueAsBytes(0), 0), 4);
-                    Assert.Equal(11.516667, BitConverter.ToDouble(position.GetValues(longitude).GetValueAsBytes(0), 0), 5);
-                    var speed = FetchUntil(capture, kmh.Raster, 1);
-                    Assert.Equal(22.4 * 1.852, BitConverter.ToDouble(speed.GetValues(kmh).GetValueAsBytes(0), 0), 6);
+                    var records = FetchUntil(capture, latitude.Raster, kmh.Raster, day.Raster, satellites.Raster);
+                    Assert.Equal(48.1173, Double(records[latitude.Raster], latitude), 4);
+                    Assert.Equal(11.516667, Double(records[latitude.Raster], longitude), 5);
+                    Assert.Equal(8, Long(records[satellites.Raster], satellites));
+                    Assert.Equal(22.4 * 1.852, Double(records[kmh.Raster], kmh), 6);
+                    Assert.Equal(23, Long(records[day.Raster], day));
 
                     receiver.Send("$GPGGA,123520.00,3350.000,S,15112.000,W,2,11,0.9,10.0,M,20.0,M,,*47\r\n");
-                    position = FetchUntil(capture, latitude.Raster, 1);
-                    Assert.Equal(-33.8333, BitConverter.ToDouble(position.GetValues(latitude).GetValueAsBytes(0), 0), 4);
-                    Assert.Equal(-151.2, BitConverter.ToDouble(position.GetValues(longitude).GetValueAsBytes(0), 0), 4);
+                    records = FetchUntil(capture, latitude.Raster);
+                    Assert.Equal(-33.8333, Double(records[latitude.Raster], latitude), 4);
+                    Assert.Equal(-151.2, Double(records[latitude.Raster], longitude), 4);
                     capture.Stop();
                 }
                 finally

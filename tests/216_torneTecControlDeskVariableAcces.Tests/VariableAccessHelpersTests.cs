@@ -29,6 +29,8 @@ public class VariableAccessHelpersTests
     {
         public IConnectionStringSerializer ConnectionStringSerializer => this;
         public IVariableUrnSerializer VariableUriSerializer => null;
+        public ILegacyVarDescWrapperConverter VarDescWrapperConverter => null;
+        public torneTec.ControlDesk.VariablesManagement.Interfaces.Model.IActiveExperiment ActiveExperiment => null;
         private static string After(string t, string s) => t.Substring(t.IndexOf(s, StringComparison.Ordinal) + s.Length);
         private static string Head(string t) => t.Substring(0, t.IndexOf("://", StringComparison.Ordinal));
         public string ExtractUniqueName(string t) => After(t, "://");

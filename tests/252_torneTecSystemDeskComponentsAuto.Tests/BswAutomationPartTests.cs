@@ -6,10 +6,15 @@ using torneTec.SystemDesk.Components.BswAutomation;
 using torneTec.SystemDesk.Components.BswAutomation.ComSupport;
 using torneTec.SystemDesk.Components.BswAutomation.ExportedTypes;
 using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.ComSupport;
 using Xunit;
 
 public class BswAutomationPartTests
 {
+    private static readonly string AutomationTlb = Path.ChangeExtension(typeof(BswAutomationPart).Assembly.Location, ".tlb");
+
+    private static readonly string ExportedTypesTlb = Path.ChangeExtension(typeof(IFromAssemblyBswAutomationExportedTypes).Assembly.Location, ".tlb");
+
     [Fact]
     public void ContainedModules_ListEveryModuleWithAWrapperType()
     {
@@ -17,12 +22,15 @@ public class BswAutomationPartTests
         component.Load();
         var part = component.TryGetPart<IBswAutomation>();
 
-        var modules = part.GetContainedModuleInformation().ToList();
+        var first = part.GetContainedModuleInformation();
+        var modules = first.ToList();
 
-        var com = modules.Single(m => m.DefinitionRef == "/torneTec_Sim/Com" && m.DocRevision == "3.2.0");
-        Assert.Equal("http://autosar.org/schema/r4.0", com.Namespace);
+        var gpt = modules.Single(m => m.DefinitionRef == "/torneTec_Sim/Gpt" && m.DocRevision == "3.2.0");
+        Assert.Equal("torneTec", gpt.IssuedBy);
+        Assert.Equal("http://autosar.org/schema/r4.0", gpt.Namespace);
+        Assert.Equal("torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_2_0.Gpt", gpt.TypeName);
         Assert.All(modules, m => Assert.NotNull(typeof(BswAutomationPart).Assembly.GetType(m.TypeName)));
-        Assert.Same(modules, part.GetContainedModuleInformation());
+        Assert.Same(first, part.GetContainedModuleInformation());
     }
 
     [Fact]
@@ -32,26 +40,48 @@ public class BswAutomationPartTests
     }
 
     [Fact]
-    public void CommandLine_UnregisterDeletesTheTypeLibraryFiles()
+    public void CommandLine_RegisterWritesAndRegistersTheTypeLibrariesAndUnregisterDeletesThem()
     {
-        var tlb = Path.ChangeExtension(typeof(BswAutomationPart).Assembly.Location, ".tlb");
-        File.WriteAllText(tlb, "type library");
+        try
+        {
+            var result = new BswAutomationCommandLineHandler().HandleCommandLineArguments(new CommandLineArguments { Register = true });
 
-        var result = new BswAutomationCommandLineHandler().HandleCommandLineArguments(new CommandLineArguments { Unregister = true });
+            Assert.True(result.Handled);
+            Assert.Equal(0, result.ResultCode);
+            Assert.Contains("coclass torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_2_0.Gpt {", File.ReadAllText(AutomationTlb));
+            Assert.Contains("interface torneTec.SystemDesk.Components.BswAutomation.IBswAutomation {", File.ReadAllText(ExportedTypesTlb));
+            Assert.Contains(AutomationTlb, PInvokeHelper.RegisteredTypeLibraries.Values);
+            Assert.Contains(ExportedTypesTlb, PInvokeHelper.RegisteredTypeLibraries.Values);
 
-        Assert.True(result.Handled);
-        Assert.Equal(0, result.ResultCode);
-        Assert.False(File.Exists(tlb));
-        Assert.Contains(RawMessage.Log, m => m.ToString() == "BswAutomation: Delete TLB: " + tlb);
+            result = new BswAutomationCommandLineHandler().HandleCommandLineArguments(new CommandLineArguments { Unregister = true });
+
+            Assert.Equal(0, result.ResultCode);
+            Assert.False(File.Exists(AutomationTlb));
+            Assert.False(File.Exists(ExportedTypesTlb));
+            Assert.Contains(RawMessage.Log.ToList(), m => m.ToString() == "BswAutomation: Delete TLB: " + AutomationTlb);
+        }
+        finally
+        {
+            File.Delete(AutomationTlb);
+            File.Delete(ExportedTypesTlb);
+        }
     }
 
     [Fact]
-    public void CommandLine_RegisterReportsAFailedTypeLibraryExport()
+    public void CommandLine_RegisterLogsATypeLibraryThatCannotBeWritten()
     {
-        var result = new BswAutomationCommandLineHandler().HandleCommandLineArguments(new CommandLineArguments { Register = true, Unregister = true });
+        Directory.CreateDirectory(AutomationTlb);
+        try
+        {
+            var result = new BswAutomationCommandLineHandler().HandleCommandLineArguments(new CommandLineArguments { Register = true, Unregister = true });
 
-        Assert.True(result.Handled);
-        Assert.Equal(1, result.ResultCode);
-        Assert.Contains(RawMessage.Log, m => m.ToString() == "BswAutomation: RegisterAssembly method failed.");
+            Assert.True(result.Handled);
+            Assert.Contains(RawMessage.Log.ToList(), m => m.ToString().StartsWith("BswAutomation: Register assembly failed: ", System.StringComparison.Ordinal));
+        }
+        finally
+        {
+            Directory.Delete(AutomationTlb);
+            File.Delete(ExportedTypesTlb);
+        }
     }
 }

@@ -1,122 +1,130 @@
 using System.Linq;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
-using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.Model;
 using Xunit;
-using Com = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3_2_0;
+using Gpt = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_2_0;
 
 public class EcucWrapperTests
 {
-    private readonly IEcucModuleConfigurationValues comModule = EcucModel.CreateModule("Com", "/torneTec_Sim/Com");
+    private const string Channel = "/torneTec_Sim/Gpt/GptChannelConfigSet/GptChannelConfiguration";
 
-    private Com.Com NewCom() => WrapperFactory.GetOrCreate<Com.Com>(comModule);
+    private readonly IEcucModuleConfigurationValues gptModule = EcucModel.CreateModule("Gpt", "/torneTec_Sim/Gpt");
+
+    private Gpt.IGptChannelConfiguration NewChannel(string name) => new Gpt.Gpt(gptModule).GptChannelConfigSet.GptChannelConfigurations.Add(name);
+
+    private IEcucContainerValue HostChannel => gptModule.Containers.Elements.Single().SubContainers.Elements.Single();
 
     [Fact]
-    public void SubContainer_GetSyncsWithTheHostAndAddClearOptionalSubContainer()
+    public void SubContainers_GetAddItemRemoveClearOnTheHostModule()
     {
-        var general = NewCom().ComGeneral;
+        var gpt = new Gpt.Gpt(gptModule);
+        var channels = gpt.GptChannelConfigSet.GptChannelConfigurations;
 
-        Assert.Same(general, NewCom().ComGeneral);
-        Assert.Single(comModule.Containers.Elements);
-        Assert.Equal("/torneTec_Sim/Com/ComGeneral", comModule.Containers.Elements[0].DefinitionRefPath);
+        var first = channels.Add("Ch1");
+        Assert.Same(first, channels.GetOrAdd("Ch1"));
+        channels.Add("Ch2");
+        Assert.Equal(new[] { "Ch1", "Ch2" }, channels.Names);
+        Assert.Same(first, channels.Item("Ch1"));
+        Assert.Equal(Channel, gptModule.Containers.Elements.Single().SubContainers.Elements[0].DefinitionRefPath);
 
-        Assert.False(general.IsComTimeBaseAvailable);
-        general.AddComTimeBase();
-        Assert.True(general.IsComTimeBaseAvailable);
-        general.ClearComTimeBase();
-        Assert.False(general.IsComTimeBaseAvailable);
+        channels.Remove(first);
+        Assert.Equal(new[] { "Ch2" }, channels.Names);
+        channels.Clear();
+        Assert.Equal(0, channels.Count);
     }
 
     [Fact]
-    public void SubContainers_AddGetOrAddItemRemoveClear()
+    public void OptionalSubContainer_AddAndClear()
     {
-        var pdus = NewCom().ComConfig.ComIPdus;
+        var channel = NewChannel("Ch");
 
-        var first = pdus.Add("PduA");
-        Assert.Same(first, pdus.GetOrAdd("PduA"));
-        pdus.Add("PduB");
-        Assert.Equal(new[] { "PduA", "PduB" }, pdus.Names);
-        Assert.Same(first, pdus.Item("PduA"));
-
-        pdus.Remove(first);
-        Assert.Equal(new[] { "PduB" }, pdus.Names);
-        pdus.Clear();
-        Assert.Equal(0, pdus.Count);
+        Assert.False(channel.IsGptWakeupConfigurationAvailable);
+        Assert.Null(channel.GptWakeupConfiguration);
+        var wakeup = channel.AddGptWakeupConfiguration();
+        Assert.True(channel.IsGptWakeupConfigurationAvailable);
+        Assert.Same(wakeup, channel.GptWakeupConfiguration);
+        channel.ClearGptWakeupConfiguration();
+        Assert.False(channel.IsGptWakeupConfigurationAvailable);
     }
 
     [Fact]
-    public void BooleanAndUnsignedParameters_ReadTheDefaultUntilSetAndClear()
+    public void EnumerationParameter_ReadsTheDefinitionDefaultThenTheLiteralSetInTheHost()
     {
-        var general = NewCom().ComGeneral;
+        var channel = NewChannel("Ch");
 
-        Assert.False(general.IsComConfigurationUseDetDefined);
-        Assert.False(general.ComConfigurationUseDet);
-        general.ComConfigurationUseDet = true;
-        general.ComSupportedIPduGroups = 7;
+        Assert.Equal(Gpt.GptChannelMode.GPT_CH_MODE_CONTINUOUS, channel.GptChannelMode);
+        channel.GptChannelMode = Gpt.GptChannelMode.GPT_CH_MODE_ONESHOT;
 
-        Assert.True(general.IsComConfigurationUseDetDefined);
-        Assert.True(general.ComConfigurationUseDet);
-        Assert.Equal(7UL, general.ComSupportedIPduGroups);
-        var hostContainer = comModule.Containers.Elements[0];
-        Assert.Equal(2, hostContainer.ParameterValues.Count);
-
-        general.ClearComConfigurationUseDet();
-        Assert.False(general.IsComConfigurationUseDetDefined);
+        Assert.Equal(Gpt.GptChannelMode.GPT_CH_MODE_ONESHOT, channel.GptChannelMode);
+        Assert.Equal("GPT_CH_MODE_ONESHOT", HostChannel.ParameterValues.Elements.OfType<IEcucTextualParamValue>().Single().Value);
     }
 
     [Fact]
-    public void EnumerationParameter_IsStoredAsItsLiteral()
+    public void IntegerParameter_IsStoredAsNumberInTheHost()
     {
-        var pdu = NewCom().ComConfig.ComIPdus.Add("Pdu");
+        var channel = NewChannel("Ch");
 
-        pdu.ComIpduDirection = Com.ComIpduDirection.SEND;
+        channel.GptChannelId = 3;
 
-        Assert.Equal(Com.ComIpduDirection.SEND, pdu.ComIpduDirection);
-        var value = comModule.Containers.Elements[0].SubContainers.Elements[0].ParameterValues.Elements.OfType<IEcucTextualParamValue>().Single();
-        Assert.Equal("SEND", value.Value);
-    }
-
-    [Fact]
-    public void IntegerParameter_RoundTrips()
-    {
-        var config = NewCom().ComConfig;
-
-        config.ComConfigurationId = 42;
-
-        Assert.Equal(42L, config.ComConfigurationId);
+        Assert.Equal(3UL, channel.GptChannelId);
+        var value = HostChannel.ParameterValues.Elements.OfType<IEcucNumericalParamValue>().Single();
+        Assert.Equal(Channel + "/GptChannelId", value.DefinitionRefPath);
+        Assert.Equal(3.0, value.Value.CalculatedValue);
     }
 
     [Fact]
     public void FloatParameter_RoundTrips()
     {
-        var timeBase = NewCom().ComGeneral.AddComTimeBase();
+        var channel = NewChannel("Ch");
 
-        timeBase.ComGwTimeBase = 0.25;
+        channel.GptChannelTickFrequency = 2.5e6;
 
-        Assert.Equal(0.25, timeBase.ComGwTimeBase);
+        Assert.Equal(2.5e6, channel.GptChannelTickFrequency);
     }
 
     [Fact]
-    public void DefinitionInfo_DescribesTheModuleContainers()
+    public void BooleanParameter_SetAndClear()
     {
-        var info = NewCom().DefinitionInfo;
+        var channel = NewChannel("Ch");
 
-        Assert.Equal("/torneTec_Sim/Com/ComConfig", info.ComConfig.DefinitionPath);
-        Assert.Equal(2, info.GetContainers().Length);
+        Assert.False(channel.GptEnableWakeup);
+        channel.GptEnableWakeup = true;
+        channel.GptChannelId = 1;
+
+        Assert.True(channel.GptEnableWakeup);
+        Assert.Equal(2, HostChannel.ParameterValues.Count);
+        channel.GptEnableWakeup = false;
+        Assert.False(channel.GptEnableWakeup);
+        Assert.Equal(2, HostChannel.ParameterValues.Count);
     }
 
     [Fact]
-    public void ReferenceParameter_PointsAtTheTargetAndByPath()
+    public void ReferenceParameter_PointsAtATargetOrAPath()
     {
-        var config = NewCom().ComConfig;
-        var pdu = config.ComIPdus.Add("Pdu");
-        var target = comModule.Containers.Elements[0];
+        var gpt = new Gpt.Gpt(gptModule);
+        var clock = gpt.GptDriverConfiguration.GptClockReferencePoints.Add("Clk");
+        var channel = gpt.GptChannelConfigSet.GptChannelConfigurations.Add("Ch");
 
-        pdu.PduIdRef = target;
-        Assert.Same(target, pdu.PduIdRef);
+        channel.GptChannelClkSrcRef = clock;
+        Assert.Same(clock, channel.GptChannelClkSrcRef);
 
-        pdu.SetPduIdRef(null, "/EcuC/Pdus/Other", "ECUC-CONTAINER-VALUE", null);
-        Assert.Null(pdu.PduIdRef);
-        Assert.Equal("/EcuC/Pdus/Other", pdu.GetPduIdRefInfo().Path);
+        channel.SetGptChannelClkSrcRef(null, "/Ecu/Gpt/GptDriverConfiguration/Other", "ECUC-CONTAINER-VALUE", null);
+        Assert.Null(channel.GptChannelClkSrcRef);
+        Assert.Equal("/Ecu/Gpt/GptDriverConfiguration/Other", channel.GetGptChannelClkSrcRefInfo().Path);
+        var reference = (IEcucReferenceValue)gptModule.Containers.Elements.Single(c => c.ShortName == "GptChannelConfigSet").SubContainers.Elements.Single().ReferenceValues.Elements.Single();
+        Assert.Equal(Channel + "/GptChannelClkSrcRef", reference.DefinitionRefPath);
+    }
+
+    [Fact]
+    public void DefinitionInfo_DescribesContainersAndParameters()
+    {
+        var gpt = new Gpt.Gpt(gptModule);
+
+        Assert.Equal(new[] { "/torneTec_Sim/Gpt/GptChannelConfigSet", "/torneTec_Sim/Gpt/GptConfigurationOfOptApiServices", "/torneTec_Sim/Gpt/GptDriverConfiguration" },
+            gpt.DefinitionInfo.GetContainers().Select(c => c.DefinitionPath));
+        var channelId = NewChannel("Ch").DefinitionInfo.GptChannelId;
+        Assert.Equal(Channel + "/GptChannelId", channelId.DefinitionPath);
+        Assert.Equal("ECUC-INTEGER-PARAM-DEF", channelId.Type);
     }
 }

@@ -2,6 +2,7 @@ using torneTec.Common.BasicVarDesc;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableFramework.IFDataAccess.ConsumerInterfaces;
 using torneTec.ControlDesk.VariablesManagementInterfaces;
+using torneTec.ControlDesk.VariablesManagement.Interfaces;
 using System.Runtime.InteropServices;
 using ImplementationIfDataAccessFactory = torneTec.Common.VariableFramework.IFDataAccess.Implementation.IfDataAccessFactory;
 

@@ -1263,12 +1263,12 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
 
                 // Testbenches are discovered only from .imf files in this fixed folder. A missing
                 // folder yields an empty list, while an error yields null.
-                if (!Directory.Exists(@"C:\ProgramData\ASAM\XIL\Implementation"))
+                if (!Directory.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ASAM", "XIL", "Implementation")))
                 {
                     return returnList;
                 }
 
-                DirectoryInfo dInfo = new DirectoryInfo(@"C:\ProgramData\ASAM\XIL\Implementation");
+                DirectoryInfo dInfo = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ASAM", "XIL", "Implementation"));
                 foreach (FileInfo file in dInfo.GetFiles())
                 {
                     if (file.Extension == ".imf")

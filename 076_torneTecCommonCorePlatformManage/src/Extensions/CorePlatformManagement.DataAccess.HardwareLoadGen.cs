@@ -6,7 +6,6 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
     using torneTec.DataAccessDataAccess;
     using torneTec.DataAccessDataAccess.RoleInterface;
 
-    [GeneratedCodeAttribute("AccessInterfaceCodeGenerator", "18.2.1")]
     public static partial class PropertyAndAssociationExtensions
     {
         private static readonly Implementation.HardwareElement HardwareElement_Element = new Implementation.HardwareElement();

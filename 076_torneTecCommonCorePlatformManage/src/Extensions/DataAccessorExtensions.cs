@@ -20,7 +20,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "PackageName".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> PackageName<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> PackageName<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.PackageName<T>(access);
         }
@@ -29,7 +29,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "PackageSerialNumber".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> PackageSerialNumber<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> PackageSerialNumber<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.PackageSerialNumber<T>(access);
         }
@@ -38,7 +38,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "CompliantFirmware".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> CompliantFirmware<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> CompliantFirmware<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.CompliantFirmware<T>(access);
         }
@@ -47,7 +47,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ProductVariant".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ProductVariant<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ProductVariant<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ProductVariant<T>(access);
         }
@@ -56,7 +56,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ApplicationCores".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ApplicationCores<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ApplicationCores<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ApplicationCores<T>(access);
         }
@@ -65,7 +65,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Hypervisor".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Hypervisor<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Hypervisor<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Hypervisor<T>(access);
         }
@@ -74,7 +74,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ValidLicense".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ValidLicense<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ValidLicense<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ValidLicense<T>(access);
         }
@@ -83,7 +83,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ExpiredLicense".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ExpiredLicense<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ExpiredLicense<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ExpiredLicense<T>(access);
         }
@@ -92,7 +92,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Date".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Date<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Date<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Date<T>(access);
         }
@@ -101,7 +101,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "LicenseType".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> LicenseType<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> LicenseType<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.LicenseType<T>(access);
         }
@@ -110,7 +110,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MemberOfRack".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MemberOfRack<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MemberOfRack<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MemberOfRack<T>(access);
         }
@@ -119,7 +119,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MacAddress".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MacAddress<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MacAddress<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MacAddress<T>(access);
         }
@@ -128,7 +128,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SubnetMask".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SubnetMask<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SubnetMask<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SubnetMask<T>(access);
         }
@@ -137,7 +137,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IPAddress".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IPAddress<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IPAddress<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IPAddress<T>(access);
         }
@@ -146,7 +146,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IPMode".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IPMode<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IPMode<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IPMode<T>(access);
         }
@@ -155,7 +155,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ActiveFirmware".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ActiveFirmware<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ActiveFirmware<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ActiveFirmware<T>(access);
         }
@@ -164,7 +164,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IsConnected".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IsConnected<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IsConnected<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IsConnected<T>(access);
         }
@@ -173,7 +173,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IsFlashMemorySupported".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IsFlashMemorySupported<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IsFlashMemorySupported<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IsFlashMemorySupported<T>(access);
         }
@@ -182,7 +182,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "OperatingSystem".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> OperatingSystem<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> OperatingSystem<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.OperatingSystem<T>(access);
         }
@@ -191,7 +191,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ActiveFpga".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ActiveFpga<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ActiveFpga<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ActiveFpga<T>(access);
         }
@@ -200,7 +200,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Panel".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Panel<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Panel<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Panel<T>(access);
         }
@@ -209,7 +209,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MpConnections".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MpConnections<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MpConnections<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MpConnections<T>(access);
         }
@@ -218,7 +218,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "BackplaneProductVersion".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> BackplaneProductVersion<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> BackplaneProductVersion<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.BackplaneProductVersion<T>(access);
         }
@@ -227,7 +227,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "BackplaneFpgaVersion".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> BackplaneFpgaVersion<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> BackplaneFpgaVersion<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.BackplaneFpgaVersion<T>(access);
         }
@@ -236,7 +236,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "BackplaneSerialNumber".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> BackplaneSerialNumber<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> BackplaneSerialNumber<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.BackplaneSerialNumber<T>(access);
         }
@@ -245,7 +245,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "InternalWiring".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> InternalWiring<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> InternalWiring<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.InternalWiring<T>(access);
         }
@@ -254,7 +254,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "BoardName".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> BoardName<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> BoardName<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.BoardName<T>(access);
         }
@@ -263,7 +263,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "FiuDomain".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> FiuDomain<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> FiuDomain<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.FiuDomain<T>(access);
         }
@@ -272,7 +272,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ConsistencyCheckDisabled".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ConsistencyCheckDisabled<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ConsistencyCheckDisabled<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ConsistencyCheckDisabled<T>(access);
         }
@@ -281,7 +281,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ConnectionConfig".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ConnectionConfig<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ConnectionConfig<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ConnectionConfig<T>(access);
         }
@@ -290,7 +290,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "InternalConnection".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> InternalConnection<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> InternalConnection<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.InternalConnection<T>(access);
         }
@@ -299,7 +299,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ExternalConnection".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ExternalConnection<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ExternalConnection<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ExternalConnection<T>(access);
         }
@@ -308,7 +308,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Model".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Model<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Model<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Model<T>(access);
         }
@@ -317,7 +317,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SwitchConfig".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SwitchConfig<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SwitchConfig<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SwitchConfig<T>(access);
         }
@@ -326,7 +326,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "PermanentSwitchConfig".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> PermanentSwitchConfig<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> PermanentSwitchConfig<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.PermanentSwitchConfig<T>(access);
         }
@@ -335,7 +335,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "PermanentSwitchConfigInternal".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> PermanentSwitchConfigInternal<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> PermanentSwitchConfigInternal<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.PermanentSwitchConfigInternal<T>(access);
         }
@@ -344,7 +344,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "EthernetInterface".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> EthernetInterface<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> EthernetInterface<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.EthernetInterface<T>(access);
         }
@@ -353,7 +353,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "HarddriveMemorySize".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> HarddriveMemorySize<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> HarddriveMemorySize<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.HarddriveMemorySize<T>(access);
         }
@@ -362,7 +362,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "TargetSlot".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> TargetSlot<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> TargetSlot<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.TargetSlot<T>(access);
         }
@@ -371,7 +371,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "TargetDSNumber".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> TargetDSNumber<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> TargetDSNumber<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.TargetDSNumber<T>(access);
         }
@@ -380,7 +380,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "TargetSerialNumber".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> TargetSerialNumber<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> TargetSerialNumber<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.TargetSerialNumber<T>(access);
         }
@@ -389,7 +389,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Index".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Index<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Index<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Index<T>(access);
         }
@@ -398,7 +398,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "VendorPartNumber".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> VendorPartNumber<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> VendorPartNumber<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.VendorPartNumber<T>(access);
         }
@@ -407,7 +407,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "PortCount".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> PortCount<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> PortCount<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.PortCount<T>(access);
         }
@@ -416,7 +416,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SignalPins".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SignalPins<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SignalPins<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SignalPins<T>(access);
         }
@@ -425,7 +425,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ConnectorPins".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ConnectorPins<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ConnectorPins<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ConnectorPins<T>(access);
         }
@@ -434,7 +434,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "HardwareFunctionalityType".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> HardwareFunctionalityType<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> HardwareFunctionalityType<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.HardwareFunctionalityType<T>(access);
         }
@@ -443,7 +443,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ChipType".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ChipType<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ChipType<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ChipType<T>(access);
         }
@@ -452,7 +452,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "LogicCells".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> LogicCells<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> LogicCells<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.LogicCells<T>(access);
         }
@@ -461,7 +461,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SystemLogicCells".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SystemLogicCells<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SystemLogicCells<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SystemLogicCells<T>(access);
         }
@@ -470,7 +470,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "BlockRam".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> BlockRam<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> BlockRam<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.BlockRam<T>(access);
         }
@@ -479,7 +479,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "UltraRam".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> UltraRam<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> UltraRam<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.UltraRam<T>(access);
         }
@@ -488,7 +488,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ExternalRam".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ExternalRam<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ExternalRam<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ExternalRam<T>(access);
         }
@@ -497,7 +497,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "JalrenorSlices".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> JalrenorSlices<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> JalrenorSlices<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.JalrenorSlices<T>(access);
         }
@@ -506,7 +506,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "FpgaUserVersion".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> FpgaUserVersion<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> FpgaUserVersion<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.FpgaUserVersion<T>(access);
         }
@@ -515,7 +515,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ModuleCount".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ModuleCount<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ModuleCount<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ModuleCount<T>(access);
         }
@@ -524,7 +524,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SegmentId".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SegmentId<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SegmentId<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SegmentId<T>(access);
         }
@@ -533,7 +533,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ElectricalInterfaceType".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ElectricalInterfaceType<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ElectricalInterfaceType<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ElectricalInterfaceType<T>(access);
         }
@@ -542,7 +542,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "BoardType".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> BoardType<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> BoardType<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.BoardType<T>(access);
         }
@@ -551,7 +551,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Configuration".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Configuration<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Configuration<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Configuration<T>(access);
         }
@@ -560,7 +560,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SupportedOptions".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SupportedOptions<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SupportedOptions<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SupportedOptions<T>(access);
         }
@@ -569,7 +569,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "FailureClasses".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> FailureClasses<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> FailureClasses<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.FailureClasses<T>(access);
         }
@@ -578,7 +578,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SlaveApuCount".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SlaveApuCount<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SlaveApuCount<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SlaveApuCount<T>(access);
         }
@@ -587,7 +587,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SlaveApuResolution".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SlaveApuResolution<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SlaveApuResolution<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SlaveApuResolution<T>(access);
         }
@@ -596,7 +596,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SlaveApuVersion".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SlaveApuVersion<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SlaveApuVersion<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SlaveApuVersion<T>(access);
         }
@@ -605,7 +605,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "SlaveApuSpeed".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> SlaveApuSpeed<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> SlaveApuSpeed<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.SlaveApuSpeed<T>(access);
         }
@@ -614,7 +614,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Bandwidth".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Bandwidth<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Bandwidth<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Bandwidth<T>(access);
         }
@@ -623,7 +623,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "ConnectionType".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> ConnectionType<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> ConnectionType<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.ConnectionType<T>(access);
         }
@@ -632,7 +632,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Features".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Features<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Features<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Features<T>(access);
         }
@@ -641,7 +641,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IOModuleSlot".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IOModuleSlot<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IOModuleSlot<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IOModuleSlot<T>(access);
         }
@@ -650,7 +650,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IOModulePort".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IOModulePort<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IOModulePort<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IOModulePort<T>(access);
         }
@@ -659,7 +659,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "PowerEnabled".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> PowerEnabled<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> PowerEnabled<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.PowerEnabled<T>(access);
         }
@@ -668,7 +668,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Duplex".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Duplex<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Duplex<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Duplex<T>(access);
         }
@@ -677,7 +677,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MasterSlaveMode".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MasterSlaveMode<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MasterSlaveMode<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MasterSlaveMode<T>(access);
         }
@@ -686,7 +686,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Autonegotiation".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Autonegotiation<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Autonegotiation<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Autonegotiation<T>(access);
         }
@@ -695,7 +695,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Linkspeed".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Linkspeed<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Linkspeed<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Linkspeed<T>(access);
         }
@@ -704,7 +704,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Termination".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Termination<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Termination<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Termination<T>(access);
         }
@@ -713,7 +713,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Feedthrough".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Feedthrough<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Feedthrough<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Feedthrough<T>(access);
         }
@@ -722,7 +722,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Plca".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Plca<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Plca<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Plca<T>(access);
         }
@@ -731,7 +731,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "NodeId".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> NodeId<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> NodeId<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.NodeId<T>(access);
         }
@@ -740,7 +740,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "NodeCount".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> NodeCount<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> NodeCount<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.NodeCount<T>(access);
         }
@@ -749,7 +749,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MaxNumAdditionalPackets".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MaxNumAdditionalPackets<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MaxNumAdditionalPackets<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MaxNumAdditionalPackets<T>(access);
         }
@@ -758,7 +758,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "TransmitOpportunityTimer".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> TransmitOpportunityTimer<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> TransmitOpportunityTimer<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.TransmitOpportunityTimer<T>(access);
         }
@@ -767,7 +767,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IC".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IC<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IC<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IC<T>(access);
         }
@@ -776,7 +776,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "TypeInfo".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> TypeInfo<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> TypeInfo<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.TypeInfo<T>(access);
         }
@@ -785,7 +785,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MaximumBaudrate".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MaximumBaudrate<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MaximumBaudrate<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MaximumBaudrate<T>(access);
         }
@@ -794,7 +794,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MaximumBaudrateDataphase".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MaximumBaudrateDataphase<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MaximumBaudrateDataphase<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MaximumBaudrateDataphase<T>(access);
         }
@@ -803,7 +803,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "HasWakeUpSleepSupport".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> HasWakeUpSleepSupport<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> HasWakeUpSleepSupport<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.HasWakeUpSleepSupport<T>(access);
         }
@@ -812,7 +812,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "HasPartialNetworkingSupport".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> HasPartialNetworkingSupport<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> HasPartialNetworkingSupport<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.HasPartialNetworkingSupport<T>(access);
         }
@@ -821,7 +821,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "HasBusErrorSupport".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> HasBusErrorSupport<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> HasBusErrorSupport<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.HasBusErrorSupport<T>(access);
         }
@@ -830,7 +830,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "HasFeedTroughOption".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> HasFeedTroughOption<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> HasFeedTroughOption<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.HasFeedTroughOption<T>(access);
         }
@@ -839,7 +839,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "IsApplicable".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> IsApplicable<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> IsApplicable<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.IsApplicable<T>(access);
         }
@@ -848,7 +848,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "CompliantOperatingSystem".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> CompliantOperatingSystem<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> CompliantOperatingSystem<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.CompliantOperatingSystem<T>(access);
         }
@@ -857,7 +857,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MemberCount".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MemberCount<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MemberCount<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MemberCount<T>(access);
         }
@@ -866,7 +866,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "Participants".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> Participants<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> Participants<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.Participants<T>(access);
         }
@@ -875,7 +875,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Gets the data accessor for "MemberIndex".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<T> MemberIndex<T>(this DataAccessor dummy, Access access)
+        public static IDataAccessor<T> MemberIndex<T>(this RoleInterface.DataAccessor dummy, Access access)
         {
             return DataAccessor.MemberIndex<T>(access);
         }
@@ -884,7 +884,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Calls the method "Roles".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<IEnumerable<string>> Roles(this DataAccessor dummy, Access access)
+        public static IDataAccessor<IEnumerable<string>> Roles(this RoleInterface.DataAccessor dummy, Access access)
         {
             return ((IAccessorAccess)access.DataAspect).GetDataAccessor<IEnumerable<string>>("Roles");
         }
@@ -893,7 +893,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Extensions
         /// Calls the method "IsOfRole".
         /// </summary>
         /// <param name="dummy">Dummy parameter as C# does not supports partial classes.</param>
-        public static IDataAccessor<bool> IsOfRole(this DataAccessor dummy, Access access, string roleName)
+        public static IDataAccessor<bool> IsOfRole(this RoleInterface.DataAccessor dummy, Access access, string roleName)
         {
             return ((IAccessorAccess)access.DataAspect).GetDataAccessor<bool>("IsOfRole", roleName);
         }

@@ -14,7 +14,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.Commands
 
         public static DelegateCommand CreateCheckCommand()
         {
-            return new DelegateCommand(ExecuteCheck, CanExecuteCheck);
+            return new DelegateCommand(ExecuteCheck, CanExecuteCheck, CanExecuteCheck);
         }
 
         public static DelegateCommand CreateCollapseCommand(Action<object, object> execute)

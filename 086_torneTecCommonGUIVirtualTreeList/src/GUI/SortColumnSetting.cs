@@ -3,7 +3,7 @@ using torneTec.Common.GUI.VirtualTreeListControlInterfaces.Utils;
 
 namespace torneTec.Common.GUI.VirtualTreeListControl.GUI {
     public class SortColumnSetting {
-        public SortColumnSetting(IColumnInfo sortedColumn, SortOrder sortDirection = SortOrder.NONE) {
+        public SortColumnSetting(IColumnInfo sortedColumn, SortOrder sortDirection = SortOrder.Unspecified) {
             SortedColumn = sortedColumn;
             SortDirection = sortDirection;
         }

@@ -19,10 +19,10 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
     public class TehListItem : ListViewItem
     {
         /// <summary>
-        /// Never assigned in the code shown, so every member that reads TehTreeListControl depends
-        /// on it being set elsewhere before mouse or data-context events arrive.
+        /// The control that created this row (GetContainerForItemOverride).
         /// </summary>
         private readonly TehTreeListControl tehTreeListControl;
+        public TehListItem(TehTreeListControl tehTreeListControl) { this.tehTreeListControl = tehTreeListControl; }
         /// <summary>
         /// Set on a plain press over an item that is already part of a multi-selection, so that the
         /// selection change can be replayed on mouse up instead.
@@ -148,7 +148,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
         {
             // FindResource throws if no resource has this name, and the cast throws if it is not a
             // DataTemplate; neither is caught in this method.
-            string templateName = Extensions.GetTemplateName(columnInfo);
+            string templateName = Extensions.Extensions.GetTemplateName(columnInfo);
             var template = (DataTemplate)contentPresenter.FindResource(templateName);
 
             // Only the main column's template has an expand/collapse toggle to refresh.
@@ -325,7 +325,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
                 if (contentPresenter.Tag is GridViewColumnInfo)
                 {
                     IColumnInfo columnInfo = ((GridViewColumnInfo)contentPresenter.Tag).ColumnInfo;
-                    string templateName = Extensions.GetTemplateName(columnInfo);
+                    string templateName = Extensions.Extensions.GetTemplateName(columnInfo);
                     // The template is looked up from this row here, while
                     // UpdateBindingsByColumnInfo looks it up from the cell presenter.
                     var template = (DataTemplate)FindResource(templateName);

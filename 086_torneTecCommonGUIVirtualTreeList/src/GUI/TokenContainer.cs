@@ -49,7 +49,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControl.GUI
         {
             // Only clicks inside a TokenizedTextBox are redirected; anywhere else the click goes
             // straight to the base handling.
-            TokenizedTextBox tokenizedTextBox = Extensions.TryFindParent<TokenizedTextBox>(Child);
+            TokenizedTextBox tokenizedTextBox = Extensions.Extensions.TryFindParent<TokenizedTextBox>(Child);
             ContentPresenter contentPresenter = Child as ContentPresenter;
             TextPointer caretPointer = null;
 

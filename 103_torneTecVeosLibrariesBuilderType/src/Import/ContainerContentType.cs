@@ -22,6 +22,16 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Import
         /// <summary>
         /// 255 is kept apart from the low range used by the other values.
         /// </summary>
+        NotAssigned = 5,
+
+        AnyExecutableApplication = 6,
+
+        ExecutableApplicationBundle = 7,
+
+        ApplicationProcess = 8,
+
+        PreconfiguredTargetMachine = 9,
+
         Unsupported = 255
     }
 }

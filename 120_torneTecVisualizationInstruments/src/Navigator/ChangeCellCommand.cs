@@ -18,7 +18,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
                 new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeNothing),
                 new ChangeCellTypeCommand(cell,
-                    Common.Automation.Enums.HierarchyArrayCellTypeConstants.vaHierarchyArrayCellTypeText),
+                    Common.Automation.Enums.HierarchyArrayCellTypeConstants.Label),
                 new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeNumericControl),
                 new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants

@@ -49,7 +49,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
 
             // Rounded and square LEDs take a square at the cell's left edge with side equal to the
             // smaller dimension; for other styles the LED covers the whole cell.
-            if (parentProvider.Cell.Style == LedStyleConstants.Rounded || parentProvider.Cell.Style == LedStyleConstants.Square)
+            if (parentProvider.Cell.Style == LedStyleConstants.LedStyleChromeLargeLed || parentProvider.Cell.Style == LedStyleConstants.LedStyleFocusableLargeLed)
             {
                 rect.Width = Math.Min(rect.Height, rect.Width);
             }

@@ -47,7 +47,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             Rect rect = parentProvider.GetBounds();
 
-            if (parentProvider.Cell.Style == LedStyleConstants.Rounded || parentProvider.Cell.Style == LedStyleConstants.Square)
+            if (parentProvider.Cell.Style == LedStyleConstants.LedStyleChromeLargeLed || parentProvider.Cell.Style == LedStyleConstants.LedStyleFocusableLargeLed)
             {
                 // The text starts after the square LED plus a 4 pixel gap. For example, a 100×20
                 // cell gives X +24 and width 76.

@@ -10,7 +10,7 @@ using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Propert
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 {
     /// <summary>A loaded measurement file: its platforms with their master axes (rasters) and signals.</summary>
-    public class MeasurementFile
+    public class MeasurementFile : IDisposable
     {
         public MeasurementFile(string filePath)
         {
@@ -34,6 +34,17 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             Platform platform = new Platform(this, name);
             Platforms.Add(platform);
             return platform;
+        }
+
+        /// <summary>Releases what the file type holds for this file (overridden by the file types).</summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
         }
 
         public Signal FindSignal(string platformName, string masterAxisName, string variableName)

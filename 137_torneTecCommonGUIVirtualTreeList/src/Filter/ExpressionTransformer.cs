@@ -215,19 +215,19 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Filter
         switch (predicate.ComparisionOperator)
         {
           case ComparisionOperator.Greater:
-            result = Expression.LessThanOrEqual(compCompareCall, Expression.Constant(0));
+            result = Expression.LessThan(compCompareCall, Expression.Constant(0));
             break;
           case ComparisionOperator.GreaterOrEqual:
-            result = Expression.LessThan(compCompareCall, Expression.Constant(0));
+            result = Expression.LessThanOrEqual(compCompareCall, Expression.Constant(0));
             break;
           case ComparisionOperator.Equal:
             result = Expression.Equal(compCompareCall, Expression.Constant(0));
             break;
           case ComparisionOperator.Lesser:
-            result = Expression.GreaterThanOrEqual(compCompareCall, Expression.Constant(0));
+            result = Expression.GreaterThan(compCompareCall, Expression.Constant(0));
             break;
           case ComparisionOperator.LesserOrEqual:
-            result = Expression.GreaterThan(compCompareCall, Expression.Constant(0));
+            result = Expression.GreaterThanOrEqual(compCompareCall, Expression.Constant(0));
             break;
           case ComparisionOperator.NotEqual:
             result = Expression.NotEqual(compCompareCall, Expression.Constant(0));

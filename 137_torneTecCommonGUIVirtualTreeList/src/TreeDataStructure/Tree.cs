@@ -1050,7 +1050,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.TreeDataStructure
             if ((localCard > 0) && (node.Item != null) && (predicate(node.Item) == true))
             {
                 NodeAccessor<T>[] path = stack.ToArray();
-                yield return new NodeInfo<T>(this, new InnerPath<T>(path), path, depth: depth, position: -1);
+                yield return new NodeInfo<T>(this, new InnerPath<T>(path), path, depth, -1);
             }
 
             if (node.Children != null)
@@ -1113,7 +1113,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.TreeDataStructure
                             && (predicateRegex == null || predicateRegex(node.Children[index].Item) == true))
                         {
                             NodeAccessor<T>[] path = stack.ToArray();
-                            yield return new NodeInfo<T>(this, new InnerPath<T>(path), path, depth: depth, position: -1);
+                            yield return new NodeInfo<T>(this, new InnerPath<T>(path), path, depth, -1);
                         }
                     }
 

@@ -69,7 +69,7 @@ namespace torneTec.Common.GUI.VirtualTreeListControlInterfaces.Utils
   /// <summary>
   /// Provides a fast IComparer sort algorithm especially for a TreeList (FastStringArray).
   /// </summary>
-  public static class Sorter
+  public static partial class Sorter
   {
     /// <summary>
     /// Must return negative, zero or positive like Comparison&lt;T&gt;, because the sort only tests

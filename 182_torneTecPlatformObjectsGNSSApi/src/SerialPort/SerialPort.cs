@@ -28,7 +28,8 @@ namespace torneTec.PlatformObjects.GNSSApi.SerialPort
 
         public void Open() => serialPort.Open();
 
-        public string ReadExisting() => serialPort.ReadExisting();
+        // Mono's ReadExisting waits for data when none is there; the reader thread expects an empty string then.
+        public string ReadExisting() => serialPort.BytesToRead > 0 ? serialPort.ReadExisting() : string.Empty;
 
     }
 }

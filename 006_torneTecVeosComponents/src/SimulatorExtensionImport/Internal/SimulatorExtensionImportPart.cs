@@ -799,13 +799,13 @@ namespace torneTec.Veos.Components.SimulatorExtensionImport.Internal
             applicationServices.ImportOrReplaceVpus(Enumerable.Empty<IApplicationProcess>(), Enumerable.Empty<ITargetMachine>(), extensions: new ISimulatorExtension[] { simulatorExtension });
 
             // Set SourceContainer
-            var simExtSourceContainer = this.ModelController.ImmutableFactory.CreateSourceContainer(string.Empty,
+            var applicationSourceContainer = this.ModelController.ImmutableFactory.CreateSourceContainer(string.Empty,
                                                                                                         SimulatorExtension.FullName,
                                                                                                         SimulatorExtension.CreationTimeUtc,
                                                                                                         verificationType: "SHA512",
                                                                                                         verificationData: Sha512Service.CreateHashForFile(SimulatorExtension.FullName));
 
-            applicationServices.SetSourceContainer(simExtSourceContainer);
+            applicationServices.SetSourceContainer(applicationSourceContainer);
             #region Connect BusConnections to BusCluster
 
             // The extension is looked up again by id in the real application. Bus links made by

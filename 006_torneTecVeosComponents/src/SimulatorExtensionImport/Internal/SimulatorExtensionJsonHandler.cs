@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Schema;
 using Newtonsoft.Json.Serialization;
+using IApplicationCoreServices = torneTec.Veos.Components.ApplicationCoreServices.ET.IApplicationCoreServices;
 
 #pragma warning disable CS1591 // Fix of false-positive from StyleCop due to constructor not being ansered for public members
 

@@ -15,7 +15,7 @@ using torneTec.Veos.Applications.VeosBuildSspConsole.Properties;
 
 namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
 {
-    internal class ApplicationBuilder : IApplicationBuilder
+    internal partial class ApplicationBuilder : IApplicationBuilder
     {
         private const string SimulationSystemFileExtension = ".osa";
         private readonly string targetFilePath;

@@ -37,17 +37,17 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Configuration
 
                         case CodeCoverageLvl.FunctionCoverage:
                             applicationProcessBuilder.Settings.CodeAnalysisSettings.CodeCoverageSettings =
-                                BuilderCodeCoverageLevel.Function;
+                                BuilderCodeCoverageLevel.FunctionCoverage;
                             break;
 
                         case CodeCoverageLvl.DecisionCoverage:
                             applicationProcessBuilder.Settings.CodeAnalysisSettings.CodeCoverageSettings =
-                                BuilderCodeCoverageLevel.Decision;
+                                BuilderCodeCoverageLevel.DecisionCoverage;
                             break;
 
                         case CodeCoverageLvl.MultiConditionCoverage:
                             applicationProcessBuilder.Settings.CodeAnalysisSettings.CodeCoverageSettings =
-                                BuilderCodeCoverageLevel.MultiCondition;
+                                BuilderCodeCoverageLevel.MultiConditionCoverage;
                             break;
 
                         default:

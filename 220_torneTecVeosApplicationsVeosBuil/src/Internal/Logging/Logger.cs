@@ -36,6 +36,10 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Logging
 
         public ICommandLineErrorHandling CommandLineErrorHandling { get; }
 
+        public Logger()
+        {
+        }
+
         public Logger(ICommandLineErrorHandling commandLineErrorHandling)
         {
             CommandLineErrorHandling = commandLineErrorHandling;
@@ -72,8 +76,18 @@ namespace torneTec.Veos.Applications.VeosBuildSspConsole.Internal.Logging
         /// <param name="message">Message to be printed.</param>
         /// <param name="severity">Severity of this message.</param>
         /// <param name="addMessagePrefix">If true, prefix message with <see cref="ModuleName"/> and <see cref="Severity"/>.</param>
-        internal void Log(string message, Severity severity = Severity.Info, bool addMessagePrefix = true)
+        internal void Log(string message, Severity severity = Severity.Info, bool addMessagePrefix = true, bool writeToConsole = true, bool removeEscapeChars = false)
         {
+            if (!writeToConsole)
+            {
+                return;
+            }
+
+            if (removeEscapeChars)
+            {
+                message = Regex.Replace(message, "[\\p{Cc}-[\\r\\n]]", string.Empty);
+            }
+
             // Massage the message by removing empty lines or lines only containing "\r".
             message = Regex.Replace(message, "^\\s*$\\n|\\r", string.Empty, RegexOptions.Multiline).TrimEnd();
 

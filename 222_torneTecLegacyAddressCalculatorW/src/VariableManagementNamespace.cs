@@ -1,0 +1,4 @@
+// Added by issue 42: ACAddressCalculator imports this namespace but uses none of its types.
+namespace torneTec.Common.VariableManagement
+{
+}

@@ -1,0 +1,192 @@
+// The legacy variable-description type library (BasicVarDesc): the interfaces and constants that the
+// legacy adapters call. Written from the callers; enum values are numbered in declaration order.
+namespace torneTec.Common.BasicVarDesc
+{
+    using System.Collections;
+    using System.Runtime.InteropServices;
+
+    /// <summary>The database (coclass) a legacy object belongs to.</summary>
+    public partial interface Database
+    {
+    }
+
+    [System.Flags]
+    public enum VDObjectModifiedFlags
+    {
+        vdObjNotModified = 0,
+        vdObjModified = 1,
+    }
+
+    /// <summary>Common members of every legacy variable-description object.</summary>
+    [ComVisible(true)]
+    public partial interface IVDBase
+    {
+        Database Database { get; }
+        VDObjectModifiedFlags Modified { get; }
+        IVDBase Parent { get; }
+        int Temporary { get; }
+        IVDVariableDescription VariableDescription { get; }
+    }
+
+    /// <summary>Name and description of a legacy variable description.</summary>
+    [ComVisible(true)]
+    public partial interface IVDInformation
+    {
+        string Name { get; }
+    }
+
+    /// <summary>A legacy variable description (one platform/ECU part of an experiment).</summary>
+    [ComVisible(true)]
+    public partial interface IVDVariableDescription : IVDBase
+    {
+        IVDInformation Information { get; }
+
+        /// <summary>The memory segments of the description (enumerates <see cref="IVDMemorySegment"/>).</summary>
+        IEnumerable MemorySegments { get; }
+    }
+
+    /// <summary>A multi-platform description: a group of sub descriptions.</summary>
+    [ComVisible(true)]
+    public partial interface IVDVariableDescriptionGroup : IVDVariableDescription
+    {
+        /// <summary>The sub descriptions (enumerates <see cref="IVDVariableDescription"/>).</summary>
+        IEnumerable VariableDescriptions { get; }
+    }
+
+    /// <summary>A legacy variable.</summary>
+    [ComVisible(true)]
+    public partial interface IVDVariable : IVDBase
+    {
+    }
+
+    /// <summary>A legacy virtual (calculated) variable.</summary>
+    [ComVisible(true)]
+    public partial interface IVDVirtualVariable : IVDVariable
+    {
+    }
+
+    public enum VDMemoryTypeConstants
+    {
+        vdMemTypeRam,
+        vdMemTypeEeprom,
+        vdMemTypeEprom,
+        vdMemTypeRom,
+        vdMemTypeRegister,
+        vdMemTypeFlash,
+        vdMemTypeNotInEcu,
+    }
+
+    public enum VDMemoryLocationConstants
+    {
+        vdMemLocIntern,
+        vdMemLocExtern,
+        vdMemLocUndefined,
+    }
+
+    public enum VDMemoryContentConstants
+    {
+        vdMemContCode,
+        vdMemContData,
+        vdMemContOfflineData,
+        vdMemContVariables,
+        vdMemContSeram,
+        vdMemContReserved,
+        vdMemContCalibrationValues,
+        vdMemContExcludeFromFlash,
+        vdMemContUndefined,
+    }
+
+    /// <summary>A MEMORY_SEGMENT of a legacy variable description.</summary>
+    [ComVisible(true)]
+    public partial interface IVDMemorySegment : IVDBase
+    {
+        string Name { get; }
+        string Description { get; }
+        int Address { get; }
+        int Size { get; }
+        VDMemoryTypeConstants MemoryType { get; }
+        VDMemoryLocationConstants MemoryLocation { get; }
+        VDMemoryContentConstants MemoryContent { get; }
+
+        /// <summary>The mirror addresses: an int[] (a SAFEARRAY of longs), or another value when there are none.</summary>
+        object MirrorAddresses { get; }
+    }
+
+    /// <summary>The kind of a legacy variable.</summary>
+    public enum VDVariableTypeConstants
+    {
+        V_SCALAR,
+        V_MEASUREMENT,
+        V_MEASUREMENT_ARRAY,
+        V_VALUE_BLOCK,
+        V_STRUCT,
+        V_STRUCT_ARRAY,
+        V_SHARED_AXIS,
+        V_X_AXIS,
+        V_Y_AXIS,
+        V_FUNCTION_VALUES,
+        V_CURVE,
+        V_MAP,
+    }
+
+    /// <summary>How a variable's address is read: undefined or linear with the pointer width.</summary>
+    public enum VDAddressModeConstants
+    {
+        V_ADDRESSING_UNDEFINED,
+        V_ADDRESSING_LINEAR_BYTE,
+        V_ADDRESSING_LINEAR_WORD,
+        V_ADDRESSING_LINEAR_DWORD,
+        V_ADDRESSING_LINEAR_QWORD,
+    }
+
+    public enum VDRasterTypeConstants
+    {
+        VDRASTER_PERIODIC,
+        VDRASTER_EVENT,
+        VDRASTER_ASYNC,
+        VDRASTER_EXTERNAL_APP,
+        VDRASTER_DAQ_RATEGENERATOR,
+        VDRASTER_DAQ_TRIGGERSET,
+        VDRASTER_DAQ_EXTERN,
+    }
+
+    public enum VDUnitTypeConstants
+    {
+        VDUNIT_UNKNOWN,
+        VDUNIT_SEC,
+        VDUNIT_MS,
+        VDUNIT_US,
+        VDUNIT_NS,
+    }
+
+    public enum VDRasterVisibilityConstants
+    {
+        VDRASTER_VISIBLE,
+        VDRASTER_HIDDEN,
+    }
+
+    /// <summary>A legacy raster (measurement task) of a variable description.</summary>
+    [ComVisible(true)]
+    public partial interface IVDRasterInfo : IVDBase
+    {
+        string Description { get; }
+        string Name { get; }
+        int RasterID { get; }
+        VDRasterTypeConstants RasterType { get; }
+        double Rate { get; }
+        double SamplingPeriod { get; }
+        string Unit { get; }
+        VDUnitTypeConstants UnitType { get; }
+        VDRasterVisibilityConstants Visibility { get; }
+        object VisibilitySafe { get; }
+    }
+
+    /// <summary>The rasters of a legacy variable description, by name.</summary>
+    [ComVisible(true)]
+    public partial interface IVDRasterInfos : IVDBase
+    {
+        int Count { get; }
+        IVDRasterInfo Item(object varIndex);
+        IEnumerator GetEnumerator();
+    }
+}

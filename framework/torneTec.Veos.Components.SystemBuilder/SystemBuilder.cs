@@ -1,0 +1,439 @@
+// The VEOS system builder as VeosBuildSspConsole (220) calls it: preloads containers, configures executable-application and application-process builders.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using torneTec.Veos.Components.Foundation;
+using torneTec.Veos.Components.Foundation.Contracts;
+using torneTec.Veos.Components.SystemBuilder;
+using torneTec.Veos.Components.SystemBuilder.Delegates;
+using torneTec.Veos.Libraries.BuilderTypes.Build;
+using torneTec.Veos.Libraries.BuilderTypes.Import;
+using torneTec.Veos.Libraries.BuilderTypes.IO;
+using torneTec.Veos.Libraries.CodeGenerationBase;
+using torneTec.Veos.Libraries.DataModel;
+using torneTec.Veos.Libraries.VeosCore.FileSystem;
+
+namespace torneTec.Veos.Components
+{
+    /// <summary>The port of the system builder.</summary>
+    public interface ISystemBuilder
+    {
+        IPreBuildServices PreBuildServices { get; }
+
+        IExecutableApplicationBuilder CreateExecutableApplicationBuilder(IExecutableApplication application);
+    }
+}
+
+namespace torneTec.Veos.Components.SystemBuilder.Delegates
+{
+    public class ApplicationProcessBuildStateEventArgs : EventArgs
+    {
+        public ApplicationProcessBuildStateEventArgs(BuildState state) { State = state; }
+
+        public BuildState State { get; }
+    }
+
+    public delegate void ProcessBuildAdvancedEventHandler(object sender, ApplicationProcessBuildStateEventArgs args);
+}
+
+namespace torneTec.Veos.Components.SystemBuilder
+{
+    public enum BuildState
+    {
+        Ini,
+        Running,
+        Suspended,
+        Stopped,
+        Successful,
+        Error,
+    }
+
+    /// <summary>What a container holds, read when it is preloaded.</summary>
+    public interface IContainerInfo
+    {
+        ContainerContentType? ContainerContent { get; }
+
+        bool SupportsAdditionalCodeFiles { get; }
+
+        bool StrictContainerVersionCheck { get; set; }
+
+        /// <summary>The names of the files in the container.</summary>
+        IReadOnlyList<string> Entries { get; }
+    }
+
+    public interface IPreloadResult
+    {
+        IFileDescriptor Container { get; }
+
+        /// <summary>Null where the file is no container (not a zip archive).</summary>
+        IContainerInfo ContainerInfo { get; }
+    }
+
+    public interface IPreBuildServices
+    {
+        IPreloadResult PreloadSourceContainer(IFileDescriptor container);
+
+        IExecutableApplicationBuilder PreloadSystemDescription(IFileDescriptor systemDescription, IExecutableApplication application, IDirectoryAccess buildDirectory, bool strictContainerVersionCheck);
+    }
+
+    public interface IBuildMetaData
+    {
+        string Author { get; set; }
+
+        string Name { get; set; }
+    }
+
+    public interface IExecutableApplicationBuilderConfiguration
+    {
+        bool ReplaceTargetElementMetaData { get; set; }
+
+        string TargetDirectory { get; set; }
+
+        bool EnableLogging { get; set; }
+
+        bool StopOnFirstError { get; set; }
+    }
+
+    public interface IApplicationAssemblyProgress
+    {
+        bool IsAborted { get; }
+
+        void AbortBuild();
+    }
+
+    public interface IExecutableApplicationBuildResult
+    {
+        BuildState State { get; }
+
+        IExecutableApplicationBuilder Creator { get; }
+    }
+
+    public interface IExecutableApplicationBuilder
+    {
+        IExecutableApplication Application { get; }
+
+        IExecutableApplicationBuilderConfiguration Configuration { get; }
+
+        IBuildMetaData MetaData { get; }
+
+        IReadOnlyList<IApplicationProcessBuilder> ApplicationProcessBuilders { get; }
+
+        IApplicationProcessBuilder AddApplicationProcessBuilder(IPreloadResult preloadResult);
+
+        IApplicationAssemblyProgress PrepareSynchronousBuild();
+
+        IExecutableApplicationBuildResult BuildSynchronous(IApplicationAssemblyProgress progress);
+    }
+
+    public interface IXcpPortSettings
+    {
+        ushort TcpPort { get; set; }
+
+        bool Enabled { get; set; }
+    }
+
+    public interface ICodeAnalysisSettings
+    {
+        CodeCoverageLevel CodeCoverageSettings { get; set; }
+
+        bool GenerateDebuggerSymbolFile { get; set; }
+    }
+
+    public interface IApplicationProcessBuildSettings
+    {
+        bool NotifyStateChanges { get; set; }
+
+        bool CleanBuild { get; set; }
+
+        bool ShowAllCompilerWarnings { get; set; }
+
+        string WorkingDirectory { get; set; }
+
+        bool GenerateMaintenanceInformation { get; set; }
+
+        IXcpPortSettings XcpPort { get; }
+
+        ICodeAnalysisSettings CodeAnalysisSettings { get; }
+    }
+
+    public interface IApplicationProcessBuilder
+    {
+        event ProcessBuildAdvancedEventHandler BuildAdvanced;
+
+        IPreloadResult Source { get; }
+
+        IApplicationProcessBuildSettings Settings { get; }
+
+        IMakePackage MakePackage { get; }
+
+        IBuildMetaData MetaData { get; }
+
+        string TargetBoard { get; }
+
+        string Compiler { get; }
+
+        void UseSimulationTarget(string targetBoard, string compiler);
+    }
+
+    internal sealed class ContainerInfo : IContainerInfo
+    {
+        public ContainerContentType? ContainerContent { get; init; }
+
+        public bool SupportsAdditionalCodeFiles { get; init; }
+
+        public bool StrictContainerVersionCheck { get; set; }
+
+        public IReadOnlyList<string> Entries { get; init; } = Array.Empty<string>();
+    }
+
+    internal sealed class PreloadResult : IPreloadResult
+    {
+        public IFileDescriptor Container { get; init; }
+
+        public IContainerInfo ContainerInfo { get; init; }
+    }
+
+    internal sealed class BuildMetaData : IBuildMetaData
+    {
+        public string Author { get; set; }
+
+        public string Name { get; set; }
+    }
+
+    internal sealed class ExecutableApplicationBuilderConfiguration : IExecutableApplicationBuilderConfiguration
+    {
+        public bool ReplaceTargetElementMetaData { get; set; }
+
+        public string TargetDirectory { get; set; }
+
+        public bool EnableLogging { get; set; }
+
+        public bool StopOnFirstError { get; set; } = true;
+    }
+
+    internal sealed class XcpPortSettings : IXcpPortSettings
+    {
+        public ushort TcpPort { get; set; }
+
+        public bool Enabled { get; set; }
+    }
+
+    internal sealed class CodeAnalysisSettings : ICodeAnalysisSettings
+    {
+        public CodeCoverageLevel CodeCoverageSettings { get; set; }
+
+        public bool GenerateDebuggerSymbolFile { get; set; }
+    }
+
+    internal sealed class ApplicationProcessBuildSettings : IApplicationProcessBuildSettings
+    {
+        public bool NotifyStateChanges { get; set; }
+
+        public bool CleanBuild { get; set; }
+
+        public bool ShowAllCompilerWarnings { get; set; }
+
+        public string WorkingDirectory { get; set; }
+
+        public bool GenerateMaintenanceInformation { get; set; }
+
+        public IXcpPortSettings XcpPort { get; } = new XcpPortSettings();
+
+        public ICodeAnalysisSettings CodeAnalysisSettings { get; } = new CodeAnalysisSettings();
+    }
+
+    internal sealed class MakePackage : IMakePackage
+    {
+        public string Name { get; set; }
+
+        public ICodeFileCollection ApplicationFiles { get; } = new CodeFileCollection(null);
+
+        public ICodeFileCollection FrameFiles { get; } = new CodeFileCollection(null);
+
+        public IEnumerable<string> IncludeDirectories => ApplicationFiles.IncludeDirectories.Concat(FrameFiles.IncludeDirectories).Distinct();
+
+        public string CompilerOptions { get; set; }
+
+        public string CppCompilerOptions { get; set; }
+
+        public ICollection<string> AdditionalDefines { get; } = new List<string>();
+
+        public bool EnableVerboseMode { get; set; }
+    }
+
+    /// <summary>The builder of one application process (VPU) from a preloaded container.</summary>
+    internal sealed class ApplicationProcessBuilder : IApplicationProcessBuilder
+    {
+        public ApplicationProcessBuilder(IPreloadResult source)
+        {
+            Source = source;
+            MetaData.Name = Path.GetFileNameWithoutExtension(source.Container.Name);
+            MakePackage.Name = MetaData.Name;
+        }
+
+        public event ProcessBuildAdvancedEventHandler BuildAdvanced;
+
+        public IPreloadResult Source { get; }
+
+        public IApplicationProcessBuildSettings Settings { get; } = new ApplicationProcessBuildSettings();
+
+        public IMakePackage MakePackage { get; } = new MakePackage();
+
+        public IBuildMetaData MetaData { get; } = new BuildMetaData();
+
+        public string TargetBoard { get; private set; }
+
+        public string Compiler { get; private set; }
+
+        public void UseSimulationTarget(string targetBoard, string compiler)
+        {
+            TargetBoard = targetBoard ?? throw new ArgumentNullException(nameof(targetBoard));
+            Compiler = compiler ?? throw new ArgumentNullException(nameof(compiler));
+        }
+
+        internal void Notify(BuildState state)
+        {
+            if (Settings.NotifyStateChanges)
+            {
+                BuildAdvanced?.Invoke(this, new ApplicationProcessBuildStateEventArgs(state));
+            }
+        }
+    }
+
+    internal sealed class ApplicationAssemblyProgress : IApplicationAssemblyProgress
+    {
+        public bool IsAborted { get; private set; }
+
+        public void AbortBuild() => IsAborted = true;
+    }
+
+    internal sealed class ExecutableApplicationBuildResult : IExecutableApplicationBuildResult
+    {
+        public BuildState State { get; init; }
+
+        public IExecutableApplicationBuilder Creator { get; init; }
+    }
+
+    /// <summary>Builds an executable application (.osa) from the application processes added to it.</summary>
+    internal sealed class ExecutableApplicationBuilder : IExecutableApplicationBuilder
+    {
+        private readonly List<IApplicationProcessBuilder> processBuilders = new List<IApplicationProcessBuilder>();
+
+        public ExecutableApplicationBuilder(IExecutableApplication application)
+        {
+            Application = application ?? throw new ArgumentNullException(nameof(application));
+            MetaData.Name = application.Name;
+        }
+
+        public IExecutableApplication Application { get; }
+
+        public IExecutableApplicationBuilderConfiguration Configuration { get; } = new ExecutableApplicationBuilderConfiguration();
+
+        public IBuildMetaData MetaData { get; } = new BuildMetaData();
+
+        public IReadOnlyList<IApplicationProcessBuilder> ApplicationProcessBuilders => processBuilders;
+
+        public IApplicationProcessBuilder AddApplicationProcessBuilder(IPreloadResult preloadResult)
+        {
+            if (preloadResult?.ContainerInfo?.ContainerContent is null)
+            {
+                throw new ArgumentException("The container was not recognized.", nameof(preloadResult));
+            }
+            var builder = new ApplicationProcessBuilder(preloadResult);
+            processBuilders.Add(builder);
+            return builder;
+        }
+
+        public IApplicationAssemblyProgress PrepareSynchronousBuild()
+        {
+            return new ApplicationAssemblyProgress();
+        }
+
+        /// <summary>
+        /// Compiling the application processes needs the VEOS compiler toolchain of the chosen simulation target,
+        /// which this build does not hold: each process builder reports Ini and then Error, and so does the result.
+        /// </summary>
+        public IExecutableApplicationBuildResult BuildSynchronous(IApplicationAssemblyProgress progress)
+        {
+            var state = processBuilders.Count == 0 ? BuildState.Successful : BuildState.Error;
+            foreach (ApplicationProcessBuilder builder in processBuilders)
+            {
+                if (progress.IsAborted)
+                {
+                    builder.Notify(BuildState.Stopped);
+                    return new ExecutableApplicationBuildResult { State = BuildState.Stopped, Creator = this };
+                }
+                builder.Notify(BuildState.Ini);
+                builder.Notify(BuildState.Error);
+            }
+            return new ExecutableApplicationBuildResult { State = state, Creator = this };
+        }
+    }
+
+    /// <summary>Reads containers: a zip archive holding an FMI modelDescription.xml is an application process, one holding C/C++ sources a source container.</summary>
+    internal sealed class PreBuildServices : IPreBuildServices
+    {
+        private static readonly string[] SourceExtensions = { ".c", ".cpp", ".h", ".hpp" };
+
+        public IPreloadResult PreloadSourceContainer(IFileDescriptor container)
+        {
+            if (container == null || !container.Exists)
+            {
+                return new PreloadResult { Container = container };
+            }
+            List<string> entries;
+            try
+            {
+                using var archive = ZipFile.OpenRead(container.FullPath);
+                entries = archive.Entries.Select(e => e.FullName).ToList();
+            }
+            catch (InvalidDataException)
+            {
+                return new PreloadResult { Container = container };
+            }
+            bool hasSources = entries.Any(e => SourceExtensions.Contains(Path.GetExtension(e).ToLowerInvariant()));
+            ContainerContentType content = entries.Contains("modelDescription.xml")
+                ? ContainerContentType.ApplicationProcess
+                : hasSources ? ContainerContentType.SourceContainer : ContainerContentType.Unknown;
+            return new PreloadResult
+            {
+                Container = container,
+                ContainerInfo = new ContainerInfo { ContainerContent = content, SupportsAdditionalCodeFiles = hasSources, Entries = entries },
+            };
+        }
+
+        public IExecutableApplicationBuilder PreloadSystemDescription(IFileDescriptor systemDescription, IExecutableApplication application, IDirectoryAccess buildDirectory, bool strictContainerVersionCheck)
+        {
+            var builder = new ExecutableApplicationBuilder(application);
+            builder.Configuration.TargetDirectory = buildDirectory.FullName;
+            var preload = PreloadSourceContainer(systemDescription);
+            if (preload.ContainerInfo != null)
+            {
+                preload.ContainerInfo.StrictContainerVersionCheck = strictContainerVersionCheck;
+                builder.AddApplicationProcessBuilder(preload);
+            }
+            return builder;
+        }
+    }
+
+    public sealed class SystemBuilderService : ISystemBuilder
+    {
+        public IPreBuildServices PreBuildServices { get; } = new PreBuildServices();
+
+        public IExecutableApplicationBuilder CreateExecutableApplicationBuilder(IExecutableApplication application) => new ExecutableApplicationBuilder(application);
+    }
+
+    /// <summary>Offers the system builder.</summary>
+    public sealed class SystemBuilderComponent : ComponentBase
+    {
+        public override ComponentPartLifeCycleModel OfferedLifeCycleModel => ComponentPartLifeCycleModel.Provider;
+
+        public override void Start() => GetCreatedComponentPart<SystemBuilderService>(true);
+
+        public override void Shutdown()
+        {
+        }
+    }
+}

@@ -1,0 +1,192 @@
+// Stand-in for the ModelDesk (NX) frame's component host: loads a frame component, hands it its site, raises the start-up
+// events, offers the frame's command objects and runs bound commands; with the frame's project manager (active project,
+// project events through its connection point) and project experiment support (added by issue 32).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices.ComTypes;
+using torneTec.Common.FrameComponent;
+using torneTec.ProjectExperimentInternalLib5;
+
+namespace ModelDeskFrame.Stub
+{
+    /// <summary>The frame's side of one loaded component.</summary>
+    public class FrameComponentSite : IFrameComponentSite, IFrameCommandManager
+    {
+        private readonly Dictionary<string, FrameCommand> commands = new Dictionary<string, FrameCommand>();
+
+        public event EventHandler<CreateUserInterfaceEventArgs> CreateUserInterface;
+
+        public event EventHandler ConnectToOtherComponents;
+
+        public event EventHandler StartupCompleted;
+
+        public event EventHandler RemoveComponentConnections;
+
+        public event EventHandler Disconnect;
+
+        public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
+
+        /// <summary>The services the frame's components export: those registered with the common service provider.</summary>
+        public IComponentServices Services { get; } = new ComponentServices();
+
+        /// <summary>The application as the component sees it (set by the frame that loads the component).</summary>
+        public IFrameApplication Application { get; set; }
+
+        public IFrameCommand GetCommand(string commandID)
+        {
+            if (!this.commands.TryGetValue(commandID, out var command))
+            {
+                command = new FrameCommand(commandID);
+                this.commands.Add(commandID, command);
+            }
+
+            return command;
+        }
+
+        /// <summary>Loads the component as the frame does at start-up.</summary>
+        public void Load(IFrameComponent component)
+        {
+            component.SetSite(this);
+            this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
+            this.ConnectToOtherComponents?.Invoke(this, EventArgs.Empty);
+            this.StartupCompleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Unloads the component as the frame does at shutdown.</summary>
+        public void Unload()
+        {
+            this.RemoveComponentConnections?.Invoke(this, EventArgs.Empty);
+            this.Disconnect?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>The user picks the command: it runs when its binding reports it enabled. Returns whether it ran.</summary>
+        public bool Invoke(string commandID)
+        {
+            var binding = this.Commands.FirstOrDefault(b => b.CommandID == commandID);
+            if (binding == null || !binding.QueryState().IsEnabled)
+            {
+                return false;
+            }
+
+            binding.Execute();
+            return true;
+        }
+    }
+
+    /// <summary>The exports of the components: the services registered with the common service provider.</summary>
+    public class ComponentServices : IComponentServices
+    {
+        public T TryGetExport<T>() where T : class => torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<T>();
+    }
+
+    /// <summary>A command object of the frame (menu entry) with its texts and icon.</summary>
+    public class FrameCommand : IFrameCommand, IIconHolder
+    {
+        public FrameCommand(string commandID)
+        {
+            this.CommandID = commandID;
+        }
+
+        public event EventHandler CanExecuteChanged;
+
+        public string CommandID { get; }
+
+        public string Caption { get; set; }
+
+        public string Tooltip { get; set; }
+
+        public string Description { get; set; }
+
+        public System.Drawing.Bitmap Icon { get; private set; }
+
+        public void AddIcon(System.Drawing.Bitmap icon) => this.Icon = icon;
+
+        public bool CanExecute(object parameter) => true;
+
+        public void Execute(object parameter) => this.CanExecuteChanged?.Invoke(this, EventArgs.Empty);
+    }
+
+    /// <summary>The frame's project manager: the open project, the registered components, project events to advised sinks.</summary>
+    public class ProjectManager : IDSProjectManager, IDSComponentSupport, IConnectionPointContainer, IConnectionPoint
+    {
+        private readonly Dictionary<int, IDSProjectManagerEvents> sinks = new Dictionary<int, IDSProjectManagerEvents>();
+        private int nextCookie = 1;
+
+        public IDSProject ActiveProject { get; private set; }
+
+        public IDictionary<string, object> Components { get; } = new Dictionary<string, object>();
+
+        public IDSProject GetActiveProject() => this.ActiveProject;
+
+        public void AddComponent(string name, object component) => this.Components[name] = component;
+
+        /// <summary>Opens the project: the components are told (GENERAL), then read their data from the stream.</summary>
+        public void Open(IDSProject project, torneTec.Common.Serialization.IDSSerialize stream)
+        {
+            this.ActiveProject = project;
+            this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_GENERAL));
+            foreach (var support in this.Components.Values.OfType<IDSProjectExperimentSupport>())
+            {
+                support.ReadProjectInformation(stream);
+            }
+
+            this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_OPENED));
+        }
+
+        /// <summary>Saves the project: each component writes its data into the stream.</summary>
+        public void Save(torneTec.Common.Serialization.IDSSerialize stream)
+        {
+            foreach (var support in this.Components.Values.OfType<IDSProjectExperimentSupport>())
+            {
+                support.SaveProjectInformation(stream);
+            }
+        }
+
+        public void Close()
+        {
+            var project = this.ActiveProject;
+            this.ActiveProject = null;
+            this.Raise(s => s.ProjectUpdated(project, UpdateReason.DS_UPDATE_CLOSED));
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) => ppCP = riid == typeof(IDSProjectManagerEvents).GUID ? this : null;
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotSupportedException();
+
+        public void GetConnectionInterface(out Guid pIID) => pIID = typeof(IDSProjectManagerEvents).GUID;
+
+        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) => ppCPC = this;
+
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = this.nextCookie++;
+            this.sinks.Add(pdwCookie, (IDSProjectManagerEvents)pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie) => this.sinks.Remove(dwCookie);
+
+        public void EnumConnections(out IEnumConnections ppEnum) => throw new NotSupportedException();
+
+        private void Raise(Action<IDSProjectManagerEvents> call)
+        {
+            foreach (var sink in this.sinks.Values.ToList())
+            {
+                call(sink);
+            }
+        }
+    }
+
+    /// <summary>A project of the frame; Modified marks unsaved changes.</summary>
+    public class Project : IDSProject, IDSNavigatorItem
+    {
+        public Project(string name)
+        {
+            this.Name = name;
+        }
+
+        public string Name { get; }
+
+        public int Modified { get; set; }
+    }
+}

@@ -1,0 +1,123 @@
+// Stand-in for the validation manager of the SystemDesk host program: loads the validation rules through MEF and runs them on model elements.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
+using System.ComponentModel.Composition.Primitives;
+using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
+using torneTec.SystemDesk.ValidationRulesBase;
+
+namespace torneTec.SystemDesk.Validation
+{
+    /// <summary>
+    /// Composes the rules exported with <see cref="ValidationRuleAttribute"/> from a catalog, initializes each
+    /// with the metadata of its attribute, and runs the enabled rules on the elements of their entity type.
+    /// </summary>
+    public class ValidationManager : IValidationManagerForRules, IDisposable
+    {
+        private readonly CompositionContainer container;
+        private readonly Dictionary<ISystem, SystemInstance> systemInstances = new Dictionary<ISystem, SystemInstance>();
+
+        public ValidationManager(ComposablePartCatalog catalog)
+        {
+            container = new CompositionContainer(catalog);
+            var rules = new List<ValidationRuleBase>();
+            // A class with several [ValidationRule] attributes gives one export per attribute, each with the
+            // metadata of all of them; the n-th export of a class takes the n-th entry.
+            var seen = new Dictionary<Type, int>();
+            // Each export gets its own rule instance (NonShared), whatever policy the rule class states.
+            var import = new ContractBasedImportDefinition(AttributedModelServices.GetContractName(typeof(IValidationRuleBase)),
+                AttributedModelServices.GetTypeIdentity(typeof(IValidationRuleBase)), null, ImportCardinality.ZeroOrMore, false, false, CreationPolicy.NonShared);
+            foreach (var export in container.GetExports(import))
+            {
+                var rule = (ValidationRuleBase)export.Value;
+                var type = rule.GetType();
+                seen.TryGetValue(type, out var index);
+                seen[type] = index + 1;
+                rule.Initialize(type, AttributedModelServices.GetMetadataView<IValidationRuleAttribute>(export.Metadata), index, this);
+                rules.Add(rule);
+            }
+
+            rules.Sort();
+            Rules = rules;
+        }
+
+        /// <summary>The rules loaded, ordered by rule ID.</summary>
+        public IReadOnlyList<ValidationRuleBase> Rules { get; }
+
+        public ISystem ContextSystem { get; set; }
+
+        public IEcuConfiguration ContextEcuConfiguration { get; set; }
+
+        public bool AutosarProjectFileValidation { get; set; }
+
+        /// <summary>The duplicate UUIDs the model store knows, by the SdId of their element.</summary>
+        public IDictionary<Guid, string> DuplicateUuids { get; } = new Dictionary<Guid, string>();
+
+        public string GetDuplicateUuid(Guid entitySdId)
+        {
+            return DuplicateUuids.TryGetValue(entitySdId, out var uuid) ? uuid : null;
+        }
+
+        public SystemInstance GetSystemInstance(ISystem system)
+        {
+            if (!systemInstances.TryGetValue(system, out var instance))
+            {
+                instance = new SystemInstance(system);
+                systemInstances[system] = instance;
+            }
+
+            return instance;
+        }
+
+        /// <summary>
+        /// Runs every rule that is enabled for the default configuration (or always executes) and that applies to
+        /// the element's type; branch rules pass their branch objects on to the rules. Gives the results with messages.
+        /// </summary>
+        public IList<ValidationRuleResult> Validate(IBaseElement element)
+        {
+            var results = new List<ValidationRuleResult>();
+            Validate(element, results);
+            return results;
+        }
+
+        private void Validate(IBaseElement element, List<ValidationRuleResult> results)
+        {
+            foreach (var rule in Rules.Where(r => IsActive(r) && r.EntityType != null && r.EntityType.IsInstanceOfType(element)))
+            {
+                rule.RuleExecuteCounter++;
+                switch (rule)
+                {
+                    case ValidationRuleNormalBase normal:
+                        var result = normal.Execute(element);
+                        if (result?.Messages != null && result.Messages.Count > 0)
+                        {
+                            results.Add(result);
+                        }
+
+                        break;
+                    case ValidationRuleBranchBase branch:
+                        foreach (var branchObject in branch.GetBranchObjects(element) ?? Enumerable.Empty<IBaseElement>())
+                        {
+                            Validate(branchObject, results);
+                        }
+
+                        break;
+                }
+            }
+        }
+
+        private static bool IsActive(ValidationRuleBase rule)
+        {
+            return rule.Enabled && (rule.EnabledForDefaultConfiguration || (rule.MandatoryOption & ValidationOptions.ExecuteAlways) != 0);
+        }
+
+        public void Dispose()
+        {
+            container.Dispose();
+        }
+    }
+}

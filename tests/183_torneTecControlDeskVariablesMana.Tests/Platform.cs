@@ -1,0 +1,133 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using torneTec.Common.BasicVarDesc;
+using torneTec.Common.PlatformServices;
+using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.ControlDesk.VariablesManagement.Interfaces;
+using torneTec.ControlDesk.VariablesManagement.Interfaces.Model;
+using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
+
+/// <summary>
+/// A platform's rasters as the platform management offers them, and the variables management's experiment with its
+/// legacy variable descriptions, for the legacy raster service.
+/// </summary>
+public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarDescWrapperConverter, IActiveExperiment, IPlatformNameProvider
+{
+    public readonly List<IRasterGroup> RasterGroups = new List<IRasterGroup>();
+    public readonly Dictionary<object, object> Modern = new Dictionary<object, object>();
+    public readonly Dictionary<string, string> PlatformIds = new Dictionary<string, string>();
+    public readonly Dictionary<string, IVariableDescriptionContainerPart> ActiveParts = new Dictionary<string, IVariableDescriptionContainerPart>();
+
+    public event RasterGroupEventHandler RasterAdded;
+    public event RasterGroupEventHandler RasterRemoved;
+
+    public Group Add(string name, params Definition[] rasters)
+    {
+        var group = new Group { Name = name, Rasters = rasters };
+        this.RasterGroups.Add(group);
+        return group;
+    }
+
+    public void Added(IRasterGroup group) => this.RasterAdded?.Invoke(this, group);
+
+    public void Removed(IRasterGroup group)
+    {
+        this.RasterGroups.Remove(group);
+        this.RasterRemoved?.Invoke(this, group);
+    }
+
+    public Task<IReadOnlyList<IRasterGroup>> Groups => Task.FromResult<IReadOnlyList<IRasterGroup>>(this.RasterGroups.ToList());
+    public Task<IRasterGroup> GetRasterGroup(string name) => Task.FromResult(this.RasterGroups.FirstOrDefault(g => g.Name == name));
+
+    // A calculated variable is measured in the groups of the platform it is calculated on.
+    public Task<IRasterGroup> GetRasterGroup(ICalculatedVariable variable, string name) =>
+        Task.FromResult(this.RasterGroups.FirstOrDefault(g => g.Name == name && g.Rasters.Any(r => this.PlatformIds.TryGetValue(variable.RasterSource, out var id) && r.Part == this.ActiveParts[id])));
+
+    ILegacyVarDescWrapperConverter IVariablesManagement.VarDescWrapperConverter => this;
+    IActiveExperiment IVariablesManagement.ActiveExperiment => this;
+    IConnectionStringSerializer IVariablesManagement.ConnectionStringSerializer => null;
+    IVariableUrnSerializer IVariablesManagement.VariableUriSerializer => null;
+
+    public IVariable GetModernForLegacy(IVDVariable legacy) => (IVariable)this.Modern[legacy];
+    public IVariableDescriptionContainerPart GetModernForLegacy(IVDVariableDescription legacy) => (IVariableDescriptionContainerPart)this.Modern[legacy];
+    public IA2LMemorySegment GetModernForLegacy(IVDMemorySegment legacy) => null;
+
+    public ISubVariableDescription GetActiveVariableDescriptionOfPlatform(string platformId) =>
+        platformId != null && this.ActiveParts.TryGetValue(platformId, out var part) ? new Sub { ContainerPart = part } : null;
+
+    public string GetPlatformDisplayName(string platformId) => this.PlatformIds.FirstOrDefault(p => p.Value == platformId).Key ?? string.Empty;
+    public string GetPlatformID(string platformDisplayName) => this.PlatformIds.TryGetValue(platformDisplayName, out var id) ? id : string.Empty;
+
+    private sealed class Sub : ISubVariableDescription
+    {
+        public IVariableDescriptionContainerPart ContainerPart { get; set; }
+    }
+
+    public sealed class Group : IRasterGroup
+    {
+        public string Name { get; set; }
+        public IReadOnlyList<IRasterDefinition> Rasters { get; set; }
+    }
+
+    public sealed class Definition : IRasterDefinition
+    {
+        public string Name { get; set; }
+        public int? Id { get; set; }
+        public AcquisitionType AcquisitionType { get; set; }
+        public double? CycleTime { get; set; }
+        public TimeUnit TimeUnit { get; set; }
+        public IVariableDescriptionContainerPart Part { get; set; }
+    }
+
+    public abstract class Legacy : IVDBase
+    {
+        public Database Database => null;
+        public VDObjectModifiedFlags Modified => VDObjectModifiedFlags.vdObjNotModified;
+        public IVDBase Parent { get; set; }
+        public int Temporary => 0;
+        public IVDVariableDescription VariableDescription { get; set; }
+    }
+
+    public sealed class Information : IVDInformation
+    {
+        public string Name { get; set; }
+    }
+
+    public class Description : Legacy, IVDVariableDescription
+    {
+        public Description(string name)
+        {
+            this.Information = new Information { Name = name };
+            this.VariableDescription = this;
+        }
+
+        public IVDInformation Information { get; }
+        public IEnumerable MemorySegments => new IVDMemorySegment[0];
+    }
+
+    public sealed class DescriptionGroup : Description, IVDVariableDescriptionGroup
+    {
+        public DescriptionGroup(string name, params Description[] descriptions) : base(name)
+        {
+            this.Descriptions = descriptions;
+            foreach (var description in descriptions)
+            {
+                description.Parent = this;
+            }
+        }
+
+        public Description[] Descriptions { get; }
+        public IEnumerable VariableDescriptions => this.Descriptions;
+    }
+
+    public class Variable : Legacy, IVDVariable
+    {
+    }
+
+    public sealed class VirtualVariable : Variable, IVDVirtualVariable
+    {
+    }
+}
