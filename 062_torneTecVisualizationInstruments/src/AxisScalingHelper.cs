@@ -422,7 +422,7 @@ namespace torneTec.Visualization.Instruments.XChart
             int endRangeExponent = int.MaxValue;
             bool exponentialMode = false;
 
-            if (labelFormatter.LabelFormat != LabelFormatter.AxisLabelFormat.General)
+            if (labelFormatter.LabelFormat != LabelFormat.Normal)
             {
                 startRangeExponent = GetExponent(axis.MinValue);
                 endRangeExponent = GetExponent(axis.MaxValue);

@@ -1042,7 +1042,7 @@ public class BaseElement
         var tempPosition = position;
 
         // Move the element
-        if (moveable && resizeHelper.ResizeBorderPosition == ResizeHelper.BorderPosition.None)
+        if (moveable && resizeHelper.ResizeBorderPosition == ResizeBorderPosition.None)
         {
             resizeHelper.ModifiedMoveRectangle(ref position, point, PointOffset);
             CheckPosition(ref position, point);

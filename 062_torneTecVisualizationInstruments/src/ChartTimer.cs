@@ -48,11 +48,9 @@ namespace torneTec.Visualization.Instruments.XChart
             }
         }
 
-        [DllImport("Kernel32.dll")]
-        private static extern bool QueryPerformanceCounter(out long performanceCount);
+        private static bool QueryPerformanceCounter(out long performanceCount) { performanceCount = System.Diagnostics.Stopwatch.GetTimestamp(); return true; }
 
-        [DllImport("Kernel32.dll")]
-        private static extern bool QueryPerformanceFrequency(out long frequency);
+        private static bool QueryPerformanceFrequency(out long frequency) { frequency = System.Diagnostics.Stopwatch.Frequency; return true; }
 
         /// <summary>
         /// Resets the absolute time to 0.

@@ -41,7 +41,7 @@ namespace torneTec.Visualization.Instruments.XChart
 
 			// Only GDI mode creates a drawing. In other modes drawing stays null, and MouseLeave
 			// and Close then dereference it.
-			if (chartContainer.DrawingMode == ChartDrawingMode.DrawingGDI)
+			if (chartContainer.DrawingMode == DrawingModeConstants.GDIPlus)
 			{
 				drawing = new ToolbarDrawingGDI(this);
 			}

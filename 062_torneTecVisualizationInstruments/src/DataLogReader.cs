@@ -364,7 +364,7 @@ namespace torneTec.Visualization.Instruments.XChart
         public bool LayoutReader(ref StreamReader file, string chartName)
         {
             bool result = true;
-            LogViewerLayout layout = new LogViewerLayout(matrixContainer);
+            LogViewerChart layout = new LogViewerChart(matrixContainer);
             try
             {
                 int rowIndex = 0;
@@ -391,14 +391,14 @@ namespace torneTec.Visualization.Instruments.XChart
                             int columnCount = GetAlignmentCount(line);
                             // As with charts, {row} has to come before {column} for the cell to
                             // get its row.
-                            matrixContainer.AddCell(layout.Container, rowIndex, rowCount, columnIndex, columnCount);
+                            matrixContainer.AddCell(layout.ZoomContainer, rowIndex, rowCount, columnIndex, columnCount);
                             break;
                         case "textinfo":
                             info = info + line + "\n";
                             break;
                         case "picture":
                             line = line.Trim();
-                            layout.Container.BaseStyle.Image.ResourceIdentifier = line;
+                            layout.ZoomContainer.BaseStyle.Image.ResourceIdentifier = line;
                             break;
                         default:
                             break;

@@ -46,7 +46,8 @@ namespace torneTec.Visualization.Instruments.XChart {
         Near,
         Center,
         Far,
-        Stretch
+        Stretch,
+        Left = Near
     }
     public enum AlignmentHorizontal {
         Left,
@@ -63,12 +64,15 @@ namespace torneTec.Visualization.Instruments.XChart {
     public enum AlignmentResult {
         Open,
         InWork,
-        Done
+        Done,
+        None = Open
     }
 
     public enum AxisAnnoationDirection {
         Parallel,
-        Orthogonal
+        Orthogonal,
+        Straight,
+        Conform
     }
 
     public enum AxisPositionElementSizeUnit {
@@ -80,7 +84,9 @@ namespace torneTec.Visualization.Instruments.XChart {
         Rescale,
         RescaleVisibleRectangleChanged,
         CalculateRangeOfAllVisibleItems,
-        CalculateLastBufferValue
+        CalculateLastBufferValue,
+        ScalingChanged = Rescale,
+        PositionChanged = Rescale
     }
 
     /// <summary>
@@ -166,7 +172,10 @@ namespace torneTec.Visualization.Instruments.XChart {
         GDIPlus,
         DirectX9,
         DirectX10,
-        DirectX11
+        DirectX11,
+        GDI = GDIPlus,
+        System,
+        OpenGL
     }
 
     public enum ElementMoveDirection : uint {
@@ -183,11 +192,15 @@ namespace torneTec.Visualization.Instruments.XChart {
     public enum HitResult {
         None,
         Hit,
-        OwnHandling
+        OwnHandling,
+        Element = Hit
     }
 
     public enum InitializeReason {
-        WindowExists
+        WindowExists,
+        Create = WindowExists,
+        ContainerWasAdded = WindowExists,
+        AfterClone
     }
 
     public enum LabelFormat {
@@ -195,12 +208,14 @@ namespace torneTec.Visualization.Instruments.XChart {
         Engineering,
         Exponential,
         SIPrefix,
-        SIPrefixWord
+        SIPrefixWord,
+        Normal
     }
     public enum MeasurementState {
         Stopped,
         Running,
-        Paused
+        Paused,
+        Ready
     }
 
     public delegate void OnAxisElementChangedDelegate(double xAxisValue, double yAxisValue, int xPixelPosition, int yPixelPosition, PointD mouseAxisPoint, Point mousePoint);
@@ -231,7 +246,8 @@ namespace torneTec.Visualization.Instruments.XChart {
         /// </summary>
         DoubleClick = 3,
         MouseDown,
-        MouseUp
+        MouseUp,
+        Single = SingleClick
     }
 
     public delegate void OnSignalDataChangedDelegate();
@@ -295,6 +311,7 @@ namespace torneTec.Visualization.Instruments.XChart {
     public enum SignalLineStyle {
         None,
         Direct,
+        NoneLine = None
     }
     public enum SignalPointStyle {
         None,
@@ -313,6 +330,7 @@ namespace torneTec.Visualization.Instruments.XChart {
         DiagCross,
         Letter,
         UserDefined,
+        NonePoint = None
     }
 
     public struct SignalTransformationData {
@@ -415,7 +433,9 @@ namespace torneTec.Visualization.Instruments.XChart {
         Draw_AddOnly = 0x00000200,
         Draw_ChildAddOnly = 0x00000400,
         Systeanimation = 0x00001000,
-        SysteadvancedInvalidation = 0x00002000
+        SysteadvancedInvalidation = 0x00002000,
+        Draw_Signal_Incremental = 0x00000010,
+        Draw_Signal_Fully = 0x00000020
     }
 
     public delegate void ValueStoreChangedDelegate(bool appendData);
@@ -426,7 +446,8 @@ namespace torneTec.Visualization.Instruments.XChart {
     public enum VisualizationState {
         Selected = 0x0001,
         MouseHover = 0x0002,
-        Focused = 0x0004
+        Focused = 0x0004,
+        Undefined = 0
     }
 
 
@@ -509,7 +530,8 @@ namespace torneTec.Visualization.Instruments.XChart {
 
     public enum ZoomRectangleMode {
         ShowTemporary,
-        ShowAlways
+        ShowAlways,
+        Drag
     }
 
     public enum ZoomStackActions {

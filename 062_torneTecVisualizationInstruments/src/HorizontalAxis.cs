@@ -465,7 +465,7 @@ namespace torneTec.Visualization.Instruments.XChart
             if (this.AxisStyle.DrawAnnotation)
             {
                 // A rotated annotation takes its text width as height.
-                if (this.AxisStyle.AnnotationDirection == Direction.Standard)
+                if (this.AxisStyle.AnnotationDirection == AxisAnnoationDirection.Parallel)
                 {
                     height += this.AxisStyle.AnnotationOffset + this.AxisStyle.BufferedAnnotationHeight;
                 }

@@ -739,7 +739,7 @@ namespace torneTec.Visualization.Instruments.XChart
             // Only GDI+ drawing has a drawing object; every other mode returns null.
             switch (drawingMode)
             {
-                case DrawingModeConstants.GDI_Plus_Drawing:
+                case DrawingModeConstants.GDIPlus:
                     result = new IconTextElementDrawingGDI(this);
                     break;
             }

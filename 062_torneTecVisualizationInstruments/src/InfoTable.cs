@@ -259,7 +259,7 @@ namespace torneTec.Visualization.Instruments.XChart
     /// so their cells land in matching columns.
     /// </summary>
     public InfoTableElements AddRow(string rowName, string iconResourceIdentifier, string caption,
-                                    string value, string stateResourceIdentifier)
+                                    string value, string stateResourceIdentifier = null)
     {
       InfoTableElements elements = new InfoTableElements();
 

@@ -14,7 +14,7 @@ namespace torneTec.Visualization.Instruments.XChart {
         event OnMouseClickDelegate OnMouseDown;
     }
 
-    public interface IChartContainer : IVisibleRectangle {
+    public interface IChartContainer : IVisibleRectangle, IPositionBase {
         event OnGlobalStateChangedDelegate OnGlobalStateChanged;
         AlignmentManager AlignmentManager {
             get;

@@ -482,7 +482,7 @@ namespace torneTec.Visualization.Instruments.XChart
       if (AxisStyle.DrawAnnotation)
       {
         // A vertical annotation takes its height across the axis, a horizontal one its width.
-        if (AxisStyle.AnnotationDirection == AnnotationDirection.Vertical)
+        if (AxisStyle.AnnotationDirection == AxisAnnoationDirection.Parallel)
           breadth += AxisStyle.AnnotationOffset + AxisStyle.BufferedAnnotationHeight;
         else
           breadth += AxisStyle.AnnotationOffset + AxisStyle.BufferedAnnotationWidth;

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using torneTec.Visualization.Instruments.XChart.Properties;
+using XChart.Properties;
 
 namespace torneTec.Visualization.Instruments.XChart
 {

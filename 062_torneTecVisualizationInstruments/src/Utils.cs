@@ -948,7 +948,7 @@ public class MoveThumb : HorizontalNavigationbarChildElement
     var bar            = this.HorizontalNavigationbar;
 
     // The center thumb is moved as a whole
-    if ((this.ResizeHelper == null) || (this.ResizeHelper.ResizeBorderPosition == ResizeBorders.None))
+    if ((this.ResizeHelper == null) || (this.ResizeHelper.ResizeBorderPosition == ResizeBorderPosition.None))
     {
       // pointOffset is the grab point inside the thumb, taken in SetCapture, so the thumb does not
       // jump to put its left edge under the pointer.

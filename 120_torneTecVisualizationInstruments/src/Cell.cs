@@ -1,4 +1,5 @@
 using torneTec.Visualization.Automation.Internal;
+using torneTec.Visualization.Automation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

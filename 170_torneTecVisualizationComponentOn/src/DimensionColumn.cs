@@ -4,9 +4,9 @@ namespace torneTec.Visualization.ComponentOne_Wrapper;
 
 public class DimensionColumn : IDimensionColumn
 {
-  private readonly Column column;
+  private readonly C1.Win.FlexGrid.Column column;
 
-  public DimensionColumn(Column column)
+  public DimensionColumn(C1.Win.FlexGrid.Column column)
   {
     this.column = column;
   }

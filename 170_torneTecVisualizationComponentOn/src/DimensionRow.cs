@@ -7,9 +7,9 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
     /// </summary>
     public class DimensionRow : IDimensionRow
     {
-        private readonly Row row;
+        private readonly C1.Win.FlexGrid.Row row;
 
-        public DimensionRow(Row row)
+        public DimensionRow(C1.Win.FlexGrid.Row row)
         {
             this.row = row;
         }

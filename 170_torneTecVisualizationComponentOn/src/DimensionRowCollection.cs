@@ -38,7 +38,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
 
         public void Add()
         {
-            Row row = grid.C1FlexGrid.Rows.Add();
+            C1.Win.FlexGrid.Row row = grid.C1FlexGrid.Rows.Add();
             rows.Add(new DimensionRow(row));
             grid.UpdateCells();
         }
@@ -68,7 +68,7 @@ namespace torneTec.Visualization.ComponentOne_Wrapper
 
         public void Insert(int index)
         {
-            Row row = grid.C1FlexGrid.Rows.Insert(index);
+            C1.Win.FlexGrid.Row row = grid.C1FlexGrid.Rows.Insert(index);
             rows.Insert(index, new DimensionRow(row));
             grid.UpdateCells();
         }

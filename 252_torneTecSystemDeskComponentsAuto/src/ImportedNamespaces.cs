@@ -2802,3 +2802,4 @@ namespace torneTec.SystemDesk.VehicleArchitecture { }
 namespace torneTec.SystemDesk.rte { }
 namespace torneTec.ZalmeRa.Components.BswAutomationBase.ExportedTypes { }
 namespace torneTec.ZalmeRa.Components.BswAutomationBase.ExportedTypes.Base { }
+namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3_2_0.Rte_Type { }

@@ -48,7 +48,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>The frame's side of a tool window.</summary>
-    public interface IToolWindowSite
+    public partial interface IToolWindowSite
     {
         string Caption { get; set; }
 

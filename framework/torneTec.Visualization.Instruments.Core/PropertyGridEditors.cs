@@ -36,6 +36,22 @@ namespace torneTec.Visualization.PropertyGrid
             Maximum = maximum;
         }
 
+        /// <summary>
+        /// Limits taken from other properties (named by their <see cref="PropertyIdentifierAttribute"/>): a value stays
+        /// at most the property of the first identifier and at least that of the second, and within minimum..maximum.
+        /// </summary>
+        public SpinButtonIncrementAttribute(string maximumPropertyIdentifier, string minimumPropertyIdentifier, double minimum, double maximum)
+        {
+            MaximumPropertyIdentifier = new Guid(maximumPropertyIdentifier);
+            MinimumPropertyIdentifier = new Guid(minimumPropertyIdentifier);
+            Minimum = minimum;
+            Maximum = maximum;
+        }
+
+        public Guid? MaximumPropertyIdentifier { get; }
+
+        public Guid? MinimumPropertyIdentifier { get; }
+
         public double Decrement { get; }
 
         public double Increment { get; }

@@ -1,4 +1,4 @@
-// Stands in for ComponentOne C1.Win.FlexGrid (C1FlexGrid): its enumerations. The grid control itself is not written yet.
+// Stands in for ComponentOne C1.Win.FlexGrid (C1FlexGrid): its enumerations.
 using System;
 
 namespace C1.Win.FlexGrid

@@ -40,7 +40,7 @@ namespace SteeringControllerTests
             DInput.Attach(keyboard);
             try
             {
-                DeviceManager.Acquire();
+                Acquire();
 
                 var device = Assert.Single(DeviceManager.Devices);
                 Assert.Equal("Wheel 1", device.Name);
@@ -64,7 +64,7 @@ namespace SteeringControllerTests
         [Fact]
         public void PluggingAndUnpluggingAController_RaisesDeviceAddedAndDeviceRemoved()
         {
-            DeviceManager.Acquire();
+            Acquire();
             Assert.Equal(0, DeviceManager.Devices.Count);
             ProductInstanceInfo added = null, removed = null;
             EventHandler<DeviceInfoEventArgs> onAdded = (s, e) => added = e.ProductInstanceInfo;
@@ -74,12 +74,12 @@ namespace SteeringControllerTests
             try
             {
                 DInput.Attach(wheel);
-                Assert.True(SpinWait.SpinUntil(() => added != null, 10000));
+                Assert.True(PumpUntil(() => added != null));
                 Assert.Equal(wheel.Instance.InstanceGuid, added.InstanceGuid);
                 Assert.Equal(1, DeviceManager.Devices.Count);
 
                 DInput.Detach(wheel);
-                Assert.True(SpinWait.SpinUntil(() => removed != null, 10000));
+                Assert.True(PumpUntil(() => removed != null));
                 Assert.Equal(added, removed);
                 Assert.Equal(0, DeviceManager.Devices.Count);
             }
@@ -90,6 +90,25 @@ namespace SteeringControllerTests
             }
         }
 
+        // The device watch is an operation of the context of the thread that starts it: the UI thread in the program
+        // (xunit's own context would wait for that operation to end before the test ends).
+        private static void Acquire()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            DeviceManager.Acquire();
+        }
+
+        private static bool PumpUntil(Func<bool> done, int milliseconds = 10000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+
         [Fact]
         public void Polling_DeliversTheAxisButtonAndPovPositionsTheControllerReports()
         {
@@ -98,19 +117,12 @@ namespace SteeringControllerTests
             wheel.State.Buttons[3] = true;
             wheel.State.PointOfViewControllers[0] = 9000;
             DInput.Attach(wheel);
-            DeviceManager.Acquire();
+            Acquire();
             var device = DeviceManager.Devices[0];
             DeviceState polled = null;
             device.UpdateTick += (s, e) => polled = e.State;
 
-            var watch = Stopwatch.StartNew();
-            while (polled == null && watch.ElapsedMilliseconds < 5000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-
-            Assert.NotNull(polled);
+            Assert.True(PumpUntil(() => polled != null));
             Assert.Equal(1234, polled.X);
             Assert.Equal(-40, polled.RotationZ);
             Assert.Equal(12, polled.ButtonStates.Length);
@@ -125,7 +137,7 @@ namespace SteeringControllerTests
         {
             wheel.Effects.Add(new EffectInfo { Guid = EffectGuid.Sine, DynamicParameters = EffectParameterFlags.TypeSpecificParameters });
             DInput.Attach(wheel);
-            DeviceManager.Acquire();
+            Acquire();
             var device = DeviceManager.Devices[0];
 
             Assert.True(device.IsForceFeedbackSupported);
@@ -147,7 +159,7 @@ namespace SteeringControllerTests
         public void ForceFeedback_WithoutASineEffectOrDriver_ReportsNoActuators()
         {
             DInput.Attach(wheel);
-            DeviceManager.Acquire();
+            Acquire();
             Assert.Equal(0, DeviceManager.Devices[0].NumberOfActuators);
             Assert.False(DeviceManager.Devices[0].IsForceFeedbackSupported);
         }
@@ -156,20 +168,14 @@ namespace SteeringControllerTests
         public void UnpluggedController_IsNoLongerPolledButStaysOpenUntilReleased()
         {
             DInput.Attach(wheel);
-            DeviceManager.Acquire();
+            Acquire();
             var device = DeviceManager.Devices[0];
             device.UpdateFrequency = 5;
             DInput.Detach(wheel);
             int ticks = 0;
             device.UpdateTick += (s, e) => ticks++;
 
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < 300)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-
+            Assert.False(PumpUntil(() => ticks > 0, 300));
             Assert.Equal(0, ticks);                     // the failed Acquire skips every tick
             Assert.NotNull(device.DeviceProperties);    // without releasing the device
         }

@@ -50,6 +50,20 @@ namespace VirtualTreeListControl.Tests
     }
 
     [Fact]
+    public void LazyNode_LoadsItsChildrenOnlyWhenExpanded()
+    {
+      var lazy = new Item("lazy", 1, false, new Item("l1", 1), new Item("l2", 2)) { Lazy = true };
+      var rows = Make(new Item("root", 0, true, lazy, new Item("other", 2)));
+      Assert.Equal(0, lazy.Loads);
+      Assert.True(rows[1].HasChilds);
+
+      rows.Expand(rows[1]);
+
+      Assert.Equal(1, lazy.Loads);
+      Assert.Equal("root,lazy,l1,l2,other", Names(rows));
+    }
+
+    [Fact]
     public void ExpandAll_AddsOnlyRowsNotShownBefore()
     {
       var rows = Make(Data.Make());

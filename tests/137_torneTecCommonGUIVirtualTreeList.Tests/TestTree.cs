@@ -15,6 +15,8 @@ namespace VirtualTreeList.Tests
     public string Name;
     public int Size;
     public bool Expanded;
+    public bool Lazy;
+    public int Loads;
     public List<Item> Children;
     public override string ToString() => Name;
   }
@@ -40,10 +42,10 @@ namespace VirtualTreeList.Tests
     public event TreeModelEventHandler<Item> NodeValueChanged;
     public IEnumerable<IColumnInfo> Columns { get; } = new IColumnInfo[] { new NameColumn(), new SizeColumn() };
     public Item Root { get; }
-    public IEnumerable<Item> GetChildren(Item parent, int nodeType) => parent.Children;
+    public IEnumerable<Item> GetChildren(Item parent, int nodeType) { parent.Loads++; return parent.Children; }
     public IEnumerable<ITreeModelNodeCacheInfo<Item>> GetChildrenOfRoot() => throw new NotSupportedException();
     public bool UsesRootChildrenCaching => false;
-    public bool IsLazy(Item node, int nodeType) => false;
+    public bool IsLazy(Item node, int nodeType) => node.Lazy;
     public int GetNodeType(Item node) => 0;
     public int GetChildrenCount(Item node) => node.Children.Count;
     public bool IsValidName(string newName, Item node, out string errorMessage) { errorMessage = null; return true; }

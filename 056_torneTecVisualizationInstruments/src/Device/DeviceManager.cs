@@ -299,9 +299,9 @@ namespace torneTec.Visualization.Instruments.SteeringController.Device
             // Captures the current synchronization context, so the result depends on the thread
             // that calls this method.
             AsyncOperation asyncOperation = AsyncOperationManager.CreateOperation(null);
-            // If the token is already cancelled when StartNew runs, the task is cancelled without
-            // DeviceUpdateTick running.
-            updateTask = Task.Factory.StartNew(() => DeviceUpdateTick(asyncOperation), cancellationTokenSource.Token);
+            // Started without the token: the loop ends on the cancelled token itself, so a task that is
+            // stopped before it ran does not make StopDeviceUpdate's Wait throw.
+            updateTask = Task.Factory.StartNew(() => DeviceUpdateTick(asyncOperation));
         }
 
         private static void StopDeviceUpdate()

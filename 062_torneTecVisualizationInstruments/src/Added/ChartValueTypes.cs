@@ -36,7 +36,7 @@ namespace torneTec.Visualization.Instruments.XChart
             SizeSettings = sizeSettings;
             Alignment = alignment;
             Value = value;
-            Name = name;
+            UniqueName = name;
         }
 
         public CellSizeSettings SizeSettings { get; set; }
@@ -46,7 +46,7 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <summary>The fixed size in pixels (for <see cref="CellSizeSettings.Fixed"/>).</summary>
         public int Value { get; set; }
 
-        public string Name { get; set; }
+        public string UniqueName { get; set; }
     }
 
     /// <summary>Cell of an element in a matrix container: first row/column and the number of rows/columns it spans.</summary>

@@ -12,3 +12,17 @@ namespace torneTec.Visualization.Instruments.XChart.Properties
         internal static Bitmap curve => new Bitmap(16, 16);
     }
 }
+
+namespace XChart.Properties
+{
+    /// <summary>
+    /// The resource identifiers of the XChart images, as the chart's resource callback resolves them
+    /// (ChartContainer.ChartResourceCallback: "XChart.Properties.Resources.&lt;name&gt;").
+    /// </summary>
+    internal static class Resources
+    {
+        internal const string cross = "XChart.Properties.Resources.cross";
+
+        internal const string curve = "XChart.Properties.Resources.curve";
+    }
+}

@@ -75,7 +75,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI2_Os_3
 	using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR;
 	using torneTec.SystemDesk.Components.AutomationFacade.Splittables;
 	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
-	using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 	using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Utils;
 	using EcucValueCollection = Base.EcucValueCollection<CollectionOwner>;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
-using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.CustomAttributes;

@@ -9,6 +9,8 @@ using torneTec.SystemDesk.Components.AutomationFacade.Validation;
 
 using IGenericParam = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericParam;
 using IGenericRef = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IGenericRef;
+using IContainer = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer;
+using Container = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.Container;
 using Parameter = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.GenericParam;
 using Reference = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation.GenericRef;
 

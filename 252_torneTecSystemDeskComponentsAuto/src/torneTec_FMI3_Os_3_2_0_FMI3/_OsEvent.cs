@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3
     using System.Runtime.InteropServices;
     
     using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
-    using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
     using torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_FMI3_Os_3_2_0_FMI3;
     using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;

@@ -6,6 +6,7 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Can_3
 	using System.Runtime.InteropServices;
 	using System.CodeDom.Compiler;
 	using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+	using IContainer = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer;
 	using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation;
 	[GeneratedCode("torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes", "")]
 	[System.Runtime.InteropServices.ComVisible(true)]

@@ -34,6 +34,8 @@ using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using BSL = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using EnumContainerType = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType;
+using EnumParameterType = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_4_0 {
     /// <summary>
     /// The sub container "CddGenericNmLowerLayerChannel" belonging to the container definition "CddGenericNmLowerLayerChannels".

@@ -6,6 +6,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using BSL = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using EnumContainerType = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType;
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Cdd_3_4_0 {
     /// <summary>
     /// The sub container container definition "CddGenericNmLowerLayerChannels".

@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3
     using System; // Guid, DateTime, IntPtr, ...
 
     using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
-    using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 
     /// <summary>
     /// COM wrapper for the TypeLib interface '_ComSignals'.

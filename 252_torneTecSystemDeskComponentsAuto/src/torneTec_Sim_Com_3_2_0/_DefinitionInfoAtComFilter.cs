@@ -7,8 +7,8 @@ using System.Dynamic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+using IContainer = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer;
 using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation;
-using torneTec.SystemDesk.Components.AutomationFacade.Implementation;
 using AF = torneTec.SystemDesk.Components.AutomationFacade;
 using E5 = torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Com_3_2_0.Rte_Type;
 

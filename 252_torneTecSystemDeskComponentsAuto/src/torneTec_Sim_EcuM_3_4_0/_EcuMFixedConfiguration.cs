@@ -7,7 +7,6 @@
 
 using System.Runtime.InteropServices;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
-using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
 using torneTec.SystemDesk.Components.AutomationFacade;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -1,6 +1,7 @@
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Eth_3_4_0
 {
 	using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation;
+	using IContainer = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer;
 	using torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.Implementation;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;

@@ -7,7 +7,6 @@ namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Os_3_
     using torneTec.SystemDesk.ComponentFoundation;
     using torneTec.SystemDesk.Components.AutomationFacade.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
-    using Base = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
     using EnumContainerType = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType;
     
     /// <summary>wraps <code>/torneTec_Sim/Os/OsOS</code></summary>

@@ -6,6 +6,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using IBooleanParam = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IBooleanParam;
 using IChoiceRef = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IChoiceRef;
+using IContainer = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IContainer;
 using IDependencyParameterInfo = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IDependencyParameterInfo;
 using IEnumerationParam = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IEnumerationParam;
 using IEnumerationParamLiteral = torneTec.SystemDesk.Components.AutomationFacade.DefinitionInformation.IEnumerationParamLiteral;

@@ -24,6 +24,8 @@ using torneTec.SystemDesk.Components.BswAutomation;
 using torneTec.SystemDesk.Components.BswAutomationBase;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes;
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base;
+using EnumContainerType = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumContainerType;
+using EnumParameterType = torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.EnumParameterType;
 
 namespace torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Rfm_3_3_0
 {
