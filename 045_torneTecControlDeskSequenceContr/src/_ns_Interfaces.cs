@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using torneTec.ControlDesk.ProgressBar;
 using torneTec.ControlDesk.VariablesManagementInterfaces.Model;
+using torneTec.ControlDesk.VariablesManagement.Interfaces.Model;
 using torneTec.Common.BasicVarDesc;
 using torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
@@ -287,7 +288,7 @@ namespace torneTec.ControlDeskSequenceController.Interfaces
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.Guid("A4TELRINIA44E-8CEB-42EC-A691-8A5A78724341")]
+    [System.Runtime.InteropServices.Guid("A4A0044E-8CEB-42EC-A691-8A5A78724341")]
     [Context(typeof(ICSCSequenceEventsChangeTransportLayer))]
     public interface ICSCContextChangeTransportLayer : ICSCContext
     {

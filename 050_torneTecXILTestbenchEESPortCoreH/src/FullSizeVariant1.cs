@@ -27,7 +27,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
         /// Gets separated <see cref="FiuData"/> object for accessing configuration data from
         /// StateMachine, Update and Download thread.
         /// </summary>
-        internal FiuData.FiuData FiuData { get; private set; }
+        internal Core.FiuData.FiuData FiuData { get; private set; }
 
         #region Previous Error Sets
 
@@ -62,7 +62,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
         /// Initializes the hardware.
         /// </summary>
         /// <param name="fiuData">Fiu configuration object.</param>
-        public void Initialize(FiuData.FiuData fiuData)
+        public void Initialize(Core.FiuData.FiuData fiuData)
         {
             Logging.Write("Initialize the FullSizeVariant1 hardware layer.");
             if (fiuData == null)

@@ -8,6 +8,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer
     using torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration;
     using torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule;
     using torneTec.XIL.Testbench.EESPort.Settings;
+    using IFiuSignal = torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration.IFiuSignal;
 
     /// <summary>
     /// class for creating messages for activation and deactivation of errors

@@ -10,6 +10,23 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.CLI
 {
     public static class Program
     {
+        public static int Main(string[] args)
+        {
+            if (!CheckArguments(args))
+            {
+                return 1;
+            }
+
+            ServiceInstantiator.RegisterServices();
+            var options = (IAarOptionsRw)ServiceProvider.Instance.GetService<IAarOptions>();
+            new ProgramParameterToOptionsTranslator().Translate(args, ref options);
+
+            ServiceProvider.Instance.GetService<torneTec.TargetLink.Diagnostics.Tracing.TestInterfaces.ITargetLinkTraceInternal>().SetTargetLinkStandardConfiguration(options.TraceFile);
+            var trace = ServiceProvider.Instance.GetService<ITargetLinkTrace>();
+            trace.StartOperation("AAR adapter generation: subsystem " + options.SubsystemName + " of " + options.DataDictionaryPath);
+            trace.StopOperation("AAR adapter generation: subsystem " + options.SubsystemName);
+            return 0;
+        }
 
         static private bool CheckArguments (string[] args)
         {
@@ -24,7 +41,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.CLI
             var _ddFilePath = args[0];
             // Only the dictionary path is checked on disk; the trace file path is checked just for
             // being non-empty, since it may not exist yet.
-            if (!File.Exists(_ddFilePath))
+            if (!System.IO.File.Exists(_ddFilePath))
             {
                 ExitWithError("File " + _ddFilePath + " does not exist.");
                 return false;

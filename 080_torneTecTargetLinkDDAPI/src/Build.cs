@@ -1425,7 +1425,7 @@ namespace torneTec.TargetLink.DDAPI
 		public override ObjectKindEnum GetObjectKindID()
 		{
 			// This identifies the object kind locally, with no native call.
-			return DDObject.ObjectKindEnum.Build;
+			return ObjectKindEnum.Build;
 		}
 
 		#endregion

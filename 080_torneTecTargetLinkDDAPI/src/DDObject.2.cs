@@ -843,7 +843,7 @@ namespace torneTec.TargetLink.DDAPI
 
         public ushort WriteString2DDK(int nPropIdx, string pString, ushort variant)
         {
-            return (WriteString2DDKWrapper(handle, nPropIdx, pString, variant));
+            return (WriteString2DDKIdxWrapper(handle, nPropIdx, pString, variant));
         }
 
         /// <summary>

@@ -8,6 +8,9 @@ namespace torneTec.TargetLink.DDAPI
     /// </summary>
     public sealed class ErrorCodes
     {
+        public static readonly ushort _DD_OK = 0;
+        public static readonly ushort _DD_ERROR_NONE = 0;
+        public static readonly ushort _NO_ERROR = 0;
 
         #region DISPENSABLE IN TARGETLINK
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule
 {
-    public class FiuExceptionHandler
+    public partial class FiuExceptionHandler
     {
         public static void ThrowFiuSystemException(int msgresId, params object[] args)
         {

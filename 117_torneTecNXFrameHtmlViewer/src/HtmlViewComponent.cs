@@ -101,7 +101,9 @@ namespace torneTec.NXFrameHtmlViewer
             SetBrowserEmulation();
             // The returned error code is discarded on purpose. Failing to disable navigation
             // sounds should not stop the viewer from loading.
-            _ = CoInternetSetFeatureEnabled(FeatureDisableNavigationSounds, SetFeatureOnProcess, true);
+            // Where the system has no urlmon.dll (Mono on Linux), the sounds stay as they are.
+            try { _ = CoInternetSetFeatureEnabled(FeatureDisableNavigationSounds, SetFeatureOnProcess, true); }
+            catch (DllNotFoundException) { }
         }
 
         /// <summary>
@@ -169,6 +171,8 @@ namespace torneTec.NXFrameHtmlViewer
         /// <summary>
         /// Initializes a new instance of the <see cref="HtmlViewComponent"/> class.
         /// </summary>
+        public string Name => GetType().Name;
+
         public HtmlViewComponent()
         {
             // Only the most recently constructed instance is reachable through the static helpers.

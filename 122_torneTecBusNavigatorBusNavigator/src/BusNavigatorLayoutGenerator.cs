@@ -25,6 +25,7 @@ using torneTec.Visualization.Layouter;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using IMessage = torneTec.BusNavigator.Data.Model.Bus.Interfaces.IMessage;
 
 namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator
 {

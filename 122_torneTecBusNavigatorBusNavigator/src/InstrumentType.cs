@@ -1,4 +1,4 @@
-namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator
+namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Data.Enums
 {
     /// <summary>
     /// Kinds of instruments covering messages, matrices and processors.

@@ -8,7 +8,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.Helpers
     /// <summary>
     /// Provides math helper functions and structured data. 
     /// </summary>
-    public static class MathHelpers
+    public static partial class MathHelpers
     {
         /// <summary>
         /// This structure contains a polynom's coefficients.

@@ -40,6 +40,12 @@ namespace torneTec.PlatformManagement
 		/// </summary>
 		protected readonly object syncRoot = new object();
 
+		// InternalPlatformCollection reads the feature manager, the list, the lock and the invoker under these names.
+		protected IFeatureManager FeatureManager => m_FeatureManager;
+		protected List<IPlatformObject> PlatformList => platformList;
+		protected object _syncRoot => syncRoot;
+		protected STAInvoker Invoker => m_Invoker;
+
 		/// <summary>
 		/// The platform filter.
 		/// </summary>

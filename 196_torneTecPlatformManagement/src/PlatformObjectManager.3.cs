@@ -197,7 +197,7 @@ namespace torneTec.PlatformManagement
                                             if (!platformNameServer.IsSeekerNameInUse(seeker.PoName))
                                             {
                                                 seekers.Add(seeker.PoName, seeker);
-                                                platformNameServer.AddSeekerName(seeker.PoName);
+                                                platformNameServer.AddSeekerName(seeker.PoName, String.Empty);
                                             }
                                             else
                                             {

@@ -378,7 +378,7 @@ namespace torneTec.PlatformManagement
         private void GetPlatformConfiguration(PlatformType platformType, Dictionary<string, object> platformConfiguration)
         {
             var supportedPlatform = cfgReader.LocalProductConfiguration.SupportedPlatforms
-                .FirstOrDefault(x => x.TypeName == platformType.ToString());
+                .FirstOrDefault(x => x.Type.Equals((long)platformType));
             if ((supportedPlatform != null) && (supportedPlatform.Configuration != null))
             {
                 var cfgNode = supportedPlatform.Configuration;
@@ -679,7 +679,7 @@ namespace torneTec.PlatformManagement
                         if (po != null)
                         {
                             var configSupportedPlatform = cfgReader.LocalProductConfiguration.SupportedPlatforms
-                                .FirstOrDefault(x => x.TypeName == platformType.ToString());
+                                .FirstOrDefault(x => x.Type.Equals((long)platformType));
 
                             // The raw XML configuration node is passed here instead of the merged
                             // dictionary built by GetPlatformConfiguration, so user platform

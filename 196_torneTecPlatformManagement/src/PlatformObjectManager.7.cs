@@ -118,7 +118,7 @@ namespace torneTec.PlatformManagement
 				GetAvailablePlatformsFromClib(ConnectionType.SLIB, true);
 				GetAvailablePlatformsFromClib(ConnectionType.CLIB, true);
 				// Get interface connection for CLIB based seekers
-				IEnumerable<IPlatformSeeker> clibBasedSeekers = seekers.Values.Cast<IPlatformSeeker>().Where(x => x.DriverType == DriverType.CLIB);
+				IEnumerable<IPlatformSeeker> clibBasedSeekers = seekers.Values.Cast<IPlatformSeeker>().Where(x => x.DriverType == PlatformDriverType.Clib);
 				// The master process connection is opened only for recent CLIB_REMOTE_MASTER
 				// hardware of a type a CLIB seeker provides, and before any seeker refreshes.
 				if (clibBasedSeekers.Any())
@@ -206,7 +206,7 @@ namespace torneTec.PlatformManagement
 
 		private void FinishRefreshPlatforms()
 		{
-			IEnumerable<IPlatformSeeker> clibBasedSeekers = seekers.Values.Cast<IPlatformSeeker>().Where(x => x.DriverType == DriverType.CLIB);
+			IEnumerable<IPlatformSeeker> clibBasedSeekers = seekers.Values.Cast<IPlatformSeeker>().Where(x => x.DriverType == PlatformDriverType.Clib);
 			if (clibBasedSeekers.Any())
 			{
 				// create list of types

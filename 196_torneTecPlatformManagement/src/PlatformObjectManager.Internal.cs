@@ -453,7 +453,9 @@ namespace torneTec.PlatformManagement
         private enum RemoveDisconnectedPlatformsReason
         {
             PmInit,
-            CloseProject
+            CloseProject,
+            RefreshInterfaceConnection,
+            RefreshPlatforms
         }
 
         /// <summary>

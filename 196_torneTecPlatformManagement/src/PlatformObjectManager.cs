@@ -36,7 +36,7 @@ namespace torneTec.PlatformManagement
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IPlatformObjectManager))]
     [ProgId("torneTec.PlatformObjectManager.2")]
-    public partial class PlatformObjectManager : IPlatformObjectManager, Internal.IPlatformObjectManager2, Internal.IPlatformObjectEvents, IPlaformManagementEvents, IPlatformObjectAccess, Internal.IPlatformObjectAccessInternal, Internal.IPlatformSeekerTasks
+    public partial class PlatformObjectManager : IPlatformObjectManager, InterfaceDefinitions.PlatformManagement.Internal.IPlatformObjectManager2, InterfaceDefinitions.PlatformManagement.Internal.IPlatformObjectEvents, IPlaformManagementEvents, IPlatformObjectAccess, InterfaceDefinitions.PlatformManagement.Internal.IPlatformObjectAccessInternal, InterfaceDefinitions.PlatformManagement.Internal.IPlatformSeekerTasks
     {
         #region Properties, Member- and other Variables
 		
@@ -53,8 +53,8 @@ namespace torneTec.PlatformManagement
         string selectedPlatform;
         IFeatureManager featureManager;
         IPlatformManagementCoordinator pmCoordinator;
-        Dictionary<PlatformFilter, Foundation.PlatformCollectionBase> filteredPlatforms =
-            new Dictionary<PlatformFilter, Foundation.PlatformCollectionBase>();
+        Dictionary<PlatformFilter, PlatformCollectionBase> filteredPlatforms =
+            new Dictionary<PlatformFilter, PlatformCollectionBase>();
         int iCookie = -1;
         PlatformRegisterInfoServerBase registerInfoServer;
         BackgroundTaskScheduler seekerScheduler;
@@ -445,7 +445,7 @@ namespace torneTec.PlatformManagement
             bool result = false;
             // The removing event is raised before the platform is deactivated or unhooked, so
             // listeners still see it active.
-            Internal.IPlatformManagementCoordinatorInternal internalcoordinator = pmCoordinator as Internal.IPlatformManagementCoordinatorInternal;
+            InterfaceDefinitions.PlatformManagement.Internal.IPlatformManagementCoordinatorInternal internalcoordinator = pmCoordinator as InterfaceDefinitions.PlatformManagement.Internal.IPlatformManagementCoordinatorInternal;
             if (internalcoordinator != null)
             {
                 internalcoordinator.RaisePlatformRemovingEvent(platform, new EventArgs());
@@ -475,7 +475,7 @@ namespace torneTec.PlatformManagement
             // state equals ConnectionState.Connected.
             if (disconnect)
             {
-                Internal.IBasePlatform basePlatform = platform as Internal.IBasePlatform;
+                InterfaceDefinitions.PlatformManagement.Internal.IBasePlatform basePlatform = platform as InterfaceDefinitions.PlatformManagement.Internal.IBasePlatform;
                 if (basePlatform != null)
                 {
                     object state = basePlatform.GetPlatformState(PlatformStates.Connection);

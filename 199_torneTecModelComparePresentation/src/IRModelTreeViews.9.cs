@@ -15,6 +15,7 @@ namespace torneTec.ModelCompare.Presentation
 
     public partial class IRModelTreeViews : UserControl, IDifferenceViewInterface
     {
+#if IRMODELTREEVIEWS_FIELDS_SECOND_COPY // a repeat of the fields of IRModelTreeViews.cs, which are built
         #region Fields
 
         /// <summary>
@@ -35,6 +36,7 @@ namespace torneTec.ModelCompare.Presentation
         private System.ComponentModel.IContainer components;
 
         #endregion Fields
+#endif
 
         #region Methods
 

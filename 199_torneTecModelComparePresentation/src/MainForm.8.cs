@@ -35,6 +35,7 @@ namespace torneTec.ModelCompare.Presentation
     /// </summary>
     public sealed partial class MainForm : Form, IGuiControl, IReloadAndRedumpRequirements, IModelCompareService
     {
+#if MAINFORM_FIELDS_SECOND_COPY // a repeat of the fields of MainForm.cs, which are built
         #region Fields 
 
         /// <summary>
@@ -161,6 +162,7 @@ namespace torneTec.ModelCompare.Presentation
         #endregion
 
         #endregion
+#endif
 
         #region Application clean-up and reload
 

@@ -5,7 +5,9 @@ namespace torneTec.ModelCompare.Presentation
 		/// <summary>
 		/// Designer variable used to keep track of non-visual components.
 		/// </summary>
+#if MAINFORM_FIELDS_SECOND_COPY // a repeat of the components field of MainForm.cs, which is built
 		private readonly System.ComponentModel.IContainer components = null;
+#endif
 
 		#region Windows Form Designer generated code
 

@@ -246,7 +246,7 @@ namespace torneTec.SharedDataInterface.SdiHandler
                     // collects the signal paths of the removed duplicate element by element.
                     for (int j = 0; j < structTypes[i].StructElements.Count; j++)
                     {
-                        _ = structTypes[i].StructElements[j].AddSignalPath(structTypes[index].StructElements[j].SignalPaths);
+                        structTypes[i].StructElements[j].AddSignalPath(structTypes[index].StructElements[j].SignalPaths);
                     }
 
                     // rename all element that use this struct (update dependencies)
@@ -320,7 +320,7 @@ namespace torneTec.SharedDataInterface.SdiHandler
 
                     for (int j = 0; j < structTypes[i].StructElements.Count; j++)
                     {
-                        _ = structTypes[i].StructElements[j].AddSignalPath(structTypes[index].StructElements[j].SignalPaths);
+                        structTypes[i].StructElements[j].AddSignalPath(structTypes[index].StructElements[j].SignalPaths);
                     }
 
                     // rename all element that use this struct (update dependencies)
@@ -524,7 +524,7 @@ namespace torneTec.SharedDataInterface.SdiHandler
                             Name = $"element{structElementIndex}"
                         };
                         structElementIndex++;
-                        _ = structElement.SignalPaths.Add(child.PathToRoot);
+                        structElement.SignalPaths.Add(child.PathToRoot);
                         structElement.DataType = child.GetImplementationDataType();
                         structElement.Dimensions = child.ImplementationDimensions;
                         structType.AddStructElement(structElement);

@@ -189,6 +189,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
         {
             this.FiuErrorConfiguration = fiuErrorConfiguration;
             this.FiuErrorConfiguration.ParentFiuData = this;
+            // Each error signal is handed the signal list signal its mapping name names.
+            foreach (var fiuSignal in fiuErrorConfiguration.FiuErrorSets.SelectMany(x => x.FiuErrors).SelectMany(x => x.Signals).Where(x => this.HardwareConfigurations.Mapping.InternalSignalMappings.ContainsKey(x.MappingName)))
+                fiuSignal.SignalBase = this.HardwareConfigurations.Mapping.InternalSignalMappings[fiuSignal.MappingName];
             // Reset on every download, so an index left over from an earlier configuration is not
             // reused.
             this.FiuErrorConfiguration.LastUpdatErrorSetIndex = -1;
@@ -199,6 +202,11 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 // error, B, C], B gets true because A has a bus error, and C gets false unless B
                 // has one.
                 int i = fiuErrorConfiguration.FiuErrorSets.IndexOf(fiuErrorSet);
+                // The hardware layers fill, and the executer sends, the messages that switch to this set: reached from its own
+                // trigger and from the trigger of the set before it.
+                var messagesOfSet = new Messages(fiuErrorSet);
+                fiuErrorSet.TransmitMessages[fiuErrorSet.FiuTrigger] = new Dictionary<FiuTrigger, IMessages> { [fiuErrorSet.FiuTrigger] = messagesOfSet };
+                if (i > 0) fiuErrorSet.TransmitMessages[fiuErrorSet.FiuTrigger][fiuErrorConfiguration.FiuErrorSets[i - 1].FiuTrigger] = messagesOfSet;
                 //do not send any messages for activation,sets if the first errorset doesnt contain any generic bus (otherwise errorset 2
                 //messages will get sent to hw when activation the failure)
                 if (i == 0)

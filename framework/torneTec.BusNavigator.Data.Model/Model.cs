@@ -27,7 +27,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
     /// <summary>
     /// A frame of the matrix with the PDUs it carries.
     /// </summary>
-    public interface IFrame
+    public partial interface IFrame
     {
         string Name { get; }
         uint ID { get; }
@@ -38,7 +38,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
     /// <summary>
     /// A PDU (message) of the matrix.
     /// </summary>
-    public interface IMessage
+    public partial interface IMessage : torneTec.BusNavigator.Data.Model.Base.Interfaces.IBnNamedObject
     {
         string Name { get; }
         int Length { get; }
@@ -47,7 +47,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
         List<IPhysicalSignal> PhysicalSignals { get; }
     }
 
-    public interface IPhysicalSignal
+    public partial interface IPhysicalSignal
     {
         string Name { get; }
         ISignalDecodingInfo DecodingInfo { get; }
@@ -71,7 +71,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
     /// <summary>
     /// One communication matrix (bus description) of the configuration.
     /// </summary>
-    public interface ICommunicationMatrix
+    public partial interface ICommunicationMatrix : torneTec.BusNavigator.Data.Model.Base.Interfaces.IBnNamedObject
     {
         string Name { get; }
         IEnumerable<INetworkNode> NetworkNodes { get; }
@@ -92,7 +92,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager
     /// <summary>
     /// A PDU as the bus manager keeps it, with its layout details.
     /// </summary>
-    public interface IBmMessage : IMessage
+    public partial interface IBmMessage : IMessage, IBmIdentifier
     {
         /// <summary>The frame (or PDU) that owns this PDU.</summary>
         object Parent { get; }
@@ -217,7 +217,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 {
     public enum BitCountingPolicy { SawTooth, MsbOnly }
 
-    public enum BusType { Can, CanFd, LinJ2602, FrFlexRay }
+    public enum BusType { Can, CanFd, LinJ2602, FrFlexRay, CAN = Can, LIN = LinJ2602, FlexRay = FrFlexRay, FLEX_RAY = FrFlexRay, Ethernet }
 
     public enum DataType { Unknown, In8, Un8, In16, Un16, In32, Un32, Fp32, In64, Un64, Fp64, BitArray }
 
@@ -227,7 +227,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 
     public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader }
 
-    public enum ProtocolType { Can, CanFd, CanJ1939 }
+    public enum ProtocolType { Can, CanFd, CanJ1939, CAN = Can, Lin, FlexRay, Ethernet }
 
     public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci }
 

@@ -22,10 +22,17 @@ namespace torneTec.Common.Configuration
             this.toolPath = toolPath;
         }
 
-        /// <summary>The settings of the tool; null for the accessor of this process.</summary>
+        /// <summary>
+        /// The settings of the tool; for the accessor of this process, the INI file beside its executable, no values when
+        /// there is none (added by issue 67: the Real-Time Test Manager Server reads its switches from it).
+        /// </summary>
         public IReadSettings ReadSettings
         {
-            get { return this.toolPath == null ? null : new IniSettings(Path.ChangeExtension(this.toolPath.Replace('\\', Path.DirectorySeparatorChar), ".ini")); }
+            get
+            {
+                string path = Path.ChangeExtension((this.toolPath ?? this.ExecutablePath ?? string.Empty).Replace('\\', Path.DirectorySeparatorChar), ".ini");
+                return new IniSettings(this.toolPath == null && !File.Exists(path) ? null : path);
+            }
         }
 
         /// <summary>Settings of an INI file: "[section]" lines and "key=value" lines.</summary>
@@ -36,7 +43,7 @@ namespace torneTec.Common.Configuration
             public IniSettings(string path)
             {
                 string section = string.Empty;
-                foreach (string raw in File.ReadAllLines(path))
+                foreach (string raw in path == null ? new string[0] : File.ReadAllLines(path))
                 {
                     string line = raw.Trim();
                     if (line.StartsWith("[", StringComparison.Ordinal) && line.EndsWith("]", StringComparison.Ordinal))

@@ -26,11 +26,16 @@ namespace torneTec.Common.Container.Foundation.Commands
         Func<IContainerPart, bool> LoadContentFilter { get; set; }
     }
 
-    public interface ISaveCommand : ICommand { }
+    public interface ISaveCommand : ICommand
+    {
+        /// <summary>Where the package is written; null writes it back to the document's external path.</summary>
+        string ContainerPath { get; set; }
+    }
 
     public interface IFindCommand : ICommand
     {
         System.Text.RegularExpressions.Regex Pattern { get; set; }
+        Func<IContainerPart, bool> PartFilter { get; set; }
         IList<IContainerPart> FoundParts { get; }
     }
 
@@ -187,24 +192,31 @@ namespace torneTec.Common.Container.Foundation.Commands.Implementation
     {
         public SaveCommand(IContainerObject contextElement = null) : base(contextElement) { }
 
+        public string ContainerPath { get; set; }
+
         protected override void ExecuteCore()
         {
+            if (ContainerPath != null)
+            {
+                Document.ExternalPath = ContainerPath;
+            }
             ((Foundation.Implementation.ContainerDocument)Document).WritePackage();
         }
     }
 
-    /// <summary>Finds the parts whose internal path matches <see cref="Pattern"/>.</summary>
+    /// <summary>Finds the parts whose internal path matches <see cref="Pattern"/> and that <see cref="PartFilter"/> accepts.</summary>
     public class FindCommand : AbstractCommand, IFindCommand
     {
         public FindCommand(IContainerObject contextElement = null) : base(contextElement) { }
 
         public System.Text.RegularExpressions.Regex Pattern { get; set; }
+        public Func<IContainerPart, bool> PartFilter { get; set; }
         public IList<IContainerPart> FoundParts { get; } = new List<IContainerPart>();
 
         protected override void ExecuteCore()
         {
             FoundParts.Clear();
-            foreach (var part in Document.Parts.Where(p => Pattern == null || Pattern.IsMatch(p.InternalPath)))
+            foreach (var part in Document.Parts.Where(p => (Pattern == null || Pattern.IsMatch(p.InternalPath)) && (PartFilter == null || PartFilter(p))))
             {
                 FoundParts.Add(part);
             }

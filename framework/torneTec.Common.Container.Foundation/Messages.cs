@@ -13,6 +13,9 @@ namespace torneTec.Common.Container.Foundation.Messages
         string RawText { get; set; }
         IMessageParameters Parameters { get; }
         bool CancelCommand { get; set; }
+
+        /// <summary>The message text; with the id, it starts with severity, id and issue.</summary>
+        string GetMessageText(bool showMessageId);
     }
 
     /// <summary>A named parameter of a message.</summary>
@@ -78,6 +81,11 @@ namespace torneTec.Common.Container.Foundation.Messages
         public override string ToString()
         {
             return $"{Severity} {MessageId} {Issue}: {RawText}" + (Parameters.Any() ? " (" + string.Join(", ", Parameters) + ")" : "");
+        }
+
+        public string GetMessageText(bool showMessageId)
+        {
+            return showMessageId ? ToString() : RawText + (Parameters.Any() ? " (" + string.Join(", ", Parameters) + ")" : "");
         }
     }
 

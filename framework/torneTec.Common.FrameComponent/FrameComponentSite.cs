@@ -23,6 +23,9 @@ namespace torneTec.Common.FrameComponent
     {
         /// <summary>The exported service of type T, or null when none is exported.</summary>
         T TryGetExport<T>() where T : class;
+
+        /// <summary>Offers a service of the component to the other components (added by issue 46).</summary>
+        void Export<T>(T service) where T : class;
     }
 
     /// <summary>Named string values the application keeps for its components across sessions.</summary>
@@ -49,6 +52,9 @@ namespace torneTec.Common.FrameComponent
     {
         /// <summary>Raises PageRequested when the options dialog opens; components add their pages.</summary>
         torneTec.Common.OptionsPages.IOptionsPageRequest OptionsPageRequest { get; }
+
+        /// <summary>The owner of the application's dialogs; null when there is none (added by issue 46).</summary>
+        IOwnerWindowProvider OwnerWindowProvider { get; }
     }
 
     public partial class UpdateCommandStateEventArgs

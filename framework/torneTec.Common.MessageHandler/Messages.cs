@@ -17,6 +17,9 @@ namespace torneTec.Common.MessageHandler
         Verbose,
         ERROR = Error,
         INFORMATION = Information,
+
+        // Added by issue 54 (EESPort FiuErrorModule): trace lines of the advanced message handler.
+        Trace = Verbose + 1,
     }
 
     /// <summary>
@@ -47,6 +50,9 @@ namespace torneTec.Common.MessageHandler
         MessageBoxYesNo = YesNo,
         ModalYesNoCancel = YesNo | ModalCancel,
         MessageBoxYesNoCancel = ModalYesNoCancel,
+
+        // Added by issue 54 (EESPort FiuErrorModule): every channel.
+        Full = Window | LogFile | LogBook,
     }
 
     /// <summary>

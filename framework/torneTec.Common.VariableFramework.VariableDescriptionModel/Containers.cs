@@ -131,7 +131,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.SubGroups = new NamedElementCollection<IGroup>(g => g.Name, g => ((Group)g).ParentGroup = this);
         }
 
-        public string Name { get; }
+        public string Name { get; set; }
         public string Description { get; set; }
         public Group ParentGroup { get; private set; }
         IGroup IGroup.ParentGroup => this.ParentGroup;

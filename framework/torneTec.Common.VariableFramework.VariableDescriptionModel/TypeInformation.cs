@@ -24,7 +24,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     public partial interface IArrayTypeInformation : ITypeInformation
     {
         ITypeInformation ElementTypeInfo { get; }
-        IReadOnlyList<int> Dimensions { get; }
+        IReadOnlyOrderedCollection<int> Dimensions { get; }
         MemoryLayout MemoryLayout { get; }
     }
 
@@ -59,7 +59,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         IScalarTypeInformation FunctionValueTypeInfo { get; }
         IReadOnlyList<IAxisTypeInformation> AxesTypeInfo { get; }
-        IReadOnlyList<int> Dimensions { get; }
+        IReadOnlyOrderedCollection<int> Dimensions { get; }
         IReadOnlyList<ILookupComponent> Components { get; }
         ResizeMode ResizeMode { get; }
     }
@@ -111,11 +111,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public ArrayTypeInformation(VariableDescriptionModel model, string name, ITypeInformation elementTypeInfo, IReadOnlyList<int> dimensions) : base(model, name)
         {
             this.ElementTypeInfo = elementTypeInfo;
-            this.Dimensions = dimensions.ToArray();
+            this.Dimensions = new ReadOnlyOrderedCollection<int>(dimensions);
         }
 
         public ITypeInformation ElementTypeInfo { get; }
-        public IReadOnlyList<int> Dimensions { get; }
+        public IReadOnlyOrderedCollection<int> Dimensions { get; }
         public MemoryLayout MemoryLayout { get; set; }
 
         /// <summary>
@@ -199,14 +199,14 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
             this.FunctionValueTypeInfo = functionValueTypeInfo;
             this.AxesTypeInfo = axisTypeInfos.ToList();
-            this.Dimensions = dimensions.ToArray();
+            this.Dimensions = new ReadOnlyOrderedCollection<int>(dimensions);
             this.Components = components.ToList();
         }
 
         public IScalarTypeInformation FunctionValueTypeInfo { get; }
         public List<IAxisTypeInformation> AxesTypeInfo { get; }
         IReadOnlyList<IAxisTypeInformation> ILookupTypeInformation.AxesTypeInfo => this.AxesTypeInfo;
-        public IReadOnlyList<int> Dimensions { get; }
+        public IReadOnlyOrderedCollection<int> Dimensions { get; }
         public IReadOnlyList<ILookupComponent> Components { get; }
         public ResizeMode ResizeMode { get; set; }
 

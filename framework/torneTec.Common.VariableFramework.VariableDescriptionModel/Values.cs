@@ -73,7 +73,13 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Exclusive = 1,
         Open = Exclusive,
         LowerInclusive = 2,
-        UpperInclusive = 3
+        UpperInclusive = 3,
+
+        // Added by issue 43 (bus converter 210): the names of the interval types of compu scales.
+        LeftClosedRightClosed = Inclusive,
+        LeftOpenRightOpen = Exclusive,
+        LeftClosedRightOpen = LowerInclusive,
+        LeftOpenRightClosed = UpperInclusive
     }
 
     /// <summary>

@@ -23,6 +23,11 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
         /// Services are registered in the service collection of the program.
         /// </summary>
         StartupPhase<IServiceCollection> RegisterServices { get; }
+
+        /// <summary>
+        /// The backend is initialized, with the services registered before (added by issue 46, for the ControlDesk start).
+        /// </summary>
+        StartupPhase<IServiceProvider> InitializeBackend { get; }
     }
 
     /// <summary>
@@ -56,6 +61,8 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
     public class StartupPhases : IStartupPhases
     {
         public StartupPhase<IServiceCollection> RegisterServices { get; } = new StartupPhase<IServiceCollection>();
+
+        public StartupPhase<IServiceProvider> InitializeBackend { get; } = new StartupPhase<IServiceProvider>();
     }
 
     /// <summary>
@@ -65,6 +72,8 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
     public class Starter
     {
         private readonly IReadOnlyList<IStartup> startups;
+        private StartupPhases phases;
+        private IServiceProvider serviceProvider;
 
         /// <summary>
         /// Starts the parts that the loaded assemblies declare (public classes implementing <see cref="IStartup"/>).
@@ -84,14 +93,27 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
         /// </summary>
         public IServiceProvider RegisterServices()
         {
-            var phases = new StartupPhases();
+            phases = new StartupPhases();
             foreach (IStartup startup in startups)
             {
                 startup.OnStarting(phases);
             }
             var services = new ServiceCollection();
             phases.RegisterServices.Run(services);
-            return services.BuildServiceProvider();
+            serviceProvider = services.BuildServiceProvider();
+            return serviceProvider;
+        }
+
+        /// <summary>
+        /// Lets every part initialize its backend on the services of <see cref="RegisterServices"/>, which runs first.
+        /// </summary>
+        public void InitializeBackend()
+        {
+            if (serviceProvider == null)
+            {
+                throw new InvalidOperationException("The services are registered before the backend is initialized.");
+            }
+            phases.InitializeBackend.Run(serviceProvider);
         }
 
         public static IEnumerable<IStartup> FindStartups(IEnumerable<Assembly> assemblies)

@@ -6,7 +6,7 @@ using System.Linq;
 namespace torneTec.ModelCompare.CommonHelpers
 {
     /// <summary>Data of the machine that ModelCompare works with.</summary>
-    public static class GlobalData
+    public static partial class GlobalData
     {
         /// <summary>
         /// The MATLAB installations: the release folders (R20xx) under the MATLAB folders of the machine

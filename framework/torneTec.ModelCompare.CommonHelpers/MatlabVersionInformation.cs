@@ -19,5 +19,9 @@ namespace torneTec.ModelCompare.CommonHelpers
         Reference,
         Comparison,
         CommonAncestor,
+        ReferenceModel,
+        ComparisonModel,
+        Invalid,
+        ALL,
     }
 }

@@ -1,4 +1,4 @@
-namespace torneTec.ModelCompare.CommonHelpers
+namespace torneTec.ModelCompare.CommonHelpers.Base
 {
     /// <summary>A result that holds a value or nothing.</summary>
     public readonly struct Optional<T>

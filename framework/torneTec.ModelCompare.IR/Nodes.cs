@@ -40,7 +40,7 @@ namespace torneTec.ModelCompare.IR
     }
 
     /// <summary>A node of the intermediate representation: name, kind, parent and children.</summary>
-    public class BasicNode : IBasicTreeNode
+    public partial class BasicNode : IBasicTreeNode
     {
         public BasicNode(string name, ComponentType type)
         {

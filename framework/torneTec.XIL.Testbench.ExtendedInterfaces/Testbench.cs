@@ -22,7 +22,11 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces
 
     public interface IECUPortConfig : ASAM.XIL.Interfaces.Testbench.IPortConfig { }
 
-    public interface IECUPortVariableInfo : ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.IVariableInfo { }
+    public interface IECUPortVariableInfo : ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.IVariableInfo
+    {
+        // Issue 57 (ECU port 207): the tasks (rasters) the variable can be measured in.
+        IList<string> AvailableTasks { get; }
+    }
 
     public interface IECUPortFactory
     {

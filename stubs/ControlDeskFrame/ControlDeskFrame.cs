@@ -33,6 +33,52 @@ namespace ControlDeskFrame.Stub
 
         public void AddIcon(string iconId, Bitmap icon) => Icons[iconId] = icon;
 
+        /// <summary>The stand-in has no main window: dialogs have no owner.</summary>
+        public IOwnerWindowProvider OwnerWindowProvider => null;
+
+        /// <summary>The document types the components registered, by id.</summary>
+        public Dictionary<string, DocumentType> DocumentTypes { get; } = new Dictionary<string, DocumentType>();
+
+        /// <summary>The open document windows with their sites, in the order they were opened.</summary>
+        public List<DocumentWindowSite> DocumentWindows { get; } = new List<DocumentWindowSite>();
+
+        /// <summary>The document window that was activated last.</summary>
+        public DocumentWindowSite ActiveDocument { get; internal set; }
+
+        /// <summary>
+        /// Opens a file as the frame's File/Open does: the document type most confident to open it creates a window that
+        /// reads the file. Returns the window's site; null when no type can open the file or the window did not read it.
+        /// </summary>
+        public DocumentWindowSite OpenDocument(string fileName)
+        {
+            var candidates = DocumentTypes.Values
+                .Select(t => (type: t, confidence: t.TestFileType?.Invoke(fileName) ?? FileOpenConfidence.None))
+                .Where(c => c.confidence > FileOpenConfidence.None)
+                .OrderByDescending(c => c.confidence)
+                .ToList();
+            if (candidates.Count == 0)
+            {
+                return null;
+            }
+
+            // A file that is open already is shown in its window.
+            DocumentWindowSite open = DocumentWindows.FirstOrDefault(d => string.Equals(d.FileName, fileName, StringComparison.OrdinalIgnoreCase));
+            if (open != null)
+            {
+                open.Activate();
+                return open;
+            }
+
+            DocumentWindowSite site = candidates[0].type.Open();
+            if (!site.Window.ReadDocumentFile(fileName))
+            {
+                site.DestroyWindow();
+                return null;
+            }
+            site.FileName = fileName;
+            return site;
+        }
+
         public bool TryGetValue(string name, out string value) => variables.TryGetValue(name, out value);
 
         public void SetValue(string name, string value) => variables[name] = value;
@@ -111,6 +157,8 @@ namespace ControlDeskFrame.Stub
 
             public IFrameApplication Application => frame;
 
+            public void Export<T>(T service) where T : class => frame.ExportedServices[typeof(T)] = service;
+
             public IFrameCommand GetCommand(string commandID)
             {
                 if (!commands.TryGetValue(commandID, out FrameCommand command))
@@ -137,7 +185,8 @@ namespace ControlDeskFrame.Stub
                 handler?.Invoke(this, EventArgs.Empty);
             }
 
-            internal void RaiseCreateUserInterface() => CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
+            internal void RaiseCreateUserInterface() =>
+                CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs(id => frame.DocumentTypes[id] = new DocumentType(frame, this, id)));
         }
 
         private sealed class FrameCommand : IFrameCommand
@@ -165,6 +214,131 @@ namespace ControlDeskFrame.Stub
             public void Execute(object parameter)
             {
             }
+        }
+    }
+
+    /// <summary>A document type a component registered with the stand-in frame.</summary>
+    public sealed class DocumentType : IDocumentType
+    {
+        private readonly ControlDeskFrame frame;
+        private readonly IFrameCommandManager commands;
+
+        internal DocumentType(ControlDeskFrame frame, IFrameCommandManager commands, string id)
+        {
+            this.frame = frame;
+            this.commands = commands;
+            ID = id;
+        }
+
+        public string ID { get; }
+
+        public CreateDocumentWindowCallback CreateDocumentWindow { get; set; }
+
+        public TestFileTypeCallback TestFileType { get; set; }
+
+        public string UnsavedDocumentTitle { get; set; }
+
+        public string[] FileExtensions { get; set; }
+
+        public string FileFilter { get; set; }
+
+        public bool CanBeCreated { get; set; } = true;
+
+        public bool CanBePrinted { get; set; } = true;
+
+        public bool CanBeSaved { get; set; } = true;
+
+        public bool CanBeSavedAs { get; set; } = true;
+
+        public List<Bitmap> Icons { get; } = new List<Bitmap>();
+
+        public void AddIcon(Bitmap icon) => Icons.Add(icon);
+
+        public IDocumentWindow NewDocument() => Open().Window;
+
+        internal DocumentWindowSite Open()
+        {
+            IDocumentWindow window = CreateDocumentWindow();
+            var site = new DocumentWindowSite(frame, commands, window) { Caption = UnsavedDocumentTitle };
+            frame.DocumentWindows.Add(site);
+            window.SetSite(site);
+            site.Activate();
+            return site;
+        }
+    }
+
+    /// <summary>The site of one document window in the stand-in frame.</summary>
+    public sealed class DocumentWindowSite : IDocumentWindowSite, IPredefinedCommands, IWorkbookTab, IMenuItems
+    {
+        private readonly ControlDeskFrame frame;
+        private readonly IFrameCommandManager commands;
+
+        internal DocumentWindowSite(ControlDeskFrame frame, IFrameCommandManager commands, IDocumentWindow window)
+        {
+            this.frame = frame;
+            this.commands = commands;
+            Window = window;
+        }
+
+        public event EventHandler Destroying;
+
+        public IDocumentWindow Window { get; }
+
+        /// <summary>The file the window read; null for a new document.</summary>
+        public string FileName { get; internal set; }
+
+        public string Caption { get; set; }
+
+        public string HelpID { get; set; }
+
+        public string Tooltip { get; set; }
+
+        /// <summary>The commands of the tab's context menu.</summary>
+        public List<IFrameCommand> TabCommands { get; } = new List<IFrameCommand>();
+
+        public IPredefinedCommands PredefinedCommands => this;
+
+        public IWorkbookTab WorkbookTab => this;
+
+        public IMenuItems MenuItems => this;
+
+        public IFrameCommand DocumentClose => commands.GetCommand("Frame.Command.DocumentClose");
+
+        public IFrameCommand EditCopy => commands.GetCommand("Frame.Command.EditCopy");
+
+        public void AddCommand(IFrameCommand command, bool beginGroup) => TabCommands.Add(command);
+
+        public IKeyboardContext CreateKeyboardContext(string name) => new KeyboardContext(name);
+
+        public void Activate() => frame.ActiveDocument = this;
+
+        public void DestroyWindow()
+        {
+            Destroying?.Invoke(this, EventArgs.Empty);
+            frame.DocumentWindows.Remove(this);
+            if (frame.ActiveDocument == this)
+            {
+                frame.ActiveDocument = frame.DocumentWindows.LastOrDefault();
+            }
+        }
+
+        /// <summary>Runs a command bound by the window, as the frame does while the window is active. Returns whether it ran.</summary>
+        public bool ExecuteCommand(string commandId)
+        {
+            FrameCommandBinding binding = Window.Commands.FirstOrDefault(b => b.CommandID == commandId);
+            if (binding == null)
+            {
+                return false;
+            }
+            binding.Execute();
+            return true;
+        }
+
+        private sealed class KeyboardContext : IKeyboardContext
+        {
+            public KeyboardContext(string name) => Name = name;
+
+            public string Name { get; }
         }
     }
 }

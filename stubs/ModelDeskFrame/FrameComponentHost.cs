@@ -78,6 +78,8 @@ namespace ModelDeskFrame.Stub
     public class ComponentServices : IComponentServices
     {
         public T TryGetExport<T>() where T : class => torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<T>();
+
+        public void Export<T>(T service) where T : class => torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(typeof(T), service);
     }
 
     /// <summary>A command object of the frame (menu entry) with its texts and icon.</summary>

@@ -18,6 +18,7 @@ namespace torneTec.SystemDesk.ComponentFoundation
         public void Load()
         {
             CreateAndPublishParts();
+            MultiPort.Register(this);
         }
 
         protected abstract void CreateAndPublishParts();

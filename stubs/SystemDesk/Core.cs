@@ -80,7 +80,7 @@ namespace torneTec.SystemDesk.Core
         }
     }
 
-    public static partial class MessageHelper
+    namespace MessageHelper
     {
         /// <summary>A message parameter that may link to an element.</summary>
         public partial class ParameterLinkItem

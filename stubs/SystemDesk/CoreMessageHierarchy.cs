@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.Core
         }
     }
 
-    public static partial class MessageHelper
+    namespace MessageHelper
     {
         public partial class ParameterLinkItem
         {

@@ -34,6 +34,8 @@ internal sealed class Msg(string name, int length, MessageType type, params IPhy
     public object Parent { get; set; } = null!;
     public object BmIdentifier => name;
     public ProtocolType ProtocolType { get; init; } = ProtocolType.Can;
+    public Direction Direction { get; init; }
+    public IEnumerable<torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager.IBmFeature> Features { get; init; } = [];
     public List<IMessage> SubPDUs { get; init; } = new();
     public List<ISignalGroup> SignalGroups { get; } = new();
     public IMultiplexedPduInfo MultiplexedPduInfo => this;

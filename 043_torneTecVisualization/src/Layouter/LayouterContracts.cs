@@ -73,5 +73,7 @@ namespace torneTec.Visualization.Layouter
     /// </summary>
     public partial interface ILibraryElement
     {
+        /// <summary>The name of the instrument the element creates.</summary>
+        string Name { get; }
     }
 }

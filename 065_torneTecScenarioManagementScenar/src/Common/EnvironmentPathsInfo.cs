@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using torneTec.ScenarioManagement.ScenarioAccess.Common.Exceptions;
 using torneTec.ScenarioManagement.ScenarioAccess.Common.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Common.Model.V10;
-using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces.Configuration.RealTimeApplicationSettings;
+using static torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces.Configuration.RealTimeApplicationSettings;
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Properties;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Common

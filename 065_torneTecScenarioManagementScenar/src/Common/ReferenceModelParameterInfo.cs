@@ -87,13 +87,13 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common
             {
                 const bool ignoreCase = true;
                 const StringComparison stringComparison = StringComparison.InvariantCulture;
-                // This strips the leading sub component name and its path separator, ignoring
-                // case. It relies on ParameterAddress being set, because the address is
+                // This strips the leading sub component name and its path separator.
+                // It relies on ParameterAddress being set, because the address is
                 // dereferenced here without a null check.
                 librayRTPath = LibraryRTPath.TrimStart(
-                    value: ParameterAddress.GetSubComponentName(),
-                    separator: RealTimePathConstants.Separator.Path,
-                    ignoreCase: ignoreCase,
+                    lookupValue: ParameterAddress.GetSubComponentName(),
+                    pathSeparator: RealTimePathConstants.Separator.Path,
+                    trimLookupValue: ignoreCase,
                     stringComparison: stringComparison);
             }
             sb.Append(librayRTPath);

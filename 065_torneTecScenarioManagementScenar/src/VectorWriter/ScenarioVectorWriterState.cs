@@ -8,7 +8,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
         /// <summary>
         /// Zero, so a default-initialised state means not yet configured.
         /// </summary>
-        NotConfigured = 0,
+        New = 0,
         Configured
     }
 }

@@ -354,7 +354,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
             if (dims > 1 && value.TryCastAsNonStringEnumerable(out var list))
             {
                 // Enumerates the value once, fully, before comparing lengths.
-                var curValues = list.ToList<object>();
+                var curValues = list.Cast<object>().ToList();
 
                 if (dims < curValues.Count)
                 {

@@ -74,7 +74,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Factory
         }
 
         public static BmMessageDocumentCreator CreateBmMessageDocumentCreator(BusNavigatorLayoutGenerator instance, 
-            Direction direction, FeatureSemantic semantic)
+            Direction direction, FeatureSemantic semantic = FeatureSemantic.Diagnostic)
         {
             var creator = new BmMessageDocumentCreator(direction, semantic, 
                 instance.BnvInstrumentHelperExecutor, instance.BnvLayoutManagement,

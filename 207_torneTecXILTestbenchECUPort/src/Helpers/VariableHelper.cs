@@ -756,7 +756,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Helpers
         /// </summary>
         /// <param name="variable">The variable.</param>
         /// <returns>The <see cref="VariableInfo"/>.</returns>
-        public static VariableInfo GetVariableInfo(IVariable variable)
+        public static VariableInfo GetVariableInfo(IVariable variable, torneTec.Common.VariableFramework.RasterService.Interfaces.Consumer.IRasterService rasterService)
         {
             // The cache is keyed by name only, so a second variable with the same name gets the
             // first one's info back. The HashSet is static and unsynchronized, and entries are
@@ -767,7 +767,7 @@ namespace torneTec.XIL.Testbench.ECUPort.Helpers
             {
                 // Every cached entry is an ECUPortVariableInfo even though the set is typed by the
                 // base class.
-                variableInfo = new ECUPortVariableInfo(variable);
+                variableInfo = new ECUPortVariableInfo(variable, rasterService);
                 VariableInfos.Add(variableInfo);
             }
 

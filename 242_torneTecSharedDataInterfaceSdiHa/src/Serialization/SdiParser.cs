@@ -186,7 +186,7 @@ namespace torneTec.SharedDataInterface.SdiHandler.Serialization
         /// <param name="list1">The dimension list to verify.</param>
         /// <param name="list2">The dimension list, where list1 should fit in.</param>
         /// <returns>True, if list1 fits in list2.</returns>
-        internal static bool DimensionsFitIn(IList<uint> list1, IList<uint> list2)
+        internal static bool DimensionsFitIn(this IList<uint> list1, IList<uint> list2)
         {
             // Lists of different length never fit. The loop stops before the last index, so the
             // last dimension is never compared; for example, [2 5] fits in [3 1].
@@ -306,7 +306,7 @@ namespace torneTec.SharedDataInterface.SdiHandler.Serialization
         /// </summary>
         /// <param name="indices">The indices to convert.</param>
         /// <returns>A linear index.</returns>
-        internal static uint IndicesToArrayIndex(IList<uint> indices)
+        internal static uint IndicesToArrayIndex(this IList<uint> indices)
         {
             // Multiplies all entries; for example, [2,3,4] gives 24. An empty list throws, and a
             // large product wraps around in uint.
@@ -318,7 +318,7 @@ namespace torneTec.SharedDataInterface.SdiHandler.Serialization
         /// </summary>
         /// <param name="dataType">The data type to verify.</param>
         /// <returns>Whether the data type is an abstract one.</returns>
-        internal static bool IsBaseType(string dataType)
+        internal static bool IsBaseType(this string dataType)
         {
             return AbstractBaseTypes.Contains(dataType);
         }
@@ -328,7 +328,7 @@ namespace torneTec.SharedDataInterface.SdiHandler.Serialization
         /// </summary>
         /// <param name="index">The index to convert.</param>
         /// <returns>A human readable string of the ordinal.</returns>
-        internal static string IndexToString(uint index)
+        internal static string IndexToString(this uint index)
         {
             switch (index)
             {

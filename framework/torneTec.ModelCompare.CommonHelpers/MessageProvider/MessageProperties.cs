@@ -5,6 +5,11 @@ namespace torneTec.ModelCompare.CommonHelpers.MessageProvider
     {
         unimportant_info,
         important_info,
+        Information,
+        Warning,
+        Error,
+        ErrorOut,
+        DATA_INFORMATION,
     }
 
     /// <summary>A message with its kind, handed to an IMessageService.</summary>

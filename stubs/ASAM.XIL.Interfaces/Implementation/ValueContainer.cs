@@ -21,6 +21,39 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
         protected BaseValue(DataType type) { Type = type; }
         public DataType Type { get; }
         public IAttributes Attributes { get; } = new Attributes();
+
+        // Issue 57 (ECU port 207): container kind and element type, from the data type (lookup values: of their function values).
+        public virtual ContainerDataType ContainerType => ContainerOf(Type);
+        public virtual PrimitiveDataType ElementType => ElementOf(Type);
+
+        internal static ContainerDataType ContainerOf(DataType type)
+        {
+            switch (type)
+            {
+                case DataType.eINT_VECTOR: case DataType.eFLOAT_VECTOR: case DataType.eSTRING_VECTOR: case DataType.eBOOLEAN_VECTOR: case DataType.eUINT_VECTOR:
+                    return ContainerDataType.Vector;
+                case DataType.eINT_MATRIX: case DataType.eFLOAT_MATRIX: case DataType.eSTRING_MATRIX: case DataType.eBOOLEAN_MATRIX: case DataType.eUINT_MATRIX:
+                    return ContainerDataType.Matrix;
+                case DataType.eCURVE: return ContainerDataType.Curve;
+                case DataType.eMAP: return ContainerDataType.Map;
+                case DataType.eXY: return ContainerDataType.XY;
+                case DataType.eSIGNAL_VALUE: return ContainerDataType.Signal;
+                case DataType.eSIGNAL_GROUP_VALUE: return ContainerDataType.SignalGroup;
+                default: return ContainerDataType.Scalar;
+            }
+        }
+
+        internal static PrimitiveDataType ElementOf(DataType type)
+        {
+            switch (type)
+            {
+                case DataType.eBOOLEAN: case DataType.eBOOLEAN_VECTOR: case DataType.eBOOLEAN_MATRIX: return PrimitiveDataType.Boolean;
+                case DataType.eINT: case DataType.eINT_VECTOR: case DataType.eINT_MATRIX: return PrimitiveDataType.Signed;
+                case DataType.eUINT: case DataType.eUINT_VECTOR: case DataType.eUINT_MATRIX: return PrimitiveDataType.Unsigned;
+                case DataType.eSTRING: case DataType.eSTRING_VECTOR: case DataType.eSTRING_MATRIX: return PrimitiveDataType.String;
+                default: return PrimitiveDataType.Float;
+            }
+        }
     }
 
     public abstract class ScalarValue<T> : BaseValue
@@ -39,7 +72,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
     {
         protected VectorValue(DataType type, IEnumerable<T> value) : base(type) { Value = value.ToList(); }
         public IList<T> Value { get; set; }
-        public int Count => Value.Count;
+        public long Count => Value.Count;
     }
 
     public class BooleanVectorValue : VectorValue<bool>, IBooleanVectorValue { public BooleanVectorValue(IEnumerable<bool> value) : base(DataType.eBOOLEAN_VECTOR, value) { } }
@@ -52,8 +85,8 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
     {
         protected MatrixValue(DataType type, IList<IList<T>> value) : base(type) { Value = value; }
         public IList<IList<T>> Value { get; set; }
-        public int RowCount => Value.Count;
-        public int ColumnCount => Value.Count == 0 ? 0 : Value[0].Count;
+        public long RowCount => Value.Count;
+        public long ColumnCount => Value.Count == 0 ? 0 : Value[0].Count;
     }
 
     public class BooleanMatrixValue : MatrixValue<bool>, IBooleanMatrixValue { public BooleanMatrixValue(IList<IList<bool>> value) : base(DataType.eBOOLEAN_MATRIX, value) { } }
@@ -68,13 +101,19 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
         public IVectorValue XVector { get; }
         public IVectorValue YVector { get; }
         public IMatrixValue Value { get; }
+        public IMatrixValue FcnValues => Value;
+        public override PrimitiveDataType ElementType => ElementOf(((IBaseValue)Value).Type);
     }
 
-    public class CurveValue : BaseValue, ICurveValue
+    public class CurveValue : BaseValue, ICurveValue, IXYValue
     {
         public CurveValue(IVectorValue xVector, IVectorValue value) : base(DataType.eCURVE) { XVector = xVector; Value = value; }
         public IVectorValue XVector { get; }
         public IVectorValue Value { get; }
+        public IVectorValue FcnValues => Value;
+        public override PrimitiveDataType ElementType => ElementOf(((IBaseValue)Value).Type);
+        IVectorValue IXYValue.YVector => Value;
+        public long Length => XVector.Count;
     }
 
     public class XYValue : BaseValue, IXYValue
@@ -82,6 +121,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
         public XYValue(IVectorValue xVector, IVectorValue yVector) : base(DataType.eXY) { XVector = xVector; YVector = yVector; }
         public IVectorValue XVector { get; }
         public IVectorValue YVector { get; }
+        public long Length => XVector.Count;
     }
 
     public class SignalValue : BaseValue, ISignalValue

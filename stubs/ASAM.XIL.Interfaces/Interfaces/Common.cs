@@ -22,15 +22,16 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.CaptureResult
 namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo
 {
     public interface IDataTypeInfo { }
-    public interface ITaskInfo { }
+    public interface ITaskInfo { string Name { get; } }
     public interface IUnitInfo { }
-    public interface IVariableInfo { }
-    public interface ICompuMethodInfo { }
+    // Issue 57 (ECU port 207): a variable's scalings, the element's and its axes'.
+    public interface IVariableInfo { ICompuMethodInfo CompuMethodInfo { get; } }
+    public interface ICompuMethodInfo { CompuMethod.ICompuMethod ElementCompuMethod { get; } }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.CompuMethod
 {
-    public interface ICompuMethod { }
+    public interface ICompuMethod { ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum.CompuMethodCategory Category { get; } }
     public interface ICustomCompuMethod : ICompuMethod { }
     public interface IIdenticalCompuMethod : ICompuMethod { }
     public interface ILinearCompuMethod : ICompuMethod { }
@@ -41,7 +42,12 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.CompuMethod
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef
 {
-    public interface IVariableRef { }
+    // Issue 57 (ECU port 207): the variable's name and the representation its value is read and written in.
+    public interface IVariableRef
+    {
+        string VariableRefLabel { get; }
+        ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum.ValueRepresentation ValueRepresentation { get; }
+    }
     public interface IGenericVariableRef : IVariableRef { }
     public interface IMatrixElementRef : IVariableRef { }
     public interface IVectorElementRef : IVariableRef { }
@@ -66,6 +72,13 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Error
         UNEXPECTED_COMMON_ERROR = 2,
         PATH_NOT_FOUND_ERROR = 3,
         CONTROLLER_NOT_AVAILABLE = 4,
+        // Issue 57 (ECU port 207): the common codes of a port's state, settings, files, tasks and variables.
+        eUNKNOWN_ERROR = 0,
+        eCOMMON_INVALID_STATE = 5,
+        eCOMMON_INVALID_PORT_SETTING = 6,
+        eCOMMON_FILE_NOT_FOUND = 7,
+        eCOMMON_TASK_NOT_AVAILABLE = 8,
+        eCOMMON_VARIABLE_NOT_FOUND = 9,
     }
 
     public abstract class TestbenchPortException : System.Exception, ITestbenchPortException

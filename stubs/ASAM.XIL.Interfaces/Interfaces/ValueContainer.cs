@@ -9,7 +9,16 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         eBOOLEAN, eINT, eUINT, eFLOAT, eSTRING,
         eINT_VECTOR, eFLOAT_VECTOR, eSTRING_VECTOR, eBOOLEAN_VECTOR, eUINT_VECTOR,
         eINT_MATRIX, eFLOAT_MATRIX, eSTRING_MATRIX, eBOOLEAN_MATRIX, eUINT_MATRIX,
-        eMAP, eCURVE, eXY, eSIGNAL_VALUE, eSIGNAL_GROUP_VALUE
+        eMAP, eCURVE, eXY, eSIGNAL_VALUE, eSIGNAL_GROUP_VALUE,
+
+        // Issue 57 (ECU port 207): the names the ECU port uses for the same kinds, and "no type".
+        Boolean = eBOOLEAN, Int = eINT, Uint = eUINT, Float = eFLOAT, String = eSTRING, Text = eSTRING,
+        IntVector = eINT_VECTOR, FloatVector = eFLOAT_VECTOR, StringVector = eSTRING_VECTOR, BooleanVector = eBOOLEAN_VECTOR,
+        UintVector = eUINT_VECTOR, UIntVector = eUINT_VECTOR,
+        IntMatrix = eINT_MATRIX, FloatMatrix = eFLOAT_MATRIX, StringMatrix = eSTRING_MATRIX, BooleanMatrix = eBOOLEAN_MATRIX,
+        UintMatrix = eUINT_MATRIX, UIntMatrix = eUINT_MATRIX,
+        Map = eMAP, Curve = eCURVE, XY = eXY, SignalValue = eSIGNAL_VALUE, SignalGroupValue = eSIGNAL_GROUP_VALUE,
+        None = -1, Unknown = None,
     }
 }
 
@@ -29,6 +38,10 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
     {
         DataType Type { get; }
         IAttributes Attributes { get; }
+
+        // Issue 57 (ECU port 207): the kind of container and the type of its elements.
+        ContainerDataType ContainerType { get; }
+        PrimitiveDataType ElementType { get; }
     }
 
     public interface IBooleanValue : IBaseValue { bool Value { get; set; } }
@@ -37,14 +50,14 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
     public interface IFloatValue : IBaseValue { double Value { get; set; } }
     public interface IStringValue : IBaseValue { string Value { get; set; } }
 
-    public interface IVectorValue : IBaseValue { int Count { get; } }
+    public interface IVectorValue : IBaseValue { long Count { get; } }
     public interface IBooleanVectorValue : IVectorValue { IList<bool> Value { get; set; } }
     public interface IIntVectorValue : IVectorValue { IList<long> Value { get; set; } }
     public interface IUintVectorValue : IVectorValue { IList<ulong> Value { get; set; } }
     public interface IFloatVectorValue : IVectorValue { IList<double> Value { get; set; } }
     public interface IStringVectorValue : IVectorValue { IList<string> Value { get; set; } }
 
-    public interface IMatrixValue : IBaseValue { int RowCount { get; } int ColumnCount { get; } }
+    public interface IMatrixValue : IBaseValue { long RowCount { get; } long ColumnCount { get; } }
     public interface IBooleanMatrixValue : IMatrixValue { IList<IList<bool>> Value { get; set; } }
     public interface IIntMatrixValue : IMatrixValue { IList<IList<long>> Value { get; set; } }
     public interface IUintMatrixValue : IMatrixValue { IList<IList<ulong>> Value { get; set; } }
@@ -53,7 +66,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
 
     public interface IMapValue : IBaseValue { IVectorValue XVector { get; } IVectorValue YVector { get; } IMatrixValue Value { get; } }
     public interface ICurveValue : IBaseValue { IVectorValue XVector { get; } IVectorValue Value { get; } }
-    public interface IXYValue : IBaseValue { IVectorValue XVector { get; } IVectorValue YVector { get; } }
+    public interface IXYValue : IBaseValue { IVectorValue XVector { get; } IVectorValue YVector { get; } long Length { get; } }
     public interface ISignalValue : IBaseValue { IVectorValue Timestamps { get; } IVectorValue Value { get; } }
     public interface ISignalGroupValue : IBaseValue
     {

@@ -14,7 +14,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// Maps a CLR value to the HIL API type tag. Float maps to DOUBLE because the API has no
         /// single-precision type.
         /// </summary>
-        public static DsEDTADNUtilsHILAPIDataTypes MapToHILAPIDataType<TIn>(TIn value)
+        public static DsEDTADNUtilsHILAPIDataTypes MapToHILAPIDataType<TIn>(this TIn value)
         {
             // Matching uses the runtime type, so a null value matches no case and throws. Scalar
             // cases come before sequences, so a string gets STRING and not a list of characters.
@@ -66,7 +66,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// For scaled variables, every numeric value is sent as a double; bool and string are not
         /// accepted and throw.
         /// </summary>
-        public static DsEDTADNUtilsHILAPIDataTypes MapToScalingHILAPIDataType<TIn>(TIn value)
+        public static DsEDTADNUtilsHILAPIDataTypes MapToScalingHILAPIDataType<TIn>(this TIn value)
         {
             switch (value)
             {
@@ -101,7 +101,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// Turns a value read from the HIL API into the CLR type that matches its tag. UNDEF passes
         /// the value through unchanged.
         /// </summary>
-        public static object ConvertFromHILAPIDataType(object value, DsEDTADNUtilsHILAPIDataTypes dtaHilApiDataType)
+        public static object ConvertFromHILAPIDataType(this object value, DsEDTADNUtilsHILAPIDataTypes dtaHilApiDataType)
         {
             switch (dtaHilApiDataType)
             {
@@ -177,7 +177,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// Computes the byte address of a variable's selected sample as its base address plus
         /// offset times sample size.
         /// </summary>
-        public static uint GetAbsoluteAddress(DsCDTADNVariableInfo dtaVariableInfo)
+        public static uint GetAbsoluteAddress(this DsCDTADNVariableInfo dtaVariableInfo)
         {
             if (dtaVariableInfo is null) { throw new ArgumentNullException(nameof(dtaVariableInfo)); }
 

@@ -47,7 +47,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// <param name="currentState">State to check.</param>
         /// <param name="validStates">Valid enum values to check with.</param>
         /// <returns>The method call info.</returns>
-        public static MethodCallInfo CheckStateAndThrow<TEnum>(this MethodCallInfo callInfo, TEnum currentState, IEnumerable<TEnum> validStates)
+        public static MethodCallInfo CheckStateAndThrow<TEnum>(this MethodCallInfo callInfo, TEnum currentState, params TEnum[] validStates)
             where TEnum : struct, IConvertible
         {
             // Materializes the valid states once, reusing an array if one is passed, so they are

@@ -50,7 +50,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// <param name="trimLookupValue">Whether the <paramref name="lookupValue"/> should be removed from the <paramref name="path"/>.</param>
         /// <param name="stringComparison">String comparison method (number formatting).</param>
         /// <returns>The trimmed path, or the path if empty or the lookup value.</returns>
-        public static string TrimStart(string path, string lookupValue, string pathSeparator, bool trimLookupValue = true, StringComparison stringComparison = StringComparison.InvariantCulture)
+        public static string TrimStart(this string path, string lookupValue, string pathSeparator, bool trimLookupValue = true, StringComparison stringComparison = StringComparison.InvariantCulture)
         {
             // Given path is empty or whitespace: Return unchanged path
             if (String.IsNullOrWhiteSpace(path))

@@ -11,7 +11,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// <param name="regexPattern">The regex pattern</param>
         /// <param name="groupName">The group name</param>
         /// <returns>The string value of the named group.</returns>
-        public static string GetGroupValue(string value, string regexPattern, string groupName)
+        public static string GetGroupValue(this string value, string regexPattern, string groupName)
         {
             // Every failure, including an invalid pattern, a null input or a timeout, is folded
             // into an empty string.

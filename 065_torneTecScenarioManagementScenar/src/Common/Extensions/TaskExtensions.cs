@@ -19,7 +19,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// <param name="cancellationTokenSource">Optional cancellation token source to signal execution termination immediately after timeout is reached.</param>
         /// <param name="detailedTimeoutReason">Details in case of an timeout to output.</param>
         /// <returns>The result of the function.</returns>
-        public static T RunWithTimeout<T>(Func<T> function, TimeSpan timeout, CancellationTokenSource cancellationTokenSource = null, string detailedTimeoutReason = null)
+        public static T RunWithTimeout<T>(this Func<T> function, TimeSpan timeout, CancellationTokenSource cancellationTokenSource = null, string detailedTimeoutReason = null)
         {
             if (function is null)
             {
@@ -83,7 +83,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Extensions
         /// The <paramref name="delayTime"/> is less than -1 or
         /// greater than <see cref="Int32.MaxValue"/> milliseconds.
         /// </exception>
-        public static void DelayAndIgnoreAggregateException(TimeSpan delayTime, CancellationToken token)
+        public static void DelayAndIgnoreAggregateException(this TimeSpan delayTime, CancellationToken token)
         {
             try
             {

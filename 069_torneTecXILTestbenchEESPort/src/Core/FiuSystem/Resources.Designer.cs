@@ -10,7 +10,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-	internal class Resources {
+	internal partial class Resources {
 		
 		private static global::System.Resources.ResourceManager resourceMan;
 		

@@ -22,12 +22,12 @@ namespace torneTec.RealTimeTesting
         public RealTimeTestingException() { }
         /// <summary>
         /// Logging happens inside the constructor, so merely creating the exception writes the
-        /// error unless logException is false.
+        /// error unless writeMessage is false.
         /// </summary>
-        public RealTimeTestingException(int messageID, IEnumerable<string>? parameters = null, bool logException = true) : base()
+        public RealTimeTestingException(int messageID, IEnumerable<string>? parameters = null, bool writeMessage = true) : base()
         {
             this.messageID = messageID;
-            if (logException)
+            if (writeMessage)
                 this.logException(messageID, parameters);
         }
 

@@ -22,6 +22,13 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Validation
         IList<string> FatalValidationEventIssues { get; }
 
         /// <summary>
+        /// Gets the total number of informations, warnings and errors collected by this validator.
+        /// </summary>
+        uint NumOfInfos { get; }
+        uint NumOfWarnings { get; }
+        uint NumOfErrors { get; }
+
+        /// <summary>
         /// Resets the counters and validation events and prepares the registered rules. Called before validation starts.
         /// </summary>
         void Initialize();

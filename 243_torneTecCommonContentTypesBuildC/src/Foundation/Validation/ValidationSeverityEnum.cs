@@ -9,6 +9,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Validation
     /// No special severity - event us just for info only.
     /// </summary>
     None,
+    Undefined = None,
 
     /// <summary>
     /// Information.

@@ -2,7 +2,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
     using torneTec.Common.ContentTypes.BuildConfiguration.Foundation;
     using torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation;
 
-    public class StringProperty : torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation.BuildConfigurationObject, torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IStringProperty
+    public class StringProperty : torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation.BuildConfigurationObject, torneTec.Common.ContentTypes.BuildConfiguration.V1.IStringProperty
     {
         /// <summary>
         /// Key and Value are plain references with no Has flag, so null means absent.

@@ -3,7 +3,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
     using torneTec.Common.ContentTypes.BuildConfiguration.Foundation;
     using torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation;
 
-    public class UriProperty : torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation.BuildConfigurationObject, torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IUriProperty
+    public class UriProperty : torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation.BuildConfigurationObject, torneTec.Common.ContentTypes.BuildConfiguration.V1.IUriProperty
     {
         /// <summary>
         /// Same layout as StringProperty: Key is an attribute, Value is the element text, and both

@@ -62,62 +62,62 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
         /// <summary>
         /// Creates the root element.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IBuildConfiguration CreateRootElement() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IBuildConfiguration CreateRootElement() {
             return CreateBuildConfiguration();
         }
         
 		/// <summary>
         /// Creates a new instance of the AdditionalFile class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IAdditionalFile CreateAdditionalFile() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IAdditionalFile CreateAdditionalFile() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.AdditionalFile();
         }
 		/// <summary>
         /// Creates a new instance of the BooleanProperty class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IBooleanProperty CreateBooleanProperty() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IBooleanProperty CreateBooleanProperty() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.BooleanProperty();
         }
 		/// <summary>
         /// Creates a new instance of the BuildConfiguration class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IBuildConfiguration CreateBuildConfiguration() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IBuildConfiguration CreateBuildConfiguration() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.BuildConfiguration();
         }
 		/// <summary>
         /// Creates a new instance of the BuildOptions class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IBuildOptions CreateBuildOptions() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IBuildOptions CreateBuildOptions() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.BuildOptions();
         }
 		/// <summary>
         /// Creates a new instance of the FloatProperty class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IFloatProperty CreateFloatProperty() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IFloatProperty CreateFloatProperty() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.FloatProperty();
         }
 		/// <summary>
         /// Creates a new instance of the HypervisorConfiguration class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IHypervisorConfiguration CreateHypervisorConfiguration() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IHypervisorConfiguration CreateHypervisorConfiguration() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.HypervisorConfiguration();
         }
 		/// <summary>
         /// Creates a new instance of the IntegerProperty class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IIntegerProperty CreateIntegerProperty() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IIntegerProperty CreateIntegerProperty() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IntegerProperty();
         }
 		/// <summary>
         /// Creates a new instance of the RefProperty class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IRefProperty CreateRefProperty() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IRefProperty CreateRefProperty() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.RefProperty();
         }
 		/// <summary>
         /// Creates a new instance of the SpecialDataGroup class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.ISpecialDataGroup CreateSpecialDataGroup(string name = null) {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.ISpecialDataGroup CreateSpecialDataGroup(string name = null) {
             // Only SpecialDataGroup takes a name, so it is the only type for which
             // CreateInstanceOf passes a name through.
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.SpecialDataGroup(name);
@@ -125,19 +125,19 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
 		/// <summary>
         /// Creates a new instance of the StringProperty class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IStringProperty CreateStringProperty() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IStringProperty CreateStringProperty() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.StringProperty();
         }
 		/// <summary>
         /// Creates a new instance of the UriProperty class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IUriProperty CreateUriProperty() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IUriProperty CreateUriProperty() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.UriProperty();
         }
 		/// <summary>
         /// Creates a new instance of the XcpConfiguration class.
         /// </summary>
-        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IXcpConfiguration CreateXcpConfiguration() {
+        public virtual torneTec.Common.ContentTypes.BuildConfiguration.V1.IXcpConfiguration CreateXcpConfiguration() {
             return new torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.XcpConfiguration();
         }
 	}

@@ -4,7 +4,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation {
     using torneTec.Common.ContentTypes.BuildConfiguration.Foundation;
     using torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation;
 
-    public class XcpConfiguration : torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation.BuildConfigurationObject, torneTec.Common.ContentTypes.BuildConfiguration.V1.Implementation.IXcpConfiguration
+    public class XcpConfiguration : torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Implementation.BuildConfigurationObject, torneTec.Common.ContentTypes.BuildConfiguration.V1.IXcpConfiguration
     {
         /// <summary>
         /// Each optional value is paired with a Has flag; the flag, not the stored value, decides

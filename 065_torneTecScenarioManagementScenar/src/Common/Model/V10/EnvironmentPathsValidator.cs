@@ -5,7 +5,7 @@ using FluentValidation;
 using FluentValidation.Validators;
 
 using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Properties;
-using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces.Configuration.RealTimeApplicationSettings;
+using static torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces.Configuration.RealTimeApplicationSettings;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Common.Model.V10
 {

@@ -6,7 +6,7 @@ namespace torneTec.ModelCompare.ModelDiffSession;
 /// <summary>
 /// Holds property and block annotations in two separate lists, read as one through Annotations.
 /// </summary>
-public class AnnotationSet
+public partial class AnnotationSet
 {
     /// <summary>
     /// Readonly reference, but the collection itself is exposed and can be changed by callers.

@@ -4,7 +4,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// The Stateflow and Simulink-only flags are static, so they apply to every instance, not to
     /// one copy.
     /// </summary>
-    public class ComfortCopy
+    public partial class ComfortCopy
     {
         private readonly ComparisonSession comparisonSession;
         private MergeSession mergeSession;

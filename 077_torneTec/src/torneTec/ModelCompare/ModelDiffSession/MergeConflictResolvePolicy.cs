@@ -7,6 +7,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
         /// </summary>
         None,
         TakeReference,
-        TakeComparison
+        TakeComparison,
+        ReferenceModelOnConflict
     }
 }

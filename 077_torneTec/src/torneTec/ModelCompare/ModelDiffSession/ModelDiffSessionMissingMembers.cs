@@ -12,12 +12,13 @@ using torneTec.Common.EvdeVia;
 using torneTec.MATLAB.MatlabConnection;
 using torneTec.MATLAB.MatlabConnection.DSMLBaseCon;
 using torneTec.ModelCompare.CommonHelpers;
+using torneTec.ModelCompare.CommonHelpers.Base;
 using torneTec.ModelCompare.IR;
 
 namespace torneTec.ModelCompare.ModelDiffSession
 {
     /// <summary>The comparison of a reference and a comparison model (and a common ancestor for a 3-way comparison).</summary>
-    public class ComparisonSession
+    public partial class ComparisonSession
     {
     }
 

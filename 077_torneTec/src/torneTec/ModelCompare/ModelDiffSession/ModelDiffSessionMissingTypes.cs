@@ -46,7 +46,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
 namespace torneTec.ModelCompare.ModelDiffSession.ComfortCopyContainer
 {
     /// <summary>The nodes of the subsystems that a comfort copy takes over.</summary>
-    public class SubsystemContainer
+    public partial class SubsystemContainer
     {
         public List<SubsystemContainerItem> Items { get; } = new List<SubsystemContainerItem>();
     }

@@ -5,7 +5,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// <summary>
     /// The UserComment contains a history of already done Asset annotations.
     /// </summary>
-    public class UserComment
+    public partial class UserComment
     {
         /// <summary>
         /// Keyed by string, so each key holds at most one annotation set.

@@ -235,7 +235,7 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     public bool ShowToolWindow => isToolWindowVisible;
 
     [XmlElement("SmartLineHandling")]
-    public bool SmartLineHandling => smartLineHandling;
+    public bool SmartLineHandling { get => smartLineHandling; set => smartLineHandling = value; }
 
     [XmlElement("ConsiderTargetPosition")]
     public bool ConsiderTargetPosition => considerTargetPosition;

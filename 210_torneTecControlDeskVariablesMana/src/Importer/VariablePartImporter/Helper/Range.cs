@@ -7,8 +7,8 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
     internal readonly struct Range : IEquatable<Range>
     {
         /// <summary>
-        /// Empty uses NaN bounds; the tuple equality in Equals compares doubles with ==, so NaN
-        /// never equals NaN and an Empty result does not compare equal to Empty.
+        /// Empty uses NaN bounds; Equals compares the doubles with Equals, so an Empty result
+        /// compares equal to Empty.
         /// </summary>
         public static readonly Range Empty = new Range(double.NaN, double.NaN, RangeClassification.LeftOpenRightOpen);
 
@@ -222,9 +222,9 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
         public bool Equals(Range other) => Equals(this, other);
         private static bool Equals(in Range o1, in Range o2)
         {
-            // Tuple equality compares each field with ==, so a range that has NaN bounds never
-            // equals anything, even itself.
-            return (o1.LowerBound, o1.UpperBound, o1.Classification) == (o2.LowerBound, o2.UpperBound, o2.Classification);
+            // Tuple Equals compares each field with Equals, so a range with NaN bounds (Empty)
+            // equals itself.
+            return (o1.LowerBound, o1.UpperBound, o1.Classification).Equals((o2.LowerBound, o2.UpperBound, o2.Classification));
         }
 
         public static bool operator ==(in Range o1, in Range o2) => Equals(o1, o2);

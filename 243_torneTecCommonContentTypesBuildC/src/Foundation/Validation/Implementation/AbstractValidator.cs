@@ -228,7 +228,7 @@ namespace torneTec.Common.ContentTypes.BuildConfiguration.Foundation.Validation.
             for (n = 0; (n < maxNumOfDisplayedMessages) && (n < ValidationEvents.Count); n++)
             {
                 var tmp = ValidationEvents[n];
-                sb.AppendLine(tmp.GetMessageText(includeLineBreaks: true));
+                sb.AppendLine(tmp.GetMessageText(true));
             }
             // After the loop, n is the number shown; for 10 events with a limit of 3, the text
             // ends with "7 more messages skipped".

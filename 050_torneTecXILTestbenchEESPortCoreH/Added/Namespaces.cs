@@ -1,0 +1,4 @@
+// Namespaces that src/ files only import: no type of them is used.
+namespace torneTec.XIL.Testbench.EESPort.Core.HardwareLayer.Manager
+{
+}

@@ -1,0 +1,16 @@
+// Added by issue 35: the part of ManeuverControlResetCommand that the folder lacks (it declares the class partial, without LegalStates).
+using System.Collections.Generic;
+using torneTec.ScenarioManagement.ScenarioAccess.VectorWriter.Interfaces;
+
+namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
+{
+    internal partial class ManeuverControlResetCommand
+    {
+        /// <summary>A maneuver that runs or is ready is reset; a disabled or resetting one is left alone.</summary>
+        protected override IEnumerable<AsmManeuverState> LegalStates => new[]
+        {
+            AsmManeuverState.Running,
+            AsmManeuverState.Ready
+        };
+    }
+}

@@ -1,0 +1,16 @@
+// Added by issue 35: the part of WriteAccessCommand that the folder lacks (it declares the class partial, without ExecuteInternal).
+namespace torneTec.ScenarioManagement.ScenarioAccess.VectorWriter
+{
+    internal partial class WriteAccessCommand
+    {
+        /// <summary>Sets the write access variable from the initial to the target value, waiting before, between and after.</summary>
+        protected override void ExecuteInternal()
+        {
+            WaitAction?.Invoke(writeAccessSettings.WaitBeforeInMilliseconds);
+            TargetPlatformAccess.Write(realTimePath, initialValue);
+            WaitAction?.Invoke(writeAccessSettings.WaitBetweenInMilliseconds);
+            TargetPlatformAccess.Write(realTimePath, targetValue);
+            WaitAction?.Invoke(writeAccessSettings.WaitAfterInMilliseconds);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Added by issue 46: the COM view of a message handler message, named by the sequence messages of 045.
+namespace torneTec.Common.MessageHandler.ComAdapter
+{
+    /// <summary>A message (or message stack) as COM clients see it.</summary>
+    public partial interface IComMessage
+    {
+    }
+}

@@ -1,0 +1,590 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using torneTec.PlatformManagement.Automation;
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement
+{
+    /// <summary>What every object of the platform object manager has: a unique name and its creation.</summary>
+    public interface IPlatformObjectBase
+    {
+        string PoName { get; set; }
+
+        /// <summary>Initializes the object with the feature manager and its configuration (null: none).</summary>
+        bool Create(object featureManager, object configuration);
+    }
+
+    /// <summary>A platform (real-time hardware, simulator) or seeker held by the platform object manager.</summary>
+    public interface IPlatformObject : IPlatformObjectBase, IDisposable
+    {
+        bool PoActive { get; set; }
+
+        string PoDisplayName { get; }
+
+        string PoExperimentName { get; set; }
+
+        PlatformType ProvidedPlatformType { get; }
+
+        ErrorStates VerifyConfiguration();
+    }
+
+    /// <summary>Driver kind of a seeker.</summary>
+    public enum PlatformDriverType
+    {
+        None = 0,
+        Clib,
+    }
+
+    /// <summary>Finds platforms of one platform type and registers them with the platform object manager.</summary>
+    public interface IPlatformSeeker : IPlatformObject
+    {
+        PlatformDriverType DriverType { get; }
+
+        bool EnableStartupSeeking { get; set; }
+
+        bool InitialFullScan { get; set; }
+
+        void SeekPlatforms(IEnumerable<InterfaceConnectionType> connectionTypes, bool fullScan);
+
+        IEnumerable<IPlatformObject> RegisterPlatforms(IEnumerable<IPlatformRegisterInfo> registerInfos);
+
+        void RefreshPlatforms();
+
+        void RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes);
+    }
+
+    /// <summary>The description of a platform as it is registered and kept in the recent hardware.</summary>
+    public interface IPlatformRegisterInfo
+    {
+        bool Active { get; set; }
+
+        string AliasName { get; set; }
+
+        string BoardName { get; set; }
+
+        IEnumerable<IPlatformRegisterInfo> Children { get; }
+
+        IDictionary<string, object> Configuration { get; }
+
+        InterfaceConnectionType ConnectionType { get; set; }
+
+        string DisplayName { get; set; }
+
+        string IPAddress { get; set; }
+
+        string MACAddress { get; set; }
+
+        string Name { get; set; }
+
+        string PlatformType { get; set; }
+
+        object PortAddress { get; set; }
+
+        string SerialNumber { get; set; }
+    }
+
+    /// <summary>Create, rename and destroy platforms.</summary>
+    public interface IPlatformObjectManager
+    {
+        IPlatformObject CreatePlatform(PlatformType platformType, object handle);
+
+        bool DestroyPlatform(string platformName);
+
+        bool RenamePlatform(IPlatformObject platform, string newName);
+    }
+
+    /// <summary>Access to the platform objects by name.</summary>
+    public interface IPlatformObjectAccess
+    {
+        IPlatformObject GetPlatformObject(string name);
+
+        IDictionary GetPlatformObjects();
+    }
+
+    /// <summary>Events of the platform object manager.</summary>
+    public interface IPlaformManagementEvents
+    {
+        event EventHandler<PlatformObjectEventArgs> OnNewPlatformObject;
+
+        event EventHandler<PlatformObjectEventArgs> OnRegisterPlatform;
+
+        event EventHandler<PlatformObjectEventArgs> OnRemovePlatformObject;
+    }
+
+    /// <summary>The automation collection of platforms of one filter.</summary>
+    public interface IPlatformCollection
+    {
+        int Count { get; }
+
+        torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.ICommonPlatform Item(object index);
+
+        bool Contains(object index);
+
+        IEnumerator GetEnumerator();
+    }
+
+    /// <summary>Kinds of information a platform can report.</summary>
+    public enum PlatformInformation
+    {
+        Name,
+        PlatformType,
+        ConnectionType,
+        DSNumber,
+        SerialName,
+        ProcessorType,
+        MemorySize,
+        VendorData,
+    }
+
+    /// <summary>Information a platform reports about itself.</summary>
+    public interface IPlatformInformation
+    {
+        bool HasPlatformInformation(PlatformInformation information);
+
+        object GetPlatformInformation(PlatformInformation information);
+    }
+
+    /// <summary>The coordinator of platform management: the product it runs for.</summary>
+    public interface IPlatformManagementCoordinator
+    {
+        /// <summary>The platform object manager the coordinator runs.</summary>
+        object PlatformObjectManager { get; }
+
+        string GetProductContext();
+    }
+
+    /// <summary>COM source interface of the platform management coordinator (no events of its own).</summary>
+    public interface IPlatformManagementCOMEvents
+    {
+    }
+
+    /// <summary>Parts of the GUI the feature manager updates.</summary>
+    public enum FeatureManagerUpdate
+    {
+        All,
+        PlatformTab,
+    }
+
+    /// <summary>The host's feature manager: features by name, the coordinator, the object factory.</summary>
+    public interface IFeatureManager
+    {
+        IPlatformManagementCoordinator Coordinator { get; }
+
+        IObjectFactory ObjectFactory { get; }
+
+        object GetFeature(string name);
+
+        object GetPlatformObjectAccess();
+
+        object GetSTAInvoker();
+
+        void UpdateGUI(FeatureManagerUpdate update, EventArgs args);
+    }
+
+    /// <summary>Names of the features of the feature manager that platform management looks up.</summary>
+    public static class PlatformManagementConstants
+    {
+        public const string PlatformManagementSettingsProvider = "PlatformManagementSettingsProvider";
+        public const string ProductSettingsProvider = "ProductSettingsProvider";
+        public const string SupportInfoProvider = "SupportInfoProvider";
+        public const string s_FeatureProviderGlobaleStateManager = "GlobalStateManager";
+        public const string s_FeatureProviderProjectExperimentSupport = "ProjectExperimentSupport";
+    }
+
+    /// <summary>Type names the object factory knows.</summary>
+    public static class ObjectFactoryTypeNames
+    {
+        public const string ServiceProvider = "torneTec.Common.ServiceProvider.ServiceProvider, torneTec.Common.ServiceProvider";
+
+        public const string ClibAccessWrapperFactory = "torneTec.PlatformManagement.ClibAccess.ClibAccessWrapperFactory, torneTec.PlatformManagement.ClibAccess";
+    }
+
+    /// <summary>Creates objects from type names.</summary>
+    public interface IObjectFactory
+    {
+        T CreateFromQualifiedName<T>(string qualifiedName, bool throwOnError);
+
+        T CreateFromQualifiedName<T>(string qualifiedName, bool throwOnError, object[] arguments);
+    }
+
+    /// <summary>A transaction of platform management.</summary>
+    public interface ITransaction
+    {
+        Guid ID { get; }
+
+        TransactionState State { get; }
+
+        TransactionType Type { get; }
+    }
+
+    /// <summary>Events of the transactions.</summary>
+    public interface ITransactionStateEvents
+    {
+        event EventHandler<TransactionStateEventArgs> TransactionStateChanging;
+
+        event EventHandler<TransactionStateEventArgs> TransactionStateChanged;
+    }
+
+    /// <summary>Makes the automation facade of a platform object.</summary>
+    public interface IFacadeFactory
+    {
+        object NewFacade(object parent);
+    }
+
+    /// <summary>Registers clients of the xDesk user interface commands.</summary>
+    public interface ICommandManager
+    {
+        bool Register(CommandId cmdId, IXDeskCommand cmdClient);
+
+        bool Unregister(CommandId cmdId, IXDeskCommand cmdClient);
+    }
+
+    /// <summary>A client of an xDesk user interface command.</summary>
+    public interface IXDeskCommand
+    {
+        void OnCommand(int itemId);
+
+        void OnUpdateCommandUi(int itemId, out bool itemEnable, out int itemCheck, out bool itemRadio, out string itemText);
+    }
+
+    /// <summary>Details of a licence.</summary>
+    public interface ILicenseDetails
+    {
+    }
+
+    /// <summary>Licences of platform management components (the product's licence helper).</summary>
+    public interface IPlatformManagementLicenses
+    {
+        IDictionary<object, string> CurrentLicenses { get; }
+
+        IDictionary<object, string> StartupLicenses { get; }
+
+        void AddComponent(object component, string licenseString);
+
+        void RemoveComponent(object component);
+
+        void RemoveLicenseString(string licenseString);
+
+        bool CheckLicense(string licenseString);
+
+        bool HasValidLicense(string licenseString);
+
+        bool IsStartupLicense(string licenseString);
+
+        string GetLicense(object component, out IEnumerable<ILicenseDetails> details);
+
+        IEnumerable<ILicenseDetails> GetLicenseDetails(string licenseString);
+    }
+
+    /// <summary>Licences by component (e.g. a platform type).</summary>
+    public interface ILicenseProvider
+    {
+        void AddComponent(object component, string licenseString);
+
+        bool HasValidLicense(string licenseString);
+    }
+
+    /// <summary>A platform that holds other platforms.</summary>
+    public interface IPlatformGroup
+    {
+        IEnumerable<IPlatformObject> GetChildren();
+    }
+
+    /// <summary>Events of a platform group.</summary>
+    public interface IPlatformGroupEvents
+    {
+        event PlatformGroupChildEventHandler ChildAdded;
+
+        event PlatformGroupChildEventHandler ChildRemoved;
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
+{
+    /// <summary>Unique names of platforms.</summary>
+    public interface IPlatformNameServer
+    {
+        bool IsPlatformNameInUse(string name);
+    }
+
+    /// <summary>Internal access of the platform object manager.</summary>
+    public interface IPlatformObjectManager2
+    {
+        IPlatformRegisterInfoServer PlatformRegisterInfoServer { get; }
+
+        IEnumerable<IPlatformObject> GetPlatformObjects(PlatformObjectType poType, Predicate<IPlatformObject> filter);
+
+        IEnumerable<IPlatformObject> GetRegisteredPlatforms(Predicate<IPlatformObject> filter);
+    }
+
+    /// <summary>Events of a platform object.</summary>
+    public interface IPlatformObjectEvents
+    {
+        event EventHandler<PlatformTreeEventArgs> OnCreatePlatformTree;
+
+        event EventHandler<PlatformTreeEventArgs> OnRemovePlatformTree;
+
+        event EventHandler<PlatformDirtyEventArgs> OnPlatformDirty;
+
+        event EventHandler<EventArgs> OnRecreate;
+
+        event EventHandler<EventArgs> OnUpdate;
+
+        event EventHandler<UpdatePlatformEventArgs> OnUpdateNode;
+    }
+
+    /// <summary>Internal object access of the platform object manager.</summary>
+    public interface IPlatformObjectAccessInternal
+    {
+        IEnumerable<ClibAccess.IClibPlatformInfo> AvailableBusPlatforms { get; }
+
+        IEnumerable<ClibAccess.IClibPlatformInfo> AvailableNetPlatforms { get; }
+
+        IPlatformObjectBase CreatePlatformRegisterInfo(PlatformType platformType, string platformName);
+
+        object GetPlatformObjects(PlatformFilter filter);
+
+        void UpdateRecentHardware(IEnumerable<IPlatformRegisterInfo> added, IEnumerable<IPlatformRegisterInfo> changed, IEnumerable<IPlatformRegisterInfo> removed);
+    }
+
+    /// <summary>Background tasks of the seekers.</summary>
+    public interface IPlatformSeekerTasks
+    {
+        void AddTask(Delegate taskMethod, params object[] parameter);
+
+        bool Cancel(TimeSpan timeout);
+
+        bool CancelAsync();
+
+        bool Running { get; }
+
+        event EventHandler<EventArgs> Started;
+
+        event EventHandler<EventArgs> Finished;
+    }
+
+    /// <summary>Internal side of the coordinator: the events it forwards to automation clients.</summary>
+    public interface IPlatformManagementCoordinatorInternal
+    {
+        void RaisePlatformAddedEvent(object sender, EventArgs e);
+
+        void RaisePlatformRemovingEvent(object sender, EventArgs e);
+
+        void RaisePlatformRemovedEvent(object sender, EventArgs e);
+
+        void RaisePlatformPluggedEvent(object sender, EventArgs e);
+
+        void RaisePlatformUnpluggedEvent(object sender, EventArgs e);
+
+        void RaiseInterfaceConnectionRefreshingEvent(object sender, EventArgs e);
+
+        void RaiseInterfaceConnectionRefreshedEvent(object sender, EventArgs e);
+
+        void RaiseRealTimeApplicationLoadedEvent(object sender, EventArgs e);
+
+        void RaiseRealTimeApplicationUnloadedEvent(object sender, EventArgs e);
+
+        void RaiseRealTimeApplicationStartedEvent(object sender, EventArgs e);
+
+        void RaiseRealTimeApplicationStoppedEvent(object sender, EventArgs e);
+
+        void RaiseRealTimeApplicationPausedEvent(object sender, EventArgs e);
+
+        void OnActivityCompleted(PmActivityEventArgs e);
+    }
+
+    /// <summary>Register infos of the registered platforms and the recent hardware.</summary>
+    public interface IPlatformRegisterInfoServer
+    {
+        IEnumerable<IPlatformRegisterInfo> RegisteredPlatforms { get; }
+
+        IRecentHardwareAccess RecentHardware { get; }
+
+        IEqualityComparer<IPlatformRegisterInfo> Comparer { get; }
+
+        /// <summary>A recent hardware store of its own on tempRecentHwPath, filled from externalRecentHwPath.</summary>
+        IRecentHardwareAccess CreateTemporaryRecentHardwareAccess(string tempRecentHwPath, string externalRecentHwPath);
+
+        void AddRegisterInfo(IPlatformRegisterInfo registerInfo);
+
+        void RemoveRegisterInfo(IEnumerable<IPlatformRegisterInfo> registerInfos, bool removeFromRecent);
+
+        void Clear();
+    }
+
+    /// <summary>The recent hardware: platforms once found, kept across sessions.</summary>
+    public interface IRecentHardwareAccess
+    {
+        IEnumerable<IPlatformRegisterInfo> GetItems(IEnumerable<PlatformType> platformTypeFilter, bool includePeripherals);
+
+        void AddItems(IEnumerable<IPlatformRegisterInfo> items);
+
+        void UpdateItems(IEnumerable<IPlatformRegisterInfo> items);
+
+        void RemoveItems(IEnumerable<IPlatformRegisterInfo> items);
+
+        void Serialze(System.IO.StreamWriter writer);
+
+        void Deserialize(System.IO.StreamReader reader);
+    }
+
+    /// <summary>The recent hardware filtered by platform type names.</summary>
+    public interface IRecentHardwareAccess3 : IRecentHardwareAccess2
+    {
+        IEnumerable<IPlatformRegisterInfo> GetItems(IEnumerable<string> platformTypeFilter, bool includePeripherals);
+    }
+
+    /// <summary>Changes of the recent hardware.</summary>
+    public interface IRecentHardwareEvents
+    {
+        event EventHandler<torneTec.PlatformManagement.Foundation.HostConfiguration.RecentHardwareEventArgs> RecentHardwareChanged;
+
+        void Connect(bool connect);
+    }
+
+    /// <summary>Loads and stores the recent hardware.</summary>
+    public interface IManageRecentHardware
+    {
+        Func<string, bool> CanUpdate { get; set; }
+
+        void Initialize();
+
+        void Update();
+    }
+
+    /// <summary>States a platform reports.</summary>
+    public enum PlatformStates
+    {
+        Connection,
+        ConnectionState,
+    }
+
+    /// <summary>A platform with a connection.</summary>
+    public interface IBasePlatform
+    {
+        void Connect();
+
+        void Disconnect();
+
+        object GetPlatformState(PlatformStates state);
+    }
+
+    /// <summary>The global and local configuration documents of platform management.</summary>
+    public interface IConfigurationHelper
+    {
+        System.Xml.XmlDocument GetGlobalConfiguration();
+
+        System.Xml.XmlDocument GetLocalConfiguration();
+    }
+
+    /// <summary>Internal side of a seeker.</summary>
+    public interface IPlatformSeekerInternal
+    {
+        IDictionary<string, object> SupportedPlatformVariants { get; }
+
+        IPlatformObject ActivatePlatform(IPlatformRegisterInfo registerInfo);
+
+        bool IsRegisterInfoValid(IPlatformRegisterInfo registerInfo);
+    }
+
+    /// <summary>Activities platform management reports as completed.</summary>
+    public enum PmActivity
+    {
+        StartRTA,
+        StopRTA,
+        UnloadRTA,
+    }
+
+    /// <summary>An activity completed, with its parameters by platform name.</summary>
+    public class PmActivityEventArgs : EventArgs
+    {
+        public PmActivityEventArgs(PmActivity activity, IDictionary<string, object> parameters)
+        {
+            Activity = activity;
+            Parameters = parameters;
+        }
+
+        public PmActivity Activity { get; }
+
+        public IDictionary<string, object> Parameters { get; }
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
+{
+    using System;
+
+    /// <summary>How a platform is assigned to hardware.</summary>
+    public interface IAssignmentInfo : ICloneable
+    {
+        object PlatformType { get; set; }
+
+        InterfaceConnectionType ConnectionType { get; }
+
+        object Mode { get; }
+
+        object NetClient { get; }
+
+        object PortAddress { get; }
+
+        string SerialNumber { get; }
+
+        void Add(IAssignmentInfo item);
+    }
+
+    /// <summary>Assignment infos by platform type.</summary>
+    public interface IAssignmentManager
+    {
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
+{
+    /// <summary>Board types of CLib platforms.</summary>
+    public enum ClibPlatformType
+    {
+        Unknown = 0,
+        ChassisOnly,
+        LC_MKIOCLIENT,
+    }
+
+    /// <summary>A platform the CLib reports.</summary>
+    public interface IClibPlatformInfo
+    {
+        ClibPlatformType BoardType { get; }
+    }
+
+    /// <summary>The platforms the CLib reports.</summary>
+    public interface IClibPlatformInfoList : IEnumerable
+    {
+        int Count { get; }
+    }
+
+    /// <summary>Access to the CLib of one connection type.</summary>
+    public interface IClibAccessManagement
+    {
+        void Initialize(string productContext, ConnectionType connectionType);
+
+        IClibPlatformInfoList GetAvailablePlatforms();
+
+        IEnumerable<IClibPlatformInfo> GetAvailablePlatforms(Predicate<IClibPlatformInfo> filter);
+
+        void GetDriverVersion(out uint major, out uint minor);
+
+        void RefreshInterfaceConnection();
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
+{
+    /// <summary>The automation facade common to all platforms.</summary>
+    public interface ICommonPlatform
+    {
+    }
+
+    /// <summary>A platform made of several processor platforms.</summary>
+    public interface IMultiprocessorPlatform
+    {
+        IEnumerable<IPlatformObjectBase> Platforms { get; }
+    }
+}

@@ -1,0 +1,296 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement
+{
+    public interface IAddPlatformProvider
+    {
+        event AddPlatformEventHandler PlatformAddedToExperiment;
+
+        event AddPlatformEventHandler PlatformAddedToProject;
+
+        event RemovePlatformEventHandler PlatformRemovedFromExperiment;
+
+        event RemovePlatformEventHandler PlatformRemovedFromProject;
+
+        bool AddPlatformToExperiment(IPlatformObject platform);
+
+        bool AddPlatformToExperiment(IPlatformObject platform, string platformName);
+
+        bool AddPlatformToProject(IPlatformObject platform);
+
+        bool AddPlatformToProject(IPlatformObject platform, string platformName);
+
+        void RemovePlatformFromExperiment(IPlatformObject platform);
+
+        void RemovePlatformFromProject(IPlatformObject platform);
+    }
+
+    public interface IAddPlatformProviderInternal
+    {
+        Internal.IPlatformNameServer PlatformNameServer { get; }
+
+        IPlatformObject CreateExperimentPlatform(torneTec.PlatformManagement.Automation.PlatformType platformType);
+
+        void DestroyExperimentPlatform(string platformName);
+
+        bool IsAssignablePlatform(IPlatformObject platform);
+
+        void RenamePlatform(IPlatformObject platform, string newName);
+    }
+
+    public interface IAdvancedProgressProvider
+    {
+        /// <summary>Attaches a progress to the global activity; returns its cookie.</summary>
+        int AttachToGlobalActivity(int weight, int steps, string description, int range);
+
+        void ChangeDescription(int cookie, string description);
+
+        void Progress(int cookie, int value);
+    }
+
+    public interface IConnectionEvents
+    {
+        event EventHandler PlatformDisconnected;
+
+        event EventHandler PlatformPlugged;
+
+        event EventHandler PlatformUnplugged;
+    }
+
+    public interface IExperimentPlatformAccess
+    {
+        IPlatformObject GetPlatform(string name);
+
+        IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope);
+    }
+
+    public interface IFilteredProperties
+    {
+        void SetProperties(Action<Predicate<string>> setter);
+    }
+
+    public interface IGeneralSettingsPageProvider
+    {
+        bool ParameterCheckEnabled { get; set; }
+
+        bool ResyncEnabled { get; set; }
+
+        int ResyncRate { get; set; }
+
+        bool VariableObserverEnabled { get; set; }
+
+        int VariableObserverRate { get; set; }
+    }
+
+    public interface IHardwareProperty
+    {
+        object Value { get; set; }
+    }
+
+    public interface IManageRecentHardwareProvider
+    {
+        /// <summary>Asks (the user) whether the items may be removed from the recent hardware.</summary>
+        bool CheckItemsToRemove(IEnumerable<IPlatformRegisterInfo> items);
+    }
+
+    public interface IMessageDataTag
+    {
+    }
+
+    public interface IPlatformFacadeBase
+    {
+        IPlatformObject OwnerPlatform { get; }
+    }
+
+    public interface IPlatformRegister
+    {
+        IPlatformRegisterInfo RegisterInfo { get; }
+
+        void Register(IPlatformRegisterInfo registerInfo);
+    }
+
+    public interface IPlatformRegistrationInfo
+    {
+    }
+
+    public interface IPlatformSerialization
+    {
+    }
+
+    public interface IPlatformSerializationBase
+    {
+        void Serialize(object stream);
+
+        void Deserialize(object stream);
+    }
+
+    public interface IProcessingUnit
+    {
+        IPlatformRegisterInfo RegisterInfo { get; }
+    }
+
+    public interface IProcessingUnitOwningPlatform
+    {
+        IEnumerable<IProcessingUnit> ProcessingUnits { get; }
+    }
+
+    public interface IRTPEvents
+    {
+        event EventHandler<CYVANIXEventArgs> RealTimeApplicationLoaded;
+
+        event EventHandler<CYVANIXEventArgs> RealTimeApplicationUnloaded;
+
+        event EventHandler<CYVANIXEventArgs> RealTimeApplicationStarted;
+
+        event EventHandler<CYVANIXEventArgs> RealTimeApplicationStopped;
+
+        event EventHandler<CYVANIXEventArgs> RealTimeApplicationPaused;
+    }
+
+    public interface IRefreshInterfaceConnectionProvider
+    {
+        bool ClearSystem(bool forceDriverReset);
+
+        bool RefreshInterfaceConnections(IEnumerable<torneTec.PlatformManagement.Automation.InterfaceConnectionType> types, bool forceDriverReset);
+
+        bool RefreshPlatformManagement(object parameters);
+    }
+
+    public interface ISeekerEvents
+    {
+        event EventHandler<PlatformRegisteredEventArgs> PlatformRegistered;
+    }
+
+    public interface ISupportInfoProviderInternal
+    {
+        void CreateSupportInfoFile();
+    }
+
+    /// <summary>The transaction host of platform management: one transaction at a time, by type and platforms.</summary>
+    public interface ITransactionState
+    {
+        /// <summary>Asks whether a transaction of this type on these platforms may start now.</summary>
+        bool RequestTransaction(TransactionType type, IEnumerable<string> platforms);
+
+        /// <summary>Opens a transaction; false while another one is open.</summary>
+        bool StartTransaction(TransactionType type, IDictionary<string, object> parameters, out Guid id);
+
+        /// <summary>Closes the transaction opened with id.</summary>
+        void FinishTransaction(Guid id, IDictionary<string, object> parameters);
+
+        /// <summary>Closes the transaction opened with id without its changes taking effect.</summary>
+        void CancelTransaction(Guid id);
+
+        /// <summary>The open transactions of this type.</summary>
+        IEnumerable<ITransaction> GetTransactions(TransactionType type);
+    }
+
+    public interface IProjectExperimentHelper
+    {
+        bool IsPlatformInExperiment(IPlatformObject platform);
+
+        bool IsPlatformInProject(IPlatformObject platform);
+
+        void RemoveNavigatorItemForPlatformObject(IPlatformObject platform, bool removeFromProject);
+    }
+
+    /// <summary>Severity of a platform error state.</summary>
+    public enum ErrorStates
+    {
+        noError = 0,
+        isInformation,
+        isWarning,
+        isError,
+    }
+
+    public delegate void AddPlatformEventHandler(PlatformObjectEventArgs e);
+
+    public delegate void RemovePlatformEventHandler(PlatformObjectEventArgs e);
+
+    public delegate void GlobalStateEventHandler(object sender, GlobalStateEventArgs e);
+
+    public delegate void PlatformGroupChildEventHandler(IPlatformObject sender, IPlatformObject child);
+
+    /// <summary>The CLib reported an error.</summary>
+    public class ClibAccessException : Exception
+    {
+        public ClibAccessException(string message, int errorCode)
+            : base(message)
+        {
+            JalrenorErrorCode = errorCode;
+        }
+
+        /// <summary>The error code the CLib returned.</summary>
+        public int JalrenorErrorCode { get; }
+    }
+
+    /// <summary>Which platforms of the host's project an experiment platform access returns.</summary>
+    public enum ExperimentPlatformAccessScope
+    {
+        Project,
+        Experiment,
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
+{
+    public interface IPlatformManagementSettingsInternal
+    {
+        bool DisplayPlatformMessageDialogs { get; set; }
+
+        /// <summary>The automation API version as its text ("1.0", "2.0").</summary>
+        string PlatformAutomationAPIVersion { get; set; }
+
+        IEnumerable<string> SupportedAutomationAPIVersions { get; }
+    }
+
+    public interface IProductSettingsProviderInternal
+    {
+        object ReadSetting(string section, string name, object defaultValue, Type type);
+
+        void WriteSetting(string section, string name, object value);
+    }
+
+    public interface IRecentHardwareAccess2 : IRecentHardwareAccess
+    {
+        void Deserialize(string path);
+    }
+
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
+{
+    public interface IPlatformAssignment
+    {
+        IAssignmentInfo AssignmentInfo { get; set; }
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.MPPlatformInterfaces
+{
+    public interface IMPConfiguration
+    {
+        System.Collections.Generic.IEnumerable<IPlatformObject> Platforms { get; }
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
+{
+    public interface IClibAccessWrapperFactory
+    {
+        IClibAccessManagement Create();
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
+{
+    public interface IPmRegisteredSCALEXIOPlatform
+    {
+    }
+
+    public interface IPmSCALEXIOProcessingUnit
+    {
+    }
+}

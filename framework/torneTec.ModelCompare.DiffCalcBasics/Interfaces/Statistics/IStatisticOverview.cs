@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+
+namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces.Statistics
+{
+    /// <summary>A row of the difference statistics.</summary>
+    public interface INodeDataRow
+    {
+    }
+
+    /// <summary>A row of the comment statistics.</summary>
+    public interface ICommentDataRow
+    {
+    }
+
+    /// <summary>The statistics of the differences and review comments of the current comparison.</summary>
+    public interface IStatisticOverview
+    {
+        event EventHandler EventNodeStatisticsChanged;
+
+        event EventHandler EventCommentsStatisticsChanged;
+
+        IEnumerable<ICommentDataRow> Comments { get; set; }
+
+        int SessionComments { get; set; }
+
+        int Approval { get; set; }
+    }
+}

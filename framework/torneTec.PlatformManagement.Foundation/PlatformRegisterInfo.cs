@@ -1,0 +1,233 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.PlatformManagement.Automation;
+
+namespace torneTec.PlatformManagement.Foundation
+{
+    /// <summary>The register info of a platform: its identity, connection, configuration and child platforms.</summary>
+    public class PlatformRegisterInfo : IPlatformRegisterInfo, IPlatformObjectBase, ICloneable
+    {
+        private readonly List<IPlatformRegisterInfo> children = new List<IPlatformRegisterInfo>();
+
+        public bool Active { get; set; } = true;
+
+        public string AliasName { get; set; } = string.Empty;
+
+        public string BoardName { get; set; } = string.Empty;
+
+        public IEnumerable<IPlatformRegisterInfo> Children => children;
+
+        public IDictionary<string, object> Configuration { get; } = new Dictionary<string, object>();
+
+        public InterfaceConnectionType ConnectionType { get; set; }
+
+        public string DisplayName { get; set; } = string.Empty;
+
+        /// <summary>The board number (DSxxxx) of the platform.</summary>
+        public string DSNumber { get; set; } = string.Empty;
+
+        public string IPAddress { get; set; } = string.Empty;
+
+        public string MACAddress { get; set; } = string.Empty;
+
+        public string Name { get; set; } = string.Empty;
+
+        public string PlatformType { get; set; }
+
+        public object PortAddress { get; set; }
+
+        public string SerialNumber { get; set; } = string.Empty;
+
+        string IPlatformObjectBase.PoName
+        {
+            get { return Name; }
+            set { Name = value; }
+        }
+
+        /// <summary>A deep copy of the register info (configuration copied too, children unless withChildren is false).</summary>
+        public static PlatformRegisterInfo Create(IPlatformRegisterInfo source, bool withChildren = true)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var result = new PlatformRegisterInfo
+            {
+                Active = source.Active,
+                AliasName = source.AliasName,
+                BoardName = source.BoardName,
+                ConnectionType = source.ConnectionType,
+                DisplayName = source.DisplayName,
+                IPAddress = source.IPAddress,
+                MACAddress = source.MACAddress,
+                Name = source.Name,
+                PlatformType = source.PlatformType,
+                PortAddress = source.PortAddress,
+                SerialNumber = source.SerialNumber,
+                DSNumber = (source as PlatformRegisterInfo)?.DSNumber ?? string.Empty,
+            };
+            foreach (KeyValuePair<string, object> item in source.Configuration)
+            {
+                result.Configuration[item.Key] = item.Value;
+            }
+
+            foreach (IPlatformRegisterInfo child in withChildren ? source.Children : Enumerable.Empty<IPlatformRegisterInfo>())
+            {
+                result.AddChild(Create(child));
+            }
+
+            return result;
+        }
+
+        public void AddChild(IPlatformRegisterInfo child)
+        {
+            children.Add(child);
+        }
+
+        public bool Create(object featureManager, object configuration)
+        {
+            if (configuration is IDictionary<string, object> values)
+            {
+                foreach (KeyValuePair<string, object> item in values)
+                {
+                    Configuration[item.Key] = item.Value;
+                }
+            }
+
+            return true;
+        }
+
+        public object Clone()
+        {
+            return Create(this);
+        }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+
+    /// <summary>A COM-visible enumerator over any enumerator.</summary>
+    public class GenericEnumeratorWrapper : IEnumerator
+    {
+        private readonly IEnumerator inner;
+
+        public GenericEnumeratorWrapper(IEnumerator inner)
+        {
+            this.inner = inner;
+        }
+
+        /// <summary>Gives the object Current returns for the inner enumerator's position (null: its Current).</summary>
+        public Func<IEnumerator, object> CurrentObjectGetter { get; set; }
+
+        public object Current => CurrentObjectGetter != null ? CurrentObjectGetter(inner) : inner.Current;
+
+        public bool MoveNext() => inner.MoveNext();
+
+        public void Reset() => inner.Reset();
+    }
+
+    /// <summary>The names of platforms, as the automation collection of names.</summary>
+    public class PlatformNamesCollection : IPmPlatformNames
+    {
+        private readonly List<string> names;
+
+        public PlatformNamesCollection(IEnumerable<IPlatformObject> platforms, Func<IPlatformObject, string> nameOf)
+        {
+            names = platforms.Select(nameOf).ToList();
+        }
+
+        public int Count => names.Count;
+
+        public string Item(int index) => names[index];
+
+        public IEnumerator GetEnumerator() => names.GetEnumerator();
+    }
+
+    /// <summary>Platform type names of the platform management configuration and register infos.</summary>
+    public static class PlatformManagementPlatformTypes
+    {
+        public const string SCALEXIO = "SCALEXIO";
+        public const string SCALEXIOCLUSTER = "SCALEXIO-CLUSTER";
+        public const string DS1007 = "DS1007";
+        public const string DS1007CLUSTER = "DS1007-CLUSTER";
+        public const string DS1202 = "DS1202";
+        public const string DS1202CLUSTER = "DS1202-CLUSTER";
+        public const string DS1403CLUSTER = "DS1403-CLUSTER";
+        public const string MultiProcessor = "MP";
+
+        /// <summary>The platform type of a type name; null when the name names none.</summary>
+        public static PlatformType? ToPlatformType(string name)
+        {
+            return PlatformObjectTypeConverter.ConvertPlatformType(name);
+        }
+
+        /// <summary>The type name of a platform type.</summary>
+        public static string ToPlatformManagementPlatformType(PlatformType platformType)
+        {
+            return platformType.ToString();
+        }
+    }
+
+    /// <summary>Conversions between platform type names and numbers and PlatformType.</summary>
+    public static class PlatformObjectTypeConverter
+    {
+        private const string ClusterSuffix = "-CLUSTER";
+
+        /// <summary>The platform type of a name (case-insensitive, a cluster suffix ignored); null when none.</summary>
+        public static PlatformType? ConvertPlatformType(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+            {
+                return null;
+            }
+
+            if (name.EndsWith(ClusterSuffix, StringComparison.OrdinalIgnoreCase))
+            {
+                name = name.Substring(0, name.Length - ClusterSuffix.Length);
+            }
+
+            return Enum.TryParse(name, true, out PlatformType type) && Enum.IsDefined(typeof(PlatformType), type) ? type : (PlatformType?)null;
+        }
+
+        /// <summary>The cluster type name of a platform type name ("SCALEXIO" gives "SCALEXIO-CLUSTER"); a cluster name stays.</summary>
+        public static string CovertToClusterType(string name)
+        {
+            if (string.IsNullOrEmpty(name) || name.EndsWith(ClusterSuffix, StringComparison.OrdinalIgnoreCase))
+            {
+                return name;
+            }
+
+            return name + ClusterSuffix;
+        }
+
+        /// <summary>The platform type of its number.</summary>
+        public static PlatformType GetPlatformType(long number)
+        {
+            return (PlatformType)number;
+        }
+    }
+
+    /// <summary>Names of the platform management settings (section and value names).</summary>
+    public static class PlatformManagementSettings
+    {
+        public const string SectionGeneralSettings = "GeneralSettings";
+        public const string SettingDisplayMessageDialogs = "DisplayMessageDialogs";
+        public const string SettingInitialSearch = "InitialSearch";
+        public const string SettingInitialFullScan = "InitialFullScan";
+        public const string SettingInitialSearchToolAutomation = "InitialSearchToolAutomation";
+        public const string SettingInitialFullScanToolAutomation = "InitialFullScanToolAutomation";
+        public const string UseStartupSeekingActivity = "UseStartupSeekingActivity";
+        public const string SettingSupportedPlatformVariants = "SupportedPlatformVariants";
+        public const string SettingSupportsPlatformVariants = "SupportsPlatformVariants";
+        public const string SectionPlatformConfiguration = "PlatformConfiguration";
+        public const string SettingPlatformAutomationAPIVersion = "PlatformAutomationAPIVersion";
+        public const string SettingSupportedAutomationAPIVersion = "SupportedAutomationAPIVersion";
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace torneTec.PlatformManagement.Foundation.Properties
+{
+    /// <summary>Texts of the Foundation assembly that callers compare with. The real text of the RTPC system identifier is unknown: "RTPC".</summary>
+    public static class Resources
+    {
+        /// <summary>The DS number value of a real-time PC system (a processing unit that cannot be woken).</summary>
+        public static string Identifier_System_RTPC => "RTPC";
+    }
+}

@@ -1,0 +1,336 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using torneTec.Common.Automation;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+
+namespace torneTec.PlatformManagement.Foundation.Utils
+{
+    /// <summary>
+    /// Runs queued tasks one after another on a background thread. Started is raised when the queue begins to run,
+    /// Finished when it has run empty (or was cancelled).
+    /// </summary>
+    public class BackgroundTaskScheduler : IDisposable
+    {
+        private readonly object syncRoot = new object();
+        private readonly Queue<KeyValuePair<Delegate, object[]>> tasks = new Queue<KeyValuePair<Delegate, object[]>>();
+        private Thread worker;
+        private volatile bool cancel;
+
+        /// <summary>Name of the worker thread.</summary>
+        public string Name { get; set; } = "BackgroundTaskScheduler";
+
+        /// <summary>True: a task added while idle starts the worker at once.</summary>
+        public bool AutoExecute { get; set; } = true;
+
+        public bool Running
+        {
+            get
+            {
+                lock (syncRoot)
+                {
+                    return worker != null;
+                }
+            }
+        }
+
+        public event EventHandler<EventArgs> Started;
+
+        public event EventHandler<EventArgs> Finished;
+
+        public void AddTask(Delegate taskMethod, params object[] parameter)
+        {
+            lock (syncRoot)
+            {
+                tasks.Enqueue(new KeyValuePair<Delegate, object[]>(taskMethod, parameter));
+                if (AutoExecute && worker == null)
+                {
+                    StartWorker();
+                }
+            }
+        }
+
+        /// <summary>Drops the queued tasks and waits up to timeout for the running one; true when the worker ended.</summary>
+        public bool Cancel(TimeSpan timeout)
+        {
+            Thread running;
+            lock (syncRoot)
+            {
+                cancel = true;
+                tasks.Clear();
+                running = worker;
+            }
+
+            return running == null || running == Thread.CurrentThread || running.Join(timeout);
+        }
+
+        /// <summary>Drops the queued tasks without waiting; true when a worker was running.</summary>
+        public bool CancelAsync()
+        {
+            lock (syncRoot)
+            {
+                cancel = true;
+                tasks.Clear();
+                return worker != null;
+            }
+        }
+
+        public void Dispose()
+        {
+            Cancel(TimeSpan.FromSeconds(5));
+        }
+
+        private void StartWorker()
+        {
+            cancel = false;
+            worker = new Thread(Run) { IsBackground = true, Name = Name };
+            worker.Start();
+        }
+
+        private void Run()
+        {
+            Started?.Invoke(this, EventArgs.Empty);
+            while (true)
+            {
+                KeyValuePair<Delegate, object[]> task;
+                lock (syncRoot)
+                {
+                    if (cancel || tasks.Count == 0)
+                    {
+                        worker = null;
+                        break;
+                    }
+
+                    task = tasks.Dequeue();
+                }
+
+                try
+                {
+                    task.Key.DynamicInvoke(task.Value);
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Trace.WriteLine(ex);
+                }
+            }
+
+            Finished?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// Runs one transaction of platform management on the transaction host (ITransactionState of the feature manager).
+    /// Without a host every step succeeds, so the work runs unguarded. Dispose finishes a transaction still open.
+    /// </summary>
+    public class TransactionHelper : IDisposable
+    {
+        private readonly ITransactionState host;
+        private readonly TransactionType type;
+        private Guid id = Guid.Empty;
+
+        public TransactionHelper(ITransactionState host, TransactionType type)
+        {
+            this.host = host;
+            this.type = type;
+        }
+
+        /// <summary>True between a successful StartTransaction and FinishTransaction.</summary>
+        public bool IsOpen { get; private set; }
+
+        public bool RequestTransaction(IEnumerable<string> platforms)
+        {
+            return host == null || host.RequestTransaction(type, platforms ?? Enumerable.Empty<string>());
+        }
+
+        public bool StartTransaction()
+        {
+            return StartTransaction(null);
+        }
+
+        public bool StartTransaction(IDictionary<string, object> parameters)
+        {
+            if (host != null && !host.StartTransaction(type, parameters, out id))
+            {
+                return false;
+            }
+
+            IsOpen = true;
+            return true;
+        }
+
+        public void FinishTransaction()
+        {
+            FinishTransaction((IDictionary<string, object>)null);
+        }
+
+        public void FinishTransaction(IDictionary<string, object> parameters)
+        {
+            if (!IsOpen)
+            {
+                return;
+            }
+
+            IsOpen = false;
+            host?.FinishTransaction(id, parameters);
+        }
+
+        /// <summary>Closes the open transaction as cancelled.</summary>
+        public void CancelTransaction()
+        {
+            if (!IsOpen)
+            {
+                return;
+            }
+
+            IsOpen = false;
+            host?.CancelTransaction(id);
+        }
+
+        public virtual void Dispose()
+        {
+            FinishTransaction();
+        }
+    }
+
+    /// <summary>The STA invoker of the application: the one created on the first call (the thread that starts platform management).</summary>
+    public static class STAInvokerAccess
+    {
+        private static STAInvoker invoker;
+
+        public static STAInvoker STAInvoker
+        {
+            get { return invoker ?? (invoker = new STAInvoker()); }
+            set { invoker = value; }
+        }
+    }
+
+    /// <summary>Services of platform management by interface id.</summary>
+    public static class ServiceProviderAccess
+    {
+        private static readonly Dictionary<Guid, object> Services = new Dictionary<Guid, object>();
+
+        public static void RegisterService(object service, Guid id)
+        {
+            lock (Services)
+            {
+                Services[id] = service;
+            }
+        }
+
+        public static void UnregisterService(Guid id)
+        {
+            lock (Services)
+            {
+                Services.Remove(id);
+            }
+        }
+
+        /// <summary>The service registered under the GUID of T; null when none is.</summary>
+        public static T GetType<T>()
+            where T : class
+        {
+            lock (Services)
+            {
+                return Services.TryGetValue(typeof(T).GUID, out var service) ? service as T : null;
+            }
+        }
+    }
+
+    /// <summary>Formatting of numbers for the log.</summary>
+    public static class FormatHelper
+    {
+        public static string GetHexString(int value)
+        {
+            return "0x" + value.ToString("X", CultureInfo.InvariantCulture);
+        }
+    }
+
+    /// <summary>Access rights of the folders platform management writes to.</summary>
+    public static class PermissionHelper
+    {
+        /// <summary>Tells whether the folder can be listed and written to (by trying it).</summary>
+        public static void GetDirectoryAccessRights(string directory, out bool readable, out bool writable)
+        {
+            readable = false;
+            writable = false;
+            if (!Directory.Exists(directory))
+            {
+                return;
+            }
+
+            try
+            {
+                Directory.GetFiles(directory);
+                readable = true;
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
+            string probe = Path.Combine(directory, Guid.NewGuid().ToString("N") + ".tmp");
+            try
+            {
+                File.WriteAllText(probe, string.Empty);
+                File.Delete(probe);
+                writable = true;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>Creates the file (and its folder) when missing.</summary>
+        public static void CreateFileWithDirectoryAccessRights(string path)
+        {
+            string directory = Path.GetDirectoryName(path);
+            if (!string.IsNullOrEmpty(directory))
+            {
+                Directory.CreateDirectory(directory);
+            }
+
+            if (!File.Exists(path))
+            {
+                File.WriteAllText(path, string.Empty);
+            }
+        }
+    }
+}
+
+namespace torneTec.PlatformManagement.Foundation.Utils
+{
+    using torneTec.Common.MessageHandler.MessageWrapper;
+
+    /// <summary>
+    /// A transaction helper that also carries the message wrapper of the operation (for the messages it causes) and
+    /// finishes with the names of the platforms the transaction touched.
+    /// </summary>
+    public class TransactionHelperAdvanced : TransactionHelper
+    {
+        public TransactionHelperAdvanced(ITransactionState host, TransactionType type, IMessageWrapper messageWrapper, bool reportRefusal)
+            : base(host, type)
+        {
+            MessageWrapper = messageWrapper;
+            ReportRefusal = reportRefusal;
+        }
+
+        public IMessageWrapper MessageWrapper { get; }
+
+        /// <summary>True: a refused transaction is to be reported through the message wrapper by the caller.</summary>
+        public bool ReportRefusal { get; }
+
+        /// <summary>Finishes the transaction; the affected platform names and the tag go to the host as "AffectedPlatforms" and "Tag".</summary>
+        public void FinishTransaction(IEnumerable<string> affectedPlatforms, object tag)
+        {
+            FinishTransaction(new Dictionary<string, object>
+            {
+                ["AffectedPlatforms"] = affectedPlatforms?.ToList() ?? new List<string>(),
+                ["Tag"] = tag,
+            });
+        }
+    }
+}

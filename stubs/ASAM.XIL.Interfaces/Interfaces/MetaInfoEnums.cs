@@ -1,0 +1,65 @@
+// Stand-in for the ASAM XIL API interface assembly (ASAM.XIL.Interfaces 2.2): the meta-info and variable-reference enumerations the ECU port (207) uses.
+namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
+{
+    /// <summary>The kind of container a value or variable has.</summary>
+    public enum ContainerDataType
+    {
+        Scalar,
+        Vector,
+        Array = Vector,
+        Matrix,
+        Curve,
+        Map,
+        XY,
+        Signal,
+        SignalGroup,
+        Text,
+        ByteStream,
+        Mixed,
+    }
+
+    /// <summary>The type of a container's elements.</summary>
+    public enum PrimitiveDataType
+    {
+        Boolean,
+        Signed,
+        Unsigned,
+        Float,
+        String,
+    }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum
+{
+    /// <summary>The kind of a computation method (scaling).</summary>
+    public enum CompuMethodCategory
+    {
+        Identical,
+        Linear,
+        RationalFunction,
+        Formula,
+        Texttable,
+        Custom,
+    }
+
+    /// <summary>An axis of a curve or map.</summary>
+    public enum Dimension
+    {
+        X,
+        Y,
+    }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum
+{
+    /// <summary>The representation a value is read or written in.</summary>
+    public enum ValueRepresentation
+    {
+        Raw,
+        RAW_PHYS = Raw,
+        Physical,
+        PHYS = Physical,
+        Hexadecimal,
+    }
+}
+

@@ -1,0 +1,69 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+/// <summary>Runs AARAdapterGenerator.exe as a user does (under Mono) on files the test makes.</summary>
+public sealed class AarAdapterGeneratorCliTests : IDisposable
+{
+    private readonly string dir = Path.Combine(Path.GetTempPath(), "aarcli_" + Guid.NewGuid().ToString("N"));
+
+    public AarAdapterGeneratorCliTests()
+    {
+        Directory.CreateDirectory(this.dir);
+    }
+
+    public void Dispose()
+    {
+        Directory.Delete(this.dir, true);
+    }
+
+    private (int ExitCode, string Output) Run(string arguments)
+    {
+        var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AARAdapterGenerator.exe");
+        var start = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments)
+        {
+            UseShellExecute = false,
+            RedirectStandardOutput = true,
+            WorkingDirectory = this.dir,
+        };
+        using (var process = Process.Start(start))
+        {
+            var output = process.StandardOutput.ReadToEnd();
+            Assert.True(process.WaitForExit(60000));
+            return (process.ExitCode, output);
+        }
+    }
+
+    [Fact]
+    public void Generate_ArgumentsGoToOptions_RunIsTracedToTraceFile()
+    {
+        var dd = Path.Combine(this.dir, "model.dd");
+        File.WriteAllText(dd, "dd");
+        var trace = Path.Combine(this.dir, "aar.log");
+
+        var (exitCode, _) = this.Run("\"" + dd + "\" Controller \"" + trace + "\"");
+
+        Assert.Equal(0, exitCode);
+        var lines = File.ReadAllLines(trace);
+        Assert.Contains("[START] AARAdapterGenerator - AAR adapter generation: subsystem Controller of " + dd, lines[0]);
+        Assert.Contains("[STOP] AARAdapterGenerator - AAR adapter generation: subsystem Controller", lines[1]);
+    }
+
+    [Theory]
+    [InlineData("one two", "Wrong count of parameters found.")]
+    [InlineData("missing.dd Controller aar.log", "File missing.dd does not exist.")]
+    [InlineData("model.dd \"\" aar.log", "The subsystem name is empty")]
+    [InlineData("model.dd Controller \"\"", "The trace file path is empty")]
+    public void Generate_BadArguments_PrintErrorAndSyntaxAndExitWithOne(string arguments, string error)
+    {
+        File.WriteAllText(Path.Combine(this.dir, "model.dd"), "dd");
+
+        var (exitCode, output) = this.Run(arguments);
+
+        Assert.Equal(1, exitCode);
+        Assert.Contains("Error: " + error, output);
+        Assert.Contains("AARAdapterGenerator.exe <dd File Path> <Subsystem> <Trace File Path>", output);
+        Assert.False(File.Exists(Path.Combine(this.dir, "aar.log")));
+    }
+}
