@@ -66,12 +66,6 @@ namespace torneTec.Common.FrameComponent
         void AddIcon(Bitmap icon);
     }
 
-    /// <summary>An item of the project navigator; Modified (non-zero) marks it as changed.</summary>
-    public partial interface IDSNavigatorItem
-    {
-        int Modified { get; set; }
-    }
-
     /// <summary>Collects the content of a report.</summary>
     public partial interface IDSReportCollector
     {

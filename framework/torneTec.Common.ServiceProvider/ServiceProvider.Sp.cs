@@ -10,7 +10,8 @@ namespace torneTec.Common.ServiceProvider
     /// </summary>
     public partial class ServiceProvider : ISpServiceProvider
     {
-        private readonly Dictionary<Guid, object> servicesByGuid = new Dictionary<Guid, object>();
+        // One registry for the process, as the COM server it stands for: every instance (new ServiceProvider()) reaches it.
+        private readonly Dictionary<Guid, object> servicesByGuid = SharedRegistry.ByGuid;
 
         public void RegisterService(object service, Guid serviceGuid)
         {

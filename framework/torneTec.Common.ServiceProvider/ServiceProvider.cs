@@ -9,7 +9,8 @@ namespace torneTec.Common.ServiceProvider
     /// </summary>
     public partial class ServiceProvider
     {
-        private readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
+        // One registry for the process, as the COM server it stands for: every instance (new ServiceProvider()) reaches it.
+        private readonly Dictionary<Type, object> services = SharedRegistry.ByType;
 
         public static ServiceProvider Instance { get; } = new ServiceProvider();
 

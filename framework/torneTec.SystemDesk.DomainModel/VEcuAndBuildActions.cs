@@ -42,9 +42,12 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation
 {
-    /// <summary>A SystemDesk project.</summary>
-    public partial interface IProject : IBaseElement
+    /// <summary>A SystemDesk project: its name and the path of its project file.</summary>
+    public partial interface IProject
     {
+        IValueProperty<string> Name { get; }
+
+        IValueProperty<string> File { get; }
     }
 
     /// <summary>A folder of files in the project.</summary>

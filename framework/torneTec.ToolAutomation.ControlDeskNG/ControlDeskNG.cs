@@ -13,6 +13,13 @@ namespace torneTec.ToolAutomation.ControlDeskNG
         FT_SIGNALEDITOR,
         FT_FAILURESIMULATION,
         FILE_TYPE_ANY_DATA_FILE,
+        /// <summary>A Python script file (import and insert of files).</summary>
+        Type_Py,
+        /// <summary>No file type chosen: the collection takes what its enumerator gives.</summary>
+        Unknown = FT_UNKNOWN,
+        None = FT_UNKNOWN,
+        /// <summary>Files of any type (a folder's or group's files unfiltered).</summary>
+        Type_Any = FILE_TYPE_ANY_DATA_FILE,
     }
 
     /// <summary>The state of a window of the main window.</summary>
@@ -50,10 +57,6 @@ namespace torneTec.ToolAutomation.ControlDeskNG
     public partial interface IXaSimulationTimeGroups { }
     public partial interface IXaCalculatedVariablesConfiguration { }
     public partial interface IXaVariableDescription { }
-}
-
-namespace torneTec.ToolAutomation.ControlDeskNG.Com.EventsAndInternal
-{
 }
 
 namespace torneTec.ToolAutomation.ControlDesk

@@ -18,7 +18,8 @@ namespace torneTec.SystemDesk.Core
     {
         None = 0,
         Component = 1,
-        LogOnly = 2
+        LogOnly = 2,
+        Default = 4
     }
 
     /// <summary>A message of a component; <see cref="Submit"/> hands it to the host's log.</summary>
@@ -66,12 +67,14 @@ namespace torneTec.SystemDesk.Core
             parameters.Add(parameter);
         }
 
-        public void Submit()
+        public MessageHelper.SubmittedMessageAdapter Submit()
         {
             lock (Log)
             {
                 Log.Add(this);
             }
+
+            return new MessageHelper.SubmittedMessageAdapter(this);
         }
 
         public override string ToString()

@@ -16,6 +16,8 @@ namespace torneTec.SystemDesk.Components
 
 namespace torneTec.SystemDesk.Core.MessageHelper
 {
+    using System.Collections.Generic;
+
     /// <summary>A message after it was handed to the host's log.</summary>
     public partial class SubmittedMessageAdapter
     {
@@ -24,6 +26,18 @@ namespace torneTec.SystemDesk.Core.MessageHelper
             Message = message;
         }
 
+        /// <summary>The messages shown to the user in a message dialog, oldest first.</summary>
+        public static List<RawMessage> Displayed { get; } = new List<RawMessage>();
+
         public RawMessage Message { get; }
+
+        /// <summary>Shows the message to the user (the stand-in records it in <see cref="Displayed"/>).</summary>
+        public void Display()
+        {
+            lock (Displayed)
+            {
+                Displayed.Add(Message);
+            }
+        }
     }
 }

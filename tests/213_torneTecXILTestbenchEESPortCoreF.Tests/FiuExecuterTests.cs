@@ -84,12 +84,16 @@ public class FiuExecuterTests
         executer.Activate();
         Assert.True(fiuData.IsActivated);
         var trace = new List<string> { configuration.ActiveErrorSetIndex + ":" + transfer.Sent.Count };
-        executer.Trigger();
-        System.Threading.Thread.Sleep(200);
-        trace.Add(configuration.ActiveErrorSetIndex + ":" + transfer.Sent.Count);
-        executer.Trigger();
-        System.Threading.Thread.Sleep(200);
-        trace.Add(configuration.ActiveErrorSetIndex + ":" + transfer.Sent.Count);
+        for (int expected = 0; expected < 2; expected++)
+        {
+            executer.Trigger();
+            for (int wait = 0; wait < 500 && (configuration.ActiveErrorSetIndex < expected || transfer.Sent.Count <= expected); wait++)
+            {
+                System.Threading.Thread.Sleep(10);
+            }
+
+            lock (transfer.Sent) trace.Add(configuration.ActiveErrorSetIndex + ":" + transfer.Sent.Count);
+        }
         // Activate prepares the first set; each manual trigger switches to the next set and sends its messages.
         Assert.Equal("-1:0 0:1 1:2", string.Join(" ", trace));
         lock (transfer.Sent) Assert.Equal(new[] { 0x40, 0x41 }, transfer.Sent.ConvertAll(m => ((torneTec.XIL.Testbench.EESPort.Core.FiuData.RS232Message)m).SendData));

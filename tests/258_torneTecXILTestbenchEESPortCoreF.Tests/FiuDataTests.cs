@@ -55,6 +55,9 @@ public class FiuDataLifecycleTests
         Assert.False(set1.SendAllMessages);
         Assert.True(set2.SendAllMessages);
         Assert.Equal(100, configuration.SoftwareTriggerWaitTimeOfflineMode);
+        Assert.IsType<CustomSignal>(set1.FiuErrors[0].Signals[0].SignalBase);
+        Assert.Same(set1.TransmitMessages[set1.FiuTrigger][set1.FiuTrigger], set1.TransmitMessages.Single().Value.Single().Value);
+        Assert.Equal(2, set2.TransmitMessages[set2.FiuTrigger].Count);
 
         fiuData.Activate();
         fiuData.Deactivate();

@@ -21,7 +21,7 @@ namespace torneTec.ControlDesk.Automation.Core
         torneTec.Common.Automation.ApplicationEnvironment.IAeApplicationEnvironment CreateApplicationEnvironment();
         torneTec.Common.Automation.Logging.ILoLog CreateLog();
         IPiInterpreter CreateInterpreter();
-        IAutomationCommand GetAutomationCommand(string command);
+        AutomationCommands.IAutomationCommand GetAutomationCommand(string command);
         IXaCalibrationManagement CreateCalibrationManagement();
         PlatformManagement.Automation.IPmPlatformManagement CreatePlatformManagement();
         IXaLayoutManagement CreateLayoutManagement();

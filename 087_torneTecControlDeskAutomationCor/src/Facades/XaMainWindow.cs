@@ -11,6 +11,7 @@ namespace torneTec.ControlDesk.Automation.Core.Facades
     using torneTec.Runtime.InterfaceDefinitions.TypeManagement;
     using torneTec.ToolAutomation.ControlDeskNG;
     using torneTec.ToolAutomation.ControlDeskNG.Internal;
+    using MainWindowState = torneTec.ToolAutomation.ControlDeskNG.MainWindowState;
     using System;
     using System.Drawing;
     using System.Runtime.InteropServices;

@@ -1,0 +1,45 @@
+// Added by issue 46: the states of the frame's windows and main window and the main window's events, as ControlDesk's
+// automation core (087) reads them.
+using System;
+
+namespace torneTec.Common.FrameComponent
+{
+    public enum WindowState
+    {
+        WINDOW_STATE_UNKNOWN,
+        WINDOW_STATE_MINIMIZED,
+        WINDOW_STATE_MAXIMIZED,
+        WINDOW_STATE_HIDDEN,
+        WINDOW_STATE_FLOATING,
+        WINDOW_STATE_TABBED,
+        WINDOW_STATE_FULLSCREEN,
+    }
+
+    public enum MainWindowState
+    {
+        Normal,
+        Minimized,
+        Maximized,
+    }
+
+    public class MainWindowStateChangedEventArgs : EventArgs
+    {
+        public MainWindowStateChangedEventArgs(MainWindowState state)
+        {
+            State = state;
+        }
+
+        public MainWindowState State { get; }
+    }
+
+    public class ViewSetActivatedEventArgs : EventArgs
+    {
+        public ViewSetActivatedEventArgs(object viewSet)
+        {
+            ViewSet = viewSet;
+        }
+
+        /// <summary>The view set that became active.</summary>
+        public object ViewSet { get; }
+    }
+}

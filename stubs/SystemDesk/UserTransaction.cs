@@ -1,0 +1,90 @@
+// Stand-in for the user transactions of the SystemDesk host program: each change or read of the model runs inside one; the stand-in keeps the open ones and a log of all.
+using System;
+using System.Collections.Generic;
+
+namespace torneTec.SystemDesk.Core
+{
+    /// <summary>The kinds of user transaction.</summary>
+    public enum UserTransactionType
+    {
+        Default,
+        Normal,
+        NormalUserDriven,
+        Auto,
+        ReadOnly,
+        UserDo,
+        Document,
+        Modification,
+        PerformingChange,
+        ViewChange
+    }
+
+    /// <summary>A transaction of the model; disposing it ends it.</summary>
+    public sealed class UserTransaction : IDisposable
+    {
+        internal UserTransaction(string name, string description, UserTransactionType type)
+        {
+            Name = name;
+            Description = description;
+            Type = type;
+        }
+
+        public string Name { get; }
+
+        public string Description { get; }
+
+        public UserTransactionType Type { get; }
+
+        public bool IsOpen { get; private set; } = true;
+
+        public void Dispose()
+        {
+            if (IsOpen)
+            {
+                IsOpen = false;
+                UserTransactionManager.End(this);
+            }
+        }
+    }
+
+    /// <summary>Opens the transactions of the model.</summary>
+    public static class UserTransactionManager
+    {
+        private static readonly List<UserTransaction> open = new List<UserTransaction>();
+
+        /// <summary>Every transaction created so far, oldest first.</summary>
+        public static List<UserTransaction> Log { get; } = new List<UserTransaction>();
+
+        /// <summary>The innermost open transaction, or null.</summary>
+        public static UserTransaction Current
+        {
+            get
+            {
+                lock (open)
+                {
+                    return open.Count == 0 ? null : open[open.Count - 1];
+                }
+            }
+        }
+
+        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type, bool showProgress, bool allowCancel)
+        {
+            var transaction = new UserTransaction(name, description, type);
+            lock (open)
+            {
+                open.Add(transaction);
+                Log.Add(transaction);
+            }
+
+            return transaction;
+        }
+
+        internal static void End(UserTransaction transaction)
+        {
+            lock (open)
+            {
+                open.Remove(transaction);
+            }
+        }
+    }
+}
