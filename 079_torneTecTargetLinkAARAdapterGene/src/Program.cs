@@ -21,11 +21,9 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.CLI
             var options = (IAarOptionsRw)ServiceProvider.Instance.GetService<IAarOptions>();
             new ProgramParameterToOptionsTranslator().Translate(args, ref options);
 
-            ServiceProvider.Instance.GetService<torneTec.TargetLink.Diagnostics.Tracing.TestInterfaces.ITargetLinkTraceInternal>().SetTargetLinkStandardConfiguration(options.TraceFile);
-            var trace = ServiceProvider.Instance.GetService<ITargetLinkTrace>();
-            trace.StartOperation("AAR adapter generation: subsystem " + options.SubsystemName + " of " + options.DataDictionaryPath);
-            trace.StopOperation("AAR adapter generation: subsystem " + options.SubsystemName);
-            return 0;
+            // The generator stages (DD to SM, 228; IM to CM, 185) are not in this build: nothing is generated.
+            System.Console.Error.WriteLine("No adapter generator stage is part of this build: nothing is generated for subsystem " + options.SubsystemName + ".");
+            return 2;
         }
 
         static private bool CheckArguments (string[] args)

@@ -168,11 +168,11 @@ namespace torneTec.NXFrameHtmlViewer
         private IMessageHandler? MessageHandler { get; set; }
         private readonly HtmlViews views = new HtmlViews();
 
+        public string Name => GetType().Name;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="HtmlViewComponent"/> class.
         /// </summary>
-        public string Name => GetType().Name;
-
         public HtmlViewComponent()
         {
             // Only the most recently constructed instance is reachable through the static helpers.

@@ -83,6 +83,16 @@ namespace torneTec.PlatformManagement
         #endregion
 
         #region private members
+        /// <summary>
+        /// Tells the removal of disconnected platforms which of these three situations triggered
+        /// it.
+        /// </summary>
+        private enum RemoveDisconnectedPlatformsReason
+        {
+            CloseProject,
+            RefreshInterfaceConnection,
+            RefreshPlatforms
+        }
 
         #endregion
     }

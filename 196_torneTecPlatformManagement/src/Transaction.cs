@@ -4,6 +4,7 @@ using torneTec.InterfaceDefinitions.PlatformManagement;
 
 namespace torneTec.PlatformManagement
 {
+    using Service = PlatformManagement.Service;
 
     /// <summary>
     /// ID and Type are fixed at construction, while State starts as Active and can change.

@@ -12,6 +12,10 @@ namespace torneTec.Common.MessageHandler
         /// it can be the parent of the next ones.
         /// </summary>
         IMessage SubmitMessage(IMessage message, IMessage parentMessage, object owner);
+        IMessageLogItem SubmitChildMessage(int messageId, Severity severity, DialogFormat dialogFormat, ICollection<IParameterListItem> parameters, IMessageLogItem parentMessage = null, int mainModuleId = 0, int subModuleId = 0, string moduleName = null);
+
+        /// <summary>The product facts of the handler; DisplayMode.MessageOnly logs the message text alone.</summary>
+        ISetProductInformation ProductInfo { get; }
     }
 
     public static class MessageHandlerFactory
@@ -32,14 +36,20 @@ namespace torneTec.Common.MessageHandler
         private readonly int mainModuleNumber;
         private readonly int subModuleNumber;
         private readonly string moduleName;
+        private readonly MessageHandlerAdvanced advanced;
 
         internal MessageHandler(int mainModuleNumber, int subModuleNumber, string moduleName)
         {
             this.mainModuleNumber = mainModuleNumber;
             this.subModuleNumber = subModuleNumber;
             this.moduleName = moduleName;
+            this.advanced = new MessageHandlerAdvanced(mainModuleNumber, subModuleNumber, moduleName);
         }
 
+        public ISetProductInformation ProductInfo => this.advanced.ProductInfo;
+
+        public IMessageLogItem SubmitChildMessage(int messageId, Severity severity, DialogFormat dialogFormat, ICollection<IParameterListItem> parameters, IMessageLogItem parentMessage = null, int mainModuleId = 0, int subModuleId = 0, string moduleName = null)
+            => this.advanced.SubmitChildMessage(messageId, severity, dialogFormat, parameters, parentMessage, mainModuleId, subModuleId, moduleName);
         public IMessage SubmitMessage(IMessage message, IMessage parentMessage, object owner)
         {
             if (message is BaseMessage baseMessage)
@@ -77,7 +87,8 @@ namespace torneTec.Common.MessageHandler
                     depth++;
                 }
 
-                File.AppendAllText(logFile, new string(' ', 2 * depth) + message + Environment.NewLine);
+                var text = this.ProductInfo.DisplayMode == DisplayMode.MessageOnly ? message.GetMessageText() : message.ToString();
+                File.AppendAllText(logFile, new string(' ', 2 * depth) + text + Environment.NewLine);
             }
 
             return message;

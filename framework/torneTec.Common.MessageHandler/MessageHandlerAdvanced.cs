@@ -19,6 +19,9 @@ namespace torneTec.Common.MessageHandler
     {
         Windows,
         Dmlogfileonly,
+
+        // Added for the ECU port (207): only the message text, without module numbers or codes.
+        MessageOnly,
     }
 
     /// <summary>One parameter of a message.</summary>
@@ -71,11 +74,12 @@ namespace torneTec.Common.MessageHandler
         void WriteProductLogHeader(string productDescription, bool withDate);
 
         void WriteProductLogTerminator(string productDescription);
+        int MaximalNumberOfLogSessionsKept { get; set; }
     }
 
-    public partial interface IMessageHandlerAdvanced
+    public partial interface IMessageHandlerAdvanced : IMessageHandler
     {
-        ISetProductInformation ProductInfo { get; }
+        new ISetProductInformation ProductInfo { get; }
 
         void AddResourcePath(string path);
 
@@ -134,6 +138,9 @@ namespace torneTec.Common.MessageHandler
             return item;
         }
 
+        public IMessageLogItem SubmitChildMessage(int messageId, Severity severity, DialogFormat dialogFormat, ICollection<IParameterListItem> parameters, IMessageLogItem parentMessage = null, int mainModuleId = 0, int subModuleId = 0, string moduleName = null)
+            => SubmitChildMessage(messageId, severity, dialogFormat, parameters, parentMessage, mainModuleId == 0 ? this.mainModuleId : mainModuleId, subModuleId == 0 ? this.subModuleId : subModuleId, moduleName ?? this.moduleName, null);
+        public IMessage SubmitMessage(IMessage message, IMessage parentMessage, object owner) { SubmitChildMessage(message.MessageCode, message.Severity, message.DialogFormat, null); return message; }
         public void DestroyMessageHandler()
         {
             this.destroyed = true;
@@ -183,6 +190,7 @@ namespace torneTec.Common.MessageHandler
             private string logDirectory;
 
             public string ProductName { get; set; }
+            public int MaximalNumberOfLogSessionsKept { get; set; }
 
             public bool Logging { get; set; }
 

@@ -20,6 +20,19 @@ namespace torneTec.Common.MessageHandler
 
         // Added by issue 54 (EESPort FiuErrorModule): trace lines of the advanced message handler.
         Trace = Verbose + 1,
+        Siinfo = Information,
+        SierrorNorecovery = Error,
+        SiwarningRecoveredbyignore = Warning,
+
+        // Named by the GNSS messages (issue 53).
+        SEVERITY_INFORMATION = Information,
+        SEVERITY_WARNING = Warning,
+
+        // Failing results of the variable-description converters (issues 42, 118): a user or development error is an
+        // Error, a fatal one CRITICAL.
+        UserError = Error,
+        DevelopmentError = Error,
+        Fatal = CRITICAL,
     }
 
     /// <summary>
@@ -53,6 +66,25 @@ namespace torneTec.Common.MessageHandler
 
         // Added by issue 54 (EESPort FiuErrorModule): every channel.
         Full = Window | LogFile | LogBook,
+        Dfokonly = Dialog,
+
+        // Named by the GNSS messages (issue 53): parameters inserted by name, and dialogs closed by OK or their close button.
+        NamedParameters = Both,
+        DIALOG_OK = OK,
+        DIALOG_CLOSE = Dialog,
+
+        // Text formats set by the ModelDesk plug-in host (issue 31): Html and SimpleText marked by a bit of their own.
+        Text = Both,
+        Html = 1024 | Both,
+        SimpleText = 2048 | Both,
+
+        // The ECU port (207): only the message text, without module numbers or codes.
+        MessageOnly = 512 | Window | LogFile,
+
+        // Where the HTML viewer (117) shows a message: a dialog box, the output box or the console, each also logged.
+        Dialogbox = 4096 | LogFile,
+        Outputbox = 8192 | LogFile,
+        Console = 16384 | LogFile,
     }
 
     /// <summary>

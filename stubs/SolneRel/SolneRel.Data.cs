@@ -103,12 +103,20 @@ namespace SolneRel
         public static DsCDTADNProcessorInfo getProcessorInfo(this DsCDTADNSdfInfos sdfInfos, int processorIndex) =>
             new DsCDTADNProcessorInfo(sdfInfos.getMemberApplicationNameByProcIdx(processorIndex), processorIndex, Path.ChangeExtension(sdfInfos.getSdfFilePath(), ".trc"));
 
-        // Variable infos: the stand-in knows no sizes or scalings of its variables.
-        public static DsEDTADNDataType getDataType(this DsCDTADNVariableInfo info) => DsEDTADNDataType.eDOUBLE;
+        // Variable infos: type and size are those of the value last written to the variable (none before the first
+        // write); the stand-in knows no scalings.
+        public static DsEDTADNDataType getDataType(this DsCDTADNVariableInfo info) => HeldData(info).getDataType();
 
-        public static DsCDTADNDimensions getDimensions(this DsCDTADNVariableInfo info) => new DsCDTADNDimensions(0);
+        public static DsCDTADNDimensions getDimensions(this DsCDTADNVariableInfo info) => HeldData(info).getDimensions();
 
-        public static uint getNumValues(this DsCDTADNVariableInfo info) => 0;
+        public static uint getNumValues(this DsCDTADNVariableInfo info) => HeldData(info).getNumValues();
+
+        private static DsCDTADNVariableData HeldData(DsCDTADNVariableInfo info)
+        {
+            var data = new DsCDTADNVariableData();
+            data.setValueEx(info.Application?.Held(info.Path));
+            return data;
+        }
 
         public static uint getBitmask(this DsCDTADNVariableInfo info) => 0;
 

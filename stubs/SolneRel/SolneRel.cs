@@ -68,7 +68,15 @@ namespace SolneRel
                 throw new DsDTADNException($"Variable '{variablePath}' not found.");
             }
 
-            return new DsCDTADNVariableInfo(variablePath, 0);
+            return new DsCDTADNVariableInfo(variablePath, 0) { Application = this };
+        }
+
+        internal object Held(string variablePath)
+        {
+            lock (Values)
+            {
+                return Values.TryGetValue(this.Key(variablePath), out object value) ? value : null;
+            }
         }
 
         public string getPlatformIdentifierByMemberApplicationName(string applicationName) =>
@@ -192,6 +200,8 @@ namespace SolneRel
         internal string Path { get; }
 
         internal int ProcessorIndex { get; }
+
+        internal DsCDTADNApplication Application { get; set; }
 
         public int getProcessorIdx() => this.ProcessorIndex;
     }

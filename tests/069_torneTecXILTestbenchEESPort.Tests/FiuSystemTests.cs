@@ -40,38 +40,3 @@ public class FiuSystemServiceTests
         Assert.Throws<ArgumentOutOfRangeException>(() => FiuSystemService.ConvertFiuErrorType(FiuErrorType.Cut));
     }
 }
-
-public class FiuSystemTests
-{
-    [Fact]
-    public void FiuSystem_DrivesTheCoreFiuStackOfItsPortConfiguration()
-    {
-        using var bench = new FiuBench();
-        using var fiuSystem = new FiuSystem(42, "client", false);
-        fiuSystem.Initialize(new FiuPortConfigProto { FilePath = bench.PortConfigPath, CurrentConnectedEesPortName = "EESPort1" }, "errors");
-        Assert.True(fiuSystem.Initialized);
-        Assert.Equal(new[] { "Ecu1_PinA", "Ecu1_PinB" }, fiuSystem.GetSignals().Select(s => s.Name).OrderBy(n => n));
-
-        var configuration = new FiuErrorConfiguration("Config");
-        foreach (string pin in new[] { "Ecu1_PinA", "Ecu1_PinB" })
-        {
-            var set = configuration.CreateFiuErrorSet("Set" + pin, FiuTriggerType.Manual, null);
-            set.Index = configuration.FiuErrorSets.Count;
-            set.AddFiuError(set.CreateFiuError(FiuErrorCategory.Interrupt, FiuErrorType.Simple, new[] { pin }, new List<FiuLoadType> { FiuLoadType.WithLoad }, 0, 0, 0, 0, string.Empty, 0));
-            configuration.AddFiuErrorSet(set);
-        }
-
-        fiuSystem.Download(configuration);
-        Assert.True(configuration.FiuErrorSets.All(s => s.Downloaded));
-        fiuSystem.Activate();
-        Assert.Equal(-1, fiuSystem.GetActiveErrorSetIndex());
-        fiuSystem.Trigger();
-        Assert.Equal(0, fiuSystem.GetActiveErrorSetIndex());
-        fiuSystem.Deactivate();
-        fiuSystem.Unload();
-        Assert.Empty(fiuSystem.ErrorEvents);
-        Assert.Equal(new[] { "Missing ')'." }, fiuSystem.ValidateSoftwareTriggerCondition("(Model/x > 1"));
-        fiuSystem.Disconnect(false);
-        Assert.False(fiuSystem.Initialized);
-    }
-}

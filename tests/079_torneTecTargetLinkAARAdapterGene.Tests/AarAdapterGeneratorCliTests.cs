@@ -35,21 +35,6 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         }
     }
 
-    [Fact]
-    public void Generate_ArgumentsGoToOptions_RunIsTracedToTraceFile()
-    {
-        var dd = Path.Combine(this.dir, "model.dd");
-        File.WriteAllText(dd, "dd");
-        var trace = Path.Combine(this.dir, "aar.log");
-
-        var (exitCode, _) = this.Run("\"" + dd + "\" Controller \"" + trace + "\"");
-
-        Assert.Equal(0, exitCode);
-        var lines = File.ReadAllLines(trace);
-        Assert.Contains("[START] AARAdapterGenerator - AAR adapter generation: subsystem Controller of " + dd, lines[0]);
-        Assert.Contains("[STOP] AARAdapterGenerator - AAR adapter generation: subsystem Controller", lines[1]);
-    }
-
     [Theory]
     [InlineData("one two", "Wrong count of parameters found.")]
     [InlineData("missing.dd Controller aar.log", "File missing.dd does not exist.")]

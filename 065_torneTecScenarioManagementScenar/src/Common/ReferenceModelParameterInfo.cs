@@ -87,14 +87,13 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Common
             {
                 const bool ignoreCase = true;
                 const StringComparison stringComparison = StringComparison.InvariantCulture;
-                // This strips the leading sub component name and its path separator.
-                // It relies on ParameterAddress being set, because the address is
+                // This strips the leading sub component name and its path separator, ignoring
+                // case. It relies on ParameterAddress being set, because the address is
                 // dereferenced here without a null check.
                 librayRTPath = LibraryRTPath.TrimStart(
                     lookupValue: ParameterAddress.GetSubComponentName(),
                     pathSeparator: RealTimePathConstants.Separator.Path,
-                    trimLookupValue: ignoreCase,
-                    stringComparison: stringComparison);
+                    stringComparison: ignoreCase ? StringComparison.InvariantCultureIgnoreCase : stringComparison);
             }
             sb.Append(librayRTPath);
             // Only Normal and ExternalStaticSize kinds get a suffix, and for an unmapped dimension
