@@ -134,7 +134,7 @@ namespace torneTec.Common.MessageHandler
                 ? string.Format(CultureInfo.InvariantCulture, template, values)
                 : values.Length == 0 ? $"Message {messageId}" : $"Message {messageId}: {string.Join(", ", values)}";
             var item = new MessageLogItem(messageId, severity, text);
-            this.productInfo.WriteLine($"[{severity}] {moduleName ?? this.moduleName} ({mainModuleId}/{subModuleId}) #{messageId}: {text}");
+            this.productInfo.WriteLine($"[{MessageText.DeclaredName(severity)}] {moduleName ?? this.moduleName} ({mainModuleId}/{subModuleId}) #{messageId}: {text}");
             return item;
         }
 

@@ -177,7 +177,7 @@ namespace torneTec.Common.MessageHandler
         public override string ToString()
         {
             return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} #{1}.{2}.{3:D5} {4}: {5}",
-                this.ModuleName, this.MainModuleNumber, this.SubModuleNumber, this.MessageCode, this.Severity,
+                this.ModuleName, this.MainModuleNumber, this.SubModuleNumber, this.MessageCode, MessageText.DeclaredName(this.Severity),
                 string.Join(", ", this.parameters));
         }
     }

@@ -85,6 +85,7 @@ public class ValidationLibraryTests
 
         Assert.Equal(new[] { "test", "ltc 3" }, reports);
         Assert.Equal(2, source.Sinks.Count);
+        GC.KeepAlive(events);   // the provider's finalizer unadvises its sinks
     }
 
     [Fact]

@@ -116,6 +116,7 @@ public class GlobalStateManagerEventTests
         // The sink of the advise handler hands back the handler's cookie; the unadvise handler's sink leaves the caller's value.
         Assert.Equal(new[] { 7, 42 }, returned);
         Assert.Equal(new[] { 42 }, unadvised);
+        GC.KeepAlive(events);   // the provider's finalizer unadvises its sinks
     }
 
     [Fact]

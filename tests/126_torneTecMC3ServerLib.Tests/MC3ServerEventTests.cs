@@ -95,6 +95,7 @@ public class MC3ServerEventTests
 
         Assert.Equal(3, source.Sinks.Count);
         Assert.Equal(new[] { "link error True True", "project selected" }, seen);
+        GC.KeepAlive(events);   // the provider's finalizer unadvises its sinks
     }
 
     [Fact]

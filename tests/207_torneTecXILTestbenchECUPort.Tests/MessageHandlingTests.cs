@@ -29,10 +29,7 @@ public sealed class MessageHandlingTests : IDisposable
     {
         MessageHandling.WriteWarning("A2L file older than the image");
 
-        // The severity is named by the enum, which has several names for a warning.
-        string line = File.ReadAllText(log).Trim();
-        Assert.StartsWith("ECUPort #222.1.00003 ", line);
-        Assert.EndsWith(": A2L file older than the image", line);
+        Assert.Equal("ECUPort #222.1.00003 Warning: A2L file older than the image", File.ReadAllText(log).Trim());
     }
 
     [Fact]
