@@ -22,6 +22,10 @@ namespace torneTec.XIL.Testbench.Common {
     /// The argument is a container type.
     /// </summary>
     [pbr::OriginalName("ContainerType")] ContainerType = 1,
+    [pbr::OriginalName("Value", PreferredAlias = false)] Value = 0,
+    [pbr::OriginalName("Container", PreferredAlias = false)] Container = 1,
+    [pbr::OriginalName("Common")] Common = 2,
+    [pbr::OriginalName("Complex")] Complex = 3,
   }
 
   #endregion

@@ -22,6 +22,14 @@ namespace torneTec.XIL.Testbench.Common {
     [pbr::OriginalName("PropertySetRemove")] PropertySetRemove = 5,
     [pbr::OriginalName("PropertySetReplace")] PropertySetReplace = 6,
     [pbr::OriginalName("PropertySetReset")] PropertySetReset = 7,
+    [pbr::OriginalName("Function", PreferredAlias = false)] Function = 0,
+    [pbr::OriginalName("Procedure", PreferredAlias = false)] Procedure = 1,
+    [pbr::OriginalName("GetProperty", PreferredAlias = false)] GetProperty = 2,
+    [pbr::OriginalName("SetProperty", PreferredAlias = false)] SetProperty = 3,
+    [pbr::OriginalName("AddToList", PreferredAlias = false)] AddToList = 4,
+    [pbr::OriginalName("RemoveFromList", PreferredAlias = false)] RemoveFromList = 5,
+    [pbr::OriginalName("SetInList", PreferredAlias = false)] SetInList = 6,
+    [pbr::OriginalName("ClearList", PreferredAlias = false)] ClearList = 7,
   }
 
   #endregion

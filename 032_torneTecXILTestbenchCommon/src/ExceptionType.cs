@@ -38,6 +38,11 @@ namespace torneTec.XIL.Testbench.Common {
     /// The testbase service has raised a <see cref="TestbenchPortException"/> on a MA port.
     /// </summary>
     [pbr::OriginalName("MaPortException")] MaPortException = 5,
+    [pbr::OriginalName("DotNetGeneral", PreferredAlias = false)] DotNetGeneral = 1,
+    [pbr::OriginalName("DotNetNotImplemented", PreferredAlias = false)] DotNetNotImplemented = 2,
+    [pbr::OriginalName("XilTestbenchPort", PreferredAlias = false)] XilTestbenchPort = 3,
+    [pbr::OriginalName("XilEcuPort", PreferredAlias = false)] XilEcuPort = 4,
+    [pbr::OriginalName("XilMaPort", PreferredAlias = false)] XilMaPort = 5,
   }
 
   #endregion

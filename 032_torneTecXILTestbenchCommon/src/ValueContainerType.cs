@@ -43,6 +43,11 @@ namespace torneTec.XIL.Testbench.Common
 	   [global::Google.Protobuf.Reflection.OriginalName("UintMatrixValue")] UintMatrixValue = 18,
 	   [global::Google.Protobuf.Reflection.OriginalName("SignalValue")] SignalValue = 19,
 	   [global::Google.Protobuf.Reflection.OriginalName("SignalGroupValue")] SignalGroupValue = 20,
+	   [global::Google.Protobuf.Reflection.OriginalName("Dictionary")] Dictionary = 21,
+	   [global::Google.Protobuf.Reflection.OriginalName("Matrix")] Matrix = 22,
+	   [global::Google.Protobuf.Reflection.OriginalName("ValueContainerType_String")] String = 23,
+	   [global::Google.Protobuf.Reflection.OriginalName("Struct")] Struct = 24,
+	   [global::Google.Protobuf.Reflection.OriginalName("Vector")] Vector = 25,
 	}
 
 	#endregion

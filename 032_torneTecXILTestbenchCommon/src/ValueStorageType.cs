@@ -43,6 +43,12 @@ namespace torneTec.XIL.Testbench.Common
 	   [global::Google.Protobuf.Reflection.OriginalName("StringListDictionary")] StringListDictionary = 18,
 	   [global::Google.Protobuf.Reflection.OriginalName("StringGuidDictionary")] StringGuidDictionary = 19,
 	   [global::Google.Protobuf.Reflection.OriginalName("GuidStringDictionary")] GuidStringDictionary = 20,
+	   [global::Google.Protobuf.Reflection.OriginalName("CompositeCompositeDictionary")] CompositeCompositeDictionary = 21,
+	   [global::Google.Protobuf.Reflection.OriginalName("List")] List = 22,
+	   [global::Google.Protobuf.Reflection.OriginalName("ValueStorageType_Value")] Value = 23,
+	   [global::Google.Protobuf.Reflection.OriginalName("ValueContainerGuidCompositeDictionary")] ValueContainerGuidCompositeDictionary = 24,
+	   [global::Google.Protobuf.Reflection.OriginalName("ValueContainerGuidDictionary")] ValueContainerGuidDictionary = 25,
+	   [global::Google.Protobuf.Reflection.OriginalName("ValueContainerGuidListDictionary")] ValueContainerGuidListDictionary = 26,
 	}
 
 	#endregion

@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using FileOptions = torneTec.TAMAutomation.FileOptions;
 
 namespace ComApiDemo
 {

@@ -406,7 +406,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
                     if (Path.IsPathRooted(file))
                     {
                         //file is root
-                        if (file.StartsWith(Path.DirectorySeparatorChar.ToString()))
+                        if (file.StartsWith(Path.DirectorySeparatorChar.ToString()) && !(GetStoragePath(ExperimentContentType.All) is string root && root.Length > 0 && file.StartsWith(root)))
                         {
                             if (!File.Exists(file))
                             {

@@ -687,7 +687,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
             IsEnabled = false;
             ActiveEESPortConfigModel.ReadOnly = true;
             ReadOnly = true;
-            EESModelEESPortState = EESPortInstance.State;
+            EESModelEESPortState = (EesModelEesPortState)EESPortInstance.State;
 
             foreach (ErrorConfigurationModel errorConfiguration in this.ErrorConfigurationsModel.ErrorConfigurationsModelCollection)
             {
@@ -775,7 +775,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 errorSetModel.ReadOnly = true;
             }
 
-            EESModelEESPortState = EESPortInstance.State;
+            EESModelEESPortState = (EesModelEesPortState)EESPortInstance.State;
             // Relies on the configuration just set active. ActiveErrorConfigurationModel throws if
             // more than one configuration is active.
             this.ActiveErrorConfigurationModel.IsEnabled = false;
@@ -784,7 +784,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         internal void Activate()
         {
             EESPortInstance.Activate();
-            EESModelEESPortState = EESPortInstance.State;
+            EESModelEESPortState = (EesModelEesPortState)EESPortInstance.State;
 
             if (VendorIsTornetec)
             {
@@ -830,7 +830,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         internal void Deactivate()
         {
             EESPortInstance.Deactivate();
-            EESModelEESPortState = EESPortInstance.State;
+            EESModelEESPortState = (EesModelEesPortState)EESPortInstance.State;
             if (VendorIsTornetec)
             {
                 if (EESPortInstance is IDSEESPort dsEesPort)
@@ -854,7 +854,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
                 errorSetModel.ReadOnly = false;
             }
 
-            EESModelEESPortState = EESPortInstance.State;
+            EESModelEESPortState = (EesModelEesPortState)EESPortInstance.State;
             this.ActiveErrorConfigurationModel.IsEnabled = true;
             this.ActiveErrorConfigurationModel.IsActive = false;
         }
@@ -903,7 +903,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
             EESPotentialInfosModel.Clear();
             EESSignalInfosModel.Clear();
             ActiveEESPortConfigModel.ReadOnly = false;
-            EESModelEESPortState = EESPortInstance.State;
+            EESModelEESPortState = (EesModelEesPortState)EESPortInstance.State;
 
             ParentEESPortsModel.ParentEESPortsModel.ConfiguredEesPortModels.Remove(this);
 

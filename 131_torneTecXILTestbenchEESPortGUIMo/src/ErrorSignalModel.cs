@@ -356,7 +356,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
             }
         }
 
-        internal void CheckLoadType(bool modified)
+        internal void CheckLoadType(bool modified = false)
         {
             // We allow any load to be set for non-tornetec vendor
             if (!ParentErrorSetModel.VendorIsTornetec)

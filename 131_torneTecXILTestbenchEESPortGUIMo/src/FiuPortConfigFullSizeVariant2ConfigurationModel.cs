@@ -16,7 +16,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
     /// the constructor argument must implement that interface or every property access throws
     /// InvalidCastException.
     /// </summary>
-    public class FiuPortConfigFullSizeVariant2ConfigurationModel : ConfigurationBaseViewModel, IDataErrorInfo, IEESPortManagerModelContainer, IEESPortConfigurationModel
+    public partial class FiuPortConfigFullSizeVariant2ConfigurationModel : ConfigurationBaseViewModel, IDataErrorInfo, IEESPortManagerModelContainer, IEESPortConfigurationModel
     {
         /// <summary>
         /// Only the signal list path error affects ConfigurationValid, so each change raises

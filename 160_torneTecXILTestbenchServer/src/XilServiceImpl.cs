@@ -54,7 +54,7 @@ namespace torneTec.XIL.Testbench.Server
 
         internal static int ClientCounter;
 
-        internal static TestbenchGuids TestbenchGuids { get; } = new(DictionaryType.None);
+        internal static TestbenchGuids TestbenchGuids { get; } = new(DictionaryType.Strong);
 
         internal IDependencyInjection TestbenchInjection { get; }
 

@@ -76,6 +76,21 @@ namespace torneTec.AutomationDesk.TAMUpdate
             }
         }
 
+        /// <summary>Reports an error text to the AutomationDesk interpreter, which shows it as the current error (added by issue 66).</summary>
+        public static void SetTamError(string errorText)
+        {
+            PythonHost.ErrorText = errorText;
+        }
+
+        /// <summary>Hands an "automationdesk:" command line (a link of a tooltip or the output) to the interpreter (added by issue 66).</summary>
+        public static void ProcessCommandLine(string commandLine)
+        {
+            lock (PythonHost.InterpreterLock)
+            {
+                PythonHost.CommandLines.Add(commandLine);
+            }
+        }
+
         public static string FormatPythonException(PyWrapperException exception)
         {
             return string.IsNullOrEmpty(exception.PythonType) ? exception.Message : exception.PythonType + ": " + exception.Message;

@@ -24,6 +24,12 @@ namespace torneTec.ControlDesk.Windows.Mvvm
 
         protected void RaisePropertyChanged([CallerMemberName] string propertyName = null)
         {
+            OnPropertyChanged(propertyName);
+        }
+
+        /// <summary>Raises PropertyChanged; derived view models override it to react to their own changes.</summary>
+        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }

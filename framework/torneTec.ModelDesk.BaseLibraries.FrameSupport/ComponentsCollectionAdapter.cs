@@ -7,7 +7,7 @@ namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
     // Added by issue 32: ModelDesk's access to the frame's project manager and the frame's command objects.
 
     /// <summary>The frame's components that ModelDesk components talk to.</summary>
-    public sealed class ComponentsCollectionAdapter
+    public partial class ComponentsCollectionAdapter
     {
         public static ComponentsCollectionAdapter Instance { get; } = new ComponentsCollectionAdapter();
 

@@ -37,6 +37,9 @@ namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.UnloadModel
         public string ModelName { get; set; }
 
         public double ModelHandle { get; set; }
+
+        /// <summary>How many model elements the unload removed from the hierarchy.</summary>
+        public int CountUnloadedModelElements { get; set; }
     }
 
     /// <summary>MATLAB closed a model.</summary>

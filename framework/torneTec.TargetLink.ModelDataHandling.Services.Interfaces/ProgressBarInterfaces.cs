@@ -108,9 +108,9 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 
         int Count();
 
-        int AddTask(TaskAction init, TaskAction run, TaskAction finish, TaskAction runFinished = null, TaskAction cancelAction = null);
+        int AddTask(TaskAction init, TaskAction run, TaskAction finish = null, TaskAction runFinished = null, TaskAction cancelAction = null);
 
-        int AddCancelTask(TaskAction init, TaskAction run, TaskAction finish, TaskAction runFinished = null);
+        int AddCancelTask(TaskAction init, TaskAction run, TaskAction finish = null, TaskAction runFinished = null);
     }
 
     /// <summary>
@@ -170,27 +170,29 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.ProgressBarInterface
     /// </summary>
     public delegate bool CanBeStarted();
 
+    /// <summary>Kinds of task batches; callers combine them (e.g. CheckIfModelIsLoaded | SubProgressBars).</summary>
+    [System.Flags]
     public enum TaskBatchType
     {
-        SubProgressBars,
-        MatlabTask,
-        CheckIfModelIsLoaded,
-        DoNotCheckIfModelIsLoaded,
-        CheckIfCloseOperationIsRequested,
-        OpenModelElement,
-        ShowModelElement,
-        SelectModelElement,
-        OpenDdObject,
-        ShowDdObject,
-        ApplyModelElementData,
-        UndoModelElementData,
-        GetModelElementDataFromCache,
-        SetModelElementPropertyValue,
-        SetModelElementPropertyValueInDataDictionary,
-        ResyncWithDataDictionary,
-        DdProjectFilesChanged,
-        OpenedProjectFileChanged,
-        SelectedNavigatorChanged,
+        SubProgressBars = 1 << 0,
+        MatlabTask = 1 << 1,
+        CheckIfModelIsLoaded = 1 << 2,
+        DoNotCheckIfModelIsLoaded = 1 << 3,
+        CheckIfCloseOperationIsRequested = 1 << 4,
+        OpenModelElement = 1 << 5,
+        ShowModelElement = 1 << 6,
+        SelectModelElement = 1 << 7,
+        OpenDdObject = 1 << 8,
+        ShowDdObject = 1 << 9,
+        ApplyModelElementData = 1 << 10,
+        UndoModelElementData = 1 << 11,
+        GetModelElementDataFromCache = 1 << 12,
+        SetModelElementPropertyValue = 1 << 13,
+        SetModelElementPropertyValueInDataDictionary = 1 << 14,
+        ResyncWithDataDictionary = 1 << 15,
+        DdProjectFilesChanged = 1 << 16,
+        OpenedProjectFileChanged = 1 << 17,
+        SelectedNavigatorChanged = 1 << 18,
     }
 
     public interface ITaskBatchScheduler

@@ -21,6 +21,25 @@ namespace torneTec.Visualization.PropertyGrid
                 return resourceKey;
             }
         }
+
+        /// <summary>The resource set lives in the assembly the attribute names (its third argument), where that one is loaded.</summary>
+        public static string Lookup(Type attributeType, string resourceBaseName, string resourceKey, string assemblyName)
+        {
+            var assembly = Array.Find(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name == assemblyName);
+            if (assembly == null)
+            {
+                return Lookup(attributeType, resourceBaseName, resourceKey);
+            }
+
+            try
+            {
+                return new ResourceManager(resourceBaseName, assembly).GetString(resourceKey) ?? resourceKey;
+            }
+            catch (MissingManifestResourceException)
+            {
+                return resourceKey;
+            }
+        }
     }
 
     /// <summary>
@@ -33,6 +52,12 @@ namespace torneTec.Visualization.PropertyGrid
 
         public LocalizableCategoryAttribute(string resourceKey, string resourceBaseName, string resourceGroup)
             : this(resourceKey, resourceBaseName, resourceGroup, 0)
+        {
+        }
+
+        /// <summary>The resource set given by its strongly typed resource class.</summary>
+        public LocalizableCategoryAttribute(string resourceKey, Type resourceType, string resourceGroup)
+            : this(resourceKey, resourceType.FullName, resourceGroup, 0)
         {
         }
 
@@ -51,7 +76,7 @@ namespace torneTec.Visualization.PropertyGrid
         /// </summary>
         public int SortOrder { get; }
 
-        protected override string GetLocalizedString(string value) => LocalizedText.Lookup(GetType(), resourceBaseName, value);
+        protected override string GetLocalizedString(string value) => LocalizedText.Lookup(GetType(), resourceBaseName, value, ResourceGroup);
     }
 
     /// <summary>
@@ -63,6 +88,12 @@ namespace torneTec.Visualization.PropertyGrid
         private readonly string resourceBaseName;
         private string text;
 
+        /// <summary>The resource set given by its strongly typed resource class.</summary>
+        public LocalizableDescriptionAttribute(string resourceKey, Type resourceType, string resourceGroup)
+            : this(resourceKey, resourceType.FullName, resourceGroup)
+        {
+        }
+
         public LocalizableDescriptionAttribute(string resourceKey, string resourceBaseName, string resourceGroup)
             : base(resourceKey)
         {
@@ -72,7 +103,7 @@ namespace torneTec.Visualization.PropertyGrid
 
         public string ResourceGroup { get; }
 
-        public override string Description => text ??= LocalizedText.Lookup(GetType(), resourceBaseName, DescriptionValue);
+        public override string Description => text ??= LocalizedText.Lookup(GetType(), resourceBaseName, DescriptionValue, ResourceGroup);
     }
 
     /// <summary>
@@ -84,6 +115,12 @@ namespace torneTec.Visualization.PropertyGrid
         private readonly string resourceBaseName;
         private string text;
 
+        /// <summary>The resource set given by its strongly typed resource class.</summary>
+        public LocalizableDisplayNameAttribute(string resourceKey, Type resourceType, string resourceGroup)
+            : this(resourceKey, resourceType.FullName, resourceGroup)
+        {
+        }
+
         public LocalizableDisplayNameAttribute(string resourceKey, string resourceBaseName, string resourceGroup)
             : base(resourceKey)
         {
@@ -93,6 +130,6 @@ namespace torneTec.Visualization.PropertyGrid
 
         public string ResourceGroup { get; }
 
-        public override string DisplayName => text ??= LocalizedText.Lookup(GetType(), resourceBaseName, DisplayNameValue);
+        public override string DisplayName => text ??= LocalizedText.Lookup(GetType(), resourceBaseName, DisplayNameValue, ResourceGroup);
     }
 }

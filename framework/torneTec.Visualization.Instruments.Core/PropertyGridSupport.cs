@@ -22,6 +22,8 @@ namespace torneTec.Visualization.PropertyGrid
     {
         Collapsed = 0,
         Expanded,
+        PlusMinus,
+        ExpandableIcon,
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class)]

@@ -47,6 +47,65 @@ namespace torneTec.XIL.Testbench.EESPort.BcgUtilities.Factory
         {
             return new LegacyBcgFileGenerator(folder);
         }
+
+        // Added by issue 55 (SCALEXIO FSX): the generator of the FSX software-trigger sequence (227 ScalexioFSXAccessFactory).
+        public IBcgFileGenerator CreateScalexioFsxBcgFileGenerator(torneTec.XIL.Testbench.EESPort.Common.Interfaces.ILogger logger)
+        {
+            return new ScalexioFsxBcgFileGenerator(logger);
+        }
+    }
+
+    /// <summary>
+    /// Writes "ScalexioFsxSoftwareTrigger.bcg" into a new temp folder: the sequence that declares the dynamic variables
+    /// the FSX driver writes (the serialized watchers, their update flag and the logging switch), evaluates each
+    /// watcher's condition and triggers the FIU service. The file and its folder go on Dispose.
+    /// </summary>
+    internal sealed class ScalexioFsxBcgFileGenerator : IBcgFileGenerator
+    {
+        private const string Suffix = "-E271E69B-38CB-4B8E-879F-2D37625118DD";
+        private readonly torneTec.XIL.Testbench.EESPort.Common.Interfaces.ILogger logger;
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "EESPortFsxBcg-" + Guid.NewGuid().ToString("N"));
+
+        public ScalexioFsxBcgFileGenerator(torneTec.XIL.Testbench.EESPort.Common.Interfaces.ILogger logger)
+        {
+            this.logger = logger;
+        }
+
+        public ISignedBcgFile GenerateBcgFile()
+        {
+            try
+            {
+                Directory.CreateDirectory(this.folder);
+                string path = Path.Combine(this.folder, "ScalexioFsxSoftwareTrigger.bcg");
+                File.WriteAllLines(path, new[]
+                {
+                    "# SCALEXIO FSX software trigger sequence",
+                    "dynamic ScalexioFsxSoftwareTriggerVariable" + Suffix,
+                    "dynamic ScalexioFsxSoftwareTriggerUpdateVariable" + Suffix,
+                    "dynamic ScalexioFsxLoggingVariable" + Suffix,
+                    "# parameters: watchers [error set index, condition, timeout, defines]; on update: reload the watchers",
+                    "for watcher in watchers: wait until condition(watcher) or timeout(watcher); trigger the FIU service",
+                });
+                this.logger?.Log("Generated the SCALEXIO FSX software trigger sequence " + path, torneTec.XIL.Testbench.EESPort.Common.Interfaces.LogLevel.Debug);
+                return new SignedBcgFile(path);
+            }
+            catch (IOException)
+            {
+                return null;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return null;
+            }
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(this.folder))
+            {
+                Directory.Delete(this.folder, true);
+            }
+        }
     }
 
     /// <summary>

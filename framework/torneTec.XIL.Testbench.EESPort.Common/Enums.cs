@@ -40,6 +40,9 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         SHORT_GROUND, SHORT_STG, SHORT_SUPPLY, Short, ShortBattery, ShortGround, ShortToPin, Shortcircuit,
         TRANSMIT_DYN_GROUP, TRANSMIT_LIN_MASTER_REQUEST, TRANSMIT_LIN_TRANSLATION, TaskCut, TaskCutMessageMissing,
         TaskOncePlugging, TaskOncePluggingMessageMissing,
+
+        // Error types of the SCALEXIO FSX signals (issue 55, folder 227).
+        StandardConnection, OpenLoadConnection, ShortCircuitTo0V, ShortCircuitToUbatt, RangedShortCircuitToPotential, CrossCoupling,
     }
 
     /// <summary>Error categories; the first twelve in the order of FiuErrorCategoryProto.</summary>
@@ -74,6 +77,16 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         AB = 12, AZ, AllScenarios, ApplicationMessageMissing, Change, ControllerUnsuccessfulStart, GroundShortage, LC, Min,
         MissingLoad, OC, OL, OV_OVUV, Out, OutN, PC, Plausibility, ResistanceGround, ResistanceOpenGround,
         ResistanceOpenLoad, ResistanceShortToGround, ResistanceStatus, RetargetedLoad, SC, ScValue, Shortage, TC, WithLoad,
+
+        // Categories of the SCALEXIO FSX failure simulation (issue 55, folder 227); its "battery" names are the Ubatt ones.
+        ShortCircuitBattery = ShortCircuitUbatt,
+        ShortCircuitUBatt = ShortCircuitUbatt,
+        MultiShortCircuitBattery = MultiShortCircuitUbatt,
+        Intermittence = WithLoad + 1, Reset, OpenOrResistorGroundSignalCable, OpenOrResistorOtherSignalCable, OpenOrResistorUBattSignalCable,
+        Over80PercentOfUBattGndLine, ShortCircuitBetweenComponentsOfCable, ShortCircuitSignalCableGndLine,
+        ShortCircuitSignalCableOtherSignal, ShortCircuitSignalCableUBatt, ShortCircuitToSignalGround, ToggleSignalLinesWithPoti,
+        InterruptAtPositionShortCircuit, InterruptGroundShortCircuit, InterruptGroundShortCircuitRepeat, InterruptPotentialShortCircuit,
+        InterruptPotentialShortCircuitRepeat, ShortCircuitGroundRepeat, ShortCircuitSignal, ShortCircuitUBattRepeat,
     }
 
     /// <summary>Load types; the first three in the order of FiuLoadTypeProto.</summary>
@@ -86,6 +99,10 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         WITHOUT_LOAD = WithoutLoad,
         eWITHOUT_LOAD = WithoutLoad,
         High = 3, Low, Local, Capacitive, Ressistive,
+
+        // Load types of the SCALEXIO FSX signals (issue 55, folder 227): no load is "without load".
+        NoLoad = WithoutLoad,
+        Ecu = Ressistive + 1, Fmu,
     }
 
     /// <summary>
@@ -112,6 +129,11 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         Manual,
         Triggered,
         EventBased,
+
+        // The names the SCALEXIO FSX driver (227) reads: a software trigger is event based, a hardware one triggered,
+        // as 214's FiuErrorSet.TriggerType maps them.
+        Software = EventBased,
+        Hardware = Triggered,
     }
 
     /// <summary>Signal (board) types of the FIU signals.</summary>

@@ -17,11 +17,11 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
 
     public partial interface ILogger
     {
-        void Log(string message, LogLevel level);
+        void Log(string message, LogLevel level = LogLevel.Info);
 
         Task Log(Func<Task<string>> loggingFunction, LogLevel level);
 
-        void Log(Func<string> loggingFunction, LogLevel level);
+        void Log(Func<string> loggingFunction, LogLevel level = LogLevel.Info);
 
         void LogError(string functionName, Exception ex);
     }
@@ -39,23 +39,72 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Interfaces
     public partial interface IFiuErrorConfiguration
     {
         IReadOnlyDictionary<string, string> CustomProperties { get; }
+
+        // Added by issue 55 (SCALEXIO FSX, 227): the members its driver reads; 214 implements them.
+        string Name { get; }
+
+        IReadOnlyList<IFiuErrorSet> ErrorSets { get; }
     }
     public partial interface IFiuErrorSet
     {
         IReadOnlyDictionary<string, string> CustomProperties { get; }
 
         IFiuWatcher Watcher { get; }
+
+        // Added by issue 55 (SCALEXIO FSX, 227).
+        string Name { get; }
+
+        Enums.EESTriggerType TriggerType { get; }
+
+        IReadOnlyList<IFiuError> Errors { get; }
+
+        bool Downloaded { get; set; }
     }
     public partial interface IFiuError
     {
         IReadOnlyList<IFiuSignal> Signals { get; }
 
         IReadOnlyDictionary<string, string> CustomProperties { get; }
+
+        // Added by issue 55 (SCALEXIO FSX, 227).
+        Enums.FiuErrorCategory ErrorCategory { get; }
+
+        Enums.FiuErrorType ErrorType { get; }
+
+        long Duration { get; }
+
+        double Resistor { get; }
+
+        double DutyCycle { get; }
+
+        double Frequency { get; }
+
+        long PotentialMapping { get; }
+
+        string InterruptPosition { get; }
     }
-    public partial interface IFiuSignal { }
+    public partial interface IFiuSignal
+    {
+        // Added by issue 55 (SCALEXIO FSX, 227).
+        string Name { get; }
+
+        Enums.FiuLoadType LoadType { get; }
+    }
     public partial interface IFiuWatcher { }
-    public partial interface IFiuConditionWatcher : IFiuWatcher { }
-    public partial interface IFiuDurationWatcher : IFiuWatcher { }
+    public partial interface IFiuConditionWatcher : IFiuWatcher
+    {
+        // Added by issue 55 (SCALEXIO FSX, 227).
+        string Condition { get; }
+
+        double Timeout { get; }
+
+        IDictionary<string, string> Defines { get; }
+    }
+    public partial interface IFiuDurationWatcher : IFiuWatcher
+    {
+        // Added by issue 55 (SCALEXIO FSX, 227).
+        double Duration { get; }
+    }
     public partial interface IPotential { }
     public partial interface IMessages { }
     public partial interface IFiuData { }

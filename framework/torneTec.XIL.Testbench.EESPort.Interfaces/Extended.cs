@@ -43,6 +43,7 @@ namespace torneTec.XIL.Testbench.EESPort.Interfaces.Extended
         Gnd,
         Unknown,
         UBat = Ubat,
+        GND = Gnd,
         Generic = 4, AnalogGnd, Ground, NotSpecified, Simulator, Sink, Source, TestSystem, Undefined, VBat, VariantSupervisor,
     }
 

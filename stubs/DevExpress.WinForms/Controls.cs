@@ -147,6 +147,9 @@ namespace DevExpress.Utils
 {
     public class AppearanceObject
     {
+        public TextOptions TextOptions { get; } = new TextOptions();
+
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
     }
 
     public class ToolTipController : ToolTip
@@ -163,6 +166,8 @@ namespace DevExpress.Utils
 
     public class HyperlinkClickEventArgs : EventArgs
     {
+        /// <summary>The target of the clicked link (the href of its tag).</summary>
+        public string Link { get; set; }
     }
 }
 

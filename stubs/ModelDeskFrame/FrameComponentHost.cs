@@ -190,5 +190,10 @@ namespace ModelDeskFrame.Stub
         public string Name { get; }
 
         public int Modified { get; set; }
+
+        /// <summary>The experiment the frame made active in this project (issue 33); null: none.</summary>
+        public IDSExperiment ActiveExperiment { get; set; }
+
+        public IDSExperiment GetActiveExperiment() => this.ActiveExperiment;
     }
 }

@@ -14,6 +14,12 @@ namespace PythonWrapper
         }
 
         public string PythonType { get; }
+
+        /// <summary>The error text as the interpreter prints it: "Type: message" (added by issue 66).</summary>
+        public string GetErrorText()
+        {
+            return string.IsNullOrEmpty(PythonType) ? Message : PythonType + ": " + Message;
+        }
     }
 
     /// <summary>The .NET object behind a Python object of the bridge.</summary>
@@ -48,5 +54,11 @@ namespace PythonWrapper
         public static Dictionary<int, object> Elements { get; } = new Dictionary<int, object>();
 
         public static int CurrentContextId { get; set; } = -1;
+
+        /// <summary>The error text the views last reported to the interpreter (added by issue 66).</summary>
+        public static string ErrorText { get; set; }
+
+        /// <summary>The AutomationDesk command lines ("automationdesk:" links) handed to the interpreter, in order (added by issue 66).</summary>
+        public static List<string> CommandLines { get; } = new List<string>();
     }
 }

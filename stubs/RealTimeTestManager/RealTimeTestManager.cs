@@ -18,6 +18,60 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
     {
         Channel0,
         Channel1,
+        ApplicationSequence,
+    }
+
+    /// <summary>What changed on a board.</summary>
+    public enum ChangeType
+    {
+        SequencesChanged,
+        VariablesChanged,
+    }
+
+    public class BoardChangedEventArgs : EventArgs
+    {
+        public BoardChangedEventArgs(Board board, ChangeType changeType)
+        {
+            this.Board = board;
+            this.ChangeType = changeType;
+        }
+
+        public Board Board { get; }
+
+        public ChangeType ChangeType { get; }
+    }
+
+    /// <summary>A log line of a sequence on a board.</summary>
+    public class LogMessageEventArgs : EventArgs
+    {
+        public LogMessageEventArgs(string board, string sequence, torneTec.XIL.Testbench.EESPort.Common.Interfaces.LogLevel logLevel, string message)
+        {
+            this.Board = board;
+            this.Sequence = sequence;
+            this.LogLevel = logLevel;
+            this.Message = message;
+        }
+
+        public string Board { get; }
+
+        public string Sequence { get; }
+
+        public torneTec.XIL.Testbench.EESPort.Common.Interfaces.LogLevel LogLevel { get; }
+
+        public string Message { get; }
+    }
+
+    /// <summary>A dynamic variable that a sequence declares on its board.</summary>
+    public class Variable
+    {
+        public Variable(string name)
+        {
+            this.Name = name;
+        }
+
+        public string Name { get; }
+
+        public object DynamicValue { get; set; }
     }
 
     /// <summary>The RTT server of this process; the boards it hands out live as long as the process.</summary>
@@ -26,6 +80,46 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
         private static readonly Dictionary<string, Board> Boards = new Dictionary<string, Board>(StringComparer.OrdinalIgnoreCase);
 
         public RttServer Server { get; } = new RttServer();
+
+        /// <summary>Raised (on another thread, as the RTT server does) when a board's sequences or variables change.</summary>
+        public event EventHandler<BoardChangedEventArgs> BoardChangedEvent;
+
+        /// <summary>Raised for the log lines of the sequences of this process.</summary>
+        public event EventHandler<LogMessageEventArgs> NewLogMessageEvent;
+
+        internal static event Action<Board, ChangeType> BoardChanged;
+
+        internal static event Action<Board, Sequence, XIL.Testbench.EESPort.Common.Interfaces.LogLevel, string> LogMessage;
+
+        public ServerCollection()
+        {
+            BoardChanged += this.OnBoardChanged;
+            LogMessage += this.OnLogMessage;
+        }
+
+        internal static void RaiseBoardChanged(Board board, ChangeType changeType)
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                System.Threading.Thread.Sleep(50);
+                BoardChanged?.Invoke(board, changeType);
+            });
+        }
+
+        internal static void RaiseLogMessage(Board board, Sequence sequence, XIL.Testbench.EESPort.Common.Interfaces.LogLevel level, string message)
+        {
+            LogMessage?.Invoke(board, sequence, level, message);
+        }
+
+        private void OnBoardChanged(Board board, ChangeType changeType)
+        {
+            this.BoardChangedEvent?.Invoke(this, new BoardChangedEventArgs(board, changeType));
+        }
+
+        private void OnLogMessage(Board board, Sequence sequence, XIL.Testbench.EESPort.Common.Interfaces.LogLevel level, string message)
+        {
+            this.NewLogMessageEvent?.Invoke(this, new LogMessageEventArgs(board.Name, sequence.Name, level, message));
+        }
 
         /// <summary>The board "partition/application" (or platform id); the same board for the same name.</summary>
         public Board AccessBoard(string boardName, bool exclusive)
@@ -49,6 +143,8 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
 
         public void Dispose()
         {
+            BoardChanged -= this.OnBoardChanged;
+            LogMessage -= this.OnLogMessage;
         }
     }
 
@@ -103,6 +199,9 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
 
         public SequenceCollection SequenceCollection { get; }
 
+        /// <summary>The dynamic variables the sequences on this board declared.</summary>
+        public List<Variable> Variables { get; } = new List<Variable>();
+
         public IEnumerable<Sequence> Sequences => this.SequenceCollection.Items.ToList();
 
         public void Dispose()
@@ -121,6 +220,8 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
 
         internal List<Sequence> Items { get; } = new List<Sequence>();
 
+        public Board Parent => this.board;
+
         /// <summary>Loads the sequence file onto the board with its encoded parameters.</summary>
         public Sequence CreateAndWait(string bcgFilePath, byte[] parameters, SequenceChannel channel, int priority, int timeout, string description)
         {
@@ -131,6 +232,15 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
 
             var sequence = new Sequence(this, Path.GetFileNameWithoutExtension(bcgFilePath) + "_" + this.Items.Count, description, parameters, channel);
             this.Items.Add(sequence);
+
+            // Lines "dynamic NAME" of the sequence file declare its dynamic variables on the board.
+            var declared = File.ReadAllLines(bcgFilePath)
+                .Where(line => line.StartsWith("dynamic ", StringComparison.Ordinal))
+                .Select(line => line.Substring("dynamic ".Length).Trim())
+                .Where(name => this.board.Variables.All(variable => variable.Name != name))
+                .ToList();
+            this.board.Variables.AddRange(declared.Select(name => new Variable(name)));
+            ServerCollection.RaiseBoardChanged(this.board, declared.Count > 0 ? ChangeType.VariablesChanged : ChangeType.SequencesChanged);
             return sequence;
         }
     }
@@ -159,6 +269,8 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
 
         public SequenceState State { get; private set; }
 
+        public SequenceCollection Parent => this.owner;
+
         public void Run()
         {
             if (this.State == SequenceState.SequenceStateRemoved)
@@ -167,6 +279,18 @@ namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
             }
 
             this.State = SequenceState.SequenceStateRunning;
+            ServerCollection.RaiseLogMessage(this.owner.Parent, this, XIL.Testbench.EESPort.Common.Interfaces.LogLevel.Info, "Sequence " + this.Name + " running.");
+        }
+
+        public void Stop()
+        {
+            if (this.State != SequenceState.SequenceStateRunning)
+            {
+                ServerCollection.RaiseLogMessage(this.owner.Parent, this, XIL.Testbench.EESPort.Common.Interfaces.LogLevel.Error, "Sequence " + this.Name + " is not running.");
+                throw new InvalidOperationException("The sequence is not running.");
+            }
+
+            this.State = SequenceState.SequenceStateLoaded;
         }
 
         public void Remove()

@@ -7,13 +7,13 @@ using Xunit;
 namespace torneTec.XIL.Testbench.EESPort.Implementation
 {
     // Test double of the EES implementation assembly that the factory loads by strong name.
-    public class EESPort : IEESPort
+    public partial class EESPort : IEESPort
     {
         public EESPort(string name) { Name = name; }
         public string Name { get; }
     }
 
-    public class ErrorConfiguration : IErrorConfiguration
+    public partial class ErrorConfiguration : IErrorConfiguration
     {
         public ErrorConfiguration(string name) { Name = name; }
         public string Name { get; }

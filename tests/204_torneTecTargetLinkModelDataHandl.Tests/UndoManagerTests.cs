@@ -10,6 +10,11 @@ public class UndoManagerTests
     {
         public int Id { get; set; }
         public string Description { get; set; }
+        public int ModelRootPrimaryKey { get; set; }
+        public bool IsEmpty => true;
+        public int NumberOfModelElementDataSets => 0;
+        public IEnumerable<IModelElementDataSet> ModelElementDataSets => Enumerable.Empty<IModelElementDataSet>();
+        public void AddModelElementDataSet(IModelElementDataSet modelElementDataSet) => throw new System.NotSupportedException();
     }
 
     // The data-model store that the application registers as IUndoStorage (a list pair here).

@@ -51,6 +51,8 @@ namespace PropertyManagerProcess.Tests
         public IConfigPropertyData Received { get; private set; }
 
         public void SetConfigPropertyData(IConfigPropertyData configPropertyData) => this.Received = configPropertyData;
+
+        public torneTec.TargetLink.ModelDataHandling.DataModelCoreInterface.IModelElement CreateModelElement(string modelElementType, IModelElementDataTransferObject modelElementData) => throw new System.NotSupportedException();
     }
 
     internal sealed class Status : IProgressBarStatus

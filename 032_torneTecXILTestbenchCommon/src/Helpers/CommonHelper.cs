@@ -35,7 +35,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
     /// wins: IECUPort comes before IMAPort and IPort, ICaptureClientEvent before ICaptureEvent.
     /// Adding a type above its more specific subtype would hide the subtype.
     /// </summary>
-    public static InstanceType GetInstanceTypeFromObject(object obj)
+    public static InstanceType GetInstanceTypeFromObject(this object obj)
     {
       InstanceType instanceType = InstanceType.NoInstanceType;
 
@@ -427,7 +427,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
       return isDictionaryType;
     }
 
-    public static bool IsGuid(object obj, out Guid guid)
+    public static bool IsGuid(this object obj, out Guid guid)
     {
       guid = Guid.Empty;
 
@@ -440,7 +440,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
     /// Requires a non-empty IList of strings in which every entry parses; one bad entry resets
     /// guids to null and returns false, and an empty list also returns false.
     /// </summary>
-    public static bool IsGuidList(object obj, out IList<Guid>? guids)
+    public static bool IsGuidList(this object obj, out IList<Guid>? guids)
     {
       var gotGuids = false;
       guids = null;
@@ -504,7 +504,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
     /// Strings count as value types here, so a list of string returns true alongside lists of
     /// primitives and structs.
     /// </summary>
-    public static bool IsListValueType(object obj)
+    public static bool IsListValueType(this object obj)
     {
       bool isListValueType = false;
 
@@ -544,7 +544,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
       return isNull;
     }
 
-    public static bool IsValueContainer(object obj)
+    public static bool IsValueContainer(this object obj)
     {
       return IsValueContainerType(obj) || IsValueContainerListType(obj);
     }
@@ -553,12 +553,12 @@ namespace torneTec.XIL.Testbench.Common.Helpers
     /// Pattern matching needs the exact interface IList&lt;IBaseValue&gt;; a List of a derived
     /// value type does not match because generic variance does not apply to IList.
     /// </summary>
-    public static bool IsValueContainerListType(object obj)
+    public static bool IsValueContainerListType(this object obj)
     {
       return obj is IList<IBaseValue>;
     }
 
-    public static bool IsValueContainerType(object obj)
+    public static bool IsValueContainerType(this object obj)
     {
       return obj is IBaseValue;
     }
@@ -566,7 +566,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
     /// <summary>
     /// Boxed structs, including enums, and strings count as value types; null returns false.
     /// </summary>
-    public static bool IsValueType(object obj)
+    public static bool IsValueType(this object obj)
     {
       return obj != null && (obj.GetType().IsValueType || obj is string) ;
     }

@@ -22,7 +22,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
         /// </summary>
         /// <param name="argument">The Argument.</param>
         /// <returns>Returns the converted IBaseValue.</returns>
-        public static IBaseValue ConvertArgumentToBaseValue(Argument argument)
+        public static IBaseValue ConvertArgumentToBaseValue(this Argument argument)
         {
             if (argument == null)
             {
@@ -56,7 +56,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
         /// </summary>
         /// <param name="argument">The Argument.</param>
         /// <returns>Returns the converted IBaseValues.</returns>
-        public static IList<IBaseValue> ConvertArgumentsToBaseValues(Argument argument)
+        public static IList<IBaseValue> ConvertArgumentsToBaseValues(this Argument argument)
         {
             if (argument == null)
             {
@@ -82,7 +82,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
         /// </summary>
         /// <param name="argument">The Argument.</param>
         /// <returns>Returns the converted object.</returns>
-        public static object ConvertArgumentToObject(Argument argument)
+        public static object ConvertArgumentToObject(this Argument argument)
         {
             if (argument == null)
             {
@@ -103,7 +103,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
         /// </summary>
         /// <param name="baseValues">The IBaseValue list.</param>
         /// <returns>Returns the converted Argument.</returns>
-        public static Argument ConvertBaseValueToArgument(IList<IBaseValue> baseValues)
+        public static Argument ConvertBaseValueToArgument(this IList<IBaseValue> baseValues)
         {
             if (baseValues == null)
             {
@@ -121,7 +121,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
         /// </summary>
         /// <param name="baseValue">The IBaseValue.</param>
         /// <returns>Returns the converted Argument.</returns>
-        public static Argument ConvertBaseValueToArgument(IBaseValue baseValue)
+        public static Argument ConvertBaseValueToArgument(this IBaseValue baseValue)
         {
             if (baseValue == null)
             {
@@ -259,7 +259,7 @@ namespace torneTec.XIL.Testbench.Common.Helpers
         /// <param name="value">The object.</param>
         /// <param name="guids">The TestbenchGuids.</param>
         /// <returns>Returns the converted Argument.</returns>
-        public static Argument ConvertObjectToArgument(object value, TestbenchGuids guids)
+        public static Argument ConvertObjectToArgument(this object value, TestbenchGuids guids)
         {
             return new Argument
                    {

@@ -9,7 +9,7 @@ namespace torneTec.XIL.Testbench.Common.Interfaces
     /// An <see langword="interface"/> to create a strong/weak dictionary
     /// </summary>
     /// <typeparam name="T">The type of object used in the dictionary</typeparam>
-    public interface IGuidDictionary<T> where T : class
+    public interface IGuidDictionary<T> : IGuidDictionary where T : class
     {
         /// <summary>
         /// Adds an element with the given <see cref="Guid"/> and value to the <see cref="IGuidDictionary{T}"/>.

@@ -170,7 +170,7 @@ namespace torneTec.AutomationDesk.TAMResources
          // The string must hold exactly eleven semicolon-separated integers in the order
          // BuildPlacementString writes them; any other count leaves the window untouched, and a
          // non-numeric part throws FormatException from Convert.ToInt32.
-         string[] placementParts = windowPlacement.Split(";");
+         string[] placementParts = windowPlacement.Split(';');
          if (placementParts.Length == 11)
          {
             placement.flags = Convert.ToInt32(placementParts[0]);

@@ -6,7 +6,6 @@ namespace MDLDProjectManagerInternalLib;
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("6740FC8F-ABD7-4A41-8B5B-198D32582A96")]
 [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-[System.Runtime.InteropServices.TypeIdentifierAttribute()]
 public interface IDSExperimentConfigurationEvents
 {
     /// <summary>
@@ -21,7 +20,6 @@ public interface IDSExperimentConfigurationEvents
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("F1EC46C4-30AC-41B2-8DB3-B26718100839")]
 [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-[System.Runtime.InteropServices.TypeIdentifierAttribute()]
 public interface IDSUserInterfaceSupport
 {
     /// <summary>

@@ -27,7 +27,7 @@ internal class SignalListFileContentResolver : ISignalListFileContentResolver
     /// A null configuration or a null file list gives an empty dictionary. The keys are resolved
     /// paths, so the same file listed twice makes Add throw ArgumentException.
     /// </summary>
-    public Dictionary<string, string> ReadReferencedSignalLists(Configuration selectedConfiguration)
+    public Dictionary<string, string> ReadReferencedSignalLists(SignalList.JsonModel.Configuration.Configuration selectedConfiguration)
     {
         Dictionary<string, string> result = new Dictionary<string, string>();
 
@@ -49,7 +49,7 @@ internal class SignalListFileContentResolver : ISignalListFileContentResolver
 
     private void CheckIfFileExists(string filePath)
     {
-        if (!Path.Exists(filePath))
+        if (!System.IO.File.Exists(filePath) && !Directory.Exists(filePath))
         {
             throw exceptionFactory.Create(ErrorCode.SignalListFileNotFound, filePath);
         }

@@ -8,7 +8,6 @@ namespace MDLDParameterizationInternalLib {
     /// </summary>
     [ComImport()]
     [GuidAttribute("5D0F005D-60E6-45BB-9ADD-986CF5C28D37")]
-    [TypeIdentifierAttribute()]
     public interface IDsPIActiveParameterSet {
         
         /// <summary>
@@ -54,7 +53,6 @@ namespace MDLDParameterizationInternalLib {
     /// </summary>
     [ComImport()]
     [GuidAttribute("8EB95962-870C-4F07-B75C-358C2758319E")]
-    [TypeIdentifierAttribute()]
     public interface IDsPIBaseParameterType {
         
         [DispIdAttribute(1)]
@@ -220,7 +218,6 @@ namespace MDLDParameterizationInternalLib {
     /// </summary>
     [ComImport()]
     [GuidAttribute("38C03950-3D91-4BBF-A1B5-33FB5A8E45D1")]
-    [TypeIdentifierAttribute()]
     public interface IDsPILUT1DParameter : IDsPIBaseParameterType {
         
         [System.Runtime.CompilerServices.SpecialName()]

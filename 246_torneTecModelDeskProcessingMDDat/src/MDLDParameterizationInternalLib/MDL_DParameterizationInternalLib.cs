@@ -8,13 +8,12 @@ using System.Runtime.InteropServices;
 namespace MDLDParameterizationInternalLib
 {
     /// <summary>
-    /// The GUID and DispIds must match the COM type library exactly; TypeIdentifier lets this local
-    /// copy stand in for the library's interface, so changing a GUID or DispId breaks binding at
+    /// The GUID and DispIds must match the COM type library exactly; this copy, shared by the
+    /// assemblies, stands in for the library's interface, so changing a GUID or DispId breaks binding at
     /// run time.
     /// </summary>
     [ComImport]
     [Guid("49688EE7-4D83-481E-9446-287DABE0611F")]
-    [TypeIdentifier]
     public interface IDsPILUT2DParameter : IDsPIBaseParameterType
     {
         /// <summary>
@@ -62,7 +61,6 @@ namespace MDLDParameterizationInternalLib
     /// </summary>
     [ComImport]
     [Guid("C98A1E94-A6B4-416A-8177-0F258A23C68E")]
-    [TypeIdentifier]
     public interface IDsPIMainComponent
     {
         [DispId(1)]
@@ -92,7 +90,6 @@ namespace MDLDParameterizationInternalLib
     /// </summary>
     [ComImport]
     [Guid("08D9860F-EF1A-4339-A2D8-840BC62A9709")]
-    [TypeIdentifier]
     public interface IDsPIMatrixParameter : IDsPIBaseParameterType
     {
         [DispId(21)]
@@ -112,7 +109,6 @@ namespace MDLDParameterizationInternalLib
     /// </summary>
     [ComImport]
     [Guid("9098CD7E-250B-439D-BC19-2B25FDC2BB07")]
-    [TypeIdentifier]
     public interface IDsPIParameterRecord
     {
         [DispId(1)]
@@ -255,7 +251,6 @@ namespace MDLDParameterizationInternalLib
     /// </summary>
     [ComImport]
     [Guid("166FA4B3-8DBA-47D4-A736-ECDA029F79E8")]
-    [TypeIdentifier]
     public interface IDsPIParameterSetSubleases : IEnumerable
     {
         [DispId(0)]
@@ -295,7 +290,6 @@ namespace MDLDParameterizationInternalLib
 
     [ComImport]
     [Guid("107E9195-BEE0-437B-882A-8BF1C7E89C1E")]
-    [TypeIdentifier]
     public interface IDsPIParameterizationPublic
     {
         /// <summary>
@@ -323,7 +317,6 @@ namespace MDLDParameterizationInternalLib
     [ComImport]
     [DefaultMember("Item")]
     [Guid("5BF886BB-6522-4781-9FB0-42435091A2E4")]
-    [TypeIdentifier]
     public interface IDsPIParameters : IEnumerable
     {
         /// <summary>
@@ -347,7 +340,6 @@ namespace MDLDParameterizationInternalLib
 
     [ComImport]
     [Guid("C94F3130-CAB4-4AFD-A33F-C57D872FEBF5")]
-    [TypeIdentifier]
     public interface IDsPIScalarParameter : IDsPIBaseParameterType
     {
         /// <summary>
@@ -392,7 +384,6 @@ namespace MDLDParameterizationInternalLib
 
     [ComImport]
     [Guid("E8A5BF28-9336-4CA5-B44A-CD9BB550A073")]
-    [TypeIdentifier]
     public interface IDsPITableVectorParameter : IDsPIBaseParameterType
     {
         [DispId(21)]
@@ -418,7 +409,6 @@ namespace MDLDParameterizationInternalLib
 
     [ComImport]
     [Guid("065D931B-B1FE-4ABC-AB3A-0CB7EC061617")]
-    [TypeIdentifier]
     public interface IDsPIVectorParameter : IDsPIBaseParameterType
     {
         [DispId(21)]
@@ -444,7 +434,6 @@ namespace MDLDParameterizationInternalLib
     [ComImport]
     [Guid("7F02AA8A-A0D7-48DE-92D4-67B8D742654B")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     public interface _IDsAdditionalFunctionEvents
     {
         /// <summary>
@@ -459,7 +448,6 @@ namespace MDLDParameterizationInternalLib
     [ComImport]
     [Guid("F029D504-CD40-4C01-9298-2C90760A3271")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     public interface _IDsParameterEvents
     {
         /// <summary>
@@ -482,7 +470,6 @@ namespace MDLDParameterizationInternalLib
     [ComImport]
     [Guid("1C682F7B-24C4-4D8D-93D6-DBC1543B6E42")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     public interface _IDsProcessingEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -506,7 +493,6 @@ namespace MDLDParameterizationInternalLib
     /// inserting or reordering members changes every value after it.
     /// </summary>
     [Guid("2462775E-F4DE-479C-84AB-E82BAABFCFF8")]
-    [TypeIdentifier("19f3676a-a800-41ef-bf2b-7feea37aa8a8", "MDLDParameterizationInternalLib.ParameterTypeConstantsInternal")]
     public enum ParameterTypeConstantsInternal
     {
         ptiUnspecified,

@@ -274,7 +274,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks
                     modelElementItem = new ModelElementItem(modelElementTransferObject, modelElementTransferObject.ParentHandle);
                 }
 
-                _ = this.controller.Add(modelElementItem);
+                this.controller.Add(modelElementItem);
             }
         }
 
@@ -425,7 +425,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks
                 foreach (IModelElementItem item in list)
                 {
                     var pk = item.PrimaryKey;
-                    _ = this.controller.Delete(item);
+                    this.controller.Delete(item);
 
                     // A primary key of -1 or lower marks an item with no separate entry to delete.
                     if (pk > -1)
@@ -448,7 +448,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks
 
             foreach (var singleModel in modelsListModels)
             {
-                _ = this.controller.Delete(singleModel);
+                this.controller.Delete(singleModel);
             }
 
             return true;

@@ -56,7 +56,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks
 
                     if (modelElement != null && !modelElement.DefinesCodeGenerationMode)
                     {
-                        _ = result.ModelElements.Add(modelElement);
+                        result.ModelElements.Add(modelElement);
                     }
                 }
             }

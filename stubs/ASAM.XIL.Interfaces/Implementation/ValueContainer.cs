@@ -129,6 +129,8 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
         public SignalValue(IVectorValue timestamps, IVectorValue value) : base(DataType.eSIGNAL_VALUE) { Timestamps = timestamps; Value = value; }
         public IVectorValue Timestamps { get; }
         public IVectorValue Value { get; }
+        public IVectorValue XVector => Timestamps;
+        public IVectorValue FcnValues => Value;
     }
 
     public class SignalGroupValue : BaseValue, ISignalGroupValue

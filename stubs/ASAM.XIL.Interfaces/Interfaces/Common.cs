@@ -106,59 +106,59 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Script
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Signal
 {
-    public interface ISignalDescription { }
-    public interface ISegmentSignalDescription : ISignalDescription { }
-    public interface IOperationSignalDescription : ISignalDescription { }
-    public interface ISignalDescriptionSet { }
-    public interface ISignalDescriptionParameter { }
-    public interface ISignalSegment { }
-    public interface IConstSegment : ISignalSegment { }
-    public interface IDataFileSegment : ISignalSegment { }
-    public interface IExpSegment : ISignalSegment { }
-    public interface IIdleSegment : ISignalSegment { }
-    public interface ILoopSegment : ISignalSegment { }
-    public interface INoiseSegment : ISignalSegment { }
-    public interface IOperationSegment : ISignalSegment { }
-    public interface IPulseSegment : ISignalSegment { }
-    public interface IRampSegment : ISignalSegment { }
-    public interface IRampSlopeSegment : ISignalSegment { }
-    public interface ISawSegment : ISignalSegment { }
-    public interface ISignalValueSegment : ISignalSegment { }
-    public interface ISineSegment : ISignalSegment { }
-    public interface ISignalFactory { }
+    public partial interface ISignalDescription { }
+    public partial interface ISegmentSignalDescription : ISignalDescription { }
+    public partial interface IOperationSignalDescription : ISignalDescription { }
+    public partial interface ISignalDescriptionSet { }
+    public partial interface ISignalDescriptionParameter { }
+    public partial interface ISignalSegment { }
+    public partial interface IConstSegment : ISignalSegment { }
+    public partial interface IDataFileSegment : ISignalSegment { }
+    public partial interface IExpSegment : ISignalSegment { }
+    public partial interface IIdleSegment : ISignalSegment { }
+    public partial interface ILoopSegment : ISignalSegment { }
+    public partial interface INoiseSegment : ISignalSegment { }
+    public partial interface IOperationSegment : ISignalSegment { }
+    public partial interface IPulseSegment : ISignalSegment { }
+    public partial interface IRampSegment : ISignalSegment { }
+    public partial interface IRampSlopeSegment : ISignalSegment { }
+    public partial interface ISawSegment : ISignalSegment { }
+    public partial interface ISignalValueSegment : ISignalSegment { }
+    public partial interface ISineSegment : ISignalSegment { }
+    public partial interface ISignalFactory { }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator
 {
-    public interface ISignalGenerator { }
-    public interface ISignalGeneratorReader { }
-    public interface ISignalGeneratorWriter { }
-    public interface ISignalGeneratorSTIReader : ISignalGeneratorReader { }
-    public interface ISignalGeneratorSTIWriter : ISignalGeneratorWriter { }
-    public interface ISignalGeneratorSTZReader : ISignalGeneratorReader { }
-    public interface ISignalGeneratorSTZWriter : ISignalGeneratorWriter { }
-    public interface ISignalGeneratorFactory { }
+    public partial interface ISignalGenerator { }
+    public partial interface ISignalGeneratorReader { }
+    public partial interface ISignalGeneratorWriter { }
+    public partial interface ISignalGeneratorSTIReader : ISignalGeneratorReader { }
+    public partial interface ISignalGeneratorSTIWriter : ISignalGeneratorWriter { }
+    public partial interface ISignalGeneratorSTZReader : ISignalGeneratorReader { }
+    public partial interface ISignalGeneratorSTZWriter : ISignalGeneratorWriter { }
+    public partial interface ISignalGeneratorFactory { }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Symbol
 {
-    public interface ISymbol { }
-    public interface IConstSymbol : ISymbol { }
-    public interface ISignalSymbol : ISymbol { }
-    public interface IStringSymbol : ISymbol { }
-    public interface ISymbolFactory { }
+    public partial interface ISymbol { }
+    public partial interface IConstSymbol : ISymbol { }
+    public partial interface ISignalSymbol : ISymbol { }
+    public partial interface IStringSymbol : ISymbol { }
+    public partial interface ISymbolFactory { }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.TargetScript
 {
-    public interface ITargetScript { }
-    public interface ITargetScriptFactory { }
+    public partial interface ITargetScript { }
+    public partial interface ITargetScriptFactory { }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling
 {
-    public interface IWatcher { }
-    public interface IConditionWatcher : IWatcher { }
-    public interface IDurationWatcher : IWatcher { }
-    public interface IWatcherFactory { }
+    public partial interface IWatcher { }
+    public partial interface IConditionWatcher : IWatcher { }
+    public partial interface IDurationWatcher : IWatcher { }
+    public partial interface IWatcherFactory { }
 }

@@ -23,6 +23,7 @@ namespace ASAM.XIL.Interfaces.Testbench
         string VendorName { get; }
         string ProductName { get; }
         string ProductVersion { get; }
+        IList<System.Type> AvailablePortTypes { get; }
         IMAPortFactory MAPortFactory { get; }
         IEESPortFactory EESPortFactory { get; }
         IECUMPortFactory ECUMPortFactory { get; }
@@ -59,8 +60,8 @@ namespace ASAM.XIL.Interfaces.Testbench.MAPort
 
 namespace ASAM.XIL.Interfaces.Testbench.EESPort
 {
-    public interface IEESPort : ASAM.XIL.Interfaces.Testbench.IPort { }
-    public interface IErrorConfiguration { string Name { get; } }
+    public partial interface IEESPort : ASAM.XIL.Interfaces.Testbench.IPort { }
+    public partial interface IErrorConfiguration { string Name { get; } }
     public interface IEESPortFactory
     {
         IEESPort CreateEESPort(string name);

@@ -7,6 +7,8 @@ namespace torneTec.XIL.Testbench.Server.DependencyInjection.Enums
     {
         Implementation,
 
-        Mock
+        Mock,
+
+        Xil = Implementation
     }
 }

@@ -99,7 +99,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.ErrorSet
                                     fiuSystemInternal.SignalWaitForTriggerEvent();
                                 }
                             }
-                            catch (Exception e)
+                            catch (System.Exception e)
                             {
                                 logger.LogError(nameof(StartWaitForErrorSet), e);
                                 // The exception is logged and then rethrown, so it faults the task

@@ -50,6 +50,14 @@ internal class RttSequence : IRttSequence
     }
 
 
+    public void Dispose ()
+    {
+        sequence.Dispose();
+        serverCollection.Dispose();
+        bcgFileGenerator.Dispose();
+    }
+
+
     public IRttSequence Run ()
     {
         WrapRttMethod(sequence.Run, nameof(Sequence.Run));

@@ -43,7 +43,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Converter
         /// not built at all. Unconnected potential signals produce a single warning before the
         /// conversion.
         /// </summary>
-        public List<FiuPotentialInfo> ConvertPotentialSignals(SignalList selectedConfiguration)
+        public List<FiuPotentialInfo> ConvertPotentialSignals(JsonModel.SignalList selectedConfiguration)
         {
             List<FiuPotentialInfo> fiuPotentialInfoSet = new List<FiuPotentialInfo>();
             if (selectedConfiguration.Potentials != null)
@@ -68,7 +68,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Converter
         {
             foreach (var singleSignalInfo in potentialSignalInfo)
             {
-                var fiuPotentialInfo = new Common.Interfaces.FiuPotentialInfo();
+                var fiuPotentialInfo = new FiuPotentialInfo();
                 // Every potential is emitted as ground, whatever the source entry holds.
                 fiuPotentialInfo.PotentialType = PotentialType.GND;
 
@@ -141,7 +141,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Converter
             if (unconnectedPotentialSignals.Count > 0)
             {
                 string signalListWithoutPotential = string.Join(",", unconnectedPotentialSignals.Select((signal) => signal.SignalName ?? ""));
-                messageHandler.CreateWarning(warningId: ErrorCode.SignalNotConnectedWithPotential, signalListWithoutPotential);
+                messageHandler.CreateWarning(messageId: ErrorCode.SignalNotConnectedWithPotential, signalListWithoutPotential);
             }
         }
     }

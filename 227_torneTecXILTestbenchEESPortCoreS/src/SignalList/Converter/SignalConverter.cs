@@ -57,7 +57,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Converter
         /// mappings produce the same identifier, the first one is kept and the later one is dropped
         /// silently.
         /// </summary>
-        public IReadOnlyDictionary<string, ScalexioFSXSignal> ConvertDeviceSignals(SignalList selectedConfiguration)
+        public IReadOnlyDictionary<string, ScalexioFSXSignal> ConvertDeviceSignals(JsonModel.SignalList selectedConfiguration)
         {
             List<ScalexioFSXSignal> notConnectedDeviceSignals = new List<ScalexioFSXSignal>();
             Dictionary<string, ScalexioFSXSignal> connectedDeviceSignals = new Dictionary<string, ScalexioFSXSignal>();
@@ -113,7 +113,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Converter
                 {
                     notConnectedDeviceSignalIds = string.Join("," + Environment.NewLine, notConnectedDeviceSignals.Select((node) => node.DeviceName + "\\" + node.Name));
                 }
-                messageHandler.CreateWarning(warningId: ErrorCode.SignalNotConnected, notConnectedDeviceSignalIds);
+                messageHandler.CreateWarning(messageId: ErrorCode.SignalNotConnected, notConnectedDeviceSignalIds);
             }
             return connectedDeviceSignals;
         }

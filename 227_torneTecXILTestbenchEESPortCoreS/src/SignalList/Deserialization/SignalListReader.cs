@@ -62,7 +62,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Deserializa
         {
             return new EvaluationOptions
             {
-                OutputFormat = OutputFormat.Basic
+                OutputFormat = OutputFormat.List
             };
         }
 
@@ -115,7 +115,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Deserializa
                 foreach (KeyValuePair<string, string> error in result.Errors)
                 {
                     // An empty pointer means the document root, shown as "/".
-                    string pointer = result.InstanceLocation.Segments.Length > 0 ? result.InstanceLocation.ToString() : "/";
+                    string pointer = result.InstanceLocation.Count > 0 ? result.InstanceLocation.ToString() : "/";
                     // Example: "/HilSystem/Name : Value is not a string (type)".
                     string newLine = $"{pointer} : {error.Value} ({error.Key})";
 

@@ -5,12 +5,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModelEx
     /// <summary>
     /// Content tests on mappings; a null array and an empty array both count as no content.
     /// </summary>
-    internal class MappingExtensions
+    internal static class MappingExtensions
     {
         /// <summary>
         /// True only when the mapping names at least one device signal.
         /// </summary>
-        public static bool IsDeviceSignalMapping(Hilmapping hilMapping)
+        public static bool IsDeviceSignalMapping(this Hilmapping hilMapping)
         {
             Devicesignalref[]? deviceSignalRefs = hilMapping.DeviceSignalRefs;
             return deviceSignalRefs != null && deviceSignalRefs.Length > 0;
@@ -19,7 +19,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModelEx
         /// <summary>
         /// True only when the mapping names at least one load signal.
         /// </summary>
-        public static bool IsLoadSignalMapping(Hilmapping hilMapping)
+        public static bool IsLoadSignalMapping(this Hilmapping hilMapping)
         {
             Loadsignalref[]? loadSignalRefs = hilMapping.LoadSignalRefs;
             return loadSignalRefs is not null && loadSignalRefs.Length > 0;
@@ -28,7 +28,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModelEx
         /// <summary>
         /// True only when the mapping names at least one HIL signal.
         /// </summary>
-        public static bool ContainsHilSignal(Hilmapping hilMapping)
+        public static bool ContainsHilSignal(this Hilmapping hilMapping)
         {
             Hilsignalref[]? hilSignalRefs = hilMapping.HilSignalRefs;
             return hilSignalRefs != null && hilSignalRefs.Length > 0;
@@ -37,7 +37,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModelEx
         /// <summary>
         /// True only when the potential mapping names at least one HIL signal.
         /// </summary>
-        public static bool ContainsPotentialHilSignal(PotentialMapping potentialMapping)
+        public static bool ContainsPotentialHilSignal(this PotentialMapping potentialMapping)
         {
             Hilsignalref[]? hilSignalRefs = potentialMapping.HilSignalRefs;
             return hilSignalRefs != null && hilSignalRefs.Length > 0;
@@ -46,7 +46,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.JsonModelEx
         /// <summary>
         /// True only when the potential mapping names at least one potential signal.
         /// </summary>
-        public static bool ContainsPotentialSignalRefs(PotentialMapping potentialMapping)
+        public static bool ContainsPotentialSignalRefs(this PotentialMapping potentialMapping)
         {
             PotentialSignalRef[]? potentialSignalRefs = potentialMapping.PotentialSignalRefs;
             return potentialSignalRefs != null && potentialSignalRefs.Length > 0;

@@ -63,6 +63,8 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Validator
         PotentialMappingPotentialSignalReferenceNotFound,
         PotentialHilSignalNotUnique,
         PotentialHilGroupNotUnique,
+        HilMappingReferenceDeviceTypeValidatorFailed,
+        HilMappingReferenceLoadTypeValidatorFailed,
         #pragma warning restore CS1591
     }
 }

@@ -21,6 +21,7 @@ namespace torneTec.XIL.Testbench.Server.TestbenchMock.Common.Signal
         }
 
         public IConstSymbol Duration { get; set; }
+        public ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling.IWatcher StopTrigger { get; set; }
 
         public ISymbol Start { get; set; }
 

@@ -171,7 +171,7 @@ internal class LoadedErrorConfigurationScalexioController : ILoadedErrorConfigur
 
         IRttSequence updatedRttSequence = rttSequence.Update(errorConfiguration.ErrorSets);
 
-        ErrorSet[] errorSets = errorConfigurationConverter.ConvertErrorSets(unloadedErrorSets);
+        RestApi.Json.Model.ErrorConfig.ErrorSet[] errorSets = errorConfigurationConverter.ConvertErrorSets(unloadedErrorSets);
 
         fiuServiceApi.PostErrorSets(signalListId, errorConfigId, errorSets);
 

@@ -38,7 +38,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.Controller.Lo
             var validationResultChecker = new ValidationResultChecker(this.exceptionFactory);
             // Only the thrown exception matters here; the return value of CheckResult is
             // discarded, so a failed check must throw to stop the caller.
-            _ = validationResultChecker.CheckResult(validationResults, errorConfigurationName);
+            validationResultChecker.CheckResult(validationResults, errorConfigurationName);
         }
     }
 }

@@ -16,7 +16,7 @@ internal class HttpClientImplementation : IHttpClient
     {
         // Relative routes are resolved against this base, so only a bare authority with path "/"
         // is accepted; an invalid URI throws UriFormatException.
-        var baseAddress = new Uri(authorityAddress);
+        var baseAddress = new System.Uri(authorityAddress);
         if (!string.Equals(baseAddress.AbsolutePath, "/", StringComparison.Ordinal))
         {
             throw new ArgumentOutOfRangeException(nameof(authorityAddress));
@@ -27,7 +27,7 @@ internal class HttpClientImplementation : IHttpClient
         this.httpClient.BaseAddress = baseAddress;
     }
 
-    public Uri BaseAddress
+    public System.Uri BaseAddress
     {
         get
         {

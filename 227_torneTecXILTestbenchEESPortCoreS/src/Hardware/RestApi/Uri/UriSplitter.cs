@@ -15,7 +15,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Uri
             this.exceptionFactory = exceptionFactory;
         }
 
-        public (string Platform, string Path) Split(string uri)
+        public (string baseAdress, string route) Split(string uri)
         {
             var accessUri = new System.Uri(uri);
             if (!string.IsNullOrEmpty(accessUri.Query) || !string.IsNullOrEmpty(accessUri.Fragment))

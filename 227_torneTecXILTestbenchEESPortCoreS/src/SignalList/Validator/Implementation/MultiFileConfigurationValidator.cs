@@ -17,11 +17,11 @@ internal class MultiFileConfigurationValidator : IValidator
   /// extension, which matches none of these and is reported.
   /// </summary>
   private readonly string[] supportedFileTypes = [".json", ".smfx", ".dtfx", ".htfx"];
-  private Configuration selectedConfiguration;
-  private SignalList signalList;
+  private JsonModel.Configuration.Configuration selectedConfiguration;
+  private JsonModel.SignalList signalList;
 
   public MultiFileConfigurationValidator(ISignalListFileContentResolver signalListFileContentResolver,
-                                                 SignalList signalList, Configuration selectedConfiguration)
+                                                 JsonModel.SignalList signalList, JsonModel.Configuration.Configuration selectedConfiguration)
   {
     this.signalListFileContentResolver = signalListFileContentResolver;
     this.signalList = signalList;
@@ -71,7 +71,7 @@ internal class MultiFileConfigurationValidator : IValidator
       validatorResults.Add(new ValidatorErrorResult(
         string.Format(
           ValidatorResource.ConfigurationValidator_Only_the_Configuration_property_of_the_signal_list_is_expected_but_found__0__property,
-          nameof(signalList.HilMappingGroup))
+          nameof(signalList.HilMappingGroups))
         , ValidatorErrors.InvalidSignalListFile));
     }
   }

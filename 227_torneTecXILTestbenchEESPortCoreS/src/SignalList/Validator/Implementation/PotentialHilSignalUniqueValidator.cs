@@ -11,9 +11,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Validator.I
 /// </summary>
 internal class PotentialHilSignalUniqueValidator : IValidator
 {
-  private readonly SignalList signalList;
+  private readonly JsonModel.SignalList signalList;
 
-  public PotentialHilSignalUniqueValidator(SignalList signalList)
+  public PotentialHilSignalUniqueValidator(JsonModel.SignalList signalList)
   {
     this.signalList = signalList;
   }

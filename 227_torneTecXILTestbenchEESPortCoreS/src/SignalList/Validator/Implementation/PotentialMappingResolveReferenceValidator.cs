@@ -14,10 +14,10 @@ internal class PotentialMappingResolveReferenceValidator : IValidator
   /// Checks that every reference in a potential mapping points to an existing potential signal or
   /// potential HIL signal.
   /// </summary>
-  private readonly SignalList signalList;
+  private readonly JsonModel.SignalList signalList;
   private string configurationName;
 
-  public PotentialMappingResolveReferenceValidator(string configurationName, SignalList signalList)
+  public PotentialMappingResolveReferenceValidator(string configurationName, JsonModel.SignalList signalList)
   {
     this.configurationName = configurationName;
     this.signalList = signalList;
@@ -77,7 +77,7 @@ internal class PotentialMappingResolveReferenceValidator : IValidator
     }
   }
 
-  private static HashSet<string> GetPotentialSignals(SignalList signalList)
+  private static HashSet<string> GetPotentialSignals(JsonModel.SignalList signalList)
   {
     var potentialSignals = new HashSet<string>();
 
@@ -93,7 +93,7 @@ internal class PotentialMappingResolveReferenceValidator : IValidator
     return potentialSignals;
   }
 
-  private static HashSet<HilSignalIdentifier> GetPotentialHilSignals(SignalList signalList)
+  private static HashSet<HilSignalIdentifier> GetPotentialHilSignals(JsonModel.SignalList signalList)
   {
     var potentialHilSignals = new HashSet<HilSignalIdentifier>();
 

@@ -12,10 +12,10 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Validator.I
 /// </summary>
 internal class PotentialMappingValidator : IValidator
 {
-  private readonly SignalList signalList;
+  private readonly JsonModel.SignalList signalList;
   private string configurationName;
 
-  public PotentialMappingValidator(string configurationName, SignalList signalList)
+  public PotentialMappingValidator(string configurationName, JsonModel.SignalList signalList)
   {
     this.configurationName = configurationName;
     this.signalList = signalList;

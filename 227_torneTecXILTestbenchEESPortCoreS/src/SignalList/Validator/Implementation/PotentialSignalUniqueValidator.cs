@@ -9,9 +9,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Validator.I
 /// </summary>
 internal class PotentialSignalUniqueValidator : IValidator
 {
-  private readonly SignalList signalList;
+  private readonly JsonModel.SignalList signalList;
 
-  public PotentialSignalUniqueValidator(SignalList signalList)
+  public PotentialSignalUniqueValidator(JsonModel.SignalList signalList)
   {
     this.signalList = signalList;
   }

@@ -142,7 +142,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Apis.
         /// Posts to ".../SignalLists/{id}/ErrorConfigurations" and returns the identifier the
         /// service assigned. The query string carries the OverrideAccess setting.
         /// </summary>
-        public Identifier PostErrorConfig(Identifier signalListIdentifier, ErrorConfiguration errorConfiguration)
+        public Identifier PostErrorConfig(Identifier signalListIdentifier, Json.Model.ErrorConfig.ErrorConfiguration errorConfiguration)
         {
             var errorConfigurationJson = errorConfigurationJsonStringConverter.ConvertToJson(errorConfiguration);
             var relativePath = queryParametersBuilder.Build(fiuServicePath + RestApiRoute.GetSignalListRoute(signalListIdentifier) + "/" + RestApiRoute.ErrorConfigRoute, settings.OverrideAccess);
@@ -156,7 +156,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Apis.
         /// route.
         /// </summary>
         public void PostErrorSets(Identifier signalListIdentifier, Identifier errorConfigurationIdentifier,
-            ErrorSet[] errorSets)
+            Json.Model.ErrorConfig.ErrorSet[] errorSets)
         {
             var errorSetJson = errorConfigurationJsonStringConverter.ConvertToJson(errorSets);
             var response = httpClient.Fetch(fiuServicePath + RestApiRoute.GetRouteToErrorConfig(signalListIdentifier,
@@ -209,7 +209,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Apis.
         {
             // The state is sent as the State query parameter with no body, so the value is used in
             // the URL as given.
-            var response = httpClient.Fetch($"{fiuServicePath}{RestApiRoute.GetRouteToState()}?State={eesState}", HttpMethod.Patch, null);
+            var response = httpClient.Fetch($"{fiuServicePath}{RestApiRoute.GetRouteToState()}?State={eesState}", new HttpMethod("PATCH"), null);
             responseValidator.Validate(response);
         }
 

@@ -18,12 +18,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Json.
         /// Name and CustomProperties are passed through unchanged; only the error sets are
         /// converted.
         /// </summary>
-        public ErrorConfiguration Convert(IFiuErrorConfiguration errorConfiguration)
+        public Json.Model.ErrorConfig.ErrorConfiguration Convert(IFiuErrorConfiguration errorConfiguration)
         {
-            return new ErrorConfiguration(errorConfiguration.Name, ConvertErrorSets(errorConfiguration.ErrorSets), errorConfiguration.CustomProperties);
+            return new Json.Model.ErrorConfig.ErrorConfiguration(errorConfiguration.Name, ConvertErrorSets(errorConfiguration.ErrorSets), errorConfiguration.CustomProperties);
         }
 
-        public ErrorSet[] ConvertErrorSets(IReadOnlyList<IFiuErrorSet> errorConfigurationErrorSets)
+        public Json.Model.ErrorConfig.ErrorSet[] ConvertErrorSets(IReadOnlyList<IFiuErrorSet> errorConfigurationErrorSets)
         {
             // Keeps input order, one ErrorSet per input set; an empty list gives an empty array.
             return errorConfigurationErrorSets.Select(errorSet =>

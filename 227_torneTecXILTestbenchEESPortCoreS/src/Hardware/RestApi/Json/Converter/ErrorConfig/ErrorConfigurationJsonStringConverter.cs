@@ -9,12 +9,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Json.
         /// Both overloads share FiuJsonSerializer settings, so a whole configuration and a bare
         /// error-set array are written in the same compact format.
         /// </summary>
-        public string ConvertToJson(ErrorConfiguration errorConfig)
+        public string ConvertToJson(Json.Model.ErrorConfig.ErrorConfiguration errorConfig)
         {
             return Serialize(errorConfig);
         }
 
-        public string ConvertToJson(ErrorSet[] errorSets)
+        public string ConvertToJson(Json.Model.ErrorConfig.ErrorSet[] errorSets)
         {
             return Serialize(errorSets);
         }

@@ -19,10 +19,10 @@ internal class ErrorSetConverter
         this.errorConverter = errorConverter;
     }
 
-    public ErrorSet Convert(IFiuErrorSet errorSet)
+    public Json.Model.ErrorConfig.ErrorSet Convert(IFiuErrorSet errorSet)
     {
         // Any error that cannot be converted throws, so no partial set is returned.
-        return new ErrorSet(errorSet.Name, ConvertTriggerType(errorSet.TriggerType), ConvertErrors(errorSet.Errors), errorSet.CustomProperties);
+        return new Json.Model.ErrorConfig.ErrorSet(errorSet.Name, ConvertTriggerType(errorSet.TriggerType), ConvertErrors(errorSet.Errors), errorSet.CustomProperties);
     }
 
     private TriggerType ConvertTriggerType(EESTriggerType errorSetTriggerType)

@@ -1,0 +1,26 @@
+namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
+{
+    // Added by issue 33: the scopes and content types of the files that the components keep in a project.
+
+    /// <summary>Which part of the project a path or file belongs to.</summary>
+    public enum ScopeType
+    {
+        Project,
+        Experiment,
+        Global,
+    }
+
+    /// <summary>The kinds of content a component keeps in an experiment (each kind has its own folder).</summary>
+    public enum ExperimentContentType
+    {
+        All,
+        Functions,
+        Settings,
+        Measure_Function,
+        Measure_Conversion_Template,
+        Measure_Type,
+        Measure_Data,
+        Measure_Def,
+        Measure_Conversion,
+    }
+}

@@ -1,0 +1,97 @@
+// Stand-in for the ASAM XIL API interface assembly: enums, exceptions and interfaces the XIL Testbench Server (160) and its mock testbench use (issue 52).
+namespace ASAM.XIL.Interfaces.Testbench.MAPort.Enum
+{
+    public enum MAPortState { eDISCONNECTED, eSIMULATION_STOPPED, eSIMULATION_RUNNING, eSIMULATION_PAUSED }
+    public enum BreakpointAction { BreakpointActionPauseSimulation }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.MAPort.Error
+{
+    /// <summary>The exception an MA port throws: a testbench port exception.</summary>
+    public abstract class MAPortException : ASAM.XIL.Interfaces.Testbench.Common.Error.TestbenchPortException
+    {
+        protected MAPortException(string message, System.Exception innerException) : base(message, innerException) { }
+    }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Script.Enum
+{
+    public enum ScriptState { Created, Loaded, Running, Stopping, Stopped, Unloaded }
+    public enum ScriptParameterType { Simple }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Duration.Enum
+{
+    public enum DurationType { CycleNumber, TimeSpan }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator.Enum
+{
+    public enum SignalGeneratorState { Loaded }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing.Enum
+{
+    public enum CaptureState { Created, Running, Stopped }
+    public enum DurationUnit { CycleNumber, TimeSpan }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.CaptureResult.Enum
+{
+    public enum CaptureEventType { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum
+{
+    public enum VariableRefType { GenericVariableRef, MatrixElementRef, VectorElementRef }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum
+{
+    public enum TaskType { Periodic }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing
+{
+    public interface ICaptureResultReader { }
+    public interface ICaptureResultWriter { }
+    public interface ICaptureResultMDFReader : ICaptureResultReader { }
+    public interface ICaptureResultMDFWriter : ICaptureResultWriter { }
+    public interface ICaptureResultMemoryWriter : ICaptureResultWriter { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.Signal
+{
+    public interface ISignalDescriptionSetReader { }
+    public interface ISignalDescriptionSetWriter { }
+    public interface ISignalDescriptionSetSTIReader : ISignalDescriptionSetReader { }
+    public interface ISignalDescriptionSetSTZReader : ISignalDescriptionSetReader { }
+    public interface ISignalDescriptionSetSTIWriter : ISignalDescriptionSetWriter { }
+    public interface ISignalDescriptionSetSTZWriter : ISignalDescriptionSetWriter { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.TargetScript
+{
+    public interface ITargetScriptFileReader { }
+}
+
+namespace ASAM.XIL.Implementation.Testbench.MAPort.Error
+{
+    /// <summary>The MA port exception with the standard and the vendor code and text.</summary>
+    public class MAPortException_impl : ASAM.XIL.Interfaces.Testbench.MAPort.Error.MAPortException
+    {
+        public MAPortException_impl(System.Exception innerException, ulong code, string codeDescription, ulong vendorCode, string vendorCodeDescription)
+            : base(codeDescription + (string.IsNullOrEmpty(vendorCodeDescription) ? string.Empty : " " + vendorCodeDescription), innerException)
+        {
+            Code = code;
+            CodeDescription = codeDescription;
+            VendorCode = vendorCode;
+            VendorCodeDescription = vendorCodeDescription;
+        }
+
+        public override ulong Code { get; }
+        public override string CodeDescription { get; }
+        public override ulong VendorCode { get; }
+        public override string VendorCodeDescription { get; }
+    }
+}

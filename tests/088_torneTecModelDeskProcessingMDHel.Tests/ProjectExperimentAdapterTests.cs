@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using ModelDeskFrame.Stub;
+using Moq;
+using MDLDParameterizationInternalLib;
+using torneTec.Common.ServiceProvider;
+using torneTec.ModelDesk.ProcessingMD.Helper;
+using torneTec.ProjectExperimentInternalLib5;
+using torneTec.ProjectExperimentNXInternalLib5;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
+using Xunit;
+
+namespace torneTec.ModelDesk.ProcessingMD.Helper.Tests
+{
+    /// <summary>The adapter over the frame's project: one class, as the frame's services are process-wide.</summary>
+    public class ProjectExperimentAdapterTests : IDisposable
+    {
+        private const string Component = "Identifier of ModelDesk Processing Component";
+        private static readonly char S = Path.DirectorySeparatorChar;
+        private readonly string root = Path.Combine(Path.GetTempPath(), "md088_" + Guid.NewGuid().ToString("N"));
+        private readonly ProjectDataSupply supply;
+
+        public ProjectExperimentAdapterTests()
+        {
+            this.supply = new ProjectDataSupply(this.root, "Experiment1");
+            ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), this.supply);
+        }
+
+        public void Dispose()
+        {
+            ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), null);
+            ServiceProvider.Instance.AddService(typeof(IDSProjectManager), null);
+            if (Directory.Exists(this.root))
+            {
+                Directory.Delete(this.root, true);
+            }
+        }
+
+        private string Storage => Path.Combine(this.root, "Experiment1", Component);
+
+        [Fact]
+        public void FilesAddedMovedAndRemovedInTheActiveExperiment()
+        {
+            string file = $"{this.Storage}{S}Measurement{S}Data{S}TypeA{S}run1.mdf";
+            string relative = $"{S}Measurement{S}Data{S}TypeA{S}run1.mdf";
+
+            Assert.True(ProjectExperimentAdapter.AddFileToProject(file, ExperimentContentType.Measure_Data));
+            Assert.Contains(relative, ProjectExperimentAdapter.GetAvailableObjects(ExperimentContentType.Measure_Data));
+            Assert.Equal(new[] { relative }, ProjectExperimentAdapter.GetAvailablMeasurementDataObject("TypeA.xml"));
+            Assert.Empty(ProjectExperimentAdapter.GetAvailablMeasurementDataObject("TypeAB.xml"));
+            Assert.True(ProjectExperimentAdapter.BelongsToProject(file, ExperimentContentType.Measure_Data));
+
+            string moved = $"{this.Storage}{S}Measurement{S}Data{S}TypeA{S}run2.mdf";
+            Assert.True(ProjectExperimentAdapter.MoveFileInProject(file, moved));
+            Assert.False(ProjectExperimentAdapter.BelongsToProject(file, ExperimentContentType.Measure_Data));
+            Assert.True(ProjectExperimentAdapter.RemoveFileFromProject(moved));
+            Assert.Empty(ProjectExperimentAdapter.GetAvailableObjects(ExperimentContentType.All));
+            Assert.False(ProjectExperimentAdapter.RemoveFileFromProject(moved));
+        }
+
+        [Fact]
+        public void MeasurementTypeAndConversionTemplateShareTheSettingFolder()
+        {
+            Assert.True(ProjectExperimentAdapter.AddFileToProject("conv.xml", ExperimentContentType.Measure_Conversion_Template));
+            Assert.True(ProjectExperimentAdapter.BelongsToProject("conv.xml", ExperimentContentType.Measure_Type));
+            Assert.False(ProjectExperimentAdapter.BelongsToProject("conv.xml", ExperimentContentType.Measure_Data));
+        }
+
+        [Fact]
+        public void PathsFollowTheContentTypeFolders()
+        {
+            Assert.Equal($"{this.Storage}{S}Measurement{S}Data", ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.Measure_Data));
+            Assert.Equal($"{S}Function{S}a.m", ProjectExperimentAdapter.GetRelativeFilePath("a.m", ExperimentContentType.Measure_Function));
+            Assert.Equal($"sub{S}a.m", ProjectExperimentAdapter.GetRelativeFilePath($"sub{S}a.m", ExperimentContentType.Measure_Function));
+            Assert.Equal(this.root, ProjectExperimentAdapter.GetProjectPath());
+
+            string mdPath = ProjectExperimentAdapter.GetMeasurementDataPath("TypeA.xml", "run1.mdf");
+            Assert.Equal($"{this.Storage}{S}Measurement{S}Data{S}TypeA{S}run1.mdf", mdPath);
+            Assert.True(Directory.Exists(Path.GetDirectoryName(mdPath)));
+        }
+
+        [Fact]
+        public void WithoutTheFramesProjectDataSupplyNothingIsAdded()
+        {
+            ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), null);
+
+            Assert.False(ProjectExperimentAdapter.AddFileToProject("a.m", ExperimentContentType.Measure_Function));
+            Assert.Empty(ProjectExperimentAdapter.GetAvailableObjects());
+            Assert.Equal($"{S}Setting", ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.Measure_Type));
+        }
+
+        [Fact]
+        public void ActiveExperimentComesFromTheActiveProject()
+        {
+            Assert.Null(ProjectExperimentAdapter.ActiveExperiment);
+
+            var manager = new ProjectManager();
+            ServiceProvider.Instance.AddService(typeof(IDSProjectManager), manager);
+            var experiment = new Mock<IDSExperiment>();
+            var project = new Project("P1") { ActiveExperiment = experiment.Object };
+            manager.Open(project, null);
+
+            Assert.Same(project, ProjectExperimentAdapter.ActiveProject);
+            Assert.Same(experiment.Object, ProjectExperimentAdapter.ActiveExperiment);
+        }
+
+        [Fact]
+        public void ParameterTakesItsFunctionAndSettingFromTheProject()
+        {
+            var info = new Mock<PIParameterProcessingInfo>();
+            info.SetupGet(i => i.Function).Returns("f_speed.m");
+            info.SetupGet(i => i.Setting).Returns(string.Empty);
+            info.SetupGet(i => i.Priority).Returns(3);
+            var parameter = new Mock<IDsPIBaseParameterType>();
+            parameter.SetupGet(p => p.ProcessingInfo).Returns(info.Object);
+
+            var md = new ParameterMD(parameter.Object, "Vehicle.Engine.Speed", "Record1", 2);
+
+            Assert.Equal(("Vehicle", "Engine", "Speed"), (md.Hsk, md.Usk, md.Name));
+            Assert.Equal($"{this.Storage}f_speed.m", md.Function);
+            Assert.Equal(string.Empty, md.Setting);
+            Assert.Equal(3, md.Priority);
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using torneTec.XIL.Testbench.EESPort.Common.Enums;
+using torneTec.XIL.Testbench.EESPort.Common.Interfaces;
+using torneTec.XIL.Testbench.EESPort.Core.FiuErrorConfiguration;
+using torneTec.XIL.Testbench.EESPort.Core.FiuErrorModule;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.ErrorConfiguration.Validator;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Exception;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.Controller.LoadedSignalList;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Json.Converter.ErrorConfig;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Uri;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RTT;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.ScalexioFSXAccess;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Converter.FSXSignal;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Deserialization;
+using torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.SignalList.Version;
+using torneTec.XIL.Testbench.EESPort.Interfaces.Extended;
+using Xunit;
+using RestConverter = torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Json.Converter.ErrorConfig.SignalConverter;
+
+public class FsxDriverTests
+{
+    private sealed class FiuSystemProbe : IFiuSystemInternal
+    {
+        public int WaitSignals;
+        public void SignalWaitForTriggerEvent() => this.WaitSignals++;
+        public void RaiseErrorEvent(Exception exception) { }
+    }
+
+    private static SignalListReader CreateReader()
+    {
+        var factory = new FiuExceptionFactory();
+        return new SignalListReader(factory, new VersionChecker(new VersionParser(factory), factory));
+    }
+
+    private static FiuErrorConfiguration CreateConfiguration(string signal, int manualSets)
+    {
+        var config = new FiuErrorConfiguration("Config");
+        for (int i = 0; i < manualSets; i++)
+        {
+            FiuErrorSet set = config.CreateFiuErrorSet("Set" + i, FiuTriggerType.Manual, null);
+            set.AddFiuError(set.CreateFiuError(FiuErrorCategory.ShortCircuitGround, FiuErrorType.Simple, new[] { signal },
+                new List<FiuLoadType> { FiuLoadType.WithLoad }, 0, 0, 0, 0, "", 0));
+            config.AddFiuErrorSet(set);
+        }
+
+        return config;
+    }
+
+    private static ParsedSignalList CreateSignalList(params string[] names)
+    {
+        var signals = new Dictionary<string, ScalexioFSXSignal>();
+        foreach (string name in names)
+        {
+            signals.Add(name, new ScalexioFSXSignal("Ecu1", name, new[] { "X1.1" }));
+        }
+
+        return new ParsedSignalList("{}", signals, new List<FiuPotentialInfo>());
+    }
+
+    [Fact]
+    public void SignalListReader_ReadsAListThatPassesTheSchema()
+    {
+        var list = CreateReader().Read("{\"SchemaVersion\":\"1.2.0\",\"Version\":\"7\",\"DevicesAndLoads\":{\"Devices\":[{\"Device_Name\":\"Ecu1\"}],\"Loads\":[]}}");
+
+        Assert.Equal("7", list.Version);
+        Assert.Equal("Ecu1", Assert.Single(list.DevicesAndLoads.Devices).Device_Name);
+    }
+
+    [Fact]
+    public void SignalListReader_RejectsSchemaViolationsAndOtherMajorVersions()
+    {
+        var schemaError = Assert.Throws<FiuSystemException>(() => CreateReader().Read("{\"SchemaVersion\":\"1.2.0\",\"DevicesAndLoads\":{\"Devices\":[{}]}}"));
+        Assert.Contains("/DevicesAndLoads/Devices/0", schemaError.Message);
+
+        var versionError = Assert.Throws<FiuSystemException>(() => CreateReader().Read("{\"SchemaVersion\":\"2.0.0\",\"DevicesAndLoads\":{\"Devices\":[{}]}}"));
+        Assert.Contains("2.0.0", versionError.Message);
+    }
+
+    [Fact]
+    public void ErrorConfiguration_IsConvertedToTheRestJsonOfTheFiuService()
+    {
+        var rest = new ErrorConfigurationConverter(new ErrorSetConverter(new ErrorConverter(new RestConverter()))).Convert(CreateConfiguration("Sig1", 2));
+        string json = new ErrorConfigurationJsonStringConverter().ConvertToJson(rest);
+
+        Assert.Contains("\"Config\"", json);
+        Assert.Contains("\"Set1\"", json);
+        Assert.Contains("Sig1", json);
+        Assert.Equal(2, rest.ErrorSets.Length);
+    }
+
+    [Fact]
+    public void OfflineAccess_DownloadsActivatesAndTriggersTheErrorSetsInTurn()
+    {
+        var probe = new FiuSystemProbe();
+        var factory = new FiuExceptionFactory();
+        var access = new OfflineScalexioFSXAccess(factory, new ErrorConfigurationChecker(factory, new ErrorConfigurationValidator()), probe);
+
+        access.DownloadConfiguration("Platform", CreateSignalList("Sig1"), CreateConfiguration("Sig1", 2));
+        access.ActivateConfiguration();
+        Assert.Equal(-1, access.GetActiveErrorSetIndex());
+        access.ManualTrigger();
+        Assert.Equal(0, access.GetActiveErrorSetIndex());
+        access.ManualTrigger();
+        Assert.Equal(1, access.GetActiveErrorSetIndex());
+        Assert.Throws<FiuSystemException>(() => access.ManualTrigger());
+
+        access.DeactivateConfiguration();
+        Assert.Equal(-1, access.GetActiveErrorSetIndex());
+        access.UnloadConfiguration();
+    }
+
+    [Fact]
+    public void OfflineAccess_RefusesAnErrorOnASignalTheListLacks()
+    {
+        var factory = new FiuExceptionFactory();
+        var access = new OfflineScalexioFSXAccess(factory, new ErrorConfigurationChecker(factory, new ErrorConfigurationValidator()), new FiuSystemProbe());
+
+        var error = Assert.Throws<FiuSystemException>(() => access.DownloadConfiguration("Platform", CreateSignalList("Sig1"), CreateConfiguration("Other", 1)));
+        Assert.Contains("Other", error.Message);
+    }
+
+    [Fact]
+    public void UriSplitter_SplitsTheFiuAccessUriAndRejectsQueries()
+    {
+        var splitter = new UriSplitter(new FiuExceptionFactory());
+
+        var (baseAddress, route) = splitter.Split("http://platform:8080/fiu/v1");
+        Assert.Equal("http://platform:8080", baseAddress);
+        Assert.Equal("/fiu/v1/", route);
+        Assert.Throws<FiuSystemException>(() => splitter.Split("http://platform:8080/fiu?x=1"));
+    }
+
+    [Fact]
+    public void WatcherSerializer_WritesConditionWatchersOfSoftwareSetsOnly()
+    {
+        var config = CreateConfiguration("Sig1", 1);
+        FiuErrorSet software = config.CreateFiuErrorSet("Soft", FiuTriggerType.Software, new FiuConditionWatcher("x > 1", 2.0, new Dictionary<string, string> { { "x", "Model/x" } }));
+        config.AddFiuErrorSet(software);
+
+        object[] serialized = new WatcherSerializer().Serialize(config.ErrorSets);
+
+        var watcher = (object[])Assert.Single(serialized);
+        Assert.Contains("x > 1", watcher);
+        Assert.Contains(2.0, watcher);
+    }
+}
