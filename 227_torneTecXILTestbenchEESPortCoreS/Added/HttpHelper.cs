@@ -1,6 +1,7 @@
-// HttpHelper, which HttpClientImplementation calls before each request and no file held. Which vendor-lock headers the
-// FIU service of a real SCALEXIO expects the code does not tell (they belong to the product's protection); none is
-// written here, so the FIU service stand-in is reached without them.
+// HttpHelper, which HttpClientImplementation calls before each request and no file held. The vendor-lock headers that
+// the FIU service of a SCALEXIO expects belong to the product's protection: they cannot be made here, so every request
+// is refused before it is sent.
+using System;
 using System.Net.Http;
 
 namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Http
@@ -9,6 +10,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.ScalexioFSX.Hardware.RestApi.Http
     {
         public static void AppendVendorLockHeaders(string method, string route, HttpRequestMessage requestMessage)
         {
+            throw new UnauthorizedAccessException($"The vendor-lock headers of the FIU service cannot be made here ({method} {route}).");
         }
     }
 }

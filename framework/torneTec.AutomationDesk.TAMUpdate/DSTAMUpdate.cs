@@ -28,7 +28,67 @@ namespace torneTec.AutomationDesk.TAMUpdate
     public enum UpdateAction
     {
         SET,
-        UNSET
+        UNSET,
+        Show
+    }
+
+    /// <summary>The views of AutomationDesk the interpreter can ask to show (added by issue 66, 025).</summary>
+    public enum ViewType
+    {
+        SearchDialog,
+        IIV,
+        PropertyView
+    }
+
+    /// <summary>A view is to be shown or hidden (added by issue 66, 025).</summary>
+    public class ShowViewEventArgs : EventArgs
+    {
+        public ShowViewEventArgs(ViewType viewIdentifier, UpdateAction viewAction)
+        {
+            ViewIdentifier = viewIdentifier;
+            ViewAction = viewAction;
+        }
+
+        public ViewType ViewIdentifier { get; }
+
+        public UpdateAction ViewAction { get; }
+    }
+
+    /// <summary>Text the interpreter writes to the output window, with its RGB colour or null for the default (added by issue 66, 025).</summary>
+    public class OutputEventArgs : EventArgs
+    {
+        public OutputEventArgs(string output, int[] color)
+        {
+            Output = output;
+            Color = color;
+        }
+
+        public string Output { get; }
+
+        public int[] Color { get; }
+    }
+
+    /// <summary>A Python editor is to be opened on an element's state, or moved to a line (added by issue 66, 025).</summary>
+    public class PythonEditorEventArgs : EventArgs
+    {
+        public PythonEditorEventArgs(object element, string title, string state, int line, bool editable)
+        {
+            Element = element;
+            Title = title;
+            State = state;
+            Line = line;
+            Editable = editable;
+        }
+
+        public object Element { get; }
+
+        public string Title { get; }
+
+        public string State { get; }
+
+        public int Line { get; }
+
+        public bool Editable { get; }
     }
 
     /// <summary>A framework (XIL framework configuration) was set for or taken from the mapping view.</summary>
@@ -64,6 +124,12 @@ namespace torneTec.AutomationDesk.TAMUpdate
 
         public delegate void OnFrameworkChangedEventHandler(object sender, FrameworkChangedEventArgs e);
 
+        public delegate void OnShowViewEventHandler(object sender, ShowViewEventArgs e);
+
+        public delegate void OnWriteEventHandler(object sender, OutputEventArgs e);
+
+        public delegate void OnClearOutputEventHandler(object sender);
+
         public static DSTAMUpdate Instance { get; } = new DSTAMUpdate();
 
         public event OnCurrentContextChangedEventHandler CurrentContextChanged;
@@ -75,6 +141,26 @@ namespace torneTec.AutomationDesk.TAMUpdate
         public event OnCloseProjectEventHandler CloseProject;
 
         public event OnFrameworkChangedEventHandler FrameworkChanged;
+
+        public event OnShowViewEventHandler ShowView;
+
+        public event OnWriteEventHandler WriteMessage;
+
+        public event OnClearOutputEventHandler ClearOutput;
+
+        public event EventHandler<PythonEditorEventArgs> OpenPythonEditor;
+
+        public event EventHandler<PythonEditorEventArgs> GoToPythonEditor;
+
+        public void NotifyShowView(ViewType view, UpdateAction action) => ShowView?.Invoke(this, new ShowViewEventArgs(view, action));
+
+        public void NotifyWrite(string output, int[] color) => WriteMessage?.Invoke(this, new OutputEventArgs(output, color));
+
+        public void NotifyClearOutput() => ClearOutput?.Invoke(this);
+
+        public void SendOpenPythonEditor(object element, string title, string state, bool editable) => OpenPythonEditor?.Invoke(this, new PythonEditorEventArgs(element, title, state, 0, editable));
+
+        public void SendGoToPythonEditor(object element, string state, int line, bool editable) => GoToPythonEditor?.Invoke(this, new PythonEditorEventArgs(element, null, state, line, editable));
 
         public void NotifyCurrentContextChanged() => CurrentContextChanged?.Invoke(this, EventArgs.Empty);
 

@@ -27,8 +27,13 @@ namespace torneTec.Common.Automation
         /// </summary>
         public static bool IsAutomated
         {
-            get { return depth > 0; }
+            get { return processAutomated || depth > 0; }
+
+            // Set by a process that runs only for automation (the XIL server, issue 52): all its threads count as automated.
+            set { processAutomated = value; }
         }
+
+        private static bool processAutomated;
 
         public void Dispose()
         {

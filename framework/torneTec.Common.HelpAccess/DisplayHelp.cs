@@ -4,6 +4,8 @@ namespace torneTec.Common.HelpAccess
     public enum HelpCommands
     {
         HelpOnContext = 2,
+        HELP_CONTEXT = HelpOnContext,
+        HelpContext = HelpOnContext,
     }
 
     public partial interface IHelpManager

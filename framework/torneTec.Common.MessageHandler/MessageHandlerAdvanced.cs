@@ -13,6 +13,9 @@ namespace torneTec.Common.MessageHandler
     {
         Synchronous,
         Asynchronous,
+
+        // Named by the XIL Testbench Server (issue 52): message texts made when the message is submitted.
+        Dynamic,
     }
 
     public enum DisplayMode
@@ -22,6 +25,9 @@ namespace torneTec.Common.MessageHandler
 
         // Added for the ECU port (207): only the message text, without module numbers or codes.
         MessageOnly,
+
+        // Named by the XIL Testbench Server (issue 52): nothing is displayed, the messages go to the log file only.
+        DoNotDisplay = Dmlogfileonly,
     }
 
     /// <summary>One parameter of a message.</summary>
@@ -74,6 +80,9 @@ namespace torneTec.Common.MessageHandler
         void WriteProductLogHeader(string productDescription, bool withDate);
 
         void WriteProductLogTerminator(string productDescription);
+
+        /// <summary>A fact of the product (installation, version, user) written with the next log header (issue 52).</summary>
+        void SetMetadata(string key, string value);
         int MaximalNumberOfLogSessionsKept { get; set; }
     }
 
@@ -86,6 +95,9 @@ namespace torneTec.Common.MessageHandler
         IMessageLogItem SubmitChildMessage(int messageId, Severity severity, DialogFormat dialogFormat, ICollection<IParameterListItem> parameters, IMessageLogItem parentMessage, int mainModuleId, int subModuleId, string moduleName, object owner);
 
         void DestroyMessageHandler();
+
+        /// <summary>Raised with each message submitted through this handler (issue 52).</summary>
+        event Action<IReadOnlyList<IMessage>> MessagesSubmitted;
     }
 
     public class MessageHandlerAdvancedFactory
@@ -135,7 +147,19 @@ namespace torneTec.Common.MessageHandler
                 : values.Length == 0 ? $"Message {messageId}" : $"Message {messageId}: {string.Join(", ", values)}";
             var item = new MessageLogItem(messageId, severity, text);
             this.productInfo.WriteLine($"[{MessageText.DeclaredName(severity)}] {moduleName ?? this.moduleName} ({mainModuleId}/{subModuleId}) #{messageId}: {text}");
+            var submitted = new SubmittedMessage(severity) { ModuleName = moduleName ?? this.moduleName, MainModuleNumber = mainModuleId, SubModuleNumber = subModuleId, MessageCode = messageId, DialogFormat = dialogFormat };
+            submitted.AddParameter(text);
+            this.MessagesSubmitted?.Invoke(new IMessage[] { submitted });
             return item;
+        }
+
+        public event Action<IReadOnlyList<IMessage>> MessagesSubmitted;
+
+        private sealed class SubmittedMessage : BaseMessage
+        {
+            public SubmittedMessage(Severity severity) : base(severity)
+            {
+            }
         }
 
         public IMessageLogItem SubmitChildMessage(int messageId, Severity severity, DialogFormat dialogFormat, ICollection<IParameterListItem> parameters, IMessageLogItem parentMessage = null, int mainModuleId = 0, int subModuleId = 0, string moduleName = null)
@@ -221,7 +245,15 @@ namespace torneTec.Common.MessageHandler
             public void WriteProductLogHeader(string productDescription, bool withDate)
             {
                 this.WriteLine(withDate ? $"=== {productDescription} started {DateTime.Now:yyyy-MM-dd HH:mm:ss}" : $"=== {productDescription} started");
+                foreach (var entry in this.metadata)
+                {
+                    this.WriteLine($"    {entry.Key}: {entry.Value}");
+                }
             }
+
+            private readonly Dictionary<string, string> metadata = new Dictionary<string, string>();
+
+            public void SetMetadata(string key, string value) => this.metadata[key] = value;
 
             public void WriteProductLogTerminator(string productDescription)
             {

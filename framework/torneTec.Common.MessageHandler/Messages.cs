@@ -33,6 +33,12 @@ namespace torneTec.Common.MessageHandler
         UserError = Error,
         DevelopmentError = Error,
         Fatal = CRITICAL,
+
+        // Named by the XIL Testbench Server (issue 52): a plain message, a severity not known, and a critical one that
+        // the server tells apart from a fatal one (Fatal above is CRITICAL).
+        Message = Information,
+        Unknown = Trace + 1,
+        Critical = Trace + 2,
     }
 
     /// <summary>
@@ -85,6 +91,9 @@ namespace torneTec.Common.MessageHandler
         Dialogbox = 4096 | LogFile,
         Outputbox = 8192 | LogFile,
         Console = 16384 | LogFile,
+
+        // Named by the XIL Testbench Server (issue 52): no dialog can be shown, so the message goes to the log file.
+        DialogNotPossible = LogFile,
     }
 
     /// <summary>
@@ -109,6 +118,9 @@ namespace torneTec.Common.MessageHandler
         IMessage ParentMessage { get; }
 
         IReadOnlyList<IMessage> ChildMessages { get; }
+
+        /// <summary>The process that submitted the message (issue 52).</summary>
+        int ProcessId { get; }
     }
 
     /// <summary>
@@ -157,6 +169,8 @@ namespace torneTec.Common.MessageHandler
         public IMessage ParentMessage { get; private set; }
 
         public IReadOnlyList<IMessage> ChildMessages => this.childMessages;
+
+        public int ProcessId { get; } = System.Diagnostics.Process.GetCurrentProcess().Id;
 
         public void AddParameter(object value)
         {

@@ -30,6 +30,16 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiService.WindowPlacement
             }
         }
 
+        public void CenterDialog(object window)
+        {
+            var main = Application.Current?.MainWindow;
+            if (window is Window dialog && main != null && !ReferenceEquals(dialog, main))
+            {
+                dialog.Left = main.Left + ((main.ActualWidth - dialog.ActualWidth) / 2);
+                dialog.Top = main.Top + ((main.ActualHeight - dialog.ActualHeight) / 2);
+            }
+        }
+
         public void BringMainWindowToTop()
         {
             var main = Application.Current?.MainWindow;

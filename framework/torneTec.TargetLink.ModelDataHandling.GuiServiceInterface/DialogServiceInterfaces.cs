@@ -139,6 +139,9 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiServiceInterface.WindowPlacem
 
         void MinimizeMainWindow();
 
+        /// <summary>Centers the dialog (a WPF Window) on the main window.</summary>
+        void CenterDialog(object window);
+
         void BringMainWindowToTop();
 
         void AllowProcessToSetForegroundWindow(int processId);

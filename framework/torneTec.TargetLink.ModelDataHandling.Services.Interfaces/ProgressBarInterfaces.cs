@@ -141,6 +141,9 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 
         event EventHandler TaskBatchFinished;
 
+        /// <summary>The controller was disposed; listeners detach from it.</summary>
+        event EventHandler Disposed;
+
         ITargetLinkTrace Tracer { get; }
 
         Dispatcher InitFinishDispatcher { get; set; }

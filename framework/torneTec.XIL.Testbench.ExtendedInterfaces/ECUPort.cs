@@ -34,6 +34,11 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces.Enums
         OnlineCalibration,
         ZeroPage,
         RamPag0,
+
+        // The states the XIL Testbench Server's mock ECU port (160) reports.
+        Stopped,
+        Halted,
+        Active,
     }
 
     /// <summary>The measurement state of an ECU port.</summary>
@@ -42,6 +47,11 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces.Enums
         Disconnected,
         Connected,
         Measuring,
+
+        // The states the XIL Testbench Server's mock ECU port (160) reports.
+        Stopped,
+        Halted,
+        Active,
     }
 
     /// <summary>The calibration page whose contents win when online calibration starts.</summary>

@@ -19,6 +19,8 @@ namespace ControlDeskFrame.Stub
 
         public string Version => "stand-in";
 
+        public IApplicationCommands ApplicationCommands { get; } = new FrameApplicationCommands();
+
         public IApplicationVariables ApplicationVariables => this;
 
         public IApplicationServices Services => this;

@@ -94,9 +94,19 @@ namespace DevExpress.Xpf.Grid
         public GridColumnWidth(double value)
         {
             Value = value;
+            UnitType = GridColumnUnitType.Pixel;
+        }
+
+        /// <summary>A width in pixels or a share of the free space (Star); added by issue 66 (025).</summary>
+        public GridColumnWidth(double value, GridColumnUnitType unitType)
+        {
+            Value = value;
+            UnitType = unitType;
         }
 
         public double Value { get; }
+
+        public GridColumnUnitType UnitType { get; }
 
         public static implicit operator GridColumnWidth(double value) => new GridColumnWidth(value);
     }

@@ -15,6 +15,9 @@ namespace DevExpress.Xpf.Core
     public static class ClearAutomationEventsHelper
     {
         public static bool IsEnabled { get; set; }
+
+        /// <summary>Whether the UI automation of the grids is on for UI tests (added by issue 66, 025).</summary>
+        public static bool UITestingEnabled { get; set; }
     }
 }
 
@@ -80,7 +83,18 @@ namespace DevExpress.Xpf.Grid
             RowHandle = rowHandle;
         }
 
+        /// <summary>A hit on the cell of a column (added by issue 66, 025).</summary>
+        public TableViewHitInfo(int rowHandle, GridColumn column) : this(rowHandle)
+        {
+            Column = column;
+        }
+
         public int RowHandle { get; }
+
+        /// <summary>The column of the hit cell, null for a hit outside the cells.</summary>
+        public GridColumn Column { get; }
+
+        public TableViewHitTest HitTest => !InRow ? TableViewHitTest.None : Column != null ? TableViewHitTest.Cell : TableViewHitTest.Row;
 
         public bool InRow => RowHandle >= 0;
     }
@@ -254,5 +268,8 @@ namespace DevExpress.Xpf.Editors
         public bool HasValidationError { get; set; }
 
         public FrameworkElement EditCore { get; set; } = new TextBox();
+
+        /// <summary>Standalone, or a grid cell's in-place editor (added by issue 66, 025).</summary>
+        public EditMode EditMode { get; set; }
     }
 }

@@ -17,6 +17,8 @@ namespace ModelDeskFrame.Stub
 
         public string Version { get; }
 
+        public IApplicationCommands ApplicationCommands { get; } = new FrameApplicationCommands();
+
         /// <summary>The components loaded in the frame, by name.</summary>
         public IDictionary<string, object> Components { get; } = new Dictionary<string, object>();
 

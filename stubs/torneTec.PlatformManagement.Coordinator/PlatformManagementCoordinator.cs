@@ -1,4 +1,5 @@
-// Stand-in for torneTec.PlatformManagement.PlatformManagementCoordinator (the real-time platform host, 196): no platform, no licence check; it only keeps the product context and the started state.
+// Stand-in for torneTec.PlatformManagement.PlatformManagementCoordinator (the real-time platform host, 196): no platform; it keeps the
+// product context, and StartUp refuses as 196's licence check does without a licence (there is none here), so nothing starts behind it.
 using System;
 
 namespace torneTec.PlatformManagement
@@ -28,7 +29,7 @@ namespace torneTec.PlatformManagement
                 throw new InvalidOperationException("No product context set.");
             }
 
-            IsStarted = true;
+            throw new UnauthorizedAccessException("Platform management: no licence for " + ProductContext + ".");
         }
 
         public void ShutDown() => IsStarted = false;

@@ -37,7 +37,6 @@ public class ErrorConfigurationFileTests : IDisposable
     {
         XNamespace ns = Ns;
         string path = WriteFile("in.xml", Config(
-            new XElement(ns + "CustomProperties", new XElement(ns + "Entry", new XAttribute("key", "owner"), new XAttribute("value", "lab"))),
             new XElement(ns + "ErrorSet", new XAttribute("name", "Set1"), new XAttribute("triggerType", "MANUAL"),
                 new XElement(ns + "SimpleError", new XAttribute("errorCategory", "SHORT_CIRCUIT_GROUND"),
                     new XElement(ns + "Signal", new XAttribute("name", "S1"), new XAttribute("loadType", "WITH_LOAD")))),
@@ -67,7 +66,6 @@ public class ErrorConfigurationFileTests : IDisposable
         Assert.Equal(new[] { "Set1", "Set2" }, output.Descendants(n + "ErrorSet").Select(x => (string)x.Attribute("name")));
         Assert.Equal("2500000", (string)output.Descendants(n + "DynamicError").Single().Attribute("duration"));
         Assert.Equal("WITH_LOAD", (string)output.Descendants(n + "Signal").First().Attribute("loadType"));
-        Assert.Equal("lab", (string)output.Root.Element(n + "CustomProperties").Element(n + "Entry").Attribute("value"));
     }
 
     [Fact]

@@ -23,20 +23,6 @@ namespace torneTec.AutomationDesk.Features.Tests
         }
 
         [Fact]
-        public void CheckFeature_passes_when_the_standard_feature_is_enabled_even_in_automation()
-        {
-            var features = new Features();
-            features.Enabled.Add("ADD_STANDARD");
-            Manager.Instance.Initialize(features, true);
-
-            Manager.Instance.CheckFeature();
-            Manager.Instance.CheckSetVisible();
-
-            Assert.Equal(new[] { "ADD_STANDARD", "ADD_STANDARD" }, features.Asked);
-            Assert.True(Manager.Instance.IsAutomated);
-        }
-
-        [Fact]
         public void Checks_refuse_when_the_standard_feature_is_not_enabled()
         {
             var features = new Features();

@@ -41,6 +41,8 @@ namespace PropertyManagerProcess.Tests
 
         public void MinimizeMainWindow() { }
 
+        public void CenterDialog(object window) { }
+
         public void BringMainWindowToTop() => this.BroughtToTop++;
 
         public void AllowProcessToSetForegroundWindow(int processId) => this.ForegroundAllowed.Add(processId);

@@ -42,7 +42,7 @@ namespace torneTec.AutomationDesk.ControlManager.Model
         /// <summary>
         /// Property to control textbox 
         /// </summary>
-        private static View.DSOutputEditor TextBox
+        private static DSOutputEditor TextBox
         {
             get
             {

@@ -16,6 +16,11 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         Text,
         ByteStream,
         Mixed,
+
+        // The names the XIL Testbench Server's mock testbench (160) uses.
+        DataTypeScalar = Scalar,
+        DataTypeVector = Vector,
+        DataTypeMatrix = Matrix,
     }
 
     /// <summary>The type of a container's elements.</summary>
@@ -26,6 +31,17 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         Unsigned,
         Float,
         String,
+
+        // The names the XIL Testbench Server's mock testbench (160) uses (the element width is not kept).
+        DataTypeBoolean = Boolean,
+        DataTypeInt = Signed,
+        DataTypeUint = Unsigned,
+        DataTypeFloat = Float,
+        DataTypeString = String,
+        Int = Signed,
+        U_32 = Unsigned,
+        U_64 = Unsigned,
+        F_64 = Float,
     }
 }
 
@@ -47,6 +63,10 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum
     {
         X,
         Y,
+
+        // The names the XIL Testbench Server's mock testbench (160) uses.
+        Horizontal = X,
+        Vertical = Y,
     }
 }
 
@@ -60,6 +80,11 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum
         Physical,
         PHYS = Physical,
         Hexadecimal,
+
+        // The names the XIL Testbench Server's mock testbench (160) uses; values are read physically unless asked otherwise.
+        RAW = Raw,
+        Real = Physical,
+        Default = Physical,
     }
 }
 

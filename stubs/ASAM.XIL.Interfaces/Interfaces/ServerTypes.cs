@@ -53,8 +53,8 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing
 {
-    public interface ICaptureResultReader { }
-    public interface ICaptureResultWriter { }
+    public interface ICaptureResultReader : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
+    public interface ICaptureResultWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
     public interface ICaptureResultMDFReader : ICaptureResultReader { }
     public interface ICaptureResultMDFWriter : ICaptureResultWriter { }
     public interface ICaptureResultMemoryWriter : ICaptureResultWriter { }
@@ -62,8 +62,11 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Signal
 {
-    public interface ISignalDescriptionSetReader { }
-    public interface ISignalDescriptionSetWriter { }
+    public interface ISignalDescriptionSetReader : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
+    public interface ISignalDescriptionSetWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
+
+    // The parameters of a signal description are the script parameters of the script that plays it.
+    public partial interface ISignalDescriptionParameter : ASAM.XIL.Interfaces.Testbench.Common.Script.IScriptParameterInfo { }
     public interface ISignalDescriptionSetSTIReader : ISignalDescriptionSetReader { }
     public interface ISignalDescriptionSetSTZReader : ISignalDescriptionSetReader { }
     public interface ISignalDescriptionSetSTIWriter : ISignalDescriptionSetWriter { }
@@ -72,7 +75,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Signal
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.TargetScript
 {
-    public interface ITargetScriptFileReader { }
+    public interface ITargetScriptFileReader : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
 }
 
 namespace ASAM.XIL.Implementation.Testbench.MAPort.Error
@@ -80,18 +83,37 @@ namespace ASAM.XIL.Implementation.Testbench.MAPort.Error
     /// <summary>The MA port exception with the standard and the vendor code and text.</summary>
     public class MAPortException_impl : ASAM.XIL.Interfaces.Testbench.MAPort.Error.MAPortException
     {
-        public MAPortException_impl(System.Exception innerException, ulong code, string codeDescription, ulong vendorCode, string vendorCodeDescription)
-            : base(codeDescription + (string.IsNullOrEmpty(vendorCodeDescription) ? string.Empty : " " + vendorCodeDescription), innerException)
+        public MAPortException_impl(System.Exception inner, ulong lCodeNumber, string strCodeDescription, ulong lVendorCodeNumber, string strVendorErrorDescription)
+            : base(strCodeDescription + (string.IsNullOrEmpty(strVendorErrorDescription) ? string.Empty : " " + strVendorErrorDescription), inner)
         {
-            Code = code;
-            CodeDescription = codeDescription;
-            VendorCode = vendorCode;
-            VendorCodeDescription = vendorCodeDescription;
+            Code = lCodeNumber;
+            CodeDescription = strCodeDescription;
+            VendorCode = lVendorCodeNumber;
+            VendorCodeDescription = strVendorErrorDescription;
         }
 
         public override ulong Code { get; }
         public override string CodeDescription { get; }
         public override ulong VendorCode { get; }
         public override string VendorCodeDescription { get; }
+    }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator
+{
+    // A signal generator is a script; its readers and writers are documents.
+    public partial interface ISignalGenerator : ASAM.XIL.Interfaces.Testbench.Common.Script.IScript { }
+    public partial interface ISignalGeneratorReader : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
+    public partial interface ISignalGeneratorWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
+}
+
+namespace ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling
+{
+    /// <summary>A watcher that triggers when its condition holds; the condition's names are defined as variable names or references.</summary>
+    public partial interface IConditionWatcher
+    {
+        string Condition { get; set; }
+        System.Collections.Generic.IDictionary<string, string> Defines { get; set; }
+        System.Collections.Generic.IDictionary<string, ASAM.XIL.Interfaces.Testbench.Common.VariableRef.IVariableRef> Defines2 { get; set; }
     }
 }

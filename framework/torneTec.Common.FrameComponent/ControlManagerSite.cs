@@ -1,0 +1,17 @@
+// Added by issue 66 (025 ControlManager): the start of the frame's shutdown as the components see it.
+using System;
+
+namespace torneTec.Common.FrameComponent
+{
+    /// <summary>The frame begins to shut down; a component may still save its settings.</summary>
+    public class ShutdownEventArgs : EventArgs
+    {
+        public ShutdownEventArgs(bool isAutomationShutdown)
+        {
+            IsAutomationShutdown = isAutomationShutdown;
+        }
+
+        /// <summary>True when the shutdown was requested through automation, not by the user.</summary>
+        public bool IsAutomationShutdown { get; }
+    }
+}
