@@ -72,7 +72,7 @@ namespace torneTec.AutomationDesk.ControlManager
             }
 
             // Only Show is handled. Other actions and unknown view identifiers are ignored.
-            if (e.ViewAction == torneTec.AutomationDesk.TAMUpdate.UpdateAction.Show)
+            if (e.ViewAction == torneTec.AutomationDesk.TAMUpdate.UpdateAction.SHOW)
             {
                 // check view identification string
                 if (e.ViewIdentifier == ViewType.SearchDialog)

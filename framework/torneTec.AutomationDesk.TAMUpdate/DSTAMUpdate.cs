@@ -29,29 +29,41 @@ namespace torneTec.AutomationDesk.TAMUpdate
     {
         SET,
         UNSET,
-        Show
+        SHOW,
+        HIDE,
+        SAVE,
+        EXPORT_BITMAP,
+        GOTO_DETAIL
     }
 
     /// <summary>The views of AutomationDesk the interpreter can ask to show (added by issue 66, 025).</summary>
     public enum ViewType
     {
+        SEQUENCE_VIEW,
+        PYTHON_VIEW,
         SearchDialog,
         IIV,
         PropertyView
     }
 
-    /// <summary>A view is to be shown or hidden (added by issue 66, 025).</summary>
-    public class ShowViewEventArgs : EventArgs
+    /// <summary>
+    /// A view of an element is to be shown, hidden, saved or exported (added by issue 66, 025); Data holds the action's
+    /// arguments (a Python sequence), or null.
+    /// </summary>
+    public class ShowViewEventArgs : ElementEventArgs
     {
-        public ShowViewEventArgs(ViewType viewIdentifier, UpdateAction viewAction)
+        public ShowViewEventArgs(ViewType viewIdentifier, UpdateAction viewAction, int tamElementId, dynamic data) : base(tamElementId)
         {
             ViewIdentifier = viewIdentifier;
             ViewAction = viewAction;
+            Data = data;
         }
 
         public ViewType ViewIdentifier { get; }
 
         public UpdateAction ViewAction { get; }
+
+        public dynamic Data { get; }
     }
 
     /// <summary>Text the interpreter writes to the output window, with its RGB colour or null for the default (added by issue 66, 025).</summary>
@@ -152,7 +164,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
 
         public event EventHandler<PythonEditorEventArgs> GoToPythonEditor;
 
-        public void NotifyShowView(ViewType view, UpdateAction action) => ShowView?.Invoke(this, new ShowViewEventArgs(view, action));
+        public void NotifyShowView(ViewType view, UpdateAction action, int elementId, object data) => ShowView?.Invoke(this, new ShowViewEventArgs(view, action, elementId, data));
 
         public void NotifyWrite(string output, int[] color) => WriteMessage?.Invoke(this, new OutputEventArgs(output, color));
 

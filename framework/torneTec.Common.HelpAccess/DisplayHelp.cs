@@ -6,6 +6,7 @@ namespace torneTec.Common.HelpAccess
         HelpOnContext = 2,
         HELP_CONTEXT = HelpOnContext,
         HelpContext = HelpOnContext,
+        Topic = HelpOnContext,
     }
 
     public partial interface IHelpManager

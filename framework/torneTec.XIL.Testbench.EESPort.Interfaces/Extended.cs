@@ -45,6 +45,10 @@ namespace torneTec.XIL.Testbench.EESPort.Interfaces.Extended
         UBat = Ubat,
         GND = Gnd,
         Generic = 4, AnalogGnd, Ground, NotSpecified, Simulator, Sink, Source, TestSystem, Undefined, VBat, VariantSupervisor,
+        GroundAConnect,
+        EESUser = Potential,
+        EESUbat = Ubat,
+        EESGround = Gnd,
     }
 
     /// <summary>FIU configuration variants.</summary>
@@ -58,6 +62,10 @@ namespace torneTec.XIL.Testbench.EESPort.Interfaces.Extended
         DSFULLSIZEVARIANT2 = FullSizeVariant2,
         DSSCALEXIO = SCALEXIO,
         DSSCALEXIOFSX = SCALEXIOFSX,
+        MidSizeFullSize = MidSizeFullSizeVariant1,
+        Scalexio = SCALEXIO,
+        ScalexioFSX = SCALEXIOFSX,
+        MicroAutoBox = 4, ETAS, SystemState, VirtualCan, ConfigurationTypeRTEESPortModel, DynamicDetection, SCALEXIOPortableShortVariant1, SCALEXIOMS,
     }
 
     /// <summary>How a configuration reaches its FIU.</summary>
@@ -112,6 +120,7 @@ namespace torneTec.XIL.Testbench.EESPort.Interfaces.Extended
         MITAVEX10,
         MITAVEXVERSION2,
         API20 = MITAVEXVERSION2,
+        CanApi10 = MITAVEX10,
     }
 
     public partial interface IDSConfigurationBase
