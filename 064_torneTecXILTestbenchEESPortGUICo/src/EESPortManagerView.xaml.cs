@@ -6,7 +6,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using torneTec.XIL.Testbench.EESPort.GUI.Model;
 using System.Windows.Automation.Peers;
-using torneTec.XIL.Testbench.EESPort.GUI.Controls.WizardView;
+using static torneTec.XIL.Testbench.EESPort.GUI.Controls.WizardView;
 
 namespace torneTec.XIL.Testbench.EESPort.GUI.Controls
 {

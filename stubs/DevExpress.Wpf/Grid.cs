@@ -176,7 +176,7 @@ namespace DevExpress.Xpf.Grid
 
         public GridMenuType MenuType { get; }
 
-        public List<BarManagerControllerActionBase> Customizations { get; } = new List<BarManagerControllerActionBase>();
+        public List<IBarManagerControllerAction> Customizations { get; } = new List<IBarManagerControllerAction>();
     }
 
     /// <summary>A grid column bound to the row property FieldName.</summary>
