@@ -8,8 +8,6 @@ namespace torneTec.PlatformManagement
     {
         public string ProductContext { get; private set; }
 
-        public bool IsStarted { get; private set; }
-
         /// <summary>Sets the product the platforms are managed for; false for an empty name.</summary>
         public bool SetProductContext(string productContext)
         {
@@ -32,6 +30,9 @@ namespace torneTec.PlatformManagement
             throw new UnauthorizedAccessException("Platform management: no licence for " + ProductContext + ".");
         }
 
-        public void ShutDown() => IsStarted = false;
+        /// <summary>Nothing was started (StartUp refuses), so there is nothing to shut down.</summary>
+        public void ShutDown()
+        {
+        }
     }
 }

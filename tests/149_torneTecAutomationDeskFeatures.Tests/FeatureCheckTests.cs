@@ -11,13 +11,8 @@ namespace torneTec.AutomationDesk.Features.Tests
         private sealed class Features : IDSFeatureManager
         {
             public readonly HashSet<string> Enabled = new HashSet<string>();
-            public readonly List<string> Asked = new List<string>();
 
-            public bool IsFeatureEnabled(string featureName)
-            {
-                Asked.Add(featureName);
-                return Enabled.Contains(featureName);
-            }
+            public bool IsFeatureEnabled(string featureName) => Enabled.Contains(featureName);
 
             public object GetFeatureValue(string featureName) => null;
         }
