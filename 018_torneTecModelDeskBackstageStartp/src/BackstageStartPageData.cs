@@ -70,7 +70,7 @@ namespace torneTec.ModelDesk.BackstageStartpageManager
 
         public IDSProjectManager6 ProjectManager
         {
-            get { return ServiceProviderAdapter.ProjectExperiment; }
+            get { return ServiceProviderAdapter.ProjectExperiment as IDSProjectManager6; }
         }
 
         public IEnvironmentAccessor EnvironmentAccessor

@@ -99,10 +99,9 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
             // but don't update 'this'
             if (otherPropertyPages != null)
             {
-                // Matching is by exact, case-sensitive string, so this literal must equal the Name
-                // the page reports; here "set" is lower case while
-                // Constants.ConfigureParameterSetTitle writes "Set".
-                string PageTitle = "Configure Parameter set";
+                // Matching is by exact, case-sensitive string, so this title must equal the Name
+                // the page reports.
+                string PageTitle = Constants.ConfigureParameterSetTitle;
                 foreach (object obj in otherPropertyPages)
                 {
                     IDSCOMWizardPropPage ppg = obj as IDSCOMWizardPropPage;

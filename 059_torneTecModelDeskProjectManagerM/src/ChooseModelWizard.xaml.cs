@@ -343,7 +343,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
 
             // Path.Exists is true for files too, so the File.Exists test is what rejects a file
             // path. Unlike the model paths, an empty directory is reported invalid here.
-            if (!Path.Exists(matlabWorkingDirectory) || File.Exists(matlabWorkingDirectory))
+            if (!(Directory.Exists(matlabWorkingDirectory) || File.Exists(matlabWorkingDirectory)) || File.Exists(matlabWorkingDirectory))
             {
                 this.isMatlabWorkingDirectoryValid = false;
             }
@@ -433,14 +433,14 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
             {
                 if (this.veosSelected || this.simulinkSelected || this.realtimeSelected)
                 {
-                    return Resources.AllModelPathInvalid;
+                    return Properties.Resources.AllModelPathInvalid;
                 }
             }
             if (!this.isSimulinkPathValid && !this.isRealtimeSdfValid)
             {
                 if (this.simulinkSelected || this.realtimeSelected)
                 {
-                    return Resources.SimulinkRealTimeModelPathInvalid;
+                    return Properties.Resources.SimulinkRealTimeModelPathInvalid;
                 }
             }
 
@@ -448,7 +448,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
             {
                 if (this.veosSelected || this.simulinkSelected)
                 {
-                    return Resources.SimulinkVeosModelPathInvalid;
+                    return Properties.Resources.SimulinkVeosModelPathInvalid;
                 }
             }
 
@@ -456,23 +456,23 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
             {
                 if (this.veosSelected || this.realtimeSelected)
                 {
-                    return Resources.VeosRealTimeModelPathInvalid;
+                    return Properties.Resources.VeosRealTimeModelPathInvalid;
                 }
             }
 
             if (!this.isRealtimeSdfValid && this.realtimeSelected)
             {
-                return Resources.RealTimeModelPathInvalid;
+                return Properties.Resources.RealTimeModelPathInvalid;
             }
 
             if (!this.isVeosSdfValid && this.veosSelected)
             {
-                return Resources.VeosModelPathInvalid;
+                return Properties.Resources.VeosModelPathInvalid;
             }
 
             if (!this.isSimulinkPathValid && this.simulinkSelected)
             {
-                return Resources.SimulinkModelPathInvalid;
+                return Properties.Resources.SimulinkModelPathInvalid;
             }
 
             return string.Empty;

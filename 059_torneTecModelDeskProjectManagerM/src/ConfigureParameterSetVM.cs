@@ -119,7 +119,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
                     , !ParameterSetCollection.Any());
                 switch (err)
                 {
-                    case ParameterSetConfiguration.ErrorCode.NoError:
+                    case ParameterSetConfiguration.ErrorCode.Success:
                         {
                             // Adding here also registers the set and selects it through the
                             // collection-changed handler.
@@ -172,7 +172,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
                 {
                     var (parameterSet, err, errMsg) = ParameterSetVM.Copy(selectedParameterSet
                         , (dialog.DataContext as ParameterSetDialogVM).ParameterSetName);
-                    if (err == ParameterSetConfiguration.ErrorCode.NoError)
+                    if (err == ParameterSetConfiguration.ErrorCode.Success)
                         ParameterSetCollection.Add(parameterSet);
                     else
                         MessageManagerAdapter.Instance.Submit(new IDS_ERR_WIZARD_NAMEEXISTS());

@@ -101,7 +101,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
                 {
                     e.IsValid = false;
                     e.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-                    e.ErrorContent = Resources.ErrorContent_ExternalProjects_NoFileFound;
+                    e.ErrorContent = Properties.Resources.ErrorContent_ExternalProjects_NoFileFound;
                 }
             }
         }

@@ -9,9 +9,9 @@ public interface IExperimentSettingsAdapter
     /// Deserializes experiment settings for Python scripts that belong to a specific script context.
     /// </summary>
     /// <param name="context">The script context.</param>
-    /// <returns>(paths of scripts, flags that indicate the inserted state of the scripts, flags that indicate the "run on load" state of scripts, project root folder)</returns>
-    (IReadOnlyList<string> paths, IReadOnlyList<string> insertedFlags, IReadOnlyList<string> runOnLoadFlags, string
-        projectRootFolder) DeserializeScriptSettings(PythonScriptContext context);
+    /// <returns>(relative paths of the scripts, their document placements, relative paths of the open scripts, relative path of the active script)</returns>
+    (IReadOnlyList<string> scriptNames, IReadOnlyList<string> documentPlacements, IReadOnlyList<string> namesOfOpenScripts, string?
+        nameOfActiveScript) DeserializeScriptSettings(PythonScriptContext context);
 
     /// <summary>
     /// Serializes settings for Python scripts that belong to a specific script context.

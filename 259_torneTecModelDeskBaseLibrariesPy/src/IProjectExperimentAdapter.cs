@@ -21,14 +21,14 @@ public interface IProjectExperimentAdapter
     /// Returns all navigator items where the item is an internal script which represents a Python script within
     /// the experiment bundle file. This is the collection of all experiment-local Python scripts.
     /// </summary>
-    IEnumerable<(string path, int navItemId, bool runOnLoad)> FindAllPythonScriptsInExperiment();
+    IEnumerable<(string fileName, int navigatorItemId, bool runOnLoad)> FindAllPythonScriptsInExperiment();
 
     /// <summary>
     /// Returns all navigator items where the item is a content item which represents a Python script within
     /// the project file scripts folder.
     /// This is the collection of all project Python scripts.
     /// </summary>
-    IEnumerable<(string path, int navItemId, bool runOnLoad)> FindAllPythonScriptsInProject();
+    IEnumerable<(string fileName, int navigatorItemId, bool runOnLoad)> FindAllPythonScriptsInProject();
 
     /// <summary>
     /// Returns the full path of the experiment "Python Scripts" folder that is visible to the user.

@@ -11,6 +11,6 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement
         /// Returns true only when the user confirms a file; the chosen path is then passed back
         /// through selectedFile for the caller to write to.
         /// </summary>
-        bool ShowDialog(string fileFilter, string dialogTitle, string initialDirectory, string helpId, out string selectedFile);
+        bool ShowDialog(string fileFilter, string dialogTitle, string intoFilePath, string helpId, out string selectedFile);
     }
 }

@@ -159,7 +159,7 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement
             PythonScriptProjectItem? scriptItem;
             if (this.scriptItems.TryGetValue(filePath, out scriptItem))
             {
-                scriptItem.Close();
+                scriptItem.Close(SaveBehavior.Interactive);
             }
         }
 

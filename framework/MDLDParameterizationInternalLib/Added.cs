@@ -106,5 +106,15 @@ namespace MDLDParameterizationInternalLib
     /// <summary>The parameterization object that the native component hands out (_MDLDParameterization.Parameterization).</summary>
     public interface IDSParameterization
     {
+        // Added by issue 34 (059): what the model wizard pages of the project manager call.
+        PlatformConstants ActivePlatformKind { get; }
+
+        ParameterSetNames InvalidParameterSetNamesInActiveExperiment { get; }
+
+        bool EvaluateModel(ModelConfigurationInfo modelConfigurationInfo);
+
+        PlatformConstants GetPlatformKind(string sdfPath);
+
+        VariantSelections NewVariantSelections(string modelStructureFile);
     }
 }

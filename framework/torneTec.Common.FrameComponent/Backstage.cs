@@ -4,6 +4,9 @@ namespace torneTec.Common.FrameComponent
     public interface IBackstageWindowSite
     {
         void CloseBackstage();
+
+        /// <summary>The help topic of the tab (added by issue 34).</summary>
+        string HelpID { get; set; }
     }
 
     /// <summary>A tab of the frame's backstage view (File menu): its content, given the site that hosts it.</summary>

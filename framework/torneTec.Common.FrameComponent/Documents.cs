@@ -29,7 +29,7 @@ namespace torneTec.Common.FrameComponent
     /// <summary>Gives the window that dialogs of the application are owned by.</summary>
     public interface IOwnerWindowProvider
     {
-        IntPtr GetDefaultOwnerWindowHandle();
+        nint GetDefaultOwnerWindowHandle();
     }
 
     /// <summary>A window of the frame: its content, its command bindings and its keyboard context.</summary>

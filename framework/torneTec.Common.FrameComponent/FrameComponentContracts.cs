@@ -36,9 +36,9 @@ namespace torneTec.Common.FrameComponent
     {
         event EventHandler<CreateUserInterfaceEventArgs> CreateUserInterface;
 
-        event EventHandler ConnectToOtherComponents;
+        event EventHandler<EventArgs> ConnectToOtherComponents;
 
-        event EventHandler StartupCompleted;
+        event EventHandler<EventArgs> StartupCompleted;
 
         FrameCommandBindings Commands { get; }
     }

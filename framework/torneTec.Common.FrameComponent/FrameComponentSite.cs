@@ -8,10 +8,16 @@ namespace torneTec.Common.FrameComponent
     public partial interface IFrameComponentSite
     {
         /// <summary>Raised before shutdown: the component releases what it took from other components.</summary>
-        event EventHandler RemoveComponentConnections;
+        event EventHandler<EventArgs> RemoveComponentConnections;
 
         /// <summary>Raised last at shutdown: the component detaches from the frame.</summary>
-        event EventHandler Disconnect;
+        event EventHandler<EventArgs> Disconnect;
+
+        /// <summary>Raised after all components are connected, before start-up completes (added by issue 34).</summary>
+        event EventHandler<EventArgs> FinalizeInitialization;
+
+        /// <summary>Raised when the frame begins to shut down, before the connections are removed (added by issue 34).</summary>
+        event EventHandler<ShutdownEventArgs> ShutdownRequest;
 
         IComponentServices Services { get; }
 

@@ -25,7 +25,7 @@ namespace torneTec.Common.FrameComponent
         public string CommandID => (Command as IFrameCommand)?.CommandID;
 
         /// <summary>Raised when the frame runs the command.</summary>
-        public event EventHandler Executed;
+        public event EventHandler<EventArgs> Executed;
 
         /// <summary>Raised when the frame asks for the state (enabled, checked) of the command.</summary>
         public event EventHandler<UpdateCommandStateEventArgs> UpdateCommandState;

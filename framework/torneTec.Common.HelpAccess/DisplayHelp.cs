@@ -7,6 +7,7 @@ namespace torneTec.Common.HelpAccess
         HELP_CONTEXT = HelpOnContext,
         HelpContext = HelpOnContext,
         Topic = HelpOnContext,
+        Context = HelpOnContext,
     }
 
     public partial interface IHelpManager

@@ -17,6 +17,6 @@ namespace torneTec.Common.Interop
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISpecifyPropertyPages
     {
-        void GetPages(out CAUUID pPages);
+        void GetPages(ref Cauuid pPages);
     }
 }

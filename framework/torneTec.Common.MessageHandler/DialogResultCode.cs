@@ -13,6 +13,8 @@ namespace torneTec.Common.MessageHandler
         Ignore = 5,
         Yes = 6,
         No = 7,
+        /// <summary>No, for this and all following questions of the batch (issue 34, 205).</summary>
+        NoAll = 9,
         DialogNone = None,
         Unknown = -1,
     }

@@ -39,6 +39,9 @@ namespace torneTec.Common.MessageHandler
         Message = Information,
         Unknown = Trace + 1,
         Critical = Trace + 2,
+
+        // Named by the ModelDesk backstage start page (issue 34): a warning about a fault the component keeps running with.
+        SevereWarning = Warning,
     }
 
     /// <summary>
@@ -94,6 +97,10 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the XIL Testbench Server (issue 52): no dialog can be shown, so the message goes to the log file.
         DialogNotPossible = LogFile,
+
+        // Named by the ModelDesk backstage start page (issue 34): logged only, and a dialog with a link to the help (its own bit).
+        Log = LogFile,
+        Shortcut = 32768 | Window | LogFile,
     }
 
     /// <summary>

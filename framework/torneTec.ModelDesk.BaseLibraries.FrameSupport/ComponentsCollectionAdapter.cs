@@ -57,6 +57,11 @@ namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
             set => this.command.Description = value;
         }
 
+        /// <summary>The state the component computed for the command (issue 34, 164); the frame reads it when it asks for the command state.</summary>
+        public bool Enabled { get; set; }
+
+        public bool Checked { get; set; }
+
         public bool CanExecute(object parameter) => this.command.CanExecute(parameter);
 
         public void Execute(object parameter) => this.command.Execute(parameter);

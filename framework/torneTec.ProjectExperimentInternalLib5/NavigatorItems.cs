@@ -202,6 +202,8 @@ namespace torneTec.ProjectExperimentInternalLib5
     public enum NavigatorItemFlag
     {
         NIF_FORCE_SAVE = 0x1,
+        // Added by issue 34 (164): the item stands for a selection of several items.
+        MultiSelection = 0x2,
     }
 
     public enum NavigatorItemExtendedFlag

@@ -10,6 +10,13 @@ namespace torneTec.ProjectExperimentInternalLib5
         DS_UPDATE_GENERAL,
         DS_UPDATE_OPENED,
         DS_UPDATE_CLOSED,
+        // The reasons as the project manager's action events name them (issue 34, 205).
+        URE_New,
+        URE_Open,
+        URE_Save,
+        URE_Close,
+        URE_Reset,
+        urNewProject = URE_New,
     }
 
     public enum WizardType

@@ -8,6 +8,9 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         Project,
         Experiment,
         Global,
+        /// <summary>Project and experiment together (issue 34, 205: the traffic object manager's files).</summary>
+        ST_All,
+        Both = ST_All,
     }
 
     /// <summary>The kinds of content a component keeps in an experiment (each kind has its own folder).</summary>
@@ -22,5 +25,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         Measure_Data,
         Measure_Def,
         Measure_Conversion,
+        /// <summary>Traffic objects (issue 34, 205).</summary>
+        ECT_TrafficObject,
+        TrafficObjects = ECT_TrafficObject,
     }
 }

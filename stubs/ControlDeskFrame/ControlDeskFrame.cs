@@ -85,7 +85,7 @@ namespace ControlDeskFrame.Stub
 
         public void SetValue(string name, string value) => variables[name] = value;
 
-        /// <summary>Loads the components as the frame does at start-up: site, connections, user interface, start-up completed.</summary>
+        /// <summary>Loads the components as the frame does at start-up: site, connections, user interface, finalized initialization, start-up completed.</summary>
         public void Start(params IFrameComponent[] components)
         {
             foreach (IFrameComponent component in components)
@@ -97,12 +97,14 @@ namespace ControlDeskFrame.Stub
 
             sites.ForEach(s => s.Raise(nameof(ComponentSite.ConnectToOtherComponents)));
             sites.ForEach(s => s.RaiseCreateUserInterface());
+            sites.ForEach(s => s.Raise(nameof(ComponentSite.FinalizeInitialization)));
             sites.ForEach(s => s.Raise(nameof(ComponentSite.StartupCompleted)));
         }
 
-        /// <summary>Shuts the components down: removes their connections, then disconnects them.</summary>
+        /// <summary>Shuts the components down: requests shutdown, removes their connections, then disconnects them.</summary>
         public void Shutdown()
         {
+            sites.ForEach(s => s.RaiseShutdownRequest());
             sites.ForEach(s => s.Raise(nameof(ComponentSite.RemoveComponentConnections)));
             sites.ForEach(s => s.Raise(nameof(ComponentSite.Disconnect)));
         }
@@ -145,13 +147,17 @@ namespace ControlDeskFrame.Stub
 
             public event EventHandler<CreateUserInterfaceEventArgs> CreateUserInterface;
 
-            public event EventHandler ConnectToOtherComponents;
+            public event EventHandler<EventArgs> ConnectToOtherComponents;
 
-            public event EventHandler StartupCompleted;
+            public event EventHandler<EventArgs> StartupCompleted;
 
-            public event EventHandler RemoveComponentConnections;
+            public event EventHandler<EventArgs> RemoveComponentConnections;
 
-            public event EventHandler Disconnect;
+            public event EventHandler<EventArgs> Disconnect;
+
+            public event EventHandler<EventArgs> FinalizeInitialization;
+
+            public event EventHandler<ShutdownEventArgs> ShutdownRequest;
 
             public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
 
@@ -177,15 +183,18 @@ namespace ControlDeskFrame.Stub
 
             internal void Raise(string eventName)
             {
-                EventHandler handler = eventName switch
+                EventHandler<EventArgs> handler = eventName switch
                 {
                     nameof(ConnectToOtherComponents) => ConnectToOtherComponents,
+                    nameof(FinalizeInitialization) => FinalizeInitialization,
                     nameof(StartupCompleted) => StartupCompleted,
                     nameof(RemoveComponentConnections) => RemoveComponentConnections,
                     _ => Disconnect,
                 };
                 handler?.Invoke(this, EventArgs.Empty);
             }
+
+            internal void RaiseShutdownRequest() => ShutdownRequest?.Invoke(this, new ShutdownEventArgs(false));
 
             internal void RaiseCreateUserInterface() =>
                 CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs(id => frame.DocumentTypes[id] = new DocumentType(frame, this, id)));

@@ -118,7 +118,7 @@ namespace DevExpress.Xpf.Editors
     }
 
     /// <summary>A text editor: the shown text is a <see cref="TextBlock"/> (its EditCore) holding the edit value.</summary>
-    public class TextEdit : BaseEdit
+    public partial class TextEdit : BaseEdit
     {
         public static readonly DependencyProperty TextTrimmingProperty =
             DependencyProperty.Register("TextTrimming", typeof(TextTrimming), typeof(TextEdit), new PropertyMetadata(TextTrimming.CharacterEllipsis));

@@ -17,13 +17,17 @@ namespace ModelDeskFrame.Stub
 
         public event EventHandler<CreateUserInterfaceEventArgs> CreateUserInterface;
 
-        public event EventHandler ConnectToOtherComponents;
+        public event EventHandler<EventArgs> ConnectToOtherComponents;
 
-        public event EventHandler StartupCompleted;
+        public event EventHandler<EventArgs> StartupCompleted;
 
-        public event EventHandler RemoveComponentConnections;
+        public event EventHandler<EventArgs> RemoveComponentConnections;
 
-        public event EventHandler Disconnect;
+        public event EventHandler<EventArgs> Disconnect;
+
+        public event EventHandler<EventArgs> FinalizeInitialization;
+
+        public event EventHandler<ShutdownEventArgs> ShutdownRequest;
 
         public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
 
@@ -50,12 +54,14 @@ namespace ModelDeskFrame.Stub
             component.SetSite(this);
             this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
             this.ConnectToOtherComponents?.Invoke(this, EventArgs.Empty);
+            this.FinalizeInitialization?.Invoke(this, EventArgs.Empty);
             this.StartupCompleted?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Unloads the component as the frame does at shutdown.</summary>
         public void Unload()
         {
+            this.ShutdownRequest?.Invoke(this, new ShutdownEventArgs(false));
             this.RemoveComponentConnections?.Invoke(this, EventArgs.Empty);
             this.Disconnect?.Invoke(this, EventArgs.Empty);
         }

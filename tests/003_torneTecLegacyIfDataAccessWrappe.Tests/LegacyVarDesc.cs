@@ -111,6 +111,9 @@ public sealed class LegacyVarDesc : IVariablesManagement, ILegacyVarDescWrapperC
     public IVariable GetModernForLegacy(IVDVariable legacy) => (IVariable)this.modern[legacy];
     public IVariableDescriptionContainerPart GetModernForLegacy(IVDVariableDescription legacy) => (IVariableDescriptionContainerPart)this.modern[legacy];
     public IA2LMemorySegment GetModernForLegacy(IVDMemorySegment legacy) => (IA2LMemorySegment)this.modern[legacy];
+    public IVDVariable GetLegacyForModern(IVariable modern) => this.modern.FirstOrDefault(e => e.Value == modern).Key as IVDVariable;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.IVariableIdentifierConverter IVariablesManagement.IdentifierConverter => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.ISignalIdentifierSerializer IVariablesManagement.IdentifierSerializer => null;
 
     public abstract class Base : IVDBase
     {

@@ -46,6 +46,11 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Tests
         {
             public IEnumerable<ITrafficObject> TrafficObjects => new[] { "Car", "Tree", "Truck" }.Select(n => new TrafficObject { Name = n });
             public double[] WriteTrafficObjectsVector(IEnumerable<ITrafficObject> trafficObjects) => trafficObjects.Select(o => (double)o.Name.Length).ToArray();
+            public void ReloadTrafficObject(string relativePath) { }
+            public void DeleteItem(string fullPath, bool deleteFile) { }
+            public void ReloadAll() { }
+            public void SaveAll(bool onlyModified) { }
+            public void ClearAll() { }
         }
 
         private static IScenarioVectorWriter Configured(Platform platform, bool checkManeuverState = true) =>

@@ -54,6 +54,11 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
     public IVariable GetModernForLegacy(IVDVariable legacy) => (IVariable)this.Modern[legacy];
     public IVariableDescriptionContainerPart GetModernForLegacy(IVDVariableDescription legacy) => (IVariableDescriptionContainerPart)this.Modern[legacy];
     public IA2LMemorySegment GetModernForLegacy(IVDMemorySegment legacy) => null;
+    public IVDVariable GetLegacyForModern(IVariable modern) => this.Modern.FirstOrDefault(e => e.Value == modern).Key as IVDVariable;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.IVariableIdentifierConverter IVariablesManagement.IdentifierConverter => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.ISignalIdentifierSerializer IVariablesManagement.IdentifierSerializer => null;
+
+    IReadOnlyDictionary<string, IExperimentPlatform> IActiveExperiment.Platforms => null;
 
     public ISubVariableDescription GetActiveVariableDescriptionOfPlatform(string platformId) =>
         platformId != null && this.ActiveParts.TryGetValue(platformId, out var part) ? new Sub { ContainerPart = part } : null;
@@ -64,6 +69,9 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
     private sealed class Sub : ISubVariableDescription
     {
         public IVariableDescriptionContainerPart ContainerPart { get; set; }
+        public string Name => null;
+        public string MemberPlatformId => null;
+        public IVariableDescription Parent => null;
     }
 
     public sealed class Group : IRasterGroup

@@ -14,7 +14,7 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using Xunit;
 
 // The services live in the manager's one service registry, so these tests run one after another.
-public class VariableAccessHelpersTests
+public partial class VariableAccessHelpersTests
 {
     // The host's platform management: platform IDs and the names the user sees.
     private sealed class Platforms : IPlatformNameProvider
@@ -29,8 +29,10 @@ public class VariableAccessHelpersTests
     {
         public IConnectionStringSerializer ConnectionStringSerializer => this;
         public IVariableUrnSerializer VariableUriSerializer => null;
-        public ILegacyVarDescWrapperConverter VarDescWrapperConverter => null;
-        public torneTec.ControlDesk.VariablesManagement.Interfaces.Model.IActiveExperiment ActiveExperiment => null;
+        public ILegacyVarDescWrapperConverter VarDescWrapperConverter => LegacyConverter;
+        public torneTec.ControlDesk.VariablesManagement.Interfaces.Model.IActiveExperiment ActiveExperiment => Experiment;
+        public IVariableIdentifierConverter IdentifierConverter => Resolver;
+        public ISignalIdentifierSerializer IdentifierSerializer => Resolver;
         private static string After(string t, string s) => t.Substring(t.IndexOf(s, StringComparison.Ordinal) + s.Length);
         private static string Head(string t) => t.Substring(0, t.IndexOf("://", StringComparison.Ordinal));
         public string ExtractUniqueName(string t) => After(t, "://");

@@ -26,6 +26,7 @@ public class ACAddressCalculatorTests : ILegacyVarDescWrapperConverter
     public IVariable GetModernForLegacy(IVDVariable legacy) => this.modern[legacy];
     public IVariableDescriptionContainerPart GetModernForLegacy(IVDVariableDescription legacy) => this.part;
     public IA2LMemorySegment GetModernForLegacy(IVDMemorySegment legacy) => null;
+    public IVDVariable GetLegacyForModern(IVariable modern) => System.Linq.Enumerable.FirstOrDefault(this.modern, e => e.Value == modern).Key;
 
     private sealed class LegacyVariable : IVDVariable
     {

@@ -8,7 +8,6 @@ namespace MDLDProjectManagerInternalLib
     /// <summary>
     /// Interface IProjectManagerCommands
     /// </summary>
-    [System.Runtime.CompilerServices.TypeIdentifierAttribute]
     [Guid("16299881-3FF5-4B11-A14F-DAA02B3E3C18")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

@@ -8,7 +8,6 @@ namespace MDLDProjectManagerInternalLib
     /// <summary>
     /// Dispatch interface _MDLDProjectManager
     /// </summary>
-    [System.Runtime.CompilerServices.TypeIdentifierAttribute]
     [Guid("07B338AF-E719-432D-BB58-E11541A43E16")]
     [ComImport()]
     public interface _MDLDProjectManager

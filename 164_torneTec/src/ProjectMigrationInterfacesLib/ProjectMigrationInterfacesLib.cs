@@ -120,5 +120,7 @@ namespace ProjectMigrationInterfacesLib
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IDsVersionStep Item([In] int Index);
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
     }
 }

@@ -1,9 +1,9 @@
 using torneTec.Common.FrameComponent;
-using torneTec.QuaraRia.BaseLibraries.FrameSupport;
-using torneTec.QuaraRia.TrafficObjectManager.Properties;
+using torneTec.ModelDesk.BaseLibraries.FrameSupport;
+using torneTec.ModelDesk.TrafficObjectManager.Properties;
 using System.Collections.Generic;
 
-namespace torneTec.QuaraRia.TrafficObjectManager
+namespace torneTec.ModelDesk.TrafficObjectManager
 {
     internal static class ComponentCommands
     {

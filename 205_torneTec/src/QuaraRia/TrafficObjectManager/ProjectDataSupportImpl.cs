@@ -1,9 +1,9 @@
-using torneTec.QuaraRia.BaseLibraries.FrameSupport;
-using torneTec.QuaraRia.ProjectAccessInterfaces.Enums;
-using torneTec.QuaraRia.ProjectAccessInterfaces.Interfaces;
-using torneTec.QuaraRia.TrafficObjectManager.Messages;
-using torneTec.QuaraRia.TrafficObjectManager.Migration;
-using torneTec.QuaraRia.TrafficObjectManager.Properties;
+using torneTec.ModelDesk.BaseLibraries.FrameSupport;
+using torneTec.ModelDesk.ProjectAccessInterfaces.Enums;
+using torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces;
+using torneTec.ModelDesk.TrafficObjectManager.Messages;
+using torneTec.ModelDesk.TrafficObjectManager.Migration;
+using torneTec.ModelDesk.TrafficObjectManager.Properties;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject;
@@ -13,7 +13,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 
-namespace torneTec.QuaraRia.TrafficObjectManager
+namespace torneTec.ModelDesk.TrafficObjectManager
 {
     internal class ProjectDataSupportImpl : IDSProjectDataSupport2
     {
@@ -29,7 +29,7 @@ namespace torneTec.QuaraRia.TrafficObjectManager
             get { return FactoryManager.Instance.GetFactory<IProjectPoolAdapterHolder>().Instance; }
         }
 
-        public torneTec.QuaraRia.TrafficObjectManager.Migration.MigrationManager MigrationManager { get { return migrationManager; } }
+        public torneTec.ModelDesk.TrafficObjectManager.Migration.MigrationManager MigrationManager { get { return migrationManager; } }
 
         private readonly MigrationManager migrationManager = new();
 

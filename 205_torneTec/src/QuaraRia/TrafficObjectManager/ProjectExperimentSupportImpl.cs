@@ -1,10 +1,13 @@
+using torneTec.Common.DataTypes;
+using torneTec.Common.FrameComponent;
+using torneTec.Common.Serialization;
 using torneTec.Common.ComBase;
-using torneTec.QuaraRia.BaseLibraries.FrameSupport;
-using torneTec.QuaraRia.BaseLibraries.ProjectAccess;
-using torneTec.QuaraRia.ProjectAccessInterfaces.Enums;
-using torneTec.QuaraRia.ProjectAccessInterfaces.Interfaces;
-using torneTec.QuaraRia.TrafficObjectManagerUI;
-using torneTec.QuaraRia.TrafficObjectManagerUI.Utils;
+using torneTec.ModelDesk.BaseLibraries.FrameSupport;
+using torneTec.ModelDesk.BaseLibraries.ProjectAccess;
+using torneTec.ModelDesk.ProjectAccessInterfaces.Enums;
+using torneTec.ModelDesk.ProjectAccessInterfaces.Interfaces;
+using torneTec.ModelDesk.TrafficObjectManagerUI;
+using torneTec.ModelDesk.TrafficObjectManagerUI.Utils;
 using torneTec.ProjectExperimentInternalLib5;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject.Interfaces;
@@ -13,7 +16,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
-namespace torneTec.QuaraRia.TrafficObjectManager
+namespace torneTec.ModelDesk.TrafficObjectManager
 {
     internal class ProjectExperimentSupportImpl : IDSProjectExperimentSupport, IDSProjectManagerEvents2, IDisposable
     {
@@ -289,9 +292,9 @@ namespace torneTec.QuaraRia.TrafficObjectManager
             // Commands that were never defined are skipped, so the menu simply omits them.
             if (ComponentCommands.Commands.TryGetValue(commandId, out IFrameCommandImpl command) && command != null)
             {
-                _ = commands.Add(command.Caption);
-                _ = ids.Add(command.CommandID);
-                _ = keys.Add(0);
+                commands.Add(command.Caption);
+                ids.Add(command.CommandID);
+                keys.Add(0);
                 if (asDefault)
                 {
                     defaultValue = command.CommandID;

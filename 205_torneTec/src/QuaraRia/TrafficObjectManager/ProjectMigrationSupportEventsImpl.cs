@@ -1,13 +1,13 @@
 using torneTec.Common.Configuration;
 using torneTec.Common.ValueStore.Persistence;
-using torneTec.QuaraRia.BaseLibraries.FrameSupport;
-using torneTec.QuaraRia.TrafficObjectManager.Properties;
+using torneTec.ModelDesk.BaseLibraries.FrameSupport;
+using torneTec.ModelDesk.TrafficObjectManager.Properties;
 using torneTec.ProjectExperimentInternalLib5;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 using ProjectMigrationInterfacesLib;
 using System.IO;
 
-namespace torneTec.QuaraRia.TrafficObjectManager
+namespace torneTec.ModelDesk.TrafficObjectManager
 {
     internal class ProjectMigrationSupportEventsImpl : IDsMigrationSupportEvents
     {

@@ -320,7 +320,7 @@ namespace torneTec.ModelDesk.TestingMD {
             /// captions, IDs and keys at matching indexes, and every key is 0.
             /// </summary>
             void AddComponentCommand(ref torneTec.Common.DataTypes.IStrings commands, ref torneTec.Common.DataTypes.IStrings IDs, ref torneTec.Common.DataTypes.ILongs keys, ref string defaultValue, string commandId, bool asDefault = false) {
-                if (FrameSupport.ComponentCommands.Commands.TryGetValue(commandId, out var cmd) && cmd != null) {
+                if (ComponentCommands.Commands.TryGetValue(commandId, out var cmd) && cmd != null) {
                     commands.Add(cmd.Caption);
                     IDs.Add(cmd.CommandID);
                     keys.Add(0);

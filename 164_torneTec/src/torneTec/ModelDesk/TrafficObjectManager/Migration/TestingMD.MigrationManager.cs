@@ -28,7 +28,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Migration
       return TestingImportHostAdapter.IsFileValid(absoluteFilePath);
     }
 
-    public bool Migrate(string sourceFilePath, string targetFilePath, bool verbose)
+    public bool Migrate(string sourceFilePath, string targetFilePath, bool verbose = false)
     {
       return TestingImportHostAdapter.ConvertFile(sourceFilePath, targetFilePath, verbose);
     }

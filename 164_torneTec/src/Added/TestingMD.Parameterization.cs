@@ -1,0 +1,11 @@
+// Added by issue 34: the parameterization adapter TestingMD hands its document manager (registered in FillFactoryManager).
+using torneTec.ModelDesk.TestingMD.Data;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager;
+
+namespace torneTec.ModelDesk.TestingMD
+{
+    public partial class TestingMD
+    {
+        private IPIParameterizationAdapter piParameterizationAdapter => FactoryManager.Instance.GetFactory<IPIParameterizationAdapterHolder>().Instance;
+    }
+}

@@ -1,0 +1,9 @@
+// Added by issue 34 (059): whether the model configuration describes a usable model.
+namespace MDLDParameterizationInternalLib
+{
+    public enum ModelValidityInternal
+    {
+        mviInvalid = 0,
+        mviValid = 1
+    }
+}

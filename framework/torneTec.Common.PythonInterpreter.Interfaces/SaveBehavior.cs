@@ -1,0 +1,14 @@
+// Added by issue 34 (259 Python script management, 016 interpreter): how a Python script document saves its changes.
+namespace torneTec.Common.PythonInterpreter
+{
+    /// <summary>How a script document's changes are saved.</summary>
+    public enum SaveBehavior
+    {
+        Interactive,
+        ForceSaveAs,
+        Silent,
+        DiscardChanges,
+        Force,
+        Discard,
+    }
+}

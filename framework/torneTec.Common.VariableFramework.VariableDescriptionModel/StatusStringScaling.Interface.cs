@@ -1,0 +1,16 @@
+// Added by issue 45 (216): the contract of the status-string scaling (texts for some raw values, a polynomial for the others).
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel
+{
+    using System.Collections.Generic;
+
+    public partial interface IStatusStringScaling : IScaling
+    {
+        IPolynomialScaling PolynomialScaling { get; }
+
+        IReadOnlyList<VerbalTableEntry> Table { get; }
+    }
+
+    public partial class StatusStringScaling : IStatusStringScaling
+    {
+    }
+}

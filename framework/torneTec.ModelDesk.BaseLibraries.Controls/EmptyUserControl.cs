@@ -1,0 +1,9 @@
+// Added by issue 34 (TestingMD 164): the placeholder content of a document window until its view is set.
+using System.Windows.Controls;
+
+namespace torneTec.ModelDesk.BaseLibraries.Controls
+{
+    public class EmptyUserControl : UserControl
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces;
+
+namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
+{
+    // Added by issue 34 (059): the parameter-set configuration service of the frame.
+    public static partial class ServiceProviderAdapter
+    {
+        /// <summary>The frame's parameter-set configuration service; null while not registered.</summary>
+        public static IParametersetConfiguration ParametersetConfiguration => ServiceProvider.GetService<IParametersetConfiguration>();
+    }
+}

@@ -1,0 +1,10 @@
+// Added by issue 34 (TestingMD 164): the automation flag of a module's message manager.
+namespace torneTec.ModelDesk.BaseLibraries.MessageHandling
+{
+    public partial class MessageManager
+    {
+        public bool IsAutomated { get; set; }
+
+        public void ResetAutomationFlag() => this.IsAutomated = false;
+    }
+}

@@ -1,0 +1,12 @@
+namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
+{
+    // Added by issue 34 (205): what a component's data support reports for a file it was handed.
+
+    /// <summary>Result of adding or removing a data file.</summary>
+    public enum ProjectDataSupportResult
+    {
+        ProjectDataSupportResult_Successful = 0,
+        ProjectDataSupportResult_Failed = 1,
+        ProjectDataSupportResult_NoUpdateNeeded = 2,
+    }
+}

@@ -1,0 +1,10 @@
+using torneTec.Common.DataTypes;
+
+namespace torneTec.ProjectExperimentInternalLib5
+{
+    // Added by issue 34 (059): the project root folders of the project manager (the first is where new projects go).
+    public partial interface IDSPEProperties
+    {
+        IStrings ProjectRootDirs { get; }
+    }
+}

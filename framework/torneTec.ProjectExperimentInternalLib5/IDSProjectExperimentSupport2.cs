@@ -1,0 +1,8 @@
+namespace torneTec.ProjectExperimentInternalLib5
+{
+    /// <summary>A component's project support that also updates its items (added by issue 34).</summary>
+    public partial interface IDSProjectExperimentSupport2 : IDSProjectExperimentSupport
+    {
+        int UpdateItem(IDSNavigatorItem item);
+    }
+}

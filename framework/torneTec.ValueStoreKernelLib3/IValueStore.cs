@@ -1,0 +1,12 @@
+namespace torneTec.ValueStoreKernelLib3
+{
+    /// <summary>The values of a parameter (an array, row by row) with their dimensions.</summary>
+    public interface IValueStore
+    {
+        object Value { get; set; }
+
+        int XDimension { get; }
+
+        int YDimension { get; }
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for the running native project manager server of ModelDesk: its name, the states of its commands, its project data,
+// and the commands, wizard requests and life-cycle calls the frame forwarded to it.
+using System;
+using System.Collections.Generic;
+
+namespace MDLDProjectManagerHost.Stub
+{
+    public class ProjectManagerServer
+    {
+        public ProjectManagerServer(string name)
+        {
+            this.Name = name;
+        }
+
+        /// <summary>The server that MDLDProjectManager instances connect to; null: the component is not installed.</summary>
+        public static ProjectManagerServer Running { get; set; }
+
+        public string Name { get; }
+
+        /// <summary>The commands the server reports enabled, by the name of their query (e.g. "OnUpdateNavigateExpHome").</summary>
+        public ISet<string> EnabledCommands { get; } = new HashSet<string>();
+
+        /// <summary>The forwarded commands in order, each with the navigator item it was given (null: none).</summary>
+        public List<KeyValuePair<string, object>> Commands { get; } = new List<KeyValuePair<string, object>>();
+
+        /// <summary>The wizard purposes and help contexts asked for, and the life-cycle calls, in order.</summary>
+        public List<string> Calls { get; } = new List<string>();
+
+        /// <summary>The project data the server keeps; written to and read from the project file.</summary>
+        public string ProjectData { get; set; }
+
+        /// <summary>How the server handles a missing file, by navigator item; items not listed: 0 (not handled).</summary>
+        public IDictionary<object, int> MissingFileHandling { get; } = new Dictionary<object, int>();
+
+        /// <summary>The owner handed over by ConnectToOtherComponents, until the connections are removed.</summary>
+        public object Owner { get; set; }
+    }
+}
