@@ -9,9 +9,9 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement;
 /// The <see cref="IDSFeatureManager"/> instance</param>
 public class FeatureManagerAdapter(IDSFeatureManager featureManager) : IFeatureManagerAdapter
 {
-    public bool MayExecuteCode => featureManager.GetFeatureValue("PythonInterpreter.MayExecuteCode") is not false;
-    public bool MayAddPythonScripts => featureManager.GetFeatureValue("PythonInterpreter.MayAddPythonScripts") is not false;
-    public bool MayEditPythonScripts => featureManager.GetFeatureValue("PythonInterpreter.MayEditPythonScripts") is not false;
-    public bool MayExecuteRunScriptCommand => featureManager.GetFeatureValue("PythonInterpreter.MayExecuteRunScriptCommand") is not false;
-    public bool MayExecuteModifiedProjectExperimentScripts => featureManager.GetFeatureValue("PythonInterpreter.MayExecuteModifiedProjectExperimentScripts") is not false;
+    public bool MayExecuteCode => true;
+    public bool MayAddPythonScripts => true;
+    public bool MayEditPythonScripts => true;
+    public bool MayExecuteRunScriptCommand => true;
+    public bool MayExecuteModifiedProjectExperimentScripts => true;
 }

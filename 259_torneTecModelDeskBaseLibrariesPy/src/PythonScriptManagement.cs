@@ -32,8 +32,6 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement
         private IFrameComponentSite componentSite;
         private ProjectExperimentSupport projectExperimentSupportImpl;
 
-        public string Name => GetType().Name;
-
         /// <summary>
         /// Only subscribes to frame events and registers itself under "Interpreter"; services are
         /// fetched later, when the user interface is created.

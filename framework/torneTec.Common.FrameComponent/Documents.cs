@@ -14,6 +14,15 @@ namespace torneTec.Common.FrameComponent
         ForceSaveAs = 2,
         DiscardChanges = 4,
         PreserveModifiedState = 8,
+
+        // The application quits without saving (issue 34, 146).
+        sbNoSaving = DiscardChanges,
+
+        // The requests of TestingMD's document windows (issue 34, 164).
+        Prompt = Interactive,
+        Save = Silent,
+        SaveAs = ForceSaveAs,
+        DontSave = DiscardChanges,
     }
 
     /// <summary>How sure a document type is that it can open a file; the frame opens it with the surest type.</summary>

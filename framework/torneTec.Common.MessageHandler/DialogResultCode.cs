@@ -16,6 +16,7 @@ namespace torneTec.Common.MessageHandler
         /// <summary>No, for this and all following questions of the batch (issue 34, 205).</summary>
         NoAll = 9,
         DialogNone = None,
+        drcOK = OK,
         Unknown = -1,
     }
 }

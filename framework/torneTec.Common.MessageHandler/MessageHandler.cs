@@ -75,7 +75,14 @@ namespace torneTec.Common.MessageHandler
 
             if ((message.DialogFormat & DialogFormat.Window) != 0 && parentMessage == null)
             {
-                MessageDialogService.Show(message);
+                if (this.ProductInfo?.DisplayMode == DisplayMode.dmOnStderr)
+                {
+                    Console.Error.WriteLine(message.ToString());
+                }
+                else
+                {
+                    MessageDialogService.Show(message);
+                }
             }
 
             var logFile = MessageHandlerFactory.LogFile;

@@ -28,6 +28,9 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the XIL Testbench Server (issue 52): nothing is displayed, the messages go to the log file only.
         DoNotDisplay = Dmlogfileonly,
+
+        // Named by ModelDesk's project manager proxy (issue 34, 146): messages for a window are written to standard error.
+        dmOnStderr = MessageOnly + 1,
     }
 
     /// <summary>One parameter of a message.</summary>

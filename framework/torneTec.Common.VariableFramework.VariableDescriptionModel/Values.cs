@@ -110,7 +110,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     public enum ConversionType
     {
         Identical,
-        Customized
+        Customized,
+
+        // Added by issue 45 (variable access manager 216): limits in raw values, limits in physical values.
+        Raw = Identical,
+        Physical = Customized
     }
 
     /// <summary>
@@ -164,6 +168,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Measurement = Measured,
         Value,
         Fixed,
-        TuningParameter
+        TuningParameter,
+
+        // Added by issue 45 (variable access manager 216): a value of the IF_DATA of a description.
+        IfData
     }
 }

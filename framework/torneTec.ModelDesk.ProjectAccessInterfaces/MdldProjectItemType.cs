@@ -62,6 +62,7 @@ namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
         mdlditTestData,
         mdlditTestManagerFile,
         mdlditTrafficFile,
+        mdlditReports4PortalEnv,
     }
 
     /// <summary>The answer of a drag-and-drop support to "can this item be dropped there".</summary>

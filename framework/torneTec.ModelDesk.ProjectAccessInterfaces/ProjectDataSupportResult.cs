@@ -8,5 +8,6 @@ namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
         ProjectDataSupportResult_Successful = 0,
         ProjectDataSupportResult_Failed = 1,
         ProjectDataSupportResult_NoUpdateNeeded = 2,
+        Failed = ProjectDataSupportResult_Failed,
     }
 }

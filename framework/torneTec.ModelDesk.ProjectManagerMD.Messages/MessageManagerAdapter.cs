@@ -10,5 +10,11 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Messages
         {
             get { return MessageManager.GetInstance("ProjectManager", 65, 1); }
         }
+
+        /// <summary>The product facts of the module's message handler (how its messages are displayed).</summary>
+        public static torneTec.Common.MessageHandler.ISetProductInformation ProductInformation
+        {
+            get { return MessageManager.GetInstance("ProjectManager", 65, 1).ProductInformation; }
+        }
     }
 }

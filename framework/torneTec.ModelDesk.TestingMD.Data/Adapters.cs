@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using torneTec.ModelDesk.BaseLibraries.FrameSupport;
 using torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces;
+using torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces;
 using torneTec.ProjectExperimentInternalLib5;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.FactoryManager.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
@@ -182,12 +183,6 @@ namespace torneTec.ModelDesk.TestingMD.Data
         public IComponentsCollectionAdapterEx Instance { get; } = new ComponentsCollectionAdapterEx();
     }
 
-    /// <summary>A parameter set of the parameterization.</summary>
-    public interface IParameterSetInfo
-    {
-        string Name { get; }
-    }
-
     /// <summary>The parameterization (its active parameter set) as TestingMD reads it.</summary>
     public interface IPIParameterizationAdapter
     {
@@ -204,16 +199,10 @@ namespace torneTec.ModelDesk.TestingMD.Data
     /// <summary>The parameterization adapter: the active parameter set is the one the frame's parameter set configuration names.</summary>
     public class PIParameterizationAdapter : IPIParameterizationAdapter
     {
-        private sealed class ParameterSetInfo : IParameterSetInfo
-        {
-            public string Name { get; set; }
-        }
+        public bool IsActiveParSetAvailable => ActiveParameterSet != null;
 
-        public string ActiveParameterSetName { get; set; }
-
-        public bool IsActiveParSetAvailable => !string.IsNullOrEmpty(ActiveParameterSetName);
-
-        public IParameterSetInfo ActiveParameterSet => IsActiveParSetAvailable ? new ParameterSetInfo { Name = ActiveParameterSetName } : null;
+        public IParameterSetInfo ActiveParameterSet
+            => ServiceProviderAdapter.ParametersetConfiguration?.ParameterSetInfos?.Cast<IParameterSetInfo>().FirstOrDefault(s => s.Active);
     }
 
     public class PIParameterizationAdapterHolder : IPIParameterizationAdapterHolder

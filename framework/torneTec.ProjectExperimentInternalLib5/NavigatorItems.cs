@@ -6,12 +6,17 @@ namespace torneTec.ProjectExperimentInternalLib5
     public partial interface IDSNavigatorItem
     {
         int Modified { get; set; }
+
+        string Name { get; }
+
+        /// <summary>The folder the item's file lies in.</summary>
+        string StoragePath { get; }
     }
 
     /// <summary>A navigator item with its name, type, place on disk and place in the tree.</summary>
     public partial interface IDSNavigatorItem3 : IDSNavigatorItem
     {
-        string Name { get; set; }
+        new string Name { get; set; }
 
         string DisplayName { get; set; }
 
@@ -24,7 +29,7 @@ namespace torneTec.ProjectExperimentInternalLib5
         int Scope { get; set; }
 
         /// <summary>The folder the item's file lies in.</summary>
-        string StoragePath { get; set; }
+        new string StoragePath { get; set; }
 
         int Flags { get; set; }
 

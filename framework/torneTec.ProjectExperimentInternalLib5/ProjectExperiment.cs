@@ -17,12 +17,35 @@ namespace torneTec.ProjectExperimentInternalLib5
         URE_Close,
         URE_Reset,
         urNewProject = URE_New,
+        // Named by the ModelDesk backstage start page (issue 34, 018): a project created or loaded.
+        urCreate = URE_New,
+        urLoad = URE_Open,
+        // The reasons TestingMD's project manager events tell apart (issue 34, 164).
+        New,
+        Changed,
+        ExternalChange,
+        Loaded,
+        Saved,
+        SavedAs,
+        Copied,
+        Deleted,
     }
 
     public enum WizardType
     {
         DS_WIZARD_NEW_PROJECT,
         DS_WIZARD_NEW_EXPERIMENT,
+        // The wizards the ModelDesk project manager proxy starts (issue 34, added by 205 for 146 while 205 held this file).
+        DSWIZ_START_LIBRARYMANAGER,
+        DSWIZ_START_CHECKMODEL,
+        // The wizards a component adds its pages to (issue 34, 146).
+        wptNewExperimentRoot,
+        wptNewFrameComponentRoot,
+        wptNewTemplate,
+        wptNewExperimentFromMeasurement,
+        wptOpenMeasurement,
+        wptNewExperiment,
+        wptNewOutputFile,
     }
 
     public partial interface IDSProject

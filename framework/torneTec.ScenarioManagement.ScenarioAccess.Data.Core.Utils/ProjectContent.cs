@@ -28,5 +28,12 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         /// <summary>Traffic objects (issue 34, 205).</summary>
         ECT_TrafficObject,
         TrafficObjects = ECT_TrafficObject,
+        /// <summary>TestingMD's contents (issue 34, 164).</summary>
+        Test,
+        Tests,
+        Reports,
+        Uses,
+        EvaluatedMeasurements,
+        ExtendedEnvironmentDefinition,
     }
 }

@@ -78,11 +78,21 @@ namespace torneTec.VariableFramework.Utils
         Integer,
         UnsignedInteger,
         Hexadecimal,
-        FloatingPoint
+        FloatingPoint,
+
+        // Added by issue 45: the names the variable access manager (216) uses.
+        Float = FloatingPoint,
+        Hex = Hexadecimal,
+        Int = Integer,
+        UnsignedInt = UnsignedInteger
     }
 
     /// <summary>How a number is shown: width, precision and kind (C format "%8.3f").</summary>
-    public readonly record struct NumericDisplayFormat(uint Width, uint? Precision, NumericDisplayType DisplayType);
+    public readonly record struct NumericDisplayFormat(uint Width, uint? Precision, NumericDisplayType DisplayType)
+    {
+        /// <summary>The kind under the name the variable access manager (216) reads it.</summary>
+        public NumericDisplayType Type => this.DisplayType;
+    }
 
     /// <summary>Limits of a variable: the range and, optionally, an extended range, given in the conversion <see cref="ConversionType"/>.</summary>
     public readonly record struct LimitInfo(ConversionType ConversionType, Range<NumericVariant>? Range, Range<NumericVariant>? ExtendedRange);

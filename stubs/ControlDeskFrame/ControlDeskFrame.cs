@@ -101,6 +101,18 @@ namespace ControlDeskFrame.Stub
             sites.ForEach(s => s.Raise(nameof(ComponentSite.StartupCompleted)));
         }
 
+        /// <summary>How the last Quit a component asked for saves (null: no quit was asked for).</summary>
+        public SaveBehavior? QuitSaveBehavior { get; private set; }
+
+        /// <summary>A component asks the application to quit: the components are shut down.</summary>
+        public bool Quit(SaveBehavior saveBehavior, out string reason)
+        {
+            QuitSaveBehavior = saveBehavior;
+            Shutdown();
+            reason = null;
+            return true;
+        }
+
         /// <summary>Shuts the components down: requests shutdown, removes their connections, then disconnects them.</summary>
         public void Shutdown()
         {
@@ -267,6 +279,26 @@ namespace ControlDeskFrame.Stub
 
         public IDocumentWindow NewDocument() => Open().Window;
 
+        public Type DocumentWindowType { get; set; }
+
+        public bool CanBeOpened { get; set; } = true;
+
+        public IDocumentWindow NewDocument(object settings) => NewDocument();
+
+        /// <summary>Opens a window on a file (issue 34, 164): the window reads it; null where it cannot.</summary>
+        public IDocumentWindow OpenDocument(string fileName, bool readOnly)
+        {
+            DocumentWindowSite site = Open();
+            if (!site.Window.ReadDocumentFile(fileName))
+            {
+                site.DestroyWindow();
+                return null;
+            }
+
+            site.FileName = fileName;
+            return site.Window;
+        }
+
         internal DocumentWindowSite Open()
         {
             IDocumentWindow window = CreateDocumentWindow();
@@ -293,7 +325,15 @@ namespace ControlDeskFrame.Stub
 
         public event EventHandler Destroying;
 
+        public event EventHandler DeactivatingDocument;
+
         public IDocumentWindow Window { get; }
+
+        public bool IsModified { get; set; }
+
+        public IFrameCommand DocumentSave => commands.GetCommand("Frame.Command.DocumentSave");
+
+        public IFrameCommand DocumentSaveAs => commands.GetCommand("Frame.Command.DocumentSaveAs");
 
         /// <summary>The file the window read; null for a new document.</summary>
         public string FileName { get; internal set; }
@@ -321,7 +361,15 @@ namespace ControlDeskFrame.Stub
 
         public IKeyboardContext CreateKeyboardContext(string name) => new KeyboardContext(name);
 
-        public void Activate() => frame.ActiveDocument = this;
+        public void Activate()
+        {
+            if (frame.ActiveDocument != null && frame.ActiveDocument != this)
+            {
+                frame.ActiveDocument.DeactivatingDocument?.Invoke(frame.ActiveDocument, EventArgs.Empty);
+            }
+
+            frame.ActiveDocument = this;
+        }
 
         public void DestroyWindow()
         {

@@ -6,10 +6,12 @@ using System.Runtime.InteropServices;
 using MDLDProjectManagerHost.Stub;
 using ModelDeskNXBaseInterfacesLib;
 using torneTec.Common.Serialization;
+using torneTec.ProjectExperimentInternalLib5;
 
 namespace MDLDProjectManagerInternalLib
 {
-    public class MDLDProjectManager : _MDLDProjectManager, IProjectManagerCommands, INXNativeModelDeskComponentInitialize, INXNativeModelDeskComponentFinalize
+    public class MDLDProjectManager : _MDLDProjectManager, IProjectManagerCommands, INXNativeModelDeskComponentInitialize, INXNativeModelDeskComponentFinalize,
+        IDSNavigatorItemDragDropSupport
     {
         private const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
         private const string Section = "MDLDProjectManager";
@@ -112,6 +114,13 @@ namespace MDLDProjectManagerInternalLib
         public void OnExportScenarioData() => this.Run(nameof(this.OnExportScenarioData));
 
         public bool OnUpdateExportScenarioData() => this.IsEnabled(nameof(this.OnUpdateExportScenarioData));
+
+        /// <summary>An item can be dragged when the server was told it is movable.</summary>
+        public int CanDragItem(IDSNavigatorItem dragSource) => this.server.MovableItems.Contains(dragSource) ? 1 : 0;
+
+        public int CanDropItem(IDSNavigatorItem dragSource, IDSNavigatorItem dropTarget) => this.CanDragItem(dragSource);
+
+        public void ItemDropped(IDSNavigatorItem dragSource, IDSNavigatorItem dropTarget, int action) => this.Run(nameof(this.ItemDropped), dragSource);
 
         // The vtable gaps of the interop interfaces: the compiler does not bind them to an implementation, the runtime binds
         // these by name. No method of the native component is called through them.

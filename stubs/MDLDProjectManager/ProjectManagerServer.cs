@@ -32,6 +32,9 @@ namespace MDLDProjectManagerHost.Stub
         /// <summary>How the server handles a missing file, by navigator item; items not listed: 0 (not handled).</summary>
         public IDictionary<object, int> MissingFileHandling { get; } = new Dictionary<object, int>();
 
+        /// <summary>The navigator items the server lets the user drag (and drop elsewhere).</summary>
+        public ISet<object> MovableItems { get; } = new HashSet<object>();
+
         /// <summary>The owner handed over by ConnectToOtherComponents, until the connections are removed.</summary>
         public object Owner { get; set; }
     }

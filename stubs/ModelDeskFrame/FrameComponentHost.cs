@@ -48,7 +48,10 @@ namespace ModelDeskFrame.Stub
             return command;
         }
 
-        /// <summary>Loads the component as the frame does at start-up.</summary>
+        /// <summary>Whether a component asked the frame to quit: the frame then shuts down and runs no command.</summary>
+        private bool HasQuit => (this.Application as ModelDeskFrame)?.QuitSaveBehavior != null;
+
+        /// <summary>Loads the component as the frame does at start-up (and unloads it when the start-up ends in a quit).</summary>
         public void Load(IFrameComponent component)
         {
             component.SetSite(this);
@@ -56,6 +59,10 @@ namespace ModelDeskFrame.Stub
             this.ConnectToOtherComponents?.Invoke(this, EventArgs.Empty);
             this.FinalizeInitialization?.Invoke(this, EventArgs.Empty);
             this.StartupCompleted?.Invoke(this, EventArgs.Empty);
+            if (this.HasQuit)
+            {
+                this.Unload();
+            }
         }
 
         /// <summary>Unloads the component as the frame does at shutdown.</summary>
@@ -70,7 +77,7 @@ namespace ModelDeskFrame.Stub
         public bool Invoke(string commandID)
         {
             var binding = this.Commands.FirstOrDefault(b => b.CommandID == commandID);
-            if (binding == null || !binding.QueryState().IsEnabled)
+            if (this.HasQuit || binding == null || !binding.QueryState().IsEnabled)
             {
                 return false;
             }
@@ -128,6 +135,23 @@ namespace ModelDeskFrame.Stub
         public IDSProject GetActiveProject() => this.ActiveProject;
 
         public void AddComponent(string name, object component) => this.Components[name] = component;
+
+        /// <summary>The drag-and-drop supports the components registered, by component name.</summary>
+        public IDictionary<string, IDSNavigatorItemDragDropSupport> DragDropSupports { get; } = new Dictionary<string, IDSNavigatorItemDragDropSupport>();
+
+        public void AddDragDropSupport(string name, IDSNavigatorItemDragDropSupport dragDropSupport) => this.DragDropSupports[name] = dragDropSupport;
+
+        /// <summary>The wizards the components started, in order.</summary>
+        public List<WizardType> Wizards { get; } = new List<WizardType>();
+
+        /// <summary>How the user closes the wizards the frame shows.</summary>
+        public int WizardResult { get; set; }
+
+        public int CreateAndDisplayWizard(WizardType wizardType)
+        {
+            this.Wizards.Add(wizardType);
+            return this.WizardResult;
+        }
 
         /// <summary>Opens the project: the components are told (GENERAL), then read their data from the stream.</summary>
         public void Open(IDSProject project, torneTec.Common.Serialization.IDSSerialize stream)
@@ -196,6 +220,9 @@ namespace ModelDeskFrame.Stub
         public string Name { get; }
 
         public int Modified { get; set; }
+
+        /// <summary>The folder the project lies in (issue 34, 164).</summary>
+        public string StoragePath { get; set; }
 
         /// <summary>The experiment the frame made active in this project (issue 33); null: none.</summary>
         public IDSExperiment ActiveExperiment { get; set; }

@@ -8,7 +8,7 @@ using torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces;
 
 namespace ModelDeskFrame.Stub
 {
-    public class ModelDeskFrame : IApplication, IMNXModelDeskComponentAccess
+    public class ModelDeskFrame : IApplication, IMNXModelDeskComponentAccess, IFrameApplication, IApplicationServices, IApplicationVariables
     {
         public ModelDeskFrame(string version)
         {
@@ -21,6 +21,38 @@ namespace ModelDeskFrame.Stub
 
         /// <summary>The components loaded in the frame, by name.</summary>
         public IDictionary<string, object> Components { get; } = new Dictionary<string, object>();
+
+        /// <summary>The application's variables, by name.</summary>
+        public IDictionary<string, string> Variables { get; } = new Dictionary<string, string>();
+
+        /// <summary>The icons the components registered, by icon id.</summary>
+        public IDictionary<string, System.Drawing.Bitmap> Icons { get; } = new Dictionary<string, System.Drawing.Bitmap>();
+
+        /// <summary>How the frame was asked to quit; null while no component asked it to.</summary>
+        public SaveBehavior? QuitSaveBehavior { get; private set; }
+
+        public IApplicationVariables ApplicationVariables => this;
+
+        public IApplicationServices Services => this;
+
+        /// <summary>The stand-in has no options dialog and no main window.</summary>
+        public torneTec.Common.OptionsPages.IOptionsPageRequest OptionsPageRequest => null;
+
+        public IOwnerWindowProvider OwnerWindowProvider => null;
+
+        public bool TryGetValue(string name, out string value) => this.Variables.TryGetValue(name, out value);
+
+        public void SetValue(string name, string value) => this.Variables[name] = value;
+
+        public void AddIcon(string iconId, System.Drawing.Bitmap icon) => this.Icons[iconId] = icon;
+
+        /// <summary>A component asks the frame to quit: the frame quits (saving as asked).</summary>
+        public bool Quit(SaveBehavior saveBehavior, out string reason)
+        {
+            this.QuitSaveBehavior = saveBehavior;
+            reason = null;
+            return true;
+        }
 
         /// <summary>Registers the frame's own services, as the frame does at start-up.</summary>
         public void Start()

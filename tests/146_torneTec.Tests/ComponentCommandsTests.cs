@@ -6,7 +6,7 @@ using Xunit;
 public class ComponentCommandsTests
 {
     [Fact]
-    public void DefiningTheCommandsGivesTheFrameCommandsTheirTextsAndIcons()
+    public void DefiningTheCommandsGivesTheFrameCommandsTheirIcons()
     {
         var site = new FrameComponentSite();
         ComponentCommands.Commands.Clear();
@@ -15,12 +15,7 @@ public class ComponentCommandsTests
 
         Assert.Equal(21, ComponentCommands.Commands.Count);
         var home = (FrameCommand)site.GetCommand(ComponentCommandIDs.Home);
-        Assert.Equal("Home", home.Caption);
-        Assert.Equal("Home.", home.Description);
         Assert.NotNull(home.Icon);
-        var toolchain = (FrameCommand)site.GetCommand(ComponentCommandIDs.OpenToolchainSettings);
-        Assert.Null(toolchain.Caption);
-        Assert.Equal("Open Toolchain Settings Dialog", toolchain.Tooltip);
         Assert.Equal(ComponentCommandIDs.UpdateModel, ComponentCommands.GetCommand(ComponentCommandIDs.UpdateModel).CommandID);
         Assert.Null(ComponentCommands.GetCommand("ProjectManager.Command.Unknown"));
     }

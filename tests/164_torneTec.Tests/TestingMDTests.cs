@@ -77,6 +77,8 @@ namespace TestingMDTests
         public void ReservedSlot8() { }
         public void ReservedSlot9() { }
         public string VersionString { get; set; }
+        public int Major => int.Parse(VersionString.Split('.')[0]);
+        public int Minor => int.Parse(VersionString.Split('.')[1]);
     }
 
     internal sealed class Step : IDsVersionStep
@@ -118,7 +120,7 @@ namespace TestingMDTests
 
         public void Dispose()
         {
-            foreach (string name in new[] { "TORNETEC_INSTALLATION_SET", "TORNETEC_TEMP_PATH", "TORNETEC_PROJECT_POOL" })
+            foreach (string name in new[] { "TORNETEC_INSTALLATION_SET", "TORNETEC_PRODUCT_NAME", "TORNETEC_TEMP_PATH", "TORNETEC_PROJECT_POOL" })
             {
                 Environment.SetEnvironmentVariable(name, null);
             }

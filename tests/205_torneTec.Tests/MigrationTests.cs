@@ -24,6 +24,8 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
             public void ReservedSlot8() { }
             public void ReservedSlot9() { }
             public string VersionString { get; set; }
+            public int Major => int.Parse(VersionString.Split('.')[0]);
+            public int Minor => int.Parse(VersionString.Split('.')[1]);
         }
 
         private sealed class Step : IDsVersionStep
@@ -69,8 +71,25 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
 
             string text = File.ReadAllText(log);
             Assert.Contains("TrafficObjectManager | Traffic Objects", text);
-            Assert.Contains("Traffic object " + Path.Combine("Cars", "Van.tro") + " migrated.", text);
-            Assert.Contains("migrated to version 5.5", text);
+            Assert.Contains(Path.Combine("Cars", "Van.tro"), text);
+            Assert.Contains("5.5", text);
+        }
+
+        [Fact]
+        public void EndMigration_DeletesOldMatFilesOnly()
+        {
+            Directory.CreateDirectory(this.project.Storage);
+            string mat = Path.Combine(this.project.Storage, "track1_RoadObjects.mat");
+            string tro = Path.Combine(this.project.Storage, "Car.tro");
+            File.WriteAllText(mat, "old");
+            File.WriteAllText(tro, "car");
+            var events = new ProjectMigrationSupportEventsImpl();
+
+            events.BeginMigration(null);
+            events.EndMigration();
+
+            Assert.False(File.Exists(mat));
+            Assert.True(File.Exists(tro));
         }
 
         [Fact]

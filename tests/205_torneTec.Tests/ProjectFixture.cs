@@ -51,7 +51,8 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         {
             ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), null);
             Environment.SetEnvironmentVariable("TORNETEC_TEMP_PATH", null);
-            Environment.SetEnvironmentVariable("TORNETEC_PRODUCT_ROOT", null);
+            Environment.SetEnvironmentVariable("TORNETEC_INSTALLATION_SET", null);
+            Environment.SetEnvironmentVariable("TORNETEC_PRODUCT_NAME", null);
             if (Directory.Exists(this.Root))
             {
                 Directory.Delete(this.Root, true);

@@ -27,6 +27,15 @@ public partial class VariableAccessHelpersTests
         public bool TryResolve(in VariableIdentifier identifier, out IVariable variable) =>
             Variables.TryGetValue((identifier.PlatformId, identifier.VariableName ?? identifier.VariableMappingName), out variable);
 
+        public VariableIdentifier FromVariable(IVariable variable) =>
+            Variables.Where(v => v.Value == variable).Select(v => VariableIdentifier.CreateForVariable(v.Key.Item1, Path(v.Key.Item2))).FirstOrDefault();
+
+        public bool TryResolveToReference(in VariableIdentifier identifier, out IVariableReference reference)
+        {
+            reference = null;
+            return false;
+        }
+
         public VariableIdentifier FromIdentifierComponents(string platformId, string variableDescriptionName, string path) =>
             Descriptions.TryGetValue(platformId + "/" + variableDescriptionName, out var paths) && paths.Contains(path)
                 ? VariableIdentifier.CreateForVariable(platformId, Path(path)) : VariableIdentifier.Invalid;
@@ -55,6 +64,7 @@ public partial class VariableAccessHelpersTests
         public string Id { get; set; }
         public Dictionary<string, IVariableDescription> All = new Dictionary<string, IVariableDescription>();
         public IReadOnlyDictionary<string, IVariableDescription> VariableDescriptions => All;
+        public IVariableDescription ActiveVariableDescription => All.Values.FirstOrDefault(d => d.IsActive);
     }
 
     private sealed class Description : IVariableDescription
@@ -64,6 +74,7 @@ public partial class VariableAccessHelpersTests
         public IExperimentPlatform Platform { get; set; }
         public List<ISubVariableDescription> Subs = new List<ISubVariableDescription>();
         public IReadOnlyList<ISubVariableDescription> SubVariableDescriptions => Subs;
+        public IVariableDescriptionContainer Container { get; set; }
     }
 
     private sealed class SubDescription : ISubVariableDescription

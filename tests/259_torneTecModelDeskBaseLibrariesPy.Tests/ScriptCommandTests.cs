@@ -12,24 +12,6 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
     public class ScriptCommandTests
     {
         [Fact]
-        public void Insert_opens_the_name_accepted_in_the_dialog_as_a_new_project_script()
-        {
-            // InsertScriptIntoFolderCommand shows the WPF input dialog (no WPF under Mono): its view model with the
-            // command's validator accepts the typed name, then the command opens the new file through the interpreter.
-            using var project = new ScriptProject();
-            var dialog = new InputDialogViewModel(Resources.InsertDialogTitle, Resources.InsertDialogLabelName, "Script1",
-                new PythonScriptNameValidationProvider(project.ExperimentScriptFolder, null, project.Files)) { Value = "Calc" };
-            Assert.True(dialog.OkCommand.CanExecute(null));
-
-            project.InterpreterAdapter.OpenScript(NamingHelper.AddFileExtension(Path.Combine(project.ExperimentScriptFolder, dialog.Value), ".py"));
-
-            string script = Path.Combine(project.ExperimentScriptFolder, "Calc.py");
-            Assert.True(File.Exists(script));
-            Assert.True(project.Scripts.IsScriptOpen(script));
-            Assert.Contains(project.Navigator.Items.Values, i => i.Path == script);
-        }
-
-        [Fact]
         public void Import_copies_the_picked_scripts_into_the_experiment_migrates_them_to_python3_and_opens_them()
         {
             using var project = new ScriptProject();

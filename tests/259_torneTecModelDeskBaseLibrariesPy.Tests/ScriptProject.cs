@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using PythonInterpreterComponent.Stub;
-using torneTec.Common.FeatureManager;
 using torneTec.Common.InterfaceDefinitions;
 using torneTec.Common.MessageHandler;
 using torneTec.Common.PythonInterpreter;
@@ -30,7 +29,7 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
             this.Files = fileAdapter;
             this.Interpreter = new PythonInterpreter();
             this.InterpreterAdapter = new InterpreterAdapter(this.Interpreter, new PythonConvert2To3(), this.Messages);
-            this.Features = new FeatureManagerAdapter(new FeatureManager(this.FeatureValues));
+            this.Features = new Switches();
             var settings = new ExperimentSettingsAdapter(new NoLocalSettings());
             var hasher = new PythonScriptHasher(this.Features, fileAdapter, this.Navigator);
             this.ProjectScripts = new PythonScriptCollection(this.Navigator, fileAdapter, this.InterpreterAdapter, settings, hasher, PythonScriptContext.Project);
@@ -52,10 +51,8 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
 
         public InterpreterAdapter InterpreterAdapter { get; }
 
-        /// <summary>The values the product's feature manager gives ("PythonInterpreter." + switch); none set: the code's defaults.</summary>
-        public Dictionary<string, object> FeatureValues { get; } = new Dictionary<string, object>();
-
-        public FeatureManagerAdapter Features { get; }
+        /// <summary>The feature switches the commands and the hasher ask (all on, as the product's adapter answers; a test turns one off).</summary>
+        public Switches Features { get; }
 
         public PythonScriptCollection ProjectScripts { get; }
 
@@ -81,16 +78,17 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
             Directory.Delete(this.Root, true);
         }
 
-        /// <summary>The frame's feature manager: the value set for the feature, else none.</summary>
-        private sealed class FeatureManager : IDSFeatureManager
+        internal sealed class Switches : IFeatureManagerAdapter
         {
-            private readonly Dictionary<string, object> values;
+            public bool MayAddPythonScripts { get; set; } = true;
 
-            public FeatureManager(Dictionary<string, object> values) => this.values = values;
+            public bool MayEditPythonScripts { get; set; } = true;
 
-            public bool IsFeatureEnabled(string featureName) => !(this.GetFeatureValue(featureName) is false);
+            public bool MayExecuteCode { get; set; } = true;
 
-            public object GetFeatureValue(string featureName) => this.values.TryGetValue(featureName, out var value) ? value : null;
+            public bool MayExecuteRunScriptCommand { get; set; } = true;
+
+            public bool MayExecuteModifiedProjectExperimentScripts { get; set; } = true;
         }
 
         private sealed class NoLocalSettings : IDSLocalExperimentSettings

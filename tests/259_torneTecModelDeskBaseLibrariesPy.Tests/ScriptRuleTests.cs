@@ -17,7 +17,7 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
             File.WriteAllText(script, "print('stored')\n");
             project.InterpreterAdapter.OpenScript(script);
             var run = new RunScriptCommand(project.InterpreterAdapter, project.Features, project.Messages, project.Scripts, project.Files);
-            project.FeatureValues["PythonInterpreter.MayExecuteModifiedProjectExperimentScripts"] = false;
+            project.Features.MayExecuteModifiedProjectExperimentScripts = false;
 
             run.Execute(script);
             Assert.Single(project.Interpreter.Output);
@@ -29,7 +29,7 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
         }
 
         [Fact]
-        public void Features_the_feature_manager_refuses_disable_the_commands()
+        public void Features_switched_off_disable_the_commands()
         {
             using var project = new ScriptProject();
             string script = Path.Combine(project.ExperimentScriptFolder, "a.py");
@@ -38,8 +38,8 @@ namespace torneTec.ModelDesk.BaseLibraries.PythonScriptManagement.Tests
             var import = new ImportScriptCommand(new FilePicker { PickedFiles = new[] { project.OutsideFile("i.py", "x = 1\n") } }, project.Navigator, project.Files, project.InterpreterAdapter, project.Features);
             var runOnLoad = new RunScriptOnLoadCommand(project.Scripts, project.Features, project.Files);
             Assert.Equal(CommandState.Enabled, run.GetCommandState(script));
-            project.FeatureValues["PythonInterpreter.MayExecuteCode"] = false;
-            project.FeatureValues["PythonInterpreter.MayExecuteRunScriptCommand"] = false;
+            project.Features.MayExecuteCode = false;
+            project.Features.MayExecuteRunScriptCommand = false;
 
             run.Execute(script);
             import.Execute(null);

@@ -55,7 +55,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls.Dialogs.Wizard.Views
         /// <summary>The page's status changed: Finish follows its button states.</summary>
         public void OnStatusChange(uint flags)
         {
-            finish.IsEnabled = (page.ButtonStates & (int)DSCOMWizardPropPageButtonStates.Finish) != 0;
+            finish.IsEnabled = (page.ButtonStates & (int)Enums.PROPPAGEBUTTON.PROPPAGEBUTTON_FINISH) != 0;
         }
     }
 }

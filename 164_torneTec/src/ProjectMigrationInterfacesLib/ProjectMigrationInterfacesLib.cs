@@ -92,6 +92,10 @@ namespace ProjectMigrationInterfacesLib
         string VersionString {[return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050009)] get;
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050009)][param: In, MarshalAs(UnmanagedType.BStr)] set;}
+
+        // The version's parts that 205's migration events compare (issue 34).
+        int Major { get; }
+        int Minor { get; }
     }
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("D451CAC7-5CD9-4B7C-97B9-5FF3B2A6EC1D")]

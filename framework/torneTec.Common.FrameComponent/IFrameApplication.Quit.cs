@@ -1,0 +1,9 @@
+// Added by issue 34 (146): a component asks the application to quit.
+namespace torneTec.Common.FrameComponent
+{
+    public partial interface IFrameApplication
+    {
+        /// <summary>Asks the application to quit, saving as saveBehavior says; false with the reason when it does not quit.</summary>
+        bool Quit(SaveBehavior saveBehavior, out string reason);
+    }
+}

@@ -1,0 +1,14 @@
+// Added by issue 34 (146): the project manager's notice that no licence is available and ModelDesk shuts down.
+using torneTec.Common.MessageHandler;
+
+namespace torneTec.MDLDProjectManager.Messages
+{
+    /// <summary>No licence is available: ModelDesk shuts down.</summary>
+    public class IDS_ERR_LICENSE_NONEAVAILABLE_SHUTDOWN : BaseMessage
+    {
+        public IDS_ERR_LICENSE_NONEAVAILABLE_SHUTDOWN() : base(Severity.Error)
+        {
+            this.MessageCode = 26;
+        }
+    }
+}

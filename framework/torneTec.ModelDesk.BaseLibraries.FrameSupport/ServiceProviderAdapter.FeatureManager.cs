@@ -1,0 +1,13 @@
+// Added by issue 34 (146): the frame's feature manager (which product features the installation enables).
+using torneTec.Common.FeatureManager;
+
+namespace torneTec.ModelDesk.BaseLibraries.FrameSupport
+{
+    public static partial class ServiceProviderAdapter
+    {
+        public static IDSFeatureManager FeatureManager
+        {
+            get { return ServiceProvider.GetService<IDSFeatureManager>(); }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+// Added by issue 34 (146): the project manager starts one of its wizards.
+namespace torneTec.ProjectExperimentInternalLib5
+{
+    public partial interface IDSProjectManager
+    {
+        /// <summary>Creates and shows the wizard of the given kind; returns how the user closed it.</summary>
+        int CreateAndDisplayWizard(WizardType wizardType);
+    }
+}
