@@ -36,7 +36,7 @@ namespace torneTec.ModelDesk.ProjectManagerMD.Controls
         /// <summary>
         /// Standard ctor.
         /// </summary>
-        public AddChooseModelObject(bool newExperiment)
+        public AddChooseModelObject(bool newExperiment = false)
         {
             // The flag is stored and handed to the wizard page each time GetPages enumerates.
             this.newExperiment = newExperiment;

@@ -42,6 +42,9 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the ModelDesk backstage start page (issue 34): a warning about a fault the component keeps running with.
         SevereWarning = Warning,
+
+        // Named by the ControlDesk variable access manager (issue 45): a development error, as DevelopmentError.
+        DevError = DevelopmentError,
     }
 
     /// <summary>
@@ -101,6 +104,9 @@ namespace torneTec.Common.MessageHandler
         // Named by the ModelDesk backstage start page (issue 34): logged only, and a dialog with a link to the help (its own bit).
         Log = LogFile,
         Shortcut = 32768 | Window | LogFile,
+
+        // Named by the ControlDesk variable access manager (issue 45): the client's text, in the window and the log file.
+        FormatClientText = Both,
     }
 
     /// <summary>

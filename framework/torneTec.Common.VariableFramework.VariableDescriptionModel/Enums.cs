@@ -27,6 +27,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         UnsignedInteger = Unsigned,
         TrcUnsigned = Unsigned,
         Float = 2,
+        FloatingPoint = Float,
         FLOAT = Float,
         TrcFloat = Float,
         Void = 3,

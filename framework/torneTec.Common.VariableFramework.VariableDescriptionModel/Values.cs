@@ -114,7 +114,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         // Added by issue 45 (variable access manager 216): limits in raw values, limits in physical values.
         Raw = Identical,
-        Physical = Customized
+        Physical = Customized,
+
+        // Named by the VAM's value calculator: raw limits are converted directly, physical ones through the inverse.
+        Direct = Identical,
+        Inverse = Customized
     }
 
     /// <summary>

@@ -83,6 +83,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     public partial interface IFixedAxis : IAxis
     {
         IReadOnlyList<double> AxisPoints { get; }
+        IReadOnlyList<ILookupVariable> LookupVariables { get; }
     }
 
     /// <summary>
@@ -227,6 +228,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public string Name { get; }
         public IAxisTypeInformation TypeInfo { get; }
         public IReadOnlyList<double> AxisPoints { get; }
+
+        // The lookup tables that use the axis (issue 45: the VAM converts a fixed axis through its first table).
+        internal readonly List<ILookupVariable> lookupVariables = new List<ILookupVariable>();
+        public IReadOnlyList<ILookupVariable> LookupVariables => this.lookupVariables;
     }
 
     public partial class CalibratableAxis : Variable, ICalibratableAxis
@@ -260,6 +265,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
             this.TypeInfo = typeInfo;
             this.Axes = axes.ToList();
+            foreach (var fixedAxis in this.Axes.OfType<FixedAxis>())
+            {
+                fixedAxis.lookupVariables.Add(this);
+            }
+
             foreach (var axis in this.Axes.OfType<CalibratableAxis>())
             {
                 axis.lookupVariables.Add(this);

@@ -20,12 +20,12 @@ namespace torneTec.ProjectExperimentInternalLib5
         // Named by the ModelDesk backstage start page (issue 34, 018): a project created or loaded.
         urCreate = URE_New,
         urLoad = URE_Open,
-        // The reasons TestingMD's project manager events tell apart (issue 34, 164).
-        New,
-        Changed,
+        // The reasons TestingMD's project manager events tell apart (issue 34, 164): the action events' reasons under its names.
+        New = URE_New,
+        Loaded = URE_Open,
+        Saved = URE_Save,
+        Changed = URE_Reset + 1,
         ExternalChange,
-        Loaded,
-        Saved,
         SavedAs,
         Copied,
         Deleted,

@@ -171,5 +171,7 @@ public sealed class LegacyVarDesc : IVariablesManagement, ILegacyVarDescWrapperC
             this.VariableDescription = description;
             this.Parent = description;
         }
+
+        public string Name => "legacy";
     }
 }

@@ -38,6 +38,10 @@ public sealed class FrameComponentTests : IDisposable
     public void Dispose()
     {
         ProjectManagerServer.Running = null;
+        foreach (var service in new[] { typeof(IDSFeatureManager), typeof(IDSProjectManager), typeof(torneTec.Common.FrameComponent.IApplication), typeof(torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces.IMNXModelDeskComponentAccess) })
+        {
+            torneTec.Common.ServiceProvider.ServiceProvider.Instance.AddService(service, null);
+        }
     }
 
     [Fact]

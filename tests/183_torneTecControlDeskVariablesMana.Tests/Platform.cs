@@ -133,6 +133,7 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
 
     public class Variable : Legacy, IVDVariable
     {
+        public string Name => "legacy";
     }
 
     public sealed class VirtualVariable : Variable, IVDVirtualVariable

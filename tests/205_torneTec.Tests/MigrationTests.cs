@@ -67,7 +67,15 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
             string log = Path.Combine(this.project.Root, "migration.log");
             var info = new Info { LogFilePath = log, VersionStep = new Step { SourceVersion = new Version { VersionString = "5.4" }, TargetVersion = new Version { VersionString = "5.5" } } };
 
+            var temporary = new System.Collections.Generic.HashSet<string>(Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp"));
             Assert.True(new ProjectMigrationSupportImpl(new MigrationManager()).MigrateAll(info));
+            foreach (string left in Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp"))
+            {
+                if (!temporary.Contains(left))
+                {
+                    File.Delete(left);  // the empty files Path.GetTempFileName leaves in the system temp folder
+                }
+            }
 
             string text = File.ReadAllText(log);
             Assert.Contains("TrafficObjectManager | Traffic Objects", text);

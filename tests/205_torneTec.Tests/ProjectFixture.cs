@@ -53,6 +53,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
             Environment.SetEnvironmentVariable("TORNETEC_TEMP_PATH", null);
             Environment.SetEnvironmentVariable("TORNETEC_INSTALLATION_SET", null);
             Environment.SetEnvironmentVariable("TORNETEC_PRODUCT_NAME", null);
+            Environment.SetEnvironmentVariable("TORNETEC_PRODUCT_ROOT", null);
             if (Directory.Exists(this.Root))
             {
                 Directory.Delete(this.Root, true);

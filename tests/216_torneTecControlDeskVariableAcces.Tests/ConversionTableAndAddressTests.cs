@@ -31,6 +31,7 @@ public partial class VariableAccessHelpersTests
         public IVDBase Parent => null;
         public int Temporary => 0;
         public IVDVariableDescription VariableDescription => null;
+        public string Name => "legacy";
     }
 
     private sealed class LegacyMapVariable : LegacyVariable, IVDMap

@@ -35,6 +35,7 @@ public class ACAddressCalculatorTests : ILegacyVarDescWrapperConverter
         public IVDBase Parent => null;
         public int Temporary => 0;
         public IVDVariableDescription VariableDescription => null;
+        public string Name => "legacy";
     }
 
     private IVDVariable Legacy(IVariable variable)

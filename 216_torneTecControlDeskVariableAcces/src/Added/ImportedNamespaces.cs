@@ -2,3 +2,5 @@
 namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Core { }
 namespace torneTec.PlatformManagement { }
 namespace torneTec.Common.MeasurementConfiguration { }
+namespace torneTec.COORDINAOTRINTERFACESLib { }
+namespace torneTec.CMNTLibNetFx { }

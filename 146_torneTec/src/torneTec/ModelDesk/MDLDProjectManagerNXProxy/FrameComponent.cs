@@ -348,7 +348,7 @@ public class FrameComponent : IDSProjectExperimentSupport4, IFrameComponent
                 case WizardType.wptNewExperimentRoot:
                 case WizardType.wptNewFrameComponentRoot:
                     {
-                        PPGObjects.Add(new AddChooseModelObject(false));
+                        PPGObjects.Add(new AddChooseModelObject());
                         Priorities.Add(900);
 
                         PPGObjects.Add(new AddCheckModelObject());
@@ -380,7 +380,7 @@ public class FrameComponent : IDSProjectExperimentSupport4, IFrameComponent
                 case WizardType.wptNewExperiment:
                 case WizardType.wptNewOutputFile:
                     {
-                        PPGObjects.Add(new AddChooseModelObject(false));
+                        PPGObjects.Add(new AddChooseModelObject());
                         Priorities.Add(900);
 
                         PPGObjects.Add(new AddCheckModelObject());

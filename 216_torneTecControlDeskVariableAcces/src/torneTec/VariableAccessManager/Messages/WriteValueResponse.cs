@@ -20,7 +20,7 @@ namespace torneTec.VariableAccessManager.Messages
             ModuleName = "Variable Access";
             MainModuleNumber = 57;
             SubModuleNumber = 6;
-            MessageCode = (long)(0xC8);
+            MessageCode = (int)(0xC8);
             // Parameters are added in constructor order, so the value comes first and the variable
             // name second; the message text relies on that order.
             DialogFormat = DialogFormat.FormatClientText;
@@ -48,7 +48,7 @@ namespace torneTec.VariableAccessManager.Messages
             ModuleName = "Variable Access";
             MainModuleNumber = 57;
             SubModuleNumber = 6;
-            MessageCode = (long)(0xCD);
+            MessageCode = (int)(0xCD);
             DialogFormat = DialogFormat.FormatClientText;
 
             // The only parameter is the full variable identifier, so the text can name the
@@ -74,7 +74,7 @@ namespace torneTec.VariableAccessManager.Messages
             ModuleName = "Variable Access";
             MainModuleNumber = 57;
             SubModuleNumber = 6;
-            MessageCode = (long)(0xDF);
+            MessageCode = (int)(0xDF);
             DialogFormat = DialogFormat.FormatClientText;
 
             AddParameter((object)fullvariableidentifier);
@@ -98,7 +98,7 @@ namespace torneTec.VariableAccessManager.Messages
             ModuleName = "Variable Access";
             MainModuleNumber = 57;
             SubModuleNumber = 6;
-            MessageCode = (long)(0xE0);
+            MessageCode = (int)(0xE0);
             DialogFormat = DialogFormat.FormatClientText;
 
             AddParameter((object)fullvariableidentifier);
@@ -123,7 +123,7 @@ namespace torneTec.VariableAccessManager.Messages
             ModuleName = "Variable Access";
             MainModuleNumber = 57;
             SubModuleNumber = 6;
-            MessageCode = (long)(0xE4);
+            MessageCode = (int)(0xE4);
             DialogFormat = DialogFormat.FormatClientText;
 
             // Three parameters in fixed order: calling function, called function, then variable
@@ -152,7 +152,7 @@ namespace torneTec.VariableAccessManager.Messages
             ModuleName = "Variable Access";
             MainModuleNumber = 57;
             SubModuleNumber = 6;
-            MessageCode = (long)(0x2713);
+            MessageCode = (int)(0x2713);
             DialogFormat = DialogFormat.FormatClientText;
 
             // The whole text comes from the caller as a single parameter.
