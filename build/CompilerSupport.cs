@@ -24,3 +24,16 @@ namespace System.Diagnostics.CodeAnalysis
     {
     }
 }
+
+// KeyValuePair<TKey, TValue>.Deconstruct of .NET Core 2+, for "foreach (var (key, value) in dictionary)" (added for issue 102: folder 261).
+namespace System.Collections.Generic
+{
+    internal static class KeyValuePairDeconstruction
+    {
+        public static void Deconstruct<TKey, TValue>(this KeyValuePair<TKey, TValue> pair, out TKey key, out TValue value)
+        {
+            key = pair.Key;
+            value = pair.Value;
+        }
+    }
+}

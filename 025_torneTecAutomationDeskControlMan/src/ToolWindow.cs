@@ -12,6 +12,7 @@ using System.IO.Pipes;
 
 using torneTec.Common.FrameComponent;
 using torneTec.Common.PythonInterpreter;
+using torneTec.Common.PythonInterpreter.InteractiveInterpreter;
 using torneTec.AutomationDesk.ControlManager.View;
 
 namespace torneTec.AutomationDesk.ControlManager

@@ -244,11 +244,11 @@ namespace torneTec.Visualization.Instruments.XChart
                             break;
                     }
                 }
+                // The axes are scaled to the data of all signals, once the last one is read.
+                chart.XAxis.ScaleToVisibleDataRange();
+                chart.YAxis.ScaleToVisibleDataRange();
                 if (info != string.Empty)
                 {
-                    // Axes are rescaled to the loaded data only when there is info text to show.
-                    chart.XAxis.ScaleToVisibleDataRange();
-                    chart.YAxis.ScaleToVisibleDataRange();
                     chart.AddInfoElement();
                     chart.InfoText.Text = info;
                 }

@@ -97,7 +97,7 @@ namespace torneTec.Visualization.Instruments.XChart
             YAxis.Alignment.Right = new AlignmentDataElement(AlignmentType.AutoWidth);
             YAxis.Resizeable = true;
             // The -1.2 to 1.2 and 0 to 10 ranges are only starting values; ChartReader rescales to
-            // the data when info text exists.
+            // the data at the chart's end.
             YAxis.MinValue = -1.2;
             YAxis.MaxValue = 1.2;
             YAxis.DataRangeManager.ScalingMode = AxisScalingMode.Extended;

@@ -407,6 +407,8 @@ namespace torneTec.TargetLink.DDAPI
         StateReader = 218,
         StateWriter = 219,
         EventListener = 220,
+        // The block-kind bits of a tool block that are combined with |: above the plain kinds, so that they stay apart.
+        BLOCK_FUNCTION_CALL = 0x1000, BLOCK_PROTOTYPE = 0x2000, BLOCK_BYPASS = 0x4000,
     }
 
     /// <summary>
@@ -417,6 +419,7 @@ namespace torneTec.TargetLink.DDAPI
         Undefined = 0,
         Input = 1,
         Output = 2,
+        BLOCK_VARIABLE_KIND_INPORT = Input, BLOCK_VARIABLE_KIND_OUTPORT = Output,
         State = 3,
         Parameter = 4,
         WorkVariable = 5,
@@ -507,6 +510,7 @@ namespace torneTec.TargetLink.DDAPI
         DDBased = 0,
         ModelBased = 1,
         ModelAndDDBased = 2,
+        CODE_GENERATION_BASIS_COMPLETE = 3, CODE_GENERATION_BASIS_PARTIAL_WITHOUT_FUNCTIONS = 4,
     }
 
     public enum CommonRestartSectionPlacementEnum : int
@@ -642,6 +646,7 @@ namespace torneTec.TargetLink.DDAPI
         COMMON = 64,
         MOVABLE = 128,
         NO_BRACES = 256,
+        CUSTOMCODE_GENERATION_AUTO_FUNCTION = 512,
     }
 
     public enum CustomCommandTypeEnum : int
@@ -1259,6 +1264,7 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         Internal = 0,
         External = 3,
+        MODULE_OWNERSHIP_EXTERNAL = External,
     }
 
     /// <summary>

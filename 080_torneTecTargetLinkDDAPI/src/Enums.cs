@@ -747,7 +747,8 @@ namespace torneTec.TargetLink.DDAPI
         value_param = 3,
         ref_param = 4,
         fcn_return = 5,
-        struct_component = 6
+        struct_component = 6,
+        SCOPE_GLOBAL = global
     }
     // ScopeSpecBitfield express the objects to be changed for the attribute specification.
     // SearchIntentionEnum defines if all objects of a given ObjectKind have to be searched for or a given one.
@@ -935,7 +936,8 @@ namespace torneTec.TargetLink.DDAPI
         /// </summary>
         DEFAULT = 0,        // General declaration of variables - no specification.
         STATIC = 1,         // Define variable with C file scope.
-        EXTERN = 2          // Define variable with specified external scope.
+        EXTERN = 2,         // Define variable with specified external scope.
+        VARCLASS_STORAGE_GLOBAL = DEFAULT, VARCLASS_STORAGE_EXPORTED = EXTERN
     }
     //SubsystemOptionsBitfield gives a list of options for code generation from an AKRIF model.
     [Flags]
@@ -1158,7 +1160,8 @@ namespace torneTec.TargetLink.DDAPI
         ADJUSTABLE = 3,                                 // can be changed
         OFFLINE_READWRITE = 4,                          // can be changed offline only
         BYPASSING_READONLY = 5,                         // can be observed during bypassing
-        BYPASSING_READWRITE = 6                         // can be changed during bypassing
+        BYPASSING_READWRITE = 6,                        // can be changed during bypassing
+        VARCLASS_INFO_GLOBAL = NONE, VARCLASS_INFO_MEASUREMENT = READONLY, VARCLASS_INFO_CALVAR = READWRITE, VARCLASS_INFO_PORT = BYPASSING_READONLY
     }
     [Flags]
     public enum VariableClassOptimizationBitfield
@@ -1171,7 +1174,8 @@ namespace torneTec.TargetLink.DDAPI
         ERASABLE = 2,       // 0x00000002 - Variable may be erased, i.e. is replaced by its value as constant
         MERGEABLE = 4,      // 0x00000004 - Variable may be merged with other variables, e.g. different axes of a map
         SCOPE_REDUCIBLE = 8,// 0x00000008 - Variable may be used with a more limited scope for memory optimisation
-        INOUT_COMBINABLE = 16 // 0x00000010 - Variable which has both input and output connections may be realized as single variable in global memory
+        INOUT_COMBINABLE = 16, // 0x00000010 - Variable which has both input and output connections may be realized as single variable in global memory
+        VARCLASS_OPTIMIZE_DEFAULT = 0, VARCLASS_OPTIMIZE_OVERRIDE = 32 // 0x00000020 - an existing definition of the variable is overridden
     }
     [Flags]
     public enum VariableDepositBitfield

@@ -19,7 +19,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSetDescriptionWrapper(colnIntPtr pDob,
             [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] string pString,
             UInt16 wVariant);
-        public UInt16 SetDescription(string pString, UInt16 wVariant)
+        public UInt16 SetDescription(string pString, UInt16 wVariant = 0)
         {
             return VariableSetDescriptionWrapper(handle, pString, wVariant);
         }
@@ -50,7 +50,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSetClassStringWrapper(colnIntPtr pDob,
             [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] string pRefPath,
             UInt16 wVariant);
-        public UInt16 SetClass(string pRefPath, UInt16 wVariant)
+        public UInt16 SetClass(string pRefPath, UInt16 wVariant = 0)
         {
             return VariableSetClassStringWrapper(handle, pRefPath, wVariant);
         }
@@ -113,7 +113,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSetTypeStringWrapper(colnIntPtr pDob,
             [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] string pRefPath,
             UInt16 wVariant);
-        public UInt16 SetType(string pRefPath, UInt16 wVariant)
+        public UInt16 SetType(string pRefPath, UInt16 wVariant = 0)
         {
             return VariableSetTypeStringWrapper(handle, pRefPath, wVariant);
         }
@@ -163,7 +163,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSetScalingStringWrapper(colnIntPtr pDob,
             [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(WcharMarshaler))] string pRefPath,
             UInt16 wVariant);
-        public UInt16 SetScaling(string pRefPath, UInt16 wVariant)
+        public UInt16 SetScaling(string pRefPath, UInt16 wVariant = 0)
         {
             return VariableSetScalingStringWrapper(handle, pRefPath, wVariant);
         }
@@ -203,7 +203,7 @@ namespace torneTec.TargetLink.DDAPI
         [DllImport("dsdddmapiWrapper.dll")]
         private static extern UInt16 VariableSetWidthToEmptyWrapper(colnIntPtr pDob,
             UInt16 wVariant);
-        public UInt16 SetWidthToEmpty(UInt16 wVariant)
+        public UInt16 SetWidthToEmpty(UInt16 wVariant = 0)
         {
             return VariableSetWidthToEmptyWrapper(handle, wVariant);
         }
@@ -216,7 +216,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSetWidthScalarWrapper(colnIntPtr pDob,
             System.UInt32 v,
             UInt16 wVariant);
-        public UInt16 SetWidth(System.UInt32 v, UInt16 wVariant)
+        public UInt16 SetWidth(System.UInt32 v, UInt16 wVariant = 0)
         {
             return VariableSetWidthScalarWrapper(handle, v, wVariant);
         }
@@ -476,7 +476,7 @@ namespace torneTec.TargetLink.DDAPI
         [DllImport("dsdddmapiWrapper.dll")]
         private static extern UInt16 VariableSetMinToEmptyWrapper(colnIntPtr pDob,
             UInt16 wVariant);
-        public UInt16 SetMinToEmpty(UInt16 wVariant)
+        public UInt16 SetMinToEmpty(UInt16 wVariant = 0)
         {
             return VariableSetMinToEmptyWrapper(handle, wVariant);
         }
@@ -485,7 +485,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSetMinScalarWrapper(colnIntPtr pDob,
             double v,
             UInt16 wVariant);
-        public UInt16 SetMin(double v, UInt16 wVariant)
+        public UInt16 SetMin(double v, UInt16 wVariant = 0)
         {
             return VariableSetMinScalarWrapper(handle, v, wVariant);
         }
@@ -538,7 +538,7 @@ namespace torneTec.TargetLink.DDAPI
         [DllImport("dsdddmapiWrapper.dll")]
         private static extern UInt16 VariableSetMaxToEmptyWrapper(colnIntPtr pDob,
             UInt16 wVariant);
-        public UInt16 SetMaxToEmpty(UInt16 wVariant)
+        public UInt16 SetMaxToEmpty(UInt16 wVariant = 0)
         {
             return VariableSetMaxToEmptyWrapper(handle, wVariant);
         }
@@ -547,7 +547,7 @@ namespace torneTec.TargetLink.DDAPI
         private static extern UInt16 VariableSetMaxScalarWrapper(colnIntPtr pDob,
             double v,
             UInt16 wVariant);
-        public UInt16 SetMax(double v, UInt16 wVariant)
+        public UInt16 SetMax(double v, UInt16 wVariant = 0)
         {
             return VariableSetMaxScalarWrapper(handle, v, wVariant);
         }

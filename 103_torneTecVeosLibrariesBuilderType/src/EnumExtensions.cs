@@ -59,7 +59,7 @@ namespace torneTec.Veos.Libraries.BuilderTypes
             if (0 == type.GetCustomAttributes(typeof(FlagsAttribute), false).Length) return false;
 
             // Count flags set.
-            int flagsCount = Enum.GetValues(type).OfType<Enum>().Count(enumValue.HasFlag);
+            int flagsCount = Enum.GetValues(type).OfType<Enum>().Count(flag => 0 != Convert.ToUInt64(flag) && enumValue.HasFlag(flag));
 
             return (flagsCount > 1);
         }

@@ -68,7 +68,7 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
 
 		bool Delete(ConfigurationContextId configurationId, IConfigurationInfo info);
 
-		bool SetCurrent(ConfigurationContextId configurationId, IConfigurationInfo info, bool forceApplyCurrentValue = false);
+		bool SetCurrent(ConfigurationContextId configurationId, IConfigurationInfo info, bool forceApplyCurrentValue = false, bool changingFinished = true);
 
 		IConfigurationInfo GetCurrent(ConfigurationContextId configurationId);
 

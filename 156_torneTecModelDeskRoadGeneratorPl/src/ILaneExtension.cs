@@ -4,7 +4,6 @@ using torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data;
 using torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import.Helpers;
 using JunctionPosition = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.JunctionPosition;
 using LaneSection = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.LaneSection;
-using Texture = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Texture;
 
 namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 {

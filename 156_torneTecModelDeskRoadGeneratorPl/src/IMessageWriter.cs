@@ -7,6 +7,6 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
         /// <summary>
         /// Format defaults to both outputs.
         /// </summary>
-        void WriteMessage(string Message, PluginMessageTypes MessageType, OutputFormat Format = OutputFormat.Both);
+        void WriteMessage(string Message, PluginMessageTypes MessageType = PluginMessageTypes.Info, OutputFormat Format = OutputFormat.Both);
     }
 }

@@ -199,7 +199,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
             list.Add(typeof(LaneSectionExtended));
             list.Add(typeof(JunctionExtended));
 
-            Helpers.SerializeHelper.Serialize(TargetFilePath, network, ".v55", string.Empty, list);
+            Plugins.Helpers.SerializeHelper.Serialize(TargetFilePath, network, ".v55", string.Empty, list);
             return true;
         }
 

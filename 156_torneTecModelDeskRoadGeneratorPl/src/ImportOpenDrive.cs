@@ -11,6 +11,7 @@ using www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55;
 using Road = torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data.Road;
 using Point = torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data.Point;
 using SplineVector = torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data.SplineVector;
+using MathHelpers = torneTec.ModelDesk.RoadGenerator.OpenDrive16Import.Helpers.MathHelpers;
 
 namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 {

@@ -8,6 +8,7 @@ using torneTec.ModelDesk.RoadGenerator.Plugins.Helpers;
 using torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data;
 using www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55;
 using Point = torneTec.ModelDesk.RoadGenerator.Plugins.Helpers.Data.Point;
+using Road = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Road;
 
 namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
 {

@@ -15,7 +15,7 @@ using System.Xml;
 using RG54Model = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55;
 using TO54Model = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.TrafficObject.v54;
 #else
-using RG54Model = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road._v54;
+using RG54Model = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55;
 using TO54Model = www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.TrafficObject._v54;
 #endif
 

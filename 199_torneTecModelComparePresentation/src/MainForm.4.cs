@@ -19,7 +19,7 @@ namespace torneTec.ModelCompare.Presentation
   using torneTec.ModelCompare.IntermediateRepresentation.Nodes;
   using torneTec.ModelCompare.ModelDiffSession;
   using torneTec.ModelCompare.ModelDiffSession.DSL;
-  using torneTec.ModelCompare.ModelDiffSession.GuiData;
+  using static torneTec.ModelCompare.ModelDiffSession.GuiData;
   using torneTec.ModelCompare.ModelDiffSession.SchemaManagement;
   using torneTec.ModelCompare.ModelDiffSession.Services;
   using torneTec.ModelCompare.Presentation.Services;

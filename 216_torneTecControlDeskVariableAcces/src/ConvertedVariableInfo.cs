@@ -201,7 +201,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
                     // We use the a default value of false here since the return value is
                     // calculated as "false || ..." but log the exception to the message handler.
                     MessageHandlerAccess.Instance.LogMessage(new
-                        IDS_ERR_DEV_ERRORWHILECALLING_VARNAME(nameof(ConvertedVariableInfo) + "." + nameof(WritePossible), nameof(IVDVariable) + '.' + nameof(Variable.Accessibility), Variable.Name));
+                        IDS_ERR_DEV_ERRORWHILECALLING_VARNAME(nameof(ConvertedVariableInfo) + "." + nameof(WritePossible), nameof(IVariable) + '.' + nameof(Variable.IsWritable), Variable.Name));
                 }
 
                 // Writing also needs an accessor that is not read-only and a non-string type;

@@ -13,6 +13,7 @@ using torneTec.TargetLink.ModelDataHandling.AggregationEvents.ModelElements;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.ProgressbarStatusMessage;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.PutMessage;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.ReloadModelElement;
+using torneTec.TargetLink.ModelDataHandling.AggregationEvents.RemoveModelElement;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.RunTest;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.SelectModelElement;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.UnloadModel;
@@ -363,6 +364,18 @@ namespace torneTec.TargetLink.ModelDataHandling.MatlabBridge.PropertyManagerProc
                             .Publish(new ReloadModelElementData()
                             {
                                 // Do not remove the lines below...!
+                                TsId = cmd.TsId,
+                                ExpectedChunkCount = cmd.NumberOfPublishedDataPackages,
+                                Handle = ByteConverter.ToScalar<double>(cmd.Parameters[0].PropertyValueBytes.ToByteArray()),
+                            });
+
+                        break;
+                    }
+                case "RemoveModelElement":
+                    {
+                        ServiceProvider.Instance.Service<Prism.Events.IEventAggregator>().GetEvent<RemoveModelElementAggEvent>()
+                            .Publish(new RemoveModelElementData()
+                            {
                                 TsId = cmd.TsId,
                                 ExpectedChunkCount = cmd.NumberOfPublishedDataPackages,
                                 Handle = ByteConverter.ToScalar<double>(cmd.Parameters[0].PropertyValueBytes.ToByteArray()),

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using torneTec.TargetLink.DDAPI;
+using Module = torneTec.TargetLink.DDAPI.Module;
 using torneTec.TargetLink.PrototypingCGImporter.Messages;
 
 namespace torneTec.TargetLink.PrototypingCGImporter
@@ -343,7 +344,7 @@ namespace torneTec.TargetLink.PrototypingCGImporter
         {
             bool result = true;
             ushort error = (ushort)Error.S_OK;
-            VariableClassGroup varClassGroup = ddServer.Pool.GetVariableClasses(out error);
+            VariableClassGroup varClassGroup = ddServer.Pool.GetVariableClasses(ref error);
 
             // The global and display variable classes are built only when no child with that name
             // already exists in the variable-class group, so existing classes are reused.
@@ -552,10 +553,10 @@ namespace torneTec.TargetLink.PrototypingCGImporter
             // Variables are looked up by name under "Tools/Bypassing", so the first caller to
             // create a name fixes its class; later calls with another class kind get the existing
             // variable unchanged.
-            DDObject ddVariableObject = ddServer.Pool.GetVariables(out error).GetChildByPath("Tools/Bypassing/" + variable.Name, true);
+            DDObject ddVariableObject = ddServer.Pool.GetVariables(ref error).GetChildByPath("Tools/Bypassing/" + variable.Name, true);
             if (ddVariableObject != null)
             {
-                ddVariable = new torneTec.TargetLink.DDAPI.Variable(ddVariableObject.NormalizedPath, out error);
+                ddVariable = new torneTec.TargetLink.DDAPI.Variable(ddVariableObject.NormalizedPath, ref error);
                 // If the existing object cannot be opened as a Variable, the method goes on to
                 // build it again instead of failing.
                 if (error == (ushort)Error.S_OK) return true;

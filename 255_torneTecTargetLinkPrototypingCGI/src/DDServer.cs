@@ -522,7 +522,7 @@ namespace torneTec.TargetLink.PrototypingCGImporter
                      
                     // A scalar clears the width. Every other dimension uses DimensionSize as the
                     // width.
-                    if (variable.Dimension == Dimension.zeroD)
+                    if (variable.Dimension == VariableDimension.Scalar)
                     {
                         ddVariableObject.SetWidthToEmpty();
                     }
@@ -597,6 +597,20 @@ namespace torneTec.TargetLink.PrototypingCGImporter
             {
                 return null;
             }
+            return ddTypedefObject;
+        }
+        /// <summary>
+        /// Creates the typedef directly under the typedef root, its base type named by the name (e.g. "float64").
+        /// </summary>
+        internal Typedef CreateTypedef(string name)
+        {
+            ushort lastError = 0;
+            Typedef ddTypedefObject = this.Pool.GetTypedefs(ref lastError).AddTypedef(name, ref lastError, true);
+            if (lastError != 0)
+            {
+                return null;
+            }
+            ddTypedefObject.SetBaseType((BaseTypeEnum)System.Enum.Parse(typeof(BaseTypeEnum), name, true));
             return ddTypedefObject;
         }
         /// <summary>

@@ -202,6 +202,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuData
                 // error, B, C], B gets true because A has a bus error, and C gets false unless B
                 // has one.
                 int i = fiuErrorConfiguration.FiuErrorSets.IndexOf(fiuErrorSet);
+                fiuErrorSet.Index = i;   // the executer finds the set after this one by its Index
                 // The hardware layers fill, and the executer sends, the messages that switch to this set: reached from its own
                 // trigger and from the trigger of the set before it.
                 var messagesOfSet = new Messages(fiuErrorSet);

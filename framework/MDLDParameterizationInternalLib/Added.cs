@@ -116,5 +116,15 @@ namespace MDLDParameterizationInternalLib
         PlatformConstants GetPlatformKind(string sdfPath);
 
         VariantSelections NewVariantSelections(string modelStructureFile);
+
+        // Added by issue 78 (205): what the traffic object manager's download calls.
+        /// <summary>True when the model (scope 1: the active experiment's model) holds the parameter of this address.</summary>
+        bool DoesParameterExistInModel(int scope, string parameterAddress);
+
+        /// <summary>Sets the switch parameter of this address (element index, -1: all) to the value, where the mode says.</summary>
+        void DownloadSwitch(string switchParameterAddress, int index, int value, SwitchDownloadConstants mode);
+
+        /// <summary>Writes the values of the allocation parameter into the memory the model allocates for them.</summary>
+        void WriteAllocationParameter(AllocationParameter allocationParameter);
     }
 }

@@ -32,7 +32,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
     /// Access to the Python element tree of AutomationDesk (elements by id, the current context) and the few Python
     /// builtins the views use on the objects it returns.
     /// </summary>
-    public static class DorvoRoHelper
+    public static partial class DorvoRoHelper
     {
         public enum PythonTypes
         {
@@ -51,16 +51,16 @@ namespace torneTec.AutomationDesk.TAMUpdate
 
         public static dynamic Operator { get; } = new OperatorModule();
 
-        /// <summary>The element of the given id, or null when no open project holds it.</summary>
+        /// <summary>The element of the given id; the interpreter raises an error when no open project holds it.</summary>
         public static dynamic GetElement(int elementId)
         {
-            return PythonHost.Elements.TryGetValue(elementId, out object element) ? element : null;
+            return PythonHost.Elements.TryGetValue(elementId, out object element) ? element : throw new PyWrapperException("KeyError", "no element with id " + elementId);
         }
 
         /// <summary>The current context element (null when there is none); with <paramref name="includeSelf"/> false only a parent counts.</summary>
         public static dynamic GetCurrentContext(bool includeSelf)
         {
-            return includeSelf ? GetElement(PythonHost.CurrentContextId) : null;
+            return includeSelf && PythonHost.Elements.ContainsKey(PythonHost.CurrentContextId) ? GetElement(PythonHost.CurrentContextId) : null;
         }
 
         /// <summary>The id of the base image of an element (its "BaseImageId" attribute), 0 when it has none.</summary>
@@ -128,7 +128,16 @@ namespace torneTec.AutomationDesk.TAMUpdate
             public bool isinstance(object value, Type type) => type.IsInstanceOfType(value);
 
             /// <summary>Iterating a dict gives its keys, as in Python.</summary>
-            public IEnumerator iter(object value) => value is IDictionary d ? d.Keys.GetEnumerator() : ((IEnumerable)value).GetEnumerator();
+            public IEnumerator iter(object value) => Iterate(value is IDictionary d ? d.Keys : (IEnumerable)value);
+
+            // An iterator is an object, as in Python: a struct enumerator would be copied on each dynamic call of next.
+            private static IEnumerator Iterate(IEnumerable items)
+            {
+                foreach (object item in items)
+                {
+                    yield return item;
+                }
+            }
 
             public int len(object value) => value is ICollection c ? c.Count : ((IEnumerable)value).Cast<object>().Count();
 

@@ -71,6 +71,9 @@ namespace torneTec.Common.CCodeDom
         {
         }
 
+        /// <summary>Defines written after the defines, each only where the name is not defined yet (#ifndef).</summary>
+        public CCodeStatementCollection OptionalDefines { get; } = new CCodeStatementCollection();
+
         internal override string GuardName
         {
             get

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using torneTec.Common.CCodeDom.CCodeMembers;
 
@@ -73,6 +74,24 @@ namespace torneTec.Common.CCodeDom.CCodeFormatters
 
             WriteSection(writer, file.Includes, false);
             WriteSection(writer, file.Defines, false);
+            if (file is CCodeHeaderFile headerFile)
+            {
+                foreach (var define in headerFile.OptionalDefines.SelectMany(s => s is CCodeMultiDefineStatement multi ? multi.Defines.Cast<CCodeStatement>() : new[] { s }))
+                {
+                    if (define is CCodeDefineStatement named)
+                    {
+                        writer.WriteLine("#ifndef " + named.Name);
+                        named.Write(writer);
+                        writer.WriteLine("#endif");
+                    }
+                    else
+                    {
+                        writer.WriteStatements(new[] { (CCodeStatement)define });
+                    }
+                }
+
+            }
+
             WriteSection(writer, file.Typedefs, false);
             WriteSection(writer, file.Macros, true);
             WriteSection(writer, file.VariableDeclarations, false);
@@ -171,9 +190,45 @@ namespace torneTec.Common.CCodeDom.CCodeFormatters
 
         public void WriteStatements(IEnumerable<CCodeStatement> statements)
         {
+            if (statements is CCodeStatementCollection { HasPreStatements: true } collection)
+            {
+                WriteStatements(collection.PreStatements);
+            }
+
             foreach (var statement in statements)
             {
+                if (statement.HasPreStatements)
+                {
+                    WriteStatements(statement.PreStatements);
+                }
+
                 statement.Write(this);
+                if (statement.HasPostStatements)
+                {
+                    WriteStatements(statement.PostStatements);
+                }
+            }
+
+            if (statements is CCodeStatementCollection { HasPostStatements: true } withPost)
+            {
+                WriteStatements(withPost.PostStatements);
+            }
+        }
+
+        /// <summary>The local variables of a function or block: a declaration stands as a plain local variable, not extern.</summary>
+        public void WriteLocalDefinitions(IEnumerable<CCodeStatement> definitions)
+        {
+            foreach (var definition in definitions)
+            {
+                if (definition is CCodeVariableDeclarationStatement declaration)
+                {
+                    WriteComment(declaration.Comment);
+                    WriteLine(declaration.ToDeclarationCode(Settings) + ";");
+                }
+                else
+                {
+                    WriteStatements(new[] { definition });
+                }
             }
         }
 

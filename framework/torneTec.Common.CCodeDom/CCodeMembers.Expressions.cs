@@ -45,6 +45,16 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
         public object Value { get; set; }
 
+        public static explicit operator CCodePrimitiveExpression(int value) => new CCodePrimitiveExpression(value);
+
+        public static explicit operator CCodePrimitiveExpression(uint value) => new CCodePrimitiveExpression(value);
+
+        public static explicit operator CCodePrimitiveExpression(long value) => new CCodePrimitiveExpression(value);
+
+        public static explicit operator CCodePrimitiveExpression(double value) => new CCodePrimitiveExpression(value);
+
+        public static explicit operator CCodePrimitiveExpression(string value) => new CCodePrimitiveExpression(value);
+
         public override string ToCode(CCodeDirectFormatter.FormatterSettings settings)
         {
             switch (Value)
@@ -87,6 +97,10 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         {
         }
 
+        public CCodeVariableReferenceExpression(CCodeVariableDefinitionStatement definition) : this(definition.Declaration.Name)
+        {
+        }
+
         public string VariableName { get; set; }
 
         public override string ToCode(CCodeDirectFormatter.FormatterSettings settings) => VariableName;
@@ -95,6 +109,10 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
     public class CCodeFunctionReferenceExpression : CCodeVariableReferenceExpression
     {
         public CCodeFunctionReferenceExpression(string functionName) : base(functionName)
+        {
+        }
+
+        public CCodeFunctionReferenceExpression(CCodeFunctionDefinitionStatement function) : base(function.Declaration.Name)
         {
         }
     }
@@ -109,6 +127,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
         public CCodeFunctionInvokeExpression(string functionName, params ICCodeExpression[] parameters)
             : this(new CCodeVariableReferenceExpression(functionName), parameters)
+        {
+        }
+
+        public CCodeFunctionInvokeExpression(CCodeFunctionDeclarationStatement function, params ICCodeExpression[] parameters)
+            : this(new CCodeFunctionReferenceExpression(function.Name), parameters)
         {
         }
 
@@ -163,6 +186,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             Right = right;
         }
 
+        /// <summary>With a number (or other value) on the right, taken as a literal.</summary>
+        public CCodeBinaryOperatorExpression(ICCodeExpression left, CCodeBinaryOperatorType operatorType, object right) : this(left, operatorType, CCodeExpression.From(right))
+        {
+        }
+
         public ICCodeExpression Left { get; set; }
 
         public CCodeBinaryOperatorType Operator { get; set; }
@@ -206,7 +234,7 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
     }
 
     /// <summary>An initializer list "{ a, b, c }"; with NumberOfColumns set, that many elements stand on each line.</summary>
-    public class CCodeExpressionCollection : Collection<ICCodeExpression>, ICCodeExpression
+    public class CCodeExpressionCollection : List<ICCodeExpression>, ICCodeExpression
     {
         public CCodeExpressionCollection()
         {

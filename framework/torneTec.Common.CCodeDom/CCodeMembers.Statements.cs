@@ -9,14 +9,42 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
     /// <summary>A statement (line or block) of a C code document.</summary>
     public abstract class CCodeStatement
     {
+        private CCodeStatementCollection preStatements;
+        private CCodeStatementCollection postStatements;
+
         public string Comment { get; set; }
+
+        /// <summary>Statements written right before this one (e.g. "#if").</summary>
+        public CCodeStatementCollection PreStatements => preStatements ??= new CCodeStatementCollection();
+
+        /// <summary>Statements written right after this one (e.g. "#endif").</summary>
+        public CCodeStatementCollection PostStatements => postStatements ??= new CCodeStatementCollection();
+
+        internal bool HasPreStatements => preStatements?.Count > 0;
+
+        internal bool HasPostStatements => postStatements?.Count > 0;
 
         protected internal abstract void Write(CCodeWriter writer);
     }
 
     /// <summary>The statements of one part of a C file or block.</summary>
-    public class CCodeStatementCollection : Collection<CCodeStatement>
+    public class CCodeStatementCollection : Collection<CCodeStatement>, ICCodeBlockStatementsSection
     {
+        private CCodeStatementCollection preStatements;
+        private CCodeStatementCollection postStatements;
+
+        /// <summary>Written before the statements of the collection, where it has any.</summary>
+        public CCodeStatementCollection PreStatements => preStatements ??= new CCodeStatementCollection();
+
+        /// <summary>Written after the statements of the collection, where it has any.</summary>
+        public CCodeStatementCollection PostStatements => postStatements ??= new CCodeStatementCollection();
+
+        internal bool HasPreStatements => preStatements?.Count > 0;
+
+        internal bool HasPostStatements => postStatements?.Count > 0;
+
+        CCodeStatementCollection ICCodeBlockStatementsSection.Statements => this;
+
         public CCodeEmptyStatement AddNewEmptyStatement()
         {
             var statement = new CCodeEmptyStatement();
@@ -128,6 +156,13 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
         public bool IsSystemInclude { get; set; }
 
+        /// <summary>Written as #include &lt;name&gt;: the same as IsSystemInclude.</summary>
+        public bool UseBrackets
+        {
+            get => IsSystemInclude;
+            set => IsSystemInclude = value;
+        }
+
         protected internal override void Write(CCodeWriter writer)
         {
             writer.WriteComment(Comment);
@@ -145,6 +180,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         public CCodeDefineStatement(string name, ICCodeExpression expression) : this(name)
         {
             Expression = expression;
+        }
+
+        /// <summary>With a value taken as a literal (true is written as 1).</summary>
+        public CCodeDefineStatement(string name, object value) : this(name, CCodeExpression.From(value))
+        {
         }
 
         public CCodeDefineStatement(string name, ICCodeExpression expression, string comment) : this(name, expression)
@@ -188,19 +228,12 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
     {
         public List<CCodeDefineStatement> Defines { get; } = new List<CCodeDefineStatement>();
 
-        public CCodeStatementCollection PostStatements { get; } = new CCodeStatementCollection();
-
         protected internal override void Write(CCodeWriter writer)
         {
             writer.WriteComment(Comment);
             foreach (var define in Defines)
             {
                 define.Write(writer);
-            }
-
-            foreach (var statement in PostStatements)
-            {
-                statement.Write(writer);
             }
         }
     }
@@ -283,7 +316,18 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
         public CCodeFunctionDeclarationStatement Declaration { get; }
 
+        /// <summary>The local variables, written at the top of the body.</summary>
+        public CCodeStatementCollection Definitions { get; } = new CCodeStatementCollection();
+
         public CCodeStatementCollection Statements { get; } = new CCodeStatementCollection();
+
+        public List<CCodeVariableDeclarationStatement> Parameters => Declaration.Parameters;
+
+        public bool IsStatic
+        {
+            get => Declaration.IsStatic;
+            set => Declaration.IsStatic = value;
+        }
 
         protected internal override void Write(CCodeWriter writer)
         {
@@ -296,9 +340,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
                 return;
             }
 
+            writer.WriteComment(Declaration.ReturnComment);
             writer.WriteLine(Declaration.ToSignatureCode(writer.Settings, Declaration.Name));
             writer.WriteLine("{");
             writer.Indent++;
+            writer.WriteLocalDefinitions(Definitions);
             writer.WriteStatements(Statements);
             writer.Indent--;
             writer.WriteLine("}");
@@ -323,6 +369,14 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             : this(new CCodeVariableReferenceExpression(functionName), parameters)
         {
         }
+
+        public CCodeFunctionInvokeStatement(CCodeFunctionDeclarationStatement function, params ICCodeExpression[] parameters)
+            : this(new CCodeFunctionReferenceExpression(function.Name), parameters)
+        {
+        }
+
+        /// <summary>The call as an expression (to return its result).</summary>
+        public ICCodeExpression Expression => new CCodeFunctionInvokeExpression(Function, Parameters.ToArray());
 
         public ICCodeExpression Function { get; set; }
 

@@ -25,6 +25,9 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         {
         }
 
+        /// <summary>A type given by its name.</summary>
+        public static implicit operator CCodeTypeReference(string name) => new CCodeTypeReference(name);
+
         public string Name { get; protected set; }
 
         /// <summary>The type pointed to, for a pointer type.</summary>
@@ -59,6 +62,12 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         public static readonly CCodeTypeReference Double = new CCodeTypeReference("double");
     }
 
+    /// <summary>The sizes of an array, one a dimension; a number is taken as a literal.</summary>
+    public class CCodeArraySizeCollection : List<ICCodeExpression>
+    {
+        public void Add(long size) => Add(new CCodePrimitiveExpression(size));
+    }
+
     /// <summary>A pointer to another type.</summary>
     public class CCodePointerTypeDeclarationStatement : CCodeTypeReference
     {
@@ -86,6 +95,16 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             Type = type;
             Name = name;
         }
+
+        /// <summary>A variable of the type int, to be typed later.</summary>
+        public CCodeVariableDeclarationStatement(string name) : this(CCodeBaseType.Int, name)
+        {
+        }
+
+        /// <summary>The sizes of an array variable, one a dimension: "name[a][b]".</summary>
+        public CCodeArraySizeCollection ArraySizes { get; } = new CCodeArraySizeCollection();
+
+        private string NameWithSizes(CCodeDirectFormatter.FormatterSettings settings) => Name + string.Concat(ArraySizes.Select(s => "[" + s.ToCode(settings) + "]"));
 
         public CCodeTypeReference Type { get; set; }
 
@@ -121,7 +140,7 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             var type = Type.ToCode(settings);
             if (IsConst && Type.IsPointer)
             {
-                return string.Join(" ", parts.Concat(new[] { type.TrimEnd() + " const " + Name }));
+                return string.Join(" ", parts.Concat(new[] { type.TrimEnd() + " const " + NameWithSizes(settings) }));
             }
 
             if (IsConst)
@@ -129,7 +148,7 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
                 parts.Add("const");
             }
 
-            parts.Add(Type.IsPointer ? type + Name : type + " " + Name);
+            parts.Add(Type.IsPointer ? type + NameWithSizes(settings) : type + " " + NameWithSizes(settings));
             return string.Join(" ", parts);
         }
 
@@ -152,9 +171,26 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             InitialValue = CCodeExpression.From(initialValue);
         }
 
+        /// <summary>An array with its initializer list.</summary>
+        public CCodeVariableDefinitionStatement(CCodeTypeReference type, string name, CCodeExpressionCollection initialValues) : this(type, name)
+        {
+            InitialValue = initialValues;
+        }
+
+        /// <summary>A variable of the type int, to be typed later.</summary>
+        public CCodeVariableDefinitionStatement(string name) : this(CCodeBaseType.Int, name)
+        {
+        }
+
         public CCodeVariableDeclarationStatement Declaration { get; }
 
         public ICCodeExpression InitialValue { get; set; }
+
+        public ICCodeExpression InitExpression
+        {
+            get => InitialValue;
+            set => InitialValue = value;
+        }
 
         public string ToDefinitionCode(CCodeDirectFormatter.FormatterSettings settings)
         {
@@ -171,6 +207,15 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
     public class CCodeFunctionDeclarationStatement : CCodeStatement
     {
+        public CCodeFunctionDeclarationStatement() : this(null)
+        {
+        }
+
+        public CCodeFunctionDeclarationStatement(string name, params CCodeVariableDeclarationStatement[] parameters) : this(name)
+        {
+            Parameters.AddRange(parameters);
+        }
+
         public CCodeFunctionDeclarationStatement(string name)
         {
             Name = name;
@@ -189,6 +234,9 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         public CCodeFunctionStyle Style { get; set; }
 
         public bool IsStatic { get; set; }
+
+        /// <summary>What the returned value means, written with the definition.</summary>
+        public string ReturnComment { get; set; }
 
         public List<CCodeVariableDeclarationStatement> Parameters { get; } = new List<CCodeVariableDeclarationStatement>();
 

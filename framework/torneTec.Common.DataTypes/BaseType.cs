@@ -8,5 +8,26 @@ namespace torneTec.Common.DataTypes
         SBYTE, UBYTE, SSHORT, USHORT, SLONG, ULONG, SLONGLONG, ULONGLONG, FLOAT16, FLOAT, DOUBLE, ASCII, UNICODE,
         SBYTE_ARRAY, UBYTE_ARRAY, SSHORT_ARRAY, USHORT_ARRAY, SLONG_ARRAY, ULONG_ARRAY, SLONGLONG_ARRAY, ULONGLONG_ARRAY,
         FLOAT16_ARRAY, FLOAT_ARRAY, DOUBLE_ARRAY,
+
+        // The kinds of a legacy variable the GNSS device core (203) checks its measured variables against (issue 93).
+        SIGNAL, PARAMETER,
+
+        // The base types of a variable of a variable description (216: TypeInfoExtensions writes the BaseType* names,
+        // Range and ModeDependentVariableInfo read the short ones; one value, two names). The floats sit below all other
+        // members (ModeDependentVariableInfo counts every type at or below Double as floating point); Int8..Int64 and
+        // UInt8..UInt64 are contiguous (its signed/unsigned integer ranges).
+        Float16 = -104, Float128 = -103,
+        Float32 = -102, Single = Float32, BaseTypeFloat = Float32,
+        Float64 = -101, Double = Float64, BaseTypeDouble = Float64,
+        BaseTypeUnknown = 99,
+        Int8 = 100, Int16, Int32, Int64,
+        SInt8 = Int8, SInt16 = Int16, SInt32 = Int32, SInt64 = Int64,
+        BaseTypeInt8 = Int8, BaseTypeInt16 = Int16, BaseTypeInt32 = Int32, BaseTypeInt64 = Int64,
+        UInt8 = 110, UInt16, UInt32, UInt64,
+        BaseTypeUInt8 = UInt8, BaseTypeUInt16 = UInt16, BaseTypeUInt32 = UInt32, BaseTypeUInt64 = UInt64,
+        BaseTypeInt8Pointer = 120, BaseTypeInt16Pointer, BaseTypeInt32Pointer, BaseTypeInt64Pointer,
+        BaseTypeUInt8Pointer, BaseTypeUInt16Pointer, BaseTypeUInt32Pointer, BaseTypeUInt64Pointer,
+        BaseTypeFloatPointer, BaseTypeDoublePointer,
+        Bit = 130, Bool, Char, WChar, Char16, Char32, SInt128, UInt128, Pointer, String, AsciiString, UnicodeString,
     }
 }

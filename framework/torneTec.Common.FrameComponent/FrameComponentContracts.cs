@@ -9,8 +9,6 @@ namespace torneTec.Common.FrameComponent
     /// <summary>A component the frame loads: the frame hands it its site, then raises the site's start-up events.</summary>
     public partial interface IFrameComponent
     {
-        string Name { get; }
-
         void SetSite(IFrameComponentSite site);
     }
 

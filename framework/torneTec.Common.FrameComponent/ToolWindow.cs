@@ -19,10 +19,18 @@ namespace torneTec.Common.FrameComponent
             Command = command;
         }
 
+        /// <summary>Binds the frame command of this id (added by issue 105).</summary>
+        public FrameCommandBinding(string commandID)
+        {
+            this.commandID = commandID;
+        }
+
+        private readonly string commandID;
+
         public ICommand Command { get; }
 
         /// <summary>The id of the frame command this binding serves.</summary>
-        public string CommandID => (Command as IFrameCommand)?.CommandID;
+        public string CommandID => (Command as IFrameCommand)?.CommandID ?? commandID;
 
         /// <summary>Raised when the frame runs the command.</summary>
         public event EventHandler<EventArgs> Executed;
@@ -63,14 +71,8 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>A tool window of a frame component; the frame hands it its site, then shows WindowContent.</summary>
-    public interface IToolWindow
+    public interface IToolWindow : IWindow
     {
         void SetSite(IToolWindowSite site);
-
-        FrameCommandBindings Commands { get; }
-
-        IKeyboardContext KeyboardContext { get; }
-
-        object WindowContent { get; }
     }
 }

@@ -4,7 +4,7 @@ namespace torneTec.Common.Interop.Win32Native
     using System;
     using System.Runtime.InteropServices;
 
-    public static class User32
+    public static partial class User32
     {
         [StructLayout(LayoutKind.Sequential)]
         public struct MSG

@@ -18,7 +18,7 @@ namespace torneTec.Common.MessageHandler
         ISetProductInformation ProductInfo { get; }
     }
 
-    public static class MessageHandlerFactory
+    public static partial class MessageHandlerFactory
     {
         /// <summary>
         /// The log file that messages with DialogFormat.LogFile are appended to; null: none.
@@ -142,6 +142,18 @@ namespace torneTec.Common.MessageHandler
         public string LinkInfo { get; }
     }
 
+    public class AnswerRequestedEventArgs : EventArgs
+    {
+        public AnswerRequestedEventArgs(IMessage message)
+        {
+            this.Message = message;
+        }
+
+        public IMessage Message { get; }
+
+        public DialogResultCode Answer { get; set; }
+    }
+
     /// <summary>
     /// The message window: the top-level messages it shows (with their nested ones) and the help button
     /// and parameter links it offers.
@@ -155,6 +167,9 @@ namespace torneTec.Common.MessageHandler
         public static event EventHandler<ExecuteHelpCommandEventArgs> ExecuteHelpCommand;
 
         public static event EventHandler<LinkClickedEventArgs> LinkClicked;
+
+        /// <summary>The window waits for the user's answer to a shown message: the button the user clicks sets Answer.</summary>
+        public static event EventHandler<AnswerRequestedEventArgs> AnswerRequested;
 
         public static ReadOnlyObservableCollection<IMessage> Messages { get; } = new ReadOnlyObservableCollection<IMessage>(messages);
 
@@ -190,6 +205,14 @@ namespace torneTec.Common.MessageHandler
             var execute = new ExecuteHelpCommandEventArgs(message);
             ExecuteHelpCommand?.Invoke(null, execute);
             return execute.IsHandled;
+        }
+
+        /// <summary>The user's answer to the shown message; defaultResult where nobody answers (no user at the window).</summary>
+        public static DialogResultCode Ask(IMessage message, DialogResultCode defaultResult)
+        {
+            var args = new AnswerRequestedEventArgs(message) { Answer = defaultResult };
+            AnswerRequested?.Invoke(null, args);
+            return args.Answer;
         }
 
         public static void ClickLink(MessageParameter parameter)

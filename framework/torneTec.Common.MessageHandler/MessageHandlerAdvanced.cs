@@ -112,7 +112,7 @@ namespace torneTec.Common.MessageHandler
     }
 
     /// <summary>
-    /// Message texts come from "Messages_&lt;main module&gt;.txt" files ("id=text {0}" lines) in the resource paths;
+    /// Message texts come from "Messages_&lt;main module&gt;.txt" files ("id=text {0}" lines) in the resource paths (the folder of a path that names a file);
     /// a message without a text there reads "Message &lt;id&gt;" and its parameters.
     /// </summary>
     internal sealed class MessageHandlerAdvanced : IMessageHandlerAdvanced
@@ -137,7 +137,7 @@ namespace torneTec.Common.MessageHandler
         {
             if (!string.IsNullOrEmpty(path))
             {
-                this.resourcePaths.Add(path);
+                this.resourcePaths.Add(File.Exists(path) ? Path.GetDirectoryName(path) : path);
             }
         }
 

@@ -45,6 +45,9 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the ControlDesk variable access manager (issue 45): a development error, as DevelopmentError.
         DevError = DevelopmentError,
+
+        // Named by the GNSS device core (issue 93) beside Error and Fatal.
+        CriticalError = CRITICAL,
     }
 
     /// <summary>
@@ -58,6 +61,7 @@ namespace torneTec.Common.MessageHandler
         LogFile = 2,
         LogBook = 4,
         Both = Window | LogFile,
+        LogOnly = LogFile, // added by issue 105 (025): a message that goes to the log only
 
         // Added by issue 32 (ModelDesk messages): the window/log channels each format uses, plus its look.
         Dialog = Window | LogFile,
@@ -107,6 +111,12 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the ControlDesk variable access manager (issue 45): the client's text, in the window and the log file.
         FormatClientText = Both,
+
+        // Named by the interpreter (016) and the user functions (057), issue 92: an OK box, OK/Cancel/Yes/No, and logged only.
+        Ok = OK,
+        OkOnly = OK,
+        AllButtons = ModalYesNoCancel,
+        NoDialog = LogFile,
     }
 
     /// <summary>
@@ -154,7 +164,7 @@ namespace torneTec.Common.MessageHandler
         public override string ToString() => this.Text;
     }
 
-    public abstract class BaseMessage : IMessage
+    public partial class BaseMessage : IMessage
     {
         private readonly List<MessageParameter> parameters = new List<MessageParameter>();
         private readonly List<IMessage> childMessages = new List<IMessage>();

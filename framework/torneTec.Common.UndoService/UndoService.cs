@@ -62,12 +62,12 @@ namespace torneTec.Common.UndoService
 
         public void Undo()
         {
-            this.ActiveStack?.Undo();
+            if (this.ActiveStack != null) this.ActiveStack.Undo(); else this.legacyStack?.Undo(1);
         }
 
         public void Redo()
         {
-            this.ActiveStack?.Redo();
+            if (this.ActiveStack != null) this.ActiveStack.Redo(); else this.legacyStack?.Redo(1);
         }
     }
 

@@ -18,5 +18,10 @@ namespace torneTec.Common.VariableAccessLib
         VaVariableConversionTypeConstantTabVerbalRange,
         VaVariableConversionTypeConstantTabInterpolated,
         VaVariableConversionTypeConstantTab,
+
+        // The names the variable infos (216) compare the conversion rule with; a bit-field conversion has no scaling of its own here.
+        vaLinearConversion = VaVariableConversionTypeConstantLinearFactorOffset,
+        vaTextTableConversion = VaVariableConversionTypeConstantTabVerbal,
+        vaBitFieldConversion = VaVariableConversionTypeConstantTab + 1,
     }
 }

@@ -79,7 +79,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         LeftClosedRightClosed = Inclusive,
         LeftOpenRightOpen = Exclusive,
         LeftClosedRightOpen = LowerInclusive,
-        LeftOpenRightClosed = UpperInclusive
+        LeftOpenRightClosed = UpperInclusive,
+
+        // Named by the GNSS device core (issue 93): a range with both bounds.
+        Normal = Inclusive
     }
 
     /// <summary>

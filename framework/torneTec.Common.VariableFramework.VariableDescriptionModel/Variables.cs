@@ -120,7 +120,15 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public string Name { get; set; }
         public string Description { get; set; }
         public IAddressInfo AddressInfo { get; set; }
-        public VariableKind Kind { get; set; }
+        private VariableKind kind;
+
+        /// <summary>The kind of the variable; an array given none has the kind of its scalar elements (the importers set it on them, as 158's arrays read it).</summary>
+        public VariableKind Kind
+        {
+            get => this.kind == VariableKind.None && this is ArrayVariable array && array.Elements.FirstOrDefault() is IScalarVariable scalar ? scalar.Kind : this.kind;
+            set => this.kind = value;
+        }
+
         public ulong? Bitmask { get; set; }
         public LimitInfo Limits { get; set; }
         public IScaling Scaling { get; set; }

@@ -88,10 +88,4 @@ namespace torneTec.Common.Windows.Frame.ToolAutomation
         /// <summary>Whether this access is for the given window.</summary>
         bool IsWindow(IWindow window);
     }
-
-    /// <summary>Hands out the automation facade of a frame window (a service of the automation server).</summary>
-    public interface IWindowService
-    {
-        object GetWindowFacade(IWindow window);
-    }
 }

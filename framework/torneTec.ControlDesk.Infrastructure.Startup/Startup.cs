@@ -76,11 +76,33 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
         private IServiceProvider serviceProvider;
 
         /// <summary>
-        /// Starts the parts that the loaded assemblies declare (public classes implementing <see cref="IStartup"/>).
+        /// Starts the parts of the program (public classes implementing <see cref="IStartup"/>): those of the loaded
+        /// assemblies and of the torneTec*.dll in the program's folder, which are loaded first (the folder and name
+        /// filter of the product's assembly loader, 178).
         /// </summary>
         public Starter()
-            : this(FindStartups(AppDomain.CurrentDomain.GetAssemblies()))
+            : this(FindStartups(LoadProgramAssemblies(AppContext.BaseDirectory)))
         {
+        }
+
+        private static Assembly[] LoadProgramAssemblies(string directory)
+        {
+            var loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name), StringComparer.OrdinalIgnoreCase);
+            foreach (string file in System.IO.Directory.GetFiles(directory, "torneTec*.dll"))
+            {
+                if (!loaded.Contains(System.IO.Path.GetFileNameWithoutExtension(file)))
+                {
+                    try
+                    {
+                        Assembly.LoadFrom(file);
+                    }
+                    catch (BadImageFormatException)
+                    {
+                        // a native library of that name, no part
+                    }
+                }
+            }
+            return AppDomain.CurrentDomain.GetAssemblies();
         }
 
         public Starter(IEnumerable<IStartup> startups)
@@ -131,8 +153,18 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
                 }
                 foreach (Type type in types)
                 {
-                    if (type.IsClass && !type.IsAbstract && type.IsPublic && typeof(IStartup).IsAssignableFrom(type)
-                        && type.GetConstructor(Type.EmptyTypes) != null)
+                    bool isPart;
+                    try
+                    {
+                        isPart = type.IsClass && !type.IsAbstract && type.IsPublic && typeof(IStartup).IsAssignableFrom(type)
+                            && type.GetConstructor(Type.EmptyTypes) != null;
+                    }
+                    catch (TypeLoadException)
+                    {
+                        // a type whose base class is not installed here (e.g. the UI Automation providers under Mono)
+                        isPart = false;
+                    }
+                    if (isPart)
                     {
                         yield return (IStartup)Activator.CreateInstance(type);
                     }

@@ -53,8 +53,10 @@ namespace torneTec.DataSetManager
 
     /// <summary>
     /// The data set manager core behind the bridge: keeps its settings in the application variables of the site,
-    /// offers them as the <see cref="IDSDSMProperties"/> service while connected, and runs the flash, import and
-    /// export commands by raising <see cref="CommandExecuted"/>.
+    /// offers them as the <see cref="IDSDSMProperties"/> service while connected, and runs the flash command on the
+    /// recorded <see cref="DataSets"/> (then raises <see cref="CommandExecuted"/>): flash writes them to the applications
+    /// of the prototyping systems. Import and export need the CDF file that the user chooses; the commands pass none, so
+    /// they refuse.
     /// </summary>
     public class ComponentComBridgeClass : IComponentComBridge, IDSDSMProperties
     {
@@ -68,6 +70,9 @@ namespace torneTec.DataSetManager
         private bool connected;
 
         public event EventHandler<int> CommandExecuted;
+
+        /// <summary>The recorded data sets.</summary>
+        public List<DataSet> DataSets { get; } = new List<DataSet>();
 
         public void SetSite(IComponentComBridgeSite site) => this.site = site;
 
@@ -100,6 +105,9 @@ namespace torneTec.DataSetManager
 
             if (connected)
             {
+                if (commandId != FlashDataSetsCommand)
+                    throw new InvalidOperationException("No CDF file is chosen.");
+                DataSetWork.Flash(DataSets);
                 CommandExecuted?.Invoke(this, commandId);
             }
         }

@@ -9,6 +9,7 @@ namespace torneTec.MDLDProjectManager.Messages
         public IDS_ERR_LICENSE_NONEAVAILABLE_SHUTDOWN() : base(Severity.Error)
         {
             this.MessageCode = 26;
+            this.AddParameter("No license is available. ModelDesk shuts down.");
         }
     }
 }

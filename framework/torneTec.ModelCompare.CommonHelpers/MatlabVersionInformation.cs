@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace torneTec.ModelCompare.CommonHelpers
@@ -11,7 +12,30 @@ namespace torneTec.ModelCompare.CommonHelpers
     }
 
     /// <summary>Notifies what a session is doing.</summary>
-    public delegate void ExecutionInfoHandler(object sender, string currentAction);
+    public delegate void ExecutionInfoHandler(object sender, ExecutionInfoEventArgs e);
+
+    /// <summary>The steps of a comparison or merge that the merge session and the MATLAB adapters report.</summary>
+    public enum ExecutionInfoEnum
+    {
+        MocInitialization,
+        MergeSessionPreparingComfortCopy,
+        MatlabStateSuitableForComparison,
+        MatlabLoadingReferenceModel,
+        MocLoadingReferenceXmlInfo,
+        MatlabLoadingComparisonModel,
+        MocLoadingComparisonXmlInfo,
+    }
+
+    /// <summary>The step that <see cref="ExecutionInfoHandler"/> reports.</summary>
+    public class ExecutionInfoEventArgs : EventArgs
+    {
+        public ExecutionInfoEventArgs(ExecutionInfoEnum executionInfo)
+        {
+            ExecutionInfo = executionInfo;
+        }
+
+        public ExecutionInfoEnum ExecutionInfo { get; }
+    }
 
     /// <summary>Which model of a comparison something belongs to.</summary>
     public enum ModelType

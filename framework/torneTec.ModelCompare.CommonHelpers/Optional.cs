@@ -14,10 +14,10 @@ namespace torneTec.ModelCompare.CommonHelpers.Base
         public bool IsPresent { get; }
 
         /// <summary>The value; throws when there is none.</summary>
-        public T Value => this.IsPresent ? this.value : throw new System.InvalidOperationException("The optional holds no value.");
+        public T Get => this.IsPresent ? this.value : throw new System.InvalidOperationException("The optional holds no value.");
 
         public static Optional<T> Of(T value) => new Optional<T>(value);
 
-        public static Optional<T> Empty => default;
+        public static Optional<T> NullValue => default;
     }
 }

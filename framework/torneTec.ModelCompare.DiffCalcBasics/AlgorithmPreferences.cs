@@ -7,7 +7,7 @@ namespace torneTec.ModelCompare.DiffCalcBasics
 {
     /// <summary>Settings of the difference calculation, kept in a comparison settings XML file.</summary>
     [XmlRoot("AlgorithmPreferences")]
-    public class AlgorithmPreferences
+    public partial class AlgorithmPreferences
     {
         /// <summary>Which properties the comparison compares.</summary>
         public ComparisonType PropertyComparison { get; set; }

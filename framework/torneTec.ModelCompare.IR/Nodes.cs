@@ -29,14 +29,16 @@ namespace torneTec.ModelCompare.IR
         Merged,
     }
 
-    /// <summary>A node of the intermediate representation tree of a model.</summary>
+    /// <summary>A node of a model tree: an IR node itself, or a node of a tree view that shows one (Node).</summary>
     public interface IBasicTreeNode
     {
-        string Name { get; }
+        /// <summary>The IR node that this tree node stands for.</summary>
+        BasicNode Node { get; }
 
-        string Path { get; }
+        /// <summary>The node of the tree list that shows this node, if any.</summary>
+        object AssocTreeListNode { get; }
 
-        ComponentType Type { get; }
+        IList<IBasicTreeNode> GetChildren();
     }
 
     /// <summary>A node of the intermediate representation: name, kind, parent and children.</summary>
@@ -55,6 +57,13 @@ namespace torneTec.ModelCompare.IR
         public BasicNode Parent { get; private set; }
 
         public List<BasicNode> Children { get; } = new List<BasicNode>();
+
+        BasicNode IBasicTreeNode.Node => this;
+
+        /// <summary>The node of the tree list that shows this node, set by the view that shows it.</summary>
+        public object AssocTreeListNode { get; set; }
+
+        IList<IBasicTreeNode> IBasicTreeNode.GetChildren() => this.Children.ConvertAll(c => (IBasicTreeNode)c);
 
         /// <summary>Path of the node from the root, parts joined with '/'.</summary>
         public string Path => this.Parent == null ? this.Name : this.Parent.Path + "/" + this.Name;

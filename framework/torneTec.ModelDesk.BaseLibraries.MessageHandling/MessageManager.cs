@@ -33,8 +33,8 @@ namespace torneTec.ModelDesk.BaseLibraries.MessageHandling
 
         public DialogResultCode Submit(IMessage message, DialogResultCode defaultResult = DialogResultCode.OK, object owner = null)
         {
-            this.SubmitInGroup(message, owner);
-            return defaultResult;
+            IMessage shown = this.SubmitInGroup(message, owner);
+            return MessageDialogService.Messages.Contains(shown) ? MessageDialogService.Ask(shown, defaultResult) : defaultResult;
         }
     }
 

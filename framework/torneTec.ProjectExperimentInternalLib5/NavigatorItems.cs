@@ -11,6 +11,14 @@ namespace torneTec.ProjectExperimentInternalLib5
 
         /// <summary>The folder the item's file lies in.</summary>
         string StoragePath { get; }
+
+        // Added by issue 78 (205, 259): what the components' navigator support reads and sets.
+        /// <summary>A tagItemType (or NavigatorItemType) value.</summary>
+        int Type { get; set; }
+
+        int Flags { get; set; }
+
+        string ComponentName { get; set; }
     }
 
     /// <summary>A navigator item with its name, type, place on disk and place in the tree.</summary>
@@ -22,22 +30,15 @@ namespace torneTec.ProjectExperimentInternalLib5
 
         string Description { get; set; }
 
-        /// <summary>A tagItemType (or NavigatorItemType) value.</summary>
-        int Type { get; set; }
-
         /// <summary>An ItemScope value: project or experiment.</summary>
         int Scope { get; set; }
 
         /// <summary>The folder the item's file lies in.</summary>
         new string StoragePath { get; set; }
 
-        int Flags { get; set; }
-
         int ExtendedFlags { get; set; }
 
         int Icon { get; set; }
-
-        string ComponentName { get; set; }
 
         /// <summary>The components whose files a folder takes (names separated by ';').</summary>
         string Targets { get; set; }
@@ -57,7 +58,7 @@ namespace torneTec.ProjectExperimentInternalLib5
     /// <summary>A navigator item with its identity and the services of the component that owns it.</summary>
     public partial interface IDSNavigatorItem7 : IDSNavigatorItem3
     {
-        string UniqueID { get; }
+        int UniqueID { get; set; }
 
         string EntityID { get; }
 

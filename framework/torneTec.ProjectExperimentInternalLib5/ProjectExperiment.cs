@@ -20,6 +20,9 @@ namespace torneTec.ProjectExperimentInternalLib5
         // Named by the ModelDesk backstage start page (issue 34, 018): a project created or loaded.
         urCreate = URE_New,
         urLoad = URE_Open,
+        // Named by the Python script management (issue 78, 259).
+        ncURNew = URE_New,
+        ncURLoad = URE_Open,
         // The reasons TestingMD's project manager events tell apart (issue 34, 164): the action events' reasons under its names.
         New = URE_New,
         Loaded = URE_Open,

@@ -22,7 +22,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Road
         private RoadNetwork(V55.RoadNetwork network)
         {
             this.Network = network;
-            this.Junctions = (network.Junctions ?? new V55.Junction[0]).Select(j => new Junction(j)).ToList();
+            this.Junctions = (network.Junctions ?? new V55.JunctionList()).Select(j => new Junction(j)).ToList();
         }
 
         /// <summary>The file's content.</summary>

@@ -164,6 +164,19 @@ namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.ReloadModelEle
     }
 }
 
+namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.RemoveModelElement
+{
+    public class RemoveModelElementData : TransactionInfo
+    {
+        public double Handle { get; set; }
+    }
+
+    /// <summary>MATLAB removed a model element (issue 79: the command 063 sends).</summary>
+    public class RemoveModelElementAggEvent : PubSubEvent<RemoveModelElementData>
+    {
+    }
+}
+
 namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.PutMessage
 {
     public class PutMessageData : TransactionInfo

@@ -84,7 +84,11 @@ namespace torneTec.VariableFramework.Utils
         Float = FloatingPoint,
         Hex = Hexadecimal,
         Int = Integer,
-        UnsignedInt = UnsignedInteger
+        UnsignedInt = UnsignedInteger,
+
+        // Named by the GNSS device core (issue 93): a number with its decimal places, and a binary display.
+        Number = FloatingPoint,
+        Bin
     }
 
     /// <summary>How a number is shown: width, precision and kind (C format "%8.3f").</summary>

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Xml.Linq;
 using torneTec.Veos.Components.Foundation;
 using torneTec.Veos.Components.Foundation.Contracts;
+using torneTec.Veos.Components.ModelController.Immutable;
 using torneTec.Veos.Components.PersistenceManager;
 using torneTec.Veos.Libraries.DataModel;
 
@@ -39,7 +40,7 @@ namespace torneTec.Veos.Components.PersistenceManager
     }
 
     /// <summary>
-    /// An .osa archive is a zip file whose entry Application.xml holds the executable application: its bus clusters
+    /// An .osa archive is a zip file whose entry Application.xml holds the executable application (its author as Author): its bus clusters
     /// and channels, its simulator extensions with their bus connectors (and the channel each is connected to), ports,
     /// port and signal groups and signals (direction, element type, origin and the out-signal an in-signal is connected to).
     /// </summary>
@@ -59,6 +60,7 @@ namespace torneTec.Veos.Components.PersistenceManager
         public void SaveArchive(string path, IExecutableApplication application)
         {
             var root = new XElement("ExecutableApplication", Identity(application),
+                (application as Entity)?.GetProperty<IExecutableApplicationMetaDataInfo>("MetaData") is { } metaData ? new XAttribute("Author", metaData.Author ?? string.Empty) : null,
                 application.BusClusters.Select(c => new XElement("BusCluster", Identity(c), new XAttribute("Protocol", c.BusProtocol),
                     c.Channels.Select(ch => new XElement("BusChannel", Identity(ch), new XAttribute("Protocol", ch.BusProtocol))))),
                 application.SimulatorExtensions.Select(e => new XElement("SimulatorExtension", Identity(e), new XAttribute("ExtensionType", e.ExtensionType ?? string.Empty),
@@ -82,6 +84,7 @@ namespace torneTec.Veos.Components.PersistenceManager
                 root = XDocument.Load(stream).Root;
             }
             var application = (ExecutableApplication)Named(new ExecutableApplication(Id(root)), root, null);
+            if (root.Attribute("Author") is XAttribute author) application.Properties["MetaData"] = new ExecutableApplicationMetaDataInfo { Author = author.Value };
             var channels = new Dictionary<Guid, BusChannel>();
             foreach (var c in root.Elements("BusCluster"))
             {

@@ -51,6 +51,13 @@ namespace torneTec.Veos.Libraries.BuilderCore
         }
 
         /// <summary>Turns a name into a C identifier: every character that may not stand in one becomes '_', a leading digit gets a '_' before it.</summary>
+        /// <summary>As ConvertToCIdentifier(name); with toUpper the identifier is in capitals.</summary>
+        public static string ConvertToCIdentifier(string name, bool toUpper)
+        {
+            var identifier = ConvertToCIdentifier(name);
+            return toUpper ? identifier.ToUpperInvariant() : identifier;
+        }
+
         public static string ConvertToCIdentifier(string name)
         {
             if (string.IsNullOrEmpty(name))
@@ -107,5 +114,13 @@ namespace torneTec.Veos.Libraries.BuilderCore.Messages
         protected RawBuilderMessage(Severity severity) : base(severity)
         {
         }
+    }
+}
+
+namespace torneTec.Veos.Libraries.BuilderCore
+{
+    public static class CIdentifierExtensions
+    {
+        public static string ConvertToCIdentifier(this string name, bool toUpper) => BuilderCore.ConvertToCIdentifier(name, toUpper);
     }
 }

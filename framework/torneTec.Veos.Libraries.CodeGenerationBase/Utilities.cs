@@ -57,12 +57,6 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase.Utilities.CCodeDom
 {
     public static class CCodeDomExtensions
     {
-        /// <summary>A value as a C expression: strings as they are (macro names, literals), numbers in invariant culture.</summary>
-        public static ICCodeExpression ToCodeExpression<T>(this T value, string comment = null)
-        {
-            return new CCodePrimitiveExpression(value) { Comment = comment };
-        }
-
         /// <summary>Adds "#define name value" with its comment to the defines of a file.</summary>
         public static CCodeDefineStatement AddDefine<T>(this CCodeFile file, string name, T value, string comment = null)
         {

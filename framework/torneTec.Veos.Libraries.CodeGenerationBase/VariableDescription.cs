@@ -39,7 +39,7 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase.VariableDescription
 
         public uint ArraySize { get; }
 
-        public ulong[] Dimensions { get; }
+        public ulong[] Dimensions { get; protected set; }
 
         public string SymbolName { get; }
 
@@ -60,6 +60,23 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase.VariableDescription
         public string GetPath() => Name;
 
         public override string ToString() => $"{Name} ({SymbolName}, {DataType})";
+    }
+
+    /// <summary>One step of a variable's address: Count elements of DataType, the element ArrayItemIndex of them.</summary>
+    public class OffsetItem : IOffsetItem
+    {
+        public OffsetItem(DataType dataType)
+        {
+            DataType = dataType;
+        }
+
+        public DataType DataType { get; set; }
+
+        public uint Count { get; set; }
+
+        public uint? ArrayItemIndex { get; set; }
+
+        public string ToString(VariableTargetFormat format) => ArrayItemIndex.HasValue ? $"[{ArrayItemIndex}]" : string.Empty;
     }
 
     /// <summary>A value table: raw values shown by symbol names, other values by DefaultValueName.</summary>

@@ -75,6 +75,18 @@ namespace torneTec.Visualization.PropertyGrid
         void Refresh();
 
         void BringToFront();
+
+        /// <summary>Shows several objects at once (their common properties); added by issue 105 (025).</summary>
+        void SetSelectedObjects(object[] selectedObjects, object context);
+
+        /// <summary>While set, the grid edits nothing (added by issue 105).</summary>
+        bool IsReadOnly { get; set; }
+    }
+
+    /// <summary>A property grid that hands out the objects it shows (added by issue 105, 025).</summary>
+    public interface IXGrid2 : IXGrid
+    {
+        object[] SelectedObjects { get; }
     }
 
     /// <summary>The base type of the property-grid editors.</summary>

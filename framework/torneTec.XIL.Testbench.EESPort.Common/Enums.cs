@@ -136,26 +136,37 @@ namespace torneTec.XIL.Testbench.EESPort.Common.Enums
         Hardware = Triggered,
     }
 
-    /// <summary>Signal (board) types of the FIU signals.</summary>
+    /// <summary>
+    /// Signal (board) types of the FIU signals. The hardware layers read under their own names the types that 258's signal
+    /// lists give (issue 77): a DS291 pin is an O4 output of FullSize variant 1 (its table gives O16 the same classes), an
+    /// actor (Ds2210) a digital output and a sensor (Ds2211) a digital input of MidSize 2210, and the high/low lines of a
+    /// DS1450 bus channel are its K/ISO line pair and the CAN/FlexRay controller signals of its failure classes.
+    /// </summary>
     public enum FiuSignalType
     {
         UNKNOWN,
-        Signal, Resistor, Sensor, Fault, CustomFiu, DigitalInput, DigitalOutput, Controller_Can, Controller_FlexRay,
+        Signal, Resistor, Fault, CustomFiu,
         Ds1450High, Ds1450Low, Ds1683, Ds1686, Ds2210, Ds2211, Ds291, Ds293, Ds5355, Ds749, Ds789, Ds791, Ds793,
-        Fiu_X_Ampacity, FullSize1ResistanceSignal, FullSize1Signal, MidLevelIsoLine, MidLevelKLine, O16, O4, ShortTermICC3Line,
+        Fiu_X_Ampacity, FullSize1ResistanceSignal, FullSize1Signal, O16, ShortTermICC3Line,
+        O4 = Ds291, DigitalOutput = Ds2210, DigitalInput = Ds2211, Sensor = Ds2211,
+        MidLevelKLine = Ds1450High, MidLevelIsoLine = Ds1450Low, Controller_Can = Ds1450High, Controller_FlexRay = Ds1450Low,
     }
 
-    /// <summary>State of a software trigger thread.</summary>
+    /// <summary>
+    /// State of a software trigger thread. 258 names the trigger variable's values (0 Start, 1 Stop, 2 Active, 3 Inactive),
+    /// the executer 213 names the same states by what they mean to it (issue 77): nothing set yet, the set is active and
+    /// waiting for its condition (the value the executer writes), the condition was met, the board timed out.
+    /// </summary>
     public enum FiuSoftwareTriggerState
     {
         Undefined,
-        Inactive,
-        Active,
-        Start,
-        Stop,
         TriggerReadyToRaise,
         Triggered,
         Timeout,
+        Start = Undefined,
+        Active = TriggerReadyToRaise,
+        Stop = Triggered,
+        Inactive = Timeout,
     }
 
     /// <summary>CAN bus termination resistor (ohm) of a DS1450 channel.</summary>

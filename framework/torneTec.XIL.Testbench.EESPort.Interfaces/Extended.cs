@@ -35,7 +35,7 @@ namespace torneTec.XIL.Testbench.EESPort.Interfaces.Extended
         public PotentialType PotentialType { get; set; }
     }
 
-    /// <summary>Potential types; the first four in the order of PotentialTypeProto.</summary>
+    /// <summary>Potential types; the first four in the order of PotentialTypeProto. 258 reads "gnd" as Ground, 214 as Gnd: one value.</summary>
     public enum PotentialType
     {
         Potential,
@@ -44,7 +44,8 @@ namespace torneTec.XIL.Testbench.EESPort.Interfaces.Extended
         Unknown,
         UBat = Ubat,
         GND = Gnd,
-        Generic = 4, AnalogGnd, Ground, NotSpecified, Simulator, Sink, Source, TestSystem, Undefined, VBat, VariantSupervisor,
+        Ground = Gnd,
+        Generic = 4, AnalogGnd, NotSpecified, Simulator, Sink, Source, TestSystem, Undefined, VBat, VariantSupervisor,
         GroundAConnect,
         EESUser = Potential,
         EESUbat = Ubat,

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 // The road network of ModelDesk 5.5 (RoadGenerator file version 14), namespace Road.v55; each class holds the members
-// that the RoadGenerator plug-ins read or write. Data contracts keep references (IsReference), as the other schema versions do.
+// that the RoadGenerator plug-ins read or write, and what the road files they convert hold (country code, routes, road objects);
+// the collections are the list types Road.v56 names. Data contracts keep references (IsReference), as the other schema versions do.
 namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 {
     internal static class Schema
@@ -17,19 +19,22 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
     [KnownType(typeof(Node))]
     [KnownType(typeof(LaneLink))]
     [KnownType(typeof(Shape))]
-    public class Element
+    [KnownType(typeof(RouteSection))]
+    [KnownType(typeof(ConnectionPoint))]
+    [KnownType(typeof(TrafficObjectContainer))]
+    public partial class Element
     {
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class NamedElement : Element
+    public partial class NamedElement : Element
     {
         [DataMember]
         public string Name { get; set; }
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class DetailedElement : NamedElement
+    public partial class DetailedElement : NamedElement
     {
         [DataMember]
         public string Description { get; set; }
@@ -37,8 +42,11 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>A road network file: its roads and junctions and the versions it was written with.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class RoadNetwork : DetailedElement
+    public partial class RoadNetwork : DetailedElement
     {
+        [DataMember]
+        public string CountryCode { get; set; }
+
         [DataMember]
         public string CreatedIn { get; set; }
 
@@ -46,45 +54,230 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
         public string FileVersion { get; set; }
 
         [DataMember]
-        public Junction[] Junctions { get; set; } = new Junction[0];
+        public JunctionList Junctions { get; set; } = new JunctionList();
 
         [DataMember]
         public string LastSavedIn { get; set; }
 
+        /// <summary>The road objects placed on the network itself.</summary>
         [DataMember]
-        public Road[] Roads { get; set; } = new Road[0];
+        public EnvironmentObjects[] ObjectList { get; set; } = new EnvironmentObjects[0];
+
+        [DataMember]
+        public RoadList Roads { get; set; } = new RoadList();
+
+        [DataMember]
+        public RouteList Routes { get; set; } = new RouteList();
+    }
+
+    // The collections of the file, as the plug-ins and Road.v56 (072) name them: a v55 list copies into the v56 list of the same name.
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "Road", IsReference = true)]
+    public partial class RoadList : List<Road> { }
+
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "Junction", IsReference = true)]
+    public partial class JunctionList : List<Junction> { }
+
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "Route", IsReference = true)]
+    public partial class RouteList : List<Route> { }
+
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "Segment", IsReference = true)]
+    public partial class SegmentList : List<Segment> { }
+
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "LaneSection", IsReference = true)]
+    public partial class LaneSectionList : List<LaneSection> { }
+
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "Lane", IsReference = true)]
+    public partial class LaneList : List<Lane> { }
+
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "Height", IsReference = true)]
+    public partial class HeightList : List<Height> { }
+
+    [CollectionDataContract(Namespace = Schema.Namespace, ItemName = "LateralSlope", IsReference = true)]
+    public partial class LateralSlopeList : List<LateralSlope> { }
+
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class UniqueID : DetailedElement
+    {
+        [DataMember]
+        public int ID { get; set; }
+    }
+
+    /// <summary>A route through the network: its sections run from one connection point to another.</summary>
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class Route : UniqueID
+    {
+        [DataMember]
+        public bool IsClosed { get; set; }
+
+        [DataMember]
+        public RouteSection[] Sections { get; set; } = new RouteSection[0];
+    }
+
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class RouteSection : Element
+    {
+        [DataMember]
+        public ConnectionPoint End { get; set; }
+
+        [DataMember]
+        public ConnectionPoint Start { get; set; }
+    }
+
+    /// <summary>An end of a road or junction where another one joins (CounterPartID).</summary>
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    [KnownType(typeof(RoadConnectionPoint))]
+    [KnownType(typeof(JunctionConnectionPoint))]
+    public partial class ConnectionPoint : Element
+    {
+        [DataMember]
+        public Guid ID { get; set; }
+
+        [DataMember]
+        public Guid? CounterPartID { get; set; }
+
+        [DataMember]
+        public RoadNetworkElement Owner { get; set; }
+    }
+
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class RoadConnectionPoint : ConnectionPoint
+    {
+    }
+
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class JunctionConnectionPoint : ConnectionPoint
+    {
+    }
+
+    /// <summary>A traffic object (road object) placed in the network, on a road (RoadObject) or a junction (JunctionObject).</summary>
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    [KnownType(typeof(RoadObject))]
+    [KnownType(typeof(JunctionObject))]
+    public partial class EnvironmentObjects : UniqueID
+    {
+        [DataMember]
+        public RoadNetworkElement Owner { get; set; }
+
+        [DataMember]
+        public double AngleX { get; set; }
+
+        [DataMember]
+        public double AngleY { get; set; }
+
+        [DataMember]
+        public double AngleZ { get; set; }
+
+        [DataMember]
+        public string TELRINIAPath { get; set; }
+
+        [DataMember]
+        public int[] LaneMapping { get; set; }
+
+        [DataMember]
+        public EnvironmentObjects Parent { get; set; }
+
+        [DataMember]
+        public double RelativeAngleX { get; set; }
+
+        [DataMember]
+        public double RelativeAngleY { get; set; }
+
+        [DataMember]
+        public double RelativeAngleZ { get; set; }
+
+        [DataMember]
+        public double RelativeZ { get; set; }
+
+        [DataMember]
+        public TrafficObjectContainer TrafficObjectContainer { get; set; }
+
+        [DataMember]
+        public double X { get; set; }
+
+        [DataMember]
+        public double Y { get; set; }
+
+        [DataMember]
+        public double Z { get; set; }
+    }
+
+    /// <summary>A road object at station S and lateral offset D of its road.</summary>
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class RoadObject : EnvironmentObjects
+    {
+        [DataMember]
+        public double D { get; set; }
+
+        [DataMember]
+        public double S { get; set; }
+    }
+
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class JunctionObject : EnvironmentObjects
+    {
+        [DataMember]
+        public double RelativeX { get; set; }
+
+        [DataMember]
+        public double RelativeY { get; set; }
+    }
+
+    /// <summary>The traffic object (by GUID and path) that a road object shows.</summary>
+    [DataContract(Namespace = Schema.Namespace, IsReference = true)]
+    public partial class TrafficObjectContainer : Element
+    {
+        [DataMember]
+        public bool Dynamic { get; set; }
+
+        [DataMember]
+        public string TELRINIAPath { get; set; }
+
+        [DataMember]
+        public Guid TrafficObjectGuid { get; set; }
+
+        [DataMember]
+        public string TrafficObjectPath { get; set; }
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(Road))]
     [KnownType(typeof(Junction))]
-    public class RoadNetworkElement : DetailedElement
+    public partial class RoadNetworkElement : DetailedElement
     {
+        /// <summary>The road objects placed on this road or junction.</summary>
+        [DataMember]
+        public EnvironmentObjects[] Objects { get; set; } = new EnvironmentObjects[0];
     }
 
     /// <summary>A road: start parameter, reference line segments, lane sections, height and lateral slope profiles.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Road : RoadNetworkElement
+    public partial class Road : RoadNetworkElement
     {
         [DataMember]
-        public Height[] Heights { get; set; } = new Height[0];
+        public RoadConnectionPoint[] ConnectionPoints { get; set; } = new RoadConnectionPoint[0];
 
         [DataMember]
-        public LaneSection[] LaneSections { get; set; } = new LaneSection[0];
+        public HeightList Heights { get; set; } = new HeightList();
 
         [DataMember]
-        public LateralSlope[] LateralSlopes { get; set; } = new LateralSlope[0];
+        public LaneSectionList LaneSections { get; set; } = new LaneSectionList();
 
         [DataMember]
-        public Segment[] Segments { get; set; } = new Segment[0];
+        public LateralSlopeList LateralSlopes { get; set; } = new LateralSlopeList();
+
+        [DataMember]
+        public SegmentList Segments { get; set; } = new SegmentList();
 
         [DataMember]
         public SplineVector StartParameter { get; set; }
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Junction : RoadNetworkElement
+    public partial class Junction : RoadNetworkElement
     {
+        [DataMember]
+        public JunctionConnectionPoint[] ConnectionPoints { get; set; } = new JunctionConnectionPoint[0];
+
         /// <summary>The junction's position; its shapes lie relative to it.</summary>
         [DataMember]
         public JunctionPosition ReferencePoint { get; set; }
@@ -96,7 +289,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(SplineVector))]
-    public class Point : Element
+    public partial class Point : Element
     {
         [DataMember]
         public double X { get; set; }
@@ -107,7 +300,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>A point with the tangent angle (degrees) of the course through it.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class SplineVector : Point
+    public partial class SplineVector : Point
     {
         [DataMember]
         public double Tangent { get; set; }
@@ -115,7 +308,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(JunctionPosition))]
-    public class Position : Element
+    public partial class Position : Element
     {
         [DataMember]
         public double AngleX { get; set; }
@@ -138,7 +331,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>A point of a junction path; X, Y and AngleZ are set by the node course calculation.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class JunctionPosition : Position
+    public partial class JunctionPosition : Position
     {
     }
 
@@ -146,7 +339,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
     [KnownType(typeof(Segment))]
     [KnownType(typeof(LaneSection))]
     [KnownType(typeof(ValueItem))]
-    public class AppendableItem : Element
+    public partial class AppendableItem : Item
     {
         [DataMember]
         public double Length { get; set; }
@@ -156,7 +349,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(Straight))]
     [KnownType(typeof(Spline))]
-    public class Segment : AppendableItem
+    public partial class Segment : AppendableItem
     {
         [DataMember]
         public SplineVector AbsoluteStartPosition { get; set; }
@@ -164,27 +357,27 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(CircleBasedSegment))]
-    public class Straight : Segment
+    public partial class Straight : Segment
     {
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(Circular))]
     [KnownType(typeof(Clothoid))]
-    public class CircleBasedSegment : Straight
+    public partial class CircleBasedSegment : Straight
     {
         [DataMember]
         public double Radius { get; set; }
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Circular : CircleBasedSegment
+    public partial class Circular : CircleBasedSegment
     {
     }
 
     /// <summary>A clothoid from the curvature of the segment before it to 1/Radius (IsInfinite: to a straight).</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Clothoid : CircleBasedSegment
+    public partial class Clothoid : CircleBasedSegment
     {
         [DataMember]
         public bool IsInfinite { get; set; }
@@ -192,7 +385,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>A cubic spline with the coefficient points A, B, C and D.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Spline : Segment
+    public partial class Spline : Segment
     {
         [DataMember]
         public Point A { get; set; }
@@ -209,13 +402,13 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>A lane section: the centre lane, the lanes left (index &gt; 0) and right (index &lt; 0) of it.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class LaneSection : AppendableItem
+    public partial class LaneSection : AppendableItem
     {
         [DataMember]
         public CenterLane CenterLane { get; set; }
 
         [DataMember]
-        public Lane[] Lanes { get; set; } = new Lane[0];
+        public LaneList Lanes { get; set; } = new LaneList();
 
         [DataMember]
         public double OffsetReferenceLine { get; set; }
@@ -224,7 +417,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(Lane))]
     [KnownType(typeof(CenterLane))]
-    public class BasicLane : Element
+    public partial class BasicLane : Element
     {
         [DataMember]
         public Guid ID { get; set; }
@@ -240,20 +433,18 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class CenterLane : BasicLane
+    public partial class CenterLane : BasicLane
     {
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Lane : BasicLane
+    public partial class Lane : BasicLane
     {
-        [DataMember]
-        public int LaneIndex { get; set; }
     }
 
     /// <summary>A link from a lane to the lane (by ID) that comes before or after it.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class LaneLink : Element
+    public partial class LaneLink : Element
     {
         [DataMember]
         public Guid LaneID { get; set; }
@@ -263,7 +454,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
     [KnownType(typeof(Height))]
     [KnownType(typeof(LateralSlope))]
-    public class ValueItem : AppendableItem
+    public partial class ValueItem : AppendableItem
     {
         [DataMember]
         public double S { get; set; }
@@ -271,7 +462,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>The height H of the road at station S.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Height : ValueItem
+    public partial class Height : ValueItem
     {
         [DataMember]
         public double H { get; set; }
@@ -279,7 +470,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>The lateral slope Angle (degrees) of the road at station S.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class LateralSlope : ValueItem
+    public partial class LateralSlope : ValueItem
     {
         [DataMember]
         public double Angle { get; set; }
@@ -287,7 +478,7 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
 
     /// <summary>The nodes of a junction path or road offset line, in order.</summary>
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class Shape : Element
+    public partial class Shape : OwnedElement
     {
         [DataMember]
         public Node[] Nodes { get; set; } = new Node[0];
@@ -298,29 +489,29 @@ namespace www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55
     [KnownType(typeof(RoadNodeSmoothOffset))]
     [KnownType(typeof(JunctionNodeStraight))]
     [KnownType(typeof(JunctionNodeSpline))]
-    public class Node : Element
+    public partial class Node : Element
     {
         [DataMember]
         public Point RelativePosition { get; set; }
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class RoadNodeOffset : Node
+    public partial class RoadNodeOffset : Node
     {
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class RoadNodeSmoothOffset : Node
+    public partial class RoadNodeSmoothOffset : Node
     {
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class JunctionNodeStraight : Node
+    public partial class JunctionNodeStraight : Node
     {
     }
 
     [DataContract(Namespace = Schema.Namespace, IsReference = true)]
-    public class JunctionNodeSpline : Node
+    public partial class JunctionNodeSpline : Node
     {
         [DataMember]
         public double StartAngle { get; set; }

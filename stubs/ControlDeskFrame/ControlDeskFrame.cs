@@ -19,6 +19,8 @@ namespace ControlDeskFrame.Stub
 
         public string Version => "stand-in";
 
+        public string Name => "ControlDesk";
+
         public IApplicationCommands ApplicationCommands { get; } = new FrameApplicationCommands();
 
         public IApplicationVariables ApplicationVariables => this;
@@ -165,11 +167,16 @@ namespace ControlDeskFrame.Stub
 
             public event EventHandler<EventArgs> RemoveComponentConnections;
 
+            public event EventHandler<EventArgs> RemoveUserInterface;
+
             public event EventHandler<EventArgs> Disconnect;
 
             public event EventHandler<EventArgs> FinalizeInitialization;
 
             public event EventHandler<ShutdownEventArgs> ShutdownRequest;
+
+            // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
+            event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
 
             public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
 
@@ -356,6 +363,12 @@ namespace ControlDeskFrame.Stub
         public IFrameCommand DocumentClose => commands.GetCommand("Frame.Command.DocumentClose");
 
         public IFrameCommand EditCopy => commands.GetCommand("Frame.Command.EditCopy");
+
+        public IFrameCommand EditCut => commands.GetCommand("Frame.Command.EditCut");
+
+        public IFrameCommand EditPaste => commands.GetCommand("Frame.Command.EditPaste");
+
+        public IFrameCommand EditDelete => commands.GetCommand("Frame.Command.EditDelete");
 
         public void AddCommand(IFrameCommand command, bool beginGroup) => TabCommands.Add(command);
 

@@ -2,7 +2,7 @@
  * Access providers: "Host Network Interfaces" (the network interfaces of this machine, read with getifaddrs) and "torneTec"
  * (its driver API is not installed here, so it has no interfaces). A registered interface keeps its state, filter and a
  * receive queue; every frame transmitted or replayed on an interface is received by each activated handle of that
- * interface (as a capture of the interface sees its own traffic). Times are CLOCK_MONOTONIC nanoseconds. */
+ * interface whose filter keeps it (as a capture of the interface sees its own traffic). Times are CLOCK_MONOTONIC nanoseconds. */
 #include <ifaddrs.h>
 #include <net/if.h>
 #include <netinet/in.h>
@@ -153,7 +153,138 @@ static void enqueue(Channel *c, const FrameHeader *h, const uint8_t *data)
     c->queueFrames++;
 }
 
-/* Hands a frame to every activated handle of the interface it was sent on. */
+/* The capture filter of a handle, applied to each Ethernet frame as the driver's packet filter does, for the expressions
+ * that 256 builds: "" keeps every frame; "less N", "ether proto N", "ip", "ip6", "tcp", "udp", "vlan" (later terms read 4 bytes further),
+ * "ip|ip6 src|dst host A", "tcp|udp src|dst port N", "ip6 protochain N", "ip[o:s]|ether[o:s] [& M] op V", joined by
+ * "&&", "||", "!" and parentheses. A term it cannot read is an error (f->error). */
+typedef struct { const char *p; const uint8_t *d; uint32_t n, shift; int error; } Filter;
+
+static uint32_t get(const Filter *f, uint32_t off, uint32_t size)
+{
+    uint32_t v = 0, i;
+    if (off + size > f->n) return 0;
+    for (i = 0; i < size; i++) v = v << 8 | f->d[off + i];
+    return v;
+}
+
+static int take(Filter *f, const char *s)
+{
+    while (*f->p == ' ') f->p++;
+    if (strncmp(f->p, s, strlen(s)) != 0) return 0;
+    f->p += strlen(s);
+    return 1;
+}
+
+static void word(Filter *f, char *w, size_t size)
+{
+    size_t k = 0;
+    while (*f->p == ' ') f->p++;
+    while (*f->p && !strchr(" ()[]&|!=<>", *f->p)) { if (k + 1 < size) w[k++] = *f->p; f->p++; }
+    w[k] = 0;
+}
+
+static int has_proto(const Filter *f, int proto)
+{
+    uint32_t l3 = 14 + f->shift, type = get(f, 12 + f->shift, 2);
+    return (type == 0x0800 && get(f, l3 + 9, 1) == (uint32_t)proto) || (type == 0x86DD && get(f, l3 + 6, 1) == (uint32_t)proto);
+}
+
+static int filter_or(Filter *f);
+
+static int filter_term(Filter *f)
+{
+    char w[64], dir[8], what[8], arg[64];
+    uint32_t l3 = 14 + f->shift, type = get(f, 12 + f->shift, 2);
+    if (take(f, "!")) return !filter_term(f);
+    if (take(f, "(")) { int r = filter_or(f); if (!take(f, ")")) f->error = 1; return r; }
+    word(f, w, sizeof w);
+    if (take(f, "[")) {                                                     /* ip[o:s] / ether[o:s] & M op V */
+        char *end;
+        uint32_t off = (uint32_t)strtoul(f->p, &end, 0), size = *end == ':' ? (uint32_t)strtoul(end + 1, &end, 0) : 1, v, m;
+        int ip = strcmp(w, "ip") == 0, r;
+        f->p = end;
+        if ((!ip && strcmp(w, "ether") != 0) || !take(f, "]")) { f->error = 1; return 0; }
+        v = get(f, (ip ? l3 : 0) + off, size);
+        if (take(f, "&")) { m = (uint32_t)strtoul(f->p, &end, 0); f->p = end; v &= m; }
+        if (take(f, "==") || take(f, "=")) r = 0; else if (take(f, "!=")) r = 1; else if (take(f, ">=")) r = 2;
+        else if (take(f, "<=")) r = 3; else if (take(f, ">")) r = 4; else if (take(f, "<")) r = 5; else { f->error = 1; return 0; }
+        m = (uint32_t)strtoul(f->p, &end, 0);
+        f->p = end;
+        return (!ip || type == 0x0800) && (r == 0 ? v == m : r == 1 ? v != m : r == 2 ? v >= m : r == 3 ? v <= m : r == 4 ? v > m : v < m);
+    }
+    if (strcmp(w, "ether") == 0 && take(f, "proto")) { word(f, arg, sizeof arg); return type == strtoul(arg, NULL, 0); }
+    if (strcmp(w, "less") == 0) { word(f, arg, sizeof arg); return f->n <= strtoul(arg, NULL, 0); }
+    if (strcmp(w, "vlan") == 0) {
+        int r = type == 0x8100 || type == 0x88A8 || type == 0x9100;
+        f->shift += 4;
+        return r;
+    }
+    if (strcmp(w, "ip6") == 0 && take(f, "protochain")) {
+        uint32_t nh = get(f, l3 + 6, 1), off = l3 + 40, hops;
+        word(f, arg, sizeof arg);
+        for (hops = 0; type == 0x86DD && hops < 16; hops++) {
+            if (nh == strtoul(arg, NULL, 0)) return 1;
+            if (nh == 0 || nh == 43 || nh == 60) { uint32_t len = (get(f, off + 1, 1) + 1) * 8; nh = get(f, off, 1); off += len; }
+            else if (nh == 44) { nh = get(f, off, 1); off += 8; }
+            else return 0;
+        }
+        return 0;
+    }
+    const char *rest = f->p;
+    word(f, dir, sizeof dir);
+    if (strcmp(dir, "src") != 0 && strcmp(dir, "dst") != 0) {              /* a bare protocol */
+        f->p = rest;
+        if (strcmp(w, "ip") == 0) return type == 0x0800;
+        if (strcmp(w, "ip6") == 0) return type == 0x86DD;
+        if (strcmp(w, "tcp") == 0 || strcmp(w, "udp") == 0) return has_proto(f, w[0] == 't' ? 6 : 17);
+        f->error = 1;
+        return 0;
+    }
+    word(f, what, sizeof what);
+    word(f, arg, sizeof arg);
+    if (strcmp(what, "host") == 0 && (strcmp(w, "ip") == 0 || strcmp(w, "ip6") == 0)) {
+        uint8_t a[16];
+        int v6 = w[2] == '6';
+        if (inet_pton(v6 ? AF_INET6 : AF_INET, arg, a) != 1) { f->error = 1; return 0; }
+        if (type != (v6 ? 0x86DD : 0x0800) || l3 + (v6 ? 40 : 20) > f->n) return 0;
+        return memcmp(f->d + l3 + (v6 ? (dir[0] == 's' ? 8 : 24) : (dir[0] == 's' ? 12 : 16)), a, v6 ? 16 : 4) == 0;
+    }
+    if (strcmp(what, "port") == 0 && (strcmp(w, "tcp") == 0 || strcmp(w, "udp") == 0)) {
+        uint32_t l4 = type == 0x0800 ? l3 + (get(f, l3, 1) & 15) * 4 : l3 + 40;
+        if (!has_proto(f, w[0] == 't' ? 6 : 17) || (type == 0x0800 && (get(f, l3 + 6, 2) & 0x1FFF) != 0)) return 0;
+        return l4 + 4 <= f->n && get(f, l4 + (dir[0] == 'd' ? 2 : 0), 2) == strtoul(arg, NULL, 0);
+    }
+    f->error = 1;
+    return 0;
+}
+
+static int filter_and(Filter *f)
+{
+    int r = filter_term(f);
+    while (!f->error && take(f, "&&")) r = filter_term(f) & r;                 /* each term is read: "vlan" shifts the rest */
+    return r;
+}
+
+static int filter_or(Filter *f)
+{
+    int r = filter_and(f);
+    while (!f->error && take(f, "||")) r = filter_and(f) | r;
+    return r;
+}
+
+/* 1 when the filter keeps the frame, 0 when it keeps it out, -1 when the filter cannot be read. */
+static int filter_keeps(const char *filter, const uint8_t *data, uint32_t length)
+{
+    Filter f = { filter, data, length, 0, 0 };
+    int r;
+    while (*f.p == ' ') f.p++;
+    if (!*f.p) return 1;
+    r = filter_or(&f);
+    while (*f.p == ' ') f.p++;
+    return f.error || *f.p ? -1 : r;
+}
+
+/* Hands a frame to every activated handle of the interface it was sent on that its filter keeps. */
 static void deliver(const Channel *from, int frameType, const uint8_t *data, uint32_t length, uint64_t timestamp)
 {
     FrameHeader h;
@@ -166,7 +297,7 @@ static void deliver(const Channel *from, int frameType, const uint8_t *data, uin
     for (i = 0; i < MAX_HANDLES; i++) {
         Channel *c = &channels[i];
         if (c->used && c->activated && !c->replay && strcmp(c->info.provider, from->info.provider) == 0
-            && strcmp(c->info.identifier, from->info.identifier) == 0)
+            && strcmp(c->info.identifier, from->info.identifier) == 0 && filter_keeps(c->filter, data, length) == 1)
             enqueue(c, &h, data);
     }
 }
@@ -309,6 +440,11 @@ int DSETH_SetFilter(int handle, const char *filter)
     if (strlen(filter) > MAX_FILTER) {
         c->lastProviderError = 1;
         copy_text(c->lastProviderText, "filter expression longer than 1024 characters", sizeof c->lastProviderText);
+        return AccessProviderSpecific;
+    }
+    if (filter_keeps(filter, NULL, 0) < 0) {
+        c->lastProviderError = 1;
+        copy_text(c->lastProviderText, "filter expression cannot be compiled", sizeof c->lastProviderText);
         return AccessProviderSpecific;
     }
     copy_text(c->filter, filter, sizeof c->filter);

@@ -109,12 +109,19 @@ static HRESULT SetGlobalStateEx(GlobalStateManager *self, int32_t stateId, int32
     return S_OK;
 }
 
+/* The stand-in offers no connection points (no sink can advise), so a notification is accepted and reaches no one. */
+static HRESULT SendGlobalNotification(GlobalStateManager *self, int32_t notifyId, VARIANT p1, VARIANT p2, VARIANT p3)
+{
+    (void)self; (void)notifyId; (void)p1; (void)p2; (void)p3;
+    return S_OK;
+}
+
 /* Slots of the dual interface _GlobalStateManager2: IUnknown, IDispatch, then the methods in declaration order
- * (GetGlobalState, SetGlobalState, SendGlobalNotification, SetGlobalStateEx). Notifications are not stood in. */
+ * (GetGlobalState, SetGlobalState, SendGlobalNotification, SetGlobalStateEx). */
 static void *vtable[] = {
     (void *)QueryInterface, (void *)AddRef, (void *)Release,
     (void *)NotImplemented, (void *)NotImplemented, (void *)NotImplemented, (void *)NotImplemented,
-    (void *)GetGlobalState, (void *)SetGlobalState, (void *)NotImplemented, (void *)SetGlobalStateEx,
+    (void *)GetGlobalState, (void *)SetGlobalState, (void *)SendGlobalNotification, (void *)SetGlobalStateEx,
 };
 
 HRESULT CoCreateInstance(const GUID *clsid, void *outer, uint32_t context, const GUID *iid, void **out)

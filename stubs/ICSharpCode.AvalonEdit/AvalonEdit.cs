@@ -345,6 +345,9 @@ namespace ICSharpCode.AvalonEdit.Editing
     /// <summary>The editing area: document, view and the input handlers (their command bindings become the area's).</summary>
     public class TextArea : Control
     {
+        public Caret Caret => caret ?? (caret = new Caret(this));
+        private Caret caret;
+
         public TextArea()
         {
             TextView = new TextView(this);

@@ -76,6 +76,15 @@ namespace MDLDParameterization.Stub
 
         public VariantSelections NewVariantSelections(string modelStructureFile) => ModelStructure.Read(modelStructureFile);
 
+        /// <summary>The parameter addresses of the model and the values downloaded to them (switch values, allocation parameters).</summary>
+        public Dictionary<string, object> ModelParameters { get; } = new Dictionary<string, object>();
+
+        public bool DoesParameterExistInModel(int scope, string parameterAddress) => ModelParameters.ContainsKey(parameterAddress);
+
+        public void DownloadSwitch(string switchParameterAddress, int index, int value, SwitchDownloadConstants mode) => ModelParameters[switchParameterAddress] = value;
+
+        public void WriteAllocationParameter(AllocationParameter allocationParameter) => ModelParameters[allocationParameter.AllocationParameterAddress] = allocationParameter;
+
         private sealed class Names : ParameterSetNames
         {
             private readonly List<string> names;

@@ -23,11 +23,16 @@ namespace ModelDeskFrame.Stub
 
         public event EventHandler<EventArgs> RemoveComponentConnections;
 
+        public event EventHandler<EventArgs> RemoveUserInterface;
+
         public event EventHandler<EventArgs> Disconnect;
 
         public event EventHandler<EventArgs> FinalizeInitialization;
 
         public event EventHandler<ShutdownEventArgs> ShutdownRequest;
+
+        // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
+        event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
 
         public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
 
@@ -55,8 +60,8 @@ namespace ModelDeskFrame.Stub
         public void Load(IFrameComponent component)
         {
             component.SetSite(this);
-            this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
             this.ConnectToOtherComponents?.Invoke(this, EventArgs.Empty);
+            this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
             this.FinalizeInitialization?.Invoke(this, EventArgs.Empty);
             this.StartupCompleted?.Invoke(this, EventArgs.Empty);
             if (this.HasQuit)
@@ -69,6 +74,7 @@ namespace ModelDeskFrame.Stub
         public void Unload()
         {
             this.ShutdownRequest?.Invoke(this, new ShutdownEventArgs(false));
+            this.RemoveUserInterface?.Invoke(this, EventArgs.Empty);
             this.RemoveComponentConnections?.Invoke(this, EventArgs.Empty);
             this.Disconnect?.Invoke(this, EventArgs.Empty);
         }
@@ -223,6 +229,13 @@ namespace ModelDeskFrame.Stub
 
         /// <summary>The folder the project lies in (issue 34, 164).</summary>
         public string StoragePath { get; set; }
+
+        /// <summary>The navigator item's type, flags and owning component (issue 78).</summary>
+        public int Type { get; set; }
+
+        public int Flags { get; set; }
+
+        public string ComponentName { get; set; }
 
         /// <summary>The experiment the frame made active in this project (issue 33); null: none.</summary>
         public IDSExperiment ActiveExperiment { get; set; }

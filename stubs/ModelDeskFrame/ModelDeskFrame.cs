@@ -8,7 +8,7 @@ using torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces;
 
 namespace ModelDeskFrame.Stub
 {
-    public class ModelDeskFrame : IApplication, IMNXModelDeskComponentAccess, IFrameApplication, IApplicationServices, IApplicationVariables
+    public class ModelDeskFrame : IApplication, IMNXModelDeskComponentAccess, IFrameApplication, IApplicationServices, IApplicationVariables, torneTec.Common.ProductInformation.IProductVersion, IFrameApplicationWindows
     {
         public ModelDeskFrame(string version)
         {
@@ -16,6 +16,13 @@ namespace ModelDeskFrame.Stub
         }
 
         public string Version { get; }
+
+        public string Name => "ModelDesk";
+
+        /// <summary>The product version the frame reports to its components: Major.Minor of Version.</summary>
+        public int Major => new System.Version(this.Version).Major;
+
+        public int Minor => new System.Version(this.Version).Minor;
 
         public IApplicationCommands ApplicationCommands { get; } = new FrameApplicationCommands();
 
@@ -40,6 +47,11 @@ namespace ModelDeskFrame.Stub
 
         public IOwnerWindowProvider OwnerWindowProvider => null;
 
+        /// <summary>The main window as the components see it: the stand-in shows no ribbon, and has no document commands.</summary>
+        public IMainWindow MainWindow { get; } = new FrameWindow();
+
+        public IDocumentCommands DocumentCommands => null;
+
         public bool TryGetValue(string name, out string value) => this.Variables.TryGetValue(name, out value);
 
         public void SetValue(string name, string value) => this.Variables[name] = value;
@@ -61,6 +73,7 @@ namespace ModelDeskFrame.Stub
             this.Register<IMNXModelDeskComponentAccess>(this);
             this.Register<IEnvironmentAccessor2>(new FrameEnvironment());
             this.Register<IUndoManager>(new UndoManager());
+            this.Register<torneTec.Common.ProductInformation.IProductVersion>(this);
         }
 
         /// <summary>A component makes itself known to the frame under its name.</summary>
@@ -73,6 +86,13 @@ namespace ModelDeskFrame.Stub
         public void Register<T>(T service) where T : class
         {
             ServiceProvider.Instance.AddService(typeof(T), service);
+        }
+
+        private sealed class FrameWindow : IMainWindow, IRibbon
+        {
+            public IRibbon Ribbon => this;
+
+            public bool Exists => false;
         }
 
         /// <summary>The frame's environment: the installation facts from the process environment.</summary>

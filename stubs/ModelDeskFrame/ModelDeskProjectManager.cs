@@ -113,6 +113,15 @@ namespace ModelDeskFrame.Stub
 
         public IDSNavigatorItem NewItem() => throw new NotSupportedException();
 
+        /// <summary>The navigator's icons (issue 78): an added icon gets the next index.</summary>
+        private readonly List<object> icons = new List<object>();
+
+        public int AddIcon(object icon)
+        {
+            this.icons.Add(icon);
+            return this.icons.Count - 1;
+        }
+
         public void RefreshViews()
         {
         }

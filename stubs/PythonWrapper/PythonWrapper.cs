@@ -60,5 +60,20 @@ namespace PythonWrapper
 
         /// <summary>The AutomationDesk command lines ("automationdesk:" links) handed to the interpreter, in order (added by issue 66).</summary>
         public static List<string> CommandLines { get; } = new List<string>();
+
+        // Added by issue 105 (025): whether the views are connected, the interpreter's COM API object and breakpoint
+        // manager, the actions it runs for AutomationDesk command ids (with their enabled state) and the Synect
+        // implementation states, as the host hands them in.
+        public static bool IsConnected { get; set; }
+
+        public static object TamComApi { get; set; }
+
+        public static object BreakPointManager { get; set; }
+
+        public static Dictionary<string, Action<object[]>> Actions { get; } = new Dictionary<string, Action<object[]>>();
+
+        public static Dictionary<string, Func<bool>> ActionStates { get; } = new Dictionary<string, Func<bool>>();
+
+        public static Array SynectImplementationStates { get; set; }
     }
 }

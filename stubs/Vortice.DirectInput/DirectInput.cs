@@ -134,6 +134,12 @@ namespace Vortice.DirectInput
             {
                 throw new SharpGenException(Result.Fail, "Effect not supported.");
             }
+            // Axes given must be distinct force-feedback actuators of this device, as DirectInput refuses others.
+            var actuators = device.Objects.Where(o => o.Aspect == ObjectAspect.ForceFeedbackActuator).Select(o => o.Offset);
+            if (parameters?.Axes != null && (parameters.Axes.Distinct().Count() < parameters.Axes.Length || parameters.Axes.Except(actuators).Any()))
+            {
+                throw new SharpGenException(Result.Fail, "The axes are no force-feedback actuators of the device.");
+            }
             var effect = new IDirectInputEffect(effectGuid, parameters);
             device.CreatedEffects.Add(effect);
             return effect;

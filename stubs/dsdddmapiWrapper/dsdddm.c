@@ -45,6 +45,8 @@ static const struct { const char *name; int id; } kinds[] = {
     {"DDRoot", 1}, {"Subsystem", 42}, {"Typedef", 48}, {"VariableGroup", 52}, {"Variable", 53}, {"Config", 76},
     {"Pool", 77}, {"TypedefGroup", 47}, {"Generic", 0}, {"ModuleGroup", 163}, {"Module", 30}, {"ScalingGroup", 37},
     {"Scaling", 38}, {"VariableClassGroup", 49}, {"VariableClass", 50},
+    {"ModelDesign", 231}, {"BlockGroup", 5}, {"Block", 6}, {"BlockVariable", 8}, {"CustomCodeCompositionGroup", 244},
+    {"CustomCodeComposition", 245}, {"CustomCodeSectionGroup", 246}, {"CustomCodeSection", 247},
 };
 
 static int kind_id(const char *name)
@@ -481,7 +483,10 @@ static void *child_by_path(void *p, const wch *path, int messages)
     Obj *o = obj_of(p);
     if (!o) return NULL;
     char *s = w2u(path);
-    Obj *c = by_path(o, s);
+    /* a path with a leading '/' names a child of the object where it has one (so callers can pass "/Tools/x" to a
+       group), else it is taken from the root */
+    Obj *c = s[0] == '/' && o->parent ? by_path(o, s + 1) : NULL;
+    if (!c) c = by_path(o, s);
     if (!c && messages) {
         char text[4200];
         snprintf(text, sizeof text, "Object '%s' not found.", s);
@@ -651,6 +656,51 @@ ADD(VariableGroup, Variable, 53)
 ADD(VariableGroup, VariableGroup, 52)
 PROP_STR(Variable, Description)
 
+/* typedefs, scalings and variable classes: their pool groups and objects, and the references a variable holds */
+CTOR(TypedefGroup)
+CTOR(ScalingGroup)
+CTOR(VariableClassGroup)
+CTOR(Typedef)
+CTOR(Scaling)
+CTOR(VariableClass)
+GROUP(Pool, Typedefs, 47)
+GROUP(Pool, Scalings, 37)
+GROUP(Pool, VariableClasses, 49)
+ADD(TypedefGroup, Typedef, 48)
+ADD(ScalingGroup, Scaling, 38)
+ADD(VariableClassGroup, VariableClass, 50)
+
+/* Set<Ref>Handle keeps the path of the object the handle names, Set<Ref>String the reference as given;
+   Get<Ref>Handle answers the object the kept path names. */
+#define REF(K, P)                                                                             \
+    uint16_t K##Set##P##HandleWrapper(void *p, uint32_t h, uint16_t variant)                  \
+    {                                                                                         \
+        (void)variant;                                                                        \
+        Obj *o = obj_of(p);                                                                   \
+        if (!o || h >= MAXOBJ || !objs[h]) return DD_ERROR_OBJECT_NOT_FOUND;                  \
+        char path[4096];                                                                      \
+        path_of(objs[h], path, sizeof path);                                                  \
+        set_prop(o, #P, path);                                                                \
+        return DD_OK;                                                                         \
+    }                                                                                         \
+    uint16_t K##Set##P##StringWrapper(void *p, const wch *ref, uint16_t variant)              \
+    {                                                                                         \
+        return WriteString2DDKWrapper(p, (const wch *)u"" #P, ref, variant);                  \
+    }                                                                                         \
+    uint16_t K##Get##P##HandleWrapper(void *p, uint32_t *h, uint16_t variant)                 \
+    {                                                                                         \
+        (void)variant;                                                                        \
+        Obj *o = obj_of(p), *target = NULL;                                                   \
+        Prop *pr = o ? prop(o, #P, 0) : NULL;                                                 \
+        if (pr) target = by_path(o, pr->value);                                               \
+        *h = target ? target->h : 0xFFFFFFFF;                                                 \
+        return target ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                    \
+    }
+
+REF(Variable, Type)
+REF(Variable, Scaling)
+REF(Variable, Class)
+
 /* ---- MessageServer ---- */
 static void out_msg(int i, uint16_t *code, uint32_t *h, wch **title, wch **msg, wch **func, int *type, int *objType)
 {
@@ -693,3 +743,5 @@ void MessageServerAddWarningMessageWrapper(uint32_t h, uint16_t code, const wch 
     add_msg(3, h, code, t, m, "");
     free(m); free(t);
 }
+
+#include "prototyping.c"

@@ -302,12 +302,48 @@ namespace dsdddotnetapi
         internal ushort Get<T>(string property, ref T value)
         {
             DdNode node = Node;
-            if (node == null || !node.Properties.TryGetValue(property, out object stored) || !(stored is T typed))
+            if (node == null || !node.Properties.TryGetValue(property, out object stored) || !TryConvert(stored, out T typed))
             {
                 return DdCDDConstants.DDF_ERROR;
             }
             value = typed;
             return DdCDDConstants._DD_OK;
+        }
+
+        /// <summary>A stored value is read as the requested type where it converts: numbers to other number types,
+        /// a scalar as an array of one, an array element by element, an array of one as its element.</summary>
+        private static bool TryConvert<T>(object stored, out T typed)
+        {
+            typed = default(T);
+            if (stored is T same)
+            {
+                typed = same;
+                return true;
+            }
+            try
+            {
+                Type target = typeof(T);
+                Array items = stored as Array ?? new[] { stored };
+                if (target.IsArray)
+                {
+                    Array result = Array.CreateInstance(target.GetElementType(), items.Length);
+                    for (int i = 0; i < items.Length; i++)
+                    {
+                        result.SetValue(Convert.ChangeType(items.GetValue(i), target.GetElementType(), System.Globalization.CultureInfo.InvariantCulture), i);
+                    }
+                    typed = (T)(object)result;
+                    return true;
+                }
+                if (items.Length == 1 && items.GetValue(0) is IConvertible && typeof(IConvertible).IsAssignableFrom(target) && !target.IsEnum)
+                {
+                    typed = (T)Convert.ChangeType(items.GetValue(0), target, System.Globalization.CultureInfo.InvariantCulture);
+                    return true;
+                }
+            }
+            catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
+            {
+            }
+            return false;
         }
 
         internal T Add<T>(string name, ref ushort err, Func<uint, T> make, string kind)

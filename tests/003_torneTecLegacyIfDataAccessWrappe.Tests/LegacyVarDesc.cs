@@ -173,5 +173,6 @@ public sealed class LegacyVarDesc : IVariablesManagement, ILegacyVarDescWrapperC
         }
 
         public string Name => "legacy";
+        public torneTec.Common.DataTypes.BaseType BaseType => default;
     }
 }

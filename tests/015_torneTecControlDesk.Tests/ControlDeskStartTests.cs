@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.ControlDesk.Infrastructure.Startup;
 using torneTec.ExceptionLogger;
 using torneTec.ExceptionLogger.ExceptionHandler;
+using torneTec.Visualization.XMLSerialization;
 using Xunit;
 
 /// <summary>A part of ControlDesk as App.OnStartup finds it among the loaded assemblies.</summary>
@@ -39,6 +41,16 @@ public class ControlDeskStartTests
 
         Assert.Equal("ready", provider.GetRequiredService<PartService>().State);
         Assert.Equal(new[] { "register", "backend ready" }, RecordingPart.Calls);
+    }
+
+    [Fact]
+    public void Start_RegistersTheInstrumentSerializersOfThePartsShippedBesideTheProgram()
+    {
+        // No code of the program touches the instrument assembly (007): the program ships it, the start loads it.
+        IServiceProvider provider = new Starter().RegisterServices();
+
+        Assert.Equal(new[] { "CheckButton", "Display", "Frame", "NumericInput", "OnOffButton", "PushButton", "RadioButton", "StaticText" },
+            provider.GetServices<IVisualizationSerializer>().Select(s => s.ElementName).OrderBy(n => n));
     }
 
     [Fact]

@@ -25,6 +25,20 @@ public class BackstageStartPageDataTests
     }
 
     [Fact]
+    public void LoadingIntoTheFrameConnectsTheStartPageBeforeItBindsItsCommands()
+    {
+        using (var frame = new StartPageFrame())
+        {
+            // The load goes on to StartupCompleted, which refreshes the WPF recent list views: they do not load under Mono.
+            Exception wpf = Record.Exception(() => frame.Site.Load(frame.Component));
+
+            Assert.True(BackstageStartPageData.Instance.IsInitialized);
+            Assert.Contains(frame.Site.Commands, b => b.CommandID == "ModelDeskBackstageStartpageManager.Command.ShowStartpage");
+            Assert.IsNotType<NullReferenceException>(wpf);
+        }
+    }
+
+    [Fact]
     public void AMissingServiceIsReportedAndLeavesTheStartPageUninitialized()
     {
         using (var frame = new StartPageFrame(withProjectCreator: false))

@@ -32,7 +32,7 @@ internal sealed class StartPageFrame : IDisposable
         frame.Register<IProjectCreator>(withProjectCreator ? new ProjectCreator() : null);
         MessageDialogService.Clear();
 
-        Site = new FrameComponentSite();
+        Site = new FrameComponentSite { Application = frame };
         Component = new BackstageStartpageManager();
     }
 

@@ -5,7 +5,6 @@ using Xunit;
 
 public class VariableFileManagerTests : IDisposable
 {
-    // Lower case: the manager lower-cases the file name before it imports it.
     private readonly string dir = Path.Combine(Path.GetTempPath(), "027vfm_" + Guid.NewGuid().ToString("N"));
 
     public VariableFileManagerTests() => Directory.CreateDirectory(dir);
@@ -61,6 +60,15 @@ public class VariableFileManagerTests : IDisposable
         Assert.Equal(10.0, manager.GetMaxValue(container, "Model Root/gain"));
         Assert.False(manager.IsWritable(container, "Model Root/out"));
         Assert.Null(manager.ImportVariableDescription(Path.Combine(dir, "model.trc")));
+    }
+
+    [Fact]
+    public void ImportVariableDescription_FindsAFileWithCapitalsInItsName()
+    {
+        string sdf = Path.Combine(dir, "System.SDF");
+        File.Move(Sdf(), sdf);
+
+        Assert.NotNull(VariableFileManager.GetSingleton().ImportVariableDescription(sdf));
     }
 
     [Fact]

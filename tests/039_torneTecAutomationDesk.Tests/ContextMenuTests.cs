@@ -88,6 +88,13 @@ namespace torneTec.AutomationDesk.Tests
         }
 
         [Fact]
+        public void Context_menu_of_an_element_that_does_not_exist_is_null_and_the_error_is_reported()
+        {
+            Assert.Null(ContextMenuManager.GetSingleton().CreateContextMenu(99));
+            Assert.StartsWith("KeyError: ", PythonHost.ErrorText);
+        }
+
+        [Fact]
         public void Only_the_first_initialization_sets_the_service()
         {
             ContextMenuManager first = ContextMenuManager.GetSingleton();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using torneTec.Veos.Libraries.BuilderTypes.CodeGeneration;
 using torneTec.Veos.Libraries.BuilderTypes.IO;
 using torneTec.Veos.Libraries.BuilderTypes.SimulationTargets;
@@ -120,7 +121,8 @@ namespace VeosFrame.Tests
     internal sealed class GlobalElements : IGlobalElementSet
     {
         public List<IServiceEvent> Events { get; } = new List<IServiceEvent>();
-        public IEnumerable<IServiceEvent> ServiceEvents => Events;
+        public IGlobalElementCollection<IServiceEvent> ServiceEvents => Events.Aggregate(new GlobalElementCollection<IServiceEvent>(), (c, e) => { c.Add(e.Name, e); return c; });
+        public IGlobalElementCollection<IOperatingSystemCounter> CounterSamplings => new GlobalElementCollection<IOperatingSystemCounter>();
     }
 
     internal sealed class EventChannel : IXcpEventChannel

@@ -120,6 +120,12 @@ namespace VeosFrame.Tests
             public bool XcpBackendServiceAvailable { get; set; }
             public bool XcpBackendTcpEnabled { get; set; }
             public ushort XcpPort { get; set; }
+            public bool XcpServiceIsExternal { get; set; }
+            public System.Net.IPAddress XcpTcpIpAddress { get; set; }
+            public ushort? XcpUdpPort { get; set; }
+            public System.Net.IPAddress XcpUdpIpAddress { get; set; }
+            public double HardwareTickTime { get; set; }
+            public double RealTimeTestingCycleTime { get; set; }
             public ITopologyInformationCollection<IMemorySegmentTopology> MemorySegments => Segments;
         }
 

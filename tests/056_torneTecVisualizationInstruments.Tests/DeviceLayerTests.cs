@@ -156,6 +156,27 @@ namespace SteeringControllerTests
         }
 
         [Fact]
+        public void ForceFeedback_AWheelWithOneActuatorIsReportedWithOne()
+        {
+            var oneActuator = new StandInDevice
+            {
+                Instance = new Vortice.DirectInput.DeviceInstance { InstanceName = "Wheel 2", ForceFeedbackDriverGuid = Guid.NewGuid() },
+            }.WithObjects(new[] { ObjectGuid.XAxis, ObjectGuid.YAxis }, buttons: 4, povs: 0, actuators: 1);
+            oneActuator.Effects.Add(new EffectInfo { Guid = EffectGuid.Sine });
+            DInput.Attach(oneActuator);
+            try
+            {
+                Acquire();
+                Assert.Equal(1, DeviceManager.Devices[0].NumberOfActuators);
+                Assert.Equal(new[] { 0 }, DeviceManager.Devices[0].ActuatorDataOffset);
+            }
+            finally
+            {
+                DInput.Detach(oneActuator);
+            }
+        }
+
+        [Fact]
         public void ForceFeedback_WithoutASineEffectOrDriver_ReportsNoActuators()
         {
             DInput.Attach(wheel);

@@ -39,6 +39,21 @@ public class TrafficDriverMessagesTests : IDisposable
     }
 
     [Fact]
+    public void TheOverwriteQuestionReturnsTheUsersAnswer()
+    {
+        EventHandler<AnswerRequestedEventArgs> user = (s, e) => e.Answer = DialogResultCode.No;   // No in the message window
+        MessageDialogService.AnswerRequested += user;
+        try
+        {
+            Assert.Equal(MessageResult.No, this.handling.Submit(TrafficDriverMessages.MAIN_IMPORT_OVERWRITE, "/drivers/aggressive.xml"));
+        }
+        finally
+        {
+            MessageDialogService.AnswerRequested -= user;
+        }
+    }
+
+    [Fact]
     public void TwoParameterMessageKeepsFileThenDirectory()
     {
         this.handling.Submit(TrafficDriverMessages.MAIN_COPY_ON_IMPORT_FAIL, "a.xml", "/drivers");

@@ -18,6 +18,7 @@ using torneTec.TargetLink.ModelDataHandling.AggregationEvents.ProgressbarStatusM
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.PutMessage;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.ImportViewSets;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.SelectModelElement;
+using torneTec.TargetLink.ModelDataHandling.AggregationEvents.RemoveModelElement;
 using torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge.DdProcess;
 using torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge.PropertyManagerProcess;
 using torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects;
@@ -261,6 +262,14 @@ namespace PropertyManagerFacade.Tests
             var selected = Collect<SelectModelElementByHandleAggEvent, SelectModelElementByHandleData>(() => Assert.True(this.env.Facade.SelectModelElement(4.5), this.env.Facade.LastError), l => l.Count > 0).Single();
 
             Assert.Equal(4.5, selected.ModelElementHandle);
+        }
+
+        [Fact]
+        public void RemoveModelElement_ReachesThePropertyManager()
+        {
+            var removed = Collect<RemoveModelElementAggEvent, RemoveModelElementData>(() => this.env.Facade.RemoveModelElement(6.5), l => l.Count > 0).Single();
+
+            Assert.Equal(6.5, removed.Handle);
         }
 
         [Fact]

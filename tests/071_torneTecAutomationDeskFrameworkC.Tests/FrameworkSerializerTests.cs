@@ -45,6 +45,18 @@ public class FrameworkSerializerTests : IDisposable
     }
 
     [Fact]
+    public void PortConfigurationFromAVariableDescription_LeadsBackToIt()
+    {
+        string sdf = Path.Combine(dir, "system.sdf");
+        File.WriteAllText(sdf, "[System]");
+        FrameworkSerializer.ConfigFilePath = Path.Combine(dir, "Framework.xml");
+
+        string portConfig = FrameworkSerializer.CreatePortConfigFileFromVariableDescription("MA Port", "Platform", sdf);
+
+        Assert.Equal(sdf, FrameworkSerializer.ExtractVariableDescriptionFromConfiguration(portConfig));
+    }
+
+    [Fact]
     public void GetMappingObjectFromFile_ReadsAMappingOfTheVariableMapping()
     {
         IMappingAccess access = MappingAccessFactory.GetMappingAccess();

@@ -103,6 +103,36 @@ public sealed class DataDictionaryTests : IDisposable
     }
 
     [Fact]
+    public void TypedAccess_GivesAVariableATypeScalingAndClassOfThePool()
+    {
+        var dd = new DataDictionary(0);
+        dd.Clear(true);
+        DDRoot root = dd.GetRootObject();
+        ushort err = 1;
+        root.CreatePool();
+        Pool pool = root.GetPool(ref err);
+        Assert.Equal(0, pool.CreateTypedefs());
+        Assert.Equal(0, pool.CreateScalings());
+        Assert.Equal(0, pool.CreateVariableClasses());
+        Typedef uint16 = pool.GetTypedefs(ref err).AddTypedef("UInt16", ref err, false);
+        Scaling perMinute = pool.GetScalings(ref err).AddScaling("PerMinute", ref err, false);
+        VariableClass global = pool.GetVariableClasses(ref err).AddVariableClass("GLOBAL", ref err, false);
+        pool.CreateVariables();
+        Variable rpm = pool.GetVariables(ref err).AddVariable("rpm", ref err, false);
+
+        Assert.Equal(0, rpm.SetType(uint16.Handle, 0));
+        Assert.Equal(0, rpm.SetScaling(perMinute.Handle, 0));
+        Assert.Equal(0, rpm.SetClass(global.Handle, 0));
+
+        uint type = 0;
+        Assert.Equal(0, rpm.GetType(ref type, 0));
+        Assert.Equal(uint16.Handle, type);
+        var file = Path.Combine(this.dir, "typed.dd");
+        Assert.Equal(0, dd.Save(file, false));
+        Assert.Contains("/Pool/Variables/rpm\tVariable\tType=/Pool/Typedefs/UInt16\tScaling=/Pool/Scalings/PerMinute\tClass=/Pool/VariableClasses/GLOBAL", File.ReadAllLines(file));
+    }
+
+    [Fact]
     public void DefaultPaths_NameAndCreateTheGroupOfAKind()
     {
         var dd = this.Open("/Pool\tPool");

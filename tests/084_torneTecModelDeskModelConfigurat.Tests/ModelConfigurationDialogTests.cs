@@ -151,6 +151,26 @@ public class ModelConfigurationDialogTests : IDisposable
     }
 
     [Fact]
+    public void AdvancedConfigurationAndResetHappenWhenTheUserAnswersYes()
+    {
+        this.data.ManeuverConfiguration.UserSignals.Add(new ListElement { Name = "Custom", Index = 99 });
+        EventHandler<AnswerRequestedEventArgs> user = (s, e) => e.Answer = DialogResultCode.Yes;   // Yes in the message window
+        MessageDialogService.AnswerRequested += user;
+        try
+        {
+            this.dialog.AdvancedConfiguration = true;
+            this.dialog.ResetCommand.Execute(null);
+        }
+        finally
+        {
+            MessageDialogService.AnswerRequested -= user;
+        }
+
+        Assert.True(this.dialog.AdvancedConfiguration);
+        Assert.DoesNotContain(this.data.ManeuverConfiguration.UserSignals, s => s.Name == "Custom");
+    }
+
+    [Fact]
     public void ResetIsOfferedOnTheRoadPageOnlyUnlessAdvanced()
     {
         Assert.False(this.dialog.ResetCommand.CanExecute(null));

@@ -121,5 +121,35 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper.Tests
             Assert.Equal(string.Empty, md.Setting);
             Assert.Equal(3, md.Priority);
         }
+
+        [Fact]
+        public void TheFramesVersionAndParameterizationComponentReachProcessing()
+        {
+            new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
+            var parameterization = new Mock<IDSParameterization>().Object;
+            var component = new Mock<_MDLDParameterization>();
+            component.SetupGet(c => c.Parameterization).Returns(parameterization);
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), component.Object);
+            try
+            {
+                ReadTheFramesServices(parameterization);
+            }
+            finally
+            {
+                ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), null);
+                foreach (Type frameService in new[] { typeof(torneTec.Common.FrameComponent.IApplication), typeof(torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces.IMNXModelDeskComponentAccess),
+                    typeof(torneTec.Common.Configuration.IEnvironmentAccessor2), typeof(torneTec.Common.UndoService.IUndoManager), typeof(torneTec.Common.ProductInformation.IProductVersion) })
+                {
+                    ServiceProvider.Instance.AddService(frameService, null);
+                }
+            }
+        }
+
+        /// <summary>A method of its own, as in the components: Mono initializes the adapter's fields when it compiles the method that reads them.</summary>
+        private static void ReadTheFramesServices(IDSParameterization parameterization)
+        {
+            Assert.Equal("5.6", ComponentsCollectionAdapterImpl.ModelDeskVersion);
+            Assert.Same(parameterization, ComponentsCollectionAdapterImpl.GetParametrizationInterface());
+        }
     }
 }

@@ -76,6 +76,7 @@ public class A2LConverterTests : IDisposable
         var temps = Assert.IsType<ArrayVariable>(variables["temps"]);
         Assert.Equal(new[] { 3 }, temps.TypeInfo.Dimensions);
         Assert.Equal(3, temps.Elements.Count);
+        Assert.Equal(VariableKind.Measured, temps.Kind);
 
         var gain = Assert.IsType<ScalarVariable>(variables["gain"]);
         Assert.True(gain.IsWritable);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using torneTec.Common.MessageHandler;
 using torneTec.ModelDesk.BaseLibraries.PluginHost;
 using torneTec.ModelDesk.ModelDeskBaseLibraries.Messages;
@@ -27,18 +28,18 @@ namespace RG54TO55Tests
                 Name = "Town",
                 FileVersion = fileVersion,
                 LastSavedIn = "5.4",
-                Roads = new[]
+                Roads = new V55.RoadList
                 {
                     new V55.Road
                     {
                         Name = "Main",
-                        LaneSections = new[]
+                        LaneSections = new V55.LaneSectionList
                         {
                             new V55.LaneSection
                             {
                                 Length = 100,
                                 CenterLane = new V55.CenterLane { ID = LaneA, Width = 0.2 },
-                                Lanes = new[] { new V55.Lane { ID = LaneB, LaneIndex = 1, Width = 3.5, SuccessorLaneLinks = new[] { new V55.LaneLink { LaneID = LaneA } } } },
+                                Lanes = new V55.LaneList { new V55.Lane { ID = LaneB, LaneIndex = 1, Width = 3.5, SuccessorLaneLinks = new[] { new V55.LaneLink { LaneID = LaneA } } } },
                             },
                         },
                     },
@@ -69,6 +70,39 @@ namespace RG54TO55Tests
             Assert.NotEqual(LaneB, section.Lanes[0].ID);
             Assert.NotEqual(Guid.Empty, section.Lanes[0].ID);
             Assert.Empty(section.Lanes[0].SuccessorLaneLinks);
+        }
+
+        /// <summary>A 5.4 road file with a country code, a road object on its road and a route over the road's connection points.</summary>
+        private const string RoadFile54 =
+            "<RoadNetwork xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\" z:Id=\"i1\" xmlns:z=\"http://schemas.microsoft.com/2003/10/Serialization/\" xmlns=\"http://www.tornetec.com/XMLSchema/ScenarioAccess/Scenario/Road\">" +
+            "<Name>Town</Name><CountryCode>DE</CountryCode><FileVersion>13</FileVersion><LastSavedIn>5.4</LastSavedIn>" +
+            "<Roads z:Id=\"i2\"><Road z:Id=\"i3\"><Name>Main</Name>" +
+            "<Objects><EnvironmentObjects z:Id=\"i4\" i:type=\"RoadObject\"><Name>Sign</Name><ID>7</ID><Owner z:Ref=\"i3\" />" +
+            "<TrafficObjectContainer z:Id=\"i5\"><TrafficObjectPath>Objects/Sign.tro</TrafficObjectPath></TrafficObjectContainer><D>-3</D><S>40</S></EnvironmentObjects></Objects>" +
+            "<ConnectionPoints><RoadConnectionPoint z:Id=\"i6\"><ID>11111111-1111-1111-1111-111111111111</ID><Owner z:Ref=\"i3\" /></RoadConnectionPoint>" +
+            "<RoadConnectionPoint z:Id=\"i7\"><ID>22222222-2222-2222-2222-222222222222</ID><Owner z:Ref=\"i3\" /></RoadConnectionPoint></ConnectionPoints>" +
+            "<LaneSections z:Id=\"i13\" /><Segments z:Id=\"i8\"><Segment z:Id=\"i9\" i:type=\"Straight\"><Length>100</Length></Segment></Segments></Road></Roads>" +
+            "<Routes z:Id=\"i10\"><Route z:Id=\"i11\"><Name>Route 1</Name><ID>1</ID>" +
+            "<Sections><RouteSection z:Id=\"i12\"><End z:Ref=\"i7\" /><Start z:Ref=\"i6\" /></RouteSection></Sections></Route></Routes></RoadNetwork>";
+
+        [Fact]
+        public void ConvertFile_KeepsCountryCodeRoutesAndRoadObjects()
+        {
+            string source = Path.Combine(this.folder, "objects.rd");
+            File.WriteAllText(source, RoadFile54);
+            string target = Path.Combine(this.folder, "objects55.rd");
+
+            Assert.True(new RG54TO55.Plugin().ConvertFile(source, target));
+
+            XNamespace ns = "http://www.tornetec.com/XMLSchema/ScenarioAccess/Scenario/Road", z = "http://schemas.microsoft.com/2003/10/Serialization/";
+            var file = XDocument.Load(target).Root;
+            Assert.Equal("DE", (string)file.Element(ns + "CountryCode"));
+            var sign = file.Descendants(ns + "EnvironmentObjects").Single();
+            Assert.Equal("40", (string)sign.Element(ns + "S"));
+            Assert.Equal("Objects/Sign.tro", (string)sign.Descendants(ns + "TrafficObjectPath").Single());
+            var points = file.Descendants(ns + "RoadConnectionPoint").Select(p => (string)p.Attribute(z + "Id")).ToList();
+            var section = file.Element(ns + "Routes").Descendants(ns + "RouteSection").Single();
+            Assert.Equal(points, new[] { (string)section.Element(ns + "Start").Attribute(z + "Ref"), (string)section.Element(ns + "End").Attribute(z + "Ref") });
         }
 
         [Fact]

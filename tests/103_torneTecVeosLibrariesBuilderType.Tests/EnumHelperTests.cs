@@ -42,6 +42,7 @@ namespace BuilderTypes.Tests
             var combined = EthernetOffloadCheckSum.InternetProtocolVersion4 | EthernetOffloadCheckSum.TransmissionControlProtocol;
             Assert.True(combined.IsFlagged());
             Assert.False(CodeCoverageLevel.TimingInclusive.IsFlagged());
+            Assert.False(EthernetOffloadCheckSum.TransmissionControlProtocol.IsFlagged());
             Assert.Equal("d", combined.GetEnumAttributeValue<EnumValueDescriptionAttribute, string>(EnumValueDescriptionAttribute.GetDescription, "d"));
         }
 

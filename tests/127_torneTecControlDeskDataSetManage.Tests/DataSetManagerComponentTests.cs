@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using torneTec.Common.FrameComponent;
 using torneTec.Common.Help;
@@ -51,13 +52,44 @@ public class DataSetManagerComponentTests : IDisposable
         var executed = new List<int>();
         core.CommandExecuted += (s, id) => executed.Add(id);
 
-        Assert.True(frame.QueryCommandState("39575").IsEnabled);
-        Assert.True(frame.ExecuteCommand("39575"));
-        Assert.Equal(new[] { 39575 }, executed);
+        Assert.True(frame.QueryCommandState("39573").IsEnabled);
+        Assert.True(frame.ExecuteCommand("39573"));
+        Assert.Equal(new[] { 39573 }, executed);
 
         frame.Shutdown();
         Assert.False(frame.ExecuteCommand("39573"));
         Assert.Null(ServiceAccess.GetService<IDSDSMProperties>());
+    }
+
+    [Fact]
+    public void FlashWritesTheRecordedDataSetsToTheirApplications()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "dsm" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        try
+        {
+            string sdf = Path.Combine(dir, "engine.sdf");
+            File.WriteAllText(sdf, "Model Root/gain\nModel Root/offset\n");
+            string platform = "dsm-platform-" + Guid.NewGuid();
+            frame.Start(new DataSetManagerComponent());
+            var core = (ComponentComBridgeClass)ServiceAccess.GetService<IDSDSMProperties>();
+            var dataSet = new DataSet("tuned", sdf, platform);
+            dataSet.Values["Model Root/gain"] = 2.5;
+            dataSet.Values["Model Root/offset"] = -1;
+            core.DataSets.Add(dataSet);
+
+            Assert.True(frame.ExecuteCommand("39573"));
+
+            var engine = new SolneRel.DsCDTADNApplication();
+            engine.createApplConfiguration(sdf).appendPlatform(platform, SolneRel.DsEDTADNConnectionType.eCTPhysical);
+            Assert.Equal(2.5, engine.read("Model Root/gain").getValueEx());
+            Assert.Equal(-1.0, engine.read("Model Root/offset").getValueEx());
+            Assert.Throws<InvalidOperationException>(() => frame.ExecuteCommand("39575"));
+        }
+        finally
+        {
+            Directory.Delete(dir, true);
+        }
     }
 
     [Fact]

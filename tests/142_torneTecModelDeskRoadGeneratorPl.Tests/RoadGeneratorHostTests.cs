@@ -98,8 +98,8 @@ namespace RoadGeneratorHostTests
             var network = new V55.RoadNetwork
             {
                 FileVersion = fileVersion,
-                Roads = new[] { new V55.Road { Name = "Main", LaneSections = new[] { new V55.LaneSection { CenterLane = new V55.CenterLane(), Lanes = new[] { new V55.Lane { LaneIndex = 1 } } } } } },
-                Junctions = junction == null ? new V55.Junction[0] : new[] { junction },
+                Roads = new V55.RoadList { new V55.Road { Name = "Main", LaneSections = new V55.LaneSectionList { new V55.LaneSection { CenterLane = new V55.CenterLane(), Lanes = new V55.LaneList { new V55.Lane { LaneIndex = 1 } } } } } },
+                Junctions = junction == null ? new V55.JunctionList() : new V55.JunctionList { junction },
             };
             string path = Path.Combine(this.root, name);
             SerializeHelper.Serialize(path, network, ".v55", string.Empty);

@@ -72,7 +72,7 @@ public sealed class FrameComponentTests : IDisposable
             Console.SetError(error);
         }
 
-        Assert.Contains("ProjectManager #65.1.00026 Error", notice.ToString());
+        Assert.Contains("ProjectManager #65.1.00026 Error: No license is available. ModelDesk shuts down.", notice.ToString());
         Assert.NotEqual(torneTec.Common.MessageHandler.DisplayMode.dmOnStderr, torneTec.ModelDesk.ProjectManagerMD.Messages.MessageManagerAdapter.ProductInformation.DisplayMode);
     }
 

@@ -34,7 +34,7 @@ namespace RoadGeneratorHelpersTests
             var road = new Data.Road(new V55.Road
             {
                 StartParameter = new V55.SplineVector(),
-                Segments = new V55.Segment[] { new V55.Straight { Length = 100 } },
+                Segments = new V55.SegmentList { new V55.Straight { Length = 100 } },
             });
             var shape = new Data.Shape(new V55.Shape
             {

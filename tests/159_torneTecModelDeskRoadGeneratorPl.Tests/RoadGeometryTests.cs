@@ -11,7 +11,7 @@ namespace RoadGeneratorHelpersTests
         private static V55.Road StraightThenQuarterCircle() => new V55.Road
         {
             StartParameter = new V55.SplineVector { X = 10, Y = 0, Tangent = 90 },
-            Segments = new V55.Segment[]
+            Segments = new V55.SegmentList
             {
                 new V55.Straight { Length = 100 },
                 new V55.Circular { Length = Math.PI * 50 / 2, Radius = 50 },
@@ -43,7 +43,7 @@ namespace RoadGeneratorHelpersTests
             var road = new Data.Road(new V55.Road
             {
                 StartParameter = new V55.SplineVector(),
-                Segments = new V55.Segment[] { new V55.Clothoid { Length = 100, Radius = 100 } },
+                Segments = new V55.SegmentList { new V55.Clothoid { Length = 100, Radius = 100 } },
             });
 
             var end = road.CalculateAbsoluteEndPosition();
@@ -57,15 +57,15 @@ namespace RoadGeneratorHelpersTests
         public void CalculateHeight_AddsTheLateralSlopeAcrossTheLanes_UpToTheRoadEdge()
         {
             var mm = StraightThenQuarterCircle();
-            mm.Heights = new[] { new V55.Height { S = 0, H = 2 }, new V55.Height { S = 200, H = 2 } };
-            mm.LateralSlopes = new[] { new V55.LateralSlope { S = 0, Angle = 30 }, new V55.LateralSlope { S = 200, Angle = 30 } };
-            mm.LaneSections = new[]
+            mm.Heights = new V55.HeightList { new V55.Height { S = 0, H = 2 }, new V55.Height { S = 200, H = 2 } };
+            mm.LateralSlopes = new V55.LateralSlopeList { new V55.LateralSlope { S = 0, Angle = 30 }, new V55.LateralSlope { S = 200, Angle = 30 } };
+            mm.LaneSections = new V55.LaneSectionList
             {
                 new V55.LaneSection
                 {
                     Length = 200,
                     CenterLane = new V55.CenterLane { Width = 0.2 },
-                    Lanes = new[] { new V55.Lane { LaneIndex = 1, Width = 3.5 }, new V55.Lane { LaneIndex = -1, Width = 3.5 } },
+                    Lanes = new V55.LaneList { new V55.Lane { LaneIndex = 1, Width = 3.5 }, new V55.Lane { LaneIndex = -1, Width = 3.5 } },
                 },
             };
             var road = new Data.Road(mm);

@@ -134,6 +134,7 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
     public class Variable : Legacy, IVDVariable
     {
         public string Name => "legacy";
+        public torneTec.Common.DataTypes.BaseType BaseType => default;
     }
 
     public sealed class VirtualVariable : Variable, IVDVirtualVariable

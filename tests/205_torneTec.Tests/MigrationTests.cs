@@ -47,7 +47,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         [Fact]
         public void GetStatusAndStepInfo_ReportMigrationRequiredAndReady()
         {
-            var support = new ProjectMigrationSupportImpl(new MigrationManager());
+            var support = new TrafficObjectManager();
 
             IDsMigrationStatusInfo status = support.GetStatusInfo(null);
 
@@ -68,7 +68,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
             var info = new Info { LogFilePath = log, VersionStep = new Step { SourceVersion = new Version { VersionString = "5.4" }, TargetVersion = new Version { VersionString = "5.5" } } };
 
             var temporary = new System.Collections.Generic.HashSet<string>(Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp"));
-            Assert.True(new ProjectMigrationSupportImpl(new MigrationManager()).MigrateAll(info));
+            Assert.True(new TrafficObjectManager().MigrateAll(info));
             foreach (string left in Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp"))
             {
                 if (!temporary.Contains(left))
@@ -91,7 +91,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
             string tro = Path.Combine(this.project.Storage, "Car.tro");
             File.WriteAllText(mat, "old");
             File.WriteAllText(tro, "car");
-            var events = new ProjectMigrationSupportEventsImpl();
+            var events = new TrafficObjectManager();
 
             events.BeginMigration(null);
             events.EndMigration();
@@ -105,7 +105,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         {
             string log = Path.Combine(this.project.Root, "migration.log");
 
-            Assert.False(new ProjectMigrationSupportImpl(new MigrationManager()).MigrateAll(new Info { LogFilePath = log, VersionStep = new Step() }));
+            Assert.False(new TrafficObjectManager().MigrateAll(new Info { LogFilePath = log, VersionStep = new Step() }));
             Assert.False(File.Exists(log));
         }
     }

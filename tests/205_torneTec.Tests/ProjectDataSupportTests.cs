@@ -28,7 +28,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         {
             string source = this.project.WriteTrafficObject(Path.Combine("Library", "Objects", "Cars", "Sedan.tro"), name: "Sedan");
 
-            var result = new ProjectDataSupportImpl().AddFile(source, DataFileType.DataFileType_TrafficObject);
+            var result = new TrafficObjectManager().AddFile(source, DataFileType.DataFileType_TrafficObject);
 
             Assert.Equal(ProjectDataSupportResult.ProjectDataSupportResult_Successful, result);
             string target = Path.Combine(this.project.Storage, "Cars", "Sedan.tro");
@@ -42,7 +42,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         public void AddFile_RefusesOtherFileTypesMissingFilesAndRemoval()
         {
             string source = this.project.WriteTrafficObject("Truck.tro");
-            var support = new ProjectDataSupportImpl();
+            var support = new TrafficObjectManager();
 
             Assert.Equal(ProjectDataSupportResult.ProjectDataSupportResult_Failed, support.AddFile(source, (DataFileType)5));
             Assert.Equal(ProjectDataSupportResult.ProjectDataSupportResult_Failed, support.AddFile(source + ".missing", DataFileType.DataFileType_TrafficObject));
@@ -53,7 +53,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         [Fact]
         public void AddFile_OverwritesAnExistingTargetOnlyWhenAsked()
         {
-            var support = new ProjectDataSupportImpl();
+            var support = new TrafficObjectManager();
             support.AddFile(this.project.WriteTrafficObject(Path.Combine("A", "Bus.tro"), name: "Old"), DataFileType.DataFileType_TrafficObject);
             string newer = this.project.WriteTrafficObject(Path.Combine("B", "Bus.tro"), name: "New");
             string target = Path.Combine(this.project.Storage, "Bus.tro");
@@ -68,7 +68,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         [Fact]
         public void AddFile_RemembersTheOverwriteAnswerUntilEndSupport()
         {
-            var support = new ProjectDataSupportImpl();
+            var support = new TrafficObjectManager();
             support.StartSupport();
             support.AddFile(this.project.WriteTrafficObject(Path.Combine("A", "Van.tro"), name: "First"), DataFileType.DataFileType_TrafficObject);
             support.AddFile(this.project.WriteTrafficObject(Path.Combine("B", "Van.tro"), name: "Second"), DataFileType.DataFileType_TrafficObject, true);
@@ -88,7 +88,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
             TrafficObjectV1Plugin.Install(this.project);
             string source = this.project.WriteTrafficObject(Path.Combine("Old", "Objects", "Bikes", "Bike.xml"), valid: false, name: "Bike");
 
-            var result = new ProjectDataSupportImpl().AddFile(source, DataFileType.DataFileType_Unknown);
+            var result = new TrafficObjectManager().AddFile(source, DataFileType.DataFileType_Unknown);
 
             Assert.Equal(ProjectDataSupportResult.ProjectDataSupportResult_Successful, result);
             string target = Path.Combine(this.project.Storage, "Bikes", "Bike.tro");
@@ -101,7 +101,7 @@ namespace torneTec.ModelDesk.TrafficObjectManager.Tests
         {
             string source = this.project.WriteTrafficObject("Old.tro", valid: false);
 
-            Assert.Equal(ProjectDataSupportResult.ProjectDataSupportResult_Failed, new ProjectDataSupportImpl().AddFile(source, DataFileType.DataFileType_TrafficObject));
+            Assert.Equal(ProjectDataSupportResult.ProjectDataSupportResult_Failed, new TrafficObjectManager().AddFile(source, DataFileType.DataFileType_TrafficObject));
             Assert.False(File.Exists(Path.Combine(this.project.Storage, "Old.tro")));
         }
     }

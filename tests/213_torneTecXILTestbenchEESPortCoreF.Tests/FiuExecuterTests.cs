@@ -37,25 +37,25 @@ public class FiuExecuterTests
         driver.HardwareTransferInterface = transfer;
         foreach (FiuErrorSet set in configuration.FiuErrorSets)
         {
-            set.Index = configuration.FiuErrorSets.IndexOf(set);
+            int index = configuration.FiuErrorSets.IndexOf(set);
             var messages = new torneTec.XIL.Testbench.EESPort.Core.FiuData.Messages(set);
             var message = driver.CreateMessage();
-            message.SendData = 0x40 + set.Index;
+            message.SendData = 0x40 + index;
             messages.MessageList.Add(message);
             var byPreviousTrigger = new Dictionary<FiuTrigger, IMessages> { [set.FiuTrigger] = messages };
-            if (set.Index > 0)
+            if (index > 0)
             {
-                byPreviousTrigger[configuration.FiuErrorSets[set.Index - 1].FiuTrigger] = messages;
+                byPreviousTrigger[configuration.FiuErrorSets[index - 1].FiuTrigger] = messages;
             }
 
             set.TransmitMessages[set.FiuTrigger] = byPreviousTrigger;
         }
     }
 
-    private static FiuErrorConfiguration TwoManualSets()
+    private static FiuErrorConfiguration ThreeManualSets()
     {
         var configuration = new FiuErrorConfiguration("Config");
-        foreach (string name in new[] { "Set1", "Set2" })
+        foreach (string name in new[] { "Set1", "Set2", "Set3" })
         {
             var set = configuration.CreateFiuErrorSet(name, FiuTriggerType.Manual, null);
             set.AddFiuError(set.CreateFiuError(FiuErrorCategory.Interrupt, FiuErrorType.Simple, new[] { name == "Set1" ? "Ecu1_PinA" : "Ecu1_PinB" },
@@ -73,7 +73,7 @@ public class FiuExecuterTests
         var system = new SystemRecorder();
         var fiuData = new FiuData();
         fiuData.Initialize(bench.LoadPortConfig(), system);
-        FiuErrorConfiguration configuration = TwoManualSets();
+        FiuErrorConfiguration configuration = ThreeManualSets();
         fiuData.Download(configuration);
         var transfer = new TransferRecorder();
         AddLayerMessages(fiuData, configuration, transfer);
@@ -84,7 +84,7 @@ public class FiuExecuterTests
         executer.Activate();
         Assert.True(fiuData.IsActivated);
         var trace = new List<string> { configuration.ActiveErrorSetIndex + ":" + transfer.Sent.Count };
-        for (int expected = 0; expected < 2; expected++)
+        for (int expected = 0; expected < 3; expected++)
         {
             executer.Trigger();
             for (int wait = 0; wait < 500 && (configuration.ActiveErrorSetIndex < expected || transfer.Sent.Count <= expected); wait++)
@@ -94,14 +94,81 @@ public class FiuExecuterTests
 
             lock (transfer.Sent) trace.Add(configuration.ActiveErrorSetIndex + ":" + transfer.Sent.Count);
         }
-        // Activate prepares the first set; each manual trigger switches to the next set and sends its messages.
-        Assert.Equal("-1:0 0:1 1:2", string.Join(" ", trace));
-        lock (transfer.Sent) Assert.Equal(new[] { 0x40, 0x41 }, transfer.Sent.ConvertAll(m => ((torneTec.XIL.Testbench.EESPort.Core.FiuData.RS232Message)m).SendData));
+        // Activate prepares the first set; each manual trigger switches to the next set (found by the Index that the
+        // download gave each set) and sends its messages.
+        Assert.Equal("-1:0 0:1 1:2 2:3", string.Join(" ", trace));
+        lock (transfer.Sent) Assert.Equal(new[] { 0x40, 0x41, 0x42 }, transfer.Sent.ConvertAll(m => ((torneTec.XIL.Testbench.EESPort.Core.FiuData.RS232Message)m).SendData));
 
         executer.Deactivate();
         Assert.False(fiuData.IsActivated);
         Assert.Equal(-1, configuration.ActiveErrorSetIndex);
         Assert.Empty(system.Errors);
+        executer.Dispose();
+    }
+
+    [Fact]
+    public void Executer_ActivatesASoftwareTriggeredSetWhenTheBoardReportsItsConditionMet()
+    {
+        using var bench = new FiuBench();
+        string[] variables = { "Model/ActiveErrorSet", "Model/ErrorActivated", "Model/ErrorSwitching", "Model/Flags", "Model/Trigger" };
+        string sdf = System.IO.Path.Combine(bench.Folder, "BenchApplication.sdf");
+        System.IO.File.WriteAllLines(sdf, variables);
+        var portConfig = bench.LoadPortConfig();
+        var realTime = portConfig.RealTimeConfiguration;
+        realTime.Enabled = true;
+        realTime.PlatformName = "SoftwareTriggerBench";
+        realTime.SystemDescriptionFilePath = sdf;
+        realTime.SoftwareTrigger.PollingInterval = 0.01;
+        realTime.Tracing.Enabled = true;
+        realTime.Tracing.ActiveErrorSetVariable = variables[0];
+        realTime.Tracing.ErrorActivatedVariable = variables[1];
+        realTime.Tracing.ErrorSwitchingVariable = variables[2];
+        realTime.Tracing.FlagsVariable = variables[3];
+        realTime.Tracing.TriggerVariable = variables[4];
+        var system = new SystemRecorder();
+        var fiuData = new FiuData();
+        fiuData.Initialize(portConfig, system);
+        var configuration = new FiuErrorConfiguration("Config");
+        var manual = configuration.CreateFiuErrorSet("Set1", FiuTriggerType.Manual, null);
+        var software = configuration.CreateFiuErrorSet("Set2", FiuTriggerType.Software, new FiuConditionWatcher("Model/Flags > 1", -1.0, new Dictionary<string, string>()));
+        foreach (var set in new[] { manual, software })
+        {
+            set.AddFiuError(set.CreateFiuError(FiuErrorCategory.Interrupt, FiuErrorType.Simple, new[] { "Ecu1_PinA" }, new List<FiuLoadType> { FiuLoadType.WithLoad }, 0, 0, 0, 0, string.Empty, 0));
+            configuration.AddFiuErrorSet(set);
+        }
+
+        fiuData.Download(configuration);
+        var transfer = new TransferRecorder();
+        AddLayerMessages(fiuData, configuration, transfer);
+        var executer = new FiuExecuter();
+        executer.Initialize(fiuData);
+        executer.Download();
+        fiuData.Activate();
+        executer.Activate();
+        executer.Trigger();
+
+        // The board's sequence sees the trigger variable armed (2, written by the executer) and writes 1 when the condition holds.
+        var board = new SolneRel.DsCDTADNApplication();
+        board.createApplConfiguration(sdf).appendPlatform("SoftwareTriggerBench", SolneRel.DsEDTADNConnectionType.eCTPhysical);
+        for (int wait = 0; wait < 500 && Convert.ToUInt32(board.read(variables[4]).getValueEx()) != 2; wait++)
+        {
+            System.Threading.Thread.Sleep(10);
+        }
+
+        var conditionMet = new SolneRel.DsCDTADNVariableData();
+        conditionMet.initialize(board.getVariableInfos(variables[4]));
+        conditionMet.setValueEx(1u);
+        board.write(variables[4], conditionMet, true);
+        for (int wait = 0; wait < 500 && (configuration.ActiveErrorSetIndex < 1 || transfer.Sent.Count < 2) && system.Errors.Count == 0; wait++)
+        {
+            System.Threading.Thread.Sleep(10);
+        }
+
+        Assert.Empty(system.Errors);
+        Assert.Equal(1, configuration.ActiveErrorSetIndex);
+        lock (transfer.Sent) Assert.Equal(new[] { 0x40, 0x41 }, transfer.Sent.ConvertAll(m => ((torneTec.XIL.Testbench.EESPort.Core.FiuData.RS232Message)m).SendData));
+        executer.Deactivate();
+        fiuData.Deactivate();
         executer.Dispose();
     }
 

@@ -32,6 +32,7 @@ public partial class VariableAccessHelpersTests
         public int Temporary => 0;
         public IVDVariableDescription VariableDescription => null;
         public string Name => "legacy";
+        public torneTec.Common.DataTypes.BaseType BaseType => default;
     }
 
     private sealed class LegacyMapVariable : LegacyVariable, IVDMap

@@ -153,6 +153,17 @@ public class VeosBuildSspTests : IDisposable
     }
 
     [Fact]
+    public void OsaAuthor_IsWrittenToTheApplicationAndKeptWhenConnectionsAreDrawn()
+    {
+        var osaPath = Path.Combine(root, "sim.osa");
+
+        Assert.Equal(0, Run(Args(Write("sim.ssd", Ssd(PlantAndCtrl())), osaPath, "--osa-author", "Ada")).ReturnCode);
+        Assert.Equal("Ada", (string)ReadOsa(osaPath).Attribute("Author"));
+        Assert.Equal(0, Run(Args(Write("draw.ssd", Ssd(PlantAndCtrl(null, null), Connection("Plant", "speed", "Ctrl", "speed"))), osaPath, "--draw-connections")).ReturnCode);
+        Assert.Equal("Ada", (string)ReadOsa(osaPath).Attribute("Author"));
+    }
+
+    [Fact]
     public void Import_WarnsAboutConnectionsToUnknownSignalsAndLeavesThemOut()
     {
         var ssd = Write("sim.ssd", Ssd(PlantAndCtrl() + Component("Ghost", SimExt, null, Connector("x", "output")),

@@ -36,6 +36,7 @@ public class ACAddressCalculatorTests : ILegacyVarDescWrapperConverter
         public int Temporary => 0;
         public IVDVariableDescription VariableDescription => null;
         public string Name => "legacy";
+        public torneTec.Common.DataTypes.BaseType BaseType => default;
     }
 
     private IVDVariable Legacy(IVariable variable)
@@ -105,6 +106,22 @@ public class ACAddressCalculatorTests : ILegacyVarDescWrapperConverter
         Assert.Equal((AddressTypes.AT_SCALAR, VDVariableTypeConstants.V_STRUCT), (Calc(PointerStruct(out _)).Type, Calc(PointerStruct(out _)).VariableType));
         Assert.Equal((AddressTypes.AT_VECTOR, VDVariableTypeConstants.V_FUNCTION_VALUES), (Calc(curve).Type, Calc(curve).VariableType));
         Assert.Equal((AddressTypes.AT_VECTOR, VDVariableTypeConstants.V_X_AXIS), (Calc(axis).Type, Calc(axis).VariableType));
+    }
+
+    [Fact]
+    public void Calculate_MeasurementArrayOfTheA2LImport_IsAMeasurementArray()
+    {
+        // 098's importer sets the kind on the elements of a MATRIX_DIM measurement, not on the array.
+        ArrayVariable Imported(int[] dimensions)
+        {
+            var array = Array(dimensions, VariableKind.None);
+            foreach (ScalarVariable element in array.Elements)
+                element.Kind = VariableKind.Measured;
+            return array;
+        }
+
+        Assert.Equal(VDVariableTypeConstants.V_MEASUREMENT_ARRAY, this.calculator.Calculate(Legacy(Imported(new[] { 4 })), null).VariableType);
+        Assert.Equal(VDVariableTypeConstants.V_MEASUREMENT_ARRAY, this.calculator.Calculate(Legacy(Imported(new[] { 2, 2, 2 })), null).VariableType);
     }
 
     [Fact]

@@ -468,4 +468,23 @@ public class ModelDataManagerTests : IClassFixture<PropertyManager>
         Assert.Equal("new", this.pm.Matlab.BlockValues["ctrl"]["block.description"]);
         Assert.False(this.controller.HasModifiedModelElements(rootKey));
     }
+
+    [Fact]
+    public void DataDictionaryProjectFiles_MarksEveryElementOfAModelWhoseMainDialogMismatches()
+    {
+        this.pm.Matlab.Models["dd"] = (1000.5, new List<(double, double, string, string)>
+        {
+            (1001.5, 1000.5, "TargetLink Main Dialog", "TL_MainDialog"),
+            (1002.5, 1000.5, "out", "TL_Outport"),
+        });
+        Await<ILoadModelTaskResult>(r => this.controller.LoadModel("dd", 1000.5, false, x => r(x)));
+        int dialog = this.controller.GetModelElementByPath("dd/TargetLink Main Dialog").PrimaryKey;
+        int outport = this.controller.GetModelElementByPath("dd/out").PrimaryKey;
+        this.LoadElementData(dialog, outport);
+
+        IDataDictionaryProjectFilesTaskResult result = Await<IDataDictionaryProjectFilesTaskResult>(r => this.controller.DataDictionaryProjectFiles("current.dd", "default.dd", x => r(x)));
+
+        Assert.True(result.AnyError);
+        Assert.True(((Element)this.controller.GetVmModelElement(outport)).WrongDdProjectFile);
+    }
 }

@@ -16,7 +16,7 @@ public class BswAutomationPartTests
     private static readonly string ExportedTypesTlb = Path.ChangeExtension(typeof(IFromAssemblyBswAutomationExportedTypes).Assembly.Location, ".tlb");
 
     [Fact]
-    public void ContainedModules_ListEveryModuleWithAWrapperType()
+    public void ContainedModules_ListEveryBuiltModuleClass()
     {
         var component = new BswAutomationComponent();
         component.Load();
@@ -30,6 +30,8 @@ public class BswAutomationPartTests
         Assert.Equal("http://autosar.org/schema/r4.0", gpt.Namespace);
         Assert.Equal("torneTec.SystemDesk.Components.AutomationFacade.Bsw.torneTec_Sim_Gpt_3_2_0.Gpt", gpt.TypeName);
         Assert.All(modules, m => Assert.NotNull(typeof(BswAutomationPart).Assembly.GetType(m.TypeName)));
+        var built = typeof(BswAutomationPart).Assembly.GetTypes().Where(t => typeof(torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Base.ModuleConfigBase).IsAssignableFrom(t) && !t.IsAbstract);
+        Assert.Equal(built.Select(t => t.FullName).OrderBy(n => n), modules.Select(m => m.TypeName).OrderBy(n => n));
         Assert.Same(first, part.GetContainedModuleInformation());
     }
 

@@ -60,6 +60,7 @@ namespace torneTec.PlatformObjects.HardwareAccess.Tests
             var access = Create();
             var lo = Loopback(access);
             access.InterfaceConnector.Connect(lo);
+            access.DataProvider.SetFilter(access.DataProvider.GetFilterFactory().CreateOpenFilter());
             Assert.Equal(ErrorCode.NoError, Functions.RegisterInterface(lo.VendorName, lo.InterfaceName, lo.InterfaceSerialNumber, lo.ChannelIdentifier, out int sender));
             try
             {
@@ -133,6 +134,49 @@ namespace torneTec.PlatformObjects.HardwareAccess.Tests
             {
                 access.InterfaceConnector.Disconnect();
             }
+        }
+
+        [Fact]
+        public void SetFilter_TheCaptureKeepsOnlyTheFramesOfItsIdentifiers()
+        {
+            var access = Create();
+            var lo = Loopback(access);
+            access.InterfaceConnector.Connect(lo);
+            Assert.Equal(ErrorCode.NoError, Functions.RegisterInterface(lo.VendorName, lo.InterfaceName, lo.InterfaceSerialNumber, lo.ChannelIdentifier, out int sender));
+            try
+            {
+                Functions.InitInterface(sender);
+                Functions.ActivateInterface(sender);
+                access.DataProvider.SetFilter(access.DataProvider.GetFilterFactory().CreateFilter(new List<IFrameIdentifier> { Udp("10.0.0.1", 30490) }));
+
+                var wanted = UdpFrame(new byte[] { 10, 0, 0, 1 }, 30490);
+                foreach (var frame in new[] { UdpFrame(new byte[] { 10, 0, 0, 1 }, 30491), wanted, UdpFrame(new byte[] { 10, 0, 0, 3 }, 30490) })
+                    Assert.Equal(ErrorCode.NoError, Functions.TransmitFrames(sender, new byte[256], frame));
+
+                access.DataProvider.ReadFrames(out byte[] buffer, out uint count);
+                Assert.Equal(1u, count);
+                var received = new EthRawFrame();
+                received.ReadFromBuffer(buffer, 0);
+                Assert.Equal(wanted.RawData, received.RawData);
+            }
+            finally
+            {
+                Functions.UnregisterInterface(sender);
+                access.InterfaceConnector.Disconnect();
+            }
+        }
+
+        /// <summary>An Ethernet frame of an IPv4 UDP datagram from the given source address to the given port.</summary>
+        private static EthRawFrame UdpFrame(byte[] source, ushort destinationPort)
+        {
+            var data = new byte[14 + 20 + 8];
+            data[12] = 0x08;
+            data[14] = 0x45;
+            data[14 + 9] = 17;
+            Array.Copy(source, 0, data, 14 + 12, 4);
+            data[34 + 2] = (byte)(destinationPort >> 8);
+            data[34 + 3] = (byte)destinationPort;
+            return new EthRawFrame { Header = { FrameType = FrameType.EthernetFrame, RawDataLength = (uint)data.Length }, RawData = data };
         }
 
         private static EthernetFrameIdentifier Udp(string source, ushort destinationPort, ushort vlan = 0) => new EthernetFrameIdentifier

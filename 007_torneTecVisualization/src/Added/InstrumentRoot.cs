@@ -475,6 +475,20 @@ namespace torneTec.Visualization.Instruments
     [Serializable]
     public abstract class InstrumentRoot : InstrumentCore, IPictureOwner, IModifiedReciever
     {
+        /// <summary>
+        /// The attributes the instrument class declares (whether it writes values, ...); a class that declares none has
+        /// the defaults.
+        /// </summary>
+        [Browsable(false)]
+        public InstrumentAttributes InstrumentAttributes =>
+            (InstrumentAttributes)Attribute.GetCustomAttribute(GetType(), typeof(InstrumentAttributes)) ?? new InstrumentAttributes(GetType());
+
+        /// <summary>
+        /// The instrument's area, relative to the instrument (its size at 0,0), as its operating elements' bounds are.
+        /// </summary>
+        [Browsable(false)]
+        public Rectangle Bounds => new Rectangle(Point.Empty, Position.Size);
+
         private bool useCustomColors;
         private bool useCustomFonts;
 
@@ -663,14 +677,14 @@ namespace torneTec.Visualization.Instruments
         protected SingleConnectionInstrument()
         {
             VariableManagerInternal = new VariableManager();
-            VariableManagerInternal.SetRangeChecker(new RangeCheckObject(this, this));
+            new RangeCheckObject(this, this).InitRangeCheckObject();
         }
 
         protected SingleConnectionInstrument(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
             VariableManagerInternal = new VariableManager();
-            VariableManagerInternal.SetRangeChecker(new RangeCheckObject(this, this));
+            new RangeCheckObject(this, this).InitRangeCheckObject();
         }
 
         public event EventHandler RangeCheckStateChanged;

@@ -18,7 +18,7 @@ namespace torneTec.Visualization.Instruments.Button
     /// <summary>
     /// Push button instrument: a pressed button writes its value.
     /// </summary>
-    [Serializable]
+    [Serializable, torneTec.Visualization.Layouter.InstrumentAttributes(typeof(PushButtonInstrument), CanWrite = true)]
     public class PushButtonInstrument : ButtonInstrumentBase
     {
         public PushButtonInstrument()
@@ -44,7 +44,7 @@ namespace torneTec.Visualization.Instruments.Button
     /// <summary>
     /// On/off button instrument: a button writes its value while pressed and the off value when released.
     /// </summary>
-    [Serializable]
+    [Serializable, torneTec.Visualization.Layouter.InstrumentAttributes(typeof(OnOffButtonInstrument), CanWrite = true)]
     public class OnOffButtonInstrument : ButtonInstrumentBase
     {
         public OnOffButtonInstrument()
@@ -71,7 +71,7 @@ namespace torneTec.Visualization.Instruments.Button
     /// <summary>
     /// Radio button instrument: the button whose value the variable holds is checked; pressing a button writes its value.
     /// </summary>
-    [Serializable]
+    [Serializable, torneTec.Visualization.Layouter.InstrumentAttributes(typeof(RadioButtonInstrument), CanWrite = true)]
     public class RadioButtonInstrument : ButtonInstrumentBase
     {
         public RadioButtonInstrument()
@@ -103,7 +103,7 @@ namespace torneTec.Visualization.Instruments.Button
     /// <summary>
     /// Check button instrument: one check box that writes its on value when checked and its off value when unchecked.
     /// </summary>
-    [Serializable]
+    [Serializable, torneTec.Visualization.Layouter.InstrumentAttributes(typeof(CheckButtonInstrument), CanWrite = true)]
     public class CheckButtonInstrument : SingleConnectionInstrumentAdditionalWrite
     {
         public CheckButtonInstrument()
@@ -419,13 +419,14 @@ namespace torneTec.Visualization.Instruments.NumericInput
     /// <summary>
     /// Numeric input instrument: a text box for the value of the connected variable, with increments and a range check.
     /// </summary>
-    [Serializable]
+    [Serializable, torneTec.Visualization.Layouter.InstrumentAttributes(typeof(NumericInputInstrument), CanWrite = true)]
     public class NumericInputInstrument : SingleConnectionInstrumentAdditionalWrite
     {
         public NumericInputInstrument()
         {
             NumericInputValueAdjustmentAccessor = new NumericInputValueAdjustmentAccessor(new IncrementsController(this));
             NumericInputOpElt = new NumericInputOpElt(this, OpEltCollection, VariableManagerInternal);
+            VariableManagerInternal.IncrementsController = NumericInputValueAdjustmentAccessor.IncrementController;
             InitializeNew();
         }
 
@@ -434,6 +435,7 @@ namespace torneTec.Visualization.Instruments.NumericInput
         {
             NumericInputOpElt = info.GetValue<NumericInputOpElt>("NumericInputOpElt");
             NumericInputValueAdjustmentAccessor = new NumericInputValueAdjustmentAccessor(info.GetValue<IncrementsController>("NumericInputIncrements"));
+            VariableManagerInternal.IncrementsController = NumericInputValueAdjustmentAccessor.IncrementController;
         }
 
         public NumericInputOpElt NumericInputOpElt { get; }

@@ -178,6 +178,12 @@ namespace torneTec.Visualization.Instruments
         public Increments CustomIncrements { get; } = new Increments();
 
         /// <summary>
+        /// The increments controller of the numeric input that steps this variable: its mode decides how a step goes.
+        /// </summary>
+        [Browsable(false)]
+        public NumericInput.IncrementsController IncrementsController { get; set; }
+
+        /// <summary>
         /// The further variables the written values go to.
         /// </summary>
         public System.Collections.Generic.List<XElement> AdditionalWriteConnections { get; } = new System.Collections.Generic.List<XElement>();
@@ -263,8 +269,10 @@ namespace torneTec.Visualization.Instruments
         public void DecrementBig() => Step(-1, big: true);
 
         /// <summary>
-        /// Steps the value of the variable by the small or big increment (the custom one where set, else 1 and 10), in
-        /// the conversion mode the manager works in.
+        /// Steps the value of the variable by the small or big increment (the custom one where set, else 1 and 10; in the
+        /// increments controller's AdditiveFixed mode by its increment, in MultiplicativeFixed times or divided by its
+        /// factor, in MultiplicativePercent times or divided by 1 + its percentage / 100), in the conversion mode the
+        /// manager works in.
         /// </summary>
         private void Step(int direction, bool big)
         {
@@ -273,8 +281,16 @@ namespace torneTec.Visualization.Instruments
                 ? (big ? 10 : 1)
                 : big ? (converted ? CustomIncrements.ConvertedBig : CustomIncrements.SourceBig)
                       : (converted ? CustomIncrements.ConvertedSmall : CustomIncrements.SourceSmall);
+            NumericInputIncrementMode mode = IncrementsController?.Mode ?? NumericInputIncrementMode.Standard;
+            if (mode is NumericInputIncrementMode.AdditiveFixed or NumericInputIncrementMode.MultiplicativeFixed or NumericInputIncrementMode.MultiplicativePercent)
+            {
+                step = big ? IncrementsController.BigIncrement : IncrementsController.SmallIncrement;
+            }
+            double factor = mode == NumericInputIncrementMode.MultiplicativePercent ? 1 + step / 100 : step;
             double current = converted ? value : sourceValue;
-            double next = current + direction * step;
+            double next = mode is NumericInputIncrementMode.MultiplicativeFixed or NumericInputIncrementMode.MultiplicativePercent
+                ? (direction > 0 ? current * factor : current / factor)
+                : current + direction * step;
             WriteValue(converted ? double.NaN : next, converted ? next : double.NaN);
         }
 

@@ -120,10 +120,8 @@ namespace torneTec.AutomationDesk.VariableMapping.VariableFileManager
 
         public IVariableDescriptionContainer ImportVariableDescription(string filename)
         {
-            // Lowercasing lets ".SDF" match the extension check. The importer then receives the
-            // lowercased name.
-            filename = filename.ToLower();
-            if (Path.GetExtension(filename) == FileExtensionSdf)
+            // Lowercasing the extension lets ".SDF" match the extension check.
+            if (Path.GetExtension(filename).ToLower() == FileExtensionSdf)
             {
                 var converter = new SdfConverter();
                 var storage = new InMemoryVariableDescriptionStorage();

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 namespace torneTec.Visualization.Instruments.XChart
 {
     /// <summary>Grid lines of a plot area at the label positions of its x and y axis.</summary>
+    [Serializable]
     public class ChartGrid : BaseElement
     {
         public ChartGrid(IChartContainer chartContainer, ChartAxis xAxis, ChartAxis yAxis)
@@ -27,6 +28,24 @@ namespace torneTec.Visualization.Instruments.XChart
             Alignment.Top = new AlignmentDataElement(AlignmentType.ParentTop);
             Alignment.Right = new AlignmentDataElement(AlignmentType.ParentRight);
             Alignment.Bottom = new AlignmentDataElement(AlignmentType.ParentBottom);
+        }
+
+        protected ChartGrid(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+            XAxis = (ChartAxis)info.GetValue("XAxis", typeof(ChartAxis));
+            YAxis = (ChartAxis)info.GetValue("YAxis", typeof(ChartAxis));
+            LineCount = info.GetInt32("LineCount");
+            LineColor = (Color)info.GetValue("LineColor", typeof(Color));
+        }
+
+        public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("XAxis", XAxis);
+            info.AddValue("YAxis", YAxis);
+            info.AddValue("LineCount", LineCount);
+            info.AddValue("LineColor", LineColor);
         }
 
         public ChartAxis XAxis { get; }
@@ -73,6 +92,7 @@ namespace torneTec.Visualization.Instruments.XChart
     }
 
     /// <summary>The rectangle the user drags in a plot area to zoom; it reports the axis ranges it spans.</summary>
+    [Serializable]
     public class ZoomRectangle : BaseElement
     {
         private readonly ChartAxis xAxis;
@@ -83,6 +103,20 @@ namespace torneTec.Visualization.Instruments.XChart
         {
             this.xAxis = xAxis;
             this.yAxis = yAxis;
+        }
+
+        protected ZoomRectangle(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+            xAxis = (ChartAxis)info.GetValue("XAxis", typeof(ChartAxis));
+            yAxis = (ChartAxis)info.GetValue("YAxis", typeof(ChartAxis));
+        }
+
+        public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("XAxis", xAxis);
+            info.AddValue("YAxis", yAxis);
         }
 
         public event OnZoomRectangleChangedDelegate OnZoomRectangleChanged;

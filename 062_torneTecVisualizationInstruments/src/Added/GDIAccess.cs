@@ -36,7 +36,11 @@ namespace torneTec.Visualization.Instruments.XChart
         /// <summary>Whether the elements draw into the back buffer (always, once initialized).</summary>
         public bool UseBufferContext { get; private set; }
 
-        public GDIBitmapManager GDIBitmapManager { get; }
+        [field: NonSerialized]
+        public GDIBitmapManager GDIBitmapManager { get; private set; }
+
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(System.Runtime.Serialization.StreamingContext context) => GDIBitmapManager = new GDIBitmapManager();
 
         /// <summary>The back buffer (what the next paint shows).</summary>
         public Bitmap Buffer => buffer;

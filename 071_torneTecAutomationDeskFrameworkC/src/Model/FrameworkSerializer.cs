@@ -1606,8 +1606,8 @@ namespace torneTec.AutomationDesk.FrameworkConfigurator.Model
                 }
 
                 // The nulled slots are dropped by this filter, and so are empty parts, so a
-                // doubled separator collapses to one.
-                absolutePath = string.Join(Path.DirectorySeparatorChar.ToString(), sp.Where(x => !string.IsNullOrEmpty(x)).ToArray());
+                // doubled separator collapses to one; a leading separator (a rooted Linux path) stays.
+                absolutePath = (sp[0] == string.Empty ? Path.DirectorySeparatorChar.ToString() : string.Empty) + string.Join(Path.DirectorySeparatorChar.ToString(), sp.Where(x => !string.IsNullOrEmpty(x)).ToArray());
             }
 
             return absolutePath;

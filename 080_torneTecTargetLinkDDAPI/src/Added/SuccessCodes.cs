@@ -27,4 +27,6 @@ namespace torneTec.TargetLink.DDAPI
     public static class DDStatic { public const ushort DDS_OK = 0; }
 
     public static class DDREF { public const ushort C_NOERROR = 0; }
+
+    public static class Error { public const ushort S_OK = 0; }
 }

@@ -25,11 +25,43 @@ namespace torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements
         ServiceFlags Service { get; }
     }
 
+    /// <summary>An OS counter that drives a periodic task: its sample time and its system timer factors.</summary>
+    public interface IOperatingSystemCounter
+    {
+        double SampleTime { get; }
+
+        uint SystemTimerFactorForSampleTime { get; }
+
+        uint SystemTimerFactorForOffset { get; }
+    }
+
+    /// <summary>Global elements of one kind, found by the origin (model element) they serve; null where none serves it.</summary>
+    public interface IGlobalElementCollection<out T> : IEnumerable<T> where T : class
+    {
+        T this[string origin] { get; }
+    }
+
+    /// <summary>Global elements by origin, in the order they were added.</summary>
+    public sealed class GlobalElementCollection<T> : IGlobalElementCollection<T> where T : class
+    {
+        private readonly List<KeyValuePair<string, T>> items = new List<KeyValuePair<string, T>>();
+
+        public T this[string origin] => items.Find(i => i.Key == origin).Value;
+
+        public void Add(string origin, T element) => items.Add(new KeyValuePair<string, T>(origin, element));
+
+        public IEnumerator<T> GetEnumerator() => items.ConvertAll(i => i.Value).GetEnumerator();
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
     /// <summary>The elements shared by all target software parts of an application process.</summary>
     [UniqueIdentifier("Veos.GlobalElements")]
     public interface IGlobalElementSet : ITargetSoftwareConfiguration
     {
-        IEnumerable<IServiceEvent> ServiceEvents { get; }
+        IGlobalElementCollection<IServiceEvent> ServiceEvents { get; }
+
+        IGlobalElementCollection<IOperatingSystemCounter> CounterSamplings { get; }
     }
 }
 
@@ -45,6 +77,19 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Topology
         bool XcpBackendTcpEnabled { get; set; }
 
         ushort XcpPort { get; set; }
+
+        bool XcpServiceIsExternal { get; set; }
+
+        System.Net.IPAddress XcpTcpIpAddress { get; set; }
+
+        ushort? XcpUdpPort { get; set; }
+
+        System.Net.IPAddress XcpUdpIpAddress { get; set; }
+
+        /// <summary>The tick of the process's hardware timer in seconds.</summary>
+        double HardwareTickTime { get; set; }
+
+        double RealTimeTestingCycleTime { get; set; }
 
         ITopologyInformationCollection<IMemorySegmentTopology> MemorySegments { get; }
     }

@@ -61,9 +61,16 @@ namespace torneTec.Veos.Libraries.BuilderTypes.SimulationTargets
         String = 14
     }
 
+    public enum OsTarget
+    {
+        Windows,
+        Linux
+    }
+
     /// <summary>The platform (processor architecture, operating system) a simulation target runs on.</summary>
     public interface ISimulationTargetPlatform
     {
+        OsTarget OsTarget { get; }
     }
 
     /// <summary>The files that a simulation target brings along in a container.</summary>
@@ -130,6 +137,21 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Topology
 
     public interface IBusConnectorTopology : ITopologyInformationObject, IBusProtocolItem
     {
+        string Origin { get; set; }
+
+        uint ConnectorHandle { get; set; }
+
+        string BusConfigurationName { get; set; }
+
+        string BusConfigurationPart { get; set; }
+
+        string CommunicationMatrixContentHash { get; set; }
+
+        string CommunicationMatrixName { get; set; }
+
+        string ConnectedChannelName { get; set; }
+
+        string ConnectedClusterName { get; set; }
     }
 
     public interface IBusConnectorHierarchy
@@ -188,5 +210,12 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Output
     public interface ITraceAspect
     {
         bool IsOpen { get; }
+    }
+}
+
+namespace torneTec.Veos.Libraries.BuilderTypes.Topology.BusProperties
+{
+    public interface IFlexrayConnectorProperties : IBusConnectorProperties, IObjectProperties
+    {
     }
 }

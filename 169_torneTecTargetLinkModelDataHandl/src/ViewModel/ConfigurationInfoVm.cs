@@ -25,7 +25,7 @@ public class ConfigurationInfoVm : IConfigurationInfo, INotifyPropertyChanged
     /// <param name="isModified">Indicates whether the configuration is modified (optional; default=False).</param>
     /// <param name="isReadOnly">Indicates whether the configuration is read-only (optional; default=False).</param>
     public ConfigurationInfoVm(string name, string? description = null, bool isModified = false,
-        bool isReadOnly = false)
+        bool isReadOnly = false, bool isAutoSaved = false)
     {
         _name = name;
         _description = description ?? string.Empty;
@@ -36,7 +36,7 @@ public class ConfigurationInfoVm : IConfigurationInfo, INotifyPropertyChanged
         UniqueIdentifier = name;
         // Assigning through the property raises no event here because the value is already false.
         IsActive = false;
-        IsAutosaved = false;
+        IsAutosaved = isAutoSaved;
     }
 
     /// <summary>Create a new configuration info object from existing <paramref name="info"/>.</summary>

@@ -123,10 +123,6 @@ namespace torneTec.ModelCompare.CommonHelpers.Preferences
 {
 }
 
-namespace torneTec.ModelCompare.CommonHelpers.Progress
-{
-}
-
 namespace torneTec.ModelCompare.CommonHelpers.Properties
 {
 }
@@ -211,10 +207,6 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces.Services
 {
 }
 
-namespace torneTec.ModelCompare.DiffCalcBasics.Services.Interface
-{
-}
-
 namespace torneTec.ModelCompare.DiffCalcBasics.Statistic
 {
 }
@@ -252,10 +244,6 @@ namespace torneTec.ModelCompare.IR.Enums
 }
 
 namespace torneTec.ModelCompare.IR.Helpers
-{
-}
-
-namespace torneTec.ModelCompare.IR.Interfaces
 {
 }
 
@@ -487,10 +475,6 @@ namespace torneTec.ModelCompare.Presentation.Parameters
 {
 }
 
-namespace torneTec.ModelCompare.Presentation.Progress
-{
-}
-
 namespace torneTec.ModelCompare.Presentation.Property
 {
 }
@@ -612,5 +596,66 @@ namespace torneTec.ModelCompare.UtilitiesGui.Services.Interfaces
 }
 
 namespace torneTec.Runtime.InterProcessCommunication.HelpAbsLayer
+{
+}
+
+// Names that using aliases of the files point at and no line of them uses (declared empty, so the alias lines stay).
+namespace torneTec.ModelCompare.CommonHelpers.Services.ToolTipService
+{
+}
+
+namespace torneTec.ModelCompare.Presentation.Models
+{
+}
+
+namespace torneTec.ModelCompare.Presentation.Services.Interfaces
+{
+}
+
+namespace torneTec.ModelCompare.CommonHelpers.MessageProvider.ErrorHandling
+{
+}
+
+namespace torneTec.ModelCompare.IR.Constants
+{
+}
+
+namespace torneTec.ModelCompare.CommonHelpers.FileProxy
+{
+}
+
+namespace torneTec.ModelCompare.DifferenceFilter.BlockFilter
+{
+}
+
+namespace torneTec.ModelCompare.DifferenceFilter.FilterOrder
+{
+}
+
+namespace torneTec.ModelCompare.IR.Logger.Trace
+{
+}
+
+namespace torneTec.ModelCompare.ModelDiffSession.Data.PropertySortOrder
+{
+}
+
+namespace torneTec.ModelCompare.ModelDiffSession.Data.ProtoGroupDescriptor
+{
+}
+
+namespace torneTec.ModelCompare.DiffCalcBasics.StructurePreferences
+{
+}
+
+namespace DS.MOC.Common.ServicesInterfaces
+{
+}
+
+namespace SessionManager.Interfaces.IrRepresentation
+{
+}
+
+namespace InterprocessCommunication
 {
 }

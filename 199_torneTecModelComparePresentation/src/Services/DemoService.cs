@@ -3,7 +3,7 @@ using System.IO;
 
 using torneTec.ModelCompare.Base.ServiceProvider;
 using torneTec.ModelCompare.CommonHelpers;
-using torneTec.ModelCompare.CommonHelpers.GlobalData;
+using static torneTec.ModelCompare.CommonHelpers.GlobalData;
 using torneTec.ModelCompare.CommonHelpers.MessageProvider;
 using torneTec.ModelCompare.DiffCalcBasics.Services.Interface;
 using torneTec.ModelCompare.Presentation.Properties;

@@ -76,7 +76,7 @@ namespace torneTec.ControlDesk.VariableAccessManager.HelperClasses
         /// Disposes the member, if object is IDisposeable
         /// </summary>
         /// <param name="obj">The object.</param>
-        public static void DisposeMember(object obj)
+        public static void DisposeMember(this object obj)
         {
             (obj as IDisposable)?.Dispose();
         }

@@ -66,7 +66,7 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManager.Tasks
         // touching every element on each run.
         if (oldState != mismatched)
         {
-          foreach (IModelElementItem modelElement in controller.GetAllModelElementsOfModel(item.PrimaryKey))
+          foreach (IModelElementItem modelElement in controller.GetAllModelElementsOfModel(controller.GetModelElementItem(item.PrimaryKey).RootPrimaryKey))
           {
             IModelElement modelElem = controller.GetModelElement(modelElement.PrimaryKey);
             // Keys from the model listing may have no matching model element; those are skipped.

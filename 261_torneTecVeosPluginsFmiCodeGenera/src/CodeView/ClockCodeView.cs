@@ -55,7 +55,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             // A missing service event is an error only for the V3 API; for other versions the
             // raster id falls back to zero.
             this.RasterId = osServiceEvent?.EventId ?? 
-                (appFrmCodeView.ApiVersion == FmiDesiredApiVersionEnum.V3
+                (appFrmCodeView.ApiVersion == FmiDesiredApiVersionEnum.Fmi3_0
                     ? throw new ArgumentException("Clock does not have a service id.")
                     : (ushort)0);
 

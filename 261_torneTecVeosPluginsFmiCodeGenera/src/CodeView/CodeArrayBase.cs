@@ -32,20 +32,20 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
         internal static readonly IReadOnlyDictionary<FmiTypeEnum, CCodeTypeReference> FmiTypeToCodeTypeMapping
                                             = new Dictionary<FmiTypeEnum, CCodeTypeReference>
                                             {
-                                                { FmiTypeEnum.FmiFloat32,   CodeTypeReferences.FmiFloat32Type },
-                                                { FmiTypeEnum.FmiFloat64,   CodeTypeReferences.FmiFloat64Type },
-                                                { FmiTypeEnum.FmiSInt8,     CodeTypeReferences.FmiSInt8Type },
-                                                { FmiTypeEnum.FmiUInt8,     CodeTypeReferences.FmiUInt8Type },
-                                                { FmiTypeEnum.FmiSInt16,    CodeTypeReferences.FmiSInt16Type },
-                                                { FmiTypeEnum.FmiUInt16,    CodeTypeReferences.FmiUInt16Type },
-                                                { FmiTypeEnum.FmiSInt32,    CodeTypeReferences.FmiSInt32Type },
-                                                { FmiTypeEnum.FmiUInt32,    CodeTypeReferences.FmiUInt32Type },
-                                                { FmiTypeEnum.FmiSInt64,    CodeTypeReferences.FmiSInt64Type },
-                                                { FmiTypeEnum.FmiUInt64,    CodeTypeReferences.FmiUInt64Type },
-                                                { FmiTypeEnum.FmiBoolean,   CodeTypeReferences.FmiBooleanType },
-                                                { FmiTypeEnum.FmiString,    CodeTypeReferences.FmiStringType },
-                                                { FmiTypeEnum.FmiBinary,    CodeTypeReferences.FmiBinaryType },
-                                                { FmiTypeEnum.FmiClock,     CodeTypeReferences.FmiClockType },
+                                                { FmiTypeEnum.Float32,   CodeTypeReferences.FmiFloat32Type },
+                                                { FmiTypeEnum.Float64,   CodeTypeReferences.FmiFloat64Type },
+                                                { FmiTypeEnum.Int8,     CodeTypeReferences.FmiSInt8Type },
+                                                { FmiTypeEnum.UInt8,     CodeTypeReferences.FmiUInt8Type },
+                                                { FmiTypeEnum.Int16,    CodeTypeReferences.FmiSInt16Type },
+                                                { FmiTypeEnum.UInt16,    CodeTypeReferences.FmiUInt16Type },
+                                                { FmiTypeEnum.Int32,    CodeTypeReferences.FmiSInt32Type },
+                                                { FmiTypeEnum.UInt32,    CodeTypeReferences.FmiUInt32Type },
+                                                { FmiTypeEnum.Int64,    CodeTypeReferences.FmiSInt64Type },
+                                                { FmiTypeEnum.UInt64,    CodeTypeReferences.FmiUInt64Type },
+                                                { FmiTypeEnum.Boolean,   CodeTypeReferences.FmiBooleanType },
+                                                { FmiTypeEnum.String,    CodeTypeReferences.FmiStringType },
+                                                { FmiTypeEnum.Binary,    CodeTypeReferences.FmiBinaryType },
+                                                { FmiTypeEnum.Clock,     CodeTypeReferences.FmiClockType },
                                             };
 
         protected CodeArrayBase(string name, uint size)

@@ -46,7 +46,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             // The check macro assigns into a local named "result", so the block must declare it.
             blockStatement.Definitions.Add(new CCodeVariableDefinitionStatement(CodeTypeReferences.VeosApiSuccessType, "result"));
 
-            if (this.Direction == PortDirectionEnum.Inport)
+            if (this.Direction == PortDirectionEnum.In)
             {
                 // For receive, the binary size is passed by address so the call can write back the
                 // received size.

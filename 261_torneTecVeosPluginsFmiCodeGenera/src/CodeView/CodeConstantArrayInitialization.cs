@@ -92,7 +92,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
                     // The pointer is assigned as a statement rather than in the initializer, so
                     // values stays non-const.
-                    var replaceLocalValuesBinaryVariableValueWithByteArray = new CCodeAssignStatement(localValuesVariableDefStatementInitArrayElementExpression, CCodeAssignOperatorType.Assignment, localSizesVariableDefStatementInitArrayElementExpression);
+                    var replaceLocalValuesBinaryVariableValueWithByteArray = new CCodeAssignStatement(localValuesVariableDefStatementInitArrayElementExpression, CCodeAssignOperatorType.Assign, localSizesVariableDefStatementInitArrayElementExpression);
 
                     blockStatement.Statements.Add(replaceLocalValuesBinaryVariableValueWithByteArray);
 
@@ -106,7 +106,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
                 // Listen-address overrides apply only when XCP is enabled, the service is present
                 // and the group type is Integer32; other groups keep their model initial values.
-                var modelVariablesHaveXcpTransportLayerService = adjustableParameters.FmiLayeredStandardXcpParameters.IsEnabled.Value && adjustableParameters.FmiLayeredStandardXcpParameters.ContainsXcpService.Value && Type == FmiTypeEnum.Integer32;
+                var modelVariablesHaveXcpTransportLayerService = adjustableParameters.FmiLayeredStandardXcpParameters.IsEnabled.Value && adjustableParameters.FmiLayeredStandardXcpParameters.ContainsXcpService.Value && Type == FmiTypeEnum.Int32;
 
                 foreach (var modelVariable in Variables)
                 {

@@ -26,7 +26,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             // A shared local size variable is declared once, only if some non-bus Binary input
             // access is present.
-            if (DataAccesses.Any(p => p.Type == FmiTypeEnum.Binary && p.Direction == PortDirectionEnum.InputPort && p is not CodeBusAccess))
+            if (DataAccesses.Any(p => p.Type == FmiTypeEnum.Binary && p.Direction == PortDirectionEnum.In && p is not CodeBusAccess))
             {
                 CCodeVariableDefinitionStatement localSizeVariableDefStatement = new(CodeTypeReferences.VeosUInt32Type, LocalSizeVariableName);
                 CodeElement.Definitions.Add(localSizeVariableDefStatement);

@@ -38,7 +38,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             foreach (var initialValue in initialValues)
             {
                 ICCodeExpression arrayElemAssignTo = new CCodeArrayIndexerExpression(arrayVarRefExpr, index++);
-                blockStatement.Statements.Add(new CCodeAssignStatement(arrayElemAssignTo, CCodeAssignOperatorType.Assignment, new CCodePrimitiveExpression(initialValue))
+                blockStatement.Statements.Add(new CCodeAssignStatement(arrayElemAssignTo, CCodeAssignOperatorType.Assign, new CCodePrimitiveExpression(initialValue))
                 {
                     Comment = comment
                 });

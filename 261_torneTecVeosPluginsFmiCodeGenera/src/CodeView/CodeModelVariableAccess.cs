@@ -172,7 +172,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             }
 
             string fmiTypeName;
-            if (this.fmiVersion == FmiDesiredApiVersionEnum.V2_0)
+            if (this.fmiVersion == FmiDesiredApiVersionEnum.Fmi2_0)
             {
                 if (FmiTypeToFmi2TypeNameMapping.TryGetValue(this.type, out string mappedTypeName))
                 {
@@ -209,11 +209,11 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 Parameters =
                 {
                     // "fmi2" or "fmi3" depending on the version
-                    new CCodePrimitiveExpression(this.fmiVersion == FmiDesiredApiVersionEnum.V2_0 ? "fmi2" : "fmi3"),
+                    new CCodePrimitiveExpression(this.fmiVersion == FmiDesiredApiVersionEnum.Fmi2_0 ? "fmi2" : "fmi3"),
                     // "Set" or "Get"
                     new CCodePrimitiveExpression(
                         (this.category == VariableCategoryEnum.Input ||
-                         this.category == VariableCategoryEnum.Parameter
+                         this.category == VariableCategoryEnum.TunableParameter
                             ? "Set"
                             : "Get") + fmiTypeName),
                     new CCodePrimitiveExpression(LocalFmuInstanceVariableName),

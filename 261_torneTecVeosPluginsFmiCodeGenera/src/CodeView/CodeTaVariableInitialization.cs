@@ -41,15 +41,15 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             // for (i = 0; i < size; i++) 
             // {{type}_{category}[i] = 1.0; }
-            ICCodeExpression iRef = new code::CCodeVariableReferenceExpression(iDef);
+            code::ICCodeExpression iRef = new code::CCodeVariableReferenceExpression(iDef);
 
             // The array name comes from a format template filled with the type and the category
             // string, so it must match the name used where the factor arrays are defined.
             // Invariant culture keeps the name the same on every machine.
-            ICCodeExpression tArraysRef = new code::CCodeVariableReferenceExpression(string.Format(System.Globalization.CultureInfo.InvariantCulture,
+            code::ICCodeExpression tArraysRef = new code::CCodeVariableReferenceExpression(string.Format(System.Globalization.CultureInfo.InvariantCulture,
                                             TargetCodeIdentifier.ArrayName_GlobalTAVariablesFactor,
                                             type, CodeArrayBase.CategoryToStringMapping[category]));
-            ICCodeExpression targetExpression = new code::CCodeArrayIndexerExpression(tArraysRef, iRef);
+            code::ICCodeExpression targetExpression = new code::CCodeArrayIndexerExpression(tArraysRef, iRef);
 
             // When size is zero the loop body never runs and the generated code sets nothing.
             block.Statements.Add(new code::CCodeForStatement()

@@ -46,7 +46,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                     new cc::CCodePrimitiveExpression(clockVR, "ClockValueReference"),
                     new cc::CCodePrimitiveExpression(Clocks[clockVR].Id, "ClockId")
                 };
-                ((List<ICCodeExpression>)initValues).Add(itemEntry);
+                ((List<cc::ICCodeExpression>)initValues).Add(itemEntry);
             };
             // The entries keep the order of BusAccessRequests.
             CodeElement.InitExpression = initValues;

@@ -102,7 +102,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             // The global element set is required only for API 3.0. For other versions null is
             // accepted and passed on to the clock views and the configuration defines.
             this.globalElements = globalElements
-                                  ?? (this.configuration.DesiredApiVersion == FmiDesiredApiVersionEnum.API_3_0
+                                  ?? (this.configuration.DesiredApiVersion == FmiDesiredApiVersionEnum.Fmi3_0
                                       ? throw new ArgumentNullException(nameof(globalElements))
                                       : (IGlobalElementSet)null);
             this.adjustableParameters = adjustableParameters ?? throw new ArgumentNullException(nameof(adjustableParameters));
@@ -157,7 +157,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             // Save clocks are appended after output clocks, so both share the output clock arrays
             // with outputs first.
             var convertedOutputClocks = lookup[FmiCausalityEnum.Output].OrderBy(c => c.IntervalVariability)
-                .Concat(lookup[FmiCausalityEnum.SaveClock].OrderBy(c => c.IntervalVariability))
+                .Concat(lookup[FmiCausalityEnum.Independent].OrderBy(c => c.IntervalVariability))
                 .ToArray();
 
             var indexedTriggeredClocks = CreateIndexedVariables(
@@ -202,7 +202,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
                 // Interval arrays, their initialization and their measurement entries are
                 // generated for input clocks only under API 2.x.
-                if (this.configuration.DesiredApiVersion == FmiDesiredApiVersionEnum.API_2_X)
+                if (this.configuration.DesiredApiVersion == FmiDesiredApiVersionEnum.Fmi3_0Cs)
                 {
                     this.CreateClockVariableArrays(VariableCategoryEnum.Input, indexedTriggeredClocks, allInputClocks);
                     this.CreateClockIntervalInitialization(indexedTriggeredClocks, VariableCategoryEnum.Input);
@@ -225,7 +225,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             // Under API 3.0 the clock counter and task selector are built from the input clocks
             // only, even when that list is empty.
-            if (this.configuration.DesiredApiVersion == FmiDesiredApiVersionEnum.API_3_0)
+            if (this.configuration.DesiredApiVersion == FmiDesiredApiVersionEnum.Fmi3_0)
             {
                 this.ClockCounter = new CodeClockCounter(allInputClocks);
                 this.TaskSelectorFunction.Initialize(allInputClocks);
@@ -243,7 +243,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             this.CreateTaVariables = this.adjustableParameters.CreateTaVariables.Value
                                      && causalityLookup[FmiCausalityEnum.Output]
                                          .Union(causalityLookup[FmiCausalityEnum.Input])
-                                         .Any(v => v.Type is not FmiTypeEnum.String and not FmiTypeEnum.RouteToBuses);
+                                         .Any(v => v.Type is not FmiTypeEnum.String and not FmiTypeEnum.Binary);
 
             var variableTypes = new[]
             {
@@ -259,7 +259,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 FmiTypeEnum.Float64,
                 FmiTypeEnum.Boolean,
                 FmiTypeEnum.String,
-                FmiTypeEnum.RouteToBuses,
+                FmiTypeEnum.Binary,
             };
 
             foreach (var variableType in variableTypes)
@@ -277,15 +277,15 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             var inputVariables = causalityLookup[FmiCausalityEnum.Input].Where(v => v.Type == type).ToArray();
             var outputVariables = causalityLookup[FmiCausalityEnum.Output].Where(v => v.Type == type).ToArray();
-            var fmiFixedVariables = causalityLookup[FmiCausalityEnum.CalculatedParameter].Where(v => v.Type == type && v.Variability == FmiVariabilityEnum.Fixed).ToArray();
-            var fmiTunableVariables = causalityLookup[FmiCausalityEnum.CalculatedParameter].Where(v => v.Type == type && v.Variability == FmiVariabilityEnum.Tunable).ToArray();
+            var fmiFixedVariables = causalityLookup[FmiCausalityEnum.Parameter].Where(v => v.Type == type && v.Variability == FmiVariabilityEnum.Fixed).ToArray();
+            var fmiTunableVariables = causalityLookup[FmiCausalityEnum.Parameter].Where(v => v.Type == type && v.Variability == FmiVariabilityEnum.Tunable).ToArray();
             var structuralVariables = causalityLookup[FmiCausalityEnum.StructuralParameter].Where(v => v.Type == type).ToArray();
 
             // Union removes duplicate variables, so a variable reachable through several of these
             // causalities is counted once.
-            var localVariables = causalityLookup[FmiCausalityEnum.SaveClock]
+            var localVariables = causalityLookup[FmiCausalityEnum.Independent]
                 .Union(causalityLookup[FmiCausalityEnum.Local])
-                .Union(causalityLookup[FmiCausalityEnum.IndependentParameter])
+                .Union(causalityLookup[FmiCausalityEnum.CalculatedParameter])
                 .Where(v => v.Type == type).ToArray();
 
             if (areLocalsMergedIntoOutputs)
@@ -340,7 +340,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             // String and RouteToBuses variables get no numeric parameter arrays, parameter
             // initialization or measurement entries.
-            if (type is not FmiTypeEnum.String and not FmiTypeEnum.RouteToBuses)
+            if (type is not FmiTypeEnum.String and not FmiTypeEnum.Binary)
             {
                 structuralValuesArray = this.CreateVariableArrays(type, VariableCategoryEnum.StructuralParameter, structuralVariables);
 
@@ -453,7 +453,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 // make these counts differ.
                 if (this.CreateTaVariables
                     && category is VariableCategoryEnum.Input or VariableCategoryEnum.Output
-                    && type is not FmiTypeEnum.Clock and not FmiTypeEnum.RouteToBuses and not FmiTypeEnum.String)
+                    && type is not FmiTypeEnum.Clock and not FmiTypeEnum.Binary and not FmiTypeEnum.String)
                 {
                     this.TaVariablesArrays.Add(new CodeUninitializedArray(
                         TargetCodeIdentifier.ArrayName_GlobalTAVariablesValues,
@@ -483,7 +483,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 }
 
                 // RouteToBuses arrays always get a size_t sizes array with one slot per value.
-                if (type == FmiTypeEnum.RouteToBuses)
+                if (type == FmiTypeEnum.Binary)
                 {
                     this.SizesArrays.Add(new CodeUninitializedArray(
                         TargetCodeIdentifier.ArrayName_GlobalSizes,
@@ -655,7 +655,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                         portDirection,
                         this.simFrameHelper,
                         handle,
-                        this.CreateTaVariables && indexedVariable.Content.Type != FmiTypeEnum.RouteToBuses);
+                        this.CreateTaVariables && indexedVariable.Content.Type != FmiTypeEnum.Binary);
                 }
                 else if (indexedVariable.Content is IFmiBinaryModelVariable { AssociatedBusAccessRequests: { } } variable
                          && variable.AssociatedBusAccessRequests.FirstOrDefault()?.Terminal?.Id is { } busObjectId)
@@ -705,7 +705,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                                        and not FmiTypeEnum.Float32
                                        and not FmiTypeEnum.Float64
                                        and not FmiTypeEnum.String
-                                       and not FmiTypeEnum.RouteToBuses;
+                                       and not FmiTypeEnum.Binary;
 
             var isBusSupported = this.adjustableParameters.FmiLayeredStandardBusParameters.IsEnabled.Value
                                  && valuesArray.Type == FmiTypeEnum.Boolean;
@@ -798,7 +798,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 return;
             }
 
-            var isCConvention = this.configuration.VariableNamingConvention == FmiVariableNamingConventionEnum.C;
+            var isCConvention = this.configuration.VariableNamingConvention == FmiVariableNamingConventionEnum.Structured;
 
             foreach (var variable in valuesArray.SortedVariables)
             {
@@ -808,7 +808,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 // Fixed calculated parameters are marked in their description because their value
                 // is used only for initialization.
                 if (variable.Content.Variability == FmiVariabilityEnum.Fixed
-                    && variable.Content.Causality == FmiCausalityEnum.CalculatedParameter)
+                    && variable.Content.Causality == FmiCausalityEnum.Parameter)
                 {
                     causalityStr += " (used for initialization)";
                 }
@@ -817,7 +817,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 string[] structureHierarchy;
                 // The C convention uses the variable's name and structure hierarchy. Otherwise the
                 // origin is used and grouping is by causality.
-                if (this.configuration.VariableNamingConvention == FmiVariableNamingConventionEnum.C)
+                if (this.configuration.VariableNamingConvention == FmiVariableNamingConventionEnum.Structured)
                 {
                     name = variable.Content.Name;
                     structureHierarchy = variable.Content.StructureHierarchy;
@@ -827,7 +827,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                     name = variable.Content.Origin;
                     structureHierarchy = variable.Content.Causality switch
                     {
-                        FmiCausalityEnum.CalculatedParameter or FmiCausalityEnum.StructuralParameter or FmiCausalityEnum.IndependentParameter => new[] { "Parameters" },
+                        FmiCausalityEnum.Parameter or FmiCausalityEnum.StructuralParameter or FmiCausalityEnum.CalculatedParameter => new[] { "Parameters" },
                         FmiCausalityEnum.Input => new[] { "Inputs" },
                         FmiCausalityEnum.Output => new[] { "Outputs" },
                         _ => new[] { "Locals" }
@@ -851,7 +851,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
                 if (variable.Content.Dimensions.Length > 1)
                 {
-                    measurement.TargetFormat = VariableTargetFormat.CCovarianceMatrix;
+                    measurement.TargetFormat = VariableTargetFormat.SpecialFormat;
                 }
 
                 // ArrayItemIndex is the value index, not the variable index, so array variables
@@ -896,9 +896,9 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 // ones non-volatile, and independent and structural ones are set at setup. Only
                 // parameters receive an initial value, and array values are written as a {a,b,c}
                 // list.
-                if (variable.Content.Causality == FmiCausalityEnum.CalculatedParameter && variable.Content.Variability == FmiVariabilityEnum.Tunable)
+                if (variable.Content.Causality == FmiCausalityEnum.Parameter && variable.Content.Variability == FmiVariabilityEnum.Tunable)
                 {
-                    measurement.WriteAccess = VariableWriteAccess.Volatile;
+                    measurement.WriteAccess = VariableWriteAccess.Calibrate;
                     var initialValues = variable.Content.GetInitialValueAsString(false).ToArray();
                     if (initialValues.Length > 0)
                     {
@@ -907,9 +907,9 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                             : "{" + string.Join(",", initialValues) + "}";
                     }
                 }
-                else if (variable.Content.Causality == FmiCausalityEnum.CalculatedParameter && variable.Content.Variability == FmiVariabilityEnum.Fixed)
+                else if (variable.Content.Causality == FmiCausalityEnum.Parameter && variable.Content.Variability == FmiVariabilityEnum.Fixed)
                 {
-                    measurement.WriteAccess = VariableWriteAccess.NonVolatile;
+                    measurement.WriteAccess = VariableWriteAccess.InitializationOnly;
                     var initialValues = variable.Content.GetInitialValueAsString(false).ToArray();
                     if (initialValues.Length > 0)
                     {
@@ -918,9 +918,9 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                             : "{" + string.Join(",", initialValues) + "}";
                     }
                 }
-                else if (variable.Content.Causality == FmiCausalityEnum.IndependentParameter || variable.Content.Causality == FmiCausalityEnum.StructuralParameter)
+                else if (variable.Content.Causality == FmiCausalityEnum.CalculatedParameter || variable.Content.Causality == FmiCausalityEnum.StructuralParameter)
                 {
-                    measurement.WriteAccess = VariableWriteAccess.InitializeAtSetup;
+                    measurement.WriteAccess = VariableWriteAccess.Write;
                     var initialValues = variable.Content.GetInitialValueAsString(false).ToArray();
                     if (initialValues.Length > 0)
                     {
@@ -938,7 +938,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
                 if (this.CreateTaVariables
                     && valuesArray.Category is VariableCategoryEnum.Input or VariableCategoryEnum.Output
-                    && valuesArray.Type is not FmiTypeEnum.Clock and not FmiTypeEnum.RouteToBuses and not FmiTypeEnum.String)
+                    && valuesArray.Type is not FmiTypeEnum.Clock and not FmiTypeEnum.Binary and not FmiTypeEnum.String)
                 {
                     var valuesName = string.Format(TargetCodeIdentifier.ArrayName_GlobalTAVariablesValues, valuesArray.Type, CodeArrayBase.CategoryToStringMapping[valuesArray.Category]);
                     var factorName = string.Format(TargetCodeIdentifier.ArrayName_GlobalTAVariablesFactor, valuesArray.Type, CodeArrayBase.CategoryToStringMapping[valuesArray.Category]);
@@ -993,7 +993,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                         ArrayItemIndex = variable.IndexInValueRefs
                     });
 
-                    subFactorIdent.WriteAccess = VariableWriteAccess.Volatile;
+                    subFactorIdent.WriteAccess = VariableWriteAccess.Calibrate;
                     // A factor of 1.0 and an offset of 0.0 start the TA transform as the identity.
                     subFactorIdent.InitialValue = "1.0";
                     this.measurements.Add(subFactorIdent);
@@ -1012,15 +1012,15 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                         ArrayItemIndex = variable.IndexInValueRefs
                     });
 
-                    subOffsetIdent.WriteAccess = VariableWriteAccess.Volatile;
+                    subOffsetIdent.WriteAccess = VariableWriteAccess.Calibrate;
                     subOffsetIdent.InitialValue = "0.0";
                     this.measurements.Add(subOffsetIdent);
 
                     if (variable.Content.Dimensions.Length > 1)
                     {
-                        subValuesIdent.TargetFormat = VariableTargetFormat.CCovarianceMatrix;
-                        subFactorIdent.TargetFormat = VariableTargetFormat.CCovarianceMatrix;
-                        subOffsetIdent.TargetFormat = VariableTargetFormat.CCovarianceMatrix;
+                        subValuesIdent.TargetFormat = VariableTargetFormat.SpecialFormat;
+                        subFactorIdent.TargetFormat = VariableTargetFormat.SpecialFormat;
+                        subOffsetIdent.TargetFormat = VariableTargetFormat.SpecialFormat;
                     }
                 }
             }
@@ -1037,7 +1037,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             {
                 var fmiClock = (IFmiClock)clock.Content;
                 // Triggered clocks have no interval or shift to measure, so they get no entries.
-                if (fmiClock.IntervalVariability == FmiClockIntervalVariabilityEnum.Triggered_Clock)
+                if (fmiClock.IntervalVariability == FmiClockIntervalVariabilityEnum.Triggered)
                 {
                     continue;
                 }
@@ -1050,7 +1050,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 string subIntervalIdent;
                 string subShiftIdent;
                 string[] structureHierarchy;
-                if (this.configuration.VariableNamingConvention == FmiVariableNamingConventionEnum.C)
+                if (this.configuration.VariableNamingConvention == FmiVariableNamingConventionEnum.Structured)
                 {
                     subIntervalIdent = fmiClock.Name + "_Interval";
                     subShiftIdent = fmiClock.Name + "_Shift";
@@ -1077,8 +1077,8 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
                 if (fmiClock.Dimensions.Length > 1)
                 {
-                    subIntervalIdentMeasurement.TargetFormat = VariableTargetFormat.CCovarianceMatrix;
-                    subShiftIdentMeasurement.TargetFormat = VariableTargetFormat.CCovarianceMatrix;
+                    subIntervalIdentMeasurement.TargetFormat = VariableTargetFormat.SpecialFormat;
+                    subShiftIdentMeasurement.TargetFormat = VariableTargetFormat.SpecialFormat;
                 }
 
                 // Count is the number of clocks, because interval arrays hold one entry per clock.
@@ -1096,8 +1096,8 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
                 if (fmiClock.IntervalVariability == FmiClockIntervalVariabilityEnum.Fixed)
                 {
-                    subIntervalIdentMeasurement.WriteAccess = VariableWriteAccess.NonVolatile;
-                    subShiftIdentMeasurement.WriteAccess = VariableWriteAccess.NonVolatile;
+                    subIntervalIdentMeasurement.WriteAccess = VariableWriteAccess.InitializationOnly;
+                    subShiftIdentMeasurement.WriteAccess = VariableWriteAccess.InitializationOnly;
 
                     var subValue = fmiClock.GetClockIntervalAsString();
                     if (!string.IsNullOrEmpty(subValue))
@@ -1113,10 +1113,10 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 }
                 else if (fmiClock.IntervalVariability == FmiClockIntervalVariabilityEnum.Tunable)
                 {
-                    subIntervalIdentMeasurement.WriteAccess = VariableWriteAccess.Volatile;
+                    subIntervalIdentMeasurement.WriteAccess = VariableWriteAccess.Calibrate;
                     // For a tunable clock only the interval is writable at run time, while the
                     // shift stays non-volatile.
-                    subShiftIdentMeasurement.WriteAccess = VariableWriteAccess.NonVolatile;
+                    subShiftIdentMeasurement.WriteAccess = VariableWriteAccess.InitializationOnly;
 
                     var subValue = fmiClock.GetClockIntervalAsString();
                     if (!string.IsNullOrEmpty(subValue))
@@ -1139,7 +1139,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
                 this.measurements.Add(subIntervalIdentMeasurement);
 
                 // Countdown and inherited clocks get an interval entry but no shift entry.
-                if (fmiClock.IntervalVariability is not FmiClockIntervalVariabilityEnum.Countdown and not FmiClockIntervalVariabilityEnum.Inherited)
+                if (fmiClock.IntervalVariability is not FmiClockIntervalVariabilityEnum.Countdown and not FmiClockIntervalVariabilityEnum.Changing)
                 {
                     this.measurements.Add(subShiftIdentMeasurement);
                 }
@@ -1163,7 +1163,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             // those arrays.
             var isClockContainedInTaVariablesArray = this.CreateTaVariables
                                                      && valuesArray.Category is VariableCategoryEnum.Input or VariableCategoryEnum.Output
-                                                     && valuesArray.Type is not FmiTypeEnum.Clock and not FmiTypeEnum.RouteToBuses and not FmiTypeEnum.String;
+                                                     && valuesArray.Type is not FmiTypeEnum.Clock and not FmiTypeEnum.Binary and not FmiTypeEnum.String;
 
             IndexedVariable firstClockContainedInVariables = null;
             if (this.Clocks.Count != 0)

@@ -46,7 +46,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             // Non-binary ports pass only the address of the indexed value to the port access
             // macro; only raw binary ports also carry a size argument.
-            if (this.Type != FmiTypeEnum.RawBinary)
+            if (this.Type != FmiTypeEnum.Binary)
             {
                 this.CodeElement.Statements.Add(new CCodeFunctionInvokeStatement(this.SimFrameHelper.GetPortAccessMacroName(this.Handle), this.ValuesArrayReferenceIndexedAddress) { Comment = this.Comment });
                 return this.CodeElement;
@@ -58,14 +58,14 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             {
                 // The macro writes into the indexed value slot through a void pointer, so the
                 // address of the slot is passed rather than its contents.
-                var outputDataPointer = new CCodeCastExpression(this.CodeTypeReferences.VeosVoidPointerType, this.ValuesArrayReferenceIndexedAddress);
+                var outputDataPointer = new CCodeCastExpression(CodeTypeReferences.VeosVoidPointerType, this.ValuesArrayReferenceIndexedAddress);
                 var sizeReference = new CCodeVariableReferenceExpression("size");
                 // The address of a local named size is passed so the macro can report how many
                 // bytes it wrote; the generated function must declare that local.
                 var outDataIndirectAdress = new CCodeUnaryOperatorExpression(CCodeUnaryOperatorType.AddressOf, sizeReference);
                 // The reported byte count is stored in the sizes array cast to size_t, which keeps
                 // the model's view of the binary length current.
-                var sizeAssignmentStatement = new CCodeAssignStatement(this.BinarySizesArrayReferenceIndexed, CCodeAssignOperatorType.Assign, new CCodeCastExpression(this.CodeTypeReferences.SizeT, sizeReference));
+                var sizeAssignmentStatement = new CCodeAssignStatement(this.BinarySizesArrayReferenceIndexed, CCodeAssignOperatorType.Assign, new CCodeCastExpression(CodeTypeReferences.SizeT, sizeReference));
 
                 this.CodeElement.Statements.Add(new CCodeFunctionInvokeStatement(this.SimFrameHelper.GetPortAccessMacroName(this.Handle), outputDataPointer, outDataIndirectAdress) { Comment = this.Comment });
                 // This assignment must follow the macro call, because size is only filled in once
@@ -76,10 +76,10 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
             {
                 // For input the indexed value itself is passed without taking its address, so it
                 // is expected to hold the pointer to the binary buffer.
-                var inputDataPointer = new CCodeCastExpression(this.CodeTypeReferences.VeosVoidPointerType, this.ValuesArrayReferenceIndexed);
+                var inputDataPointer = new CCodeCastExpression(CodeTypeReferences.VeosVoidPointerType, this.ValuesArrayReferenceIndexed);
                 // The stored size is narrowed to the platform's 32-bit type for the call; sizes
                 // above that range would not fit.
-                var binaryDataSize = new CCodeCastExpression(this.CodeTypeReferences.VeosUInt32Type, this.BinarySizesArrayReferenceIndexed);
+                var binaryDataSize = new CCodeCastExpression(CodeTypeReferences.VeosUInt32Type, this.BinarySizesArrayReferenceIndexed);
 
                 this.CodeElement.Statements.Add(new CCodeFunctionInvokeStatement(this.SimFrameHelper.GetPortAccessMacroName(this.Handle), inputDataPointer, binaryDataSize) { Comment = this.Comment });
             }

@@ -74,7 +74,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             // The element type is set here regardless of the type passed to the constructor, so
             // every sizes table is a const FMI uint32 array.
-            this.CodeElement.Declaration.Type = this.CodeTypeReferences.FmiUInt32Type;
+            this.CodeElement.Declaration.Type = CodeTypeReferences.FmiUInt32Type;
             this.CodeElement.InitExpression = initializationExpressions;
             this.CodeElement.Declaration.IsConst = true;
             return this.CodeElement;

@@ -43,9 +43,9 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
 
             var fmuReference = new CCodeVariableReferenceExpression(fmuParameter);
             this.CodeElement.Parameters.Add(fmuParameter);
-            this.CodeElement.Declaration.ReturnType = this.CodeTypeReferences.VeosApiSuccessType;
+            this.CodeElement.Declaration.ReturnType = CodeTypeReferences.VeosApiSuccessType;
 
-            var validDefinition = new CCodeVariableDeclarationStatement(this.CodeTypeReferences.VeosApiSuccessType, ResultVariableName);
+            var validDefinition = new CCodeVariableDeclarationStatement(CodeTypeReferences.VeosApiSuccessType, ResultVariableName);
             this.CodeElement.Definitions.Add(validDefinition);
             // The empty statement only separates the declarations from the body in the generated
             // C.

@@ -47,12 +47,12 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CodeView
         {
             this.CodeElement = base.CreateCodeElement();
 
-            this.CodeElement.Declaration.ReturnType = this.CodeTypeReferences.VeosApiSuccessType;
+            this.CodeElement.Declaration.ReturnType = CodeTypeReferences.VeosApiSuccessType;
 
             // Parameter order, instance first and then value reference, fixes the C signature that
             // callers of the selector must match.
-            var fmuParameter = new CCodeVariableDeclarationStatement(this.CodeTypeReferences.Fmi3Instance, FmuInstanceParamName) { Comment = "The FMU instance." };
-            var valueReferenceParameter = new CCodeVariableDeclarationStatement(this.CodeTypeReferences.Fmi3ValueReference, ValueReferenceParamName);
+            var fmuParameter = new CCodeVariableDeclarationStatement(CodeTypeReferences.Fmi3Instance, FmuInstanceParamName) { Comment = "The FMU instance." };
+            var valueReferenceParameter = new CCodeVariableDeclarationStatement(CodeTypeReferences.Fmi3ValueReference, ValueReferenceParamName);
             this.CodeElement.Declaration.Parameters.Add(fmuParameter);
             this.CodeElement.Declaration.Parameters.Add(valueReferenceParameter);
 

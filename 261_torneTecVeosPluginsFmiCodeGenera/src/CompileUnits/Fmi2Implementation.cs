@@ -166,7 +166,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
         // ports looks up the index of its ".hi", ".lo" and ".size" integer variables in
         // osiAssociatedVariableArrayMapping. Those entries exist only after the Integer pass has
         // run CreateValueReferences.
-        foreach (var type in new[] { FmiTypeEnum.Double, FmiTypeEnum.Integer, FmiTypeEnum.Boolean, FmiTypeEnum.String, FmiTypeEnum.Binary })
+        foreach (var type in new[] { FmiTypeEnum.Float64, FmiTypeEnum.Int32, FmiTypeEnum.Boolean, FmiTypeEnum.String, FmiTypeEnum.Binary })
         {
             IFmiModelVariable[] inputs = modelVariables[FmiCausalityEnum.Input].Where(v => v.Type == type).ToArray();
             IFmiModelVariable[] outputs = modelVariables[FmiCausalityEnum.Output].Where(v => v.Type == type).ToArray();
@@ -268,7 +268,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
         {
             if (instrSetLen == InstructionSetLength.Bits32)
             {
-                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Fmi2Windows32))
+                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Win32Binary))
                 {
                     // The backslashes are doubled twice: once for C#, and once so the emitted C
                     // string literal yields single separators.
@@ -278,7 +278,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
             }
             else if (instrSetLen == InstructionSetLength.Bits64)
             {
-                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Fmi2Windows64))
+                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Win64Binary))
                 {
                     fmuPath = $"\".\\\\{TargetCodeIdentifier.Identifier_BinariesSubfolderName}\\\\{TargetCodeIdentifier.Identifier_Fmi2_Win64SubfolderName}\\\\{((IFmiCsConfiguration)this.modelConfiguration).CoSimulationModelIdentifier}.dll\"";
                     message = new FmiCreationMessage("64bit Windows binary");
@@ -289,7 +289,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
         {
             if (instrSetLen == InstructionSetLength.Bits32)
             {
-                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Fmi2Linux32))
+                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Linux32Binary))
                 {
                     fmuPath = $"\"./{TargetCodeIdentifier.Identifier_BinariesSubfolderName}/{TargetCodeIdentifier.Identifier_Fmi2_Linux32SubfolderName}/{((IFmiCsConfiguration)this.modelConfiguration).CoSimulationModelIdentifier}.so\"";
                     message = new FmiCreationMessage("32bit Linux binary");
@@ -297,7 +297,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
             }
             else if (instrSetLen == InstructionSetLength.Bits64)
             {
-                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Fmi2Linux64))
+                if (this.modelConfiguration.Contains(FmiContainerContentEnum.Linux64Binary))
                 {
                     fmuPath = $"\"./{TargetCodeIdentifier.Identifier_BinariesSubfolderName}/{TargetCodeIdentifier.Identifier_Fmi2_Linux64SubfolderName}/{((IFmiCsConfiguration)this.modelConfiguration).CoSimulationModelIdentifier}.so\"";
                     message = new FmiCreationMessage("64bit Linux binary");
@@ -396,7 +396,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
         CCodeTypeReference? valueReference;
         switch (arrayType)
         {
-            case FmiTypeEnum.Double:
+            case FmiTypeEnum.Float64:
                 valueReference = FmiFloat64Type;
                 break;
 
@@ -453,7 +453,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
         CCodeTypeReference? taArrayType;
         switch (arrayType)
         {
-            case FmiTypeEnum.Double:
+            case FmiTypeEnum.Float64:
                 {
                     taArrayType = FmiFloat64Type;
                     break;
@@ -674,7 +674,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
             this.adjustableParameters.FmiLayeredStandardXcpParameters.ContainsXcpService.Value;
         // The XCP overrides apply only to Boolean, String and Integer variables, because the XCP
         // layered-standard parameters have only those types.
-        bool xcpParametersTreatment = layeredStandardXcpParametersIntegration && ((arrayType == FmiTypeEnum.Boolean) || (arrayType == FmiTypeEnum.String) || (arrayType == FmiTypeEnum.Integer));
+        bool xcpParametersTreatment = layeredStandardXcpParametersIntegration && ((arrayType == FmiTypeEnum.Boolean) || (arrayType == FmiTypeEnum.String) || (arrayType == FmiTypeEnum.Int32));
         foreach (IFmiModelVariable variable in variables)
         {
             string arrayName = string.Format(GlobalValuesArrayName, arrayType, variableSignifier);
@@ -811,7 +811,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
 
             // Only Double maps to a 64-bit float. Integer, Boolean and Binary slots are described
             // as UInt32 even though the C arrays use the signed int32 or pointer types.
-            DataType variableType = (arrayType == FmiTypeEnum.Double) ? DataType.FlPt64 : DataType.UInt32;
+            DataType variableType = (arrayType == FmiTypeEnum.Float64) ? DataType.FlPt64 : DataType.UInt32;
             var measurementVariable = new MeasurementVariable(variable.Origin, variableType, variableName)
             {
                 Name = name,
@@ -831,7 +831,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
 
             IScaling? scaling = null;
             if (variable.TypeDefinitionReference is not null &&
-                variable.TypeDefinitionReference.Type == FmiTypeEnum.Integer &&
+                variable.TypeDefinitionReference.Type == FmiTypeEnum.Int32 &&
                 variable.TypeDefinitionReference.FixedValues.Any())
             {
                 string identifier = Libraries.BuilderCore.BuilderCore.ConvertToCIdentifier(variable.TypeDefinitionReference.Name, false);
@@ -862,12 +862,12 @@ internal class Fmi2Implementation : GeneratedCodeModule
             // Everything else is read-only.
             if (variable.Causality == FmiCausalityEnum.Parameter && variable.Variability == FmiVariabilityEnum.Tunable)
             {
-                measurementVariable.WriteAccess = VariableWriteAccess.WriteIfSimulationStopped;
+                measurementVariable.WriteAccess = VariableWriteAccess.Calibrate;
                 measurementVariable.InitialValue = variable.GetInitialValueAsString(false).FirstOrDefault();
             }
             else if (variable.Causality == FmiCausalityEnum.Parameter && variable.Variability == FmiVariabilityEnum.Fixed)
             {
-                measurementVariable.WriteAccess = VariableWriteAccess.WriteBeforeInitialization;
+                measurementVariable.WriteAccess = VariableWriteAccess.InitializationOnly;
                 measurementVariable.InitialValue = variable.GetInitialValueAsString(false).FirstOrDefault();
             }
             else if (variable.Causality == FmiCausalityEnum.CalculatedParameter)
@@ -911,7 +911,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
 
                 taFactorVariable.Offset.Add(new OffsetItem(taFactorVariable.DataType) { Count = (uint)taArrayLength, ArrayItemIndex = index });
 
-                taFactorVariable.WriteAccess = VariableWriteAccess.WriteIfSimulationStopped;
+                taFactorVariable.WriteAccess = VariableWriteAccess.Calibrate;
                 taFactorVariable.InitialValue = "1.0";
 
                 codeGenerator.Measurements.Add(taFactorVariable);
@@ -926,7 +926,7 @@ internal class Fmi2Implementation : GeneratedCodeModule
 
                 taOffsetVariable.Offset.Add(new OffsetItem(taOffsetVariable.DataType) { Count = (uint)taArrayLength, ArrayItemIndex = index });
 
-                taOffsetVariable.WriteAccess = VariableWriteAccess.WriteIfSimulationStopped;
+                taOffsetVariable.WriteAccess = VariableWriteAccess.Calibrate;
                 taOffsetVariable.InitialValue = "0.0";
 
                 codeGenerator.Measurements.Add(taOffsetVariable);

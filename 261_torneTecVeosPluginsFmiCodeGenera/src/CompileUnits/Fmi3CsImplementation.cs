@@ -193,7 +193,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                 var outputsAndLocals = lookup[FmiCausalityEnum.Output]
                     .Union(lookup[FmiCausalityEnum.Local])
                     .Union(lookup[FmiCausalityEnum.Independent])
-                    .Union(lookup[FmiCausalityEnum.Calculated])
+                    .Union(lookup[FmiCausalityEnum.CalculatedParameter])
                     .Where(v => v.Type == type).ToArray();
 
                 // The section comment depends on whether any variable of this type exists,
@@ -318,7 +318,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
             {
                 if (instructionSet == InstructionSetLength.Bit32)
                 {
-                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Binaries_x86_ARCHITECTURE))
+                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Win32Binary))
                     {
                         // The doubled backslashes produce escaped separators inside the generated
                         // C string literal.
@@ -328,7 +328,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                 }
                 else if (instructionSet == InstructionSetLength.Bit64)
                 {
-                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Binaries_x86_64_ARCHITECTURE))
+                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Win64Binary))
                     {
                         binaryPath = $"\".\\\\{TargetCodeIdentifier.Identifier_BinariesSubfolderName}\\\\{TargetCodeIdentifier.Identifier_Fmi3_Win64SubfolderName}\\\\{this.modelConfiguration.CoSimulationModelIdentifier}.dll\"";
                         message = new FmiCreationMessage("64bit Windows binary");
@@ -339,7 +339,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
             {
                 if (instructionSet == InstructionSetLength.Bit32)
                 {
-                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Binaries_Linux32_ARCHITECTURE))
+                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Linux32Binary))
                     {
                         binaryPath = $"\"./{TargetCodeIdentifier.Identifier_BinariesSubfolderName}/{TargetCodeIdentifier.Identifier_Fmi3_Linux32SubfolderName}/{this.modelConfiguration.CoSimulationModelIdentifier}.so\"";
                         message = new FmiCreationMessage("32bit Linux binary");
@@ -347,7 +347,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                 }
                 else if (instructionSet == InstructionSetLength.Bit64)
                 {
-                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Binaries_Linux64_ARCHITECTURE))
+                    if (this.modelConfiguration.Contains(FmiContainerContentEnum.Linux64Binary))
                     {
                         binaryPath = $"\"./{TargetCodeIdentifier.Identifier_BinariesSubfolderName}/{TargetCodeIdentifier.Identifier_Fmi3_Linux64SubfolderName}/{this.modelConfiguration.CoSimulationModelIdentifier}.so\"";
                         message = new FmiCreationMessage("64bit Linux binary");
@@ -754,7 +754,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
             var index = 0u;
             var taVarIdx = 0u;
 
-            var useOriginalVariableNameForMeasurement = this.modelConfiguration.VariableNamingConvention == FmiVariableNamingConventionEnum.Original;
+            var useOriginalVariableNameForMeasurement = this.modelConfiguration.VariableNamingConvention == FmiVariableNamingConventionEnum.Structured;
 
             var taArrayName = string.Format(GlobalTAVariableArrayName, arrayType, variableSignifier);
             var taArrayNameFactor = string.Format(GlobalTAFactorVariableArrayName, arrayType, variableSignifier);
@@ -802,7 +802,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                     name = variable.Origin;
                     measurementGroupStructure = variable.Causality switch
                     {
-                        FmiCausalityEnum.Parameter or FmiCausalityEnum.Calculated or FmiCausalityEnum.StructuralParameter => ["Parameters"],
+                        FmiCausalityEnum.Parameter or FmiCausalityEnum.CalculatedParameter or FmiCausalityEnum.StructuralParameter => ["Parameters"],
                         FmiCausalityEnum.Input => ["Inputs"],
                         FmiCausalityEnum.Output => ["Outputs"],
                         _ => ["Locals"],
@@ -828,7 +828,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                 if (variable.Dimensions.Length > 1)
                 {
                     // Variables with more than one dimension are shown in hex format.
-                    measurement.TargetFormat = VariableTargetFormat.Hex;
+                    measurement.TargetFormat = VariableTargetFormat.SpecialFormat;
                 }
 
                 measurement.Offset.Add(new OffsetItem(measurement.DataType)
@@ -876,7 +876,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                 // writable.
                 if (variable.Causality == FmiCausalityEnum.Parameter && variable.Variability == FmiVariabilityEnum.Tunable)
                 {
-                    measurement.WriteAccess = VariableWriteAccess.ReadWrite;
+                    measurement.WriteAccess = VariableWriteAccess.Calibrate;
 
                     // Gather data for XCP A2L file
                     var initialValues = variable.GetInitialValueAsString(false).ToArray();
@@ -889,7 +889,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                 }
                 else if (variable.Causality == FmiCausalityEnum.Parameter && variable.Variability == FmiVariabilityEnum.Fixed)
                 {
-                    measurement.WriteAccess = VariableWriteAccess.ReadOnly;
+                    measurement.WriteAccess = VariableWriteAccess.InitializationOnly;
 
                     // same code as in the case beforehand
                     // Gather data for XCP A2L file
@@ -899,9 +899,9 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                         measurement.InitialValue = variable.ArraySize == 1 ? initialValues.FirstOrDefault() : "{" + string.Join(",", initialValues) + "}";
                     }
                 }
-                else if (variable.Causality == FmiCausalityEnum.Calculated || variable.Causality == FmiCausalityEnum.StructuralParameter)
+                else if (variable.Causality == FmiCausalityEnum.CalculatedParameter || variable.Causality == FmiCausalityEnum.StructuralParameter)
                 {
-                    measurement.WriteAccess = VariableWriteAccess.WriteOnly;
+                    measurement.WriteAccess = VariableWriteAccess.Write;
 
                     // Gather data for XCP A2L file
                     var initialValues = variable.GetInitialValueAsString(false).ToArray();
@@ -931,7 +931,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
 
                     if (variable.Dimensions.Length > 1)
                     {
-                        taValueMeasurement.TargetFormat = VariableTargetFormat.Hex;
+                        taValueMeasurement.TargetFormat = VariableTargetFormat.SpecialFormat;
                     }
 
                     taValueMeasurement.Offset.Add(new OffsetItem(taValueMeasurement.DataType)
@@ -960,7 +960,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                         Count = taArrayLength,
                         ArrayItemIndex = taVarIdx,
                     });
-                    taFactorMeasurement.WriteAccess = VariableWriteAccess.ReadWrite;
+                    taFactorMeasurement.WriteAccess = VariableWriteAccess.Calibrate;
                     // The initial values 1.0 and 0.0 leave the TA value equal to the model value
                     // until someone changes them.
                     taFactorMeasurement.InitialValue = "1.0";
@@ -978,7 +978,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator.Internal.CompileUnits
                         Count = taArrayLength,
                         ArrayItemIndex = taVarIdx,
                     });
-                    taOffsetMeasurement.WriteAccess = VariableWriteAccess.ReadWrite;
+                    taOffsetMeasurement.WriteAccess = VariableWriteAccess.Calibrate;
                     taOffsetMeasurement.InitialValue = "0.0";
                     this.codeGenerator.Measurements.Add(taOffsetMeasurement);
                 }

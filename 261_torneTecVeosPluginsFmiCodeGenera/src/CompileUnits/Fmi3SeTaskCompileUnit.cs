@@ -46,7 +46,7 @@ internal class Fmi3SeTaskCompileUnit : GeneratedCodeModule
         // Only clocks that are parameters with a constant interval get a task function here. A
         // clock that fails either test gets no task function from this unit.
         var continuousPartitions = codeView.Clocks.Values
-            .Where(c => c.Causality == FmiCausalityEnum.FMI_PARAMETER && c.IntervalVariability == FmiClockIntervalVariabilityEnum.FMI_CONSTANT);
+            .Where(c => c.Causality == FmiCausalityEnum.Parameter && c.IntervalVariability == FmiClockIntervalVariabilityEnum.Constant);
         foreach (var item in continuousPartitions)
         {
             this.GeneratedCodeFile.SourceFile.FunctionDefinitions.Add(item.TaskFunction.CodeElement);

@@ -55,7 +55,7 @@ internal class Fmi3VariableCompileUnit : GeneratedCodeModule
         // Which header is included depends on the API version. FMI_Opt2 brings in the VEOS, type
         // and declaration headers, and FMI_Opt3 only the scheduled-execution frame header. If the
         // version is neither, none of these are included.
-        if (this.codeView.ApiVersion == FmiDesiredApiVersionEnum.FMI_Opt2)
+        if (this.codeView.ApiVersion == FmiDesiredApiVersionEnum.Fmi3_0Cs)
         {
             this.GeneratedCodeFile.HeaderFile.Includes.Add(new CCodeIncludeStatement(VeosIncludeFileName));
             this.GeneratedCodeFile.HeaderFile.Includes.Add(new CCodeIncludeStatement(FmiAppFrmTypesIncludeFileName));
@@ -69,7 +69,7 @@ internal class Fmi3VariableCompileUnit : GeneratedCodeModule
             }
         }
 
-        if (this.codeView.ApiVersion == FmiDesiredApiVersionEnum.FMI_Opt3)
+        if (this.codeView.ApiVersion == FmiDesiredApiVersionEnum.Fmi3_0)
         {
             this.GeneratedCodeFile.HeaderFile.Includes.Add(new CCodeIncludeStatement(FmiAppFrmSeIncludeFileName));
         }

@@ -31,14 +31,14 @@ static class ModelViewExtension
   /// </summary>
   public static bool IsSupported(this IFmiModelVariable variable, FmiDesiredApiVersionEnum apiVersion)
   {
-    if (variable.Type == FmiTypeEnum.FmiString)
+    if (variable.Type == FmiTypeEnum.String)
     {
       // A string is allowed only as an input, or as a parameter or structural parameter that is
       // fixed or tunable. The input causality still has to pass the variability check further
       // down.
-      if (!(variable.Causality is FmiCausalityEnum.parameter or FmiCausalityEnum.structuralParameter
-          && variable.Variability is FmiVariabilityEnum.@fixed or FmiVariabilityEnum.tunable)
-        && variable.Causality != FmiCausalityEnum.input)
+      if (!(variable.Causality is FmiCausalityEnum.Parameter or FmiCausalityEnum.StructuralParameter
+          && variable.Variability is FmiVariabilityEnum.Fixed or FmiVariabilityEnum.Tunable)
+        && variable.Causality != FmiCausalityEnum.Input)
       {
         return false;
       }
@@ -46,51 +46,51 @@ static class ModelViewExtension
 
     // The causality checks below are independent of type, so they also apply to strings that
     // passed the check above.
-    if (variable.Causality == FmiCausalityEnum.input && variable.Variability is not FmiVariabilityEnum.continuous and not FmiVariabilityEnum.discrete)
+    if (variable.Causality == FmiCausalityEnum.Input && variable.Variability is not FmiVariabilityEnum.Continuous and not FmiVariabilityEnum.Discrete)
     {
       return false;
     }
 
-    if (variable.Causality == FmiCausalityEnum.output && variable.Variability is not FmiVariabilityEnum.continuous and not FmiVariabilityEnum.constant and not FmiVariabilityEnum.discrete)
+    if (variable.Causality == FmiCausalityEnum.Output && variable.Variability is not FmiVariabilityEnum.Continuous and not FmiVariabilityEnum.Constant and not FmiVariabilityEnum.Discrete)
     {
       return false;
     }
 
-    if (variable.Causality == FmiCausalityEnum.parameter && variable.Variability is not FmiVariabilityEnum.@fixed and not FmiVariabilityEnum.tunable)
+    if (variable.Causality == FmiCausalityEnum.Parameter && variable.Variability is not FmiVariabilityEnum.Fixed and not FmiVariabilityEnum.Tunable)
     {
       return false;
     }
 
-    if (variable.Causality == FmiCausalityEnum.calculatedParameter && variable.Variability is not FmiVariabilityEnum.@fixed and not FmiVariabilityEnum.tunable)
+    if (variable.Causality == FmiCausalityEnum.CalculatedParameter && variable.Variability is not FmiVariabilityEnum.Fixed and not FmiVariabilityEnum.Tunable)
     {
       return false;
     }
 
-    if (variable.Causality == FmiCausalityEnum.structuralParameter && variable.Variability is not FmiVariabilityEnum.@fixed and not FmiVariabilityEnum.tunable)
+    if (variable.Causality == FmiCausalityEnum.StructuralParameter && variable.Variability is not FmiVariabilityEnum.Fixed and not FmiVariabilityEnum.Tunable)
     {
       return false;
     }
 
     // An independent variable must be continuous.
-    if (variable.Causality == FmiCausalityEnum.independent && variable.Variability != FmiVariabilityEnum.continuous)
+    if (variable.Causality == FmiCausalityEnum.Independent && variable.Variability != FmiVariabilityEnum.Continuous)
     {
       return false;
     }
 
     // The cast assumes that every variable of clock type implements IFmiClock; otherwise it throws
     // InvalidCastException.
-    if (variable.Type is FmiTypeEnum.FmiClock)
+    if (variable.Type is FmiTypeEnum.Clock)
     {
       var clockVariable = (IFmiClock)variable;
       // Clocks are rejected for Version10. Version20 accepts only input clocks with constant
       // intervals. Any other version accepts every clock that passed the causality rules.
-      if (apiVersion == FmiDesiredApiVersionEnum.Version10)
+      if (apiVersion == FmiDesiredApiVersionEnum.Fmi2_0)
       {
         return false;
       }
-      else if (apiVersion == FmiDesiredApiVersionEnum.Version20)
+      else if (apiVersion == FmiDesiredApiVersionEnum.Fmi3_0Cs)
       {
-        if (clockVariable.Causality != FmiCausalityEnum.input || clockVariable.IntervalVariability != FmiClockIntervalVariabilityEnum.constant)
+        if (clockVariable.Causality != FmiCausalityEnum.Input || clockVariable.IntervalVariability != FmiClockIntervalVariabilityEnum.Constant)
         {
           return false;
         }
@@ -109,7 +109,7 @@ static class ModelViewExtension
   {
     switch (variable.Type)
     {
-      case FmiTypeEnum.FmiDouble:
+      case FmiTypeEnum.Float64:
         foreach (var value in ((IFmiModelVariable<double>)variable).InitialValue)
         {
           // "R" round-trips, so reparsing the text gives back the same double. For example, 0.1 is
@@ -119,7 +119,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiFloat:
+      case FmiTypeEnum.Float32:
         foreach (var value in ((IFmiModelVariable<float>)variable).InitialValue)
         {
           yield return string.Format(CultureInfo.InvariantCulture, "{0:R}", value);
@@ -127,7 +127,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt32:
+      case FmiTypeEnum.Int32:
         foreach (var value in ((IFmiModelVariable<int>)variable).InitialValue)
         {
           // Widening to Int64 first gives the same decimal text for every integer width.
@@ -136,7 +136,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt32:
+      case FmiTypeEnum.UInt32:
         foreach (var value in ((IFmiModelVariable<uint>)variable).InitialValue)
         {
           yield return Convert.ToInt64(value).ToString(CultureInfo.InvariantCulture);
@@ -144,7 +144,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt64:
+      case FmiTypeEnum.Int64:
         foreach (var value in ((IFmiModelVariable<long>)variable).InitialValue)
         {
           yield return value.ToString(CultureInfo.InvariantCulture);
@@ -152,7 +152,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt64:
+      case FmiTypeEnum.UInt64:
         foreach (var value in ((IFmiModelVariable<ulong>)variable).InitialValue)
         {
           yield return value.ToString(CultureInfo.InvariantCulture);
@@ -160,7 +160,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt16:
+      case FmiTypeEnum.Int16:
         foreach (var value in ((IFmiModelVariable<short>)variable).InitialValue)
         {
           yield return Convert.ToInt64(value).ToString(CultureInfo.InvariantCulture);
@@ -168,7 +168,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt16:
+      case FmiTypeEnum.UInt16:
         foreach (var value in ((IFmiModelVariable<ushort>)variable).InitialValue)
         {
           yield return Convert.ToInt64(value).ToString(CultureInfo.InvariantCulture);
@@ -176,7 +176,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt8:
+      case FmiTypeEnum.Int8:
         foreach (var value in ((IFmiModelVariable<sbyte>)variable).InitialValue)
         {
           yield return Convert.ToInt64(value).ToString(CultureInfo.InvariantCulture);
@@ -184,7 +184,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt8:
+      case FmiTypeEnum.UInt8:
         foreach (var value in ((IFmiModelVariable<byte>)variable).InitialValue)
         {
           yield return Convert.ToInt64(value).ToString(CultureInfo.InvariantCulture);
@@ -192,7 +192,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiBoolean:
+      case FmiTypeEnum.Boolean:
         foreach (var value in ((IFmiModelVariable<bool>)variable).InitialValue)
         {
           // For non-target output a boolean becomes "1" or "0". For target code it becomes the
@@ -202,7 +202,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiBinary:
+      case FmiTypeEnum.Binary:
         // Each byte of a binary value is written separately as a two-digit hex literal, for
         // example 10 becomes "0x0A".
         foreach (var value in ((IFmiModelVariable<byte>)(IFmiBinaryModelVariable)variable).InitialValue)
@@ -212,7 +212,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiString:
+      case FmiTypeEnum.String:
         foreach (var value in ((IFmiModelVariable<string?>)variable).InitialValue)
         {
           // Quotes are added without escaping, so any quote or backslash inside the value goes
@@ -248,7 +248,7 @@ static class ModelViewExtension
 
     switch (variable.Type)
     {
-      case FmiTypeEnum.FmiDouble:
+      case FmiTypeEnum.Float64:
         if (variable.HasMinValue)
         {
           min = string.Format(CultureInfo.InvariantCulture, "{0:R}", ((IFmiModelVariable<double>)variable).MinimumValue);
@@ -261,7 +261,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiFloat:
+      case FmiTypeEnum.Float32:
         if (variable.HasMinValue)
         {
           min = string.Format(CultureInfo.InvariantCulture, "{0:R}", ((IFmiModelVariable<float>)variable).MinimumValue);
@@ -274,7 +274,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt32:
+      case FmiTypeEnum.Int32:
         if (variable.HasMinValue)
         {
           min = Convert.ToInt64(((IFmiModelVariable<int>)variable).MinimumValue).ToString(CultureInfo.InvariantCulture);
@@ -287,7 +287,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt32:
+      case FmiTypeEnum.UInt32:
         if (variable.HasMinValue)
         {
           // Unsigned types are widened to UInt64 and signed types to Int64, so no value changes
@@ -302,7 +302,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt64:
+      case FmiTypeEnum.Int64:
         if (variable.HasMinValue)
         {
           min = ((IFmiModelVariable<long>)variable).MinimumValue.ToString(CultureInfo.InvariantCulture);
@@ -315,7 +315,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt64:
+      case FmiTypeEnum.UInt64:
         if (variable.HasMinValue)
         {
           min = ((IFmiModelVariable<ulong>)variable).MinimumValue.ToString(CultureInfo.InvariantCulture);
@@ -328,7 +328,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt16:
+      case FmiTypeEnum.Int16:
         if (variable.HasMinValue)
         {
           min = Convert.ToInt64(((IFmiModelVariable<short>)variable).MinimumValue).ToString(CultureInfo.InvariantCulture);
@@ -341,7 +341,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt16:
+      case FmiTypeEnum.UInt16:
         if (variable.HasMinValue)
         {
           min = Convert.ToUInt64(((IFmiModelVariable<ushort>)variable).MinimumValue).ToString(CultureInfo.InvariantCulture);
@@ -354,7 +354,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiInt8:
+      case FmiTypeEnum.Int8:
         if (variable.HasMinValue)
         {
           min = Convert.ToInt64(((IFmiModelVariable<sbyte>)variable).MinimumValue).ToString(CultureInfo.InvariantCulture);
@@ -367,7 +367,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiUInt8:
+      case FmiTypeEnum.UInt8:
         if (variable.HasMinValue)
         {
           min = Convert.ToUInt64(((IFmiModelVariable<byte>)variable).MinimumValue).ToString(CultureInfo.InvariantCulture);
@@ -380,7 +380,7 @@ static class ModelViewExtension
 
         break;
 
-      case FmiTypeEnum.FmiBoolean:
+      case FmiTypeEnum.Boolean:
         min = "0";
         max = "1";
 

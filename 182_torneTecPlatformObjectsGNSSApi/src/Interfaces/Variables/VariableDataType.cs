@@ -9,6 +9,11 @@ namespace torneTec.PlatformObjects.GNSSApi.Interfaces.Variables
 
         Long,
 
-        Byte
+        Byte,
+
+        // The names the GNSS device core (203) reads: Int64 for Long, and the signal and parameter kinds of its variable check.
+        Int64 = Long,
+        SIGNAL,
+        PARAMETER
     }
 }

@@ -1,7 +1,7 @@
 using torneTec.ModelCompare.CommonHelpers.Services.Interfaces;
 using torneTec.ModelCompare.Presentation.Properties;
 using torneTec.ModelCompare.Presentation.Services;
-using torneTec.ModelCompare.Presentation.Services.HelpService;
+using static torneTec.ModelCompare.Presentation.Services.HelpService;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using torneTec.ModelCompare.Base.ServiceProvider;

@@ -4,6 +4,7 @@ using torneTec.PlatformObjects.GNSSApi.Interfaces.Variables;
 
 namespace torneTec.PlatformObjects.GNSSDeviceCore.VariableDescription.Generator
 {
+    using GNSSData = torneTec.Common.VariableFramework.VariableDescriptionModel.GNSSData; // not the sentence description class GNSSData of 182 (global namespace)
     /// <summary>
     /// Attaches GNSS raster data either to a single variable or, as a list of all API rasters, to a
     /// container part.

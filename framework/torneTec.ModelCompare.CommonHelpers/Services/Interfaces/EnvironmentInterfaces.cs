@@ -1,3 +1,4 @@
+using System;
 using torneTec.ModelCompare.CommonHelpers.Interfaces;
 using torneTec.ModelCompare.CommonHelpers.Services.Interfaces.Environment;
 using torneTec.SessionManager.Interfaces;
@@ -97,6 +98,23 @@ namespace torneTec.ModelCompare.CommonHelpers.Services.Interfaces
     /// <summary>Watches the connection to MATLAB.</summary>
     public interface IMatlabConnectionService
     {
+        bool IsReferenceConnected { get; }
+
+        bool IsComparisonConnected { get; }
+
+        bool IsCommonAncestorConnected { get; }
+
+        /// <summary>Whether a standard MATLAB version is set up.</summary>
+        bool IsConfigured { get; }
+
+        string MatlabVersionString { get; }
+
+        /// <summary>Raised when a model's MATLAB connection comes or goes.</summary>
+        event EventHandler EventConnectionStateChanged;
+
+        void StartConnectionCheck();
+
+        void Stop();
     }
 
     /// <summary>Hands application events (session loaded/closed, node merged ...) to their listeners.</summary>

@@ -363,7 +363,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.ComfortCopyContainer
             /// <summary>Nodes sort by their path in the model.</summary>
             public int Compare(IBasicTreeNode x, IBasicTreeNode y)
             {
-                return string.CompareOrdinal(x?.Path, y?.Path);
+                return string.CompareOrdinal(x?.Node?.Path, y?.Node?.Path);
             }
         }
     }
@@ -494,7 +494,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.ModelParser
                     this.Store(Path.GetFileName(modelFile), text);
             }
             if (this.internalXmlFiles.Count == 0)
-                return Optional<IReadOnlyDictionary<string, string>>.Empty;
+                return Optional<IReadOnlyDictionary<string, string>>.NullValue;
             this.CalcChecksum();
             return Optional<IReadOnlyDictionary<string, string>>.Of(new Dictionary<string, string>(this.internalXmlFiles));
         }

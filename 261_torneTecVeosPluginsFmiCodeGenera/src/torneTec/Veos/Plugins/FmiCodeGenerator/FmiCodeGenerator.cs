@@ -122,12 +122,12 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator
                             // With CAN FD enabled but no FD settings, the data-phase baud rate is
                             // set to null.
                             canProperties.DataPhaseBaudRate = canBusAccessRequest.CanFdSettings?.DataPhaseBaudrate;
-                            canProperties.OperationMode = CanControllerOperationMode.CAN_FD;
+                            canProperties.OperationMode = CanControllerOperationMode.FlexibleDataRate;
                         }
                         else
                         {
                             canProperties.DataPhaseBaudRate = null;
-                            canProperties.OperationMode = CanControllerOperationMode.CAN_20;
+                            canProperties.OperationMode = CanControllerOperationMode.FixedDataRate;
                         }
 
                         canProperties.ConnectionSpeed = (request.Bitrate == 0) ? 0 : request.Bitrate;
@@ -154,7 +154,7 @@ namespace torneTec.Veos.Plugins.FmiCodeGenerator
                         var ethProperties = ((ITopologyInformationObject)connector).GetProperties<IEthernetConnectorProperties>();
 
                         ethProperties.ConnectionSpeed = request.Bitrate;
-                        ethProperties.OperationMode = EthControllerOperationMode.Interface;
+                        ethProperties.OperationMode = EthControllerOperationMode.MacFilter;
                     }
                     else if (request is IFmiFlexRayBusAccessRequest flexRayBusAccessRequest)
                     {

@@ -1,0 +1,22 @@
+// Added by issue 76: the attributes an instrument class declares for the layouter (007's UI Automation provider reads
+// CanWrite).
+using System;
+
+namespace torneTec.Visualization.Layouter
+{
+    /// <summary>
+    /// Declared on an instrument class: what the layouter and automation may do with the instrument, e.g. whether it writes
+    /// values to its variable.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = false)]
+    public class InstrumentAttributes : Attribute
+    {
+        /// <summary>Declared with the instrument's own type (as 120's HierarchyArrayInstrument does); nothing reads it.</summary>
+        public InstrumentAttributes(Type instrumentType)
+        {
+        }
+
+        /// <summary>True where the instrument writes values to its variable.</summary>
+        public bool CanWrite { get; set; }
+    }
+}
