@@ -192,13 +192,16 @@ namespace torneTec.Common.Windows.Frame.UserFunctions
 
             try
             {
-                var process = new Process { StartInfo = startInfo, EnableRaisingEvents = true };
+                var process = new Process { StartInfo = startInfo };
                 process.OutputDataReceived += (sender, e) => { if (e.Data != null) output?.WriteLine(e.Data, OutputType.Output); };
                 process.ErrorDataReceived += (sender, e) => { if (e.Data != null) output?.WriteLine(e.Data, OutputType.Error); };
-                process.Exited += (sender, e) => process.Dispose();
+                // Disposed once it has exited and its output is read; raised only after the reads began (a short program
+                // may exit before that).
+                process.Exited += (sender, e) => { process.WaitForExit(); process.Dispose(); };
                 process.Start();
                 process.BeginOutputReadLine();
                 process.BeginErrorReadLine();
+                process.EnableRaisingEvents = true;
             }
             catch (Exception exception)
             {

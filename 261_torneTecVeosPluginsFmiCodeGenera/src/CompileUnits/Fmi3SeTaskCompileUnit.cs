@@ -43,10 +43,10 @@ internal class Fmi3SeTaskCompileUnit : GeneratedCodeModule
         this.GeneratedCodeFile.HeaderFile.VariableDeclarations.Add(codeView.ClockCounter.CodeElement.Declaration);
         this.GeneratedCodeFile.SourceFile.VariableDefinitions.Add(codeView.ClockCounter.CodeElement);
 
-        // Only clocks that are parameters with a constant interval get a task function here. A
+        // Only input clocks with a constant interval get a task function here. A
         // clock that fails either test gets no task function from this unit.
         var continuousPartitions = codeView.Clocks.Values
-            .Where(c => c.Causality == FmiCausalityEnum.Parameter && c.IntervalVariability == FmiClockIntervalVariabilityEnum.Constant);
+            .Where(c => c.Causality == FmiCausalityEnum.Input && c.IntervalVariability == FmiClockIntervalVariabilityEnum.Constant);
         foreach (var item in continuousPartitions)
         {
             this.GeneratedCodeFile.SourceFile.FunctionDefinitions.Add(item.TaskFunction.CodeElement);
