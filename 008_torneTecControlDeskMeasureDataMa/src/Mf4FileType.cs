@@ -701,7 +701,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
                 unit.RasterDataUnits.Add(dataUnit);
 
                 List<MF4Error> errors = null;
-                var hr = MF4FileAccess.ReadData(mf4Content, ref unit, ref errors);
+                var hr = MF4FileAccess.ReadData(mf4Content, ref unit, out errors);
 
                 if (hr != MF4ReturnCode.MF4_FAILED)
                 {

@@ -187,8 +187,8 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
       var mf4ReadUnit = new MF4ReadUnit
       {
         Type = MF4ReadType.AsyncToBuffer,
-        SignalDataUnits = new List<MF4ReadUnit.MF4ReadDataUnit>(),
-        RasterDataUnits = new List<MF4ReadUnit.MF4ReadDataUnit>()
+        SignalDataUnits = new List<MF4ReadDataUnit>(),
+        RasterDataUnits = new List<MF4ReadDataUnit>()
       };
 
       // Signal units are added in request order, each followed at once by its axis units;
@@ -468,13 +468,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
     {
       var mf4Signal = requestedSignal.Mf4Signal;
 
-      var signalReadUnit = new MF4ReadUnit.MF4ReadDataUnit
+      var signalReadUnit = new MF4ReadDataUnit
       {
         ArrayIndex = (ulong)File.Content.Signals.IndexOf(mf4Signal),
         StartTime = Timestamp,
         EndTime = Timestamp,
         IncludeSurroundingSamples = true,
-        Mf4Data = new MF4ReadUnit.MF4Data()
+        Mf4Data = new MF4Data()
       };
 
       ConfigureArrayIndices(requestedSignal, signalReadUnit);
@@ -503,13 +503,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
 
     private void CreateRasterDataUnit(ulong rasterIndex, MF4ReadUnit mf4ReadUnit)
     {
-      var rasterReadUnit = new MF4ReadUnit.MF4ReadDataUnit
+      var rasterReadUnit = new MF4ReadDataUnit
       {
         ArrayIndex = rasterIndex,
         StartTime = Timestamp,
         EndTime = Timestamp,
         IncludeSurroundingSamples = true,
-        Mf4Data = new MF4ReadUnit.MF4Data()
+        Mf4Data = new MF4Data()
       };
 
       var mf4Raster = File.Content.Rasters[(int)rasterIndex];

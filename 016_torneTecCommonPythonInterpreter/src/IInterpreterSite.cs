@@ -1,5 +1,4 @@
 using torneTec.Common.ExtensibleContextMenus;
-using torneTec.Common.PythonInterpreter.Resources;
 using torneTec.Common.PythonInterpreter.Workspace;
 
 namespace torneTec.Common.PythonInterpreter

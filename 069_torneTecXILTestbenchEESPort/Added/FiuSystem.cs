@@ -1,5 +1,6 @@
 // The FIU system of one connected client, which FiuSystems registers and FiuSystemService calls; no file held it.
-// It loads the client's port configuration and drives the core FIU stack through FiuSystemLegacyFacade.
+// It loads the client's port configuration and drives the core FIU stack through FiuSystemLegacyFacade, or a SCALEXIO FSX
+// configuration through the facade that ScalexioFsxFacadeFactory creates.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -16,7 +17,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
     [DataContract]
     public class FiuSystem : IFiuSystemInternal, IDisposable
     {
-        private readonly FiuSystemLegacyFacade facade = new FiuSystemLegacyFacade();
+        private IFiuSystemFacade facade;
         private CancellationTokenSource waitForErrorSet;
 
         public FiuSystem(uint processId, string processName, bool writeLog)
@@ -25,8 +26,11 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
             this.ProcessId = processId;
             this.ProcessName = processName;
             this.WriteLog = writeLog;
-            this.facade.FiuSystemInternal = this;
+            this.facade = new FiuSystemLegacyFacade { FiuSystemInternal = this };
         }
+
+        /// <summary>Creates the facade of the SCALEXIO FSX driver (227) for a port configuration of that kind; the server (094) sets it.</summary>
+        public static Func<IFiuSystemInternal, IFiuSystemFacade> ScalexioFsxFacadeFactory { get; set; }
 
         [DataMember]
         public string Identifier { get; private set; }
@@ -66,6 +70,12 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
             foreach (KeyValuePair<string, string> pair in portConfig.CustomProperties)
             {
                 fiuPortConfig.CustomProperties[pair.Key] = pair.Value;
+            }
+
+            if (ScalexioFsxFacadeFactory != null && fiuPortConfig.Configurations.Count > 0 && fiuPortConfig.Configurations[0] is IDSScalexioFSXConfiguration)
+            {
+                this.facade.Dispose();
+                this.facade = ScalexioFsxFacadeFactory(this);
             }
 
             this.facade.Initialize(fiuPortConfig);

@@ -21,8 +21,25 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.CLI
             var options = (IAarOptionsRw)ServiceProvider.Instance.GetService<IAarOptions>();
             new ProgramParameterToOptionsTranslator().Translate(args, ref options);
 
-            // The generator stages (DD to SM, 228; IM to CM, 185) are not in this build: nothing is generated.
-            System.Console.Error.WriteLine("No adapter generator stage is part of this build: nothing is generated for subsystem " + options.SubsystemName + ".");
+            // The DD to SM stage (228) builds the source model; the SM to IM stage is in no folder, so nothing is generated.
+            torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator.DdToSmTranslationControl.Boot();
+            torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator.DdToSmTranslationControl.GetTranslateDdToSmTranslation().Options.DdPath = options.DataDictionaryPath;
+            bool built;
+            try
+            {
+                built = torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator.DdToSmTranslationControl.Run(options.SubsystemName);
+            }
+            catch (torneTec.TargetLink.AAR.AdapterGenerator.Base.Exceptions.AarAdapterCodeGenException ex)
+            {
+                System.Console.Error.WriteLine("Error: " + ex.Message);
+                return 1;
+            }
+            if (!built)
+            {
+                System.Console.Error.WriteLine("The Data Dictionary holds no AUTOSAR Adaptive model of subsystem " + options.SubsystemName + ".");
+                return 1;
+            }
+            System.Console.Error.WriteLine("Source model of subsystem " + options.SubsystemName + " built; the SM to IM stage is part of no folder of this build: nothing is generated.");
             return 2;
         }
 

@@ -1215,7 +1215,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <param name="propertyValue">The returned value.</param>
         /// <param name="variant">The variant id.</param>
         /// <returns>The error code.</returns>
-        public UInt16 GetPropertyValue(String propertyName, ref String propertyValue, UInt16 variant)
+        public UInt16 GetPropertyValue(String propertyName, ref String propertyValue, UInt16 variant = 0)
         {
             // propertyValue is forwarded as out, so its incoming value is never read. Check the
             // returned code before using it. variant selects which variant of the property is
@@ -1230,7 +1230,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <param name="propertyValue">The returned value.</param>
         /// <param name="variant">The variant id.</param>
         /// <returns>The error code.</returns>
-        public UInt16 GetPropertyValueFlipDirSep(String propertyName, ref String propertyValue, UInt16 variant)
+        public UInt16 GetPropertyValueFlipDirSep(String propertyName, ref String propertyValue, UInt16 variant = 0)
         {
             // propertyValue is forwarded as out, so its incoming value is never read.
             return GetPropertyValueFlipDirSepWrapper(handle, propertyName, out propertyValue, variant);
@@ -1623,7 +1623,7 @@ namespace torneTec.TargetLink.DDAPI
         /// <param name="wVariant">Variant ID.</param>
         /// <returns>Handle of the target, or a null handle if the property was not
         /// a reference and did not point to a valid target.</returns>
-        public uint GetTargetOfRefProperty(String propertyName, ref UInt16 wErrorCode, UInt16 wVariant)
+        public uint GetTargetOfRefProperty(String propertyName, ref UInt16 wErrorCode, UInt16 wVariant = 0)
         {
             // wErrorCode is forwarded as out, so its incoming value is ignored. A failure shows
             // both as a null handle and in the code.

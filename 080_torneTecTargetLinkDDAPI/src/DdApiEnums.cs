@@ -242,6 +242,8 @@ namespace torneTec.TargetLink.DDAPI
         POINTER32 = 21,
         POINTER64 = 22,
         DERIVED = 23,
+        Boolean = BOOL, Int8 = INT8, UInt8 = UINT8, Int16 = INT16, UInt16 = UINT16, Int32 = INT32, UInt32 = UINT32,
+        Int64 = INT64, UInt64 = UINT64, Struct = STRUCT, Enum = ENUM,
     }
 
     public enum BelongsToAPIEnum : int
@@ -591,6 +593,7 @@ namespace torneTec.TargetLink.DDAPI
         AdaptiveApplicationSoftwareComponent = 6,
         CompositionSoftwareComponent = 7,
         ParameterSoftwareComponent = 8,
+        Component = AdaptiveApplicationSoftwareComponent, Composition = CompositionSoftwareComponent, Unknown = -1,
     }
 
     /// <summary>
@@ -848,6 +851,7 @@ namespace torneTec.TargetLink.DDAPI
         HeaderFile = 1,
         ObjectFile = 2,
         LibraryFile = 3,
+        CppHeaderFile = HeaderFile, CSourceFile = SourceFile,
     }
 
     public enum FileKindEnum : int
@@ -1061,6 +1065,7 @@ namespace torneTec.TargetLink.DDAPI
     {
         InstanceSpecifier = 0,
         InstanceIdentifier = 1,
+        DefaultInstance = 2, ScalingInstantiation = 3,
     }
 
     public enum IntendedForEnum : int

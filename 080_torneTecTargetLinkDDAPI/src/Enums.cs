@@ -364,6 +364,7 @@ namespace torneTec.TargetLink.DDAPI
         /// must stay below it, and each new kind needs a number that is still unused.
         /// </summary>
         InternalTriggeringPoint = 387,
+        InvalidKind = NotAnObjectKind, FileReference = FileInfo, Namespaces = NamespaceGroup,
     }
     //The enum OperationArgumentKindEnum describes the type of arguments of operations.
     public enum OperationArgumentKindEnum
@@ -375,6 +376,7 @@ namespace torneTec.TargetLink.DDAPI
         ARGIN = 2,      //    2 — the operation argument is just an inport
         ARGOUT = 3,     //    3 — the operation argument is just an outport
         ARGINOUT = 4,   //    4 — the operation argument is both, an inport and an outport
+        IN = ARGIN, OUT = ARGOUT, INOUT = ARGINOUT,
     }
     //OutOfRangeBehaviourEnum gives the possibilities of behaviour regarding measurements that are out of the measuring range
     //— for example, after a restart out-of-range values can be retained, or all values can be discarded and a new measurement started. The current state can be set either to indicate or silent
@@ -830,6 +832,7 @@ namespace torneTec.TargetLink.DDAPI
         FirstInContainer = 1,           // application port (bind each AP port to the first of all potential candidates found in the target compndefinition(?) file)
         InstanceIdentifier = 2,         // bind each AP port to that instance (the target files will be inspected for that purpose) which corresponds to the instance identifier as configured in the accesspoint
         InstanceSpecifier = 3,          // bind each AP port to that instance (the tartget files will be inspected for that purpose) which corresponds to the instance specifier as configured in the accesspoint
+        Best_Match = 4, Exact_Match = 5, Sequential = 6, Single = 7,
     }
     public enum ServiceKindEnum
     {
@@ -1095,6 +1098,7 @@ namespace torneTec.TargetLink.DDAPI
         On = 0,         // update silently
         Off = 1,        // do not update
         Ask = 2         // ask before updating
+        , OpenForRead = 3  // open read-only, do not update
     }
     public enum ValidateLevelEnum
     {

@@ -69,6 +69,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
                 Logging.Level = SettingsAccessor.Instance.Settings?.LogLevel ?? LogLevel.Error;
                 OfflineMode.Enabled = SettingsAccessor.Instance.Settings?.EnableOfflineMode ?? false;
                 messageHandler = MessageHandler.Instance;
+                FiuSystem.ScalexioFsxFacadeFactory = fiuSystem => ScalexioFSX.FiuSystemFacadeFactory.CreateFiuSystemFacade(new LegacyLoggingConfigurationFacade(), new FiuData.PlatformNameToIpConverter(), messageHandler, fiuSystem);
                 Versions.FiuKernelServerVersion = Assembly.GetExecutingAssembly().GetName().Version;
                 try
                 {
@@ -334,8 +335,9 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuSystem
 
         private static void PublishPortInUse(int port)
         {
-            // Create or open a named shared memory object.
-            mmf = MemoryMappedFile.CreateOrOpen("EESPortServerPort-9EA14BB5-D51B-4E2E-96AE-83BA6486CD02", Marshal.SizeOf<int>());
+            // Create or open a named shared memory object (where the system has no named maps: a file of that name in the temp folder).
+            mmf = OperatingSystem.IsWindows() ? MemoryMappedFile.CreateOrOpen("EESPortServerPort-9EA14BB5-D51B-4E2E-96AE-83BA6486CD02", Marshal.SizeOf<int>())
+                : MemoryMappedFile.CreateFromFile(Path.Combine(Path.GetTempPath(), "EESPortServerPort-9EA14BB5-D51B-4E2E-96AE-83BA6486CD02"), FileMode.OpenOrCreate, null, Marshal.SizeOf<int>());
 
             // Create a view accessor to write data to the shared memory.
             using (MemoryMappedViewAccessor accessor = mmf.CreateViewAccessor())

@@ -1228,7 +1228,11 @@ public enum CloseOptions {
   /// <summary>
   /// Prompt for save changes.
   /// </summary>
-  PromptForSave = 2
+  PromptForSave = 2,
+  // The names the interpreter component 016 uses (issue 92).
+  SaveAndClose = SaveWithoutAsking,
+  Close = DoNotSave,
+  IgnoreChangesAndClose = PromptForSave
 }
 #endregion
 

@@ -18,6 +18,11 @@ namespace torneTec.Common.Automation.PythonInterpreter
         DoNotReplaceExistent = 0,
         ReplaceExistent = 1,
         PromptForReplaceExistent = 2,
+
+        // The names the interpreter component 016 uses (issue 92).
+        FailIfDuplicate = DoNotReplaceExistent,
+        SaveProjectScriptToNewFileName = ReplaceExistent,
+        OverwriteExistingFile = PromptForReplaceExistent,
     }
     
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]

@@ -62,7 +62,8 @@ namespace torneTec.AutomationDesk.UserInterface
          /// <summary>
          /// The data is related to a custom drag and drop operation.  This is no TAM element (like listed above).
          /// </summary>
-         Custom = 0x8
+         Custom = 0x8,
+         SourceDescription = 0x10
       }
       
       #endregion

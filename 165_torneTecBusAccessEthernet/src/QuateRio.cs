@@ -397,6 +397,7 @@ namespace torneTec.BusAccess.Ethernet
         FramesFiltering = 8,
 		TxInterfaceSourceMac = 16,
 		TxTimestampSync = 32,
+		EthernetBusMasteringBufferSupport = 64,
 		HighSpeedConnection = 256,
 	}
 

@@ -3,3 +3,5 @@ namespace ASAM.XIL.Interfaces.Testbench.Abstract.VariableRef { }
 namespace ASAM.XIL.Interfaces.Testbench.Common.EventHandler { }
 namespace torneTec.XIL.Testbench.Common.VariableRef { }
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Axis { }
+namespace torneTec.PlatformMeasurementCalibration.Interfaces.Variable { }
+namespace torneTec.XIL.Testbench.ECUPort.Capturing { }

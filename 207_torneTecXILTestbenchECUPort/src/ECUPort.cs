@@ -32,6 +32,7 @@ using torneTec.XIL.Testbench.ECUPort.Interfaces.Enums;
 using torneTec.XIL.Testbench.ECUPort.MessageHandling;
 using torneTec.XIL.Testbench.ECUPort.Monitor2;
 using MeasurementConfiguration = torneTec.PlatformMeasurementCalibration.Measurement.Configuration;
+using IScaling = torneTec.PlatformMeasurementCalibration.Interfaces.Scaling.IScaling;
 
 namespace torneTec.XIL.Testbench.ECUPort;
 

@@ -28,10 +28,10 @@ namespace torneTec.XIL.Testbench.ECUPort
         /// <param name="innerException">The inner exception.</param>
         /// <param name="errorCode">The ASAM error code.</param>
         /// <param name="codeDescription">The ASAM error code description.</param>
-        /// <param name="vendorCode">The vendor specific error code.</param>
+        /// <param name="vendorErrorCode">The vendor specific error code.</param>
         /// <param name="vendorCodeDescription">The vendor specific error code description.</param>
-        public ECUPortException(Exception innerException, Enums.AsamErrorCodes errorCode, string codeDescription, ulong vendorCode, string vendorCodeDescription)
-            : base(innerException, (ulong)errorCode, codeDescription, vendorCode, vendorCodeDescription)
+        public ECUPortException(Exception innerException, Enums.AsamErrorCodes errorCode, string codeDescription, ulong vendorErrorCode, string vendorCodeDescription)
+            : base(innerException, (ulong)errorCode, codeDescription, vendorErrorCode, vendorCodeDescription)
         {
         }
 

@@ -251,7 +251,7 @@ public class OsCodeGenerator : FrameCodeGeneratorBase<IOperatingSystemView>
 
                 var taskCallCountDescriptor = new RawVariableDescriptor($"{task.Name}_TaskCallCount", DataType.UInt32, "g_NumberOfTaskInvocations")
                 {
-                    WriteAccess = VariableWriteAccess.ReadOnly
+                    WriteAccess = VariableWriteAccess.None
                 };
                 // The counter is one element of a UInt32 array indexed by the task's ItemId. The
                 // array length counts every task, including IDLE_LOOP, so the length stays the
@@ -265,7 +265,7 @@ public class OsCodeGenerator : FrameCodeGeneratorBase<IOperatingSystemView>
 
                 var taskOverrunCountDescriptor = new RawVariableDescriptor($"{task.Name}_OverrunCount", DataType.UInt32, "g_NumberOfTaskOverruns")
                 {
-                    WriteAccess = VariableWriteAccess.ReadOnly
+                    WriteAccess = VariableWriteAccess.None
                 };
                 taskOverrunCountDescriptor.Offset.Add(new OffsetItem(DataType.UInt32)
                 {
@@ -279,7 +279,7 @@ public class OsCodeGenerator : FrameCodeGeneratorBase<IOperatingSystemView>
                 // above.
                 var taskTurnAroundDurationDescriptor = new RawVariableDescriptor($"{task.Name}_TurnaroundTime", DataType.UInt32, "g_MockTaskTurnAround")
                 {
-                    WriteAccess = VariableWriteAccess.ReadOnly
+                    WriteAccess = VariableWriteAccess.None
                 };
                 taskHierarchy.AddVariableDescriptor(taskTurnAroundDurationDescriptor);
             }

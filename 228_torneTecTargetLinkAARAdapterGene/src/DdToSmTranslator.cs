@@ -11,6 +11,8 @@ using torneTec.TargetLink.AAR.AdapterGenerator.Core.SourceRepresentation.SmEnvir
 using torneTec.TargetLink.AAR.AdapterGenerator.MessageFactory;
 using torneTec.TargetLink.AAR.AdapterGenerator.MessageService;
 using torneTec.TargetLink.DDAPI;
+using BaseTypeEnum = torneTec.TargetLink.DDAPI.BaseTypeEnum;
+using InstanceIdentificationKindEnum = torneTec.TargetLink.DDAPI.InstanceIdentificationKindEnum;
 
 namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
 {
@@ -1819,7 +1821,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     var ddTargetField = new ArField(ddRefObject);
                     destObj = LocalSmObjectDatabase.DemandField(ddTargetField);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for FieldRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -1849,7 +1851,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     var ddTargetEvent = new ArEvent(ddRefObject);
                     destObj = LocalSmObjectDatabase.DemandEvent(ddTargetEvent);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for EventRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -1880,7 +1882,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     destObj =
                         LocalSmObjectDatabase.DemandPersistencyDataElement(ddTargetPersistencyDataElement);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for PersistencyDataElementRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2208,7 +2210,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     var ddTargetServiceRequirePort = new ServiceRequirePort(ddRefObject);
                     destObj = LocalSmObjectDatabase.DemandServiceRequirePort(ddTargetServiceRequirePort);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for ServiceRequirePortRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2226,7 +2228,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     var ddTargetServiceProvidePort = new ServiceProvidePort(ddRefObject);
                     destObj = LocalSmObjectDatabase.DemandServiceProvidePort(ddTargetServiceProvidePort);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for ServiceProvidePortRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2245,7 +2247,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     destObj =
                         LocalSmObjectDatabase.DemandDiagnosticProvidePort(ddTargetDiagnosticProvidePort);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for DiagnosticProvidePortRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2279,7 +2281,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     destObj =
                         LocalSmObjectDatabase.DemandDiagnosticProvidePort(ddTargetDiagnosticProvidePort);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for DiagnosticProvidePortRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2318,7 +2320,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                         LocalSmObjectDatabase.DemandPersistencyProvideRequirePort(
                             ddTargetPersistencyProvideRequirePort);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for PersistencyProvideRequirePortRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2341,7 +2343,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     destObj =
                         LocalSmObjectDatabase.DemandPersistencyRequirePort(ddTargetPersistencyRequirePort);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for PersistencyRequirePortRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2364,7 +2366,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                     destObj =
                         LocalSmObjectDatabase.DemandPersistencyProvidePort(ddTargetPersistencyProvidePort);
 
-                    destObj ??= throw new AarAdapterCodeGenException(
+                    destObj = destObj ?? throw new AarAdapterCodeGenException(
                         $"Target for PersistencyProvidePortRef property of {srcObj.Name} could not be retrieved.");
                 }
                 else
@@ -2406,7 +2408,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator
                         var ddTargetServiceDiscovery = new ServiceDiscovery(ddRefObject);
                         destObj = LocalSmObjectDatabase.DemandServiceDiscovery(ddTargetServiceDiscovery);
 
-                        destObj ??= throw new AarAdapterCodeGenException(
+                        destObj = destObj ?? throw new AarAdapterCodeGenException(
                             $"Target for ServiceDiscoveryRef property of {srcObj.Name} could not be retrieved.");
                     }
                     else

@@ -69,6 +69,9 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
             return this.interfaceCollection.ContainsKey(typeof(T));
         }
 
+        /// <summary>Registers the service under its own (static) type, as the panes call it.</summary>
+        public void RegisterService<T>(T service) where T : class => RegisterService<T>((object)service);
+
         /// <summary>
         /// Registers provided service in the service provider.
         /// </summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace torneTec.AutomationDesk.TAMUpdate
 {
-    public class ElementEventArgs : EventArgs
+    public partial class ElementEventArgs : EventArgs
     {
         public ElementEventArgs(int tamElementId)
         {
@@ -43,7 +43,10 @@ namespace torneTec.AutomationDesk.TAMUpdate
         PYTHON_VIEW,
         SearchDialog,
         IIV,
-        PropertyView
+        PropertyView,
+
+        // The purpose dialog of an element (added by issue 105, 153).
+        TamViewPurpose
     }
 
     /// <summary>
@@ -124,7 +127,7 @@ namespace torneTec.AutomationDesk.TAMUpdate
     /// The element update notifications of AutomationDesk: the host reports changes of its element tree through the
     /// Notify methods, and the views subscribe to the events.
     /// </summary>
-    public sealed class DSTAMUpdate
+    public sealed partial class DSTAMUpdate
     {
         public delegate void OnCurrentContextChangedEventHandler(object sender, EventArgs e);
 

@@ -50,14 +50,14 @@ namespace torneTec.AutomationDesk.TAMUpdate
             }
         }
 
-        /// <summary>Runs the interpreter's action for an AutomationDesk command id with its arguments.</summary>
-        public static void OnActionEventHandlerCall(string commandId, params object[] arguments)
+        /// <summary>Runs the interpreter's action for an AutomationDesk command id with its arguments; returns its result.</summary>
+        public static object OnActionEventHandlerCall(string commandId, params object[] arguments)
         {
-            if (!PythonHost.Actions.TryGetValue(commandId, out Action<object[]> action))
+            if (!PythonHost.Actions.TryGetValue(commandId, out Func<object[], object> action))
             {
                 throw new PyWrapperException("KeyError", commandId);
             }
-            action(arguments);
+            return action(arguments);
         }
 
         /// <summary>Whether the interpreter's action for a command id can run now; an unknown id cannot.</summary>

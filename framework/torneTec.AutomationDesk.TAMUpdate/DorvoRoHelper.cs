@@ -44,7 +44,8 @@ namespace torneTec.AutomationDesk.TAMUpdate
             Str,
             List,
             Dict,
-            Object
+            Object,
+            Tuple // added by issue 105 (153)
         }
 
         public static dynamic BuiltIn { get; } = new BuiltInModule();
@@ -115,6 +116,8 @@ namespace torneTec.AutomationDesk.TAMUpdate
                 case string _: return PythonTypes.Str;
                 case IDictionary _: return PythonTypes.Dict;
                 case IList _: return PythonTypes.List;
+                case System.Runtime.CompilerServices.ITuple _: return PythonTypes.Tuple;
+                case PythonObject wrapped when wrapped.Target is System.Runtime.CompilerServices.ITuple: return PythonTypes.Tuple;
                 default: return PythonTypes.Object;
             }
         }
@@ -155,6 +158,14 @@ namespace torneTec.AutomationDesk.TAMUpdate
         {
             public object getitem(object container, object key)
             {
+                if (container is PythonObject wrapped && wrapped.Target is System.Runtime.CompilerServices.ITuple wrappedTuple)
+                {
+                    container = wrappedTuple;
+                }
+                if (container is System.Runtime.CompilerServices.ITuple tuple)
+                {
+                    return tuple[Convert.ToInt32(key)];
+                }
                 if (container is IDictionary d)
                 {
                     if (!d.Contains(key)) throw new PyWrapperException("KeyError", Convert.ToString(key));

@@ -39,6 +39,8 @@ namespace torneTec.CmnEcuConfigBaseServices
             Parent = parent;
         }
 
+        public string GetName() => Name;
+
         public void SetName(string name)
         {
             if (string.IsNullOrEmpty(name))
@@ -197,6 +199,26 @@ namespace torneTec.CmnEcuConfigBaseServices
         }
 
         public int Count { get { return containers.Count; } }
+
+        public T this[int index] { get { return containers[index]; } set { containers[index] = value; } }
+
+        public bool IsReadOnly => false;
+
+        public int IndexOf(T item) => containers.IndexOf(item);
+
+        public void Insert(int index, T item) => containers.Insert(index, item);
+
+        public void RemoveAt(int index) => containers.RemoveAt(index);
+
+        public void Add(T item) => containers.Add(item);
+
+        public void Clear() => containers.Clear();
+
+        public bool Contains(T item) => containers.Contains(item);
+
+        public void CopyTo(T[] array, int arrayIndex) => containers.CopyTo(array, arrayIndex);
+
+        public bool Remove(T item) => containers.Remove(item);
 
         IEnumerable<ModuleContainer> IContainerList.Containers
         {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 
 namespace torneTec.CmnEcuConfigBaseServices
@@ -6,13 +7,20 @@ namespace torneTec.CmnEcuConfigBaseServices
     // further callers can add the members they use in files of their own.
 
     /// <summary>A module configuration (the ECUC module configuration values of one BSW module).</summary>
-    public partial interface IModule { }
+    public partial interface IModule
+    {
+        /// <summary>The module configuration's short name.</summary>
+        string GetName();
+    }
 
     /// <summary>A named container of a module configuration.</summary>
     public partial interface IModuleContainer
     {
         /// <summary>Gives the container its short name.</summary>
         void SetName(string name);
+
+        /// <summary>The container's short name.</summary>
+        string GetName();
     }
 
     public partial interface IContainerHome { }
@@ -34,7 +42,7 @@ namespace torneTec.CmnEcuConfigBaseServices
     public partial interface IFirePowertrainPackagePartEditor<T> { }
 
     /// <summary>The sub-containers of one container definition (multiplicity above one).</summary>
-    public partial interface IContainers<T>
+    public partial interface IContainers<T> : IList<T>
     {
         /// <summary>Adds a new sub-container with the given short name and returns it.</summary>
         T AddNew(string name);
@@ -44,7 +52,7 @@ namespace torneTec.CmnEcuConfigBaseServices
     }
 
     /// <summary>The values of a parameter or reference that may be given more than once.</summary>
-    public partial interface IParameters<T>
+    public partial interface IParameters<T> : IEnumerable<T>
     {
         void Add(T value);
     }
@@ -72,5 +80,18 @@ namespace torneTec.CmnEcuConfigBaseServices
     {
         /// <summary>A new, empty module configuration implementing T, or null if T is no module of this catalog.</summary>
         T Instantiate<T>() where T : class, IModule;
+    }
+
+    public static class ContainersExtensions
+    {
+        /// <summary>Sorts the sub-containers in place by their short names (ordinal).</summary>
+        public static void SortByName<T>(this IContainers<T> containers) where T : IModuleContainer
+        {
+            List<T> sorted = new List<T>(containers);
+            sorted.Sort((a, b) => string.CompareOrdinal(a.GetName(), b.GetName()));
+            containers.Clear();
+            foreach (T container in sorted)
+                containers.Add(container);
+        }
     }
 }

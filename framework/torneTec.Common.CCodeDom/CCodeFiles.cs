@@ -67,7 +67,8 @@ namespace torneTec.Common.CCodeDom
     /// <summary>A header file, enclosed in an include guard named after the file.</summary>
     public class CCodeHeaderFile : CCodeFile
     {
-        public CCodeHeaderFile(string fileName) : base(fileName)
+        /// <summary>A header file; a name without extension is given ".h".</summary>
+        public CCodeHeaderFile(string fileName) : base(Path.HasExtension(fileName) ? fileName : fileName + ".h")
         {
         }
 

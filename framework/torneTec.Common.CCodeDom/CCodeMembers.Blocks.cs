@@ -111,6 +111,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             Right = CCodeExpression.From(right);
         }
 
+        /// <summary>"left = right;".</summary>
+        public CCodeAssignStatement(ICCodeExpression left, object right) : this(left, CCodeAssignOperatorType.Assign, right)
+        {
+        }
+
         public ICCodeExpression Left { get; set; }
 
         public CCodeAssignOperatorType Operator { get; set; }
@@ -164,6 +169,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         public CCodeFunctionReturnStatement(ICCodeExpression expression)
         {
             Expression = expression;
+        }
+
+        /// <summary>"return;".</summary>
+        public CCodeFunctionReturnStatement()
+        {
         }
 
         public ICCodeExpression Expression { get; set; }

@@ -43,7 +43,21 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             Comment = comment;
         }
 
+        /// <summary>A literal of a given C type, written "((type)value)".</summary>
+        public CCodePrimitiveExpression(object value, CCodeTypeReference type) : this(value)
+        {
+            Type = type;
+        }
+
+        public CCodePrimitiveExpression(object value, CCodeTypeReference type, string comment) : this(value, type)
+        {
+            Comment = comment;
+        }
+
         public object Value { get; set; }
+
+        /// <summary>The C type of the literal, or null for an untyped one.</summary>
+        public CCodeTypeReference Type { get; set; }
 
         public static explicit operator CCodePrimitiveExpression(int value) => new CCodePrimitiveExpression(value);
 
@@ -56,6 +70,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         public static explicit operator CCodePrimitiveExpression(string value) => new CCodePrimitiveExpression(value);
 
         public override string ToCode(CCodeDirectFormatter.FormatterSettings settings)
+        {
+            return Type == null ? LiteralCode() : "((" + Type.ToCode(settings).TrimEnd() + ")" + LiteralCode() + ")";
+        }
+
+        private string LiteralCode()
         {
             switch (Value)
             {
@@ -187,6 +206,11 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         }
 
         /// <summary>With a number (or other value) on the right, taken as a literal.</summary>
+        /// <summary>A left operand given as a token (a macro name).</summary>
+        public CCodeBinaryOperatorExpression(string left, CCodeBinaryOperatorType operatorType, ICCodeExpression right) : this(new CCodePrimitiveExpression(left), operatorType, right)
+        {
+        }
+
         public CCodeBinaryOperatorExpression(ICCodeExpression left, CCodeBinaryOperatorType operatorType, object right) : this(left, operatorType, CCodeExpression.From(right))
         {
         }

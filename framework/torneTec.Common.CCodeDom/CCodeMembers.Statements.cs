@@ -28,7 +28,7 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
     }
 
     /// <summary>The statements of one part of a C file or block.</summary>
-    public class CCodeStatementCollection : Collection<CCodeStatement>, ICCodeBlockStatementsSection
+    public class CCodeStatementCollection : Collection<CCodeStatement>, ICCodeBlockStatementsSection, ICCodeFunctionDeclarationsSection
     {
         private CCodeStatementCollection preStatements;
         private CCodeStatementCollection postStatements;
@@ -192,6 +192,10 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             Comment = comment;
         }
 
+        public CCodeDefineStatement(string name, object value, string comment) : this(name, CCodeExpression.From(value), comment)
+        {
+        }
+
         public string Name { get; set; }
 
         public ICCodeExpression Expression { get; set; }
@@ -314,6 +318,16 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         {
         }
 
+        public CCodeFunctionDefinitionStatement(string name, params CCodeVariableDeclarationStatement[] parameters) : this(new CCodeFunctionDeclarationStatement(name, parameters))
+        {
+        }
+
+        public CCodeTypeReference ReturnType
+        {
+            get => Declaration.ReturnType;
+            set => Declaration.ReturnType = value;
+        }
+
         public CCodeFunctionDeclarationStatement Declaration { get; }
 
         /// <summary>The local variables, written at the top of the body.</summary>
@@ -367,6 +381,17 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
         public CCodeFunctionInvokeStatement(string functionName, params ICCodeExpression[] parameters)
             : this(new CCodeVariableReferenceExpression(functionName), parameters)
+        {
+        }
+
+        /// <summary>A call made into a statement.</summary>
+        public CCodeFunctionInvokeStatement(CCodeFunctionInvokeExpression call) : this(call.Function, call.Parameters.ToArray())
+        {
+        }
+
+        /// <summary>A call whose arguments may be given as values (a string is written as it is).</summary>
+        public CCodeFunctionInvokeStatement(string functionName, params object[] parameters)
+            : this(new CCodeVariableReferenceExpression(functionName), (parameters ?? new object[0]).Select(CCodeExpression.From).ToArray())
         {
         }
 

@@ -116,6 +116,9 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
         public bool IsVolatile { get; set; }
 
+        /// <summary>The variable is a pointer to its type ("Type *name").</summary>
+        public bool IsPointer { get; set; }
+
         /// <summary>Written before the type (a storage or export macro).</summary>
         public string TypePrefix { get; set; }
 
@@ -137,7 +140,7 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
                 parts.Add("volatile");
             }
 
-            var type = Type.ToCode(settings);
+            var type = Type.ToCode(settings) + (IsPointer ? " *" : string.Empty);
             if (IsConst && Type.IsPointer)
             {
                 return string.Join(" ", parts.Concat(new[] { type.TrimEnd() + " const " + NameWithSizes(settings) }));
@@ -148,7 +151,7 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
                 parts.Add("const");
             }
 
-            parts.Add(Type.IsPointer ? type + NameWithSizes(settings) : type + " " + NameWithSizes(settings));
+            parts.Add(Type.IsPointer || IsPointer ? type + NameWithSizes(settings) : type + " " + NameWithSizes(settings));
             return string.Join(" ", parts);
         }
 
@@ -164,6 +167,12 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
         public CCodeVariableDefinitionStatement(CCodeTypeReference type, string name)
         {
             Declaration = new CCodeVariableDeclarationStatement(type, name);
+        }
+
+        /// <summary>The definition of a declared variable.</summary>
+        public CCodeVariableDefinitionStatement(CCodeVariableDeclarationStatement declaration)
+        {
+            Declaration = declaration;
         }
 
         public CCodeVariableDefinitionStatement(CCodeTypeReference type, string name, object initialValue) : this(type, name)
@@ -235,6 +244,9 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
 
         public bool IsStatic { get; set; }
 
+        /// <summary>Whether a header comment is wanted before the function; this writer writes none either way.</summary>
+        public bool EnableFunctionHeaderComment { get; set; } = true;
+
         /// <summary>What the returned value means, written with the definition.</summary>
         public string ReturnComment { get; set; }
 
@@ -278,6 +290,9 @@ namespace torneTec.Common.CCodeDom.CCodeMembers
             Type = type;
             Name = name;
         }
+
+        /// <summary>The type the declaration names.</summary>
+        public static explicit operator CCodeTypeReference(CCodeTypeDeclarationStatement declaration) => new CCodeTypeReference(declaration.Name);
 
         public CCodeTypeReference Type { get; set; }
 

@@ -23,7 +23,7 @@ namespace torneTec.Common.Configuration
         }
 
         /// <summary>Sets "key=value" in the "[section]" of an INI file, adding the section or key where missing.</summary>
-        private sealed class IniWriter : IWriteSettings
+        private sealed partial class IniWriter : IWriteSettings
         {
             private readonly string path;
 

@@ -36,7 +36,7 @@ namespace torneTec.Common.Configuration
         }
 
         /// <summary>Settings of an INI file: "[section]" lines and "key=value" lines.</summary>
-        private sealed class IniSettings : IReadSettings
+        private sealed partial class IniSettings : IReadSettings
         {
             private readonly Dictionary<string, string> values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 

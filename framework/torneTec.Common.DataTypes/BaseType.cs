@@ -29,5 +29,20 @@ namespace torneTec.Common.DataTypes
         BaseTypeUInt8Pointer, BaseTypeUInt16Pointer, BaseTypeUInt32Pointer, BaseTypeUInt64Pointer,
         BaseTypeFloatPointer, BaseTypeDoublePointer,
         Bit = 130, Bool, Char, WChar, Char16, Char32, SInt128, UInt128, Pointer, String, AsciiString, UnicodeString,
+
+        // The element types of the data of a signal stream (issue 108: the ECU port's captures switch on the *Type
+        // names, the MDF writing passes Float64/UInt64: one value, two names).
+        BoolType = Bool, FloatType = Float32, DoubleType = Float64, StringType = String,
+        Int8Type = Int8, Int16Type = Int16, Int32Type = Int32, Int64Type = Int64,
+        UInt8Type = UInt8, UInt16Type = UInt16, UInt32Type = UInt32, UInt64Type = UInt64,
+        FloatTypeArray = FLOAT_ARRAY, DoubleTypeArray = DOUBLE_ARRAY,
+        Int8TypeArray = SBYTE_ARRAY, Int16TypeArray = SSHORT_ARRAY, Int32TypeArray = SLONG_ARRAY, Int64TypeArray = SLONGLONG_ARRAY,
+        UInt8TypeArray = UBYTE_ARRAY, UInt16TypeArray = USHORT_ARRAY, UInt32TypeArray = ULONG_ARRAY, UInt64TypeArray = ULONGLONG_ARRAY,
+        BoolTypeArray = 200, StringTypeArray,
+
+        // The kinds of a signal stream's values the platform derives from a variable (issue 57, 207's VariableHelper).
+        Unknown = 210, DerivedSigned, SignedChar, UnsignedChar, SignedInt, UnsignedInt, SignedMultiWordInteger,
+        UnsignedMultiWordInteger, FloatingPoint, SignedIntRaster, UnsignedIntRaster, SignedMultiWordIntegerRaster,
+        UnsignedMultiWordIntegerRaster, FloatingPointRaster, OpaqueCopyable,
     }
 }

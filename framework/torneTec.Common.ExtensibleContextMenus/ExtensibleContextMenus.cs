@@ -13,6 +13,9 @@ namespace torneTec.Common.ExtensibleContextMenus
     public interface IExtensibleMenu
     {
         IExtensibleMenuItems Items { get; }
+
+        /// <summary>Shows the menu at the screen position (-1, -1: where the keyboard focus is), owned by the window (added by issue 92).</summary>
+        void Show(System.IntPtr ownerWindow, int x, int y);
     }
 
     /// <summary>The entries of a menu or submenu.</summary>
@@ -34,6 +37,19 @@ namespace torneTec.Common.ExtensibleContextMenus
         string CommandId { get; }
 
         bool Enabled { get; set; }
+
+        // Added by issue 92 (interpreter 016): a button that runs and updates itself.
+        bool IsEnabled { get; set; }
+
+        bool IsCheckable { get; set; }
+
+        bool IsChecked { get; set; }
+
+        /// <summary>Runs when the user picks the button (button, menu context).</summary>
+        System.Action<IExtensibleMenuButton, object> Execute { get; set; }
+
+        /// <summary>Runs before the menu shows, to set enabled and checked.</summary>
+        System.Action<IExtensibleMenuButton, object> UpdateState { get; set; }
     }
 
     /// <summary>The context-menu service of the frame: menus held as trees of entries.</summary>
@@ -50,6 +66,40 @@ namespace torneTec.Common.ExtensibleContextMenus
         public ExtensibleMenuItems Items { get; } = new ExtensibleMenuItems(null);
 
         IExtensibleMenuItems IExtensibleMenu.Items => Items;
+
+        public void Show(System.IntPtr ownerWindow, int x, int y)
+        {
+            var strip = new System.Windows.Forms.ContextMenuStrip();
+            Fill(strip.Items, Items);
+            var position = x == -1 && y == -1 ? System.Windows.Forms.Cursor.Position : new System.Drawing.Point(x, y);
+            strip.Show(position);
+        }
+
+        private static void Fill(System.Windows.Forms.ToolStripItemCollection target, ExtensibleMenuItems items)
+        {
+            foreach (ExtensibleMenuEntry entry in items)
+            {
+                if (entry.SeparatorBefore && target.Count > 0)
+                {
+                    target.Add(new System.Windows.Forms.ToolStripSeparator());
+                }
+
+                var item = new System.Windows.Forms.ToolStripMenuItem(entry.Caption);
+                if (entry.Items != null)
+                {
+                    Fill(item.DropDownItems, entry.Items);
+                }
+                else
+                {
+                    entry.UpdateState?.Invoke(entry, null);
+                    item.Enabled = entry.IsEnabled;
+                    item.Checked = entry.IsCheckable && entry.IsChecked;
+                    item.Click += (sender, e) => entry.Execute?.Invoke(entry, null);
+                }
+
+                target.Add(item);
+            }
+        }
     }
 
     /// <summary>One entry of a menu: a submenu (with <see cref="Items"/>) or a button.</summary>
@@ -60,6 +110,16 @@ namespace torneTec.Common.ExtensibleContextMenus
         public string CommandId { get; internal set; }
 
         public bool Enabled { get; set; } = true;
+
+        public bool IsEnabled { get => Enabled; set => Enabled = value; }
+
+        public bool IsCheckable { get; set; }
+
+        public bool IsChecked { get; set; }
+
+        public System.Action<IExtensibleMenuButton, object> Execute { get; set; }
+
+        public System.Action<IExtensibleMenuButton, object> UpdateState { get; set; }
 
         public bool SeparatorBefore { get; internal set; }
 

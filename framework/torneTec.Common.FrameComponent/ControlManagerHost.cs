@@ -57,7 +57,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>A context menu entry: a command, and whether a separator comes before it.</summary>
-    public class ContextMenuItem
+    public partial class ContextMenuItem
     {
         public ContextMenuItem(IFrameCommand command, bool beginGroup)
         {
@@ -71,7 +71,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>The entries of a context menu, in the order they were added.</summary>
-    public class ContextMenuItems : Collection<ContextMenuItem>, IMenuItems
+    public partial class ContextMenuItems : Collection<ContextMenuItem>, IMenuItems
     {
         public void AddCommand(IFrameCommand command, bool beginGroup)
         {

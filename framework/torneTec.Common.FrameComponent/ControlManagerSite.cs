@@ -3,8 +3,8 @@ using System;
 
 namespace torneTec.Common.FrameComponent
 {
-    /// <summary>The frame begins to shut down; a component may still save its settings.</summary>
-    public class ShutdownEventArgs : EventArgs
+    /// <summary>The frame begins to shut down; a component may still save its settings, or cancel the shutdown (Cancel, issue 105).</summary>
+    public class ShutdownEventArgs : System.ComponentModel.CancelEventArgs
     {
         public ShutdownEventArgs(bool isAutomationShutdown)
         {

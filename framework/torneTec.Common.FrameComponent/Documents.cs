@@ -23,6 +23,10 @@ namespace torneTec.Common.FrameComponent
         Save = Silent,
         SaveAs = ForceSaveAs,
         DontSave = DiscardChanges,
+
+        // The AutomationDesk user interface (153, issue 105): quit without saving, or as the application decides.
+        DoNotSave = DiscardChanges,
+        Indifferent = Interactive,
     }
 
     /// <summary>How sure a document type is that it can open a file; the frame opens it with the surest type.</summary>
@@ -72,7 +76,7 @@ namespace torneTec.Common.FrameComponent
     /// <summary>The menu items of a workbook tab's context menu.</summary>
     public partial interface IMenuItems
     {
-        void AddCommand(IFrameCommand command, bool beginGroup);
+        void AddCommand(IFrameCommand command, bool isSeparatorBefore);
     }
 
     /// <summary>The workbook tab of a document window.</summary>

@@ -10,7 +10,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>The frame's main window.</summary>
-    public interface IMainWindow
+    public partial interface IMainWindow
     {
         IRibbon Ribbon { get; }
     }
@@ -51,7 +51,7 @@ namespace torneTec.Common.FrameComponent
 /// </summary>
 public static class FrameApplicationExtensions
 {
-    extension(torneTec.Common.FrameComponent.IFrameApplication application)
+    extension(torneTec.Common.FrameComponent.IApplication application)
     {
         /// <summary>The application's main window; null for an application without one.</summary>
         public torneTec.Common.FrameComponent.IMainWindow MainWindow => (application as torneTec.Common.FrameComponent.IFrameApplicationWindows)?.MainWindow;

@@ -54,7 +54,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>The services of the application that components use.</summary>
-    public interface IApplicationServices
+    public partial interface IApplicationServices
     {
         /// <summary>Raises PageRequested when the options dialog opens; components add their pages.</summary>
         torneTec.Common.OptionsPages.IOptionsPageRequest OptionsPageRequest { get; }

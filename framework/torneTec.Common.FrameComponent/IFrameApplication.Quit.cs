@@ -1,7 +1,7 @@
 // Added by issue 34 (146): a component asks the application to quit.
 namespace torneTec.Common.FrameComponent
 {
-    public partial interface IFrameApplication
+    public partial interface IApplication
     {
         /// <summary>Asks the application to quit, saving as saveBehavior says; false with the reason when it does not quit.</summary>
         bool Quit(SaveBehavior saveBehavior, out string reason);

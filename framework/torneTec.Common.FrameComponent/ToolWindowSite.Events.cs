@@ -5,10 +5,10 @@ namespace torneTec.Common.FrameComponent
     public partial interface IToolWindowSite
     {
         /// <summary>The tool window became the active window (added by issue 32).</summary>
-        event EventHandler Activated;
+        event EventHandler<EventArgs> Activated;
 
         /// <summary>The tool window is about to lose the activation.</summary>
-        event EventHandler Deactivating;
+        event EventHandler<EventArgs> Deactivating;
 
         /// <summary>The frame is about to destroy the tool window.</summary>
         event EventHandler Destroying;

@@ -13,6 +13,9 @@ namespace torneTec.Common.FrameComponent
         WINDOW_STATE_FLOATING,
         WINDOW_STATE_TABBED,
         WINDOW_STATE_FULLSCREEN,
+
+        // Named by the AutomationDesk user interface (153, issue 105): its start page opens maximized.
+        Maximized = WINDOW_STATE_MAXIMIZED,
     }
 
     public enum MainWindowState

@@ -48,6 +48,11 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the GNSS device core (issue 93) beside Error and Fatal.
         CriticalError = CRITICAL,
+
+        // Named by the AutomationDesk user interface (153, issue 105): a message's starting severity and a note logged when
+        // the main window is brought to the front, each an information.
+        SUCCESS = Information,
+        Focus = Information,
     }
 
     /// <summary>
@@ -117,6 +122,9 @@ namespace torneTec.Common.MessageHandler
         OkOnly = OK,
         AllButtons = ModalYesNoCancel,
         NoDialog = LogFile,
+
+        // Named by the AutomationDesk user interface (153, issue 105): an OK box with a link to the help.
+        OK_help = OK | Shortcut,
     }
 
     /// <summary>

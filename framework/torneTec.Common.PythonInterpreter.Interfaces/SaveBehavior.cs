@@ -10,5 +10,8 @@ namespace torneTec.Common.PythonInterpreter
         DiscardChanges,
         Force,
         Discard,
+
+        // Saves the file and leaves the document modified (issue 92: the interpreter saves the script it is asked to run).
+        PreserveModifiedState,
     }
 }

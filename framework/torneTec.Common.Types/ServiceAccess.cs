@@ -21,6 +21,13 @@ namespace torneTec.Common.Types.Utilities
             }
         }
 
+        /// <summary>Registers an object handed over untyped as the service T (added by issue 105, 153); it must be a T.</summary>
+        public static void RegisterService<T>(object service)
+            where T : class
+        {
+            RegisterService<T>((T)service);
+        }
+
         public static void UnregisterService<T>()
             where T : class
         {

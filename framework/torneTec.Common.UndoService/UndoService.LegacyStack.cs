@@ -5,6 +5,9 @@ namespace torneTec.Common.UndoService
     {
         /// <summary>Makes the component's undo history the active one: the frame's Undo and Redo go to it until a stack is activated.</summary>
         void ActivateLegacyStack(IUndoUserCommands userCommands);
+
+        /// <summary>The component's undo history stops being the active one (issue 92: the interpreter window loses the focus).</summary>
+        void DeactivateLegacyStack(IUndoUserCommands userCommands);
     }
 
     public partial class UndoManager
@@ -15,6 +18,14 @@ namespace torneTec.Common.UndoService
         {
             this.ActiveStack = null;
             this.legacyStack = userCommands;
+        }
+
+        public void DeactivateLegacyStack(IUndoUserCommands userCommands)
+        {
+            if (ReferenceEquals(this.legacyStack, userCommands))
+            {
+                this.legacyStack = null;
+            }
         }
     }
 }

@@ -3,7 +3,7 @@ using System;
 using System.Linq;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using DataTypesBaseType = torneTec.Common.DataTypes.BaseType;
-using SignalStreamBaseType = torneTec.SignalStream.BaseType;
+using SignalStreamBaseType = torneTec.Common.DataTypes.BaseType;
 
 namespace torneTec.PlatformMeasurementCalibration.CrossCutting.VariableDescriptionModelHelper
 {

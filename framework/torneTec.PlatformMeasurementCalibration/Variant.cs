@@ -28,6 +28,20 @@ namespace torneTec.PlatformMeasurementCalibration.CrossCutting.Containers
 
         public Variant(string[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
 
+        public Variant(float[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
+
+        public Variant(int[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
+
+        public Variant(short[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
+
+        public Variant(sbyte[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
+
+        public Variant(uint[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
+
+        public Variant(ushort[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
+
+        public Variant(byte[] values, int firstDimension, int[] otherDimensions) : this((object)values, Dims(firstDimension, otherDimensions)) { }
+
         public bool IsArray => this.value is Array;
 
         /// <summary>The dimensions of an array (first, then the others); empty for a scalar.</summary>
@@ -59,6 +73,20 @@ namespace torneTec.PlatformMeasurementCalibration.CrossCutting.Containers
         public static explicit operator ReadOnlySpan<ulong>(Variant variant) => variant.Elements<ulong>();
 
         public static explicit operator ReadOnlySpan<double>(Variant variant) => variant.Elements<double>();
+
+        public static explicit operator ReadOnlySpan<float>(Variant variant) => variant.Elements<float>();
+
+        public static explicit operator ReadOnlySpan<int>(Variant variant) => variant.Elements<int>();
+
+        public static explicit operator ReadOnlySpan<short>(Variant variant) => variant.Elements<short>();
+
+        public static explicit operator ReadOnlySpan<sbyte>(Variant variant) => variant.Elements<sbyte>();
+
+        public static explicit operator ReadOnlySpan<uint>(Variant variant) => variant.Elements<uint>();
+
+        public static explicit operator ReadOnlySpan<ushort>(Variant variant) => variant.Elements<ushort>();
+
+        public static explicit operator ReadOnlySpan<byte>(Variant variant) => variant.Elements<byte>();
 
         public override string ToString() =>
             this.value is Array array

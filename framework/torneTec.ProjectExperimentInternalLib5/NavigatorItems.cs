@@ -150,11 +150,6 @@ namespace torneTec.ProjectExperimentInternalLib5
     {
     }
 
-    /// <summary>Whether the frame runs in operator mode (changes to the project are locked).</summary>
-    public partial interface IDSOperatorMode
-    {
-    }
-
     /// <summary>Where a navigator item lives.</summary>
     public enum ItemScope
     {

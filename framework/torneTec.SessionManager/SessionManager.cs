@@ -61,7 +61,7 @@ namespace torneTec.SessionManager
     /// Creates session managers over the installation registry of this machine. The registry is
     /// <see cref="Installations"/>: the sets installed here (none unless an installer added them).
     /// </summary>
-    public static class SessionManagerFactory
+    public static partial class SessionManagerFactory
     {
         public static List<InstallationSet> Installations { get; } = new List<InstallationSet>();
 
@@ -70,7 +70,7 @@ namespace torneTec.SessionManager
             return new SessionManager();
         }
 
-        private sealed class SessionManager : ISessionManager
+        private sealed partial class SessionManager : ISessionManager
         {
             private IInstallationSet[] sets = Array.Empty<IInstallationSet>();
 

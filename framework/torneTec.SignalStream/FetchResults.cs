@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.SignalStream.Interfaces;
+using BaseType = torneTec.Common.DataTypes.BaseType;
 
 namespace torneTec.SignalStream.Interfaces
 {

@@ -59,7 +59,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Base.Services.Options
     }
 }
 
-namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.Interfaces.SourceRepresentation.Enums
+namespace torneTec.TargetLink.AAR.AdapterGenerator.MessageService
 {
     /// <summary>Kind of the Data Dictionary object a generator message refers to.</summary>
     public enum MsgObjectKindEnum

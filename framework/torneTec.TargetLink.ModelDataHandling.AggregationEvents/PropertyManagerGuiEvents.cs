@@ -15,6 +15,20 @@ namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.Navigator.Sele
     public class ChosenHierarchyElement
     {
         public int PrimaryKey { get; set; }
+
+        /// <summary>The path of the element's parent in the model.</summary>
+        public string ParentPath { get; set; }
+
+        /// <summary>The id of the navigator node the element was chosen in.</summary>
+        public object NavigatorViewModelId { get; set; }
+
+        public VirtualizationType Type { get; set; } = VirtualizationType.Objects;
+    }
+
+    /// <summary>What a navigator node stands for: Objects are the model's own elements.</summary>
+    public enum VirtualizationType
+    {
+        Objects,
     }
 
     /// <summary>The navigator's selection: the chosen elements by primary key and where they hang.</summary>
@@ -27,6 +41,12 @@ namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.Navigator.Sele
         public string ReferencePath { get; set; }
 
         public int TopMostHierarchyElementPrimaryKey { get; set; }
+
+        /// <summary>The selection comes from a layout graph linked to the property view.</summary>
+        public bool IsLinkedChart { get; set; }
+
+        /// <summary>Called once the working pane shows the rows of this selection.</summary>
+        public System.Action FinishCallback { get; set; }
     }
 
     /// <summary>The user changed the selection in the navigator.</summary>
@@ -39,6 +59,24 @@ namespace torneTec.TargetLink.ModelDataHandling.AggregationEvents.Navigator.Tree
 {
     /// <summary>Data shown in the navigator tree changed (true: modified elements exist).</summary>
     public class NavigatorModifiedAggEvent : PubSubEvent<bool>
+    {
+    }
+
+    /// <summary>A node of the navigator tree.</summary>
+    public interface ITreeAspect
+    {
+        /// <summary>The node's name as the navigator sorts it.</summary>
+        string NormalizedName { get; }
+    }
+
+    /// <summary>The nodes the navigator tree holds now.</summary>
+    public class NavigatorTreeUpdatedData
+    {
+        public IEnumerable<ITreeAspect> TreeElements { get; set; } = new List<ITreeAspect>();
+    }
+
+    /// <summary>The navigator tree was rebuilt.</summary>
+    public class NavigatorTreeUpdatedAggEvent : PubSubEvent<NavigatorTreeUpdatedData>
     {
     }
 }

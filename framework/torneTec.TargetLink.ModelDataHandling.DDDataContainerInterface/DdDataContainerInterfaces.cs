@@ -207,6 +207,18 @@ namespace torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface.Selecti
             this.DdContextHandle = uint.MaxValue;
         }
 
+        /// <summary>A request for the objects of a kind below a path in a context (dynamicContext: the context is the property's dynamic one).</summary>
+        public DdDataRequest(string objectKind, string ddPath, uint ddContextHandle, bool dynamicContext, ReferenceSelectionKeywords referenceSelectionKeywords)
+        {
+            this.ObjectKind = objectKind;
+            this.DdPath = ddPath;
+            this.DdContextHandle = ddContextHandle;
+            this.DynamicContext = dynamicContext;
+            this.ReferenceSelectionKeywords = referenceSelectionKeywords;
+        }
+
+        public bool DynamicContext { get; set; }
+
         public DdDataRequest(IDdDataRequest ddDataRequest)
         {
             this.ObjectKind = ddDataRequest.ObjectKind;

@@ -8,10 +8,10 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCoreInterface
     /// <summary>The data model's side of a model element: its property values, their undo data and their exchange with MATLAB.</summary>
     public interface IModelElement : IVmModelElement
     {
-        string Name { get; }
+        new string Name { get; }
 
         /// <summary>Data whose load failed; it is fetched again.</summary>
-        bool Undefined { get; set; }
+        new bool Undefined { get; set; }
 
         bool AnyMessage { get; }
 

@@ -1,11 +1,43 @@
 using System.Collections.Generic;
+using System.ComponentModel;
+using torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface;
+using torneTec.TargetLink.ModelDataHandling.MessageService;
 
 namespace torneTec.TargetLink.ModelDataHandling.DataModelCoreViewModelInterface
 {
     /// <summary>The property data of one model element, addressed by the primary key of its hierarchy item.</summary>
-    public interface IModelElementPropertyContainer
+    public interface IModelElementPropertyContainer : INotifyPropertyChanged
     {
         int PrimaryKey { get; set; }
+
+        /// <summary>The properties by name (ModelElementPropertyKey names the fixed ones).</summary>
+        IDictionary<string, IModelElementProperty> Properties { get; }
+
+        /// <summary>A value of the container or of what it holds was changed and not yet applied.</summary>
+        bool Modified { get; }
+
+        /// <summary>One of the container's own property values was changed and not yet applied.</summary>
+        bool PropertyModified { get; }
+
+        /// <summary>The data could not be loaded.</summary>
+        bool Undefined { get; }
+
+        bool ReadOnly { get; }
+
+        /// <summary>The element lies in a locked library or referenced subsystem instance.</summary>
+        bool Locked { get; }
+
+        /// <summary>The worst status of the container and what it holds.</summary>
+        ModelElementDataErrorStatus ErrorStatus { get; }
+
+        /// <summary>The worst status of the container's own property values.</summary>
+        ModelElementDataErrorStatus PropertyErrorStatus { get; }
+
+        IEnumerable<IModelElementProperty> PropertiesWithSevereError { get; }
+
+        IEnumerable<IModelElementProperty> PropertiesWithNonSevereError { get; }
+
+        IEnumerable<IMessageData> ValidationMessageList { get; }
 
         /// <summary>The element's model uses another Data Dictionary project file than the one opened.</summary>
         bool WrongDdProjectFile { get; set; }
@@ -17,7 +49,21 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCoreViewModelInterface
     /// <summary>A model element as the Property Manager views show it.</summary>
     public interface IVmModelElement : IModelElementPropertyContainer
     {
-        bool Modified { get; set; }
+        string Name { get; }
+
+        string ModelElementTypeDescription { get; }
+
+        int NumberOfVariables { get; }
+
+        /// <summary>The variables of the element (each a grid row of its own).</summary>
+        IEnumerable<IModelElementPropertyContainer> ModelElementVariables { get; }
+
+        /// <summary>The properties of the element and its variables with a severe error.</summary>
+        IEnumerable<IModelElementProperty> AllPropertiesWithSevereError { get; }
+
+        IEnumerable<IModelElementProperty> AllPropertiesWithNonSevereError { get; }
+
+        new bool Modified { get; set; }
 
         bool AnyError { get; }
 
@@ -32,7 +78,7 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCoreViewModelInterface
         /// <summary>The element sets the code generation mode itself (it does not take its model's).</summary>
         bool DefinesCodeGenerationMode { get; }
 
-        string CurrentCodeGenerationMode { get; set; }
+        int CurrentCodeGenerationMode { get; set; }
 
         string CodeGenerationTarget { get; set; }
 
@@ -55,11 +101,99 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCoreViewModelInterface
     }
 
     /// <summary>One property of a model element.</summary>
-    public interface IModelElementProperty
+    public interface IModelElementProperty : INotifyPropertyChanged
     {
         IModelElementPropertyAttributes Attributes { get; }
 
         object Value { get; }
+
+        bool SetPropertyValue(IModelElementPropertyAttributes propertyAttributes, object propertyValue);
+
+        bool SetToDefault();
+
+        void ClearReadWriteMessageList();
+
+        bool BelongsToModelElementVariable { get; }
+
+        bool LessThanTwoEnumValuesAvailable { get; }
+
+        string DescriptionOfModelElement { get; }
+
+        string DisplayName { get; }
+
+        string MappedPropertyName { get; }
+
+        string DataDictionaryInformation { get; }
+
+        string[] EnumStrings { get; }
+
+        string GetEnumValueDescription(string enumValue);
+
+        string ErrorMessage { get; }
+
+        string AccessMessage { get; }
+
+        string ContextRequirementsMessage { get; }
+
+        bool OriginatesFromDataDictionary { get; }
+
+        bool DdError { get; }
+
+        ModelElementDataErrorStatus ErrorStatus { get; }
+
+        ILinkedMessageParameter LinkToModelElement { get; }
+
+        string NamePath { get; }
+
+        ILinkedMessageParameter LinkToDdObject { get; }
+
+        bool Exists { get; }
+
+        IEnumerable<IMessageData> MatlabReadWriteMessageList { get; }
+
+        IEnumerable<IMessageData> ValidationMessageList { get; }
+
+        bool Modified { get; }
+
+        bool NeverSave { get; }
+
+        string Name { get; }
+
+        string DdRefObjectKind { get; }
+
+        bool DynamicContext { get; }
+
+        uint DdContextObject { get; }
+
+        uint DdObject { get; }
+
+        string PlaceHolderForEmpty { get; }
+
+        ReferenceSelectionKeywords ReferenceSelectionKeywords { get; }
+
+        bool ReadOnly { get; }
+
+        string StringValue { get; set; }
+
+        int? IntValue { get; set; }
+
+        double? DoubleValue { get; set; }
+
+        bool? BoolValue { get; set; }
+
+        IList<IModelElementPropertyContainer> ListValue { get; set; }
+
+        IEnumerable<ICommonPropertyAttributes> ListOfProperties { get; }
+
+        double[,] ParsedDoubleValue { get; set; }
+
+        string TlApiName { get; }
+
+        string TlApiDisplayName { get; }
+
+        bool Visible { get; }
+
+        bool Undefined { get; }
     }
 
     /// <summary>What describes a property independently of the element that holds it.</summary>

@@ -63,14 +63,14 @@ namespace torneTec.TargetLink.ModelDataHandling.Services
             Action<TVm> initializeViewModel, Action<Window> initializeDialogWindow, string helpId);
 
         bool? ShowDialog<TControl, TVm>(string title, IEnumerable<IUICommand> dialogCommands, TVm viewModel,
-            Action<TVm> initializeViewModel, string helpId)
+            Action<TVm> initializeViewModel, string helpTopic)
             where TControl : FrameworkElement, new();
 
         ICloseToken ShowDialogNonModal<TVm>(string title, FrameworkElement control, IEnumerable<IUICommand> dialogCommands,
             Action<TVm> initializeViewModel, Action<Window> initializeDialogWindow, string helpId);
 
         ICloseToken ShowDialogNonModal<TControl, TVm>(string title, IEnumerable<IUICommand> dialogCommands, TVm viewModel,
-            Action<TVm> initializeViewModel, string helpId)
+            Action<TVm> initializeViewModel, string helpTopic)
             where TControl : FrameworkElement, new();
 
         /// <summary>

@@ -33,6 +33,9 @@ namespace torneTec.TargetLink.ModelDataHandling.MessageService
     /// </summary>
     public interface IMessageData
     {
+        /// <summary>Tells this message from every other (links to a message name it).</summary>
+        System.Guid Id { get; }
+
         int MessageNumber { get; }
 
         MessageType MessageType { get; }
@@ -88,6 +91,8 @@ namespace torneTec.TargetLink.ModelDataHandling.MessageService.DataContainers
             this.Shortname = shortname;
             this.SubModuleNumber = subModuleNumber;
         }
+
+        public System.Guid Id { get; } = System.Guid.NewGuid();
 
         public int MessageNumber { get; }
 

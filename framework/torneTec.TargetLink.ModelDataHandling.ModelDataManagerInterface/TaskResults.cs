@@ -74,6 +74,8 @@ namespace torneTec.TargetLink.ModelDataHandling.ModelDataManagerInterface.TaskRe
 
     public interface IUndoModelElementDataResult : IApplyModelElementDataResult
     {
+        /// <summary>The elements whose variables were added or removed by the undo (their rows are rebuilt).</summary>
+        ICollection<IVmModelElement> ModelElementsWithModifiedVariables { get; }
     }
 
     public interface IProcessOneModelElementResult : ITaskResult

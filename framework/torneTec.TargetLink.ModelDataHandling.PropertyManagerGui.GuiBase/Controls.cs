@@ -9,7 +9,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.GuiBase.Base.
     /// <summary>A tooltip the user can hover and click: opened at a placement target.</summary>
     public interface IInteractiveTooltip
     {
-        UIElement PlacementTarget { get; set; }
+        IInputElement PlacementTarget { get; set; }
 
         bool IsOpen { get; set; }
 
@@ -22,6 +22,11 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.GuiBase.Base
     /// <summary>The interactive tooltip: a popup that stays open while hovered.</summary>
     public class InteractiveTooltip : Popup, IInteractiveTooltip
     {
+        IInputElement IInteractiveTooltip.PlacementTarget
+        {
+            get => PlacementTarget;
+            set => PlacementTarget = value as UIElement;
+        }
     }
 }
 

@@ -11,5 +11,18 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.GuiBase.Base
         {
             this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
+
+        /// <summary>Stores the value and tells the bindings, when it differs from the stored one.</summary>
+        protected bool SetValue<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(field, value))
+            {
+                return false;
+            }
+
+            field = value;
+            OnPropertyChangedEvent(propertyName);
+            return true;
+        }
     }
 }

@@ -109,7 +109,7 @@ namespace torneTec.Veos.Libraries.BuilderCore.Helpers
 namespace torneTec.Veos.Libraries.BuilderCore.Messages
 {
     /// <summary>A message of a builder part, submitted to the message handler of VEOS.</summary>
-    public abstract class RawBuilderMessage : VeosMessage
+    public abstract class RawBuilderMessage : VeosBaseMessage
     {
         protected RawBuilderMessage(Severity severity) : base(severity)
         {
@@ -122,5 +122,26 @@ namespace torneTec.Veos.Libraries.BuilderCore
     public static class CIdentifierExtensions
     {
         public static string ConvertToCIdentifier(this string name, bool toUpper) => BuilderCore.ConvertToCIdentifier(name, toUpper);
+    }
+}
+
+namespace torneTec.Veos.Libraries.BuilderCore.Helpers
+{
+    using System;
+
+    public static class PrimitiveTypeConverter
+    {
+        /// <summary>
+        /// A value as UInt32: out of range, an OverflowException naming the value when <paramref name="throwOnOverflow"/>
+        /// is set, else the nearest bound.
+        /// </summary>
+        public static uint ConvertToUInt32(double value, string valueDescription, bool throwOnOverflow)
+        {
+            if (value >= 0 && value <= uint.MaxValue)
+                return Convert.ToUInt32(value);
+            if (throwOnOverflow)
+                throw new OverflowException($"The {valueDescription} ({value}) is outside the range of UInt32.");
+            return value < 0 ? 0u : uint.MaxValue;
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase.Utilities.CCodeDom
     public static class ObjectExtensions
     {
         /// <summary>A value as a C expression: strings as they are (macro names, literals), numbers in invariant culture.</summary>
-        public static ICCodeExpression ToCodeExpression<T>(this T value, string comment = null)
+        public static CCodeExpression ToCodeExpression<T>(this T value, string comment = null)
         {
             return new CCodePrimitiveExpression(value) { Comment = comment };
         }

@@ -34,7 +34,7 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase
             Properties = properties ?? throw new ArgumentNullException(nameof(properties));
         }
 
-        public string Name => GetType().GetCustomAttribute<CodeGenerationProviderAttribute>()?.Name ?? GetType().Name;
+        public string Name => GetType().GetCustomAttributes<CodeGenerationProviderAttribute>().FirstOrDefault()?.Name ?? GetType().Name;
 
         public string UniqueIdentifier => Properties.UniqueTargetSoftwareConfigurationId;
 
@@ -140,6 +140,24 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase
             file.Path = Path.Combine(targetDirectory ?? Directory.GetCurrentDirectory(), file.Name);
             file.Save();
             generatedFiles?.Add(new CodeFileDescriptor(file.Path, file.FileFormat));
+        }
+
+        /// <summary>Writes a C file of the generator's own into the target directory when generate is set and lists it, and the files it depends on, in the result.</summary>
+        protected void Save(torneTec.Common.CCodeDom.CCodeFile file, IEnumerable<ICodeFile> dependentFiles, bool generate)
+        {
+            if (!generate || file == null)
+            {
+                return;
+            }
+
+            var directory = targetDirectory ?? Directory.GetCurrentDirectory();
+            file.Save(directory);
+            var format = file is torneTec.Common.CCodeDom.CCodeHeaderFile ? CodeFileFormat.CHeader : CodeFileFormat.CSource;
+            generatedFiles?.Add(new CodeFileDescriptor(Path.Combine(directory, file.FileName), format));
+            foreach (var dependentFile in dependentFiles)
+            {
+                generatedFiles?.Add(new CodeFileDescriptor(dependentFile.Path, dependentFile.FileFormat));
+            }
         }
 
         protected abstract TModuleView CreateModuleViewInternal();

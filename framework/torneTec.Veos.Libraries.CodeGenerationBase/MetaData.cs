@@ -82,7 +82,11 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase.MetaData
                 foreach (var provider in type.GetCustomAttributes<CodeGenerationProviderAttribute>())
                 {
                     var id = UniqueIdentifierAttribute.GetUniqueIdentifier(provider.TargetSoftwareType);
-                    if (configuration.GetConfigurationByUniqueIdentifier<ITargetSoftwareConfiguration>(id) == null)
+                    // A module interface (e.g. an Os revision) carries no identifier: its provider applies where a
+                    // module configuration of the build holds such a module.
+                    if (id.Length == 0
+                        ? !configuration.TargetSoftwareConfigurations.OfType<torneTec.Veos.Libraries.TargetSwServices.Interfaces.IQueryableModuleConfiguration>().Any(m => m.ContainsModule(provider.TargetSoftwareType))
+                        : configuration.GetConfigurationByUniqueIdentifier<ITargetSoftwareConfiguration>(id) == null)
                     {
                         continue;
                     }

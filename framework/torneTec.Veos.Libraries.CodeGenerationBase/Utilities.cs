@@ -55,7 +55,7 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase.Utilities
 
 namespace torneTec.Veos.Libraries.CodeGenerationBase.Utilities.CCodeDom
 {
-    public static class CCodeDomExtensions
+    public static partial class CCodeDomExtensions
     {
         /// <summary>Adds "#define name value" with its comment to the defines of a file.</summary>
         public static CCodeDefineStatement AddDefine<T>(this CCodeFile file, string name, T value, string comment = null)

@@ -56,7 +56,7 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
     /// Forwards messages to the message handler and keeps them in order. An error opens a context: the messages
     /// after it belong to it (as its details) until <see cref="RemoveContext"/>.
     /// </summary>
-    public class VeosMessageForwarder
+    public partial class VeosMessageForwarder
     {
         private readonly List<ForwardedMessage> messages = new List<ForwardedMessage>();
         private ForwardedMessage context;
@@ -96,7 +96,11 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
 
         public void RemoveContext()
         {
-            lock (messages) { context = null; }
+            lock (messages)
+            {
+                context?.Message.CloseContext();
+                context = null;
+            }
         }
 
         public void Clear()

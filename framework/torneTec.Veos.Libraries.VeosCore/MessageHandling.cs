@@ -51,7 +51,7 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
     }
 
     /// <summary>A message of VEOS, identified by module and code, carrying its parameters; Submit hands it to the message handler.</summary>
-    public abstract class VeosMessage : IVeosSubmittedMessage
+    public abstract class VeosMessage : Specialized.IVeosMessage
     {
         private readonly List<string> parameters = new List<string>();
 
@@ -88,7 +88,9 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
             parameters.Add(Convert.ToString(parameter, CultureInfo.InvariantCulture));
         }
 
-        public IVeosSubmittedMessage Submit()
+        public string MessageText => Text;
+
+        public Specialized.IVeosMessage Submit()
         {
             MessageHandler.Submit(this);
             return this;

@@ -1,6 +1,7 @@
 // Added by issue 57 (ECU port 207): the scaling (conversion) descriptions of MDF channels.
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.XIL.Testbench.Common.MdfFileAccess.Enums;
 using torneTec.XIL.Testbench.Common.MdfFileAccess.Interfaces.Scalings;
 
 namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Interfaces.Scalings
@@ -8,7 +9,10 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Interfaces.Scalings
     /// <summary>The conversion of an MDF channel: its number, name and description.</summary>
     public interface IScalingInformation
     {
-        int Id { get; }
+        /// <summary>The number of the conversion in the file; signals name their conversion by it.</summary>
+        ulong Index { get; }
+
+        torneTec.XIL.Testbench.Common.MdfFileAccess.Enums.ScalingType Type { get; }
 
         string Name { get; }
 
@@ -38,14 +42,16 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
 {
     public abstract class ScalingInformation : IScalingInformation
     {
-        protected ScalingInformation(int id, string name, string description)
+        protected ScalingInformation(ulong index, string name, string description)
         {
-            this.Id = id;
+            this.Index = index;
             this.Name = name;
             this.Description = description;
         }
 
-        public int Id { get; }
+        public ulong Index { get; set; }
+
+        public abstract torneTec.XIL.Testbench.Common.MdfFileAccess.Enums.ScalingType Type { get; }
 
         public string Name { get; }
 
@@ -58,7 +64,9 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
     /// <summary>A text formula in x.</summary>
     public class FormulaScaling : ScalingInformation
     {
-        public FormulaScaling(int id, string name, string description, string formula) : base(id, name, description)
+        public override ScalingType Type => ScalingType.Formula;
+
+        public FormulaScaling(ulong id, string name, string description, string formula) : base(id, name, description)
         {
             this.Formula = formula;
         }
@@ -82,7 +90,9 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
     /// <summary>A value table whose physical value is interpolated between its entries.</summary>
     public class ValueTableInterpolation : ScalingInformation
     {
-        public ValueTableInterpolation(int id, string name, string description, IEnumerable<IValueTableEntry> entries) : base(id, name, description)
+        public override ScalingType Type => ScalingType.ValueTableInterpolation;
+
+        public ValueTableInterpolation(ulong id, string name, string description, IEnumerable<IValueTableEntry> entries) : base(id, name, description)
         {
             this.Entries = entries.ToList();
         }
@@ -93,7 +103,9 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
     /// <summary>A value table whose physical value is the one of the matching entry.</summary>
     public class ValueTableNoInterpolation : ScalingInformation
     {
-        public ValueTableNoInterpolation(int id, string name, string description, IEnumerable<IValueTableEntry> entries) : base(id, name, description)
+        public override ScalingType Type => ScalingType.ValueTableNoInterpolation;
+
+        public ValueTableNoInterpolation(ulong id, string name, string description, IEnumerable<IValueTableEntry> entries) : base(id, name, description)
         {
             this.Entries = entries.ToList();
         }
@@ -120,11 +132,76 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
     /// <summary>Texts for raw value ranges.</summary>
     public class VerbalTableRangeScaling : ScalingInformation
     {
-        public VerbalTableRangeScaling(int id, string name, string description, IEnumerable<IVerbalTableRangeEntry> entries) : base(id, name, description)
+        public override ScalingType Type => ScalingType.VerbalTableRange;
+
+        public VerbalTableRangeScaling(ulong id, string name, string description, IEnumerable<IVerbalTableRangeEntry> entries) : base(id, name, description)
         {
             this.Entries = entries.ToList();
         }
 
         public IReadOnlyList<IVerbalTableRangeEntry> Entries { get; }
+    }
+}
+
+namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Enums
+{
+    /// <summary>The kind of a conversion (issue 108).</summary>
+    public enum ScalingType
+    {
+        Linear,
+        RationalFunction,
+        Formula,
+        VerbalTable,
+        VerbalTableRange,
+        ValueTableInterpolation,
+        ValueTableNoInterpolation,
+    }
+}
+
+namespace torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings
+{
+    using System.Collections.Generic;
+    using torneTec.XIL.Testbench.Common.MdfFileAccess.Enums;
+
+    /// <summary>physical = factor * raw + offset (issue 108).</summary>
+    public class LinearScaling : ScalingInformation
+    {
+        public LinearScaling(ulong index, string name, string description, double factor, double offset) : base(index, name, description)
+        {
+            this.Factor = factor;
+            this.Offset = offset;
+        }
+
+        public override ScalingType Type => ScalingType.Linear;
+
+        public double Factor { get; }
+
+        public double Offset { get; }
+    }
+
+    /// <summary>physical = (P1 x² + P2 x + P3) / (P4 x² + P5 x + P6) with x the raw value; the six coefficients P1..P6 in order (issue 108).</summary>
+    public class RationalFunctionScaling : ScalingInformation
+    {
+        public RationalFunctionScaling(ulong index, string name, string description, double[] coefficients) : base(index, name, description)
+        {
+            this.Coefficients = coefficients;
+        }
+
+        public override ScalingType Type => ScalingType.RationalFunction;
+
+        public double[] Coefficients { get; }
+    }
+
+    /// <summary>A text for each raw value (issue 108).</summary>
+    public class VerbalTableScaling : ScalingInformation
+    {
+        public VerbalTableScaling(ulong index, string name, string description, IDictionary<double, string> entries) : base(index, name, description)
+        {
+            this.Entries = new Dictionary<double, string>(entries);
+        }
+
+        public override ScalingType Type => ScalingType.VerbalTable;
+
+        public IReadOnlyDictionary<double, string> Entries { get; }
     }
 }

@@ -54,20 +54,24 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo.CompuMethod
 
         public IReadOnlyList<double> Denominator { get; }
 
+        // Issue 108: the MDF writing reads the coefficients under these names.
+        public IReadOnlyList<double> NumeratorCoefficients => this.Numerator;
+
+        public IReadOnlyList<double> DenominatorCoefficients => this.Denominator;
+
         public override CompuMethodCategory Category => CompuMethodCategory.RationalFunction;
     }
 
     /// <summary>A text formula in x.</summary>
-    public class FormulaCompuMethod : CompuMethod
+    /// <summary>A text formula: a custom computation method (issue 108: the MDF writing finds formulas among the custom ones).</summary>
+    public class FormulaCompuMethod : CustomCompuMethod
     {
-        public FormulaCompuMethod(string formula)
+        public FormulaCompuMethod(string formula) : base(formula)
         {
             this.Formula = formula;
         }
 
         public string Formula { get; }
-
-        public override CompuMethodCategory Category => CompuMethodCategory.Formula;
     }
 
     public class TextTableEntry : ITexttableEntry
@@ -81,6 +85,11 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo.CompuMethod
         public long Value { get; }
 
         public string Text { get; }
+
+        // Issue 108: the MDF writing reads the entry under these names.
+        public long NumericalValue => this.Value;
+
+        public string TextValue => this.Text;
     }
 
     /// <summary>Texts for raw values.</summary>
@@ -92,6 +101,8 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo.CompuMethod
         }
 
         public IReadOnlyList<ITexttableEntry> Entries { get; }
+
+        public IReadOnlyList<ITexttableEntry> TexttableEntries => this.Entries;
 
         public override CompuMethodCategory Category => CompuMethodCategory.Texttable;
     }

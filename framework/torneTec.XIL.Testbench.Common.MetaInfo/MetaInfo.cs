@@ -1,29 +1,16 @@
 // Added by issue 57 (ECU port 207): what a port tells about a variable.
+using System;
 using System.Collections.Generic;
 using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo;
 using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.CompuMethod;
 using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum;
 using ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum;
 using ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum;
+using torneTec.XIL.Testbench.Common.Enums;
 
 namespace torneTec.XIL.Testbench.Common.MetaInfo
 {
     /// <summary>The type a platform stores a variable's elements in.</summary>
-    public enum PlatformDataType
-    {
-        Int8,
-        Int16,
-        Int32,
-        Int64,
-        UInt8,
-        UInt16,
-        UInt32,
-        UInt64,
-        Single,
-        Double,
-        String,
-    }
-
     /// <summary>The vendor's variable info: the ASAM one.</summary>
     public interface IVariableInfo : ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.IVariableInfo
     {
@@ -49,7 +36,7 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo
 
         public PrimitiveDataType PrimitiveDataTypePhysical { get; set; }
 
-        public IList<ValueRepresentation> AvailableRepresentations { get; } = new List<ValueRepresentation>();
+        public IList<ValueRepresentation> AvailableRepresentations { get; set; } = new List<ValueRepresentation>();
 
         public ValueRepresentation PreferredValueRepresentation { get; set; }
 
@@ -77,6 +64,63 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo
         public string ChannelPath { get; set; }
 
         public string ChannelSource { get; set; }
+
+        /// <summary>The data type in the given representation (issue 108): raw gives the source element types, the
+        /// others the converted ones; the platform data type is the one the ECU holds (a file keeps it with the scaling).</summary>
+        public IDataTypeInfo GetDataTypeInfo(ValueRepresentation valueRepresentation)
+        {
+            var converted = valueRepresentation != ValueRepresentation.Raw;
+            var elementType = converted ? this.PrimitiveDataTypePhysical : this.PrimitiveDataTypeRaw;
+            var axes = new Dictionary<Dimension, PrimitiveDataType>();
+            if (this.XAxis != null)
+            {
+                axes[Dimension.X] = converted ? this.XAxis.ElementTypeConverted : this.XAxis.ElementTypeSource;
+            }
+
+            if (this.YAxis != null)
+            {
+                axes[Dimension.Y] = converted ? this.YAxis.ElementTypeConverted : this.YAxis.ElementTypeSource;
+            }
+
+            return new DataTypeInfo(this.ContainerDataType, elementType, this.PlatformDataType, axes);
+        }
+
+        /// <summary>The element counts: none for a scalar, one per dimension otherwise (issue 108).</summary>
+        public int[] GetDimensions()
+        {
+            switch (this.ContainerDataType)
+            {
+                case ContainerDataType.Scalar:
+                    return new int[0];
+                case ContainerDataType.Matrix:
+                    return new[] { (int)Math.Max(1UL, this.XSize), (int)Math.Max(1UL, this.YSize) };
+                default:
+                    return new[] { (int)Math.Max(1UL, this.XSize) };
+            }
+        }
+    }
+
+    /// <summary>A variable's data type in one representation (issue 108).</summary>
+    public class DataTypeInfo : IDataTypeInfo
+    {
+        private readonly IDictionary<Dimension, PrimitiveDataType> axisElementTypes;
+
+        public DataTypeInfo(ContainerDataType containerType, PrimitiveDataType elementType, PlatformDataType platformDataType, IDictionary<Dimension, PrimitiveDataType> axisElementTypes)
+        {
+            this.ContainerType = containerType;
+            this.ElementType = elementType;
+            this.PlatformDataType = platformDataType;
+            this.axisElementTypes = axisElementTypes;
+        }
+
+        public ContainerDataType ContainerType { get; }
+
+        public PrimitiveDataType ElementType { get; }
+
+        public PlatformDataType PlatformDataType { get; }
+
+        public PrimitiveDataType GetAxisElementType(Dimension dimension) =>
+            this.axisElementTypes.TryGetValue(dimension, out var type) ? type : throw new ArgumentOutOfRangeException(nameof(dimension), dimension, "The variable has no such axis.");
     }
 
     /// <summary>An axis of a curve or map: its number of points and element types.</summary>
@@ -99,6 +143,9 @@ namespace torneTec.XIL.Testbench.Common.MetaInfo
         }
 
         public string Unit { get; }
+
+        /// <summary>The unit of the elements (issue 108: the MDF writing reads it under this name).</summary>
+        public string ElementUnit => this.Unit;
 
         public IReadOnlyDictionary<Dimension, string> AxisUnits { get; }
     }

@@ -15,6 +15,11 @@ namespace torneTec.XIL.Testbench.EESPort.Interfaces.Extended
         IDSEESPortConfig CreateConfiguration();
     }
 
+    /// <summary>The port configuration of the torneTec implementation is the ASAM port configuration its port configures with.</summary>
+    public partial interface IDSEESPortConfig : IEESPortConfig
+    {
+    }
+
     public partial interface IDSSignals
     {
         /// <summary>Removes the signal with this mapping name; false when there is none.</summary>

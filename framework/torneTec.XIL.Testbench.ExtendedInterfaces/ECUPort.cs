@@ -48,6 +48,9 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces.Enums
         Connected,
         Measuring,
 
+        // Issue 108: the captures check for Running where the port sets Measuring (one value, two names).
+        Running = Measuring,
+
         // The states the XIL Testbench Server's mock ECU port (160) reports.
         Stopped,
         Halted,

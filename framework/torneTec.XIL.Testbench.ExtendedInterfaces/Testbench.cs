@@ -18,7 +18,17 @@ namespace torneTec.XIL.Testbench.ExtendedInterfaces.Testbench
 namespace torneTec.XIL.Testbench.ECUPort.Interfaces
 {
     /// <summary>The vendor's ECU port (measurement and calibration of an ECU).</summary>
-    public interface IECUPort : ASAM.XIL.Interfaces.Testbench.IPort { }
+    public interface IECUPort : ASAM.XIL.Interfaces.Testbench.IPort
+    {
+        // Issue 108: what the ECU port's captures and CDFX download call on it.
+        torneTec.XIL.Testbench.ECUPort.Interfaces.Enums.ECUPortMeasurementState MeasurementState { get; }
+
+        IECUPortVariableInfo GetVariableInfo(string variableName);
+
+        bool IsWriteable(string variableName);
+
+        void Write(string variableName, ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IBaseValue value);
+    }
 
     public interface IECUPortConfig : ASAM.XIL.Interfaces.Testbench.IPortConfig { }
 

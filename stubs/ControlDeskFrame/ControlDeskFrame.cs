@@ -17,6 +17,35 @@ namespace ControlDeskFrame.Stub
 
         public event EventHandler<PageRequestedEventArgs> PageRequested;
 
+        /// <summary>Raised when the application is handed a new command line (issue 92).</summary>
+        public event EventHandler<CommandLineReceivedEventArgs> CommandLineReceived;
+
+        public event EventHandler IsVisibleChanged;
+
+        private bool isVisible = true;
+
+        public string ReleaseName => "stand-in";
+
+        /// <summary>The arguments the application was started with (set before Start).</summary>
+        public string[] CommandLineArguments { get; set; } = new string[0];
+
+        /// <summary>The frame's context menus (the framework's).</summary>
+        public torneTec.Common.ExtensibleContextMenus.IExtensibleContextMenuService ContextMenuService { get; } = new torneTec.Common.ExtensibleContextMenus.ExtensibleContextMenuService();
+
+        /// <summary>Whether the main window is shown; a change is told to the components.</summary>
+        public bool IsVisible
+        {
+            get => isVisible;
+            set
+            {
+                isVisible = value;
+                IsVisibleChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>The application is started again with a command line: the running instance receives it.</summary>
+        public void ReceiveCommandLine(params string[] arguments) => CommandLineReceived?.Invoke(this, new CommandLineReceivedEventArgs(arguments));
+
         public string Version => "stand-in";
 
         public string Name => "ControlDesk";
@@ -101,6 +130,7 @@ namespace ControlDeskFrame.Stub
             sites.ForEach(s => s.RaiseCreateUserInterface());
             sites.ForEach(s => s.Raise(nameof(ComponentSite.FinalizeInitialization)));
             sites.ForEach(s => s.Raise(nameof(ComponentSite.StartupCompleted)));
+            sites.ForEach(s => s.Raise(nameof(ComponentSite.Running)));
         }
 
         /// <summary>How the last Quit a component asked for saves (null: no quit was asked for).</summary>
@@ -165,6 +195,8 @@ namespace ControlDeskFrame.Stub
 
             public event EventHandler<EventArgs> StartupCompleted;
 
+            public event EventHandler<EventArgs> Running;
+
             public event EventHandler<EventArgs> RemoveComponentConnections;
 
             public event EventHandler<EventArgs> RemoveUserInterface;
@@ -174,6 +206,11 @@ namespace ControlDeskFrame.Stub
             public event EventHandler<EventArgs> FinalizeInitialization;
 
             public event EventHandler<ShutdownEventArgs> ShutdownRequest;
+
+            // The removal of the non-persistent user interface and the frame's edit commands (added by issue 105, 153).
+            public event EventHandler<EventArgs> RemoveNonPersistentUserInterface;
+
+            public IPredefinedFrameCommands PredefinedCommands => new PredefinedFrameCommands(GetCommand);
 
             // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
             event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
@@ -207,6 +244,7 @@ namespace ControlDeskFrame.Stub
                     nameof(ConnectToOtherComponents) => ConnectToOtherComponents,
                     nameof(FinalizeInitialization) => FinalizeInitialization,
                     nameof(StartupCompleted) => StartupCompleted,
+                    nameof(Running) => Running,
                     nameof(RemoveComponentConnections) => RemoveComponentConnections,
                     _ => Disconnect,
                 };
@@ -262,6 +300,11 @@ namespace ControlDeskFrame.Stub
 
         public string ID { get; }
 
+        /// <summary>Raised before a file is opened, with the settings its window will get (issue 92).</summary>
+        public event EventHandler<OpeningDocumentFileEventArgs> OpeningDocumentFile;
+
+        public IFrameCommand NewCommand => commands.GetCommand(ID + ".Command.New");
+
         public CreateDocumentWindowCallback CreateDocumentWindow { get; set; }
 
         public TestFileTypeCallback TestFileType { get; set; }
@@ -290,6 +333,8 @@ namespace ControlDeskFrame.Stub
 
         public bool CanBeOpened { get; set; } = true;
 
+        public bool CanBeClosed { get; set; } = true;
+
         public IDocumentWindow NewDocument(object settings) => NewDocument();
 
         /// <summary>Opens a window on a file (issue 34, 164): the window reads it; null where it cannot.</summary>
@@ -306,12 +351,50 @@ namespace ControlDeskFrame.Stub
             return site.Window;
         }
 
+        /// <summary>Opens a file in a window with the settings the type's handlers give it; null when the window cannot read it.</summary>
+        public IDocumentWindow OpenDocument(string fileName, bool activate, DocumentWindowSettings windowSettings)
+        {
+            DocumentWindowSite open = frame.DocumentWindows.FirstOrDefault(d => string.Equals(d.FileName, fileName, StringComparison.OrdinalIgnoreCase));
+            if (open != null)
+            {
+                open.Activate();
+                return open.Window;
+            }
+
+            windowSettings = windowSettings ?? new DocumentWindowSettings();
+            OpeningDocumentFile?.Invoke(this, new OpeningDocumentFileEventArgs(fileName, windowSettings));
+
+            // The window reads its file before it is loaded and shown.
+            IDocumentWindow window = CreateDocumentWindow();
+            var site = new DocumentWindowSite(frame, commands, window) { Caption = UnsavedDocumentTitle, Settings = windowSettings };
+            frame.DocumentWindows.Add(site);
+            window.SetSite(site);
+            if (!window.ReadDocumentFile(fileName))
+            {
+                site.DestroyWindow();
+                return null;
+            }
+
+            site.FileName = fileName;
+            site.RaiseLoaded();
+            if (activate)
+            {
+                site.Activate();
+            }
+
+            return window;
+        }
+
+        public IEnumerable<IDocumentWindow> OpenDocuments(IEnumerable<DocumentWindowInfo> documentWindowInfo) =>
+            documentWindowInfo.Select(info => OpenDocument(info.FileName, false, info.Settings)).Where(window => window != null).ToList();
+
         internal DocumentWindowSite Open()
         {
             IDocumentWindow window = CreateDocumentWindow();
             var site = new DocumentWindowSite(frame, commands, window) { Caption = UnsavedDocumentTitle };
             frame.DocumentWindows.Add(site);
             window.SetSite(site);
+            site.RaiseLoaded();
             site.Activate();
             return site;
         }
@@ -334,6 +417,54 @@ namespace ControlDeskFrame.Stub
 
         public event EventHandler DeactivatingDocument;
 
+        public event EventHandler Deactivating;
+
+        public event EventHandler Activated;
+
+        public event EventHandler Loaded;
+
+#pragma warning disable CS0067 // the stand-in frame has no help key
+        public event EventHandler<HelpRequestedEventArgs> HelpRequested;
+#pragma warning restore CS0067
+
+        /// <summary>The settings the window was opened with (key and placement).</summary>
+        public DocumentWindowSettings Settings { get; internal set; } = new DocumentWindowSettings();
+
+        public string Placement => Settings.Placement;
+
+        public bool IsReadOnly { get; set; }
+
+        public bool IsActive => frame.ActiveDocument == this;
+
+        public Func<object> GetAutomationContent { get; set; }
+
+        /// <summary>The files the user picks in the next save dialogs (none: the user cancels); the proposed names are kept.</summary>
+        public Queue<string> SaveDialogAnswers { get; } = new Queue<string>();
+
+        public List<string> ProposedFileNames { get; } = new List<string>();
+
+        public string ShowSaveDialog(string defaultFileName, string initialDirectory)
+        {
+            ProposedFileNames.Add(defaultFileName);
+            return SaveDialogAnswers.Count > 0 ? SaveDialogAnswers.Dequeue() : null;
+        }
+
+        /// <summary>The buttons of the tab's context menu, by command id.</summary>
+        public List<IMenuItemButton> TabButtons { get; } = new List<IMenuItemButton>();
+
+        public IMenuItemButton AddButton(string commandID)
+        {
+            var button = new MenuItemButton(commandID);
+            TabButtons.Add(button);
+            return button;
+        }
+
+        public IFrameCommand DocumentPrint => commands.GetCommand("Frame.Command.DocumentPrint");
+
+        public IFrameCommand DocumentPrintPreview => commands.GetCommand("Frame.Command.DocumentPrintPreview");
+
+        internal void RaiseLoaded() => Loaded?.Invoke(this, EventArgs.Empty);
+
         public IDocumentWindow Window { get; }
 
         public bool IsModified { get; set; }
@@ -343,7 +474,7 @@ namespace ControlDeskFrame.Stub
         public IFrameCommand DocumentSaveAs => commands.GetCommand("Frame.Command.DocumentSaveAs");
 
         /// <summary>The file the window read; null for a new document.</summary>
-        public string FileName { get; internal set; }
+        public string FileName { get; set; }
 
         public string Caption { get; set; }
 
@@ -379,9 +510,15 @@ namespace ControlDeskFrame.Stub
             if (frame.ActiveDocument != null && frame.ActiveDocument != this)
             {
                 frame.ActiveDocument.DeactivatingDocument?.Invoke(frame.ActiveDocument, EventArgs.Empty);
+                frame.ActiveDocument.Deactivating?.Invoke(frame.ActiveDocument, EventArgs.Empty);
             }
 
+            bool activated = frame.ActiveDocument != this;
             frame.ActiveDocument = this;
+            if (activated)
+            {
+                Activated?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         public void DestroyWindow()

@@ -42,8 +42,10 @@ namespace DevExpress.Xpf.Editors
     public delegate void EditValueChangedEventHandler(object sender, EditValueChangedEventArgs e);
 
     /// <summary>A combo box editor: EditValue is the text or selected item; EditValueChanged follows each change.</summary>
-    public class ComboBoxEdit : ComboBox
+    public class ComboBoxEdit : ComboBox, IBaseEdit
     {
+        FrameworkElement IBaseEdit.EditCore => this;
+
         private object editValue;
 
         public event EditValueChangedEventHandler EditValueChanged;
@@ -115,6 +117,19 @@ namespace DevExpress.Xpf.Grid
     public class RowData
     {
         public object Row { get; set; }
+
+        public RowHandle RowHandle { get; set; } = new RowHandle(-1);
+    }
+
+    /// <summary>The handle of a grid row.</summary>
+    public class RowHandle
+    {
+        public RowHandle(int value)
+        {
+            Value = value;
+        }
+
+        public int Value { get; }
     }
 
     /// <summary>The data context of a cell editor: its column and row.</summary>

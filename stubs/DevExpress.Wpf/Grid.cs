@@ -180,7 +180,7 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>A grid column bound to the row property FieldName.</summary>
-    public partial class GridColumn : FrameworkContentElement
+    public partial class GridColumn : ColumnBase
     {
         public string FieldName { get; set; }
 
@@ -254,7 +254,20 @@ namespace DevExpress.Xpf.Grid
             this.Columns = new GridColumnCollection();
         }
 
-        public IEnumerable ItemsSource { get; set; }
+        private IEnumerable itemsSource;
+
+        public IEnumerable ItemsSource
+        {
+            get => this.itemsSource;
+            set
+            {
+                this.itemsSource = value;
+                this.ItemsSourceChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>Raised after ItemsSource was set.</summary>
+        public event EventHandler ItemsSourceChanged;
 
         public GridColumnCollection Columns { get; }
 

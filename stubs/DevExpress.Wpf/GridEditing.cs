@@ -59,18 +59,32 @@ namespace DevExpress.Xpf.Grid
         public GridColumn Column { get; }
 
         public int RowHandle { get; }
+
+        /// <summary>The row's item.</summary>
+        public object Row { get; set; }
+
+        /// <summary>Set by a handler: no editor opens.</summary>
+        public bool Cancel { get; set; }
     }
 
     public delegate void ShowingEditorEventHandler(object sender, ShowingEditorEventArgs e);
 
     public class EditorEventArgs : RoutedEventArgs
     {
-        public EditorEventArgs(BaseEdit editor)
+        public EditorEventArgs(IBaseEdit editor)
         {
             Editor = editor;
         }
 
-        public BaseEdit Editor { get; }
+        /// <summary>The editor that opened (a BaseEdit, or a combo box editor).</summary>
+        public IBaseEdit Editor { get; }
+
+        public int RowHandle { get; set; }
+
+        /// <summary>The row's item.</summary>
+        public object Row { get; set; }
+
+        public GridColumn Column { get; set; }
     }
 
     public delegate void EditorEventHandler(object sender, EditorEventArgs e);
@@ -223,14 +237,15 @@ namespace DevExpress.Xpf.Grid
         {
             var column = Grid?.CurrentColumn;
             if (column == null) return;
-            ShowingEditor?.Invoke(this, new ShowingEditorEventArgs(column, FocusedRowHandle));
-            if (column.ReadOnly) return;
+            var showing = new ShowingEditorEventArgs(column, FocusedRowHandle) { Row = Grid.GetRow(FocusedRowHandle) };
+            ShowingEditor?.Invoke(this, showing);
+            if (column.ReadOnly || showing.Cancel) return;
             activeEditor = new BaseEdit
             {
                 DataContext = new EditGridCellData { Column = column, RowData = new RowData { Row = Grid.GetRow(FocusedRowHandle) } },
                 EditValue = Grid.GetCellValue(FocusedRowHandle, column.FieldName)
             };
-            ShownEditor?.Invoke(this, new EditorEventArgs(activeEditor));
+            ShownEditor?.Invoke(this, new EditorEventArgs(activeEditor) { RowHandle = FocusedRowHandle, Row = Grid.GetRow(FocusedRowHandle), Column = column });
         }
 
         /// <summary>Writes the editor's value into the cell.</summary>
@@ -261,9 +276,22 @@ namespace DevExpress.Xpf.Grid
 namespace DevExpress.Xpf.Editors
 {
     /// <summary>A cell editor: its value, validation state and the WPF control doing the editing.</summary>
-    public class BaseEdit : Control
+    /// <summary>What the grid's editors share.</summary>
+    public interface IBaseEdit
+    {
+        object EditValue { get; set; }
+
+        FrameworkElement EditCore { get; }
+
+        /// <summary>The settings the editor was created from (set by the grid).</summary>
+        DevExpress.Xpf.Editors.Settings.BaseEditSettings Settings { get; set; }
+    }
+
+    public class BaseEdit : Control, IBaseEdit
     {
         public object EditValue { get; set; }
+
+        public DevExpress.Xpf.Editors.Settings.BaseEditSettings Settings { get; set; }
 
         public bool HasValidationError { get; set; }
 

@@ -39,6 +39,35 @@ namespace DevExpress.Data.Filtering
             if (ReferenceEquals(right, null)) return left;
             return new GroupOperator(GroupOperatorType.Or, left, right);
         }
+
+        /// <summary>
+        /// Reads a comparison "[Property] = value" or "[Property]&amp;mask = value" (value: a number, or text in single quotes);
+        /// null for an empty text. Other filter syntax is not read by the stand-in.
+        /// </summary>
+        public static CriteriaOperator Parse(string criteria)
+        {
+            if (string.IsNullOrWhiteSpace(criteria)) return null;
+            var match = System.Text.RegularExpressions.Regex.Match(criteria.Trim(), @"^\[(?<name>[^\]]+)\]\s*(&\s*(?<mask>-?\d+))?\s*=\s*(?<value>'(?<text>[^']*)'|-?\d+)$");
+            if (!match.Success) throw new FormatException("Unsupported filter: " + criteria);
+            object value = match.Groups["text"].Success ? (object)match.Groups["text"].Value : long.Parse(match.Groups["value"].Value, System.Globalization.CultureInfo.InvariantCulture);
+            long? mask = match.Groups["mask"].Success ? long.Parse(match.Groups["mask"].Value, System.Globalization.CultureInfo.InvariantCulture) : (long?)null;
+            return new BinaryOperator(match.Groups["name"].Value, value) { BitwiseAndMask = mask };
+        }
+    }
+
+    /// <summary>A constant operand of a filter.</summary>
+    public class OperandValue : CriteriaOperator
+    {
+        public OperandValue(object value)
+        {
+            Value = value;
+        }
+
+        public object Value { get; }
+
+        public override bool Fit(object row) => true;
+
+        public override string ToString() => Value is string ? $"'{Value}'" : Convert.ToString(Value, System.Globalization.CultureInfo.InvariantCulture);
     }
 
     public enum GroupOperatorType
@@ -79,9 +108,23 @@ namespace DevExpress.Data.Filtering
 
         public object Value { get; }
 
-        public override bool Fit(object row) => Equals(row?.GetType().GetProperty(PropertyName)?.GetValue(row), Value);
+        /// <summary>The compared value as an operand.</summary>
+        public OperandValue RightOperand => new OperandValue(Value);
 
-        public override string ToString() => $"[{PropertyName}] = '{Value}'";
+        /// <summary>With a mask, the property's bits under the mask are compared ([Property]&amp;mask = value).</summary>
+        public long? BitwiseAndMask { get; set; }
+
+        public override bool Fit(object row)
+        {
+            object propertyValue = row?.GetType().GetProperty(PropertyName)?.GetValue(row);
+            if (BitwiseAndMask.HasValue)
+            {
+                return propertyValue != null && (Convert.ToInt64(propertyValue, System.Globalization.CultureInfo.InvariantCulture) & BitwiseAndMask.Value) == Convert.ToInt64(Value, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return Equals(propertyValue, Value);
+        }
+
+        public override string ToString() => BitwiseAndMask.HasValue ? $"[{PropertyName}]&{BitwiseAndMask}={Value}" : $"[{PropertyName}] = '{Value}'";
     }
 }
 
@@ -148,10 +191,6 @@ namespace DevExpress.Xpf.Grid
 
     public partial class GridColumn
     {
-        public object Header { get; set; }
-
-        public bool Visible { get; set; } = true;
-
         public UnboundColumnType UnboundType { get; set; }
 
         /// <summary>The place of the column among the grouped ones; -1: not grouped.</summary>

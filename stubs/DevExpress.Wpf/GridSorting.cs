@@ -19,6 +19,16 @@ namespace DevExpress.Xpf.Grid
 
         public object Value2 { get; }
 
+        /// <summary>The grid that sorts.</summary>
+        public GridControl Source { get; set; }
+
+        /// <summary>The indexes in the items source of the two rows compared (-1: not given).</summary>
+        public int ListSourceRowIndex1 { get; set; } = -1;
+
+        public int ListSourceRowIndex2 { get; set; } = -1;
+
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+
         public int Result { get; set; }
 
         public bool Handled { get; set; }
@@ -51,7 +61,7 @@ namespace DevExpress.Xpf.Grid
         /// <summary>Compares two values of the column as the grid sorts them.</summary>
         public int CompareColumnValues(GridColumn column, object value1, object value2)
         {
-            var e = new CustomColumnSortEventArgs(column, value1, value2);
+            var e = new CustomColumnSortEventArgs(column, value1, value2) { Source = this, SortOrder = column.SortOrder };
             this.CustomColumnSort?.Invoke(this, e);
             return e.Handled ? e.Result : Comparer.Default.Compare(value1, value2);
         }

@@ -169,7 +169,7 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>The view of a tree list: editing and drag options, the selected rows.</summary>
-    public class TreeListView : System.Windows.Controls.Control
+    public partial class TreeListView : System.Windows.Controls.Control
     {
         public event StartRecordDragEventHandler StartRecordDrag;
 
@@ -200,7 +200,7 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>A list of items shown in a tree list view; the selection is kept in SelectedItems.</summary>
-    public class TreeListControl : DataControlBase
+    public partial class TreeListControl : DataControlBase
     {
         private TreeListView view;
         private int updateLevel;

@@ -21,6 +21,9 @@ namespace ModelDeskFrame.Stub
 
         public event EventHandler<EventArgs> StartupCompleted;
 
+        /// <summary>Raised after the start-up completed: the application runs (issue 92).</summary>
+        public event EventHandler<EventArgs> Running;
+
         public event EventHandler<EventArgs> RemoveComponentConnections;
 
         public event EventHandler<EventArgs> RemoveUserInterface;
@@ -30,6 +33,12 @@ namespace ModelDeskFrame.Stub
         public event EventHandler<EventArgs> FinalizeInitialization;
 
         public event EventHandler<ShutdownEventArgs> ShutdownRequest;
+
+        // The removal of the non-persistent user interface, raised before RemoveUserInterface, and the frame's edit
+        // commands (added by issue 105, 153).
+        public event EventHandler<EventArgs> RemoveNonPersistentUserInterface;
+
+        public IPredefinedFrameCommands PredefinedCommands => new PredefinedFrameCommands(this.GetCommand);
 
         // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
         event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
@@ -64,6 +73,11 @@ namespace ModelDeskFrame.Stub
             this.CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs());
             this.FinalizeInitialization?.Invoke(this, EventArgs.Empty);
             this.StartupCompleted?.Invoke(this, EventArgs.Empty);
+            if (!this.HasQuit)
+            {
+                this.Running?.Invoke(this, EventArgs.Empty);
+            }
+
             if (this.HasQuit)
             {
                 this.Unload();
@@ -74,6 +88,7 @@ namespace ModelDeskFrame.Stub
         public void Unload()
         {
             this.ShutdownRequest?.Invoke(this, new ShutdownEventArgs(false));
+            this.RemoveNonPersistentUserInterface?.Invoke(this, EventArgs.Empty);
             this.RemoveUserInterface?.Invoke(this, EventArgs.Empty);
             this.RemoveComponentConnections?.Invoke(this, EventArgs.Empty);
             this.Disconnect?.Invoke(this, EventArgs.Empty);

@@ -47,6 +47,33 @@ namespace ModelDeskFrame.Stub
 
         public IOwnerWindowProvider OwnerWindowProvider => null;
 
+        // Issue 92: the stand-in is started without arguments, shows no window and has no context menus.
+#pragma warning disable CS0067 // the stand-in's window and command line never change
+        public event System.EventHandler<CommandLineReceivedEventArgs> CommandLineReceived;
+
+#pragma warning restore CS0067
+
+        public event System.EventHandler IsVisibleChanged;
+
+        public string[] CommandLineArguments { get; } = new string[0];
+
+        public string ReleaseName => this.Version;
+
+        // Shown or hidden by a component (the AutomationDesk tray icon, issue 105); a change is told to the components.
+        public bool IsVisible
+        {
+            get => this.isVisible;
+            set
+            {
+                this.isVisible = value;
+                this.IsVisibleChanged?.Invoke(this, System.EventArgs.Empty);
+            }
+        }
+
+        private bool isVisible;
+
+        public torneTec.Common.ExtensibleContextMenus.IExtensibleContextMenuService ContextMenuService => null;
+
         /// <summary>The main window as the components see it: the stand-in shows no ribbon, and has no document commands.</summary>
         public IMainWindow MainWindow { get; } = new FrameWindow();
 
@@ -93,6 +120,13 @@ namespace ModelDeskFrame.Stub
             public IRibbon Ribbon => this;
 
             public bool Exists => false;
+
+            // The stand-in window has no native window, no screen area and no status bar panes (added by issue 105, 153).
+            public IStatusBar StatusBar => null;
+
+            public System.IntPtr Handle => System.IntPtr.Zero;
+
+            public System.Drawing.Rectangle Bounds => System.Drawing.Rectangle.Empty;
         }
 
         /// <summary>The frame's environment: the installation facts from the process environment.</summary>

@@ -1,5 +1,5 @@
-// Stand-in for the Python interpreter component (016 PythonInterpreterComponent, whose interpreter and editor controls
-// assembly is missing) and the CPython it embeds: runs scripts with the python3 of the machine, opens scripts as
+// Stand-in for the Python interpreter component (016 PythonInterpreterComponent, whose component and windows are WPF
+// and cannot load under Mono) and the CPython it embeds: runs scripts with the python3 of the machine, opens scripts as
 // editor documents holding the file's text, and tells the project's script items about their documents.
 using System.Collections.Generic;
 using System.Diagnostics;

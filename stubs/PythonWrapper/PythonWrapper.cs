@@ -70,10 +70,20 @@ namespace PythonWrapper
 
         public static object BreakPointManager { get; set; }
 
-        public static Dictionary<string, Action<object[]>> Actions { get; } = new Dictionary<string, Action<object[]>>();
+        public static Dictionary<string, Func<object[], object>> Actions { get; } = new Dictionary<string, Func<object[], object>>();
 
         public static Dictionary<string, Func<bool>> ActionStates { get; } = new Dictionary<string, Func<bool>>();
 
         public static Array SynectImplementationStates { get; set; }
+
+        // Added by issue 105 (153): the element ids in the interpreter's copy buffer, the folders of its element images
+        // (built-in and custom), and its answer to a shutdown request (none given: it accepts).
+        public static List<int> BufferedIds { get; } = new List<int>();
+
+        public static List<string> ImagePaths { get; } = new List<string>();
+
+        public static List<string> CustomImagePaths { get; } = new List<string>();
+
+        public static Func<bool> ShutdownRequest { get; set; }
     }
 }

@@ -47,6 +47,9 @@ static const struct { const char *name; int id; } kinds[] = {
     {"Scaling", 38}, {"VariableClassGroup", 49}, {"VariableClass", 50},
     {"ModelDesign", 231}, {"BlockGroup", 5}, {"Block", 6}, {"BlockVariable", 8}, {"CustomCodeCompositionGroup", 244},
     {"CustomCodeComposition", 245}, {"CustomCodeSectionGroup", 246}, {"CustomCodeSection", 247},
+    {"Autosar", 117}, {"SoftwareComponent", 145}, {"SoftwareComponentGroup", 155}, {"ServiceInterface", 280}, {"ArField", 281},
+    {"ServiceProvidePort", 287}, {"ServiceRequirePort", 288}, {"ArEvent", 289}, {"Operation", 134}, {"Namespace", 284},
+    {"Executable", 362}, {"SubsystemInfo", 236}, {"FileInfo", 17},
 };
 
 static int kind_id(const char *name)
@@ -745,3 +748,4 @@ void MessageServerAddWarningMessageWrapper(uint32_t h, uint16_t code, const wch 
 }
 
 #include "prototyping.c"
+#include "aar.c"

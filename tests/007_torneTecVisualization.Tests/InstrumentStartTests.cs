@@ -8,13 +8,13 @@ using Xunit;
 public class InstrumentStartTests
 {
     [Fact]
-    public void Start_StartUpRegistersTheSerializersOfTheEightInstruments()
+    public void Start_StartUpRegistersTheSerializersOfTheNineInstruments()
     {
         var services = new Starter(new IStartup[] { new StartUp() }).RegisterServices();
 
         var names = services.GetServices<IVisualizationSerializer>().Select(s => s.ElementName).OrderBy(n => n).ToArray();
 
-        Assert.Equal(new[] { "CheckButton", "Display", "Frame", "NumericInput", "OnOffButton", "PushButton", "RadioButton", "StaticText" }, names);
+        Assert.Equal(new[] { "CheckButton", "Display", "Frame", "NumericInput", "OnOffButton", "PushButton", "RadioButton", "SoundController", "StaticText" }, names);
     }
 
     [Fact]

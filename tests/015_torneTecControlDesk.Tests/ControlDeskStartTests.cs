@@ -49,7 +49,7 @@ public class ControlDeskStartTests
         // No code of the program touches the instrument assembly (007): the program ships it, the start loads it.
         IServiceProvider provider = new Starter().RegisterServices();
 
-        Assert.Equal(new[] { "CheckButton", "Display", "Frame", "NumericInput", "OnOffButton", "PushButton", "RadioButton", "StaticText" },
+        Assert.Equal(new[] { "CheckButton", "Display", "Frame", "NumericInput", "OnOffButton", "PushButton", "RadioButton", "SoundController", "StaticText" },
             provider.GetServices<IVisualizationSerializer>().Select(s => s.ElementName).OrderBy(n => n));
     }
 

@@ -107,6 +107,10 @@ public class ValueConversionTests
     {
         public Port(string name) { Name = name; }
         public string Name { get; }
+        public torneTec.XIL.Testbench.ECUPort.Interfaces.Enums.ECUPortMeasurementState MeasurementState => default;
+        public IECUPortVariableInfo GetVariableInfo(string variableName) => throw new NotSupportedException();
+        public bool IsWriteable(string variableName) => false;
+        public void Write(string variableName, ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.IBaseValue value) => throw new NotSupportedException();
     }
 }
 

@@ -123,6 +123,9 @@ namespace VeosFrame.Tests
         public List<IServiceEvent> Events { get; } = new List<IServiceEvent>();
         public IGlobalElementCollection<IServiceEvent> ServiceEvents => Events.Aggregate(new GlobalElementCollection<IServiceEvent>(), (c, e) => { c.Add(e.Name, e); return c; });
         public IGlobalElementCollection<IOperatingSystemCounter> CounterSamplings => new GlobalElementCollection<IOperatingSystemCounter>();
+        public IGlobalElementCollection<ITaskTriggering> TaskTriggerings => new GlobalElementCollection<ITaskTriggering>();
+        public IOperatingSystemCounter SystemTimer => null;
+        public string DefaultApplicationMode => null;
     }
 
     internal sealed class EventChannel : IXcpEventChannel

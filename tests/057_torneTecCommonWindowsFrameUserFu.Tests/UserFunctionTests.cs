@@ -46,19 +46,22 @@ public class UserFunctionTests : IDisposable
     }
 
     [Fact]
-    public void RunningAPythonUserFunctionGoesThroughTheInterpretersScriptExecution()
+    public void RunningAPythonUserFunctionGoesThroughTheInterpretersScriptExecutionInItsFolderWithErrorLines()
     {
         string script = Path.Combine(this.folder, "tool.py");
-        File.WriteAllText(script, "import sys\nprint('args', sys.argv[1:])\nraise SystemExit(3)\n");
+        File.WriteAllText(script, "import os, sys\nprint('args', sys.argv[1:], os.getcwd())\nraise ValueError('bad input')\n");
         var function = new UserFunction(new UserFunctionData(false) { Title = "Tool", Executable = script, Arguments = "a b" });
         var output = new Output();
         var shown = new List<int>();
-        var scripts = new PythonInterpreterComponent.Stub.ScriptExecution(new PythonInterpreterComponent.Stub.PythonInterpreter());
+        var interpreter = new torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession();
+        Assert.True(interpreter.Start());
 
-        function.Execute(scripts, output, null, (message, details) => { lock (shown) shown.Add(message.MessageCode); });
+        function.Execute(interpreter.ScriptExecutionProvider, output, null, (message, details) => { lock (shown) shown.Add(message.MessageCode); });
 
         for (int i = 0; i < 200 && shown.Count == 0; i++) Thread.Sleep(50);
-        Assert.Contains(Tuple.Create("args ['a', 'b']", OutputType.Output), output.Lines);
+        interpreter.Stop();
+        Assert.Contains(Tuple.Create("args ['a', 'b'] " + this.folder, OutputType.Output), output.Lines);
+        Assert.Contains(Tuple.Create("ValueError: bad input", OutputType.Error), output.Lines);
         Assert.Equal(new[] { Messages.ErrorExecutingPythonScript }, shown);
     }
 

@@ -25,14 +25,45 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         {
             UseShellExecute = false,
             RedirectStandardOutput = true,
+            RedirectStandardError = true,
             WorkingDirectory = this.dir,
         };
         using (var process = Process.Start(start))
         {
+            var error = process.StandardError.ReadToEndAsync();
             var output = process.StandardOutput.ReadToEnd();
             Assert.True(process.WaitForExit(60000));
-            return (process.ExitCode, output);
+            return (process.ExitCode, output + error.Result);
         }
+    }
+
+    [Fact]
+    public void Generate_DdWithAdaptiveSubsystem_BuildsTheSourceModelAndExitsWithTwo()
+    {
+        // The DD stand-in's text format (see tests/228): one object a line, path, kind and property=value, tab-separated.
+        const string S = "/Subsystems/Controller";
+        File.WriteAllLines(Path.Combine(this.dir, "model.dd"), new[]
+        {
+            "/Subsystems\tGeneric",
+            S + "\tSubsystem",
+            S + "/SubsystemInfo\tGeneric",
+            S + "/SubsystemInfo/Info\tSubsystemInfo\tBlockPath=plant/Controller\tModel=plant",
+            S + "/SubsystemInfo/Info/CreatorOptions\tGeneric\tOutputRootFolder=out\tProductionCodeFolder=out/prod\tSimFrameCodeFolder=out/sim",
+            S + "/tl_adaptiveplatformtypes\tModule",
+            S + "/tl_adaptiveplatformtypes/ModuleInfo\tGeneric",
+            S + "/tl_adaptiveplatformtypes/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=tl_adaptiveplatformtypes.h",
+            S + "/Typedefs\tTypedefGroup",
+            S + "/Typedefs/ErrorCode\tTypedef\tBaseType=5",
+            S + "/Autosar\tAutosar",
+            S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode",
+            S + "/Autosar/SoftwareComponents\tSoftwareComponentGroup",
+            S + "/Autosar/SoftwareComponents/Ctrl\tSoftwareComponent\tComponentType=6",
+        });
+
+        var (exitCode, output) = this.Run("model.dd Controller aar.log");
+
+        Assert.Equal(2, exitCode);
+        Assert.Contains("Source model of subsystem Controller built", output);
     }
 
     [Theory]

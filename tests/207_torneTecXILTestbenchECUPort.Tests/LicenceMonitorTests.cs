@@ -4,10 +4,11 @@ using Xunit;
 public class LicenceMonitorTests
 {
     [Fact]
-    public void PortLicenceIsRefusedWithoutALicenceRuntime()
+    public void CreatingAnEcuPortIsRefusedWithoutALicence()
     {
-        // Every ECU port starts a licence monitor; the licence runtime refuses, so the port cannot be made.
-        var refusal = Assert.Throws<ECUPortException>(() => new torneTec.XIL.Testbench.ECUPort.Monitor2.Monitor());
+        // Every ECU port starts a licence monitor when it is made; the licence runtime refuses, so no port is made and
+        // none of its jobs (connection, variables, calibration pages, measurement, parameter sets) is reached.
+        var refusal = Assert.Throws<ECUPortException>(() => new ECUPort("ecu"));
 
         Assert.Equal(99ul, refusal.Code);
         Assert.Equal("License error: The PlatformMeasurement-/XIL-Implementation License is required!", refusal.CodeDescription);

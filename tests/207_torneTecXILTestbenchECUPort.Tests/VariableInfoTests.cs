@@ -3,6 +3,7 @@ using ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum;
 using ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum;
 using ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
+using torneTec.XIL.Testbench.Common.Enums;
 using torneTec.XIL.Testbench.Common.MetaInfo;
 using torneTec.XIL.Testbench.Common.MetaInfo.CompuMethod;
 using torneTec.XIL.Testbench.ECUPort;

@@ -22,6 +22,7 @@ public class PortConfigTests : IDisposable
         rs232.SignalListFilePath = Path.Combine(dir, "signals.xml");
         rs232.Potentials.Add("Battery", PotentialType.Ubat);
         rs232.Potentials.Add("Chassis", PotentialType.Ground);
+        rs232.Potentials.Add("Sensor supply", PotentialType.EESUser);
         portConfig.Signals.Add("Sig1", "Ecu1", "Pin1");
         portConfig.RealTimeConfiguration.Tracing.FlagsVariable = "Model/Flags";
         string path = Path.Combine(dir, "port.portconfig");
@@ -42,6 +43,7 @@ public class PortConfigTests : IDisposable
         Assert.Equal("COM3", rs232.COMPort);
         Assert.Contains(rs232.Potentials, p => p.Name == "Battery" && p.Type == PotentialType.Ubat);
         Assert.Contains(rs232.Potentials, p => p.Name == "Chassis" && p.Type == PotentialType.Ground);
+        Assert.Contains(rs232.Potentials, p => p.Name == "Sensor supply" && p.Type == PotentialType.Potential);
         IDSSignal signal = Assert.Single(loaded.Signals);
         Assert.Equal(("Sig1", "Ecu1", "Pin1"), (signal.SignalName, signal.EcuName, signal.PinName));
         Assert.Equal("Model/Flags", loaded.RealTimeConfiguration.Tracing.FlagsVariable);

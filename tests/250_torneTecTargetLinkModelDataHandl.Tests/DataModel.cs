@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using torneTec.TargetLink.ModelDataHandling.DataModelCoreInterface;
 using torneTec.TargetLink.ModelDataHandling.DataModelCoreViewModelInterface;
 using torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects;
+using torneTec.TargetLink.ModelDataHandling.MessageService;
 using torneTec.TargetLink.ModelDataHandling.Services;
 
 /// <summary>The Property Manager's data model for the tests: one element per block, its properties by "struct.field".</summary>
@@ -62,7 +64,7 @@ internal sealed class Element : IModelElement
 
     public bool DefinesCodeGenerationMode => this.type == "TL_MainDialog";
 
-    public string CurrentCodeGenerationMode { get; set; }
+    public int CurrentCodeGenerationMode { get; set; }
 
     public string CodeGenerationTarget { get; set; }
 
@@ -77,6 +79,40 @@ internal sealed class Element : IModelElement
     public IEnumerable<int> PrimaryKeysOfModelElementVariables => new int[0];
 
     public bool Undefined { get; set; }
+
+    public event PropertyChangedEventHandler PropertyChanged
+    {
+        add { }
+        remove { }
+    }
+
+    public IDictionary<string, IModelElementProperty> Properties { get; } = new Dictionary<string, IModelElementProperty>();
+
+    public bool PropertyModified => this.Modified;
+
+    public bool ReadOnly => this.locked;
+
+    public bool Locked => this.locked;
+
+    public ModelElementDataErrorStatus ErrorStatus => this.AnyError ? ModelElementDataErrorStatus.NonSevereError : ModelElementDataErrorStatus.None;
+
+    public ModelElementDataErrorStatus PropertyErrorStatus => this.ErrorStatus;
+
+    public IEnumerable<IModelElementProperty> PropertiesWithSevereError => new IModelElementProperty[0];
+
+    public IEnumerable<IModelElementProperty> PropertiesWithNonSevereError => new IModelElementProperty[0];
+
+    public IEnumerable<IMessageData> ValidationMessageList => new IMessageData[0];
+
+    public string ModelElementTypeDescription => this.type;
+
+    public int NumberOfVariables => 0;
+
+    public IEnumerable<IModelElementPropertyContainer> ModelElementVariables => new IModelElementPropertyContainer[0];
+
+    public IEnumerable<IModelElementProperty> AllPropertiesWithSevereError => new IModelElementProperty[0];
+
+    public IEnumerable<IModelElementProperty> AllPropertiesWithNonSevereError => new IModelElementProperty[0];
 
     public bool AnyMessage { get; private set; }
 

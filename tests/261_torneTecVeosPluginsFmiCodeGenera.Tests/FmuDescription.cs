@@ -174,11 +174,15 @@ namespace FmiCodeGenerator.Tests
         public GlobalElementCollection<IOperatingSystemCounter> Counters { get; } = new GlobalElementCollection<IOperatingSystemCounter>();
         public IGlobalElementCollection<IServiceEvent> ServiceEvents => Events;
         public IGlobalElementCollection<IOperatingSystemCounter> CounterSamplings => Counters;
+        public IGlobalElementCollection<ITaskTriggering> TaskTriggerings => new GlobalElementCollection<ITaskTriggering>();
+        public IOperatingSystemCounter SystemTimer => null;
+        public string DefaultApplicationMode => null;
     }
 
     internal sealed class LinuxTarget : ISimulationTargetPlatform
     {
         public OsTarget OsTarget => OsTarget.Linux;
+        public string MicroController => "x64";
     }
 
     internal sealed class Platform : IMicroControllerPlatform

@@ -223,6 +223,27 @@ namespace torneTec.Visualization.Instruments
             UniformResourceIdentifier = connections.Element("UniformResourceIdentifier")?.Value;
             IsMappingVariableInfo = connections.Element("IsMapping")?.Value == "true";
         }
+
+        /// <summary>
+        /// Connects the variable stored in the layout's Connections element again (after the element was edited or the
+        /// connection changed).
+        /// </summary>
+        public void LoadConnections()
+        {
+            if (XElement != null)
+            {
+                LoadConnectionsFromElement(XElement);
+            }
+        }
+
+        /// <summary>
+        /// Writes the connected variable into the layout's Connections element.
+        /// </summary>
+        public void SaveConnections()
+        {
+            XElement?.SetElementValue("UniqueName", UniqueName);
+            XElement?.SetElementValue("UniformResourceIdentifier", UniformResourceIdentifier);
+        }
         #endregion
 
         #region Value

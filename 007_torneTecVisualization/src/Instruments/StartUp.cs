@@ -37,6 +37,7 @@ namespace torneTec.Visualization.Instruments
             serviceCollection.AddTransient<IVisualizationSerializer, OnOffButtonSerializer>();
             serviceCollection.AddTransient<IVisualizationSerializer, PushButtonSerializer>();
             serviceCollection.AddTransient<IVisualizationSerializer, RadioButtonSerializer>();
+            serviceCollection.AddTransient<IVisualizationSerializer, SoundControllerSerializer>();
         }
     }
 }

@@ -378,7 +378,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType.Utils
         /// </summary>
         /// <param name="mf4Signal">The channel.</param>
         /// <returns><see langword="true"/> when channel is an array; otherwise, <see langword="false"/>.</returns>
-        public static bool IsArray(MF4Signal mf4Signal)
+        public static bool IsArray(this MF4Signal mf4Signal)
         {
             // Axis point channels and lookup channels are excluded even when they have dimensions,
             // so only plain arrays count.
@@ -392,7 +392,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType.Utils
         /// </summary>
         /// <param name="mf4Signal">The channel.</param>
         /// <returns><see langword="true"/> when channel is a cuboid; otherwise, <see langword="false"/>.</returns>
-        public static bool IsCuboid(MF4Signal mf4Signal)
+        public static bool IsCuboid(this MF4Signal mf4Signal)
         {
             return mf4Signal.LookUp
                 && mf4Signal.NumberOfDims >= 3;

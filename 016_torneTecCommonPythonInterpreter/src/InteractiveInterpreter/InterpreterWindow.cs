@@ -109,7 +109,7 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
 
       BindCommands(site);
 
-      site.Caption = Resources.InterpreterWindowCaption;
+      site.Caption = PythonInterpreter.Resources.InterpreterWindowCaption;
       site.AddIcon(Command.Icon("interpreter16"));
 
       site.HelpID = "PythonInterpreter.Window.Interpreter";

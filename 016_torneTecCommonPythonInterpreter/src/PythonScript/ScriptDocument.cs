@@ -15,7 +15,7 @@ namespace torneTec.Common.PythonInterpreter.PythonScript
   /// Represents the frame component view for an open document, i.e. script
   /// that is shown in the window content of the environment document window.
   /// </summary>
-  internal class ScriptDocument : IDocumentWindow, IWindow, IPythonScriptDocument
+  internal partial class ScriptDocument : IDocumentWindow, IWindow, IPythonScriptDocument
   {
     private readonly IPythonScriptWindow window;
     private readonly IPythonScriptSite scriptSite;

@@ -423,7 +423,7 @@ namespace torneTec.Common.PythonInterpreter.ToolAutomation
         /// Checking for subscribers first means AutomationFacade is not read when nobody is
         /// listening. The script events below skip this check because they pass only strings.
         /// </summary>
-        internal void RaiseDocumentActivated(IPythonScriptDocument document)
+        internal void RaiseDocumentActivated(ScriptDocument document)
         {
             if (DocumentActivated != null)
             {
@@ -431,7 +431,7 @@ namespace torneTec.Common.PythonInterpreter.ToolAutomation
             }
         }
 
-        internal void RaiseDocumentDeactivated(IPythonScriptDocument document)
+        internal void RaiseDocumentDeactivated(ScriptDocument document)
         {
             if (DocumentDeactivated != null)
             {
@@ -439,7 +439,7 @@ namespace torneTec.Common.PythonInterpreter.ToolAutomation
             }
         }
 
-        internal void RaiseDocumentCreated(IPythonScriptDocument document)
+        internal void RaiseDocumentCreated(ScriptDocument document)
         {
             if (DocumentCreated != null)
             {
@@ -447,7 +447,7 @@ namespace torneTec.Common.PythonInterpreter.ToolAutomation
             }
         }
 
-        internal void RaiseDocumentOpened(IPythonScriptDocument document)
+        internal void RaiseDocumentOpened(ScriptDocument document)
         {
             if (DocumentOpened != null)
             {
@@ -455,7 +455,7 @@ namespace torneTec.Common.PythonInterpreter.ToolAutomation
             }
         }
 
-        internal void RaiseDocumentSaved(IPythonScriptDocument document)
+        internal void RaiseDocumentSaved(ScriptDocument document)
         {
             if (DocumentSaved != null)
             {
@@ -463,7 +463,7 @@ namespace torneTec.Common.PythonInterpreter.ToolAutomation
             }
         }
 
-        internal void RaiseDocumentSavedAs(IPythonScriptDocument document, string oldFullPath)
+        internal void RaiseDocumentSavedAs(ScriptDocument document, string oldFullPath)
         {
             if (DocumentSavedAs != null)
             {
@@ -471,7 +471,7 @@ namespace torneTec.Common.PythonInterpreter.ToolAutomation
             }
         }
 
-        internal void RaiseDocumentClosing(IPythonScriptDocument document)
+        internal void RaiseDocumentClosing(ScriptDocument document)
         {
             if (DocumentClosing != null)
             {

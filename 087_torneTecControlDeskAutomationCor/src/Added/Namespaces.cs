@@ -34,3 +34,40 @@ namespace torneTec.ControlDesk.Automation.Core.AutomationEvents
         ProgressBarManagement,
     }
 }
+
+// Added by issue 92: further namespaces the automation core's files import that no built assembly declares (their types,
+// where the files take any, are written where their callers need them).
+namespace torneTec.Automation.Commands { }
+namespace torneTec.Common.Automation.Events.Dialog { }
+namespace torneTec.Common.Automation.Events.Manager { }
+namespace torneTec.Common.Automation.Files { }
+namespace torneTec.Common.Automation.Implementation { }
+namespace torneTec.Common.Automation.UserInterface.Forms { }
+namespace torneTec.Common.InterfaceDefinitions.DiagnosticInterfacesLib.Interfaces.DiagnosticsManagement { }
+namespace torneTec.Common.LogViewerComponent { }
+namespace torneTec.Common.PerfLog { }
+namespace torneTec.Common.Performance { }
+namespace torneTec.Common.PlatformManagementComponent { }
+namespace torneTec.Common.TimeCursor { }
+namespace torneTec.Common.UserSettings { }
+namespace torneTec.Common.Windows.Properties { }
+namespace torneTec.ControlDesk.Automation.Core.Exceptions { }
+namespace torneTec.ControlDesk.Automation.Properties { }
+namespace torneTec.ControlDesk.Core { }
+namespace torneTec.ControlDesk.MeasureDataManagementInterfaces { }
+namespace torneTec.ControlDesk.ProductMode { }
+namespace torneTec.ControlDesk.ProjectNavigator.Automation { }
+namespace torneTec.ControlDesk.VariablesManagementInterfaces { }
+namespace torneTec.ControlDeskSignalEditorAdapter.Interfaces { }
+namespace torneTec.Diagnostics { }
+namespace torneTec.Runtime.InterfaceDefinitions.TypeManagement { }
+namespace torneTec.Test.ControlDesk.BusNavigator { }
+namespace torneTec.XIL.Testbench.EESPort.GUI.Component { }
+namespace belroLin.ControlDesk.Automation.FrameworkComponentAdapter.ToolInterfacesWrapper { }
+namespace torneTec.ControlDeskSequenceController.Interfaces.StateId { }
+
+namespace torneTec.ControlDesk.Automation.Core
+{
+    /// <summary>Added by issue 92: the handler of CustomData.Changed (raised with no arguments after each change).</summary>
+    public delegate void AutomationCustomDataChangedDelegate();
+}

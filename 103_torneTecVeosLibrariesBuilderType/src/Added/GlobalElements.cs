@@ -62,6 +62,36 @@ namespace torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements
         IGlobalElementCollection<IServiceEvent> ServiceEvents { get; }
 
         IGlobalElementCollection<IOperatingSystemCounter> CounterSamplings { get; }
+
+        /// <summary>How each task (by name) is triggered; null for a task that nothing triggers.</summary>
+        IGlobalElementCollection<ITaskTriggering> TaskTriggerings { get; }
+
+        /// <summary>The counter that serves as the system timer of the process.</summary>
+        IOperatingSystemCounter SystemTimer { get; }
+
+        /// <summary>The name of the application mode the OS starts in.</summary>
+        string DefaultApplicationMode { get; }
+    }
+
+    public enum TriggerType
+    {
+        Periodic,
+        Event
+    }
+
+    /// <summary>How one OS task is triggered: its id, its sampling rate and the service events around its call.</summary>
+    public interface ITaskTriggering
+    {
+        uint TaskId { get; }
+
+        TriggerType TaskTriggering { get; }
+
+        /// <summary>The period in seconds of a periodic task; null for others.</summary>
+        double? SamplingRate { get; }
+
+        IServiceEvent AssociatedPreCallServiceEvent { get; }
+
+        IServiceEvent AssociatedPostCallServiceEvent { get; }
     }
 }
 

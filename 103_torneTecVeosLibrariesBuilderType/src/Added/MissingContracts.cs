@@ -71,6 +71,9 @@ namespace torneTec.Veos.Libraries.BuilderTypes.SimulationTargets
     public interface ISimulationTargetPlatform
     {
         OsTarget OsTarget { get; }
+
+        /// <summary>The name of the microcontroller the target simulates (e.g. "VPU").</summary>
+        string MicroController { get; }
     }
 
     /// <summary>The files that a simulation target brings along in a container.</summary>

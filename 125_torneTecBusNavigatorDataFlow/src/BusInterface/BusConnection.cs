@@ -158,7 +158,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
                 IsBusStatisticsEnabled = true;
             }
 
-            CommonApiWrapper.ActivateInterface(ConnectionStateInformation.GetHandle());
+            CommonApiWrapper.ActivateInterface(ConnectionStateInformation.GetHandle(), false);
 
             // The receive queue is flushed only when bus statistics are unsupported.
             if (!CommonApiWrapper.IsBusStatisticSupported(ConnectionStateInformation.GetHandle()))

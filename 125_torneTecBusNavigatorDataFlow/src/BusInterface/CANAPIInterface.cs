@@ -24,7 +24,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
     /// Drives one CAN channel: it registers the interface, turns received frames into synchronised
     /// frames and sends bus-statistic frames to a separate monitoring stream.
     /// </summary>
-    public class CANAPIInterface : IHardwareTimeResolutionInterface
+    public class CANAPIInterface : IHardwareTimeResolutionInterface, IInterface
     {
         #region member data
         private const int BufferSize                     = 128;

@@ -91,6 +91,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
 						PHS = 0,
 
 						RTPC = 1,
+						Windows = PHS,
 					}
 
 				public class PlatformInfo

@@ -233,7 +233,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
             // filter always passes.
             if (!IsFilterSupported(CommonApiWrapper.GetInterfaceCapabilities(Handle.Value)))
             {
-                throw CommonApiWrapper.ErrorCreator.CreateException(new TheCurrentConnectionDoesNotSupportFiltering(ErrorCode.RESERVED_BIT_CHECK_FAILED.ToString()));
+                throw CommonApiWrapper.ErrorCreator.CreateException(new TheCurrentConnectionDoesNotSupportFiltering(ErrorCode.FunctionNotSupported.ToString()));
             }
 
             EnableReceiving();
@@ -351,7 +351,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
 
             if (!string.IsNullOrEmpty(captureFilterString))
             {
-                if (!IsCapabilitySet(channelCapabilities, InterfaceCapability.CHANNEL_CAPABILITY_ADVANCED_EVENT_FILTER))
+                if (!IsCapabilitySet(channelCapabilities, InterfaceCapability.FramesFiltering))
                 {
                     rv = false;
                 }

@@ -34,7 +34,7 @@ public class InterfaceFactoryNewMonitoring : IInterfaceFactory
 
         // The cast back to the CAN identifier is valid because CreateInterface already checked the
         // type.
-        CanDataApiReader busDataApiReader = new CanDataApiReader((IConnectionIdentifierExtendedCan) connectionIdentifier, canApiWrapper, commonApiWrapper, doublePollingInterval: 1);
+        CanDataApiReader busDataApiReader = new CanDataApiReader((IConnectionIdentifierExtendedCan) connectionIdentifier, canApiWrapper, commonApiWrapper);
 
         return CreateBusConnectionAdapter(statisticWriter, busDataApiReader, commonApiWrapper, connectionIdentifier, connectionIdentifierParams, bufferSize);
     }

@@ -1,5 +1,6 @@
 using System;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
+using torneTec.BusNavigator.DataFlow.BusInterface.Api;
 using torneTec.BusNavigator.DataFlow.BusInterface.Api.Common;
 using torneTec.BusNavigator.DataFlow.BusInterface.Api.Errors;
 using torneTec.BusNavigator.DataFlow.Synchronization;

@@ -8,6 +8,7 @@ namespace torneTec.BusNavigator.DataFlow.DataAquisition
         Disconnected = 1,
         Connected = 2,
         Aquiring = 3,
-        Synchronizing = 4
+        Synchronizing = 4,
+        Started = Connected, Finished_DownloadingData = Connected, Frames = Aquiring
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using torneTec.BusNavigator.DataFlow.Common;
 using torneTec.BusNavigator.DataFlow.BusInterface;
 using torneTec.BusNavigator.DataFlow.Data.Common;
+using torneTec.BusNavigator.DataFlow.PlatformManagement;
 
 namespace torneTec.BusNavigator.DataFlow.DataAquisition
 {

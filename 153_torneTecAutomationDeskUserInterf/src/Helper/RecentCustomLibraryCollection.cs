@@ -1,5 +1,6 @@
 using System.Collections.ObjectModel;
 using System.IO;
+using torneTec.Common.Configuration;
 
 namespace torneTec.AutomationDesk.UserInterface.Helper
 {

@@ -1,6 +1,11 @@
 using torneTec.CmnEcuConfigBaseServices;
 using torneTec.Common.ViVaModuleInterfaces.Interfaces;
 using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific;
+using Revision_2_7_0 = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0;
+using Revision_2_9_0 = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0;
+using Revision_3_0_0 = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0;
+using Revision_3_3_0 = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0;
+using Revision_3_4_0 = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 using System;
 using System.Collections.Generic;
 
@@ -173,7 +178,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
         // References are de-duplicated before lookup, so a schedule table listed twice is resolved
         // and added only once. Null or whitespace entries are rejected, and the first argument
         // names the kind of reference in any report.
-        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", rejectNullOrWhiteSpaceMember: true, applicationMode.OsScheduleTableRef))
+        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", true, applicationMode.OsScheduleTableRef))
         {
             // The generic argument picks the schema revision of the target. It must match the
             // revision of the mode, or the lookup addresses a different type.
@@ -190,7 +195,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
 
         // The same rules apply to task references: the unique names are resolved one by one in the
         // order returned.
-        foreach (string taskName in GetUniqueReferencesVerified("task", rejectNullOrWhiteSpaceMember: true, applicationMode.OsTaskRef))
+        foreach (string taskName in GetUniqueReferencesVerified("task", true, applicationMode.OsTaskRef))
         {
             ITask task = builder.GetTask<Revision_2_7_0.IOsTask>(taskName, applicationMode);
             result.Add(task);
@@ -205,7 +210,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
 
         // Alarm references follow the same rules. Each name is resolved against the 2.7.0 alarm
         // type, with this mode as the referencing container.
-        foreach (string alarmName in GetUniqueReferencesVerified("alarm", rejectNullOrWhiteSpaceMember: true, applicationMode.OsAlarmRef))
+        foreach (string alarmName in GetUniqueReferencesVerified("alarm", true, applicationMode.OsAlarmRef))
         {
             IAlarm alarm = builder.GetAlarm<Revision_2_7_0.IOsAlarm>(alarmName, applicationMode);
             result.Add(alarm);
@@ -232,7 +237,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IScheduleTable>();
 
-        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", rejectNullOrWhiteSpaceMember: true, applicationMode.OsScheduleTableRef))
+        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", true, applicationMode.OsScheduleTableRef))
         {
             IScheduleTable scheduleTable = builder.GetScheduleTable<Revision_2_9_0.IOsScheduleTable>(scheduleTableName, applicationMode);
             result.Add(scheduleTable);
@@ -249,7 +254,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IScheduleTable>();
 
-        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", rejectNullOrWhiteSpaceMember: true, applicationMode.OsScheduleTableRef))
+        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", true, applicationMode.OsScheduleTableRef))
         {
             IScheduleTable scheduleTable = builder.GetScheduleTable<Revision_3_0_0.IOsScheduleTable>(scheduleTableName, applicationMode);
             result.Add(scheduleTable);
@@ -265,7 +270,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IScheduleTable>();
 
-        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", rejectNullOrWhiteSpaceMember: true, applicationMode.OsScheduleTableRef))
+        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", true, applicationMode.OsScheduleTableRef))
         {
             IScheduleTable scheduleTable = builder.GetScheduleTable<Revision_3_3_0.IOsScheduleTable>(scheduleTableName, applicationMode);
             result.Add(scheduleTable);
@@ -281,7 +286,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IScheduleTable>();
 
-        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", rejectNullOrWhiteSpaceMember: true, applicationMode.OsScheduleTableRef))
+        foreach (string scheduleTableName in GetUniqueReferencesVerified("schedule table", true, applicationMode.OsScheduleTableRef))
         {
             IScheduleTable scheduleTable = builder.GetScheduleTable<Revision_3_4_0.IOsScheduleTable>(scheduleTableName, applicationMode);
             result.Add(scheduleTable);
@@ -294,7 +299,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<ITask>();
 
-        foreach (string taskName in GetUniqueReferencesVerified("task", rejectNullOrWhiteSpaceMember: true, applicationMode.OsTaskRef))
+        foreach (string taskName in GetUniqueReferencesVerified("task", true, applicationMode.OsTaskRef))
         {
             ITask task = builder.GetTask<Revision_2_9_0.IOsTask>(taskName, applicationMode);
             result.Add(task);
@@ -307,7 +312,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<ITask>();
 
-        foreach (string taskName in GetUniqueReferencesVerified("task", rejectNullOrWhiteSpaceMember: true, applicationMode.OsTaskRef))
+        foreach (string taskName in GetUniqueReferencesVerified("task", true, applicationMode.OsTaskRef))
         {
             ITask task = builder.GetTask<Revision_3_0_0.IOsTask>(taskName, applicationMode);
             result.Add(task);
@@ -320,7 +325,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<ITask>();
 
-        foreach (string taskName in GetUniqueReferencesVerified("task", rejectNullOrWhiteSpaceMember: true, applicationMode.OsTaskRef))
+        foreach (string taskName in GetUniqueReferencesVerified("task", true, applicationMode.OsTaskRef))
         {
             ITask task = builder.GetTask<Revision_3_3_0.IOsTask>(taskName, applicationMode);
             result.Add(task);
@@ -333,7 +338,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<ITask>();
 
-        foreach (string taskName in GetUniqueReferencesVerified("task", rejectNullOrWhiteSpaceMember: true, applicationMode.OsTaskRef))
+        foreach (string taskName in GetUniqueReferencesVerified("task", true, applicationMode.OsTaskRef))
         {
             ITask task = builder.GetTask<Revision_3_4_0.IOsTask>(taskName, applicationMode);
             result.Add(task);
@@ -346,7 +351,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IAlarm>();
 
-        foreach (string alarmName in GetUniqueReferencesVerified("alarm", rejectNullOrWhiteSpaceMember: true, applicationMode.OsAlarmRef))
+        foreach (string alarmName in GetUniqueReferencesVerified("alarm", true, applicationMode.OsAlarmRef))
         {
             IAlarm alarm = builder.GetAlarm<Revision_2_9_0.IOsAlarm>(alarmName, applicationMode);
             result.Add(alarm);
@@ -359,7 +364,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IAlarm>();
 
-        foreach (string alarmName in GetUniqueReferencesVerified("alarm", rejectNullOrWhiteSpaceMember: true, applicationMode.OsAlarmRef))
+        foreach (string alarmName in GetUniqueReferencesVerified("alarm", true, applicationMode.OsAlarmRef))
         {
             IAlarm alarm = builder.GetAlarm<Revision_3_0_0.IOsAlarm>(alarmName, applicationMode);
             result.Add(alarm);
@@ -372,7 +377,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IAlarm>();
 
-        foreach (string alarmName in GetUniqueReferencesVerified("alarm", rejectNullOrWhiteSpaceMember: true, applicationMode.OsAlarmRef))
+        foreach (string alarmName in GetUniqueReferencesVerified("alarm", true, applicationMode.OsAlarmRef))
         {
             IAlarm alarm = builder.GetAlarm<Revision_3_3_0.IOsAlarm>(alarmName, applicationMode);
             result.Add(alarm);
@@ -385,7 +390,7 @@ internal class ApplicationMode : ViewItemBase, IApplicationMode
     {
         var result = new List<IAlarm>();
 
-        foreach (string alarmName in GetUniqueReferencesVerified("alarm", rejectNullOrWhiteSpaceMember: true, applicationMode.OsAlarmRef))
+        foreach (string alarmName in GetUniqueReferencesVerified("alarm", true, applicationMode.OsAlarmRef))
         {
             IAlarm alarm = builder.GetAlarm<Revision_3_4_0.IOsAlarm>(alarmName, applicationMode);
             result.Add(alarm);

@@ -419,7 +419,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         private void DetermineAccessingApplication(IOsCounter counterContainer)
         {
             IList<IApplication> accessingApplication = new List<IApplication>();
-            string[] applicationRefs = counterContainer.OsCounterAccessingApplication;
+            var applicationRefs = counterContainer.OsCounterAccessingApplication;
             // The arguments ask for verified, unique application references. What gets reported
             // for duplicates or invalid entries is decided by the base class.
             IEnumerable<string> UniqueReferenceVerified = GetUniqueReferencesVerified("application", true, applicationRefs, null);
@@ -444,7 +444,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         private void DetermineAccessingApplication(torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.IOsCounter counterContainer)
         {
             IList<IApplication> accessingApplication = new List<IApplication>();
-            string[] applicationRefs = counterContainer.OsCounterAccessingApplication;
+            var applicationRefs = counterContainer.OsCounterAccessingApplication;
             IEnumerable<string> UniqueReferenceVerified = GetUniqueReferencesVerified("application", true, applicationRefs, null);
 
             foreach (string applicationRef in UniqueReferenceVerified)
@@ -462,7 +462,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         private void DetermineAccessingApplication(torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IOsCounter counterContainer)
         {
             IList<IApplication> accessingApplication = new List<IApplication>();
-            string[] applicationRefs = counterContainer.OsCounterAccessingApplication;
+            var applicationRefs = counterContainer.OsCounterAccessingApplication;
             IEnumerable<string> UniqueReferenceVerified = GetUniqueReferencesVerified("application", true, applicationRefs, null);
 
             foreach (string applicationRef in UniqueReferenceVerified)
@@ -480,7 +480,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         private void DetermineAccessingApplication(torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOsCounter counterContainer)
         {
             IList<IApplication> accessingApplication = new List<IApplication>();
-            string[] applicationRefs = counterContainer.OsCounterAccessingApplication;
+            var applicationRefs = counterContainer.OsCounterAccessingApplication;
             IEnumerable<string> UniqueReferenceVerified = GetUniqueReferencesVerified("application", true, applicationRefs, null);
 
             foreach (string applicationRef in UniqueReferenceVerified)

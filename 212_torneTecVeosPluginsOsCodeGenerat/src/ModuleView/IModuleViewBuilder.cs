@@ -130,11 +130,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
     //-=:e:GetItemCountSafe=-
     
     //-=:b:GetItemIndexSafe=-
-    long GetItemIndexSafe<TModuleContainer>(IModule module, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue) where TModuleContainer : IModuleContainer;
+    long GetItemIndexSafe<TModuleContainer>(IModule module, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue = uint.MaxValue) where TModuleContainer : IModuleContainer;
     //-=:e:GetItemIndexSafe=-
     
     //-=:b:GetItemIndexSafe=-
-    long GetItemIndexSafe<TModuleContainer>(IModuleContainer sourceContainer, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue) where TModuleContainer : IModuleContainer;
+    long GetItemIndexSafe<TModuleContainer>(IModuleContainer sourceContainer, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue = uint.MaxValue) where TModuleContainer : IModuleContainer;
     //-=:e:GetItemIndexSafe=-
     
     //-=:b:ValidateRange=-

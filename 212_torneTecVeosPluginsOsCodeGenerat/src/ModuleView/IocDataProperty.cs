@@ -162,11 +162,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             // structEnumerated and any value not listed both end up as Struct.
             switch (kind.Value)
             {
-                case EnumOsIocDataTypeKind.variable:
+                case EnumOsIocDataTypeKind.PRIMITIVE:
                     return IocDataTypeKind.Variable;
-                case EnumOsIocDataTypeKind.array:
+                case EnumOsIocDataTypeKind.ARRAY:
                     return IocDataTypeKind.Array;
-                case EnumOsIocDataTypeKind.structEnumerated:
+                case EnumOsIocDataTypeKind.OTHER:
                     return IocDataTypeKind.Struct;
             }
 
@@ -181,11 +181,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             switch (kind.Value)
             {
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.EnumOsIocDataTypeKind.variable:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.EnumOsIocDataTypeKind.PRIMITIVE:
                     return IocDataTypeKind.Variable;
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.EnumOsIocDataTypeKind.array:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.EnumOsIocDataTypeKind.ARRAY:
                     return IocDataTypeKind.Array;
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.EnumOsIocDataTypeKind.structEnumerated:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.EnumOsIocDataTypeKind.OTHER:
                     return IocDataTypeKind.Struct;
             }
 
@@ -200,11 +200,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             switch (kind.Value)
             {
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.EnumOsIocDataTypeKind.variable:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.EnumOsIocDataTypeKind.PRIMITIVE:
                     return IocDataTypeKind.Variable;
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.EnumOsIocDataTypeKind.array:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.EnumOsIocDataTypeKind.ARRAY:
                     return IocDataTypeKind.Array;
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.EnumOsIocDataTypeKind.structEnumerated:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.EnumOsIocDataTypeKind.OTHER:
                     return IocDataTypeKind.Struct;
             }
 
@@ -219,11 +219,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             switch (kind.Value)
             {
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.EnumOsIocDataTypeKind.variable:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.EnumOsIocDataTypeKind.PRIMITIVE:
                     return IocDataTypeKind.Variable;
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.EnumOsIocDataTypeKind.array:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.EnumOsIocDataTypeKind.ARRAY:
                     return IocDataTypeKind.Array;
-                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.EnumOsIocDataTypeKind.structEnumerated:
+                case torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.EnumOsIocDataTypeKind.OTHER:
                     return IocDataTypeKind.Struct;
             }
 

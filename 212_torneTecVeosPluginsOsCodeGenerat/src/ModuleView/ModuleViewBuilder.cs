@@ -523,7 +523,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         /// <param name="container">The target container.</param>
         /// <param name="maximumValue">The maximum value.</param>
         /// <returns>The item count.</returns>
-        public long GetItemIndexSafe<TModuleContainer>(IModule module, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue) where TModuleContainer : IModuleContainer
+        public long GetItemIndexSafe<TModuleContainer>(IModule module, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue = uint.MaxValue) where TModuleContainer : IModuleContainer
         {
             if (containers == null)
             {
@@ -560,7 +560,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         /// <param name="container">The target container.</param>
         /// <param name="maximumValue">The maximum value.</param>
         /// <returns>The item count.</returns>
-        public long GetItemIndexSafe<TModuleContainer>(IModuleContainer sourceContainer, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue) where TModuleContainer : IModuleContainer
+        public long GetItemIndexSafe<TModuleContainer>(IModuleContainer sourceContainer, string propertyName, IContainers<TModuleContainer> containers, TModuleContainer container, uint maximumValue = uint.MaxValue) where TModuleContainer : IModuleContainer
         {
             if (containers == null)
             {

@@ -21,14 +21,14 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<Alarm>(alarm, (builder) =>
         {
             return new Alarm(
-                sourceItem: (IOsAlarm)alarm,
-                id: (uint)Convert.ToUInt16(GetItemIndexSafe(
+                (IOsAlarm)alarm,
+                (uint)Convert.ToUInt16(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsAlarm),
                     Configuration.OsAlarm,
                     (IOsAlarm)alarm,
                     ushort.MaxValue)),
-                builder: builder);
+                builder);
         });
     }
 
@@ -38,14 +38,14 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<Ioc>(ioc, (builder) =>
         {
             return new Ioc(
-                sourceItem: (IOsIoc)ioc,
-                id: Convert.ToUInt32(GetItemIndexSafe(
+                (IOsIoc)ioc,
+                Convert.ToUInt32(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsIoc),
                     Configuration.OsIoc,
                     (IOsIoc)ioc,
                     uint.MaxValue)),
-                builder: builder);
+                builder);
         });
     }
 
@@ -93,10 +93,10 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
             // Convert.ToByte throws for values above 255, so application mode ids must fit in 8
             // bits.
             return new ApplicationMode(
-                sourceItem: (IOsAppMode)appMode,
-                id: (uint)Convert.ToByte(ValidateRangeUnsignedInt8(appModeId, 0)),
-                builder: builder,
-                globalElements: GlobalElements.DefaultApplicationMode);
+                (IOsAppMode)appMode,
+                (uint)Convert.ToByte(ValidateRangeUnsignedInt8(appModeId, 0)),
+                builder,
+                GlobalElements.DefaultApplicationMode);
         });
     }
 
@@ -108,15 +108,15 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
             // The counter's name must be a key in CounterSamplings, because the sampling is looked
             // up by name.
             return new Counter(
-                sourceItem: (IOsCounter)counter,
-                id: Convert.ToUInt32(GetItemIndexSafe(
+                (IOsCounter)counter,
+                Convert.ToUInt32(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsCounter),
                     Configuration.OsCounter,
                     (IOsCounter)counter,
                     uint.MaxValue)),
-                builder: builder,
-                counterSampling: GlobalElements.CounterSamplings[counter.GetName()]);
+                builder,
+                GlobalElements.CounterSamplings[counter.GetName()]);
         });
     }
 
@@ -126,14 +126,14 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<Event>(eventContainer, (builder) =>
         {
             return new Event(
-                sourceItem: (IOsEvent)eventContainer,
-                id: Convert.ToUInt32(GetItemIndexSafe(
+                (IOsEvent)eventContainer,
+                Convert.ToUInt32(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsEvent),
                     Configuration.OsEvent,
                     (IOsEvent)eventContainer,
                     uint.MaxValue)),
-                builder: builder);
+                builder);
         });
     }
 
@@ -143,14 +143,14 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<Application>(eventApplication, (builder) =>
         {
             return new Application(
-                sourceItem: (IOsApplication)eventApplication,
-                id: Convert.ToUInt32(GetItemIndexSafe(
+                (IOsApplication)eventApplication,
+                Convert.ToUInt32(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsApplication),
                     Configuration.OsApplication,
                     (IOsApplication)eventApplication,
                     uint.MaxValue)),
-                builder: builder);
+                builder);
         });
     }
 
@@ -160,14 +160,14 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<Spinlock>(eventSpinlock, (builder) =>
         {
             return new Spinlock(
-                sourceItem: (IOsSpinlock)eventSpinlock,
-                id: Convert.ToUInt32(GetItemIndexSafe(
+                (IOsSpinlock)eventSpinlock,
+                Convert.ToUInt32(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsSpinlock),
                     Configuration.OsSpinlock,
                     (IOsSpinlock)eventSpinlock,
                     uint.MaxValue)),
-                builder: builder);
+                builder);
         });
     }
 
@@ -177,14 +177,14 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<PeripheralArea>(eventPeripheralArea, (builder) =>
         {
             return new PeripheralArea(
-                sourceItem: (IOsPeripheralArea)eventPeripheralArea,
-                id: Convert.ToUInt32(GetItemIndexSafe(
+                (IOsPeripheralArea)eventPeripheralArea,
+                Convert.ToUInt32(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsPeripheralArea),
                     Configuration.OsPeripheralArea,
                     (IOsPeripheralArea)eventPeripheralArea,
                     uint.MaxValue)),
-                builder: builder);
+                builder);
         });
     }
 
@@ -228,9 +228,9 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<Resource>(resource, (builder) =>
         {
             return new Resource(
-                sourceItem: (IOsResource)resource,
-                id: itemId,
-                builder: builder);
+                (IOsResource)resource,
+                itemId,
+                builder);
         });
     }
 
@@ -240,14 +240,14 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<ScheduleTable>(scheduleTable, builder =>
         {
             return new ScheduleTable(
-                sourceItem: (IOsScheduleTable)scheduleTable,
-                id: Convert.ToUInt32(GetItemIndexSafe(
+                (IOsScheduleTable)scheduleTable,
+                Convert.ToUInt32(GetItemIndexSafe(
                     Configuration,
                     nameof(IOs.OsScheduleTable),
                     Configuration.OsScheduleTable,
                     (IOsScheduleTable)scheduleTable,
                     uint.MaxValue)),
-                builder: builder);
+                builder);
         });
     }
 
@@ -300,12 +300,12 @@ internal class ModuleViewBuilder430r3(IOs operatingSystemConfiguration, IGlobalE
         return this.GetModuleViewItem<Task>(task, (builder) =>
         {
             return new Task(
-                sourceItem: (IOsTask)task,
-                builder: builder,
-                id: id,
-                measurementRasterPre: measurementRasterPre,
-                measurementRasterPost: measurementRasterPost,
-                cycleTime: cycleTime);
+                (IOsTask)task,
+                builder,
+                id,
+                measurementRasterPre,
+                measurementRasterPost,
+                cycleTime);
         });
     }
 

@@ -27,7 +27,7 @@ internal class ModuleViewBuilder430r5 : ModuleViewBuilder<IOs>
     }
 
     /// <inheritdoc/>
-    public override OsCodeGenerator.ModuleView.IAlarm GetAlarm(IModuleContainer alarm) =>
+    public override IAlarm GetAlarm(IModuleContainer alarm) =>
         GetModuleViewItem(alarm, builder => new Alarm(
             (IOsAlarm)alarm,
             Convert.ToUInt16(GetItemIndexSafe(Configuration, "OsAlarm", Configuration.OsAlarm, (IOsAlarm)alarm,
@@ -35,14 +35,14 @@ internal class ModuleViewBuilder430r5 : ModuleViewBuilder<IOs>
             builder));
 
     /// <inheritdoc/>
-    public override OsCodeGenerator.ModuleView.IIoc GetIoc(IModuleContainer ioc) =>
+    public override IIoc GetIoc(IModuleContainer ioc) =>
         GetModuleViewItem(ioc, builder => new Ioc((IOsIoc)ioc,
                                             Convert.ToUInt32(GetItemIndexSafe(Configuration, "OsIoc",
                                                                               Configuration.OsIoc, (IOsIoc)ioc)),
                                             builder));
 
     /// <inheritdoc/>
-    public override OsCodeGenerator.ModuleView.IApplicationMode GetApplicationMode(IModuleContainer appMode)
+    public override IApplicationMode GetApplicationMode(IModuleContainer appMode)
     {
         // The default stays when appMode is null.
         int appModeId = 0; // default app mode will always be assigned index 0
@@ -116,7 +116,7 @@ internal class ModuleViewBuilder430r5 : ModuleViewBuilder<IOs>
         });
 
     /// <inheritdoc/>
-    public override OsCodeGenerator.ModuleView.IApplication GetApplication(IModuleContainer eventApplication) =>
+    public override IApplication GetApplication(IModuleContainer eventApplication) =>
         GetModuleViewItem(eventApplication, builder =>
         {
             IContainers<IOsApplication> sortedApplications = Configuration.OsApplication;
@@ -148,7 +148,7 @@ internal class ModuleViewBuilder430r5 : ModuleViewBuilder<IOs>
     }
 
     /// <inheritdoc/>
-    public override OsCodeGenerator.ModuleView.IPeripheralArea GetPeripheralArea(IModuleContainer eventPeripheralArea) =>
+    public override IPeripheralArea GetPeripheralArea(IModuleContainer eventPeripheralArea) =>
         GetModuleViewItem(eventPeripheralArea, builder => new PeripheralArea((IOsPeripheralArea)eventPeripheralArea,
                                                         Convert.ToUInt32(GetItemIndexSafe(Configuration,
                                                                          "OsPeripheralArea",

@@ -294,7 +294,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
       {
         IOsCounter sysTimer = null;
         // now get the timer with the smallest OsSecondsPerTick value
-        var osCounters = Configuration.OsCounter.Where(ctr => ctr.OsCounterType == EnumOsCounterType.E_OSEK_DRIVEN).ToArray();
+        var osCounters = Configuration.OsCounter.Where(ctr => ctr.OsCounterType == EnumOsCounterType.HARDWARE).ToArray();
         var fastTimer = osCounters.Min(item => item.OsSecondsPerTick);
         // If several counters share the smallest OsSecondsPerTick, the first one in configuration
         // order wins.

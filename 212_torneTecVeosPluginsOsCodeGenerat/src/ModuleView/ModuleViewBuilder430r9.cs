@@ -8,9 +8,6 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
     using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements;
     using torneTec.Veos.Plugins.OsCodeGenerator.Exceptions;
     using torneTec.Veos.Plugins.OsCodeGenerator.Messages;
-    using Application = torneTec.Veos.Plugins.OsCodeGenerator.ModuleView.Application;
-    using Resource = torneTec.Veos.Plugins.OsCodeGenerator.ModuleView.Resource;
-    using Task = torneTec.Veos.Plugins.OsCodeGenerator.ModuleView.Task;
 
     /// <summary>
     /// Module view builder for <see cref="IOs"/>.
@@ -390,7 +387,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             // Only hardware counters can serve as the system timer.
             var hw = this.Configuration.OsCounter
-                .Where(ctr => ctr.OsCounterType == EnumOsCounterType.Hardware)
+                .Where(ctr => ctr.OsCounterType == EnumOsCounterType.HARDWARE)
                 .ToArray();
 
             // The fastest counter is the one with the fewest seconds per tick.

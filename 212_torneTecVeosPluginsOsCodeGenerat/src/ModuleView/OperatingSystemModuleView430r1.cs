@@ -20,7 +20,7 @@ internal class OperatingSystemModuleView430r1 : OperatingSystemModuleView
            true) //has single resource scheduling
   {
     // The expiry point numbering is reset so that ids restart for each view built.
-    this.ExpiryPoint.Reset();
+    ExpiryPoint.Reset();
     this.HasErrors = false;
     // the order inside the following methods CAN'T be changed nor can the mandatory invocation of any method be skipped
     this.UpdateConfiguration(operatingSystemConfiguration);
@@ -212,7 +212,7 @@ internal class OperatingSystemModuleView430r1 : OperatingSystemModuleView
     // Hooks are passed through. Only the Standard status maps to true, and any other status maps
     // to false.
     return new OperatingSystemConfiguration(operatingSystemConfiguration.OsOS.OsHooks,
-                                            operatingSystemConfiguration.OsOS.OsStatus == EnumOsStatus.Standard);
+                                            operatingSystemConfiguration.OsOS.OsStatus == EnumOsStatus.STANDARD);
   }
 
   private IEnumerable<IAlarm> InitializeAlarms(IOs operatingSystemConfiguration)
@@ -355,7 +355,7 @@ internal class OperatingSystemModuleView430r1 : OperatingSystemModuleView
     if (operatingSystemConfiguration.OsOS.OsUseResScheduler)
     {
       var schedulerResource = operatingSystemConfiguration.OsResource.AddNew("RES_SCHEDULER");
-      schedulerResource.OsResourceProperty = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0.EnumOsResourceProperty.Scheduler;
+      schedulerResource.OsResourceProperty = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0.EnumOsResourceProperty.STANDARD;
     }
 
     //resequencing of IDLE_LOOP task (needed for unused task's stack size calculations)
@@ -364,7 +364,7 @@ internal class OperatingSystemModuleView430r1 : OperatingSystemModuleView
     // Taking the lowest possible priority together with full preemption keeps the idle loop below
     // every configured task.
     idleLoopTask.OsTaskPriority = short.MinValue;
-    idleLoopTask.OsTaskSchedule = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0.EnumOsTaskSchedule.Full;
+    idleLoopTask.OsTaskSchedule = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0.EnumOsTaskSchedule.FULL;
     // The task is removed and reinserted at the current count, so the idle loop always sits last
     // in OsTask whatever position AddNew gave it.
     operatingSystemConfiguration.OsTask.Remove(idleLoopTask);

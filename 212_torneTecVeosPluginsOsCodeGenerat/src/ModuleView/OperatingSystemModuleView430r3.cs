@@ -20,7 +20,7 @@ internal class OperatingSystemModuleView430r3 : OperatingSystemModuleView
   public OperatingSystemModuleView430r3(IOs operatingSystemConfiguration, IGlobalElementSet globalElements)
            : base(new ModuleViewBuilder430r3(operatingSystemConfiguration, globalElements), false, true)
   {
-    this.ExpiryPoint.Reset();
+    ExpiryPoint.Reset();
     base.HasErrors = false;
     // UpdateConfiguration must run before any Initialize* call, because it adds RES_SCHEDULER and
     // IDLE_LOOP to the raw configuration that those methods read.

@@ -526,7 +526,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 // AddNew appends the resource. It is moved to index 0 so RES_SCHEDULER comes first
                 // in the resource list.
                 IOsResource resource = operatingSystemConfiguration.OsResource.AddNew("RES_SCHEDULER");
-                resource.OsResourceProperty = EnumOsResourceProperty.Standard;
+                resource.OsResourceProperty = EnumOsResourceProperty.STANDARD;
                 operatingSystemConfiguration.OsResource.Remove(resource);
                 operatingSystemConfiguration.OsResource.Insert(0, resource);
             }
@@ -536,7 +536,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             IOsTask idleLoopTask = operatingSystemConfiguration.OsTask.AddNew("IDLE_LOOP");
             idleLoopTask.OsTaskActivation = 1;
             idleLoopTask.OsTaskPriority = short.MinValue;
-            idleLoopTask.OsTaskSchedule = EnumOsTaskSchedule.NotSpecified;
+            idleLoopTask.OsTaskSchedule = EnumOsTaskSchedule.FULL;
             // Removing and re-inserting at Count puts IDLE_LOOP at the end of the task list.
             operatingSystemConfiguration.OsTask.Remove(idleLoopTask);
             operatingSystemConfiguration.OsTask.Insert(operatingSystemConfiguration.OsTask.Count, idleLoopTask);

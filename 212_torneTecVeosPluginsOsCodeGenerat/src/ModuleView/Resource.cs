@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using torneTec.Common.ViVaModuleInterfaces;
 using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0;
 using torneTec.CmnEcuConfigBaseServices;
@@ -163,7 +166,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 				return Enum.GetName(typeof(EnumOsResourceProperty), EnumOsResourceProperty.STANDARD)!;
 			}
 
-			return Enum.GetName(typeof(EnumOsResourceProperty), EnumOsResourceProperty.MULTIPLE)!;
+			return Enum.GetName(typeof(EnumOsResourceProperty), EnumOsResourceProperty.LINKED)!;
 		}
 
 		#endregion
@@ -278,7 +281,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
 				// A MULTIPLE resource has no internal or standard state of its own;
 				// IsInternalResource is cleared so GetResourceType reports MULTIPLE.
-				case EnumOsResourceProperty.MULTIPLE:
+				case EnumOsResourceProperty.LINKED:
 					IsInternalResource = null;
 					this.LinkedResource = this.ModuleViewBuilder.GetResource<IOsResource2_7_0>(resourceItem.OsResourceLinkedResourceRef, this.resource);
 
@@ -554,7 +557,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 					IsInternalResource = true;
 					break;
 
-				case EnumOsResourceProperty2_9_0.MULTIPLE:
+				case EnumOsResourceProperty2_9_0.LINKED:
 					IsInternalResource = null;
 					this.LinkedResource = this.ModuleViewBuilder.GetResource<IOsResource2_9_0>(resourceItem.OsResourceLinkedResourceRef, this.resource);
 
@@ -581,7 +584,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 					IsInternalResource = true;
 					break;
 
-				case EnumOsResourceProperty3_0_0.MULTIPLE:
+				case EnumOsResourceProperty3_0_0.LINKED:
 					IsInternalResource = null;
 					this.LinkedResource = this.ModuleViewBuilder.GetResource<IOsResource3_0_0>(resourceItem.OsResourceLinkedResourceRef, this.resource);
 
@@ -608,7 +611,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 					IsInternalResource = true;
 					break;
 
-				case EnumOsResourceProperty3_3_0.MULTIPLE:
+				case EnumOsResourceProperty3_3_0.LINKED:
 					IsInternalResource = null;
 					this.LinkedResource = this.ModuleViewBuilder.GetResource<IOsResource3_3_0>(resourceItem.OsResourceLinkedResourceRef, this.resource);
 
@@ -635,7 +638,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 					IsInternalResource = true;
 					break;
 
-				case EnumOsResourceProperty3_4_0.MULTIPLE:
+				case EnumOsResourceProperty3_4_0.LINKED:
 					IsInternalResource = null;
 					this.LinkedResource = this.ModuleViewBuilder.GetResource<IOsResource3_4_0>(resourceItem.OsResourceLinkedResourceRef, this.resource);
 

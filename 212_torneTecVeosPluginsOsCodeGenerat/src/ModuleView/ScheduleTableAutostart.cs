@@ -154,8 +154,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             // The two flags are derived from a single enum value, so they are never both true. If
             // the type is neither Synchron nor Relative, both stay false and the absolute value is
             // used as the offset.
-            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision270.EnumOsScheduleTableAutostartType.Synchron;
-            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision270.EnumOsScheduleTableAutostartType.Relative;
+            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision270.EnumOsScheduleTableAutostartType.SYNCHRON;
+            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision270.EnumOsScheduleTableAutostartType.RELATIVE;
             if (!this.StartSynchronous)
             {
                 // Relative starts take the relative offset and all other non-synchronous starts
@@ -193,8 +193,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             ReferencedApplicationModes = applicationModes;
 
-            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision290.EnumOsScheduleTableAutostartType.Synchron;
-            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision290.EnumOsScheduleTableAutostartType.Relative;
+            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision290.EnumOsScheduleTableAutostartType.SYNCHRON;
+            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision290.EnumOsScheduleTableAutostartType.RELATIVE;
             if (!this.StartSynchronous)
             {
                 this.AutoStartOffset = this.StartTimeRelative ?
@@ -228,8 +228,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             ReferencedApplicationModes = applicationModes;
 
-            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision300.EnumOsScheduleTableAutostartType.Synchron;
-            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision300.EnumOsScheduleTableAutostartType.Relative;
+            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision300.EnumOsScheduleTableAutostartType.SYNCHRON;
+            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision300.EnumOsScheduleTableAutostartType.RELATIVE;
             if (!this.StartSynchronous)
             {
                 this.AutoStartOffset = this.StartTimeRelative ?
@@ -263,8 +263,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             ReferencedApplicationModes = applicationModes;
 
-            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision330.EnumOsScheduleTableAutostartType.Synchron;
-            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision330.EnumOsScheduleTableAutostartType.Relative;
+            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision330.EnumOsScheduleTableAutostartType.SYNCHRON;
+            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision330.EnumOsScheduleTableAutostartType.RELATIVE;
             if (!this.StartSynchronous)
             {
                 this.AutoStartOffset = this.StartTimeRelative ?
@@ -298,8 +298,8 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             ReferencedApplicationModes = applicationModes;
 
-            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision340.EnumOsScheduleTableAutostartType.Synchron;
-            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision340.EnumOsScheduleTableAutostartType.Relative;
+            this.StartSynchronous = autostartContainer.OsScheduleTableAutostartType == Revision340.EnumOsScheduleTableAutostartType.SYNCHRON;
+            this.StartTimeRelative = autostartContainer.OsScheduleTableAutostartType == Revision340.EnumOsScheduleTableAutostartType.RELATIVE;
             if (!this.StartSynchronous)
             {
                 this.AutoStartOffset = this.StartTimeRelative ?

@@ -85,11 +85,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                     {
                         // Precision is read only for the explicit strategy. Every other strategy
                         // forces the precision to 0.
-                        bool isExplicit = schedulTableSyncIn270.OsScheduleTblSyncStrategy == Revision270.EnumOsScheduleTblSyncStrategy.Explicit;
+                        bool isExplicit = schedulTableSyncIn270.OsScheduleTblSyncStrategy == Revision270.EnumOsScheduleTblSyncStrategy.EXPLICIT;
                         if (!isExplicit)
                         {
                             this.ExplicitSynchronizingPrecision = 0;
-                            this.IsExplicitlySynchronizing = schedulTableSyncIn270.OsScheduleTblSyncStrategy == Revision270.EnumOsScheduleTblSyncStrategy.Implicit ?
+                            this.IsExplicitlySynchronizing = schedulTableSyncIn270.OsScheduleTblSyncStrategy == Revision270.EnumOsScheduleTblSyncStrategy.IMPLICIT ?
                                                                 false :
                                                                 null;
                         }
@@ -118,11 +118,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 // types. Keep all five cases in step when changing any one of them.
                 case Revision290.IOsScheduleTableSync schedulTableSyncIn290:
                     {
-                        bool isExplicit = schedulTableSyncIn290.OsScheduleTblSyncStrategy == Revision290.EnumOsScheduleTblSyncStrategy.Explicit;
+                        bool isExplicit = schedulTableSyncIn290.OsScheduleTblSyncStrategy == Revision290.EnumOsScheduleTblSyncStrategy.EXPLICIT;
                         if (!isExplicit)
                         {
                             this.ExplicitSynchronizingPrecision = 0;
-                            this.IsExplicitlySynchronizing = schedulTableSyncIn290.OsScheduleTblSyncStrategy == Revision290.EnumOsScheduleTblSyncStrategy.Implicit ?
+                            this.IsExplicitlySynchronizing = schedulTableSyncIn290.OsScheduleTblSyncStrategy == Revision290.EnumOsScheduleTblSyncStrategy.IMPLICIT ?
                                                                 false :
                                                                 null;
                         }
@@ -142,11 +142,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
                 case Revision300.IOsScheduleTableSync schedulTableSyncIn300:
                     {
-                        bool isExplicit = schedulTableSyncIn300.OsScheduleTblSyncStrategy == Revision300.EnumOsScheduleTblSyncStrategy.Explicit;
+                        bool isExplicit = schedulTableSyncIn300.OsScheduleTblSyncStrategy == Revision300.EnumOsScheduleTblSyncStrategy.EXPLICIT;
                         if (!isExplicit)
                         {
                             this.ExplicitSynchronizingPrecision = 0;
-                            this.IsExplicitlySynchronizing = schedulTableSyncIn300.OsScheduleTblSyncStrategy == Revision300.EnumOsScheduleTblSyncStrategy.Implicit ?
+                            this.IsExplicitlySynchronizing = schedulTableSyncIn300.OsScheduleTblSyncStrategy == Revision300.EnumOsScheduleTblSyncStrategy.IMPLICIT ?
                                                                 false :
                                                                 null;
                         }
@@ -166,11 +166,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
                 case Revision330.IOsScheduleTableSync schedulTableSyncIn330:
                     {
-                        bool isExplicit = schedulTableSyncIn330.OsScheduleTblSyncStrategy == Revision330.EnumOsScheduleTblSyncStrategy.Explicit;
+                        bool isExplicit = schedulTableSyncIn330.OsScheduleTblSyncStrategy == Revision330.EnumOsScheduleTblSyncStrategy.EXPLICIT;
                         if (!isExplicit)
                         {
                             this.ExplicitSynchronizingPrecision = 0;
-                            this.IsExplicitlySynchronizing = schedulTableSyncIn330.OsScheduleTblSyncStrategy == Revision330.EnumOsScheduleTblSyncStrategy.Implicit ?
+                            this.IsExplicitlySynchronizing = schedulTableSyncIn330.OsScheduleTblSyncStrategy == Revision330.EnumOsScheduleTblSyncStrategy.IMPLICIT ?
                                                                 false :
                                                                 null;
                         }
@@ -190,11 +190,11 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
                 case Revision340.IOsScheduleTableSync schedulTableSyncIn340:
                     {
-                        bool isExplicit = schedulTableSyncIn340.OsScheduleTblSyncStrategy == Revision340.EnumOsScheduleTblSyncStrategy.Explicit;
+                        bool isExplicit = schedulTableSyncIn340.OsScheduleTblSyncStrategy == Revision340.EnumOsScheduleTblSyncStrategy.EXPLICIT;
                         if (!isExplicit)
                         {
                             this.ExplicitSynchronizingPrecision = 0;
-                            this.IsExplicitlySynchronizing = schedulTableSyncIn340.OsScheduleTblSyncStrategy == Revision340.EnumOsScheduleTblSyncStrategy.Implicit ?
+                            this.IsExplicitlySynchronizing = schedulTableSyncIn340.OsScheduleTblSyncStrategy == Revision340.EnumOsScheduleTblSyncStrategy.IMPLICIT ?
                                                                 false :
                                                                 null;
                         }

@@ -268,13 +268,13 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             // generated C code, so these strings must match the names the generated code expects.
             switch (spinlock.OsSpinlockLockMethod)
             {
-                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodallints:
+                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.LOCK_ALL_INTERRUPTS:
                     return "LOCK_ALL_INTERRUPTS";
-                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodcat2ints:
+                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.LOCK_CAT2_INTERRUPTS:
                     return "LOCK_CAT2_INTERRUPTS";
-                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodnothing:
+                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.LOCK_NOTHING:
                     return "LOCK_NOTHING";
-                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodreschedule:
+                case ViV.Specific.Revision_2_9_0.EnumOsSpinlockLockMethod.LOCK_WITH_RES_SCHEDULER:
                     return "LOCK_WITH_RES_SCHEDULER";
                 // Any enum value not listed, including values added in a later model, is emitted
                 // as LOCK_NOTHING rather than rejected, the same as an explicit nothing setting.
@@ -293,13 +293,13 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             // change to one constant must be repeated in every revision method.
             switch (spinlock.OsSpinlockLockMethod)
             {
-                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodallints:
+                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.LOCK_ALL_INTERRUPTS:
                     return "LOCK_ALL_INTERRUPTS";
-                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodcat2ints:
+                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.LOCK_CAT2_INTERRUPTS:
                     return "LOCK_CAT2_INTERRUPTS";
-                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodnothing:
+                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.LOCK_NOTHING:
                     return "LOCK_NOTHING";
-                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodreschedule:
+                case ViV.Specific.Revision_3_0_0.EnumOsSpinlockLockMethod.LOCK_WITH_RES_SCHEDULER:
                     return "LOCK_WITH_RES_SCHEDULER";
                 default:
                     return "LOCK_NOTHING";
@@ -314,13 +314,13 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             ViV.Specific.Revision_3_3_0.IOsSpinlock spinlock = (ViV.Specific.Revision_3_3_0.IOsSpinlock)this.spinlock;
             switch (spinlock.OsSpinlockLockMethod)
             {
-                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodallints:
+                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.LOCK_ALL_INTERRUPTS:
                     return "LOCK_ALL_INTERRUPTS";
-                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodcat2ints:
+                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.LOCK_CAT2_INTERRUPTS:
                     return "LOCK_CAT2_INTERRUPTS";
-                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodnothing:
+                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.LOCK_NOTHING:
                     return "LOCK_NOTHING";
-                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodreschedule:
+                case ViV.Specific.Revision_3_3_0.EnumOsSpinlockLockMethod.LOCK_WITH_RES_SCHEDULER:
                     return "LOCK_WITH_RES_SCHEDULER";
                 default:
                     // Unknown values fall back to LOCK_NOTHING here as well, keeping output
@@ -337,13 +337,13 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             ViV.Specific.Revision_3_4_0.IOsSpinlock spinlock = (ViV.Specific.Revision_3_4_0.IOsSpinlock)this.spinlock;
             switch (spinlock.OsSpinlockLockMethod)
             {
-                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodallints:
+                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.LOCK_ALL_INTERRUPTS:
                     return "LOCK_ALL_INTERRUPTS";
-                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodcat2ints:
+                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.LOCK_CAT2_INTERRUPTS:
                     return "LOCK_CAT2_INTERRUPTS";
-                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodnothing:
+                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.LOCK_NOTHING:
                     return "LOCK_NOTHING";
-                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.Osspinlocklockmethodreschedule:
+                case ViV.Specific.Revision_3_4_0.EnumOsSpinlockLockMethod.LOCK_WITH_RES_SCHEDULER:
                     return "LOCK_WITH_RES_SCHEDULER";
                 default:
                     return "LOCK_NOTHING";

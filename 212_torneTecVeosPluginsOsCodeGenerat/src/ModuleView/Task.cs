@@ -304,7 +304,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             // Only a positive size is validated and stored. For 0 or a negative size an issue is
             // reported and StackSize stays 0.
-            if (task.OsTaskStackSize > 0)
+            if (task.OsTaskStackSize >= 0)
             {
                 this.StackSize = Convert.ToUInt32(this.ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskStackSize, task, nameof(Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0.IOsTask.OsTaskStackSize), 0));
             }
@@ -426,7 +426,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 Priority = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskPriority, task, nameof(task.OsTaskPriority), 0));
             }
 
-            if (task.OsTaskStackSize > 0)
+            if (task.OsTaskStackSize >= 0)
             {
                 StackSize = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskStackSize, task, nameof(task.OsTaskStackSize), 0));
             }
@@ -456,7 +456,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 Priority = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskPriority, task, nameof(task.OsTaskPriority), 0));
             }
 
-            if (task.OsTaskStackSize > 0)
+            if (task.OsTaskStackSize >= 0)
             {
                 StackSize = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskStackSize, task, nameof(task.OsTaskStackSize), 0));
             }
@@ -484,7 +484,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 Priority = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskPriority, task, nameof(task.OsTaskPriority), 0));
             }
 
-            if (task.OsTaskStackSize > 0)
+            if (task.OsTaskStackSize >= 0)
             {
                 StackSize = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskStackSize, task, nameof(task.OsTaskStackSize), 0));
             }
@@ -512,7 +512,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 Priority = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskPriority, task, nameof(task.OsTaskPriority), 0));
             }
 
-            if (task.OsTaskStackSize > 0)
+            if (task.OsTaskStackSize >= 0)
             {
                 StackSize = Convert.ToUInt32(ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskStackSize, task, nameof(task.OsTaskStackSize), 0));
             }
@@ -536,7 +536,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IApplication> taskAccessingApplication = new List<IApplication>();
 
-            foreach (string referencedApplication in GetUniqueReferencesVerified("application", throwIfNoReferences: true, taskContainer.OsTaskAccessingApplication))
+            foreach (string referencedApplication in GetUniqueReferencesVerified("application", true, taskContainer.OsTaskAccessingApplication))
             {
                 // The result of GetApplication is stored without a null check or an issue report,
                 // unlike events, resources and modes.
@@ -552,7 +552,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IApplication> taskAccessingApplication = new List<IApplication>();
 
-            foreach (string referencedApplication in GetUniqueReferencesVerified("application", throwIfNoReferences: true, taskContainer.OsTaskAccessingApplication))
+            foreach (string referencedApplication in GetUniqueReferencesVerified("application", true, taskContainer.OsTaskAccessingApplication))
             {
                 IApplication referencedApp = ModuleViewBuilder.GetApplication<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.IOsApplication>(referencedApplication, taskContainer);
                 taskAccessingApplication.Add(referencedApp);
@@ -565,7 +565,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IApplication> taskAccessingApplication = new List<IApplication>();
 
-            foreach (string referencedApplication in GetUniqueReferencesVerified("application", throwIfNoReferences: true, taskContainer.OsTaskAccessingApplication))
+            foreach (string referencedApplication in GetUniqueReferencesVerified("application", true, taskContainer.OsTaskAccessingApplication))
             {
                 IApplication referencedApp = ModuleViewBuilder.GetApplication<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IOsApplication>(referencedApplication, taskContainer);
                 taskAccessingApplication.Add(referencedApp);
@@ -578,7 +578,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IApplication> taskAccessingApplication = new List<IApplication>();
 
-            foreach (string referencedApplication in GetUniqueReferencesVerified("application", throwIfNoReferences: true, taskContainer.OsTaskAccessingApplication))
+            foreach (string referencedApplication in GetUniqueReferencesVerified("application", true, taskContainer.OsTaskAccessingApplication))
             {
                 IApplication referencedApp = ModuleViewBuilder.GetApplication<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOsApplication>(referencedApplication, taskContainer);
                 taskAccessingApplication.Add(referencedApp);
@@ -602,7 +602,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0.IOsTaskAutostart autoStart = task.OsTaskAutostart.First();
             // An autostart container without mode references is treated as an error.
-            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", throwIfNoReferences: true, autoStart.OsTaskAppModeRef))
+            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", true, autoStart.OsTaskAppModeRef))
             {
                 IApplicationMode applicationMode = ModuleViewBuilder.GetApplicationMode<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0.IOsAppMode>(referencedApplicationMode, autoStart);
                 if (applicationMode == null)
@@ -626,7 +626,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             IList<IApplicationMode> applicationModes = new List<IApplicationMode>();
 
             Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.IOsTaskAutostart autoStart = task.OsTaskAutostart.First();
-            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", throwIfNoReferences: true, autoStart.OsTaskAppModeRef))
+            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", true, autoStart.OsTaskAppModeRef))
             {
                 IApplicationMode applicationMode = ModuleViewBuilder.GetApplicationMode<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.IOsAppMode>(referencedApplicationMode, autoStart);
                 if (applicationMode == null)
@@ -650,7 +650,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             IList<IApplicationMode> applicationModes = new List<IApplicationMode>();
 
             Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IOsTaskAutostart autoStart = task.OsTaskAutostart.First();
-            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", throwIfNoReferences: true, autoStart.OsTaskAppModeRef))
+            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", true, autoStart.OsTaskAppModeRef))
             {
                 IApplicationMode applicationMode = ModuleViewBuilder.GetApplicationMode<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IOsAppMode>(referencedApplicationMode, autoStart);
                 if (applicationMode == null)
@@ -674,7 +674,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             IList<IApplicationMode> applicationModes = new List<IApplicationMode>();
 
             Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOsTaskAutostart autoStart = task.OsTaskAutostart.First();
-            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", throwIfNoReferences: true, autoStart.OsTaskAppModeRef))
+            foreach (string referencedApplicationMode in GetUniqueReferencesVerified("application mode", true, autoStart.OsTaskAppModeRef))
             {
                 IApplicationMode applicationMode = ModuleViewBuilder.GetApplicationMode<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOsAppMode>(referencedApplicationMode, autoStart);
                 if (applicationMode == null)
@@ -695,7 +695,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IEvent> events = new List<IEvent>();
 
-            foreach (string referencedEvent in GetUniqueReferencesVerified("event", throwIfNoReferences: false, task.OsTaskEventRef))
+            foreach (string referencedEvent in GetUniqueReferencesVerified("event", false, task.OsTaskEventRef))
             {
                 IEvent? @event = ModuleViewBuilder.GetEvent<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_9_0.IOsEvent>(referencedEvent, osTask);
                 if (@event == null)
@@ -713,7 +713,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IEvent> events = new List<IEvent>();
 
-            foreach (string referencedEvent in GetUniqueReferencesVerified("event", throwIfNoReferences: false, task.OsTaskEventRef))
+            foreach (string referencedEvent in GetUniqueReferencesVerified("event", false, task.OsTaskEventRef))
             {
                 IEvent? @event = ModuleViewBuilder.GetEvent<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_0_0.IOsEvent>(referencedEvent, osTask);
                 if (@event == null)
@@ -731,7 +731,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IEvent> events = new List<IEvent>();
 
-            foreach (string referencedEvent in GetUniqueReferencesVerified("event", throwIfNoReferences: false, task.OsTaskEventRef))
+            foreach (string referencedEvent in GetUniqueReferencesVerified("event", false, task.OsTaskEventRef))
             {
                 IEvent? @event = ModuleViewBuilder.GetEvent<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_3_0.IOsEvent>(referencedEvent, osTask);
                 if (@event == null)
@@ -749,7 +749,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
         {
             IList<IEvent> events = new List<IEvent>();
 
-            foreach (string referencedEvent in GetUniqueReferencesVerified("event", throwIfNoReferences: false, task.OsTaskEventRef))
+            foreach (string referencedEvent in GetUniqueReferencesVerified("event", false, task.OsTaskEventRef))
             {
                 IEvent? @event = ModuleViewBuilder.GetEvent<Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOsEvent>(referencedEvent, osTask);
                 if (@event == null)

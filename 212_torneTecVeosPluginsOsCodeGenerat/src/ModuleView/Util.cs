@@ -39,14 +39,14 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
             {
                 // "Don't care" gets its own message, different from the unset case, but resolves
                 // to the same Function result.
-                case EnumOsIocFunctionImplementationKind.Default:
+                case EnumOsIocFunctionImplementationKind.DO_NOT_CARE:
                     IVeosMessage message = new FunctionImplementationKindIsDoNotCareMessage(type, iocName, communicationName).Submit();
                     moduleViewBuilder.ReportIssue(message);
 
                     return IocFunctionImplementationKind.Function;
-                case EnumOsIocFunctionImplementationKind.Function:
+                case EnumOsIocFunctionImplementationKind.FUNCTION:
                     return IocFunctionImplementationKind.Function;
-                case EnumOsIocFunctionImplementationKind.Macro:
+                case EnumOsIocFunctionImplementationKind.MACRO:
                     return IocFunctionImplementationKind.Macro;
                 // Reached for enum values with no named member. ToString then gives the underlying
                 // number, which is what the message shows.
@@ -75,14 +75,14 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             switch (funcImplKind.Value)
             {
-                case Revision_3_0_0.EnumOsIocFunctionImplementationKind.Default:
+                case Revision_3_0_0.EnumOsIocFunctionImplementationKind.DO_NOT_CARE:
                     IVeosMessage message = new FunctionImplementationKindIsDoNotCareMessage(type, iocName, communicationName).Submit();
                     moduleViewBuilder.ReportIssue(message);
 
                     return IocFunctionImplementationKind.Function;
-                case Revision_3_0_0.EnumOsIocFunctionImplementationKind.Function:
+                case Revision_3_0_0.EnumOsIocFunctionImplementationKind.FUNCTION:
                     return IocFunctionImplementationKind.Function;
-                case Revision_3_0_0.EnumOsIocFunctionImplementationKind.Macro:
+                case Revision_3_0_0.EnumOsIocFunctionImplementationKind.MACRO:
                     return IocFunctionImplementationKind.Macro;
                 default:
                     IVeosMessage unknownMessage = new FunctionImplementationKindUnknownMessage(funcImplKind.ToString()).Submit();
@@ -109,14 +109,14 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             switch (funcImplKind.Value)
             {
-                case Revision_3_3_0.EnumOsIocFunctionImplementationKind.Default:
+                case Revision_3_3_0.EnumOsIocFunctionImplementationKind.DO_NOT_CARE:
                     IVeosMessage message = new FunctionImplementationKindIsDoNotCareMessage(type, iocName, communicationName).Submit();
                     moduleViewBuilder.ReportIssue(message);
 
                     return IocFunctionImplementationKind.Function;
-                case Revision_3_3_0.EnumOsIocFunctionImplementationKind.Function:
+                case Revision_3_3_0.EnumOsIocFunctionImplementationKind.FUNCTION:
                     return IocFunctionImplementationKind.Function;
-                case Revision_3_3_0.EnumOsIocFunctionImplementationKind.Macro:
+                case Revision_3_3_0.EnumOsIocFunctionImplementationKind.MACRO:
                     return IocFunctionImplementationKind.Macro;
                 default:
                     IVeosMessage unknownMessage = new FunctionImplementationKindUnknownMessage(funcImplKind.ToString()).Submit();
@@ -143,14 +143,14 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
 
             switch (funcImplKind.Value)
             {
-                case Revision_3_4_0.EnumOsIocFunctionImplementationKind.Default:
+                case Revision_3_4_0.EnumOsIocFunctionImplementationKind.DO_NOT_CARE:
                     IVeosMessage message = new FunctionImplementationKindIsDoNotCareMessage(type, iocName, communicationName).Submit();
                     moduleViewBuilder.ReportIssue(message);
 
                     return IocFunctionImplementationKind.Function;
-                case Revision_3_4_0.EnumOsIocFunctionImplementationKind.Function:
+                case Revision_3_4_0.EnumOsIocFunctionImplementationKind.FUNCTION:
                     return IocFunctionImplementationKind.Function;
-                case Revision_3_4_0.EnumOsIocFunctionImplementationKind.Macro:
+                case Revision_3_4_0.EnumOsIocFunctionImplementationKind.MACRO:
                     return IocFunctionImplementationKind.Macro;
                 default:
                     IVeosMessage unknownMessage = new FunctionImplementationKindUnknownMessage(funcImplKind.ToString()).Submit();

@@ -23,7 +23,7 @@ internal class OsLocalCfgHeaderFileCompileUnit : GeneratedHeaderFile
 
     public OsLocalCfgHeaderFileCompileUnit(IOperatingSystemView operatingSystem,
         OsCodeGenerator codeGenerator, IMicroControllerPlatform targetPlatform)
-        : base("Os_Cfg", codeGenerator)
+        : base("Os_Cfg_generated", codeGenerator)
     {
         this.operatingSystem = operatingSystem;
         this.targetPlatform = targetPlatform;

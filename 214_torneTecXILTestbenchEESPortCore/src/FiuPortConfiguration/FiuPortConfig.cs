@@ -1305,6 +1305,7 @@ namespace torneTec.XIL.Testbench.EESPort.Core.FiuPortConfiguration
                 case "potential": type = PotentialType.Potential; break;
                 case "ubat": type = PotentialType.UBat; break;
                 case "gnd": type = PotentialType.Gnd; break;
+                default: if (!Enum.TryParse(potentialType, true, out type)) type = (PotentialType)(-1); break;
             }
 
             return type;

@@ -12,7 +12,8 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.CaptureResult
 {
-    public interface ICaptureResult { }
+    // Issue 108 (ECU port 207): the time of the first sample.
+    public interface ICaptureResult { double CaptureStartTime { get; } }
     public interface ICaptureEvent { }
     public interface ICaptureClientEvent : ICaptureEvent { }
     public interface ICaptureTriggerEvent : ICaptureEvent { }
@@ -21,11 +22,28 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.CaptureResult
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo
 {
-    public interface IDataTypeInfo { }
+    // Issue 108 (ECU port 207): the container, element and axis element types.
+    public interface IDataTypeInfo
+    {
+        ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum.ContainerDataType ContainerType { get; }
+        ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum.PrimitiveDataType ElementType { get; }
+        ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum.PrimitiveDataType GetAxisElementType(ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum.Dimension dimension);
+    }
     public interface ITaskInfo { string Name { get; } }
-    public interface IUnitInfo { }
+    // Issue 108 (ECU port 207): the unit of the elements.
+    public interface IUnitInfo { string ElementUnit { get; } }
     // Issue 57 (ECU port 207): a variable's scalings, the element's and its axes'.
-    public interface IVariableInfo { ICompuMethodInfo CompuMethodInfo { get; } }
+    public interface IVariableInfo
+    {
+        ICompuMethodInfo CompuMethodInfo { get; }
+
+        // Issue 108 (ECU port 207): name, sizes, representations and data type info its captures and CDFX download read.
+        string Name { get; }
+        ulong XSize { get; }
+        ulong YSize { get; }
+        System.Collections.Generic.IList<ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum.ValueRepresentation> AvailableRepresentations { get; }
+        IDataTypeInfo GetDataTypeInfo(ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum.ValueRepresentation valueRepresentation);
+    }
     public interface ICompuMethodInfo { CompuMethod.ICompuMethod ElementCompuMethod { get; } }
 }
 
@@ -37,7 +55,8 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.CompuMethod
     public interface ILinearCompuMethod : ICompuMethod { }
     public interface IRationalFunctionCompuMethod : ICompuMethod { }
     public interface ITexttableCompuMethod : ICompuMethod { }
-    public interface ITexttableEntry { }
+    // Issue 108 (ECU port 207): the raw value and its text.
+    public interface ITexttableEntry { long NumericalValue { get; } string TextValue { get; } }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef

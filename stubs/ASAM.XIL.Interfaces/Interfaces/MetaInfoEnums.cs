@@ -42,6 +42,10 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         U_32 = Unsigned,
         U_64 = Unsigned,
         F_64 = Float,
+
+        // Issue 108 (ECU port 207): the names its CDFX download and MDF writing use.
+        UInt = Unsigned,
+        PDT_UInt64 = Unsigned,
     }
 }
 
@@ -56,6 +60,9 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.Enum
         Formula,
         Texttable,
         Custom,
+
+        // Issue 108 (ECU port 207): the MDF writing of its captures reads the text table under this name.
+        TextTable = Texttable,
     }
 
     /// <summary>An axis of a curve or map.</summary>
@@ -85,6 +92,9 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum
         RAW = Raw,
         Real = Physical,
         Default = Physical,
+
+        // Issue 108 (ECU port 207): the values as the ECU holds them.
+        Source = Raw,
     }
 }
 

@@ -32,7 +32,20 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator.Enum
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing.Enum
 {
-    public enum CaptureState { Created, Running, Stopped }
+    public enum CaptureState
+    {
+        Created,
+        Running,
+        Stopped,
+
+        // Issue 108 (ECU port 207): its captures are in Stop until started (the created state), Start while running
+        // (read as eRUNNING by the port); the buffer and retrigger states are new.
+        Stop = Created,
+        Start = Running,
+        eRUNNING = Running,
+        BufferFull = Stopped + 1,
+        Retriggering,
+    }
     public enum DurationUnit { CycleNumber, TimeSpan }
 }
 
@@ -56,7 +69,8 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing
     public interface ICaptureResultReader : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
     public interface ICaptureResultWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
     public interface ICaptureResultMDFReader : ICaptureResultReader { }
-    public interface ICaptureResultMDFWriter : ICaptureResultWriter { }
+    // Issue 108 (ECU port 207): the file a capture writes and whether an existing one is replaced.
+    public interface ICaptureResultMDFWriter : ICaptureResultWriter { string FileName { get; } bool Overwrite { get; } }
     public interface ICaptureResultMemoryWriter : ICaptureResultWriter { }
 }
 

@@ -8,6 +8,7 @@ public enum ApiErrorCode
 {
     AccessProviderSpecific = -1,
     NoError = 0,
+    Success = NoError, OK = NoError,
     InvalidPointer = 1,
     OutOfMemory = 2,
     FunctionNotSupported = 3,

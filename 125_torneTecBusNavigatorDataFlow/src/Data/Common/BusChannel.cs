@@ -11,5 +11,6 @@ public enum BusChannel : byte{
     None = 0, 
     A = 1, 
     B = 2,
-    AB = 3
+    AB = 3,
+    Unknown = None, CAN_1 = A
 }

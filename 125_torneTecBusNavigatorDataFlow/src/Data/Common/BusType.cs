@@ -7,5 +7,6 @@ public enum BusType : ushort
 {
     CAN = 0x0100,
     LIN = 0x0200,
-    ETH = 0x0400
+    ETH = 0x0400,
+    Can = CAN, Lin = LIN, Ethernet = ETH
 }

@@ -6,5 +6,6 @@ namespace torneTec.BusNavigator.DataFlow.Data.Common;
 public enum MetaFrameType : byte {
     Raw = 0x00,
     Status = 0x01,
-    Statistics = 0x02
+    Statistics = 0x02,
+    Error = 0x03
 }

@@ -6,6 +6,7 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         /// Says whether a LIN record holds a frame or an event.
         /// </summary>
         Frame = 0,
-        Event = 1
+        Event = 1,
+        Standard = Frame
     }
 }

@@ -1,6 +1,7 @@
 namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits.IocHelper
 {
     using torneTec.Common.CCodeDom.CCodeMembers;
+    using CCodeDom = torneTec.Common.CCodeDom.CCodeMembers;
     using torneTec.Veos.Libraries.CodeGenerationBase.Utilities.CCodeDom;
     using System.Collections.Generic;
     using System.Linq;

@@ -4,6 +4,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.OsCodeCompileUnits.IocHelper
     using System.Collections.Generic;
     using torneTec.Common.CCodeDom;
     using torneTec.Common.CCodeDom.CCodeMembers;
+    using CCodeDom = torneTec.Common.CCodeDom.CCodeMembers;
     using torneTec.Veos.Libraries.CodeGenerationBase.Utilities.CCodeDom;
 
     /// <summary>

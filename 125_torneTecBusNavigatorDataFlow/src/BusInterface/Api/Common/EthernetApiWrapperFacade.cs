@@ -83,7 +83,7 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface.Api.Common
 			// A single search attribute restricts discovery to interfaces at the given IP address.
 			var attribue = new InterfacesSearchAttribute[1];
 			attribue[0].SearchAttribute = ipaddress;
-			attribue[0].SearchAttributeType = InterfacesSearchAttributeType.Ip;
+			attribue[0].SearchAttributeType = InterfacesSearchAttributeType.IpV4Address;
 			var result = this.EthernetApiWrapper.GetAvailableInterfaces(out InterfaceInfo[] availableInterfaces, attribue);
 			// On failure the out array stays empty, as in the CAN facade.
 			if (result == ApiErrorCode.Success)

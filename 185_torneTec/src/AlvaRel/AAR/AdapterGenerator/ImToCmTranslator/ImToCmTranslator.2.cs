@@ -1,14 +1,14 @@
-using torneTec.AlvaRel.AAR.AdapterGenerator.Base;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.CodeRepresentation.CodeElements;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.CodeRepresentation.Model;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.CodeRepresentation.Visitors;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.IntermediateRepresentation.Model;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.Interfaces.CodeRepresentation.CodeElements;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.Interfaces.CodeRepresentation.Visitors;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.Interfaces.IntermediateRepresentation.VisitorInterfaces;
+using torneTec.TargetLink.AAR.AdapterGenerator.Base;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.CodeElements;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Visitors;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentation.Model;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.Interfaces.CodeRepresentation.CodeElements;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.Interfaces.CodeRepresentation.Visitors;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.Interfaces.IntermediateRepresentation.VisitorInterfaces;
 
-namespace torneTec.AlvaRel.AAR.AdapterGenerator.ImToCmTranslator
+namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
 {
     public partial class ImToCmTranslator
     {

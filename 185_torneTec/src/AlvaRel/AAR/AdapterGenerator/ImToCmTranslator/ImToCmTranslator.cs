@@ -1,16 +1,16 @@
 using System.Collections.Generic;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.Base;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.CodeRepresentation.Model;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.CodeRepresentation.CodeElements;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.Interfaces.SourceRepresentation.Enums;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.IntermediateRepresentation.Interfaces;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.IntermediateRepresentation.Model;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.SourceRepresentation.Model;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Base;
-using torneTec.AlvaRel.AAR.AdapterGenerator.Core.Interfaces.CodeRepresentation.CodeElements;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.Base;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.CodeElements;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.Interfaces.SourceRepresentation.Enums;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentation.Interfaces;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentation.Model;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.SourceRepresentation.Model;
+using torneTec.TargetLink.AAR.AdapterGenerator.Base;
+using torneTec.TargetLink.AAR.AdapterGenerator.Core.Interfaces.CodeRepresentation.CodeElements;
 
 
-namespace torneTec.AlvaRel.AAR.AdapterGenerator.ImToCmTranslator
+namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
 {
     /// <summary>
     /// Translates the Im (Intermediate Representation) to the Cm (Code Model Representation)

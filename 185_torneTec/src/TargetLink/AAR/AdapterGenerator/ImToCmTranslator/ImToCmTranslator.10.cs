@@ -178,7 +178,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
             bool isPointer,
             string frameVar,
             string errorFrameVar,
-            bool inArg,
+            bool inArg = false,
             bool addCodeLine = false,
             string codeLine = "")
         {

@@ -189,7 +189,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator
                 {
                     // The error variable is initialised before the preprocessor split, so both the
                     // target and the simulation branch can write it.
-                    CreateTlAraErrorInitializeCode(ref functioncode, VariableDeclaration: true);
+                    CreateTlAraErrorInitializeCode(ref functioncode, true);
                 }
                 if (!isCleanCode)
                 {

@@ -1,0 +1,428 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using torneTec.Common.MF4AccessDotNet.MF4Content;
+using torneTec.XIL.Testbench.Common.Enums;
+using torneTec.XIL.Testbench.Common.MdfFileAccess;
+using torneTec.XIL.Testbench.Common.MdfFileAccess.Exceptions;
+
+namespace torneTec.Common.MF4AccessDotNet
+{
+    public enum MF4ReturnCode { OK = 0, Success = OK, MF4OK = OK, MF4_SUCCESS = OK, ReadError = -1, MF4_FAILED = -2, AbortWithError = -3, OperationCanceled = -4, MF4_DATAFIELD_NOT_EXISTING = -5 }
+
+    public class MF4Error
+    {
+        public int ErrorCode { get; set; }
+        public bool IsWarning { get; set; }
+        public string Param1 { get; set; }
+        public string Param2 { get; set; }
+    }
+
+    public struct MF4ValueUnion
+    {
+        public sbyte CData; public byte UcData; public short SData; public ushort UsData; public int LData; public uint UlData;
+        public long I64Data; public ulong Ui64Data; public float FData; public double DData;
+    }
+
+    public class MF4Value
+    {
+        public MF4Value(VarEnum type, MF4ValueUnion value) { this.Type = type; this.Value = value; }
+        public VarEnum Type { get; }
+        public MF4ValueUnion Value { get; }
+    }
+
+    internal static class MF4Types
+    {
+        public static int Size(VarEnum type) => type switch
+        {
+            VarEnum.VT_I1 or VarEnum.VT_UI1 or VarEnum.VT_BOOL => 1,
+            VarEnum.VT_I2 or VarEnum.VT_UI2 => 2,
+            VarEnum.VT_I4 or VarEnum.VT_UI4 or VarEnum.VT_R4 or VarEnum.VT_INT or VarEnum.VT_UINT => 4,
+            _ => 8,
+        };
+
+        public static Type ClrType(VarEnum type) => type switch
+        {
+            VarEnum.VT_I1 => typeof(sbyte),
+            VarEnum.VT_UI1 or VarEnum.VT_BOOL => typeof(byte),
+            VarEnum.VT_I2 => typeof(short),
+            VarEnum.VT_UI2 => typeof(ushort),
+            VarEnum.VT_I4 or VarEnum.VT_INT => typeof(int),
+            VarEnum.VT_UI4 or VarEnum.VT_UINT => typeof(uint),
+            VarEnum.VT_I8 => typeof(long),
+            VarEnum.VT_UI8 => typeof(ulong),
+            VarEnum.VT_R4 => typeof(float),
+            _ => typeof(double),
+        };
+
+        public static object Read(nint address, VarEnum type) => type switch
+        {
+            VarEnum.VT_I1 => (object)unchecked((sbyte)Marshal.ReadByte(address)),
+            VarEnum.VT_UI1 or VarEnum.VT_BOOL => Marshal.ReadByte(address),
+            VarEnum.VT_I2 => Marshal.ReadInt16(address),
+            VarEnum.VT_UI2 => unchecked((ushort)Marshal.ReadInt16(address)),
+            VarEnum.VT_I4 or VarEnum.VT_INT => Marshal.ReadInt32(address),
+            VarEnum.VT_UI4 or VarEnum.VT_UINT => unchecked((uint)Marshal.ReadInt32(address)),
+            VarEnum.VT_I8 => Marshal.ReadInt64(address),
+            VarEnum.VT_UI8 => unchecked((ulong)Marshal.ReadInt64(address)),
+            VarEnum.VT_R4 => BitConverter.ToSingle(BitConverter.GetBytes(Marshal.ReadInt32(address)), 0),
+            _ => BitConverter.Int64BitsToDouble(Marshal.ReadInt64(address)),
+        };
+
+        public static void Write(nint address, VarEnum type, object value)
+        {
+            switch (type)
+            {
+                case VarEnum.VT_I1: Marshal.WriteByte(address, unchecked((byte)Convert.ToSByte(value))); break;
+                case VarEnum.VT_UI1: case VarEnum.VT_BOOL: Marshal.WriteByte(address, Convert.ToByte(value)); break;
+                case VarEnum.VT_I2: Marshal.WriteInt16(address, Convert.ToInt16(value)); break;
+                case VarEnum.VT_UI2: Marshal.WriteInt16(address, unchecked((short)Convert.ToUInt16(value))); break;
+                case VarEnum.VT_I4: case VarEnum.VT_INT: Marshal.WriteInt32(address, Convert.ToInt32(value)); break;
+                case VarEnum.VT_UI4: case VarEnum.VT_UINT: Marshal.WriteInt32(address, unchecked((int)Convert.ToUInt32(value))); break;
+                case VarEnum.VT_I8: Marshal.WriteInt64(address, Convert.ToInt64(value)); break;
+                case VarEnum.VT_UI8: Marshal.WriteInt64(address, unchecked((long)Convert.ToUInt64(value))); break;
+                case VarEnum.VT_R4: Marshal.WriteInt32(address, BitConverter.ToInt32(BitConverter.GetBytes(Convert.ToSingle(value)), 0)); break;
+                default: Marshal.WriteInt64(address, BitConverter.DoubleToInt64Bits(Convert.ToDouble(value))); break;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reads and writes MF4 files for the content model; the file format itself is done by the MDF 4.1 writer and
+    /// reader of torneTec.XIL.Testbench.Common.MdfFileAccess. A failure returns MF4_FAILED with one error that names
+    /// the file (Param1) and the cause (Param2).
+    /// </summary>
+    public static class MF4FileAccess
+    {
+        public static MF4ReturnCode ReadContent(string filePath, out MF4Content.MF4Content content, out List<MF4Error> errors)
+        {
+            errors = new List<MF4Error>();
+            content = new MF4Content.MF4Content { FilePath = filePath };
+            try
+            {
+                using var reader = new MdfFileReader(filePath);
+                var rasters = new List<MdfRaster>();
+                foreach (var metaData in reader.MetaData)
+                {
+                    switch (metaData.Name)
+                    {
+                        case DescriptionKey: content.Description = metaData.Value; break;
+                        case ToolVendorKey: content.ToolVendor = metaData.Value; break;
+                        case ToolVersionKey: content.ToolVersion = metaData.Value; break;
+                        case StartTimeKey: content.StartTimeNs = ulong.Parse(metaData.Value, CultureInfo.InvariantCulture); break;
+                        default: content.Properties.Add(new MF4Property { Name = metaData.Name, PropertyValue = metaData.Value, Type = VarEnum.VT_BSTR }); break;
+                    }
+                }
+
+                foreach (var raster in reader.Rasters)
+                {
+                    var master = raster.Channels.FirstOrDefault(c => c.IsMaster);
+                    var rasterIndex = content.Rasters.Count;
+                    content.Rasters.Add(new MF4Raster
+                    {
+                        Name = raster.Name,
+                        Type = ToVarEnum(master?.DataType ?? PlatformDataType.Double),
+                        NumberOfSamples = (ulong)(master?.Data?.Length ?? 0),
+                    });
+                    foreach (var channel in raster.Channels.Where(c => !c.IsMaster))
+                    {
+                        var type = ToVarEnum(channel.DataType);
+                        content.Signals.Add(new MF4Signal
+                        {
+                            Name = channel.Name,
+                            PhysicalUnit = channel.Unit,
+                            Type = type,
+                            NumberOfBits = (uint)MF4Types.Size(type) * 8,
+                            RasterIndex = (ulong)rasterIndex,
+                        });
+                    }
+                    rasters.Add(raster);
+                }
+
+                content.Access = rasters;
+                return MF4ReturnCode.MF4_SUCCESS;
+            }
+            catch (Exception e) when (e is MdfException || e is IOException || e is EndOfStreamException || e is UnauthorizedAccessException || e is ArgumentException)
+            {
+                errors.Add(new MF4Error { ErrorCode = (int)MF4ReturnCode.ReadError, Param1 = filePath, Param2 = e.Message });
+                return MF4ReturnCode.MF4_FAILED;
+            }
+        }
+
+        public static MF4ReturnCode ReadData(MF4Content.MF4Content content, ref MF4ReadUnit.MF4ReadUnit readUnit, out List<MF4Error> errors)
+        {
+            errors = new List<MF4Error>();
+            if (!(content.Access is List<MdfRaster> rasters))
+            {
+                errors.Add(new MF4Error { ErrorCode = (int)MF4ReturnCode.ReadError, Param1 = content.FilePath, Param2 = "The file content has not been read." });
+                return MF4ReturnCode.MF4_FAILED;
+            }
+
+            foreach (var unit in readUnit.RasterDataUnits)
+            {
+                if (readUnit.Abort != 0) return MF4ReturnCode.OperationCanceled;
+                var master = rasters[(int)unit.ArrayIndex].Channels.First(c => c.IsMaster);
+                Fill(unit, master.Data, SelectSamples(readUnit.Type, unit, master.Data));
+            }
+
+            foreach (var unit in readUnit.SignalDataUnits)
+            {
+                if (readUnit.Abort != 0) return MF4ReturnCode.OperationCanceled;
+                var signal = content.Signals[(int)unit.ArrayIndex];
+                var raster = rasters[(int)signal.RasterIndex];
+                var channel = raster.Channels.Where(c => !c.IsMaster).ElementAt((int)unit.ArrayIndex - content.Signals.FindIndex(s => s.RasterIndex == signal.RasterIndex));
+                Fill(unit, channel.Data, SelectSamples(readUnit.Type, unit, raster.Channels.First(c => c.IsMaster).Data));
+            }
+
+            return MF4ReturnCode.MF4_SUCCESS;
+        }
+
+        public static MF4ReturnCode WriteContent(string filePath, MF4Content.MF4Content content, out List<MF4Error> errors)
+        {
+            errors = new List<MF4Error>();
+            try
+            {
+                var writer = new MdfFileWriter(filePath, true);
+                for (var i = 0; i < content.Rasters.Count; i++)
+                {
+                    var raster = content.Rasters[i];
+                    writer.RasterInformation.Add(new RasterInformation((ulong)i, raster.Name, raster.Path, null, raster.SamplingPeriod, ToPlatformType(raster.Type)));
+                }
+
+                for (var i = 0; i < content.Signals.Count; i++)
+                {
+                    var signal = content.Signals[i];
+                    var dimensions = signal.NumberOfDims == 0 ? new int[0] : new[] { (int)signal.DimSize1, (int)signal.DimSize2, (int)signal.DimSize3 }.Take(signal.NumberOfDims).ToArray();
+                    writer.SignalInformation.Add(new SignalInformation((ulong)i, signal.Name, signal.Path, signal.Source, ToPlatformType(signal.Type), (ulong)signal.RasterIndex, dimensions, -1)
+                    {
+                        Description = signal.Comments,
+                        PhysicalUnit = signal.PhysicalUnit,
+                    });
+                }
+
+                AddMetaData(writer, DescriptionKey, content.Description);
+                AddMetaData(writer, ToolVendorKey, content.ToolVendor);
+                AddMetaData(writer, ToolVersionKey, content.ToolVersion);
+                AddMetaData(writer, StartTimeKey, content.StartTimeNs.ToString(CultureInfo.InvariantCulture));
+                foreach (var property in content.Properties)
+                {
+                    AddMetaData(writer, property.Name, property.PropertyValue);
+                }
+
+                writer.WriteContent();
+                content.FilePath = filePath;
+                content.Access = writer;
+                return MF4ReturnCode.MF4_SUCCESS;
+            }
+            catch (Exception e) when (e is MdfException || e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+            {
+                errors.Add(new MF4Error { ErrorCode = (int)MF4ReturnCode.MF4_FAILED, Param1 = filePath, Param2 = e.Message });
+                return MF4ReturnCode.MF4_FAILED;
+            }
+        }
+
+        public static MF4ReturnCode WriteData(MF4Content.MF4Content content, MF4WriteUnit.MF4WriteUnit writeUnit, out List<MF4Error> errors)
+        {
+            errors = new List<MF4Error>();
+            if (!(content.Access is MdfFileWriter writer))
+            {
+                errors.Add(new MF4Error { ErrorCode = (int)MF4ReturnCode.MF4_FAILED, Param1 = content.FilePath, Param2 = "The file content has not been written." });
+                return MF4ReturnCode.MF4_FAILED;
+            }
+
+            var data = new MdfWriteData();
+            foreach (var unit in writeUnit.RasterDataUnits)
+            {
+                data.RasterData[unit.ArrayIndex] = ToBuffer(unit.Mf4Data);
+            }
+
+            foreach (var unit in writeUnit.SignalDataUnits)
+            {
+                data.SignalData[unit.ArrayIndex] = ToBuffer(unit.Mf4Data);
+            }
+
+            try
+            {
+                writer.WriteData(data);
+                return MF4ReturnCode.MF4_SUCCESS;
+            }
+            catch (MdfException e)
+            {
+                errors.Add(new MF4Error { ErrorCode = (int)MF4ReturnCode.MF4_FAILED, Param1 = content.FilePath, Param2 = e.Message });
+                return MF4ReturnCode.MF4_FAILED;
+            }
+        }
+
+        public static MF4ReturnCode FinishWriting(MF4Content.MF4Content content, out List<MF4Error> errors)
+        {
+            errors = new List<MF4Error>();
+            Close(content);
+            return MF4ReturnCode.MF4_SUCCESS;
+        }
+
+        public static void UpdateToolInformation(MF4Content.MF4Content content, string toolName, string toolVendor, string toolVersion)
+        {
+            content.IdProg = toolName;
+            content.ToolVendor = toolVendor;
+            content.ToolVersion = toolVersion;
+        }
+
+        public static MF4ReturnCode UpdateProperties(MF4Content.MF4Content content, string description, List<MF4Property> properties, string historyComment, out List<MF4Error> errors)
+        {
+            content.Description = description;
+            content.Properties = properties;
+            return Rewrite(content, out errors);
+        }
+
+        public static MF4ReturnCode UpdateBookmarks(MF4Content.MF4Content content, List<MF4Event> events, string historyComment, out List<MF4Error> errors)
+        {
+            content.Events = events;
+            return Rewrite(content, out errors);
+        }
+
+        internal static void Close(MF4Content.MF4Content content)
+        {
+            if (content.Access is MdfFileWriter writer)
+            {
+                writer.CloseFile();
+                content.Access = null;
+            }
+        }
+
+        private const string DescriptionKey = "MF4.Description";
+        private const string ToolVendorKey = "MF4.ToolVendor";
+        private const string ToolVersionKey = "MF4.ToolVersion";
+        private const string StartTimeKey = "MF4.StartTimeNs";
+
+        // A quick save writes the file again with the values it holds and the changed description and properties.
+        private static MF4ReturnCode Rewrite(MF4Content.MF4Content content, out List<MF4Error> errors)
+        {
+            if (!(content.Access is List<MdfRaster> rasters))
+            {
+                errors = new List<MF4Error> { new MF4Error { ErrorCode = (int)MF4ReturnCode.MF4_FAILED, Param1 = content.FilePath, Param2 = "The file content has not been read." } };
+                return MF4ReturnCode.MF4_FAILED;
+            }
+
+            var path = content.FilePath;
+            var result = WriteContent(path, content, out errors);
+            if (result != MF4ReturnCode.MF4_SUCCESS)
+            {
+                return result;
+            }
+
+            var writer = (MdfFileWriter)content.Access;
+            var data = new MdfWriteData();
+            var signalIndex = 0UL;
+            for (var i = 0; i < rasters.Count; i++)
+            {
+                data.RasterData[(ulong)i] = rasters[i].Channels.First(c => c.IsMaster).Data;
+                foreach (var channel in rasters[i].Channels.Where(c => !c.IsMaster))
+                {
+                    data.SignalData[signalIndex++] = channel.Data;
+                }
+            }
+
+            writer.WriteData(data);
+            writer.CloseFile();
+            content.Access = rasters;
+            return MF4ReturnCode.MF4_SUCCESS;
+        }
+
+        private static void AddMetaData(MdfFileWriter writer, string name, string value)
+        {
+            if (!string.IsNullOrEmpty(name) && value != null)
+            {
+                writer.MetaData.Add(new MdfMetaData(name, value, PlatformDataType.String));
+            }
+        }
+
+        // The samples a data unit asks for: a sample range, or the samples from StartTime (to EndTime where it is set).
+        private static (int start, int count) SelectSamples(MF4ReadUnit.MF4ReadType type, MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time)
+        {
+            var length = time?.Length ?? 0;
+            unit.AvailableNumberOfSamples = (ulong)length;
+            int start;
+            int end;
+            if (type == MF4ReadUnit.MF4ReadType.ALL || type == MF4ReadUnit.MF4ReadType.SampleBased || type == MF4ReadUnit.MF4ReadType.AsyncToBuffer)
+            {
+                start = (int)Math.Min((ulong)length, unit.StartSample);
+                end = unit.NumberOfSamples == 0 ? length : (int)Math.Min((ulong)length, unit.StartSample + unit.NumberOfSamples);
+            }
+            else
+            {
+                start = 0;
+                while (start < length && Convert.ToDouble(time.Values.GetValue(start)) < unit.StartTime) start++;
+                end = start;
+                var hasEnd = unit.EndTime > unit.StartTime;
+                while (end < length && (!hasEnd || Convert.ToDouble(time.Values.GetValue(end)) <= unit.EndTime)
+                       && (unit.NumberOfSamples == 0 || (ulong)(end - start) < unit.NumberOfSamples)) end++;
+            }
+
+            return (start, Math.Max(0, end - start));
+        }
+
+        private static void Fill(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer values, (int start, int count) samples)
+        {
+            var data = unit.Mf4Data;
+            var elementCount = values == null || (unit.AvailableNumberOfSamples == 0) ? 1 : Math.Max(1, values.Length / (int)unit.AvailableNumberOfSamples);
+            var count = samples.count * elementCount;
+            if (data.Data == 0 || data.NumberOfValues < (ulong)count)
+            {
+                MF4ReadUnit.MF4ReadUnit.MF4AllocateData(data, data.Type == VarEnum.VT_EMPTY ? VarEnum.VT_R8 : data.Type, (ulong)count);
+            }
+
+            var size = MF4Types.Size(data.Type);
+            for (var i = 0; i < count; i++)
+            {
+                MF4Types.Write(data.Data + (nint)(i * size), data.Type, values.Values.GetValue((samples.start * elementCount) + i));
+            }
+
+            data.NumberOfValues = (ulong)count;
+            unit.ReadNumberOfSamples = (ulong)samples.count;
+            unit.ReadNumberOfCaptureBlockStartIndices = 0;
+        }
+
+        private static DataBuffer ToBuffer(MF4ReadUnit.MF4Data data)
+        {
+            var values = Array.CreateInstance(MF4Types.ClrType(data.Type), (int)data.NumberOfValues);
+            var size = MF4Types.Size(data.Type);
+            for (var i = 0; i < values.Length; i++)
+            {
+                values.SetValue(MF4Types.Read(data.Data + (nint)(i * size), data.Type), i);
+            }
+
+            return new DataBuffer(values);
+        }
+
+        private static VarEnum ToVarEnum(PlatformDataType type) => type switch
+        {
+            PlatformDataType.Int8 => VarEnum.VT_I1,
+            PlatformDataType.Int16 => VarEnum.VT_I2,
+            PlatformDataType.Int32 => VarEnum.VT_I4,
+            PlatformDataType.Int64 => VarEnum.VT_I8,
+            PlatformDataType.UInt8 => VarEnum.VT_UI1,
+            PlatformDataType.UInt16 => VarEnum.VT_UI2,
+            PlatformDataType.UInt32 => VarEnum.VT_UI4,
+            PlatformDataType.UInt64 => VarEnum.VT_UI8,
+            PlatformDataType.Single => VarEnum.VT_R4,
+            _ => VarEnum.VT_R8,
+        };
+
+        private static PlatformDataType ToPlatformType(VarEnum type) => type switch
+        {
+            VarEnum.VT_I1 => PlatformDataType.Int8,
+            VarEnum.VT_I2 => PlatformDataType.Int16,
+            VarEnum.VT_I4 or VarEnum.VT_INT => PlatformDataType.Int32,
+            VarEnum.VT_I8 => PlatformDataType.Int64,
+            VarEnum.VT_UI1 or VarEnum.VT_BOOL => PlatformDataType.UInt8,
+            VarEnum.VT_UI2 => PlatformDataType.UInt16,
+            VarEnum.VT_UI4 or VarEnum.VT_UINT => PlatformDataType.UInt32,
+            VarEnum.VT_UI8 => PlatformDataType.UInt64,
+            VarEnum.VT_R4 => PlatformDataType.Single,
+            _ => PlatformDataType.Double,
+        };
+    }
+}

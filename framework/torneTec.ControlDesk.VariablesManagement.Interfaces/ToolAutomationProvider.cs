@@ -1,0 +1,16 @@
+// Added by issue 92: the members of the variables management's automation provider that the automation core (087,
+// FacadeFactory) reads and the variables management (249, ToolAutomationProvider) implements.
+using torneTec.ToolAutomation.ControlDeskNG;
+
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces
+{
+    public partial interface IVariablesManagementToolAutomationProvider
+    {
+        IXaVariablesManagement VariablesManagement { get; }
+        IXaCalculatedVariablesConfiguration CalculatedVariablesConfiguration { get; }
+        object VariablesManagementTestApi { get; }
+        IXaVariableDescription GetVariableDescription(string name);
+        IXaVariableDescription GetSubVariableDescription(string variableDescriptionName, string subName);
+        IXaMappings GetMappings();
+    }
+}

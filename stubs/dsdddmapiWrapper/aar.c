@@ -1,0 +1,208 @@
+/* Stand-in for TargetLink's native Data Dictionary wrapper dsdddmapiWrapper.dll, continued (included by dsdddm.c):
+   the entry points that the DD->SM stage of the AUTOSAR Adaptive adapter generator (228) calls: objects connected by
+   handle or path, walking the tree, properties and references by name, the AUTOSAR configuration, software components,
+   their ports and service interfaces, typedefs and modules. A reference is kept as the path of the object it names
+   (property <Name>Ref); values of the AUTOSAR configuration are properties of the object Config below Autosar. */
+
+static Obj *target_of(Obj *o, const char *sub, const char *name)
+{
+    if (o && sub[0]) o = child(o, sub);
+    Prop *pr = o ? prop(o, name, 0) : NULL;
+    return pr && pr->value[0] ? by_path(o, pr->value) : NULL;
+}
+
+static uint16_t connect(void *p, Obj *o)
+{
+    Wrap *w = p;
+    w->h = o ? o->h : 0;
+    w->connected = o != NULL;
+    return o ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;
+}
+
+uint16_t ConnectToDDObjectHandleWrapper(void *p, uint32_t h, uint8_t noMessages)
+{
+    (void)noMessages;
+    return connect(p, h < MAXOBJ ? objs[h] : NULL);
+}
+
+uint16_t ConnectToDDObjectPathWrapper(void *p, const wch *path, uint8_t noMessages)
+{
+    char *s = w2u(path);
+    Obj *o = by_path(root(0), s);
+    if (!o && !noMessages) add_msg(1, 0xFFFFFFFF, DD_ERROR_OBJECT_NOT_FOUND, "Object not found", s, "DDObject::ConnectToDDObject");
+    free(s);
+    return connect(p, o);
+}
+
+uint32_t GetFirstChildHandleWrapper(void *p) { Obj *o = obj_of(p); return o && o->nch ? o->ch[0]->h : 0xFFFFFFFF; }
+
+uint32_t GetNextSiblingHandleWrapper(void *p)
+{
+    Obj *o = obj_of(p);
+    if (!o || !o->parent) return 0xFFFFFFFF;
+    for (int i = 0; i + 1 < o->parent->nch; i++) if (o->parent->ch[i] == o) return o->parent->ch[i + 1]->h;
+    return 0xFFFFFFFF;
+}
+
+uint8_t HasPropertyWrapper(void *p, const wch *name)
+{
+    Obj *o = obj_of(p);
+    char *n = w2u(name);
+    int has = o && prop(o, n, 0);
+    free(n);
+    return (uint8_t)has;
+}
+
+uint32_t GetTargetOfRefPropertyWrapper(void *p, const wch *name, uint16_t *err, uint16_t variant)
+{
+    (void)variant;
+    char *n = w2u(name);
+    Obj *t = target_of(obj_of(p), "", n);
+    free(n);
+    *err = t ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;
+    return t ? t->h : 0xFFFFFFFF;
+}
+
+/* a vector as the API's vector marshaler reads it: the count, then the elements */
+static uint32_t *vec_new(int n) { uint32_t *v = malloc((n + 1) * sizeof(uint32_t)); v[0] = 0; return v; }
+
+/* wrappers of a kind: not connected (Default) and on a handle (Second, CTOR in dsdddm.c) */
+#define DEFAULT(K) void *K##K##DefaultWrapper(void) { return wrap(0, 0); }
+
+/* Get<NAME>RefTarget: the object that property PROP of the object (or of its child SUB) names */
+#define REF_AT(K, NAME, SUB, PROP)                                                            \
+    uint32_t K##Get##NAME##RefTargetWrapper(void *p, uint16_t *err)                           \
+    {                                                                                         \
+        Obj *t = target_of(obj_of(p), SUB, PROP);                                             \
+        *err = t ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                         \
+        return t ? t->h : 0xFFFFFFFF;                                                         \
+    }
+#define REF_T(K, P) REF_AT(K, P, "", #P "Ref")
+
+/* Get<NAME> of a text property PROP of the object (or of its child SUB) */
+#define STR_AT(K, NAME, SUB, PROP)                                                            \
+    uint16_t K##Get##NAME##Wrapper(void *p, wch **value)                                      \
+    {                                                                                         \
+        Obj *o = obj_of(p);                                                                   \
+        if (o && SUB[0]) o = child(o, SUB);                                                   \
+        Prop *pr = o ? prop(o, PROP, 0) : NULL;                                               \
+        *value = u2w(pr ? pr->value : "");                                                    \
+        return pr ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                        \
+    }
+
+/* Get<NAME> of a number (an enum or a bool, given as a number) */
+#define NUM_AT(K, NAME, SUB, PROP, T)                                                         \
+    uint16_t K##Get##NAME##Wrapper(void *p, T *value)                                         \
+    {                                                                                         \
+        Obj *o = obj_of(p);                                                                   \
+        if (o && SUB[0]) o = child(o, SUB);                                                   \
+        Prop *pr = o ? prop(o, PROP, 0) : NULL;                                               \
+        *value = pr ? (T)strtod(pr->value, NULL) : 0;                                         \
+        return pr ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                        \
+    }
+
+/* Get<P>Vec of a vector of numbers kept as text ("2 3") */
+#define VEC_GET(K, P)                                                                         \
+    uint16_t K##Get##P##VecWrapper(void *p, uint32_t **vec)                                   \
+    {                                                                                         \
+        Obj *o = obj_of(p);                                                                   \
+        Prop *pr = o ? prop(o, #P, 0) : NULL;                                                 \
+        uint32_t *v = vec_new(pr ? (int)strlen(pr->value) : 0);                               \
+        char *end, *s = pr ? pr->value : "";                                                  \
+        for (unsigned long n = strtoul(s, &end, 10); end != s; s = end, n = strtoul(s, &end, 10)) \
+            v[1 + v[0]++] = (uint32_t)n;                                                      \
+        *vec = v;                                                                             \
+        return pr ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                        \
+    }
+
+/* Get<G>Handle: the handles of the children of kind KIND in the group child G */
+#define HANDLES_IN(K, G, KIND)                                                                \
+    uint32_t *K##Get##G##HandleWrapper(void *p, uint16_t *err)                                \
+    {                                                                                         \
+        Obj *o = obj_of(p), *g = o ? child(o, #G) : NULL;                                     \
+        uint32_t *v = vec_new(g ? g->nch : 0);                                                \
+        for (int i = 0; g && i < g->nch; i++) if (g->ch[i]->kind == KIND) v[1 + v[0]++] = g->ch[i]->h; \
+        *err = o ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                         \
+        return v;                                                                             \
+    }
+
+DEFAULT(Subsystem)
+DEFAULT(Module)
+DEFAULT(Namespace)
+DEFAULT(SoftwareComponent)
+DEFAULT(Executable)
+DEFAULT(ServiceProvidePort)
+DEFAULT(ServiceRequirePort)
+DEFAULT(PersistencyProvidePort)
+DEFAULT(PersistencyRequirePort)
+DEFAULT(PersistencyProvideRequirePort)
+DEFAULT(DiagnosticProvidePort)
+DEFAULT(ArField)
+DEFAULT(ArEvent)
+DEFAULT(Operation)
+DEFAULT(AdaptiveAutosarFunction)
+DEFAULT(ArSchedulerConfig)
+DEFAULT(ServiceDiscovery)
+CTOR(Autosar)
+CTOR(SubsystemInfo)
+CTOR(FileInfo)
+CTOR(Namespace)
+CTOR(SoftwareComponent)
+CTOR(ServiceInterface)
+CTOR(ServiceProvidePort)
+CTOR(ServiceRequirePort)
+CTOR(ArEvent)
+CTOR(ArField)
+CTOR(Operation)
+
+HANDLES_IN(Subsystem, SubsystemInfo, 236)
+GROUP(Subsystem, Autosar, 117)
+STR_AT(Autosar, ConfigAutosarVersion, "Config", "AutosarVersion")
+NUM_AT(Autosar, ConfigGenerateAdaptiveAutosarPlatformIntegrationFiles, "Config", "GenerateAdaptiveAutosarPlatformIntegrationFiles", int32_t)
+REF_AT(Autosar, ConfigARACoreErrorType, "Config", "ARACoreErrorTypeRef")
+
+GROUP(Module, ModuleInfo, 0)
+REF_T(Module, ModuleInfoPool)
+NUM_AT(FileInfo, FileKindString, "", "FileKind", int32_t)
+STR_AT(FileInfo, FileName, "", "FileName")
+STR_AT(FileInfo, FilePath, "", "FilePath")
+
+NUM_AT(Typedef, BaseTypeString, "", "BaseType", int32_t)
+NUM_AT(Typedef, IsBaseType, "", "IsBaseType", int32_t)
+NUM_AT(Typedef, CreateTypedef, "", "CreateTypedef", int32_t)
+REF_T(Typedef, Module)
+REF_T(Typedef, Namespace)
+
+NUM_AT(SoftwareComponent, ComponentTypeString, "", "ComponentType", int32_t)
+REF_T(SoftwareComponent, Module)
+REF_T(SoftwareComponent, GeneralNamespace)
+GROUP(SoftwareComponent, Ports, 0)
+GROUP(SoftwareComponent, AdaptiveAutosarFunctions, 294)
+GROUP(SoftwareComponent, SchedulerConfigs, 386)
+GROUP(ServiceRequirePort, ServiceDiscoveries, 0)
+
+GROUP(ServiceInterface, Events, 0)
+GROUP(ServiceInterface, Fields, 0)
+GROUP(ServiceInterface, Methods, 0)
+REF_T(ServiceInterface, Namespace)
+VEC_GET(ArEvent, Width)
+
+/* the subsystem info and its creator options (a property value list: the options are its properties) */
+CTOR(PropertyValueList)
+STR_AT(SubsystemInfo, BlockPath, "", "BlockPath")
+STR_AT(SubsystemInfo, Model, "", "Model")
+STR_AT(SubsystemInfo, CreatorVersion, "", "CreatorVersion")
+STR_AT(SubsystemInfo, CreatorReleaseDate, "", "CreatorReleaseDate")
+GROUP(SubsystemInfo, CreatorOptions, 0)
+
+uint16_t GetPropertyValueWrapper(void *p, const wch *name, wch **value, uint16_t variant)
+{
+    return ReadStringFromDDKWrapper(p, name, value, variant);
+}
+
+uint16_t GetPropertyValueFlipDirSepWrapper(void *p, const wch *name, wch **value, uint16_t variant)
+{
+    uint16_t err = ReadStringFromDDKWrapper(p, name, value, variant);
+    for (wch *c = *value; *c; c++) if (*c == '\\') *c = '/';
+    return err;
+}
