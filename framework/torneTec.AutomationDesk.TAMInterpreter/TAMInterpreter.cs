@@ -51,7 +51,7 @@ namespace torneTec.AutomationDesk.TAMInterpreter
             IsInitialized = true;
         }
 
-        /// <summary>Loads AutomationDesk's main module into the interpreter with the application object.</summary>
+        /// <summary>Hands the application object to the initialized interpreter session (kept in <see cref="Application"/>).</summary>
         public void ImportTAM(ICustomApplication application)
         {
             if (!IsInitialized)

@@ -95,10 +95,6 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         bool CheckItemsToRemove(IEnumerable<IPlatformRegisterInfo> items);
     }
 
-    public interface IMessageDataTag
-    {
-    }
-
     public interface IPlatformFacadeBase
     {
         IPlatformObject OwnerPlatform { get; }

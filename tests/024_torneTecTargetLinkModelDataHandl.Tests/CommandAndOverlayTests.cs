@@ -61,11 +61,18 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.T
         public bool IsFilterEnabled { get; set; }
     }
 
-    public class CommandAndOverlayTests
+    public class CommandAndOverlayTests : IDisposable
     {
         public CommandAndOverlayTests()
         {
             ServiceProvider.Instance.SwapService<ITargetLinkTrace>(new TargetLinkTrace("workingpane"));
+        }
+
+        public void Dispose()
+        {
+            ServiceProvider.Instance.UnregisterService<ITargetLinkTrace>();
+            ServiceProvider.Instance.UnregisterService<IApplicationCommand>();
+            ServiceProvider.Instance.UnregisterService<ITimerService>();
         }
 
         [Fact]

@@ -151,7 +151,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.T
         public GridRowVm CurrentItem => null;
     }
 
-    public class WorkingPaneTests
+    public class WorkingPaneTests : IDisposable
     {
         private readonly Page page = new Page();
 
@@ -159,6 +159,8 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.T
         {
             ServiceProvider.Instance.SwapService<ITargetLinkTrace>(new TargetLinkTrace("workingpane"));
         }
+
+        public void Dispose() => ServiceProvider.Instance.UnregisterService<ITargetLinkTrace>();
 
         private GridRowVm Row(Element element, Container variable) => new GridRowVm(new GridRowInputData
         {

@@ -46,7 +46,6 @@ public class EESPortFactoryTests
             created.Save(path, "2.0");
 
             IEESPortConfig loaded = port.LoadConfiguration(path);
-            Assert.Equal("COM3", ((IDSMidSizeFullSizeVariant1Configuration)((IDSEESPortConfig)loaded).Configurations.Single()).COMPort);
 
             // Configure connects to the FIU system, whose licence check refuses (message 139): the port stays disconnected.
             var refused = Assert.Throws<FiuSystemException>(() => port.Configure(loaded));

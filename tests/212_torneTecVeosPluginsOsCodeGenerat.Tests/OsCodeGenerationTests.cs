@@ -18,7 +18,11 @@ namespace OsCodeGenerator.Tests
     {
         private readonly string directory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "osframe-" + Guid.NewGuid().ToString("N"))).FullName;
 
-        public void Dispose() => Directory.Delete(this.directory, true);
+        public void Dispose()
+        {
+            MessageHandler.Clear();
+            Directory.Delete(this.directory, true);
+        }
 
         // The OS types header of the VEOS installation, as far as the generated headers use it.
         private const string OsTypes = @"#include <stdint.h>

@@ -302,7 +302,7 @@ namespace torneTec.Veos.Plugins.OsCodeGenerator.ModuleView
                 this.Priority = Convert.ToUInt32(this.ModuleViewBuilder.ValidateRangeUnsignedInt32(task.OsTaskPriority, task, nameof(Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_2_7_0.IOsTask.OsTaskPriority), 0));
             }
 
-            // Only a positive size is validated and stored. For 0 or a negative size an issue is
+            // A size of 0 or more is validated and stored. For a negative size an issue is
             // reported and StackSize stays 0.
             if (task.OsTaskStackSize >= 0)
             {
