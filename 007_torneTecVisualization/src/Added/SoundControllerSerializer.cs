@@ -1,7 +1,6 @@
 // Added: the layout (XML) serializer of the sound controller instrument, which no folder holds; StartUp registers it with the
 // other instrument serializers.
 using System;
-using System.Globalization;
 using System.Xml.Linq;
 using torneTec.Visualization.Instruments;
 using torneTec.Visualization.Instruments.SoundController;
@@ -30,9 +29,9 @@ namespace torneTec.Visualization.XMLSerialization
                 var sound = new SimpleSound(Instrument.Device);
                 sound.Name = (string)soundElement.Element("Name") ?? sound.Name;
                 sound.Description = (string)soundElement.Element("Description") ?? sound.Description;
-                sound.MaxVolume = Read(soundElement, "MaxVolume", sound.MaxVolume);
-                sound.MinVolume = Read(soundElement, "MinVolume", sound.MinVolume);
-                sound.Volume = Read(soundElement, "Volume", sound.Volume);
+                sound.MaxVolume = (float?)soundElement.Element("MaxVolume") ?? sound.MaxVolume;
+                sound.MinVolume = (float?)soundElement.Element("MinVolume") ?? sound.MinVolume;
+                sound.Volume = (float?)soundElement.Element("Volume") ?? sound.Volume;
                 sound.ContinueFromLatestStopPosition = (bool?)soundElement.Element("ContinueFromLatestStopPosition") ?? false;
                 sound.PlayEndless = (bool?)soundElement.Element("PlayEndless") ?? false;
                 foreach (XElement audioItemElement in soundElement.Element("AudioItems")?.Elements("AudioItem") ?? new XElement[0])
@@ -45,12 +44,6 @@ namespace torneTec.Visualization.XMLSerialization
                 ReadConnection(soundElement.Element("VolumeControl"), sound.VolumeControl);
                 Instrument.Sounds.Add(sound);
             }
-        }
-
-        private static float Read(XElement element, string name, float defaultValue)
-        {
-            string text = (string)element.Element(name);
-            return text == null ? defaultValue : float.Parse(text, CultureInfo.InvariantCulture);
         }
 
         private static void ReadCondition(XElement conditionElement, Condition condition)
