@@ -557,7 +557,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
                     scaling = scalingAccess.GetScaling(mf4Content, (int)raster.ScalingIndex, file, messages, false);
                 }
 
-                var mf4Signal = mf4Content.Signals.FirstOrDefault(s => s.RasterIndex == rasterIndex);
+                var mf4Signal = mf4Content.Signals.FirstOrDefault(s => s.RasterIndex == (ulong)rasterIndex);
 
                 if (mf4Signal != null)
                 {

@@ -181,7 +181,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
             // The scaling is applied while taking the bytes, so the time axis holds scaled time
             // values.
             Span<byte> byteSpanToLoadFrom = DataReadAccess.GetByteSpan(mf4RasterDataUnit, out int itemSize,
-                convertFloatingPointValuesToDouble: false, mf4Scaling: mf4RasterScaling);
+                asConverted: false, mf4Scaling: mf4RasterScaling);
 
             // The count actually read is used, not the requested count, because the read may
             // return fewer samples near the end of the file.
@@ -205,7 +205,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
                 mf4SignalDataUnit.ChannelArrayIndices?.ToArray()));
 
             Span<byte> byteSpanToLoadFrom = DataReadAccess.GetByteSpan(mf4SignalDataUnit, out int itemSize,
-                convertFloatingPointValuesToDouble: false, mf4Scaling: null);
+                asConverted: false, mf4Scaling: null);
 
             BaseType baseType = TypeInfos.VarEnum2BaseType(mf4SignalDataUnit.Mf4Data.Type);
 

@@ -161,7 +161,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType
     protected void FillSignalFetchResult(FetchResultWithTimestamps signalFetchResult, TimeAxisFetchResult timeAxisFetchResult, MF4ReadDataUnit mf4SignalDataUnit, bool mustCutLastSample)
     {
       RequestedSignal requestedSignal = new RequestedSignal(this.File.Content.Signals[(int)mf4SignalDataUnit.ArrayIndex], mf4SignalDataUnit.ChannelArrayIndices?.ToArray());
-      long numberOfValuesInItem = Utils.Mf4Helper.GetNumberOfValuesInItem(requestedSignal);
+      long numberOfValuesInItem = (long)Utils.Mf4Helper.GetNumberOfValuesInItem(requestedSignal);
 
       Span<byte> byteSpan = DataReadAccess.GetByteSpan(mf4SignalDataUnit, out int itemSize, false, null);
       var baseType = MeasurementFileServices.Utils.TypeInfos.VarEnum2BaseType(mf4SignalDataUnit.Mf4Data.Type);

@@ -218,7 +218,7 @@ internal static class ExtensionMethods
     /// for values outside the int range, for example a UInt32 of 3000000000. A null value throws
     /// from GetType before the switch is reached.
     /// </summary>
-    public static int ConvertToInterger(object value, string errorText)
+    public static int ConvertToInterger(this object value, string errorText)
     {
         switch (Type.GetTypeCode(value.GetType()))
         {

@@ -5,6 +5,8 @@ namespace torneTec.ControlDesk.SignalEditorAdapter;
 /// </summary>
 internal enum ControlDeskCommandIDs
 {
+    Unknown = 0,
+
     /// <summary>
     /// A value that specifies insertion of a new signal generator.
     /// </summary>

@@ -8,6 +8,7 @@ using torneTec.ControlDesk.ProductMode;
 using torneTec.ControlDesk.SignalEditorAdapter.FrameUIElements;
 using torneTec.ControlDesk.SignalEditorAdapter.Interfaces;
 using torneTec.ProjectExperimentInternalLib5;
+using ManagedResources = torneTec.Common.ManagedResources;
 
 namespace torneTec.ControlDesk.SignalEditorAdapter {
     public partial class ControlDeskSignalEditorAdapter : IFrameComponent, ICustomQueryInterface, IAutomationSignalEditor {

@@ -1324,7 +1324,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             bool successful = false;
             try
             {
-                if (FileHelper.CheckFileName(filePath) == FileNameCheckResult.Ok)
+                if (FileHelper.CheckFileName(filePath) == FileHelper.CheckResult.Valid)
                 {
                     if (item.Modified != 0)
                     {

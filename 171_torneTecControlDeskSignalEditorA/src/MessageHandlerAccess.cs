@@ -52,9 +52,10 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
 
         #region Methods
 
-        internal static void AddMessage(BaseMessage message)
+        internal static BaseMessage AddMessage(BaseMessage message)
         {
             Messages.Add(message);
+            return message;
         }
 
         /// <summary>
@@ -87,23 +88,26 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
             _ = messageHandler.SubmitMessage(message);
         }
 
-        internal static void SubmitAndForget()
+        internal static IMessage SubmitAndForget()
         {
             IMessage parentMessage = Submit();
             if (parentMessage != null)
             {
                 Messages.Clear();
             }
+            return parentMessage;
         }
 
-        internal static void SubmitAndDisplay()
+        internal static DialogResultCode SubmitAndDisplay()
         {
+            DialogResultCode result = default;
             IMessage parentMessage = Submit();
             if (parentMessage != null)
             {
-                _ = messageHandler.DisplayMessages(parentMessage, parentMessage, Properties.Resources.stringDisplayModuleName);
+                result = messageHandler.DisplayMessages(parentMessage, parentMessage, Properties.Resources.stringDisplayModuleName);
                 Messages.Clear();
             }
+            return result;
         }
 
         internal static DialogResultCode SubmitAndDisplay(BaseMessage message)

@@ -1166,7 +1166,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
                 // The document is closed before its files are deleted.
                 if (Controller.Instance.IsOpen(Item))
                 {
-                    _ = Controller.Instance.CloseItem(Item, false);
+                    Controller.Instance.CloseItem(Item, false);
                 }
 
                 // ControlDesk deals only with the signal generator file, but not with the sti file.

@@ -26,51 +26,51 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
 
         private readonly List<ControlDeskCommand> folderSetCommands = new List<ControlDeskCommand>()
         {
-            new ControlDeskCommand(Resources.menuInsertSignalSet, ControlDeskCommandIDs.InsertSignalSet, 0),
-            new ControlDeskCommand(Resources.menuImportSignalSet, ControlDeskCommandIDs.ImportSignalSet, 0)
+            new ControlDeskCommand(Properties.Resources.menuInsertSignalSet, ControlDeskCommandIDs.InsertSignalSet, 0),
+            new ControlDeskCommand(Properties.Resources.menuImportSignalSet, ControlDeskCommandIDs.ImportSignalSet, 0)
         };
 
         private readonly List<ControlDeskCommand> folderGeneratorCommands = new List<ControlDeskCommand>()
         {
-            new ControlDeskCommand(Resources.menuInsertSignalGenerator, ControlDeskCommandIDs.InsertSignalGenerator, 0),
-            new ControlDeskCommand(Resources.menuImportSignalGenerator, ControlDeskCommandIDs.ImportSignalGenerator, 0)
+            new ControlDeskCommand(Properties.Resources.menuInsertSignalGenerator, ControlDeskCommandIDs.InsertSignalGenerator, 0),
+            new ControlDeskCommand(Properties.Resources.menuImportSignalGenerator, ControlDeskCommandIDs.ImportSignalGenerator, 0)
         };
 
         private readonly List<ControlDeskCommand> signalSetCommands = new List<ControlDeskCommand>()
         {
-            new ControlDeskCommand(Resources.menuOpenSignalSet, ControlDeskCommandIDs.Open, 0),
-            new ControlDeskCommand(Resources.menuCloseSignalSet, ControlDeskCommandIDs.Close, 275),
-            new ControlDeskCommand(Resources.menuSaveSignalSet, ControlDeskCommandIDs.Save, 0),
-            new ControlDeskCommand(Resources.menuRenameSignalSet, ControlDeskCommandIDs.Rename, 113),
-            new ControlDeskCommand(Resources.menuExportSignalSet, ControlDeskCommandIDs.ExportSignalSet, 0)
+            new ControlDeskCommand(Properties.Resources.menuOpenSignalSet, ControlDeskCommandIDs.Open, 0),
+            new ControlDeskCommand(Properties.Resources.menuCloseSignalSet, ControlDeskCommandIDs.Close, 275),
+            new ControlDeskCommand(Properties.Resources.menuSaveSignalSet, ControlDeskCommandIDs.Save, 0),
+            new ControlDeskCommand(Properties.Resources.menuRenameSignalSet, ControlDeskCommandIDs.Rename, 113),
+            new ControlDeskCommand(Properties.Resources.menuExportSignalSet, ControlDeskCommandIDs.ExportSignalSet, 0)
         };
 
         private readonly List<ControlDeskCommand> signalGeneratorCommands = new List<ControlDeskCommand>()
         {
-            new ControlDeskCommand(Resources.menuOpenSignalGenerator, ControlDeskCommandIDs.Open, 0),
-            new ControlDeskCommand(Resources.menuCloseSignalGenerator, ControlDeskCommandIDs.Close, 275),
-            new ControlDeskCommand(Resources.menuSaveSignalGenerator, ControlDeskCommandIDs.Save, 0),
-            new ControlDeskCommand(Resources.menuRenameSignalGenerator, ControlDeskCommandIDs.Rename, 113),
-            new ControlDeskCommand(Resources.menuExportSignalGenerator, ControlDeskCommandIDs.ExportSignalGenerator, 0),
+            new ControlDeskCommand(Properties.Resources.menuOpenSignalGenerator, ControlDeskCommandIDs.Open, 0),
+            new ControlDeskCommand(Properties.Resources.menuCloseSignalGenerator, ControlDeskCommandIDs.Close, 275),
+            new ControlDeskCommand(Properties.Resources.menuSaveSignalGenerator, ControlDeskCommandIDs.Save, 0),
+            new ControlDeskCommand(Properties.Resources.menuRenameSignalGenerator, ControlDeskCommandIDs.Rename, 113),
+            new ControlDeskCommand(Properties.Resources.menuExportSignalGenerator, ControlDeskCommandIDs.ExportSignalGenerator, 0),
             new ControlDeskCommand(string.Empty, 0, 0), // empty entry produces separator line
-            new ControlDeskCommand(Resources.menuDownloadSignalGenerator, ControlDeskCommandIDs.Download, 0),
-            new ControlDeskCommand(Resources.menuStartSignalGenerator, ControlDeskCommandIDs.Start, 0),
-            new ControlDeskCommand(Resources.menuStopSignalGenerator, ControlDeskCommandIDs.Stop, 0),
-            new ControlDeskCommand(Resources.menuPauseSignalGenerator, ControlDeskCommandIDs.Pause, 0)
+            new ControlDeskCommand(Properties.Resources.menuDownloadSignalGenerator, ControlDeskCommandIDs.Download, 0),
+            new ControlDeskCommand(Properties.Resources.menuStartSignalGenerator, ControlDeskCommandIDs.Start, 0),
+            new ControlDeskCommand(Properties.Resources.menuStopSignalGenerator, ControlDeskCommandIDs.Stop, 0),
+            new ControlDeskCommand(Properties.Resources.menuPauseSignalGenerator, ControlDeskCommandIDs.Pause, 0)
         };
 
         private readonly List<ControlDeskCommand> multiSelectionCommandsSignalSet = new List<ControlDeskCommand>()
         {
-            new ControlDeskCommand(Resources.menuOpenSignalSet, ControlDeskCommandIDs.Open, 0),
-            new ControlDeskCommand(Resources.menuCloseSignalSet, ControlDeskCommandIDs.Close, 275),
-            new ControlDeskCommand(Resources.menuSaveSignalSet, ControlDeskCommandIDs.Save, 0)
+            new ControlDeskCommand(Properties.Resources.menuOpenSignalSet, ControlDeskCommandIDs.Open, 0),
+            new ControlDeskCommand(Properties.Resources.menuCloseSignalSet, ControlDeskCommandIDs.Close, 275),
+            new ControlDeskCommand(Properties.Resources.menuSaveSignalSet, ControlDeskCommandIDs.Save, 0)
         };
 
         private readonly List<ControlDeskCommand> multiSelectionCommandsSignalGenerator = new List<ControlDeskCommand>()
         {
-            new ControlDeskCommand(Resources.menuOpenSignalGenerator, ControlDeskCommandIDs.Open, 0),
-            new ControlDeskCommand(Resources.menuCloseSignalGenerator, ControlDeskCommandIDs.Close, 275),
-            new ControlDeskCommand(Resources.menuSaveSignalGenerator, ControlDeskCommandIDs.Save, 0)
+            new ControlDeskCommand(Properties.Resources.menuOpenSignalGenerator, ControlDeskCommandIDs.Open, 0),
+            new ControlDeskCommand(Properties.Resources.menuCloseSignalGenerator, ControlDeskCommandIDs.Close, 275),
+            new ControlDeskCommand(Properties.Resources.menuSaveSignalGenerator, ControlDeskCommandIDs.Save, 0)
         };
 
         /// <summary>

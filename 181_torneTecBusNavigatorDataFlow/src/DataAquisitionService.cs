@@ -24,6 +24,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using torneTec.BusNavigator.BusProtocolInterfaces.DataModel;
 using torneTec.BusNavigator.BusProtocolSupport.LogFileSupport.Interfaces;
+using BusType = torneTec.BusNavigator.DataFlow.Data.Common.BusType;
 
 namespace torneTec.BusNavigator.DataFlow
 {
@@ -324,7 +325,7 @@ namespace torneTec.BusNavigator.DataFlow
       // Infinity.
       if (synchronizedFrame.MetaFrame.BusType == BusType.CAN &&
           synchronizedFrame.MetaFrame.FrameType != MetaFrameType.CANErrorFrame &&
-          synchronizedFrame.MetaFrame.FrameType != MetaFrameType.Remote)
+          synchronizedFrame.MetaFrame.RawFrame.Header?.CanHeader.Type != Data.CAN.CanFrameType.Remote)
       {
         lastFrame = ComputeDeltaTimeFromLastFrame(synchronizedFrame, lastFrameApplicationTimeOnControllerDictionary);
       }

@@ -8,6 +8,7 @@ using torneTec.ModelCompare.Base.ServiceProvider;
 using torneTec.ModelCompare.Presentation.Properties;
 using torneTec.ModelCompare.Presentation.Services;
 using torneTec.ModelCompare.DifferenceFilter;
+using torneTec.ModelCompare.IR;
 
 namespace torneTec.ModelCompare.Presentation
 {

@@ -26,7 +26,7 @@ namespace torneTec.ModelCompare.Presentation
         /// <param name="masterModelType">Indicates the type of the master model. If selected then master model is being regarded and
         /// the automerging of left and right model is executed by overwriting the methods with the biggest common set
         /// keeping the rest of differences.</param>
-        public ComfortCopyEventArgs(bool skipSf, ModelType masterModelType)
+        public ComfortCopyEventArgs(bool skipSf, ModelType masterModelType = ModelType.Invalid)
         {
             // The skip flag comes first, then the master type. Both properties keep public
             // setters, so a handler can see values changed after construction.

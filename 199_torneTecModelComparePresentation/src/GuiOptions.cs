@@ -64,19 +64,19 @@ namespace torneTec.ModelCompare.Presentation
     private void InitTabs()
     {
       this.AddTab(UserPreferencesPage.General, Properties.PresentationResources.GeneralTabName, new GeneralGuiPreferences(this.tempGuiPreferences, this));
-      this.AddTab(UserPreferencesPage.MHColors, Properties.PresentationResources.ModelHierarchyColorTabName, new View.UserPreferences.ModelHierarchyColors(this.tempGuiPreferences, this));
-      this.AddTab(UserPreferencesPage.PPColors, Properties.PresentationResources.PropertyPaneColorTabName, new View.UserPreferences.PropertyPaneColors(this.tempGuiPreferences, this));
-      this.AddTab(UserPreferencesPage.HighlightingPlacement, Properties.PresentationResources.HighlightingWindowPlacementTabName, new View.UserPreferences.HighlightingWindowPlacementSettings(this.tempGuiPreferences, this));
-      this.AddTab(UserPreferencesPage.HighlightingGeneral, Properties.PresentationResources.HighlightingSettingsTabName, new View.UserPreferences.HighlightingGeneralSettings(this.tempGuiPreferences, this));
-      this.AddTab(UserPreferencesPage.Inspection, Properties.PresentationResources.InspectionTabName, new View.UserPreferences.InspectionSettings(this.tempGuiPreferences, this));
+      this.AddTab(UserPreferencesPage.MHColors, Properties.PresentationResources.ModelHierarchyColorTabName, new ModelHierarchyColors(this.tempGuiPreferences, this));
+      this.AddTab(UserPreferencesPage.PPColors, Properties.PresentationResources.PropertyPaneColorTabName, new PropertyPaneColors(this.tempGuiPreferences, this));
+      this.AddTab(UserPreferencesPage.HighlightingPlacement, Properties.PresentationResources.HighlightingWindowPlacementTabName, new HighlightingWindowPlacementSettings(this.tempGuiPreferences, this));
+      this.AddTab(UserPreferencesPage.HighlightingGeneral, Properties.PresentationResources.HighlightingSettingsTabName, new HighlightingGeneralSettings(this.tempGuiPreferences, this));
+      this.AddTab(UserPreferencesPage.Inspection, Properties.PresentationResources.InspectionTabName, new InspectionSettings(this.tempGuiPreferences, this));
       this.adapterSettings = new AdapterSettings(this.tempGuiPreferences, this);
       // Forwarded through ValueChanged so the hosting dialog learns of version changes made on the
       // connection tab.
       this.adapterSettings.MatlabVersionChanged += new PropertyChangedEventHandler(this.AdapterSettingsMatlabVersionChanged);
       this.AddTab(UserPreferencesPage.Adapters, Properties.PresentationResources.ConnectionTabName, this.adapterSettings);
       this.AddTab(UserPreferencesPage.MergeSettings, Properties.PresentationResources.MergeSettingsTabName, new MergePreference(this.tempGuiPreferences, this));
-      this.AddTab(UserPreferencesPage.Report, Properties.PresentationResources.ReportTabName, new View.UserPreferences.ReportSettings(this.tempGuiPreferences, this));
-      this.AddTab(UserPreferencesPage.ExternalDiff, Properties.PresentationResources.UserPreferencesTabNameExternalDiff, new View.UserPreferences.ExternalDiff(this.tempGuiPreferences, this));
+      this.AddTab(UserPreferencesPage.Report, Properties.PresentationResources.ReportTabName, new ReportSettings(this.tempGuiPreferences, this));
+      this.AddTab(UserPreferencesPage.ExternalDiff, Properties.PresentationResources.UserPreferencesTabNameExternalDiff, new ExternalDiff(this.tempGuiPreferences, this));
     }
 
     private void AddTab(UserPreferencesPage page, string caption, UserControl control)

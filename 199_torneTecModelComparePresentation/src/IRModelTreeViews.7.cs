@@ -15,6 +15,7 @@ using torneTec.ModelCompare.Presentation.Properties;
 
 namespace torneTec.ModelCompare.Presentation
 {
+    using Relocation = torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences.RelocateSystemWindowsPolicy;
     public partial class IRModelTreeViews : UserControl, IDifferenceViewInterface
     {
         #region Methods

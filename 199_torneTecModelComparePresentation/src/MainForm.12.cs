@@ -133,7 +133,7 @@ namespace torneTec.ModelCompare.Presentation
             // Replacing "activate and eat" with 1 (MA_ACTIVATE) lets the first click on an
             // inactive window both activate it and reach the control under the mouse, so the user
             // does not have to click twice.
-            if (m.Msg == WM_MOUSEACTIVATE && m.Result == MA_ACTIVATEANDEAT)
+            if (m.Msg == WM_MOUSEACTIVATE && (int)m.Result == MA_ACTIVATEANDEAT)
             {
                 m.Result = (IntPtr)1;
             }
@@ -148,7 +148,7 @@ namespace torneTec.ModelCompare.Presentation
         {
             // Only messages whose WParam equals 1 are treated as commands; any other copy-data
             // message passes straight to base handling.
-            if (message.WParam == 1)
+            if ((int)message.WParam == 1)
             {
                 if (message.LParam == IntPtr.Zero)
                 {

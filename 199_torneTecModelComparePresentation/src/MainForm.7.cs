@@ -45,6 +45,7 @@ using DevExpress.XtraTreeList.Nodes;
 using InterprocessCommunication;
 using Microsoft.Win32;
 using SessionManager.Interfaces.IrRepresentation;
+using Assert = torneTec.ModelCompare.CommonHelpers.Assert;
 
 namespace torneTec.ModelCompare.Presentation;
 

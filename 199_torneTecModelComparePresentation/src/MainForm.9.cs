@@ -18,7 +18,6 @@ using torneTec.ModelCompare.ModelDiffSession.Interfaces;
 using torneTec.ModelCompare.Presentation.About;
 using torneTec.ModelCompare.Presentation.ComparisonConfig;
 using torneTec.ModelCompare.Presentation.Components;
-using torneTec.ModelCompare.Presentation.MessageProvider;
 using torneTec.ModelCompare.Presentation.Parameters;
 using torneTec.ModelCompare.Presentation.Progress;
 using torneTec.ModelCompare.Presentation.Properties;

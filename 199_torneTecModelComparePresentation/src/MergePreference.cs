@@ -10,6 +10,7 @@ using torneTec.ModelCompare.Presentation.View.Common;
 
 namespace torneTec.ModelCompare.Presentation
 {
+    using SessionManager = torneTec.ModelCompare.ModelDiffSession.SessionManager;
     public class MergePreference : UserControl
     {
         #region Members

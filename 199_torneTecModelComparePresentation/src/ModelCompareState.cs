@@ -26,6 +26,10 @@ namespace torneTec.ModelCompare.Presentation
         NextDiffAvailable = 8192,
         PrevDiffAvailable = 16384,
         NextConflictAvailable = 32768,
-        PrevConflictAvailable = 65536
+        PrevConflictAvailable = 65536,
+
+        // The names the state query of the main window sets: no session, and a session the toolbar acts on.
+        None = EmptySession,
+        Toolbar = 131072,
     }
 }

@@ -776,6 +776,18 @@ namespace torneTec.ModelCompare.Presentation
 
             return deleteIsPermitted;
         }
+
+        /// <summary>True where a selected node can be merged (with <paramref name="fromCommonAncestor"/>: its common ancestor node).</summary>
+        internal bool IsMergePermittedForAnySelectedNode(bool fromCommonAncestor)
+        {
+            for (var i = 0; i < Selection.Count; i++)
+            {
+                if (Selection[i].Tag is BasicNode node && (fromCommonAncestor ? node.CorrespondingNodeSecondary?.CanMerge == true : node.CanMerge))
+                    return true;
+            }
+
+            return false;
+        }
         #endregion
 
         protected override void WndProc(ref Message m)

@@ -73,7 +73,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
         {
             // The list is walked backwards so the loop stays correct if an accessor leaves the
             // list while it is detached.
-            if (variableAccessManager?.GetActiveAccessors(fileName) is List<IVaVariableAccessor> activeAccessors)
+            if ((List<IVaVariableAccessor>)variableAccessManager?.GetActiveAccessors(fileName) is List<IVaVariableAccessor> activeAccessors)
             {
                 for (int i = activeAccessors.Count - 1; i >= 0; i--)
                 {
@@ -92,7 +92,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
 
         void IMDMeasurementFileEvents.OnMeasurementOpened(string fileName)
         {
-            if (variableAccessManager?.GetActiveAccessors(fileName) is List<IVaVariableAccessor> activeAccessors)
+            if ((List<IVaVariableAccessor>)variableAccessManager?.GetActiveAccessors(fileName) is List<IVaVariableAccessor> activeAccessors)
             {
                 // ToList takes a copy because ReInit and the state events may change the active
                 // accessor list.
@@ -129,7 +129,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
 
         void IMDMeasurementFileEvents.OnVariableRemoving(string fileName, object variable)
         {
-            if (variableAccessManager?.GetActiveAccessors(fileName) is List<IVaVariableAccessor> activeAccessors)
+            if ((List<IVaVariableAccessor>)variableAccessManager?.GetActiveAccessors(fileName) is List<IVaVariableAccessor> activeAccessors)
             {
                 // Walked backwards for the same reason as in OnMeasurementClosing.
                 for (int i = activeAccessors.Count - 1; i >= 0; i--)

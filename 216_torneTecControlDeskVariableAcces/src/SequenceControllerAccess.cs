@@ -82,7 +82,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
                         // The change goes through the activate or deactivate sequence instead of
                         // setting state directly, so other clients receive the start or stop
                         // events.
-                        ICSCSequence sequence = sequenceController.GetSequence(value ? SequenceTypes.ActivateDelayedAdjustment : SequenceTypes.DeactivateDelayedAdjustment);
+                        ICSCSequence sequence = sequenceController.GetSequence(value ? SequenceTypes.StartInternalDelayedAdjustment : SequenceTypes.StopInternalDelayedAdjustment);
                         ICSCContext context = sequence?.CreateInitialContext();
                         if (context != null)
                         {
@@ -454,12 +454,12 @@ namespace torneTec.ControlDesk.VariableAccessManager
 
         private void StartDelayedAdjustment(ICSCContext context)
         {
-            variableAccessManager?.ToggleDelayedAdjustment(delayedAdjustmentActive: true);
+            variableAccessManager?.ToggleDelayedAdjustment(onOff: true);
         }
 
         private void StopDelayedAdjustment(ICSCContext context)
         {
-            variableAccessManager?.ToggleDelayedAdjustment(delayedAdjustmentActive: false);
+            variableAccessManager?.ToggleDelayedAdjustment(onOff: false);
         }
         
         private void UnadviseAccessorsFromSignalEvents(IVariableDescription variableDescription)

@@ -50,7 +50,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
         {
             if (serviceProvider != null)
             {
-                serviceProvider.RegisterService(service, typeof(T).GUID);
+                serviceProvider.RegisterService(service, ServiceGuid.Of(typeof(T)));
             }
         }
 
@@ -63,7 +63,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
             T service = default(T);
             if (serviceProvider != null)
             {
-                service = (T)serviceProvider.GetService(typeof(T).GUID);
+                service = (T)serviceProvider.GetService(ServiceGuid.Of(typeof(T)));
             }
             return service;
         }
@@ -72,7 +72,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
         {
             if (serviceProvider != null)
             {
-                serviceProvider.UnregisterService(typeof(T).GUID);
+                serviceProvider.UnregisterService(ServiceGuid.Of(typeof(T)));
             }
         }
     }

@@ -410,7 +410,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
             {
                 variableDataObject?.Dispose();
 
-                variableDataObject = new HelperClasses.VariableDataObject();
+                variableDataObject = new VariableDataObject();
                 variableDataObject.Initialize(dataObject as IDataObject);
             }
 
@@ -515,6 +515,17 @@ namespace torneTec.ControlDesk.VariableAccessManager
                 this.OnDataTransmissionPrepare += sink.OnDataTransmissionPrepare;
                 this.OnLeaveEditMode += sink.OnLeaveEditMode;
                 this.connectionPointMap.Add(pdwCookie, sink);
+            }
+        }
+
+        void IConnectionPoint.Unadvise(int dwCookie)
+        {
+            if (this.connectionPointMap.TryGetValue(dwCookie, out COMEvents.IVaVariableAccessManagerEvents sink))
+            {
+                this.OnDataTransmissionComplete -= sink.OnDataTransmissionComplete;
+                this.OnDataTransmissionPrepare -= sink.OnDataTransmissionPrepare;
+                this.OnLeaveEditMode -= sink.OnLeaveEditMode;
+                this.connectionPointMap.Remove(dwCookie);
             }
         }
 

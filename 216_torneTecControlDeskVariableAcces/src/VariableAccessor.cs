@@ -725,7 +725,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
             identifierResolved = ServiceProvider.VariablesManagement.IdentifierConverter.TryResolveToVariableMapping(deserializedVariableIdentifier, out var variableMapping);
             if(identifierResolved)
             {
-               var newVariableInfo = VariableInfoFactory.CreateInstance(deserializedVariableIdentifier, variableInfoOldRaster: variableInfo.RasterName, resourceIdentifier: variableInfo.UniformResourceIdentifier);
+               var newVariableInfo = VariableInfoFactory.CreateInstance(deserializedVariableIdentifier, raster: variableInfo.RasterName, uri: variableInfo.UniformResourceIdentifier);
                if(newVariableInfo != null)
                {
                   variableInfo = newVariableInfo;

@@ -116,7 +116,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
                             VariableInfo varInfo =
                                 VariableInfoFactory.CreateInstance(
                                     sigIdentifier.VariableIdentifier,
-                                    measurementFile: sigIdentifier.VariableIdentifier.MeasurementFileName);
+                                    file: sigIdentifier.VariableIdentifier.MeasurementFileName);
 
                             this.variableInfos.Add(varInfo);
                         }

@@ -388,7 +388,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
         /// <returns>
         /// The unique name origin of the variable.
         /// </returns>
-        public static string GetUniqueNameOrigin(VariableIdentifier identifier)
+        public static string GetUniqueNameOrigin(this VariableIdentifier identifier)
         {
             var nameOrigin = new StringBuilder(string.Empty);
 

@@ -17,6 +17,7 @@ using torneTec.VariableAccessManager.Messages;
 using torneTec.Architecture.Integration.MeasureData.MessageHandler.Exceptions;
 using torneTec.ControlDesk.Messages;
 using torneTec.ControlDesk.ExceptionLogger;
+using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.Serialization;
 using System.Linq;

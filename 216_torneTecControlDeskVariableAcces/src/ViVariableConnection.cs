@@ -1,7 +1,5 @@
 using torneTec.Common.Automation;
 using torneTec.Common.Automation.Enums;
-using torneTec.ControlDesk.Common;
-using torneTec.ControlDesk.Common.Modeling;
 using torneTec.Visualization.Automation;
 using torneTec.Visualization.Automation.Internal;
 using torneTec.Visualization.Dto.ModelVariables;

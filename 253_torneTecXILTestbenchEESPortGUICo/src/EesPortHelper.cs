@@ -14,7 +14,6 @@ using torneTec.Common.VariableAccessLib;
 using torneTec.Common.VariableFramework.Interfaces;
 using torneTec.XIL.Testbench.EESPort.GUI.Controls;
 using torneTec.XIL.Testbench.EESPort.GUI.Controls.EESPortManagerView;
-using torneTec.XIL.Testbench.EESPort.GUI.Controls.ErrorConfigurationView;
 using torneTec.XIL.Testbench.EESPort.GUI.Model;
 
 namespace torneTec.XIL.Testbench.EESPort.GUI.Component
@@ -50,6 +49,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component
     /// The current torneTec EESPort implementation XIL version
     /// </summary>
     public const string CurrentTornetecEesPortImplementationXilVersion = "2.2.0";
+    public string SupportedXILAPIVersion => CurrentTornetecEesPortImplementationXilVersion;
 
     /// <summary>
     /// String that describes the current torneTec EESPort implementation.

@@ -104,7 +104,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component {
         /// <param name="parent">The parent message.</param>
         /// <param name="parameterArray">The parameters of the message.</param>
         /// <returns>The newly created message.</returns>
-        public IMessage SubmitMessage(int messageCode, Severity severity, DialogFormat dialogInfo, IMessage parent, params object[] parameterArray) {
+        public IMessage SubmitMessage(int messageCode, Severity severity, DialogFormat dialogInfo, IMessage parent = null, params object[] parameterArray) {
             // Each argument is wrapped in its own list item in call order, so the order of
             // parameterArray must match the placeholders of the message code. An empty array sends
             // an empty list.
@@ -137,7 +137,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Component {
         /// <param name="dialogFormat">The dialog format.</param>
         /// <param name="parent">The parent message.</param>
         /// <returns>The newly created message.</returns>
-        public IMessage SubmitMessage(string messageData, Severity severity, DialogFormat dialogFormat, IMessage parent) {
+        public IMessage SubmitMessage(string messageData, Severity severity, DialogFormat dialogFormat, IMessage parent = null) {
             StringMessage message = new StringMessage(messageData, severity, dialogFormat);
             return MessageHandler.SubmitMessage(message, parent);
         }

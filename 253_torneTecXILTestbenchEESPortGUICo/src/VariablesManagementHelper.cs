@@ -1,6 +1,6 @@
 namespace torneTec.XIL.Testbench.EESPort.GUI.Component
 {
-    public class VariablesManagementHelper
+    public partial class VariablesManagementHelper
     {
         private static VariablesManagementHelper variableManagementHelper;
 

@@ -24,7 +24,6 @@ using torneTec.PlatformManagement;
 using torneTec.ProjectExperimentInternalLib5;
 using torneTec.Test.ControlDesk.XILApiEESPort;
 using torneTec.XIL.Testbench.EESPort.GUI.Component.Automation;
-using torneTec.XIL.Testbench.EESPort.GUI.Controls.EcuView.Core;
 using torneTec.XIL.Testbench.EESPort.GUI.Controls.EESPortManagerView;
 using torneTec.XIL.Testbench.EESPort.GUI.Model;
 

@@ -234,35 +234,35 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             SwitchOrientation.Tooltip = FrameUIElementsResources.SwitchOrientationCommandTooltip;
             SwitchOrientation.Description = FrameUIElementsResources.SwitchOrientationCommandDescription;
             SwitchOrientation.HelpID = "51605";
-            ((IIconHolder)SwitchOrientation).AddIcon(SequenceBuilder.Properties.Resources.SwitchOrientation16);
+            ((IIconHolder)SwitchOrientation).AddIcon(Properties.Resources.SwitchOrientation16);
 
             ShowHideComment = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.ShowHideComment");
             ShowHideComment.Caption = FrameUIElementsResources.ShowHideCommentCommandCaption;
             ShowHideComment.Tooltip = FrameUIElementsResources.ShowHideCommentCommandTooltip;
             ShowHideComment.Description = FrameUIElementsResources.ShowHideCommentCommandDescription;
             ShowHideComment.HelpID = "51606";
-            ((IIconHolder)ShowHideComment).AddIcon(SequenceBuilder.Properties.Resources.ShowHideComment16);
+            ((IIconHolder)ShowHideComment).AddIcon(Properties.Resources.ShowHideComment16);
 
             ShowHideDobs = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.ShowHideDobs");
             ShowHideDobs.Caption = FrameUIElementsResources.ShowHideDobsCommandCaption;
             ShowHideDobs.Tooltip = FrameUIElementsResources.ShowHideDobsCommandTooltip;
             ShowHideDobs.Description = FrameUIElementsResources.ShowHideDobsCommandDescription;
             ShowHideDobs.HelpID = "51607";
-            ((IIconHolder)ShowHideDobs).AddIcon(SequenceBuilder.Properties.Resources.ShowHideDobs16);
+            ((IIconHolder)ShowHideDobs).AddIcon(Properties.Resources.ShowHideDobs16);
 
             ZoomIn = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.ZoomIn");
             ZoomIn.Caption = FrameUIElementsResources.ZoomInCommandCaption;
             ZoomIn.Tooltip = FrameUIElementsResources.ZoomInCommandTooltip;
             ZoomIn.Description = FrameUIElementsResources.ZoomInCommandDescription;
             ZoomIn.HelpID = "51608";
-            ((IIconHolder)ZoomIn).AddIcon(SequenceBuilder.Properties.Resources.ZoomIn16);
+            ((IIconHolder)ZoomIn).AddIcon(Properties.Resources.ZoomIn16);
 
             ZoomOut = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.ZoomOut");
             ZoomOut.Caption = FrameUIElementsResources.ZoomOutCommandCaption;
             ZoomOut.Tooltip = FrameUIElementsResources.ZoomOutCommandTooltip;
             ZoomOut.Description = FrameUIElementsResources.ZoomOutCommandDescription;
             ZoomOut.HelpID = "51609";
-            ((IIconHolder)ZoomOut).AddIcon(SequenceBuilder.Properties.Resources.ZoomOut16);
+            ((IIconHolder)ZoomOut).AddIcon(Properties.Resources.ZoomOut16);
 
             // ZoomWidth gets no HelpID in this method, unlike the zoom commands around it, so its
             // help topic is left as the command manager supplied it.
@@ -270,7 +270,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             ZoomWidth.Caption = FrameUIElementsResources.ZoomWidthCommandCaption;
             ZoomWidth.Tooltip = FrameUIElementsResources.ZoomWidthCommandTooltip;
             ZoomWidth.Description = FrameUIElementsResources.ZoomWidthCommandDescription;
-            ((IIconHolder)ZoomWidth).AddIcon(SequenceBuilder.Properties.Resources.ZoomWidth16);
+            ((IIconHolder)ZoomWidth).AddIcon(Properties.Resources.ZoomWidth16);
 
             // The identifier ends in "ZoomNormal" while the property and its resources use
             // "ZoomNorm"; code that looks this command up by name must use the identifier string.
@@ -279,21 +279,21 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             ZoomNorm.Tooltip = FrameUIElementsResources.ZoomNormCommandTooltip;
             ZoomNorm.Description = FrameUIElementsResources.ZoomNormCommandDescription;
             ZoomNorm.HelpID = "51611";
-            ((IIconHolder)ZoomNorm).AddIcon(SequenceBuilder.Properties.Resources.ZoomNorm16);
+            ((IIconHolder)ZoomNorm).AddIcon(Properties.Resources.ZoomNorm16);
 
             CompactBegin = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.CompactBegin");
             CompactBegin.Caption = FrameUIElementsResources.CompactBeginCommandCaption;
             CompactBegin.Tooltip = FrameUIElementsResources.CompactBeginCommandTooltip;
             CompactBegin.Description = FrameUIElementsResources.CompactBeginCommandDescription;
             CompactBegin.HelpID = "51612";
-            ((IIconHolder)CompactBegin).AddIcon(SequenceBuilder.Properties.Resources.CompactBegin16);
+            ((IIconHolder)CompactBegin).AddIcon(Properties.Resources.CompactBegin16);
 
             CompactLeave = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.CompactLeave");
             CompactLeave.Caption = FrameUIElementsResources.CompactLeaveCommandCaption;
             CompactLeave.Tooltip = FrameUIElementsResources.CompactLeaveCommandTooltip;
             CompactLeave.Description = FrameUIElementsResources.CompactLeaveCommandDescription;
             CompactLeave.HelpID = "51613";
-            ((IIconHolder)CompactLeave).AddIcon(SequenceBuilder.Properties.Resources.CompactLeave16);
+            ((IIconHolder)CompactLeave).AddIcon(Properties.Resources.CompactLeave16);
 
             // The identifier is "CompactActivate" while the property and its resource keys use
             // "CompactDo".
@@ -302,7 +302,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             CompactDo.Tooltip = FrameUIElementsResources.CompactDoCommandTooltip;
             CompactDo.Description = FrameUIElementsResources.CompactDoCommandDescription;
             CompactDo.HelpID = "51614";
-            ((IIconHolder)CompactDo).AddIcon(SequenceBuilder.Properties.Resources.CompactDo16);
+            ((IIconHolder)CompactDo).AddIcon(Properties.Resources.CompactDo16);
 
             // The identifier is "CompactDeactivate" while the property and its resource keys use
             // "CompactDe".
@@ -311,7 +311,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             CompactDe.Tooltip = FrameUIElementsResources.CompactDeCommandTooltip;
             CompactDe.Description = FrameUIElementsResources.CompactDeCommandDescription;
             CompactDe.HelpID = "51615";
-            ((IIconHolder)CompactDe).AddIcon(SequenceBuilder.Properties.Resources.CompactDe16);
+            ((IIconHolder)CompactDe).AddIcon(Properties.Resources.CompactDe16);
 
             // Print and PrintPreview get text and a help ID but no icon.
             Print = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.Print");
@@ -331,42 +331,42 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             RemoveComment.Tooltip = FrameUIElementsResources.RemoveCommentCommandTooltip;
             RemoveComment.Description = FrameUIElementsResources.RemoveCommentCommandDescription;
             RemoveComment.HelpID = "51618";
-            ((IIconHolder)RemoveComment).AddIcon(SequenceBuilder.Properties.Resources.RemoveComment16);
+            ((IIconHolder)RemoveComment).AddIcon(Properties.Resources.RemoveComment16);
 
             AddComment = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.AddComment");
             AddComment.Caption = FrameUIElementsResources.AddCommentCommandCaption;
             AddComment.Tooltip = FrameUIElementsResources.AddCommentCommandTooltip;
             AddComment.Description = FrameUIElementsResources.AddCommentCommandDescription;
             AddComment.HelpID = "51619";
-            ((IIconHolder)AddComment).AddIcon(SequenceBuilder.Properties.Resources.AddComment16);
+            ((IIconHolder)AddComment).AddIcon(Properties.Resources.AddComment16);
 
             ShowAllComment = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.ShowAllComment");
             ShowAllComment.Caption = FrameUIElementsResources.ShowAllCommentCommandCaption;
             ShowAllComment.Tooltip = FrameUIElementsResources.ShowAllCommentCommandTooltip;
             ShowAllComment.Description = FrameUIElementsResources.ShowAllCommentCommandDescription;
             ShowAllComment.HelpID = "51620";
-            ((IIconHolder)ShowAllComment).AddIcon(SequenceBuilder.Properties.Resources.ShowAllComment16);
+            ((IIconHolder)ShowAllComment).AddIcon(Properties.Resources.ShowAllComment16);
 
             ShowAllDobs = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.ShowAllDobs");
             ShowAllDobs.Caption = FrameUIElementsResources.ShowAllDobsCommandCaption;
             ShowAllDobs.Tooltip = FrameUIElementsResources.ShowAllDobsCommandTooltip;
             ShowAllDobs.Description = FrameUIElementsResources.ShowAllDobsCommandDescription;
             ShowAllDobs.HelpID = "51621";
-            ((IIconHolder)ShowAllDobs).AddIcon(SequenceBuilder.Properties.Resources.ShowAllDobs16);
+            ((IIconHolder)ShowAllDobs).AddIcon(Properties.Resources.ShowAllDobs16);
 
             HideAllComment = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.HideAllComment");
             HideAllComment.Caption = FrameUIElementsResources.HideAllCommentCommandCaption;
             HideAllComment.Tooltip = FrameUIElementsResources.HideAllCommentCommandTooltip;
             HideAllComment.Description = FrameUIElementsResources.HideAllCommentCommandDescription;
             HideAllComment.HelpID = "51622";
-            ((IIconHolder)HideAllComment).AddIcon(SequenceBuilder.Properties.Resources.HideAllComment16);
+            ((IIconHolder)HideAllComment).AddIcon(Properties.Resources.HideAllComment16);
 
             HideAllDobs = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.HideAllDobs");
             HideAllDobs.Caption = FrameUIElementsResources.HideAllDobsCommandCaption;
             HideAllDobs.Tooltip = FrameUIElementsResources.HideAllDobsCommandTooltip;
             HideAllDobs.Description = FrameUIElementsResources.HideAllDobsCommandDescription;
             HideAllDobs.HelpID = "51623";
-            ((IIconHolder)HideAllDobs).AddIcon(SequenceBuilder.Properties.Resources.HideAllDobs16);
+            ((IIconHolder)HideAllDobs).AddIcon(Properties.Resources.HideAllDobs16);
 
             // FilePrintPreview gets a help ID and is made invisible, but it gets no caption,
             // tooltip or description here. If it is made visible later, it shows whatever text the
@@ -402,21 +402,21 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             ShowAllDescription.Tooltip = FrameUIElementsResources.ShowAllDescriptionCommandTooltip;
             ShowAllDescription.Description = FrameUIElementsResources.ShowAllDescriptionCommandDescription;
             ShowAllDescription.HelpID = "51631";
-            ((IIconHolder)ShowAllDescription).AddIcon(SequenceBuilder.Properties.Resources.ShowAllDescription16);
+            ((IIconHolder)ShowAllDescription).AddIcon(Properties.Resources.ShowAllDescription16);
 
             HideAllDescription = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.HideAllDescription");
             HideAllDescription.Caption = FrameUIElementsResources.HideAllDescriptionCommandCaption;
             HideAllDescription.Tooltip = FrameUIElementsResources.HideAllDescriptionCommandTooltip;
             HideAllDescription.Description = FrameUIElementsResources.HideAllDescriptionCommandDescription;
             HideAllDescription.HelpID = "51632";
-            ((IIconHolder)HideAllDescription).AddIcon(SequenceBuilder.Properties.Resources.HideAllDescription16);
+            ((IIconHolder)HideAllDescription).AddIcon(Properties.Resources.HideAllDescription16);
 
             ShowHideDescription = ((IFrameCommandManager)site).GetCommand("AutomationDesk.SequenceBuilder.ShowHideDescription");
             ShowHideDescription.Caption = FrameUIElementsResources.ShowHideDescriptionCommandCaption;
             ShowHideDescription.Tooltip = FrameUIElementsResources.ShowHideDescriptionCommandTooltip;
             ShowHideDescription.Description = FrameUIElementsResources.ShowHideDescriptionCommandDescription;
             ShowHideDescription.HelpID = "51633";
-            ((IIconHolder)ShowHideDescription).AddIcon(SequenceBuilder.Properties.Resources.ShowHideDescription16);
+            ((IIconHolder)ShowHideDescription).AddIcon(Properties.Resources.ShowHideDescription16);
 
             // The blank line after LocateInView has no effect; Refresh and PageSetup are set up
             // the same way as the commands above.
@@ -425,7 +425,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder
             LocateInView.Tooltip = FrameUIElementsResources.LocateInViewCommandTooltip;
             LocateInView.Description = FrameUIElementsResources.LocateInViewCommandDescription;
             LocateInView.HelpID = "51634";
-            ((IIconHolder)LocateInView).AddIcon(SequenceBuilder.Properties.Resources.LocateInView16);
+            ((IIconHolder)LocateInView).AddIcon(Properties.Resources.LocateInView16);
 
 
             // Refresh gets only a caption and a help ID.

@@ -213,7 +213,7 @@ namespace CmnSignalEditorXILAPIAdapter
     }
 
     /// <summary>Access to a signal description set: its signals and their positions.</summary>
-    public static class DSSignalDescriptionSet
+    public static partial class DSSignalDescriptionSet
     {
         public static int IndexOf(ISignalDescriptionSet set, ISignalDescription signal) => ListAccess.IndexOf(set, signal);
 

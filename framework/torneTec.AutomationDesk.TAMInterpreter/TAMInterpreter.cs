@@ -28,7 +28,7 @@ namespace torneTec.AutomationDesk.TAMInterpreter
     }
 
     /// <summary>The interpreter session: <see cref="GetSingleton"/>, <see cref="Initialize"/>, <see cref="ImportTAM"/>, <see cref="Shutdown"/>.</summary>
-    public class TAMInterpreter
+    public partial class TAMInterpreter
     {
         private static TAMInterpreter instance;
 

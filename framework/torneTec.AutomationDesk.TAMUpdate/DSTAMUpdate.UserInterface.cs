@@ -14,10 +14,14 @@ namespace torneTec.AutomationDesk.TAMUpdate
     /// <summary>A child (TAMChildId, -1 for none) was added to an element (TAMElementId).</summary>
     public class AddElementEventArgs : ElementEventArgs
     {
-        public AddElementEventArgs(int tamElementId, int tamChildId) : base(tamElementId)
+        public AddElementEventArgs(int tamElementId, int tamChildId, int position = -1) : base(tamElementId)
         {
             TAMChildId = tamChildId;
+            Position = position;
         }
+
+        /// <summary>Where the child was inserted among the element's children; -1 at the end (added for 263).</summary>
+        public int Position { get; }
 
         public int TAMChildId { get; }
 

@@ -8,6 +8,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         BrareTia,
         Disconnected,
         Rebooting,
+        BusOk = Ok,
     }
 
     /// <summary>The bus state of a status frame: the state with the controller's error counters and the bus load.</summary>

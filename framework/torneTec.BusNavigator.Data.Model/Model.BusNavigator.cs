@@ -85,7 +85,10 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager
     using torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager;
 
     /// <summary>An object the bus manager identifies (message, communication matrix).</summary>
-    public interface IBmIdentifier { }
+    public interface IBmIdentifier
+    {
+        object BmIdentifier { get; }
+    }
 
     /// <summary>A communication matrix of the bus manager.</summary>
     public interface IBmCommunicationMatrix : ICommunicationMatrix, IBmIdentifier

@@ -127,6 +127,10 @@ namespace torneTec.Common.BasicVarDesc
         V_FUNCTION_VALUES,
         V_CURVE,
         V_MAP,
+        // The kinds the signal editor adapter (171) accepts as stimulus targets (issue 94).
+        vdvtECU,
+        vdvtFile,
+        vdvtScalarRoot,
     }
 
     /// <summary>How a variable's address is read: undefined or linear with the pointer width.</summary>

@@ -23,13 +23,22 @@ namespace torneTec.Common.Configuration
         }
 
         /// <summary>Sets "key=value" in the "[section]" of an INI file, adding the section or key where missing.</summary>
-        private sealed partial class IniWriter : IWriteSettings
+        private sealed partial class IniWriter : IWriteSettings, ISaveSettings
         {
             private readonly string path;
 
             public IniWriter(string path)
             {
                 this.path = path;
+            }
+
+            /// <summary>Every write goes to the file at once; Save makes sure the file exists even when nothing was written.</summary>
+            public void Save()
+            {
+                if (!File.Exists(this.path))
+                {
+                    File.WriteAllText(this.path, string.Empty);
+                }
             }
 
             public void WriteInt32(string section, string key, int value) => this.WriteString(section, key, value.ToString(CultureInfo.InvariantCulture));

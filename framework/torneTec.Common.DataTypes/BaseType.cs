@@ -30,6 +30,10 @@ namespace torneTec.Common.DataTypes
         BaseTypeFloatPointer, BaseTypeDoublePointer,
         Bit = 130, Bool, Char, WChar, Char16, Char32, SInt128, UInt128, Pointer, String, AsciiString, UnicodeString,
 
+        // Further base types the variable access manager (216, issue 89) names: a real of double precision (VT_R8),
+        // no type, an axis (KS_AXIS). Complex is the flag it masks out of a type; no type here carries it (0).
+        Doublereal = 145, TypeVoid, KS_AXIS, Axis = KS_AXIS, Complex = UNKNOWN,
+
         // The element types of the data of a signal stream (issue 108: the ECU port's captures switch on the *Type
         // names, the MDF writing passes Float64/UInt64: one value, two names).
         BoolType = Bool, FloatType = Float32, DoubleType = Float64, StringType = String,

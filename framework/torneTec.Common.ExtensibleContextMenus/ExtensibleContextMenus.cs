@@ -16,7 +16,12 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         /// <summary>Shows the menu at the screen position (-1, -1: where the keyboard focus is), owned by the window (added by issue 92).</summary>
         void Show(System.IntPtr ownerWindow, int x, int y);
+
+        /// <summary>Raised when the shown menu closes (added by issue 105, 263).</summary>
+        event MenuClosedEventHandler MenuClosed;
     }
+
+    public delegate void MenuClosedEventHandler(IExtensibleMenu menu);
 
     /// <summary>The entries of a menu or submenu.</summary>
     public interface IExtensibleMenuItems
@@ -29,6 +34,9 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         /// <summary>Sets or clears the separator drawn before the entry at <paramref name="index"/>.</summary>
         void SetSeparator(int index, bool separator);
+
+        /// <summary>The number of entries (added by issue 105, 263).</summary>
+        int Count { get; }
     }
 
     /// <summary>A button of a menu, bound to a frame command.</summary>
@@ -72,8 +80,11 @@ namespace torneTec.Common.ExtensibleContextMenus
             var strip = new System.Windows.Forms.ContextMenuStrip();
             Fill(strip.Items, Items);
             var position = x == -1 && y == -1 ? System.Windows.Forms.Cursor.Position : new System.Drawing.Point(x, y);
+            strip.Closed += (sender, e) => MenuClosed?.Invoke(this);
             strip.Show(position);
         }
+
+        public event MenuClosedEventHandler MenuClosed;
 
         private static void Fill(System.Windows.Forms.ToolStripItemCollection target, ExtensibleMenuItems items)
         {

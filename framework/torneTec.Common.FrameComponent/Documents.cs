@@ -18,6 +18,13 @@ namespace torneTec.Common.FrameComponent
         // The application quits without saving (issue 34, 146).
         sbNoSaving = DiscardChanges,
 
+        // The application quits at once, without saving (issue 103, 097).
+        CloseImmediately = DiscardChanges,
+
+        // The application quits saving everything without asking, or saving nothing (087, issue 92).
+        SaveAll = Silent,
+        SaveNothing = DiscardChanges,
+
         // The requests of TestingMD's document windows (issue 34, 164).
         Prompt = Interactive,
         Save = Silent,

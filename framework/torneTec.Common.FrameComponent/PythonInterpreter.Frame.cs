@@ -138,7 +138,7 @@ namespace torneTec.Common.FrameComponent
         event EventHandler Loaded;
 
         /// <summary>Raised before another window becomes the active one.</summary>
-        event EventHandler Deactivating;
+        event EventHandler<EventArgs> Deactivating;
 
         /// <summary>The file of the document; null for a new document.</summary>
         string FileName { get; set; }
@@ -146,7 +146,7 @@ namespace torneTec.Common.FrameComponent
         bool IsReadOnly { get; set; }
 
         /// <summary>Where the window is placed (saved with the project and handed back on opening).</summary>
-        string Placement { get; }
+        string Placement { get; set; }
 
         /// <summary>Gives the automation object of the window's content to automation clients.</summary>
         Func<object> GetAutomationContent { get; set; }

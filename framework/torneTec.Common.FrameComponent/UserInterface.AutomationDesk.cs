@@ -26,7 +26,7 @@ namespace torneTec.Common.FrameComponent
         IntPtr Handle { get; }
 
         /// <summary>Position and size of the main window on the screen.</summary>
-        Rectangle Bounds { get; }
+        Rectangle Bounds { get; set; }
     }
 
     /// <summary>The status bar of the main window: its panes by id.</summary>
@@ -103,6 +103,8 @@ namespace torneTec.Common.FrameComponent
         public static void AddIcon(this IDocumentType documentType, Icon icon) => documentType.AddIcon(ToBitmap(icon));
 
         public static void AddIcon(this IFrameApplication application, string iconId, object icon) => application.AddIcon(iconId, ToBitmap(icon));
+
+        public static void AddIcon(this IToolWindowSite site, object icon) => site.AddIcon(ToBitmap(icon));
 
         private static Bitmap ToBitmap(object icon)
         {

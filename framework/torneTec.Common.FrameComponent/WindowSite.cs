@@ -8,12 +8,15 @@ namespace torneTec.Common.FrameComponent
     public class HelpRequestedEventArgs : EventArgs
     {
         public string HelpID { get; set; }
+
+        /// <summary>Set by the handler that opened the help (issue 103).</summary>
+        public bool Handled { get; set; }
     }
 
     /// <summary>What every window site of the frame offers: its caption, activation and help requests.</summary>
     public partial interface IWindowSite
     {
-        event EventHandler Activated;
+        event EventHandler<EventArgs> Activated;
 
         event EventHandler<HelpRequestedEventArgs> HelpRequested;
 

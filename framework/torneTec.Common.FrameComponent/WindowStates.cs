@@ -16,6 +16,11 @@ namespace torneTec.Common.FrameComponent
 
         // Named by the AutomationDesk user interface (153, issue 105): its start page opens maximized.
         Maximized = WINDOW_STATE_MAXIMIZED,
+
+        // Named by the sequence builder (263, issue 105): a document window in the main window's document area, combined
+        // with Maximized or Normal.
+        Normal = 0x100,
+        Mdi = 0x200,
     }
 
     public enum MainWindowState

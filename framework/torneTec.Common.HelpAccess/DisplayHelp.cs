@@ -8,6 +8,7 @@ namespace torneTec.Common.HelpAccess
         HelpContext = HelpOnContext,
         Topic = HelpOnContext,
         Context = HelpOnContext,
+        DisplayTopic = HelpOnContext, // named by the EES port component (253, issue 92)
     }
 
     public partial interface IHelpManager

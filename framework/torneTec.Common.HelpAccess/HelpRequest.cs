@@ -18,5 +18,8 @@ namespace torneTec.Common.HelpAccess
         }
 
         public int HelpID { get; }
+
+        /// <summary>The topic of HelpID as the help desk takes it (IHelpDesk.Open): the variable access manager (216) reads it.</summary>
+        public string HelpGuid => HelpID.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 }

@@ -21,7 +21,7 @@ namespace torneTec.Common.MF4AccessDotNet.MF4Content
         public string Description { get; set; }
         public string Comments { get; set; }
         public string IdProg { get; set; }
-        public string IdVer { get; set; }
+        public ushort IdVer { get; set; }
         public string ToolVendor { get; set; }
         public string ToolVersion { get; set; }
         public ulong StartTimeNs { get; set; }
@@ -59,7 +59,7 @@ namespace torneTec.Common.MF4AccessDotNet.MF4Content
     {
         public string Name { get; set; }
         public string Path { get; set; }
-        public string PathSeparator { get; set; }
+        public char PathSeparator { get; set; }
         public VarEnum Type { get; set; }
         public double SamplingPeriod { get; set; }
         public ulong NumberOfSamples { get; set; }

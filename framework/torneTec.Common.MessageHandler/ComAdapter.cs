@@ -4,5 +4,7 @@ namespace torneTec.Common.MessageHandler.ComAdapter
     /// <summary>A message (or message stack) as COM clients see it.</summary>
     public partial interface IComMessage
     {
+        /// <summary>The message text with its parameters filled in.</summary>
+        string GetMessageText();
     }
 }

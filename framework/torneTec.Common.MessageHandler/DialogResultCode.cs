@@ -18,5 +18,11 @@ namespace torneTec.Common.MessageHandler
         DialogNone = None,
         drcOK = OK,
         Unknown = -1,
+        /// <summary>Named by the XIL API EESPort component (253, issue 92): the dialog closed by its close button, the dialog's own default answer, and the csc names.</summary>
+        Close = 8,
+        Default = 10,
+        cscOk = OK,
+        cscYes = Yes,
+        cscNo = No,
     }
 }

@@ -129,6 +129,7 @@ namespace torneTec.Common.MessageHandler
             this.mainModuleId = mainModuleId;
             this.subModuleId = subModuleId;
             this.moduleName = moduleName;
+            this.resourcePaths.Add(AppDomain.CurrentDomain.BaseDirectory); // the message files shipped beside the application (issue 92)
         }
 
         public ISetProductInformation ProductInfo => this.destroyed ? null : this.productInfo;

@@ -21,6 +21,18 @@ namespace torneTec.Common.MessageHandler
             }
         }
 
+        /// <summary>Drops a stack once its messages are read (the global stack 0 stays).</summary>
+        public static void Free(int handle)
+        {
+            lock (stacks)
+            {
+                if (handle != 0)
+                {
+                    stacks.Remove(handle);
+                }
+            }
+        }
+
         public static IReadOnlyList<IMessage> GetMessages(int handle)
         {
             lock (stacks)

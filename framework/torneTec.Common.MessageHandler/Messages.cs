@@ -53,6 +53,22 @@ namespace torneTec.Common.MessageHandler
         // the main window is brought to the front, each an information.
         SUCCESS = Information,
         Focus = Information,
+
+        // Named by the XIL API EESPort component (253, issue 92); its StringMessage tells all of these apart in one switch,
+        // so an internal error and a cancel get their own values.
+        INFO = Information,
+        WARNING = Warning,
+        FATAL = CRITICAL,
+        TRACE = Trace,
+        INTERNAL_ERROR = Trace + 3,
+        CANCEL = Trace + 4,
+        ERROR_SEVERITY = Error,
+        TASK_SEVERITY = Information,
+        cscError = Error,
+        cscWarning = Warning,
+        // Named by the ControlDesk automation core (087, issue 92).
+        SV_ERROR = Error,
+        SV_MESSAGE = Information,
     }
 
     /// <summary>
@@ -67,6 +83,11 @@ namespace torneTec.Common.MessageHandler
         LogBook = 4,
         Both = Window | LogFile,
         LogOnly = LogFile, // added by issue 105 (025): a message that goes to the log only
+        NotifyUser = Window | LogFile, MburrR = Window | LogFile, // added by issue 98 (008): the formats of the MF4 file type's messages
+        // Added by issue 105 (263): the message text is the first parameter (STRING), the text of a message number (TEXT), an internal error's number and text (TEXT_INTERNAL).
+        STRING = Window | LogFile,
+        TEXT = Window | LogFile,
+        TEXT_INTERNAL = Window | LogFile,
 
         // Added by issue 32 (ModelDesk messages): the window/log channels each format uses, plus its look.
         Dialog = Window | LogFile,
@@ -125,6 +146,33 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the AutomationDesk user interface (153, issue 105): an OK box with a link to the help.
         OK_help = OK | Shortcut,
+
+        // Named by the XIL API EESPort component (253, issue 92): a message kept for the message list without a dialog
+        // (ShowNextMessage) and one shown only in a parent's details (OnlyShowInDetails) are logged only.
+        BOTH_FORMAT = Both,
+        Terse = Both,
+        MESSAGES_PANE_AND_OUTPUT = Both,
+        cscShowMessage = Both,
+        cscShowMessageBox = OK,
+        OKCancel = ModalOKCancel,
+        YesNoCancel = ModalYesNoCancel,
+        cscYesNoCancel = ModalYesNoCancel,
+        LogAndForget = LogFile,
+        LogOnlyFailoverMessageBox = LogFile,
+        DontShow = LogFile,
+        ShowNextMessage = LogFile,
+        OnlyShowInDetails = LogFile,
+
+        // Named by the ControlDesk automation core (087, issue 92): the message's parameter is a name or a file name.
+        F_NAME = Both,
+        F_FILENAME = Both,
+
+        // The Signal Editor's ControlDesk adapter (issue 94): a task dialog, a dialog that does not block, the message viewer, a message box, a system-modal box.
+        TaskDialog = Dialog,
+        ModalNonBlocking = Dialog,
+        MessageViewer = Both,
+        MessageBox = OK,
+        SystemModal = OK,
     }
 
     /// <summary>
@@ -177,7 +225,7 @@ namespace torneTec.Common.MessageHandler
         private readonly List<MessageParameter> parameters = new List<MessageParameter>();
         private readonly List<IMessage> childMessages = new List<IMessage>();
 
-        protected BaseMessage(Severity severity)
+        public BaseMessage(Severity severity)
         {
             this.Severity = severity;
             this.DialogFormat = DialogFormat.Both;

@@ -7,7 +7,7 @@ namespace torneTec.Common.PlatformServices
     /// by the platform management.
     /// </summary>
     [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IPlatformNameProvider
+    public interface IPlatformNameProvider : IPlatformNameProviderEvents
     {
         /// <summary>The display name of the platform with this ID; empty when there is none.</summary>
         string GetPlatformDisplayName(string platformId);

@@ -6,5 +6,8 @@ namespace torneTec.Common.ProductInformation
         int Major { get; }
 
         int Minor { get; }
+
+        /// <summary>The third part of the version (issue 98: 008 writes Major.Minor.Maintenance into MF4 files).</summary>
+        int Maintenance { get; }
     }
 }

@@ -29,10 +29,12 @@ namespace torneTec.Common.Serialization
 
         dSTransDataID_t_Values OpenSection(ref string name);
 
-        void CloseSection();
+        /// <summary>0: the open section is closed.</summary>
+        int CloseSection();
 
-        void WriteData(string name, object value);
+        int WriteData(string name, object value);
 
-        void ReadData(ref string name, out object value);
+        /// <summary>0 where the open section holds data of that name, 1 where not (value null).</summary>
+        int ReadData(ref string name, out object value);
     }
 }

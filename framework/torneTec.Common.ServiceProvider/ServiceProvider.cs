@@ -30,7 +30,7 @@ namespace torneTec.Common.ServiceProvider
             {
                 foreach (KeyValuePair<Type, object> entry in this.services)
                 {
-                    if (entry.Key.GUID == serviceGuid)
+                    if (entry.Key.GUID == serviceGuid || ServiceProviderInterfaces.ServiceGuid.Of(entry.Key) == serviceGuid)
                     {
                         return entry.Value;
                     }

@@ -7,6 +7,7 @@ namespace torneTec.Common.VariableAccessLib
     public enum VaVariableCharacteristicsConstants
     {
         VaVarCharUnknown = 0,
+        vaVariableCharacteristicsUnknown = VaVarCharUnknown,
         VaVarCharScalar,
         VaVarCharIfDataScalar,
         VaVarChar1DimLookupTable,
@@ -20,5 +21,42 @@ namespace torneTec.Common.VariableAccessLib
         VaVarCharCalculatedVariable,
         VaVarCharString,
         vaVariableCharacteristicsConstants_Text = VaVarCharString,
+
+        // Kinds that no variable of a description reports here (added by issue 89).
+        VaFileArrayType,
+        VaInstrumentType,
+        VaParameterSetType,
+        VaParameterSetEntryType,
+        VaVariableCharacteristicsAnalogMatrix,
+        VaVariableCharacteristicsStructMatrix,
+        VadIsDstruct,
+        VadIsBitStruct,
+        VadIsMeasurementCurve,
+        VadIsAxisLabel,
+
+        // The names the other parts of the variable access manager (216) give the kinds above (issue 89).
+        UninitializedOrError = VaVarCharUnknown,
+        vavcNone = VaVarCharUnknown,
+        VaScalarType = VaVarCharScalar,
+        VaCurveType = VaVarChar1DimLookupTable,
+        VaCharacteristicType = VaVarChar2DimLookupTable,
+        VaAxisVectorType = VaVarCharAxis,
+        VaVariableArrayType = VaVarCharArray,
+        VaComplexScalarType = VaVarCharStructInstance,
+        VaComplexArrayType = VaVarCharStructArray,
+        VaUserVariable = VaVarCharCalculatedVariable,
+        VA_STRING = VaVarCharString,
+        VaVariableCharacteristicsAnalog = VaVarCharScalar,
+        VaVariableCharacteristicsAnalogArrayValue = VaVarCharArray,
+        VaVariableCharacteristicsStruct = VaVarCharStructInstance,
+        VaVariableCharacteristicsStructArrayValue = VaVarCharStructArray,
+        VaVariableCharacteristicsString = VaVarCharString,
+        VadIsValue = VaVarCharScalar,
+        VadIsDCM = VaVarChar1DimLookupTable,
+        VadIsMap = VaVarChar2DimLookupTable,
+        VadIsParamSurface = VaVarCharHighDimLookupTable,
+        VadIsValueAxis = VaVarCharAxis,
+        VadIsStruct = VaVarCharStructInstance,
+        VadIsStructArray = VaVarCharStructArray,
     }
 }

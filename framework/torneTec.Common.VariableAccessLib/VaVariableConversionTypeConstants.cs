@@ -23,5 +23,14 @@ namespace torneTec.Common.VariableAccessLib
         vaLinearConversion = VaVariableConversionTypeConstantLinearFactorOffset,
         vaTextTableConversion = VaVariableConversionTypeConstantTabVerbal,
         vaBitFieldConversion = VaVariableConversionTypeConstantTab + 1,
+
+        // The names the conversion infos (216) give the rules (issue 89); a multi scaling is reported as TabIntp.
+        vaVariableConversionTypeUnkown,
+        invalid,
+        vaVariableConversionTypeTableWithInterpolation = VaVariableConversionTypeConstantTabInterpolated,
+        vaVariableConversionTypeTableWithoutInterpolation = VaVariableConversionTypeConstantTab,
+        vaVariableConversionTypeTableWithVerbalConversions = VaVariableConversionTypeConstantTabVerbal,
+        vaVariableConversionTypeInt64Table = VaVariableConversionTypeConstantTabVerbalRange,
+        vaVariableConversionTypeMulti = VaVariableConversionTypeConstantTabIntp,
     }
 }

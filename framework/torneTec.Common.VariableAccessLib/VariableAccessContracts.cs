@@ -49,6 +49,7 @@ namespace torneTec.Common.VariableAccessLib
         vaPAGE_PHYSICAL,
         vaPAGE_PHYSICAL_IO,
         vaPAGE_SIMULATION,
+        VA_NOT_USED,
     }
 
     /// <summary>An entry of a numeric conversion table (integer input). The entries are read-only: setting throws.</summary>
@@ -108,5 +109,15 @@ namespace torneTec.Common.VariableAccessLib
         VaAxisKindFix,
         VaAxisKindCal,
         VaAxisKindShared,
+
+        // The names the axis infos (216) use (issue 89): a common axis is an axis object of its own (shared).
+        vaAxisKindSharedAxis,
+        vaAxisKindRestingAxis,
+        VaXAxis,
+        VaYAxis,
+        vaAxisKindUndefined = VaAxisKindNotSpec,
+        vaAxisKindCommonAxis = VaAxisKindShared,
+        vaAxisKindAsX = VaXAxis,
+        vaAxisKindAsY = VaYAxis,
     }
 }

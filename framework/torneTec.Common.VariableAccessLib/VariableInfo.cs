@@ -9,6 +9,22 @@ namespace torneTec.Common.VariableAccessLib
     [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public partial interface IVaVariableInfo
     {
+        string UniqueName { get; }
+
+        object OriginalElement { get; }
+
+        IVaModeDependentVariableInfo ConvertedInfo { get; }
+
+        IVaModeDependentVariableInfo SourceInfo { get; }
+
+        torneTec.Common.DataTypes.BaseType DataType { get; }
+
+        VaVariableCharacteristicsConstants VariableCharacteristics { get; }
+
+        string VariablePath { get; }
+
+        string VariableName { get; }
+
     }
 
     /// <summary>
@@ -17,5 +33,7 @@ namespace torneTec.Common.VariableAccessLib
     [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public partial interface IVaVariableInfos
     {
+        int Count { get; }
+
     }
 }

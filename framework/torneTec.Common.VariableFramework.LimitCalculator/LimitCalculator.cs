@@ -48,7 +48,7 @@ namespace torneTec.Common.VariableFramework.LimitCalculator
     }
 
     /// <summary>The checked value clamped to the data type's range and to the bitmask's range.</summary>
-    public readonly struct LimitCalculationResult
+    public class LimitCalculationResult
     {
         public LimitCalculationResult(NumericStringVariant clampedValueDataType, NumericStringVariant clampedValueBitmask)
         {
@@ -58,6 +58,12 @@ namespace torneTec.Common.VariableFramework.LimitCalculator
 
         public NumericStringVariant ClampedValueDataType { get; }
         public NumericStringVariant ClampedValueBitmask { get; }
+
+        /// <summary>The checked value is above the weak (recommended) maximum (issue 89: the limits dialog of 216 marks it).</summary>
+        public bool WeakMaximumViolated { get; set; }
+
+        /// <summary>The checked value is above the hard maximum.</summary>
+        public bool HardMaximumViolated { get; set; }
     }
 
     public interface ILimitCalculator
@@ -70,6 +76,9 @@ namespace torneTec.Common.VariableFramework.LimitCalculator
         /// a numeric text is read as its number.
         /// </summary>
         LimitCalculationResult Check(IVariable variable, ref NumericStringVariant value, ConversionType conversionType);
+
+        /// <summary>Checks the variable's own weak and hard limits against each other, its data type and its bitmask.</summary>
+        LimitValidationResult Validate(IVariable variable);
     }
 
     public class LimitCalculator : ILimitCalculator
@@ -122,7 +131,26 @@ namespace torneTec.Common.VariableFramework.LimitCalculator
             var clampedBitmask = info.BitmaskLimits.HasValue
                 ? Clamp(value.NumericValue, this.ToConversion(info.BitmaskLimits.Value, scaling, conversionType))
                 : clampedType;
-            return new LimitCalculationResult(new NumericStringVariant(clampedType), new NumericStringVariant(clampedBitmask));
+            return new LimitCalculationResult(new NumericStringVariant(clampedType), new NumericStringVariant(clampedBitmask))
+            {
+                WeakMaximumViolated = info.WeakLimits.HasValue && value.NumericValue > this.ToLimitConversion(info.WeakLimits.Value, info.LimitConversionType, scaling, conversionType).UpperBound,
+                HardMaximumViolated = info.HardLimits.HasValue && value.NumericValue > this.ToLimitConversion(info.HardLimits.Value, info.LimitConversionType, scaling, conversionType).UpperBound,
+            };
+        }
+
+        /// <summary>Weak or hard limits in the requested values: raw limits are converted like the type limits, physical ones stay.</summary>
+        private Range<NumericVariant> ToLimitConversion(Range<NumericVariant> limits, ConversionType limitConversionType, IScaling scaling, ConversionType conversionType)
+        {
+            return limitConversionType == ConversionType.Raw ? this.ToConversion(limits, scaling, conversionType) : limits;
+        }
+
+        public LimitValidationResult Validate(IVariable variable)
+        {
+            var info = this.GetVariableLimitInfo(variable);
+            var scaling = GetScalarPart(variable).Element.Scaling;
+            var type = this.ToConversion(info.TypeLimits, scaling, info.LimitConversionType);
+            var bitmask = info.BitmaskLimits.HasValue ? this.ToConversion(info.BitmaskLimits.Value, scaling, info.LimitConversionType) : (Range<NumericVariant>?)null;
+            return new LimitValidationResult(info.WeakLimits, info.HardLimits, type, bitmask);
         }
 
         private static NumericVariant Clamp(NumericVariant value, Range<NumericVariant> range)

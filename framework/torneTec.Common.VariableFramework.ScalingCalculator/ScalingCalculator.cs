@@ -44,7 +44,7 @@ namespace torneTec.Common.VariableFramework.ScalingCalculator
                 case NumericTableScaling table:
                     foreach (var row in table.Table)
                     {
-                        if (row.In.Contains(value))
+                        if (row.In.Float == value)
                         {
                             return new CalculationValue(row.Out.Float);
                         }

@@ -72,6 +72,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         AxisPointsColumnFunctionValuesRow = 3,
         AlternateWithX = AxisPointsColumnFunctionValuesRow,
         AxisPointsRowFunctionValuesColumn = 4,
-        AlternateWithY = AxisPointsRowFunctionValuesColumn
+        AlternateWithY = AxisPointsRowFunctionValuesColumn,
+
+        // The names the variable access manager (216, issue 89) reads the layout of an array under.
+        MemoryLayoutRowDominant = ZYX,
+        MemoryLayoutColumnDominant = XYZ,
+        Undefined = 5,
+        Unlimited = 6,
     }
 }

@@ -1,17 +1,22 @@
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     /// <summary>
-    /// A raw value range and the numeric value it stands for (bus numeric table scalings; added for issue 16).
+    /// A raw value and the numeric value it stands for (bus numeric table scalings; added for issue 16).
     /// </summary>
     public readonly struct NumericTableEntry
     {
-        public NumericTableEntry(Range<NumericVariant> @in, NumericVariant @out)
+        public NumericTableEntry(NumericVariant @in, NumericVariant @out)
         {
             this.In = @in;
             this.Out = @out;
         }
 
-        public Range<NumericVariant> In { get; }
+        /// <summary>An entry whose input is given as a range of one point (as the ASAM scaling importer, 098, gives it).</summary>
+        public NumericTableEntry(Range<NumericVariant> @in, NumericVariant @out) : this(@in.LowerBound, @out)
+        {
+        }
+
+        public NumericVariant In { get; }
         public NumericVariant Out { get; }
     }
 }

@@ -27,8 +27,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     /// </summary>
     public partial interface IPolynomialScaling : IScaling
     {
-        IReadOnlyList<NumericVariant> Numerator { get; }
-        IReadOnlyList<NumericVariant> Denominator { get; }
+        // Ordered collections (issue 89: the variable access manager reads the coefficients as such).
+        IReadOnlyOrderedCollection<NumericVariant> Numerator { get; }
+        IReadOnlyOrderedCollection<NumericVariant> Denominator { get; }
     }
 
     public partial interface IVerbalTableScaling : IScaling
@@ -40,12 +41,16 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         public PolynomialScaling(VariableDescriptionModel model, string name, IEnumerable<NumericVariant> numerator, IEnumerable<NumericVariant> denominator) : base(model, name)
         {
-            this.Numerator = numerator.ToArray();
-            this.Denominator = denominator.ToArray();
+            var numeratorCollection = new OrderedCollection<NumericVariant>();
+            numeratorCollection.AddRange(numerator);
+            var denominatorCollection = new OrderedCollection<NumericVariant>();
+            denominatorCollection.AddRange(denominator);
+            this.Numerator = numeratorCollection;
+            this.Denominator = denominatorCollection;
         }
 
-        public IReadOnlyList<NumericVariant> Numerator { get; }
-        public IReadOnlyList<NumericVariant> Denominator { get; }
+        public IReadOnlyOrderedCollection<NumericVariant> Numerator { get; }
+        public IReadOnlyOrderedCollection<NumericVariant> Denominator { get; }
 
         public double Convert(double x)
         {
@@ -122,10 +127,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         public VerbalTableScaling(VariableDescriptionModel model, string name, IEnumerable<VerbalTableEntry> entries) : base(model, name)
         {
-            this.Table = entries.ToArray();
+            this.Table.AddRange(entries);
         }
 
-        public IReadOnlyList<VerbalTableEntry> Table { get; }
+        public OrderedCollection<VerbalTableEntry> Table { get; } = new OrderedCollection<VerbalTableEntry>();
+        IReadOnlyList<VerbalTableEntry> IVerbalTableScaling.Table => this.Table;
         public string DefaultValue { get; set; }
     }
 
@@ -137,10 +143,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public StatusStringScaling(VariableDescriptionModel model, string name, IPolynomialScaling polynomialScaling, IEnumerable<VerbalTableEntry> entries) : base(model, name)
         {
             this.PolynomialScaling = polynomialScaling;
-            this.Table = entries.ToArray();
+            this.Table.AddRange(entries);
         }
 
         public IPolynomialScaling PolynomialScaling { get; }
-        public IReadOnlyList<VerbalTableEntry> Table { get; }
+        public OrderedCollection<VerbalTableEntry> Table { get; } = new OrderedCollection<VerbalTableEntry>();
+        IReadOnlyList<VerbalTableEntry> IStatusStringScaling.Table => this.Table;
     }
 }

@@ -78,6 +78,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         // Added by issue 43 (bus converter 210): the names of the interval types of compu scales.
         LeftClosedRightClosed = Inclusive,
         LeftOpenRightOpen = Exclusive,
+        ValueDomainRestriction = Inclusive, // issue 98 (008): MF4 limits, a closed range
         LeftClosedRightOpen = LowerInclusive,
         LeftOpenRightClosed = UpperInclusive,
 
@@ -121,7 +122,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         // Named by the VAM's value calculator: raw limits are converted directly, physical ones through the inverse.
         Direct = Identical,
-        Inverse = Customized
+        Inverse = Customized,
+        None = Identical, Analysis = Customized, // issue 98 (008): limits of signals without / with a conversion
+
+        // The variable access manager's limits dialog (216, issue 89): limits shown in source (raw) values.
+        AsSource = Identical,
     }
 
     /// <summary>
@@ -178,6 +183,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         TuningParameter,
 
         // Added by issue 45 (variable access manager 216): a value of the IF_DATA of a description.
-        IfData
+        IfData,
+
+        // The variable access manager (216, issue 89) names the calibratable values (the importer's Value kind) characteristics.
+        Characteristic = Value,
+        Parameter = Value, // issue 98 (008): the calibration signals of MF4 files
     }
 }

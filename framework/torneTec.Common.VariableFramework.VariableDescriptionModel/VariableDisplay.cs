@@ -63,10 +63,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         public VerbalTableRangeScaling(VariableDescriptionModel model, string name, IEnumerable<VerbalTableRangeEntry> entries) : base(model, name)
         {
-            this.Table = entries.ToArray();
+            this.Table.AddRange(entries);
         }
 
-        public IReadOnlyList<VerbalTableRangeEntry> Table { get; }
+        public OrderedCollection<VerbalTableRangeEntry> Table { get; } = new OrderedCollection<VerbalTableRangeEntry>();
+        IReadOnlyList<VerbalTableRangeEntry> IVerbalTableRangeScaling.Table => this.Table;
         public string DefaultValue { get; set; }
     }
 
@@ -76,11 +77,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public StatusStringRangeScaling(VariableDescriptionModel model, string name, IPolynomialScaling polynomialScaling, IEnumerable<VerbalTableRangeEntry> entries) : base(model, name)
         {
             this.PolynomialScaling = polynomialScaling;
-            this.Table = entries.ToArray();
+            this.Table.AddRange(entries);
         }
 
         public IPolynomialScaling PolynomialScaling { get; }
-        public IReadOnlyList<VerbalTableRangeEntry> Table { get; }
+        public OrderedCollection<VerbalTableRangeEntry> Table { get; } = new OrderedCollection<VerbalTableRangeEntry>();
     }
 
     public partial class ReservedComponent

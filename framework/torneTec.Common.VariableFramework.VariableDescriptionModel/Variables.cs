@@ -235,7 +235,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         public string Name { get; }
         public IAxisTypeInformation TypeInfo { get; }
-        public IReadOnlyList<double> AxisPoints { get; }
+        public List<double> AxisPoints { get; }
+        IReadOnlyList<double> IFixedAxis.AxisPoints => this.AxisPoints;
 
         // The lookup tables that use the axis (issue 45: the VAM converts a fixed axis through its first table).
         internal readonly List<ILookupVariable> lookupVariables = new List<ILookupVariable>();

@@ -5,5 +5,11 @@ namespace torneTec.ControlDesk.ProductMode
     public interface IProductModeService
     {
         bool IsUnlicensedModeActive();
+
+        /// <summary>True when the full product is licensed (asked by the EES port component 253).</summary>
+        bool IsFullModeActive();
+
+        /// <summary>True when the application runs in operator mode, with read-only handling (asked by the Signal Editor adapter 171).</summary>
+        bool IsOperatorModeActive();
     }
 }

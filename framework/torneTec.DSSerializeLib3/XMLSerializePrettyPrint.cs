@@ -77,21 +77,24 @@ namespace torneTec.DSSerializeLib3
             return dSTransDataID_t_Values.Result_OK;
         }
 
-        public void CloseSection()
+        public int CloseSection()
         {
             this.frames.Pop();
+            return 0;
         }
 
-        public void WriteData(string name, object value)
+        public int WriteData(string name, object value)
         {
             this.frames.Peek().Container.Add(new XElement(name, new XAttribute(TypeAttribute, value.GetType().FullName), Convert.ToString(value, CultureInfo.InvariantCulture)));
+            return 0;
         }
 
-        public void ReadData(ref string name, out object value)
+        public int ReadData(ref string name, out object value)
         {
             string wanted = name;
             var data = this.frames.Peek().Container.Elements().FirstOrDefault(e => e.Name.LocalName == wanted && e.Attribute(TypeAttribute) != null);
             value = data == null ? null : Convert.ChangeType(data.Value, Type.GetType((string)data.Attribute(TypeAttribute)), CultureInfo.InvariantCulture);
+            return data == null ? 1 : 0;
         }
 
         private sealed class Frame

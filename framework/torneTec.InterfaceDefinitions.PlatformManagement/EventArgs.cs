@@ -144,3 +144,17 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         public string RealTimeApplicationPath { get; set; }
     }
 }
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement
+{
+    /// <summary>The platform an experiment-platform event is about (added by issue 89, 216).</summary>
+    public class ExperimentPlatformAccessEventArgs : System.EventArgs
+    {
+        public ExperimentPlatformAccessEventArgs(string platformName)
+        {
+            this.PlatformName = platformName;
+        }
+
+        public string PlatformName { get; }
+    }
+}

@@ -23,7 +23,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         string PoExperimentName { get; set; }
 
-        PlatformType ProvidedPlatformType { get; }
+        PfmPlatformType ProvidedPlatformType { get; }
 
         ErrorStates VerifyConfiguration();
     }
@@ -134,6 +134,13 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         ProcessorType,
         MemorySize,
         VendorData,
+        /// <summary>The name of the system platform the platform runs on (issue 92, 253).</summary>
+        PlatformName,
+        // Issue 94 (171): a platform's label, its default measurement location and its variable description file (name and path).
+        Label,
+        DefaultMeasurementLocation,
+        VariableDescriptionFile,
+        VariableDescriptionFilePath,
     }
 
     /// <summary>Information a platform reports about itself.</summary>
@@ -457,6 +464,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     {
         Connection,
         ConnectionState,
+        // Issue 94 (171): the calibration and measurement state of the platform.
+        PlatformCalibrationState,
+        MeasurementState,
     }
 
     /// <summary>A platform with a connection.</summary>
@@ -580,11 +590,12 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
     /// <summary>The automation facade common to all platforms.</summary>
     public interface ICommonPlatform
     {
+        IPlatformRegistrationInfo RegistrationInfo { get; }
     }
 
     /// <summary>A platform made of several processor platforms.</summary>
     public interface IMultiprocessorPlatform
     {
-        IEnumerable<IPlatformObjectBase> Platforms { get; }
+        IPlatformCollection Platforms { get; }
     }
 }

@@ -64,6 +64,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         IPlatformObject GetPlatform(string name);
 
         IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope);
+
+        /// <summary>Raised before a platform leaves the experiment (added by issue 89: the variable access manager detaches its accessors).</summary>
+        event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving;
     }
 
     public interface IFilteredProperties
@@ -227,6 +230,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         Project,
         Experiment,
+        /// <summary>The platforms of the project and of the experiment (issue 92, 253).</summary>
+        All,
+        /// <summary>The same, as the Signal Editor adapter (171) names it (issue 94).</summary>
+        AllPlatforms = All,
     }
 }
 

@@ -38,6 +38,9 @@ namespace torneTec.MeasurementDataDistribution.Interfaces
         IList<IMessage> Messages { get; }
 
         double OutputTolerance { get; }
+
+        /// <summary>The tolerance within which a time stamp of the result is taken as the requested one (issue 98: 008 reads it under this name).</summary>
+        double TimestampFaultTolerance { get; }
     }
 
     /// <summary>Recorded data of measurement files for post-processing tools (plots, analyses).</summary>

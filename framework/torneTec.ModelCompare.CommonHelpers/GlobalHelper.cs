@@ -4,7 +4,7 @@ using System.IO;
 namespace torneTec.ModelCompare.CommonHelpers
 {
     /// <summary>File helpers of the ModelCompare tools.</summary>
-    public static class GlobalHelper
+    public static partial class GlobalHelper
     {
         /// <summary>The root folder of the ModelCompare installation.</summary>
         public static string InstallationPath { get; set; }

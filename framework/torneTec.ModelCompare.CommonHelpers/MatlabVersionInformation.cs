@@ -9,6 +9,12 @@ namespace torneTec.ModelCompare.CommonHelpers
         public string Version { get; set; }
 
         public string InstallationPath { get; set; }
+
+        /// <summary>The version under the name the presentation reads it by.</summary>
+        public string MatlabVersion { get => this.Version; set => this.Version = value; }
+
+        /// <summary>True for the installation the user chose as the one to start.</summary>
+        public bool PreferredMatlab { get; set; }
     }
 
     /// <summary>Notifies what a session is doing.</summary>
@@ -47,5 +53,22 @@ namespace torneTec.ModelCompare.CommonHelpers
         ComparisonModel,
         Invalid,
         ALL,
+
+        // The names the presentation layer (199) reads.
+        CompareWithCam,
+        Empty,
+        MAOBD,
+        None,
+        ReferenceWithCam,
+        Target,
+        Unknown,
+        none,
+        CAM = CommonAncestor,
+        COMMON_ANCESTOR = CommonAncestor,
+        COMPARISON_MODEL = Comparison,
+        CompareModel = Comparison,
+        REFERENCE_MODEL = Reference,
+        eComparison = Comparison,
+        eReference = Reference,
     }
 }

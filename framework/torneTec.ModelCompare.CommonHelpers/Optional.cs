@@ -19,5 +19,8 @@ namespace torneTec.ModelCompare.CommonHelpers.Base
         public static Optional<T> Of(T value) => new Optional<T>(value);
 
         public static Optional<T> NullValue => default;
+
+        /// <summary>An optional holding <paramref name="value"/> (none for null).</summary>
+        public static implicit operator Optional<T>(T value) => value == null ? default : new Optional<T>(value);
     }
 }

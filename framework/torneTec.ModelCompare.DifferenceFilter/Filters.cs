@@ -6,14 +6,35 @@ namespace torneTec.ModelCompare.DifferenceFilter
         All,
         OnlyDifferences,
         None,
+
+        // The names the presentation layer (199) reads.
+        Added,
+        Conflicted,
+        Deleted,
+        Different,
+        DifferentWithoutConflict,
+        Hide,
+        Identical,
+        IdenticalAlsoInCam,
+        IdenticalButDifferFromCam,
+        Modified,
+        ModifiedElements,
+        Orphan,
+        ShowAdded,
+        ShowAll,
+        ShowConflicts,
+        ShowDeleted,
+        ShowDifference,
+        ShowDifferentButIdenticalToCam,
+        ShowDifferentWithoutConflict,
+        ShowIdentical,
+        ShowIdenticalAlsoInCam,
+        ShowModified,
+        ShowNone,
+        ShowOrphan,
+        UnchangedElements,
     }
 
-    /// <summary>Which properties are shown.</summary>
-    public enum PropertyViewFilter
-    {
-        All,
-        OnlyDifferences,
-    }
 
     /// <summary>Which commented nodes are shown.</summary>
     public enum CommentedNodesFilterType
@@ -21,5 +42,19 @@ namespace torneTec.ModelCompare.DifferenceFilter
         All,
         OnlyCommented,
         OnlyUncommented,
+
+        // The names the presentation layer (199) reads.
+        ApprovedNodes,
+        ApprovedNodesOnly,
+        CommentedNodes,
+        CommentedNodesOnly,
+        HideApprovedNodes,
+        None,
+        NotApprovedNodesOnly,
+        UnchangedComments,
+        UncommentedNodes,
+        UncommentedNodesOnly,
+        UncommentedNodesOnlyAndSystemsOnUncommentedNodesPath,
+        UncommentedSystemsAndNodes,
     }
 }

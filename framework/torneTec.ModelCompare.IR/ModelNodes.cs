@@ -8,6 +8,22 @@ namespace torneTec.ModelCompare.IR
     {
         DomainSpecificProperties,
         BlockParameters,
+
+        // The names the presentation layer (199) reads.
+        All,
+        CompareAndShowAllParameters,
+        CompareAndShowPlainParameters,
+        CompareAndShowValueConflicts,
+        DetectableDifferences,
+        DetectableDifferencesConfigurable,
+        EditFieldComparison,
+        EditPlusEvaluatedComparison,
+        Evaluated,
+        EvaluatedComparison,
+        Hybrid,
+        Parameter,
+        WithCalculationDialog,
+        WithDifferenceTreeDialog,
     }
 
     public partial class BasicNode
@@ -40,7 +56,7 @@ namespace torneTec.ModelCompare.IR
     }
 
     /// <summary>The root node of a Simulink model.</summary>
-    public class SimulinkNode : BasicNode
+    public partial class SimulinkNode : BasicNode
     {
         public SimulinkNode(string name)
             : base(name, ComponentType.Model)
@@ -61,6 +77,8 @@ namespace torneTec.ModelCompare.IR
         {
             FileAccess,
             ImportError,
+            ImportUserPreferencesError,
+            ImportComparisonSettingsError,
         }
 
         public IRException(string message, IRExceptionType exceptionType)

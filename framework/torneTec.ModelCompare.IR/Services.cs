@@ -48,6 +48,7 @@ namespace torneTec.ModelCompare.IR.Services.Interfaces
     /// <summary>Finds the model files that dump files were made from.</summary>
     public interface IFileAbstractionService
     {
+        string GetModelPath(string dumpFile);
     }
 
     /// <summary>Reads the header data of dump files quickly.</summary>
@@ -61,6 +62,14 @@ namespace torneTec.ModelCompare.IR.Services
     /// <summary>Finds the model files that dump files were made from.</summary>
     public class FileAbstractionService : IFileAbstractionService
     {
+        /// <summary>The model file a dump was made from (its ModelFilePath); empty where the dump is missing or names none.</summary>
+        public string GetModelPath(string dumpFile)
+        {
+            if (string.IsNullOrEmpty(dumpFile) || !System.IO.File.Exists(dumpFile))
+                return string.Empty;
+            using (var reader = System.Xml.XmlReader.Create(dumpFile))
+                return reader.MoveToContent() == System.Xml.XmlNodeType.Element ? reader.GetAttribute("ModelFilePath") ?? string.Empty : string.Empty;
+        }
     }
 
     /// <summary>Reads the header data of dump files quickly.</summary>

@@ -29,6 +29,8 @@ namespace torneTec.ModelDesk.VarAccess
             public int XDimension => this.values.Length;
 
             public int YDimension => 1;
+
+            public int NumberOfBaseValuesInItem => this.values.Length;
         }
     }
 }

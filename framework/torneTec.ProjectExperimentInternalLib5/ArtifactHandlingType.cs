@@ -5,5 +5,7 @@ namespace torneTec.ProjectExperimentInternalLib5
     {
         /// <summary>The item's plug-and-play files.</summary>
         aPnPFiles = 0,
+        /// <summary>The artifacts may be taken along (named by the EES port component 253, issue 92).</summary>
+        dsahtOptional = 1,
     }
 }

@@ -5,5 +5,8 @@ namespace torneTec.ProjectExperimentInternalLib5
     {
         /// <summary>Nothing: the component does not handle the missing file.</summary>
         mfhNone = 0,
+        // Named by the EES port component (253, issue 92): update the item's references itself, or let the user choose.
+        dsmfhtUpdateReferences = 1,
+        dsmfhtChoice = 2,
     }
 }

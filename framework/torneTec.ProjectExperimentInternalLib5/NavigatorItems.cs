@@ -7,10 +7,10 @@ namespace torneTec.ProjectExperimentInternalLib5
     {
         int Modified { get; set; }
 
-        string Name { get; }
+        string Name { get; set; }
 
         /// <summary>The folder the item's file lies in.</summary>
-        string StoragePath { get; }
+        string StoragePath { get; set; }
 
         // Added by issue 78 (205, 259): what the components' navigator support reads and sets.
         /// <summary>A tagItemType (or NavigatorItemType) value.</summary>
@@ -89,7 +89,8 @@ namespace torneTec.ProjectExperimentInternalLib5
 
         IDSNavigatorItem GetItem(IDSNavigatorItem searchItem, int findMode, int startIndex);
 
-        void AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem);
+        /// <summary>0: the item is added under its parent.</summary>
+        int AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem);
 
         void RemoveItem(IDSNavigatorItem item);
 
@@ -155,6 +156,8 @@ namespace torneTec.ProjectExperimentInternalLib5
     {
         SCP_PROJECT = 1,
         SCP_EXPERIMENT = 2,
+        isProject = SCP_PROJECT,
+        isExperiment = SCP_EXPERIMENT,
     }
 
     public enum DS_NAVIGATOR_EXT_FLAG
@@ -181,7 +184,8 @@ namespace torneTec.ProjectExperimentInternalLib5
 
         IDSNavigatorItem GetItem(IDSNavigatorItem searchItem, int findMode, int startIndex);
 
-        void AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem);
+        /// <summary>0: the item is added under its parent.</summary>
+        int AddItem(IDSNavigatorItem item, IDSNavigatorItem parentItem);
 
         void RemoveItem(IDSNavigatorItem item);
 

@@ -32,6 +32,16 @@ namespace torneTec.ProjectExperimentInternalLib5
         SavedAs,
         Copied,
         Deleted,
+        // The reasons as the ControlDesk automation core names them (087, issue 92); the experiment's export, import and
+        // activation have their own values.
+        UPD_ENTITY_ADD = URE_New,
+        UPD_ENTITY_REMOVE = Deleted,
+        UPD_PROJECT_SAVE = URE_Save,
+        UPD_PROJECT_CLOSE = URE_Close,
+        UPD_PROJECT_FINISH_OPEN_FILE = URE_Open,
+        UPD_EXP_EXPORT = Deleted + 1,
+        UPD_EXP_IMPORT,
+        UPD_EXP_ACTIVATE,
     }
 
     public enum WizardType

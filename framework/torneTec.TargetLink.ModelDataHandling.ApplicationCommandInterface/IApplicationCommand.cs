@@ -53,6 +53,9 @@ namespace torneTec.TargetLink.ModelDataHandling.ApplicationCommandInterface
         void OpenModelElementDialog(int primaryKey);
 
         void OpenModelElementHelp(int primaryKey);
+
+        /// <summary>Unloads every model (when the Property Manager is closed, it is hidden and its data unloaded).</summary>
+        void UnloadAll();
     }
 }
 

@@ -12,9 +12,11 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiService.WindowPlacement
     /// </summary>
     public class WindowPlacementService : IWindowPlacementService
     {
+        public object MainWindow { get; set; }
+
         public void SetMainWindowAsOwner(object window)
         {
-            var main = Application.Current?.MainWindow;
+            var main = this.MainWindow as Window ?? Application.Current?.MainWindow;
             if (window is Window dialog && main != null && !ReferenceEquals(dialog, main))
             {
                 dialog.Owner = main;
@@ -23,7 +25,7 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiService.WindowPlacement
 
         public void MinimizeMainWindow()
         {
-            var main = Application.Current?.MainWindow;
+            var main = this.MainWindow as Window ?? Application.Current?.MainWindow;
             if (main != null)
             {
                 main.WindowState = WindowState.Minimized;
@@ -32,7 +34,7 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiService.WindowPlacement
 
         public void CenterDialog(object window)
         {
-            var main = Application.Current?.MainWindow;
+            var main = this.MainWindow as Window ?? Application.Current?.MainWindow;
             if (window is Window dialog && main != null && !ReferenceEquals(dialog, main))
             {
                 dialog.Left = main.Left + ((main.ActualWidth - dialog.ActualWidth) / 2);
@@ -42,7 +44,7 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiService.WindowPlacement
 
         public void BringMainWindowToTop()
         {
-            var main = Application.Current?.MainWindow;
+            var main = this.MainWindow as Window ?? Application.Current?.MainWindow;
             if (main != null)
             {
                 if (main.WindowState == WindowState.Minimized)

@@ -145,5 +145,9 @@ namespace torneTec.TargetLink.ModelDataHandling.GuiServiceInterface.WindowPlacem
         void BringMainWindowToTop();
 
         void AllowProcessToSetForegroundWindow(int processId);
+
+        /// <summary>The main window of the frame the Property Manager runs in (a WPF Window), where it is not the WPF
+        /// application's own main window; null: the application's.</summary>
+        object MainWindow { get; set; }
     }
 }

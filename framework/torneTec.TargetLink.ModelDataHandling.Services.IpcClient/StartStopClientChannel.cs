@@ -59,6 +59,9 @@ namespace torneTec.TargetLink.ModelDataHandling.Services.IpcClient
             return true;
         }
 
+        /// <summary>Whether the channel to MATLAB is connected (it is one per process, held by the mediators).</summary>
+        public bool IsRunning => s_SenderMediator.IsConnected;
+
         /// <summary>Closes the channel.</summary>
         public void Stop()
         {

@@ -16,5 +16,8 @@ namespace torneTec.TargetLink.OpenTargetLinkHelpAdapter
         void OpenTLProductSupportCenter();
 
         void OpendSPACEWebsite();
+
+        /// <summary>Closes the help windows the adapter opened (at the end of the Property Manager).</summary>
+        void Shutdown();
     }
 }

@@ -1,7 +1,7 @@
 namespace torneTec.ValueStoreKernelLib3
 {
     /// <summary>The values of a parameter (an array, row by row) with their dimensions.</summary>
-    public interface IValueStore
+    public partial interface IValueStore
     {
         object Value { get; set; }
 

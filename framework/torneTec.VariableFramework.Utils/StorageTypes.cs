@@ -88,7 +88,10 @@ namespace torneTec.VariableFramework.Utils
 
         // Named by the GNSS device core (issue 93): a number with its decimal places, and a binary display.
         Number = FloatingPoint,
-        Bin
+        Bin,
+
+        // The MF4 file type (008, issue 98): the display a format without a type letter gets.
+        Primary = FloatingPoint,
     }
 
     /// <summary>How a number is shown: width, precision and kind (C format "%8.3f").</summary>
@@ -96,6 +99,9 @@ namespace torneTec.VariableFramework.Utils
     {
         /// <summary>The kind under the name the variable access manager (216) reads it.</summary>
         public NumericDisplayType Type => this.DisplayType;
+
+        /// <summary>The format a number gets when nothing else is given (issue 98: 008): "%g" of width 0, no precision.</summary>
+        public static NumericDisplayFormat CreateDefault() => new NumericDisplayFormat(0, null, NumericDisplayType.Primary);
     }
 
     /// <summary>Limits of a variable: the range and, optionally, an extended range, given in the conversion <see cref="ConversionType"/>.</summary>

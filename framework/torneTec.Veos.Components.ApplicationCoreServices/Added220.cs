@@ -27,7 +27,7 @@ namespace torneTec.Veos.Components.ApplicationCoreServices.ET
     }
 
     /// <summary>The services of the running application: its log and its privileges.</summary>
-    public interface IApplicationServices
+    public partial interface IApplicationServices
     {
         ILogController LogController { get; }
 
@@ -69,6 +69,9 @@ namespace torneTec.Veos.Components.ApplicationCoreServices.Privileges
     {
         AccessReadProduct,
         AccessWriteProduct,
+        QueryOnly,
+        Permanent,
+        Update,
     }
 
     public enum PrivilegeStatus
@@ -77,6 +80,7 @@ namespace torneTec.Veos.Components.ApplicationCoreServices.Privileges
         Refused,
         Aborted,
         Released,
+        TimeOut,
     }
 
     public class PrivilegeAccessEventArgsBase : EventArgs
@@ -96,6 +100,10 @@ namespace torneTec.Veos.Components.ApplicationCoreServices.Privileges
     public interface IProductAccessPrivilege
     {
         event EventHandler<PrivilegeAccessEventArgsBase> PrivilegeUpdateEvent;
+
+        string Name { get; }
+
+        string Description { get; }
 
         bool Demand(PrivilegeDemand demand);
 
@@ -124,6 +132,10 @@ namespace torneTec.Veos.Components.ApplicationCoreServices.Privileges
         public event EventHandler<PrivilegeAccessEventArgsBase> PrivilegeUpdateEvent;
 
         public string Feature { get; }
+
+        public string Name => Feature;
+
+        public string Description => $"The licence feature {Feature}.";
 
         public bool Demand(PrivilegeDemand demand)
         {
@@ -192,7 +204,7 @@ namespace torneTec.Veos.Components.ApplicationCoreServices
         public string LogFile { get; }
     }
 
-    public class ApplicationServices : IApplicationServices
+    public partial class ApplicationServices : IApplicationServices
     {
         public ApplicationServices(ILogController logController, IPrivilegeController privilegeController)
         {
@@ -223,9 +235,9 @@ namespace torneTec.Veos.Components.ApplicationCoreServices
             return string.IsNullOrEmpty(path) ? Path.GetTempPath() : path;
         }
 
-        public IApplicationServices ApplicationServices => applicationServices ??= new ApplicationServices(
+        public IApplicationServices ApplicationServices => applicationServices ??= WithSettingsAccessor(new ApplicationServices(
             new LogController(Path.Combine(ApplicationEnvironment.UserSettingsDirectory.FullPath, "Log", "application.log")),
-            new PrivilegeController());
+            new PrivilegeController()));
     }
 
     /// <summary>Offers the application core services of the installed program.</summary>

@@ -3,9 +3,8 @@ using System.IO;
 namespace torneTec.Veos.Components.ApplicationCoreServices.ET
 {
     /// <summary>A folder of the application's environment.</summary>
-    public interface IEnvironmentFolder
+    public partial interface IEnvironmentFolder : torneTec.Veos.Libraries.VeosCore.FileSystem.IFileSystemAccess
     {
-        string FullPath { get; }
     }
 
     /// <summary>The installation root of the application; its Tools folder holds tools and schemas.</summary>
@@ -19,7 +18,7 @@ namespace torneTec.Veos.Components.ApplicationCoreServices.ET
     {
         IApplicationRootDirectory ApplicationRootDirectory { get; }
         IEnvironmentFolder UserSettingsDirectory { get; }
-        IEnvironmentFolder GlobalUserSettingsDirectory { get; }
+        IGlobalUserSettingsDirectory GlobalUserSettingsDirectory { get; }
     }
 
     /// <summary>The core services of the application that components use.</summary>
@@ -38,7 +37,7 @@ namespace torneTec.Veos.Components.ApplicationCoreServices
     {
     }
 
-    public class EnvironmentFolder : IEnvironmentFolder
+    public partial class EnvironmentFolder : IEnvironmentFolder
     {
         public EnvironmentFolder(string path) { FullPath = Path.GetFullPath(path); }
         public string FullPath { get; }
@@ -57,12 +56,12 @@ namespace torneTec.Veos.Components.ApplicationCoreServices
         {
             ApplicationRootDirectory = new ApplicationRootDirectory(rootDirectory);
             UserSettingsDirectory = new EnvironmentFolder(userSettingsDirectory);
-            GlobalUserSettingsDirectory = new EnvironmentFolder(globalUserSettingsDirectory);
+            GlobalUserSettingsDirectory = new GlobalUserSettingsDirectory(globalUserSettingsDirectory);
         }
 
         public IApplicationRootDirectory ApplicationRootDirectory { get; }
         public IEnvironmentFolder UserSettingsDirectory { get; }
-        public IEnvironmentFolder GlobalUserSettingsDirectory { get; }
+        public IGlobalUserSettingsDirectory GlobalUserSettingsDirectory { get; }
     }
 
     public partial class ApplicationCoreServicesProvider : IApplicationCoreServices

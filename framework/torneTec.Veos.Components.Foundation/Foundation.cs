@@ -60,6 +60,27 @@ namespace torneTec.Veos.Components.Foundation
             }
             return part;
         }
+
+        /// <summary>
+        /// For an on-demand component: creates the part a client asks for, the requested class or the class of the component's
+        /// assembly that implements the requested interface; null when the assembly has none.
+        /// </summary>
+        internal object CreatePartOnDemand(Type requested)
+        {
+            var type = !requested.IsAbstract && !requested.IsInterface && requested.Assembly == GetType().Assembly
+                ? requested
+                : GetType().Assembly.GetTypes().FirstOrDefault(t => !t.IsAbstract && requested.IsAssignableFrom(t) && t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null);
+            if (type == null)
+            {
+                return null;
+            }
+            var part = createdParts.FirstOrDefault(type.IsInstanceOfType) ?? Activator.CreateInstance(type, nonPublic: true);
+            if (!createdParts.Contains(part))
+            {
+                createdParts.Add(part);
+            }
+            return part;
+        }
     }
 
     /// <summary>
@@ -95,6 +116,13 @@ namespace torneTec.Veos.Components.Foundation
                         ?? throw new ComponentActivationException($"No port of type {field.FieldType.FullName} is offered for {type.Name}.{field.Name}.");
                     field.SetValue(component, port);
                 }
+                foreach (var property in type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    .Where(p => p.IsDefined(typeof(RequiringPortAttribute), false)))
+                {
+                    var port = ports.FirstOrDefault(property.PropertyType.IsInstanceOfType)
+                        ?? throw new ComponentActivationException($"No port of type {property.PropertyType.FullName} is offered for {type.Name}.{property.Name}.");
+                    property.SetValue(component, port);
+                }
             }
             components.Add(component);
             if (component.OfferedLifeCycleModel == ComponentPartLifeCycleModel.Provider)
@@ -111,6 +139,10 @@ namespace torneTec.Veos.Components.Foundation
             {
                 if (!component.IsStarted)
                 {
+                    if (component.OfferedLifeCycleModel == ComponentPartLifeCycleModel.OnDemand && component.CreatePartOnDemand(typeof(T)) == null)
+                    {
+                        continue;
+                    }
                     Start(component);
                 }
                 var part = component.CreatedParts.OfType<T>().FirstOrDefault();
@@ -133,6 +165,8 @@ namespace torneTec.Veos.Components.Foundation
 
         private static void Start(ComponentBase component)
         {
+            // A component that primes its run (fills its parts' services) does so before it starts.
+            (component as Contracts.IRunPriming)?.PrepareToStart();
             component.Start();
             component.IsStarted = true;
         }

@@ -20,7 +20,7 @@ namespace torneTec.Veos.Components.ModelController.Factories
 namespace torneTec.Veos.Components.ModelController.Services.PortCommunicationServices
 {
     /// <summary>Connects an outgoing signal to an incoming one.</summary>
-    public interface ISignalConnectionServices
+    public partial interface ISignalConnectionServices
     {
         void Connect();
     }
@@ -52,7 +52,7 @@ namespace torneTec.Veos.Components.ModelController.Services.VpuServices
 
 namespace torneTec.Veos.Components.ModelController.Immutable
 {
-    public interface IExecutableApplicationMetaDataInfo
+    public interface IExecutableApplicationMetaDataInfo : IExecutableApplicationMetaData
     {
         DateTime CreationTime { get; }
         string Author { get; }
@@ -64,6 +64,7 @@ namespace torneTec.Veos.Components.ModelController.Immutable
         public DateTime CreationTime { get; set; }
         public string Author { get; set; }
         public string Description { get; set; }
+        public DateTime CreationDateTimeUtc => CreationTime;
     }
 
     public partial class ImmutableFactory
@@ -79,7 +80,7 @@ namespace torneTec.Veos.Components.ModelController.Entities
 {
     public partial class EntityFactory
     {
-        public IExecutableApplication CreateExecutableApplication(Guid id) => new ExecutableApplication(id);
+        public IExecutableApplication CreateExecutableApplication(Guid id) => new ExecutableApplicationEntity(id);
     }
 }
 
@@ -100,7 +101,7 @@ namespace torneTec.Veos.Components.ModelController.Services
     }
 
     /// <summary>Sets the outgoing signal as the source of the incoming one; an in-signal has one source, a new one replaces the old.</summary>
-    public class SignalConnectionServices : ISignalConnectionServices
+    public partial class SignalConnectionServices : ISignalConnectionServices
     {
         private readonly Transaction transaction;
         private readonly Entity outSignal;
@@ -127,8 +128,8 @@ namespace torneTec.Veos.Components.ModelController.Services
 
     public partial class EntityServices
     {
-        public void RemoveBusCluster(IBusCluster busCluster) => Remove(As<ExecutableApplication>().BusClusters, busCluster);
-        public void RemoveBusChannel(IBusChannel busChannel) => Remove(As<BusCluster>().Channels, busChannel);
+        public void RemoveBusCluster(IBusCluster busCluster) => Remove(As<ExecutableApplicationEntity>().BusClusters, busCluster);
+        public void RemoveBusChannel(IBusChannel busChannel) => Remove(As<BusClusterEntity>().Channels, busChannel);
         public void SetMetaData(IExecutableApplicationMetaDataInfo metaData) => Set("MetaData", metaData);
 
         private void Remove<T>(EntityCollection<T> collection, T item) where T : IEntity
@@ -139,6 +140,7 @@ namespace torneTec.Veos.Components.ModelController.Services
                 return;
             }
             Transaction.Change(() => collection.Remove(item), () => collection.Insert(index, item));
+            Transaction.Record(item, Target, NotificationManagement.ChangeTypesEnum.Remove);
         }
     }
 
@@ -151,8 +153,8 @@ namespace torneTec.Veos.Components.ModelController.Services
                 return;
             }
             transaction.Change(
-                () => { (old as BusChannel)?.BusConnectors.Remove(connector); connector.Properties.Remove("Channel"); },
-                () => { (old as BusChannel)?.BusConnectors.Add(connector); connector.Properties["Channel"] = old; });
+                () => { (old as BusChannelEntity)?.BusConnectors.Remove(connector); connector.Properties.Remove("Channel"); },
+                () => { (old as BusChannelEntity)?.BusConnectors.Add(connector); connector.Properties["Channel"] = old; });
         }
     }
 }

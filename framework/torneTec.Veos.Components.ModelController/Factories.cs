@@ -8,11 +8,11 @@ namespace torneTec.Veos.Components.ModelController.Entities
     /// <summary>Creates model elements; they join the model when a service adds them.</summary>
     public partial class EntityFactory
     {
-        public IExecutableApplication CreateExecutableApplication() => new ExecutableApplication(Guid.NewGuid());
+        public IExecutableApplication CreateExecutableApplication() => new ExecutableApplicationEntity(Guid.NewGuid());
         public ISimulatorExtension CreateSimulatorExtension(Guid id) => new SimulatorExtension(id);
-        public IBusCluster CreateBusCluster() => new BusCluster(Guid.NewGuid());
-        public IBusChannel CreateBusChannel() => new BusChannel(Guid.NewGuid());
-        public IBusConnector CreateBusConnector(Guid id) => new BusConnector(id);
+        public IBusCluster CreateBusCluster() => new BusClusterEntity(Guid.NewGuid());
+        public IBusChannel CreateBusChannel() => new BusChannelEntity(Guid.NewGuid());
+        public IBusConnector CreateBusConnector(Guid id) => new BusConnectorEntity(id);
         public IPortGroup CreatePortGroup(Guid id) => new PortGroup(id);
         public IPort CreatePort(Guid id) => new Port(id);
         public ISignalGroup CreateSignalGroup(Guid id) => new SignalGroup(id);
@@ -36,7 +36,7 @@ namespace torneTec.Veos.Components.ModelController.Entities
 
 namespace torneTec.Veos.Components.ModelController.Immutable
 {
-    public class ProcessMetaData : IProcessMetaData
+    public partial class ProcessMetaData : IProcessMetaData
     {
         public DateTime CreationTime { get; set; }
         public string Author { get; set; }
@@ -49,7 +49,7 @@ namespace torneTec.Veos.Components.ModelController.Immutable
         public IReadOnlyList<string> Issues { get; set; }
     }
 
-    public class SourceContainer : ISourceContainer
+    public partial class SourceContainer : ISourceContainer
     {
         public string Name { get; set; }
         public string Path { get; set; }
@@ -58,31 +58,31 @@ namespace torneTec.Veos.Components.ModelController.Immutable
         public string VerificationData { get; set; }
     }
 
-    public class FileReference : IFileReference
+    public partial class FileReference : IFileReference
     {
         public string Path { get; set; }
         public IReadOnlyList<string> Tags { get; set; }
     }
 
-    public class SimExtFileReferences : ISimExtFileReferences
+    public partial class SimExtFileReferences : ISimExtFileReferences
     {
         public IReadOnlyList<IFileReference> Files { get; set; }
     }
 
-    public class CanBusConnectorSettings : ICanBusConnectorSettings
+    public partial class CanBusConnectorSettings : ICanBusConnectorSettings
     {
         public CanBusOperationMode OperationMode { get; set; }
         public ulong? FlexibleDataRateBitsPerSecond { get; set; }
         public ulong BitsPerSecond { get; set; }
     }
 
-    public class LinBusConnectorSettings : ILinBusConnectorSettings
+    public partial class LinBusConnectorSettings : ILinBusConnectorSettings
     {
         public LinBusOperationMode OperationMode { get; set; }
         public ulong BitsPerSecond { get; set; }
     }
 
-    public class EthBusConnectorSettings : IEthBusConnectorSettings
+    public partial class EthBusConnectorSettings : IEthBusConnectorSettings
     {
         public EthOperationMode OperationMode { get; set; }
         public ulong BitsPerSecond { get; set; }
@@ -90,7 +90,7 @@ namespace torneTec.Veos.Components.ModelController.Immutable
         public bool[] Flags { get; set; }
     }
 
-    public class BusConnectorMetaData : IBusConnectorMetaData
+    public partial class BusConnectorMetaData : IBusConnectorMetaData
     {
         public string Author { get; set; }
         public string CreatingApplication { get; set; }

@@ -23,9 +23,10 @@ namespace torneTec.Veos.Components.ModelController.TransactionManagement
         void Commit();
     }
 
-    public class Transaction : ITransaction
+    public partial class Transaction : ITransaction
     {
         private readonly List<Action> undo = new List<Action>();
+        private readonly List<Action> redo = new List<Action>();
 
         public Transaction(IExecutableApplication application, bool readOnly, string description, bool withMementoChanges)
         {
@@ -52,11 +53,13 @@ namespace torneTec.Veos.Components.ModelController.TransactionManagement
             }
             apply();
             undo.Add(revert);
+            redo.Add(apply);
         }
 
         public void Commit()
         {
             IsCommitted = true;
+            TransactionManager.For(Application).Committed(this);
         }
 
         public void Dispose()
@@ -114,7 +117,7 @@ namespace torneTec.Veos.Components.ModelController.Services
         public IExecutableApplicationServices GetExecutableApplicationServices() => For(transaction.Application);
         public IBusClusterServices GetBusClusterServices(IBusCluster busCluster) => For(busCluster);
         public IBusChannelServices GetBusChannelServices(IBusChannel busChannel) => For(busChannel);
-        public IBusConnectorChannelServices GetBusConnectorChannelServices(IBusConnector busConnector, IBusChannel busChannel) => new BusConnectorChannelServices(transaction, (BusConnector)busConnector, (BusChannel)busChannel);
+        public IBusConnectorChannelServices GetBusConnectorChannelServices(IBusConnector busConnector, IBusChannel busChannel) => new BusConnectorChannelServices(transaction, (BusConnectorEntity)busConnector, (BusChannelEntity)busChannel);
         public IBusConnectorServices GetBusConnectorServices(IBusConnector busConnector) => For(busConnector);
         public ISimExtServices GetSimExtServices(ISimulatorExtension simulatorExtension) => For(simulatorExtension);
         public IPortGroupServices GetPortGroupServices(IPortGroup portGroup) => For(portGroup);
@@ -146,6 +149,7 @@ namespace torneTec.Veos.Components.ModelController.Services
         {
             bool had = Target.Properties.TryGetValue(property, out var old);
             Transaction.Change(() => Target.Properties[property] = value, () => { if (had) Target.Properties[property] = old; else Target.Properties.Remove(property); });
+            Transaction.Record(Target, Target.Parent, NotificationManagement.ChangeTypesEnum.Change);
         }
 
         protected void Add<T>(EntityCollection<T> collection, T item) where T : IEntity
@@ -153,6 +157,7 @@ namespace torneTec.Veos.Components.ModelController.Services
             var entity = (Entity)(object)item;
             var oldParent = entity.Parent;
             Transaction.Change(() => { collection.Add(item); entity.Parent = Target; }, () => { collection.Remove(item); entity.Parent = oldParent; });
+            Transaction.Record(entity, Target, NotificationManagement.ChangeTypesEnum.Add);
         }
 
         private T As<T>() where T : class => Target as T ?? throw new InvalidOperationException($"{Target} has no such service.");
@@ -164,8 +169,8 @@ namespace torneTec.Veos.Components.ModelController.Services
         public void SetExtensionData(IExtensionDataDictionary extensionData) => Set("ExtensionData", extensionData);
 
         // Executable application
-        public void AddBusCluster(IBusCluster busCluster) => Add(As<ExecutableApplication>().BusClusters, busCluster);
-        public void AddSimulatorExtension(ISimulatorExtension simulatorExtension) => Add(As<ExecutableApplication>().SimulatorExtensions, simulatorExtension);
+        public void AddBusCluster(IBusCluster busCluster) => Add(As<ExecutableApplicationEntity>().BusClusters, busCluster);
+        public void AddSimulatorExtension(ISimulatorExtension simulatorExtension) => Add(As<ExecutableApplicationEntity>().SimulatorExtensions, simulatorExtension);
 
         /// <summary>Adds each extension, or replaces the one of the same id in its place (its bus connectors leave their channels).</summary>
         public void ImportOrReplaceVpus(IEnumerable<IApplicationProcess> processes, IEnumerable<ITargetMachine> targetMachines, ISimulatorExtension[] extensions)
@@ -174,7 +179,7 @@ namespace torneTec.Veos.Components.ModelController.Services
             {
                 throw new NotSupportedException("The model holds simulator extensions only, no application processes or target machines.");
             }
-            var application = As<ExecutableApplication>();
+            var application = As<ExecutableApplicationEntity>();
             foreach (var extension in extensions)
             {
                 var existing = application.SimulatorExtensions.FirstOrDefault(e => e.Id == extension.Id);
@@ -183,9 +188,9 @@ namespace torneTec.Veos.Components.ModelController.Services
                     Add(application.SimulatorExtensions, extension);
                     continue;
                 }
-                foreach (var connector in existing.BusConnectors.OfType<BusConnector>().Where(c => c.Channel != null))
+                foreach (var connector in existing.BusConnectors.OfType<BusConnectorEntity>().Where(c => c.Channel != null))
                 {
-                    var channel = (BusChannel)connector.Channel;
+                    var channel = (BusChannelEntity)connector.Channel;
                     Transaction.Change(() => { channel.BusConnectors.Remove(connector); connector.Properties.Remove("Channel"); },
                         () => { channel.BusConnectors.Add(connector); connector.Properties["Channel"] = channel; });
                 }
@@ -199,7 +204,7 @@ namespace torneTec.Veos.Components.ModelController.Services
         }
 
         // Bus cluster and channel
-        public void AddBusChannel(IBusChannel busChannel) => Add(As<BusCluster>().Channels, busChannel);
+        public void AddBusChannel(IBusChannel busChannel) => Add(As<BusClusterEntity>().Channels, busChannel);
 
         // Bus connector
         public void SetBusConnectorSettings(IBusConnectorSettings settings) => Set("Settings", settings);
@@ -264,10 +269,10 @@ namespace torneTec.Veos.Components.ModelController.Services
     public partial class BusConnectorChannelServices : IBusConnectorChannelServices
     {
         private readonly Transaction transaction;
-        private readonly BusConnector connector;
-        private readonly BusChannel channel;
+        private readonly BusConnectorEntity connector;
+        private readonly BusChannelEntity channel;
 
-        public BusConnectorChannelServices(Transaction transaction, BusConnector connector, BusChannel channel)
+        public BusConnectorChannelServices(Transaction transaction, BusConnectorEntity connector, BusChannelEntity channel)
         {
             this.transaction = transaction;
             this.connector = connector;
@@ -278,8 +283,8 @@ namespace torneTec.Veos.Components.ModelController.Services
         {
             bool had = connector.Properties.TryGetValue("Channel", out var old);
             transaction.Change(
-                () => { (old as BusChannel)?.BusConnectors.Remove(connector); channel.BusConnectors.Add(connector); connector.Properties["Channel"] = channel; },
-                () => { channel.BusConnectors.Remove(connector); if (had) { connector.Properties["Channel"] = old; (old as BusChannel)?.BusConnectors.Add(connector); } else connector.Properties.Remove("Channel"); });
+                () => { (old as BusChannelEntity)?.BusConnectors.Remove(connector); channel.BusConnectors.Add(connector); connector.Properties["Channel"] = channel; },
+                () => { channel.BusConnectors.Remove(connector); if (had) { connector.Properties["Channel"] = old; (old as BusChannelEntity)?.BusConnectors.Add(connector); } else connector.Properties.Remove("Channel"); });
         }
     }
 }
@@ -296,14 +301,14 @@ namespace torneTec.Veos.Components.ModelController.Services.BaseServices
         void SetExtensionData(IExtensionDataDictionary extensionData);
     }
 
-    public interface IExtensionDataDictionaryServices
+    public partial interface IExtensionDataDictionaryServices
     {
         void SetExtensionProperty(string key, IConvertible value);
         void SetExtensionProperty(string key, IExtensionDataDictionary value);
         void SetExtensionProperty(string key, IExtensionDataList value);
     }
 
-    public interface IExtensionDataListServices
+    public partial interface IExtensionDataListServices
     {
         void AddExtensionProperty(IConvertible value);
         void AddExtensionProperty(IExtensionDataDictionary value);

@@ -14,7 +14,7 @@ using torneTec.Veos.Libraries.DataModel;
 namespace torneTec.Veos.Components
 {
     /// <summary>The port of the persistence manager.</summary>
-    public interface IPersistenceManager
+    public partial interface IPersistenceManager
     {
         IPersistenceSettings Settings { get; }
 
@@ -28,13 +28,13 @@ namespace torneTec.Veos.Components
 
 namespace torneTec.Veos.Components.PersistenceManager
 {
-    public interface IPersistenceSettings
+    public partial interface IPersistenceSettings
     {
         /// <summary>The archive is opened by another program than the VEOS player (e.g. a console builder).</summary>
         bool OpenSimulationApplicationExternally { get; set; }
     }
 
-    internal sealed class PersistenceSettings : IPersistenceSettings
+    internal sealed partial class PersistenceSettings : IPersistenceSettings
     {
         public bool OpenSimulationApplicationExternally { get; set; }
     }
@@ -44,7 +44,7 @@ namespace torneTec.Veos.Components.PersistenceManager
     /// and channels, its simulator extensions with their bus connectors (and the channel each is connected to), ports,
     /// port and signal groups and signals (direction, element type, origin and the out-signal an in-signal is connected to).
     /// </summary>
-    public sealed class PersistenceManagerService : IPersistenceManager
+    public sealed partial class PersistenceManagerService : IPersistenceManager
     {
         internal const string ApplicationEntry = "Application.xml";
 
@@ -52,7 +52,7 @@ namespace torneTec.Veos.Components.PersistenceManager
 
         public IExecutableApplication CreateExecutableApplication(Guid id, string name)
         {
-            var application = new ExecutableApplication(id);
+            var application = new ExecutableApplicationEntity(id);
             application.Properties["Name"] = name;
             return application;
         }
@@ -83,17 +83,17 @@ namespace torneTec.Veos.Components.PersistenceManager
                 using var stream = entry.Open();
                 root = XDocument.Load(stream).Root;
             }
-            var application = (ExecutableApplication)Named(new ExecutableApplication(Id(root)), root, null);
+            var application = (ExecutableApplicationEntity)Named(new ExecutableApplicationEntity(Id(root)), root, null);
             if (root.Attribute("Author") is XAttribute author) application.Properties["MetaData"] = new ExecutableApplicationMetaDataInfo { Author = author.Value };
-            var channels = new Dictionary<Guid, BusChannel>();
+            var channels = new Dictionary<Guid, BusChannelEntity>();
             foreach (var c in root.Elements("BusCluster"))
             {
-                var cluster = (BusCluster)Named(new BusCluster(Id(c)), c, application);
+                var cluster = (BusClusterEntity)Named(new BusClusterEntity(Id(c)), c, application);
                 cluster.Properties["BusProtocol"] = Enum.Parse<BusProtocol>((string)c.Attribute("Protocol"));
                 application.BusClusters.Add(cluster);
                 foreach (var ch in c.Elements("BusChannel"))
                 {
-                    var channel = (BusChannel)Named(new BusChannel(Id(ch)), ch, cluster);
+                    var channel = (BusChannelEntity)Named(new BusChannelEntity(Id(ch)), ch, cluster);
                     channel.Properties["BusProtocol"] = Enum.Parse<BusProtocol>((string)ch.Attribute("Protocol"));
                     cluster.Channels.Add(channel);
                     channels[channel.Id] = channel;
@@ -108,7 +108,7 @@ namespace torneTec.Veos.Components.PersistenceManager
                 application.SimulatorExtensions.Add(extension);
                 foreach (var b in e.Elements("BusConnector"))
                 {
-                    var connector = (BusConnector)Named(new BusConnector(Id(b)), b, extension);
+                    var connector = (BusConnectorEntity)Named(new BusConnectorEntity(Id(b)), b, extension);
                     connector.Properties["BusProtocol"] = Enum.Parse<BusProtocol>((string)b.Attribute("Protocol"));
                     extension.BusConnectors.Add(connector);
                     if (b.Attribute("Channel") is XAttribute channelId && channels.TryGetValue(Guid.Parse(channelId.Value), out var channel))

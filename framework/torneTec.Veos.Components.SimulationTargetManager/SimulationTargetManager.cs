@@ -13,7 +13,7 @@ using torneTec.Veos.Libraries.BuilderTypes.SimulationTargets;
 namespace torneTec.Veos.Components
 {
     /// <summary>The port of the simulation target manager.</summary>
-    public interface ISimulationTargetManager
+    public partial interface ISimulationTargetManager
     {
         /// <summary>The installed target of that name; <see cref="KeyNotFoundException"/> where none is installed.</summary>
         ISimulationTarget GetTargetByName(string name);
@@ -27,7 +27,7 @@ namespace torneTec.Veos.Components.SimulationTargetManager
         string CompilerName { get; }
     }
 
-    public interface ISimulationTarget
+    public partial interface ISimulationTarget
     {
         string Name { get; }
 
@@ -49,7 +49,7 @@ namespace torneTec.Veos.Components.SimulationTargetManager
         public string CompilerName { get; }
     }
 
-    internal sealed class SimulationTarget : ISimulationTarget
+    internal sealed partial class SimulationTarget : ISimulationTarget
     {
         public string Name { get; init; }
 
@@ -69,7 +69,7 @@ namespace torneTec.Veos.Components.SimulationTargetManager
     /// named like it, whose SimulationTarget.xml root carries the attributes TargetBoard, Compiler, MicroController and
     /// the names of its Makefile and MapFileHeader.
     /// </summary>
-    public sealed class SimulationTargetManagerService : ISimulationTargetManager
+    public sealed partial class SimulationTargetManagerService : ISimulationTargetManager
     {
         internal IApplicationCoreServices ApplicationCoreServices { get; set; }
 
@@ -89,6 +89,7 @@ namespace torneTec.Veos.Components.SimulationTargetManager
                 TargetBoard = (string)root.Attribute("TargetBoard"),
                 MicroController = (string)root.Attribute("MicroController"),
                 Compiler = new CompilerInfo((string)root.Attribute("Compiler")),
+                BuildProperties = new TargetBuildProperties((bool?)root.Attribute("DebugSymbolGenerationSupported") ?? false),
                 ContainedFiles = new ContainedSimulationTargetFiles(new CommonFileDescriptor(TargetFile("Makefile")), new CommonFileDescriptor(configFile),
                     new CommonFileDescriptor(TargetFile("MapFileHeader")), new List<string>(), new List<string>()),
             };

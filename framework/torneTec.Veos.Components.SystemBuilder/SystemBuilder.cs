@@ -18,7 +18,7 @@ using torneTec.Veos.Libraries.VeosCore.FileSystem;
 namespace torneTec.Veos.Components
 {
     /// <summary>The port of the system builder.</summary>
-    public interface ISystemBuilder
+    public partial interface ISystemBuilder
     {
         IPreBuildServices PreBuildServices { get; }
 
@@ -48,10 +48,13 @@ namespace torneTec.Veos.Components.SystemBuilder
         Stopped,
         Successful,
         Error,
+        Done = Successful,
+        Success = Successful,
+        Failed = Error,
     }
 
     /// <summary>What a container holds, read when it is preloaded.</summary>
-    public interface IContainerInfo
+    public partial interface IContainerInfo
     {
         ContainerContentType? ContainerContent { get; }
 
@@ -85,7 +88,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         string Name { get; set; }
     }
 
-    public interface IExecutableApplicationBuilderConfiguration
+    public partial interface IExecutableApplicationBuilderConfiguration
     {
         bool ReplaceTargetElementMetaData { get; set; }
 
@@ -103,14 +106,14 @@ namespace torneTec.Veos.Components.SystemBuilder
         void AbortBuild();
     }
 
-    public interface IExecutableApplicationBuildResult
+    public partial interface IExecutableApplicationBuildResult
     {
         BuildState State { get; }
 
         IExecutableApplicationBuilder Creator { get; }
     }
 
-    public interface IExecutableApplicationBuilder
+    public partial interface IExecutableApplicationBuilder
     {
         IExecutableApplication Application { get; }
 
@@ -177,7 +180,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         void UseSimulationTarget(string targetBoard, string compiler);
     }
 
-    internal sealed class ContainerInfo : IContainerInfo
+    internal sealed partial class ContainerInfo : IContainerInfo
     {
         public ContainerContentType? ContainerContent { get; init; }
 
@@ -202,7 +205,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         public string Name { get; set; }
     }
 
-    internal sealed class ExecutableApplicationBuilderConfiguration : IExecutableApplicationBuilderConfiguration
+    internal sealed partial class ExecutableApplicationBuilderConfiguration : IExecutableApplicationBuilderConfiguration
     {
         public bool ReplaceTargetElementMetaData { get; set; }
 
@@ -309,7 +312,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         public void AbortBuild() => IsAborted = true;
     }
 
-    internal sealed class ExecutableApplicationBuildResult : IExecutableApplicationBuildResult
+    internal sealed partial class ExecutableApplicationBuildResult : IExecutableApplicationBuildResult
     {
         public BuildState State { get; init; }
 
@@ -317,7 +320,7 @@ namespace torneTec.Veos.Components.SystemBuilder
     }
 
     /// <summary>Builds an executable application (.osa) from the application processes added to it.</summary>
-    internal sealed class ExecutableApplicationBuilder : IExecutableApplicationBuilder
+    internal sealed partial class ExecutableApplicationBuilder : IExecutableApplicationBuilder
     {
         private readonly List<IApplicationProcessBuilder> processBuilders = new List<IApplicationProcessBuilder>();
 
@@ -397,10 +400,16 @@ namespace torneTec.Veos.Components.SystemBuilder
             ContainerContentType content = entries.Contains("modelDescription.xml")
                 ? ContainerContentType.ApplicationProcess
                 : hasSources ? ContainerContentType.SourceContainer : ContainerContentType.Unknown;
+            AdjustableParameters parameters = null;
+            if (content == ContainerContentType.ApplicationProcess)
+            {
+                using var archive = ZipFile.OpenRead(container.FullPath);
+                parameters = AdjustableParameters.ReadFmu(archive);
+            }
             return new PreloadResult
             {
                 Container = container,
-                ContainerInfo = new ContainerInfo { ContainerContent = content, SupportsAdditionalCodeFiles = hasSources, Entries = entries },
+                ContainerInfo = new ContainerInfo { ContainerContent = content, SupportsAdditionalCodeFiles = hasSources, Entries = entries, AdjustableParameters = parameters },
             };
         }
 
@@ -418,7 +427,7 @@ namespace torneTec.Veos.Components.SystemBuilder
         }
     }
 
-    public sealed class SystemBuilderService : ISystemBuilder
+    public sealed partial class SystemBuilderService : ISystemBuilder
     {
         public IPreBuildServices PreBuildServices { get; } = new PreBuildServices();
 

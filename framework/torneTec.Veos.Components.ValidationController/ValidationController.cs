@@ -5,7 +5,7 @@ using torneTec.Veos.Components.Foundation.Contracts;
 namespace torneTec.Veos.Components
 {
     /// <summary>The port of the validation controller.</summary>
-    public interface IValidationController
+    public partial interface IValidationController
     {
     }
 }
@@ -14,6 +14,15 @@ namespace torneTec.Veos.Components.ValidationController
 {
     public sealed class ValidationControllerService : IValidationController
     {
+        private readonly Validators validators = new Validators();
+
+        public Interfaces.IBusChannelValidator GetBusChannelValidator() => validators;
+        public Interfaces.IBusClusterValidator GetBusClusterValidator() => validators;
+        public Interfaces.IBusConnectorValidator GetBusConnectorValidator() => validators;
+        public Interfaces.ICommunicationPackageValidator GetCommunicationPackageValidator() => validators;
+        public Interfaces.IExecutableApplicationValidator GetExecutableApplicationValidator() => validators;
+        public Interfaces.IInSignalValidator GetInSignalValidator() => validators;
+        public Interfaces.ISignalConnectionValidator GetSignalConnectionValidator() => validators;
     }
 
     /// <summary>Offers the validation controller.</summary>

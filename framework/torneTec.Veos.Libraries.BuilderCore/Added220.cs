@@ -53,7 +53,7 @@ namespace torneTec.Veos.Libraries.BuilderCore
 namespace torneTec.Veos.Libraries.BuilderCore.Preferences
 {
     /// <summary>Where the builder core writes its log and temporary files and reads its configuration.</summary>
-    public sealed class CoreInitializationData
+    public sealed class CoreInitializationData : ICoreConfigurationInitializationData
     {
         public string ApplicationLogFile { get; set; }
 

@@ -6,7 +6,7 @@ using System.Linq;
 namespace torneTec.Veos.Libraries.DataModel
 {
     /// <summary>A reference to a model element that may be unset.</summary>
-    public readonly struct EntityReference<T> where T : class, IEntity
+    public readonly struct EntityReference<T> : ISimulationObjectNullable<T> where T : class
     {
         private readonly T value;
 
@@ -24,7 +24,7 @@ namespace torneTec.Veos.Libraries.DataModel
     }
 
     /// <summary>An incoming signal of any element type.</summary>
-    public interface IInSignal : ISignal { }
+    public partial interface IInSignal : ISignal { }
 
     public partial interface IInSignal<T> : IInSignal { }
 
@@ -91,26 +91,26 @@ namespace torneTec.Veos.Libraries.DataModel
         }
     }
 
-    public partial class ExecutableApplication
+    public partial class ExecutableApplicationEntity
     {
-        public IEnumerable<IApplicationProcess> ApplicationProcesses => Enumerable.Empty<IApplicationProcess>();
+        public IEnumerable<IApplicationProcess> ApplicationProcesses => Processes;
 
         public IEnumerable<IBusConnectorContainer> BusConnectorContainers => ApplicationProcesses.Cast<IBusConnectorContainer>().Concat(SimulatorExtensions);
     }
 
-    public partial class BusCluster
+    public partial class BusClusterEntity
     {
         public BusProtocol Protocol => BusProtocol;
     }
 
-    public partial class BusChannel
+    public partial class BusChannelEntity
     {
         IBusCluster IBusChannel.Parent => Parent as IBusCluster;
 
         public BusProtocol Protocol => BusProtocol;
     }
 
-    public partial class BusConnector
+    public partial class BusConnectorEntity
     {
         public BusProtocol Protocol => BusProtocol;
 

@@ -6,20 +6,16 @@ using System.Linq;
 namespace torneTec.Veos.Libraries.DataModel
 {
     /// <summary>An element of the VEOS model: an id, a name and the properties set on it.</summary>
-    public interface IEntity
+    public interface IEntity : INamedSimulationEntity
     {
-        Guid Id { get; }
-        string Name { get; }
         IEntity Parent { get; }
         T GetProperty<T>(string name);
     }
 
     /// <summary>Child elements, found by id or by name (null when no element has the name).</summary>
-    public interface IEntityCollection<out T> : IEnumerable<T> where T : IEntity
+    public interface IEntityCollection<out T> : IReadOnlyNamedEntityCollection<T> where T : IEntity
     {
-        int Count { get; }
         T this[Guid id] { get; }
-        T this[string name] { get; }
         bool Contains(Guid id);
     }
 
@@ -98,17 +94,17 @@ namespace torneTec.Veos.Libraries.DataModel
         T[] InitialValues { get; }
     }
 
-    public interface IOutSignal : ISignal { }
+    public partial interface IOutSignal : ISignal { }
 
     public interface IOutSignal<T> : IOutSignal { }
 
     /// <summary>Free extension data: a dictionary of values, nested dictionaries and lists.</summary>
-    public interface IExtensionDataDictionary : IEntity, IEnumerable<KeyValuePair<string, object>>
+    public partial interface IExtensionDataDictionary : IEntity, IEnumerable<KeyValuePair<string, object>>
     {
         object this[string key] { get; }
     }
 
-    public interface IExtensionDataList : IEntity, IEnumerable<object>
+    public partial interface IExtensionDataList : IEntity, IEnumerable<object>
     {
         int Count { get; }
         object this[int index] { get; }
@@ -116,7 +112,7 @@ namespace torneTec.Veos.Libraries.DataModel
 
     public partial interface IApplicationProcess : IEntity { }
 
-    public interface ITargetMachine : IEntity { }
+    public partial interface ITargetMachine : IEntity { }
 
     /// <summary>Base of the model elements; the model controller's services change them.</summary>
     public class Entity : IEntity
@@ -147,13 +143,14 @@ namespace torneTec.Veos.Libraries.DataModel
         public bool Remove(T item) => items.Remove(item);
         public int IndexOf(T item) => items.IndexOf(item);
         public void Insert(int index, T item) => items.Insert(index, item);
+        public void Clear() => items.Clear();
         public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public partial class ExecutableApplication : Entity, IExecutableApplication
+    public partial class ExecutableApplicationEntity : Entity, IExecutableApplication
     {
-        public ExecutableApplication(Guid id) : base(id) { }
+        public ExecutableApplicationEntity(Guid id) : base(id) { }
         public EntityCollection<IBusCluster> BusClusters { get; } = new EntityCollection<IBusCluster>();
         public EntityCollection<ISimulatorExtension> SimulatorExtensions { get; } = new EntityCollection<ISimulatorExtension>();
         public ISourceContainer SourceContainer => GetProperty<ISourceContainer>(nameof(SourceContainer));
@@ -161,25 +158,25 @@ namespace torneTec.Veos.Libraries.DataModel
         IEntityCollection<ISimulatorExtension> IExecutableApplication.SimulatorExtensions => SimulatorExtensions;
     }
 
-    public partial class BusCluster : Entity, IBusCluster
+    public partial class BusClusterEntity : Entity, IBusCluster
     {
-        public BusCluster(Guid id) : base(id) { }
+        public BusClusterEntity(Guid id) : base(id) { }
         public BusProtocol BusProtocol => GetProperty<BusProtocol>(nameof(BusProtocol));
         public EntityCollection<IBusChannel> Channels { get; } = new EntityCollection<IBusChannel>();
         IEntityCollection<IBusChannel> IBusCluster.Channels => Channels;
     }
 
-    public partial class BusChannel : Entity, IBusChannel
+    public partial class BusChannelEntity : Entity, IBusChannel
     {
-        public BusChannel(Guid id) : base(id) { }
+        public BusChannelEntity(Guid id) : base(id) { }
         public BusProtocol BusProtocol => GetProperty<BusProtocol>(nameof(BusProtocol));
         public List<IBusConnector> BusConnectors { get; } = new List<IBusConnector>();
         IEnumerable<IBusConnector> IBusChannel.BusConnectors => BusConnectors;
     }
 
-    public partial class BusConnector : Entity, IBusConnector
+    public partial class BusConnectorEntity : Entity, IBusConnector
     {
-        public BusConnector(Guid id) : base(id) { }
+        public BusConnectorEntity(Guid id) : base(id) { }
         public BusProtocol BusProtocol => GetProperty<BusProtocol>(nameof(BusProtocol));
         public uint HandleId => GetProperty<uint>(nameof(HandleId));
         public string Origin => GetProperty<string>(nameof(Origin));
@@ -247,7 +244,7 @@ namespace torneTec.Veos.Libraries.DataModel
         public IExtensionDataDictionary ExtensionData => GetProperty<IExtensionDataDictionary>(nameof(ExtensionData));
     }
 
-    public class ExtensionDataDictionary : Entity, IExtensionDataDictionary
+    public partial class ExtensionDataDictionary : Entity, IExtensionDataDictionary
     {
         public ExtensionDataDictionary() : base(Guid.NewGuid()) { }
         public IDictionary<string, object> Values { get; } = new Dictionary<string, object>();
@@ -256,7 +253,7 @@ namespace torneTec.Veos.Libraries.DataModel
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class ExtensionDataList : Entity, IExtensionDataList
+    public partial class ExtensionDataList : Entity, IExtensionDataList
     {
         public ExtensionDataList() : base(Guid.NewGuid()) { }
         public List<object> Values { get; } = new List<object>();

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace torneTec.Veos.Libraries.DataModel
 {
     /// <summary>Who made a process (or extension), when and from where.</summary>
-    public interface IProcessMetaData
+    public partial interface IProcessMetaData
     {
         DateTime CreationTime { get; }
         string Author { get; }
@@ -18,7 +18,7 @@ namespace torneTec.Veos.Libraries.DataModel
     }
 
     /// <summary>The file an element was imported from, with its time and a hash to notice later changes.</summary>
-    public interface ISourceContainer
+    public partial interface ISourceContainer
     {
         string Name { get; }
         string Path { get; }
@@ -27,20 +27,20 @@ namespace torneTec.Veos.Libraries.DataModel
         string VerificationData { get; }
     }
 
-    public interface IFileReference
+    public partial interface IFileReference
     {
         string Path { get; }
         IReadOnlyList<string> Tags { get; }
     }
 
-    public interface ISimExtFileReferences
+    public partial interface ISimExtFileReferences
     {
         IReadOnlyList<IFileReference> Files { get; }
     }
 
-    public interface IBusConnectorSettings { }
+    public partial interface IBusConnectorSettings { }
 
-    public interface ICanBusConnectorSettings : IBusConnectorSettings
+    public partial interface ICanBusConnectorSettings : IBusConnectorSettings
     {
         CanBusOperationMode OperationMode { get; }
         ulong? FlexibleDataRateBitsPerSecond { get; }
@@ -61,7 +61,7 @@ namespace torneTec.Veos.Libraries.DataModel
         bool[] Flags { get; }
     }
 
-    public interface IBusConnectorMetaData
+    public partial interface IBusConnectorMetaData
     {
         string Author { get; }
         string CreatingApplication { get; }

@@ -59,13 +59,13 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
         IReadOnlyList<IVeosBaseMessage> Children { get; }
     }
 
-    public abstract partial class VeosBaseMessage : IVeosBaseMessage
+    public partial class VeosBaseMessage : IVeosBaseMessage
     {
         private readonly List<IVeosBaseMessage> children = new List<IVeosBaseMessage>();
 
         /// <summary>The messages forwarded in this message's context (its details).</summary>
         public IReadOnlyList<IVeosBaseMessage> Children => children;
 
-        internal void AddChild(IVeosBaseMessage child) => children.Add(child);
+        public VeosBaseMessage AddChild(IVeosBaseMessage child) { children.Add(child); return this; }
     }
 }

@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
 {
-    public abstract partial class VeosBaseMessage
+    public partial class VeosBaseMessage
     {
         private int contextStart = -1;
         private int contextEnd = -1;

@@ -3,7 +3,7 @@ using System.IO;
 namespace torneTec.Veos.Libraries.VeosCore.FileSystem
 {
     /// <summary>A directory of the file system, handed to file factories and process options.</summary>
-    public interface IDirectoryAccess
+    public interface IDirectoryAccess : IFileSystemAccess
     {
         string FullName { get; }
 
@@ -11,7 +11,7 @@ namespace torneTec.Veos.Libraries.VeosCore.FileSystem
     }
 
     /// <summary>A file of the file system.</summary>
-    public interface IFileAccess
+    public partial interface IFileAccess
     {
         string FullName { get; }
 
@@ -34,7 +34,7 @@ namespace torneTec.Veos.Libraries.VeosCore.FileSystem
         public override string ToString() => FullName;
     }
 
-    public class FileAccess : IFileAccess
+    public partial class FileAccess : IFileAccess
     {
         public FileAccess(string path)
         {

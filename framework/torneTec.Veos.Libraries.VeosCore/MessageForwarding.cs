@@ -14,7 +14,7 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
     }
 
     /// <summary>A VEOS message whose parameters may each carry a link (a file or folder it names).</summary>
-    public abstract partial class VeosBaseMessage : VeosMessage
+    public partial class VeosBaseMessage : VeosMessage
     {
         private readonly Dictionary<int, string> links = new Dictionary<int, string>();
 
@@ -48,6 +48,9 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
         public VeosBaseMessage Message { get; }
         public VeosMessageType Type { get; }
         public ForwardedMessage Context { get; }
+
+        /// <summary>The answer to a dialog message, set by whoever shows it (a handler of MessageForwarded).</summary>
+        public DialogResultCode DialogResultCode { get; set; }
 
         public override string ToString() => (Context != null ? "  " : string.Empty) + $"[{Type}] {Message.Text}";
     }

@@ -18,7 +18,10 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
         Success,
         Information,
         Failure,
-        Fatal
+        Fatal,
+        Question,
+        Infos,
+        Tasks
     }
 
     /// <summary>How the message dialog shows the message.</summary>
@@ -29,7 +32,14 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
         ImportantParamSmallCaption,
         PlainTextMessage,
         See,
-        Tooltip
+        Tooltip,
+        Info,
+        Debug,
+        YesNo,
+        YesNoCancel,
+        WarnOkCancel,
+        OkMessageBox,
+        OperationEndMessageBox
     }
 
     /// <summary>A message after it was submitted.</summary>
@@ -60,17 +70,17 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
             Severity = severity;
         }
 
-        public Severity Severity { get; }
+        public Severity Severity { get; set; }
 
-        public string ModuleName { get; protected set; }
+        public string ModuleName { get; set; }
 
-        public int MainModuleNumber { get; protected set; }
+        public int MainModuleNumber { get; set; }
 
-        public int SubModuleNumber { get; protected set; }
+        public int SubModuleNumber { get; set; }
 
-        public int MessageCode { get; protected set; }
+        public int MessageCode { get; set; }
 
-        public DialogFormat DialogFormat { get; protected set; }
+        public DialogFormat DialogFormat { get; set; }
 
         public IReadOnlyList<string> Parameters => parameters;
 

@@ -4,5 +4,10 @@ namespace torneTec.Veos.Libraries.VeosCore.MessageHandling
     public struct MessageSubmissionResult
     {
         public static MessageSubmissionResult Empty => default(MessageSubmissionResult);
+
+        public MessageSubmissionResult(VeosBaseMessage message) { Message = message; }
+
+        /// <summary>The submitted message; null for Empty.</summary>
+        public VeosBaseMessage Message { get; }
     }
 }

@@ -86,7 +86,7 @@ namespace torneTec.Visualization.PropertyGrid
     /// <summary>A property grid that hands out the objects it shows (added by issue 105, 025).</summary>
     public interface IXGrid2 : IXGrid
     {
-        object[] SelectedObjects { get; }
+        object[] SelectedObjects { get; set; }
     }
 
     /// <summary>The base type of the property-grid editors.</summary>

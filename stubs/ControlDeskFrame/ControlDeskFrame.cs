@@ -78,6 +78,14 @@ namespace ControlDeskFrame.Stub
         /// <summary>The document window that was activated last.</summary>
         public DocumentWindowSite ActiveDocument { get; internal set; }
 
+        /// <summary>A document window a component made itself (issue 103): the frame gives it a site.</summary>
+        public void AddDocumentWindow(IDocumentWindow window, object settings)
+        {
+            var site = new DocumentWindowSite(this, sites.FirstOrDefault(), window);
+            DocumentWindows.Add(site);
+            window.SetSite(site);
+        }
+
         /// <summary>
         /// Opens a file as the frame's File/Open does: the document type most confident to open it creates a window that
         /// reads the file. Returns the window's site; null when no type can open the file or the window did not read it.
@@ -417,9 +425,13 @@ namespace ControlDeskFrame.Stub
 
         public event EventHandler DeactivatingDocument;
 
-        public event EventHandler Deactivating;
+        public bool CanBePrinted { get; set; } = true;
 
-        public event EventHandler Activated;
+        public bool CanBeSavedAs { get; set; } = true;
+
+        public event EventHandler<EventArgs> Deactivating;
+
+        public event EventHandler<EventArgs> Activated;
 
         public event EventHandler Loaded;
 
@@ -430,7 +442,7 @@ namespace ControlDeskFrame.Stub
         /// <summary>The settings the window was opened with (key and placement).</summary>
         public DocumentWindowSettings Settings { get; internal set; } = new DocumentWindowSettings();
 
-        public string Placement => Settings.Placement;
+        public string Placement { get => Settings.Placement; set => Settings.Placement = value; }
 
         public bool IsReadOnly { get; set; }
 

@@ -7,39 +7,52 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
     }
 
-    public class TextEdit : TextBox
+    public partial class TextEdit : TextBox
     {
     }
 
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         public event Controls.ButtonPressedEventHandler ButtonClick;
 
         protected virtual void OnButtonClick(Controls.ButtonPressedEventArgs e) => this.ButtonClick?.Invoke(this, e);
     }
 
-    public class CheckEdit : CheckBox
+    public partial class CheckEdit : CheckBox
     {
     }
 
-    public class ComboBoxEdit : ComboBox
+    public partial class ComboBoxEdit : ComboBox
     {
     }
 
-    public class ColorEdit : ComboBox
+    public partial class ColorEdit : ComboBox
     {
-        public Color Color { get; set; }
+        private Color color;
+
+        /// <summary>The chosen colour; setting another one raises ColorChanged.</summary>
+        public Color Color
+        {
+            get => this.color;
+            set
+            {
+                if (this.color == value)
+                    return;
+                this.color = value;
+                this.ColorChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
     }
 
-    public class SpinEdit : NumericUpDown
+    public partial class SpinEdit : NumericUpDown
     {
     }
 
-    public class HyperlinkLabelControl : LinkLabel
+    public partial class HyperlinkLabelControl : LinkLabel
     {
     }
 }
@@ -48,32 +61,32 @@ namespace DevExpress.XtraEditors.Controls
 {
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ButtonPressedEventArgs : EventArgs
+    public partial class ButtonPressedEventArgs : EventArgs
     {
     }
 }
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public partial class XtraTabControl : TabControl
     {
     }
 
-    public class XtraTabPage : TabPage
+    public partial class XtraTabPage : TabPage
     {
     }
 }
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : DataGridView
+    public partial class GridControl : DataGridView
     {
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView
+    public partial class GridView
     {
     }
 }
@@ -81,52 +94,52 @@ namespace DevExpress.XtraGrid.Views.Grid
 namespace DevExpress.XtraVerticalGrid
 {
     /// <summary>A vertical grid (rows of property values) on the standard DataGridView.</summary>
-    public class VGridControl : DataGridView
+    public partial class VGridControl : DataGridView
     {
     }
 }
 
 namespace DevExpress.XtraVerticalGrid.Rows
 {
-    public class BaseRow
+    public partial class BaseRow
     {
     }
 
-    public class MultiEditorRow : BaseRow
+    public partial class MultiEditorRow : BaseRow
     {
     }
 }
 
 namespace DevExpress.XtraVerticalGrid.Events
 {
-    public class CustomDrawRowValueCellEventArgs : EventArgs
+    public partial class CustomDrawRowValueCellEventArgs : EventArgs
     {
     }
 
-    public class CustomDrawRowHeaderCellEventArgs : EventArgs
+    public partial class CustomDrawRowHeaderCellEventArgs : EventArgs
     {
     }
 
-    public class FocusedRowChangedEventArgs : EventArgs
+    public partial class FocusedRowChangedEventArgs : EventArgs
     {
     }
 
-    public class RowChangedEventArgs : EventArgs
+    public partial class RowChangedEventArgs : EventArgs
     {
     }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : Panel
+    public partial class LayoutControl : Panel
     {
     }
 
-    public class LayoutControlGroup
+    public partial class LayoutControlGroup
     {
     }
 
-    public class LayoutControlItem
+    public partial class LayoutControlItem
     {
     }
 }
@@ -134,7 +147,7 @@ namespace DevExpress.XtraLayout
 namespace DevExpress.XtraLayout.Converter
 {
     /// <summary>The designer's converter of plain layouts into layout controls: a component of the form's container, without work at run time.</summary>
-    public class LayoutConverter : System.ComponentModel.Component
+    public partial class LayoutConverter : System.ComponentModel.Component
     {
         public LayoutConverter(System.ComponentModel.IContainer container)
         {
@@ -145,26 +158,26 @@ namespace DevExpress.XtraLayout.Converter
 
 namespace DevExpress.Utils
 {
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         public TextOptions TextOptions { get; } = new TextOptions();
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
     }
 
-    public class ToolTipController : ToolTip
+    public partial class ToolTipController : ToolTip
     {
     }
 
-    public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    public partial class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
     }
 
-    public class FlyoutPanel : Panel
+    public partial class FlyoutPanel : Panel
     {
     }
 
-    public class HyperlinkClickEventArgs : EventArgs
+    public partial class HyperlinkClickEventArgs : EventArgs
     {
         /// <summary>The target of the clicked link (the href of its tag).</summary>
         public string Link { get; set; }
@@ -173,22 +186,22 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Menu
 {
-    public class DXMenuItem
+    public partial class DXMenuItem
     {
     }
 
-    public class DXMenuCheckItem : DXMenuItem
+    public partial class DXMenuCheckItem : DXMenuItem
     {
     }
 
-    public class DXPopupMenu : DXMenuItem
+    public partial class DXPopupMenu : DXMenuItem
     {
     }
 }
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : System.ComponentModel.Component
+    public partial class BehaviorManager : System.ComponentModel.Component
     {
     }
 }

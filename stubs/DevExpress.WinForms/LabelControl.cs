@@ -14,12 +14,12 @@ namespace DevExpress.Utils
         NoWrap
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         public WordWrap WordWrap { get; set; }
     }
 
-    public class AppearanceOptions
+    public partial class AppearanceOptions
     {
         public bool UseTextOptions { get; set; }
     }
@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors
     /// click raises <see cref="HyperlinkClick"/> with the first <c>&lt;href=…&gt;</c> link of the text. With
     /// <see cref="LabelAutoSizeMode.Vertical"/> the width stays and the height follows the wrapped text.
     /// </summary>
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         private static readonly Regex Tag = new Regex("<[^>]*>");
         private static readonly Regex Href = new Regex("<href\\s*=\\s*\"?([^\">]*)\"?>", RegexOptions.IgnoreCase);

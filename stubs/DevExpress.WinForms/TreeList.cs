@@ -10,7 +10,7 @@ using DevExpress.XtraTreeList.Nodes;
 namespace DevExpress.XtraTreeList
 {
     /// <summary>A multi-column tree: nodes (<see cref="TreeListNode"/>) with one value per column, shown in a TreeView.</summary>
-    public class TreeList : TreeView
+    public partial class TreeList : TreeView
     {
         public TreeList()
         {
@@ -65,7 +65,7 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
         {
-            var node = new TreeListNode(this);
+            var node = this.CreateNode(parentNode?.Nodes ?? this.Nodes);
             if (nodeData is object[] values)
                 for (int i = 0; i < values.Length; i++)
                     node.SetValue(i, values[i]);
@@ -87,7 +87,7 @@ namespace DevExpress.XtraTreeList
 
     public delegate void NodeEventHandler(object sender, NodeEventArgs e);
 
-    public class NodeEventArgs : EventArgs
+    public partial class NodeEventArgs : EventArgs
     {
         public NodeEventArgs(TreeListNode node)
         {
@@ -97,7 +97,7 @@ namespace DevExpress.XtraTreeList
         public TreeListNode Node { get; }
     }
 
-    public class FocusedNodeChangedEventArgs : NodeEventArgs
+    public partial class FocusedNodeChangedEventArgs : NodeEventArgs
     {
         public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node)
             : base(node)
@@ -109,7 +109,7 @@ namespace DevExpress.XtraTreeList
     }
 
     /// <summary>The selected nodes of a tree list.</summary>
-    public class TreeListMultiSelection : List<TreeListNode>
+    public partial class TreeListMultiSelection : List<TreeListNode>
     {
     }
 }
@@ -117,7 +117,7 @@ namespace DevExpress.XtraTreeList
 namespace DevExpress.XtraTreeList.Columns
 {
     /// <summary>A column of a tree list: caption and field of the node values.</summary>
-    public class TreeListColumn
+    public partial class TreeListColumn
     {
         public string Caption { get; set; }
 
@@ -134,7 +134,7 @@ namespace DevExpress.XtraTreeList.Columns
         public int AbsoluteIndex { get; internal set; }
     }
 
-    public class TreeListColumnCollection : List<TreeListColumn>
+    public partial class TreeListColumnCollection : List<TreeListColumn>
     {
         private readonly TreeList treeList;
 
@@ -157,7 +157,7 @@ namespace DevExpress.XtraTreeList.Columns
 namespace DevExpress.XtraTreeList.Nodes
 {
     /// <summary>A node of a tree list: values per column, child nodes, tag; shown as a TreeView node with the value of the first column.</summary>
-    public class TreeListNode
+    public partial class TreeListNode
     {
         private readonly Dictionary<object, object> values = new Dictionary<object, object>();
 
@@ -241,7 +241,7 @@ namespace DevExpress.XtraTreeList.Nodes
     }
 
     /// <summary>The child nodes of a tree list or of a node.</summary>
-    public class TreeListNodes : IEnumerable<TreeListNode>
+    public partial class TreeListNodes : IEnumerable<TreeListNode>
     {
         private readonly List<TreeListNode> nodes = new List<TreeListNode>();
         private readonly TreeList treeList;
@@ -303,35 +303,35 @@ namespace DevExpress.XtraTreeList.Nodes.Operations
 
 namespace DevExpress.XtraTreeList
 {
-    public class GetCustomNodeCellStyleEventArgs : EventArgs
+    public partial class GetCustomNodeCellStyleEventArgs : EventArgs
     {
     }
 
-    public class GetStateImageEventArgs : EventArgs
+    public partial class GetStateImageEventArgs : EventArgs
     {
     }
 
-    public class GetSelectImageEventArgs : EventArgs
+    public partial class GetSelectImageEventArgs : EventArgs
     {
     }
 
-    public class CustomDrawNodeCellEventArgs : EventArgs
+    public partial class CustomDrawNodeCellEventArgs : EventArgs
     {
     }
 
-    public class CustomDrawEmptyAreaEventArgs : EventArgs
+    public partial class CustomDrawEmptyAreaEventArgs : EventArgs
     {
     }
 
-    public class CustomDrawColumnHeaderEventArgs : EventArgs
+    public partial class CustomDrawColumnHeaderEventArgs : EventArgs
     {
     }
 
-    public class CreateCustomNodeEventArgs : EventArgs
+    public partial class CreateCustomNodeEventArgs : EventArgs
     {
     }
 
-    public class PopupMenuShowingEventArgs : EventArgs
+    public partial class PopupMenuShowingEventArgs : EventArgs
     {
     }
 }

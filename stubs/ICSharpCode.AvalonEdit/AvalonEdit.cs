@@ -14,7 +14,7 @@ using ICSharpCode.AvalonEdit.Rendering;
 namespace ICSharpCode.AvalonEdit.Document
 {
     /// <summary>One line of the document: its start offset and the offset behind its last character (without the line break).</summary>
-    public sealed class DocumentLine
+    public sealed partial class DocumentLine
     {
         internal DocumentLine(int lineNumber, int offset, int length)
         {
@@ -33,7 +33,7 @@ namespace ICSharpCode.AvalonEdit.Document
     }
 
     /// <summary>The text and its lines; lines that stay as they were keep their <see cref="DocumentLine"/> object.</summary>
-    public sealed class TextDocument
+    public sealed partial class TextDocument
     {
         private readonly List<DocumentLine> lines = new List<DocumentLine> { new DocumentLine(1, 0, 0) };
         private string text = string.Empty;
@@ -78,10 +78,10 @@ namespace ICSharpCode.AvalonEdit.Document
                 if (text[i] != '\n' && text[i] != '\r') continue;
                 int length = i - lineStart;
                 if (text[i] == '\r' && i + 1 < text.Length && text[i + 1] == '\n') i++;
-                lines.Add(new DocumentLine(lines.Count + 1, lineStart, length));
+                lines.Add(new DocumentLine(lines.Count + 1, lineStart, length) { Document = this });
                 lineStart = i + 1;
             }
-            lines.Add(new DocumentLine(lines.Count + 1, lineStart, text.Length - lineStart));
+            lines.Add(new DocumentLine(lines.Count + 1, lineStart, text.Length - lineStart) { Document = this });
         }
     }
 }
@@ -279,7 +279,7 @@ namespace ICSharpCode.AvalonEdit.Rendering
     }
 
     /// <summary>Builds the visual lines of the document through the generators and transformers.</summary>
-    public sealed class TextView
+    public sealed partial class TextView
     {
         private readonly TextArea textArea;
 
@@ -343,7 +343,7 @@ namespace ICSharpCode.AvalonEdit.Editing
     }
 
     /// <summary>The editing area: document, view and the input handlers (their command bindings become the area's).</summary>
-    public class TextArea : Control
+    public partial class TextArea : Control
     {
         public Caret Caret => caret ?? (caret = new Caret(this));
         private Caret caret;
@@ -371,7 +371,7 @@ namespace ICSharpCode.AvalonEdit.Editing
 namespace ICSharpCode.AvalonEdit
 {
     /// <summary>The text editor control: a text area over a document.</summary>
-    public class TextEditor : Control
+    public partial class TextEditor : Control
     {
         public TextArea TextArea { get; } = new TextArea();
 

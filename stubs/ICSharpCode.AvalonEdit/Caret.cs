@@ -1,7 +1,7 @@
 // Stand-in for ICSharpCode.AvalonEdit: the caret of a text area, brought into view on request.
 namespace ICSharpCode.AvalonEdit.Editing
 {
-    public class Caret
+    public partial class Caret
     {
         private readonly TextArea textArea;
 

@@ -238,7 +238,7 @@ namespace ModelDeskFrame.Stub
             this.Name = name;
         }
 
-        public string Name { get; }
+        public string Name { get; set; }
 
         public int Modified { get; set; }
 

@@ -23,6 +23,7 @@ namespace ModelDeskFrame.Stub
         public int Major => new System.Version(this.Version).Major;
 
         public int Minor => new System.Version(this.Version).Minor;
+        public int Maintenance => System.Math.Max(new System.Version(this.Version).Build, 0);
 
         public IApplicationCommands ApplicationCommands { get; } = new FrameApplicationCommands();
 
@@ -85,6 +86,11 @@ namespace ModelDeskFrame.Stub
 
         public void AddIcon(string iconId, System.Drawing.Bitmap icon) => this.Icons[iconId] = icon;
 
+        /// <summary>The document windows components handed to the frame (issue 103); the stand-in shows none of them.</summary>
+        public IList<IDocumentWindow> DocumentWindows { get; } = new List<IDocumentWindow>();
+
+        public void AddDocumentWindow(IDocumentWindow window, object settings) => this.DocumentWindows.Add(window);
+
         /// <summary>A component asks the frame to quit: the frame quits (saving as asked).</summary>
         public bool Quit(SaveBehavior saveBehavior, out string reason)
         {
@@ -126,7 +132,31 @@ namespace ModelDeskFrame.Stub
 
             public System.IntPtr Handle => System.IntPtr.Zero;
 
-            public System.Drawing.Rectangle Bounds => System.Drawing.Rectangle.Empty;
+            public System.Drawing.Rectangle Bounds { get; set; }
+
+            // The window's state and caption as the frame sets them; a state change is announced (issue 92).
+            private MainWindowState state = MainWindowState.Normal;
+
+            public MainWindowState State
+            {
+                get => this.state;
+                set
+                {
+                    this.state = value;
+                    this.StateChanged?.Invoke(this, new MainWindowStateChangedEventArgs(value));
+                }
+            }
+
+            public string Caption { get; set; } = string.Empty;
+
+            public event System.EventHandler<MainWindowStateChangedEventArgs> StateChanged;
+
+            // The stand-in window has no view sets to activate.
+            public event System.EventHandler<ViewSetActivatedEventArgs> ViewSetActivated
+            {
+                add { }
+                remove { }
+            }
         }
 
         /// <summary>The frame's environment: the installation facts from the process environment.</summary>

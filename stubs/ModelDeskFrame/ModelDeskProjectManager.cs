@@ -116,6 +116,20 @@ namespace ModelDeskFrame.Stub
         /// <summary>The navigator's icons (issue 78): an added icon gets the next index.</summary>
         private readonly List<object> icons = new List<object>();
 
+        /// <summary>State icons (issue 92): kept in their own list.</summary>
+        private readonly List<object> stateIcons = new List<object>();
+
+        public int AddStateIcon(object icon)
+        {
+            this.stateIcons.Add(icon);
+            return this.stateIcons.Count - 1;
+        }
+
+        /// <summary>The icon shown for items of a type (issue 92).</summary>
+        public Dictionary<int, int> DefaultIcons { get; } = new Dictionary<int, int>();
+
+        public void SetDefaultIcon(int itemType, int flags, int extendedFlags, int icon) => this.DefaultIcons[itemType] = icon;
+
         public int AddIcon(object icon)
         {
             this.icons.Add(icon);

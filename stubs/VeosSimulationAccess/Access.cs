@@ -178,17 +178,8 @@ namespace torneTec.Common.ProductApis.VeosSimulationAccess
 
         public ConnectionState ConnectionState { get; private set; }
 
-        public ISimulation Simulation
-        {
-            get
-            {
-                if (ConnectionState != ConnectionState.Connected)
-                {
-                    throw new VeosAccessException("Not connected to a VEOS kernel.");
-                }
-                return kernel;
-            }
-        }
+        // Also after Disconnect: the player detaches its events from the simulation after disconnecting.
+        public ISimulation Simulation => kernel;
 
         public IConnectResult Connect(ConnectSettings settings)
         {

@@ -97,7 +97,7 @@ namespace torneTec.Common.ProductApis.VeosSimulationAccess
                     using (var stream = entry.Open())
                     {
                         var root = XDocument.Load(stream).Root;
-                        var id = 0;
+                        var id = 0u;
                         application = new LoadedApplication(root.Elements()
                             .Where(e => e.Attribute("Name") != null && e.Name.LocalName != "BusCluster")
                             .Select(e => (IApplicationProcess)new ApplicationProcess((string)e.Attribute("Name"), ++id))
@@ -323,7 +323,7 @@ namespace torneTec.Common.ProductApis.VeosSimulationAccess
 
         private sealed class ApplicationProcess : IApplicationProcess
         {
-            public ApplicationProcess(string name, int applicationId)
+            public ApplicationProcess(string name, uint applicationId)
             {
                 Name = name;
                 ApplicationId = applicationId;
@@ -331,7 +331,7 @@ namespace torneTec.Common.ProductApis.VeosSimulationAccess
 
             public string Name { get; }
 
-            public int ApplicationId { get; }
+            public uint ApplicationId { get; }
         }
     }
 }

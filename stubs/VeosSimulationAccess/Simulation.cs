@@ -122,7 +122,7 @@ namespace torneTec.Common.ProductApis.VeosSimulationAccess.Simulation
     {
         string Name { get; }
 
-        int ApplicationId { get; }
+        uint ApplicationId { get; }
     }
 
     /// <summary>The application (.osa) the kernel holds.</summary>

@@ -17,6 +17,17 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Model;
 /// </summary>
 public sealed class LegacyVarDesc : IVariablesManagement, ILegacyVarDescWrapperConverter, IDisposable
 {
+    // Members of the variables management that the variable access manager (216) calls (issue 89); this double offers none.
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementPropertyGridAdapter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.PropertyGrid => null;
+    bool torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.ActiveMappingsExists => false;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IDataObjectConverter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.DataObjectConverter => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariableBrowser torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableBrowser => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IMappingBrowser torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.MappingBrowser => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariableStateManager torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableStateManager => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementOptions torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.Options => null;
+    event System.EventHandler<torneTec.ControlDesk.VariablesManagement.Interfaces.VariableIdentifierChangedEventArgs> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableIdentifierChanged { add { } remove { } }
+    System.Collections.Generic.List<string> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.GetMappingUrisForIdentifier(torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.VariableIdentifier identifier) => new System.Collections.Generic.List<string>();
+
     public const string A2L = @"ASAP2_VERSION 1 71
 /begin PROJECT P ""project""
   /begin MODULE M ""module""
@@ -126,6 +137,9 @@ public sealed class LegacyVarDesc : IVariablesManagement, ILegacyVarDescWrapperC
 
     public sealed class Information : IVDInformation
     {
+        // The options of the description (issue 89: read by the variable access manager); none given here.
+        public object OptionsBitfieldSafe => null;
+
         public string Name { get; set; }
     }
 

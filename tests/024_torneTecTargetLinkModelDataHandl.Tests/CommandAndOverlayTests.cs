@@ -26,6 +26,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropertyManagerGui.WorkingPane.T
         public void ShowModelElement(int primaryKey) => Calls.Add("show " + primaryKey);
         public void OpenModelElementDialog(int primaryKey) => Calls.Add("open " + primaryKey);
         public void OpenModelElementHelp(int primaryKey) => Calls.Add("element help " + primaryKey);
+        public void UnloadAll() { }
         public PaneCommand LoadModelElementData(NavigatorSelectionChangedData navigatorSelection, ReturnGetModelElementDataTaskResult returnResult) => null;
         public void ReloadModelElementData(double handle, ReturnGetModelElementDataTaskResult returnResult) { }
         public PaneCommand ReloadModelElementsData(IEnumerable<int> chosenHierarchyElements, IEnumerable<int> modelElementPrimaryKeys, ReturnGetModelElementDataTaskResult returnResult, bool doClearCache) => null;

@@ -109,4 +109,21 @@ public class ModelDiffSessionTests : IDisposable
             Assert.False(check.LicenseLocked);
         }
     }
+
+    [Fact]
+    public void UserPreferences_SettingsSetByTheOptionsDialogSurviveSaveAndLoad()
+    {
+        string file = Path.Combine(folder, "GuiPreferences.xml");
+        var preferences = GuiPreferences.GetDefaultObject();
+        preferences.ShowTypeColumn = true;
+        preferences.MaxUndoSteps = 7;
+        preferences.DifferenceColumn = TreePane.RightSide;
+
+        ComparisonSession.ExportObject(typeof(GuiPreferences), preferences, file);
+        GuiPreferences loaded = ComparisonSession.ImportGuiPreferences(file);
+
+        Assert.True(loaded.ShowTypeColumn);
+        Assert.Equal(7, loaded.MaxUndoSteps);
+        Assert.Equal(TreePane.RightSide, loaded.DifferenceColumn);
+    }
 }

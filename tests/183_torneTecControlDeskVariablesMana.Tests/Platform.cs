@@ -16,6 +16,20 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 /// </summary>
 public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarDescWrapperConverter, IActiveExperiment, IPlatformNameProvider
 {
+    // Members of the variables management that the variable access manager (216) calls (issue 89); this double offers none.
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementPropertyGridAdapter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.PropertyGrid => null;
+    bool torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.ActiveMappingsExists => false;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IDataObjectConverter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.DataObjectConverter => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariableBrowser torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableBrowser => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IMappingBrowser torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.MappingBrowser => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariableStateManager torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableStateManager => null;
+    torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementOptions torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.Options => null;
+    event System.EventHandler<torneTec.ControlDesk.VariablesManagement.Interfaces.VariableIdentifierChangedEventArgs> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableIdentifierChanged { add { } remove { } }
+    System.Collections.Generic.List<string> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.GetMappingUrisForIdentifier(torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.VariableIdentifier identifier) => new System.Collections.Generic.List<string>();
+
+    // The rename notice of the platform names (issue 89); this double renames nothing.
+    event torneTec.Common.PlatformServices.PlatformRenamedHandler torneTec.Common.PlatformServices.IPlatformNameProviderEvents.PlatformRenamed { add { } remove { } }
+
     public readonly List<IRasterGroup> RasterGroups = new List<IRasterGroup>();
     public readonly Dictionary<object, object> Modern = new Dictionary<object, object>();
     public readonly Dictionary<string, string> PlatformIds = new Dictionary<string, string>();
@@ -101,6 +115,9 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
 
     public sealed class Information : IVDInformation
     {
+        // The options of the description (issue 89: read by the variable access manager); none given here.
+        public object OptionsBitfieldSafe => null;
+
         public string Name { get; set; }
     }
 

@@ -63,8 +63,8 @@ public partial class VariableAccessHelpersTests
         var model = new VariableDescriptionModel();
         var numeric = new NumericTableScaling(model, "tab", new[]
         {
-            new NumericTableEntry(new Range<NumericVariant>(0L, 0L), 1.5),
-            new NumericTableEntry(new Range<NumericVariant>(1L, 1L), 3.0),
+            new NumericTableEntry(0L, 1.5),
+            new NumericTableEntry(1L, 3.0),
         });
         var status = new StatusStringScaling(model, "status", null, new[] { new VerbalTableEntry(0L, "off"), new VerbalTableEntry(1L, "on") });
         var ranges = new VerbalTableRangeScaling(model, "ranges", new[] { new VerbalTableRangeEntry(new Range<NumericVariant>(0L, 9L), "low") });

@@ -22,6 +22,9 @@ public partial class VariableAccessHelpersTests
         public readonly Dictionary<string, HashSet<string>> Descriptions = new Dictionary<string, HashSet<string>>();   // "platform/description" -> paths
         public readonly HashSet<string> Calculated = new HashSet<string>();
 
+        public bool TryResolveToVariableMapping(VariableIdentifier identifier, out torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings.VariableMapping variableMapping) { variableMapping = null; return false; }
+        public string ExtractExperimentPlatform(string text) => throw new System.NotSupportedException();
+
         private static VariableDescriptionContainerVariableIdentifier Path(string path) => new VariableDescriptionContainerVariableIdentifier(path, new SubVariableStep[0]);
 
         public bool TryResolve(in VariableIdentifier identifier, out IVariable variable) =>
@@ -69,6 +72,7 @@ public partial class VariableAccessHelpersTests
 
     private sealed class Description : IVariableDescription
     {
+        public torneTec.Common.BasicVarDesc.IVDVariableDescription VarDescWrapper => null;
         public string Name { get; set; }
         public bool IsActive { get; set; }
         public IExperimentPlatform Platform { get; set; }

@@ -8,11 +8,23 @@ public partial class VariableAccessHelpersTests
 {
     private sealed class CoordinatorVariable : _VariableObject
     {
+        public object Variable => null;
+        public RefPageStatus GetRefPageStatus() => RefPageStatus.VO_NEVER_REFPAGE;
     }
 
     private sealed class Buffer : ISignalBuffer, _SignalBuffer, _SimpleSignalValue
     {
         public object VariableObject { get; } = new CoordinatorVariable();
+        public string RasterName => string.Empty;
+        public object SourceValue => null;
+        public object CurrentValueSrc => null;
+        public object CurrentValueConv => null;
+        public object WorkPageValueSrc { get; set; }
+        public object WorkPageValueConv { get; set; }
+        public object RefPageValueSrc => null;
+        public object RefPageValueConv => null;
+        public object DelayedModifyValueSrc { get; set; }
+        public object DelayedModifyValueConv { get; set; }
     }
 
     private sealed class Coordinator : ISignalBufferProvider, ISimpleSignalValueProvider

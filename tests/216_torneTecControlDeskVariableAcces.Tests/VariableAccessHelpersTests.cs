@@ -19,6 +19,9 @@ public partial class VariableAccessHelpersTests
     // The host's platform management: platform IDs and the names the user sees.
     private sealed class Platforms : IPlatformNameProvider
     {
+        // The rename notice of the platform names (issue 89); this double renames nothing.
+        event torneTec.Common.PlatformServices.PlatformRenamedHandler torneTec.Common.PlatformServices.IPlatformNameProviderEvents.PlatformRenamed { add { } remove { } }
+
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
         public string GetPlatformDisplayName(string id) => Names.TryGetValue(id, out var n) ? n : string.Empty;
         public string GetPlatformID(string name) { foreach (var e in Names) if (e.Value == name) return e.Key; return string.Empty; }
@@ -27,6 +30,17 @@ public partial class VariableAccessHelpersTests
     // The host's variables management, splitting "file:device(raster)://unique name".
     private sealed class VariablesManagement : IVariablesManagement, IConnectionStringSerializer
     {
+        // Members of the variables management that the variable access manager (216) calls (issue 89); this double offers none.
+        torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementPropertyGridAdapter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.PropertyGrid => null;
+        bool torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.ActiveMappingsExists => false;
+        torneTec.ControlDesk.VariablesManagement.Interfaces.IDataObjectConverter torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.DataObjectConverter => null;
+        torneTec.ControlDesk.VariablesManagement.Interfaces.IVariableBrowser torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableBrowser => null;
+        torneTec.ControlDesk.VariablesManagement.Interfaces.IMappingBrowser torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.MappingBrowser => null;
+        torneTec.ControlDesk.VariablesManagement.Interfaces.IVariableStateManager torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableStateManager => null;
+        torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagementOptions torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.Options => null;
+        event System.EventHandler<torneTec.ControlDesk.VariablesManagement.Interfaces.VariableIdentifierChangedEventArgs> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.VariableIdentifierChanged { add { } remove { } }
+        System.Collections.Generic.List<string> torneTec.ControlDesk.VariablesManagement.Interfaces.IVariablesManagement.GetMappingUrisForIdentifier(torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier.VariableIdentifier identifier) => new System.Collections.Generic.List<string>();
+
         public IConnectionStringSerializer ConnectionStringSerializer => this;
         public IVariableUrnSerializer VariableUriSerializer => null;
         public ILegacyVarDescWrapperConverter VarDescWrapperConverter => LegacyConverter;

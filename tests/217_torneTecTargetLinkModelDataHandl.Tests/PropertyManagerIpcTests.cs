@@ -29,6 +29,16 @@ namespace PropertyManagerProcess.Tests
     internal sealed class Settings : IApplicationSettings
     {
         public int MatlabProcessId { get; set; }
+
+        public string TraceType => string.Empty;
+
+        public string TraceFile => string.Empty;
+
+        public string TraceLevel => string.Empty;
+
+        public bool AllowUiAutomationPeersEvents => false;
+
+        public void CommandLineInit(string[] commandLineArguments) { }
     }
 
     internal sealed class WindowPlacement : IWindowPlacementService
@@ -46,6 +56,8 @@ namespace PropertyManagerProcess.Tests
         public void BringMainWindowToTop() => this.BroughtToTop++;
 
         public void AllowProcessToSetForegroundWindow(int processId) => this.ForegroundAllowed.Add(processId);
+
+        public object MainWindow { get; set; }
     }
 
     internal sealed class DataModel : IDataModelCore

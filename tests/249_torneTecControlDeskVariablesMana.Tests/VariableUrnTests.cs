@@ -98,6 +98,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         private sealed class UrnUniqueNames : ISignalIdentifierSerializer
         {
             public string ExtractUniqueName(string text) => new VariableUrnParser().ExtractModelVariable(text);
+            public string ExtractExperimentPlatform(string text) => throw new System.NotSupportedException();
             public SignalIdentifier Deserialize(string text) => throw new System.NotSupportedException();
             public string Serialize(SignalIdentifier identifier) => throw new System.NotSupportedException();
             public string Serialize(VariableIdentifier identifier) => throw new System.NotSupportedException();

@@ -192,7 +192,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.Mf4FileType.Utils
             // A master axis with a stored file index is matched by that index only. The raster
             // name is compared only when no index is recorded.
             var masterAxis = platform?.MasterAxes.Where(m => m.IndexInFile.HasValue
-                ? m.IndexInFile.Value == mf4Signal.RasterIndex
+                ? (ulong)m.IndexInFile.Value == mf4Signal.RasterIndex
                 : MasterAxis.IsSameMasterAxisName(m.DisplayName, mf4RasterOfSignal.Name));
 
             // Finally, find the signal.

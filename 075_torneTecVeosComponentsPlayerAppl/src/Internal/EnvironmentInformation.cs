@@ -4,6 +4,7 @@ using torneTec.Veos.Components.ApplicationCoreServices.Environment;
 using torneTec.Veos.Components.PlayerApplicationController.Exceptions;
 using torneTec.Veos.Components.PlayerApplicationController.Properties;
 using torneTec.Veos.Libraries.VeosCore.FileSystem;
+using IApplicationEnvironment = torneTec.Veos.Components.ApplicationCoreServices.ET.IApplicationEnvironment;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal
 {

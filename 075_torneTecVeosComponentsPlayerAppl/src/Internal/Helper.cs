@@ -8,6 +8,7 @@ using torneTec.Veos.Libraries.DataModel;
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
 using DataModel = torneTec.Veos.Libraries.DataModel;
 using CommunicationPackageType = torneTec.Veos.Components.PlayerApplicationController.Application.CommunicationPackageType;
+using IApplicationProcess = torneTec.Veos.Libraries.DataModel.IApplicationProcess;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal
 {

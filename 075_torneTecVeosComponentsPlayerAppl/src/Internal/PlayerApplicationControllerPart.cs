@@ -21,6 +21,8 @@ using torneTec.Veos.Components;
 using torneTec.Veos.Libraries.VeosCore.FileSystem;
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
 using torneTec.Veos.Libraries.VeosCore.Messages;
+using IApplicationCoreServices = torneTec.Veos.Components.ApplicationCoreServices.IApplicationCoreServices;
+using ISimulatorExtensionImport = torneTec.Veos.Components.SimulatorExtensionImport.ISimulatorExtensionImport;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal
 {

@@ -9,3 +9,5 @@ global using torneTec.ToolAutomation.ControlDesk;
 // FacadeFactory uses IVariablesManagementToolAutomationProvider, which the variables management (249) and 216 take from
 // torneTec.ControlDesk.VariablesManagement.Interfaces, without importing that namespace.
 global using torneTec.ControlDesk.VariablesManagement.Interfaces;
+// Files name the navigator item types (NavigatorItemType: dsntFolder, dsntFileGroup, dsntExperiment) DSNavigatorItemType.
+global using DSNavigatorItemType = torneTec.ProjectExperimentInternalLib5.NavigatorItemType;

@@ -38,8 +38,6 @@ namespace torneTec.ControlDesk.Automation.Core.AutomationEvents
 // Added by issue 92: further namespaces the automation core's files import that no built assembly declares (their types,
 // where the files take any, are written where their callers need them).
 namespace torneTec.Automation.Commands { }
-namespace torneTec.Common.Automation.Events.Dialog { }
-namespace torneTec.Common.Automation.Events.Manager { }
 namespace torneTec.Common.Automation.Files { }
 namespace torneTec.Common.Automation.Implementation { }
 namespace torneTec.Common.Automation.UserInterface.Forms { }
@@ -47,13 +45,11 @@ namespace torneTec.Common.PerfLog { }
 namespace torneTec.Common.Performance { }
 namespace torneTec.Common.Windows.Properties { }
 namespace torneTec.ControlDesk.Automation.Core.Exceptions { }
-namespace torneTec.ControlDesk.Automation.Properties { }
 namespace torneTec.ControlDesk.ProjectNavigator.Automation { }
 namespace torneTec.ControlDesk.VariablesManagementInterfaces { }
 namespace torneTec.ControlDeskSignalEditorAdapter.Interfaces { }
 namespace torneTec.Diagnostics { }
 namespace torneTec.Runtime.InterfaceDefinitions.TypeManagement { }
-namespace torneTec.XIL.Testbench.EESPort.GUI.Component { }
 namespace belroLin.ControlDesk.Automation.FrameworkComponentAdapter.ToolInterfacesWrapper { }
 namespace torneTec.ControlDeskSequenceController.Interfaces.StateId { }
 

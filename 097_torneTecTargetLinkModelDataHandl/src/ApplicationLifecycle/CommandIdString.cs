@@ -2,12 +2,12 @@ namespace torneTec.TargetLink.ModelDataHandling.PropmanXDeskAdapter.ApplicationL
 {
     using AggregationEvents.CommandExecution;
 
-    public class CommandIdString
+    public static class CommandIdString
     {
         /// <summary>
         /// Key is "TlPropertyManager." plus the enum's name, or its number if undefined.
         /// </summary>
-        public static string CommandToString(CommandId id)
+        public static string CommandToString(this CommandId id)
         {
             return string.Format("TlPropertyManager.{0}", id);
         }

@@ -47,7 +47,7 @@ namespace torneTec.TargetLink.ModelDataHandling.PropmanXDeskAdapter.HostControl
             site = theSite;
 
             site.Caption = caption;
-            site.AddIcon(Resources.Icon_Table_16);
+            site.AddIcon(global::torneTec.TargetLink.ModelDataHandling.ApplicationCommand.ControlLibrary.Properties.Resources.Icon_Table_16);
             site.CanBePrinted = false;
             site.CanBeSavedAs = false;
         }

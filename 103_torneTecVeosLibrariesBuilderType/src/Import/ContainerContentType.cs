@@ -32,6 +32,13 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Import
 
         PreconfiguredTargetMachine = 9,
 
-        Unsupported = 255
+        Unsupported = 255,
+
+        // Content kinds of a V-ECU container, as the Player application controller (075) reads them.
+        Model,
+        Experiment,
+        ModelAndExperiment,
+        Subsystem,
+        VirtualMachine
     }
 }

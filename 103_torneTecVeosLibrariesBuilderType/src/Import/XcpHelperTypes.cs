@@ -7,7 +7,11 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Import
     {
         Can = 0,
 
-        Ethernet
+        Ethernet,
+
+        // Names that the Player application controller (075) uses.
+        FlexRay,
+        CanBus = Can
     }
 
     public enum ExperimentationAccessType : int
@@ -19,6 +23,9 @@ namespace torneTec.Veos.Libraries.BuilderTypes.Import
         /// <summary>
         /// Implicitly 2, after None = 0 and Xcp = 1.
         /// </summary>
-        DsDaq
+        DsDaq,
+
+        // Name that the Player application controller (075) uses.
+        ASAM_MCD_1_XCP = Xcp
     }
 }

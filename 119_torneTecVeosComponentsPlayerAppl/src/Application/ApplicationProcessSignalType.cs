@@ -12,6 +12,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// Vectorial signal.
     /// </summary>
-    Vectorial
+    Vectorial,
+    // Name of the later contract version that 075 uses.
+    Vector = Vectorial
   }
 }

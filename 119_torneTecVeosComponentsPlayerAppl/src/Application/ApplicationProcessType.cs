@@ -24,6 +24,13 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// FMU.
     /// </summary>
-    Fmu
+    Fmu,
+    // Name of the later contract version that 075 uses.
+    Undefined,
+    Generic,
+    MonitoringVPU,
+    EcucCodePatching,
+    VeosFunctionModelUnit,
+    FmuSlave = Fmu
   }
 }

@@ -20,6 +20,11 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// Connect communication clusters with the same baud rate automatically.
     /// </summary>
-    AutoConnectCommunicationClusterSameBaudRate
+    AutoConnectCommunicationClusterSameBaudRate,
+    // Name of the later contract version that 075 uses.
+    Autoconnect_BusSignals_Mode = AutoConnect,
+    Connect_BusSignals_Only = AutoConnectSignals,
+    Autoconnect_EthernetCommunicationClusters_Only = AutoConnectCommunicationCluster,
+    Autoconnect_SameBaudrateCommunicationClusters_Only = AutoConnectCommunicationClusterSameBaudRate
   }
 }

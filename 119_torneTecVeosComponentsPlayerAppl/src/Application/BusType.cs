@@ -24,6 +24,13 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// FlexRay bus.
     /// </summary>
-    FLEXRAY
+    FLEXRAY,
+    // Name of the later contract version that 075 uses.
+    Can = CAN,
+    DsId = Idealized,
+    Lin = LIN,
+    Eth = ETH,
+    Ethernet = ETH,
+    FlexRay = FLEXRAY
   }
 }

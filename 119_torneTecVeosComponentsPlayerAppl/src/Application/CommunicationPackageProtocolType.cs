@@ -12,6 +12,10 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// Blocking protocol.
     /// </summary>
-    Blocking
+    Blocking,
+    // Name of the later contract version that 075 uses.
+    BAP,
+    CAN,
+    Ethernet
   }
 }

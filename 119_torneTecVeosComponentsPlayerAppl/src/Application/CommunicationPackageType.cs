@@ -16,6 +16,10 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// User communication package.
     /// </summary>
-    UserCommunicationPackage
+    UserCommunicationPackage,
+    // Name of the later contract version that 075 uses.
+    Bridge,
+    Routing,
+    Standard = StandardCommunicationPackage
   }
 }

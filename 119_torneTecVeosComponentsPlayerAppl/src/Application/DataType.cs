@@ -52,6 +52,10 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// Binary data.
     /// </summary>
-    Binary = 0
+    Binary = 0,
+    // Name of the later contract version that 075 uses.
+    Single = Float32,
+    Double = Float64,
+    Invalid = 12
   }
 }

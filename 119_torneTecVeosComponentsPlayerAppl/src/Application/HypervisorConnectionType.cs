@@ -20,6 +20,10 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Application
     /// <summary>
     /// NAT, no longer supported.
     /// </summary>
-    Removed_Nat
+    Removed_Nat,
+    // Name of the later contract version that 075 uses.
+    Nat,
+    Amadeusserial,
+    Amadeustcp
   }
 }

@@ -7,6 +7,12 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Import
     {
         NA,
         Valid,
-        Invalid
+        Invalid,
+        // Name of the later contract version that 075 uses.
+        None = NA,
+        Success = Valid,
+        Failed = Invalid,
+        Error,
+        TotalError
     }
 }

@@ -12,6 +12,14 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Import
         Vecu,
         Bsc,
         Smc,
-        Json
+        Json,
+        // Name of the later contract version that 075 uses.
+        ImportableObject = Osa,
+        FmuComputationModel = Fmu,
+        SimulatorModel = Sic,
+        ModelCoSimulationComputationModel = Vecu,
+        SystemArchitectureBsc = Bsc,
+        SystemArchitectureSmc = Smc,
+        SegmentedBinaryData = Json
     }
 }

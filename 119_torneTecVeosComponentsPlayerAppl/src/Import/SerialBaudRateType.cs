@@ -10,6 +10,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Import
         B19200 = 19200,
         B38400 = 38400,
         B57600 = 57600,
-        B115200 = 115200
+        B115200 = 115200,
+        // Name of the later contract version that 075 uses.
+        BaudRate38400 = B38400
     }
 }

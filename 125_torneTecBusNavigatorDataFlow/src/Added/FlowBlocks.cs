@@ -1,5 +1,5 @@
 // The data-flow blocks of this assembly (DataFlow.Flow) that the interfaces and the acquisition chain build and no folder
-// holds: transform, partition, split, zip (merge of event inputs) and the step-ordered merge of the DTA controllers.
+// holds: transform, partition, split, zip (merge of event inputs), the step-ordered merge of the DTA controllers and the time-ordered queue of 181.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -155,6 +155,62 @@ namespace torneTec.BusNavigator.DataFlow.Flow
             public void Give(T t)
             {
                 lock (owner.gate) owner.kept.Add(new KeyValuePair<TKey, T>(owner.keyOf(t), t));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Holds values in the order of their time (the key function) and hands on those whose time has reached the reference
+    /// time, oldest first. Until the first reference time is set nothing is held back.
+    /// </summary>
+    public class QueueBlock<T> : BaseBlock<T, T>
+    {
+        private readonly Func<T, double> time;
+        private readonly SortedDictionary<double, Queue<T>> queue = new SortedDictionary<double, Queue<T>>();
+        private double referenceTime = double.PositiveInfinity;
+
+        public QueueBlock(Func<T, double> time)
+        {
+            this.time = time ?? throw new ArgumentNullException(nameof(time));
+        }
+
+        public override void Give(T t)
+        {
+            lock (queue)
+            {
+                double key = time(t);
+                if (!queue.TryGetValue(key, out var items))
+                    queue[key] = items = new Queue<T>();
+                items.Enqueue(t);
+                Release();
+            }
+        }
+
+        public void SetReferenceTime(double referenceTime)
+        {
+            lock (queue)
+            {
+                this.referenceTime = referenceTime;
+                Release();
+            }
+        }
+
+        public void ClearQueue()
+        {
+            lock (queue)
+                queue.Clear();
+        }
+
+        private void Release()
+        {
+            while (queue.Count > 0)
+            {
+                var first = queue.First();
+                if (first.Key > referenceTime)
+                    return;
+                queue.Remove(first.Key);
+                foreach (var item in first.Value)
+                    Sink.Give(item);
             }
         }
     }

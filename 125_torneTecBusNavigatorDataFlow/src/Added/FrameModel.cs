@@ -63,6 +63,7 @@ namespace torneTec.BusNavigator.DataFlow.Data.Common
         }
 
         public uint? Checksum { get; }
+        public uint? DataCRC => Checksum;
     }
 
     public class Header
@@ -194,5 +195,8 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         public EventId EventId { get; }
         public EventIdDetail EventIdDetail { get; }
         public uint ProtectedId { get; }
+        public LinFrameType LinFrameType => Type;
+        public LinFrameStatus FrameStatus => Status;
+        public uint Id => ProtectedId;
     }
 }

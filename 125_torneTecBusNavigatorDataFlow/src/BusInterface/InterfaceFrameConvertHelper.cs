@@ -9,6 +9,7 @@ using torneTec.BusNavigator.DataFlow.Data.LIN;
 using System;
 using BusStatus = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusStatus;
 using CanBusStatus = torneTec.BusAccess.Can.BusStatus;
+using Direction = torneTec.BusNavigator.DataFlow.Data.Common.Direction;
 
 namespace torneTec.BusNavigator.DataFlow.BusInterface;
 

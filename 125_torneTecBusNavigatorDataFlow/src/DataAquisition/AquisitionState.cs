@@ -9,6 +9,7 @@ namespace torneTec.BusNavigator.DataFlow.DataAquisition
         Connected = 2,
         Aquiring = 3,
         Synchronizing = 4,
-        Started = Connected, Finished_DownloadingData = Connected, Frames = Aquiring
+        Started = Connected, Finished_DownloadingData = Connected, Frames = Aquiring,
+        Default = Disconnected, Configuring = Connected, MonitoringStarted = Aquiring, Monitoring = Synchronizing
     }
 }

@@ -69,9 +69,9 @@ namespace torneTec.BusNavigator.DataFlow.Flow
     /// </summary>
     public void Wait() {
       // Tasks that were registered but never started are not completed, so calling Wait before
-      // Start would block on them.
+      // Start would block on them. A task cancelled before it ran has completed too.
       foreach (Task task in this.tasks.Where(task => !task.IsCompleted))
-        task.Wait();
+        try { task.Wait(); } catch (AggregateException) when (task.IsCanceled) { }
     }
 
     /// <summary>

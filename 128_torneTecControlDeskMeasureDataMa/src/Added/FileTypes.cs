@@ -9,6 +9,9 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     {
         TimeBased,
         SampleBased,
+        WholeMeasurement,
+        Timestamps = TimeBased,
+        NumberOfSamples = SampleBased,
     }
 
     /// <summary>The outcome of a file-type operation: success and the messages it raised.</summary>
@@ -18,6 +21,15 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         {
             Success = success;
         }
+
+        public FileTypeResult(bool success, IEnumerable<BaseMessage> messages, MeasurementFile file) : this(success)
+        {
+            Messages.AddRange(messages ?? new List<BaseMessage>());
+            File = file;
+        }
+
+        /// <summary>The file the operation loaded or saved.</summary>
+        public MeasurementFile File { get; set; }
 
         public bool Success { get; set; }
 
@@ -30,6 +42,24 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         public MeasurementFile File { get; set; }
 
         public string FilePath { get; set; }
+
+        public bool ExcludeBookmarks { get; set; }
+
+        public Interfaces.MdfVariableNameStorageEnum MdfVariableNameStorage { get; set; } = Interfaces.MdfVariableNameStorageEnum.FullPath;
+    }
+
+    /// <summary>A section of a measurement: the whole of it, a time range or a sample range.</summary>
+    public class FileTypeSectionDefinition : Interfaces.IFileTypeSectionDefinition
+    {
+        public FileTypeSectionDefinitionEnum DefinitionMethod { get; set; } = FileTypeSectionDefinitionEnum.WholeMeasurement;
+        public double BeginTimestamp { get; set; }
+        public bool ExcludeBeginTimestamp { get; set; }
+        public double EndTimestamp { get; set; }
+        public bool ExcludeEndTimestamp { get; set; }
+        public ulong StartSample { get; set; }
+        public ulong NumberOfSamples { get; set; }
+        public bool IgnoreSectionForStart { get; set; }
+        public bool NoInitialCaptureBlock { get; set; }
     }
 }
 
@@ -41,6 +71,9 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         public string FilePath { get; set; }
 
         public MeasurementFile File { get; set; }
+
+        /// <summary>The name the loaded measurement is to be known by instead of its file name.</summary>
+        public string AlternativeName { get; set; }
     }
 }
 

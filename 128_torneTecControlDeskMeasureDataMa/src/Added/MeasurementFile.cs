@@ -10,12 +10,13 @@ using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Propert
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 {
     /// <summary>A loaded measurement file: its platforms with their master axes (rasters) and signals.</summary>
-    public class MeasurementFile : IDisposable
+    public partial class MeasurementFile : IDisposable
     {
         public MeasurementFile(string filePath)
         {
             FilePath = filePath;
             Name = filePath;
+            Platforms = new PlatformCollection(this);
         }
 
         /// <summary>The name the measurement is known by (requests name the file by it).</summary>
@@ -23,7 +24,10 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         public string FilePath { get; set; }
 
-        public List<Platform> Platforms { get; } = new List<Platform>();
+        public PlatformCollection Platforms { get; }
+
+        /// <summary>The variable description model that holds the variables of the file's signals.</summary>
+        public VariableDescriptionModel VariableDescriptionModel { get; } = new VariableDescriptionModel();
 
         public MeasurementProperties MeasurementProperties { get; set; } = new MeasurementProperties();
 
@@ -47,6 +51,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         {
         }
 
+        public Signal FindSignal(string platformName, string masterAxisName, IVariable variable)
+        {
+            return Platforms.Where(p => p.IsSamePlatformName(platformName))
+                .SelectMany(p => p.MasterAxes).Where(m => m.IsSameMasterAxisName(masterAxisName))
+                .SelectMany(m => m.Signals).FirstOrDefault(s => ReferenceEquals(s.Variable, variable)) ?? FindSignal(platformName, masterAxisName, variable?.Name);
+        }
+
         public Signal FindSignal(string platformName, string masterAxisName, string variableName)
         {
             return Platforms.Where(p => p.IsSamePlatformName(platformName))
@@ -56,19 +67,22 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     }
 
     /// <summary>A platform (data source) of a measurement file.</summary>
-    public class Platform
+    public partial class Platform
     {
         public Platform(MeasurementFile file, string name)
         {
             File = file;
             Name = name;
+            MasterAxes = new MasterAxisCollection(this);
         }
 
         public MeasurementFile File { get; }
 
+        public MeasurementFile MeasurementFile => File;
+
         public string Name { get; set; }
 
-        public List<MasterAxis> MasterAxes { get; } = new List<MasterAxis>();
+        public MasterAxisCollection MasterAxes { get; }
 
         public static bool IsSamePlatformName(string name1, string name2) => string.Equals(name1, name2, StringComparison.OrdinalIgnoreCase);
 
@@ -83,19 +97,20 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     }
 
     /// <summary>A master axis (raster): the time stamps that its signals were sampled at.</summary>
-    public class MasterAxis
+    public partial class MasterAxis
     {
         public MasterAxis(Platform platform, string name)
         {
             Platform = platform;
             Name = name;
+            Signals = new SignalCollection(this);
         }
 
         public Platform Platform { get; }
 
         public string Name { get; set; }
 
-        public List<Signal> Signals { get; } = new List<Signal>();
+        public SignalCollection Signals { get; }
 
         public ulong NumberOfAvailableSamples { get; set; }
 
@@ -103,8 +118,8 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         public double MaximumTimestamp { get; set; }
 
-        /// <summary>The sampling period in seconds; 0 for a raster without a fixed period.</summary>
-        public double SamplingPeriod { get; set; }
+        /// <summary>The sampling period in seconds; null for a raster without a fixed period.</summary>
+        public double? SamplingPeriod { get; set; }
 
         public static bool IsSameMasterAxisName(string name1, string name2) => string.Equals(name1, name2, StringComparison.OrdinalIgnoreCase);
 
@@ -119,7 +134,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     }
 
     /// <summary>A recorded signal: a variable sampled on a master axis.</summary>
-    public class Signal
+    public partial class Signal
     {
         public Signal(MasterAxis masterAxis, IVariable variable)
         {

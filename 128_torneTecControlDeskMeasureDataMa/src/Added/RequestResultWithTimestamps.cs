@@ -25,6 +25,8 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         public double OutputTolerance { get; }
 
+        public double TimestampFaultTolerance => OutputTolerance;
+
         public void Dispose()
         {
             FetchResultWithTimeStamps?.Dispose();

@@ -6,5 +6,6 @@ public enum MdfVariableNameStorageEnum
     /// VariableOnly means names carry no platform prefix, so callers pass a null or empty platform
     /// name.
     /// </summary>
-    VariableOnly, BlockgroupAndVariable, FullPath
+    VariableOnly, BlockgroupAndVariable, FullPath,
+    Name = VariableOnly, GroupingAndName = BlockgroupAndVariable, CompletePath = FullPath, Path = FullPath // added by issue 98: the names 008 uses
 }

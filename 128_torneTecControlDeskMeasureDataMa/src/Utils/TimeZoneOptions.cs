@@ -11,6 +11,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
         tzoUTCAutoFillTimeOffsets = 0,
         tzoUTCAndTimeOffsets = 1,
         tzoUTCOnly = 2,
-        tzoLocalTimeOnly = 3
+        tzoLocalTimeOnly = 3,
+        TzoOffset = tzoUTCAndTimeOffsets, TzoUtc = tzoUTCOnly, TzoLocal = tzoLocalTimeOnly // added by issue 98: the names 008 uses
     }
 }

@@ -276,7 +276,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
         internal void AddItem(IDSNavigatorItem item)
         {
             // Item types other than description sets and generators are ignored, with no error.
-            switch (item.Type)
+            switch ((ItemType)item.Type)
             {
                 case ItemType.ItemTypeSignalDescriptionSet:
                     this.SignalDescriptionSets.AddItem(item);
@@ -292,7 +292,7 @@ namespace torneTec.ControlDesk.SignalEditorAdapter.Automation
         {
             // Removal dispatches by item type the same way AddItem does, so an item goes back to
             // the collection it was added to.
-            switch (item.Type)
+            switch ((ItemType)item.Type)
             {
                 case ItemType.ItemTypeSignalDescriptionSet:
                     this.SignalDescriptionSets.RemoveItem(item);

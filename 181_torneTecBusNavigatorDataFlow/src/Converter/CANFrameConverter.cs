@@ -33,10 +33,10 @@ public static class CANFrameConverter
             id = LogFileConstants.MagicFrameIdForCANBusStatusFrame;
             type = CANFrameType.BusStatus;
         }
-        else if (sf.MetaFrame.RawFrame.Header.CanHeader.Type == CanFrameType.Error)
+        else if (sf.MetaFrame.FrameType == MetaFrameType.CANErrorFrame || sf.MetaFrame.RawFrame.Header.CanHeader.Type == CanFrameType.Error)
         {
             id = LogFileConstants.MagicFrameIdForCANErrorFrame;
-            type = Convert(sf.MetaFrame.RawFrame.Header.CanHeader.Type);
+            type = CANFrameType.Error;
         }
         else
         {

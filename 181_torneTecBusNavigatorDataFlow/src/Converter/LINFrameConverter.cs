@@ -18,10 +18,10 @@ namespace torneTec.BusNavigator.DataFlow.Converter
 		{
 			var header = d.Frame.MetaFrame.RawFrame.Header.LinHeader;
 			var frame = d.Frame;
-			// The checksum model depends only on the EnhancedChecksumError flag and the direction.
+			// The checksum model depends only on the EnhancedChecksumModel flag and the direction.
 			// Outbound frames always get one of the generation-error values, and inbound frames
 			// get EnhancedChecksumError or None.
-			var checksum = header.FrameStatus.HasFlag(LinFrameStatus.EnhancedChecksumError) ?
+			var checksum = header.FrameStatus.HasFlag(LinFrameStatus.EnhancedChecksumModel) ?
 				(frame.MetaFrame.Direction == Data.Common.Direction.Outbound ? ChecksumModel.EnhancedChecksumGenerationError : ChecksumModel.EnhancedChecksumError) :
 				(frame.MetaFrame.Direction == Data.Common.Direction.Outbound ? ChecksumModel.ClassicChecksumGenerationError : ChecksumModel.None);
 
@@ -32,7 +32,7 @@ namespace torneTec.BusNavigator.DataFlow.Converter
 
 		/// <summary>
 		/// Starts from OK and ORs in one bit per recognised error flag, so several errors can be
-		/// reported together. EnhancedChecksumError is not mapped here and reaches the datagram
+		/// reported together. EnhancedChecksumModel is not mapped here and reaches the datagram
 		/// only through the checksum model.
 		/// </summary>
 		private static BusNavigatorCommonTypes.Data.FrameStatus Convert(this LinFrameStatus ls)
@@ -71,6 +71,7 @@ namespace torneTec.BusNavigator.DataFlow.Converter
 		{
 			return id switch
 			{
+				Data.LIN.EventId.None => EventID.None,
 				Data.LIN.EventId.Go_to_Sleep => EventID.GoToSleep,
 				Data.LIN.EventId.Bus_Wake_up => EventID.BusWakeUp,
 				Data.LIN.EventId.Slave_Not_Ready => EventID.SlaveNotReady,
@@ -85,6 +86,7 @@ namespace torneTec.BusNavigator.DataFlow.Converter
 		{
 			return d switch
 			{
+				Data.LIN.EventIdDetail.None => EventIDDetail.None,
 				Data.LIN.EventIdDetail.Go_to_Sleep => EventIDDetail.GoToSleep,
 				Data.LIN.EventIdDetail.Bus_WakeUp => EventIDDetail.BusWakeUp,
 				Data.LIN.EventIdDetail.SlaveNotReady => EventIDDetail.SlaveNotReady,

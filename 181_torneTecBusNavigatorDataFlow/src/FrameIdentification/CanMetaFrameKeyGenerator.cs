@@ -44,14 +44,13 @@ public class CanMetaFrameKeyGenerator : IMetaFrameKeyGenerator
     }
 
     /// <summary>
-    /// The &amp;&amp; parts bind tighter than ||, so any frame whose CAN header type is not Error
-    /// counts as keyed.
+    /// Bus status and bus error frames (an error event carries no header) have no key; other frames unless their CAN header type is Error.
     /// </summary>
     public bool HasKey(MetaFrame frame)
     {
         return frame.FrameType != MetaFrameType.BusStatus
                && frame.FrameType != MetaFrameType.BusError
-               && frame.RawFrame.Header is null
-               || (frame.RawFrame.Header.CanHeader.Type != CanFrameType.Error);
+               && (frame.RawFrame.Header is null
+               || (frame.RawFrame.Header.CanHeader.Type != CanFrameType.Error));
     }
 }

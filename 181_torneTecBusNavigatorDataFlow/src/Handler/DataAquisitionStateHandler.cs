@@ -27,7 +27,7 @@ internal class DataAquisitionStateHandler : IDataAquisitionStateHandler
             case PlatformType.PCBUS:
                 handlerStrategy = new PcBusStrategy(dataAquisition);
                 break;
-            case PlatformType.DSPACEBUS:
+            case PlatformType.TORNETEC_BUS:
             case PlatformType.CIBUS:
                 handlerStrategy = new TorneTecBusStrategy(dataAquisition);
                 break;

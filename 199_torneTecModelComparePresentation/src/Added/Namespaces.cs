@@ -439,10 +439,6 @@ namespace torneTec.ModelCompare.Presentation.FindFilterPanel
 {
 }
 
-namespace torneTec.ModelCompare.Presentation.FolderSelect
-{
-}
-
 namespace torneTec.ModelCompare.Presentation.Helper
 {
 }
@@ -460,10 +456,6 @@ namespace torneTec.ModelCompare.Presentation.IRToEntityMapper
 }
 
 namespace torneTec.ModelCompare.Presentation.InfoDock
-{
-}
-
-namespace torneTec.ModelCompare.Presentation.MessageProvider
 {
 }
 

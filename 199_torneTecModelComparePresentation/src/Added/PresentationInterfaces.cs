@@ -34,6 +34,12 @@ namespace torneTec.ModelCompare.Presentation
         string HelpIndex { get; }
 
         bool IsSessionOpened();
+
+        void OnOk();
+
+        void OnApply();
+
+        void OnResetToFactoryDefaults();
     }
 
     /// <summary>A page that changes the user preferences.</summary>
@@ -51,6 +57,28 @@ namespace torneTec.ModelCompare.Presentation
     /// <summary>A view of the differences of a session (model trees, property differences) on a tab of the main window.</summary>
     public interface IDifferenceViewInterface
     {
+        string PropertyName { get; }
+
+        System.Collections.ObjectModel.Collection<torneTec.ModelCompare.IR.BasicNode> SelectedIRs { get; }
+
+        UserComment UserComments { get; }
+
+        torneTec.ModelCompare.IR.BasicNode ReferenceRootNode { get; }
+
         void RefreshColumnDisplay();
+
+        void InvalidateView();
+
+        void FirstCommentedNode();
+
+        void PreviousCommentedNode();
+
+        void NextCommentedNode();
+
+        void LastCommentedNode();
+
+        bool PreviousChangeNode(bool conflictOnly, bool checkOnly);
+
+        bool NextChangeNode(bool conflictOnly, bool checkOnly);
     }
 }

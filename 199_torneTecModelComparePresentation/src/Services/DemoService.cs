@@ -5,6 +5,7 @@ using torneTec.ModelCompare.Base.ServiceProvider;
 using torneTec.ModelCompare.CommonHelpers;
 using static torneTec.ModelCompare.CommonHelpers.GlobalData;
 using torneTec.ModelCompare.CommonHelpers.MessageProvider;
+using MessageProvider = torneTec.ModelCompare.CommonHelpers.MessageProvider;
 using torneTec.ModelCompare.DiffCalcBasics.Services.Interface;
 using torneTec.ModelCompare.Presentation.Properties;
 

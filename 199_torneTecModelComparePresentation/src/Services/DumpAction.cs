@@ -1,5 +1,6 @@
 namespace torneTec.ModelCompare.Presentation.Services
 {
+    using Assert = torneTec.ModelCompare.CommonHelpers.Assert;
     using System;
     using System.IO;
     using System.Linq;

@@ -7,5 +7,8 @@ namespace torneTec.ModelCompare.Presentation.Session
         /// </summary>
         Create,
         Load,
+
+        // The name the open-session dialog reads for a new session.
+        New = Create,
     }
 }

@@ -8,5 +8,6 @@ namespace torneTec.ModelCompare.Presentation.ViewModel
         ReturnToProgram,
         SaveAndClose,
         DiscardAndClose,
+        NoSave = ReturnToProgram,
     }
 }

@@ -13,3 +13,39 @@ namespace torneTec.ControlDesk.VariableAccessManager
         }
     }
 }
+
+// CollectionsMarshal.SetCount/AsSpan of .NET 8, which net48 lacks (VariableAccessors fills a list through a span).
+namespace System.Runtime.InteropServices
+{
+    using System.Collections.Generic;
+    using System.Reflection;
+
+    internal static class CollectionsMarshal
+    {
+        public static void SetCount<T>(List<T> list, int count)
+        {
+            if (count < list.Count)
+            {
+                list.RemoveRange(count, list.Count - count);
+            }
+            else
+            {
+                list.Capacity = Math.Max(list.Capacity, count);
+                while (list.Count < count)
+                {
+                    list.Add(default);
+                }
+            }
+        }
+
+        public static Span<T> AsSpan<T>(List<T> list)
+        {
+            return list == null ? default : new Span<T>(ListItems<T>.Field.GetValue(list) as T[], 0, list.Count);
+        }
+
+        private static class ListItems<T>
+        {
+            public static readonly FieldInfo Field = typeof(List<T>).GetField("_items", BindingFlags.Instance | BindingFlags.NonPublic);
+        }
+    }
+}

@@ -69,7 +69,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Graphic
             ProxyObject = proxyElement;
 
             // Vertical with no spacing puts the header row above the child list with no gap.
-            Orientation = Orientation.Vertical;
+            Orientation = System.Windows.Forms.Orientation.Vertical;
             Spacing = 0;
             int rounding = DSViewController.Instance.Layouts.ActiveLayoutProfile.CornerRadius / 2;
             Corner = new SizeF(rounding, rounding);

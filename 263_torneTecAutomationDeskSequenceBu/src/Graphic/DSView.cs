@@ -12,6 +12,7 @@ using torneTec.AutomationDesk.TAMResources;
 using torneTec.AutomationDesk.UIFramework;
 using torneTec.Common.ExtensibleContextMenus;
 using Northwoods.Go;
+using DSViewControllerBase = torneTec.AutomationDesk.SequenceBuilder.DSViewController;
 
 namespace torneTec.AutomationDesk.SequenceBuilder.Graphic;
 
@@ -137,12 +138,12 @@ public class DSView : GoView
             {
                 if (activeInsertionPoint != null)
                 {
-                    activeInsertionPoint.SetHighlightMode(highlight: false);
+                    activeInsertionPoint.SetHighlightMode(false);
                 }
                 activeInsertionPoint = value;
                 if (activeInsertionPoint != null)
                 {
-                    activeInsertionPoint.SetHighlightMode(highlight: true);
+                    activeInsertionPoint.SetHighlightMode(true);
                 }
             }
         }
@@ -446,7 +447,7 @@ public class DSView : GoView
                 scaledPosition = GetScaledPosition(evt.Location);
                 // Alt-click picks the nearest insertion point among parent blocks and selects the
                 // position inside that parent instead of the block itself.
-                if (PickObject(doc: true, view: true, scaledPosition, selectableOnly: true) is IDSActivatable iDSActivatable2 && iDSActivatable2.FindClosestInsertionPoint(scaledPosition, onlyParentBlocks: true) is DSInsertionPoint dSInsertionPoint)
+                if (PickObject(doc: true, view: true, scaledPosition, selectableOnly: true) is IDSActivatable iDSActivatable2 && iDSActivatable2.FindClosestInsertionPoint(scaledPosition, true) is DSInsertionPoint dSInsertionPoint)
                 {
                     AddToSelection(dSInsertionPoint.ParentBlock, dSInsertionPoint.ParentBlock.GetInsertionPosition(dSInsertionPoint), clearBefore: true);
                     ActiveInsertionPoint = dSInsertionPoint;
@@ -563,7 +564,7 @@ public class DSView : GoView
                 if (currentModifiers == Keys.Alt)
                 {
                     PointF scaledPosition = GetScaledPosition(e.ViewPoint);
-                    if (RootElement.FindClosestInsertionPoint(scaledPosition, onlyParentBlocks: true) is DSInsertionPoint dSInsertionPoint)
+                    if (RootElement.FindClosestInsertionPoint(scaledPosition, true) is DSInsertionPoint dSInsertionPoint)
                     {
                         AddToSelection(dSInsertionPoint.ParentBlock, dSInsertionPoint.ParentBlock.GetInsertionPosition(dSInsertionPoint), clearBefore: true);
                         ActiveInsertionPoint = dSInsertionPoint;
@@ -590,7 +591,7 @@ public class DSView : GoView
         // Modifier state is cleared on focus loss because the matching key-up goes to another
         // window.
         altKeyWorked = false;
-        activeInsertionPoint?.SetIsParentFocused(isParentFocused: false);
+        activeInsertionPoint?.SetIsParentFocused(false);
         currentModifiers = Keys.None;
         Refresh();
     }
@@ -675,7 +676,7 @@ public class DSView : GoView
         {
             ((DSViewControllerBase)viewController).AddToCurrentContext(viewController.CompactionElement);
         }
-        activeInsertionPoint?.SetIsParentFocused(isParentFocused: true);
+        activeInsertionPoint?.SetIsParentFocused(true);
         Refresh();
     }
 
@@ -751,7 +752,7 @@ public class DSView : GoView
             KeyboardState keyboardState = (KeyboardState)e.KeyState;
             if (ActiveInsertionPoint != null)
             {
-                ActiveInsertionPoint.SetHighlightMode(highlight: false);
+                ActiveInsertionPoint.SetHighlightMode(false);
             }
             int num = ((dragData != null) ? dragData.DataCount : 0);
             // A comment dragged inside the view carries no drag data; its new location is stored
@@ -773,7 +774,7 @@ public class DSView : GoView
                 // and restored in reverse order below.
                 FreezePainting = true;
                 BeginUpdate();
-                viewController.StopUpdatingOverview(value: true);
+                viewController.StopUpdatingOverview(true);
                 if (dragData.DragDropType == DSDragData.DSDragDataTypes.UnicodeText)
                 {
                     DropItem.Drop(dragData, keyboardState, null);
@@ -810,7 +811,7 @@ public class DSView : GoView
                     ActiveInsertionPoint = null;
                     beginDragging = false;
                 }
-                viewController.StopUpdatingOverview(value: false);
+                viewController.StopUpdatingOverview(false);
                 EndUpdate();
                 FreezePainting = false;
                 Refresh();
@@ -821,7 +822,7 @@ public class DSView : GoView
             ((DSViewControllerBase)viewController).SetInternalError(828, $"Exception in View during Drop-Operation {ex.ToString()}");
             // The error path resumes overview and hierarchy updates but does not unfreeze painting
             // or end the view update.
-            viewController.StopUpdatingOverview(value: false);
+            viewController.StopUpdatingOverview(false);
             if (viewController.HierarchyBrowser != null)
             {
                 ((DSViewControllerBase)viewController).HierarchyBrowser.EndUpdate();
@@ -836,7 +837,7 @@ public class DSView : GoView
         dragData = null;
         if (activeInsertionPoint != null)
         {
-            activeInsertionPoint.SetHighlightMode(highlight: false);
+            activeInsertionPoint.SetHighlightMode(false);
         }
         viewController.EndMoving();
     }
@@ -948,7 +949,7 @@ public class DSView : GoView
         if (item != null)
         {
             item.ScrollToVisible();
-            item.CustomSelect(forceSelection: true);
+            item.CustomSelect(true);
         }
     }
 
@@ -983,22 +984,22 @@ public class DSView : GoView
             {
                 case Keys.F12:
                     // Writes an image of the whole sequence to a fixed folder at the given sizes.
-                    viewController.ExportViewImage(RootElement.ProxyElement.BlockID, "c:\\temp\\", 2000f, 2000f, 80f, alwaysTAMPaging: true, out _);
+                    viewController.ExportViewImage(RootElement.ProxyElement.BlockID, "c:\\temp\\", 2000f, 2000f, 80f, true, out _);
                     break;
                 case Keys.Multiply:
                     if (ActualBlock is IDSCollapsible iDSCollapsible7)
                     {
-                        viewController.StopUpdatingOverview(value: true);
+                        viewController.StopUpdatingOverview(true);
                         iDSCollapsible7.ExpandAll();
-                        viewController.StopUpdatingOverview(value: false);
+                        viewController.StopUpdatingOverview(false);
                     }
                     break;
                 case Keys.Divide:
                     if (ActualBlock is IDSCollapsible iDSCollapsible6)
                     {
-                        viewController.StopUpdatingOverview(value: true);
+                        viewController.StopUpdatingOverview(true);
                         iDSCollapsible6.CollapseAll();
-                        viewController.StopUpdatingOverview(value: false);
+                        viewController.StopUpdatingOverview(false);
                     }
                     break;
                 case Keys.Down:
@@ -1006,7 +1007,7 @@ public class DSView : GoView
                         // Keys that are handled here clear the flag so GoDiagram does not also
                         // scroll or move.
                         flag = false;
-                        IDSActivatable next = ActualBlock.GetNext(useActiveInsertionPoints: false);
+                        IDSActivatable next = ActualBlock.GetNext(false);
                         if (next == null)
                         {
                             // At the last block, Down reselects the current block instead of doing
@@ -1022,7 +1023,7 @@ public class DSView : GoView
                 case Keys.Up:
                     {
                         flag = false;
-                        IDSActivatable previous2 = ActualBlock.GetPrevious(useActiveInsertionPoints: false);
+                        IDSActivatable previous2 = ActualBlock.GetPrevious(false);
                         if (previous2 == null)
                         {
                             previous2 = ActualBlock;
@@ -1037,24 +1038,24 @@ public class DSView : GoView
                     flag = false;
                     if (ActualBlock is IDSCollapsible iDSCollapsible2)
                     {
-                        viewController.StopUpdatingOverview(value: true);
+                        viewController.StopUpdatingOverview(true);
                         iDSCollapsible2.Collapse();
-                        viewController.StopUpdatingOverview(value: false);
+                        viewController.StopUpdatingOverview(false);
                     }
                     break;
                 case Keys.Right:
                     flag = false;
                     if (ActualBlock is IDSCollapsible iDSCollapsible)
                     {
-                        viewController.StopUpdatingOverview(value: true);
+                        viewController.StopUpdatingOverview(true);
                         iDSCollapsible.Expand();
-                        viewController.StopUpdatingOverview(value: false);
+                        viewController.StopUpdatingOverview(false);
                     }
                     break;
                 case Keys.Control | Keys.Down:
                     {
                         flag = false;
-                        IDSActivatable next5 = ActualBlock.GetNext(useActiveInsertionPoints: false);
+                        IDSActivatable next5 = ActualBlock.GetNext(false);
                         if (next5 == null)
                         {
                             break;
@@ -1074,7 +1075,7 @@ public class DSView : GoView
                 case Keys.Control | Keys.Up:
                     {
                         flag = false;
-                        IDSActivatable previous = ActualBlock.GetPrevious(useActiveInsertionPoints: false);
+                        IDSActivatable previous = ActualBlock.GetPrevious(false);
                         if (previous != null)
                         {
                             ActualBlock = previous;
@@ -1118,7 +1119,7 @@ public class DSView : GoView
                 case Keys.Shift | Keys.Down:
                     {
                         flag = false;
-                        IDSActivatable next4 = ActualBlock.GetNext(useActiveInsertionPoints: true);
+                        IDSActivatable next4 = ActualBlock.GetNext(true);
                         if (next4 != null)
                         {
                             if (shiftStartedBlock == null)
@@ -1136,7 +1137,7 @@ public class DSView : GoView
                 case Keys.Shift | Keys.Up:
                     {
                         flag = false;
-                        IDSActivatable previous3 = ActualBlock.GetPrevious(useActiveInsertionPoints: true);
+                        IDSActivatable previous3 = ActualBlock.GetPrevious(true);
                         if (previous3 != null)
                         {
                             if (shiftStartedBlock == null)
@@ -1163,7 +1164,7 @@ public class DSView : GoView
                         flag = false;
                         // Home selects the first element after the root block and End selects its
                         // last child.
-                        IDSActivatable next3 = RootElement.GetNext(useActiveInsertionPoints: false);
+                        IDSActivatable next3 = RootElement.GetNext(false);
                         if (next3 != null)
                         {
                             AddToSelection(next3, clearBefore: true);
@@ -1220,7 +1221,7 @@ public class DSView : GoView
             return;
         }
         IDSActivatable previous = null;
-        previous = current.GetPrevious(useActiveInsertionPoints: false);
+        previous = current.GetPrevious(false);
         if (previous != null && previous is DSGraphicBlock)
         {
             DSGraphicBlock dSGraphicBlock = (DSGraphicBlock)previous;

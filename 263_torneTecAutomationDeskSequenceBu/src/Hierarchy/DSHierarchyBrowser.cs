@@ -325,10 +325,10 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Hierarchy
 		{
 			if (m.Msg == WM_MOUSEWHEEL)
 			{
-				Int16 fwKeys = DSView.LOWORD(m.WParam);
-				int zDelta = DSView.HIWORD(m.WParam);
-				int xPos = DSView.LOWORD(m.LParam);
-				int yPos = DSView.HIWORD(m.LParam);
+				Int16 fwKeys = DSView.LOWORD(m.WParam.ToInt64());
+				int zDelta = DSView.HIWORD(m.WParam.ToInt64());
+				int xPos = DSView.LOWORD(m.LParam.ToInt64());
+				int yPos = DSView.HIWORD(m.LParam.ToInt64());
 
 				// If the tooltip consumes the wheel, the message is marked handled and the tree
 				// does not scroll.

@@ -250,7 +250,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Hierarchy
 		/// Adds the provided element (proxy) to the current context.
 		/// </summary>
 		/// <param name="clearBefore">Dissolve the current content if the current context contains any nodes.</param>
-		public void AddToCurrentContext(bool clearBefore)
+		public void AddToCurrentContext(bool clearBefore = true)
 		{
 			DSViewController.Instance.AddToCurrentContext(proxyElement, clearBefore);
         }

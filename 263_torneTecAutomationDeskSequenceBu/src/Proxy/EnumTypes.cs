@@ -120,6 +120,8 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
 		/// tooltip for name and DOB text
 		/// </summary>
 		NameAndDOBs,
+
+		NameAndDOBsAndCDOBs,
 	}
 
 	/// <summary>

@@ -287,11 +287,11 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
             }
         }
 
-        public torneTec.AutomationDesk.SequenceBuilder.Graphic.DSGraphicalRepresentationAttributes GetGraphicalRepresentationAttributes(int elementId)
+        public torneTec.AutomationDesk.SequenceBuilder.Proxy.DSGraphicalRepresentationAttributes GetGraphicalRepresentationAttributes(int elementId)
         {
             try
             {
-                torneTec.AutomationDesk.SequenceBuilder.Graphic.DSGraphicalRepresentationAttributes attributes = new torneTec.AutomationDesk.SequenceBuilder.Graphic.DSGraphicalRepresentationAttributes();
+                torneTec.AutomationDesk.SequenceBuilder.Proxy.DSGraphicalRepresentationAttributes attributes = new torneTec.AutomationDesk.SequenceBuilder.Proxy.DSGraphicalRepresentationAttributes();
                 try
                 {
                     // Only the attribute read runs while holding the GIL; the later calls take no
@@ -564,7 +564,7 @@ namespace torneTec.AutomationDesk.SequenceBuilder.Proxy
         /// Fills fixed placeholder values for an element whose attributes could not be read;
         /// CommentPosition gets two zeros.
         /// </summary>
-        private void CreateErrorBlockAttibutes(int ElementID, ref torneTec.AutomationDesk.SequenceBuilder.Graphic.DSGraphicalRepresentationAttributes typedAttributes)
+        private void CreateErrorBlockAttibutes(int ElementID, ref torneTec.AutomationDesk.SequenceBuilder.Proxy.DSGraphicalRepresentationAttributes typedAttributes)
         {
             typedAttributes.Name = "SequenceBuilder - ErrorBlock";
             typedAttributes.LibraryLink = "NoType";

@@ -6,8 +6,8 @@ using System.Windows.Controls;
 using torneTec.AutomationDesk.DSTooltip;
 using torneTec.AutomationDesk.SequenceBuilder.PythonEditor;
 using torneTec.AutomationDesk.SequenceBuilder.Proxy;
-using torneTec.AutomationDesk.SequenceBuilder.Resources;
 using torneTec.AutomationDesk.SequenceBuilder.View;
+using torneTec.Common.Configuration;
 using torneTec.Common.FrameComponent;
 using torneTec.Common.UndoService;
 namespace torneTec.AutomationDesk.SequenceBuilder.View

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences;
+using torneTec.ModelCompare.IR;
 
 namespace torneTec.ModelCompare.CommonHelpers.Interfaces
 {
@@ -10,17 +11,13 @@ namespace torneTec.ModelCompare.CommonHelpers.Interfaces
         UseRunningInstance,
         StartNewInstance,
         BatchMode,
-    }
 
-    /// <summary>The kinds of difference that get their own colours.</summary>
-    public enum DifferenceColorType
-    {
-        Unchanged,
-        Modified,
-        Added,
-        Deleted,
-        Moved,
-        Conflict,
+        // The names the presentation layer (199) reads.
+        COM,
+        CURRENT_SESSION,
+        NEW_SESSION,
+        PrivateSession,
+        RunningSession,
     }
 
     /// <summary>Colours of one difference kind.</summary>
@@ -36,6 +33,11 @@ namespace torneTec.ModelCompare.CommonHelpers.Interfaces
     /// <summary>Settings of an external diff tool.</summary>
     public interface IExternalDiffOptions
     {
+        string Tool { get; }
+
+        string Executable { get; }
+
+        string Arguments { get; }
     }
 
     /// <summary>Where the model windows are moved to when a system is shown.</summary>
@@ -58,6 +60,18 @@ namespace torneTec.ModelCompare.CommonHelpers.Interfaces
         IEnumerable<IColorInfo> TreeViewColors { get; }
 
         IEnumerable<IColorInfo> PropertyPaneColors { get; }
+
+        SessionWizardMode SessionWizardStartPage { get; set; }
+
+        bool AutoColumnWidth { get; set; }
+
+        bool UseParallelDump { get; }
+
+        bool ShowToolWindow { get; }
+
+        RelocateSystemWindowsPolicy RelocatePolicy { get; }
+
+        MatlabConnStrategy MatlabConnectionStrategy { get; }
     }
 
     /// <summary>The MATLAB side of one model of a comparison.</summary>

@@ -17,6 +17,7 @@ namespace torneTec.ModelCompare.CommonHelpers.Interfaces
     /// <summary>Searches the model trees.</summary>
     public interface ISearchService
     {
+        bool IsMatch(string text, string searchText, bool useRegularExpressions, bool caseInsensitive, bool matchCompletely);
     }
 }
 
@@ -31,16 +32,50 @@ namespace torneTec.ModelCompare.CommonHelpers.Services
     /// <summary>Asks the user through message boxes.</summary>
     public class MessageBoxService
     {
+        private static string Caption => System.Windows.Forms.Application.ProductName;
+
+        public System.Windows.Forms.DialogResult Show(string text) => System.Windows.Forms.MessageBox.Show(text, Caption);
+
+        public System.Windows.Forms.DialogResult Show(string text, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon,
+            System.Windows.Forms.MessageBoxDefaultButton defaultButton = System.Windows.Forms.MessageBoxDefaultButton.Button1) =>
+            System.Windows.Forms.MessageBox.Show(text, Caption, buttons, icon, defaultButton);
+
+        /// <summary>Asks with the given buttons; the button texts name the choices (the standard texts are shown on this platform).</summary>
+        public System.Windows.Forms.DialogResult Show(System.Windows.Forms.IWin32Window owner, string text, System.Windows.Forms.MessageBoxButtons buttons,
+            System.Windows.Forms.MessageBoxIcon icon, System.Windows.Forms.MessageBoxDefaultButton defaultButton, string button1, string button2, string button3) =>
+            System.Windows.Forms.MessageBox.Show(owner, text, Caption, buttons, icon, defaultButton);
+
+        public System.Windows.Forms.DialogResult Show(System.Windows.Forms.IWin32Window owner, string text, System.Windows.Forms.MessageBoxButtons buttons,
+            string button1, string button2, string button3) =>
+            System.Windows.Forms.MessageBox.Show(owner, text, Caption, buttons);
     }
 
     /// <summary>Hands application events to their listeners.</summary>
-    public class EventBroker : IEventBroker
+    public partial class EventBroker : IEventBroker
     {
     }
 
     /// <summary>Searches the model trees.</summary>
     public class SearchService : ISearchService
     {
+        /// <summary>True where <paramref name="text"/> holds <paramref name="searchText"/> (as a regular expression where asked; the whole text where <paramref name="matchCompletely"/>).</summary>
+        public bool IsMatch(string text, string searchText, bool useRegularExpressions, bool caseInsensitive, bool matchCompletely)
+        {
+            if (text == null || string.IsNullOrEmpty(searchText))
+                return false;
+            string pattern = useRegularExpressions ? searchText : System.Text.RegularExpressions.Regex.Escape(searchText);
+            if (matchCompletely)
+                pattern = "^(?:" + pattern + ")$";
+            var options = caseInsensitive ? System.Text.RegularExpressions.RegexOptions.IgnoreCase : System.Text.RegularExpressions.RegexOptions.None;
+            try
+            {
+                return System.Text.RegularExpressions.Regex.IsMatch(text, pattern, options);
+            }
+            catch (System.ArgumentException)
+            {
+                return false;
+            }
+        }
     }
 
     /// <summary>Validates XML files against an XSD given as text.</summary>

@@ -5,7 +5,9 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces
     /// <summary>A dump file of a comparison: its XML file, title and creation time.</summary>
     public interface IDumpFileInfo
     {
-        string XmlFilePath { get; }
+        string XmlFilePath { get; set; }
+
+        string Subsystem { get; }
 
         string Title { get; }
 
@@ -15,6 +17,7 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces
     /// <summary>Options of a model dump.</summary>
     public interface IDumpOptions
     {
+        IDumpFileInfo FileInfo { get; }
     }
 
     /// <summary>The models and tree views of a comparison window.</summary>

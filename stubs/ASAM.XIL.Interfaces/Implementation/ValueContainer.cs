@@ -131,6 +131,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
         public IVectorValue Value { get; }
         public IVectorValue XVector => Timestamps;
         public IVectorValue FcnValues => Value;
+        public long Length => Timestamps.Count;
     }
 
     public class SignalGroupValue : BaseValue, ISignalGroupValue

@@ -119,7 +119,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Error
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Script
 {
-    public interface IScript { }
+    public interface IScript { void DestroyOnTarget(); }
     public interface IScriptParameterInfo { }
 }
 

@@ -67,7 +67,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
     public interface IMapValue : IBaseValue { IVectorValue XVector { get; } IVectorValue YVector { get; } IMatrixValue Value { get; } }
     public interface ICurveValue : IBaseValue { IVectorValue XVector { get; } IVectorValue Value { get; } }
     public interface IXYValue : IBaseValue { IVectorValue XVector { get; } IVectorValue YVector { get; } long Length { get; } }
-    public interface ISignalValue : IBaseValue { IVectorValue Timestamps { get; } IVectorValue Value { get; } IVectorValue XVector { get; } IVectorValue FcnValues { get; } }
+    public interface ISignalValue : IBaseValue { long Length { get; } IVectorValue Timestamps { get; } IVectorValue Value { get; } IVectorValue XVector { get; } IVectorValue FcnValues { get; } }
     public interface ISignalGroupValue : IBaseValue
     {
         IVectorValue Timestamps { get; }

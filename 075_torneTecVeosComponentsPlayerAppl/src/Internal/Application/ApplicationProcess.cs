@@ -613,8 +613,8 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             // and animation flags are not refreshed by this call.
             this.InvokePropertyChanged(nameof(this.SimulationTimeDrift));
             this.InvokePropertyChanged(nameof(this.SimulationTimeOffset));
-            this.InvokePropertyChanged(nameof(this.TcpListenPortNumber));
-            this.InvokePropertyChanged(nameof(this.UdpListenPortNumber));
+            this.InvokePropertyChanged(nameof(this.FmiLayeredStandardXcpSettings.TcpListenPortNumber));
+            this.InvokePropertyChanged(nameof(this.FmiLayeredStandardXcpSettings.UdpListenPortNumber));
             this.InvokePropertyChanged(nameof(this.IsDsDaqServiceEnabled));
             this.InvokePropertyChanged(nameof(this.IsRttServiceEnabled));
             this.InvokePropertyChanged(nameof(this.IsRttExtendedLibrariesEnabled));

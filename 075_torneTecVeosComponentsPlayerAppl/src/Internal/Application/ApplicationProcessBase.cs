@@ -8,8 +8,11 @@ using torneTec.Veos.Components.PlayerApplicationController.Import;
 using torneTec.Veos.Components.PlayerApplicationController.Internal.StateMachine;
 using torneTec.Veos.Libraries.DataModel;
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
-using PlayerApplicationControllerPart = global::torneTec.Veos.Components.PlayerApplicationController.Internal.PlayerApplicationController;
+using PlayerApplicationControllerPart = global::torneTec.Veos.Components.PlayerApplicationController.Internal.PlayerApplicationControllerPart;
 using Math = System.Math;
+using IBusConnector = torneTec.Veos.Libraries.DataModel.IBusConnector;
+using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
+using IApplicationProcess = torneTec.Veos.Libraries.DataModel.IApplicationProcess;
 using PlayerApplicationProperties = global::torneTec.Veos.Components.PlayerApplicationController.Properties.Resources;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
@@ -265,7 +268,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         /// <summary>
         /// Gets the BusConnectors of this IApplicationProcessBase object
         /// </summary>
-        public IEnumerable<IBusConnector> BusConnectors
+        public IEnumerable<PlayerApplicationController.Application.IBusConnector> BusConnectors
         {
             get
             {

@@ -7,6 +7,7 @@ using torneTec.Veos.Libraries.DataModel;
 using BinarySignal = torneTec.Veos.Components.PlayerApplicationController.DataExport.BinarySignal;
 using IInSignal = torneTec.Veos.Libraries.DataModel.IInSignal;
 using torneTec.Veos.Components.PlayerApplicationController.Interfaces;
+using ICommunicationPackage = torneTec.Veos.Components.PlayerApplicationController.Application.ICommunicationPackage;
 
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
@@ -92,7 +93,7 @@ where TSignalDataType : struct, IConvertible
             {
                 // Null both for non-binary data types and when the entity is not an
                 // IBinaryInSignal.
-                return (DataType.Type == Application.DataType.Binary && DataModelEntity is IBinaryInSignal inSignal) ? inSignal.MimeType : null;
+                return (DataType.Type == PlayerApplicationController.Application.DataType.Binary && DataModelEntity is IBinaryInSignal inSignal) ? inSignal.MimeType : null;
             }
         }
 

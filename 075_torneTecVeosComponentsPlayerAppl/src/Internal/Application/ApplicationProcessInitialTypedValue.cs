@@ -4,6 +4,7 @@ using torneTec.Veos.Components.PlayerApplicationController.Internal.StateMachine
 using torneTec.Veos.Libraries.DataModel;
 using Resources = torneTec.Veos.Components.PlayerApplicationController.Properties.Resources;
 using IInSignal = torneTec.Veos.Libraries.DataModel.IInSignal;
+using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

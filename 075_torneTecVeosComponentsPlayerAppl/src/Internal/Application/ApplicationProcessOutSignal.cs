@@ -98,7 +98,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
         {
             get
             {
-                return (DataType.Type == Application.DataType.Binary && DataModelEntity is IBinaryOutSignal outSignal) ? outSignal.MimeType : null;
+                return (DataType.Type == PlayerApplicationController.Application.DataType.Binary && DataModelEntity is IBinaryOutSignal outSignal) ? outSignal.MimeType : null;
             }
         }
 

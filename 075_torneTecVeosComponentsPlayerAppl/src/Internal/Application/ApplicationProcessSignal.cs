@@ -6,6 +6,7 @@ using torneTec.Veos.Components.ModelController.TransactionManagement;
 using torneTec.Veos.Components.Foundation.ExtensionDataDictionaryUtility;
 using torneTec.Veos.Components.PlayerApplicationController.Application;
 using torneTec.Veos.Libraries.DataModel;
+using ICommunicationPackage = torneTec.Veos.Components.PlayerApplicationController.Application.ICommunicationPackage;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

@@ -3,6 +3,7 @@ using torneTec.Common.ProductApis.VeosSimulationAccess;
 using torneTec.Common.ProductApis.VeosSimulationAccess.DataModelView;
 using torneTec.Veos.Components.PlayerApplicationController.Application;
 using torneTec.Veos.Libraries.DataModel;
+using ICommunicationPackage = torneTec.Veos.Components.PlayerApplicationController.Application.ICommunicationPackage;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

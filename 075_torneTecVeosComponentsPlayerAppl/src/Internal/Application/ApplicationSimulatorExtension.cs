@@ -8,6 +8,7 @@ using torneTec.Veos.Components.PlayerApplicationController.Communication;
 using torneTec.Veos.Components.PlayerApplicationController.Import;
 using torneTec.Veos.Libraries.DataModel;
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
+using IBusConnector = torneTec.Veos.Libraries.DataModel.IBusConnector;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

@@ -3,6 +3,7 @@ using torneTec.Veos.Components.ModelController.TransactionManagement;
 using torneTec.Veos.Components.PlayerApplicationController.Application;
 using torneTec.Veos.Components.PlayerApplicationController.Communication;
 using torneTec.Veos.Libraries.DataModel;
+using IBusConnector = torneTec.Veos.Libraries.DataModel.IBusConnector;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

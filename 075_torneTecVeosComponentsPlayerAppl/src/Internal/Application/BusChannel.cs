@@ -9,6 +9,10 @@ using torneTec.Veos.Components.PlayerApplicationController.Interfaces;
 using torneTec.Veos.Components.PlayerApplicationController.Properties;
 using torneTec.Veos.Components.ValidationController.Interfaces;
 using torneTec.Veos.Libraries.DataModel;
+using IBusChannel = torneTec.Veos.Components.PlayerApplicationController.Application.IBusChannel;
+using IBusCluster = torneTec.Veos.Components.PlayerApplicationController.Application.IBusCluster;
+using IBusConnector = torneTec.Veos.Components.PlayerApplicationController.Application.IBusConnector;
+using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

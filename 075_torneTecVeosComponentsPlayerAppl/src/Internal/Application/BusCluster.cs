@@ -10,6 +10,9 @@ using torneTec.Veos.Libraries.DataModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using IBusChannel = torneTec.Veos.Components.PlayerApplicationController.Application.IBusChannel;
+using IBusCluster = torneTec.Veos.Components.PlayerApplicationController.Application.IBusCluster;
+using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

@@ -7,6 +7,9 @@ using torneTec.Veos.Libraries.DataModel;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using IBusChannel = torneTec.Veos.Components.PlayerApplicationController.Application.IBusChannel;
+using IBusConnector = torneTec.Veos.Components.PlayerApplicationController.Application.IBusConnector;
+using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

@@ -15,6 +15,7 @@ using torneTec.Veos.Libraries.DataModel;
 
 using ICommunicationPackage = torneTec.Veos.Libraries.DataModel.ICommunicationPackage;
 using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
+using CommunicationPackageType = torneTec.Veos.Components.PlayerApplicationController.Application.CommunicationPackageType;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

@@ -47,7 +47,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
                             data.EnableOffLoadChecksumTCP,
                             data.EnableOffLoadChecksumUDP,
                             value,
-                            this.EthBusConnectorSettings.EthOperationMode,
+                            (Libraries.DataModel.EthOperationMode)this.EthBusConnectorSettings.EthOperationMode,
                             data.MacAddress);
 
                         this.ChangeBusConnetor(settings, $"{Resources.SettingDefaultBaudRateValue} {value}");
@@ -65,7 +65,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
                         var settings = ((ExecutableApplication)this.ExecutableApplication).modelController.ImmutableFactory.CreateEthStackConnectorSettings(
                             value,
                             ((EthStackBusConnectorSettings)data).DataModelEntity.NetworkInterfaces,
-                            this.EthBusConnectorSettings.EthOperationMode);
+                            (Libraries.DataModel.EthOperationMode)this.EthBusConnectorSettings.EthOperationMode);
 
                         this.ChangeBusConnetor(settings, $"{Resources.SettingDefaultBaudRateValue} {value}");
                     }

@@ -2,6 +2,7 @@ using System;
 
 using torneTec.Veos.Components.PlayerApplicationController.Application;
 using torneTec.Veos.Libraries.DataModel;
+using EthOperationMode = torneTec.Veos.Components.PlayerApplicationController.Application.EthOperationMode;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {
@@ -14,7 +15,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             this.BusConnector = busConnector;
             // The operation mode is copied at construction, so later model changes are not seen
             // here unless this property is set again.
-            this.EthOperationMode = ethBusConnectorSettings.OperationMode;
+            this.EthOperationMode = (EthOperationMode)ethBusConnectorSettings.OperationMode;
         }
 
         /// <summary>

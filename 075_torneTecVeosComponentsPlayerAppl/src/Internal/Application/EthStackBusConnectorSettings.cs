@@ -1,5 +1,6 @@
 using torneTec.Veos.Components.PlayerApplicationController.Application;
 using torneTec.Veos.Libraries.DataModel;
+using EthOperationMode = torneTec.Veos.Components.PlayerApplicationController.Application.EthOperationMode;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application
 {

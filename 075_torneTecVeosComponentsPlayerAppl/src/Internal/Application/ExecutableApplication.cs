@@ -41,6 +41,7 @@ using IConnectionElementList = torneTec.Veos.Components.PlayerApplicationControl
 using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 using BusType = torneTec.Veos.Components.PlayerApplicationController.Application.BusType;
 using AutoConnectOption = torneTec.Veos.Components.PlayerApplicationController.Application.AutoConnectOption;
+using IExecutableApplicationServices = torneTec.Veos.Components.ModelController.Services.VpuServices.IExecutableApplicationServices;
 
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Application

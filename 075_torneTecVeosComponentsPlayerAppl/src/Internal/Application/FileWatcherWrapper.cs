@@ -85,7 +85,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             {
                 // The dialog runs through the state machine so its answer is taken inside a
                 // tracked stateless step.
-                StateMachine.StateMachine.Instance.StateLess.Execute(() =>
+                StateMachine.Instance.StateLess.Execute(() =>
                 {
                     result = VeosMessageForwarder.Default.Submit(new OsaFileExternallyDeletedMessage()).DialogResultCode;
                     return true;
@@ -100,7 +100,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             {
                 // Keeping the project open after an external delete marks it dirty so the
                 // in-memory state is saved again.
-                StateMachine.StateMachine.Instance.Modify.Execute(() =>
+                StateMachine.Instance.Modify.Execute(() =>
                 {
                     if (this.osaFileController?.ExecutableApplication != null)
                     {
@@ -120,7 +120,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
 
             if (!PlayerApplicationControllerPart.PlayerApplicationController.IsBatchModeActive)
             {
-                StateMachine.StateMachine.Instance.StateLess.Execute(() =>
+                StateMachine.Instance.StateLess.Execute(() =>
                 {
                     result = VeosMessageForwarder.Default.Submit(new OsaFileExternallyModifiedMessage()).DialogResultCode;
                     return true;
@@ -135,7 +135,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             {
                 // Keeping the in-memory version after an external change marks it dirty, so a
                 // later save overwrites the file on disk.
-                StateMachine.StateMachine.Instance.Modify.Execute(() =>
+                StateMachine.Instance.Modify.Execute(() =>
                 {
                     if (this.osaFileController?.ExecutableApplication != null)
                     {

@@ -7,7 +7,6 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
     using System.Linq;
     using System.Threading;
     using torneTec.Common.Settings;
-    using torneTec.Veos.Components.DataModel.Settings;
     using torneTec.Veos.Components.ModelController.TransactionManagement;
     using torneTec.Veos.Components.PlayerApplicationController.Application;
     using torneTec.Veos.Components.PlayerApplicationController.Exceptions;
@@ -491,7 +490,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             var result = new Collection<Tuple<string, string, AutoConnectOption>>();
             StateMachine.StateMachine.Instance.StateLess.Execute(() =>
             {
-                foreach (var option in Enum.GetValues(typeof(AutoConnectOption)).Cast<AutoConnectOption>())
+                foreach (var option in Enum.GetValues(typeof(AutoConnectOption)).Cast<AutoConnectOption>().Distinct())
                 {
                     switch (option)
                     {
@@ -570,7 +569,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Applicat
             StateMachine.StateMachine.Instance.StateLess.Execute(
                 () =>
                     {
-                        foreach (var protocolType in Enum.GetValues(typeof(BusType)).Cast<BusType>())
+                        foreach (var protocolType in Enum.GetValues(typeof(BusType)).Cast<BusType>().Distinct())
                         {
                             switch (protocolType)
                             {

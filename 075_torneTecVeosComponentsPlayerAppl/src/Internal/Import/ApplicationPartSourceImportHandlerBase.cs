@@ -4,6 +4,7 @@ using torneTec.Veos.Components.PlayerApplicationController.Internal.Application;
 using torneTec.Veos.Components.SystemBuilder;
 using torneTec.Veos.Libraries.BuilderCore.IO;
 using torneTec.Veos.Libraries.BuilderTypes.IO;
+using CodeFileDescriptor = torneTec.Veos.Libraries.CodeGenerationBase.CodeFileDescriptor;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import;
 
@@ -75,7 +76,7 @@ internal abstract class ApplicationPartSourceImportHandlerBase : SourceImportHan
     {
         // The builder targets the application already open in the OSA file controller, not a new
         // one.
-        var builder = PlayerApplicationControllerPart.SystemBuilder.CreateExecutableApplicationBuilder(OsaFileController.ExecutableApplication.DataModelEntity);
+        var builder = PlayerApplicationControllerPart.SystemBuilder.CreateExecutableApplicationBuilder(((ExecutableApplication)OsaFileController.ExecutableApplication).DataModelEntity);
         builder.Configuration.TargetDirectory = buildDirectory;
         return builder;
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Timers;
+using Timer = System.Timers.Timer;
 using torneTec.Veos.Components.ApplicationCoreServices.Privileges;
 using torneTec.Veos.Components.PlayerApplicationController.Exceptions;
 using torneTec.Veos.Components.PlayerApplicationController.Internal.StateMachine;

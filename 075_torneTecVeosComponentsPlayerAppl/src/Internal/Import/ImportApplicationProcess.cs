@@ -8,6 +8,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
     using torneTec.Veos.Libraries.DataModel;
 
     using IApplicationProcess = torneTec.Veos.Libraries.DataModel.IApplicationProcess;
+    using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 
     public class ImportApplicationProcess : IImportApplicationProcess, ITypedDataObject<IApplicationProcess>
     {

@@ -8,6 +8,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
     using torneTec.Veos.Libraries.DataModel;
 
     using ISimulatorExtension = torneTec.Veos.Libraries.DataModel.ISimulatorExtension;
+    using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 
     public class ImportApplicationSimulatorExtension : IImportApplicationSimulatorExtension, ITypedDataObject<ISimulatorExtension>
     {

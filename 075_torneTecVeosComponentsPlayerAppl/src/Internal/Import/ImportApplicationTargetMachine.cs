@@ -8,6 +8,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
     using torneTec.Veos.Libraries.DataModel;
 
     using ITargetMachine = torneTec.Veos.Libraries.DataModel.ITargetMachine;
+    using IExecutableApplication = torneTec.Veos.Components.PlayerApplicationController.Application.IExecutableApplication;
 
     public class ImportApplicationTargetMachine : IImportApplicationTargetMachine, ITypedDataObject<ITargetMachine>
     {

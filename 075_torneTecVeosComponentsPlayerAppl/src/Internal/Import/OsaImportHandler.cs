@@ -162,7 +162,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
                         List<IBusCluster> busCluster = new List<IBusCluster>();
                         Dictionary<IBusConnector, IBusChannel> busConnections = new Dictionary<IBusConnector, IBusChannel>();
 
-                        this.ImportController.InvokeImportStarted(testCaseImport: false);
+                        this.ImportController.InvokeImportStarted(isSourceImport: false);
 
                         foreach (IImportApplicationProcessBase item in this.applicationProcesses.Where(
                                      ap => ap.Import))
@@ -315,12 +315,12 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
                                 new TransactionExceptionMessage(Resources.ImportingOsaFile, exception.Message));
 
                             this.ImportController.InvokeImportCompleted(
-                                testCaseImport: false, ImportBuildResult.Error, null);
+                                isSourceImport: false, ImportBuildResult.Error, null);
                             return false;
                         }
 
                         this.ImportController.InvokeImportCompleted(
-                            testCaseImport: false, ImportBuildResult.Success, null);
+                            isSourceImport: false, ImportBuildResult.Success, null);
                         ((RecentFiles)this.ImportController.RecentImportFiles).AddRecentFile(this.FilePath);
                         return true;
                     }

@@ -3,7 +3,7 @@ using torneTec.Veos.Components.SystemBuilder;
 using torneTec.Veos.Libraries.BuilderCore.IO;
 using torneTec.Veos.Libraries.BuilderTypes.Import;
 
-using HypervisorConnectionType = torneTec.Veos.Components.PlayerApplicationController.Import.HypervisorConnectionType;
+using HypervisorConnectionType = torneTec.Veos.Components.PlayerApplicationController.Application.HypervisorConnectionType;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
 {
@@ -50,7 +50,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
         protected override void InitializeWithPreLoadResult(IPreloadResult preloadResult)
         {
             // With no known content type, every setting stays unavailable.
-            if (preloadResult?.ContainerInfo?.ContainerContent?.HasValue == true)
+            if (preloadResult?.ContainerInfo?.ContainerContent.HasValue == true)
             {
                 switch (preloadResult.ContainerInfo.ContainerContent.Value)
                 {

@@ -73,10 +73,10 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Import
                 return false;
             }
 
-            var applicationName = sourceImportHandler.PreLoadResult.ContainerInfo.ApplicationProcessName;
+            var applicationName = ((ApplicationPartSourceImportHandlerBase)sourceImportHandler).PreLoadResult.ContainerInfo.ApplicationProcessName;
             // The pool check receives the application's process name along with the port and fills
             // in the error message.
-            return osaFileController.ExecutableApplication.TcpPortPool.CheckTcpPort(port, applicationName, out errorMessage);
+            return ((ExecutableApplication)osaFileController.ExecutableApplication).TcpPortPool.CheckTcpPort(port, applicationName, out errorMessage);
         }
 
         private bool ValidateXcpPorts(string port)

@@ -3,6 +3,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Notifica
 	using torneTec.Veos.Components.PlayerApplicationController.Application;
     using torneTec.Veos.Components.PlayerApplicationController.Internal.Application;
     using torneTec.Veos.Libraries.DataModel;
+    using IApplicationProcess = torneTec.Veos.Libraries.DataModel.IApplicationProcess;
 
     /// <summary>
     /// Class for NotificationPort.

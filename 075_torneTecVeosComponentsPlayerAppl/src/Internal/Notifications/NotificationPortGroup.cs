@@ -3,6 +3,7 @@ using torneTec.Veos.Components.PlayerApplicationController.Internal.Application;
 using torneTec.Veos.Libraries.DataModel;
 using System.Collections.Generic;
 using ApplicationPortGroup = torneTec.Veos.Components.PlayerApplicationController.Internal.Application.ApplicationProcessPortGroup;
+using IApplicationProcess = torneTec.Veos.Libraries.DataModel.IApplicationProcess;
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Notifications
 {

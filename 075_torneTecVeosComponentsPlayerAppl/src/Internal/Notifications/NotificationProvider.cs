@@ -12,6 +12,11 @@ using torneTec.Veos.Components.ModelController.TransactionManagement;
 using torneTec.Veos.Components.PlayerApplicationController.TransactionManagement;
 using torneTec.Veos.Libraries.DataModel;
 using ICommunicationPackage = torneTec.Veos.Libraries.DataModel.ICommunicationPackage;
+using IApplicationProcess = torneTec.Veos.Libraries.DataModel.IApplicationProcess;
+using IBusChannel = torneTec.Veos.Libraries.DataModel.IBusChannel;
+using IBusCluster = torneTec.Veos.Libraries.DataModel.IBusCluster;
+using IBusConnector = torneTec.Veos.Libraries.DataModel.IBusConnector;
+using IExecutableApplication = torneTec.Veos.Libraries.DataModel.IExecutableApplication;
 
 
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Notifications
@@ -176,7 +181,7 @@ namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Notifica
             try
             {
                 StartNotifications();
-                NotificationCollection.Resolve<NotificationExecutableApplication>().Notify(executableApplication, this.notificationHandlers, executableApplication?.DataModelEntity);
+                NotificationCollection.Resolve<NotificationExecutableApplication>().Notify(executableApplication, this.notificationHandlers, executableApplication?.DataModelEntity, executableApplication?.DataModelEntity, ChangeTypesEnum.Add);
                 EndNotifications();
 
                 // The old subscription is dropped first so that commits from the previous

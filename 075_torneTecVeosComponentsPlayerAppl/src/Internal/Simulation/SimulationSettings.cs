@@ -6,7 +6,7 @@ using torneTec.Common.ProductApis.VeosSimulationAccess;
 using torneTec.Common.ProductApis.VeosSimulationAccess.Simulation;
 using torneTec.Veos.Components.PlayerApplicationController.Simulation;
 using torneTec.Veos.Libraries.VeosCore.FileSystem;
-using PlayerApplicationControllerPart = torneTec.Veos.Components.PlayerApplicationController.PlayerApplicationController;
+using PlayerApplicationControllerPart = torneTec.Veos.Components.PlayerApplicationController.Internal.PlayerApplicationControllerPart;
 using PlayerApplicationControllerResource = torneTec.Veos.Components.PlayerApplicationController.Properties.Resources;
 namespace torneTec.Veos.Components.PlayerApplicationController.Internal.Simulation
 {

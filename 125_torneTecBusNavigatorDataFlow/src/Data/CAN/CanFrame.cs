@@ -17,7 +17,9 @@ public enum CanFlags : byte {
     HardwareOverrun = 1 << 3, 
     FlexibleDataRate = 1 << 4,
     BitRateSwitch = 1 << 5,
-    CtrlTxLoopback = 1 << 6
+    CtrlTxLoopback = 1 << 6,
+    Ebp = 1 << 7,
+    FdFormat = FlexibleDataRate, Brs = BitRateSwitch
 }
 
 /// <summary>
@@ -32,5 +34,6 @@ public enum CanFrameType : byte
     Remote = 0x02,
     Error = 0x03,
     Status = 0x04,
-    BusStatistics = 0x05
+    BusStatistics = 0x05,
+    DataOverflow = 0x08
 }

@@ -12,5 +12,6 @@ public enum Direction : byte {
     /// <summary>
     /// Transmitted messages.
     /// </summary>
-    Tx = 1
+    Tx = 1,
+    Outbound = Tx
 }

@@ -7,5 +7,6 @@ public enum MetaFrameType : byte {
     Raw = 0x00,
     Status = 0x01,
     Statistics = 0x02,
-    Error = 0x03
+    Error = 0x03,
+    Normal = Raw, BusStatus = Status, BusError = Error, CANErrorFrame = Error
 }

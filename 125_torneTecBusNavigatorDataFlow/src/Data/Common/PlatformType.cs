@@ -16,6 +16,7 @@ namespace torneTec.BusNavigator.DataFlow.Data.Common
         /// </summary>
         PC_BUS = 0x01,
         TORNETEC_BUS = 0x02,
-        TORNETEC_BUS_MANAGER = 0x04
+        TORNETEC_BUS_MANAGER = 0x04,
+        UNKNOWN = 0x00, CIBUS = 0x08, PCBUS = PC_BUS
     }
 }

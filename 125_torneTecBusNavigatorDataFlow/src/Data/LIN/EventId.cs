@@ -11,5 +11,7 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         HeaderError = 3,
         BusError = 4,
         SystemError = 5,
+        Slave_Not_Ready = 6, TDMA_Slot = 7, FlexFrameSlot = 8, Reserved = 9,
+        Go_to_Sleep = Sleep, Bus_Wake_up = WakeUp,
     }
 }

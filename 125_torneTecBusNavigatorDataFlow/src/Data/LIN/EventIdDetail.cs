@@ -19,5 +19,8 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
 
         ExtraBytesDetected = 20,
         DataLost = 30,
+        SlaveNotReady = 40, TDMA_Slot = 41, FlexFrame_Slot = 42, User_defined = 43, Standardized_diagnostic = 44,
+        Diagnostic_Reserved = 45, Event_Triggered = 46, Sporadic = 47, Reserved = 48,
+        Go_to_Sleep = SleepCommandRecieved, Bus_WakeUp = WakeUpSignalRecieved,
     }
 }

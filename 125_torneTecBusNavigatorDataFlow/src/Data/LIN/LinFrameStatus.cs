@@ -18,5 +18,8 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         /// Marks which checksum model the frame uses rather than an error.
         /// </summary>
         EnhancedChecksumModel = 0x20,
+        InvalidSlaveResponseError = 0x40,
+        InconsistentSyncFieldError = 0x80,
+        NoSlaveResponseError = SlaveNotRespondingError,
     }
 }

@@ -7,6 +7,7 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         /// </summary>
         Frame = 0,
         Event = 1,
+        SlaveResponse = 2,
         Standard = Frame
     }
 }

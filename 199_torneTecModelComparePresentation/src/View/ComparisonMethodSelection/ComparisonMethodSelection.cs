@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using torneTec.ModelCompare.Base.ServiceProvider;
 
 namespace torneTec.ModelCompare.Presentation.View.ComparisonMethodSelection;
+using UserPreferences = torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences;
 
 /// <summary>
 /// A users control for selecting the comparison method.

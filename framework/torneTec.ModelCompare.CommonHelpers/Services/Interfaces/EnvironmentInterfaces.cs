@@ -93,6 +93,8 @@ namespace torneTec.ModelCompare.CommonHelpers.Services.Interfaces
     /// <summary>Reports the progress of long operations (dumps, comparisons).</summary>
     public interface IProgressManager
     {
+        /// <summary>The progress reporters of the running dumps, by model.</summary>
+        System.Collections.Generic.Dictionary<ModelType, Progress.ProgressReporter> DumpReporter { get; }
     }
 
     /// <summary>Watches the connection to MATLAB.</summary>
@@ -120,5 +122,34 @@ namespace torneTec.ModelCompare.CommonHelpers.Services.Interfaces
     /// <summary>Hands application events (session loaded/closed, node merged ...) to their listeners.</summary>
     public interface IEventBroker
     {
+        event EventHandler ComparisonSessionLoaded;
+
+        event EventHandler ComparisonSessionClosed;
+
+        event EventHandler ModelCompareClosed;
+
+        event EventHandler ResizeEnd;
+
+        event EventHandler AutoColumnWidthChanged;
+
+        event EventHandler CommentAdded;
+
+        event EventHandler CommentRemoved;
+
+        event EventHandler NodeMerged;
+
+        event EventHandler SynchronizeHierarchyModeChanged;
+
+        void TriggerComparisonSessionLoaded();
+
+        void TriggerComparisonSessionClosed();
+
+        void TriggerModelCompareClosed();
+
+        void TriggerResizeEndEvent();
+
+        void TriggerAutoColumnWidthChangedEvent();
+
+        void TriggerCommentRemovedEvent();
     }
 }

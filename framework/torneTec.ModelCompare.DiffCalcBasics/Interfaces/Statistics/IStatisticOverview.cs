@@ -6,6 +6,8 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces.Statistics
     /// <summary>A row of the difference statistics.</summary>
     public interface INodeDataRow
     {
+        /// <summary>How many nodes of this row are in conflict.</summary>
+        uint NumberOfConflicted { get; }
     }
 
     /// <summary>A row of the comment statistics.</summary>
@@ -19,6 +21,8 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces.Statistics
         event EventHandler EventNodeStatisticsChanged;
 
         event EventHandler EventCommentsStatisticsChanged;
+
+        IEnumerable<INodeDataRow> Differences { get; }
 
         IEnumerable<ICommentDataRow> Comments { get; set; }
 

@@ -19,6 +19,7 @@ using torneTec.Veos.Libraries.DataModel;
 using torneTec.Veos.Libraries.VeosCore.CoreExtensions;
 using torneTec.Veos.Libraries.VeosCore.Dependencies;
 using torneTec.Veos.Libraries.VeosCore.FileSystem;
+using IApplicationCoreServices = torneTec.Veos.Components.ApplicationCoreServices.IApplicationCoreServices;
 
 namespace torneTec.Veos.Components
 {

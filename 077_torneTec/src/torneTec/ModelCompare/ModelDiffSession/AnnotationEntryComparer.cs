@@ -10,7 +10,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
         public enum SortingField
         {
             AuthorName,
-            Date
+            Date,
+            Author = AuthorName,
+            UserName = AuthorName,
+            AuditDate = Date
         }
 
         private readonly SortingField currentSort;

@@ -14,6 +14,11 @@ namespace torneTec.ModelCompare.ModelDiffSession
         [Description("Merge complete model elements.")]
         FullCopy,
         [Description("Only merge properties but not complete model elements. Not mergeable properties are not copied.")]
-        OnlyMergeableProperties
+        OnlyMergeableProperties,
+
+        // The names the merge settings page (199) reads: its two buttons, and the option it does not offer.
+        DEFAULT = MergeablePropertiesOrFullCopy,
+        FULLCOPY = FullCopy,
+        UNDEFINED = OnlyMergeableProperties,
     }
 }

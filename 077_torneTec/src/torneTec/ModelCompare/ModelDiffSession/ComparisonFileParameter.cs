@@ -7,7 +7,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// <summary>
     /// Stores file parameters which are used to start a comparison.
     /// </summary>
-    public class ComparisonFileParameter : IFileParameters, IMatlabInitializationValues
+    public partial class ComparisonFileParameter : IFileParameters, IMatlabInitializationValues
     {
         /// <summary>
         /// Initialisation values for the reference, comparison and common ancestor (Cam) model:

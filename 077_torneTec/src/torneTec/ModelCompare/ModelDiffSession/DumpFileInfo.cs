@@ -5,7 +5,7 @@ namespace torneTec.ModelCompare.ModelDiffSession;
 /// <summary>
 /// Paths and metadata of one model dump; all members are plain settable values with no checks.
 /// </summary>
-public class DumpFileInfo : DiffCalcBasics.Interfaces.IDumpFileInfo
+public partial class DumpFileInfo : DiffCalcBasics.Interfaces.IDumpFileInfo
 {
     public string Subsystem { get; set; }
 

@@ -53,6 +53,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
             {
                 return this.showStatusbar;
             }
+            set
+            {
+                this.showStatusbar = value;
+            }
         }
 
         [XmlElement("ShowLegend")]
@@ -62,6 +66,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
             {
                 return this.showLegend;
             }
+            set
+            {
+                this.showLegend = value;
+            }
         }
 
         [XmlElement("WindowPosition")]
@@ -70,6 +78,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
             get
             {
                 return this.windowPosition;
+            }
+            set
+            {
+                this.windowPosition = value;
             }
         }
         /// <summary>
@@ -113,6 +125,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
             {
                 return this.windowState;
             }
+            set
+            {
+                this.windowState = value;
+            }
         }
 
         /// <summary>
@@ -149,6 +165,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
             get
             {
                 return this.windowRatio;
+            }
+            set
+            {
+                this.windowRatio = value;
             }
         }
         #endregion

@@ -11,7 +11,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// <summary>
     /// Highlight supervisor for highlighting operations during text merge.
     /// </summary>
-    public class HighlightSupervisor
+    public partial class HighlightSupervisor
     {
         /// <summary>
         /// Tracks the highlight lifecycle, from Undefined through prepared and started to finished.

@@ -3,7 +3,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// <summary>
     /// Struct that hold all necessary informations for a Manual Alignment
     /// </summary>
-    public struct ManualAlignment
+    public partial struct ManualAlignment
     {
         /// <summary>
         /// Getset for the Comparison ID

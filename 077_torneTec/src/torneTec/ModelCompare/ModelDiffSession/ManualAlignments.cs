@@ -7,7 +7,7 @@ namespace torneTec.ModelCompare.ModelDiffSession;
 /// <summary>
 /// This class deserializes the manual alignment section of a diff session (*.dsmcmp file)
 /// </summary>
-public class ManualAlignments
+public partial class ManualAlignments
 {
     /// <summary>
     /// Collection-expression initialiser, so the list is never null even when a session has no

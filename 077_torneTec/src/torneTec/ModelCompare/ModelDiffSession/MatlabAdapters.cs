@@ -61,6 +61,9 @@ namespace torneTec.ModelCompare.ModelDiffSession
 
 		public static MatlabAdapters Instance { get { return lazy.Value; } }
 
+		internal void Set(MatlabAdapter reference, MatlabAdapter comparison, MatlabAdapter commonAncestor, MatlabAdapter referenceBatch, MatlabAdapter comparisonBatch, MatlabAdapter commonAncestorBatch) =>
+			(referenceAdapter, comparisonAdapter, commonAncestorAdapter, referenceBatchAdapter, comparisonBatchAdapter, commonAncestorBatchAdapter) = (reference, comparison, commonAncestor, referenceBatch, comparisonBatch, commonAncestorBatch);
+
 		public MatlabAdapter ReferenceAdapter
 		{
 			get { return referenceAdapter; }

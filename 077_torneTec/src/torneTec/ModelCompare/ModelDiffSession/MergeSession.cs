@@ -35,10 +35,6 @@ namespace torneTec.ModelCompare.ModelDiffSession
 		private string referenceModel;
 		private string comparisonModel;
 		private ComparisonSession comparisonSession;
-		/// <summary>
-		/// Only written through LastError, which has no getter, so callers can set the message but
-		/// not read it back.
-		/// </summary>
 		private string lastError;
 		private bool hasModelVersionChange;
 		private bool hasTargetLinkVersionChange;
@@ -102,8 +98,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
 		/// </summary>
 		public string LastError
 		{
-			// Write-only property: the message is stored for the closing dialog and cannot be read
-			// here.
+			get => lastError;
 			set
 			{
 				lastError = value;

@@ -42,7 +42,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
 
     public partial class AnnotationEntryComparer
     {
-        public AnnotationEntryComparer(SortingField sort, string author)
+        public AnnotationEntryComparer(SortingField sort, string author = null)
         {
             this.currentSort = sort;
             this.currentAuthor = author;

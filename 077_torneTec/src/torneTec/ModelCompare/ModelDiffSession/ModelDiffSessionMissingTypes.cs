@@ -48,7 +48,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.ComfortCopyContainer
     /// <summary>The nodes of the subsystems that a comfort copy takes over.</summary>
     public partial class SubsystemContainer
     {
-        public List<SubsystemContainerItem> Items { get; } = new List<SubsystemContainerItem>();
+        public List<SubsystemContainerItem> ContainerItems { get; } = new List<SubsystemContainerItem>();
     }
 }
 

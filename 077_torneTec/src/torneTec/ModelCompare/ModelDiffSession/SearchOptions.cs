@@ -29,9 +29,11 @@ namespace torneTec.ModelCompare.ModelDiffSession
         {
             get
             {
-                // Read-only: XmlSerializer skips properties without a setter, so this value is
-                // written out but never read back.
                 return this.bothModels;
+            }
+            set
+            {
+                this.bothModels = value;
             }
         }
 
@@ -61,8 +63,11 @@ namespace torneTec.ModelCompare.ModelDiffSession
         {
             get
             {
-                // Same as BothModels: written to XML but not restored when loading.
                 return this.rightModel;
+            }
+            set
+            {
+                this.rightModel = value;
             }
         }
 
@@ -80,8 +85,11 @@ namespace torneTec.ModelCompare.ModelDiffSession
         {
             get
             {
-                // Written but not deserialized, because there is no setter.
                 return this.leftModel;
+            }
+            set
+            {
+                this.leftModel = value;
             }
         }
 

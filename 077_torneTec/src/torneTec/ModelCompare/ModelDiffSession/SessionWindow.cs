@@ -38,5 +38,14 @@ namespace torneTec.ModelCompare.ModelDiffSession
 
         public torneTec.ModelCompare.IR.ModelTreeViewType RefTreeType => this.refTreeType;
         public int ParentWindow { get; set; }
+
+        public SessionWindow(string referencePath, string comparisonPath, string commonAncestorPath, bool subtreeComparison,
+            torneTec.ModelCompare.IR.ModelTreeViewType refTreeType, torneTec.ModelCompare.IR.ModelTreeViewType compTreeType, bool parent, string predefinedAlgorithmProfile)
+        {
+            (this.referencePath, this.comparisonPath, this.commonAncestorPath, this.subtreeComparison) = (referencePath, comparisonPath, commonAncestorPath, subtreeComparison);
+            (this.refTreeType, this.compTreeType, this.parent, this.predefinedAlgorithmProfile) = (refTreeType, compTreeType, parent, predefinedAlgorithmProfile);
+            this.Alignments = new ManualAlignments();
+            this.Annotations = new UserComment();
+        }
     }
 }

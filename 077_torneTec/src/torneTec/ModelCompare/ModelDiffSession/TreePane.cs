@@ -9,6 +9,17 @@ namespace torneTec.ModelCompare.ModelDiffSession
         RightSide,
         Reference,
         Comparison,
-        None
+        None,
+
+        // The names the presentation layer (199) reads.
+        Match1,
+        Left = LeftSide,
+        Right = RightSide,
+        ATreepane = LeftSide,
+        BTreepane = RightSide,
+        LeftReferenceTree = LeftSide,
+        NoTreepane = None,
+        NoLocation = None,
+        Undefined = None,
     }
 }

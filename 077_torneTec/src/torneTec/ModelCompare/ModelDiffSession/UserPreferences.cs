@@ -138,7 +138,7 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     /// reference and/or comparison model should be placed.
     /// </summary>
     [XmlElement("RelocateSystemWindowsPolicy")]
-    public torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences.RelocateSystemWindowsPolicy RelocatePolicy => relocatePolicy;
+    public torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences.RelocateSystemWindowsPolicy RelocatePolicy { get => relocatePolicy; set => relocatePolicy = value; }
 
     /// <summary>
     /// Defines the window position where simulink/stateflow windows opened by left double click on
@@ -160,11 +160,8 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     [XmlElement("ReferenceTreePane")]
     public TreePane ReferenceTreePane { get; set; }
 
-    /// <summary>
-    /// Read-only property, so XmlSerializer writes it but cannot set it back when a file is read.
-    /// </summary>
     [XmlElement("DifferenceColumn")]
-    public TreePane DifferenceColumn => differenceColumn;
+    public TreePane DifferenceColumn { get => differenceColumn; set => differenceColumn = value; }
 
     /// <summary>
     /// Gets the GUI preferences file.
@@ -183,71 +180,64 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     /// Gets user logon name.
     /// </summary>
     [XmlElement("LogOnName")]
-    public string LogOnName => logOnName;
+    public string LogOnName { get => logOnName; set => logOnName = value; }
 
-    /// <summary>
-    /// Get-only like most settings here, so it can change only through the differenceColumn-style
-    /// backing fields.
-    /// </summary>
     [XmlElement("CreateLocalBackups")]
-    public bool CreateLocalBackups => createLocalBackups;
+    public bool CreateLocalBackups { get => createLocalBackups; set => createLocalBackups = value; }
 
     [XmlElement("MergeBackupInterval")]
-    public int MergeBackupInterval => mergeBackupInterval;
+    public int MergeBackupInterval { get => mergeBackupInterval; set => mergeBackupInterval = value; }
 
-    /// <summary>
-    /// Read-only here; the field keeps its default until something in this class assigns it.
-    /// </summary>
     [XmlElement("MaxUndoSteps")]
-    public int MaxUndoSteps => maxUndoSteps;
+    public int MaxUndoSteps { get => maxUndoSteps; set => maxUndoSteps = value; }
 
     [XmlElement("AutoColumnWidth")]
-    public bool AutoColumnWidth => autoColumnWidth;
+    public bool AutoColumnWidth { get => autoColumnWidth; set => autoColumnWidth = value; }
 
     [XmlElement("ShowInspectionColumn")]
-    public bool ShowInspectionColumn => showInspectionColumn;
+    public bool ShowInspectionColumn { get => showInspectionColumn; set => showInspectionColumn = value; }
 
     [XmlElement("ShowTypeColumn")]
-    public bool ShowTypeColumn => showTypeColumn;
+    public bool ShowTypeColumn { get => showTypeColumn; set => showTypeColumn = value; }
 
     [XmlElement("ShowDiffTypeColumn")]
     public bool ShowDiffTypeColumn => showDiffTypeColumn;
 
     [XmlElement("ShowLicenseDialog")]
-    public bool ShowLicenseDialog => showLicenseDialog;
+    public bool ShowLicenseDialog { get => showLicenseDialog; set => showLicenseDialog = value; }
 
     [XmlElement("SplashScreenDisplayDuration")]
     public int SplashScreenDisplayDuration => splashScreenDisplayDuration;
 
     [XmlElement("MatlabInitDelayDuration")]
-    public int MatlabInitDelayDuration => matlabInitDelayDuration;
+    public int MatlabInitDelayDuration { get => matlabInitDelayDuration; set => matlabInitDelayDuration = value; }
 
     /// <summary>
     /// The element name MatlabConnectionStrategy is mapped onto the matlabConnectionSetting field.
     /// </summary>
     [XmlElement("MatlabConnectionStrategy")]
-    public MatlabConnStrategy MatlabConnectionStrategy => matlabConnectionSetting;
+    public MatlabConnStrategy MatlabConnectionStrategy { get => matlabConnectionSetting; set => matlabConnectionSetting = value; }
 
     /// <summary>
     /// Written as ShowToolWindow and backed by isToolWindowVisible.
     /// </summary>
     [XmlElement("ShowToolWindow")]
-    public bool ShowToolWindow => isToolWindowVisible;
+    public bool ShowToolWindow { get => isToolWindowVisible; set => isToolWindowVisible = value; }
 
     [XmlElement("SmartLineHandling")]
     public bool SmartLineHandling { get => smartLineHandling; set => smartLineHandling = value; }
 
     [XmlElement("ConsiderTargetPosition")]
-    public bool ConsiderTargetPosition => considerTargetPosition;
+    public bool ConsiderTargetPosition { get => considerTargetPosition; set => considerTargetPosition = value; }
 
     [XmlElement("ReuseCurrentSystemWindow")]
-    public bool ReuseCurrentSystemWindow => reuseCurrentSystemWindow;
+    public bool ReuseCurrentSystemWindow { get => reuseCurrentSystemWindow; set => reuseCurrentSystemWindow = value; }
 
     [XmlElement("FindOptions")]
-    public SearchOptions FindOptions => findOptions;
+    public SearchOptions FindOptions { get => findOptions; set => findOptions = value; }
 
     [XmlElement("ReportOptions")]
-    public ReportOptions ReportOptions => reportOptions;
+    public ReportOptions ReportOptions { get => reportOptions; set => reportOptions = value; }
 
     /// <summary>
     /// Collection getters return the live list, so callers that add or remove entries change the
@@ -264,14 +254,14 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     public Collection<SchemeInfo> HiliteSchemes => schemeInfos;
 
     [XmlArray("TreeViewColors")]
-    public Collection<ColorInfo> TreeViewColors => treeViewColors;
+    public Collection<ColorInfo> TreeViewColors { get => treeViewColors; set => treeViewColors = value; }
 
     [XmlArray("PropertyPaneColors")]
-    public Collection<ColorInfo> PropertyPaneColors => propertyPaneColors;
+    public Collection<ColorInfo> PropertyPaneColors { get => propertyPaneColors; set => propertyPaneColors = value; }
 
     /// <summary>Gets whether parallel dump should be used.</summary>
     [XmlElement("UseParallelDump")]
-    public bool UseParallelDump => useParallelDump;
+    public bool UseParallelDump { get => useParallelDump; set => useParallelDump = value; }
 
     /// <summary>
     /// Gets a value indicating whether simulink/stateflow editor should use the system Log On information.
@@ -279,7 +269,7 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     /// <value><c>true</c> if system log on information is used for simulink/stateflow editor;
     /// otherwise if own authentication process should be used <c>false</c>.</value>
     [XmlElement("SystemLogOn")]
-    public bool UseSystemLogOn => useSystemLogOn;
+    public bool UseSystemLogOn { get => useSystemLogOn; set => useSystemLogOn = value; }
 
     /// <summary>
     /// Version, Type and CreationDate are attributes on the root element, not child elements.
@@ -312,13 +302,13 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     /// Gets path to a stylesheet to be used for pdf report generation.
     /// </summary>
     [XmlElement("UserPdfStylesheetPath")]
-    public string UserPdfStylesheetPath => userPdfStylesheetPath;
+    public string UserPdfStylesheetPath { get => userPdfStylesheetPath; set => userPdfStylesheetPath = value; }
 
     /// <summary>
     /// Gets path to a stylesheet to be used for html report generation.
     /// </summary>
     [XmlElement("UserHtmlStylesheetPath")]
-    public string UserHtmlStylesheetPath => userHtmlStylesheetPath;
+    public string UserHtmlStylesheetPath { get => userHtmlStylesheetPath; set => userHtmlStylesheetPath = value; }
 
     /// <summary>
     /// Allows to configure path to user fop configuration xml that is used in case for pdf report generation.
@@ -334,16 +324,16 @@ public partial class GuiPreferences : INotifyPropertyChanged, ICloneable, IUserP
     public string ModelExtension => modelExtension;
 
     [XmlElement("KeepBackupModelFiles")]
-    public bool KeepBackupModelFiles => keepBackupModelFiles;
+    public bool KeepBackupModelFiles { get => keepBackupModelFiles; set => keepBackupModelFiles = value; }
 
     /// <summary>
     /// Chosen merge behaviour for comfort copy.
     /// </summary>
     [XmlElement("ComfortCopyMergeBehavior")]
-    public ComfortCopyMergeBehaviorEnum ComfortCopyMergeBehavior => comfortCopyMergeBehavior;
+    public ComfortCopyMergeBehaviorEnum ComfortCopyMergeBehavior { get => comfortCopyMergeBehavior; set => comfortCopyMergeBehavior = value; }
 
     [XmlElement("SessionWizardStartPage")]
-    public torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences.SessionWizardMode SessionWizardStartPage => sessionWizardStartPage;
+    public torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreferences.SessionWizardMode SessionWizardStartPage { get => sessionWizardStartPage; set => sessionWizardStartPage = value; }
 
     /// <summary>
     /// Part of INotifyPropertyChanged; no setter here raises it.
@@ -370,6 +360,19 @@ public class ColorInfo : IColorInfo
     private Color backColor;
 
     private DifferenceColorType type;
+
+    public ColorInfo()
+    {
+    }
+
+    public ColorInfo(Color foreColor, Color backColor, DifferenceColorType type)
+    {
+        this.foreColor = foreColor;
+        this.backColor = backColor;
+        this.type = type;
+        ForeColor = ColorTranslator.ToHtml(foreColor);
+        BackColor = ColorTranslator.ToHtml(backColor);
+    }
 
     /// <summary>
     /// Kept as text in the file, apart from the foreColor field behind ForegroundColor.

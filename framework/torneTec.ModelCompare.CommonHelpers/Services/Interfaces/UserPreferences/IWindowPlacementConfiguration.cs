@@ -15,6 +15,13 @@ namespace torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreference
         LeftHalf,
         RightHalf,
         Maximized,
+
+        // The names the presentation layer (199) reads.
+        LowerSplit,
+        MaximizedFull,
+        UpperSplit,
+        VerticalSplitLeft,
+        VerticalSplitRight,
     }
 
     /// <summary>Placement of one window: monitor, whether the placement is used, and the position.</summary>
@@ -48,13 +55,22 @@ namespace torneTec.ModelCompare.CommonHelpers.Services.Interfaces.UserPreference
         Never,
         Always,
         Ask,
+
+        // The names the presentation layer (199) reads.
+        FirstOpen,
+        DontRelocate = Never,
+        none = Never,
     }
 
-    /// <summary>The page the session wizard opens with.</summary>
+    /// <summary>
+    /// The page the session wizard opens with: the choice of the comparison method, or a new session from MATLAB right away.
+    /// DIRECT and MATLAB are the names the comparison method page stores them under (its box "start with a new session" is MATLAB).
+    /// </summary>
     public enum SessionWizardMode
     {
-        StartPage,
-        TwoWay,
-        ThreeWay,
+        ComparisonMethodSelection,
+        NewSession,
+        DIRECT = ComparisonMethodSelection,
+        MATLAB = NewSession,
     }
 }

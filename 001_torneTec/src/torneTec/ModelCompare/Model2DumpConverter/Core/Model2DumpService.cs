@@ -32,6 +32,21 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core
                 new XmlSerializer(typeof(MwSimulink)).Serialize(stream, dump);
         }
 
+        /// <summary>Writes the dump of <paramref name="modelFilePath"/> to a file of the model's name in the temp folder and gives back its path.</summary>
+        public static string Convert(string modelFilePath, string label)
+        {
+            string dumpPath = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(modelFilePath) + ".dump");
+            Convert(modelFilePath, dumpPath, label);
+            return dumpPath;
+        }
+
+        /// <summary>The model file that the dump <paramref name="dumpPath"/> was written from (null where it names none).</summary>
+        public static string GetModelFile(string dumpPath)
+        {
+            using (var reader = System.Xml.XmlReader.Create(dumpPath))
+                return reader.MoveToContent() == System.Xml.XmlNodeType.Element ? reader.GetAttribute("ModelFilePath") : null;
+        }
+
         private static bool IsZip(string path)
         {
             using (var stream = File.OpenRead(path))

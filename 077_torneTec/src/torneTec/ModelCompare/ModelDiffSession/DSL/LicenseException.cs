@@ -4,7 +4,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.DSL
     /// Message is replaced by ToString, so the error code and text appear wherever Message is
     /// shown.
     /// </summary>
-    public class LicenseException : System.Exception
+    public partial class LicenseException : System.Exception
     {
         private readonly int errorCode;
         private readonly string errorMessage;

@@ -2,7 +2,7 @@ using System.Threading;
 
 namespace torneTec.ModelCompare.ModelDiffSession.DSL
 {
-    public static class LicenseHandler
+    public static partial class LicenseHandler
     {
         /// <summary>
         /// Holds the background licence check and the thread that runs it as static state, so the

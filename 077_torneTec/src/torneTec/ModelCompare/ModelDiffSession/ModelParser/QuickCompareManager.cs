@@ -36,9 +36,9 @@ public class QuickCompareManager
     private readonly ManualResetEvent signalEvent;
     public PreviewNode PreviewNode { get; set; }
 
-    public bool IsVersionFilterEnabled => isVersionFilterEnabled;
+    public bool IsVersionFilterEnabled { get => isVersionFilterEnabled; set => isVersionFilterEnabled = value; }
 
-    public bool IsBasicFilterEnabled => isBasicFilterEnabled;
+    public bool IsBasicFilterEnabled { get => isBasicFilterEnabled; set => isBasicFilterEnabled = value; }
 
     /// <summary>
     /// Get-only auto-property that does not read the ignoredProperties field.

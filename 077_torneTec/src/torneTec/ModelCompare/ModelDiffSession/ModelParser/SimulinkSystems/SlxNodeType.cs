@@ -15,6 +15,18 @@ namespace torneTec.ModelCompare.ModelDiffSession.ModelParser.SimulinkSystems
         STATEFLOW_STATE_TRANSITION_TABLE,
         STATEFLOW_TEST_SEQUENCE,
         REQUIREMENTS_TABLE_BLOCK,
-        UKNOWN_SUBSYSTEM
+        UKNOWN_SUBSYSTEM,
+
+        // The names the presentation layer (199) reads.
+        Off = EMPTY_NODE,
+        Simulink = MODEL,
+        Subsystem = SUBSYSTEM,
+        StateflowChart = STATEFLOW_CHART,
+        MatlabFunction = MATLAB_FUNCTION,
+        Unknown = UKNOWN_SUBSYSTEM,
+        TruthTable = STATEFLOW_TRUTH_TABLE,
+        StateTransitionTable = STATEFLOW_STATE_TRANSITION_TABLE,
+        TestSequence = STATEFLOW_TEST_SEQUENCE,
+        RequirementsTableBlock = REQUIREMENTS_TABLE_BLOCK,
     }
 }

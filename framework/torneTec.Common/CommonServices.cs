@@ -1,0 +1,39 @@
+// Added by issue 89 (216): the service contracts the variable access manager calls.
+namespace torneTec.Common
+{
+    /// <summary>What a connection modification changes.</summary>
+    public enum ConnectionModificationType
+    {
+        Variables,
+        Mapping,
+        TemporaryGridration,
+    }
+
+    /// <summary>Is told when a batch of connection changes starts and ends (the configuration manager).</summary>
+    public interface IConnectionModificationNotifier
+    {
+        void StartConnectionModification(ConnectionModificationType type);
+
+        void EndConnectionModification(ConnectionModificationType type);
+    }
+}
+
+namespace torneTec.Common.WindowServices
+{
+    /// <summary>Gives the window that dialogs are owned by.</summary>
+    public interface IOwnerWindowProvider
+    {
+        System.IntPtr GetDefaultOwnerWindowHandle();
+    }
+}
+
+namespace torneTec.Common.VOCoordinatorServices
+{
+    /// <summary>Groups changes of the variable objects into one configuration step.</summary>
+    public interface IVariableObjectConfigurationScope
+    {
+        void BeginScope();
+
+        void EndScope();
+    }
+}

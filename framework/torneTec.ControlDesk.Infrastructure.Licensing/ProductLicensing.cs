@@ -1,0 +1,17 @@
+// Added by issue 94 (171): the product licence service of ControlDesk's infrastructure.
+namespace torneTec.ControlDesk.Infrastructure.Licensing
+{
+    /// <summary>The licensed products of ControlDesk the components ask for.</summary>
+    public enum Product
+    {
+        EditorAdapter,
+    }
+
+    /// <summary>Allocates product licences from the licence runtime, or only tests whether one is available.</summary>
+    public interface IProductLicensingService
+    {
+        bool AllocateProductLicense(Product product, out string errorText, out Product allocatedProduct);
+
+        bool IsProductLicenseAvailable(Product product);
+    }
+}

@@ -1,0 +1,39 @@
+namespace torneTec.InterfaceDefinitions.PlatformManagement
+{
+    /// <summary>The kind of a platform object as the platform object manager gives it (IPlatformObject.ProvidedPlatformType).</summary>
+    public enum PfmPlatformType
+    {
+        Unknown = 0,
+        Ds1202Processing,
+        Ds1203,
+        Renverio10EES,
+        ScaleXioProcessing,
+        VeosProcessing,
+        XilApi,
+        pfmXILAPIPlatform,
+        ErrorManagement,
+        VehicleNetwork,
+        PlatformTypeVirtual,
+        PlatformTypeSinglecoreNx,
+        PlatformTypeSinglecoreLabsidemodel,
+        PlatformTypeSinglecoreCar,
+        PlatformTypeMulticoreCar,
+        PlatformTypeMulticoreNx,
+        PlatformTypeSinglecoreSlx,
+        TORNETEC,
+        DBC,
+        LIN,
+        ETHERNET,
+        SCALEXIO,
+        SCALEXIOProto,
+        SCALEXIO_CONSOLE,
+        SCALEXIO_RACK,
+        SCALEXIO_RACK_LT7,
+    }
+
+    /// <summary>The platform management as a service: the platforms registered with it, by name.</summary>
+    public interface IPlatformManagementAccess
+    {
+        IPlatformCollection RegisteredPlatforms { get; }
+    }
+}

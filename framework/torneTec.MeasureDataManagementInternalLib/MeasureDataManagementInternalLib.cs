@@ -1,0 +1,17 @@
+// Added by issue 89 (216): the internal measurement data management contracts the variable access manager uses.
+namespace torneTec.MeasureDataManagementInternalLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>The measurement data management service.</summary>
+    [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public partial interface _MeasureDataManagement
+    {
+    }
+
+    /// <summary>The events of a data transmission (prepare, complete).</summary>
+    [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public partial interface IDataTransmission
+    {
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Linq;
+using torneTec.Common.DataTypes;
+using torneTec.Common.ProductInformation;
+using torneTec.Common.Types.Utilities;
+using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
+using torneTec.ControlDesk.MeasureDataManagement.Mf4FileType;
+using Xunit;
+
+public class Mf4FileTypeTests : IDisposable
+{
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "mf4filetype-" + Guid.NewGuid().ToString("N"));
+
+    public Mf4FileTypeTests()
+    {
+        Directory.CreateDirectory(folder);
+        // The frame registers the product version that the files are stamped with.
+        ServiceAccess.RegisterService<IProductVersion>(new ProductVersion());
+    }
+
+    public void Dispose()
+    {
+        ServiceAccess.UnregisterService<IProductVersion>();
+        Directory.Delete(folder, true);
+    }
+
+    private sealed class ProductVersion : IProductVersion
+    {
+        public int Major => 24;
+        public int Minor => 1;
+        public int Maintenance => 0;
+    }
+
+    [Fact]
+    public void SavedMeasurementOfTwoSignals_LoadsBackWithTheSameValues()
+    {
+        double[] time = { 0.0, 0.1, 0.2, 0.3 };
+        double[] speed = { 10.5, 11.0, 11.5, 12.25 };
+        double[] torque = { -3.0, 0.0, 4.5, 7.75 };
+
+        var measurement = new MeasurementFile("recording");
+        MasterAxis raster = measurement.Platforms.GetPlatform("ECU").MasterAxes.GetMasterAxis("Raster10ms", BaseType.Float64, null, false, 0.1, (ulong)time.Length);
+        Signal speedSignal = raster.Signals.CreateScalarSignal("Speed", "Speed", null, null, BaseType.Float64, "Speed", true, false);
+        Signal torqueSignal = raster.Signals.CreateScalarSignal("Torque", "Torque", null, null, BaseType.Float64, "Torque", true, false);
+        raster.EnsureFetchResult().Buffer.Append(time.SelectMany(BitConverter.GetBytes).ToArray());
+        speedSignal.EnsureFetchResult().Buffer.Append(speed.SelectMany(BitConverter.GetBytes).ToArray());
+        torqueSignal.EnsureFetchResult().Buffer.Append(torque.SelectMany(BitConverter.GetBytes).ToArray());
+        string path = Path.Combine(folder, "recording.mf4");
+
+        var fileType = new Mf4FileType();
+        FileTypeResult saved = fileType.Save(new FileTypeSaveOptions { File = measurement, FilePath = path });
+        Assert.True(saved.Success, string.Join("; ", saved.Messages.Select(m => m.ToString())));
+
+        FileTypeResult loaded = fileType.Load(new FileTypeLoadOptions { FilePath = path });
+        Assert.True(loaded.Success, string.Join("; ", loaded.Messages.Select(m => m.ToString())));
+        MeasurementFile file = loaded.File;
+        Assert.True(fileType.LoadData(file).Success);
+        MasterAxis readRaster = file.Platforms.SelectMany(p => p.MasterAxes).Single();
+        Assert.Equal(time, Doubles(readRaster.FetchResult.Bytes.ToArray()));
+        Assert.Equal(speed, Doubles(readRaster.Signals.Single(s => s.Variable.Name == "Speed").FetchResult.Bytes.ToArray()));
+        Assert.Equal(torque, Doubles(readRaster.Signals.Single(s => s.Variable.Name == "Torque").FetchResult.Bytes.ToArray()));
+        file.Dispose();
+    }
+
+    [Fact]
+    public void UnreadableFile_IsReportedAsReadError()
+    {
+        string path = Path.Combine(folder, "broken.mf4");
+        File.WriteAllText(path, "no MDF here");
+
+        FileTypeResult loaded = new Mf4FileType().Load(new FileTypeLoadOptions { FilePath = path });
+
+        Assert.False(loaded.Success);
+        Assert.NotEmpty(loaded.Messages);
+    }
+
+    private static double[] Doubles(byte[] bytes) => Enumerable.Range(0, bytes.Length / 8).Select(i => BitConverter.ToDouble(bytes, i * 8)).ToArray();
+}

@@ -1,0 +1,213 @@
+using System;
+using System.IO;
+using System.Linq;
+using torneTec.Veos.Components;
+using torneTec.Veos.Components.ApplicationCoreServices;
+using torneTec.Veos.Components.Foundation;
+using torneTec.Veos.Components.ModelController;
+using torneTec.Veos.Components.PersistenceManager;
+using torneTec.Veos.Components.PlayerApplicationController.Internal;
+using torneTec.Veos.Components.SimulationTargetManagerUserInterface;
+using torneTec.Veos.Components.SimulatorExtensionImport;
+using torneTec.Veos.Components.SystemBuilder;
+using torneTec.Veos.Components.ValidationController;
+using Xunit;
+
+public sealed class PlayerApplicationControllerTests : IDisposable
+{
+    private readonly string root = Path.Combine(Path.GetTempPath(), "player-" + Guid.NewGuid().ToString("N"));
+    private readonly ComponentHost host = new ComponentHost();
+    private readonly System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+    private readonly ModelControllerService modelController = new ModelControllerService();
+    private readonly PersistenceManagerService persistence = new PersistenceManagerService();
+
+    public PlayerApplicationControllerTests()
+    {
+        var target = Path.Combine(root, "Config", "SimulationTargets", "Gcc");
+        Directory.CreateDirectory(target);
+        File.WriteAllText(Path.Combine(target, "SimulationTarget.xml"), "<SimulationTarget TargetBoard=\"VEOS\" Compiler=\"gcc\" MicroController=\"x64\" Makefile=\"Makefile\" MapFileHeader=\"map.h\"/>");
+        File.WriteAllText(Path.Combine(target, "Makefile"), "all:\n");
+        File.WriteAllText(Path.Combine(target, "map.h"), string.Empty);
+        var coreServices = new ApplicationCoreServicesProvider(new ApplicationEnvironment(root, Path.Combine(root, "user"), Path.Combine(root, "global")));
+        var services = new ComponentHost();
+        services.OfferPort(modelController);
+        services.OfferPort(coreServices);
+        services.LoadComponents(typeof(SimulatorExtensionImportComponent).Assembly);
+        services.LoadComponents(typeof(torneTec.Veos.Components.SimulationTargetManager.SimulationTargetManagerComponent).Assembly);
+        var targets = services.GetPart<ISimulationTargetManager>();
+
+        foreach (var port in new object[] { modelController, coreServices, persistence, new SystemBuilderService(), new ValidationControllerService(),
+            targets, new SimulationTargetManagerUserInterfaceService(targets), services.GetPart<ISimulatorExtensionImport>() })
+        {
+            host.OfferPort(port);
+        }
+        host.Load(new PlayerApplicationControllerComponent());
+    }
+
+    public void Dispose()
+    {
+        host.GetPart<PlayerApplicationControllerPart>().OsaFileController.Close();
+        host.ShutdownAll();
+        System.Globalization.CultureInfo.CurrentCulture = culture;
+        Directory.Delete(root, true);
+    }
+
+    private PlayerApplicationControllerPart Start()
+    {
+        var player = host.GetPart<PlayerApplicationControllerPart>();
+        player.IsBatchModeActive = true;
+        return player;
+    }
+
+    [Fact]
+    public void StartedControllerReportsTheRefusedLicenceAndOffersNoNewApplication()
+    {
+        var player = Start();
+
+        Assert.True(player.IsInitialized);
+        Assert.False(player.ApplicationStateHandler.IsValidState);
+        Assert.False(player.OsaFileController.IsNewAvailable);
+        Assert.True(player.OsaFileController.IsOpenAvailable);
+        Assert.Null(player.OsaFileController.ExecutableApplication);
+    }
+
+    [Fact]
+    public void OpenLoadsTheSavedApplicationAndReportsItsName()
+    {
+        var path = Path.Combine(root, "Demo.osa");
+        var application = persistence.CreateExecutableApplication(Guid.NewGuid(), "Demo");
+        using (var transaction = modelController.ServiceFactory.GetTransaction(application))
+        {
+            var cluster = modelController.EntityFactory.CreateBusCluster();
+            transaction.ServiceProvider.GetExecutableApplicationServices().AddBusCluster(cluster);
+            transaction.ServiceProvider.GetBusClusterServices(cluster).SetName("Body");
+            transaction.Commit();
+        }
+        persistence.SaveArchive(path, application);
+        var player = Start();
+
+        player.OsaFileController.Open(path);
+
+        var opened = player.OsaFileController.ExecutableApplication;
+        Assert.NotNull(opened);
+        Assert.Equal("Demo", opened.Name);
+        Assert.Equal(new[] { "Body" }, opened.BusClusters.Select(c => c.Name));
+    }
+
+    [Fact]
+    public void CloseDropsTheOpenedApplicationWithoutAnError()
+    {
+        var path = Path.Combine(root, "Demo.osa");
+        persistence.SaveArchive(path, persistence.CreateExecutableApplication(Guid.NewGuid(), "Demo"));
+        var player = Start();
+        player.OsaFileController.Open(path);
+        var errors = new System.Collections.Generic.List<string>();
+        Action<torneTec.Veos.Libraries.VeosCore.MessageHandling.ForwardedMessage> collect = m => { if (m.Message.Severity.ToString() == "Error") errors.Add(m.Message.ToString()); };
+        torneTec.Veos.Libraries.VeosCore.MessageHandling.VeosMessageForwarder.Default.MessageForwarded += collect;
+        try
+        {
+            player.OsaFileController.Close();
+        }
+        finally
+        {
+            torneTec.Veos.Libraries.VeosCore.MessageHandling.VeosMessageForwarder.Default.MessageForwarded -= collect;
+        }
+
+        Assert.Null(player.OsaFileController.ExecutableApplication);
+        Assert.Empty(errors);
+    }
+
+    [Fact]
+    public void AutoConnectOptionsAndBusTypesAreOfferedOnceEach()
+    {
+        var files = Start().OsaFileController;
+
+        var options = files.GetAutoConnectOptions().Select(o => o.Item3).ToList();
+        var busTypes = files.GetAvailableBusTypes().Select(b => b.Item3).ToList();
+
+        Assert.Equal(4, options.Count);
+        Assert.Equal(options.Distinct(), options);
+        Assert.Equal(busTypes.Distinct(), busTypes);
+    }
+
+    [Fact]
+    public void ImportOfAnFmuIsPreparedAndStopsAtTheRefusedLicence()
+    {
+        var osa = Path.Combine(root, "Demo.osa");
+        persistence.SaveArchive(osa, persistence.CreateExecutableApplication(Guid.NewGuid(), "Demo"));
+        var fmu = Path.Combine(root, "Plant.fmu");
+        using (var archive = System.IO.Compression.ZipFile.Open(fmu, System.IO.Compression.ZipArchiveMode.Create))
+        {
+            using var writer = new StreamWriter(archive.CreateEntry("modelDescription.xml").Open());
+            writer.Write("<fmiModelDescription fmiVersion=\"2.0\" modelName=\"Plant\"/>");
+        }
+        var player = Start();
+        player.OsaFileController.Open(osa);
+
+        var handler = player.ImportController.CreateImportHandler(fmu);
+
+        Assert.Equal(torneTec.Veos.Components.PlayerApplicationController.Import.ImportFileType.Fmu, player.ImportController.GetImportFileType(fmu));
+        var refusal = Assert.Throws<torneTec.Veos.Components.PlayerApplicationController.Exceptions.PlayerApplicationControllerException>(() => player.ImportController.Execute(handler));
+        Assert.Contains("icense", refusal.Message);
+        Assert.Empty(player.OsaFileController.ExecutableApplication.ApplicationProcesses);
+    }
+}
+
+public sealed class PlayerSimulationTests : IDisposable
+{
+    private readonly string root = Path.Combine(Path.GetTempPath(), "playersim-" + Guid.NewGuid().ToString("N"));
+    private readonly ComponentHost host = new ComponentHost();
+    private readonly System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+    private readonly string home = Environment.GetEnvironmentVariable("HOME");
+
+    public PlayerSimulationTests()
+    {
+        Environment.SetEnvironmentVariable("HOME", root);
+        Directory.CreateDirectory(Path.Combine(root, "Config"));
+        var modelController = new ModelControllerService();
+        var persistence = new PersistenceManagerService();
+        var coreServices = new ApplicationCoreServicesProvider(new ApplicationEnvironment(root, Path.Combine(root, "user"), Path.Combine(root, "global")));
+        var services = new ComponentHost();
+        services.OfferPort(modelController);
+        services.OfferPort(coreServices);
+        services.LoadComponents(typeof(SimulatorExtensionImportComponent).Assembly);
+        services.LoadComponents(typeof(torneTec.Veos.Components.SimulationTargetManager.SimulationTargetManagerComponent).Assembly);
+        var targets = services.GetPart<ISimulationTargetManager>();
+        foreach (var port in new object[] { modelController, coreServices, persistence, new SystemBuilderService(), new ValidationControllerService(),
+            targets, new SimulationTargetManagerUserInterfaceService(targets), services.GetPart<ISimulatorExtensionImport>() })
+        {
+            host.OfferPort(port);
+        }
+        host.Load(new PlayerApplicationControllerComponent());
+        persistence.SaveArchive(Path.Combine(root, "Demo.osa"), persistence.CreateExecutableApplication(Guid.NewGuid(), "Demo"));
+    }
+
+    public void Dispose()
+    {
+        var player = host.GetPart<PlayerApplicationControllerPart>();
+        player.SimulationController.Unload();
+        player.OsaFileController.Close();
+        host.ShutdownAll();
+        System.Globalization.CultureInfo.CurrentCulture = culture;
+        Environment.SetEnvironmentVariable("HOME", home);
+        Directory.Delete(root, true);
+    }
+
+    [Fact]
+    public void OpenedApplicationIsDownloadedAndRunOnTheKernelOfThisMachine()
+    {
+        var player = host.GetPart<PlayerApplicationControllerPart>();
+        player.IsBatchModeActive = true;
+        player.OsaFileController.Open(Path.Combine(root, "Demo.osa"));
+
+        player.SimulationController.Download(System.Net.Dns.GetHostName());
+        player.SimulationController.Start();
+
+        Assert.Contains("Running", player.SimulationController.CurrentSimulatorState);
+        Assert.True(player.SimulationController.IsStopAvailable);
+
+        player.SimulationController.Stop();
+
+        Assert.DoesNotContain("Running", player.SimulationController.CurrentSimulatorState);
+    }
+}
