@@ -62,7 +62,7 @@ namespace torneTec.ModelCompare.CommonHelpers
         ReferenceWithCam,
         Target,
         Unknown,
-        none,
+        none = None,
         CAM = CommonAncestor,
         COMMON_ANCESTOR = CommonAncestor,
         COMPARISON_MODEL = Comparison,

@@ -37,7 +37,7 @@ namespace ControlDeskProductLicensing
         {
             Reply reply = LicenseRuntime.Instance.Answer<Reply>(new LicenseRequest(product, true));
             errorText = reply.Granted ? string.Empty : $"No licence for {product} (error {reply.Error}).";
-            allocatedProduct = product;
+            allocatedProduct = reply.Granted ? product : default;
             return reply.Granted;
         }
 

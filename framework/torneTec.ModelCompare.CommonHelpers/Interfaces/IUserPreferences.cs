@@ -16,8 +16,8 @@ namespace torneTec.ModelCompare.CommonHelpers.Interfaces
         COM,
         CURRENT_SESSION,
         NEW_SESSION,
-        PrivateSession,
-        RunningSession,
+        PrivateSession = StartNewInstance,
+        RunningSession = UseRunningInstance,
     }
 
     /// <summary>Colours of one difference kind.</summary>

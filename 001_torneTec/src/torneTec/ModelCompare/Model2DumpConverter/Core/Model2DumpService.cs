@@ -32,10 +32,12 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core
                 new XmlSerializer(typeof(MwSimulink)).Serialize(stream, dump);
         }
 
-        /// <summary>Writes the dump of <paramref name="modelFilePath"/> to a file of the model's name in the temp folder and gives back its path.</summary>
+        /// <summary>Writes the dump of <paramref name="modelFilePath"/> to a file of the model's name in a folder of its own
+        /// in the temp folder (two models of one name do not overwrite each other's dump) and gives back its path.</summary>
         public static string Convert(string modelFilePath, string label)
         {
-            string dumpPath = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(modelFilePath) + ".dump");
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string dumpPath = Path.Combine(folder, Path.GetFileNameWithoutExtension(modelFilePath) + ".dump");
             Convert(modelFilePath, dumpPath, label);
             return dumpPath;
         }
