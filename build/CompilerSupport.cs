@@ -37,3 +37,49 @@ namespace System.Collections.Generic
         }
     }
 }
+
+// Index and Range of .NET Core 3+, for the C# range syntax on strings ("text[start..end]") (added for issue 95: folder 225).
+namespace System
+{
+    internal readonly struct Index
+    {
+        private readonly int value;
+
+        public Index(int value, bool fromEnd = false)
+        {
+            if (value < 0) throw new ArgumentOutOfRangeException(nameof(value));
+            this.value = fromEnd ? ~value : value;
+        }
+
+        public int Value => value < 0 ? ~value : value;
+        public bool IsFromEnd => value < 0;
+        public static Index Start => new Index(0);
+        public static Index End => new Index(0, true);
+        public static Index FromStart(int value) => new Index(value);
+        public static Index FromEnd(int value) => new Index(value, true);
+        public int GetOffset(int length) => IsFromEnd ? length - Value : Value;
+        public static implicit operator Index(int value) => FromStart(value);
+    }
+
+    internal readonly struct Range
+    {
+        public Range(Index start, Index end)
+        {
+            Start = start;
+            End = end;
+        }
+
+        public Index Start { get; }
+        public Index End { get; }
+        public static Range All => new Range(Index.Start, Index.End);
+        public static Range StartAt(Index start) => new Range(start, Index.End);
+        public static Range EndAt(Index end) => new Range(Index.Start, end);
+
+        public (int Offset, int Length) GetOffsetAndLength(int length)
+        {
+            int start = Start.GetOffset(length), end = End.GetOffset(length);
+            if ((uint)end > (uint)length || (uint)start > (uint)end) throw new ArgumentOutOfRangeException(nameof(length));
+            return (start, end - start);
+        }
+    }
+}

@@ -20,7 +20,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
     /// <summary>
     /// The view class of a ISignalSegment segment.
     /// </summary>
-    public class GraphicSegment : ISegmentSelectable, IComparable<GraphicSegment>
+    public class GraphicSegment : ISegmentSelectable, IComparable<GraphicSegment>, IInteractive
     {
         #region Fields
 

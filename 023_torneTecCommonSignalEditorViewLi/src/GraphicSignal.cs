@@ -20,7 +20,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
     /// <summary>
     ///  Graphical representation of a data object.
     /// </summary>
-    public class GraphicSignal : ISignalSelectable
+    public class GraphicSignal : ISignalSelectable, IInteractive
     {
         private bool isGlobalPropertiesEnabled;
 

@@ -18,7 +18,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
     /// One operand of an operation segment, drawn as a box, a label and an optional curve, each
     /// selectable and editable on its own.
     /// </summary>
-    public class OperationChildSegment : ISegmentSelectable
+    public class OperationChildSegment : ISegmentSelectable, IInteractive
     {
         private GraphicOperationSegment graphicParent;
         private ISignalSegment dataSegment;

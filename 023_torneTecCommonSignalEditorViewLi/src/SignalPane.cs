@@ -472,7 +472,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         internal IInteractive FindInteractive(System.Drawing.Graphics g, System.Drawing.PointF point)
         {
             int index;
-            int scaleFactor = this.CalcScaleFactor();
+            float scaleFactor = this.CalcScaleFactor();
             // A hit on a graph object that is not an interactive container returns null; a miss on
             // every object falls back to the pane's signal.
             if (this.GraphObjList.FindPoint(point, this, g, scaleFactor, out index) == true)

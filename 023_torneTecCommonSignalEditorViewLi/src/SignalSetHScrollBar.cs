@@ -51,7 +51,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     // Delta / 120 is integer division, so a wheel notch of 120 gives a factor of
                     // 0.95 and -120 gives 1.05. Deltas under 120 give 1.0, so no zoom.
                     double delta = 1.0 - e.Delta / 120 * 0.05;
-                    signalSetView.Zoom(delta, horzEnabled: true, vertEnabled: false);
+                    signalSetView.Zoom(delta, zoomH: true, zoomV: false);
                 }
             }
             else

@@ -49,7 +49,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     double delta = 1.0 - e.Delta / 120 * 0.05;
                     // Only the vertical axis zooms, and only when the bar sits directly in a
                     // SignalSetView.
-                    signalSetView.Zoom(delta, horzEnabled: false, vertEnabled: true);
+                    signalSetView.Zoom(delta, zoomH: false, zoomV: true);
                 }
             }
             else

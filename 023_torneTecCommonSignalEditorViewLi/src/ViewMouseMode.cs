@@ -14,6 +14,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         /// Selction mode
         /// </summary>
         Select,
+        Default = Select,
 
         /// <summary>
         /// Zoom mode.

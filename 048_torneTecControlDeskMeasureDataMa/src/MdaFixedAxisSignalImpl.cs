@@ -13,7 +13,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI;
 /// <summary>
 /// Wraps a fixed axis, which has no stream signal; its values come from the axis points themselves.
 /// </summary>
-internal class MdaFixedAxisSignalImpl : MdaSignalImpl
+internal partial class MdaFixedAxisSignalImpl : MdaSignalImpl
 {
   #region MEMBERS
 

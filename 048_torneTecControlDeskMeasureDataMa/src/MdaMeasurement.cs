@@ -602,7 +602,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
 			}
 		}
 
-		void Save()
+		internal void Save()
 		{
 			EnsureConnected();
 			InternalServices.DoDs();

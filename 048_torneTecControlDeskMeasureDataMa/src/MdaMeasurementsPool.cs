@@ -52,11 +52,11 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
             internalServices = new InternalServices();
             var fileTypes = new List<IFileType>
             {
-                new Mf4FileType(),
-                new CsvFileType(),
-                new MatFileType(internalServices.InstallationSetPath),
-                new BinFileType(),
-                new GpxFileType()
+                new Mf4FileType.Mf4FileType(),
+                new CsvFileType.CsvFileType(),
+                new MatFileType.MatFileType(internalServices.InstallationSetPath),
+                new BinFileType.BinFileType(),
+                new GpxFileType.GpxFileType()
             };
             fileTypeManager = new FileTypeManager(fileTypes, new FileTypeManagerFileIo());
             formatOptions = new MdaFormatOptions(internalServices);

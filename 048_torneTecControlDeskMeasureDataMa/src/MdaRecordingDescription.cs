@@ -1,6 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using torneTec.Common.Automation.STAInvoker;
+using torneTec.Common.Automation;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;
 

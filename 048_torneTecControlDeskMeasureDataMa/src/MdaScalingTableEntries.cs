@@ -110,7 +110,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
                 // Attached tables need strictly increasing input values: after an entry with input
                 // 2.0, adding 2.0 or 1.5 throws, while 2.5 is accepted. Unattached entries are not
                 // checked.
-                if (oldCount > 0 && scaling.GetEntryAt(oldCount - 1).inVal >= inVal)
+                if (oldCount > 0 && scaling.GetEntryAt(oldCount - 1).input >= inVal)
                 {
                     throw ApiGuard.InvalidArgument(Messages.IDS_AUT_TABLEENTRIESNOTORDERED(scaling.Name));
                 }
@@ -181,7 +181,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
 
                 // The new input must lie strictly between its neighbours' inputs; with neighbours
                 // 1.0 and 3.0, only values above 1.0 and below 3.0 are accepted.
-                if (index > 0 && scaling.GetEntryAt(index - 1).inVal >= value.inVal || index < count - 1 && scaling.GetEntryAt(index + 1).inVal <= value.inVal)
+                if (index > 0 && scaling.GetEntryAt(index - 1).input >= value.inVal || index < count - 1 && scaling.GetEntryAt(index + 1).input <= value.inVal)
                 {
                     throw ApiGuard.InvalidArgument(Messages.IDS_AUT_TABLEENTRIESNOTORDERED(scaling.Name));
                 }

@@ -117,7 +117,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
                 }
                 // Attached ranges must not overlap the last range; touching ends are allowed, so a
                 // range starting at 5 may follow one ending at 5.
-                if (oldCount > 0 && scaling.GetEntryAt(oldCount - 1).maxVal > minVal)
+                if (oldCount > 0 && scaling.GetEntryAt(oldCount - 1).max > minVal)
                 {
                     throw ApiGuard.InvalidArgument(Messages.IDS_AUT_TABLEENTRIESNOTORDERED(scaling.Name));
                 }
@@ -201,12 +201,12 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
 
                 // Neighbouring ranges may share an end point but not overlap; with neighbours
                 // [0,2] and [4,6], the range [2,4] is accepted and [1,3] is rejected.
-                if (index > 0 && scaling.GetEntryAt(index - 1).maxVal > value.minVal)
+                if (index > 0 && scaling.GetEntryAt(index - 1).max > value.minVal)
                 {
                     throw ApiGuard.InvalidArgument(Messages.IDS_AUT_TABLEENTRIESOVERLAP(scaling.Name));
                 }
 
-                if (index < count - 1 && scaling.GetEntryAt(index + 1).minVal < value.maxVal)
+                if (index < count - 1 && scaling.GetEntryAt(index + 1).min < value.maxVal)
                 {
                     throw ApiGuard.InvalidArgument(Messages.IDS_AUT_TABLEENTRIESOVERLAP(scaling.Name));
                 }

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-using torneTec.Common.Automation.STAInvoker;
+using torneTec.Common.Automation;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;

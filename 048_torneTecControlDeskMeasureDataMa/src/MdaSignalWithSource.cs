@@ -7,7 +7,7 @@ using CmnDSTypes;
 using torneTec.Common;
 using torneTec.Common.Automation;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;
-using MeasurementFileServices;
+using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
 
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
 {
@@ -18,7 +18,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
    [ComVisible(true)]
    [ClassInterface(ClassInterfaceType.None)]
    [ComDefaultInterface(typeof(_SignalWithSource2))]
-   [Guid("C83C6C67-4B20-4227-8741-GALMEREX13823B613")]
+   [Guid("C83C6C67-4B20-4227-8741-00013823B613")]
    public sealed class MdaSignalWithSource : MdaSignal, _SignalWithSource2
    {
       /// <summary>

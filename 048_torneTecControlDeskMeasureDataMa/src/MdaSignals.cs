@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 using torneTec.Common.Automation;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
-using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.MeasurementFile;
+using static torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.MeasurementFile;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Utils;
 using torneTec.Common.DataTypes;
 using InterfaceDefinitions = torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;

@@ -4,7 +4,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
   using System.Linq;
   using System.Runtime.InteropServices;
 
-  using InterfaceDefinitions;
+  using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;
 
   using Interfaces;
 
@@ -232,7 +232,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
       this.EditableScaling.Table.RemoveAt(index);
     }
 
-    (double min, double max, string verbalTableOut) ITableRangeScaling<string>.GetEntryAt(int index)
+    (double min, double max, string output) ITableRangeScaling<string>.GetEntryAt(int index)
     {
       // Reads through the connected accessor without casting, so lookups also work on scaling
       // instances that cannot be edited; an invalid index throws from the underlying table.
@@ -240,11 +240,11 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
       return (entry.In.LowerBound.Float, entry.In.UpperBound.Float, entry.Out);
     }
 
-    void ITableRangeScaling<string>.SetEntryAt(int index, (double min, double max, string @out) value)
+    void ITableRangeScaling<string>.SetEntryAt(int index, (double min, double max, string output) value)
     {
       // Replaces the whole entry rather than changing its bounds in place, so any classification
       // the old range had is reset to the default.
-      this.EditableScaling.Table[index] = new VerbalTableRangeEntry(new Range<NumericVariant>(value.min, value.max, default(RangeClassification)), value.@out);
+      this.EditableScaling.Table[index] = new VerbalTableRangeEntry(new Range<NumericVariant>(value.min, value.max, default(RangeClassification)), value.output);
     }
   }
 }

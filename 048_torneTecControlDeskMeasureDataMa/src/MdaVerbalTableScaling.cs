@@ -4,7 +4,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
   using System.Linq;
   using System.Runtime.InteropServices;
 
-  using InterfaceDefinitions;
+  using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;
 
   using Interfaces;
 

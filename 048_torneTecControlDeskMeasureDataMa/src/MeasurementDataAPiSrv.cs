@@ -25,7 +25,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(_MDFFormatOption3))]
-    [Guid("611D3760-TELRINIA5-47D7-B95F-ABDDAB58ADB6")]
+    [Guid("611D3760-0005-47D7-B95F-ABDDAB58ADB6")]
     public sealed class MdaMDFFormatOption3 : MdaFormatOption, _MDFFormatOption3
     {
         private STAInvoker m_STAInvoker = new STAInvoker();
@@ -127,7 +127,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
                     // Any value outside the three known constants, such as an integer cast from a
                     // script, throws ArgumentException. The stored option is then left unchanged.
                     default:
-                        throw new ArgumentException(Resources.InvalidArgumentMessage);
+                        throw new ArgumentException(Properties.Resources.InvalidArgumentMessage);
                 }
                 this.internalServices.VariableNameStorage = mdfOption;
             }

@@ -54,7 +54,7 @@ internal static class ExtensionMethods
         string? projectToCopy,
         string newProjectName)
     {
-        var returnValue = ProjectManager.CopyProject(
+        var returnValue = ProjectExperimentAutomationAdapter.ProjectManager.CopyProject(
             projectManager,
             projectToCopy,
             newProjectName,
@@ -73,7 +73,7 @@ internal static class ExtensionMethods
         string newProjectName)
     {
         Result.EnsureTrue(
-            ProjectManager.RenameProject(projectManager, projectToRename, newProjectName),
+            ProjectExperimentAutomationAdapter.ProjectManager.RenameProject(projectManager, projectToRename, newProjectName),
             Resources.IDS_CAN_NOT_RENAME_PROJECT);
     }
 
@@ -82,7 +82,7 @@ internal static class ExtensionMethods
         string? projectRoot,
         string projectName)
     {
-        var returnValue = ProjectManager.CreateProject(projectManager, projectRoot, projectName, out var success);
+        var returnValue = ProjectExperimentAutomationAdapter.ProjectManager.CreateProject(projectManager, projectRoot, projectName, out var success);
         Result.EnsureTrue(success && returnValue != null, Resources.IDS_CAN_NOT_CREATE_PROJECT);
         return returnValue;
     }
@@ -92,7 +92,7 @@ internal static class ExtensionMethods
         string? archivePathName,
         string? root)
     {
-        var returnValue = ProjectManager.LoadBackupProject(projectManager, archivePathName, root, out var success);
+        var returnValue = ProjectExperimentAutomationAdapter.ProjectManager.LoadBackupProject(projectManager, archivePathName, root, out var success);
         Result.EnsureTrue(success && returnValue != null, Resources.IDS_CAN_NOT_LOAD_PROJECT);
         return returnValue;
     }
@@ -106,7 +106,7 @@ internal static class ExtensionMethods
         // When loading fails, the active project is checked to tell which step went wrong. With no
         // active project the project itself failed to load; otherwise the project loaded but the
         // experiment did not open.
-        if (ProjectManager.LoadProjectAndExperiment(projectManager, projectName, experimentName, projectRoot))
+        if (ProjectExperimentAutomationAdapter.ProjectManager.LoadProjectAndExperiment(projectManager, projectName, experimentName, projectRoot))
         {
             return;
         }

@@ -77,7 +77,7 @@ namespace torneTec.ControlDesk.Automation.Core
         readonly torneTec.ProjectExperimentInternalLib5.IDSProjectManager6 projectManager;
         readonly IUserSettingsManager userSettingsManager;
         readonly BusNavigatorComponent.IBusNavigatorComponent busNavigator;
-        readonly torneTec.ControlDeskSignalEditorAdapter.Interfaces.IAutomationSignalEditor signalEditor;
+        readonly torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor signalEditor;
         readonly IXILAPIEESPort eesPort;
         readonly List<IAutomationCommand> automationCommands;
         readonly IDSOperatorMode operatorMode;
@@ -136,7 +136,7 @@ namespace torneTec.ControlDesk.Automation.Core
             // registered instance does not implement it.
             projectManager = (torneTec.ProjectExperimentInternalLib5.IDSProjectManager6)FromServiceProvider<torneTec.ProjectExperimentInternalLib5.IDSProjectManager>();
             busNavigator = FromServiceProvider<BusNavigatorComponent.IBusNavigatorComponent>();
-            signalEditor = FromServiceProvider<torneTec.ControlDeskSignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
+            signalEditor = FromServiceProvider<torneTec.ControlDesk.SignalEditorAdapter.Interfaces.IAutomationSignalEditor>();
             eesPort = FromServiceProvider<IXILAPIEESPort>();
             diagnosticsManagement = FromServiceProvider<IDiagnosticsManagementComponent>();
             operatorMode = FromServiceProvider<IDSOperatorMode>();
@@ -415,7 +415,7 @@ namespace torneTec.ControlDesk.Automation.Core
 
         public IXaSignalEditor CreateSignalEditor()
         {
-            return this.ConnectChildEventSource(signalEditor.AutomationSignalEditor, ApplicationChildEventInfoId.SignalEditor);
+            return this.ConnectChildEventSource((IXaSignalEditor)signalEditor.AutomationSignalEditor, ApplicationChildEventInfoId.SignalEditor);
         }
 
         public IXaDiagnosticsManagement CreateDiagnosticsManagement()
@@ -435,7 +435,7 @@ namespace torneTec.ControlDesk.Automation.Core
 
         public IXaXILAPIEESPort CreateEesPort()
         {
-            return eesPort.Automation;
+            return (IXaXILAPIEESPort)eesPort.Automation;
         }
 
         /// <summary>

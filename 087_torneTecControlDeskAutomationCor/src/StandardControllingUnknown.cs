@@ -67,7 +67,7 @@ namespace torneTec.ControlDesk.Automation.Core
 
             // A successful QueryInterface already adds a reference to the returned pointer, which
             // the caller then owns.
-            if (Marshal.QueryInterface(this.innerPtr, in iid, out ppv) == 0 && ppv != IntPtr.Zero)
+            if (Marshal.QueryInterface(this.innerPtr, ref iid, out ppv) == 0 && ppv != IntPtr.Zero)
             {
                 return CustomQueryInterfaceResult.Handled;
             }

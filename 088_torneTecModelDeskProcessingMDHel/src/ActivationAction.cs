@@ -20,6 +20,10 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         /// <summary>
         /// ModelDesk stopped being the active application.
         /// </summary>
-        Deactivated
+        Deactivated,
+        BeforeActivationAdd,
+        AfterActivationAdd,
+        BeforeActivationRemove,
+        AfterActivationRemove
     }
 }

@@ -21,6 +21,14 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         /// uses calculated data
         /// </summary>
         [Description("Calculated")]
-        Calculated
+        Calculated,
+        [Description("Measurement Function")]
+        MeasurementFunction = Calculated,
+        [Description("No Data")]
+        NoData,
+        [Description("Raw Data With Conversion")]
+        RawDataWithConversion = Raw,
+        [Description("Raw Data")]
+        RawData = NoData
     }
 }

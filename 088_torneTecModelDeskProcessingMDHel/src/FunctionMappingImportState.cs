@@ -16,6 +16,9 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         /// <summary>
         /// IMPORT_ERRONEOUS State
         /// </summary>
-        IMPORT_ERRONEOUS
+        IMPORT_ERRONEOUS,
+        PARAMETERS_OK = IMPORT_SUCCEEDED,
+        INVALID_PARAMETER_FOUND = IMPORT_ERRONEOUS,
+        NO_PARAMETER_LIST_FOUND = IMPORT_FAILED
     }
 }

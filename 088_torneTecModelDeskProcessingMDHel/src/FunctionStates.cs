@@ -10,6 +10,9 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         /// </summary>
         NotAssigned = 0,
         AssignedActive,
-        AssignedNotActive
+        AssignedNotActive,
+        Uninitialized = NotAssigned,
+        Active = AssignedActive,
+        Inactive = AssignedNotActive
     }
 }

@@ -10,6 +10,11 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         [Description("Measurement Data Document")]
         MDataDocument,
         [Description("Content Manager")]
-        ContentManager
+        ContentManager,
+        Undefined,
+        None,
+        ModelDesk,
+        MDRaw,
+        TraceViewer
     }
 }

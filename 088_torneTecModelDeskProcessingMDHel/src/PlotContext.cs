@@ -17,6 +17,13 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         [Description("Additional Function")]
         AdditionalFunction  = 0x08,
         [Description("Measurement Function")]
-        MeasurementFunction = 0x10
+        MeasurementFunction = 0x10,
+        [Description("None")]
+        NONE = 0,
+        GuiParameter = Parameter,
+        GuiRecord = ParameterPage,
+        GuiAdditionalFunction = AdditionalFunction,
+        GuiMeasurementFunction = MeasurementFunction,
+        GuiAll = Parameter | ParameterPage | ParameterSet | AdditionalFunction | MeasurementFunction
     };
 }

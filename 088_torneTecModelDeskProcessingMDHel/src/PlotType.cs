@@ -14,6 +14,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         [Description("Measurement")]
         Measurement,
         [Description("Measurement Label")]
-        MeasurementLabel
+        MeasurementLabel,
+        [Description("Time")]
+        TIME
     }
 }

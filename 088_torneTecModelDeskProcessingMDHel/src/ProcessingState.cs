@@ -10,6 +10,7 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         /// <summary> the measurement was processed with warning(s) </summary>
         Warning = 2,
         /// <summary> the measurement was processed with error(s) </summary>
-        Error = 3
+        Error = 3,
+        Successful = Success
     }
 }

@@ -7,6 +7,7 @@ using torneTec.Visualization;
 
 namespace torneTec.Visualization.Instruments.HierarchyArray
 {
+#if HIERARCHYARRAY_BIT_OWN_IBIT // IBit.cs holds the fuller IBit (with its drawing members); this repeat stays out of the build
 	#region ** interface IBit **
 
 	/// <summary>
@@ -23,6 +24,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 		bool ReadOnly { get; set;}
     }
     #endregion
+#endif
 
 	#region ** class Bit **
 

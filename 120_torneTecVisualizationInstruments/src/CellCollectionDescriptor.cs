@@ -1,6 +1,6 @@
 namespace torneTec.Visualization.Instruments.HierarchyArray
 {
-    using Common.Automation.Enums;
+    using torneTec.Common.Automation.Enums;
     using PropertyGrid;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
     using System;
     using System.Windows.Forms;
     using torneTec.Visualization.Common;
-    using torneTec.Visualization.Instruments.PropertyGrid;
 
     #endregion
 

@@ -17,7 +17,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
     /// </summary>
     /// <param name="resourceKey">The resource key.</param>
     /// <param name="sortOrder">The sort order.</param>
-    public HierarchyArrayCategoryAttribute(string resourceKey, int sortOrder)
+    public HierarchyArrayCategoryAttribute(string resourceKey, int sortOrder = 0)
       : base(resourceKey, "torneTec.Visualization.Instruments.HierarchyArray.Properties.Resources", "HierarchyArray", sortOrder)
     {
     }

@@ -9,6 +9,7 @@ using torneTec.Common.Automation;
 using torneTec.Visualization.Automation;
 using torneTec.Visualization.Automation.Internal;
 using torneTec.Visualization.Instruments.Misc;
+using torneTec.Visualization.PropertyGrid;
 
 namespace torneTec.Visualization.Instruments.HierarchyArray;
 

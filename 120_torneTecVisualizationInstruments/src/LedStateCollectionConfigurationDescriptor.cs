@@ -1,7 +1,7 @@
 namespace torneTec.Visualization.Instruments.HierarchyArray
 {
     using System.Collections.Generic;
-    using Common.Types.Renderer;
+    using torneTec.Common.Types.Renderer;
     using PropertyGrid;
 
     /// <summary>

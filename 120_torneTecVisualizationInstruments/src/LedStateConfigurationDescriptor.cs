@@ -2,7 +2,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 {
     using System.Drawing;
     using System.Drawing.Design;
-    using Common.Types.Renderer;
+    using torneTec.Common.Types.Renderer;
     using PropertyGrid;
 
     public sealed class LedStateConfigurationDescriptor : ConfigurationDescriptor

@@ -10,7 +10,6 @@ namespace torneTec.Visualization.Instruments.HierarchyArray {
     using torneTec.Common.Automation.Enums;
     using torneTec.Common.VariableAccessLib;
     using torneTec.Visualization.Common;
-    using torneTec.Visualization.Instruments.PropertyGrid;
     using torneTec.Visualization.PropertyGrid;
     using torneTec.Visualization.ScalePainterClasses;
     using Color = System.Drawing.Color;

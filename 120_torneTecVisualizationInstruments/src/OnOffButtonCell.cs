@@ -4,6 +4,7 @@ using torneTec.Visualization.Automation;
 using torneTec.Visualization.Automation.Internal;
 using torneTec.Visualization.Common;
 using torneTec.Visualization.Instruments.HierarchyArray.Properties;
+using torneTec.Visualization.PropertyGrid;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -840,7 +841,7 @@ public class OnOffButtonCell : ButtonCell, IViHierarchyArrayOnOffButtonCell, IOn
   /// </summary>
   protected override void WriteDownValue()
   {
-    if (this.VisualizationState != torneTec.Visualization.Common.VisualizationState.vsDefaultEditMode)
+    if (this.VisualizationState != torneTec.Visualization.VisualizationState.vsDefaultEditMode)
       return;
     ((VariableManagerBase) this.VariableManager).Value = (object) this.CurrentOnValue;
     // The instrument is notified after the variable is written, so listeners see the new value.
@@ -849,7 +850,7 @@ public class OnOffButtonCell : ButtonCell, IViHierarchyArrayOnOffButtonCell, IOn
 
   protected override void WriteUpValue()
   {
-    if (this.VisualizationState != torneTec.Visualization.Common.VisualizationState.vsDefaultEditMode)
+    if (this.VisualizationState != torneTec.Visualization.VisualizationState.vsDefaultEditMode)
       return;
     ((VariableManagerBase) this.VariableManager).Value = (object) this.CurrentOffValue;
     this.Tab.Instrument.OnValueChanged((IVariableCell) this);

@@ -82,7 +82,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                     STAInvoker.STACallWrapper<int> methodCaller = () => (this as Visualization.Automation.IViHierarchyArrayRadioButtonCollection).Count;
                     return m_STAInvoker.Call(methodCaller);
                 }
-                using (new Common.Automation.AutomationFlag(true))
+                using (new torneTec.Common.Automation.AutomationFlag(true))
                 {
                     if (this.IsValid)
                     {
@@ -103,7 +103,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 STAInvoker.STACallWrapper<Visualization.Automation.IViHierarchyArrayRadioButton> methodCaller = () => (this as Visualization.Automation.IViHierarchyArrayRadioButtonCollection).Add();
                 return m_STAInvoker.Call(methodCaller);
             }
-            using (new Common.Automation.AutomationFlag(true))
+            using (new torneTec.Common.Automation.AutomationFlag(true))
             {
                 if (this.IsValid)
                 {
@@ -128,7 +128,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 m_STAInvoker.Call(methodCaller);
                 return;
             }
-            using (new Common.Automation.AutomationFlag(true))
+            using (new torneTec.Common.Automation.AutomationFlag(true))
             {
                 if (this.IsValid)
                 {
@@ -149,7 +149,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 STAInvoker.STACallWrapper<IEnumerator> methodCaller = () => (this as Visualization.Automation.IViHierarchyArrayRadioButtonCollection).GetEnumerator();
                 return m_STAInvoker.Call(methodCaller);
             }
-            using (new Common.Automation.AutomationFlag(true))
+            using (new torneTec.Common.Automation.AutomationFlag(true))
             {
                 if (this.IsValid)
                 {
@@ -171,7 +171,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 STAInvoker.STACallWrapper<Visualization.Automation.IViHierarchyArrayRadioButton, int> methodCaller = (a) => (this as Visualization.Automation.IViHierarchyArrayRadioButtonCollection).Item(a);
                 return m_STAInvoker.Call(methodCaller, index);
             }
-            using (new Common.Automation.AutomationFlag(true))
+            using (new torneTec.Common.Automation.AutomationFlag(true))
             {
                 if (this.IsValid)
                 {
@@ -195,7 +195,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                 STAInvoker.STACallWrapper<bool, int> methodCaller = (a) => (this as Visualization.Automation.IViHierarchyArrayRadioButtonCollection).Remove(a);
                 return m_STAInvoker.Call(methodCaller, index);
             }
-            using (new Common.Automation.AutomationFlag(true))
+            using (new torneTec.Common.Automation.AutomationFlag(true))
             {
                 if (this.IsValid)
                 {
@@ -269,7 +269,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         /// Gets or sets the style of the radio button controls,
         /// which are displayed in <see cref="RadioButtonCell"/>.
         /// </summary>
-        public Common.Automation.Enums.RadioButtonStyleConstants Style { get; set; }
+        public torneTec.Common.Automation.Enums.RadioButtonStyleConstants Style { get; set; }
 
         /// <summary>
         /// Gets the fixed number of <see cref="RadioButtonHierarchyArray"/>s.
@@ -621,8 +621,8 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             bool result = false;
 
             double delta;
-            if (this.variableManager.DataType == Common.DataTypes.BaseType.Double ||
-                this.variableManager.DataType == Common.DataTypes.BaseType.Single)
+            if (this.variableManager.DataType == torneTec.Common.DataTypes.BaseType.Double ||
+                this.variableManager.DataType == torneTec.Common.DataTypes.BaseType.Single)
             {
                 delta = 5e-16 * Math.Max(compareValue, value);
             }

@@ -270,7 +270,7 @@ namespace torneTec.ModelCompare.Presentation
               StatusErrorMode.OpenSession,
               ApplicationMode.ConsoleGui,
               false);
-          _ = this.OpenSession(filename);
+          this.OpenSession(filename);
         }
       }
     }

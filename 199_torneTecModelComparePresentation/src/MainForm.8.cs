@@ -29,6 +29,7 @@ namespace torneTec.ModelCompare.Presentation
     using torneTec.ModelCompare.Presentation.Services;
 
     using DevExpress.XtraTab;
+    using MessageProvider = torneTec.ModelCompare.CommonHelpers.MessageProvider;
 
     /// <summary>
     /// This is the main window of the application.

@@ -462,7 +462,7 @@ namespace torneTec.ModelCompare.Presentation
             cfs.info = MessageFilterInfo.None;
 
             //WM_COPYDATA is needed because it is used to transmit the session file to other processes
-            bool res = ChangeWindowMessageFilterEx(Handle, WM_COPYDATA, ChangeWindowMessageFilterExAction.Allow, ref cfs);
+            bool res = Environment.OSVersion.Platform != PlatformID.Win32NT || ChangeWindowMessageFilterEx(Handle, WM_COPYDATA, ChangeWindowMessageFilterExAction.Allow, ref cfs);
             // A failure is only logged and never thrown. The form still opens but may not receive
             // sessions from other processes.
             if (res)

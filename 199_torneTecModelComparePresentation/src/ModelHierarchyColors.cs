@@ -208,7 +208,7 @@ namespace torneTec.ModelCompare.Presentation
                 BasicNode node = e.Node.Tag as BasicNode;
                 if (node != null)
                 {
-                    DifferenceColorType colorType = node.DifferenceDataMain.NodeDifference;
+                    DifferenceColorType colorType = BasicNode.ColorTypeOf(node.DifferenceDataMain.NodeDifference);
 
                     // The preview nodes for these two kinds get their correspondence from
                     // ComponentType values rather than the matching DifferenceColorType. The

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 using torneTec.Runtime.Utility;
-using torneTec.Visualization.Instruments.PropertyGrid;
+using torneTec.Visualization.PropertyGrid;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

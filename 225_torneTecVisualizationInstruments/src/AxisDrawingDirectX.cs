@@ -486,7 +486,7 @@ public class AxisDrawingDirectX : DrawingDirectX
                 // Rotation about the rectangle centre: move the centre to the origin, rotate, move
                 // back, then apply the world transform.
                 var tempmatrix = Matrix4x4.CreateTranslation(-rotationCenter.X, -rotationCenter.Y, 0) *
-                                 Matrix4x4.CreateRotationZ(-MathF.PI / 2f) *
+                                 Matrix4x4.CreateRotationZ(-(float)Math.PI / 2f) *
                                  Matrix4x4.CreateTranslation(rotationCenter.X, rotationCenter.Y, 0) *
                                  originalMatrix;
                 DirectXAccess.TextRenderer.Transform(tempmatrix, DirectXAccess.SwapChainInfo.RenderTargetView2D);

@@ -1165,8 +1165,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 return hitResult;
             }
-            // selectionOffset has no default, so hit testing needs it set by a caller or by
-            // deserialization.
+            // A null selectionOffset (the default) means no offsets.
             var selectionRectangle = selectionOffset.GetSelectionRectangle(position);
             if (selectionRectangle.Contains(point))
             {

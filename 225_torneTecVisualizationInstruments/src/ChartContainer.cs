@@ -388,7 +388,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     // A 4-byte nint means a 32-bit process, which uses the 32-bit window-long API.
                     // 64-bit processes use the Ptr variant.
-                    if (nint.Size == 4)
+                    if (IntPtr.Size == 4)
                     {
                         this.originalWindowProcId = Win32.SubclassWindow(Control.Handle, GWLP_WNDPROC, this.windowProcDelegate);
                     }
@@ -2360,7 +2360,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // in the chain; the new previous procedure is stored for chaining.
             if (SupportsTouch && UserInputManager != null)
             {
-                if (nint.Size == 4)
+                if (IntPtr.Size == 4)
                 {
                     Win32.RemoveSubclassWindow(Control.Handle, GWLP_WNDPROC, originalWindowProcId);
 
@@ -2421,7 +2421,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             // the handle and the stored previous procedure.
             if (SupportsTouch && UserInputManager != null)
             {
-                if (nint.Size == 4)
+                if (IntPtr.Size == 4)
                 {
                     Win32.RemoveSubclassWindow(Control.Handle, GWLP_WNDPROC, originalWindowProcId);
                     originalWindowProcId = default;

@@ -270,7 +270,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 // it returns.
                 if (controlTmp.InvokeRequired)
                 {
-                    return controlTmp.Invoke(new Func<Rectangle>(this.GetBounds));
+                    return (Rectangle)controlTmp.Invoke(new Func<Rectangle>(this.GetBounds));
                 }
 
                 Rectangle position;

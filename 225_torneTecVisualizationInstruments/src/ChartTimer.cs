@@ -17,13 +17,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
       private long absoluteTimeOffset;
       #endregion Data
 
-      [DllImport("Kernel32.dll", EntryPoint = "QueryPerformanceCounter")]
       // This function can be called in user mode for granularity.    
-      private static extern bool QueryPerformanceCounter(out long performanceCount);
+      private static bool QueryPerformanceCounter(out long performanceCount) { performanceCount = System.Diagnostics.Stopwatch.GetTimestamp(); return true; }
 
-      [DllImport("Kernel32.dll", EntryPoint = "QueryPerformanceFrequency")]
       // This function can be called in user mode and return the performance counter’s frequency.
-      private static extern bool QueryPerformanceFrequency(out long frequency);
+      private static bool QueryPerformanceFrequency(out long frequency) { frequency = System.Diagnostics.Stopwatch.Frequency; return true; }
 
       /// <summary>
       /// Create a new instance of <see cref="ChartTimer"/>

@@ -12,7 +12,7 @@ using Vortice.Mathematics;
 namespace torneTec.Visualization.Instruments.PlotChart
 {
     [Serializable]
-    public class ContainerElement : BaseElement, IChartContainer, IVisibleRectangle
+    public partial class ContainerElement : BaseElement, IChartContainer, IVisibleRectangle
     {
         private VisualElements visualElements;
         private List<UserInputLayer> additionalUserInputLayers;

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.Visualization.Instruments.PlotChart
 {
-	public static class DXUtils
+	public static partial class DXUtils
 	{
 		public static void ResetClipPlanes(ID3D11Device1 device)
 		{

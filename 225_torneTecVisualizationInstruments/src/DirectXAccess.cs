@@ -27,6 +27,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     using BlendOperation = Vortice.Direct3D11.BlendOperation;
     using BlendDescription = Vortice.Direct3D11.BlendDescription;
 
+#if PLOTCHART_REPEATS // UpdateReason, RenderResult and the two initialization delegates stand in NativeMethods.2.cs too (UpdateReason there in its fuller flags version), which is built.
     /// <summary>
     /// Reason for an update of the chart window.
     /// </summary>
@@ -78,6 +79,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// Time, when the DirectX device initialization has failed.
     /// </summary>
     public delegate void OnDirectXAccessInitializationFailedDelegate(string adapterDescription);
+#endif
 
     ////////////////////////////////////////////////////////////
     /// <summary>
@@ -1758,7 +1760,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     {
                         // The test present runs again after drawing, because the device may have
                         // been lost while drawing.
-                        if (this.TestCooperativeLevel() == Result.Ok)
+                        if (this.TestCooperativeLevel() == SharpGen.Runtime.Result.Ok)
                         {
                             presentExecuted = true;
                             // Sync interval 1 waits for one vertical blank. DoNotWait makes the
@@ -1777,7 +1779,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 {
                     if (this.SwapChainInfo != null)
                     {
-                        if (this.TestCooperativeLevel() == Result.Ok)
+                        if (this.TestCooperativeLevel() == SharpGen.Runtime.Result.Ok)
                         {
                             presentExecuted = true;
                             this.SwapChainInfo.WindowSwapChain.Present(1, PresentFlags.DoNotWait);
@@ -1862,11 +1864,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         /// <returns>Result of a test presentation of the swap chain.</returns>
         ////////////////////////////////////////////////////////////
-        private Result TestCooperativeLevel()
+        private SharpGen.Runtime.Result TestCooperativeLevel()
         {
             // PresentFlags.Test checks whether presenting would succeed without showing anything.
             // A missing swap chain counts as failure.
-            return this.SwapChainInfo.WindowSwapChain?.Present(1, PresentFlags.Test) ?? Result.Fail;
+            return this.SwapChainInfo.WindowSwapChain?.Present(1, PresentFlags.Test) ?? SharpGen.Runtime.Result.Fail;
         }
 
         ////////////////////////////////////////////////////////////

@@ -16,7 +16,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// It finds buffer ranges for visible time windows in cyclic and block-structured buffers.
     /// </summary>
     [TypeConverter(typeof(DoubleArrayAdapterConverter))]
-    public class DoubleArrayAdapter : SourceBufferAdapter
+    public partial class DoubleArrayAdapter : SourceBufferAdapter
     {
         #region Fields
 

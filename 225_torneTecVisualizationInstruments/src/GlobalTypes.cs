@@ -43,6 +43,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         ExternalAction,
         ScrollUp,
         ScrollDown,
+        None, IncrementButtonPressd = IncrementButtonPressed,
     }
 
     public enum NavigationbarElementTypeConstants

@@ -175,7 +175,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             }
             if (this.AxisStyle.DrawAnnotation)
             {
-                if (this.AxisStyle.AnnotationDirection == RotateFlipType.RotateNoneFlipNone)
+                if (this.AxisStyle.AnnotationDirection == AxisAnnoationDirection.Standard)
                 {
                     offsetChartEnd = ((offsetChartEnd + this.AxisStyle.AnnotationOffset) + this.AxisStyle.BufferedAnnotationHeight);
                 }

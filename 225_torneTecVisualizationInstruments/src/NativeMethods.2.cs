@@ -9,6 +9,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
         WindowExists,
         DrawingModeChanged,
+        ChartInitializations = WindowExists, ContainerCreate = WindowExists, Initialize = WindowExists, NewState = WindowExists,
     }
 
     /// <summary>
@@ -72,6 +73,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
         FineTouch = 0x00000001,
         WantPalm = 0x00000002,
+        None = 0,
     }
 
     /// <summary>
@@ -156,6 +158,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
         XY_DataBuffer_DataBuffer = 0,
         XYZ_DataBuffer_AxisValues_FunctionValues = 1,
+        XY_DataBuffer = XY_DataBuffer_DataBuffer,
     }
 
     public enum SignalDrawingObjectType : byte
@@ -172,7 +175,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Direct = 1,
         Staircase = 2,
         Area = 3,
-        Area_Staircase = 4
+        Area_Staircase = 4,
+        WideLines = 5, WideTriangles = 6,
     }
 
     public enum SignalMetaDataType : byte
@@ -271,7 +275,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Left = 0x00000001,
         Top = 0x00000002,
         Right = 0x00000004,
-        Bottom = 0x00000008
+        Bottom = 0x00000008,
+        Inside = None, Undefined = None,
     }
 
     /// <summary>
@@ -295,6 +300,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
  
         System_Animation            = 0x1000,
         System_AdvancedInvalidation = 0x2000,
+        DrawSignalBitmap = 0x4000, DrawSignalBitmap_DrawNewPointsOnly = 0x8000,
      }
 
     public enum LabelFormat
@@ -304,7 +310,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Exponential,
         SIPrefix,
         SIPrefixWord,
-        Hours
+        Hours,
+        Standard = Decimal,
     }
 
     public enum StackedViewMode
@@ -322,7 +329,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
     public enum ScrollContainerSnappedPosition
     {
-        None, Left, Right, Top, Bottom
+        None, Left, Right, Top, Bottom,
+        NotSnapped = None,
     }
 
     public delegate void OnGlobalStateChangedDelegate(GlobalStateEventArgs args);
@@ -357,6 +365,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         MouseDown,
         MouseUp,
         MouseDownHorizontalSwipe,
+        ClickAfterMove,
     }
 
     public enum StretchZoomDirectionHorizontal
@@ -417,7 +426,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
     public enum ZoomMode
     {
-        XY_Chart, X_Axis, Y_Axes
+        XY_Chart, X_Axis, Y_Axes,
+        Normal = XY_Chart, StackedAxes = Y_Axes + 1,
     }
 
     public enum MeasurementState
@@ -449,6 +459,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     public enum ZoomRectangleMode
     {
         ShowTemporary, ShowAlways,
+        ZoomIn,
     }
     
     /// <summary>

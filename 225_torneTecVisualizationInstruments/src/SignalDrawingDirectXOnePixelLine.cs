@@ -899,7 +899,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             if (Signal.ColorInternal.A < 150)
             {
                 var blendFactor = new Color4(Signal.ColorInternal.A / 255.0f);
-                DirectXAccess.SetBlendState(blendDescription, in blendFactor, "DrawPoints");
+                DirectXAccess.SetBlendState(blendDescription, blendFactor, "DrawPoints");
                 blendingSet = true;
             }
 

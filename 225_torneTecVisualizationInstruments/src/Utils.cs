@@ -15,17 +15,17 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// <summary>
         /// Constant value for 2*PI
         /// </summary>
-        public const float PI_2f = 2f * float.Pi;
+        public const float PI_2f = 2f * (float)Math.PI;
 
         /// <summary>
         /// Constant value for PI
         /// </summary>
-        public const float PIf = float.Pi;
+        public const float PIf = (float)Math.PI;
 
         /// <summary>
         /// Constant value for PI/2
         /// </summary>
-        public const float PI_0_5f = (float.Pi / 2f);
+        public const float PI_0_5f = ((float)Math.PI / 2f);
 
 
         /// <summary>

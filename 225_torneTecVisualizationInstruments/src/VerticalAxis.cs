@@ -360,7 +360,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
             {
                 // Horizontal annotation text is rotated across the axis, so its height rather than
                 // its width takes up horizontal space.
-                if (AxisStyle.AnnotationDirection == AnnotationDirection.LeftToRight_Horizontal)
+                if (AxisStyle.AnnotationDirection == AxisAnnoationDirection.Standard)
                 {
                     width += AxisStyle.AnnotationOffset + AxisStyle.BufferedAnnotationHeight;
                 }

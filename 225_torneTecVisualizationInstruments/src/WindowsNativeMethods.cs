@@ -69,8 +69,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// This is GetSystemMetrics under a different name. The index chooses which metric is
         /// returned.
         /// </summary>
-        [DllImport("user32.dll", EntryPoint = "GetSystemMetrics")]
-        public static extern int GetDigitizerCapabilities(DigitizerIndex index);
+        // Mono has no user32 GetSystemMetrics; its X11 windows get no WM_TOUCH, so no digitizer capability is reported.
+        public static int GetDigitizerCapabilities(DigitizerIndex index) => 0;
         
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         public static extern IntPtr GetMessageExtraInfo();

@@ -1,6 +1,6 @@
 using torneTec.CmnDSMLConClientDotNet;
 using torneTec.Common.MessageHandler;
-using torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper;
+using torneTec.Common.MessageHandler.MessageWrapper;
 using torneTec.ModelDesk.CommonUtils;
 using torneTec.ModelDesk.ProcessingMD.Helper;
 using torneTec.ModelDesk.ProcessingMD.Messages;

@@ -22,7 +22,7 @@ namespace CmnSignalEditorXILAPIAdapter
             return -1;
         }
 
-        public static bool Try(Action call)
+        public static bool Try(System.Action call)
         {
             try
             {
@@ -37,7 +37,7 @@ namespace CmnSignalEditorXILAPIAdapter
     }
 
     /// <summary>Access to a segment signal: its segments, copies and the signals it refers to.</summary>
-    public static class DSSegmentSignalDescription
+    public static partial class DSSegmentSignalDescription
     {
         public static int IndexOf(ISegmentSignalDescription signal, ISignalSegment segment) => ListAccess.IndexOf(signal, segment);
 
@@ -124,7 +124,7 @@ namespace CmnSignalEditorXILAPIAdapter
     }
 
     /// <summary>Access to an operation signal.</summary>
-    public static class DSOperationSignalDescription
+    public static partial class DSOperationSignalDescription
     {
         public static bool CallIsSignalReferenced(IOperationSignalDescription signal, ISignalDescription target, bool deep) =>
             DSSegmentSignalDescription.IsReferenced(signal, target, deep, new HashSet<ISignalDescription>());
@@ -179,12 +179,12 @@ namespace CmnSignalEditorXILAPIAdapter
     }
 
     /// <summary>Access to a signal of any kind.</summary>
-    public static class DSSignalDescription
+    public static partial class DSSignalDescription
     {
         /// <summary>The set the signal stands in; null if it is in none.</summary>
         public static ISignalDescriptionSet GetParent(this ISignalDescription signal) => Parents.Get(signal) as ISignalDescriptionSet;
 
-        public static string GetName(ISignalDescription signal) => signal.Name;
+        public static string GetName(this ISignalDescription signal) => signal.Name;
 
         public static void SetName(ISignalDescription signal, string name) => signal.Name = name;
 

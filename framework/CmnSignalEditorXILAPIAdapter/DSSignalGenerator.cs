@@ -1,6 +1,7 @@
 // Added by issue 94: the editor's properties of signal description sets and signal generators that the XIL objects do not
 // carry (name, file, export resolution, target platform, variable description, device connection, BCG file), kept beside
-// the objects, and a generator's symbol-to-variable assignments and its runs on the target.
+// the objects, and a generator's symbol-to-variable assignments and its runs on the target; reloading both from their
+// files, the names to be assigned, and the generation of a generator's samples.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
@@ -34,6 +35,54 @@ namespace CmnSignalEditorXILAPIAdapter
 
         /// <summary>The generator that holds the set (recorded when the generator is loaded or made), null for a set of its own.</summary>
         public static ISignalGenerator GetParent(ISignalDescriptionSet set) => Parents.Get(set) as ISignalGenerator;
+
+        /// <summary>Reads the set again from its file; its signals are replaced by those of the file.</summary>
+        public static void CallLoad(ISignalDescriptionSet set) =>
+            SignalFile.ReadSet(System.Xml.Linq.XDocument.Load(GetFileName(set)).Root, set, new List<string>());
+
+        /// <summary>Records again the set as the parent of its signals and each signal as the parent of its segments.</summary>
+        public static void Refresh(ISignalDescriptionSet set)
+        {
+            foreach (ISignalDescription signal in set)
+            {
+                Parents.Set(signal, set);
+                if (signal is ISegmentSignalDescription segmentSignal)
+                {
+                    foreach (ISignalSegment segment in segmentSignal) Parents.Attach(segment, segmentSignal);
+                }
+            }
+        }
+
+        /// <summary>The names that the segments' symbols give to be assigned to variables, each once, in the order they stand.</summary>
+        public static List<string> GetAllLinkableSymbols(ISignalDescriptionSet set)
+        {
+            var names = new List<string>();
+            foreach (ISegmentSignalDescription signal in System.Linq.Enumerable.OfType<ISegmentSignalDescription>(set))
+            {
+                foreach (ISignalSegment segment in signal) AddLinkableSymbols(segment, names);
+            }
+            return names;
+        }
+
+        private static void AddLinkableSymbols(ISignalSegment segment, List<string> names)
+        {
+            foreach (var property in segment.GetType().GetProperties())
+            {
+                switch (property.GetIndexParameters().Length == 0 ? property.GetValue(segment, null) : null)
+                {
+                    case ASAM.XIL.Interfaces.Testbench.Common.Symbol.IStringSymbol symbol when !string.IsNullOrEmpty(symbol.Value) && !names.Contains(symbol.Value):
+                        names.Add(symbol.Value);
+                        break;
+                    case ISignalSegment inner:
+                        AddLinkableSymbols(inner, names);
+                        break;
+                }
+            }
+            if (segment is ILoopSegment loop)
+            {
+                foreach (ISignalSegment inner in loop) AddLinkableSymbols(inner, names);
+            }
+        }
 
         /// <summary>Adds every signal of the source set into the set; false where one cannot be added.</summary>
         public static bool CallAdd(ISignalDescriptionSet set, ISignalDescriptionSet source)
@@ -94,6 +143,14 @@ namespace CmnSignalEditorXILAPIAdapter
         /// <summary>A paused generator goes on by a start.</summary>
         public static void CallContinue(ISignalGenerator generator) => Run(generator, generator.Start);
 
+        /// <summary>Reads the generator again from its file: platform, assignments and signals.</summary>
+        public static void CallLoad(ISignalGenerator generator) =>
+            SignalFile.ReadGenerator(System.Xml.Linq.XDocument.Load(GetFileName(generator)).Root, generator, new List<string>());
+
+        /// <summary>Generates the samples of all signals at the set's export resolution (errors of the XIL objects pass on).</summary>
+        public static ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.ISignalGroupValue Generate(ISignalGenerator generator) =>
+            generator.SignalDescriptionSet.CreateSignalGroupValue(DSSignalDescriptionSet.GetExportResolution(generator.SignalDescriptionSet));
+
         /// <summary>The message of the error that ended the generator's last run call on the target; empty after a call that succeeded.</summary>
         public static string GetLastExecutionError(ISignalGenerator generator) => EditorProperties.Get(generator, nameof(GetLastExecutionError), string.Empty);
 
@@ -103,6 +160,7 @@ namespace CmnSignalEditorXILAPIAdapter
             try
             {
                 call();
+                DataController.Instance.RaisePropertyChanged(generator, Resources.NonLocalizable.CommonResources.SignalGeneratorState, generator.State);
             }
             catch (System.Exception exception)
             {

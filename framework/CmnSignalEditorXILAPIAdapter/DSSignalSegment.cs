@@ -58,7 +58,7 @@ namespace CmnSignalEditorXILAPIAdapter
     }
 
     /// <summary>Access to one signal segment of any kind.</summary>
-    public static class DSSignalSegment
+    public static partial class DSSignalSegment
     {
         /// <summary>The container of the segment: its segment signal, loop segment or operation segment; null if not recorded.</summary>
         public static object GetParentContainer(ISignalSegment segment) => Parents.Get(segment);

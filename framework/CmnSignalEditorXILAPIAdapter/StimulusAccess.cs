@@ -14,8 +14,8 @@ namespace CmnSignalEditorXILAPIAdapter
         void CheckInstallation();
         ISignalDescriptionSet CreateSignalDescriptionSet();
         ISignalGenerator CreateSignalGenerator();
-        ISignalDescriptionSet LoadSignalSetFromFile(string fileName, out List<string> failures);
-        ISignalGenerator LoadSignalGeneratorFromFile(string fileName, out List<string> failures);
+        ISignalDescriptionSet LoadSignalSetFromFile(string fileName, out IList<string> failures);
+        ISignalGenerator LoadSignalGeneratorFromFile(string fileName, out IList<string> failures);
         void SaveSignalDescriptionSet(ISignalDescriptionSet signalSet, string fileName, out List<string> failures, object options = null);
         void SaveSignalGenerator(ISignalGenerator signalGenerator, string fileName, out List<string> failures, object options = null);
         void OpenSignalSet(ISignalDescriptionSet signalSet, bool isVisible);

@@ -24,6 +24,9 @@ namespace MDLDParameterizationInternalLib
         int Day { get; set; }
         int Hour { get; set; }
         int Minute { get; set; }
+
+        /// <summary>The function never ran (issue 100: 246).</summary>
+        bool Never { get; set; }
     }
 
     /// <summary>How a parameter is computed: its function file, settings file, priority and last run.</summary>
@@ -33,7 +36,7 @@ namespace MDLDParameterizationInternalLib
         string Setting { get; set; }
         int Priority { get; set; }
         int Status { get; set; }
-        PITime LastFunctionRun { get; }
+        PITime LastFunctionRun { get; set; }
     }
 
     /// <summary>The values of one axis or vector of a parameter.</summary>
@@ -60,14 +63,102 @@ namespace MDLDParameterizationInternalLib
     public interface BSTRCollection : IEnumerable
     {
         int Count { get; }
+
+        // Added by issue 100 (246): the strings by their index.
+        string this[int index] { get; }
     }
 
+    // Added by issue 100 (246): the processing part of a parameter set (plot configuration, general settings file,
+    // additional functions) and the subleases ProcessingMD keeps in the parameter set tree.
     public interface PIProcessing
     {
+        PIPlotConfiguration PlotConfiguration { get; set; }
+
+        string GeneralSettings { get; set; }
+
+        PIAdditionalFunctions AdditionalFunctions { get; }
+
+        void Advise(object sink, out int cookie);
+
+        void Unadvise(int cookie);
+    }
+
+    /// <summary>How the processing plots: a value that is read, changed and written back as a whole.</summary>
+    public struct PIPlotConfiguration
+    {
+        public int PlotContext;
+        public int PlotType;
+        public bool ErrorPlots;
+        public bool IncrementalPlots;
+        public string Delay;
+    }
+
+    public interface PIAdditionalFunctions : IEnumerable
+    {
+        int Count { get; }
+
+        PIAdditionalFunction this[int index] { get; }
+
+        PIAdditionalFunction Add();
+
+        void Remove(int index);
+    }
+
+    /// <summary>A function of the parameter set that no parameter owns.</summary>
+    public interface PIAdditionalFunction
+    {
+        string Function { get; set; }
+
+        string UserComment { get; set; }
+
+        int Priority { get; set; }
+
+        bool Active { get; set; }
+
+        PITime LastFunctionRun { get; set; }
+
+        void Advise(object sink, out int cookie);
+
+        void Unadvise(int cookie);
     }
 
     public interface PIParameterSetSublease
     {
+        PIParameterSetSubleaseContainers Containers { get; }
+
+        /// <summary>Applies the changes made to the sublease tree.</summary>
+        void Apply();
+    }
+
+    public interface PIParameterSetSubleaseContainers : IEnumerable
+    {
+        int Count { get; }
+
+        PIParameterSetSubleaseContainer this[object index] { get; }
+
+        PIParameterSetSubleaseContainer Add(string name, int icon, string page, string poolFilter, string experimentFilter);
+
+        void Remove(string name);
+    }
+
+    /// <summary>A node of a sublease: its child containers and the project files linked to it.</summary>
+    public interface PIParameterSetSubleaseContainer
+    {
+        string Name { get; }
+
+        PIParameterSetSubleaseContainers Containers { get; }
+
+        BSTRCollection Links { get; }
+
+        void AddLink(string relativeFilePath);
+
+        void RemoveLink(string linkedFileName);
+    }
+
+    /// <summary>Which MATLAB the parameterization connects to (issue 100: 246).</summary>
+    public interface PIMatlabAccess
+    {
+        void GetMatlabToConnectTo(out string matlabPath, out int oldMode);
     }
 
     public interface PIActiveParameterSet : IDsPIActiveParameterSet
@@ -81,6 +172,9 @@ namespace MDLDParameterizationInternalLib
     public interface PIMainComponents : IEnumerable
     {
         int Count { get; }
+
+        // Added by issue 100 (246): a main component by its index or name.
+        PIMainComponent this[object index] { get; }
     }
 
     public interface PIParameterRecord : IDsPIParameterRecord
@@ -90,6 +184,11 @@ namespace MDLDParameterizationInternalLib
     public interface PIParameterRecords : IEnumerable
     {
         int Count { get; }
+
+        // Added by issue 100 (246): a record by its index, or by its GUI page and instance.
+        PIParameterRecord this[object index] { get; }
+
+        PIParameterRecord GetParameterRecordByGUIPage(string guiPage, int instanceId);
     }
 
     public interface PIParameterSetSubleases : IDsPIParameterSetSubleases
@@ -98,6 +197,8 @@ namespace MDLDParameterizationInternalLib
 
     public interface PIParameters : IDsPIParameters
     {
+        // Added by issue 100 (246): the parameters are enumerated as their base type.
+        new System.Collections.Generic.IEnumerator<IDsPIBaseParameterType> GetEnumerator();
     }
 }
 
@@ -126,5 +227,10 @@ namespace MDLDParameterizationInternalLib
 
         /// <summary>Writes the values of the allocation parameter into the memory the model allocates for them.</summary>
         void WriteAllocationParameter(AllocationParameter allocationParameter);
+
+        // Added by issue 100 (246): the public parameterization interface and the MATLAB it connects to.
+        IDsPIParameterizationPublic PublicInterface { get; }
+
+        PIMatlabAccess MatlabAccess { get; }
     }
 }

@@ -84,6 +84,17 @@ namespace torneTec.CSMatIO.Io
             {
                 Element(w, MatDataType.miUINT16, Encoding.Unicode.GetBytes(mlChar.Value));
             }
+            else if (array is MLCell mlCell)
+            {
+                // The cells follow as miMATRIX elements, column by column.
+                for (int j = 0; j < mlCell.N; j++)
+                {
+                    for (int i = 0; i < mlCell.M; i++)
+                    {
+                        w.Write(Matrix(mlCell[i, j]));
+                    }
+                }
+            }
             else
             {
                 throw new NotSupportedException("Arrays of class " + array.Type + " are not written.");
@@ -194,6 +205,20 @@ namespace torneTec.CSMatIO.Io
         /// <summary>The arrays of the file, in file order (arrays of other classes are skipped).</summary>
         public List<MLArray> Data { get; }
 
+        /// <summary>The arrays of the file by their names (added by issue 100 for 246).</summary>
+        public Dictionary<string, MLArray> Content
+        {
+            get
+            {
+                var content = new Dictionary<string, MLArray>();
+                foreach (MLArray array in this.Data)
+                {
+                    content[array.Name] = array;
+                }
+                return content;
+            }
+        }
+
         private static byte[] Unzip(byte[] zlib)
         {
             using (var input = new MemoryStream(zlib, 2, zlib.Length - 2))
@@ -222,6 +247,20 @@ namespace torneTec.CSMatIO.Io
             foreach (int d in dimensions)
             {
                 count *= d;
+            }
+            if (mxClass == MLArray.mxCELL_CLASS)
+            {
+                var cell = new MLCell(arrayName, dimensions);
+                for (int k = 0; k < count; k++)
+                {
+                    int size = BitConverter.ToInt32(body, pos + 4);
+                    byte[] inner = new byte[size];
+                    Array.Copy(body, pos + 8, inner, 0, size);
+                    pos += 8 + size;
+                    if (size > 0) // an empty cell element is a matrix tag with no bytes: the cell stays empty
+                        cell[k % dimensions[0], k / dimensions[0]] = ReadMatrix(inner);
+                }
+                return cell;
             }
             byte[] real = SubElement(body, ref pos, out int realType);
             if (mxClass == MLArray.mxDOUBLE_CLASS)

@@ -5,6 +5,7 @@ namespace torneTec.CSMatIO.Types
     /// <summary>A named MATLAB array: its class (mxClassID) and dimensions.</summary>
     public abstract class MLArray
     {
+        public const int mxCELL_CLASS = 1;
         public const int mxCHAR_CLASS = 4;
         public const int mxDOUBLE_CLASS = 6;
 
@@ -77,5 +78,23 @@ namespace torneTec.CSMatIO.Types
         public string Value { get; }
 
         public string GetString(int row) => this.Value;
+    }
+
+    /// <summary>A cell array: a named array in each cell (added by issue 100 for 246's function mapping files).</summary>
+    public class MLCell : MLArray
+    {
+        private readonly MLArray[] cells;
+
+        public MLCell(string name, int[] dimensions)
+            : base(name, dimensions, mxCELL_CLASS)
+        {
+            this.cells = new MLArray[this.M * this.N];
+        }
+
+        public MLArray this[int m, int n]
+        {
+            get => this.cells[n * this.M + m];
+            set => this.cells[n * this.M + m] = value;
+        }
     }
 }

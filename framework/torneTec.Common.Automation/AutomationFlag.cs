@@ -13,9 +13,16 @@ namespace torneTec.Common.Automation
 
         private bool active;
 
-        public AutomationFlag(bool automation)
+        /// <summary>Marks the calls until Dispose as made by automation.</summary>
+        public AutomationFlag()
+            : this(true)
         {
-            if (automation)
+        }
+
+        // The parameter is named as the Hierarchy Array instrument's cells (120) name it (state: true).
+        public AutomationFlag(bool state)
+        {
+            if (state)
             {
                 depth++;
                 this.active = true;

@@ -23,11 +23,98 @@ namespace torneTec.Common.ExpressionEditor.SyntaxObjects
     /// <summary>The syntax object of general expressions (GES); callers derive from it to give their help topic.</summary>
     public class SyntaxObjectGES : ISyntaxObject
     {
+        private static readonly HashSet<string> functions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "abs", "sin", "cos", "tan", "asin", "acos", "atan", "exp", "log", "log10", "sqrt", "min", "max", "pow", "floor", "ceil", "and", "or", "not",
+        };
+
         public bool SupportHelpAccess { get; set; }
+
+        /// <summary>The names (aliases) an expression may use.</summary>
+        public List<string> VariableNames { get; } = new List<string>();
 
         public virtual void OpenHelpFile()
         {
         }
+
+        /// <summary>
+        /// Checks an expression: numbers, names, operators and balanced parentheses. A wrong token or parenthesis is a
+        /// syntax error (with its line and offset); names that are neither functions nor <see cref="VariableNames"/> are a warning.
+        /// </summary>
+        public virtual SyntaxCheckResult CheckSyntax(string expression, out string errorMessage, out int lineNumber, out int lineOffset,
+            out List<string> aliasesInExpression, out List<string> unknownAliases)
+        {
+            aliasesInExpression = new List<string>();
+            unknownAliases = new List<string>();
+            lineNumber = 0;
+            lineOffset = 0;
+            if (string.IsNullOrWhiteSpace(expression))
+            {
+                errorMessage = "The expression is empty.";
+                return SyntaxCheckResult.SyntaxError;
+            }
+
+            int depth = 0;
+            string[] lines = expression.Replace("\r\n", "\n").Split('\n');
+            for (int line = 0; line < lines.Length; line++)
+            {
+                foreach (Match token in Regex.Matches(lines[line], @"\s+|(\d+\.?\d*|\.\d+)([eE][+-]?\d+)?|[A-Za-z_][\w.]*|==|!=|<=|>=|&&|\|\||[-+*/^%<>!(),]|."))
+                {
+                    string text = token.Value;
+                    if (text == "(")
+                    {
+                        depth++;
+                    }
+                    else if (text == ")" && --depth < 0)
+                    {
+                        return Error(")", line, token.Index, out errorMessage, out lineNumber, out lineOffset);
+                    }
+                    else if (char.IsLetter(text[0]) || text[0] == '_')
+                    {
+                        if (!functions.Contains(text) && !aliasesInExpression.Contains(text))
+                        {
+                            aliasesInExpression.Add(text);
+                        }
+                    }
+                    else if (text.Length == 1 && !char.IsWhiteSpace(text[0]) && !char.IsDigit(text[0]) && "-+*/^%<>!(),.".IndexOf(text[0]) < 0)
+                    {
+                        return Error(text, line, token.Index, out errorMessage, out lineNumber, out lineOffset);
+                    }
+                }
+            }
+
+            if (depth != 0)
+            {
+                return Error("(", lines.Length - 1, lines[lines.Length - 1].Length, out errorMessage, out lineNumber, out lineOffset);
+            }
+
+            unknownAliases.AddRange(aliasesInExpression.Where(alias => !VariableNames.Contains(alias)));
+            errorMessage = unknownAliases.Count > 0 ? "Unknown names: " + string.Join(", ", unknownAliases) : "No syntax errors.";
+            return unknownAliases.Count > 0 ? SyntaxCheckResult.SyntaxWarning : SyntaxCheckResult.SyntaxOK;
+        }
+
+        private static SyntaxCheckResult Error(string token, int line, int offset, out string errorMessage, out int lineNumber, out int lineOffset)
+        {
+            errorMessage = string.Format("Unexpected '{0}' in line {1}, column {2}.", token, line + 1, offset + 1);
+            lineNumber = line + 1;
+            lineOffset = offset + 1;
+            return SyntaxCheckResult.SyntaxError;
+        }
+    }
+
+    /// <summary>The syntax object of expressions that give a constant symbol (a number or a known name).</summary>
+    public class SyntaxObjectGESConstSymbol : SyntaxObjectGES
+    {
+    }
+}
+
+namespace torneTec.Common.ExpressionEditor.Interfaces
+{
+    public enum SyntaxCheckResult
+    {
+        SyntaxOK,
+        SyntaxWarning,
+        SyntaxError,
     }
 }
 

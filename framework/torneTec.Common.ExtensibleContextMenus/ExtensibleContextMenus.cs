@@ -1,5 +1,6 @@
 // Added by issue 66: the extensible context menus of the frame.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace torneTec.Common.ExtensibleContextMenus
 {
@@ -7,6 +8,21 @@ namespace torneTec.Common.ExtensibleContextMenus
     public interface IExtensibleContextMenuService
     {
         IExtensibleMenu CreateMenu();
+
+        /// <summary>Raised for each menu the service made, before it is filled (added by issue 92, 087).</summary>
+        event MenuInitializedEventHandler MenuInitialized;
+    }
+
+    public delegate void MenuInitializedEventHandler(IExtensibleMenu menu);
+
+    public delegate void MenuOpeningEventHandler(IExtensibleMenu menu, ref bool cancelOpen);
+
+    /// <summary>What a menu is for: its key and the data (the selection) it was opened on (added by issue 92, 087).</summary>
+    public interface IExtensibleMenuContext
+    {
+        string MenuKey { get; }
+
+        object GetMenuData(string kind);
     }
 
     /// <summary>A context menu: its entries are in <see cref="Items"/>.</summary>
@@ -19,6 +35,11 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         /// <summary>Raised when the shown menu closes (added by issue 105, 263).</summary>
         event MenuClosedEventHandler MenuClosed;
+
+        // Added by issue 92 (087): the menu's context and the event before it shows (a handler may cancel the opening).
+        IExtensibleMenuContext Context { get; set; }
+
+        event MenuOpeningEventHandler MenuOpening;
     }
 
     public delegate void MenuClosedEventHandler(IExtensibleMenu menu);
@@ -37,6 +58,21 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         /// <summary>The number of entries (added by issue 105, 263).</summary>
         int Count { get; }
+
+        // Added by issue 92 (087): entries in named groups (a group's entries follow each other, groups in the order they
+        // were first used), found by key.
+        /// <summary>The groups that hold entries, in their order.</summary>
+        string[] ItemGroups { get; }
+
+        IExtensibleMenuButton AddButtonToGroup(string commandId, string group);
+
+        IExtensibleMenuItems AddSubmenuToGroup(string caption, string group);
+
+        /// <summary>The index of the entry with that key; -1 when there is none.</summary>
+        int FindItem(string key);
+
+        /// <summary>The key of the submenu's entry.</summary>
+        string Key { get; set; }
     }
 
     /// <summary>A button of a menu, bound to a frame command.</summary>
@@ -58,6 +94,17 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         /// <summary>Runs before the menu shows, to set enabled and checked.</summary>
         System.Action<IExtensibleMenuButton, object> UpdateState { get; set; }
+
+        // Added by issue 92 (087): what automation scripts set on their buttons.
+        string Caption { get; set; }
+
+        string Description { get; set; }
+
+        string ShortcutKey { get; set; }
+
+        bool IsVisible { get; set; }
+
+        string Key { get; set; }
     }
 
     /// <summary>The context-menu service of the frame: menus held as trees of entries.</summary>
@@ -65,8 +112,12 @@ namespace torneTec.Common.ExtensibleContextMenus
     {
         public IExtensibleMenu CreateMenu()
         {
-            return new ExtensibleMenu();
+            var menu = new ExtensibleMenu();
+            MenuInitialized?.Invoke(menu);
+            return menu;
         }
+
+        public event MenuInitializedEventHandler MenuInitialized;
     }
 
     public class ExtensibleMenu : IExtensibleMenu
@@ -75,8 +126,25 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         IExtensibleMenuItems IExtensibleMenu.Items => Items;
 
+        public IExtensibleMenuContext Context { get; set; }
+
+        public event MenuOpeningEventHandler MenuOpening;
+
+        /// <summary>Raises MenuOpening; false when a handler cancelled the opening.</summary>
+        public bool RaiseMenuOpening()
+        {
+            bool cancel = false;
+            MenuOpening?.Invoke(this, ref cancel);
+            return !cancel;
+        }
+
         public void Show(System.IntPtr ownerWindow, int x, int y)
         {
+            if (!RaiseMenuOpening())
+            {
+                return;
+            }
+
             var strip = new System.Windows.Forms.ContextMenuStrip();
             Fill(strip.Items, Items);
             var position = x == -1 && y == -1 ? System.Windows.Forms.Cursor.Position : new System.Drawing.Point(x, y);
@@ -90,6 +158,11 @@ namespace torneTec.Common.ExtensibleContextMenus
         {
             foreach (ExtensibleMenuEntry entry in items)
             {
+                if (!entry.IsVisible)
+                {
+                    continue;
+                }
+
                 if (entry.SeparatorBefore && target.Count > 0)
                 {
                     target.Add(new System.Windows.Forms.ToolStripSeparator());
@@ -116,7 +189,18 @@ namespace torneTec.Common.ExtensibleContextMenus
     /// <summary>One entry of a menu: a submenu (with <see cref="Items"/>) or a button.</summary>
     public class ExtensibleMenuEntry : IExtensibleMenuButton
     {
-        public string Caption { get; internal set; }
+        public string Caption { get; set; }
+
+        public string Description { get; set; }
+
+        public string ShortcutKey { get; set; }
+
+        public bool IsVisible { get; set; } = true;
+
+        public string Key { get; set; }
+
+        /// <summary>The group the entry belongs to; null for entries added without one.</summary>
+        public string Group { get; internal set; }
 
         public string CommandId { get; internal set; }
 
@@ -146,6 +230,32 @@ namespace torneTec.Common.ExtensibleContextMenus
         }
 
         public string Caption { get; }
+
+        public string Key { get; set; }
+
+        public string[] ItemGroups => this.Select(e => e.Group).Where(g => g != null).Distinct().ToArray();
+
+        public IExtensibleMenuButton AddButtonToGroup(string commandId, string group)
+        {
+            var button = new ExtensibleMenuEntry { Caption = commandId, CommandId = commandId, Group = group };
+            Insert(EndOfGroup(group), button);
+            return button;
+        }
+
+        public IExtensibleMenuItems AddSubmenuToGroup(string caption, string group)
+        {
+            var items = new ExtensibleMenuItems(caption);
+            Insert(EndOfGroup(group), new ExtensibleMenuEntry { Caption = caption, Items = items, Group = group });
+            return items;
+        }
+
+        public int FindItem(string key) => FindIndex(e => e.Key != null ? e.Key == key : e.Items?.Key == key && key != null);
+
+        private int EndOfGroup(string group)
+        {
+            int last = FindLastIndex(e => e.Group == group);
+            return last < 0 ? Count : last + 1;
+        }
 
         public IExtensibleMenuItems AddSubmenu(string caption)
         {

@@ -14,8 +14,14 @@ namespace torneTec.Common.Interop.Win32Native
             public IntPtr wParam;
             public IntPtr lParam;
             public uint time;
-            public int ptX;
-            public int ptY;
+            public POINT pt;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct POINT
+        {
+            public int X;
+            public int Y;
         }
     }
 }

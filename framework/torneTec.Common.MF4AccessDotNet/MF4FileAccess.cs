@@ -256,6 +256,27 @@ namespace torneTec.Common.MF4AccessDotNet
             }
         }
 
+        /// <summary>
+        /// Adds sample reduction data (mean, minimum and maximum per interval of ten mean sample distances) to every
+        /// raster of the file in place (issue 98, the SignalConverter's -rd).
+        /// </summary>
+        public static MF4ReturnCode AddReductionData(string filePath, out List<MF4Error> errors)
+        {
+            errors = new List<MF4Error>();
+            try
+            {
+                MdfSampleReduction.Add(filePath, ReductionSamplesPerInterval);
+                return MF4ReturnCode.MF4_SUCCESS;
+            }
+            catch (Exception e) when (e is MdfException || e is IOException || e is EndOfStreamException || e is UnauthorizedAccessException || e is ArgumentException)
+            {
+                errors.Add(new MF4Error { ErrorCode = (int)MF4ReturnCode.ReadError, Param1 = filePath, Param2 = e.Message });
+                return MF4ReturnCode.MF4_FAILED;
+            }
+        }
+
+        public const int ReductionSamplesPerInterval = 10;
+
         public static MF4ReturnCode FinishWriting(MF4Content.MF4Content content, out List<MF4Error> errors)
         {
             errors = new List<MF4Error>();
@@ -340,10 +361,10 @@ namespace torneTec.Common.MF4AccessDotNet
         }
 
         // The samples a data unit asks for: a sample range, or the samples from StartTime (to EndTime where it is set).
-        private static (int start, int count) SelectSamples(MF4ReadUnit.MF4ReadType type, MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time)
+        // The unit's available samples are those of the window (all that a large enough buffer takes in).
+        private static (int start, int count, int total) SelectSamples(MF4ReadUnit.MF4ReadType type, MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time)
         {
             var length = time?.Length ?? 0;
-            unit.AvailableNumberOfSamples = (ulong)length;
             int start;
             int end;
             if (type == MF4ReadUnit.MF4ReadType.ALL || type == MF4ReadUnit.MF4ReadType.SampleBased || type == MF4ReadUnit.MF4ReadType.AsyncToBuffer)
@@ -361,13 +382,14 @@ namespace torneTec.Common.MF4AccessDotNet
                        && (unit.NumberOfSamples == 0 || (ulong)(end - start) < unit.NumberOfSamples)) end++;
             }
 
-            return (start, Math.Max(0, end - start));
+            unit.AvailableNumberOfSamples = (ulong)Math.Max(0, end - start);
+            return (start, Math.Max(0, end - start), length);
         }
 
-        private static void Fill(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer values, (int start, int count) samples)
+        private static void Fill(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer values, (int start, int count, int total) samples)
         {
             var data = unit.Mf4Data;
-            var elementCount = values == null || (unit.AvailableNumberOfSamples == 0) ? 1 : Math.Max(1, values.Length / (int)unit.AvailableNumberOfSamples);
+            var elementCount = values == null || samples.total == 0 ? 1 : Math.Max(1, values.Length / samples.total);
             var count = samples.count * elementCount;
             if (data.Data == 0 || data.NumberOfValues < (ulong)count)
             {

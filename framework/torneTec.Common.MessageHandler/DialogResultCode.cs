@@ -24,5 +24,10 @@ namespace torneTec.Common.MessageHandler
         cscOk = OK,
         cscYes = Yes,
         cscNo = No,
+        /// <summary>The names ModelDesk ProcessingMD (246) answers its questions with (issue 100).</summary>
+        DRC_OK = OK,
+        DRC_Cancel = Cancel,
+        DRC_Yes = Yes,
+        DRC_No = No,
     }
 }

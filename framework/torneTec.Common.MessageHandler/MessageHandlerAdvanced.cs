@@ -16,6 +16,9 @@ namespace torneTec.Common.MessageHandler
 
         // Named by the XIL Testbench Server (issue 52): message texts made when the message is submitted.
         Dynamic,
+
+        // Named by the SignalConverter (009, issue 98): message texts in English.
+        English,
     }
 
     public enum DisplayMode
@@ -31,6 +34,9 @@ namespace torneTec.Common.MessageHandler
 
         // Named by ModelDesk's project manager proxy (issue 34, 146): messages for a window are written to standard error.
         dmOnStderr = MessageOnly + 1,
+
+        // Named by the SignalConverter (009, issue 98): a console program, which prints the texts it gets back itself.
+        Console,
     }
 
     /// <summary>One parameter of a message.</summary>

@@ -30,6 +30,9 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
     /// </summary>
     public class MessageWrapper : IMessageWrapper, IDisposable
     {
+        /// <summary>Adjusts the dialog of a message before it is shown (issue 100: 246 relabels its buttons).</summary>
+        public delegate void DialogAdjuster(IMessageDialog dialog);
+
         [ThreadStatic]
         private static Stack<Context> openContexts;
 

@@ -99,6 +99,8 @@ namespace torneTec.Common.MessageHandler
         OK = 64 | Window | LogFile,
         ModalOK = OK,
         ModalCancel = 128 | Window | LogFile,
+        Cancel = ModalCancel, // added by issue 98 (009): OK | Cancel
+        Silent = LogFile, // added by issue 98 (048): logged, no dialog
         ModalOKCancel = OK | ModalCancel,
         YesNo = 256 | Window | LogFile,
         ModalYesNo = YesNo,

@@ -63,8 +63,8 @@ namespace torneTec.Common.SignalEditorInterfaces
     public interface ISignalMappingCommand
     {
         bool IsMappingAllowed(ISignalGenerator signalGenerator, ISignalMappingOption mappingOption);
-        void ChangeMapping(ISignalGenerator signalGenerator, Dictionary<string, string> mapping);
-        void ClearMapping(ISignalGenerator signalGenerator);
+        bool ChangeMapping(ISignalGenerator signalGenerator, IDictionary<string, string> mapping);
+        bool ClearMapping(ISignalGenerator signalGenerator);
         void BeginUpdate();
         void EndUpdate();
     }
@@ -80,11 +80,35 @@ namespace torneTec.Common.SignalEditorInterfaces
     /// <summary>The application's variable mapping (aliases of variables).</summary>
     public partial interface IVariableMapping
     {
+        /// <summary>The variable aliases the set's expressions may use.</summary>
+        string[] GetAvailableVariableAliases(ISignalDescriptionSet signalSet);
+
+        /// <summary>The value an alias stands for in the set (null where it has none).</summary>
+        object GetVariableAliasValue(ISignalDescriptionSet signalSet, string alias);
+
+        System.Drawing.Image GetVariableAliasesImage(ISignalDescriptionSet signalSet, string alias);
+
+        /// <summary>Shows the mapping of the named signal.</summary>
+        void SelectMapping(string signalName);
     }
 
     /// <summary>The application's data for evaluating signals.</summary>
     public partial interface IEvaluationData
     {
+        /// <summary>The time points of the evaluated signal.</summary>
+        void SetEvaluationSignalValues(double[] xValues);
+
+        /// <summary>The reference the region is drawn around.</summary>
+        void SetReferenceSignalValues(double[] xValues, double[] yValues);
+
+        /// <summary>Absolute tolerances in time and value (negative and positive side).</summary>
+        void SetTolerances(double negativeX, double positiveX, double negativeY, double positiveY);
+
+        /// <summary>Tolerances relative to the reference.</summary>
+        void SetRelTolerances(double negativeRelX, double positiveRelX, double negativeRelY, double positiveRelY);
+
+        /// <summary>The region's lower and upper bound at the points <paramref name="xValues"/>.</summary>
+        void GetBounds(out double[] xValues, out double[] lowerBound, out double[] upperBound);
     }
 
     /// <summary>One item dragged into the editor: values, a mapping option or a data file channel.</summary>
@@ -132,5 +156,9 @@ namespace torneTec.Common.SignalEditorInterfaces
         File,
         Events,
         States,
+        DATA,
+        MEASUREMENT,
+        SIGNAL,
+        VARIABLE,
     }
 }

@@ -34,6 +34,27 @@ namespace torneTec.Common.VariableAccessLib
         VadIsMeasurementCurve,
         VadIsAxisLabel,
 
+        // The kinds of a member of a structure, array or cluster mapping and of the whole (007's variable settings offer
+        // the bitmask for none of them, issue 89).
+        VaScalarMemberCharacteristics,
+        VaArrayMemberCharacteristics,
+        VaStructureMemberCharacteristics,
+        VaClusterMappingMemberCharacteristics,
+        VaClusterMappingCharacteristics,
+
+        // Further kinds that 120's cells name (issue 96).
+        VaVarConst,
+        state,
+        vaInput,
+        vaInspect,
+        vaIntermediate,
+        varNumberFormat,
+        varTuple,
+        vvcIsBitMapped,
+        vvcIsCharacteristicValue,
+        vvcIsGroup,
+        vvcIsOutput,
+
         // The names the other parts of the variable access manager (216) give the kinds above (issue 89).
         UninitializedOrError = VaVarCharUnknown,
         vavcNone = VaVarCharUnknown,
@@ -58,5 +79,10 @@ namespace torneTec.Common.VariableAccessLib
         VadIsValueAxis = VaVarCharAxis,
         VadIsStruct = VaVarCharStructInstance,
         VadIsStructArray = VaVarCharStructArray,
+        VaStructureCharacteristics = VaVarCharStructInstance,
+        VaArrayCharacteristics = VaVarCharArray,
+        invalid = VaVarCharUnknown,
+        scalar = VaVarCharScalar,
+        Array = VaVarCharArray,
     }
 }

@@ -5,6 +5,10 @@ namespace torneTec.ControlDesk.Infrastructure.Licensing
     public enum Product
     {
         EditorAdapter,
+
+        // Added by issue 98: the SignalConverter (009) and the automation of the Measurement Data API (048).
+        SignalConverter,
+        AUT,
     }
 
     /// <summary>Allocates product licences from the licence runtime, or only tests whether one is available.</summary>

@@ -1,10 +1,14 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
+
+// Only the presentation names this helper (as Base.GlobalHelper); kept from the others, where CommonHelpers.GlobalHelper is meant.
+[assembly: InternalsVisibleTo("torneTec.ModelCompare.Presentation")]
 
 namespace torneTec.ModelCompare.Base
 {
     /// <summary>The model file kinds of Simulink: .slx (zipped) and .mdl (text).</summary>
-    public static class GlobalHelper
+    internal static class GlobalHelper
     {
         /// <summary>True for the extensions of model files (.slx, .mdl), in any case.</summary>
         public static bool IsModelExtension(string extension) =>

@@ -52,3 +52,22 @@ namespace torneTec.ModelCompare.CommonHelpers
         }
     }
 }
+
+namespace torneTec.ModelCompare.CommonHelpers
+{
+    public static partial class GlobalData
+    {
+        /// <summary>
+        /// Whether every encrypted archive of the installed ModelCompare is unlocked (the licence unlocks them); false where
+        /// ModelCompare is not installed or an archive is still encrypted or damaged.
+        /// </summary>
+        public static bool IsFullyDecrypted
+        {
+            get
+            {
+                IProduct product = Product;
+                return product != null && product.EncryptedArchives.All(a => a.State == torneTec.SessionManager.Interfaces.Enums.EncryptedArchiveState.None);
+            }
+        }
+    }
+}

@@ -25,6 +25,21 @@ namespace torneTec.ModelCompare.CommonHelpers
 
         public static bool IsModelFile(string fileName) => HasExtension(fileName, ".slx") || HasExtension(fileName, ".mdl");
 
+        /// <summary>
+        /// Copies the model file <paramref name="modelFile"/> into a folder of its own in the temp folder (where the caller then
+        /// saves or exports it) and gives back the copy's path; empty where the model file is missing. <paramref name="adapter"/>: the
+        /// MATLAB adapter of the model's side, which holds the model open (no MATLAB here: the file on disk is copied).
+        /// </summary>
+        public static string CopyModelFile(string modelFile, object adapter)
+        {
+            if (string.IsNullOrEmpty(modelFile) || !File.Exists(modelFile))
+                return string.Empty;
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string copy = Path.Combine(folder, Path.GetFileName(modelFile));
+            File.Copy(modelFile, copy);
+            return copy;
+        }
+
         public static bool IsDumpFile(string fileName) => HasExtension(fileName, DumpExtension);
 
         public static bool IsFileMatlabScript(string fileName) => HasExtension(fileName, ".m");

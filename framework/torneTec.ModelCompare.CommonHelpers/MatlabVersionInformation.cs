@@ -15,6 +15,16 @@ namespace torneTec.ModelCompare.CommonHelpers
 
         /// <summary>True for the installation the user chose as the one to start.</summary>
         public bool PreferredMatlab { get; set; }
+
+        /// <summary>Reads the main revision ("9" of "9.7.0 (R2019b)") and the release year ("2019") of <see cref="Version"/>; leaves what it cannot read.</summary>
+        public void GetMatlabVersion(ref int revision, ref int year)
+        {
+            string v = this.Version ?? string.Empty;
+            var rev = System.Text.RegularExpressions.Regex.Match(v, @"^\s*(\d+)\.");
+            if (rev.Success) revision = int.Parse(rev.Groups[1].Value);
+            var rel = System.Text.RegularExpressions.Regex.Match(v, @"R(\d{4})[ab]?");
+            if (rel.Success) year = int.Parse(rel.Groups[1].Value);
+        }
     }
 
     /// <summary>Notifies what a session is doing.</summary>

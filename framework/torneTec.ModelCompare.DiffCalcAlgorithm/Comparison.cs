@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.ModelCompare.DiffCalcBasics;
@@ -33,15 +34,24 @@ namespace torneTec.ModelCompare.DiffCalcAlgorithm
             this.commonAncestor = commonAncestorNode ?? commonAncestorRoot;
         }
 
+        private volatile bool cancelled;
+
+        /// <summary>Raised when <see cref="Compare"/> has ended, also after a cancel (then unfinished).</summary>
+        public event EventHandler ComparisonCompleted;
+
+        /// <summary>Asks a running <see cref="Compare"/> to stop at the next node.</summary>
+        public void Cancel() => this.cancelled = true;
+
         /// <summary>Matches the trees and records the differing properties on the nodes of both sides.</summary>
         public void Compare()
         {
             Match(this.reference, this.comparison);
-            if (this.commonAncestor != null)
+            if (this.commonAncestor != null && !this.cancelled)
             {
                 MatchAncestor(this.reference, this.commonAncestor);
                 MatchAncestor(this.comparison, this.commonAncestor);
             }
+            this.ComparisonCompleted?.Invoke(this, EventArgs.Empty);
         }
 
         private void Match(BasicNode left, BasicNode right)
@@ -64,7 +74,10 @@ namespace torneTec.ModelCompare.DiffCalcAlgorithm
             var unmatched = new List<BasicNode>(right.Children);
             foreach (BasicNode child in left.Children)
             {
-                BasicNode partner = unmatched.FirstOrDefault(c => c.Type == child.Type && c.Name == child.Name);
+                if (this.cancelled)
+                    return;
+                // The root system of a model is named after its model, so the root systems of two models are partners whatever their names.
+                BasicNode partner = unmatched.FirstOrDefault(c => c.Type == child.Type && (c.Name == child.Name || (left is SimulinkNode && child.Type == ComponentType.System)));
                 if (partner == null)
                 {
                     ClearMatches(child);

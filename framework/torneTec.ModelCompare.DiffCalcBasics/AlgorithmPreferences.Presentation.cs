@@ -49,7 +49,7 @@ namespace torneTec.ModelCompare.DiffCalcBasics
         public Collection<string> ActiveFilters { get; set; } = new Collection<string>();
 
         /// <summary>The block types the comparison considers.</summary>
-        public List<string> SelectedBlockTypes { get; set; } = new List<string>();
+        public Collection<string> SelectedBlockTypes { get; set; } = new Collection<string>();
 
         /// <summary>The block types of the compared models.</summary>
         public List<string> ModelBlockTypes { get; set; } = new List<string>();

@@ -21,7 +21,7 @@ namespace torneTec.ModelCompare.DiffCalcBasics
         /// <summary>The built-in settings.</summary>
         public static AlgorithmPreferences GetDefaultObject()
         {
-            return new AlgorithmPreferences { PropertyComparison = ComparisonType.BlockParameters, PredefinedSettings = "Default" };
+            return new AlgorithmPreferences { PropertyComparison = ComparisonType.BlockParameters, PredefinedSettings = DefaultSettingsName };
         }
 
         /// <summary>The settings of the file; null when it is missing or holds no settings.</summary>

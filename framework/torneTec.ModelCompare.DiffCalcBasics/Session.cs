@@ -22,6 +22,12 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces
 
         /// <summary>Whether the session compares with a common ancestor (three-way).</summary>
         bool IsCommonAncestorAvailable { get; }
+
+        /// <summary>The comparison settings of the session.</summary>
+        IComparisonSettings ComparisonSettings { get; }
+
+        /// <summary>The comparison window shown now; null when none is.</summary>
+        ISessionWindow CurrentWindow { get; }
     }
 }
 

@@ -11,15 +11,16 @@ namespace torneTec.ModelCompare.DifferenceFilter
         Added,
         Conflicted,
         Deleted,
-        Different = OnlyDifferences,
         DifferentWithoutConflict,
-        Hide = None,
         Identical,
         IdenticalAlsoInCam,
         IdenticalButDifferFromCam,
         Modified,
         ModifiedElements,
         Orphan,
+        UnchangedElements,
+        Different = OnlyDifferences,
+        Hide = None,
         ShowAdded = Added,
         ShowAll = All,
         ShowConflicts = Conflicted,
@@ -32,7 +33,6 @@ namespace torneTec.ModelCompare.DifferenceFilter
         ShowModified = Modified,
         ShowNone = Hide,
         ShowOrphan = Orphan,
-        UnchangedElements,
     }
 
 

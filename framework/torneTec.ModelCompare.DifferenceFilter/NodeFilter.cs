@@ -12,6 +12,9 @@ namespace torneTec.ModelCompare.DifferenceFilter
 
         public FilterType FilterType { get; }
 
+        /// <summary>Whether the view shows <paramref name="node"/> under this filter (as <see cref="Accepts"/>).</summary>
+        public bool Filter(BasicNode node) => this.Accepts(node);
+
         /// <summary>
         /// Whether <paramref name="node"/> passes: a node differs when it has no partner in the other model or
         /// differing property values.
@@ -24,6 +27,16 @@ namespace torneTec.ModelCompare.DifferenceFilter
                     return true;
                 case FilterType.OnlyDifferences:
                     return node.CorrespondingNodeMain == null || node.PropertyDifferences.Count > 0;
+                case FilterType.Added:
+                case FilterType.Deleted:
+                case FilterType.Orphan:
+                    return node.CorrespondingNodeMain == null;
+                case FilterType.Modified:
+                case FilterType.ModifiedElements:
+                    return node.CorrespondingNodeMain != null && node.PropertyDifferences.Count > 0;
+                case FilterType.Identical:
+                case FilterType.UnchangedElements:
+                    return node.CorrespondingNodeMain != null && node.PropertyDifferences.Count == 0;
                 default:
                     return false;
             }

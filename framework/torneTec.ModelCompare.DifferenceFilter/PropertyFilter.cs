@@ -51,7 +51,7 @@ namespace torneTec.ModelCompare.DifferenceFilter
 
         public bool IsActive { get; set; }
 
-        public List<FilterProperty> FilterProperties { get; } = new List<FilterProperty>();
+        public List<FilterProperty> FilterProperties { get; set; } = new List<FilterProperty>();
 
         /// <summary>The rule whose properties the user edits.</summary>
         public static FilterRule CreateCustomizablePropertyFilter()
@@ -112,6 +112,12 @@ namespace torneTec.ModelCompare.DifferenceFilter
     public class DifferenceFilterRules
     {
         public List<FilterRule> PredefinedFilters { get; } = new List<FilterRule>();
+
+        /// <summary>The names of the filters active in the built-in settings: none (a new comparison shows every difference).</summary>
+        public static System.Collections.ObjectModel.Collection<string> GetDefPropertyFilters()
+        {
+            return new System.Collections.ObjectModel.Collection<string>();
+        }
     }
 
     /// <summary>
@@ -167,6 +173,13 @@ namespace torneTec.ModelCompare.DifferenceFilter
         public void FilterDiffProperties(IEnumerable<PropertyDiffInfo> infos, ComparisonType comparisonType)
         {
             this.FilterDiffNodes(infos);
+        }
+
+        /// <summary>Whether the block type <paramref name="blockType"/> matches <paramref name="filter"/> (case-insensitive; * and ? as wildcards).</summary>
+        public static bool IsFilteredByBlockType(string blockType, string filter)
+        {
+            string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(filter.Trim()).Replace("\\*", ".*").Replace("\\?", ".") + "$";
+            return System.Text.RegularExpressions.Regex.IsMatch(blockType ?? string.Empty, pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         }
 
         /// <summary>The tool tip that lists the ignored properties, one a line.</summary>

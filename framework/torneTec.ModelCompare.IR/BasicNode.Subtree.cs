@@ -23,6 +23,20 @@ namespace torneTec.ModelCompare.IR
                 return;
             root.NonTransitionSfNodes.AddRange(this.SelfAndDescendants().Where(n => n is StateflowNode && n.Type != ComponentType.StateflowTransition));
         }
+
+        /// <summary>The library block this block links to (its SourceBlock); null where it links to none.</summary>
+        public string BlockReference { get; set; }
+
+        /// <summary>Sets <see cref="BlockReference"/> of every node of this subtree from its SourceBlock property.</summary>
+        public void FillBlockReference()
+        {
+            foreach (BasicNode node in this.SelfAndDescendants())
+                node.BlockReference = node.Properties.TryGetValue("SourceBlock", out string source) && !string.IsNullOrEmpty(source) ? source : null;
+        }
+
+        /// <summary>The node differs from its partner in instance data only (the properties named InstanceData...).</summary>
+        public bool HasOnlyDifferentInstanceData =>
+            this.PropertyDifferences.Count > 0 && this.PropertyDifferences.All(p => p.StartsWith("InstanceData", System.StringComparison.Ordinal));
     }
 
     public partial class SimulinkNode

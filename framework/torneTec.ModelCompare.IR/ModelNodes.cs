@@ -68,6 +68,16 @@ namespace torneTec.ModelCompare.IR
 
         /// <summary>The model file the dump was made from.</summary>
         public string ModelFilePath { get; set; }
+
+        /// <summary>The name of the model (the root node's name).</summary>
+        public string ModelName => this.Name;
+    }
+
+    /// <summary>The keys under which the IR keeps values of a dump's header.</summary>
+    public static class DumpService
+    {
+        /// <summary>The property of a model's root node holding the MATLAB version the dump was made with.</summary>
+        public const string MatlabVersionKey = "MatlabVersion";
     }
 
     /// <summary>An error while building or reading the intermediate representation.</summary>

@@ -13,6 +13,10 @@ namespace torneTec.ModelCompare.IR
 
         // The category of the algorithm configurations that the settings page loads.
         Opt,
+
+        // Further names the presentation layer (199) reads.
+        StateflowGeneral = Stateflow,
+        TargetLink = Targetlink,
     }
 
     /// <summary>The value of one property on one side of a comparison; Empty where that side has no such property.</summary>
@@ -109,7 +113,7 @@ namespace torneTec.ModelCompare.IR
 
         public DifferenceColorType CamDiffColorType => this.CommonAncestorValue.Value == null ? DifferenceColorType.Empty : DifferenceColorType.Matching;
 
-        private static DifferenceColorType ColorOf(ComponentType type, bool conflict)
+        internal static DifferenceColorType ColorOf(ComponentType type, bool conflict)
         {
             if (conflict)
                 return DifferenceColorType.Conflict;

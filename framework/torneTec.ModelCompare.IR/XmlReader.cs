@@ -30,7 +30,7 @@ namespace torneTec.ModelCompare.IR
         /// the blocks carrying their parameters (SP, TP) and block type.
         /// </summary>
         /// <exception cref="IRException">The file cannot be read (FileAccess) or is no model dump (ImportError).</exception>
-        public BasicNode GenerateIr(ModelType modelType)
+        public SimulinkNode GenerateIr(ModelType modelType)
         {
             string file = this.XmlFile ?? FileOf(modelType);
             XDocument document;
@@ -56,6 +56,7 @@ namespace torneTec.ModelCompare.IR
                 HasEvaluatedValue = (bool?)dump.Attribute("Compile") ?? false,
                 ModelFilePath = (string)dump.Attribute("ModelFilePath"),
             };
+            root.Properties[DumpService.MatlabVersionKey] = (string)dump.Attribute("MatlabVersion") ?? string.Empty;
             XElement rootSystem = model.Element("SlRootSystem");
             var rootSystemNode = new SystemNode((string)rootSystem?.Attribute("Name") ?? root.Name);
             root.Add(rootSystemNode);

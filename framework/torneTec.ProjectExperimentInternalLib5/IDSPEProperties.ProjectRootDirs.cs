@@ -2,9 +2,10 @@ using torneTec.Common.DataTypes;
 
 namespace torneTec.ProjectExperimentInternalLib5
 {
-    // Added by issue 34 (059): the project root folders of the project manager (the first is where new projects go).
+    // Added by issue 34 (059): the project root folders of the project manager (the first is where new projects go); set by
+    // the automation core (issue 92).
     public partial interface IDSPEProperties
     {
-        IStrings ProjectRootDirs { get; }
+        IStrings ProjectRootDirs { get; set; }
     }
 }

@@ -35,5 +35,16 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         Uses,
         EvaluatedMeasurements,
         ExtendedEnvironmentDefinition,
+        /// <summary>ProcessingMD's contents (issue 100, 246): its configuration and automation scripts, and its names of the kinds above.</summary>
+        ProcessingConfigurationXml,
+        AutomationScript,
+        Setting = Settings,
+        ECT_PARAMETERSETTINGSSOURCE = Settings,
+        ECT_PARAMETERFUNCTIONSOURCE = Functions,
+        AdditionalFunction = Functions,
+        Conversions = Measure_Conversion,
+        MetaData = Measure_Data,
+        MetaDataSet = Measure_Data,
+        MeasurementTypeFile = Measure_Type,
     }
 }

@@ -72,3 +72,23 @@ namespace torneTec.SessionManager
         public string DisplayName { get; set; }
     }
 }
+
+namespace torneTec.SessionManager.Interfaces
+{
+    /// <summary>The parts of a product's version ("7.3" or "7.3.1": 7 and 3).</summary>
+    public static class ProductVersionExtensions
+    {
+        extension(IProduct product)
+        {
+            public int MajorVersion => Part(product.Version, 0);
+
+            public int MinorVersion => Part(product.Version, 1);
+        }
+
+        private static int Part(string version, int index)
+        {
+            string[] parts = (version ?? string.Empty).Split('.');
+            return index < parts.Length && int.TryParse(parts[index], out int value) ? value : 0;
+        }
+    }
+}

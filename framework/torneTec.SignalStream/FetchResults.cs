@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.SignalStream.Interfaces;
 using BaseType = torneTec.Common.DataTypes.BaseType;
@@ -66,6 +67,20 @@ namespace torneTec.SignalStream
         public uint NumberOfValues { get; }
     }
 
+    /// <summary>The records of a fetch result; their sizes add up to the bytes of one sample.</summary>
+    public class RecordInfoCollection : List<RecordInfo>
+    {
+        public ulong TotalSizeInBytes => (ulong)this.Sum(r => (long)r.NumberOfValues * SizeOf(r.BaseType));
+
+        private static int SizeOf(BaseType type) => type switch
+        {
+            BaseType.Bool or BaseType.UInt8 or BaseType.Int8 or BaseType.SBYTE or BaseType.UBYTE => 1,
+            BaseType.Int16 or BaseType.UInt16 or BaseType.Float16 or BaseType.SSHORT or BaseType.USHORT => 2,
+            BaseType.Int32 or BaseType.UInt32 or BaseType.Float32 or BaseType.SLONG or BaseType.ULONG or BaseType.FLOAT => 4,
+            _ => 8,
+        };
+    }
+
     /// <summary>The lower and upper time stamp of the available data.</summary>
     public class TimeAxisBounds
     {
@@ -103,7 +118,12 @@ namespace torneTec.SignalStream
     {
         public ByteBuffer Buffer { get; protected set; } = new ByteBuffer();
 
-        public IList<RecordInfo> RecordInfos { get; protected set; } = new List<RecordInfo>();
+        public RecordInfoCollection RecordInfos { get; protected set; } = new RecordInfoCollection();
+
+        IList<RecordInfo> IFetchResult.RecordInfos => RecordInfos;
+
+        /// <summary>Where capture blocks start and end in the samples.</summary>
+        public IList<IBlockInfo> BlockInfos { get; protected set; } = new List<IBlockInfo>();
 
         public Memory<byte> Bytes => Buffer.Memory;
 
@@ -117,8 +137,6 @@ namespace torneTec.SignalStream
 
     public class TimeAxisFetchResult : FetchResult, ITimeAxisFetchResult
     {
-        public IList<IBlockInfo> BlockInfos { get; private set; } = new List<IBlockInfo>();
-
         /// <summary>Returns a time axis over the same bytes and records (for the next signal of the same raster).</summary>
         public TimeAxisFetchResult Share()
         {
@@ -131,8 +149,6 @@ namespace torneTec.SignalStream
         public TimeAxisFetchResult TimeAxis { get; set; }
 
         ITimeAxisFetchResult IFetchResultWithTimestamps.TimeAxis => TimeAxis;
-
-        public IList<IBlockInfo> BlockInfos { get; } = new List<IBlockInfo>();
 
         public override void Dispose()
         {

@@ -80,8 +80,22 @@ namespace torneTec.VOCoordinator
         public void WriteCurrentValueSrcEx(object value, int flags, out object oldValue, out int result, out int errorValue)
         {
             oldValue = (flags & ReturnOldValue) != 0 ? CurrentValueSrc : null;
-            platform.Write(variableName, value is IValueStore store ? store.Value : value);
+            object raw = value is IValueStore store ? store.Value : value;
             result = errorValue = 0;
+            if (variable?.Limits != null && raw is IConvertible && raw is not string)
+            {
+                double checkedRaw = Convert.ToDouble(raw);
+                result = Limit(ref checkedRaw, flags);
+                if (result == 0 && checkedRaw != Convert.ToDouble(raw))
+                {
+                    raw = checkedRaw;
+                }
+            }
+
+            if (result == 0)
+            {
+                platform.Write(variableName, raw);
+            }
         }
 
         public void WriteCurrentValueConvEx(object value, int flags, out object oldValue, out int result, out int errorValue)
@@ -90,8 +104,8 @@ namespace torneTec.VOCoordinator
             object physical = value is IValueStore store ? store.Value : value;
             if (variable?.Scaling == null)
             {
-                platform.Write(variableName, physical);
-                result = errorValue = 0;
+                // Without a scaling the physical value is the raw value.
+                WriteCurrentValueSrcEx(physical, flags & ~ReturnOldValue, out _, out result, out errorValue);
                 return;
             }
 
@@ -103,8 +117,72 @@ namespace torneTec.VOCoordinator
                 return;
             }
 
-            platform.Write(variableName, raw.Value);
-            result = errorValue = 0;
+            double checkedRaw = raw.Value;
+            errorValue = 0;
+            result = variable.Limits == null ? 0 : Limit(ref checkedRaw, flags);
+            if (result == 0)
+            {
+                platform.Write(variableName, checkedRaw);
+            }
+        }
+
+        // The bits of a write's result that the VAM reads (hard limit below/above 0x22/0x11, weak limit 0x88/0x44) and the
+        // write flags of its limits dialog: 0x0C writes beyond the weak limits, 0xC00 limits to the weak limits, 0x300 to
+        // the hard limits.
+        private const int HardLower = 0x22, HardUpper = 0x11, WeakLower = 0x88, WeakUpper = 0x44;
+        private const int AcceptBeyondWeak = 0x0C, LimitToWeak = 0xC00, LimitToHard = 0x300;
+
+        /// <summary>
+        /// Checks a raw value against the variable's weak and hard limits (in the values the limits are given in): a value
+        /// beyond them is not written and the result tells which limits it exceeds, unless the flags limit it or accept it.
+        /// </summary>
+        private int Limit(ref double raw, int flags)
+        {
+            LimitInfo limits = variable.Limits;
+            bool physical = limits.LimitConversionType == ConversionType.Physical && variable.Scaling != null;
+            double value = physical ? Calculator.Calculate(variable.Scaling, raw)?.NumericValue ?? raw : raw;
+            int result = 0;
+            if (limits.HardLimits is { } hard)
+            {
+                result |= value < hard.LowerBound.Float ? HardLower : value > hard.UpperBound.Float ? HardUpper : 0;
+            }
+
+            if (limits.WeakLimits is { } weak)
+            {
+                result |= value < weak.LowerBound.Float ? WeakLower : value > weak.UpperBound.Float ? WeakUpper : 0;
+            }
+
+            if (result == 0)
+            {
+                return 0;
+            }
+
+            if ((flags & (LimitToWeak | LimitToHard)) != 0)
+            {
+                // Limited to the weak limits (the hard ones where the variable has no weak ones), never beyond the hard ones.
+                if ((flags & LimitToWeak) != 0 && (limits.WeakLimits ?? limits.HardLimits) is { } toWeak)
+                {
+                    value = Math.Min(Math.Max(value, toWeak.LowerBound.Float), toWeak.UpperBound.Float);
+                }
+
+                if (limits.HardLimits is { } toHard)
+                {
+                    value = Math.Min(Math.Max(value, toHard.LowerBound.Float), toHard.UpperBound.Float);
+                }
+
+                result = 0;
+            }
+            else if ((flags & AcceptBeyondWeak) != 0)
+            {
+                result &= HardLower | HardUpper;
+            }
+
+            if (result == 0)
+            {
+                raw = physical ? Calculator.CalculateInverse(variable.Scaling, value)?.NumericValue ?? raw : value;
+            }
+
+            return result;
         }
 
         private object ToConverted(object raw)

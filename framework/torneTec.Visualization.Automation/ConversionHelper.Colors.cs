@@ -5,13 +5,13 @@ namespace torneTec.Visualization.Automation.Internal
     public static partial class ConversionHelper
     {
         /// <summary>A colour as the OLE (0x00BBGGRR) integer that automation clients use.</summary>
-        public static int ConvertColorToOBGR(Color color)
+        public static int ConvertColorToOBGR(this Color color)
         {
             return ColorTranslator.ToOle(color);
         }
 
         /// <summary>The colour of an OLE (0x00BBGGRR) integer.</summary>
-        public static Color ConvertOBGRToColor(int value)
+        public static Color ConvertOBGRToColor(this int value)
         {
             return ColorTranslator.FromOle(value);
         }

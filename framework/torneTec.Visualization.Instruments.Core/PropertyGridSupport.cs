@@ -74,6 +74,27 @@ namespace torneTec.Visualization.PropertyGrid
     }
 
     /// <summary>
+    /// Shows a source/converted value pair expandable in the property grid.
+    /// </summary>
+    public class SourceConvertedValuePairConverter : ExpandableObjectConverter
+    {
+    }
+
+    /// <summary>
+    /// Editor of an alignment property.
+    /// </summary>
+    public class AlignmentUITypeEditor : UITypeEditor
+    {
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context) => UITypeEditorEditStyle.DropDown;
+    }
+}
+
+namespace torneTec.Visualization
+{
+    using torneTec.Visualization.PropertyGrid;
+
+    // The assignment types stand in this namespace: 007 names the attribute as torneTec.Visualization.AssignPropertiesDescriptor.
+    /// <summary>
     /// What an assignment of properties (copy of the settings of one object onto another) works on.
     /// </summary>
     public class AssignPropertiesInfo
@@ -115,26 +136,6 @@ namespace torneTec.Visualization.PropertyGrid
 
         public Type DescriptorType { get; }
     }
-
-    /// <summary>
-    /// Shows a source/converted value pair expandable in the property grid.
-    /// </summary>
-    public class SourceConvertedValuePairConverter : ExpandableObjectConverter
-    {
-    }
-
-    /// <summary>
-    /// Editor of an alignment property.
-    /// </summary>
-    public class AlignmentUITypeEditor : UITypeEditor
-    {
-        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context) => UITypeEditorEditStyle.DropDown;
-    }
-}
-
-namespace torneTec.Visualization
-{
-    using torneTec.Visualization.PropertyGrid;
 
     /// <summary>
     /// Copies the browsable, writable properties of one object onto another; an object whose class names an

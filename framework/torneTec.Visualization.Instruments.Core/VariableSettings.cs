@@ -140,6 +140,21 @@ namespace torneTec.Visualization.Instruments
     {
         private DisplayFormatMode mode;
 
-        public DisplayFormatMode Mode { get => mode; set => Set(ref mode, value); }
+        public DisplayFormatMode Mode
+        {
+            get => mode;
+            set
+            {
+                if (Set(ref mode, value))
+                {
+                    DisplayFormatChanged?.Invoke(value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Raised when the number base changed (007's variable settings refresh the property grid on it).
+        /// </summary>
+        public event Action<DisplayFormatMode> DisplayFormatChanged;
     }
 }

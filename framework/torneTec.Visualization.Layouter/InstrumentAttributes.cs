@@ -9,7 +9,7 @@ namespace torneTec.Visualization.Layouter
     /// values to its variable.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
-    public class InstrumentAttributes : Attribute
+    public partial class InstrumentAttributes : Attribute
     {
         /// <summary>Declared with the instrument's own type (as 120's HierarchyArrayInstrument does); nothing reads it.</summary>
         public InstrumentAttributes(Type instrumentType)
@@ -18,5 +18,26 @@ namespace torneTec.Visualization.Layouter
 
         /// <summary>True where the instrument writes values to its variable.</summary>
         public bool CanWrite { get; set; }
+
+        // What the instrument's variable settings in the property grid offer (007's VariableManagerPropertyAccess, issue 89).
+        public bool SupportsSmoothAnimation { get; set; }
+
+        public bool SupportsBitmask { get; set; }
+
+        public bool SupportsDataSource { get; set; }
+
+        public bool SupportsDisplayMode { get; set; }
+
+        public bool SupportsDisplayFormats { get => DisplayFormats.SupportsDisplayFormats; set => DisplayFormats.SupportsDisplayFormats = value; }
+
+        public InstrumentDisplayFormatAttributes DisplayFormats { get; } = new InstrumentDisplayFormatAttributes();
+    }
+
+    /// <summary>
+    /// The display-format part of an instrument's attributes.
+    /// </summary>
+    public class InstrumentDisplayFormatAttributes
+    {
+        public bool SupportsDisplayFormats { get; set; }
     }
 }

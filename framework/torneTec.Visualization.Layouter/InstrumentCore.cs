@@ -64,6 +64,40 @@ namespace torneTec.Visualization.Layouter
         public string OldLayoutDirectory { get; set; }
 
         public bool AllowContextMenu { get; set; } = true;
+
+        /// <summary>The instruments selected in the layout.</summary>
+        public System.Collections.Generic.List<InstrumentCore> Selection { get; } = new System.Collections.Generic.List<InstrumentCore>();
+
+        /// <summary>True while the layout may not be edited (its instruments are not moved, dragged or deleted).</summary>
+        public bool IsLocked { get; set; }
+
+        /// <summary>The instrument that holds the mouse capture, if any.</summary>
+        public InstrumentCore CapturedInstrument { get; private set; }
+
+        public void CaptureInstrument(InstrumentCore instrument)
+        {
+            CapturedInstrument = instrument;
+            if (ContainerWindow != null)
+            {
+                ContainerWindow.Capture = true;
+            }
+        }
+
+        /// <summary>Gives the mouse capture of the instrument back.</summary>
+        public void ReleaseCapturedInstrument(InstrumentCore instrument)
+        {
+            if (CapturedInstrument == instrument)
+            {
+                CapturedInstrument = null;
+                if (ContainerWindow != null)
+                {
+                    ContainerWindow.Capture = false;
+                }
+            }
+        }
+
+        /// <summary>The host's components (variable access manager, property grid, ...) that the instruments ask for.</summary>
+        public IServiceProvider ClientComponents { get; set; }
     }
 
     /// <summary>
@@ -72,7 +106,7 @@ namespace torneTec.Visualization.Layouter
     /// mouse, keyboard and window events, and commands.
     /// </summary>
     [Serializable]
-    public abstract class InstrumentCore : MarshalByRefObject, ISerializable
+    public abstract partial class InstrumentCore : MarshalByRefObject, ISerializable
     {
         private string name = string.Empty;
         private Rectangle position;
@@ -105,6 +139,7 @@ namespace torneTec.Visualization.Layouter
                     (Synchronizer as IInstrumentCoreSynchronizer)?.UpdateName(name);
                     SetModified();
                     OnPropertyChanged(nameof(Name));
+                    NameChanged?.Invoke(this, EventArgs.Empty);
                 }
             }
         }

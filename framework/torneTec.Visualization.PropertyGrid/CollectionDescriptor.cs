@@ -61,6 +61,49 @@ namespace torneTec.Visualization.PropertyGrid
         }
 
         /// <summary>The descriptor that a [Collection] attribute names for <paramref name="collection"/>, else a plain one.</summary>
+        public virtual bool IsSynchronized => (Instance as ICollection)?.IsSynchronized ?? false;
+
+        public virtual bool IsViewSortable => false;
+
+        public virtual object SyncRoot => (Instance as ICollection)?.SyncRoot ?? this;
+
+        public virtual bool Contains(object value) => (Instance as IEnumerable)?.Cast<object>().Contains(value) ?? false;
+
+        public virtual void CopyTo(Array array, int index) => (Instance as ICollection)?.CopyTo(array, index);
+
+        public virtual void Dispose()
+        {
+        }
+
+        public virtual IEnumerator GetEnumerator() => (Instance as IEnumerable)?.GetEnumerator() ?? Enumerable.Empty<object>().GetEnumerator();
+
+        public virtual object GetItem(int index) => (Instance as IEnumerable)?.Cast<object>().ElementAtOrDefault(index);
+
+        public virtual int IndexOf(object item) => (Instance as IEnumerable)?.Cast<object>().ToList().IndexOf(item) ?? -1;
+
+        /// <summary>Moves the item at <paramref name="oldIndex"/> to <paramref name="newIndex"/> (where the list supports it).</summary>
+        public virtual void Move(int oldIndex, int newIndex)
+        {
+            if (IsMovingSupported && Instance is IList list)
+            {
+                object item = list[oldIndex];
+                list.RemoveAt(oldIndex);
+                list.Insert(newIndex, item);
+            }
+        }
+
+        /// <summary>Told of the rows the grid selected.</summary>
+        public virtual void OnSelectionChanged(int[] selectedIndices)
+        {
+        }
+
+        public virtual void RemoveAt(int index) => (Instance as IList)?.RemoveAt(index);
+
+        /// <summary>Raised when the descriptor added, removed or reset items, for the grid to refresh the rows.</summary>
+        public event System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged;
+
+        protected virtual void OnCollectionChanged(System.Collections.Specialized.NotifyCollectionChangedEventArgs e) => CollectionChanged?.Invoke(this, e);
+
         public static CollectionDescriptor Create(object collection, CollectionAttribute attribute)
         {
             return attribute == null

@@ -67,7 +67,34 @@ namespace torneTec.Visualization.PropertyGrid
             PropertyName = propertyName;
         }
 
+        /// <summary>A tool tip read from the resources <paramref name="resourceNamespace"/> of <paramref name="assemblyName"/> by its name.</summary>
+        public ToolTipAttribute(string resourceName, string resourceNamespace, string assemblyName)
+            : this(resourceName)
+        {
+            ResourceNamespace = resourceNamespace;
+            AssemblyName = assemblyName;
+        }
+
         public string PropertyName { get; }
+
+        public string ResourceNamespace { get; }
+
+        public string AssemblyName { get; }
+
+        /// <summary>The tool tip's text: the resource's text where one is named, else the property name.</summary>
+        public string Text
+        {
+            get
+            {
+                if (ResourceNamespace == null)
+                {
+                    return PropertyName;
+                }
+
+                System.Reflection.Assembly assembly = System.AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == AssemblyName);
+                return assembly == null ? PropertyName : new System.Resources.ResourceManager(ResourceNamespace, assembly).GetString(PropertyName) ?? PropertyName;
+            }
+        }
     }
 }
 

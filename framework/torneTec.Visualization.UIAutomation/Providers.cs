@@ -52,7 +52,7 @@ namespace torneTec.Visualization.UIAutomation
             _ => null,
         };
 
-        public int[] GetRuntimeId() => new[] { AutomationInteropProvider.AppendRuntimeId, RuntimeHelpers.GetHashCode(this) };
+        public virtual int[] GetRuntimeId() => new[] { AutomationInteropProvider.AppendRuntimeId, RuntimeHelpers.GetHashCode(this) };
 
         public IRawElementProviderSimple[] GetEmbeddedFragmentRoots() => null;
 
@@ -62,7 +62,13 @@ namespace torneTec.Visualization.UIAutomation
 
         public ProviderOptions ProviderOptions => ProviderOptions.ServerSideProvider;
 
-        public IRawElementProviderSimple HostRawElementProvider => null;
+        public virtual IRawElementProviderSimple HostRawElementProvider => null;
+
+        /// <summary>The UI Automation control type of the element (ControlType.*.Id); 0 where it names none.</summary>
+        public virtual int ControlTypePropertyId => 0;
+
+        /// <summary>The class name of the element for UI Automation.</summary>
+        public virtual string ClassName => GetType().Name;
 
         public object GetPropertyValue(int propertyId)
         {
@@ -73,6 +79,14 @@ namespace torneTec.Visualization.UIAutomation
             if (propertyId == AutomationElementIdentifiers.AutomationIdProperty.Id)
             {
                 return AutomationId;
+            }
+            if (propertyId == AutomationElementIdentifiers.ControlTypeProperty.Id && ControlTypePropertyId != 0)
+            {
+                return ControlTypePropertyId;
+            }
+            if (propertyId == AutomationElementIdentifiers.ClassNameProperty.Id)
+            {
+                return ClassName;
             }
             return null;
         }

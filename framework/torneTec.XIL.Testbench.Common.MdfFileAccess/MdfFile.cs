@@ -341,8 +341,8 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
     /// <summary>
     /// Writes an MDF 4.1 file: one data group per raster (record id size 0, one channel group), the time master
     /// channel first, then one channel per signal element; conversions as CC blocks, texts as TX, the meta data in the
-    /// header's comment. Records are appended to each raster's data block as batches come; CloseFile sets the block
-    /// lengths and cycle counts.
+    /// header's comment. Each raster's records are kept as batches come; CloseFile writes them as the raster's data block
+    /// and sets the cycle counts.
     /// </summary>
     public class MdfFileWriter : IMdfFileWriter
     {
@@ -381,11 +381,6 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
             if (File.Exists(this.fileName) && !this.overwrite)
             {
                 throw new MdfException($"The file already exists: {this.fileName}");
-            }
-
-            if (this.RasterInformation.Count > 1)
-            {
-                throw new MdfException("Only one raster per file is supported.");
             }
 
             this.stream = new FileStream(this.fileName, FileMode.Create, FileAccess.ReadWrite, FileShare.Read);
@@ -479,9 +474,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                 });
                 this.PatchLink(dataGroup, 1, blocks.ChannelGroup);
 
-                // The data block is the last block of the file: records are appended to it.
-                blocks.DataBlock = this.WriteBlock("DT", new long[0], w => { });
-                this.PatchLink(dataGroup, 2, blocks.DataBlock);
+                blocks.DataGroup = dataGroup;
                 this.rasters.Add(raster.Index, blocks);
             }
 
@@ -518,16 +511,16 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                     }
                 }
 
-                this.stream.Seek(0, SeekOrigin.End);
+                var records = new BinaryWriter(blocks.Records);
                 for (var sample = 0; sample < time.Length; sample++)
                 {
-                    Mdf4.WriteValue(this.writer, blocks.Raster.DataType, time.GetValue(sample));
+                    Mdf4.WriteValue(records, blocks.Raster.DataType, time.GetValue(sample));
                     for (var i = 0; i < signalValues.Count; i++)
                     {
                         var count = blocks.Signals[i].ElementCount;
                         for (var element = 0; element < count; element++)
                         {
-                            Mdf4.WriteValue(this.writer, blocks.Signals[i].DataType, signalValues[i].GetValue((sample * count) + element));
+                            Mdf4.WriteValue(records, blocks.Signals[i].DataType, signalValues[i].GetValue((sample * count) + element));
                         }
                     }
                 }
@@ -547,11 +540,10 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
 
             foreach (var blocks in this.rasters.Values)
             {
-                // Cycle count of the channel group, length of the data block (up to the end of the file).
+                // Each raster's records go into its own data block; then the cycle count of its channel group.
+                this.PatchLink(blocks.DataGroup, 2, this.WriteBlock("DT", new long[0], w => w.Write(blocks.Records.ToArray())));
                 this.stream.Seek(blocks.ChannelGroup + 24 + (6 * 8) + 8, SeekOrigin.Begin);
                 this.writer.Write(blocks.Cycles);
-                this.stream.Seek(blocks.DataBlock + 8, SeekOrigin.Begin);
-                this.writer.Write((ulong)(24 + ((long)blocks.Cycles * blocks.RecordBytes)));
             }
 
             this.writer.Dispose();
@@ -650,8 +642,8 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                     writeData(dataWriter);
                 }
 
-                // DT blocks grow; the others are padded to 8 bytes.
-                while (id != "DT" && data.Length % 8 != 0)
+                // Blocks are padded to 8 bytes.
+                while (data.Length % 8 != 0)
                 {
                     data.WriteByte(0);
                 }
@@ -687,7 +679,9 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
 
             public long ChannelGroup { get; set; }
 
-            public long DataBlock { get; set; }
+            public long DataGroup { get; set; }
+
+            public MemoryStream Records { get; } = new MemoryStream();
 
             public int RecordBytes { get; set; }
 

@@ -23,6 +23,12 @@ namespace torneTec.CmnDSMLConClientDotNet
 
         /// <summary>Runs the command; returns MATLAB's output when returnOutput is set.</summary>
         string Execute(string command, bool displayOutput, bool returnOutput);
+
+        /// <summary>Puts the array into the workspace under the name.</summary>
+        void PutVariable(string name, MxArray value);
+
+        /// <summary>The array of the workspace variable (a struct field by its dotted path); throws when there is none.</summary>
+        MxArray GetVariable(string name);
     }
 
     public class MatlabConnection : IMatlabConnection, IMatlabConnectionCreator
@@ -63,7 +69,7 @@ namespace torneTec.CmnDSMLConClientDotNet
         /// </summary>
         private sealed class MatlabSession : IMatlabAccess
         {
-            private readonly Dictionary<string, string> workspace = new Dictionary<string, string>();
+            private readonly Dictionary<string, object> workspace = new Dictionary<string, object>();
 
             public bool IsMatlabAlive(bool ping)
             {
@@ -93,8 +99,47 @@ namespace torneTec.CmnDSMLConClientDotNet
                 return returnOutput ? output.ToString() : string.Empty;
             }
 
+            public void PutVariable(string name, MxArray value)
+            {
+                this.workspace[name] = value;
+            }
+
+            public MxArray GetVariable(string name)
+            {
+                object value;
+                if (!this.workspace.TryGetValue(name, out value))
+                {
+                    throw new InvalidOperationException("Undefined variable '" + name + "'.");
+                }
+                MxArray array = value as MxArray;
+                if (array != null)
+                {
+                    return array;
+                }
+                double number;
+                string text = (string)value;
+                return double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out number)
+                    ? MxArrayFactory.CreateMxArray(new[] { number })
+                    : MxArrayFactory.CreateMxArray(text);
+            }
+
             private void Run(string statement, bool echo, StringBuilder output)
             {
+                if (statement.StartsWith("clearvars", StringComparison.Ordinal))
+                {
+                    // clearvars a b: removes the variables and the fields of structs of these names.
+                    foreach (string name in statement.Substring(9).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        foreach (string key in new List<string>(this.workspace.Keys))
+                        {
+                            if (key == name || key.StartsWith(name + ".", StringComparison.Ordinal))
+                            {
+                                this.workspace.Remove(key);
+                            }
+                        }
+                    }
+                    return;
+                }
                 int assign = statement.IndexOf('=');
                 if (assign > 0)
                 {
@@ -102,20 +147,31 @@ namespace torneTec.CmnDSMLConClientDotNet
                     this.workspace[name] = this.Evaluate(statement.Substring(assign + 1).Trim());
                     if (echo)
                     {
-                        output.AppendLine(name + " = " + this.workspace[name]);
+                        output.AppendLine(name + " = " + this.Display(this.workspace[name]));
                     }
                 }
                 else if (statement.StartsWith("disp(", StringComparison.Ordinal) && statement.EndsWith(")", StringComparison.Ordinal))
                 {
-                    output.AppendLine(this.Evaluate(statement.Substring(5, statement.Length - 6).Trim()));
+                    output.AppendLine(this.Display(this.Evaluate(statement.Substring(5, statement.Length - 6).Trim())));
                 }
                 else
                 {
-                    output.AppendLine(statement + " = " + this.Evaluate(statement));
+                    output.AppendLine(statement + " = " + this.Display(this.Evaluate(statement)));
                 }
             }
 
-            private string Evaluate(string expression)
+            private string Display(object value)
+            {
+                DoubleMxArray numbers = value as DoubleMxArray;
+                if (numbers != null)
+                {
+                    return string.Join(" ", Array.ConvertAll(numbers.GetValueAsArray(), v => v.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                }
+                CharMxArray chars = value as CharMxArray;
+                return chars != null ? new string(chars.GetValueAsArray()) : (string)value;
+            }
+
+            private object Evaluate(string expression)
             {
                 double number;
                 if (double.TryParse(expression, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out number))
@@ -126,7 +182,7 @@ namespace torneTec.CmnDSMLConClientDotNet
                 {
                     return expression.Substring(1, expression.Length - 2);
                 }
-                string value;
+                object value;
                 if (this.workspace.TryGetValue(expression, out value))
                 {
                     return value;

@@ -10,7 +10,7 @@ using torneTec.Common.OptionsPages;
 namespace ControlDeskFrame.Stub
 {
     /// <summary>The frame application: loads components, runs their start-up and shutdown, their commands and options pages.</summary>
-    public class ControlDeskFrame : IFrameApplication, IApplicationServices, IApplicationVariables, IOptionsPageRequest
+    public partial class ControlDeskFrame : IFrameApplication, IApplicationServices, IApplicationVariables, IOptionsPageRequest
     {
         private readonly Dictionary<string, string> variables = new Dictionary<string, string>();
         private readonly List<ComponentSite> sites = new List<ComponentSite>();
@@ -49,6 +49,9 @@ namespace ControlDeskFrame.Stub
         public string Version => "stand-in";
 
         public string Name => "ControlDesk";
+
+        /// <summary>Whether the main window fills the screen (issue 92).</summary>
+        public bool IsFullScreen { get; set; }
 
         public IApplicationCommands ApplicationCommands { get; } = new FrameApplicationCommands();
 
@@ -136,9 +139,11 @@ namespace ControlDeskFrame.Stub
 
             sites.ForEach(s => s.Raise(nameof(ComponentSite.ConnectToOtherComponents)));
             sites.ForEach(s => s.RaiseCreateUserInterface());
+            StartAutomationServer();
             sites.ForEach(s => s.Raise(nameof(ComponentSite.FinalizeInitialization)));
             sites.ForEach(s => s.Raise(nameof(ComponentSite.StartupCompleted)));
             sites.ForEach(s => s.Raise(nameof(ComponentSite.Running)));
+            AutomationObjects.RaiseStarted();
         }
 
         /// <summary>How the last Quit a component asked for saves (null: no quit was asked for).</summary>
@@ -156,6 +161,7 @@ namespace ControlDeskFrame.Stub
         /// <summary>Shuts the components down: requests shutdown, removes their connections, then disconnects them.</summary>
         public void Shutdown()
         {
+            AutomationObjects.RaiseQuitting();
             sites.ForEach(s => s.RaiseShutdownRequest());
             sites.ForEach(s => s.Raise(nameof(ComponentSite.RemoveComponentConnections)));
             sites.ForEach(s => s.Raise(nameof(ComponentSite.Disconnect)));
@@ -265,7 +271,7 @@ namespace ControlDeskFrame.Stub
                 CreateUserInterface?.Invoke(this, new CreateUserInterfaceEventArgs(id => frame.DocumentTypes[id] = new DocumentType(frame, this, id)));
         }
 
-        private sealed class FrameCommand : IFrameCommand
+        private sealed class FrameCommand : IFrameCommand, IIconHolder
         {
             public FrameCommand(string commandID)
             {
@@ -283,6 +289,10 @@ namespace ControlDeskFrame.Stub
             public string Tooltip { get; set; }
 
             public string Description { get; set; }
+
+            public Bitmap Icon { get; private set; }
+
+            public void AddIcon(Bitmap icon) => Icon = icon;
 
             public bool CanExecute(object parameter) => true;
 

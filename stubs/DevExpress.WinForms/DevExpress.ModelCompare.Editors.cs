@@ -290,6 +290,8 @@ namespace DevExpress.Utils.Menu
 
         public string Caption { get; set; }
 
+        public Image Image { get; set; }
+
         public bool Enabled { get; set; } = true;
 
         /// <summary>Whether a separator goes before this item.</summary>
@@ -301,7 +303,7 @@ namespace DevExpress.Utils.Menu
 
         internal ToolStripItem ToToolStripItem()
         {
-            var item = new ToolStripMenuItem(this.Caption) { Enabled = this.Enabled, Tag = this };
+            var item = new ToolStripMenuItem(this.Caption) { Enabled = this.Enabled, Tag = this, Image = this.Image };
             if (this is DXMenuCheckItem check)
                 item.Checked = check.Checked;
             item.Click += (_, e) => this.Click?.Invoke(this, e);
@@ -404,7 +406,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Keeps the styles shared by editors.</summary>
-    public class StyleController : System.ComponentModel.Component
+    public partial class StyleController : System.ComponentModel.Component
     {
     }
 
@@ -573,7 +575,7 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>A button inside a button editor.</summary>
-    public class EditorButton
+    public partial class EditorButton
     {
         public EditorButton()
         {

@@ -248,7 +248,7 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        public IEnumerable<TreeListColumn> VisibleColumns => this.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
+        public List<TreeListColumn> VisibleColumns => this.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
 
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
 
@@ -635,7 +635,7 @@ namespace DevExpress.XtraTreeList.ViewInfo
         public TreeListHitTest GetHitTest(Point point)
         {
             var hit = this.treeList.CalcHitInfo(point);
-            return new TreeListHitTest { Node = hit.Node, ColumnInfo = hit.Column };
+            return new TreeListHitTest { Node = hit.Node, ColumnInfo = hit.Column == null ? null : new ColumnInfo(hit.Column) };
         }
     }
 
@@ -649,7 +649,7 @@ namespace DevExpress.XtraTreeList.ViewInfo
         }
 
         /// <summary>The row info of a shown node; null for a node that is not shown.</summary>
-        public RowInfo this[TreeListNode node] => node?.ViewNode.IsVisible == true ? new RowInfo(node.ViewNode.Bounds) : null;
+        public RowInfo this[TreeListNode node] => node?.ViewNode.IsVisible == true ? new RowInfo(node.ViewNode.Bounds) { Owner = this.treeList } : null;
     }
 
     public partial class RowInfo
@@ -660,13 +660,6 @@ namespace DevExpress.XtraTreeList.ViewInfo
         }
 
         public Rectangle TotalBounds { get; }
-    }
-
-    public class TreeListHitTest
-    {
-        public TreeListNode Node { get; internal set; }
-
-        public TreeListColumn ColumnInfo { get; internal set; }
     }
 
     /// <summary>The tool tip of a cell.</summary>
@@ -784,5 +777,59 @@ namespace DevExpress.XtraTreeList.Nodes
     public partial class TreeListNodes
     {
         internal TreeList TreeList => this.treeList;
+    }
+}
+
+namespace DevExpress.XtraTreeList
+{
+    /// <summary>What a point of a tree list hits: the node and column under it (null where none).</summary>
+    public class TreeListHitTest
+    {
+        public TreeListNode Node { get; internal set; }
+
+        public ViewInfo.ColumnInfo ColumnInfo { get; internal set; }
+    }
+}
+
+namespace DevExpress.XtraTreeList.ViewInfo
+{
+    /// <summary>The view of a column: the column.</summary>
+    public class ColumnInfo
+    {
+        internal ColumnInfo(TreeListColumn column)
+        {
+            this.Column = column;
+        }
+
+        public TreeListColumn Column { get; }
+    }
+
+    /// <summary>The view of a cell: the bounds of its value.</summary>
+    public class CellInfo
+    {
+        internal CellInfo(Rectangle cellValueRect)
+        {
+            this.CellValueRect = cellValueRect;
+        }
+
+        public Rectangle CellValueRect { get; }
+    }
+
+    public partial class RowInfo
+    {
+        internal TreeList Owner { get; set; }
+
+        /// <summary>The cell of <paramref name="column"/> in this row: the row's height, the column's share of its width by visible index.</summary>
+        public CellInfo this[TreeListColumn column]
+        {
+            get
+            {
+                var columns = this.Owner?.VisibleColumns;
+                int count = Math.Max(1, columns?.Count ?? 1);
+                int index = Math.Max(0, columns?.IndexOf(column) ?? 0);
+                int width = this.TotalBounds.Width / count;
+                return new CellInfo(new Rectangle(this.TotalBounds.X + index * width, this.TotalBounds.Y, width, this.TotalBounds.Height));
+            }
+        }
     }
 }

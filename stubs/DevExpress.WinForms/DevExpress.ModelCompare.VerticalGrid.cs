@@ -398,7 +398,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
         public object Value { get; set; }
 
-        public bool ReadOnly { get; set; }
+        /// <summary>Null where the row does not say (then the grid's setting holds).</summary>
+        public bool? ReadOnly { get; set; }
 
         public int CellWidth { get; set; }
 

@@ -219,6 +219,8 @@ namespace MDLDParameterization.Stub
 
             public int Count => items.Count;
 
+            public string this[int index] => items[index];
+
             public IEnumerator GetEnumerator() => items.GetEnumerator();
         }
     }

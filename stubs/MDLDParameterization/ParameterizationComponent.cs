@@ -85,6 +85,11 @@ namespace MDLDParameterization.Stub
 
         public void WriteAllocationParameter(AllocationParameter allocationParameter) => ModelParameters[allocationParameter.AllocationParameterAddress] = allocationParameter;
 
+        // Issue 100 (246): the active parameter set's public interface and the MATLAB to connect to, as they were given.
+        public IDsPIParameterizationPublic PublicInterface { get; set; }
+
+        public PIMatlabAccess MatlabAccess { get; set; }
+
         private sealed class Names : ParameterSetNames
         {
             private readonly List<string> names;

@@ -19,6 +19,9 @@ namespace ModelDeskFrame.Stub
 
         public string Name => "ModelDesk";
 
+        /// <summary>Whether the main window fills the screen (issue 92).</summary>
+        public bool IsFullScreen { get; set; }
+
         /// <summary>The product version the frame reports to its components: Major.Minor of Version.</summary>
         public int Major => new System.Version(this.Version).Major;
 

@@ -16,7 +16,7 @@ namespace ModelDeskFrame.Stub
     {
         private readonly List<RecentEntry> recent = new List<RecentEntry>();
         private readonly RecentListConnectionPoint recentListPoint;
-        private readonly string[] projectRoots;
+        private string[] projectRoots;
 
         /// <param name="projectRoots">The project root directories: a project is a folder there, an experiment a folder in it.</param>
         public ModelDeskProjectManager(params string[] projectRoots)
@@ -38,7 +38,42 @@ namespace ModelDeskFrame.Stub
 
         public IStrings RecentExperimentsVersions => Strings(this.recent.Select(r => r.Version));
 
-        public IStrings ProjectRootDirs => Strings(this.projectRoots);
+        public IStrings ProjectRootDirs
+        {
+            get => Strings(this.projectRoots);
+            set
+            {
+                var roots = new List<string>();
+                for (var e = value.GetEnumerator(); e.MoveNext();)
+                {
+                    roots.Add((string)e.Current);
+                }
+
+                this.projectRoots = roots.ToArray();
+            }
+        }
+
+        // The settings the ControlDesk automation core reads and writes (issue 92).
+        public bool QuietMode { get; set; }
+
+        public int AutoLoadMruExperiment { get; set; }
+
+        public int UseProjectFilter { get; set; }
+
+        private int autoSaveEnable;
+        private int autoSaveInterval = 10;
+
+        public int GetAutoSaveSettings(out int enable)
+        {
+            enable = this.autoSaveEnable;
+            return this.autoSaveInterval;
+        }
+
+        public void SetAutoSaveSettings(int enable, int interval)
+        {
+            this.autoSaveEnable = enable;
+            this.autoSaveInterval = interval;
+        }
 
         /// <summary>Loads the experiment of the project under the root; it goes to the top of the recent list.</summary>
         public bool LoadProjectAndExperiment(string projectName, string experimentName, string projectRoot)

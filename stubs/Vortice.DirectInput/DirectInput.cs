@@ -364,6 +364,11 @@ namespace SharpGen.Runtime
 
         public static Result Ok => new Result(0);
         public static Result Fail => new Result(unchecked((int)0x80004005));
+
+        public static bool operator ==(Result left, Result right) => left.Code == right.Code;
+        public static bool operator !=(Result left, Result right) => left.Code != right.Code;
+        public override bool Equals(object obj) => obj is Result other && other.Code == Code;
+        public override int GetHashCode() => Code;
     }
 
     public class SharpGenException : Exception

@@ -5,6 +5,7 @@ using torneTec.Common.DataTypes;
 using torneTec.Common.ProductInformation;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
+using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Interfaces;
 using torneTec.ControlDesk.MeasureDataManagement.Mf4FileType;
 using Xunit;
 

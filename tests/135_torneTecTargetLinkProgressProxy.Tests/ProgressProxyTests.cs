@@ -95,7 +95,7 @@ namespace ProgressProxyTests
             Assert.Equal(new[] { 1, 3, 2, 3 }, Enumerable.Range(0, this.proxy.get_number_of_phases()).Select(this.proxy.get_phase_id));
             Assert.Equal(-1, this.proxy.get_phase_id(4));
             Assert.True(this.proxy.get_total_durationSec() > 0);
-            Assert.Equal(this.proxy.get_total_durationSec(), this.proxy.get_codegen_durationSec() + this.proxy.get_preparation_durationSec(), 6);
+            Assert.Equal(this.proxy.get_total_durationSec(), this.proxy.get_codegen_durationSec() + this.proxy.get_preparation_durationSec(), 1e-9);
             Assert.True(this.proxy.get_hook_fcn_durationSec() > 0);
             Assert.True(this.proxy.show_profiling_in_log());
             string log = File.ReadAllText(this.proxy.get_last_logfile_name());

@@ -473,7 +473,7 @@ namespace torneTec.Visualization.Instruments
     /// background and the instrument-wide settings. Mouse input is handed to the operating element under the pointer.
     /// </summary>
     [Serializable]
-    public abstract class InstrumentRoot : InstrumentCore, IPictureOwner, IModifiedReciever
+    public abstract partial class InstrumentRoot : InstrumentCore, IPictureOwner, IModifiedReciever
     {
         /// <summary>
         /// The attributes the instrument class declares (whether it writes values, ...); a class that declares none has
@@ -652,7 +652,7 @@ namespace torneTec.Visualization.Instruments
     /// An instrument that can be connected to variables; whether connecting is allowed is part of its process control.
     /// </summary>
     [Serializable]
-    public abstract class ConnectableInstrument : InstrumentRoot
+    public abstract partial class ConnectableInstrument : InstrumentRoot
     {
         protected ConnectableInstrument()
         {
@@ -676,18 +676,23 @@ namespace torneTec.Visualization.Instruments
     {
         protected SingleConnectionInstrument()
         {
-            VariableManagerInternal = new VariableManager();
+            VariableManagerInternal = CreateVariableManager();
             new RangeCheckObject(this, this).InitRangeCheckObject();
         }
 
         protected SingleConnectionInstrument(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            VariableManagerInternal = new VariableManager();
+            VariableManagerInternal = CreateVariableManager();
             new RangeCheckObject(this, this).InitRangeCheckObject();
         }
 
         public event EventHandler RangeCheckStateChanged;
+
+        /// <summary>
+        /// Creates the variable manager of the connected variable, which knows its instrument.
+        /// </summary>
+        protected virtual VariableManager CreateVariableManager() => new VariableManager { Instrument = this };
 
         /// <summary>
         /// The variable manager of the connected variable.
@@ -721,6 +726,8 @@ namespace torneTec.Visualization.Instruments
             : base(info, context)
         {
         }
+
+        protected override VariableManager CreateVariableManager() => new VariableManagerAdditionalWrite { Instrument = this };
     }
 }
 

@@ -419,7 +419,8 @@ namespace torneTec.Visualization.Instruments.NumericInput
     /// <summary>
     /// Numeric input instrument: a text box for the value of the connected variable, with increments and a range check.
     /// </summary>
-    [Serializable, torneTec.Visualization.Layouter.InstrumentAttributes(typeof(NumericInputInstrument), CanWrite = true)]
+    [Serializable, torneTec.Visualization.Layouter.InstrumentAttributes(typeof(NumericInputInstrument), CanWrite = true, SupportsBitmask = true, SupportsDataSource = true,
+        SupportsDisplayMode = true, SupportsDisplayFormats = true)]
     public class NumericInputInstrument : SingleConnectionInstrumentAdditionalWrite
     {
         public NumericInputInstrument()

@@ -16,13 +16,14 @@ namespace torneTec.Visualization.Instruments
     /// bitmask, custom conversion, assignment rule and display formats, the variable's current value and the range
     /// checker that limits written values. Changes of the settings are written to the layout through the synchronizer.
     /// </summary>
-    public abstract class VariableManagerBase : IIsValidProvider, IValueAccessAsDouble
+    public abstract partial class VariableManagerBase : IIsValidProvider, IValueAccessAsDouble
     {
         private ValueConversionMode valueConversionMode = ValueConversionMode.Converted;
         private PageDisplayMode pageDisplayMode;
         private WriteMode writeMode;
         private double value;
         private double sourceValue;
+        private bool readOnly;
 
         protected VariableManagerBase()
         {
@@ -79,7 +80,7 @@ namespace torneTec.Visualization.Instruments
 
         public string DeviceDisplayName { get; set; }
 
-        public string VariableCharacteristics { get; set; }
+        public VaVariableCharacteristicsConstants VariableCharacteristics { get; set; }
 
         public string IDFFileName { get; set; }
 
@@ -127,6 +128,7 @@ namespace torneTec.Visualization.Instruments
                 {
                     pageDisplayMode = value;
                     Synchronizer?.UpdateDataSource(value);
+                    PageDisplayModeChanged?.Invoke(value);
                 }
             }
         }
@@ -170,7 +172,18 @@ namespace torneTec.Visualization.Instruments
         /// <summary>
         /// True where the connected variable can only be read.
         /// </summary>
-        public bool ReadOnly { get; set; }
+        public bool ReadOnly
+        {
+            get => readOnly;
+            set
+            {
+                if (readOnly != value)
+                {
+                    readOnly = value;
+                    ReadOnlyStateChanged?.Invoke(value);
+                }
+            }
+        }
 
         /// <summary>
         /// The custom increments a numeric input steps the variable by.
@@ -186,7 +199,9 @@ namespace torneTec.Visualization.Instruments
         /// <summary>
         /// The further variables the written values go to.
         /// </summary>
-        public System.Collections.Generic.List<XElement> AdditionalWriteConnections { get; } = new System.Collections.Generic.List<XElement>();
+        public AdditionalWriteConnections AdditionalWriteConnections => additionalWriteConnections ??= new AdditionalWriteConnections(this);
+
+        private AdditionalWriteConnections additionalWriteConnections;
 
         /// <summary>
         /// Reads the additional write connections (Connection elements) of a layout.
@@ -194,7 +209,10 @@ namespace torneTec.Visualization.Instruments
         public void LoadAdditionalWriteConnectionsFromElement(XElement additionalWriteConnections)
         {
             AdditionalWriteConnections.Clear();
-            AdditionalWriteConnections.AddRange(additionalWriteConnections.Elements("Connection").Select(e => new XElement(e)));
+            foreach (XElement connection in additionalWriteConnections.Elements("Connection"))
+            {
+                AdditionalWriteConnections.Add(new XElement(connection));
+            }
             VariableChanged?.Invoke(this, EventArgs.Empty);
         }
         #endregion
@@ -216,7 +234,8 @@ namespace torneTec.Visualization.Instruments
         {
             UniqueName = connections.Element("UniqueName")?.Value;
             DeviceDisplayName = connections.Element("DeviceDisplayName")?.Value;
-            VariableCharacteristics = connections.Element("VariableCharacteristics")?.Value;
+            VariableCharacteristics = Enum.TryParse(connections.Element("VariableCharacteristics")?.Value, out VaVariableCharacteristicsConstants characteristics)
+                ? characteristics : VaVariableCharacteristicsConstants.VaVarCharUnknown;
             IDFFileName = connections.Element("FileName")?.Value;
             DeviceName = connections.Element("DeviceName")?.Value;
             RasterName = connections.Element("RasterName")?.Value;
@@ -247,9 +266,16 @@ namespace torneTec.Visualization.Instruments
         #endregion
 
         #region Value
-        public double Value => value;
+        /// <summary>
+        /// The converted value; setting it writes it (as <see cref="WriteValue"/> does with no source value).
+        /// </summary>
+        public double Value { get => value; set => WriteValue(double.NaN, value); }
 
-        public double SourceValue => sourceValue;
+        /// <summary>
+        /// The source value; setting it writes it as the variable's source value (in the Converted mode to the connected
+        /// variable's source value, else as <see cref="WriteValue"/> does with no converted value).
+        /// </summary>
+        public double SourceValue { get => sourceValue; set { if (!WriteSourceToMainAccessor(value)) WriteValue(value, double.NaN); } }
 
         /// <summary>
         /// Writes a value to the variable (source value, converted value; NaN where only the other one is given): the
@@ -355,7 +381,7 @@ namespace torneTec.Visualization.Instruments
     /// <summary>
     /// The variable manager of an instrument connected to one variable.
     /// </summary>
-    public class VariableManager : VariableManagerBase
+    public partial class VariableManager : VariableManagerBase
     {
     }
 

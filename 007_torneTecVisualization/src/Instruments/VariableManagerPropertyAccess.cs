@@ -545,11 +545,11 @@ namespace torneTec.Visualization.Instruments
                     if (vmpa.VariableManager.SupportsValueConversionSource)
                     {
                         if (vmpa.VariableManager.SupportsDisplayFormatBin)
-                            list.Add(torneTec.Visualization.Instruments.Properties.Resources.DisplayModeSourceBin);
+                            list.Add(torneTec.Visualization.Instruments.Instruments.Properties.Resources.DisplayModeSourceBin);
                         if (vmpa.VariableManager.SupportsDisplayFormatHex)
-                            list.Add(torneTec.Visualization.Instruments.Properties.Resources.DisplayModeSourceHex);
+                            list.Add(torneTec.Visualization.Instruments.Instruments.Properties.Resources.DisplayModeSourceHex);
                         if (vmpa.VariableManager.SupportsDisplayFormatDec)
-                            list.Add(torneTec.Visualization.Instruments.Properties.Resources.DisplayModeSourceDec);
+                            list.Add(torneTec.Visualization.Instruments.Instruments.Properties.Resources.DisplayModeSourceDec);
                     }
                 }
                 return new StandardValuesCollection(list);

@@ -49,7 +49,7 @@ namespace torneTec.Visualization.Instruments
         [InstrumentFundamentalsDisplayName("INSTRFUNDAMENTALS_DISPLAYNAME_WriteMode")]
         [InstrumentFundamentalsDescription("INSTRFUNDAMENTALS_DESCRIPTION_WriteMode")]
         [SortOrder(900)]
-        public Common.Automation.Enums.WriteMode WriteMode
+        public torneTec.Common.Automation.Enums.WriteMode WriteMode
         {
             // WriteMode passes straight through to the manager, which holds the state.
             get => VariableManager.WriteMode;

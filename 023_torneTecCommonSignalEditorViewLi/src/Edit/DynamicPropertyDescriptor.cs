@@ -6,7 +6,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     using System.ComponentModel;
     using System.Drawing.Design;
     using System.Linq;
-    using torneTec.Common.SignalEditor.ViewLibrary.Resources;
+    using static torneTec.Common.SignalEditor.ViewLibrary.Resources;
     using torneTec.Visualization;
     using torneTec.Visualization.PropertyGrid;
 

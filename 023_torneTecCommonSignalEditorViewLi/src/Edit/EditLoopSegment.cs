@@ -4,7 +4,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     using System.ComponentModel;
     using ASAM.XIL.Interfaces.Testbench.Common.Signal;
     using CmnSignalEditorXILAPIAdapter;
-    using torneTec.Common.SignalEditor.ViewLibrary.Resources;
+    using static torneTec.Common.SignalEditor.ViewLibrary.Resources;
     using torneTec.Visualization;
     using torneTec.Visualization.PropertyGrid;
 

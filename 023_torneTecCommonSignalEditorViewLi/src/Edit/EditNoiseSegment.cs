@@ -2,7 +2,7 @@
 namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
 {
     using System.ComponentModel;
-    using torneTec.Common.SignalEditor.ViewLibrary.Resources;
+    using static torneTec.Common.SignalEditor.ViewLibrary.Resources;
     using torneTec.Visualization;
     using torneTec.Visualization.PropertyGrid;
 

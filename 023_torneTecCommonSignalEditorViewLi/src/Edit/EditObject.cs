@@ -4,7 +4,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     using System;
     using System.ComponentModel;
     using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;
-    using torneTec.Common.SignalEditor.ViewLibrary.Resources;
+    using static torneTec.Common.SignalEditor.ViewLibrary.Resources;
     using NumberStyles = ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum.NumberStyles;
 
     /// <summary>

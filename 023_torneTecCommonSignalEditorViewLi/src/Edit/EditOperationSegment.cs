@@ -5,7 +5,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     using System.Drawing.Design;
     using ASAM.XIL.Interfaces.Testbench.Common.Signal;
     using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;
-    using torneTec.Common.SignalEditor.ViewLibrary.Resources;
+    using static torneTec.Common.SignalEditor.ViewLibrary.Resources;
     using torneTec.Visualization;
     using torneTec.Visualization.PropertyGrid;
 

@@ -6,7 +6,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit {
     using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;
     using CmnSignalEditorXILAPIAdapter;
     using torneTec.Common.SignalEditor.ViewLibrary.Command;
-    using torneTec.Common.SignalEditor.ViewLibrary.Resources;
+    using static torneTec.Common.SignalEditor.ViewLibrary.Resources;
     using torneTec.Visualization;
     using torneTec.Visualization.PropertyGrid;
 

@@ -240,7 +240,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
                 // is free duration. Any read only state from the base class wins first.
                 readOnly = propertyName.Equals("LoopCount") &&
                     ViewController.Instance.Adapter.Features.IsEvaluationEnabled() &&
-                    DSSignalDescription.GetAction(DataSignal) != Action.FreeDuration;
+                    DSSignalDescription.GetAction(DataSignal) != CmnSignalEditorXILAPIAdapter.Action.FreeDuration;
             }
 
             return readOnly;

@@ -126,7 +126,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
         [SortOrder(9)]
         [UIAppearance(typeof(GlobalPropertyAppearance), UIAppearanceTarget.TypeEditor)]
         [HelpID(553648203)]
-        public Action Action
+        public CmnSignalEditorXILAPIAdapter.Action Action
         {
             // The action is read from the graphic signal, while the name and comment are read from
             // the data signal.

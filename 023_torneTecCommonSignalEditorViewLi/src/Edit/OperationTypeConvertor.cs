@@ -5,7 +5,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Edit
     using System.ComponentModel;
     using System.Globalization;
     using ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum;
-    using torneTec.Common.SignalEditor.ViewLibrary.Resources;
+    using static torneTec.Common.SignalEditor.ViewLibrary.Resources;
 
     /// <summary>
     /// Convertor Class for OperationType.

@@ -556,7 +556,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
                 // Multi-selection is forced on for the single call so the other selected segments
                 // are kept, then the user's mode is restored.
                 ViewController.Instance.Selection.IsMultiSelection = true;
-                ((Segment as IInteractive)?.Select());
+                (Segment as IInteractive)?.Select();
                 ViewController.Instance.Selection.IsMultiSelection = originalMultiSelection;
             }
         }
@@ -569,14 +569,14 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.UIAutomation
             {
                 bool originalMultiSelection = ViewController.Instance.Selection.IsMultiSelection;
                 ViewController.Instance.Selection.IsMultiSelection = true;
-                ((Segment as IInteractive)?.Select());
+                (Segment as IInteractive)?.Select();
                 ViewController.Instance.Selection.IsMultiSelection = originalMultiSelection;
             }
         }
 
         public void Select()
         {
-            ((Segment as IInteractive)?.Select());
+            (Segment as IInteractive)?.Select();
         }
 
         public override object GetPatternProvider(int id)

@@ -64,8 +64,16 @@ namespace torneTec.Visualization.Layouter
     /// <summary>
     /// The window that hosts instruments.
     /// </summary>
+    /// <summary>The window a part of an instrument (e.g. the in-place editor of a value) is drawn in and takes the mouse through.</summary>
     public partial interface IParentWindow
     {
+        bool Capture { get; set; }
+
+        System.Windows.Forms.Cursor Cursor { get; set; }
+
+        System.Windows.Forms.Control Parent { get; }
+
+        void Invalidate(Rectangle rectangle);
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.Interfac
         /// Gets an entry by index
         /// </summary>
         /// <param name="index">Entry index</param>
-        (double, double, TOut) GetEntryAt(int index);
+        (double min, double max, TOut output) GetEntryAt(int index);
 
         /// <summary>
         /// Sets an entry by index

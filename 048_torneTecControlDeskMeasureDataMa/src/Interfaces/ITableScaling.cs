@@ -30,7 +30,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.Interfac
         /// Gets an entry by index
         /// </summary>
         /// <param name="index">Entry index</param>
-        (double, TOut) GetEntryAt(int index);
+        (double input, TOut output) GetEntryAt(int index);
 
         /// <summary>
         /// Sets an entry by index

@@ -1,5 +1,5 @@
-// Added by issue 46 (work in progress, the folder is not built yet): the automation core's own contracts, which no file
-// declares, written from the classes that implement them.
+// Added by issue 46: the automation core's own contracts, which no file declares, written from the classes that implement
+// them.
 
 using System;
 using System.Collections.Generic;

@@ -11,3 +11,9 @@ global using torneTec.ToolAutomation.ControlDesk;
 global using torneTec.ControlDesk.VariablesManagement.Interfaces;
 // Files name the navigator item types (NavigatorItemType: dsntFolder, dsntFileGroup, dsntExperiment) DSNavigatorItemType.
 global using DSNavigatorItemType = torneTec.ProjectExperimentInternalLib5.NavigatorItemType;
+// Added by issue 92: files use File, FileInfo, Path and the LINQ operators without importing System.IO and System.Linq (the
+// project's implicit usings).
+global using System.IO;
+global using System.Linq;
+// XaProjects reports a missing active project through the adapter's Result without importing its namespace.
+global using Result = torneTec.ControlDesk.Automation.ProjectExperimentAutomationAdapter.Result;

@@ -40,6 +40,9 @@ namespace torneTec.ControlDesk.Automation.Core.Facades.ProjectExperimentProvider
             return IsEqual(first, second.ProjectRoot, second.Name);
         }
 
+        /// <summary>Added by issue 92: the project is the one the provider stands for.</summary>
+        public static bool IsEqual(IDSProject5? project, IProjectProvider provider) => IsEqual(project, provider.ProjectRoot, provider.ProjectName);
+
         public static bool IsEqual(IDSProject5? project, string projectRoot, string projectName)
         {
             return project != null

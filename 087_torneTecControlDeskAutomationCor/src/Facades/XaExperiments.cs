@@ -42,7 +42,7 @@ public class XaExperiments : IXaExperiments, IXaExperimentsInternal
         {
             if (m_STAInvoker.InvokeRequired)
             {
-                STAInvoker.STACallWrapper<int> d = new(((IXaExperiments)this).get_Count);
+                STAInvoker.STACallWrapper<int> d = new(() => ((IXaExperiments)this).Count);
                 return m_STAInvoker.Call(d);
             }
             using (new AutomationFlag(true))

@@ -30,7 +30,7 @@ public class XaFeatureFlag : IXaFeatureFlag, IXaFeatureFlagInternal
         {
             if (m_STAInvoker.InvokeRequired)
             {
-                STAInvoker.STACallWrapper<string> d = new(((IXaFeatureFlag)this).get_Id);
+                STAInvoker.STACallWrapper<string> d = new(() => ((IXaFeatureFlag)this).Id);
                 return m_STAInvoker.Call(d);
             }
             using (new AutomationFlag(true))
@@ -46,7 +46,7 @@ public class XaFeatureFlag : IXaFeatureFlag, IXaFeatureFlagInternal
         {
             if (m_STAInvoker.InvokeRequired)
             {
-                STAInvoker.STACallWrapper<bool> d = new(((IXaFeatureFlag)this).get_IsEnabled);
+                STAInvoker.STACallWrapper<bool> d = new(() => ((IXaFeatureFlag)this).IsEnabled);
                 return m_STAInvoker.Call(d);
             }
             using (new AutomationFlag(true))
@@ -60,7 +60,7 @@ public class XaFeatureFlag : IXaFeatureFlag, IXaFeatureFlagInternal
             {
                 // The setter is marshalled too, so the flag service is only ever called from the
                 // UI thread.
-                STAInvoker.STACallWrapperVoid<bool> c = new(((IXaFeatureFlag)this).set_IsEnabled);
+                STAInvoker.STACallWrapperVoid<bool> c = new(v => ((IXaFeatureFlag)this).IsEnabled = v);
                 m_STAInvoker.Call(c, value);
                 return;
             }

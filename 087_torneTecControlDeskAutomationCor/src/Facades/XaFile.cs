@@ -41,7 +41,7 @@ public class XaFile : IXaFile, IXaFileInternal
 		{
 			if (m_STAInvoker.InvokeRequired)
 			{
-				STAInvoker.STACallWrapper<string> d = new(((IXaFile)this).get_DirectoryName);
+				STAInvoker.STACallWrapper<string> d = new(() => ((IXaFile)this).DirectoryName);
 				return m_STAInvoker.Call(d);
 			}
 			using (new AutomationFlag(true))
@@ -57,7 +57,7 @@ public class XaFile : IXaFile, IXaFileInternal
 		{
 			if (m_STAInvoker.InvokeRequired)
 			{
-				STAInvoker.STACallWrapper<string> d = new(((IXaFile)this).get_Extension);
+				STAInvoker.STACallWrapper<string> d = new(() => ((IXaFile)this).Extension);
 				return m_STAInvoker.Call(d);
 			}
 			using (new AutomationFlag(true))
@@ -73,7 +73,7 @@ public class XaFile : IXaFile, IXaFileInternal
 		{
 			if (m_STAInvoker.InvokeRequired)
 			{
-				STAInvoker.STACallWrapper<string> d = new(((IXaFile)this).get_FileName);
+				STAInvoker.STACallWrapper<string> d = new(() => ((IXaFile)this).FileName);
 				return m_STAInvoker.Call(d);
 			}
 			using (new AutomationFlag(true))
@@ -89,7 +89,7 @@ public class XaFile : IXaFile, IXaFileInternal
 		{
 			if (m_STAInvoker.InvokeRequired)
 			{
-				STAInvoker.STACallWrapper<string> d = new(((IXaFile)this).get_FullPath);
+				STAInvoker.STACallWrapper<string> d = new(() => ((IXaFile)this).FullPath);
 				return m_STAInvoker.Call(d);
 			}
 			using (new AutomationFlag(true))
@@ -105,7 +105,7 @@ public class XaFile : IXaFile, IXaFileInternal
 		{
 			if (m_STAInvoker.InvokeRequired)
 			{
-				STAInvoker.STACallWrapper<FileType> d = new(((IXaFile)this).get_Type);
+				STAInvoker.STACallWrapper<FileType> d = new(() => ((IXaFile)this).Type);
 				return m_STAInvoker.Call(d);
 			}
 			using (new AutomationFlag(true))
@@ -121,7 +121,7 @@ public class XaFile : IXaFile, IXaFileInternal
 		{
 			if (m_STAInvoker.InvokeRequired)
 			{
-				STAInvoker.STACallWrapper<string> d = new(((IXaFile)this).get_UUID);
+				STAInvoker.STACallWrapper<string> d = new(() => ((IXaFile)this).UUID);
 				return m_STAInvoker.Call(d);
 			}
 			using (new AutomationFlag(true))

@@ -15,31 +15,31 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.Navigator
             // needs a new entry here, or the type cannot be chosen from the navigator.
             Commands = new INavigatorCommand[]
             {
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeNothing),
                 new ChangeCellTypeCommand(cell,
-                    Common.Automation.Enums.HierarchyArrayCellTypeConstants.Label),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                    torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants.Label),
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeNumericControl),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeEditControl),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeNumeric),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeSlider),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeProgressbar),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeLed),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeLedButton),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeCheckbox),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeEvent),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeCombobox),
-                new ChangeCellTypeCommand(cell, Common.Automation.Enums.HierarchyArrayCellTypeConstants
+                new ChangeCellTypeCommand(cell, torneTec.Common.Automation.Enums.HierarchyArrayCellTypeConstants
                     .vaHierarchyArrayCellTypeDialpot)
             };
         }

@@ -2,7 +2,7 @@
 using System.Collections.Generic;
 using torneTec.Common.MessageHandler;
 
-namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
+namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Interfaces
 {
     /// <summary>How the section of a sectionwise save is given.</summary>
     public enum FileTypeSectionDefinitionEnum
@@ -12,6 +12,10 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         WholeMeasurement,
         Timestamps = TimeBased,
         NumberOfSamples = SampleBased,
+        FileTypeSectionDefinitionEnumTimestamp = TimeBased,
+        BeginEndTimeValues = TimeBased,
+        Timestamp = TimeBased,
+        AllSamples = WholeMeasurement,
     }
 
     /// <summary>The outcome of a file-type operation: success and the messages it raised.</summary>
@@ -33,7 +37,9 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         public bool Success { get; set; }
 
-        public List<IMessage> Messages { get; } = new List<IMessage>();
+        public bool HasSucceeded => Success;
+
+        public List<BaseMessage> Messages { get; } = new List<BaseMessage>();
     }
 
     /// <summary>What to save where.</summary>
@@ -63,7 +69,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     }
 }
 
-namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
+namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Interfaces
 {
     /// <summary>What to load: the file and how.</summary>
     public class FileTypeLoadOptions

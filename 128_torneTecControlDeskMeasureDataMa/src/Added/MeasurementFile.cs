@@ -62,7 +62,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         {
             return Platforms.Where(p => p.IsSamePlatformName(platformName))
                 .SelectMany(p => p.MasterAxes).Where(m => m.IsSameMasterAxisName(masterAxisName))
-                .SelectMany(m => m.Signals).FirstOrDefault(s => s.Variable?.Name == variableName);
+                .SelectMany(m => m.Signals).FirstOrDefault(s => s.Variable?.Name == variableName || string.Join("/", s.VariablePath) == variableName);
         }
     }
 

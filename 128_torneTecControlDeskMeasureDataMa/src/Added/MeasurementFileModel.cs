@@ -15,6 +15,11 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             Fixed,
             Shared,
             Calibratable,
+
+            // The names of the Measurement Data API (048): an axis of the map itself, a calibratable axis of its own, a shared one.
+            Intrinsic = Fixed,
+            Standard = Calibratable,
+            CommonAxis = Shared,
         }
 
         public AxisInformation(int dimensionSize, AxisTypeEnum axisType, IAxis axisDescription, AxisSignal axisSignal, ScalarSignal inputQuantitySignal)
@@ -75,7 +80,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Int
     {
         FileTypeResult LoadData(MeasurementFile file, IFileTypeSectionDefinition section = null, List<PostprocessingSignalIdentification> signals = null);
 
-        FileTypeResult UnloadData(MeasurementFile file, List<PostprocessingSignalIdentification> signals);
+        FileTypeResult UnloadData(MeasurementFile file, List<PostprocessingSignalIdentification> signals = null);
     }
 }
 
@@ -324,6 +329,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             signal.DataType = baseType;
             signal.DisplayIdentifier = displayIdentifier;
             Add(signal);
+            signal.PlaceInVariableDescription();
             return signal;
         }
     }
@@ -461,7 +467,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         public ScalingServices ScalingServices => scalingServices ??= new ScalingServices(this);
 
-        public BookmarkCollection Bookmarks { get; } = new BookmarkCollection();
+        public Bookmarks Bookmarks { get; } = new Bookmarks();
 
         public FileHistoryEntryCollection FileHistoryEntries { get; } = new FileHistoryEntryCollection();
 
@@ -482,6 +488,14 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         public void FirstLoadingCompleted()
         {
             IsLoaded = true;
+            // The file types return default(LimitInfo) for a variable without limits (LimitInfo is a value there, a class in
+            // framework/): such a variable gets limits that hold none, as the file types read them when they save.
+            foreach (Variable variable in Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).Select(s => s.Variable).OfType<Variable>()
+                .SelectMany(v => new[] { v }.Concat((v as ArrayVariable)?.Elements.OfType<Variable>() ?? Enumerable.Empty<Variable>())).Where(v => v.Limits == null))
+            {
+                variable.Limits = new LimitInfo(ConversionType.None, null, null);
+            }
+
             Platforms.SignalsModified = false;
             Bookmarks.Modified = false;
         }
@@ -531,6 +545,23 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             User = 0,
             Trigger = 1,
             Automation = 2,
+
+            // The names of the Measurement Data API (048), one value each: its bookmark types map to them one to one.
+            UserDefined = User,
+            Event = Trigger,
+            Warning = 3,
+            DiagnosticMessage,
+            AcquisitionLost,
+            BlocksizeExceeded,
+            FreerunExit,
+            InvalidStarttime,
+            MergeBegin,
+            SegmentchangerChange,
+            SegmentEnd,
+            Timeout,
+            TimeFromClock,
+            TimeFromSync,
+            TimeFromUser,
         }
 
         public BookmarkType Type { get; set; }
@@ -542,7 +573,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         public bool Postprocessed { get; set; }
     }
 
-    public class BookmarkCollection : List<Bookmark>
+    public class Bookmarks : List<Bookmark>
     {
         public bool Modified { get; set; }
 
@@ -585,7 +616,20 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         protected abstract BaseType ElementType { get; }
 
-        public FetchResult EnsureFetchResult() => FetchResult ??= new FetchResult();
+        /// <summary>The values of one sample (the elements of an array, the points of an axis or map).</summary>
+        protected virtual uint ValuesPerSample => 1;
+
+        /// <summary>A new fetch result is described by one record: the element type and the values of a sample.</summary>
+        public FetchResult EnsureFetchResult()
+        {
+            if (FetchResult == null)
+            {
+                FetchResult = new FetchResult();
+                FetchResult.RecordInfos.Add(new RecordInfo(ElementType, ValuesPerSample));
+            }
+
+            return FetchResult;
+        }
 
         public void DestroyFetchResult()
         {
@@ -641,13 +685,17 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     internal sealed class DataHolder : MeasureDataHolder
     {
         private readonly Func<BaseType> elementType;
+        private readonly Func<uint> valuesPerSample;
 
-        public DataHolder(Func<BaseType> elementType)
+        public DataHolder(Func<BaseType> elementType, Func<uint> valuesPerSample = null)
         {
             this.elementType = elementType;
+            this.valuesPerSample = valuesPerSample;
         }
 
         protected override BaseType ElementType => elementType();
+
+        protected override uint ValuesPerSample => valuesPerSample?.Invoke() ?? 1;
     }
 
     public partial class MasterAxis
@@ -687,7 +735,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     {
         private DataHolder dataHolder;
 
-        internal MeasureDataHolder DataHolder => dataHolder ??= new DataHolder(() => DataType);
+        internal MeasureDataHolder DataHolder => dataHolder ??= new DataHolder(() => DataType, () => (uint)Math.Max(1, this switch
+        {
+            ArraySignal array => array.ArrayVariable.TypeInfo.Dimensions.Aggregate(1L, (n, d) => n * d),
+            AxisSignal axis => (long)axis.AxisVariable.TypeInfo.MaxAxisPointCount,
+            LookupSignal lookup => lookup.AxisInformation.Aggregate(1L, (n, a) => n * a.DimensionSize),
+            _ => 1L,
+        }));
 
         public FetchResult FetchResult => DataHolder.FetchResult;
 

@@ -31,6 +31,9 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         internal static BaseMessage IDS_FILETYPE_DOWNSAMPLINGSUPPORT() =>
             new MeasurementFileServicesMessage(4, Severity.Error, "The file type does not support downsampling.");
 
+        internal static BaseMessage IDS_FILETYPE_UNKNOWN(string fileName) =>
+            new MeasurementFileServicesMessage(6, Severity.Error, "No file type can load or save the file '" + fileName + "'.");
+
         internal static BaseMessage IDS_ACCESSFILE(string fileName) =>
             new MeasurementFileServicesMessage(5, Severity.Error, "The measurement file '" + fileName + "' cannot be accessed.");
     }

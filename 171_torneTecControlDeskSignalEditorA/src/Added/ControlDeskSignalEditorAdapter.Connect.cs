@@ -1,7 +1,10 @@
 // Added by issue 94: the connect step that SetSite attaches (OnConnectToOtherComponents) and that no file of the folder held:
-// the counterpart of OnRemoveComponentConnections. It takes the licence and product mode services that the rights checks
-// read, advises the platform and sequence controller events, and registers the controller's Signal Editor adapter.
+// the counterpart of OnRemoveComponentConnections. It takes the licence service (from the licensing factory, as the
+// Measurement Data API 048 does) and the product mode (from the services of the program's start, as the automation core 087
+// does) that the rights checks read, advises the platform and sequence controller events, and registers the controller's
+// Signal Editor adapter.
 using System;
+using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.Infrastructure.Licensing;
 using torneTec.ControlDesk.ProductMode;
@@ -12,8 +15,9 @@ namespace torneTec.ControlDesk.SignalEditorAdapter
     {
         private void OnConnectToOtherComponents(object sender, EventArgs e)
         {
-            LicensingService = ServiceAccess.GetService<IProductLicensingService>();
-            ProductModeService = ServiceAccess.GetService<IProductModeService>();
+            IServiceProvider services = ServiceAccess.GetService<IServiceProvider>();
+            LicensingService = ProductLicensingServiceFactory.Create();
+            ProductModeService = services.GetRequiredService<IProductModeService>();
             platformManagement.AdviseAtPlatformEvents();
             sequenceController.Advise();
             sequenceControllerProjectExperiment.Advise();

@@ -61,7 +61,7 @@ namespace torneTec.ModelCompare.Presentation
 
         System.Collections.ObjectModel.Collection<torneTec.ModelCompare.IR.BasicNode> SelectedIRs { get; }
 
-        UserComment UserComments { get; }
+        UserComment UserComments { get; set; }
 
         torneTec.ModelCompare.IR.BasicNode ReferenceRootNode { get; }
 

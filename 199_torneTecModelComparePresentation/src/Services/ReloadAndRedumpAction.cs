@@ -238,7 +238,7 @@ namespace torneTec.ModelCompare.Presentation.Services
       var wasAborted = false;
       // Abort or a null result returns with the new session already installed but without reloaded
       // data.
-      var result = args.ReloadAndRedumpRequirements.CreateSession(ref fileParameter, false, ref wasAborted);
+      var result = args.ReloadAndRedumpRequirements.CreateSession(ref fileParameter, false, out wasAborted);
       if (wasAborted)
       {
         return;

@@ -62,9 +62,9 @@ namespace torneTec.ModelCompare.Presentation.Services
       }
     }
 
-    private IEnumerable<INodeDataRow> differences;
+    private IEnumerable<INodeDataRow> differences = new List<INodeDataRow>();
 
-    private IEnumerable<ICommentDataRow> comments;
+    private IEnumerable<ICommentDataRow> comments = new List<ICommentDataRow>();
 
     private int sessionComments;
 

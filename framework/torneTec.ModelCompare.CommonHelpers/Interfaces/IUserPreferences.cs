@@ -79,3 +79,16 @@ namespace torneTec.ModelCompare.CommonHelpers.Interfaces
     {
     }
 }
+
+namespace torneTec.ModelCompare.CommonHelpers.Interfaces
+{
+    /// <summary>Reading of the user preferences as the presentation asks for them.</summary>
+    public static class UserPreferencesExtensions
+    {
+        /// <summary>The window placement of three-way comparisons where <paramref name="threeWay"/>, else that of two-way ones.</summary>
+        public static Services.Interfaces.UserPreferences.IWindowPlacementConfiguration GetWindowPlacementConfiguration(this IUserPreferences preferences, bool threeWay)
+        {
+            return threeWay ? preferences.WindowPlacementThreeWay : preferences.WindowPlacementTwoWay;
+        }
+    }
+}

@@ -17,6 +17,13 @@ namespace torneTec.ModelCompare.CommonHelpers.MessageProvider
             Service.Submit(new MessageProperties { Level = mode, Message = message });
         }
 
+        /// <summary>Asks the user whether to try again after <paramref name="message"/>; true for "Retry".</summary>
+        public static bool ShowMessageTryAgain(string message, bool modal = false)
+        {
+            return System.Windows.Forms.MessageBox.Show(message, Properties.CommonHelpersResources.ApplicationCaption,
+                System.Windows.Forms.MessageBoxButtons.RetryCancel, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Retry;
+        }
+
         /// <summary>Reports <paramref name="exception"/>.</summary>
         public static void ErrorHandler(Exception exception, bool modal = false)
         {

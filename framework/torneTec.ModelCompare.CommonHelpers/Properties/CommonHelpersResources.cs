@@ -15,4 +15,10 @@ namespace torneTec.ModelCompare.CommonHelpers.Properties
 
         public static string MainForm_ErrorMsg_NoJavaInstallation => ResourceManager.GetString("MainForm_ErrorMsg_NoJavaInstallation", Culture);
     }
+
+    /// <summary>The texts of the message handler (in CommonHelpersResources.resx).</summary>
+    public static class MessageHandlerResources
+    {
+        public static string NoMatlabVersionAvailable => CommonHelpersResources.ResourceManager.GetString("NoMatlabVersionAvailable", CommonHelpersResources.Culture);
+    }
 }

@@ -23,5 +23,7 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces
     /// <summary>The models and tree views of a comparison window.</summary>
     public interface ISessionWindow
     {
+        /// <summary>The name of the predefined algorithm profile this window compares with.</summary>
+        string PredefinedAlgorithmProfile { get; }
     }
 }

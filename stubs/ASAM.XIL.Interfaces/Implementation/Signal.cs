@@ -17,6 +17,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.Symbol
     {
         public ConstSymbol(double value) { Value = value; }
         public double Value { get; set; }
+        public string Expression { get; set; }
     }
 
     public class SignalSymbol : ISignalSymbol
@@ -191,6 +192,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.Signal
     {
         public string Name { get; set; }
         public string Comment { get; set; }
+        public IDictionary<string, string> CustomProperties { get; set; } = new Dictionary<string, string>();
         public abstract ISignalValue CreateSignalValue(double sampleRate);
     }
 
@@ -259,6 +261,8 @@ namespace ASAM.XIL.Implementation.Testbench.Common.Signal
         private readonly List<ISignalDescription> signals = new List<ISignalDescription>();
 
         public string Comment { get; set; }
+        public IDictionary<string, string> CustomProperties { get; set; } = new Dictionary<string, string>();
+        public IList<ISignalDescriptionParameter> Parameters { get; set; } = new List<ISignalDescriptionParameter>();
         public ulong Count => (ulong)signals.Count;
         public IList<string> Names => signals.Select(s => s.Name).ToList();
         public void Add(ISignalDescription signal) => signals.Add(signal);
@@ -296,6 +300,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.Signal
     {
         public abstract SegmentTypes Type { get; }
         public string Comment { get; set; }
+        public IDictionary<string, string> CustomProperties { get; set; } = new Dictionary<string, string>();
     }
 
     public abstract class DurationSegment : SignalSegment, IDurationSegment
@@ -389,6 +394,11 @@ namespace ASAM.XIL.Implementation.Testbench.Common.Signal
         public string TimeVectorName { get; set; }
         public IConstSymbol Start { get; set; }
         public InterpolationTypes Interpolation { get; set; }
+        public string GroupName { get; set; }
+        public string GroupPath { get; set; }
+        public string GroupSource { get; set; }
+        public string ChannelPath { get; set; }
+        public string ChannelSource { get; set; }
     }
 
     public class LoopSegment : SignalSegment, ILoopSegment

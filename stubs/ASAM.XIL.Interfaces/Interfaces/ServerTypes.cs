@@ -27,7 +27,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Duration.Enum
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator.Enum
 {
-    public enum SignalGeneratorState { Loaded, Config, Configured, Initialized, Invalid, Online, Opened, Running, Paused, Stopped, Finished, Unconfigured, Parameterized, Prepared, eREADY, eCONFIGURED = Configured, eRUNNING = Running, ePAUSED = Paused, eSTOPPED = Stopped, eFINISHED = Finished }
+    public enum SignalGeneratorState { Loaded, Config, Configured, Initialized, Invalid, Online, Opened, Running, Paused, Stopped, Finished, Unconfigured, Parameterized, Prepared, eREADY, eCONFIGURED = Configured, eRUNNING = Running, IN_PROGRESS = Running, ePAUSED = Paused, eSTOPPED = Stopped, eFINISHED = Finished }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Capturing.Enum

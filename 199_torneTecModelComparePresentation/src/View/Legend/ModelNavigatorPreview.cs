@@ -234,7 +234,7 @@ namespace torneTec.ModelCompare.Presentation.View.Legend
             BasicNode bn = e.Node.Tag as BasicNode;
             if (bn != null)
             {
-                DifferenceColorType diffType = bn.DifferenceDataMain.NodeDifference;
+                DifferenceColorType diffType = BasicNode.ColorTypeOf(bn.DifferenceDataMain.NodeDifference);
 
                 // The two three-way blocks are linked as Match or Delete. Their colour type is
                 // recovered by comparing the display name with the resource strings used in

@@ -997,7 +997,7 @@ public class SlxPreview : Form
             DevExpress.XtraLayout.ColumnDefinition columnDefinition2 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition1 = new DevExpress.XtraLayout.RowDefinition();
             this.tableLayoutPanelRoot = new System.Windows.Forms.TableLayoutPanel();
-            this.notificationHeader = new torneTec.ModelCompare.Presentation.View.SlxPreview.NotificationHeader();
+            this.notificationHeader = new torneTec.ModelCompare.Presentation.View.NotificationHeader();
             this.panelTopBar = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.pictureBoxHelp = new System.Windows.Forms.PictureBox();

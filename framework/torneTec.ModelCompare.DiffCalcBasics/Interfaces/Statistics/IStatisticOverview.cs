@@ -13,6 +13,10 @@ namespace torneTec.ModelCompare.DiffCalcBasics.Interfaces.Statistics
     /// <summary>A row of the comment statistics.</summary>
     public interface ICommentDataRow
     {
+        string Author { get; }
+
+        /// <summary>How many review comments the author wrote.</summary>
+        uint Comments { get; }
     }
 
     /// <summary>The statistics of the differences and review comments of the current comparison.</summary>

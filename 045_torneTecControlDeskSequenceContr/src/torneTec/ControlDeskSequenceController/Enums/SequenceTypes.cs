@@ -151,7 +151,19 @@ namespace torneTec.ControlDeskSequenceController.Enums
         /// <summary>
         /// The remove files from measurement setup mapping sequence.
         /// </summary>
-        RemoveMappingFiles
+        RemoveMappingFiles,
+        /// <summary>
+        /// The go online sequence (added by issue 94).
+        /// </summary>
+        GoOnline,
+        /// <summary>
+        /// The create configuration and go online sequence (added by issue 94).
+        /// </summary>
+        CreateConfigurationAndGoOnline,
+        /// <summary>
+        /// The create configuration and reconnect sequence (added by issue 94).
+        /// </summary>
+        CreateConfigurationAndReconnect
     }
 
 }

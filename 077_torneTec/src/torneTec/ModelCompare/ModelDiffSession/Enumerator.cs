@@ -5,7 +5,7 @@ namespace torneTec.ModelCompare.ModelDiffSession {
     /// Helper class to retrieve values of an enum with a <see cref="System.Flags">Flags</see> attribute.
     /// </summary>
     /// <typeparam name="T">Enum type.</typeparam>
-    public static class Enumerator<T>
+    public static partial class Enumerator<T>
     {
         /// <summary>
         /// Gets the last element of the enum.

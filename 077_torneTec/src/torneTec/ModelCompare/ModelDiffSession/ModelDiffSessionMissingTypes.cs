@@ -37,9 +37,22 @@ namespace torneTec.ModelCompare.ModelDiffSession
             this.Text = text;
         }
 
+        /// <summary>Progress of <paramref name="status"/>: a step to add where <paramref name="step"/>, else the percentage reached.</summary>
+        public ProgressEventArgs(int status, bool step = true)
+        {
+            this.Percent = status;
+            this.Step = step;
+        }
+
         public int Percent { get; }
 
         public string Text { get; }
+
+        /// <summary>The value of the progress: a step or a percentage (<see cref="Step"/>).</summary>
+        public int Status => this.Percent;
+
+        /// <summary>Whether <see cref="Status"/> is a step to add rather than the percentage reached.</summary>
+        public bool Step { get; }
     }
 }
 

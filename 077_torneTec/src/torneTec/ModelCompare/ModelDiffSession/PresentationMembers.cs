@@ -40,6 +40,10 @@ namespace torneTec.ModelCompare.ModelDiffSession
 
         SimulinkNode ISession.ComparisonIr => this.ComparisonIr;
 
+        IComparisonSettings ISession.ComparisonSettings => this.AlgorithmParameters;
+
+        ISessionWindow ISession.CurrentWindow => this.CurrentWindow;
+
         public DateTime ReferenceCreationTime { get; set; }
 
         public DateTime ComparisonCreationTime { get; set; }

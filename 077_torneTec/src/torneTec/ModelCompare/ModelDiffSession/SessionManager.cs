@@ -1,6 +1,6 @@
 namespace torneTec.ModelCompare.ModelDiffSession
 {
-    public class SessionManager
+    public partial class SessionManager
     {
         /// <summary>
         /// Volatile so a thread reading instance outside the lock never sees a partly constructed

@@ -7,7 +7,7 @@ using torneTec.ModelDesk.ProcessingMD.Controls;
 using torneTec.ModelDesk.ProcessingMD.Controls.ConfigFormat.VM;
 using torneTec.ModelDesk.ProcessingMD.Data;
 using torneTec.ModelDesk.ProcessingMD.Helper;
-using torneTec.ModelDesk.ProcessingMD.Helper.DelegateHelper;
+using static torneTec.ModelDesk.ProcessingMD.Helper.DelegateHelper;
 using torneTec.ModelDesk.ProcessingMD.Messages;
 using torneTec.ModelDesk.ProcessingMD.Properties;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;

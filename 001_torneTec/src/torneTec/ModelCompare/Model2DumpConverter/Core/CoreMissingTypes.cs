@@ -306,6 +306,15 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core.Model.Simulink
         /// <summary>The instance data of a library link, if the block has any.</summary>
         [XmlIgnore]
         public InstanceDataType InstanceData { get; set; }
+
+        /// <summary>This element and every element below it, depth first.</summary>
+        public System.Collections.Generic.IEnumerable<SlModelElement> GetAllModelElements()
+        {
+            yield return this;
+            foreach (SlModelElement child in this.ModelElements ?? Enumerable.Empty<SlModelElement>())
+                foreach (SlModelElement element in child.GetAllModelElements())
+                    yield return element;
+        }
     }
 }
 

@@ -15,6 +15,9 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core
     /// </summary>
     public static class Model2DumpService
     {
+        /// <summary>The MATLAB version that this converter's dumps carry: they are made without MATLAB.</summary>
+        public const string VersionIdentifier = "Model2DumpConverter";
+
         /// <summary>Writes the dump of <paramref name="modelFilePath"/> to <paramref name="dumpPath"/>, labelled with <paramref name="label"/>.</summary>
         /// <exception cref="InvalidDataException">The model file holds no Simulink root system.</exception>
         public static void Convert(string modelFilePath, string dumpPath, string label)
@@ -26,7 +29,7 @@ namespace torneTec.ModelCompare.Model2DumpConverter.Core
                 ReadMdl(File.ReadAllText(modelFilePath), root);
 
             var model = new MwSimulinkSlModel { Name = root.Name, SlRootSystem = root };
-            var dump = new MwSimulink { Label = label ?? string.Empty, ModelFilePath = modelFilePath };
+            var dump = new MwSimulink { Label = label ?? string.Empty, ModelFilePath = modelFilePath, MatlabVersion = VersionIdentifier };
             dump.AddModel(model);
             using (var stream = File.Create(dumpPath))
                 new XmlSerializer(typeof(MwSimulink)).Serialize(stream, dump);

@@ -5,7 +5,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.ComfortCopyContainer;
 /// <summary>
 /// A subsystem to copy together with its nodes.
 /// </summary>
-public class SubsystemContainerItem
+public partial class SubsystemContainerItem
 {
     public NodesContainer NodesToCopyContainer { get; }
 

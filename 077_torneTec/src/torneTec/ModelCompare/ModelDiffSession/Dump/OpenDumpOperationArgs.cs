@@ -6,7 +6,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.Dump
 	/// Options for opening a saved comparison dump; the caller reads back the result, the cancel
 	/// flag and any new comparison session.
 	/// </summary>
-	public class OpenDumpOperationArgs : IOpenDumpOptions
+	public partial class OpenDumpOperationArgs : IOpenDumpOptions
     {
         public string Result { get; set; }
 

@@ -10,7 +10,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.ModelParser;
 /// <summary>
 /// Parses the reference and comparison models as separate tasks for a quick compare.
 /// </summary>
-public class QuickCompareManager
+public partial class QuickCompareManager
 {
     private class CompareTaskResult
     {

@@ -1,6 +1,6 @@
 namespace torneTec.ModelCompare.ModelDiffSession.Services
 {
-    public class SlxService
+    public partial class SlxService
     {
         /// <summary>
         /// ModelParser is fully qualified because the namespace has the same name as the class.

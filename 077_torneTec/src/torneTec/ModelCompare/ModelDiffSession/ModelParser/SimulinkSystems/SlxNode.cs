@@ -13,7 +13,7 @@ namespace torneTec.ModelCompare.ModelDiffSession.ModelParser.SimulinkSystems;
 /// <summary>
 /// Tree node of a parsed model; only Name and Children take part in XML serialisation.
 /// </summary>
-public class SlxNode
+public partial class SlxNode
 {
     #region Fields
 

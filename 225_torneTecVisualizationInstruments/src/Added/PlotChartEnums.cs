@@ -1,0 +1,31 @@
+// Enums of the PlotChart engine that its files use and the folder lacks; members as the files name them.
+using System;
+
+namespace torneTec.Visualization.Instruments.PlotChart
+{
+    public enum AxisElementScrollingMode { None, Normal, Scrolling, Extend }
+    public enum DownsamplingResult { OK, NoNewData, InvalidValues }
+    public enum ChartUIControlType { Button, CheckBox, ComboBox, Label, NumericUpDown, Textbox, Trackbar }
+    public enum DownSamplingDisplayMode { MinMax, Min, Max, Mean }
+    public enum DataNavigationMode { None, Move, Zoom }
+    public enum AxisRectangleDockTypeX { None, Left, Right, Center, All }
+    public enum AxisRectangleDockTypeY { None, Top, Bottom, Center, All }
+    [Flags] public enum AxisElementClippingMode { None = 0, XAxisRange = 1, YAxisRange = 2 }
+    public enum HardwareRenderingState { OK, CreatingDeviceFailed_SoftwareRenderingEnabled, RenderingFailed_SoftwareRenderingEnabled }
+    public enum FFT_WindowFunction { None, Hamming }
+    public enum CursorInfoElementPosition { TopLeft, TopRight, BottomLeft, BottomRight }
+    public enum CursorType { FirstCursor, SecondCursor, TimeCursor }
+    public enum BookmarkSymbol { Triangle, Diamond }
+    public enum BookmarkColorStyle { SingleColor, MultiColor }
+    public enum HitTestSourceElement { PPContainer, FirstCursor, SecondCursor }
+    public enum FontQuality { Default, Draft, Proof, NonAntialiased, Antialiased, ClearType }
+    /// <summary>Index of GetSystemMetrics that reports the digitizer capabilities.</summary>
+    public enum DigitizerIndex { SM_DIGITIZER = 94 }
+}
+
+namespace torneTec.Visualization.Instruments.PlotChart
+{
+    public enum BookmarkStyle { Triangle, Diamond, MultiTriangle, MultiDiamond, MixedSymbolTriangleDiamond, MixedSymbolDiamondTraingle }
+    /// <summary>Bits of the SM_DIGITIZER system metric.</summary>
+    [Flags] public enum DigitizerCapabilities : uint { NID_INTEGRATED_TOUCH = 0x01, NID_EXTERNAL_TOUCH = 0x02, NID_INTEGRATED_PEN = 0x04, NID_EXTERNAL_PEN = 0x08, NID_MULTI_INPUT = 0x40, NID_READY = 0x80 }
+}

@@ -1,0 +1,8 @@
+// Added by issue 92 (ControlDesk automation core 087): the layouter's manager of layout documents, a service whose automation
+// object (the layout management) the automation core takes through torneTec.Common.Automation.Configuration.
+namespace torneTec.Visualization.Layouter
+{
+    public interface ILayoutDocumentManager
+    {
+    }
+}

@@ -1,0 +1,217 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.InteropServices;
+using Moq;
+using torneTec.Common.Automation.UserInterface;
+using System.Windows.Forms;
+using torneTec.Common.Automation.UserInterface.Forms;
+using torneTec.Common.Types.Utilities;
+using torneTec.ToolAutomation.ControlDeskNG;
+using torneTec.ControlDesk.Automation.Core.Facades;
+using torneTec.ControlDeskSequenceController.Interfaces;
+using Xunit;
+
+namespace torneTec.ControlDesk.Automation.Core.Tests
+{
+    [Collection(ControlDeskStart.Collection)]
+    public class AutomationCoreTests
+    {
+        private readonly ControlDeskStart start;
+
+        public AutomationCoreTests(ControlDeskStart start)
+        {
+            this.start = start;
+        }
+
+        [Fact]
+        public void TheStartHandsTheApplicationObjectToTheInterpreterAndItsClientsGetStarted()
+        {
+            Assert.IsType<XaApplication>(start.InterpreterObjects["Application"]);
+            Assert.True(start.InterpreterObjects.ContainsKey("projectscripts"));
+            Assert.Equal(1, start.StartedEvents);
+        }
+
+        [Fact]
+        public void TheAddOnsAndTheirExecutionContextsGetTheApplicationObject()
+        {
+            start.AddOns.Verify(a => a.SetVariable("Application", start.Application));
+            start.AddOns.Verify(a => a.RunAddOns(), Times.Once);
+
+            var context = ServiceAccess.GetService<torneTec.Common.PythonInterpreter.IPythonExecutionContextFactory>().CreatExecutionContext();
+
+            Mock.Get(context).Verify(c => c.SetVariable("Application", start.Application));
+        }
+
+        [Fact]
+        public void TheApplicationObjectAnswersItsNameAndRunsAutomationCommands()
+        {
+            Assert.Equal("ControlDesk", start.Application.Name);
+            Assert.Equal((uint)Process.GetCurrentProcess().Id, start.Application.Execute("Application.ProcessID", null));
+            // Made on a thread of its own, so that no stack still points at the garbage (Mono scans stacks conservatively).
+            WeakReference garbage = null;
+            var maker = new System.Threading.Thread(() => garbage = new WeakReference(new byte[1024]));
+            maker.Start();
+            maker.Join();
+            start.Application.Execute("GarbageCollector.Collect", null);
+            Assert.False(garbage.IsAlive);
+        }
+
+        [Fact]
+        public void ProjectAndExperimentObjectsStopAtTheLicenceRefusal()
+        {
+            var refused = Assert.Throws<COMException>(() => start.Application.ActiveProject);
+            Assert.Equal(Resources.ToolAutomationUnlicensed, refused.Message);
+            Assert.Throws<COMException>(() => start.Application.ActiveExperiment);
+            Assert.Throws<COMException>(() => start.Application.OpenProject("/projects/Demo.cdp"));
+            start.ProjectManager.Verify(m => m.LoadProjectAndExperiment(It.IsAny<string>(), It.IsAny<string>(), It.IsAny<string>()), Times.Never);
+        }
+
+        [Fact]
+        public void AContextMenuOfAComponentReachesTheAutomationClientsAndRunsTheirCommand()
+        {
+            IUiContextMenu opened = null;
+            object[] selection = null;
+            IUiCommand executed = null;
+            IXaApplicationEvents_ContextMenuOpening_EventHandler onOpening = (menu, items) =>
+            {
+                opened = menu;
+                selection = items;
+                menu.AddCommand().Caption = "Run my script";
+            };
+            IXaApplicationEvents_CommandExecuted_EventHandler onExecuted = (command, items) => executed = command;
+            start.Application.ContextMenuOpening += onOpening;
+            start.Application.CommandExecuted += onExecuted;
+            try
+            {
+                var extender = ServiceAccess.GetService<IContextMenuExtender>();
+                using (var strip = new ComponentMenu())
+                {
+                    strip.Items.Add("Open");
+                    var selected = new object();
+                    extender.EnableExtension(strip, "ProjectView", (sender, args) => args.Selection.Add(selected));
+
+                    strip.Open();
+
+                    Assert.Equal("ProjectView", opened.Key);
+                    Assert.Same(selected, Assert.Single(selection));
+                    var added = strip.Items.OfType<ToolStripItem>().Single(i => i.Text == "Run my script");
+                    Assert.Equal("Automation", added.Tag);
+                    added.PerformClick();
+                    Assert.Equal("Run my script", executed.Caption);
+
+                    strip.Dismiss();
+                    Assert.Equal(new[] { "Open" }, strip.Items.OfType<ToolStripItem>().Select(i => i.Text));
+                }
+            }
+            finally
+            {
+                start.Application.ContextMenuOpening -= onOpening;
+                start.Application.CommandExecuted -= onExecuted;
+            }
+        }
+
+        [Fact]
+        public void AContextMenuWithoutSelectionIsNotShownToTheAutomationClients()
+        {
+            int openings = 0;
+            IXaApplicationEvents_ContextMenuOpening_EventHandler onOpening = (menu, items) => openings++;
+            start.Application.ContextMenuOpening += onOpening;
+            try
+            {
+                using (var strip = new ComponentMenu())
+                {
+                    ServiceAccess.GetService<IContextMenuExtender>().EnableExtension(strip, "ProjectView", (sender, args) => { });
+                    strip.Open();
+                }
+
+                Assert.Equal(0, openings);
+            }
+            finally
+            {
+                start.Application.ContextMenuOpening -= onOpening;
+            }
+        }
+
+        [Fact]
+        public void TheMainWindowObjectMovesTheFramesWindowAndTellsItsClients()
+        {
+            var mainWindow = (XaMainWindow)start.Application.MainWindow;
+            MainWindowState? told = null;
+            IXaMainWindowEvents_StateChanged_EventHandler onChanged = state => told = state;
+            mainWindow.StateChanged += onChanged;
+            try
+            {
+                mainWindow.State = MainWindowState.xaMainWindowMaximized;
+                mainWindow.FullScreenModeEnabled = true;
+
+                Assert.Equal(torneTec.Common.FrameComponent.MainWindowState.Maximized, start.Frame.MainWindow.State);
+                Assert.Equal(MainWindowState.xaMainWindowMaximized, told);
+                Assert.True(start.Frame.IsFullScreen);
+            }
+            finally
+            {
+                mainWindow.StateChanged -= onChanged;
+                mainWindow.State = MainWindowState.xaMainWindowNormal;
+                mainWindow.FullScreenModeEnabled = false;
+            }
+        }
+
+        [Fact]
+        public void QuitIsRefusedWhileTheApplicationIsOnline()
+        {
+            start.SequenceController.As<ICSCStates>().Setup(s => s.IsOnline).Returns(true);
+            try
+            {
+                var refused = Assert.Throws<InvalidOperationException>(() => start.Application.Quit(true));
+                Assert.Equal(Resources.IDS_APPLICATION_IS_ONLINE, refused.Message);
+                Assert.Null(start.Frame.QuitSaveBehavior);
+            }
+            finally
+            {
+                start.SequenceController.As<ICSCStates>().Setup(s => s.IsOnline).Returns(false);
+            }
+        }
+
+        [Fact]
+        public void AnUnknownAutomationCommandIsRefused()
+        {
+            var refused = Assert.Throws<ArgumentException>(() => start.Application.Execute("No.Such.Command", null));
+            Assert.Contains("No.Such.Command", refused.Message);
+        }
+
+        [Fact]
+        public void ThePerformanceLogRunsOnlyWhereInternalAccessIsAllowed()
+        {
+            string previous = Environment.GetEnvironmentVariable("ControlDeskInternalObjectAccessAllowed");
+            string previousLog = torneTec.Common.Performance.Logging.LogFilePath;
+            string log = System.IO.Path.Combine(start.SettingsFolder, "perf.log");
+            torneTec.Common.Performance.Logging.LogFilePath = log;
+            try
+            {
+                Environment.SetEnvironmentVariable("ControlDeskInternalObjectAccessAllowed", null);
+                Assert.Null(start.Application.Execute("PerfLog.Start", null));
+
+                // The refused start ran no session: there is none to stop.
+                Environment.SetEnvironmentVariable("ControlDeskInternalObjectAccessAllowed", "1");
+                Assert.Null(start.Application.Execute("PerfLog.Stop", null));
+                Assert.Equal(true, start.Application.Execute("PerfLog.Start", null));
+                Assert.Equal(log, start.Application.Execute("PerfLog.Stop", null));
+                Assert.True(System.IO.File.Exists(log));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ControlDeskInternalObjectAccessAllowed", previous);
+                torneTec.Common.Performance.Logging.LogFilePath = previousLog;
+            }
+        }
+
+        /// <summary>A component's context menu that the user opens and closes (without showing it on the screen).</summary>
+        private sealed class ComponentMenu : ContextMenuStrip
+        {
+            public void Open() => OnOpening(new System.ComponentModel.CancelEventArgs());
+
+            public void Dismiss() => OnClosed(new ToolStripDropDownClosedEventArgs(ToolStripDropDownCloseReason.CloseCalled));
+        }
+    }
+}

@@ -1,0 +1,242 @@
+using System;
+using System.IO;
+using System.Linq;
+using torneTec.ModelCompare.Base.ServiceProvider;
+using torneTec.ModelCompare.CommonHelpers;
+using torneTec.ModelCompare.CommonHelpers.MessageProvider;
+using torneTec.ModelCompare.CommonHelpers.Services;
+using torneTec.ModelCompare.CommonHelpers.Services.Interfaces;
+using torneTec.ModelCompare.DiffCalcAlgorithm;
+using torneTec.ModelCompare.DiffCalcBasics.Interfaces.Statistics;
+using torneTec.ModelCompare.DifferenceFilter.Services;
+using torneTec.ModelCompare.DifferenceFilter.StringDiff;
+using torneTec.ModelCompare.IR;
+using torneTec.ModelCompare.IR.Services;
+using torneTec.ModelCompare.IR.Services.Interfaces;
+using torneTec.ModelCompare.Model2DumpConverter.Core;
+using torneTec.ModelCompare.ModelDiffSession;
+using torneTec.ModelCompare.ModelDiffSession.DSL;
+using torneTec.ModelCompare.ModelDiffSession.Dump;
+using torneTec.ModelCompare.ModelDiffSession.Interfaces;
+using torneTec.ModelCompare.ModelDiffSession.Interfaces.Services;
+using torneTec.ModelCompare.ModelDiffSession.Services;
+using torneTec.ModelCompare.Presentation;
+using torneTec.ModelCompare.Presentation.Services;
+using Xunit;
+
+public class PresentationTests : IDisposable
+{
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "p199_" + Guid.NewGuid().ToString("N"));
+
+    private readonly string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+
+    private readonly string errorLog = ErrorLog.Instance.LogFilePath;
+
+    private IMatlabConnectionService matlabConnection;
+
+    /// <summary>The user's settings folder (ApplicationData) and the error log lie in the test's folder while it runs.</summary>
+    public PresentationTests()
+    {
+        Directory.CreateDirectory(folder);
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(folder, "config"));
+        ErrorLog.Instance.LogFilePath = Path.Combine(folder, "ErrorLog.txt");
+    }
+
+    /// <summary>Stops the MATLAB connection check and takes the services away that the test and the window registered.</summary>
+    public void Dispose()
+    {
+        matlabConnection?.Stop();
+        ServiceProvider.Instance.ClearServices();
+        ErrorLog.Instance.LogFilePath = errorLog;
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+        Directory.Delete(folder, true);
+    }
+
+    private string Model(string name, string blocks)
+    {
+        string path = Path.Combine(folder, name + ".mdl");
+        File.WriteAllText(path, "Model {\n  Name \"" + name + "\"\n  System {\n    Name \"plant\"\n" + blocks + "  }\n}\n");
+        return path;
+    }
+
+    private static string Block(string type, string name, string parameter = null) =>
+        "    Block {\n      BlockType " + type + "\n      Name \"" + name + "\"\n" + (parameter ?? string.Empty) + "    }\n";
+
+    /// <summary>A dump as the MATLAB dump writes it: the root system's blocks with their parameters (SP).</summary>
+    private string Dump(string name, string blocks)
+    {
+        string path = Path.Combine(folder, name + ".dump");
+        File.WriteAllText(path, "<MwSimulink Label=\"" + name + "\" ModelFilePath=\"" + name + ".slx\" MatlabVersion=\"9.7\"><SlModel Name=\"" + name
+            + "\"><SlRootSystem Name=\"" + name + "\">" + blocks + "</SlRootSystem></SlModel></MwSimulink>");
+        return path;
+    }
+
+    private static string DumpBlock(string type, string name, string gain = null) =>
+        "<Block Name=\"" + name + "\" BlockType=\"" + type + "\">" + (gain == null ? string.Empty : "<SP Name=\"Gain\">" + gain + "</SP>") + "</Block>";
+
+    /// <summary>The dumps of two models, as the dump action hands them to the IR service.</summary>
+    private sealed class Dumps : IDumpAction
+    {
+        public Dumps(string reference, string comparison)
+        {
+            ReferenceDumpContainer = Container(ModelType.REFERENCE_MODEL, "REF", reference);
+            ComparisonDumpContainer = Container(ModelType.COMPARISON_MODEL, "COM", comparison);
+            CommonAncestorContainer = Container(ModelType.COMMON_ANCESTOR, "CAM", string.Empty);
+        }
+
+        private static ModelDumpContainer Container(ModelType type, string label, string file) =>
+            new ModelDumpContainer(type, label) { DumpedFile = file, Options = new DumpOptions { FileInfo = new DumpFileInfo() } };
+
+        public void CreateDump(IOpenDumpOptions dumpOptions, bool overwriteDumpParam, torneTec.ModelCompare.DiffCalcBasics.AlgorithmPreferences newAlgorithmPreferences)
+        {
+        }
+
+        public bool ContainerSuccessfullyFinished => true;
+
+        public IModelDumpContainer ReferenceDumpContainer { get; }
+
+        public IModelDumpContainer ComparisonDumpContainer { get; }
+
+        public IModelDumpContainer CommonAncestorContainer { get; }
+    }
+
+    private void RegisterServices()
+    {
+        var sp = ServiceProvider.Instance;
+        var messageService = new MessageService();
+        sp.RegisterService<IModelCompareEnvironment>(new ModelCompareEnvironment { StartupAction = torneTec.ModelCompare.CommonHelpers.Services.Interfaces.Environment.StartupActionEnum.Compare });
+        sp.RegisterService<torneTec.ModelCompare.Base.Interfaces.Services.IMessageService>(messageService);
+        sp.RegisterService<torneTec.ModelCompare.CommonHelpers.MessageProvider.Interfaces.IMessageService>(messageService);
+        sp.RegisterService<MessageBoxService>(new MessageBoxService());
+        sp.RegisterService<ICharacterDiffer>(new CharacterDifferService());
+        sp.RegisterService<IFileAbstractionService>(new FileAbstractionService());
+        sp.RegisterService<torneTec.ModelCompare.CommonHelpers.Interfaces.IGlobalData>(new GlobalDataWrapper());
+        sp.RegisterService<IExternalDiffService>(new ExternalDiffService());
+        sp.RegisterService<IEventBroker>(new EventBroker());
+        var progressManager = new ProgressManager();
+        sp.RegisterService<ProgressManager>(progressManager);
+        sp.RegisterService<IProgressManager>(progressManager);
+        sp.RegisterService<DemoService>(new DemoService());
+        sp.RegisterService<HelpService>(new HelpService());
+        sp.RegisterService<ApplicationPreferencesService>(new ApplicationPreferencesService());
+        sp.RegisterService<MergeService>(new MergeService());
+        sp.RegisterService<IDumpAction>(new DumpAction());
+        sp.RegisterService<IReloadAndRedumpAction>(new ReloadAndRedumpAction());
+        sp.RegisterService<IStatisticOverview>(new StatisticOverview());
+        matlabConnection = new MatlabConnectionService();
+        sp.RegisterService<IMatlabConnectionService>(matlabConnection);
+        sp.RegisterService<IFastDumpDataService>(new FastDumpDataService());
+        sp.RegisterService<SlxService>(new SlxService());
+        sp.RegisterService<IMdlService>(new MdlService());
+    }
+
+    [Fact]
+    public void CompareTwoModels_TheSessionHoldsBothTreesAndTheComparisonMarksTheirDifferences()
+    {
+        RegisterServices();
+        string reference = Dump("plant", DumpBlock("Gain", "Gain", "2") + DumpBlock("Constant", "Const"));
+        string comparison = Dump("plant_v2", DumpBlock("Gain", "Gain", "3") + DumpBlock("Sum", "Add"));
+
+        ComparisonSession session = new IrService().CreateSessionWithIntermediateRepresentation(new Dumps(reference, comparison));
+
+        Assert.Equal(reference, session.ReferenceFileInfo.XmlFilePath);
+        Assert.Equal("plant", session.ReferenceFileInfo.Title);
+        var comparisonRun = new Comparison(session.AlgorithmParameters);
+        comparisonRun.SetComparisonNodes(session.ReferenceIr, session.ComparisonIr, null, session.ReferenceIr, session.ComparisonIr, null);
+        comparisonRun.Compare();
+        BasicNode gain = session.ReferenceIr.GetAllChildren().Single(n => n.Name == "Gain");
+        BasicNode constant = session.ReferenceIr.GetAllChildren().Single(n => n.Name == "Const");
+        Assert.Same(session.ComparisonIr.GetAllChildren().Single(n => n.Name == "Gain"), gain.CorrespondingNodeMain);
+        Assert.Null(constant.CorrespondingNodeMain);
+        PropertyDiffInfo gainValue = new PropertyComparison(session.AlgorithmParameters).GetPropertyDiffInfos(gain, gain.CorrespondingNodeMain).Single(i => i.PropertyName == "Gain");
+        Assert.Equal(ComponentType.Different, gainValue.DifferenceType);
+        Assert.Equal("2", gainValue.ReferenceDisplayValue);
+        Assert.Equal("3", gainValue.ComparisonDisplayValue);
+    }
+
+    [Fact]
+    public void OpenSession_IsRefusedByTheLicenceBeforeTheSessionIsRead()
+    {
+        RegisterServices();
+        string sessionFile = Path.Combine(folder, "review" + GlobalHelper.SessionExtension);
+        File.WriteAllText(sessionFile, "<Session />");
+        using (var form = new MainForm())
+        {
+            Assert.Throws<LicenseException>(() => form.OpenSession(sessionFile));
+            Assert.False(form.ComparisonSession?.IsValidSession ?? false);
+        }
+    }
+
+    [Fact]
+    public void DumpCheck_AStaleOrForeignDumpIsToldApartFromAFittingOne()
+    {
+        string model = Model("plant", Block("Gain", "Gain"));
+        string dump = Path.Combine(folder, "plant.dump");
+        Model2DumpService.Convert(model, dump, "plant");
+        File.SetLastWriteTimeUtc(dump, DateTime.UtcNow.AddMinutes(1));
+        var fitting = new ModelDumpCheck(model, dump);
+        Assert.False(fitting.DumpInvalid || fitting.DumpOutOfDate);
+        Assert.Equal(string.Empty, fitting.VersionMismatchInfo);
+
+        File.SetLastWriteTimeUtc(model, DateTime.UtcNow.AddMinutes(2));
+        Assert.True(new ModelDumpCheck(model, dump).DumpOutOfDate);
+
+        string other = Model("other", Block("Gain", "Gain"));
+        Assert.Contains("plant.mdl", new ModelDumpCheck(other, dump).VersionMismatchInfo);
+        string broken = Path.Combine(folder, "broken.dump");
+        File.WriteAllText(broken, "not xml");
+        Assert.True(new ModelDumpCheck(model, broken).DumpInvalid);
+    }
+
+    [Fact]
+    public void Environment_TheWindowCannotBeSwitchedOffOutsideCommandLineMode()
+    {
+        var window = new ModelCompareEnvironment();
+        Assert.True(window.IsUiActive);
+        Assert.Throws<NotSupportedException>(() => window.IsUiActive = false);
+
+        var commandLine = new ModelCompareEnvironment { IsCommandLineMode = true };
+        Assert.False(commandLine.IsUiActive);
+        commandLine.IsUiActive = true;
+        Assert.True(commandLine.IsUiActive);
+    }
+
+    [Fact]
+    public void MergeProperties_WithoutAMatlabConnectionTheMergeIsRefusedAndTheDifferenceStays()
+    {
+        RegisterServices();
+        ComparisonSession session = new IrService().CreateSessionWithIntermediateRepresentation(
+            new Dumps(Dump("plant", DumpBlock("Gain", "Gain", "2")), Dump("plant_v2", DumpBlock("Gain", "Gain", "3"))));
+        var comparisonRun = new Comparison(session.AlgorithmParameters);
+        comparisonRun.SetComparisonNodes(session.ReferenceIr, session.ComparisonIr, null, session.ReferenceIr, session.ComparisonIr, null);
+        comparisonRun.Compare();
+        BasicNode gain = session.ComparisonIr.GetAllChildren().Single(n => n.Name == "Gain");
+        bool merged = false;
+        var merge = new MergeService { ComparisonSession = session };
+        merge.EventPropertyMerged += (_, _) => merged = true;
+
+        Assert.False(merge.SetSfProperties(gain, new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> { new System.Collections.Generic.KeyValuePair<string, string>("Gain", "2") }, true, "take the reference gain"));
+
+        Assert.False(merged);
+        Assert.Contains("Gain", gain.PropertyDifferences);
+        Assert.False(session.IsDirty);
+    }
+
+    [Fact]
+    public void LegendColours_EachPreviewKindComesBackAsItselfAtItsPlaceAmongTheEightTreeColours()
+    {
+        var kinds = new[] { DifferenceColorType.Deleted, DifferenceColorType.EmptyNode, DifferenceColorType.Inserted, DifferenceColorType.Matching,
+            DifferenceColorType.Modified, DifferenceColorType.Filtered };
+        for (int i = 0; i < kinds.Length; i++)
+        {
+            var reference = new BlockNode("r", ModelType.Reference, ModelType.Comparison);
+            var comparison = new BlockNode("c", ModelType.Comparison, ModelType.Reference);
+            BasicNode.SetCorrespondence(reference, comparison, kinds[i]);
+            Assert.Equal(i, (int)BasicNode.ColorTypeOf(reference.DifferenceDataMain.NodeDifference));
+        }
+
+        Assert.Equal(DifferenceColorType.Matching, BasicNode.ColorTypeOf(BasicNode.ComponentTypeOf(DifferenceColorType.ConflictBetweenModels)));
+        Assert.Equal(7, (int)DifferenceColorType.ItemInThisAndCam);
+        Assert.Equal(6, (int)DifferenceColorType.MatchingButDiffToCam);
+    }
+}

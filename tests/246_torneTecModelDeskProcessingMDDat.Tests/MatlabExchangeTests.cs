@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using MDLDParameterizationInternalLib;
+using Moq;
+using torneTec.Common.MessageHandler;
+using torneTec.Common.ServiceProvider;
+using torneTec.ModelDesk.ProcessingMD.Messages;
+using torneTec.ModelDesk.ProcessingMD.Data;
+using torneTec.ModelDesk.ProcessingMD.Helper;
+using Xunit;
+
+namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
+{
+    /// <summary>Parameter values go to MATLAB (the stand-in) and the calculated values come back, as ProcExecAdapter exchanges them.</summary>
+    public class MatlabExchangeTests : IDisposable
+    {
+        private readonly string matlabRoot = Path.Combine(Path.GetTempPath(), "246_matlab_" + Guid.NewGuid().ToString("N"));
+
+        public MatlabExchangeTests()
+        {
+            new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
+            Directory.CreateDirectory(this.matlabRoot);
+            string root = this.matlabRoot;
+            int oldMode = 0;
+            var matlabAccess = new Mock<PIMatlabAccess>();
+            matlabAccess.Setup(m => m.GetMatlabToConnectTo(out root, out oldMode));
+            var parameterization = new Mock<IDSParameterization>();
+            parameterization.SetupGet(p => p.MatlabAccess).Returns(matlabAccess.Object);
+            var component = new Mock<_MDLDParameterization>();
+            component.SetupGet(c => c.Parameterization).Returns(parameterization.Object);
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), component.Object);
+        }
+
+        public void Dispose()
+        {
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), null);
+            foreach (Type frameService in new[] { typeof(torneTec.Common.FrameComponent.IApplication), typeof(torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces.IMNXModelDeskComponentAccess),
+                typeof(torneTec.Common.Configuration.IEnvironmentAccessor2), typeof(torneTec.Common.UndoService.IUndoManager), typeof(torneTec.Common.ProductInformation.IProductVersion) })
+            {
+                ServiceProvider.Instance.AddService(frameService, null);
+            }
+            Directory.Delete(this.matlabRoot, true);
+        }
+
+        [Fact]
+        public void AVectorWrittenToMatlabIsReadBackAsCalculatedParameter()
+        {
+            var written = new ParameterHelper("Hsk1", "Usk1", "Gain", 1)
+            {
+                TypeName = "Vector",
+                VectorV = new[] { 1.5, 2.5, 4.0 },
+                StructAddressV = "MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.v = dsProcTemp;",
+            };
+            MlConAdapter.Instance.WriteData(new List<ParameterHelper> { written });
+            Assert.True(MlConAdapter.Instance.Execute(
+                "MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.TypeName = 'Vector'; MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.Record = 'Engine'; " +
+                "MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.DimV = 3; MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.DimView = 1;"));
+
+            var calculated = new List<ParameterHelper> { new ParameterHelper("Hsk1", "Usk1", "Gain", 1) };
+            Assert.True(MlConAdapter.Instance.Read_CalculatedParameterValues(ref calculated));
+
+            Assert.Equal("Vector", calculated[0].TypeName);
+            Assert.Equal("Engine", calculated[0].ParameterRecord);
+            Assert.Equal(new[] { 1.5, 2.5, 4.0 }, calculated[0].VectorV);
+            Assert.Equal(3, calculated[0].DimV);
+        }
+
+        [Fact]
+        public void AParameterMatlabDidNotCalculateFailsTheRead()
+        {
+            var calculated = new List<ParameterHelper> { new ParameterHelper("Hsk1", "Usk1", "Missing", 2) };
+
+            Assert.False(MlConAdapter.Instance.Read_CalculatedParameterValues(ref calculated));
+
+            MessageDialogService.Clear();
+            Assert.False(MlConAdapter.Instance.Execute("undefinedVariable", "reading a variable MATLAB does not know"));
+            Assert.Contains(MessageDialogService.Messages, m => m is DATA_SPECIFIC_MSG_COMMAND_EXECUTION_FAILED
+                && m.Parameters[0].Text == "reading a variable MATLAB does not know");
+            MessageDialogService.Clear();
+        }
+    }
+}
