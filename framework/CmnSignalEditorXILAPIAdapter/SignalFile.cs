@@ -1,6 +1,6 @@
 // Added by issue 94: the Signal Editor's files of signal description sets and signal generators, an XML form of the XIL
 // signal objects: signals with their segments (each segment's properties as attributes: symbols as "c:" constant, "s:" name
-// to be assigned, "g:" another signal of the set), the editor's properties, and a generator's platform and assignments.
+// to be assigned, "g:" another signal of the set; a constant's expression and the custom properties as child elements), the editor's properties, and a generator's platform and assignments.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -22,6 +22,8 @@ namespace CmnSignalEditorXILAPIAdapter
                 new XAttribute("Name", DSSignalDescriptionSet.GetName(set)),
                 new XAttribute("Comment", set.Comment ?? string.Empty),
                 new XAttribute("ExportResolution", DSSignalDescriptionSet.GetExportResolution(set).ToString("R", CultureInfo.InvariantCulture)),
+                WriteCustomProperties(set.CustomProperties),
+                set.Parameters != null && set.Parameters.Count > 0 ? Failed(failures, "SignalDescriptionSet.Parameters is not stored.") : null,
                 set.Select(signal => WriteSignal(signal, failures)));
 
         public static XElement WriteGenerator(ISignalGenerator generator, List<string> failures) =>
@@ -41,7 +43,8 @@ namespace CmnSignalEditorXILAPIAdapter
             set.Comment = (string)element.Attribute("Comment") ?? string.Empty;
             DSSignalDescriptionSet.SetExportResolution(set, double.Parse((string)element.Attribute("ExportResolution") ?? "0.001", CultureInfo.InvariantCulture));
             var links = new List<System.Action>();
-            foreach (XElement signalElement in element.Elements())
+            set.CustomProperties = ReadCustomProperties(element);
+            foreach (XElement signalElement in element.Elements().Where(e => e.Name != "CustomProperty"))
             {
                 ISignalDescription signal = ReadSignal(signalElement, set, links, failures);
                 if (signal != null)
@@ -66,7 +69,7 @@ namespace CmnSignalEditorXILAPIAdapter
         private static XElement WriteSignal(ISignalDescription signal, List<string> failures)
         {
             var element = new XElement(signal is IOperationSignalDescription ? "OperationSignal" : "SegmentSignal",
-                new XAttribute("Name", signal.Name ?? string.Empty), new XAttribute("Comment", signal.Comment ?? string.Empty));
+                new XAttribute("Name", signal.Name ?? string.Empty), new XAttribute("Comment", signal.Comment ?? string.Empty), WriteCustomProperties(signal.CustomProperties));
             switch (signal)
             {
                 case ISegmentSignalDescription segmentSignal:
@@ -100,6 +103,8 @@ namespace CmnSignalEditorXILAPIAdapter
                         break;
                     case IConstSymbol constant:
                         element.Add(new XAttribute(property.Name, "c:" + constant.Value.ToString("R", CultureInfo.InvariantCulture)));
+                        if (!string.IsNullOrEmpty(constant.Expression))
+                            element.Add(new XElement("Expression", new XAttribute("Property", property.Name), constant.Expression));
                         break;
                     case IStringSymbol name:
                         element.Add(new XAttribute(property.Name, "s:" + name.Value));
@@ -112,6 +117,12 @@ namespace CmnSignalEditorXILAPIAdapter
                         break;
                     case IConvertible convertible:
                         element.Add(new XAttribute(property.Name, convertible.ToString(CultureInfo.InvariantCulture)));
+                        break;
+                    case IDictionary<string, string> properties when property.Name == "CustomProperties":
+                        element.Add(WriteCustomProperties(properties));
+                        break;
+                    default:
+                        failures.Add(signalName + ": " + kind + "." + property.Name + " is not stored.");
                         break;
                 }
             }
@@ -141,7 +152,7 @@ namespace CmnSignalEditorXILAPIAdapter
             {
                 var segmentSignal = factory.CreateSegmentSignalDescription();
                 segmentSignal.LoopCount = ulong.Parse((string)element.Attribute("LoopCount") ?? "1", CultureInfo.InvariantCulture);
-                foreach (XElement segmentElement in element.Elements())
+                foreach (XElement segmentElement in element.Elements().Where(e => e.Name != "CustomProperty"))
                 {
                     ISignalSegment segment = ReadSegment(segmentElement, set, links, failures);
                     if (segment != null)
@@ -158,6 +169,7 @@ namespace CmnSignalEditorXILAPIAdapter
             }
             signal.Name = (string)element.Attribute("Name");
             signal.Comment = (string)element.Attribute("Comment") ?? string.Empty;
+            signal.CustomProperties = ReadCustomProperties(element);
             return signal;
         }
 
@@ -209,8 +221,17 @@ namespace CmnSignalEditorXILAPIAdapter
                     property.SetValue(segment, Convert.ChangeType(text, type, CultureInfo.InvariantCulture), null);
                 }
             }
-            foreach (XElement child in element.Elements())
+            segment.CustomProperties = ReadCustomProperties(element);
+            foreach (XElement child in element.Elements().Where(e => e.Name != "CustomProperty"))
             {
+                if (child.Name == "Expression")
+                {
+                    if (segment.GetType().GetProperty((string)child.Attribute("Property") ?? string.Empty)?.GetValue(segment, null) is IConstSymbol constant)
+                        constant.Expression = child.Value;
+                    else
+                        failures.Add(element.Name + "." + (string)child.Attribute("Property") + " has no constant for the expression " + child.Value + ".");
+                    continue;
+                }
                 PropertyInfo property = segment.GetType().GetProperty(child.Name.LocalName);
                 if (property != null && typeof(ISignalSegment).IsAssignableFrom(property.PropertyType))
                 {
@@ -226,6 +247,18 @@ namespace CmnSignalEditorXILAPIAdapter
                 }
             }
             return segment;
+        }
+
+        private static IEnumerable<XElement> WriteCustomProperties(IDictionary<string, string> properties) =>
+            (properties ?? new Dictionary<string, string>()).Select(p => new XElement("CustomProperty", new XAttribute("Name", p.Key), new XAttribute("Value", p.Value ?? string.Empty)));
+
+        private static Dictionary<string, string> ReadCustomProperties(XElement element) =>
+            element.Elements("CustomProperty").ToDictionary(p => (string)p.Attribute("Name"), p => (string)p.Attribute("Value"));
+
+        private static object Failed(List<string> failures, string failure)
+        {
+            failures.Add(failure);
+            return null;
         }
 
         /// <summary>The kind of a segment as its factory names it: IConstSegment -> "Const".</summary>

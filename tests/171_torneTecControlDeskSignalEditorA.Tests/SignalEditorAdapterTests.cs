@@ -188,6 +188,34 @@ public class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEdito
     }
 
     [Fact]
+    public void ASignalDescriptionSetFileKeepsExpressionsAndCustomPropertiesAndNamesWhatItDoesNotStore()
+    {
+        string file = Path.Combine(this.root, "Custom.stz");
+        ISignalDescriptionSet set = TwoSegmentSet("Custom");
+        set.CustomProperties["Owner"] = "Set";
+        var speed = (ISegmentSignalDescription)set.GetByName("Speed");
+        speed.CustomProperties["Unit"] = "km/h";
+        var constant = (IConstSegment)speed.GetByIndex(0);
+        constant.CustomProperties["Override"] = "1";
+        constant.Duration.Expression = "Half * 1";
+        set.Parameters.Add(Fake.Of<ISignalDescriptionParameter>(("Name", "Half")));
+        StimulusAccess.SaveSignalDescriptionSet(set, file, out List<string> notSaved);
+
+        ISignalDescriptionSet loaded = StimulusAccess.LoadSignalSetFromFile(file, out IList<string> notLoaded);
+
+        Assert.Equal(new[] { "SignalDescriptionSet.Parameters is not stored." }, notSaved);
+        Assert.Empty(notLoaded);
+        Assert.Equal("Set", loaded.CustomProperties["Owner"]);
+        var loadedSpeed = (ISegmentSignalDescription)loaded.GetByName("Speed");
+        Assert.Equal("km/h", loadedSpeed.CustomProperties["Unit"]);
+        var loadedConstant = (IConstSegment)loadedSpeed.GetByIndex(0);
+        Assert.Equal("1", loadedConstant.CustomProperties["Override"]);
+        Assert.Equal("Half * 1", loadedConstant.Duration.Expression);
+        Assert.Equal(0.5, loadedConstant.Duration.Value);
+        Assert.Null(((IRampSegment)loadedSpeed.GetByIndex(1)).Duration.Expression);
+    }
+
+    [Fact]
     public void ASignalGeneratorFileKeepsItsPlatformAssignmentsAndSignals()
     {
         string file = Path.Combine(this.root, "Generator.stz");

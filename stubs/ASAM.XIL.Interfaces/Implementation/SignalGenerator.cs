@@ -2,6 +2,7 @@
 // generator that holds its description set and assignments and goes through the states of a run; no real-time target runs it.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using ASAM.XIL.Interfaces.Testbench.Common.Signal;
 using ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator;
@@ -17,7 +18,10 @@ namespace ASAM.XIL.Implementation.Testbench.Common.SignalGenerator
 
         public SignalGeneratorState State { get; private set; } = SignalGeneratorState.Unconfigured;
 
-        public double ElapsedTime => 0.0;
+        private readonly Stopwatch running = new Stopwatch();
+
+        /// <summary>The seconds the generator has run since it was started from Configured or Stopped (pauses not counted).</summary>
+        public double ElapsedTime => running.Elapsed.TotalSeconds;
 
         /// <summary>Loads the generator; every signal of its set must be assigned to a variable.</summary>
         public void LoadToTarget()
@@ -36,13 +40,35 @@ namespace ASAM.XIL.Implementation.Testbench.Common.SignalGenerator
             State = SignalGeneratorState.Configured;
         }
 
-        public void Start() => Go(SignalGeneratorState.Running, SignalGeneratorState.Configured, SignalGeneratorState.Paused, SignalGeneratorState.Stopped);
+        public void Start()
+        {
+            bool resume = State == SignalGeneratorState.Paused;
+            Go(SignalGeneratorState.Running, SignalGeneratorState.Configured, SignalGeneratorState.Paused, SignalGeneratorState.Stopped);
+            if (!resume)
+            {
+                running.Reset();
+            }
 
-        public void Stop() => Go(SignalGeneratorState.Stopped, SignalGeneratorState.Running, SignalGeneratorState.Paused);
+            running.Start();
+        }
 
-        public void Pause() => Go(SignalGeneratorState.Paused, SignalGeneratorState.Running);
+        public void Stop()
+        {
+            Go(SignalGeneratorState.Stopped, SignalGeneratorState.Running, SignalGeneratorState.Paused);
+            running.Stop();
+        }
 
-        public void DestroyOnTarget() => State = SignalGeneratorState.Unconfigured;
+        public void Pause()
+        {
+            Go(SignalGeneratorState.Paused, SignalGeneratorState.Running);
+            running.Stop();
+        }
+
+        public void DestroyOnTarget()
+        {
+            State = SignalGeneratorState.Unconfigured;
+            running.Reset();
+        }
 
         private void Go(SignalGeneratorState next, params SignalGeneratorState[] from)
         {
