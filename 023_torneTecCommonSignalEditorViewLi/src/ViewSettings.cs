@@ -268,7 +268,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                     // end.
                     SegmentSettings.Add(SegmentTypes.Fix, new SegmentSetting(SegmentTypes.Fix));
                     SegmentSettings.Add(SegmentTypes.Step, new SegmentSetting(SegmentTypes.Step));
-                    SegmentSettings.Add(SegmentTypes.Ramp, new SegmentSetting(SegmentTypes.Ramp));
+                    SegmentSettings.Add(SegmentTypes.RampSlope, new SegmentSetting(SegmentTypes.RampSlope));
                     SegmentSettings.Add(SegmentTypes.Square, new SegmentSetting(SegmentTypes.Square));
                     SegmentSettings.Add(SegmentTypes.Trapezoid, new SegmentSetting(SegmentTypes.Trapezoid));
                     SegmentSettings.Add(SegmentTypes.Sawtooth, new SegmentSetting(SegmentTypes.Sawtooth));
@@ -481,7 +481,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
                         this.Properties.Add(CommonResources.Stop, new PropertySetting("Segment_Stop", 1));
                         break;
                     }
-                case SegmentTypes.Ramp:
+                case SegmentTypes.RampSlope:
                     {
                         this.Properties.Add(CommonResources.Offset, new PropertySetting("Segment_Offset", 0));
                         this.Properties.Add(CommonResources.Slope, new PropertySetting("Segment_Slope", 1));

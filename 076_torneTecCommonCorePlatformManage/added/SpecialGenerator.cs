@@ -21,6 +21,16 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.SpecialGenerator
         {
             return generator.GenerateMultiple1(n, args);
         }
+
+        public torneTec.Common.Foundation.FundamentalTypes.Bool3 CanGenerateMultiple1(int n, IList args)
+        {
+            return generator.CanGenerateMultiple1(n, args);
+        }
+
+        public void GetGenerateMultipleRange1(out int min, out int max, IList args)
+        {
+            generator.GetGenerateMultipleRange1(out min, out max, args);
+        }
     }
 
     public sealed class BatterySimulation : SpecialGeneratorBase

@@ -24,6 +24,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         BeforeActivationAdd,
         AfterActivationAdd,
         BeforeActivationRemove,
-        AfterActivationRemove
+        AfterActivationRemove,
+        // Added by issue 100 (140): the committed activation.
+        Mod_CommitActivation = Activated
     }
 }

@@ -7,6 +7,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
     {
         Close,
         Save,
-        CreateCopy
+        CreateCopy,
+        // Added by issue 100 (140): the names ProcessingMD's documents use (save as: a copy under a new name).
+        CLOSE = Close, SAVE = Save, SaveAs = CreateCopy, SAVE_AS = CreateCopy
     }
 }

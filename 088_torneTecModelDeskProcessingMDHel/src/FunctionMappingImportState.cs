@@ -19,6 +19,10 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         IMPORT_ERRONEOUS,
         PARAMETERS_OK = IMPORT_SUCCEEDED,
         INVALID_PARAMETER_FOUND = IMPORT_ERRONEOUS,
-        NO_PARAMETER_LIST_FOUND = IMPORT_FAILED
+        NO_PARAMETER_LIST_FOUND = IMPORT_FAILED,
+        // Added by issue 100 (140): the names ProcessingMD's function mapping import uses.
+        Successfull = IMPORT_SUCCEEDED,
+        Failed = IMPORT_FAILED,
+        Erroneous = IMPORT_ERRONEOUS
     }
 }

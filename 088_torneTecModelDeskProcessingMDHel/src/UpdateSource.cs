@@ -10,6 +10,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         /// <summary> Update by the Content Implementation </summary>
         Data,
         /// <summary> Update by both </summary>
-        GuiAndData
+        GuiAndData,
+        // Added by issue 100 (140): no source (the experiment configuration changed), the project explorer (a parameter set changed).
+        None, Explorer
     }
 }

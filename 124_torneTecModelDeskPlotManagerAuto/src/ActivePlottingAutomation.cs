@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using torneTec.ModelDesk.PlotManager.Automation.Internal;
 using torneTec.ModelDesk.PlotManagerInterfaces;
 using torneTec.Common.Automation;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.ModelDesk.PlotManager.Automation.Properties;
 
 namespace torneTec.ModelDesk.PlotManager.Automation

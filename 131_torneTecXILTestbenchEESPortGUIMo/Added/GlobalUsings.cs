@@ -3,3 +3,5 @@ global using System;
 global using System.Collections.Generic;
 global using System.IO;
 global using System.Linq;
+// The [HelpID] of the model files that import only torneTec.Visualization.PropertyGrid: the attribute is torneTec.Visualization's.
+global using HelpIDAttribute = torneTec.Visualization.HelpIDAttribute;

@@ -477,7 +477,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         [LocalizableDisplayName("DISPLAY_NAME_VariableViewModel_SymbolName", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [LocalizableDescription("DESCRIPTION_NAME_VariableViewModel_SymbolName_DefineViewModel", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [SortOrder(3)]
-        [Visualization.PropertyGrid.HelpID(469762153)]
+        [Visualization.HelpID(469762153)]
         [DependencyInvokeBinding(nameof(IsEnabled), true)]
         public string SymbolName
         {
@@ -524,7 +524,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         [LocalizableDisplayName("DISPLAY_NAME_VariableViewModel_VariablePath", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [LocalizableDescription("DESCRIPTION_NAME_VariableViewModel_VariablePath_DefineViewModel", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [SortOrder(2)]
-        [Visualization.PropertyGrid.HelpID(469762154)]
+        [Visualization.HelpID(469762154)]
         [DependencyInvokeBinding(nameof(IsEnabled), true)]
         [Editor(typeof(VariablePathEditor), typeof(UITypeEditor))]
         public string VariablePath

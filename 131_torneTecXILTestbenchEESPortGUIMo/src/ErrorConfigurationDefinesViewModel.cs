@@ -141,7 +141,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         [torneTec.Visualization.PropertyGrid.LocalizableDisplayName("DISPLAY_NAME_VariableViewModel_SymbolName", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [torneTec.Visualization.PropertyGrid.LocalizableDescription("DESCRIPTION_NAME_VariableViewModel_SymbolName_ErrorConfigurationDefineViewModel", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [torneTec.Visualization.PropertyGrid.SortOrder(3)]
-        [torneTec.Visualization.PropertyGrid.HelpID(469762161)]
+        [torneTec.Visualization.HelpID(469762161)]
         [torneTec.Visualization.PropertyGrid.DependencyInvokeBinding("IsEnabled", true)]
         public string SymbolName
         {
@@ -164,7 +164,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
         [torneTec.Visualization.PropertyGrid.LocalizableDisplayName("DISPLAY_NAME_VariableViewModel_VariablePath", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [torneTec.Visualization.PropertyGrid.LocalizableDescription("DESCRIPTION_NAME_VariableViewModel_VariablePath_ErrorConfigurationDefineViewModel", "torneTec.XIL.Testbench.EESPort.GUI.Model.Resource", "torneTec.XIL.Testbench.EESPort.GUI.Model")]
         [torneTec.Visualization.PropertyGrid.SortOrder(2)]
-        [torneTec.Visualization.PropertyGrid.HelpID(469762162)]
+        [torneTec.Visualization.HelpID(469762162)]
         [torneTec.Visualization.PropertyGrid.DependencyInvokeBinding("IsEnabled", true)]
         [Editor(type: typeof(VariablePathEditor), baseType: typeof(System.Drawing.Design.UITypeEditor))]
         public string VariablePath

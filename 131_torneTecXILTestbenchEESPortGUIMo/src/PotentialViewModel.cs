@@ -6,7 +6,7 @@ namespace torneTec.XIL.Testbench.EESPort.GUI.Model
 {
     using System;
     using torneTec.XIL.Testbench.EESPort.Interfaces.Extended;
-    using HelpIDAttribute = global::torneTec.Visualization.PropertyGrid.HelpIDAttribute;
+    using HelpIDAttribute = global::torneTec.Visualization.HelpIDAttribute;
 
     /// <summary>
     /// Grid row for one potential mapping, either bound to an existing potential or holding a

@@ -80,7 +80,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 // passes, while a value clamped to 50.0 gives a difference of 50 and throws. The
                 // assignment has already happened, so the clamped value stays in place.
                 double difference = Math.Abs((this.encapsulatedObject as DistanceBasedCondition).Distance - value);
-                if (difference >= DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
+                if (difference >= ScenarioManagement.ScenarioAccess.Data.Traffic.DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
                     throw new ArgumentOutOfRangeException();
             }
         }

@@ -64,7 +64,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 // Example: requesting 5.0 s while the stored value reads back as 0.0 gives a
                 // difference of 5.0, which throws; the stored value stays 0.0.
                 double difference = Math.Abs((this.encapsulatedObject as TimeBasedCondition).Time - value);
-                if (difference >= DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
+                if (difference >= ScenarioManagement.ScenarioAccess.Data.Traffic.DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
                     throw new ArgumentOutOfRangeException();
             }
         }

@@ -318,7 +318,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 // not accepted. For example, if 500 is requested and the model keeps 300, the
                 // difference is 200 and the setter throws. The model has already been written at
                 // that point, so the throw does not undo any change.
-                if (Math.Abs(((ValueBasedCondition)encapsulatedObject).Value - value) >= DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
+                if (Math.Abs(((ValueBasedCondition)encapsulatedObject).Value - value) >= ScenarioManagement.ScenarioAccess.Data.Traffic.DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
                 {
                     throw new ArgumentOutOfRangeException();
                 }

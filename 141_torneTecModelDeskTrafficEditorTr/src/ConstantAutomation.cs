@@ -257,7 +257,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 // MinimalDoubleValue means the model adjusted or refused it. For example, if 10.0
                 // is requested and 5.0 is stored, the difference is 5.0 and the setter throws. The
                 // write itself has already taken effect.
-                if (Math.Abs(((SimpleConstantSource)encapsulatedObject).ConstantValue - value) >= DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
+                if (Math.Abs(((SimpleConstantSource)encapsulatedObject).ConstantValue - value) >= ScenarioManagement.ScenarioAccess.Data.Traffic.DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
                 {
                     throw new ArgumentOutOfRangeException();
                 }

@@ -533,7 +533,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
   public class FellowVelocityAutomation : AliasElement, IMAFellowVelocity, IFellowVelocityInternal, IBaseTypeInternal, IBaseAliasElementInternal
   { 
     private STAInvoker m_STAInvoker = new STAInvoker();
-    private LongitudinalVelocity encapsulatedObject; 
+    private torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Traffic.LongitudinalVelocity encapsulatedObject; 
     private VelocitySourceAutomation sourceType; 
     private DependencyTypesAutomation dependencyType;
     #region PropertyTraffic
@@ -701,7 +701,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
     /// Constructor of the FellowVelocityAutomation class
     /// </summary>
     /// <param name="currentActivity">(LongitudinalVelocity) The velocity to encapsulate.</param>
-    public FellowVelocityAutomation(LongitudinalVelocity currentActivity)
+    public FellowVelocityAutomation(torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Traffic.LongitudinalVelocity currentActivity)
       : base(currentActivity)
     {
       if (currentActivity == null)

@@ -5,7 +5,7 @@ using torneTec.ModelDesk.TrafficEditor.Automation.Internal;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Maneuver;
 using torneTec.Common.Automation;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.ModelDesk.TrafficEditor.TmsDrivingBehavior.Automation;
 using TmsDataTemplates.Automation;
 

@@ -6,7 +6,7 @@ using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Maneuver;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces;
 using torneTec.Common.Automation;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.ModelDesk.TrafficEditor.TmsDrivingBehavior.Automation;
 using TmsDataTemplates.Automation;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using torneTec.Common.Automation;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.ModelDesk.TrafficEditor.Automation;
 using torneTec.ModelDesk.TrafficEditor.Automation.Internal;
 using torneTec.ScenarioManagement.ScenarioAccess.Data;

@@ -1,5 +1,5 @@
 using torneTec.MDAutomation;
-using torneTec.ModelDesk.Common.Automation.Internal;
+using torneTec.ModelDesk.Shared.Automation.Internal;
 using torneTec.Common.Automation;
 using torneTec.ModelDesk.TrafficEditor.Automation;
 using torneTec.ModelDesk.TrafficEditor.Automation.Internal;

@@ -339,7 +339,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 // tolerance of 1e-9, setting 2.5 and reading 2.5 back passes.
                 encapsulatedObject.Delay = value;
                 double diff = Math.Abs(encapsulatedObject.Delay - value);
-                if (diff >= DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
+                if (diff >= ScenarioManagement.ScenarioAccess.Data.Traffic.DefaultValues.DefaultValue.Instance.GeneralSettings.MinimalDoubleValue)
                 {
                     throw new ArgumentOutOfRangeException();
                 }

@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using torneTec.Common.Automation;
 using torneTec.ModelDesk.TrafficEditor.Automation;
-using torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation.Common;
+using torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Maneuver;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Common;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using torneTec.Common.Automation;
 using torneTec.ModelDesk.TrafficEditor.Automation;
 using torneTec.ModelDesk.TrafficEditor.Automation.Internal;
-using torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation.Common;
+using torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic;
 
 namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation

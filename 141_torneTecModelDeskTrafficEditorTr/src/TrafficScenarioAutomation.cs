@@ -1,6 +1,6 @@
 using torneTec.Common;
 using torneTec.Common.Automation;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.ModelDesk.BaseLibraries.ProjectAccess;
 using torneTec.ModelDesk.Shared.Automation.Internal;
 using torneTec.ModelDesk.TrafficEditor.Automation;

@@ -42,7 +42,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<string> wrappedCall =
-                      new STAInvoker.STACallWrapper<string>(((IMAUserSignalTransition)this).Comment);
+                      new STAInvoker.STACallWrapper<string>(() => ((IMAUserSignalTransition)this).Comment);
                     return m_STAInvoker.Call<string>(wrappedCall);
                 }
 
@@ -65,7 +65,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapperVoid<string> wrappedCall =
-                      new STAInvoker.STACallWrapperVoid<string>(((IMAUserSignalTransition)this).Comment);
+                      new STAInvoker.STACallWrapperVoid<string>(v => ((IMAUserSignalTransition)this).Comment = v);
                     m_STAInvoker.Call<string>(wrappedCall, value);
 
                     return;
@@ -89,7 +89,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<IMATransitionConditions> wrappedCall =
-                        new STAInvoker.STACallWrapper<IMATransitionConditions>(((IMAUserSignalTransition)this).Conditions);
+                        new STAInvoker.STACallWrapper<IMATransitionConditions>(() => ((IMAUserSignalTransition)this).Conditions);
                     return m_STAInvoker.Call<IMATransitionConditions>(wrappedCall);
                 }
 
@@ -111,7 +111,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<double> wrappedCall =
-                      new STAInvoker.STACallWrapper<double>(((IMAUserSignalTransition)this).Delay);
+                      new STAInvoker.STACallWrapper<double>(() => ((IMAUserSignalTransition)this).Delay);
                     return m_STAInvoker.Call<double>(wrappedCall);
                 }
 
@@ -128,7 +128,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapperVoid<double> wrappedCall =
-                      new STAInvoker.STACallWrapperVoid<double>(((IMAUserSignalTransition)this).Delay);
+                      new STAInvoker.STACallWrapperVoid<double>(v => ((IMAUserSignalTransition)this).Delay = v);
                     m_STAInvoker.Call<double>(wrappedCall, value);
 
                     return;
@@ -152,7 +152,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<string> wrappedCall =
-                      new STAInvoker.STACallWrapper<string>(((IMAUserSignalTransition)this).Name);
+                      new STAInvoker.STACallWrapper<string>(() => ((IMAUserSignalTransition)this).Name);
                     return m_STAInvoker.Call<string>(wrappedCall);
                 }
 
@@ -169,7 +169,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapperVoid<string> wrappedCall =
-                      new STAInvoker.STACallWrapperVoid<string>(((IMAUserSignalTransition)this).Name);
+                      new STAInvoker.STACallWrapperVoid<string>(v => ((IMAUserSignalTransition)this).Name = v);
                     m_STAInvoker.Call<string>(wrappedCall, value);
 
                     return;
@@ -193,7 +193,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<bool> wrappedCall =
-                      new STAInvoker.STACallWrapper<bool>(((IMAUserSignalTransition)this).Valid);
+                      new STAInvoker.STACallWrapper<bool>(() => ((IMAUserSignalTransition)this).Valid);
                     return m_STAInvoker.Call<bool>(wrappedCall);
                 }
 

@@ -39,7 +39,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<object> wrappedCall =
-                        new STAInvoker.STACallWrapper<object>(((IMAUserSignalValue)this).ActiveElement);
+                        new STAInvoker.STACallWrapper<object>(() => ((IMAUserSignalValue)this).ActiveElement);
                     return m_STAInvoker.Call<object>(wrappedCall);
                 }
 
@@ -65,7 +65,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<string[]> wrappedCall =
-                        new STAInvoker.STACallWrapper<string[]>(((IMAUserSignalValue)this).AvailableElements);
+                        new STAInvoker.STACallWrapper<string[]>(() => ((IMAUserSignalValue)this).AvailableElements);
                     return m_STAInvoker.Call<string[]>(wrappedCall);
                 }
 
@@ -87,7 +87,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapper<double> wrappedCall =
-                        new STAInvoker.STACallWrapper<double>(((IMAUserSignalValue)this).Delay);
+                        new STAInvoker.STACallWrapper<double>(() => ((IMAUserSignalValue)this).Delay);
                     return m_STAInvoker.Call<double>(wrappedCall);
                 }
 
@@ -104,7 +104,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 if (m_STAInvoker.InvokeRequired)
                 {
                     STAInvoker.STACallWrapperVoid<double> wrappedCall =
-                        new STAInvoker.STACallWrapperVoid<double>(((IMAUserSignalValue)this).Delay);
+                        new STAInvoker.STACallWrapperVoid<double>(v => ((IMAUserSignalValue)this).Delay = v);
                     m_STAInvoker.Call<double>(wrappedCall, value);
 
                     return;

@@ -13,7 +13,7 @@ using Interfaces = torneTec.Common.BusData.Importer.Interfaces;
 
 namespace torneTec.Common.BusData.Importer
 {
-    internal abstract class AbstractImporter : IImportControlInternal
+    internal abstract partial class AbstractImporter : IImportControlInternal
     {
         protected const string TransmissionModes = "_TransmissionModes";
         protected const string TransmissionModeTrue = "_TM_True";

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using torneTec.Common.BusData.Importer.Model;
+// torneTec.Common.BusData.Importer.Model: no such namespace; declaring one would hide Model.Interfaces for ImportConfiguration.cs (using Model.Interfaces inside namespace Importer)
 using torneTec.Common.BusData.Importer.Utils;
 using torneTec.Common.BusData.Model.Interfaces;
 

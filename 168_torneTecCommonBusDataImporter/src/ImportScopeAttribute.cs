@@ -8,7 +8,7 @@ namespace torneTec.Common.BusData.Importer
 	/// Options for defining use cases (IClient.QueryData/IClient.LoadDataModel).
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Method, Inherited = false, AllowMultiple = true)]
-	internal sealed class ImportScopeAttribute : Attribute, IImportScopeInformation
+	internal sealed partial class ImportScopeAttribute : Attribute, IImportScopeInformation
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ImportScopeAttribute" /> class.

@@ -6,7 +6,7 @@ using torneTec.Common.Wizard;
 using torneTec.Visualization.PropertyGrid;
 using torneTec.XIL.Testbench.EESPort.GUI.Model;
 using torneTec.XIL.Testbench.EESPort.Interfaces.Extended;
-using HelpIDAttribute = torneTec.Visualization.PropertyGrid.HelpIDAttribute;
+using HelpIDAttribute = torneTec.Visualization.HelpIDAttribute;
 
 // ReSharper disable once CheckNamespace
 namespace torneTec.XIL.Testbench.EESPort.GUI.Controls

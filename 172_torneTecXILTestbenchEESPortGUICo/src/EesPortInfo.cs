@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using torneTec.XIL.Testbench.EESPort.GUI.Model;
 using torneTec.XIL.Testbench.EESPort.Interfaces.Extended;
-using HelpIDAttribute = torneTec.Visualization.PropertyGrid.HelpIDAttribute;
+using HelpIDAttribute = torneTec.Visualization.HelpIDAttribute;
 
 // ReSharper disable once CheckNamespace
 namespace torneTec.XIL.Testbench.EESPort.GUI.Controls

@@ -4,7 +4,7 @@ using torneTec.Common;
 using torneTec.Common.HelpAccess;
 using torneTec.Common.Wizard;
 using torneTec.Visualization.PropertyGrid;
-using HelpIDAttribute = torneTec.Visualization.PropertyGrid.HelpIDAttribute;
+using HelpIDAttribute = torneTec.Visualization.HelpIDAttribute;
 
 // ReSharper disable once CheckNamespace
 namespace torneTec.XIL.Testbench.EESPort.GUI.Controls

@@ -1,6 +1,6 @@
 namespace torneTec.CommonOperationsImplementations
 {
-    internal static class Constants
+    internal static partial class Constants
     {
       /// <summary>
       /// Module name string shared by the operation implementations of this assembly.

@@ -5,7 +5,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager
   using System.Windows;
   using System.Windows.Controls;
 
-  using torneTec.SystemDesk.Components.BarKeeperComponentAccess;
+  using static torneTec.SystemDesk.Components.BarKeeperComponentAccess;
   using torneTec.SystemDesk.Components.VEcuManager.Properties;
   using torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes;
   using torneTec.SystemDesk.Core;

@@ -4,7 +4,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager
   using System.Windows.Controls;
 
   using torneTec.SystemDesk.Components.ARViewComponentAccess;
-  using torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess;
+  using static torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess;
   using torneTec.SystemDesk.Components.VEcuManager.Properties;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -2,7 +2,7 @@ using torneTec.SystemDesk.Components.VEcuManager.Commands;
 using torneTec.SystemDesk.Components.VEcuManager.Commands.Files;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
 using torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes;
-using torneTec.SystemDesk.Components.VEcuManagerComponentAccess;
+using static torneTec.SystemDesk.Components.VEcuManagerComponentAccess;
 using torneTec.SystemDesk.Controls;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;

@@ -9,10 +9,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 
-using torneTec.SystemDesk.Components.AutosarSerializerComponentAccess;
-using torneTec.SystemDesk.Components.BarKeeperComponentAccess;
+using static torneTec.SystemDesk.Components.AutosarSerializerComponentAccess;
+using static torneTec.SystemDesk.Components.BarKeeperComponentAccess;
 using torneTec.SystemDesk.Components.ComponentCoreComponentAccess;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.Components.ExtraManagerComponentAccess;
 using torneTec.SystemDesk.Components.VEcuManager.Commands;
 using torneTec.SystemDesk.Components.VEcuManager.Messages;

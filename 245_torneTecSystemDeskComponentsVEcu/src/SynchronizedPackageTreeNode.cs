@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.Components.VEcuManagerComponent;
+using static torneTec.SystemDesk.Components.VEcuManagerComponent;
 using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
 
 namespace torneTec.SystemDesk.Components.VEcuManager

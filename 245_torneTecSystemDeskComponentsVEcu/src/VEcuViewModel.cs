@@ -11,17 +11,17 @@ using System.ComponentModel;
 using torneTec.SystemDesk.Components.VEcuManager.Commands;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.Components.VEcuManagerComponent;
+using static torneTec.SystemDesk.Components.VEcuManagerComponent;
 using torneTec.SystemDesk.GuiFoundation.Helper;
-using torneTec.SystemDesk.Components.VEcuManagerComponentAccess;
+using static torneTec.SystemDesk.Components.VEcuManagerComponentAccess;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes;
-using torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 using torneTec.SystemDesk.Components.VEcuManager.Navigation;
 using torneTec.SystemDesk.GuiFoundation.Navigation;
 using torneTec.SystemDesk.DomainModel.VEcu.General;
 using System.Linq;
-using torneTec.SystemDesk.Components.ValidationManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ValidationManagerComponentAccess;
 using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
 #endregion
 

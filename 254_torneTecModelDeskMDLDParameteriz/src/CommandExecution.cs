@@ -59,7 +59,7 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy
                     // Import is enabled only while the host has an active project with an active
                     // experiment.
                     case ComponentCommandIDs.Navigatorization_Command_ImportParameterSet:
-                        IDSProjectManager6 projectManager = torneTec.ModelDesk.BaseLibraries.FrameSupport.ComponentsCollectionAdapter.Instance.ProjectManager;
+                        IDSProjectManager6 projectManager = torneTec.ModelDesk.BaseLibraries.FrameSupport.ComponentsCollectionAdapter.Instance.ProjectManager as IDSProjectManager6;
                         comm.Value.Enabled = projectManager?.GetActiveProject()?.GetActiveExperiment() != null;
                         break;
                 }

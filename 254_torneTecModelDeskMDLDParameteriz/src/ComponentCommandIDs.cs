@@ -10,7 +10,7 @@ namespace torneTec.ModelDesk.MDLDParameterizationNXProxy
     /// Command ids registered with the frame; the strings must match the ids the frame knows, or
     /// GetCommand returns a command for a different id.
     /// </summary>
-    internal static class ComponentCommandIDs
+    internal static partial class ComponentCommandIDs
     {
         internal const string SaveParameterSet = "Parameterization.Command.SaveParameterSet";
         internal const string DownloadParameterSet = "Parameterization.Command.DownloadParameterSet";

@@ -22,6 +22,17 @@ namespace CmnSignalEditorXILAPIAdapter
             return -1;
         }
 
+        /// <summary>Runs <paramref name="call"/>; when it succeeded, <paramref name="raise"/> tells the views (outside the catch, so a view's fault is not taken for a failed change).</summary>
+        public static bool Try(System.Action call, System.Action raise)
+        {
+            if (!Try(call))
+            {
+                return false;
+            }
+            raise();
+            return true;
+        }
+
         public static bool Try(System.Action call)
         {
             try
@@ -42,18 +53,21 @@ namespace CmnSignalEditorXILAPIAdapter
         public static int IndexOf(ISegmentSignalDescription signal, ISignalSegment segment) => ListAccess.IndexOf(signal, segment);
 
         public static bool CallAdd(ISegmentSignalDescription signal, ISignalSegment segment) =>
-            ListAccess.Try(() => { signal.Add(segment); Parents.Attach(segment, signal); });
+            ListAccess.Try(() => { signal.Add(segment); Parents.Attach(segment, signal); }, () => DataController.Instance.RaiseAddSegment(signal, segment, signal, IndexOf(signal, segment)));
 
         public static bool CallInsert(ISegmentSignalDescription signal, ISignalSegment segment, int position) =>
-            ListAccess.Try(() => { signal.Insert(segment, (ulong)position); Parents.Attach(segment, signal); });
+            ListAccess.Try(() => { signal.Insert(segment, (ulong)position); Parents.Attach(segment, signal); }, () => DataController.Instance.RaiseAddSegment(signal, segment, signal, position));
 
         /// <summary>Removes the segment at the position; with <paramref name="detach"/> the segment no longer names the signal as its parent.</summary>
-        public static bool CallRemoveByIndex(ISegmentSignalDescription signal, int position, bool detach) =>
-            ListAccess.Try(() =>
+        public static bool CallRemoveByIndex(ISegmentSignalDescription signal, int position, bool detach)
+        {
+            ISignalSegment segment = null;
+            return ListAccess.Try(() =>
             {
-                var segment = signal.RemoveByIndex((ulong)position);
+                segment = signal.RemoveByIndex((ulong)position);
                 if (detach) Parents.Set(segment, null);
-            });
+            }, () => DataController.Instance.RaiseDeleteSegment(signal, segment, signal, position));
+        }
 
         public static ulong GetLoopCount(ISegmentSignalDescription signal) => signal.LoopCount;
 
@@ -136,13 +150,17 @@ namespace CmnSignalEditorXILAPIAdapter
         public static int IndexOf(ILoopSegment loop, ISignalSegment segment) => ListAccess.IndexOf(loop, segment);
 
         public static bool CallAdd(ILoopSegment loop, ISignalSegment segment) =>
-            ListAccess.Try(() => { loop.Add(segment); Parents.Attach(segment, loop); });
+            ListAccess.Try(() => { loop.Add(segment); Parents.Attach(segment, loop); }, () => DataController.Instance.RaiseAddSegment(loop, segment, DSSignalSegment.GetParent(loop) as ISignalDescription, IndexOf(loop, segment)));
 
         public static bool CallInsert(ILoopSegment loop, ISignalSegment segment, int position) =>
-            ListAccess.Try(() => { loop.Insert(segment, (ulong)position); Parents.Attach(segment, loop); });
+            ListAccess.Try(() => { loop.Insert(segment, (ulong)position); Parents.Attach(segment, loop); }, () => DataController.Instance.RaiseAddSegment(loop, segment, DSSignalSegment.GetParent(loop) as ISignalDescription, position));
 
-        public static bool CallRemoveByIndex(ILoopSegment loop, int position) =>
-            ListAccess.Try(() => Parents.Set(loop.RemoveByIndex((ulong)position), null));
+        public static bool CallRemoveByIndex(ILoopSegment loop, int position)
+        {
+            ISignalSegment segment = null;
+            return ListAccess.Try(() => Parents.Set(segment = loop.RemoveByIndex((ulong)position), null),
+                () => DataController.Instance.RaiseDeleteSegment(loop, segment, DSSignalSegment.GetParent(loop) as ISignalDescription, position));
+        }
 
         /// <summary>Removes the segment from the loop; false if it is not in it.</summary>
         public static bool CallRemove(ILoopSegment loop, ISignalSegment segment)
@@ -218,17 +236,20 @@ namespace CmnSignalEditorXILAPIAdapter
         public static int IndexOf(ISignalDescriptionSet set, ISignalDescription signal) => ListAccess.IndexOf(set, signal);
 
         public static bool CallAdd(ISignalDescriptionSet set, ISignalDescription signal) =>
-            ListAccess.Try(() => { set.Add(signal); Parents.Attach(signal, set); });
+            ListAccess.Try(() => { set.Add(signal); Parents.Attach(signal, set); }, () => DataController.Instance.RaiseAddSignal(set, signal, IndexOf(set, signal)));
 
         public static bool CallInsert(ISignalDescriptionSet set, ISignalDescription signal, int position) =>
-            ListAccess.Try(() => { set.Insert(signal, (ulong)position); Parents.Attach(signal, set); });
+            ListAccess.Try(() => { set.Insert(signal, (ulong)position); Parents.Attach(signal, set); }, () => DataController.Instance.RaiseAddSignal(set, signal, position));
 
         /// <summary>Removes the signal at the position; with <paramref name="detach"/> the signal no longer names the set as its parent.</summary>
-        public static bool CallRemoveByIndex(ISignalDescriptionSet set, int position, bool detach) =>
-            ListAccess.Try(() =>
+        public static bool CallRemoveByIndex(ISignalDescriptionSet set, int position, bool detach)
+        {
+            ISignalDescription signal = null;
+            return ListAccess.Try(() =>
             {
-                var signal = set.RemoveByIndex((ulong)position);
+                signal = set.RemoveByIndex((ulong)position);
                 if (detach) Parents.Set(signal, null);
-            });
+            }, () => DataController.Instance.RaiseDeleteSignal(set, signal, position));
+        }
     }
 }

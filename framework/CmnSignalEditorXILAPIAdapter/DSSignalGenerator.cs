@@ -100,7 +100,7 @@ namespace CmnSignalEditorXILAPIAdapter
     }
 
     /// <summary>Access to a signal generator: its editor properties, assignments and runs.</summary>
-    public static class DSSignalGenerator
+    public static partial class DSSignalGenerator
     {
         public static string GetName(ISignalGenerator generator) => DSSignalDescriptionSet.GetName(generator.SignalDescriptionSet);
 

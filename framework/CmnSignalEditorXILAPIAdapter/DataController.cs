@@ -14,7 +14,7 @@ namespace CmnSignalEditorXILAPIAdapter
     /// It is the editor's stimulus access too (issue 94): it makes, loads and saves signal description sets and signal
     /// generators (<see cref="SignalFile"/>) and tells of the sets it opens, closes and saves.
     /// </summary>
-    public class DataController : IStimulusAccess, IStimulusEvents
+    public partial class DataController : IStimulusAccess, IStimulusEvents
     {
         private static DataController instance;
 
@@ -29,11 +29,11 @@ namespace CmnSignalEditorXILAPIAdapter
         /// <summary>Makes the signal generators (by default the ASAM XIL implementation's).</summary>
         public Func<ISignalGenerator> SignalGeneratorFactory { get; set; } = () => new ASAM.XIL.Implementation.Testbench.Common.SignalGenerator.SignalGenerator();
 
-        public event EventHandler OnSignalSetOpened;
+        public event SignalEventHandler<SignalSetEventArgs> OnSignalSetOpened;
 
-        public event EventHandler OnSignalSetClosing;
+        public event SignalEventHandler<EventArgs> OnSignalSetClosing;
 
-        public event EventHandler OnSignalSetSaved;
+        public event SignalEventHandler<EventArgs> OnSignalSetSaved;
 
         public event PropertyChangedEventHandler OnPropertyChanged;
 
@@ -79,11 +79,13 @@ namespace CmnSignalEditorXILAPIAdapter
             ISignalGenerator generator = CreateSignalGenerator();
             SignalFile.ReadGenerator(XDocument.Load(fileName).Root, generator, read);
             DSSignalGenerator.SetFileName(generator, fileName);
+            OnSignalGeneratorLoaded?.Invoke(generator, EventArgs.Empty);
             return generator;
         }
 
         public void SaveSignalDescriptionSet(ISignalDescriptionSet signalSet, string fileName, out List<string> failures, object options = null)
         {
+            OnSignalSetBeforeSave?.Invoke(signalSet, EventArgs.Empty);
             failures = new List<string>();
             new XDocument(SignalFile.WriteSet(signalSet, failures)).Save(fileName);
             DSSignalDescriptionSet.SetFileName(signalSet, fileName);
@@ -104,7 +106,7 @@ namespace CmnSignalEditorXILAPIAdapter
             {
                 openSets.Add(signalSet);
             }
-            OnSignalSetOpened?.Invoke(signalSet, EventArgs.Empty);
+            OnSignalSetOpened?.Invoke(signalSet, new SignalSetEventArgs(isVisible));
         }
 
         public void CloseSignalSet(ISignalDescriptionSet signalSet)

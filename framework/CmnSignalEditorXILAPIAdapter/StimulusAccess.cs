@@ -24,13 +24,21 @@ namespace CmnSignalEditorXILAPIAdapter
         void RemoveAll();
     }
 
-    /// <summary>The events of the stimulus access: a signal set opened, closing or saved (the set is the sender), a property of a stimulus object changed.</summary>
+    /// <summary>The events of the stimulus access: a signal set opened (with whether it is shown), closing, about to be saved or saved (the set is the sender), a property of a stimulus object changed, signals and segments added or deleted, a signal or set to be shown anew, a generator loaded.</summary>
     public interface IStimulusEvents
     {
-        event EventHandler OnSignalSetOpened;
-        event EventHandler OnSignalSetClosing;
-        event EventHandler OnSignalSetSaved;
+        event SignalEventHandler<SignalSetEventArgs> OnSignalSetOpened;
+        event SignalEventHandler<EventArgs> OnSignalSetClosing;
+        event SignalEventHandler<EventArgs> OnSignalSetSaved;
         event PropertyChangedEventHandler OnPropertyChanged;
+        event SignalEventHandler<SignalEventArgs> OnAddSignal;
+        event SignalEventHandler<SignalEventArgs> OnDeleteSignal;
+        event SignalEventHandler<SegmentEventArgs> OnAddSegment;
+        event SignalEventHandler<SegmentEventArgs> OnDeleteSegment;
+        event SignalEventHandler<EventArgs> OnRefreshSignal;
+        event SignalEventHandler<EventArgs> OnRefreshSignalSet;
+        event SignalEventHandler<EventArgs> OnSignalSetBeforeSave;
+        event SignalEventHandler<EventArgs> OnSignalGeneratorLoaded;
     }
 
     /// <summary>A property change that carries the property's new value.</summary>

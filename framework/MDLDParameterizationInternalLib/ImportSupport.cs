@@ -80,6 +80,8 @@ namespace MDLDParameterizationInternalLib
         ERR_SUPPORTING_MODULES,
         ERR_RENAMING,
         ERR_MODULENAME_CONFLICT,
-        ERR_CHANNELNAME_CONFLICT
+        ERR_CHANNELNAME_CONFLICT,
+        /// <summary>A component's own import step of the archive failed (254's wizard).</summary>
+        ERR_LOAD_ARCHIVE_FILE
     }
 }

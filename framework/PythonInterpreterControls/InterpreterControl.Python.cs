@@ -104,7 +104,7 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
 
         public void DetachAutomation() => this.session.DetachAutomation();
 
-        public void AddExternalObject(string name, object value) => this.session.ExternalObjects[name] = value;
+        public void AddExternalObject(string name, object value) => this.session.AddExternalObject(name, value);
 
         public bool RunScriptFromCommandLine(string fileName, string workingDirectory, string arguments)
         {

@@ -37,7 +37,7 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
 
         public IPythonScriptExecutionProvider ScriptExecutionProvider { get; }
 
-        /// <summary>The objects the host added for the scripts (the python3 process cannot reach .NET objects).</summary>
+        /// <summary>The objects the host added for the scripts, by their name in the interactive namespace.</summary>
         public IDictionary<string, object> ExternalObjects { get; } = new Dictionary<string, object>();
 
         /// <summary>What the console shows: the input echoed after the prompt, and what the code wrote.</summary>
@@ -51,7 +51,18 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
 
         public IPiInteractiveInterpreterControl AutomationFacade => this.automationFacade ?? (this.automationFacade = new InteractiveInterpreterAutomation(this));
 
-        public bool Start() => this.Engine.Start();
+        /// <summary>Starts Python; the host's objects are bound in its namespace.</summary>
+        public bool Start() => this.Engine.Start() && this.BindExternalObjects();
+
+        /// <summary>Adds a host object under a name of the namespace (a running interpreter sees it at once, a started one from its start).</summary>
+        public void AddExternalObject(string name, object value)
+        {
+            this.ExternalObjects[name] = value;
+            if (this.IsRunning)
+            {
+                this.Engine.SetExternalObject(name, value);
+            }
+        }
 
         public void Stop() => this.Engine.Stop();
 
@@ -83,7 +94,8 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
 
         public void ClearNamespace()
         {
-            if (this.Engine.ClearNamespace().Succeeded)
+            // The host's objects stay in the emptied namespace.
+            if (this.Engine.ClearNamespace().Succeeded && this.BindExternalObjects())
             {
                 this.NamespaceCleared?.Invoke();
             }
@@ -124,6 +136,16 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
             fileName = match.Success ? match.Groups["file"].Value : null;
             lineIndex = match.Success ? int.Parse(match.Groups["line"].Value) - 1 : -1;
             return match.Success;
+        }
+
+        private bool BindExternalObjects()
+        {
+            foreach (var external in this.ExternalObjects)
+            {
+                this.Engine.SetExternalObject(external.Key, external.Value);
+            }
+
+            return true;
         }
 
         private PythonResult Show(PythonResult result)

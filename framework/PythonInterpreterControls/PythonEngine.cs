@@ -34,6 +34,7 @@ namespace torneTec.Common.PythonInterpreter.InteractiveInterpreter
     {
         private const string EndMark = "\u0001END ";
         private const char ErrorMark = '\u0002';
+        private const char HostRequestMark = '\u0003';
 
         // The interpreter's loop: a namespace like __main__; 'single' input echoes expression values as the prompt does.
         private const string Driver = @"import sys, os, base64, shlex, traceback, importlib
@@ -53,7 +54,56 @@ sys.stderr = err
 ns = {'__name__': '__main__'}
 def dec(s): return base64.b64decode(s[1:]).decode('utf-8')
 def enc(s): return 'x' + base64.b64encode(s.encode('utf-8')).decode('ascii')
-for line in sys.stdin:
+# The host's objects (AddExternalObject): each is a proxy whose members the host reads, writes and calls on request.
+class AutomationError(Exception): pass
+def b64(s): return base64.b64encode(s.encode('utf-8')).decode('ascii')
+def put(v):
+    if v is None: return 'n'
+    if v is True or v is False: return 'b1' if v else 'b0'
+    if isinstance(v, int): return 'i%d' % v
+    if isinstance(v, float): return 'f' + repr(v)
+    if isinstance(v, str): return 's' + b64(v)
+    if isinstance(v, Dispatch): return 'r%d' % object.__getattribute__(v, '_id')
+    if isinstance(v, (list, tuple)): return 'a' + b64(' '.join(put(x) for x in v))
+    raise TypeError('%s cannot be handed to the application' % type(v).__name__)
+METHOD = object()
+def get(t):
+    k, r = t[0], t[1:]
+    if k == 'b': return r == '1'
+    if k == 'i': return int(r)
+    if k == 'f': return float(r)
+    if k == 's': return base64.b64decode(r).decode('utf-8')
+    if k == 'r': return Dispatch(int(r))
+    if k == 'a': return [get(x) for x in base64.b64decode(r).decode('ascii').split()]
+    if k == 'm': return METHOD
+    return None
+def host(*request):
+    out.write('\u0003' + ' '.join(request) + '\n'); out.flush()
+    answer = sys.stdin.readline().split()
+    if not answer: raise SystemExit(1)
+    if answer[0] == 'ok': return get(answer[1])
+    message = base64.b64decode(answer[1]).decode('utf-8')
+    raise AttributeError(message) if answer[0] == 'missing' else AutomationError(message)
+class Dispatch(object):
+    __slots__ = ('_id',)
+    def __init__(self, i): object.__setattr__(self, '_id', i)
+    def __getattr__(self, name):
+        if name.startswith('__'): raise AttributeError(name)
+        i = str(object.__getattribute__(self, '_id'))
+        value = host('get', i, name)
+        if value is METHOD: return lambda *args: host('call', i, name, *[put(a) for a in args])
+        return value
+    def __setattr__(self, name, value): host('set', str(self._id), name, put(value))
+    def __getitem__(self, key): return host('item', str(self._id), put(key))
+    def __iter__(self): return iter(host('iter', str(self._id)))
+    def __len__(self): return self.Count
+    def __bool__(self): return True
+    def __eq__(self, other): return isinstance(other, Dispatch) and other._id == self._id
+    def __hash__(self): return self._id
+    def __repr__(self): return '<%s object>' % host('type', str(self._id))
+while True:
+    line = sys.stdin.readline()
+    if not line: break
     parts = line.split()
     if not parts: continue
     cmd, args = parts[0], [dec(a) for a in parts[1:]]
@@ -65,6 +115,8 @@ for line in sys.stdin:
             exec(compile(code, '<interactive>', 'exec' if '\n' in code.strip() else 'single'), ns)
         elif cmd == 'eval':
             value = repr(eval(args[0], ns))
+        elif cmd == 'bind':
+            ns[args[0]] = get(args[1])
         elif cmd == 'clear':
             ns.clear(); ns['__name__'] = '__main__'
         elif cmd == 'run':
@@ -93,6 +145,8 @@ for line in sys.stdin:
 ";
 
         private readonly object gate = new object();
+        private readonly ExternalObjectTable externalObjects = new ExternalObjectTable();
+        private bool answeringHostRequest;
         private Process process;
 
         /// <summary>The Python executable (the PythonOptions' one).</summary>
@@ -176,6 +230,9 @@ for line in sys.stdin:
         public PythonResult RunScript(string fileName, string workingDirectory, string arguments) =>
             this.Send("run", Path.GetFullPath(fileName), workingDirectory ?? string.Empty, arguments ?? string.Empty);
 
+        /// <summary>Binds a name of the interactive namespace to a host object (None for null): scripts read, set and call its members.</summary>
+        public PythonResult SetExternalObject(string name, object value) => this.Send("bind", name, this.externalObjects.Encode(value, null));
+
         /// <summary>Imports (or reloads) the module of a file; its folder joins sys.path and the module's name is bound.</summary>
         public PythonResult ImportModule(string fileName) => this.Send("import", fileName);
 
@@ -188,6 +245,12 @@ for line in sys.stdin:
                     return new PythonResult(false, "The Python interpreter is not running.", string.Empty);
                 }
 
+                // A host object that a script is calling cannot run more Python meanwhile: the interpreter waits for its answer.
+                if (this.answeringHostRequest)
+                {
+                    return new PythonResult(false, "The Python interpreter is busy.", string.Empty);
+                }
+
                 var request = new StringBuilder(command);
                 foreach (string argument in arguments)
                 {
@@ -198,10 +261,21 @@ for line in sys.stdin:
                 this.process.StandardInput.Flush();
 
                 var lines = new List<string>();
-                string line, pending = null;
+                string line, pending = null, carry = string.Empty;
                 bool pendingError = false;
                 while ((line = this.process.StandardOutput.ReadLine()) != null)
                 {
+                    // A script asks for a host object's member: the text written before the request continues the next line.
+                    int requestStart = line.IndexOf(HostRequestMark);
+                    if (requestStart >= 0)
+                    {
+                        carry += line.Substring(0, requestStart);
+                        this.AnswerHostRequest(line.Substring(requestStart + 1));
+                        continue;
+                    }
+
+                    line = carry + line;
+                    carry = string.Empty;
                     if (line.StartsWith(EndMark, StringComparison.Ordinal))
                     {
                         string[] parts = line.Substring(EndMark.Length).Split(' ');
@@ -232,6 +306,23 @@ for line in sys.stdin:
 
                 return new PythonResult(false, string.Join("\n", lines), string.Empty);
             }
+        }
+
+        private void AnswerHostRequest(string request)
+        {
+            string answer;
+            this.answeringHostRequest = true;
+            try
+            {
+                answer = this.externalObjects.Handle(request);
+            }
+            finally
+            {
+                this.answeringHostRequest = false;
+            }
+
+            this.process.StandardInput.WriteLine(answer);
+            this.process.StandardInput.Flush();
         }
 
         public void Dispose() => this.Stop();

@@ -19,6 +19,13 @@ namespace torneTec.Common.Automation
         {
         }
 
+        // The Traffic Editor automation (141) names the parameter "value" (value: true); the second parameter only tells this
+        // form apart from the one above, which plain calls (new AutomationFlag(true)) keep choosing.
+        public AutomationFlag(bool value, bool namedValue = true)
+            : this(state: value)
+        {
+        }
+
         // The parameter is named as the Hierarchy Array instrument's cells (120) name it (state: true).
         public AutomationFlag(bool state)
         {

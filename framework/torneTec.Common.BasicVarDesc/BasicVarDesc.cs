@@ -50,7 +50,17 @@ namespace torneTec.Common.BasicVarDesc
     public partial interface IVDVariableDescriptionGroup : IVDVariableDescription
     {
         /// <summary>The sub descriptions (enumerates <see cref="IVDVariableDescription"/>).</summary>
-        IEnumerable VariableDescriptions { get; }
+        IVDVariableDescriptions VariableDescriptions { get; }
+    }
+
+    /// <summary>The sub descriptions of a group: enumerated, or one by its index or name (the collection's default member Item).</summary>
+    [ComVisible(true)]
+    public partial interface IVDVariableDescriptions : IEnumerable
+    {
+        [System.Runtime.CompilerServices.IndexerName("Entry")]
+        IVDVariableDescription this[object index] { get; }
+
+        IVDVariableDescription Item(object index);
     }
 
     /// <summary>A legacy variable.</summary>

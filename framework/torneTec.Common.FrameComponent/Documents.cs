@@ -34,6 +34,15 @@ namespace torneTec.Common.FrameComponent
         // The AutomationDesk user interface (153, issue 105): quit without saving, or as the application decides.
         DoNotSave = DiscardChanges,
         Indifferent = Interactive,
+        // ModelDesk ProcessingMD's documents (issue 100, 140): ask (Default), save (Always, SaveSilent), save as the user
+        // explicitly asked (Explicit), save and go on past failures (SaveSilentDiscardFailures), or drop the changes.
+        Default = Interactive,
+        Always = Silent,
+        SaveSilent = Silent,
+        Never = DiscardChanges,
+        DiscardModifications = DiscardChanges,
+        Explicit = 16,
+        SaveSilentDiscardFailures = 32,
     }
 
     /// <summary>How sure a document type is that it can open a file; the frame opens it with the surest type.</summary>

@@ -17,6 +17,8 @@ namespace torneTec.Common.MessageHandler
         NoAll = 9,
         DialogNone = None,
         drcOK = OK,
+        /// <summary>Named by the ControlDesk variables management (249, issue 90).</summary>
+        otOK = OK,
         Unknown = -1,
         /// <summary>Named by the XIL API EESPort component (253, issue 92): the dialog closed by its close button, the dialog's own default answer, and the csc names.</summary>
         Close = 8,
@@ -29,5 +31,11 @@ namespace torneTec.Common.MessageHandler
         DRC_Cancel = Cancel,
         DRC_Yes = Yes,
         DRC_No = No,
+        // ProcessingMD's names (issue 100, 140); Yes_to_all: yes for this and all following questions of the batch.
+        DialogResultYes = Yes,
+        DialogResultNo = No,
+        NONE = None,
+        No_to_all = NoAll,
+        Yes_to_all = 11,
     }
 }

@@ -142,7 +142,7 @@ namespace torneTec.Common.MessageHandler
         public string LinkInfo { get; }
     }
 
-    public class AnswerRequestedEventArgs : EventArgs
+    public partial class AnswerRequestedEventArgs : EventArgs
     {
         public AnswerRequestedEventArgs(IMessage message)
         {
@@ -158,7 +158,7 @@ namespace torneTec.Common.MessageHandler
     /// The message window: the top-level messages it shows (with their nested ones) and the help button
     /// and parameter links it offers.
     /// </summary>
-    public static class MessageDialogService
+    public static partial class MessageDialogService
     {
         private static readonly ObservableCollection<IMessage> messages = new ObservableCollection<IMessage>();
 

@@ -107,6 +107,7 @@ namespace torneTec.Common.MessageHandler
         MessageBoxYesNo = YesNo,
         ModalYesNoCancel = YesNo | ModalCancel,
         MessageBoxYesNoCancel = ModalYesNoCancel,
+        Custom3 = YesNo, // added by issue 100 (140): a save question without Cancel
 
         // Added by issue 54 (EESPort FiuErrorModule): every channel.
         Full = Window | LogFile | LogBook,
@@ -158,6 +159,15 @@ namespace torneTec.Common.MessageHandler
         cscShowMessageBox = OK,
         OKCancel = ModalOKCancel,
         YesNoCancel = ModalYesNoCancel,
+
+        // Named by the ControlDesk variables management messages (249, issue 90): a dialog shown every time (Always) or with a
+        // Yes/OK button (Yes), an OK/Cancel question, the message's plain text (TextPlain, PlainText), and an information box; each also logged.
+        Always = Dialog,
+        Yes = Dialog,
+        OkCancel = ModalOKCancel,
+        TextPlain = SimpleText,
+        PlainText = SimpleText,
+        InformationMessage = Information,
         cscYesNoCancel = ModalYesNoCancel,
         LogAndForget = LogFile,
         LogOnlyFailoverMessageBox = LogFile,

@@ -14,7 +14,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         string Name { get; }
         VariableDescriptionModel Model { get; }
-        IReadOnlyList<VariableDescriptionContainerPart> VariableDescriptions { get; }
+        /// <summary>The parts in order; callers also look one up by its name.</summary>
+        VariableDescriptionContainerPartList VariableDescriptions { get; }
         FormatSpecificVariableDescriptionContainerData FormatSpecificData { get; }
     }
 
@@ -33,7 +34,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public VariableDescriptionModel Model { get; }
         public string Name { get; }
         public List<VariableDescriptionContainerPart> VariableDescriptions { get; } = new List<VariableDescriptionContainerPart>();
-        IReadOnlyList<VariableDescriptionContainerPart> IVariableDescriptionContainer.VariableDescriptions => this.VariableDescriptions;
+        VariableDescriptionContainerPartList IVariableDescriptionContainer.VariableDescriptions => this.partList ??= new VariableDescriptionContainerPartList(this.VariableDescriptions);
+        private VariableDescriptionContainerPartList partList;
         public FormatSpecificVariableDescriptionContainerData FormatSpecificData { get; set; }
     }
 

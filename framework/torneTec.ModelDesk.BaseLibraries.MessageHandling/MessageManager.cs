@@ -34,7 +34,14 @@ namespace torneTec.ModelDesk.BaseLibraries.MessageHandling
         public DialogResultCode Submit(IMessage message, DialogResultCode defaultResult = DialogResultCode.OK, object owner = null)
         {
             IMessage shown = this.SubmitInGroup(message, owner);
-            return MessageDialogService.Messages.Contains(shown) ? MessageDialogService.Ask(shown, defaultResult) : defaultResult;
+            if (!MessageDialogService.Messages.Contains(shown))
+            {
+                return defaultResult;
+            }
+
+            // An owner that adjusts the dialog (e.g. relabels its buttons) prepares the question before it is asked.
+            var adjuster = owner as torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper.DialogAdjuster;
+            return adjuster != null ? MessageDialogService.Ask(shown, defaultResult, adjuster) : MessageDialogService.Ask(shown, defaultResult);
         }
     }
 

@@ -4,5 +4,8 @@ namespace torneTec.ModelDesk.PlotManagerInterfaces
     public interface ISignal
     {
         string FullPath { get; }
+
+        /// <summary>The signal's name as the Plot Manager shows it (the automation's Name of a capture, plotting or simulation signal).</summary>
+        string Name { get; }
     }
 }

@@ -7,5 +7,8 @@ namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
     {
         DataFileType_Unknown = 0,
         DataFileType_TrafficObject = 1,
+        // ProcessingMD's filters (issue 100, 140): no filter, or every type.
+        None = DataFileType_Unknown,
+        All = 2,
     }
 }

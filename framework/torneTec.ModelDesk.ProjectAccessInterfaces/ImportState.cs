@@ -8,5 +8,13 @@ namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
         Ask,
         Yes,
         No,
+
+        // Added by issue 100 (140): ProcessingMD's names for the remembered answers: NeverAsk takes every further file (Yes),
+        // AlwaysAsk skips every further file (No).
+        NeverAsk = Yes,
+        AlwaysAsk = No,
+        StateAskOverwriteFile = Ask,
+        StateOverwriteFile = Yes,
+        StateSkipFile = No,
     }
 }

@@ -9,5 +9,9 @@ namespace torneTec.ModelDesk.ProjectAccessInterfaces.Enums
         ProjectDataSupportResult_Failed = 1,
         ProjectDataSupportResult_NoUpdateNeeded = 2,
         Failed = ProjectDataSupportResult_Failed,
+        // ProcessingMD's names (issue 100, 140).
+        ProcessingDone = ProjectDataSupportResult_Successful,
+        ProcessingFailed = ProjectDataSupportResult_Failed,
+        ProcessingNotPerformed = ProjectDataSupportResult_NoUpdateNeeded,
     }
 }

@@ -16,6 +16,10 @@ namespace torneTec.ProjectExperimentInternalLib5
         URE_Save,
         URE_Close,
         URE_Reset,
+        // ProcessingMD's names (issue 100, 140).
+        UpdateReasonOpened = DS_UPDATE_OPENED,
+        UpdateReasonClosed = DS_UPDATE_CLOSED,
+        UpdateReasonNew = URE_New,
         urNewProject = URE_New,
         // Named by the ModelDesk backstage start page (issue 34, 018): a project created or loaded.
         urCreate = URE_New,

@@ -11,6 +11,9 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         /// <summary>Project and experiment together (issue 34, 205: the traffic object manager's files).</summary>
         ST_All,
         Both = ST_All,
+        // ProcessingMD (issue 100, 140): the global content's filter, and every scope.
+        GlobalContent = Global,
+        Complete = ST_All,
     }
 
     /// <summary>The kinds of content a component keeps in an experiment (each kind has its own folder).</summary>
@@ -46,5 +49,42 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces
         MetaData = Measure_Data,
         MetaDataSet = Measure_Data,
         MeasurementTypeFile = Measure_Type,
+        /// <summary>
+        /// ProcessingMD's frame component (issue 100, 140): its names of the kinds above, and the kinds of the other components
+        /// and of the project that it lists, migrates or moves files of.
+        /// </summary>
+        None,
+        Unknown = None,
+        ECT_ALL = All,
+        Function = Functions,
+        GeneralSettings = Settings,
+        Conversion = Measure_Conversion,
+        ecRealTimeProcessingMTypeConversion = Measure_Conversion,
+        MeasurementType = Measure_Type,
+        MeasurementTypes = Measure_Type,
+        MType = Measure_Type,
+        FileMeasurementType = Measure_Type,
+        MeasurementDataTypes = Measure_Type,
+        ProcessingSequence = Measure_Type,
+        ecRealTimeProcessingMType = Measure_Type,
+        MeasurementData = Measure_Data,
+        MData = Measure_Data,
+        MeasurementDataFile = Measure_Data,
+        FileMeasurementData = Measure_Data,
+        ecMeasurementData = Measure_Data,
+        ProcessingData = Measure_Data,
+        ExportSearchResults = Measure_Data,
+        ecRealTimeProcessingMTypeArchive,
+        StaticMeasurementData,
+        DynamicMeasurementData,
+        ECT_PROCESSING_SIGNALS,
+        ECT_PROCESSING_ADDITIONSIGNALS,
+        VariationDescription,
+        DataCollector,
+        StopRule,
+        IncludedExperimentArchives,
+        ComputerFiles,
+        GlobalContent,
+        ApplicationFiles,
     }
 }

@@ -3,7 +3,7 @@ using System.Xml;
 
 namespace torneTec.ScenarioManagement.ScenarioAccess.Data.TrafficObject
 {
-    public static class TrafficObject
+    public partial class TrafficObject
     {
         /// <summary>The XML namespace of the current traffic object format.</summary>
         public const string Namespace = "http://www.tornetec.com/XMLSchema/ScenarioAccess/Scenario/TrafficObject";

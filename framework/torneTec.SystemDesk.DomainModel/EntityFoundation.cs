@@ -27,7 +27,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     }
 
     /// <summary>Names of elements as messages show them.</summary>
-    public static class ElementNameHelper
+    public static partial class ElementNameHelper
     {
         /// <summary>
         /// Gives the name under which a message shows the element, its path of short names from the root
@@ -169,5 +169,36 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
     public partial interface IModuleConfigFile : IBaseElement
     {
         IElementRef<IEcucModuleConfigurationValues> ModuleConfig { get; }
+    }
+}
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
+{
+    public static partial class EcucDefinedElementExtensions
+    {
+        /// <summary>The definition path of a container or parameter value, e.g. "/torneTec/Rte/RteGeneration", or null.</summary>
+        public static string DefinitionReference(this IEcucDefinedElement element)
+        {
+            return element?.DefinitionRefPath;
+        }
+    }
+}
+
+namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+    /// <summary>The variation point operations on a variation point property taken as its plain descriptor.</summary>
+    public static class VariationPointDescriptorExtensions
+    {
+        public static ElementCheckResult TrySetNewCombinedWithAnd(this ICreateablePropertyDescriptor<IVariationPoint> descriptor, IEnumerable<IVariationPoint> variationPoints)
+        {
+            return descriptor is IVariationPointDescriptor vp
+                ? vp.TrySetNewCombinedWithAnd(variationPoints)
+                : new ElementCheckResult("The property holds no variation point.");
+        }
     }
 }

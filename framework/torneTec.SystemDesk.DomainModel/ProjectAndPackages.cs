@@ -1,7 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 {
     /// <summary>The outcome of a check of a new value for an element: true when the value is taken, else the reason in <see cref="MessageText"/>.</summary>
-    public struct ElementCheckResult
+    public partial class ElementCheckResult
     {
         public ElementCheckResult(string messageText)
         {
@@ -11,9 +11,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <summary>Why the value was refused; null when it was taken.</summary>
         public string MessageText { get; }
 
+        /// <summary>True when the value was taken (no result at all counts as taken).</summary>
         public static implicit operator bool(ElementCheckResult result)
         {
-            return result.MessageText == null;
+            return result == null || result.MessageText == null;
         }
     }
 

@@ -7,3 +7,11 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.Dialogs
     {
     }
 }
+
+namespace torneTec.SystemDesk.GuiFoundation.Controls.Dialogs
+{
+    /// <summary>The content host of a dialog window (BaseView): the dialog manager puts the view model's content in it.</summary>
+    public class BaseViewControl : System.Windows.Controls.ContentControl
+    {
+    }
+}

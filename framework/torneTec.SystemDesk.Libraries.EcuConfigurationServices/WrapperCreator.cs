@@ -12,7 +12,7 @@ using torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport;
 namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
 {
     /// <summary>How <see cref="WrapperCreator.CreateWrapper{T}"/> builds a wrapper.</summary>
-    public class CreateWrapperConfig
+    public partial class CreateWrapperConfig
     {
         /// <summary>Whether the containers and parameter values of the module configuration are read into the wrapper.</summary>
         public bool PerformImport { get; set; } = true;

@@ -18,30 +18,6 @@ namespace torneTec.Visualization.PropertyGrid
     }
 
     /// <summary>
-    /// Help topic that the property grid opens for a property.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class)]
-    public sealed class HelpIDAttribute : Attribute
-    {
-        public HelpIDAttribute(int helpId)
-        {
-            HelpId = helpId;
-        }
-
-        /// <summary>
-        /// A help topic given by its key instead of its number.
-        /// </summary>
-        public HelpIDAttribute(string helpKey)
-        {
-            HelpKey = helpKey;
-        }
-
-        public int HelpId { get; }
-
-        public string HelpKey { get; }
-    }
-
-    /// <summary>
     /// Control type the property grid uses to edit a property.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
@@ -140,5 +116,35 @@ namespace torneTec.Visualization.Instruments
         }
 
         public string ResourceKey { get; }
+    }
+}
+
+namespace torneTec.Visualization
+{
+    /// <summary>
+    /// Help topic that the property grid opens for a property (namespace torneTec.Visualization, where its callers name it).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class)]
+    public sealed class HelpIDAttribute : Attribute
+    {
+        public HelpIDAttribute(int helpId)
+        {
+            HelpId = helpId;
+        }
+
+        /// <summary>
+        /// A help topic given by its key instead of its number.
+        /// </summary>
+        public HelpIDAttribute(string helpKey)
+        {
+            HelpKey = helpKey;
+        }
+
+        public int HelpId { get; }
+
+        /// <summary>The help topic number, as 023's property descriptors read it.</summary>
+        public int HelpID => HelpId;
+
+        public string HelpKey { get; }
     }
 }

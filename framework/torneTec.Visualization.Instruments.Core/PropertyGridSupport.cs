@@ -24,6 +24,8 @@ namespace torneTec.Visualization.PropertyGrid
         Expanded,
         PlusMinus,
         ExpandableIcon,
+        /// <summary>The sub-properties are shown as columns of their own (023's custom columns of a signal).</summary>
+        CustomColumns,
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class)]

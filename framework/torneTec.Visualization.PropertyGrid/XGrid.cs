@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using torneTec.Common.HelpAccess;
+using torneTec.Visualization;
 
 namespace torneTec.Visualization.PropertyGrid
 {

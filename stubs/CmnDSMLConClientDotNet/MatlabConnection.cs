@@ -56,7 +56,7 @@ namespace torneTec.CmnDSMLConClientDotNet
                 MatlabSession session;
                 if (startNewInstance || !Running.TryGetValue(matlabRoot, out session))
                 {
-                    session = new MatlabSession();
+                    session = new MatlabSession(matlabRoot, workingDirectory);
                     Running[matlabRoot] = session;
                 }
                 return session;
@@ -64,12 +64,17 @@ namespace torneTec.CmnDSMLConClientDotNet
         }
 
         /// <summary>
-        /// Understands assignments "name = value" (a number, a 'text' or another variable), "name" and
-        /// "disp(name)", separated by ';', ',' or new lines; anything else is an error as in MATLAB.
+        /// One running MATLAB: its workspace, and the installation and working folder where it finds function files.
+        /// What it understands of the language is in MatlabWorkspace; anything else is an error as in MATLAB.
         /// </summary>
         private sealed class MatlabSession : IMatlabAccess
         {
-            private readonly Dictionary<string, object> workspace = new Dictionary<string, object>();
+            private readonly MatlabWorkspace workspace;
+
+            public MatlabSession(string matlabRoot, string workingDirectory)
+            {
+                this.workspace = new MatlabWorkspace(new[] { workingDirectory, matlabRoot });
+            }
 
             public bool IsMatlabAlive(bool ping)
             {
@@ -79,18 +84,9 @@ namespace torneTec.CmnDSMLConClientDotNet
             public string Execute(string command, bool displayOutput, bool returnOutput)
             {
                 var output = new StringBuilder();
-                foreach (string raw in command.Split(new[] { '\n', ',' }, StringSplitOptions.RemoveEmptyEntries))
+                lock (this.workspace)
                 {
-                    foreach (string part in raw.Split(';'))
-                    {
-                        string statement = part.Trim();
-                        if (statement.Length == 0)
-                        {
-                            continue;
-                        }
-                        bool echo = !raw.TrimEnd().EndsWith(statement + ";", StringComparison.Ordinal);
-                        this.Run(statement, echo, output);
-                    }
+                    this.workspace.Run(command, output);
                 }
                 if (displayOutput)
                 {
@@ -101,93 +97,32 @@ namespace torneTec.CmnDSMLConClientDotNet
 
             public void PutVariable(string name, MxArray value)
             {
-                this.workspace[name] = value;
+                DoubleMxArray numbers = value as DoubleMxArray;
+                CharMxArray chars = value as CharMxArray;
+                lock (this.workspace)
+                {
+                    this.workspace.Put(name, numbers != null ? (object)numbers.GetValueAsDimArray() : new string(chars.GetValueAsArray()));
+                }
             }
 
             public MxArray GetVariable(string name)
             {
                 object value;
-                if (!this.workspace.TryGetValue(name, out value))
+                lock (this.workspace)
                 {
-                    throw new InvalidOperationException("Undefined variable '" + name + "'.");
+                    value = this.workspace.Get(name);
                 }
-                MxArray array = value as MxArray;
-                if (array != null)
-                {
-                    return array;
-                }
-                double number;
-                string text = (string)value;
-                return double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out number)
-                    ? MxArrayFactory.CreateMxArray(new[] { number })
-                    : MxArrayFactory.CreateMxArray(text);
-            }
-
-            private void Run(string statement, bool echo, StringBuilder output)
-            {
-                if (statement.StartsWith("clearvars", StringComparison.Ordinal))
-                {
-                    // clearvars a b: removes the variables and the fields of structs of these names.
-                    foreach (string name in statement.Substring(9).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
-                    {
-                        foreach (string key in new List<string>(this.workspace.Keys))
-                        {
-                            if (key == name || key.StartsWith(name + ".", StringComparison.Ordinal))
-                            {
-                                this.workspace.Remove(key);
-                            }
-                        }
-                    }
-                    return;
-                }
-                int assign = statement.IndexOf('=');
-                if (assign > 0)
-                {
-                    string name = statement.Substring(0, assign).Trim();
-                    this.workspace[name] = this.Evaluate(statement.Substring(assign + 1).Trim());
-                    if (echo)
-                    {
-                        output.AppendLine(name + " = " + this.Display(this.workspace[name]));
-                    }
-                }
-                else if (statement.StartsWith("disp(", StringComparison.Ordinal) && statement.EndsWith(")", StringComparison.Ordinal))
-                {
-                    output.AppendLine(this.Display(this.Evaluate(statement.Substring(5, statement.Length - 6).Trim())));
-                }
-                else
-                {
-                    output.AppendLine(statement + " = " + this.Display(this.Evaluate(statement)));
-                }
-            }
-
-            private string Display(object value)
-            {
-                DoubleMxArray numbers = value as DoubleMxArray;
+                double[,] numbers = value as double[,];
                 if (numbers != null)
                 {
-                    return string.Join(" ", Array.ConvertAll(numbers.GetValueAsArray(), v => v.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                    return MxArrayFactory.CreateMxArray(numbers);
                 }
-                CharMxArray chars = value as CharMxArray;
-                return chars != null ? new string(chars.GetValueAsArray()) : (string)value;
-            }
-
-            private object Evaluate(string expression)
-            {
-                double number;
-                if (double.TryParse(expression, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out number))
+                string text = value as string;
+                if (text != null)
                 {
-                    return expression;
+                    return MxArrayFactory.CreateMxArray(text);
                 }
-                if (expression.Length >= 2 && expression[0] == '\'' && expression[expression.Length - 1] == '\'')
-                {
-                    return expression.Substring(1, expression.Length - 2);
-                }
-                object value;
-                if (this.workspace.TryGetValue(expression, out value))
-                {
-                    return value;
-                }
-                throw new InvalidOperationException("Undefined function or variable '" + expression + "'.");
+                throw new InvalidOperationException("'" + name + "' is a struct or cell array, which this connection does not transfer.");
             }
         }
     }

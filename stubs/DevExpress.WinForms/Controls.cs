@@ -194,7 +194,7 @@ namespace DevExpress.Utils.Menu
     {
     }
 
-    public partial class DXPopupMenu : DXMenuItem
+    public partial class DXPopupMenu : DXSubMenuItem
     {
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for DevExpress XtraEditors and Utils (not served here): the editor, appearance and tool-tip members that the
 // ModelCompare presentation (199) calls, on the standard WinForms controls.
 using System;
+using DevExpress.Utils.Drawing;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -127,24 +128,6 @@ namespace DevExpress.Utils
         }
     }
 
-    /// <summary>The graphics of a custom draw event.</summary>
-    public partial class GraphicsCache
-    {
-        public GraphicsCache(Graphics graphics)
-        {
-            this.Graphics = graphics;
-        }
-
-        public Graphics Graphics { get; }
-
-        public void FillRectangle(Brush brush, Rectangle rectangle) => this.Graphics.FillRectangle(brush, rectangle);
-
-        public void FillRectangle(Color color, Rectangle rectangle)
-        {
-            using (var brush = new SolidBrush(color))
-                this.Graphics.FillRectangle(brush, rectangle);
-        }
-    }
 
     /// <summary>The tool tip of an object under the mouse, as a tool-tip controller's handler gives it.</summary>
     public class ToolTipControlInfo
@@ -319,7 +302,6 @@ namespace DevExpress.Utils.Menu
     /// <summary>A context menu; shown as a ContextMenuStrip.</summary>
     public partial class DXPopupMenu
     {
-        public List<DXMenuItem> Items { get; } = new List<DXMenuItem>();
 
         public ContextMenuStrip ToContextMenuStrip()
         {
@@ -385,7 +367,7 @@ namespace DevExpress.LookAndFeel
         Skin,
     }
 
-    public class UserLookAndFeel
+    public partial class UserLookAndFeel
     {
         public bool UseDefaultLookAndFeel { get; set; } = true;
 
@@ -617,7 +599,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of an editor; the members that change the editor act on it.</summary>
-    public class RepositoryItem
+    public partial class RepositoryItem
     {
         public RepositoryItem()
         {
@@ -762,6 +744,33 @@ namespace DevExpress.XtraEditors.Repository
         {
             get => ((NumericUpDown)this.Owner).Maximum;
             set => ((NumericUpDown)this.Owner).Maximum = value;
+        }
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    /// <summary>The graphics of a custom draw event.</summary>
+    public partial class GraphicsCache : IDisposable
+    {
+        /// <summary>Releases nothing: the graphics belong to whoever made them.</summary>
+        public void Dispose()
+        {
+        }
+
+        public GraphicsCache(Graphics graphics)
+        {
+            this.Graphics = graphics;
+        }
+
+        public Graphics Graphics { get; }
+
+        public void FillRectangle(Brush brush, Rectangle rectangle) => this.Graphics.FillRectangle(brush, rectangle);
+
+        public void FillRectangle(Color color, Rectangle rectangle)
+        {
+            using (var brush = new SolidBrush(color))
+                this.Graphics.FillRectangle(brush, rectangle);
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for DevExpress XtraTab, XtraGrid, XtraLayout and the file behaviors of Utils (not served here): the members
 // that the ModelCompare presentation (199) calls, on the standard TabControl, DataGridView and Panel.
 using System;
+using DevExpress.Utils.Drawing;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -178,7 +179,7 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class GridColumn
+    public partial class GridColumn
     {
         public string FieldName { get; set; }
 
@@ -248,7 +249,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         Bottom,
     }
 
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         public NewItemRowPosition NewItemRowPosition { get; set; }
 
@@ -259,7 +260,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get; set; } = true;
     }
 
-    public class GridOptionsSelection
+    public partial class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
 
@@ -270,7 +271,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool InvertSelection { get; set; }
     }
 
-    public class GridOptionsBehavior
+    public partial class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
 
@@ -289,6 +290,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridView()
         {
+            this.Columns = new Columns.GridColumnCollection(this);
         }
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
@@ -301,9 +303,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int DetailHeight { get; set; }
 
-        public List<Columns.GridColumn> Columns { get; } = new List<Columns.GridColumn>();
+        public Columns.GridColumnCollection Columns { get; }
 
-        public event EventHandler SelectionChanged;
+        public event Data.SelectionChangedEventHandler SelectionChanged;
 
         public event EventHandler DataSourceChanged;
 
@@ -319,8 +321,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 this.gridControl = value;
                 if (value == null)
                     return;
-                value.SelectionChanged += (_, e) => this.SelectionChanged?.Invoke(this, e);
-                value.DataSourceChanged += (_, e) => this.DataSourceChanged?.Invoke(this, e);
+                value.DataSourceChanged += (_, e) =>
+                {
+                    this.OnDataSourceRowsChanged();
+                    this.DataSourceChanged?.Invoke(this, e);
+                };
                 value.MouseUp += this.OnGridMouseUp;
                 value.MultiSelect = this.OptionsSelection.MultiSelect;
                 value.ReadOnly = !this.OptionsBehavior.Editable;
@@ -328,10 +333,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public object DataSource => this.gridControl?.DataSource;
-
-        /// <summary>The indexes of the selected rows.</summary>
-        public int[] GetSelectedRows() =>
-            this.gridControl == null ? new int[0] : this.gridControl.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Concat(this.gridControl.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)).Distinct().OrderBy(i => i).ToArray();
 
         /// <summary>The data-source item of row <paramref name="rowHandle"/>; null for no such row.</summary>
         public object GetRow(int rowHandle) =>
@@ -352,10 +353,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.Button != MouseButtons.Right)
                 return;
-            var test = this.gridControl.HitTest(e.X, e.Y);
             var menu = new DXPopupMenu();
-            var hit = new GridHitInfo { InRow = test.RowIndex >= 0, RowHandle = test.RowIndex };
-            var args = new PopupMenuShowingEventArgs(test.RowIndex >= 0 ? GridMenuType.Row : GridMenuType.User, menu, hit, e.Location);
+            var hit = this.CalcHitInfo(e.Location);
+            var args = new PopupMenuShowingEventArgs(hit.InRow ? GridMenuType.Row : hit.InColumnPanel ? GridMenuType.Column : GridMenuType.User, menu, hit, e.Location);
             this.PopupMenuShowing?.Invoke(this, args);
             if (args.Allow && menu.Items.Count > 0)
                 menu.ToContextMenuStrip().Show(this.gridControl, e.Location);
@@ -603,13 +603,6 @@ namespace DevExpress.XtraLayout
 
 namespace DevExpress.Utils
 {
-    public partial class GraphicsCache
-    {
-        public Brush GetSolidBrush(Color color) => new SolidBrush(color);
-
-        public void DrawString(string text, Font font, Brush brush, Rectangle bounds) => this.Graphics.DrawString(text, font, brush, bounds);
-    }
-
     public partial class ImageCollection
     {
         public void AddImage(Image image) => this.Images.Add(image);
@@ -718,5 +711,15 @@ namespace DevExpress.XtraVerticalGrid
     public partial class BaseRowViewInfo
     {
         public Rectangle RowRect => this.HeaderBounds;
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    public partial class GraphicsCache
+    {
+        public Brush GetSolidBrush(Color color) => new SolidBrush(color);
+
+        public void DrawString(string text, Font font, Brush brush, Rectangle bounds) => this.Graphics.DrawString(text, font, brush, bounds);
     }
 }

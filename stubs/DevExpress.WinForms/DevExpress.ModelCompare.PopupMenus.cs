@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     /// <summary>What lies under a point of a grid view.</summary>
-    public class GridHitInfo
+    public partial class GridHitInfo
     {
         public bool InRow { get; set; }
 

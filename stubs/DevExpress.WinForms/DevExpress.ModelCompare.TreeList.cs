@@ -1,6 +1,7 @@
 // Stands in for DevExpress XtraTreeList (not served here): the options, events, hit tests and node navigation of the
 // tree list that the ModelCompare presentation (199) calls, on the standard TreeView (see TreeList.cs).
 using System;
+using DevExpress.Utils.Drawing;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,7 @@
 // Stands in for DevExpress XtraVerticalGrid (not served here): a vertical grid of rows (category rows and rows with
 // several value cells) shown on the standard DataGridView, with the members the ModelCompare presentation (199) calls.
 using System;
+using DevExpress.Utils.Drawing;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

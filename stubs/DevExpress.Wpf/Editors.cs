@@ -42,7 +42,7 @@ namespace DevExpress.Xpf.Editors
     public delegate void EditValueChangedEventHandler(object sender, EditValueChangedEventArgs e);
 
     /// <summary>A combo box editor: EditValue is the text or selected item; EditValueChanged follows each change.</summary>
-    public class ComboBoxEdit : ComboBox, IBaseEdit
+    public partial class ComboBoxEdit : ComboBox, IBaseEdit
     {
         FrameworkElement IBaseEdit.EditCore => this;
 

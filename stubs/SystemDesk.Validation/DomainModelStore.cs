@@ -1,6 +1,16 @@
 // Stand-in for the model store of the SystemDesk host program: AUTOSAR elements and ECU configuration values held in memory.
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -19,21 +29,29 @@ namespace torneTec.SystemDesk.Model.Domain
         public string Name { get; }
 
         public IBaseElement Owner { get; }
+
+        public Guid SdId { get; } = Guid.NewGuid();
+
+        public bool IsDeleted { get; private set; }
+
+        public bool IsAUTOSAR => false;
+
+        /// <summary>The elements that name this one as their owner are not tracked here: none.</summary>
+        public virtual IEnumerable<IBaseElement> OwnedElements => Enumerable.Empty<IBaseElement>();
+
+        public ElementCheckResult Delete()
+        {
+            IsDeleted = true;
+            return ElementCheckResult.Empty;
+        }
+
+        public IProject GetProject() => null;
     }
 
     /// <summary>An AR-PACKAGE.</summary>
     public class Package : Element
     {
         public Package(string name, IBaseElement owner = null)
-            : base(name, owner)
-        {
-        }
-    }
-
-    /// <summary>An AUTOSAR system.</summary>
-    public class SystemElement : Element, ISystem
-    {
-        public SystemElement(string name, IBaseElement owner = null)
             : base(name, owner)
         {
         }
@@ -92,6 +110,63 @@ namespace torneTec.SystemDesk.Model.Domain
         {
             return modules.Where(m => includeInactive || !m.Inactive).ToList();
         }
+
+        public override IEnumerable<IBaseElement> OwnedElements => modules;
+
+        /// <summary>The module configurations that are users of build action manifests (this store's are not).</summary>
+        public IEnumerable<IBuildActionManifestUser> GetBuildActionManifestUsers(bool includeInactive) =>
+            GetModuleConfigurationValues(includeInactive).OfType<IBuildActionManifestUser>().ToList();
+
+        // The references and settings of the ECU configuration: each keeps what it is set to.
+        IValueProperty<string> IEcuConfiguration.Name => name ??= new ValueProperty<string>(Name);
+
+        private ValueProperty<string> name;
+
+        public IValueProperty<AsyncReasonEnum?> AsyncReason { get; } = new ValueProperty<AsyncReasonEnum?>();
+
+        public IValueProperty<bool> IsAsync { get; } = new ValueProperty<bool>();
+
+        public IReferenceProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem> EcuExtractSystemRef { get; } = new ValueProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>();
+
+        public IReferenceProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem> SourceSystemRef { get; } = new ValueProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>();
+
+        public IReferenceProperty<IEcuInstance> EcuInstanceRef { get; } = new ValueProperty<IEcuInstance>();
+
+        public IReferenceProperty<IEcucValueCollection> EcucValueCollectionRef { get; } = new ValueProperty<IEcucValueCollection>();
+
+        public IReferenceProperty<IPortInterfaceMappingSet> PortInterfaceMappingSetRef { get; } = new ValueProperty<IPortInterfaceMappingSet>();
+
+        /// <summary>Which data mapping of the source system each mapping of the ECU extract was copied from.</summary>
+        public IDictionary<IARObject, IARObject> OriginalMappings { get; } = new Dictionary<IARObject, IARObject>();
+
+        /// <summary>Whether changes that make the ECU configuration out of date are being recorded.</summary>
+        public bool CheckingForAsync { get; private set; }
+
+        public void ClearOriginalMappings() => OriginalMappings.Clear();
+
+        public IDataMapping GetOriginalMapping(IDataMapping copy) => copy != null && OriginalMappings.TryGetValue(copy, out var original) ? original as IDataMapping : null;
+
+        public void SetOriginalMapping(IARObject original, IARObject copy) => OriginalMappings[copy] = original;
+
+        public IRootSwCompositionPrototype GetEcuFlatViewPrototype() => EcuExtractSystemRef.Value?.GetRootSoftwareComposition();
+
+        public ICompositionSwComponentType GetEcuFlatViewType() => GetEcuFlatViewPrototype()?.SoftwareCompositionTref.Value;
+
+        public IFlatMap GetFlatMap() => GetEcuFlatViewPrototype()?.FlatMapRef.Value;
+
+        public IEcucModuleConfigurationValues GetModuleConfigurationByDefinitionName(string definitionName, bool includeInactive) =>
+            GetModuleConfigurationValues(includeInactive).FirstOrDefault(m => m.DefinitionName() == definitionName);
+
+        /// <summary>The packages are not held by this store: none is created.</summary>
+        public IARPackage GetOrCreateArPackage(string path) => null;
+
+        public IRootSwCompositionPrototype GetSourceSystemRootPrototype() => SourceSystemRef.Value?.GetRootSoftwareComposition();
+
+        public ICompositionSwComponentType GetSourceSystemRootType() => GetSourceSystemRootPrototype()?.SoftwareCompositionTref.Value;
+
+        public void StartCheckingForAsync() => CheckingForAsync = true;
+
+        public void StopCheckingForAsync() => CheckingForAsync = false;
     }
 
     /// <summary>An element of the ECU configuration values that holds containers and parameter values.</summary>
@@ -134,6 +209,12 @@ namespace torneTec.SystemDesk.Model.Domain
         public IBaseElement RootAutosar => Owner;
 
         public IEnumerable<IEcucContainerValue> Containers => ContainerList;
+
+        public IReferenceProperty<IBswImplementation> ModuleDescriptionRef { get; } = new ValueProperty<IBswImplementation>();
+
+        public IValueProperty<string> ShortName => shortName ??= new ValueProperty<string>(Name);
+
+        private ValueProperty<string> shortName;
     }
 
     /// <summary>A container value with its sub-containers and parameter values.</summary>

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.Core;
 namespace torneTec.SystemDesk.ComponentFoundation
 {
     /// <summary>An add-on component: the host calls <see cref="CreateAndPublishParts"/> once when it loads it.</summary>
-    public abstract class ComponentBase
+    public abstract partial class ComponentBase
     {
         private readonly List<object> parts = new List<object>();
 

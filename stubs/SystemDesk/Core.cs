@@ -10,7 +10,17 @@ namespace torneTec.SystemDesk.Core
         Warning,
         Error,
         Critical,
-        Ignored
+        Ignored,
+        Hint,
+        DevError,
+        Failure,
+        Info = Information,
+        // (I85) the names 054 raises
+        SeverityError = Error,
+        SeverityWarning = Warning,
+        SeverityInfo = Information,
+        SeverityQuestion = Information,
+        SeverityNone = Ignored
     }
 
     [Flags]
@@ -19,7 +29,18 @@ namespace torneTec.SystemDesk.Core
         None = 0,
         Component = 1,
         LogOnly = 2,
-        Default = 4
+        Default = 4,
+        Dialog = 8,
+        Header = 16,
+        HtmlString = 32,
+        Message = 64,
+        MessageBox = 128,
+        ModalDialog = 256,
+        PlainMessage = 512,
+        PlainText = 1024,
+        // (I85) the names 054 raises: a yes/no question is a modal dialog, ShowLog a log-only entry
+        YesNo = ModalDialog,
+        ShowLog = LogOnly
     }
 
     /// <summary>A message of a component; <see cref="Submit"/> hands it to the host's log.</summary>
@@ -62,6 +83,12 @@ namespace torneTec.SystemDesk.Core
             return new RawMessage(component, group, number, version, severity, format, text);
         }
 
+        /// <summary>A message of the given kind whose text comes from the message catalogue (none here) and its parameters.</summary>
+        public static RawMessage CreateMessage(string component, int group, int number, int version, Severity severity)
+        {
+            return new RawMessage(component, group, number, version, severity, DialogFormat.None, null);
+        }
+
         public void AddParameter(object parameter)
         {
             parameters.Add(parameter);
@@ -80,6 +107,12 @@ namespace torneTec.SystemDesk.Core
         public override string ToString()
         {
             return Text ?? string.Join(" ", parameters);
+        }
+
+        /// <summary>The text of the message as shown to the user.</summary>
+        public string GetMessageText()
+        {
+            return ToString();
         }
     }
 
@@ -103,6 +136,12 @@ namespace torneTec.SystemDesk.Core
                 return new ParameterLinkItem(linkType, text);
             }
 
+            /// <summary>A parameter shown as the text of <paramref name="value"/> (a number, a count).</summary>
+            public static ParameterLinkItem Create(Enumerations.LinkType linkType, object value)
+            {
+                return new ParameterLinkItem(linkType, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+            }
+
             public override string ToString()
             {
                 return Text;
@@ -118,6 +157,9 @@ namespace torneTec.SystemDesk.Core.Enumerations
         None,
         Element,
         File,
-        Entity
+        Entity,
+        // (I85) the names 054 raises: a file or definition link, a BSW module element
+        URL = File,
+        BSW = Element
     }
 }

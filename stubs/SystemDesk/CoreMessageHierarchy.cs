@@ -28,6 +28,17 @@ namespace torneTec.SystemDesk.Core
             return CreateMessage(component, mainModuleNumber, subModuleNumber, messageCode, severity, format, null);
         }
 
+        /// <summary>Adds the messages as children and gives this message.</summary>
+        public RawMessage AddChildren(IEnumerable<RawMessage> children)
+        {
+            foreach (var child in children)
+            {
+                AddChild(child);
+            }
+
+            return this;
+        }
+
         public void AddChild(RawMessage child)
         {
             childMessages.Add(child);

@@ -16,6 +16,7 @@ namespace torneTec.SystemDesk.Components
 
 namespace torneTec.SystemDesk.Core.MessageHelper
 {
+    using System;
     using System.Collections.Generic;
 
     /// <summary>A message after it was handed to the host's log.</summary>
@@ -31,13 +32,52 @@ namespace torneTec.SystemDesk.Core.MessageHelper
 
         public RawMessage Message { get; }
 
-        /// <summary>Shows the message to the user (the stand-in records it in <see cref="Displayed"/>).</summary>
-        public void Display()
+        /// <summary>The submitted messages that are the context of later messages, innermost last.</summary>
+        public static List<SubmittedMessageAdapter> Contexts { get; } = new List<SubmittedMessageAdapter>();
+
+        /// <summary>Whether the user is to see the message's children with it.</summary>
+        public bool DetailsShown { get; private set; }
+
+        /// <summary>Makes this message the context of the messages submitted after it, until <see cref="RemoveContext"/>.</summary>
+        public SubmittedMessageAdapter SetAsContext()
+        {
+            lock (Contexts)
+            {
+                Contexts.Add(this);
+            }
+
+            return this;
+        }
+
+        public void RemoveContext()
+        {
+            lock (Contexts)
+            {
+                Contexts.Remove(this);
+            }
+        }
+
+        /// <summary>Shows the child messages when the message is displayed.</summary>
+        public void ShowDetails()
+        {
+            DetailsShown = true;
+        }
+
+        /// <summary>
+        /// How the stand-in user answers a shown message: what a test sets here; with nothing set the dialog closes with
+        /// no answer (<see cref="DialogResultCode.None"/>).
+        /// </summary>
+        public static Func<RawMessage, DialogResultCode> Answer { get; set; }
+
+        /// <summary>Shows the message to the user (the stand-in records it in <see cref="Displayed"/>) and gives the user's answer.</summary>
+        public DisplayedMessage Display()
         {
             lock (Displayed)
             {
                 Displayed.Add(Message);
             }
+
+            return new DisplayedMessage(Message, Answer?.Invoke(Message) ?? DialogResultCode.None);
         }
     }
 }

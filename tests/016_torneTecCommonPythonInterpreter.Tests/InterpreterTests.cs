@@ -79,6 +79,27 @@ public class InterpreterTests : IDisposable
     }
 
     [Fact]
+    public void ObjectsTheHostAddsAnswerScriptsByNameAndStayWhenTheNamespaceIsCleared()
+    {
+        var values = new List<int> { 5 };
+        this.session.AddExternalObject("values", values);
+        this.session.AddExternalObject("nothing", null);
+
+        this.Window.Exec("values.add(7)\ntotal = sum(v for v in values) + values[0] + values.Count");
+        this.session.ClearNamespace();
+
+        Assert.Equal(new[] { 5, 7 }, values);
+        Assert.Equal("2", this.Window.Eval("len(values)"));
+        Assert.Equal("None", this.Window.Eval("nothing"));
+        Assert.Throws<COMException>(() => this.Window.Eval("total"));
+        Assert.Contains("AttributeError", Assert.Throws<COMException>(() => this.Window.Eval("values.Missing")).Message);
+        Assert.Contains("AutomationError", Assert.Throws<COMException>(() => this.Window.Eval("values[9]")).Message);
+        // A request made in the middle of a printed line leaves the line whole.
+        this.Window.Exec("print('count', end=' '); print(values.Count)");
+        Assert.Contains("\ncount 2\n", this.session.Text);
+    }
+
+    [Fact]
     public void TheFeatureManagerCanForbidRunningAndImportingScripts()
     {
         var features = new InterpreterFeatures();

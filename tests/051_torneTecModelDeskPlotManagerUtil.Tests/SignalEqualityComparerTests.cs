@@ -11,6 +11,7 @@ namespace torneTec.ModelDesk.PlotManager.Utils.Tests
         {
             public Signal(string fullPath) { FullPath = fullPath; }
             public string FullPath { get; }
+            public string Name => FullPath;
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using System.Linq;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.FundamentalTypes;
 using TorneTec.Evdevik.Data;
+using TorneTec.Evdevik.Data.Management;
 
 namespace torneTec.Common.CorePlatformManagement.DataAccess.Tests
 {
@@ -77,37 +78,24 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess.Tests
         {
             public Outcome(bool succeeded) { Succeeded = succeeded; }
             public bool Succeeded { get; }
+            public Triple<string, string, IList<Pair<string, object>>> MessageInformation { get { return null; } }
         }
 
-        private sealed class Accessor<T> : IDataAccessor<T>
+        /// <summary>An accessor of the framework's in-memory object base over the model's dictionaries.</summary>
+        private sealed class Accessor<T> : FunctorDataAccessor<T>
         {
-            private readonly Func<IObjectBase, T> get;
-            private readonly Func<IObjectBase, T, IResult> set;
-            public Accessor(Func<IObjectBase, T> get, Func<IObjectBase, T, IResult> set) { this.get = get; this.set = set; }
-            public T GetValue(IObjectBase obj) { return get(obj); }
-            public IResult SetValue(IObjectBase obj, T value) { return set(obj, value); }
+            public Accessor(Func<IObjectBase, T> get, Func<IObjectBase, T, IResult> set) : base(get, set) { }
         }
 
-        private sealed class Relation : IRelationAccessor
+        /// <summary>A relation of the framework's in-memory object base over the model's link list.</summary>
+        private sealed class Relation : LinkRelationAccessor
         {
-            private readonly List<Tuple<IObjectBase, IObjectBase>> links;
-            public Relation(List<Tuple<IObjectBase, IObjectBase>> links) { this.links = links; }
-            public IEnumerable<IObjectBase> TopNodes { get { return links.Select(l => l.Item1).Where(p => links.All(l => l.Item2 != p)).Distinct(); } }
-            public IEnumerable<IObjectBase> Children(IObjectBase parent) { return links.Where(l => l.Item1 == parent).Select(l => l.Item2); }
-            public bool IsLeaf(IObjectBase node) { return !Children(node).Any(); }
-            public IResult Set(IObjectBase parent, IEnumerable<IObjectBase> children)
-            {
-                links.RemoveAll(l => l.Item1 == parent);
-                links.AddRange(children.Select(c => Tuple.Create(parent, c)));
-                return new Outcome(true);
-            }
+            public Relation(List<Tuple<IObjectBase, IObjectBase>> links) : base(links) { }
         }
 
-        private sealed class ElementGenerator : IGenerator<IObjectBase>
+        private sealed class ElementGenerator : FunctorGenerator<IObjectBase>
         {
-            private readonly string role;
-            public ElementGenerator(string role) { this.role = role; }
-            public IEnumerable<IObjectBase> GenerateMultiple1(int n, IList args) { return Enumerable.Range(0, n).Select(i => (IObjectBase)new Element(role)).ToList(); }
+            public ElementGenerator(string role) : base(args => new Element(role)) { }
         }
     }
 }

@@ -134,6 +134,32 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         }
 
         [Fact]
+        public void AScriptRunInThePythonInterpreterReadsAndChangesTheApplicationObjects()
+        {
+            string script = System.IO.Path.Combine(start.SettingsFolder, "resize.py");
+            System.IO.File.WriteAllText(script, "window = Application.MainWindow\nprint('in', Application.Name)\nold = window.Width\nwindow.Width = 777\n");
+            var bounds = start.Frame.MainWindow.Bounds;
+            var interactiveWindow = start.Session.AutomationFacade;
+            try
+            {
+                Assert.True(interactiveWindow.RunScript(script, start.SettingsFolder, ""));
+
+                Assert.Contains("in ControlDesk\n", start.Session.Text);
+                Assert.Equal(777, start.Frame.MainWindow.Bounds.Width);
+                Assert.Equal(bounds.Width.ToString(), interactiveWindow.Eval("old"));
+                // The application's refusals reach the script as Python exceptions with their message.
+                var refused = Assert.Throws<COMException>(() => interactiveWindow.Eval("Application.ActiveProject"));
+                Assert.Contains(Resources.ToolAutomationUnlicensed, refused.Message);
+                Assert.Throws<COMException>(() => interactiveWindow.Exec("Application.MainWindow.Width = 0"));
+                Assert.Equal(777, start.Frame.MainWindow.Bounds.Width);
+            }
+            finally
+            {
+                start.Frame.MainWindow.Bounds = bounds;
+            }
+        }
+
+        [Fact]
         public void TheMainWindowObjectMovesTheFramesWindowAndTellsItsClients()
         {
             var mainWindow = (XaMainWindow)start.Application.MainWindow;

@@ -84,11 +84,16 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             var environment = new Mock<torneTec.Common.Configuration.IEnvironmentAccessor2>();
             environment.Setup(e => e.ApplicationSettingsPath).Returns(SettingsFolder);
             Frame.ExportedServices[typeof(torneTec.Common.Configuration.IEnvironmentAccessor2)] = environment.Object;
+            // 016's interpreter: the session its interactive window runs (the component and window are WPF, which Mono cannot
+            // load: the mocked component hands the objects on as its window does, InterpreterControl.AddExternalObject).
+            Session = new torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession();
+            Session.Start();
             Interpreter = new Mock<IPythonInterpreterComponent>();
             Interpreter.Setup(i => i.AutomationObject).Returns(EventSource<torneTec.Common.Automation.PythonInterpreter.IPiInterpreter>());
             Interpreter.Setup(i => i.AddExternalObject(It.IsAny<string>(), It.IsAny<object>())).Callback((string name, object value) =>
             {
                 InterpreterObjects[name] = value;
+                Session.AddExternalObject(name, value);
                 if (value is XaApplication application)
                 {
                     // A script holding the application object subscribes to its events.
@@ -115,6 +120,9 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
 
         public Mock<IPythonInterpreterComponent> Interpreter { get; }
 
+        /// <summary>The Python interpreter (016's interactive window's session) that the application object was added to.</summary>
+        public torneTec.Common.PythonInterpreter.InteractiveInterpreter.InterpreterSession Session { get; }
+
         /// <summary>What the automation core put into the interpreter's namespace.</summary>
         public Dictionary<string, object> InterpreterObjects { get; } = new Dictionary<string, object>();
 
@@ -128,6 +136,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         public void Dispose()
         {
             Frame.Shutdown();
+            Session.Stop();
             unregister.ForEach(u => u());
             // The services the automation core registered at its start.
             ServiceAccess.UnregisterService<torneTec.ControlDesk.AutomationServices.IFilesProvider>();

@@ -133,7 +133,7 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
         public IEnumerable MemorySegments => new IVDMemorySegment[0];
     }
 
-    public sealed class DescriptionGroup : Description, IVDVariableDescriptionGroup
+    public sealed class DescriptionGroup : Description, IVDVariableDescriptionGroup, IVDVariableDescriptions
     {
         public DescriptionGroup(string name, params Description[] descriptions) : base(name)
         {
@@ -145,7 +145,10 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
         }
 
         public Description[] Descriptions { get; }
-        public IEnumerable VariableDescriptions => this.Descriptions;
+        public IVDVariableDescriptions VariableDescriptions => this;
+        IVDVariableDescription IVDVariableDescriptions.this[object index] => this.Item(index);
+        public IVDVariableDescription Item(object index) => index is int i ? this.Descriptions[i] : this.Descriptions.First(d => d.Information.Name == (string)index);
+        public IEnumerator GetEnumerator() => this.Descriptions.GetEnumerator();
     }
 
     public class Variable : Legacy, IVDVariable

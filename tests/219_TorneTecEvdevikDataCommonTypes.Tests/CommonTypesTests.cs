@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.BasicDataStructures.ITypeImpl;
 using TorneTec.Evdevik.Data.CommonTypes;
 using Xunit;

@@ -13,15 +13,13 @@ using Xunit;
 namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
 {
     /// <summary>Parameter values go to MATLAB (the stand-in) and the calculated values come back, as ProcExecAdapter exchanges them.</summary>
+    [Collection("MATLAB")]
     public class MatlabExchangeTests : IDisposable
     {
-        private readonly string matlabRoot = Path.Combine(Path.GetTempPath(), "246_matlab_" + Guid.NewGuid().ToString("N"));
-
-        public MatlabExchangeTests()
+        public MatlabExchangeTests(MatlabHost matlab)
         {
             new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
-            Directory.CreateDirectory(this.matlabRoot);
-            string root = this.matlabRoot;
+            string root = matlab.Root;
             int oldMode = 0;
             var matlabAccess = new Mock<PIMatlabAccess>();
             matlabAccess.Setup(m => m.GetMatlabToConnectTo(out root, out oldMode));
@@ -40,7 +38,6 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
             {
                 ServiceProvider.Instance.AddService(frameService, null);
             }
-            Directory.Delete(this.matlabRoot, true);
         }
 
         [Fact]

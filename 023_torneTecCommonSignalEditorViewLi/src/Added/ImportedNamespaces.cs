@@ -1,6 +1,6 @@
-// Added by issue 94: namespaces that files of this folder import (using directives) but from which no type is called yet,
-// or whose called types stand in projects claimed by other work (the DevExpress ones): an internal marker each, so the
-// using directives resolve; a namespace's marker goes when a called type of it is written in its own project.
+// Added by issue 94: namespaces that files of this folder import (using directives) but from which no type is called yet:
+// an internal marker each, so the using directives resolve; a namespace's marker goes when a called type of it is written in
+// its own project.
 namespace torneTec.Runtime.InteropServices { internal static class NamespaceMarker { } }
 namespace torneTec.Visualization.Core { internal static class NamespaceMarker { } }
 namespace torneTec.DorraDor.Common { internal static class NamespaceMarker { } }
@@ -19,7 +19,3 @@ namespace torneTec.Common.SignalEditorInterfaces.Adapter { internal static class
 namespace CmnSignalEditorXILAPIAdapter.Resources.Localizable { internal static class NamespaceMarker { } }
 namespace torneTec.Common.SignalEditor.ViewLibrary.Plot { internal static class NamespaceMarker { } }
 namespace torneTec.Common.SignalEditor.ViewLibrary.ExplorerListView { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraEditors.ViewInfo { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraEditors.Registrator { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraEditors.Drawing { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }

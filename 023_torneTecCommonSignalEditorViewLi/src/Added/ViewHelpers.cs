@@ -71,3 +71,15 @@ namespace torneTec.Common.SignalEditor.ViewLibrary
         public string SelectedPlatform => platforms.SelectedItem as string;
     }
 }
+
+namespace torneTec.Common.SignalEditor.ViewLibrary
+{
+    /// <summary>
+    /// Added by issue 94: the row-insert side by the name the list view compares a signal's insertion point with
+    /// (<see cref="InsertionPoint"/>: before a row is its left side).
+    /// </summary>
+    internal static class RowInsertPosition
+    {
+        public const InsertionPoint Before = InsertionPoint.Left;
+    }
+}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator;
-using ASAM.XIL.Interfaces.Testbench.Common.Signal;
 
 using torneTec.Common.SignalEditorInterfaces;
 

@@ -268,7 +268,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Command
                     }
                     // If the target position falls outside 0..Count after the removals, the signal
                     // is appended instead of inserted.
-                    if ((pos < 0)||(pos > signalSet.Count))
+                    if ((pos < 0)||(pos > (int)signalSet.Count))
                     {
                         Succeeded &= DSSignalDescriptionSet.CallAdd(signalSet, signals[i]);
                     }
@@ -317,7 +317,7 @@ namespace torneTec.Common.SignalEditor.ViewLibrary.Command
                     first = Math.Max(sourcePositions[i], Math.Max(0, first));
                     // An index past the end appends, because Insert needs a position of at most
                     // Count.
-                    if (first > signalSet.Count)
+                    if (first > (int)signalSet.Count)
                     {
                         Succeeded &= DSSignalDescriptionSet.CallAdd(signalSet, signals[i]);
                     }

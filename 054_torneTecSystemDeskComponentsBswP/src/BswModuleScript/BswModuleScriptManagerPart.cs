@@ -29,6 +29,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.BswModuleScript
     using torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs;
     using System;
     using System.Collections.Generic;
+    using IEcuConfiguration = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration;
+    using IModuleConfigurationCollection = torneTec.SystemDesk.DomainModel.EcuConfigurationHelper.IModuleConfigurationCollection;
     using System.IO;
     using System.Linq;
 

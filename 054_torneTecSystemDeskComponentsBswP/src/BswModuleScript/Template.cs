@@ -13,8 +13,6 @@ using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Gui.Interna
 using torneTec.SystemDesk.Components.BswAutomationBase.ExportedTypes.Internal;
 using torneTec.SystemDesk.Components.BswAutomationBase.ValidationExtension;
 using torneTec.SystemDesk.Components.BswAutomationBase.ValidationExtension.Client;
-using torneTec.SystemDesk.Components.BswPluginManager.BswPluginManager;
-using torneTec.SystemDesk.Components.BswPluginManager.BswPluginManager.DSD;
 using torneTec.SystemDesk.Components.BswPluginManager.Internal;
 using torneTec.SystemDesk.Components.BswPluginManager.ModuleConfigurationEditor;
 using torneTec.SystemDesk.Components.BswPluginManager.Properties;
@@ -33,6 +31,7 @@ using torneTec.SystemDesk.GuiFoundation;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.BswModuleScript
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     internal class Template
     {
         /// <summary>

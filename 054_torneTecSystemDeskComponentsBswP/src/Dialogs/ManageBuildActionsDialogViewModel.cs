@@ -21,6 +21,7 @@ using torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.Dialogs
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// View model for the dialog that lists the build action manifests of one manifest user and
     /// lets the user add, import, reimport, remove and reorder them; every change is written to

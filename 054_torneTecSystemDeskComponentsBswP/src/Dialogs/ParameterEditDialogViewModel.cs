@@ -13,6 +13,7 @@ using torneTec.SystemDesk.Tracing;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.Dialogs
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// Data object.
     /// </summary>

@@ -19,6 +19,7 @@ using IOFsys = System.IO;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// The class to check the project for BAMFs and update them.
     /// </summary>

@@ -16,6 +16,7 @@ using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Res
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// SystemDesk uses the <see cref="IParameterLinkEncoder"/> interface's EncodeParameterLinkInfo()
     /// and <see cref="IParameterLinkEncoder"/> interface's EncodeParameterValue() methods internally

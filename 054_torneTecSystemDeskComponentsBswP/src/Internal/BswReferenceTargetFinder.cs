@@ -22,6 +22,7 @@ using torneTec.SystemDesk.DomainModel.VEcu;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.Internal
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// Lists reference targets for one ECU configuration or for one VEcu. Instance-reference and
     /// foreign-reference lookups return nothing when a VEcu is set, so only container lookups serve

@@ -33,6 +33,7 @@ using System.Xml;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// BswPluginInput implementation.
     /// </summary>

@@ -31,7 +31,7 @@ using torneTec.SystemDesk.Core.Enumerations;
 using torneTec.SystemDesk.Core.MessageHelper;
 using torneTec.SystemDesk.Core.Special;
 using torneTec.SystemDesk.Core.Special.MessageHelper;
-using torneTec.SystemDesk.Core.UserTransaction;
+using static torneTec.SystemDesk.Core.UserTransaction;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR;

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using Action = torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Actions.Action;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
 {

@@ -3,7 +3,7 @@ namespace torneTec.Common.BusData.Importer.Messaging
     /// <summary>
     /// Provides numbers for importer and validation specific messages.
     /// </summary>
-    public static class Messages
+    public static partial class Messages
     {
         #region Information (100...199)
         /// <summary>

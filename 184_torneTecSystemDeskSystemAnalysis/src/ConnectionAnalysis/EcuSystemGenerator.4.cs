@@ -160,8 +160,8 @@ public partial class EcuSystemGenerator
         // below instances that have neither a composition type nor an adaptive type.
         root.Process(new SwcsOnEcuComponentStrategy(
             ecu: ecu,
-            action: swc => { swcs.Add(swc); progress.NextMicroStep(0.6); },
-            cut: swc => swc.CompositionType == null && swc.AdaptiveType == null));
+            swcFoundAction: swc => { swcs.Add(swc); progress.NextMicroStep(0.6); },
+            swcCondition: swc => swc.CompositionType == null && swc.AdaptiveType == null));
         progress.StopMicroSteps();
 
         progress.Status = Resources.ProgressFlatteningSWCs;
@@ -216,7 +216,7 @@ public partial class EcuSystemGenerator
             // prototypes.
             if (!result)
             {
-                _ = WarningManager.Add(result.Message);
+                WarningManager.Add(result.Message);
             }
 
             // for the VP we need validity only
@@ -269,7 +269,7 @@ public partial class EcuSystemGenerator
                 // The mapping is recorded before the flat map entry is created, so later SWCs of
                 // the same run find this prototype.
                 flatSwcs.Add(swc, flatSwcProto);
-                _ = CreateFlatMapInstanceEntry(flatViewProto, flatSwcProto, newNames, swc);
+                CreateFlatMapInstanceEntry(flatViewProto, flatSwcProto, newNames, swc);
             }
         }
 

@@ -50,10 +50,11 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
             flatSwcs.Add(swc, flatSwcProto);
             CreateFlatMapInstanceEntry(flatViewProto, flatSwcProto, newNames, swc, null);
             string prototypeParentNames = null;
+            var reusedFlatSwcProto = flatSwcProto; // an out parameter cannot be read inside the lambdas below
             // Gathers the short names of every upstream prototype already recorded against the
             // shared copy, this one included, so the new name reflects all sources.
             foreach (var flatSwcParentProto in flatViewProto.FlatMapRef.Value.Instances.Where(instance => instance.EcuExtractReferenceIref.Value != null && instance.UpstreamReferenceIref.Value != null)
-                                                                                                .Where(instance => instance.EcuExtractReferenceIref.Value.TargetRef.Value == flatSwcProto)
+                                                                                                .Where(instance => instance.EcuExtractReferenceIref.Value.TargetRef.Value == reusedFlatSwcProto)
                                                                                                 .Select(instance => instance.UpstreamReferenceIref.Value.TargetRef.Value as ISwComponentPrototype)
                                                                                                 .Where(i => i != null))
             {

@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
     /// <summary>
     /// Class for generating a SYSTEM-INSTANCE layer for ECUs containing all SWCs mapped to that ECU, including all connections between the ECU SWCs.
     /// </summary>
-    public class EcuSystemGenerator
+    public partial class EcuSystemGenerator
     {
         /// <summary>
         /// Copies origMapping into the ECU extract's system mapping, binds the copy to port and

@@ -91,7 +91,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis
                     warnings => SystemAnalysisMessages.FlatSystemForEcuConfigFinishedWithWarningsMessage(update, warnings),
                     () => SystemAnalysisMessages.FlatSystemForEcuConfigFinishedSuccessfullyMessage(update),
                     maxErrors: 50,
-                    exceptionHandler: errors => new FlatSystemForEcuConfigAbortException(errors)
+                    abortedExcFunc: errors => new FlatSystemForEcuConfigAbortException(errors)
                 );
 
                 summaryBehavior.Silent = hideSummaryDialog;

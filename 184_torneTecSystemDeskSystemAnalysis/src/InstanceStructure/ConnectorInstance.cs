@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
     /// Wraps one connector of a composition, resolved against the component instance that owns it,
     /// so analysis can walk from a port to the port at the other end.
     /// </summary>
-    public class ConnectorInstance
+    public partial class ConnectorInstance
     {
         private bool directlyConnectedInterfaceElementsEvaluated;
 

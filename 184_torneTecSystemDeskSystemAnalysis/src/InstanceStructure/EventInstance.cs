@@ -1409,7 +1409,7 @@ public class EventInstance : IEventInstance
         {
             if (toBeMappedTask.MappedEvents.All(evt => evt.HasValidPeriod))
             {
-                toBeMappedTask.ExpectedTickDuration = toBeMappedTask.CalculateExpectedTickDuration(this);
+                toBeMappedTask.ExpectedTickDuration = (double)toBeMappedTask.CalculateExpectedTickDuration(this);
             }
         }
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.System;
 
 namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
 {

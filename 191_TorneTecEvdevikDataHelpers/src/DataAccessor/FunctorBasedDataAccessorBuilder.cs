@@ -8,7 +8,7 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
   /// Class that gets/sets a Property by an underlying <see cref="Functor{IObjectBase,T}"/>
   /// </summary>
   /// <typeparam name="T">type of the value this accessor can get and set</typeparam>
-  public class FunctorBasedDataAccessorBuilder<T> : IDataAccessorBuilder<T>, System.IDisposable
+  public partial class FunctorBasedDataAccessorBuilder<T> : IDataAccessorBuilder<T>, System.IDisposable
   {
     /// <summary>
     /// The getter always returns the default of T, so a read through an accessor built with it

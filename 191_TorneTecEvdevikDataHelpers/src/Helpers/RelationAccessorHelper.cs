@@ -10,7 +10,7 @@ using Enumerable = torneTec.Common.Foundation.BasicDataStructures.Enumerable.Com
 
 namespace TorneTec.Evdevik.Data.Helpers.Helpers
 {
-    public static class RelationAccessorHelper
+    public static partial class RelationAccessorHelper
     {
         public static IRelationAccessor CreateTransactioned(IRelationAccessor rA, Functor<Access> f, Functor<string> shortDescFunctor)
         {

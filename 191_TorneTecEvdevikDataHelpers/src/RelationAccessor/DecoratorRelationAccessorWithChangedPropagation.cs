@@ -4,7 +4,7 @@ using torneTec.Common.Foundation.BasicDataStructures.Function;
 using torneTec.Common.Foundation.BasicDataStructures.Misc;
 using System.Collections.Generic;
 using torneTec.VistaInterfaces.DataAspect;
-using IObjectBase = torneTec.VistaInterfaces.DataAspect.IObjectBase;
+using IObjectBase = TorneTec.Evdevik.Data.IObjectBase;
 
 namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
 {

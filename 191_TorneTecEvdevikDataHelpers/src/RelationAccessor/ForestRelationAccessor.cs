@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using torneTec.VistaInterfaces.DataAspect;
-using IObjectBase = torneTec.VistaInterfaces.DataAspect.IObjectBase;
+using IObjectBase = TorneTec.Evdevik.Data.IObjectBase;
 using TorneTec.Evdevik.Data.Helpers.Misc;
 using TorneTec.Evdevik.Data.Helpers.Notifiers;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;

@@ -12,7 +12,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
     /// Routes each child to one part relation chosen by parts for that child, and reads by joining
     /// all parts.
     /// </summary>
-    public sealed class ModifyableCombinedRelationAccessor : RelationAccessorBase
+    public sealed partial class ModifyableCombinedRelationAccessor : RelationAccessorBase
     {
         public const string DefaultRelation = "DefaultRelation";
 

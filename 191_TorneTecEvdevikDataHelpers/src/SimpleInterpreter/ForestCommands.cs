@@ -747,9 +747,9 @@ namespace TorneTec.Evdevik.Data.Helpers.SimpleInterpreter
               if (forwardTo != null && useForwardToRelationAccessorEvents)
               {
                 functorBasedRelationAccessor.ChangedWrapper.ConnectFunctor =
-                   delegate (object a) { forwardTo.Changed.Connect(a); };
+                   delegate (object a) { forwardTo.Changed += functorBasedRelationAccessor.ForwardEvent; };
                 functorBasedRelationAccessor.ChangedWrapper.UnConnectFunctor =
-                   delegate (object a) { forwardTo.Changed.UnConnect(a); };
+                   delegate (object a) { forwardTo.Changed -= functorBasedRelationAccessor.ForwardEvent; };
               }
               functorBasedRelationAccessor.TopNodesFunctor = topNodes;
               functorBasedRelationAccessor.ChildNodesFunctor = childNodes;

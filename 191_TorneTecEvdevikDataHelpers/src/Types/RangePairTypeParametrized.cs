@@ -10,7 +10,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
     /// </summary>
     /// <typeparam name="TValue">The type of the value pairs.</typeparam>
     [Obsolete("Use ValueTypeHelper.Range.Create.")]
-    public class RangePairTypeParametrized<T, TValue> : ComparableTypeParametrized<T, TValue>
+    public class RangePairTypeParametrized<T, TValue> : ComparableTypeParametrized<T, TValue>, ITypeRangeStaticParametrized<T, TValue>
         where TValue : IComparable<TValue>
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
     /// <typeparam name="T">The type of the custom objects.</typeparam>
     /// <typeparam name="TValue">The type of the forwarded values.</typeparam>
     [Obsolete("Use extension method ValueTypeHelper.ModifyRating.")]
-    public sealed class RestrictIType<T, TValue> : TypeToItypeForwarder<T, TValue>
+    public sealed class RestrictIType<T, TValue> : TypeToItypeForwarder<T, TValue>, ITypeStaticParametrized<T, TValue>
     {
         /// <summary>
         /// The function alone decides the rating, and the base type is not consulted for it.

@@ -11,7 +11,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
     /// <typeparam name="T">The type of the custom objects.</typeparam>
     /// <typeparam name="TValue">The type of the forwarded values.</typeparam>
     [Obsolete("Use extension method ValueTypeHelper.ModifyRating.")]
-    public sealed class RestrictType<T, TValue> : TypeDecoratorParametrized<T, TValue>
+    public sealed class RestrictType<T, TValue> : TypeDecoratorParametrized<T, TValue>, ITypeStaticParametrized<T, TValue>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="RestrictType{T,TValue}"/> class.

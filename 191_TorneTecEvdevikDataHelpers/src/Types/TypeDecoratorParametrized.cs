@@ -11,7 +11,7 @@ namespace TorneTec.Evdevik.Data.Helpers.Types
     /// supplying their own typed members.
     /// </summary>
     [Obsolete("Implement IType explicitly by deriving from Other/Range/Set/VectorTypeBase.")]
-    public class TypeDecoratorParametrized<T, TValue> : TypeStaticParametrized<T, TValue>
+    public class TypeDecoratorParametrized<T, TValue> : TypeStaticParametrized<T, TValue>, ITypeStaticParametrized<T, TValue>
     {
         public TypeDecoratorParametrized(ITypeStaticParametrized<T, TValue> decorated)
         {

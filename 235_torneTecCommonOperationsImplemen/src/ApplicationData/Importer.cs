@@ -601,7 +601,7 @@ namespace torneTec.CommonOperationsImplementations.ApplicationData
                     contextArgs =
                         new List<Triple<string, IEnumerable<IObjectBase>, bool>>
                         {
-                            FTuple.Get(context.Second, new[] { contextStack.Peek().First }, true) // true denotes non-overwriting here
+                            FTuple.Get<string, IEnumerable<IObjectBase>, bool>(context.Second, new[] { contextStack.Peek().First }, true) // true denotes non-overwriting here
                         };
                 }
                 else

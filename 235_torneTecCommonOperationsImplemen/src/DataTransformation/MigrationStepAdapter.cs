@@ -44,7 +44,7 @@ namespace torneTec.CommonOperationsImplementations.DataTransformation
         dataSet = new DataSetAdapter(dataSetXmlTransformation.To(source), dataSetXmlTransformation, source.Version);
         foreach (var tag in source.Tags)
         {
-          dataSet.Tags.Add(tag);
+          ((IDataSet)dataSet).Tags.Add(tag);
         }
         // Callers see the converted data set through the ref parameter, tags copied over.
         source = dataSet;

@@ -237,7 +237,7 @@ namespace torneTec.CommonOperationsImplementations.DataTransformation
 
                 // The element gets a fresh id from the data set; the document id is used only as
                 // the key of the id map.
-                var readElementAndTest = new Element(dataSet.GetNextId()) { Type = type };
+                IElement readElementAndTest = new Element(dataSet.GetNextId()) { Type = type };
                 // Registered before its relations are read so that nested EntityRefs pointing back
                 // at this element resolve.
                 this.objects.Add(id, readElementAndTest);

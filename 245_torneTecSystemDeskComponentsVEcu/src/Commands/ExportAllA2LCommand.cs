@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.Components.VariableDescriptionServicesComponentAccess;
+using static torneTec.SystemDesk.Components.VariableDescriptionServicesComponentAccess;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;
 using torneTec.SystemDesk.DomainModel.VEcu;

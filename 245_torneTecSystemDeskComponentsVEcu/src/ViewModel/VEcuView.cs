@@ -1,6 +1,6 @@
 using torneTec.Common.Container;
 using torneTec.SystemDesk.Components.VEcuManager.License;
-using torneTec.SystemDesk.Components.VEcuManagerComponent;
+using static torneTec.SystemDesk.Components.VEcuManagerComponent;
 using torneTec.SystemDesk.DomainModel.VEcu;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel {

@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.Components.VEcuManagerComponent;
+using static torneTec.SystemDesk.Components.VEcuManagerComponent;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel {
     /// <summary>

@@ -305,6 +305,13 @@ namespace MDLDParameterizationInternalLib
 
         }
 
+        // Issue 100 (140): the parameter set connection point; a sink (_IDsParameterSetConnectionPointEvents) is advised with a cookie.
+        [DispId(2)]
+        void AdviseToParameterSetConnectionPoint([MarshalAs(UnmanagedType.IUnknown)] object sink, out int cookie);
+
+        [DispId(3)]
+        void UnadviseFromParameterSetConnectionPoint(int cookie);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         bool IsAParametersetActive();

@@ -4,3 +4,24 @@
 namespace torneTec.ControlDesk.VariablesManagement.XILMappingParser.ParserModel
 {
 }
+
+// The XIL mapping model that the files name under torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model is 038's
+// (torneTec.ControlDesk.XILMappingParser.Model), joined by a global using in the csproj.
+namespace torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model
+{
+}
+
+// Namespaces the files import but whose types stand elsewhere (issue 90): the property-info weighting and the state-manager
+// contracts (IVariableStateManager is declared in torneTec.ControlDesk.VariablesManagement.Interfaces, joined by a global using).
+namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Variables.Properties.Weighting
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces.StateManager
+{
+}
+
+// Imported by ExternalAbstraction/IPlatformManagementAdapter.cs, which names none of its types (issue 90).
+namespace torneTec.PlatformManagement.Foundation.NavItemHelpers
+{
+}

@@ -2,11 +2,9 @@ using System.Collections.Generic;
 
 namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
 {
-    /// <summary>A function that can also be followed backward: which arguments give a result.</summary>
-    public interface IFunction<TArg, TResult>
+    /// <summary>A function: a relation with exactly one value for each argument, given by Apply.</summary>
+    public interface IFunction<TArg, TResult> : IRelation<TArg, TResult>
     {
         TResult Apply(TArg arg);
-
-        IEnumerable<TArg> GetRelatedBackward(TResult result);
     }
 }

@@ -10,7 +10,7 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
     {
         string Component { get; }
 
-        void Info(string messageId, Pair<string, object>[] arguments);
+        void Info(string messageId, params Pair<string, object>[] arguments);
     }
 
     /// <summary>Hands out the one message handling of each component.</summary>
@@ -41,7 +41,7 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
 
             public string Component { get; }
 
-            public void Info(string messageId, Pair<string, object>[] arguments)
+            public void Info(string messageId, params Pair<string, object>[] arguments)
             {
                 Trace.TraceInformation("{0}: {1} {2}", Component, messageId, string.Join(", ", arguments.Select(a => a.ToString())));
             }

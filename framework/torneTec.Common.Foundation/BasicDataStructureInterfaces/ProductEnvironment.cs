@@ -11,6 +11,8 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
         private static DirectoryInfo productDirectory;
         private static Guid installationGuid;
         private static DirectoryInfo installationSetDirectory;
+        private static readonly System.Collections.Generic.Dictionary<string, object> genericInformation =
+            new System.Collections.Generic.Dictionary<string, object>();
 
         public static class Setter
         {
@@ -23,6 +25,16 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
             public static void SetInstallationGuid(Guid guid) { installationGuid = guid; }
 
             public static void SetInstallationSetDirectory(DirectoryInfo directory) { installationSetDirectory = directory; }
+
+            /// <summary>Sets (or with null removes) a named piece of product information, e.g. "ExternalArtifactsDir".</summary>
+            public static void SetGenericInformation(string key, object value)
+            {
+                lock (genericInformation)
+                {
+                    if (value == null) genericInformation.Remove(key);
+                    else genericInformation[key] = value;
+                }
+            }
         }
 
         /// <summary>The sub-directory of the product root; throws when no root is set.</summary>
@@ -33,6 +45,16 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
                 throw new InvalidOperationException("The product root directory is not set.");
             }
             return new DirectoryInfo(Path.Combine(productRootDirectory.FullName, subDirectory));
+        }
+
+        /// <summary>The named piece of product information set at start-up; throws when none is set under key.</summary>
+        public static object GetGenericInformation(string key)
+        {
+            lock (genericInformation)
+            {
+                if (genericInformation.TryGetValue(key, out object value)) return value;
+            }
+            throw new InvalidOperationException("No product information '" + key + "' is set.");
         }
 
         public static DirectoryInfo GetInstallationSetDirectory()

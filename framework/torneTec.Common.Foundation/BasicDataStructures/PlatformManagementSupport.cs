@@ -118,11 +118,24 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers
 namespace torneTec.Common.Foundation.BasicDataStructures.Enumerable
 {
     /// <summary>An enumerable without elements.</summary>
-    public sealed class EmptyEnumerable<T> : IEnumerable<T>
+    public sealed class EmptyEnumerable<T> : IList<T>
     {
         public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)new T[0]).GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        // An empty, read-only list.
+        public T this[int index] { get { throw new ArgumentOutOfRangeException(nameof(index)); } set { throw new NotSupportedException(); } }
+        public int Count => 0;
+        public bool IsReadOnly => true;
+        public int IndexOf(T item) => -1;
+        public bool Contains(T item) => false;
+        public void CopyTo(T[] array, int arrayIndex) { }
+        public void Insert(int index, T item) { throw new NotSupportedException(); }
+        public void RemoveAt(int index) { throw new NotSupportedException(); }
+        public void Add(T item) { throw new NotSupportedException(); }
+        public void Clear() { throw new NotSupportedException(); }
+        public bool Remove(T item) { throw new NotSupportedException(); }
     }
 }
 

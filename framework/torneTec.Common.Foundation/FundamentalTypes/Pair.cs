@@ -2,6 +2,10 @@ namespace torneTec.Common.Foundation.FundamentalTypes
 {
     public class Pair<TFirst, TSecond>
     {
+        public Pair()
+        {
+        }
+
         public Pair(TFirst first, TSecond second)
         {
             First = first;

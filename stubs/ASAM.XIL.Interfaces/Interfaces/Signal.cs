@@ -14,6 +14,17 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Signal.Enum
         // The longer names some callers (023, 160) use for the same kinds.
         ConstSegment = Const, ExpSegment = Exp, NoiseSegment = Noise, PulseSegment = Pulse, IdleSegment = Idle,
         SignalValueSegment = SignalValue, Value = SignalValue, DataFileSegment = DataFile, LoopSegment = Loop, OperationSegment = Operation,
+        // The names of 023's segment defaults (ViewSettings) and context menu, by the parameters each takes: Fix {Value} is Const,
+        // Step {Start, Stop} Ramp, Square {Amplitude, DutyCycle, Offset, Period, Phase} Pulse, Trapezoid (the same with a duty cycle of
+        // 0.5) Saw, Sawtooth {Start, Stop, Tau} Exp, Gauss {Mean, Sigma, Seed} Noise, the two interpolations {Interpolation} the data
+        // file and the value segment, a value interval the value segment, operation blocks and points the operation segment.
+        Fix = Const, Step = Ramp, Square = Pulse, Trapezoid = Saw, Sawtooth = Exp, Gauss = Noise,
+        ConstantInterpolation = DataFile, LinearInterpolation = SignalValue, ValueInterval = SignalValue,
+        OperationBlock = Operation, OperationPoint = Operation,
+        // No kind: what 023 tests for as "not a real segment" (None, Invalid) and the kinds of another segment model its drop zones
+        // and raster view test for, which no XIL segment is (event- and state-based segments, hold level): no segment has it, and
+        // the context menu's conversion targets leave it out.
+        Invalid = -1, None = Invalid, EventBasedSegment = Invalid, StateBasedSegment = Invalid, HoldLevel = Invalid,
     }
 
     /// <summary>How the samples of a value or data-file segment are joined.</summary>

@@ -22,6 +22,7 @@ using System.Linq;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Actions
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     internal abstract class Action : IdentifiableBased<IBuildAction>
     {
         /// <summary>

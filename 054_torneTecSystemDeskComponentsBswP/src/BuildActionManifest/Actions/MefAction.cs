@@ -8,6 +8,7 @@ using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Actions
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// Represents a build action that is a MEF plugin (i.e. internal plugin).
     /// </summary>

@@ -11,6 +11,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Actions
 {
+    using Resources = torneTec.SystemDesk.Components.BswPluginManager.Properties.Resources;
     /// <summary>
     /// Represents a build action that is a python plugin.
     /// </summary>

@@ -744,7 +744,7 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
         /// </summary>
         /// <param name="milliseconds">The milliseconds.</param>
         /// <returns></returns>
-        protected double ConvertMillisecondsToSeconds(int milliseconds)
+        protected static double ConvertMillisecondsToSeconds(int milliseconds)
         {
             // The double divisor avoids integer division, e.g. 250 becomes 0.25 rather than 0.
             return milliseconds / (double)1000;

@@ -14,7 +14,7 @@ namespace torneTec.Common.BusData.Importer.Importer.DBC
 	/// This abstract base class derived from <see cref="CallbackBasedImporter" /> provides several
 	/// basic operations commonly required for the import of DBC files.
 	/// </summary>
-	internal abstract class DBCImportStateBase : CallbackBasedImporter
+	internal abstract partial class DBCImportStateBase : CallbackBasedImporter
 	{
 		// Constants
 

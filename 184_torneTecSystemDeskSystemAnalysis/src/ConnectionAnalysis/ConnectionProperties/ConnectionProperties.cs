@@ -39,12 +39,12 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis.ConnectionProper
             Value.ToDictionary(x => x.Key, x => (ISet<TValue>)new HashSet<TValue>(x.Value));
     }
 
-    internal class ConnectionList<T> : ConnectionProperty<IList<T>>
+    internal partial class ConnectionList<T> : ConnectionProperty<IList<T>>
     {
         public ConnectionList(IList<T> initialValue = null, bool withBackup = true)
             : base(initialValue ?? new List<T>(), withBackup ? new ConnectionList<T>(null, false) : null) { }
 
-        protected override IList<T> GetClonedValue() => new List<T>(Value);
+        protected override IList<T> GetClonedValue() => idempotent ? new IdempotentList(Value) : new List<T>(Value);
     }
 
     /// <summary>

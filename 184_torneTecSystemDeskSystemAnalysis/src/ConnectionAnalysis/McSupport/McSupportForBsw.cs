@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis.McSupport
                     {
                         // The returned value is not needed; new descriptors reach createdInstances
                         // through the helper.
-                        _ = McSupportAnalysis.ProcessFlatSwc(elem.Value, ecuFlatFormPrototype, elem.Key, flatMapHelper, existingFlatInstances, logRteSimulation);
+                        McSupportAnalysis.ProcessFlatSwc(elem.Value, ecuFlatFormPrototype, elem.Key, flatMapHelper, existingFlatInstances, logRteSimulation);
                     }
                 }
 

@@ -3,7 +3,7 @@ namespace torneTec.CommonOperationsImplementations.ReferencedPattern.Helpers
   /// <summary>
   /// Provides helper functions for data import operations.
   /// </summary>
-  public static class ImportDecorator
+  public static partial class ImportDecorator
   {
   }
 }

@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.Components.VEcuManager.VEcuSourceAnalyzer;
 using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.VEcu;
 using torneTec.SystemDesk.Components.VEcuManager.CMakeProjectGeneration;

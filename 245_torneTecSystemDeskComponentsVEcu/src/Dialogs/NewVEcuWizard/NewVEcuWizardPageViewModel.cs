@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
-using torneTec.SystemDesk.Components.VEcuManagerComponent;
+using static torneTec.SystemDesk.Components.VEcuManagerComponent;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;

@@ -11,7 +11,7 @@ using torneTec.SystemDesk.Components.MachineConfigurationManagerComponentAccess;
 using torneTec.SystemDesk.Components.SystemViewComponentAccess;
 using torneTec.SystemDesk.Components.VEcuManager.Commands;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
-using torneTec.SystemDesk.Components.VEcuManagerComponent;
+using static torneTec.SystemDesk.Components.VEcuManagerComponent;
 using torneTec.SystemDesk.DomainModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;

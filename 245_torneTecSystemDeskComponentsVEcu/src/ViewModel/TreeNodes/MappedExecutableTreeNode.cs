@@ -6,7 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using torneTec.Runtime.InterfaceInfrastructure;
 using torneTec.SystemDesk.Components.ARViewComponentAccess;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

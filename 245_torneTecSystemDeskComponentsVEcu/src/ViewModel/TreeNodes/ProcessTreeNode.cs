@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;

@@ -19,7 +19,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands
             return false;
         }
 
-        public virtual (CommandState, string) GetCommandState(T context)
+        public virtual (CommandState State, string Reason) GetCommandState(T context)
         {
             return (CommandState.Enabled, null);
         }

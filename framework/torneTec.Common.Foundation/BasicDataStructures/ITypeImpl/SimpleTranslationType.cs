@@ -9,9 +9,10 @@ namespace torneTec.Common.Foundation.BasicDataStructures.ITypeImpl
     /// A type with the values of a base type whose display text comes from a translation function:
     /// forward from value to text, backward from text to the values that show it.
     /// </summary>
-    public class SimpleTranslationType : IType
+    public class SimpleTranslationType : TypeBase
     {
         private readonly IType baseType;
+
         private readonly IFunction<object, string> translation;
 
         public SimpleTranslationType(IType baseType, IFunction<object, string> translation)
@@ -20,53 +21,51 @@ namespace torneTec.Common.Foundation.BasicDataStructures.ITypeImpl
             this.translation = translation;
         }
 
-        public IEnumerable<Type> Types { get { return baseType.Types; } }
+        public override IEnumerable<Type> Types { get { return baseType.Types; } }
 
-        public bool IsValue(object v) { return baseType.IsValue(v); }
+        public override bool IsValue(object v) { return baseType.IsValue(v); }
 
-        public string ValueToString(object o) { return translation.Apply(o); }
+        public override double RateIsValue(object v) { return baseType.RateIsValue(v); }
 
-        public object StringToValue(string s)
+        public override string ValueToString(object o, string staticEnv, string dynEnv) { return translation.Apply(o); }
+
+        public override object StringToValue(string s)
         {
             object v;
-            if (!TryStringToValue(s, out v))
+            if (!TryStringToValue(s, out v, null, null))
             {
                 throw new FormatException("'" + s + "' is no value of this type.");
             }
             return v;
         }
 
-        public bool TryStringToValue(string s, out object v)
+        public override bool TryStringToValue(string s, out object v, string staticEnv, string dynEnv)
         {
             v = translation.GetRelatedBackward(s).FirstOrDefault(baseType.IsValue);
             return v != null;
         }
-    }
 
-    /// <summary>
-    /// The localization tables: display texts by key, category, type name and field. A text not
-    /// registered gives null.
-    /// </summary>
-    public static class Localization
-    {
-        private static readonly Dictionary<Tuple<object, string, string, string>, object> texts =
-            new Dictionary<Tuple<object, string, string, string>, object>();
-
-        public static void Register(object key, string category, string typeName, string field, object text)
+        /// <summary>
+        /// A type with the values of elemType (and the additional values) whose text is the localized text of each
+        /// value under localizeName (the value's own text where none is registered), read back the same way.
+        /// </summary>
+        public static SimpleTranslationType CreateLocalizationBased(IType elemType, string localizeName)
         {
-            lock (texts)
-            {
-                texts[Tuple.Create(key, category, typeName, field)] = text;
-            }
+            return CreateLocalizationBased(elemType, localizeName, null);
         }
 
-        public static object Localize(object key, string category, string typeName, string field)
+        public static SimpleTranslationType CreateLocalizationBased(IType elemType, string localizeName, IEnumerable<object> additionalValues)
         {
-            lock (texts)
+            Func<object, string> text = v => Localization.Localize(v, "Foundation.SimpleTranslationType", localizeName, "Text") as string ?? elemType.ValueToString(v);
+            var translation = new Function.SimpleFunction<object, string>(v => text(v))
             {
-                object text;
-                return key != null && texts.TryGetValue(Tuple.Create(key, category, typeName, field), out text) ? text : null;
-            }
+                GetRelatedBackwardFunctor = s => (elemType.Values ?? System.Linq.Enumerable.Empty<object>()).Concat(additionalValues ?? (IEnumerable<object>)new object[0])
+                    .Where(v => text(v) == s)
+                    .DefaultIfEmpty(elemType.TryStringToValue(s, out object parsed) ? parsed : null)
+                    .Where(v => v != null)
+                    .ToList()
+            };
+            return new SimpleTranslationType(elemType, translation);
         }
     }
 }

@@ -161,7 +161,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                 this.DocumentManager.OpenProcConfigDocument();
 
             }
-            PIPAdapter.Instance.UpdateContainers(new List<string>(ProcExecAdapter.Instance.MTypeContainer.Values));
+            PIPAdapter.Instance.UpdateContainers(new List<string>(ProcExecAdapter.Instance.MTypeContainer));
             PIPAdapter.Instance.RegisterForParameterSetProcessingEvents();
             // The execution index is updated from the explorer only when no config document was
             // reopened.

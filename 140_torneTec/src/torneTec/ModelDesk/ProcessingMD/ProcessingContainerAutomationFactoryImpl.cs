@@ -56,7 +56,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                         BaseParameter b;
                         // Parameters are looked up by address together with instance ID, so
                         // instances of the same parameter stay apart.
-                        ProcessingMD.Data.ModelManager.Instance.ParameterModels.TryGetValue(ppa.ParameterAddressWithInstanceID, out b);
+                        Data.ModelManager.Instance.ParameterModels.TryGetValue(ppa.ParameterAddressWithInstanceID, out b);
                         if (b != null)
                         {
                             retVal = new ProcessingAutomationContainerImpl(new ParameterProcessingInfoAutomation(b));
@@ -76,7 +76,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                         }
 
                         var prec = dependency as MDLDParameterizationInternalLib.IDsPIParameterRecord;
-                        ParameterRecordModel prm = ProcessingMD.Data.ModelManager.Instance.GetParameterRecord(prec);
+                        ParameterRecordModel prm = Data.ModelManager.Instance.GetParameterRecord(prec);
 
 
                         if (prm != null)

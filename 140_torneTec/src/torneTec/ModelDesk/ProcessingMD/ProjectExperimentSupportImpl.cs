@@ -311,7 +311,7 @@ namespace torneTec.ModelDesk.ProcessingMD
                     // name is passed by ref, so it is reset before every read to keep the previous
                     // entry's name from carrying over.
                     name = null;
-                    openBlock = stream.ReadData(ref name, out value);
+                    openBlock = (dSTransDataID_t_Values)stream.ReadData(ref name, out value);
                     if (openBlock == 0)
                     {
                         if (name != null && name.Equals("MType"))

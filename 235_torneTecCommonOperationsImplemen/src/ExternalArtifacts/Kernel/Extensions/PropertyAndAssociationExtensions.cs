@@ -2,7 +2,7 @@ using System;
 using torneTec.CommonOperationsImplementations.ExternalArtifacts.Kernel.RoleInterface;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using TorneTec.Evdevik.Data;
-using TorneTec.Evdevik.Data.DataAspect;
+using static TorneTec.Evdevik.Data.DataAspect;
 using TorneTec.Evdevik.Data.Helpers.DataMapper;
 using TorneTec.Evdevik.Data.Misc;
 using TorneTec.Evdevik.Data.Role;using System.Linq;

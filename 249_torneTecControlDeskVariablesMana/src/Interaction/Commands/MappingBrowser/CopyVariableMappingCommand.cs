@@ -27,7 +27,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.MappingB
             this.clipboardAdapter = clipboardAdapter;
         }
 
-        public override (CommandState commandState, string reason) GetCommandState(MappingBrowserViewModel viewModel)
+        public override (CommandState State, string Reason) GetCommandState(MappingBrowserViewModel viewModel)
         {
             // Hidden rather than disabled when nothing is selected, so the entry disappears from
             // the menu.

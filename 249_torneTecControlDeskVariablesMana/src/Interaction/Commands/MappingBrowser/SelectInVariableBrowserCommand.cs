@@ -23,7 +23,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.MappingB
             this.variableBrowser = variableBrowser;
         }
 
-        public override (CommandState commandState, string reason) GetCommandState(MappingBrowserViewModel viewModel)
+        public override (CommandState State, string Reason) GetCommandState(MappingBrowserViewModel viewModel)
         {
             // Shown only for exactly one selection; the command reads element 0 and ignores any
             // further selections.

@@ -1,0 +1,99 @@
+namespace torneTec.Common.BusData.Importer
+{
+    using System.IO;
+    using System.Text;
+    using torneTec.Common.BusData.Importer.Importer.DBC;
+    using torneTec.Common.BusData.Importer.Interfaces;
+
+    /// <summary>
+    /// Which bus description formats the importer reads, and the check of one file or stream: its format (from its
+    /// content; the extension only picks which check runs first), its version where the file names one, and the
+    /// importer that reads it. Unsupported content leaves FileFormat Unspecified.
+    /// </summary>
+    internal static class BusDataImporterSupportInformation
+    {
+        internal static BusDataFileInformation GetFileInfoInternal(string fileName, bool supportAutosarR1903)
+        {
+            var info = new BusDataFileInformation();
+            if (!File.Exists(fileName))
+            {
+                info.FileName = fileName;
+                info.FileSupportInfo = EFileSupportInfo.FileNotFound;
+                return info;
+            }
+            info = new BusDataFileInformation(fileName) { IsAutosarR1903SupportActivated = supportAutosarR1903 };
+            var extension = (Path.GetExtension(fileName) ?? string.Empty).ToLowerInvariant();
+            var format = extension switch
+            {
+                ".dbc" => EBusFileFormat.DBC,
+                ".ldf" => EBusFileFormat.LDF,
+                ".idl" => EBusFileFormat.IDL,
+                _ => EBusFileFormat.Unspecified,
+            };
+            using (var stream = File.OpenRead(fileName))
+            {
+                Check(stream, format, info);
+            }
+            return info;
+        }
+
+        internal static BusDataFileInformation GetFileInfoInternal(Stream input, EBusFileFormat busFileFormat, bool supportAutosarR1903)
+        {
+            var info = new BusDataFileInformation { IsAutosarR1903SupportActivated = supportAutosarR1903 };
+            Check(input, busFileFormat, info);
+            return info;
+        }
+
+        private static void Check(Stream input, EBusFileFormat expected, BusDataFileInformation info)
+        {
+            info.FileFormat = EBusFileFormat.Unspecified;
+            info.FileSupportInfo = EFileSupportInfo.INVALID;
+            using var memory = new MemoryStream();
+            input.CopyTo(memory);
+            var text = Encoding.UTF8.GetString(memory.ToArray());
+            if ((expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.DBC) != 0) && LooksLikeDbc(text, out var dbcVersion))
+            {
+                info.FileFormat = EBusFileFormat.DBC;
+                info.FileVersion = dbcVersion;
+                info.FileSupportInfo = EFileSupportInfo.Supported;
+                info.ImporterType = typeof(DBCImporter);
+                return;
+            }
+            if ((expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.LDF) != 0) && LooksLikeLdf(text, out var ldfVersion))
+            {
+                info.FileFormat = EBusFileFormat.LDF;
+                info.FileVersion = ldfVersion;
+                info.FileSupportInfo = EFileSupportInfo.Supported;
+                // The LDF importer is not in the build yet: the format is known, no importer reads it.
+                return;
+            }
+            // IDL (IDLImporterCreator) joins here when the IDL importer is in the build.
+        }
+
+        // A DBC file starts with VERSION "…" or declares its messages with BO_ / its nodes with BU_.
+        private static bool LooksLikeDbc(string text, out string version)
+        {
+            version = null;
+            var match = System.Text.RegularExpressions.Regex.Match(text, "^\\s*VERSION\\s+\"([^\"]*)\"", System.Text.RegularExpressions.RegexOptions.Multiline);
+            if (match.Success)
+            {
+                version = match.Groups[1].Value;
+                return true;
+            }
+            return System.Text.RegularExpressions.Regex.IsMatch(text, "^\\s*(BO_|BU_:|NS_\\s*:)", System.Text.RegularExpressions.RegexOptions.Multiline);
+        }
+
+        // An LDF file starts with LIN_description_file; and names its protocol version.
+        private static bool LooksLikeLdf(string text, out string version)
+        {
+            version = null;
+            if (!System.Text.RegularExpressions.Regex.IsMatch(text, "^\\s*LIN_description_file\\s*;", System.Text.RegularExpressions.RegexOptions.Multiline))
+            {
+                return false;
+            }
+            var match = System.Text.RegularExpressions.Regex.Match(text, "LIN_protocol_version\\s*=\\s*\"([^\"]*)\"");
+            version = match.Success ? match.Groups[1].Value : null;
+            return true;
+        }
+    }
+}

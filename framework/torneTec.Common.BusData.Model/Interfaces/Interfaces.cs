@@ -1,0 +1,951 @@
+// torneTec.Common.BusData.Model.Interfaces: the bus data model types that the importer (168) calls; members as its callers use them.
+namespace torneTec.Common.BusData.Model.Interfaces;
+
+public interface IAdminData
+{
+    IList<ISpecialDataGroup> SpecialDataGroups { get; set; }
+}
+
+public interface IApplicationDataType
+{
+    string ID { get; set; }
+    bool Category_isSet { get; set; }
+    string Category { get; set; }
+}
+
+public interface IApplicationRecordDataType
+{
+    string ID { get; set; }
+    IList<IApplicationRecordElement> Elements { get; set; }
+}
+
+public interface ICANChannel : IChannel
+{
+    IList<ICommunicationController> CommunicationControllers { get; set; }
+    IList<IFrameTriggering> FrameTriggerings { get; set; }
+}
+
+public interface ICANCluster : ICluster, INamedElement
+{
+    bool ShortName_isSet { get; set; }
+    string ID { get; set; }
+    IList<IChannel> Channels { get; set; }
+    bool Speed_isSet { get; set; }
+    long Speed { get; set; }
+    IList<ICustomAttribute> CustomAttributes { get; set; }
+    bool CanFdBaudrate_isSet { get; set; }
+    uint CanFdBaudrate { get; set; }
+}
+
+public interface ICANFrameTriggering
+{
+    ECanFrameTxBehavior CanFrameTxBehavior { get; set; }
+    bool CanFrameTxBehavior_isSet { get; set; }
+    ECanFrameTxBehavior CanFrameBehavior { get; set; }
+    bool TxBitRateSwitch { get; set; }
+    IList<IOutPort> OutPorts { get; set; }
+    IFrame Frame { get; set; }
+    bool Identifier_isSet { get; set; }
+    bool ExtendedAddressing { get; set; }
+}
+
+public interface IChannel
+{
+    IList<IFrameTriggering> FrameTriggerings { get; set; }
+    ICluster Cluster { get; set; }
+    string ShortName { get; set; }
+    IList<ICommunicationController> CommunicationControllers { get; set; }
+    string ID { get; set; }
+    IList<IECUConnector> EcuConnectors { get; set; }
+    EProtocol BusProtocol { get; set; }
+}
+
+public interface ICluster
+{
+    string ShortName { get; set; }
+    bool BitCountingPolicy_isSet { get; set; }
+    EBitCountingPolicy BitCountingPolicy { get; set; }
+    bool IsHighLowBitOrder_isSet { get; set; }
+    bool IsHighLowBitOrder { get; set; }
+    IList<IChannel> Channels { get; set; }
+}
+
+public interface ICoding
+{
+    string ShortName { get; set; }
+    bool ShortName_isSet { get; set; }
+    IList<ICompuMethod> CompuMethods { get; set; }
+    string ID { get; set; }
+    bool CodedType_isSet { get; set; }
+    CodedTypeStruct CodedType { get; set; }
+    bool PhysicalType_isSet { get; set; }
+    PhysicalTypeStruct PhysicalType { get; set; }
+    IList<IISignal> ISignals { get; set; }
+    IList<IScaleConstraint> PhysicalConstraints { get; set; }
+}
+
+public interface ICommunicationController
+{
+    EProtocol BusProtocol { get; set; }
+    IECU ECU { get; set; }
+    IList<IChannel> Channels { get; set; }
+    string ShortName { get; set; }
+    IList<IECUConnector> EcuConnectors { get; set; }
+    string ID { get; set; }
+}
+
+public interface ICompuMethod
+{
+    bool Category_isSet { get; set; }
+    string Category { get; set; }
+    string ShortName { get; set; }
+    ECompuMethodCategory InterpretedCategory { get; set; }
+    IUnit Unit { get; set; }
+    IList<ICompuScale> CompuScales { get; set; }
+    string ID { get; set; }
+    IList<IScaleConstraint> InternalConstraints { get; set; }
+    IList<IScaleConstraint> PhysicalConstraints { get; set; }
+    bool IsInterpreted { get; set; }
+}
+
+public interface ICompuScale
+{
+    bool CompuScaleType_isSet { get; set; }
+    ECompuScaleType CompuScaleType { get; set; }
+    bool LowerLimitIntervalType_isSet { get; set; }
+    EIntervalType LowerLimitIntervalType { get; set; }
+    bool UpperLimitIntervalType_isSet { get; set; }
+    EIntervalType UpperLimitIntervalType { get; set; }
+    bool LowerLimit_isSet { get; set; }
+    double LowerLimit { get; set; }
+    bool UpperLimit_isSet { get; set; }
+    double UpperLimit { get; set; }
+    bool LowerLimitString_isSet { get; set; }
+    bool UpperLimitString_isSet { get; set; }
+    string LowerLimitString { get; set; }
+    string UpperLimitString { get; set; }
+    bool CompuConst_VT_isSet { get; set; }
+    string CompuConst_VT { get; set; }
+    string ID { get; set; }
+    bool CompuNumerators_V_isSet { get; set; }
+    double[] CompuNumerators_V { get; set; }
+    bool CompuDenominators_V_isSet { get; set; }
+    double[] CompuDenominators_V { get; set; }
+}
+
+public interface IContainerIPDU : IIPDU
+{
+    IList<IIPDUTriggering> ContainedPDUTriggerings { get; set; }
+    IList<IContainedIPduProps> ContainedPDUTriggeringProps { get; set; }
+}
+
+public interface ICustomAttribute
+{
+    string ID { get; set; }
+    object Value { get; set; }
+    string Name { get; set; }
+    ICustomAttributeType AttributeType { get; set; }
+}
+
+public interface ICustomAttributeType
+{
+    bool AllowedParentEntityType_isSet { get; set; }
+    EEntity AllowedParentEntityType { get; set; }
+    string ID { get; set; }
+    ECustomAttributeBaseType BaseType { get; set; }
+    bool Min_isSet { get; set; }
+    double Min { get; set; }
+    bool Max_isSet { get; set; }
+    double Max { get; set; }
+    bool DefaultValue_isSet { get; set; }
+    object DefaultValue { get; set; }
+    bool EnumValues_isSet { get; set; }
+    IList<string> EnumValues { get; set; }
+}
+
+
+public interface IECU : INamedElement
+{
+    IList<IECUConnector> EcuConnectors { get; set; }
+    string ShortName { get; set; }
+    IList<ICommunicationController> CommunicationControllers { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ID { get; set; }
+    bool IsAutoGenerated { get; set; }
+    IList<ICustomAttribute> CustomAttributes { get; set; }
+}
+
+public interface IECUConnector
+{
+    IFlexRayChannel Channel { get; set; }
+    string ShortName { get; set; }
+    bool ShortName_isSet { get; set; }
+    IECU ECU { get; set; }
+    EProtocol BusProtocol { get; set; }
+    IList<IInPort> InPorts { get; set; }
+    IList<IOutPort> OutPorts { get; set; }
+    ICommunicationController CommunicationController { get; set; }
+    string ID { get; set; }
+}
+
+public interface IECUPort
+{
+    IList<IFrameTriggering> FrameTriggerings { get; set; }
+    string ID { get; set; }
+    IList<IIPDUTriggering> IPDUTriggerings { get; set; }
+    IECUConnector ECUConnector { get; set; }
+    IList<ISignalInstance> SignalInstances { get; set; }
+    string ShortName { get; set; }
+}
+
+public interface IFlexRayCommunicationController
+{
+    bool DynamicSegmentEnable_isSet { get; set; }
+    bool DynamicSegmentEnable { get; set; }
+    bool PAllowHaltDueToClock_isSet { get; set; }
+    bool PAllowHaltDueToClock { get; set; }
+    bool PAllowPassiveToActive_isSet { get; set; }
+    int PAllowPassiveToActive { get; set; }
+    bool PClusterDriftDamping_isSet { get; set; }
+    int PClusterDriftDamping { get; set; }
+    bool PdAcceptedStartupRange_isSet { get; set; }
+    int PdAcceptedStartupRange { get; set; }
+    bool PDecodingCorrection_isSet { get; set; }
+    int PDecodingCorrection { get; set; }
+    bool PDelayCompensationA_isSet { get; set; }
+    int PDelayCompensationA { get; set; }
+    bool PDelayCompensationB_isSet { get; set; }
+    int PDelayCompensationB { get; set; }
+    bool PdListenTimeout_isSet { get; set; }
+    int PdListenTimeout { get; set; }
+    bool PdMaxDrift_isSet { get; set; }
+    int PdMaxDrift { get; set; }
+    bool PdMicrotick_isSet { get; set; }
+    int PdMicrotick { get; set; }
+    bool PExternalSync_isSet { get; set; }
+    bool PExternalSync { get; set; }
+    bool PExternOffsetCorrection_isSet { get; set; }
+    int PExternOffsetCorrection { get; set; }
+    bool PExternRateCorrection_isSet { get; set; }
+    int PExternRateCorrection { get; set; }
+    bool PFallBackInternal_isSet { get; set; }
+    bool PFallBackInternal { get; set; }
+    bool PLatestTx_isSet { get; set; }
+    int PLatestTx { get; set; }
+    bool PMacroInitialOffsetA_isSet { get; set; }
+    int PMacroInitialOffsetA { get; set; }
+    bool PMacroInitialOffsetB_isSet { get; set; }
+    int PMacroInitialOffsetB { get; set; }
+    bool PMicroInitialOffsetA_isSet { get; set; }
+    int PMicroInitialOffsetA { get; set; }
+    bool PMicroInitialOffsetB_isSet { get; set; }
+    int PMicroInitialOffsetB { get; set; }
+    bool PMicroPerCycle_isSet { get; set; }
+    int PMicroPerCycle { get; set; }
+    bool PMicroPerMacroNom_isSet { get; set; }
+    int PMicroPerMacroNom { get; set; }
+    bool POffsetCorrectionOut_isSet { get; set; }
+    int POffsetCorrectionOut { get; set; }
+    bool PPayloadLengthDynMax_isSet { get; set; }
+    int PPayloadLengthDynMax { get; set; }
+    bool PRateCorrectionOut_isSet { get; set; }
+    int PRateCorrectionOut { get; set; }
+    bool PSamplesPerMicrotick_isSet { get; set; }
+    int PSamplesPerMicrotick { get; set; }
+    bool PSecondKeySlotID_isSet { get; set; }
+    string PSecondKeySlotID { get; set; }
+    bool PTwoKeySlotMode_isSet { get; set; }
+    bool PTwoKeySlotMode { get; set; }
+    bool PWakeupPattern_isSet { get; set; }
+    int PWakeupPattern { get; set; }
+    bool StartUpNode_isSet { get; set; }
+    bool StartUpNode { get; set; }
+    bool SyncSlot_isSet { get; set; }
+    int SyncSlot { get; set; }
+}
+
+public interface IFrame : INamedElement
+{
+    IList<IIPDUInstance> IPDUInstances { get; set; }
+    IList<ICustomAttribute> CustomAttributes { get; set; }
+    bool ShortName_isSet { get; set; }
+    bool PayloadLength_isSet { get; set; }
+    bool Description_isSet { get; set; }
+    IList<DescriptionStruct> Description { get; set; }
+    string ShortName { get; set; }
+    int PayloadLength { get; set; }
+    string ID { get; set; }
+    IList<IFrameTriggering> FrameTriggerings { get; set; }
+}
+
+public interface IFrameTriggering : IChannel
+{
+    IFrame Frame { get; set; }
+    IList<IInPort> InPorts { get; set; }
+    IList<IOutPort> OutPorts { get; set; }
+    int Identifier { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    bool Identifier_isSet { get; set; }
+    string ID { get; set; }
+    IChannel Channel { get; set; }
+}
+
+public interface IIPDU
+{
+    double Timeout { get; set; }
+    uint HeaderIdShortHeader { get; set; }
+    bool PDUType_isSet { get; set; }
+    EPDUType PDUType { get; set; }
+    bool PDUEntityType_isSet { get; set; }
+    EPDUEntityType PDUEntityType { get; set; }
+    IList<IIPDUTriggering> IPDUTriggerings { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    string ID { get; set; }
+}
+
+public interface IIPDUTriggering
+{
+    IIPDU IPDU { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    IList<IInPort> InPorts { get; set; }
+    IChannel Channel { get; set; }
+    string ID { get; set; }
+    IList<IOutPort> OutPorts { get; set; }
+    ICyclicControlledTiming CyclicControlledTiming { get; set; }
+}
+
+/// <summary>The cyclic part of a PDU's sending: the repeating time (DBC GenMsgCycleTime, in seconds) and the starting time.</summary>
+public interface ICyclicControlledTiming
+{
+    string ID { get; set; }
+    bool RepeatingTime_isSet { get; set; }
+    TimeValueStruct RepeatingTime { get; set; }
+    bool StartingTime_isSet { get; set; }
+    TimeValueStruct StartingTime { get; set; }
+    bool MinimumDelay_isSet { get; set; }
+    TimeValueStruct MinimumDelay { get; set; }
+}
+
+/// <summary>The timing of one transmission mode (true or false) of a PDU: its cyclic part.</summary>
+public interface ITransmissionModeTiming
+{
+    string ID { get; set; }
+    bool IsTransmissionModeTrue { get; set; }
+    ICyclicControlledTiming CyclicControlledTiming { get; set; }
+}
+
+public interface IISignal : IISignalBase, INamedElement
+{
+    IList<ITransformationISignalProps> TransformationISignalProps { get; set; }
+    IList<ISignalInstance> SignalInstances { get; set; }
+    ICoding Coding { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    bool BitLength_isSet { get; set; }
+    int BitLength { get; set; }
+    bool DefaultValue_isSet { get; set; }
+    object DefaultValue { get; set; }
+    bool IsAutoGenerated { get; set; }
+    bool Description_isSet { get; set; }
+    IList<DescriptionStruct> Description { get; set; }
+    IList<ICustomAttribute> CustomAttributes { get; set; }
+    ISystemSignal SystemSignal { get; set; }
+    string ID { get; set; }
+}
+
+public interface IISignalBase
+{
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    string ID { get; set; }
+}
+
+public interface IISignalGroup : IISignalBase
+{
+    IList<ISignalInstance> SignalInstances { get; set; }
+    IList<IISignal> ISignals { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    string ID { get; set; }
+}
+
+public interface IImplementationDataType
+{
+    bool DynamicArraySizeProfile_isSet { get; set; }
+    IAdminData AdminData { get; set; }
+    bool ShortName_isSet { get; set; }
+    bool Category_isSet { get; set; }
+    string Category { get; set; }
+    string ID { get; set; }
+    ICompuMethod CompuMethod { get; set; }
+    string ShortName { get; set; }
+    IList<IImplementationDataTypeElement> SubElements { get; set; }
+    IList<IImplementationDataTypeElement> ImplementationDataTypeElements { get; set; }
+}
+
+public interface IImplementationDataTypeElement
+{
+    string ID { get; set; }
+    string Category { get; set; }
+    IAdminData AdminData { get; set; }
+    IImplementationDataType ElementDataType { get; set; }
+    IList<IImplementationDataTypeElement> SubElements { get; set; }
+    bool Category_isSet { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+}
+
+public interface IInPort : IECUPort
+{
+    bool KeyId_isSet { get; set; }
+    IECUConnector ECUConnector { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    string ID { get; set; }
+    string KeyId { get; set; }
+}
+
+public interface IInternalBusDataModelExtension
+{
+    Dictionary<ulong, List<Tuple<string, ulong>>> DbcFileContext_BoRawIdToSignalGroupInfos { get; set; }
+    Dictionary<ulong, string> DbcFileContext_BoRawIdToSendingNetworkNode { get; set; }
+    string DbcFileContext_VersionString { get; set; }
+    Dictionary<ulong, List<Tuple<string, string>>> DbcFileContext_BoRawIdToSignalLongSymbols { get; set; }
+}
+
+public interface IJ1939TpConnection
+{
+    string ID { get; set; }
+    IStandardIPDU DataPdu { get; set; }
+    double MultiPgSendTimeout { get; set; }
+    IList<IJ1939TpPg> ParameterGroups { get; set; }
+    bool Broadcast_isSet { get; set; }
+    bool Broadcast { get; set; }
+    IJ1939TpNode Transmitter { get; set; }
+    IList<IJ1939TpNode> Receivers { get; set; }
+    IStandardIPDU TxConnectionModePdu { get; set; }
+    IStandardIPDU RxConnectionModePdu { get; set; }
+}
+
+public interface ILINFrameTriggering
+{
+    string ID { get; set; }
+}
+
+
+
+public interface IMultiplexedIPDU : IIPDU
+{
+    IDynamicDataSegment DynamicDataSegment { get; set; }
+    IMuxSwitch MuxSwitch { get; set; }
+    IList<IIPDUTriggering> IPDUTriggerings { get; set; }
+    IStaticDataSegment StaticDataSegment { get; set; }
+}
+
+public interface INamedElement
+{
+    IList<DescriptionStruct> Description { get; set; }
+}
+
+public interface IOutPort : IECUPort
+{
+    bool KeyId_isSet { get; set; }
+    IECUConnector ECUConnector { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+    string KeyId { get; set; }
+}
+
+public interface IPduMappingParams
+{
+}
+
+public interface ISecuredIPDU
+{
+    IIPDUTriggering Payload { get; set; }
+}
+
+public interface ISignalInstance
+{
+    IList<IOutPort> OutPorts { get; set; }
+    bool ShortName_isSet { get; set; }
+    IStandardIPDU StandardIPDU { get; set; }
+    IISignalBase Signal { get; set; }
+    string ShortName { get; set; }
+    IList<IInPort> InPorts { get; set; }
+    LayoutStruct Layout { get; set; }
+    bool Layout_isSet { get; set; }
+    string ID { get; set; }
+    ETransferProperty TransferProperty { get; set; }
+}
+
+public interface IStandardIPDU : IIPDU
+{
+    IList<IIPDUInstance> IPDUInstances { get; set; }
+    bool ShortName_isSet { get; set; }
+    IList<ISwitchedIPDUInstance> SwitchedIPDUInstances { get; set; }
+    IList<IStaticIPDUInstance> StaticIPDUInstances { get; set; }
+    string ID { get; set; }
+    IList<IJ1939TpConnection> J1939TpConnections { get; set; }
+    IList<IJ1939TpPg> DirectPduParameterGroups { get; set; }
+    IList<IJ1939TpPg> J1939TpPgs { get; set; }
+    IList<ISignalInstance> SignalInstances { get; set; }
+    ITransmissionModeDeclaration TransmissionModeDeclaration { get; set; }
+    string ShortName { get; set; }
+    IList<IIPDUTriggering> IPDUTriggerings { get; set; }
+}
+
+public interface IStaticIPDUInstance
+{
+    IIPDU IPDU { get; set; }
+}
+
+public interface ISwitchedIPDUInstance
+{
+    IMultiplexedIPDU IPDU { get; set; }
+    bool SwitchCode_isSet { get; set; }
+    ulong SwitchCode { get; set; }
+}
+
+public interface IUnit
+{
+    string ID { get; set; }
+    bool DisplayName_isSet { get; set; }
+    string DisplayName { get; set; }
+}
+
+/// <summary>A bus data model: filled through IModelCreate, read through IModelAccess.</summary>
+public interface IModel : IModelAccess, IModelCreate
+{
+    IApplicationRecordElement GetApplicationRecordElement(string arg0);
+    IList<IApplicationDataType> GetApplicationDataTypes();
+    event MessageEventHandler DataModelMessage;
+    IImplementationDataType GetImplementationDataType(string arg0);
+    ICompuMethod GetCompuMethod(string arg0);
+    ISpecialDataGroup GetSpecialDataGroup(string arg0);
+    IList<ICANCluster> GetCANClusters();
+    IList<IFlexRayCluster> GetFlexRayClusters();
+    IList<ILINCluster> GetLINClusters();
+    IList<ILINECUConnector> GetLINECUConnectors();
+    IList<IECU> GetECUs();
+    ICompuScale GetCompuScale(string arg0);
+    IImplementationDataTypeElement GetImplementationDataTypeElement(string arg0);
+    IApplicationArrayDataType GetApplicationArrayDataType(string arg0);
+    IApplicationArrayElement GetApplicationArrayElement(string arg0);
+    IAdminData GetAdminData(string arg0);
+    IList<ICANFrameTriggering> GetCANFrameTriggerings();
+    ISpecialDataElement GetSpecialDataElement(string arg0);
+    IApplicationPrimitiveDataType GetApplicationPrimitiveDataType(string arg0);
+    IList<IFrameTriggering> GetFrameTriggerings();
+    IList<IIPDUTriggering> GetIPDUTriggerings();
+    IList<IIPDUInstance> GetIPDUInstances();
+    IList<ISignalInstance> GetSignalInstances();
+    IList<IECUConnector> GetECUConnectors();
+    IECU GetECU(string arg0);
+    IFrame GetFrame(string arg0);
+    ICANCluster GetCANCluster(string arg0);
+    IList<ICluster> GetClusters();
+    IList<ICoding> GetCodings();
+    ITextProps GetTextProps(string arg0);
+    IISignal GetISignal(string arg0);
+    IJ1939NmCluster GetJ1939NmCluster(string arg0);
+    IList<INmConfig> GetNmConfigs();
+    IDdsProvidedServiceInstance GetDdsProvidedServiceInstance(string arg0);
+    IDdsRequiredServiceInstance GetDdsRequiredServiceInstance(string arg0);
+    IDdsServiceInterface GetDdsServiceInterface(string arg0);
+    IServiceInterface GetServiceInterface(string arg0);
+    IField GetField(string arg0);
+    IMethod GetMethod(string arg0);
+    IArgument GetArgument(string arg0);
+    IDdsEvent GetDdsEvent(string arg0);
+    IDdsMethod GetDdsMethod(string arg0);
+    ISpecialDataXReference GetSpecialDataXReference(string arg0);
+    ICANNmNode GetCANNmNode(string arg0);
+    ICANNmCluster GetCANNmCluster(string arg0);
+    IUnit GetUnit(string arg0);
+    IEvent GetEvent(string arg0);
+    IJ1939TpConnection GetJ1939TpConnection(string arg0);
+    IJ1939TpNode GetJ1939TpNode(string arg0);
+    IJ1939TpPg GetJ1939TpPg(string arg0);
+    IOutPort GetOutPort(string arg0);
+    IISignalGroup GetISignalGroup(string arg0);
+    IIPDUTriggering GetIPDUTriggering(string arg0);
+    IStandardIPDU GetStandardIPDU(string arg0);
+    IMultiplexedIPDU GetMultiplexedIPDU(string arg0);
+    IInPort GetInPort(string arg0);
+    IList<ICustomAttributeType> GetCustomAttributeTypes();
+    IList<IIPDU> GetIPDUs();
+    IList<IFrame> GetFrames();
+    IJ1939TpConfig GetJ1939TpConfig(string arg0);
+    IJ1939NmNode GetJ1939NmNode(string arg0);
+    ICANFrameTriggering GetCANFrameTriggering(string arg0);
+    IECUConnector GetCANECUConnector(string arg0);
+    IIPDUInstance GetIPDUInstance(string arg0);
+    ICommunicationController GetCANCommunicationController(string arg0);
+    IECUConnector GetLINECUConnector(string arg0);
+    ICommunicationController GetLINSlave(string arg0);
+    IECUConnector GetFlexRayECUConnector(string arg0);
+    ICommunicationController GetFlexRayCommunicationController(string arg0);
+    IApplicationRecordDataType GetApplicationRecordDataType(string arg0);
+    IList<IISignal> GetISignals();
+    IList<IJ1939TpConnection> GetJ1939TpConnections();
+    ICustomAttributeType GetCustomAttributeType(string arg0);
+    IList<IStandardIPDU> GetStandardIPDUs();
+    IEndToEndTransformationDescription GetEndToEndTransformationDescription(string arg0);
+    IList<ICustomAttribute> GetCustomAttributes();
+    ITransformationTechnology GetTransformationTechnology(string arg0);
+    ITransmissionModeDeclaration GetTransmissionModeDeclaration(string arg0);
+    ICustomAttribute GetCustomAttribute(string arg0);
+    IList<IJ1939NmCluster> GetJ1939NmClusters();
+}
+
+/// <summary>The data model as the DDS/IDL importer names it.</summary>
+/// <summary>Read access to the elements of a bus data model.</summary>
+public interface IModelAccess
+{
+    IMetaInformation GetMetaInformation(string arg0);
+    IList<ICoding> GetCodings();
+    IList<IDdsServiceInstance> GetDdsServiceInstances();
+    IList<IImplementationDataType> GetImplementationDataTypes();
+    IApplicationDataType GetApplicationPrimitiveDataType(string arg0);
+    IApplicationDataType GetApplicationRecordDataType(string arg0);
+    IECU GetECU(string arg0);
+    IDataTransformation GetDataTransformation(string arg0);
+    ITransformationTechnology GetTransformationTechnology(string arg0);
+    ITransmissionModeCondition GetTransmissionModeCondition(string arg0);
+    ITransmissionModeDeclaration GetTransmissionModeDeclaration(string arg0);
+}
+public interface IApplicationPrimitiveDataType
+{
+    bool Category_isSet { get; set; }
+    string Category { get; set; }
+    ITextProps TextProps { get; set; }
+}
+
+public interface ICANCommunicationController
+{
+    ICanControllerFdConfiguration CanControllerFdAttributes { get; set; }
+    ICanControllerFdConfiguration CanControllerFdRequirements { get; set; }
+    bool TimeSeg0_isSet { get; set; }
+    bool TimeSeg1_isSet { get; set; }
+    int TimeSeg0 { get; set; }
+    int TimeSeg1 { get; set; }
+}
+
+public interface ICANNmCluster
+{
+    IList<INmNode> NmNodes { get; set; }
+}
+
+public interface IDdsEvent
+{
+    bool TopicName_isSet { get; set; }
+    IEvent ServiceEvent { get; set; }
+    IDdsMethod Notifier { get; set; }
+}
+
+public interface IDdsServiceInstance
+{
+    IList<IDdsEvent> Events { get; set; }
+}
+
+public interface IDynamicDataSegment
+{
+    IList<ISwitchedIPDUInstance> SwitchedIPDUInstances { get; set; }
+}
+
+public interface IEndToEndTransformationISignalProps
+{
+}
+
+public interface IEvent
+{
+    IImplementationDataType ImplementationDataType { get; set; }
+    IApplicationDataType ApplicationDataType { get; set; }
+}
+
+public interface IEventTriggeredFrame
+{
+}
+
+public interface IFlexRayChannel
+{
+    ICluster Cluster { get; set; }
+    string ShortName { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ChannelName { get; set; }
+}
+
+public interface IFlexRayCluster
+{
+    IList<IChannel> Channels { get; set; }
+}
+
+public interface IFlexRayECUConnector : IECUConnector
+{
+    ICommunicationController CommunicationController { get; set; }
+    bool PWakeupChannel_isSet { get; set; }
+    string PWakeupChannel { get; set; }
+}
+
+public interface IFlexRayFrameTriggering
+{
+}
+
+public interface IIPDUInstance
+{
+    IIPDU IPDU { get; set; }
+    bool ShortName_isSet { get; set; }
+    IFrame Frame { get; set; }
+    string ShortName { get; set; }
+    bool Layout_isSet { get; set; }
+    LayoutStruct Layout { get; set; }
+}
+
+public interface IJ1939Cluster
+{
+}
+
+public interface IJ1939NmCluster
+{
+    IList<INmNode> NmNodes { get; set; }
+}
+
+public interface IJ1939TpConfig
+{
+    IList<IJ1939TpNode> TpNodes { get; set; }
+}
+
+public interface IJ1939TpPg
+{
+    bool Priority_isSet { get; set; }
+    int? Priority { get; set; }
+    IList<IIPDU> Sdus { get; set; }
+    IStandardIPDU DirectPdu { get; set; }
+}
+
+public interface ILINCluster
+{
+    IList<IChannel> Channels { get; set; }
+}
+
+public interface ILINECUConnector : IECUConnector
+{
+}
+
+public interface ILINMaster
+{
+}
+
+public interface IMetaInformation
+{
+    bool SourceFormat_isSet { get; set; }
+    string SourceFormat { get; set; }
+}
+
+public interface IMuxSwitch
+{
+    bool Layout_isSet { get; set; }
+    LayoutStruct Layout { get; set; }
+    bool BitLength_isSet { get; set; }
+    long BitLength { get; set; }
+    bool ShortName_isSet { get; set; }
+    string ShortName { get; set; }
+}
+
+public interface INmConfig
+{
+    string ID { get; set; }
+}
+
+public interface INmNode
+{
+    string ID { get; set; }
+    ICommunicationController Controller { get; set; }
+    string ShortName { get; set; }
+}
+
+public interface IScaleConstraint
+{
+    string ID { get; set; }
+    bool LowerLimit_isSet { get; set; }
+    double LowerLimit { get; set; }
+    bool UpperLimit_isSet { get; set; }
+    double UpperLimit { get; set; }
+}
+
+public interface ISpecialDataElement
+{
+    string ID { get; set; }
+    bool GID_isSet { get; set; }
+    string GID { get; set; }
+    string Content { get; set; }
+    bool Content_isSet { get; set; }
+}
+
+public interface ISpecialDataGroup
+{
+    string ID { get; set; }
+    IList<ISpecialDataElement> SpecialDataElements { get; set; }
+    ISpecialDataXReference SdxReference { get; set; }
+    ISpecialDataGroup Sdg { get; set; }
+    bool GID_isSet { get; set; }
+    string GID { get; set; }
+}
+
+public interface ISpecialDataXReference
+{
+    string ElementType { get; set; }
+    IImplementationDataTypeElement ElementReference { get; set; }
+}
+
+public interface ISporadicFrame
+{
+}
+
+public interface IStaticDataSegment
+{
+    IStaticIPDUInstance StaticIPDUInstance { get; set; }
+}
+
+public interface ITransmissionModeCondition
+{
+    IList<ISignalInstance> DependentSignalInstance { get; set; }
+    IList<MinMaxValueStruct> Intervals { get; set; }
+    ISignalInstance SignalInstance { get; set; }
+}
+
+public interface ITransmissionModeDeclaration
+{
+    IList<ITransmissionModeCondition> TransmissionModeCondition { get; set; }
+    ITransmissionModeTiming TransmissionModeTrueTiming { get; set; }
+    ITransmissionModeTiming TransmissionModeFalseTiming { get; set; }
+}
+
+public interface IUnconditionalFrame
+{
+    IList<IFrameTriggering> FrameTriggerings { get; set; }
+}
+
+public interface ISystemSignal
+{
+    string ID { get; set; }
+    string ShortName { get; set; }
+}
+
+public interface IApplicationRecordElement
+{
+    IApplicationDataType Type { get; set; }
+}
+
+public interface IApplicationArrayDataType
+{
+}
+
+public interface IApplicationArrayElement
+{
+}
+
+public interface IArgument
+{
+}
+
+public interface ICANNmNode
+{
+}
+
+public interface IContainedIPduProps
+{
+    IIPDUTriggering ContainedPduTriggering { get; set; }
+}
+
+public interface IDataTransformation
+{
+}
+
+public interface IDdsMethod
+{
+    IField Getter { get; set; }
+    IField Setter { get; set; }
+    IMethod Method { get; set; }
+}
+
+public interface IDdsProvidedServiceInstance
+{
+}
+
+public interface IDdsRequiredServiceInstance
+{
+}
+
+public interface IDdsServiceInterface
+{
+}
+
+public interface IEndToEndTransformationDescription
+{
+}
+
+public interface IField
+{
+    IApplicationDataType ApplicationDataType { get; set; }
+    IImplementationDataType ImplementationDataType { get; set; }
+    bool HasNotifier_isSet { get; set; }
+    bool HasNotifier { get; set; }
+    bool HasGetter_isSet { get; set; }
+    bool HasGetter { get; set; }
+    bool HasSetter_isSet { get; set; }
+    bool HasSetter { get; set; }
+}
+
+public interface IJ1939NmNode
+{
+    int NmNodeId { get; set; }
+}
+
+public interface IJ1939TpNode
+{
+    string ID { get; set; }
+    IECUConnector Connector { get; set; }
+    string ShortName { get; set; }
+}
+
+public interface IMethod
+{
+}
+
+public interface IServiceInterface
+{
+    ICollection<IField> Fields { get; set; }
+    ICollection<IMethod> Methods { get; set; }
+}
+
+public interface ITextProps
+{
+    bool BaseType_isSet { get; set; }
+    CodedTypeStruct BaseType { get; set; }
+    bool MaxTextSize_isSet { get; set; }
+    int MaxTextSize { get; set; }
+}
+
+public interface ITransformationTechnology
+{
+}
+
+/// <summary>CAN FD settings of a CAN controller.</summary>
+public interface ICanControllerFdConfiguration
+{
+    bool TxBitRateSwitch { get; set; }
+    bool TxBitRateSwitch_isSet { get; set; }
+}
+
+public interface IEthernetChannel : IChannel
+{
+}
+
+public interface ITransformationISignalProps
+{
+}

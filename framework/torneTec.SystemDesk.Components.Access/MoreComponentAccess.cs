@@ -1,0 +1,86 @@
+// More component accesses that 054 calls (automation facade, RTE generation controller) and the MEF loader of SystemDesk's
+// extensions (the BSW plug-in manager finds its in-process plug-ins with it).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition.Hosting;
+using System.IO;
+using System.Linq;
+using torneTec.SystemDesk.BSWPluginBase.PluginInterface;
+using torneTec.SystemDesk.Components.RteGenerationController;
+
+namespace torneTec.SystemDesk.Components
+{
+    /// <summary>Component access of the automation facade (150).</summary>
+    public class AutomationFacadeComponentAccess : BufferedComponentAccess<AutomationFacadeComponentAccess>
+    {
+        public static IAutomationFacade AutomationFacade => Get<IAutomationFacade>();
+    }
+
+    /// <summary>Component access of the RTE generation controller.</summary>
+    public class RteGenerationControllerComponentAccess : BufferedComponentAccess<RteGenerationControllerComponentAccess>
+    {
+        public static IRteGenerationController RteGenerationController => Get<IRteGenerationController>();
+    }
+}
+
+namespace torneTec.SystemDesk.Components.RteGenerationController
+{
+    /// <summary>The RTE generation controller as BSW plug-ins call it.</summary>
+    public interface IRteGenerationController
+    {
+        IPluginResults ShowRteConfigurationDialog(IBswPluginInput bswPluginInput);
+        IPluginResults UpdateNvRamAllocations(IBswPluginInput bswPluginInput);
+        IPluginResults UpdateRteConfiguration(IBswPluginInput bswPluginInput);
+        IPluginResults GenerateRteComponent(IBswPluginInput bswPluginInput);
+        IPluginResults StartRTEGeneration(IBswPluginInput bswPluginInput);
+    }
+}
+
+namespace torneTec.SystemDesk.Core.Special
+{
+    /// <summary>Loads the MEF exports of extension assemblies.</summary>
+    public static class ExtensionLoader
+    {
+        /// <summary>
+        /// The exports of <typeparamref name="T"/> with their metadata <typeparamref name="TMetadata"/> in the assemblies that
+        /// <paramref name="filePatterns"/> name ("folder\*.dll"; a folder that does not exist gives none). An assembly that
+        /// cannot be loaded is skipped.
+        /// </summary>
+        public static IEnumerable<KeyValuePair<T, TMetadata>> LoadExtensionValues<T, TMetadata>(IEnumerable<string> filePatterns)
+        {
+            var result = new List<KeyValuePair<T, TMetadata>>();
+            foreach (var pattern in filePatterns ?? Enumerable.Empty<string>())
+            {
+                var normalized = pattern.Replace('\\', Path.DirectorySeparatorChar);
+                var folder = Path.GetDirectoryName(normalized);
+                var searchPattern = Path.GetFileName(normalized);
+                if (string.IsNullOrEmpty(folder) || !Directory.Exists(folder))
+                {
+                    continue;
+                }
+
+                foreach (var file in Directory.GetFiles(folder, string.IsNullOrEmpty(searchPattern) ? "*.dll" : searchPattern).OrderBy(f => f, StringComparer.OrdinalIgnoreCase))
+                {
+                    try
+                    {
+                        using (var catalog = new AssemblyCatalog(file))
+                        using (var container = new CompositionContainer(catalog))
+                        {
+                            foreach (var export in container.GetExports<T, TMetadata>())
+                            {
+                                result.Add(new KeyValuePair<T, TMetadata>(export.Value, export.Metadata));
+                            }
+                        }
+                    }
+                    catch (Exception ex) when (ex is BadImageFormatException || ex is FileLoadException || ex is System.Reflection.ReflectionTypeLoadException
+                                               || ex is System.ComponentModel.Composition.CompositionException)
+                    {
+                        // not an extension assembly
+                    }
+                }
+            }
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,241 @@
+// The services of SystemDesk components that 054 and 245 call (BarKeeper, project manager, dialog manager, AUTOSAR
+// serializer, ECU configuration manager, module configuration editor, validation manager, variable description services).
+// Written from the calls: only the members called.
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Xml;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.Components.BarKeeper
+{
+    /// <summary>The main window of SystemDesk.</summary>
+    public interface IApplicationWindow
+    {
+        Window ApplicationMainWindow { get; }
+    }
+
+    /// <summary>The output window of SystemDesk.</summary>
+    public interface IOutputWindow
+    {
+        void WriteLine(string text);
+    }
+
+    /// <summary>The BarKeeper: main window, ribbon and panels of SystemDesk.</summary>
+    public interface IBarKeeper
+    {
+        IApplicationWindow ApplicationWindow { get; }
+    }
+}
+
+namespace torneTec.SystemDesk.Components.ProjectManager
+{
+    /// <summary>The properties view of SystemDesk.</summary>
+    public interface IPropertiesView
+    {
+        /// <summary>Empties the properties view until the result is disposed.</summary>
+        IDisposable ClearPropertiesViewTemporarily();
+    }
+
+    /// <summary>The navigation of SystemDesk's project tree.</summary>
+    public interface INavigationManager
+    {
+    }
+
+    /// <summary>The project manager: the project open in SystemDesk.</summary>
+    public interface IProjectManager
+    {
+        IProject ActiveProject { get; }
+        IPropertiesView PropertiesView { get; }
+    }
+}
+
+namespace torneTec.SystemDesk.Components.DialogManager
+{
+    /// <summary>The dialog manager of SystemDesk: shows the dialogs of the components.</summary>
+    public interface IDialogManager
+    {
+        bool? ShowDialog(object dialogViewModel);
+        bool ShowDialog(object dialogConfiguration, Window owner, bool persistent);
+    }
+}
+
+namespace torneTec.SystemDesk.Components.AutosarSerializer
+{
+    /// <summary>How many messages an import reports.</summary>
+    public enum MessageLevel
+    {
+        All,
+        Warning,
+        Error,
+        None,
+    }
+
+    /// <summary>The settings of an ARXML import.</summary>
+    public interface IImportSettings
+    {
+        IEnumerable<string> FilePaths { get; set; }
+
+        /// <summary>The root the elements are imported into: the AUTOSAR root or an ECU configuration.</summary>
+        torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement AutosarRoot { get; set; }
+        MessageLevel MessageLevel { get; set; }
+        bool BuildActionManifestImport { get; set; }
+
+        /// <summary>Whether every element of the files is imported (no selection by the user).</summary>
+        bool SelectAllElements { get; set; }
+
+        /// <summary>Whether diagrams in the files are imported too.</summary>
+        bool ImportDiagrams { get; set; }
+
+        /// <summary>The elements the last import with these settings added or changed, by the element they were merged into.</summary>
+        IEnumerable<IChangedElements> GetChangedElements();
+    }
+
+    /// <summary>The elements an import added or changed below one element.</summary>
+    public interface IChangedElements
+    {
+        IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement> AllElements { get; }
+    }
+
+    /// <summary>The settings of an ARXML export.</summary>
+    public interface IExportSettings
+    {
+        /// <summary>The root the elements are exported from: the AUTOSAR root or an ECU configuration.</summary>
+        torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement AutosarRoot { get; set; }
+        string FilePath { get; set; }
+        IList<IARObject> Elements { get; }
+        bool SilentMode { get; set; }
+    }
+
+    /// <summary>An element of the project opened for reading until disposed.</summary>
+    public interface IElementAccess<out T> : IDisposable
+    {
+        T Element { get; }
+    }
+
+    /// <summary>The AUTOSAR serializer: imports and exports ARXML.</summary>
+    public interface IAutosarSerializer
+    {
+        IImportSettings GetNewImportSettings();
+        bool ImportElements(IImportSettings settings);
+        IExportSettings GetNewExportSettings();
+        bool ExportElements(IExportSettings settings);
+        void BeginBulkImport();
+        void EndBulkImport();
+        IElementAccess<IEcucModuleDef> GetModuleDefinition(IEcucModuleConfigurationValues moduleConfiguration);
+    }
+}
+
+namespace torneTec.SystemDesk.Components.EcuConfigurationManager.ExportedTypes
+{
+    /// <summary>The module converter of the ECU configuration manager.</summary>
+    public interface IModuleConverter
+    {
+        IEnumerable<ModuleConverter.IModuleConversionFile> AvailableConversionFiles { get; }
+        ModuleConverter.IModuleConversion GetNewModuleConversion();
+    }
+
+    /// <summary>The ECU configuration manager.</summary>
+    public interface IEcuConfigurationManager
+    {
+        string GetDefaultDefinitionFileName();
+        IEcucModuleConfigurationValues AddModuleConfiguration(IModuleConfigurationCollection moduleConfigurationCollection, string definitionReference,
+            string definitionFileName, bool importToProject, bool useBuildActionManifestFilesFromModuleDefinition,
+            IEnumerable<string> buildActionManifestFiles, string moduleName);
+    }
+}
+
+namespace torneTec.SystemDesk.Components.ModuleConverter
+{
+    /// <summary>One conversion run of a module configuration.</summary>
+    public interface IModuleConversion
+    {
+        IEcucModuleConfigurationValues Source { get; set; }
+        IEcucModuleConfigurationValues Target { get; }
+        IModuleConversionFile ConversionFile { get; set; }
+        bool Convert();
+    }
+
+    /// <summary>A conversion of a module configuration from one module definition to another.</summary>
+    public interface IModuleConversionFile
+    {
+        FullyQualifiedModuleDefinition SourceDefinition { get; }
+        FullyQualifiedModuleDefinition TargetDefinition { get; }
+        string FilePath { get; }
+    }
+}
+
+namespace torneTec.SystemDesk.Components.ModuleConfigurationEditor.ExportedTypes
+{
+    /// <summary>The module configuration editor.</summary>
+    public interface IModuleConfigurationEditor
+    {
+        void OpenModuleConfigurationEditor(IEnumerable<IEcucModuleConfigurationValues> moduleConfigurations);
+        void OpenModuleConfigurationEditor(IEcucModuleConfigurationValues moduleConfiguration, IEcucContainerValue container,
+            IEcucParameterValue parameter, IEcucAbstractReferenceValue reference);
+    }
+}
+
+namespace torneTec.SystemDesk.Components.ValidationManager
+{
+    /// <summary>How the rules of a validation are chosen.</summary>
+    public enum RuleSelectionBy
+    {
+        AppliedDataDefinitionFilter,
+        AllRules,
+    }
+
+    /// <summary>What of a rule must match for it to run.</summary>
+    public enum RuleMustMatch
+    {
+        IdAndCondition,
+        Id,
+    }
+
+    /// <summary>The names of the built-in validation tasks.</summary>
+    public interface IBuiltInTasks
+    {
+        string ConfigureCom { get; }
+    }
+
+    /// <summary>One validation run, set up and then started with <see cref="Validate"/>.</summary>
+    public interface IValidateProcedure
+    {
+        ISystem ContextSystem { get; set; }
+        IEcuConfiguration ContextEcuConfiguration { get; set; }
+        string Task { get; set; }
+        ICollection<string> RuleIdsToForceEnable { get; }
+        bool CreateNewMessageRootContext { get; set; }
+        bool ShowProgressDialog { get; set; }
+        bool ShowResultErrorWindow { get; set; }
+        bool ShowResultOKWindow { get; set; }
+        bool ValidateBranch { get; set; }
+        bool Validate();
+    }
+
+    /// <summary>The validation manager.</summary>
+    public interface IValidationManager
+    {
+        IBuiltInTasks BuiltInTasks { get; }
+        IValidateProcedure Validate(IBaseElement entity, RuleSelectionBy ruleSelection, RuleMustMatch ruleMustMatch, bool validateBranch);
+    }
+}
+
+namespace torneTec.SystemDesk.Components.VariableDescriptionServices
+{
+    /// <summary>The variable description services: A2L import and data type descriptions.</summary>
+    public interface IVariableDescriptionServices
+    {
+        XmlDocument DescribeDatatype(IImplementationDataType dataType);
+        string GenerateAdressFormula(XmlDocument typeInfo);
+        void ImportA2LFile(IInternalBehavior behavior, string fileName);
+    }
+}

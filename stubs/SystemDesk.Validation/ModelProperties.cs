@@ -1,0 +1,46 @@
+// Stand-in for the property objects of the SystemDesk host's model store: a value or reference property that keeps what it is set to.
+using System;
+using System.Collections.Generic;
+using torneTec.SystemDesk.Core.Enumerations;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.Model.Domain
+{
+    /// <summary>A value or reference of an element: it holds the value last set (an optional check may refuse one).</summary>
+    public class ValueProperty<T> : IReferenceProperty<T>
+    {
+        private readonly Func<T, string> check;
+
+        public ValueProperty(T value = default, Func<T, string> check = null)
+        {
+            Value = value;
+            this.check = check;
+        }
+
+        public T Value { get; private set; }
+
+        public ObjectReferenceState AUTOSARReference =>
+            Value == null ? new ObjectReferenceState(ORTargetAccessErrorKind.NoReference) : new ObjectReferenceState();
+
+        public ElementCheckResult Set(T value) => TrySet(value);
+
+        public ElementCheckResult TrySet(T value)
+        {
+            var refusal = check?.Invoke(value);
+            if (refusal != null)
+            {
+                return new ElementCheckResult(refusal);
+            }
+
+            Value = value;
+            return ElementCheckResult.Empty;
+        }
+
+        public ElementCheckResult Clear() => TrySet(default);
+
+        public TTarget ValueAs<TTarget>()
+            where TTarget : class => Value as TTarget;
+
+        public override string ToString() => Convert.ToString(Value);
+    }
+}

@@ -1,0 +1,366 @@
+// Stand-in for the model store of the SystemDesk host program: every model element (a system, a composition, a port, a
+// mapping ...) is an object that keeps the values, references and lists it is given, built for any model interface.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Castle.DynamicProxy;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.Model.Domain
+{
+    /// <summary>The state the store keeps for one element.</summary>
+    public interface IStoredElement
+    {
+        StoredElementState StoredState { get; }
+    }
+
+    public sealed class StoredElementState
+    {
+        internal StoredElementState(ModelStore store, Type type, string name, IBaseElement owner)
+        {
+            Store = store;
+            Type = type;
+            Name = name;
+            Owner = owner;
+        }
+
+        public ModelStore Store { get; }
+
+        /// <summary>The model interface the element was created as.</summary>
+        public Type Type { get; }
+
+        public string Name { get; }
+
+        public IBaseElement Owner { get; internal set; }
+
+        public object Self { get; internal set; }
+
+        public Guid SdId { get; } = Guid.NewGuid();
+
+        public bool IsDeleted { get; internal set; }
+
+        /// <summary>The values of the element's properties, by property name.</summary>
+        public Dictionary<string, object> Values { get; } = new Dictionary<string, object>();
+    }
+
+    /// <summary>
+    /// Creates model elements of any model interface. Properties keep what they are set to (value and reference properties,
+    /// lists whose AddNew creates an element owned by the list's element, creatable properties whose SetNew does the
+    /// same); the owner chain answers Owner, RootAutosar, OwningPackage and the AUTOSAR path. Operations of the model that
+    /// are more than that are registered in <see cref="Operations"/> (the navigation the system analysis needs is);
+    /// any other throws <see cref="NotSupportedException"/>.
+    /// </summary>
+    public sealed class ModelStore
+    {
+        private readonly ProxyGenerator generator = new ProxyGenerator();
+        private readonly List<StoredElementState> elements = new List<StoredElementState>();
+
+        public ModelStore()
+        {
+            Operation<ISystem>(nameof(ISystem.GetRootSoftwareComposition), (s, a) => s.RootSoftwareCompositions.FirstOrDefault());
+            Operation<ISystem>(nameof(ISystem.GetSwcToImplMappings), (s, a) => s.Mappings.SelectMany(m => m.SwImplMappings).ToList());
+            // The data mappings of a system: those created in the store under one of its system mappings.
+            Operation<ISystem>(nameof(ISystem.GetDataMappings), (s, a) => s.Mappings.SelectMany(m => OwnedBy(m).OfType<IDataMapping>()).ToList());
+            Operation<ISystem>(nameof(ISystem.GetFirstSystemMapping), (s, a) => s.Mappings.FirstOrDefault());
+        }
+
+        /// <summary>The operations of model interfaces, by interface and method name.</summary>
+        public Dictionary<(Type, string), Func<object, object[], object>> Operations { get; } = new Dictionary<(Type, string), Func<object, object[], object>>();
+
+        /// <summary>The elements created, oldest first.</summary>
+        public IEnumerable<object> Elements => elements.Select(e => e.Self);
+
+        public void Operation<T>(string method, Func<T, object[], object> operation)
+        {
+            Operations[(typeof(T), method)] = (self, args) => operation((T)self, args);
+        }
+
+        public T Create<T>(string shortName = null, IBaseElement owner = null)
+            where T : class
+        {
+            return (T)Create(typeof(T), shortName, owner);
+        }
+
+        public object Create(Type type, string shortName, IBaseElement owner)
+        {
+            var state = new StoredElementState(this, type, shortName, owner);
+            var proxy = generator.CreateInterfaceProxyWithoutTarget(type, new[] { typeof(IStoredElement), typeof(IBaseElement) }, new ElementInterceptor(state));
+            state.Self = proxy;
+            elements.Add(state);
+            return proxy;
+        }
+
+        internal object CreateHelper(Type type, IInterceptor interceptor)
+        {
+            return generator.CreateInterfaceProxyWithoutTarget(type, interceptor);
+        }
+
+        internal IEnumerable<IBaseElement> OwnedBy(object owner) => elements.Where(e => ReferenceEquals(e.Owner, owner) && !e.IsDeleted).Select(e => (IBaseElement)e.Self);
+
+        private static Type GenericArgumentOf(Type type, Type openGeneric)
+        {
+            var match = new[] { type }.Concat(type.GetInterfaces())
+                .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == openGeneric);
+            return match?.GetGenericArguments()[0];
+        }
+
+        internal object DefaultValue(StoredElementState owner, string property, Type type)
+        {
+            if (type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(IValueProperty<>) || type.GetGenericTypeDefinition() == typeof(IReferenceProperty<>)))
+            {
+                var valueType = type.GetGenericArguments()[0];
+                var initial = property == "ShortName" ? owner.Name : null;
+                return Activator.CreateInstance(typeof(ValueProperty<>).MakeGenericType(valueType), initial ?? (valueType.IsValueType ? Activator.CreateInstance(valueType) : null), null);
+            }
+
+            var itemType = GenericArgumentOf(type, typeof(IList<>));
+            if (itemType != null)
+            {
+                return CreateHelper(type, new ListInterceptor(this, (IBaseElement)owner.Self, itemType));
+            }
+
+            var createdType = GenericArgumentOf(type, typeof(ICreateablePropertyDescriptor<>));
+            if (createdType != null)
+            {
+                return CreateHelper(type, new CreateableInterceptor(this, (IBaseElement)owner.Self, createdType));
+            }
+
+            var referenceType = GenericArgumentOf(type, typeof(IReferenceProperty<>));
+            if (referenceType != null)
+            {
+                return CreateHelper(type, new CreateableInterceptor(this, (IBaseElement)owner.Self, referenceType));
+            }
+
+            if (type == typeof(IDictionary<string, string>))
+            {
+                return new Dictionary<string, string>();
+            }
+
+            var enumerated = GenericArgumentOf(type, typeof(IEnumerable<>));
+            if (enumerated != null && type.IsInterface)
+            {
+                return Array.CreateInstance(enumerated, 0);
+            }
+
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+
+        private sealed class ElementInterceptor : IInterceptor
+        {
+            private readonly StoredElementState state;
+
+            public ElementInterceptor(StoredElementState state)
+            {
+                this.state = state;
+            }
+
+            public void Intercept(IInvocation invocation)
+            {
+                var method = invocation.Method;
+                var name = method.Name;
+                if (method.IsSpecialName && name.StartsWith("get_", StringComparison.Ordinal) && method.GetParameters().Length == 0)
+                {
+                    invocation.ReturnValue = Get(name.Substring(4), method.ReturnType);
+                    return;
+                }
+
+                if (method.IsSpecialName && name.StartsWith("set_", StringComparison.Ordinal) && method.GetParameters().Length == 1)
+                {
+                    state.Values[name.Substring(4)] = invocation.Arguments[0];
+                    return;
+                }
+
+                switch (name)
+                {
+                    case "Delete":
+                        state.IsDeleted = true;
+                        invocation.ReturnValue = ElementCheckResult.Empty;
+                        return;
+                    case "GetProject":
+                        invocation.ReturnValue = null;
+                        return;
+                    case "ToString":
+                        invocation.ReturnValue = Path();
+                        return;
+                }
+
+                foreach (var type in new[] { method.DeclaringType }.Concat(state.Type.GetInterfaces()).Concat(new[] { state.Type }))
+                {
+                    if (state.Store.Operations.TryGetValue((type, name), out var operation))
+                    {
+                        invocation.ReturnValue = operation(state.Self, invocation.Arguments);
+                        return;
+                    }
+                }
+
+                throw new NotSupportedException("The model store does not model " + method.DeclaringType.Name + "." + name + ".");
+            }
+
+            private object Get(string property, Type type)
+            {
+                switch (property)
+                {
+                    case "StoredState":
+                        return state;
+                    case "Name" when type == typeof(string):
+                        return (Get("ShortName", typeof(IValueProperty<string>)) as IValueProperty<string>)?.Value ?? state.Name;
+                    case "Owner":
+                        return state.Owner;
+                    case "SdId":
+                        return state.SdId;
+                    case "IsDeleted":
+                        return state.IsDeleted;
+                    case "IsAUTOSAR":
+                        return false;
+                    case "ElementType":
+                        return state.Type.Name.StartsWith("I", StringComparison.Ordinal) ? state.Type.Name.Substring(1) : state.Type.Name;
+                    case "OwnedElements":
+                        return state.Store.OwnedBy(state.Self).ToList();
+                    case "RootAutosar":
+                        return Ancestors().LastOrDefault();
+                    case "OwningPackage":
+                        return Ancestors().OfType<IARPackage>().FirstOrDefault();
+                    case "AUTOSARPathName":
+                        return Path();
+                }
+
+                if (!state.Values.TryGetValue(property, out var value))
+                {
+                    value = state.Store.DefaultValue(state, property, type);
+                    state.Values[property] = value;
+                }
+
+                return value;
+            }
+
+            private IEnumerable<IBaseElement> Ancestors()
+            {
+                for (var e = state.Owner; e != null; e = e.Owner)
+                {
+                    yield return e;
+                }
+            }
+
+            private string Path()
+            {
+                var names = Ancestors().Reverse().Select(e => e.Name).Concat(new[] { (string)Get("Name", typeof(string)) }).Where(n => !string.IsNullOrEmpty(n));
+                return "/" + string.Join("/", names);
+            }
+        }
+
+        /// <summary>A list property: the IList members go to a list; AddNew... creates an element owned by the list's owner.</summary>
+        private sealed class ListInterceptor : IInterceptor
+        {
+            private readonly ModelStore store;
+            private readonly IBaseElement owner;
+            private readonly Type itemType;
+            private readonly IList items;
+
+            public ListInterceptor(ModelStore store, IBaseElement owner, Type itemType)
+            {
+                this.store = store;
+                this.owner = owner;
+                this.itemType = itemType;
+                items = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+            }
+
+            public void Intercept(IInvocation invocation)
+            {
+                var method = invocation.Method;
+                if (method.Name.StartsWith("AddNew", StringComparison.Ordinal))
+                {
+                    var type = method.ReturnType.IsInterface && method.ReturnType != typeof(object) ? method.ReturnType : itemType;
+                    var element = store.Create(type, null, owner);
+                    items.Add(element);
+                    invocation.ReturnValue = element;
+                    return;
+                }
+
+                if (method.Name == "get_AUTOSARReferences")
+                {
+                    invocation.ReturnValue = items.Cast<object>().Select(i => (IAutosarReference)new Reference(i as IBaseElement)).ToList();
+                    return;
+                }
+
+                if (method.Name == "Add" && method.ReturnType == typeof(ElementCheckResult))
+                {
+                    items.Add(invocation.Arguments[0]);
+                    invocation.ReturnValue = ElementCheckResult.Empty;
+                    return;
+                }
+
+                var target = items.GetType().GetMethod(method.Name, method.GetParameters().Select(p => p.ParameterType).ToArray())
+                    ?? throw new NotSupportedException("The model store's list does not offer " + method.Name + ".");
+                invocation.ReturnValue = target.Invoke(items, invocation.Arguments);
+            }
+        }
+
+        /// <summary>A creatable or reference property: SetNew creates an element owned by the property's owner.</summary>
+        private sealed class CreateableInterceptor : IInterceptor
+        {
+            private readonly ModelStore store;
+            private readonly IBaseElement owner;
+            private readonly Type valueType;
+            private object value;
+
+            public CreateableInterceptor(ModelStore store, IBaseElement owner, Type valueType)
+            {
+                this.store = store;
+                this.owner = owner;
+                this.valueType = valueType;
+            }
+
+            public void Intercept(IInvocation invocation)
+            {
+                switch (invocation.Method.Name)
+                {
+                    case "get_Value":
+                        invocation.ReturnValue = value;
+                        return;
+                    case "SetNew":
+                        value = store.Create(valueType, null, owner);
+                        invocation.ReturnValue = value;
+                        return;
+                    case "Clear":
+                        value = null;
+                        invocation.ReturnValue = ElementCheckResult.Empty;
+                        return;
+                    case "Set":
+                    case "TrySet":
+                    case "TrySetCopyOf":
+                        value = invocation.Arguments[0];
+                        invocation.ReturnValue = ElementCheckResult.Empty;
+                        return;
+                    case "ValueAs":
+                        invocation.ReturnValue = invocation.Method.GetGenericArguments()[0].IsInstanceOfType(value) ? value : null;
+                        return;
+                    case "get_AUTOSARReference":
+                        invocation.ReturnValue = new torneTec.SystemDesk.Core.Enumerations.ObjectReferenceState(value == null ? ORTargetAccessErrorKind.NoReference : ORTargetAccessErrorKind.None);
+                        return;
+                }
+
+                throw new NotSupportedException("The model store does not model " + invocation.Method.Name + " of a property.");
+            }
+        }
+
+        private sealed class Reference : IAutosarReference
+        {
+            public Reference(IBaseElement target)
+            {
+                Target = target;
+            }
+
+            public IBaseElement Target { get; }
+
+            public ORTargetAccessErrorKind AccessError => Target == null ? ORTargetAccessErrorKind.NoReference : ORTargetAccessErrorKind.None;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using torneTec.Common.ServiceProvider;
+using torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums;
+using torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces;
+using torneTec.ModelDesk.ProcessingMD.Data;
+using torneTec.ModelDesk.ProcessingMD.Helper;
+using torneTec.ProjectExperimentNXInternalLib5;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
+using Xunit;
+using ProjectDataSupply = ModelDeskFrame.Stub.ProjectDataSupply;
+
+namespace torneTec.ModelDesk.ProcessingMD.Tests
+{
+    /// <summary>
+    /// ProcessingMD's files imported with a parameter set: the parameterization component's import wizard asks the frame
+    /// components for their steps (IParameterSetImportExportSupport); the files go into the experiment of the frame's project
+    /// data supply.
+    /// </summary>
+    [Collection("ProcessingMD")]
+    public class ParameterSetImportTests : IDisposable
+    {
+        private readonly string root = Path.Combine(Path.GetTempPath(), "140_" + Guid.NewGuid().ToString("N"));
+
+        public ParameterSetImportTests()
+        {
+            new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
+            ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), new ProjectDataSupply(Path.Combine(this.root, "Project"), "Experiment1"));
+        }
+
+        public void Dispose()
+        {
+            ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), null);
+            Directory.Delete(this.root, true);
+        }
+
+        private static MType Type(params string[] variables)
+        {
+            var type = new MType();
+            foreach (string variable in variables)
+            {
+                type.MTypeVariables.Add(new MTypeVariable { Name = variable });
+            }
+            return type;
+        }
+
+        [Fact]
+        public void AnImportedMeasurementTypeThatClashesGetsTheSuffixTheUserEntersAndIsCopiedIntoTheExperiment()
+        {
+            string existing = ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.MeasurementTypes, "Engine.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(existing));
+            Assert.True(MType.SerializeMType(Type("rpm"), existing, true));
+            string archive = Path.Combine(this.root, "Archive");
+            Directory.CreateDirectory(Path.Combine(archive, "Processing"));
+            Assert.True(MType.SerializeMType(Type("rpm", "torque"), Path.Combine(archive, "Processing", "Engine.xml"), true));
+            IParameterSetImportExportSupport processing = new ProcessingMD();
+
+            processing.StartImport(archive);
+            IParameterSetImportStep step = processing.AddImportWizardStep();
+
+            Assert.Equal("Measurement Type Import", step.Caption);
+            Assert.Equal(ParameterSetImportStates.ReadyAndConflicts, step.ImportState);
+            Assert.Contains("Engine.xml", step.StepDetails);
+            step.SecondaryInputText = "_new";
+            Assert.Null(processing.AddImportWizardStep());
+            processing.ExecuteImport();
+            processing.EndImport(true);
+
+            Assert.Single(MType.DeSerializeMType(existing).MTypeVariables);
+            Assert.Equal(2, MType.DeSerializeMType(ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.MeasurementTypes, "Engine_new.xml")).MTypeVariables.Count);
+        }
+    }
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using torneTec.Common.BusData.Importer;
+using torneTec.Common.BusData.Model.Interfaces;
+using Xunit;
+
+namespace torneTec.Common.BusData.Importer.Tests
+{
+    public sealed class DbcImportTests : IDisposable
+    {
+        private const string Dbc = @"VERSION ""1.0""
+
+NS_ :
+	CM_
+	BA_DEF_
+
+BS_:
+
+BU_: Engine Gateway
+
+BO_ 100 EngineData: 8 Engine
+ SG_ EngineSpeed : 4|12@1+ (0.5,0) [0|2047.5] ""rpm"" Gateway
+ SG_ EngineTemp : 16|8@1- (1,-40) [-40|87] ""degC"" Gateway
+
+BO_ 200 GatewayStatus: 2 Gateway
+ SG_ Status : 0|8@1+ (1,0) [0|255] """" Engine
+
+CM_ BO_ 100 ""Engine values"";
+BA_DEF_ BO_ ""GenMsgCycleTime"" INT 0 10000;
+BA_DEF_DEF_ ""GenMsgCycleTime"" 0;
+BA_ ""GenMsgCycleTime"" BO_ 100 20;
+VAL_ 200 Status 0 ""Off"" 1 ""On"" ;
+";
+
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_dbc_" + Guid.NewGuid().ToString("N"));
+
+        public DbcImportTests()
+        {
+            Directory.CreateDirectory(folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        private string Write(string name, string content)
+        {
+            string path = Path.Combine(folder, name);
+            File.WriteAllText(path, content);
+            return path;
+        }
+
+        [Fact]
+        public void ImportBusInformation_DbcFile_GivesClusterFramesAndSignalsSpanningBytes()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            var messages = new List<MessageEventArguments>();
+            importer.ImportMessage += (sender, message) => messages.Add(message);
+
+            importer.ImportBusInformation(Write("two.dbc", Dbc));
+
+            Assert.Single(model.GetCANClusters());
+            var frames = model.GetFrames();
+            Assert.Equal(new[] { "EngineData", "GatewayStatus" }, frames.Select(frame => frame.ShortName).OrderBy(name => name));
+            var speed = model.GetSignalInstances().Single(instance => instance.Signal?.ShortName == "EngineSpeed");
+            Assert.Equal(12, ((IISignal)speed.Signal).BitLength);
+            Assert.Equal(4, speed.Layout.StartBitPosition);
+            Assert.Equal(EEndianness.eLittleEndian, speed.Layout.Endianness);
+            Assert.Contains(messages, message => message.MessageId == 102);
+        }
+
+        [Fact]
+        public void ImportBusInformation_DbcMultiplexedMessage_GivesMultiplexedIpduWithSwitch()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            string dbc = "VERSION \"\"\n\nBU_: A B\n\nBO_ 300 Mux: 8 A\n SG_ Selector M : 0|8@1+ (1,0) [0|255] \"\" B\n SG_ ValueA m0 : 8|16@1+ (1,0) [0|65535] \"\" B\n SG_ ValueB m1 : 8|16@1+ (1,0) [0|65535] \"\" B\n";
+
+            importer.ImportBusInformation(Write("mux.dbc", dbc));
+
+            var multiplexed = Assert.Single(model.GetIPDUs().OfType<IMultiplexedIPDU>());
+            Assert.NotNull(multiplexed.DynamicDataSegment);
+        }
+
+        [Fact]
+        public void ImportClustersAndRelatedChannels_DbcFile_GivesClusterAndChannelButNoFrames()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+
+            importer.ImportClustersAndRelatedChannels(Write("preview.dbc", Dbc));
+
+            var cluster = Assert.Single(model.GetCANClusters());
+            Assert.NotEmpty(cluster.Channels);
+            Assert.Empty(model.GetFrames());
+        }
+
+        [Fact]
+        public void ImportBusInformation_DbcSyntaxError_ReportsLineColumnAndKeywordAndFails()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            var messages = new List<MessageEventArguments>();
+            importer.ImportMessage += (sender, message) => messages.Add(message);
+            string broken = "VERSION \"\"\n\nBU_: A\n\nBO_ 100 M: 8 A\n SG_ S : 0|8@1+ (1,0) [0|255 \"\" A\n";
+
+            var failure = Assert.Throws<ImportFailedException>(() => importer.ImportBusInformation(Write("broken.dbc", broken)));
+
+            var syntax = Assert.Single(messages, message => message.MessageId == (int)EImportMessage.DBCSYNTAXERROR);
+            Assert.Equal("6:30", syntax.MessageParameters[0]);
+            Assert.Equal("SG_", syntax.MessageParameters[1]);
+            Assert.Equal(EMessageSeverity.fatalError, syntax.Severity);
+            Assert.Equal(322, failure.MessageData.MessageId);
+        }
+
+        [Fact]
+        public void ImportBusInformation_DbcFile_GivesCycleTimeAndPhysicalLimits()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+
+            importer.ImportBusInformation(Write("timing.dbc", Dbc));
+
+            var triggering = model.GetIPDUTriggerings().Single(t => t.IPDU?.ShortName == "EngineData");
+            Assert.Equal(0.02, triggering.CyclicControlledTiming.RepeatingTime.Value, 9);
+            var pdu = model.GetStandardIPDU(triggering.IPDU.ID);
+            Assert.Same(triggering.CyclicControlledTiming, pdu.TransmissionModeDeclaration.TransmissionModeTrueTiming.CyclicControlledTiming);
+            var temp = (IISignal)model.GetSignalInstances().Single(instance => instance.Signal?.ShortName == "EngineTemp").Signal;
+            var limits = Assert.Single(temp.Coding.PhysicalConstraints);
+            Assert.Equal(-40, limits.LowerLimit);
+            Assert.Equal(87, limits.UpperLimit);
+        }
+
+        [Fact]
+        public void ImportBusInformation_DbcUnclosedUnitString_ReportsLineColumnAndFails()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            var messages = new List<MessageEventArguments>();
+            importer.ImportMessage += (sender, message) => messages.Add(message);
+            string broken = "VERSION \"\"\n\nBU_: A\n\nBO_ 100 M: 8 A\n SG_ S : 0|8@1+ (1,0) [0|255] \"km/h A\n";
+
+            Assert.Throws<ImportFailedException>(() => importer.ImportBusInformation(Write("unclosed.dbc", broken)));
+
+            var syntax = Assert.Single(messages, message => message.MessageId == (int)EImportMessage.DBCSYNTAXERROR);
+            Assert.Equal("6:31", syntax.MessageParameters[0]);
+        }
+
+        [Fact]
+        public void ImportBusInformation_DbcNodesOverLinesAndIndentedStatementAfterNewSymbols_ReadsBoth()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+            string dbc = "VERSION \"\"\n\nNS_ :\n\tCM_\n BS_:\n\nBU_: A\n B\n\nBO_ 100 M: 8 A\n SG_ S : 0|8@1+ (1,0) [0|255] \"\" B\n";
+
+            importer.ImportBusInformation(Write("nodes.dbc", dbc));
+
+            Assert.Equal(new[] { "A", "B" }, model.GetECUs().Select(ecu => ecu.ShortName).OrderBy(name => name));
+        }
+    }
+}

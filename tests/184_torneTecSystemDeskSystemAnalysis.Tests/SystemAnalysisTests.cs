@@ -1,0 +1,106 @@
+using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.Model.Domain;
+using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
+using Xunit;
+
+namespace SystemAnalysisTests
+{
+    /// <summary>A system with a composition of two components whose ports one assembly connector joins; A is mapped to an ECU.</summary>
+    internal sealed class TwoComponentSystem
+    {
+        public TwoComponentSystem()
+        {
+            var store = new ModelStore();
+            System = store.Create<ISystem>("Sys");
+            var top = store.Create<ICompositionSwComponentType>("Top");
+            var typeA = store.Create<IApplicationSwComponentType>("SwcTypeA");
+            var typeB = store.Create<IApplicationSwComponentType>("SwcTypeB");
+            Out = typeA.Ports.AddNewPPortPrototype(true);
+            Out.ShortName.Set("Out");
+            In = typeB.Ports.AddNewRPortPrototype(true);
+            In.ShortName.Set("In");
+            var senderReceiver = store.Create<ISenderReceiverInterface>("If");
+            senderReceiver.DataElements.AddNew().ShortName.Set("E");
+            ((IPPortPrototype)Out).ProvidedInterfaceTref.Set(senderReceiver);
+            ((IRPortPrototype)In).RequiredInterfaceTref.Set(senderReceiver);
+
+            A = top.Components.AddNew();
+            A.ShortName.Set("A");
+            A.TypeTref.Set(typeA);
+            B = top.Components.AddNew();
+            B.ShortName.Set("B");
+            B.TypeTref.Set(typeB);
+
+            var connector = store.Create<IAssemblySwConnector>("Conn", top);
+            top.Connectors.Add(connector);
+            var provider = connector.ProviderIref.SetNew();
+            provider.ContextComponentRef.Set(A);
+            provider.TargetPPortRef.Set(Out);
+            var requester = connector.RequesterIref.SetNew();
+            requester.ContextComponentRef.Set(B);
+            requester.TargetRPortRef.Set(In);
+
+            var root = System.RootSoftwareCompositions.AddNew();
+            root.ShortName.Set("Root");
+            root.SoftwareCompositionTref.Set(top);
+
+            Ecu = store.Create<IEcuInstance>("Ecu1", System);
+            var swcToEcu = System.Mappings.AddNew().SwMappings.AddNew();
+            swcToEcu.EcuInstanceRef.Set(Ecu);
+            swcToEcu.ComponentIrefs.AddNew().TargetRef.Set(A);
+        }
+
+        public ISystem System { get; }
+
+        public ISwComponentPrototype A { get; }
+
+        public ISwComponentPrototype B { get; }
+
+        public IPortPrototype Out { get; }
+
+        public IPortPrototype In { get; }
+
+        public IEcuInstance Ecu { get; }
+    }
+
+    public class SystemAnalysisTests
+    {
+        [Fact]
+        public void AnalysingASystemGivesItsComponentTreeTheConnectedPortsAndTheEcuMapping()
+        {
+            var model = new TwoComponentSystem();
+
+            var root = new SystemInstance(model.System).RootComposition;
+
+            Assert.Equal("Root", root.Name);
+            var components = root.GetComponents(true).ToList();
+            Assert.Equal(new[] { "A", "B" }, components.Select(c => c.Name));
+            Assert.All(components, c => Assert.NotNull(c.AtomicType));
+            Assert.Equal("/Root", components[0].GetParentPathString());
+
+            var a = root.Components[model.A];
+            var b = root.Components[model.B];
+            var outPort = a.Ports[model.Out];
+            var connector = Assert.Single(outPort.OutsideConnectors);
+            Assert.Same(b.Ports[model.In], connector.OtherPort(outPort));
+
+            Assert.True(a.IsMappedToEcu(model.Ecu));
+            Assert.False(b.IsMappedToEcu(model.Ecu));
+            Assert.Same(model.Ecu, a.Ecu);
+        }
+
+        [Fact]
+        public void ASystemWithoutRootCompositionHasNoInstanceTree()
+        {
+            var store = new ModelStore();
+            var system = store.Create<ISystem>("Empty");
+
+            Assert.Null(new SystemInstance(system).RootComposition);
+        }
+    }
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+using torneTec.Common.Foundation.FundamentalTypes;
+using TorneTec.Evdevik.Data;
+using TorneTec.Evdevik.Data.Management;
+using torneTec.Common.Foundation.BasicDataStructures.Misc;
+using Xunit;
+using ArtifactOperations = torneTec.CommonOperationsImplementations.ExternalArtifacts.Operations;
+
+namespace torneTec.CommonOperationsImplementations.Tests
+{
+    internal sealed class Entity : IObjectBase
+    {
+        public Entity(string name) { Name = name; }
+        public string Name { get; }
+        public override string ToString() { return Name; }
+    }
+
+    /// <summary>Test data: property values, relations and generators held in dictionaries, served by name.</summary>
+    internal sealed class TestModel : DataAspect
+    {
+        public readonly Dictionary<string, Dictionary<IObjectBase, object>> Values = new Dictionary<string, Dictionary<IObjectBase, object>>();
+        public readonly Dictionary<string, LinkRelationAccessor> Relations = new Dictionary<string, LinkRelationAccessor>();
+        public readonly Dictionary<string, Func<IList, object>> Generators = new Dictionary<string, Func<IList, object>>();
+
+        public static Access NewAccess(out TestModel model)
+        {
+            model = new TestModel();
+            return new Access { DataAspect = model };
+        }
+
+        public override IDataAccessor<T> GetDataAccessor1<T>(string name, IList args)
+        {
+            if (!Values.TryGetValue(name, out var values)) Values[name] = values = new Dictionary<IObjectBase, object>();
+            return new FunctorDataAccessor<T>(o => values.TryGetValue(o, out var v) ? (T)v : default(T), (o, v) => { values[o] = v; return SimpleResult.Success; });
+        }
+
+        public override IEnumerable<string> DataAccessorNames => Values.Keys;
+        public override bool IsDataAccessorName(string name) => Values.ContainsKey(name);
+
+        public override IRelationAccessor GetRelationAccessor1(string name, IList args)
+        {
+            if (!Relations.TryGetValue(name, out var relation)) Relations[name] = relation = new LinkRelationAccessor();
+            return relation;
+        }
+
+        public override IEnumerable<string> RelationAccessorNames => Relations.Keys;
+        public override bool IsRelationAccessorName(string name) => Relations.ContainsKey(name);
+
+        public override IGenerator<T> GetGenerator1<T>(string name, IList args)
+        {
+            return Generators.TryGetValue(name, out var make) ? new FunctorGenerator<T>(a => (T)make(a)) : null;
+        }
+
+        public override IEnumerable<string> GeneratorNames => Generators.Keys;
+        public override bool IsGeneratorName(string name) => Generators.ContainsKey(name);
+        public override IDataMapper<T, R> GetDataMapper1<T, R>(string name, IList args) => null;
+        public override IEnumerable<string> DataMapperNames => Enumerable.Empty<string>();
+        public override bool IsDataMapperName(string name) => false;
+
+        public override IResult ExecuteExternalOperation(Functor<IResult> doFunctor, Functor<IResult> undoFunctor, VoidFunctor cleanupFunctor)
+        {
+            return doFunctor();
+        }
+    }
+
+    public class OperationsTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "t235_" + Guid.NewGuid().ToString("N"));
+
+        public OperationsTests() { Directory.CreateDirectory(folder); }
+
+        public void Dispose() { Directory.Delete(folder, true); }
+
+        [Fact]
+        public void CreateCustomProperty_ThroughTheOperationsFacade_RunsTheRegisteredImplementation()
+        {
+            var access = TestModel.NewAccess(out var model);
+            var generated = new List<IList>();
+            model.Generators["CustomProperty"] = args => { generated.Add(args); return new Entity("property"); };
+
+            // The facade finds the implementation by loading this folder's assembly, which registers itself.
+            TorneTec.DataAccessOperations.Property.CreateCustomProperty(access, "Colour");
+
+            var args1 = Assert.Single(generated);
+            Assert.Equal(new object[] { "Colour", typeof(string) }, args1.Cast<object>().ToArray());
+        }
+
+        [Fact]
+        public void InitExternalArtifacts_RecordsNameUrlSizeAndChecksumOfTheFile()
+        {
+            var access = TestModel.NewAccess(out var model);
+            var file = Path.Combine(folder, "data.csv");
+            File.WriteAllText(file, "a;b\n1;2\n");
+            var artifact = new Entity("artifact");
+
+            var result = ArtifactOperations.InitExternalArtifacts(access, artifact, new Uri(file),
+                TorneTec.DataAccessOperations.ExternalArtifacts.ModificationDetectionModes.Checksum, false);
+
+            Assert.True(result.Succeeded);
+            Assert.Equal("data.csv", model.Values["Name"][artifact]);
+            Assert.Equal(new Uri(file).OriginalString, model.Values["Url"][artifact]);
+            Assert.Equal(8L, model.Values["Size"][artifact]);
+            Assert.Equal(32, ((string)model.Values["Checksum"][artifact]).Length);
+            Assert.True(ArtifactOperations.IsArtifactReferenceValid(access, artifact));
+
+            File.Delete(file);
+            Assert.False(ArtifactOperations.IsArtifactReferenceValid(access, artifact));
+            Assert.False(ArtifactOperations.InitExternalArtifacts(access, artifact, new Uri(file),
+                TorneTec.DataAccessOperations.ExternalArtifacts.ModificationDetectionModes.Checksum, false).Succeeded);
+        }
+
+        [Fact]
+        public void HasReferencedArtifactChanged_ComparesTheFileWithItsLocalCopy()
+        {
+            var access = TestModel.NewAccess(out var model);
+            var external = Path.Combine(folder, "model.slx");
+            var copy = Path.Combine(folder, "copy.slx");
+            File.WriteAllText(external, "v1");
+            File.WriteAllText(copy, "v1");
+            var artifact = new Entity("artifact");
+            var localCopy = new Entity("copy");
+            Assert.Equal(Bool3.Unknown, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
+
+            access.DataAspect.GetDataAccessor<string>("Url").SetValue(artifact, new Uri(external).AbsoluteUri);
+            access.DataAspect.GetDataAccessor<string>("Url").SetValue(localCopy, new Uri(copy).AbsoluteUri);
+            model.GetRelationAccessor1("ToLocalCopies", null).Add(new IObjectBase[] { localCopy }, artifact, null);
+
+            Assert.Equal(Bool3.False, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
+            File.WriteAllText(external, "v2");
+            Assert.Equal(Bool3.True, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using System.Linq;
+using MDLDParameterizationInternalLib;
+using Moq;
+using torneTec.CmnDSMLConClientDotNet;
+using torneTec.Common.MessageHandler;
+using torneTec.Common.ServiceProvider;
+using torneTec.ModelDesk.ProcessingMD.Data;
+using torneTec.ModelDesk.ProcessingMD.Helper;
+using torneTec.ModelDesk.ProcessingMD.Messages;
+using torneTec.SessionManager;
+using Xunit;
+
+namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
+{
+    /// <summary>
+    /// The processing run of ProcExecAdapter on the MATLAB stand-in: the parameter struct it writes, the asm_proc function it
+    /// looks for on MATLAB's path, and the run itself, which stops at the ASM product check (the product's encrypted archives
+    /// are unlocked by the licence, whose stand-in refuses).
+    /// </summary>
+    [Collection("MATLAB")]
+    public class ProcessingRunTests : IDisposable
+    {
+        private readonly string matlabRoot;
+
+        public ProcessingRunTests(MatlabHost matlab)
+        {
+            new ModelDeskFrame.Stub.ModelDeskFrame("5.6").Start();
+            this.matlabRoot = matlab.Root;
+            string root = this.matlabRoot;
+            int newInstance = 0;
+            var matlabAccess = new Mock<PIMatlabAccess>();
+            matlabAccess.Setup(m => m.GetMatlabToConnectTo(out root, out newInstance));
+            var parameterization = new Mock<IDSParameterization>();
+            parameterization.SetupGet(p => p.MatlabAccess).Returns(matlabAccess.Object);
+            var component = new Mock<_MDLDParameterization>();
+            component.SetupGet(c => c.Parameterization).Returns(parameterization.Object);
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), component.Object);
+            MessageDialogService.Clear();
+        }
+
+        public void Dispose()
+        {
+            ModelManager.Instance.ParameterModels.Clear();
+            ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), null);
+            MessageDialogService.Clear();
+            if (Directory.Exists(Path.Combine(this.matlabRoot, "toolbox")))
+            {
+                Directory.Delete(Path.Combine(this.matlabRoot, "toolbox"), true);
+            }
+        }
+
+        [Fact]
+        public void TheParameterStructOfARunIsEvaluatedInMatlabAndReadBack()
+        {
+            var record = new Mock<IDsPIParameterRecord>();
+            record.SetupGet(r => r.Name).Returns("Engine");
+            var values = new Mock<PIVectorValue>();
+            values.SetupGet(v => v.Value).Returns(new object[] { 1.5, -2.25, 4.0 });
+            values.SetupGet(v => v.Size).Returns(3);
+            values.SetupGet(v => v.Name).Returns("Gain");
+            var vector = new Mock<IDsPIVectorParameter>();
+            vector.SetupGet(p => p.ParameterAddressWithInstanceID).Returns("Hsk1.Usk1.Gain.ID1");
+            vector.SetupGet(p => p.TypeName).Returns("Vector");
+            vector.SetupGet(p => p.V).Returns(values.Object);
+            vector.Setup(p => p.IsRow()).Returns(true);
+            var gain = new VectorParameter(record.Object, vector.Object);
+            ModelManager.Instance.ParameterModels["Hsk1.Usk1.Gain.ID1"] = gain;
+
+            ProcExecAdapter.Instance.Test_WriteMatlabStruct();
+
+            gain.CurrentMatlabBaseCommand = "dsProcTemp = MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.";
+            var read = (VectorParameterValue)gain.GetCurrentValueFromMatlab();
+            Assert.Equal(new[] { 1.5, -2.25, 4.0 }, read.Value.Cast<double>());
+            // Status goes as the quoted '0', so MATLAB holds text there; Priority goes unquoted, a number.
+            MlConAdapter.Instance.Execute("dsProcTemp = MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.Status;");
+            Assert.Equal("0", new string(((CharMxArray)MlConAdapter.Instance.Access.GetVariable("dsProcTemp")).GetValueAsArray()));
+            MlConAdapter.Instance.Execute("dsProcTemp = MdlDProcessing.Parameter.Hsk1.Usk1.Gain.ID1.Record;");
+            Assert.Equal("Engine", new string(((CharMxArray)MlConAdapter.Instance.Access.GetVariable("dsProcTemp")).GetValueAsArray()));
+            Assert.DoesNotContain(MessageDialogService.Messages, m => m is DATA_SPECIFIC_MSG_COMMAND_EXECUTION_FAILED || m is DATA_STANDARD_MSG_COMMAND_EXECUTION_FAILED);
+        }
+
+        [Fact]
+        public void AsmProcIsLookedForOnMatlabsPathAndThePlotsAreClosedThere()
+        {
+            Assert.False(MlConAdapter.Instance.AsmProcExist());
+            Assert.Contains(MessageDialogService.Messages, m => m is DATA_PROC_EXEC_ABORTED_ASM_PROC_NOT_AVAILABLE);
+            ProcExecAdapter.Instance.ClosePlots();
+            Assert.Contains(MessageDialogService.Messages, m => m is DATA_SPECIFIC_MSG_COMMAND_EXECUTION_FAILED);
+
+            MessageDialogService.Clear();
+            Directory.CreateDirectory(Path.Combine(this.matlabRoot, "toolbox", "asm"));
+            File.WriteAllText(Path.Combine(this.matlabRoot, "toolbox", "asm", "asm_proc.m"),
+                "function result = asm_proc(mode, name, data)\nresult = mode;\nend\n");
+            Assert.True(MlConAdapter.Instance.AsmProcExist());
+            ProcExecAdapter.Instance.ClosePlots();
+            Assert.Empty(MessageDialogService.Messages);
+        }
+
+        [Fact]
+        public void AProcessingRunStopsAtTheAsmProductCheckBeforeMatlabIsTouched()
+        {
+            string guid = Guid.NewGuid().ToString();
+            string oldGuid = Environment.GetEnvironmentVariable("TORNETEC_INSTALLATION_GUID");
+            Environment.SetEnvironmentVariable("TORNETEC_INSTALLATION_GUID", guid);
+            var installation = new InstallationSet { IsActive = true, GUID = guid, DisplayName = "Current" };
+            var asm = new Product { UniqueName = "ASM" };
+            asm.EncryptedArchives.Add(new EncryptedArchive());
+            installation.Products.Add(asm);
+            SessionManagerFactory.Installations.Add(installation);
+            MlConAdapter.Instance.Execute("clear MdlDProcessing;");
+            try
+            {
+                Assert.False(ProcExecAdapter.Instance.EvaluateAll());
+
+                Assert.Equal(ProcessingState.Error, ProcExecAdapter.Instance.ProcessingSucceeded);
+                Assert.Contains(MessageDialogService.Messages, m => m is DATA_EXECUTION_FINISHED_WITH_ERRORS);
+                Assert.False(ProcExecAdapter.Instance.ProcessingRunning);
+                // Nothing reached MATLAB: the simulation was not paused and no MdlDProcessing struct exists.
+                MlConAdapter.Instance.Execute("dsProcTemp = exist('MdlDProcessing');");
+                Assert.Equal(0, ((DoubleMxArray)MlConAdapter.Instance.Access.GetVariable("dsProcTemp")).GetValueAsSimpleDataType());
+            }
+            finally
+            {
+                SessionManagerFactory.Installations.Clear();
+                Environment.SetEnvironmentVariable("TORNETEC_INSTALLATION_GUID", oldGuid);
+            }
+        }
+    }
+}
