@@ -13,6 +13,6 @@ namespace torneTec.ModelDesk.ProcessingMD.Helper
         Success = Succeeded, Sucess = Succeeded, SUCCEEDED = Succeeded,
         Fail = Failed, FAILED = Failed, WRITE_FAILED = Failed,
         Cancel = Canceled, CANCELED = Canceled,
-        NotSavedTwin, PathIsNull, IsReadOnly
+        NotSavedTwin, PathIsNull = Failed, IsReadOnly = Failed
     }
 }

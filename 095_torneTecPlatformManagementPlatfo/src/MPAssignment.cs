@@ -3,7 +3,7 @@ using torneTec.Common.MessageHandler.MessageWrapper;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Assignment;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
-using torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject;
+using static torneTec.InterfaceDefinitions.PlatformManagement.IPlatformObject;
 using torneTec.InterfaceDefinitions.PlatformManagement.MPPlatformInterfaces;
 
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;

@@ -4,7 +4,7 @@ using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
-using torneTec.PlatformManagement.Foundation.Utils.STAInvokerAccess;
+using static torneTec.PlatformManagement.Foundation.Utils.STAInvokerAccess;
 using torneTec.Common.Types.Automation;
 using System.ComponentModel;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.ControlDesk;

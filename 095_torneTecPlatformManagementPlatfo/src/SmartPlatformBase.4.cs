@@ -1,5 +1,5 @@
 using TorneTec.Evdevik.Data.Helpers.Helpers;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Common.CorePlatformManagement.DataAccess;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.ComAccess;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Common.CorePlatformManagement.Operations;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.MessageHandler;

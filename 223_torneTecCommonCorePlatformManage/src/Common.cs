@@ -21,7 +21,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader
     /// Attribute for the dispatch method
     /// </summary>
     [AttributeUsage(AttributeTargets.Method)]
-    internal sealed class DispatchAttribute : Attribute
+    internal sealed class DispatchAttribute : System.Attribute
     {
         #region Fields
 

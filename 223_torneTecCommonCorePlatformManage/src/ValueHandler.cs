@@ -7,7 +7,7 @@ using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers.FunctionalityBoxReader;
+using static torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers.FunctionalityBoxReader;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.BasicDataStructures.Containers;
 using torneTec.Common.Foundation.FundamentalTypes;

@@ -36,7 +36,7 @@ namespace TorneTec.Evdevik.Data.Management
             if (result != null && result.Succeeded)
             {
                 var args = new SimplePropertyChangedEventArgs<IObjectBase, T>();
-                args.SetChanged(new SimpleFunction<IObjectBase, bool>(o => ReferenceEquals(o, obj)));
+                args.SetChanged(new SimpleFunction<IObjectBase, bool>(o => ReferenceEquals(o, obj)) { GetRelatedBackwardFunctor = b => b ? new[] { obj } : Enumerable.Empty<IObjectBase>() });
                 RaiseEvent(args);
             }
             return result;
@@ -147,7 +147,7 @@ namespace TorneTec.Evdevik.Data.Management
         {
             var args = new SimpleForestChangedEventArgs<IObjectBase>();
             args.SetTopNodesChanged(true);
-            args.SetChildrenChanged(new SimpleFunction<IObjectBase, bool>(o => ReferenceEquals(o, parent)));
+            args.SetChildrenChanged(new SimpleFunction<IObjectBase, bool>(o => ReferenceEquals(o, parent)) { GetRelatedBackwardFunctor = b => b ? new[] { parent } : Enumerable.Empty<IObjectBase>() });
             RaiseEvent(args);
         }
     }

@@ -18,6 +18,8 @@ namespace TorneTec.Evdevik.Data.Management
         private readonly object writeLock = new object();
         private Transaction current;
         private int depth;
+        // Per nesting level: how many undos the transaction held when that level started; a rollback undoes only back to it.
+        private readonly Stack<int> undoMarks = new Stack<int>();
         private long transactionNumber;
 
         private sealed class Transaction : IAccessTransaction
@@ -97,6 +99,7 @@ namespace TorneTec.Evdevik.Data.Management
                 IsInWriteTransactionChanged?.Invoke(Access, new IsInWriteTransactionEventArgs(true));
             }
             else if (isWriteState) current.IsInWritingState = true;
+            undoMarks.Push(current.Undos.Count);
             transaction = current;
             return true;
         }
@@ -114,6 +117,7 @@ namespace TorneTec.Evdevik.Data.Management
         private void Finish(bool rolledBack)
         {
             var t = current;
+            undoMarks.Pop();
             if (--depth == 0)
             {
                 bool changed = !rolledBack && t.Undos.Count > 0;
@@ -135,13 +139,14 @@ namespace TorneTec.Evdevik.Data.Management
             return IsCurrentThreadInWriteTransaction && ReferenceEquals(tA, current);
         }
 
-        /// <summary>Undoes the changes of the open write transaction, newest first, and ends it.</summary>
+        /// <summary>Undoes the changes made since this nesting level started, newest first, and ends the level.</summary>
         public override IResult RollbackWriteTranaction(IAccessTransaction tA)
         {
             if (!CanRollbackWriteTransaction(tA)) return SimpleResult.Error;
             var t = current;
-            for (int i = t.Undos.Count - 1; i >= 0; i--) t.Undos[i]();
-            t.Undos.Clear();
+            int mark = undoMarks.Peek();
+            for (int i = t.Undos.Count - 1; i >= mark; i--) t.Undos[i]();
+            t.Undos.RemoveRange(mark, t.Undos.Count - mark);
             Finish(true);
             return SimpleResult.Success;
         }

@@ -82,7 +82,7 @@ namespace TorneTec.Evdevik.Data.Management
     }
 
     /// <summary>A static method (IInitializationInfo) → IGenerator&lt;IObjectBase&gt;.</summary>
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
     public sealed class GeneratorProviderAttribute : AccessorDeclarationAttribute
     {
         public GeneratorProviderAttribute() : base(null) { }

@@ -87,10 +87,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         int VariableObserverRate { get; set; }
     }
 
-    public interface IHardwareProperty
-    {
-        object Value { get; set; }
-    }
+    // IHardwareProperty: in PlatformInterfaces.I81.cs (namespace ...PlatformManagement.PlatformInterfaces, where its callers name it)
 
     public interface IManageRecentHardwareProvider
     {

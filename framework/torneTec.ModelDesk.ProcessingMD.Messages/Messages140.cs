@@ -102,4 +102,14 @@ namespace torneTec.ModelDesk.ProcessingMD.Messages
             ProcessingMessage.Init(this, 145, DialogFormat.OK, arg0);
         }
     }
+
+    /// <summary>The file (argument) is of an older processing file version that cannot be migrated.</summary>
+    public class MIGRATION_FILE_NOT_MIGRATABLE : BaseMessage
+    {
+        public MIGRATION_FILE_NOT_MIGRATABLE(object arg0)
+            : base(Severity.Error)
+        {
+            ProcessingMessage.Init(this, 146, DialogFormat.OK, arg0);
+        }
+    }
 }

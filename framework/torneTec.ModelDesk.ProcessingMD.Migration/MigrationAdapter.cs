@@ -1,12 +1,13 @@
 // Added by issue 100 (140): the migration of ModelDesk ProcessingMD's files (measurement types, measurement data, conversion
 // files: DataContract XML whose root holds a "Version" element) from an older ModelDesk to the current processing file version
 // (Migration.CurrentProcessingFileVersion of 088). The sources hold no description of an older file format than their version
-// number, so a migration raises that number; a file whose content the current format cannot read still fails to load afterwards
-// and is reported there.
+// number, so a file that needs a migration is reported as not migratable (MIGRATION_FILE_NOT_MIGRATABLE) and left unchanged.
 using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using torneTec.Common.MessageHandler;
+using torneTec.ModelDesk.ProcessingMD.Messages;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Core.Utils.Interfaces;
 using MigrationInfo = torneTec.ModelDesk.ProcessingMD.Helper.Migration;
 
@@ -32,10 +33,10 @@ namespace torneTec.ModelDesk.ProcessingMD.Migration
             return true;
         }
 
-        /// <summary>Writes the file, at the current processing file version, to destination.</summary>
+        /// <summary>Migrates the file to the current processing file version: no older format is known, so this fails (see Migrate).</summary>
         public static bool MigrateToCurrentVersion(ExperimentContentType contentType, string file, string sourceFile, string destination, bool verbose)
         {
-            return Migrate(file, destination);
+            return Migrate(file, destination, verbose);
         }
 
         /// <summary>Whether files of the source ModelDesk version need a migration to the target version (the target is newer).</summary>
@@ -74,27 +75,20 @@ namespace torneTec.ModelDesk.ProcessingMD.Migration
                 }
                 return true;
             }
-            return Migrate(file, destination);
+            return Migrate(file, destination, verbose);
         }
 
-        private static bool Migrate(string file, string destination)
+        /// <summary>
+        /// The sources describe no older processing file format, so no file can be converted: the migration fails and,
+        /// when verbose, says so (the file is left as it is).
+        /// </summary>
+        private static bool Migrate(string file, string destination, bool verbose)
         {
-            try
+            if (verbose)
             {
-                XDocument document = XDocument.Load(file);
-                XElement version = VersionOf(document);
-                if (version == null)
-                {
-                    return false;
-                }
-                version.Value = MigrationInfo.CurrentProcessingFileVersion;
-                document.Save(destination);
-                return true;
+                MessageManagerAdapter.Instance.Submit(new MIGRATION_FILE_NOT_MIGRATABLE(file), DialogResultCode.Unknown);
             }
-            catch (Exception)
-            {
-                return false;
-            }
+            return false;
         }
 
         private static XElement ReadVersion(string file)

@@ -103,6 +103,12 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     public interface IChangedElements
     {
         IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement> AllElements { get; }
+
+        /// <summary>The elements the import added.</summary>
+        IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement> AddedElements { get; }
+
+        /// <summary>The elements the import changed that existed before.</summary>
+        IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement> UpdatedElements { get; }
     }
 
     /// <summary>The settings of an ARXML export.</summary>
@@ -159,9 +165,52 @@ namespace torneTec.SystemDesk.Components.ModuleConverter
     public interface IModuleConversion
     {
         IEcucModuleConfigurationValues Source { get; set; }
-        IEcucModuleConfigurationValues Target { get; }
-        IModuleConversionFile ConversionFile { get; set; }
-        bool Convert();
+
+        /// <summary>Where the converted configuration goes: a new configuration (<see cref="NewTarget"/>) or an existing one (<see cref="ExistingTarget"/>).</summary>
+        ConversionTarget Target { get; set; }
+
+        /// <summary>The path of the conversion file to apply.</summary>
+        string ConversionFile { get; set; }
+
+        /// <summary>True: the source configuration stays (inactive) after the conversion; false: it is deleted.</summary>
+        bool KeepSource { get; set; }
+
+        /// <summary>Runs the conversion; gives the converted configuration, or null when it failed.</summary>
+        IEcucModuleConfigurationValues Convert();
+    }
+
+    /// <summary>Where a conversion writes its result.</summary>
+    public abstract class ConversionTarget
+    {
+    }
+
+    /// <summary>A new module configuration, created at <see cref="ARPathName"/> for the definition <see cref="DefinitionRef"/> read from <see cref="DefinitionFile"/>.</summary>
+    public class NewTarget : ConversionTarget
+    {
+        public NewTarget(string arPathName, string definitionFile, string definitionRef)
+        {
+            ARPathName = arPathName;
+            DefinitionFile = definitionFile;
+            DefinitionRef = definitionRef;
+        }
+
+        public string ARPathName { get; }
+        public string DefinitionFile { get; }
+        public string DefinitionRef { get; }
+
+        /// <summary>True: the new configuration gets the build action manifests its module definition names.</summary>
+        public bool UseBuildActionManifestFilesFromModuleDefinition { get; set; } = true;
+    }
+
+    /// <summary>An existing module configuration that receives the converted values.</summary>
+    public class ExistingTarget : ConversionTarget
+    {
+        public ExistingTarget(IEcucModuleConfigurationValues moduleConfiguration)
+        {
+            ModuleConfiguration = moduleConfiguration;
+        }
+
+        public IEcucModuleConfigurationValues ModuleConfiguration { get; }
     }
 
     /// <summary>A conversion of a module configuration from one module definition to another.</summary>
@@ -170,6 +219,9 @@ namespace torneTec.SystemDesk.Components.ModuleConverter
         FullyQualifiedModuleDefinition SourceDefinition { get; }
         FullyQualifiedModuleDefinition TargetDefinition { get; }
         string FilePath { get; }
+
+        /// <summary>The path of the conversion file (the same as <see cref="FilePath"/>).</summary>
+        string Path { get; }
     }
 }
 

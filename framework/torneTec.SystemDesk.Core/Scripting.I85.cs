@@ -32,6 +32,20 @@ namespace torneTec.SystemDesk.Core.Scripting
         /// <summary>The script's function <paramref name="name"/> as a delegate of type <typeparamref name="TDelegate"/>.</summary>
         public abstract TDelegate GetMethod<TDelegate>(string name)
             where TDelegate : class;
+
+        /// <summary>Ends the script's engine; the script is not run again.</summary>
+        public virtual void Shutdown()
+        {
+            IsShutDown = true;
+        }
+
+        public bool IsShutDown { get; private set; }
+
+        /// <summary>The exception as the script's engine shows it (with the script's stack).</summary>
+        public virtual string FormatException(Exception exception)
+        {
+            return exception?.ToString() ?? string.Empty;
+        }
     }
 
     /// <summary>The host's Python engine.</summary>

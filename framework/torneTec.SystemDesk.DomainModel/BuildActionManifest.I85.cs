@@ -18,13 +18,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         T Value { get; }
 
         /// <summary>Creates the child (replacing one that exists) and gives it.</summary>
-        T SetNew(bool withDefaultName);
+        T SetNew(bool withDefaultName = false);
     }
 
     /// <summary>A list of aggregated elements that creates its elements.</summary>
     public interface ICreateableListDescriptor<T> : IList<T>
     {
-        T AddNew(bool withDefaultName);
+        T AddNew(bool withDefaultName = false);
     }
 
     /// <summary>The AUTOSAR path a reference holds, whether or not its target is in the project.</summary>
@@ -117,6 +117,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData
     public interface IAdminData : IARObject
     {
         ICreateableListDescriptor<ISdg> Sdgs { get; }
+
+        /// <summary>The revisions of the document (DOC-REVISIONS).</summary>
+        ICreateableListDescriptor<IDocRevision> DocRevisions { get; }
+    }
+
+    /// <summary>One revision of a document: its label, who issued it and when.</summary>
+    public interface IDocRevision : IARObject
+    {
+        IValueProperty<string> RevisionLabel { get; }
+        IValueProperty<string> IssuedBy { get; }
+        IValueProperty<System.DateTime?> Date { get; }
+    }
+
+    /// <summary>Reading and creating the admin data of an element.</summary>
+    public static class HasAdminDataExtensions
+    {
+        /// <summary>The element's admin data, or null when it has none.</summary>
+        public static IAdminData GetAdminData(this IHasAdminData element) => element?.AdminData?.Value;
+
+        /// <summary>Creates new admin data on the element (replacing what it had) and gives it.</summary>
+        public static IAdminData SetNewAdminData(this IHasAdminData element) => element.AdminData.SetNew();
     }
 
     /// <summary>An element with admin data.</summary>
@@ -151,15 +172,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionMa
         IChildProperty<IAutosarEngineeringObject> EngineeringObject { get; }
     }
 
+    /// <summary>An element of a manifest that is invoked: it has an invocation (command and its special data).</summary>
+    public interface IBuildActionEntity : IIdentifiable
+    {
+        IChildProperty<IBuildActionInvocator> Invocation { get; }
+    }
+
     /// <summary>A build action of a manifest.</summary>
-    public interface IBuildAction : IIdentifiable, IHasAdminData
+    public interface IBuildAction : IBuildActionEntity, IMultilanguageReferrable, IHasAdminData
     {
         /// <summary>The category of the build action (the name of the group it is generated with).</summary>
         IValueProperty<string> Category { get; }
         new IChildProperty<IAdminData> AdminData { get; }
         IValueProperty<string> Uuid { get; }
-        IChildProperty<IMultilanguageLongName> LongName { get; }
-        IChildProperty<IBuildActionInvocator> Invocation { get; }
         IPathReferenceProperty<IBuildActionEnvironment> RequiredEnvironmentRef { get; }
         IARListDescriptor<IBuildAction> PredecessorActionRefs { get; }
         IARListDescriptor<IBuildAction> FollowUpActionRefs { get; }

@@ -11,7 +11,7 @@ using torneTec.SystemDesk.GuiFoundation.Helper;
 namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
 {
     /// <summary>The view model of a dialog whose view is <typeparamref name="TView"/>.</summary>
-    public abstract class BaseViewModel<TView> : INotifyPropertyChanged
+    public abstract partial class BaseViewModel<TView> : INotifyPropertyChanged
         where TView : Window, new()
     {
         private TView dialog;

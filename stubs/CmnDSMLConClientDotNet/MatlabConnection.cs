@@ -99,6 +99,10 @@ namespace torneTec.CmnDSMLConClientDotNet
             {
                 DoubleMxArray numbers = value as DoubleMxArray;
                 CharMxArray chars = value as CharMxArray;
+                if (numbers == null && chars == null)
+                {
+                    throw new ArgumentException("'" + name + "': only double and char arrays can be transferred, not " + (value == null ? "null" : value.GetType().Name) + ".", nameof(value));
+                }
                 lock (this.workspace)
                 {
                     this.workspace.Put(name, numbers != null ? (object)numbers.GetValueAsDimArray() : new string(chars.GetValueAsArray()));

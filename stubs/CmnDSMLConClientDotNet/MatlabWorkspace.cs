@@ -276,7 +276,7 @@ namespace torneTec.CmnDSMLConClientDotNet
         /// <summary>x(i,:) = {row} or x(i,j) = value on a cell or numeric array, growing it as MATLAB does.</summary>
         private static object SetIndexed(object current, int[] index, object value)
         {
-            if (index.Length == 1) { index = new[] { 1, index[0] }; }
+            if (index.Length == 1) { index = LinearToSubscript(current, index[0]); }
             MCell valueCell = value as MCell;
             bool asCell = current is MCell || (current == null && valueCell != null);
             if (asCell)
@@ -320,6 +320,22 @@ namespace torneTec.CmnDSMLConClientDotNet
             for (int i = 0; i < numbers.GetLength(0); i++) { for (int j = 0; j < numbers.GetLength(1); j++) { result[i, j] = numbers[i, j]; } }
             result[index[0] - 1, index[1] - 1] = v[0, 0];
             return result;
+        }
+
+        /// <summary>
+        /// x(k) = ...: element k in column-major order of the existing shape (as reads index); beyond the end an empty
+        /// array or a row grows as a row, a column as a column, and a matrix cannot grow.
+        /// </summary>
+        private static int[] LinearToSubscript(object current, int k)
+        {
+            object[,] items = (current as MCell)?.Items;
+            double[,] numbers = current as double[,];
+            int rows = items != null ? items.GetLength(0) : numbers != null ? numbers.GetLength(0) : 0;
+            int cols = items != null ? items.GetLength(1) : numbers != null ? numbers.GetLength(1) : 0;
+            if (k >= 1 && k <= rows * cols) { return new[] { (k - 1) % rows + 1, (k - 1) / rows + 1 }; }
+            if (k < 1 || rows * cols == 0 || rows == 1) { return new[] { 1, k }; }
+            if (cols == 1) { return new[] { k, 1 }; }
+            throw new InvalidOperationException("Attempt to grow array along ambiguous dimension.");
         }
 
         internal static object CopyValue(object value)
@@ -706,7 +722,12 @@ namespace torneTec.CmnDSMLConClientDotNet
                     if (this.Peek() == '+' || this.Peek() == '-') { this.pos++; }
                     while (char.IsDigit(this.Peek())) { this.pos++; }
                 }
-                return Scalar(double.Parse(this.text.Substring(start, this.pos - start), NumberStyles.Float, CultureInfo.InvariantCulture));
+                double number;
+                if (!double.TryParse(this.text.Substring(start, this.pos - start), NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+                {
+                    throw new InvalidOperationException("Invalid number '" + this.text.Substring(start, this.pos - start) + "' in '" + this.text + "'.");
+                }
+                return Scalar(number);
             }
 
             private string Text()

@@ -71,6 +71,9 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public double UpperMultiplicity { get; }
 
+        /// <summary>The admin data of the definition (empty unless set).</summary>
+        public torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IAdminData> AdminData { get; } = new ChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IAdminData>();
+
         /// <summary>The path of the definition, e.g. "/torneTec_Sim/Dio".</summary>
         public string Path
         {
@@ -215,6 +218,15 @@ namespace torneTec.SystemDesk.Model.Domain
         public IValueProperty<string> ShortName => shortName ??= new ValueProperty<string>(Name);
 
         private ValueProperty<string> shortName;
+
+        /// <summary>The build action manifests linked to the module configuration.</summary>
+        public IList<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest.IBuildActionManifest> BuildActionManifests { get; } = new List<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest.IBuildActionManifest>();
+
+        /// <summary>The working directory set for build actions (empty: none).</summary>
+        public IValueProperty<string> WorkingDirectory { get; } = new ValueProperty<string>(string.Empty);
+
+        /// <summary>The working directory with environment variables expanded, as an absolute path.</summary>
+        public string ResolveWorkingDirectory() => System.IO.Path.GetFullPath(Environment.ExpandEnvironmentVariables(WorkingDirectory.Value ?? string.Empty));
     }
 
     /// <summary>A container value with its sub-containers and parameter values.</summary>

@@ -78,7 +78,7 @@ namespace torneTec.SystemDesk.Core.MessageHelper
         }
 
         /// <summary>Reports an error (summary) of the feature; <paramref name="abort"/> tells whether the feature stops with it.</summary>
-        public void ReportError(RawMessage message, bool abort)
+        public void ReportError(RawMessage message, bool abort = false)
         {
             errors.Add(message);
             Aborted |= abort;

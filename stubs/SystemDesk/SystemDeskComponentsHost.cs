@@ -58,9 +58,10 @@ namespace torneTec.SystemDesk.Core.MessageHelper
         }
 
         /// <summary>Shows the child messages when the message is displayed.</summary>
-        public void ShowDetails()
+        public SubmittedMessageAdapter ShowDetails()
         {
             DetailsShown = true;
+            return this;
         }
 
         /// <summary>

@@ -16,7 +16,9 @@ namespace torneTec.SystemDesk.Core
         Document,
         Modification,
         PerformingChange,
-        ViewChange
+        ViewChange,
+        Full,
+        Explicit
     }
 
     /// <summary>A transaction of the model; disposing it ends it.</summary>
@@ -67,7 +69,12 @@ namespace torneTec.SystemDesk.Core
             }
         }
 
-        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type, bool showProgress, bool allowCancel)
+        public static UserTransaction CreateTransaction(string name, string description, bool undoRedoable)
+        {
+            return CreateTransaction(name, description, undoRedoable ? UserTransactionType.Default : UserTransactionType.ReadOnly, true, false);
+        }
+
+        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type = UserTransactionType.Default, bool showProgress = true, bool allowCancel = false)
         {
             var transaction = new UserTransaction(name, description, type);
             lock (open)

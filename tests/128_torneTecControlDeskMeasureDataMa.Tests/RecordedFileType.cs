@@ -36,7 +36,10 @@ internal class RecordedFileType : IFileTypeRequest
     private Task<IRequestResultWithTimestamps[]> Range(List<IVariable> variables, Func<int, bool> take) =>
         new Task<IRequestResultWithTimestamps[]>(() =>
         {
-            Calls.Add(variables.Select(v => v.Name).ToList());
+            lock (Calls)
+            {
+                Calls.Add(variables.Select(v => v.Name).ToList());
+            }
             int[] indices = Enumerable.Range(0, Time.Length).Where(take).ToArray();
             return variables.Select(v => Result(indices.Select(i => Time[i]).ToArray(), indices.Select(i => Values[v.Name][i]).ToArray())).ToArray();
         });

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using torneTec.Common.MessageHandler;
+using torneTec.ModelDesk.ProcessingMD.Messages;
 using torneTec.Common.ServiceProvider;
 using torneTec.ModelDesk.ParameterSetSupportInterfaces.Enums;
 using torneTec.ModelDesk.ParameterSetSupportInterfaces.Interfaces;
@@ -31,6 +33,11 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
         public void Dispose()
         {
             ServiceProvider.Instance.AddService(typeof(IDSProjectDataSupply), null);
+            foreach (Type frameService in new[] { typeof(torneTec.Common.FrameComponent.IApplication), typeof(torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces.IMNXModelDeskComponentAccess),
+                typeof(torneTec.Common.Configuration.IEnvironmentAccessor2), typeof(torneTec.Common.UndoService.IUndoManager), typeof(torneTec.Common.ProductInformation.IProductVersion) })
+            {
+                ServiceProvider.Instance.AddService(frameService, null);
+            }
             Directory.Delete(this.root, true);
         }
 
@@ -68,6 +75,33 @@ namespace torneTec.ModelDesk.ProcessingMD.Tests
 
             Assert.Single(MType.DeSerializeMType(existing).MTypeVariables);
             Assert.Equal(2, MType.DeSerializeMType(ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.MeasurementTypes, "Engine_new.xml")).MTypeVariables.Count);
+        }
+
+        [Fact]
+        public void AnImportedMeasurementTypeOfAnOlderFileVersionIsReportedAsNotMigratableAndNotImported()
+        {
+            string archive = Path.Combine(this.root, "Archive");
+            string file = Path.Combine(archive, "Processing", "Old.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            Assert.True(MType.SerializeMType(Type("rpm"), file, true));
+            File.WriteAllText(file, File.ReadAllText(file).Replace(">2</", ">1</"));
+            IParameterSetImportExportSupport processing = new ProcessingMD();
+            MessageDialogService.Clear();
+            try
+            {
+                // Nobody answers the migration question: its default (yes to all) migrates, which no known format allows.
+                processing.StartImport(archive);
+                processing.AddImportWizardStep();
+                Assert.Contains(MessageDialogService.Messages, m => m is MIGRATION_MIGRATE_ON_IMMPORT_QUESTION);
+                Assert.Contains(MessageDialogService.Messages, m => m is MIGRATION_FILE_NOT_MIGRATABLE);
+                processing.ExecuteImport();
+                processing.EndImport(true);
+                Assert.False(File.Exists(ProjectExperimentAdapter.GetStoragePath(ExperimentContentType.MeasurementTypes, "Old.xml")));
+            }
+            finally
+            {
+                MessageDialogService.Clear();
+            }
         }
     }
 }

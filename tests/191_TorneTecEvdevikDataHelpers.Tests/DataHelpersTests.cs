@@ -208,6 +208,18 @@ namespace TorneTec.Evdevik.Data.Helpers.Tests
             }
             Assert.Equal(new IObjectBase[] { a }, relation.Children(parent).ToArray());
             Assert.False(TransactionHelper.IsInWriteTransaction(access));
+
+            // A nested auto-rollback transaction undoes only its own changes, not those of the outer one.
+            var c = new Element("c");
+            var d = new Element("d");
+            using (TransactionHelper.CreateWriteTransaction(access, "add c"))
+            {
+                Assert.True(relation.Add(new IObjectBase[] { c }, parent, null).Succeeded);
+                using (TransactionHelper.CreateWriteTransaction(access, "add d", autoRollback: true))
+                    Assert.True(relation.Add(new IObjectBase[] { d }, parent, null).Succeeded);
+                Assert.Equal(new IObjectBase[] { a, c }, relation.Children(parent).ToArray());
+            }
+            Assert.Equal(new IObjectBase[] { a, c }, relation.Children(parent).ToArray());
         }
 
         [Fact]

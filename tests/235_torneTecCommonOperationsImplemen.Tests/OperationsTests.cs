@@ -83,11 +83,25 @@ namespace torneTec.CommonOperationsImplementations.Tests
             var generated = new List<IList>();
             model.Generators["CustomProperty"] = args => { generated.Add(args); return new Entity("property"); };
 
-            // The facade finds the implementation by loading this folder's assembly, which registers itself.
-            TorneTec.DataAccessOperations.Property.CreateCustomProperty(access, "Colour");
+            // The registration sets static state (the functors and the loaded flag); it is restored afterwards.
+            var loadedField = typeof(TorneTec.DataAccessOperations.OperationImplementations).GetField("loaded", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var oldLoaded = loadedField.GetValue(null);
+            var oldCreate = TorneTec.DataAccessOperations.Property.CreateCustomPropertyFunctor;
+            var oldSave = torneTec.DataAccessOperations.ExternalArtifacts.SaveCurrentStatusOfLocalCopiesFunctor;
+            try
+            {
+                // The facade finds the implementation by loading this folder's assembly, which registers itself.
+                TorneTec.DataAccessOperations.Property.CreateCustomProperty(access, "Colour");
 
-            var args1 = Assert.Single(generated);
-            Assert.Equal(new object[] { "Colour", typeof(string) }, args1.Cast<object>().ToArray());
+                var args1 = Assert.Single(generated);
+                Assert.Equal(new object[] { "Colour", typeof(string) }, args1.Cast<object>().ToArray());
+            }
+            finally
+            {
+                TorneTec.DataAccessOperations.Property.CreateCustomPropertyFunctor = oldCreate;
+                torneTec.DataAccessOperations.ExternalArtifacts.SaveCurrentStatusOfLocalCopiesFunctor = oldSave;
+                loadedField.SetValue(null, oldLoaded);
+            }
         }
 
         [Fact]

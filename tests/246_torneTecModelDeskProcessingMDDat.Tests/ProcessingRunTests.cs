@@ -45,6 +45,11 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
             ModelManager.Instance.ParameterModels.Clear();
             ServiceProvider.Instance.AddService(typeof(_MDLDParameterization), null);
             MessageDialogService.Clear();
+            foreach (Type frameService in new[] { typeof(torneTec.Common.FrameComponent.IApplication), typeof(torneTec.ModelDesk.ModelDeskNXFrameAccess.Interfaces.IMNXModelDeskComponentAccess),
+                typeof(torneTec.Common.Configuration.IEnvironmentAccessor2), typeof(torneTec.Common.UndoService.IUndoManager), typeof(torneTec.Common.ProductInformation.IProductVersion) })
+            {
+                ServiceProvider.Instance.AddService(frameService, null);
+            }
             if (Directory.Exists(Path.Combine(this.matlabRoot, "toolbox")))
             {
                 Directory.Delete(Path.Combine(this.matlabRoot, "toolbox"), true);
@@ -115,6 +120,8 @@ namespace torneTec.ModelDesk.ProcessingMD.Data.Tests
                 Assert.False(ProcExecAdapter.Instance.EvaluateAll());
 
                 Assert.Equal(ProcessingState.Error, ProcExecAdapter.Instance.ProcessingSucceeded);
+                // The run stopped at the product check: its not-available message went out (verbose), then the run's error.
+                Assert.Contains(MessageDialogService.Messages, m => m is torneTec.ModelDesk.ModelDeskBaseLibraries.Messages.PRODUCT_AVAILABILITY_NOT_AVAILABLE_BASE);
                 Assert.Contains(MessageDialogService.Messages, m => m is DATA_EXECUTION_FINISHED_WITH_ERRORS);
                 Assert.False(ProcExecAdapter.Instance.ProcessingRunning);
                 // Nothing reached MATLAB: the simulation was not paused and no MdlDProcessing struct exists.

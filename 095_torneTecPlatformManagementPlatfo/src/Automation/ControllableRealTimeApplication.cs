@@ -8,7 +8,7 @@ using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 using torneTec.PlatformManagement.Automation;
 using torneTec.PlatformManagement.MsgWndExtender;
 using torneTec.PlatformManagement.PlatformObjects.Messages;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.PlatformManagement.Foundation.Utils;
 using torneTec.Common.Automation;
 using torneTec.Common.MessageHandler.MessageWrapper;

@@ -20,7 +20,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
         /// <summary>
         /// Real-time application state changed.
         /// </summary>
-        ApplicationStateChanged
+        ApplicationStateChanged,
+        Loaded = ApplicationLoadedOnTarget,
+        Unloaded = ApplicationUnloadedOnTarget,
+        SimStateChanged = ApplicationStateChanged
     }
 
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Common.Automation;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;

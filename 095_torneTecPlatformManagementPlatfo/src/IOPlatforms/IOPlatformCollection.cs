@@ -3,7 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Common.Automation;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;

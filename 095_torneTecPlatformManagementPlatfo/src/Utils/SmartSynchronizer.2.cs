@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.MessageHandling;
-using TorneTec.Evdevik.Data.TransactionAspect;
+using static TorneTec.Evdevik.Data.TransactionAspect;
 using torneTec.Common.CorePlatformManagement.Initialization;
 using torneTec.Common.CorePlatformManagement.DataAccess;
 using torneTec.Common.Foundation;

@@ -1,6 +1,6 @@
 using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.Helpers.Helpers;
-using TorneTec.Evdevik.Data.TransactionAspect;
+using static TorneTec.Evdevik.Data.TransactionAspect;
 using torneTec.Common.CorePlatformManagement.DataAccess;
 using torneTec.Common.CorePlatformManagement.Operations;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;

@@ -64,7 +64,7 @@ namespace torneTec.Common.BusData.Importer
                 info.FileFormat = EBusFileFormat.LDF;
                 info.FileVersion = ldfVersion;
                 info.FileSupportInfo = EFileSupportInfo.Supported;
-                // The LDF importer is not in the build yet: the format is known, no importer reads it.
+                info.ImporterType = typeof(torneTec.Common.BusData.Importer.Importer.LDF.LDFImporter);
                 return;
             }
             // IDL (IDLImporterCreator) joins here when the IDL importer is in the build.

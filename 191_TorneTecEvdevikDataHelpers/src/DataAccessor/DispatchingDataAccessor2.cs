@@ -522,7 +522,7 @@ namespace TorneTec.Evdevik.Data.Helpers.DataAccessor
                 IType<IObjectBase, IObjectBase> type = new DispatchPropertyType(this.possibleDispatchEntities);
                 this.valueTypeFunction = new SimpleFunction<IObjectBase, IType>(type.Adapt);
 
-                var changedEventPropagator = ChangedEventPropagatorHelper.CreateChangedEventPropagator(this);
+                var changedEventPropagator = this.CreateChangedEventPropagator<IObjectBase>();
                 changedEventPropagator.AddDependency(this.possibleDispatchEntities);
                 changedEventPropagator.SetEventsEndRegistrationFunctors(access, false);
             }

@@ -26,7 +26,7 @@ namespace TorneTec.Evdevik.Data.Helpers.RelationAccessor
             equalityComparer = eC;
             // Change notifications pass through the cache so it can update before listeners are
             // told.
-            ChangedEventPropagatorHelper.CreateChangedEventPropagator(this).AddDependency(cache);
+            this.CreateChangedEventPropagator(this).AddDependency(cache);
         }
 
         /// <summary>

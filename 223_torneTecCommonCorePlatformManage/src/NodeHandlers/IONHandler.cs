@@ -10,7 +10,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
     using System.Xml.Linq;
     using System;
     using torneTec.Common.Foundation.BasicDataStructures.Enumerable;
-    using InventoryReader;
+    using global::torneTec.Common.CorePlatformManagement.InventoryReader;
 
     /// <summary>
     /// Handles creation of entity for IO modules.

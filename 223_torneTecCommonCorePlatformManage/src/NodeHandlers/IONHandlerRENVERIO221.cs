@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using static torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor;
 using static torneTec.Common.CorePlatformManagement.DataAccess.Generator;
-using static torneTec.Common.CorePlatformManagement.InventoryReader.Helpers;
+using static torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers.Helpers;
 
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
 {

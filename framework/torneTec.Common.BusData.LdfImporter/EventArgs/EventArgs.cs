@@ -21,15 +21,15 @@ public class EventTriggeredFrameEventArgs : System.EventArgs
     public ICollection<string> Frames { get; set; }
     public string Name { get; set; }
     public string CollisionResolver { get; set; }
-    public string Id { get; set; }
+    public long Id { get; set; }
 }
 
 public class LdfErrorEventArgs : System.EventArgs
 {
-    public object ErrorType { get; set; }
-    public object ErrorMessage { get; set; }
-    public object Line { get; set; }
-    public object Column { get; set; }
+    public ELdfErrorType ErrorType { get; set; }
+    public string ErrorMessage { get; set; }
+    public int Line { get; set; }
+    public int Column { get; set; }
 }
 
 public class MasterEventArgs : System.EventArgs
@@ -41,7 +41,7 @@ public class MasterEventArgs : System.EventArgs
 
 public class NodeAttributesEventArgs : System.EventArgs
 {
-    public IEnumerable<torneTec.Common.BusData.LdfImporter.NodeAttribute> Attributes { get; set; }
+    public ICollection<torneTec.Common.BusData.LdfImporter.NodeAttribute> Attributes { get; set; }
 }
 
 public class NodeDiagAddressEventArgs : System.EventArgs
@@ -58,7 +58,7 @@ public class ProtocolVersionEventArgs : System.EventArgs
 public class ScheduleTableEventArgs : System.EventArgs
 {
     public string Name { get; set; }
-    public object ScheduleTableEntries { get; set; }
+    public IEnumerable<ScheduleTableEntry> ScheduleTableEntries { get; set; }
 }
 
 public class SigByteOrderBigEndianEventArgs : System.EventArgs
@@ -68,8 +68,8 @@ public class SigByteOrderBigEndianEventArgs : System.EventArgs
 public class SignalEncodingTypeEventArgs : System.EventArgs
 {
     public string Name { get; set; }
-    public object PhysicalValueSignalEncodings { get; set; }
-    public object LogicalValueSignalEncodings { get; set; }
+    public List<PhysicalValueSignalEncodingEntry> PhysicalValueSignalEncodings { get; set; }
+    public List<LogicalValueSignalEncodingEntry> LogicalValueSignalEncodings { get; set; }
     public int AsciiValueSignalEncodingsCount { get; set; }
     public int BcdValueSignalEncodingsCount { get; set; }
 }
@@ -77,7 +77,7 @@ public class SignalEncodingTypeEventArgs : System.EventArgs
 public class SignalRepresentationEventArgs : System.EventArgs
 {
     public string EncodingTypeName { get; set; }
-    public object SignalNames { get; set; }
+    public IEnumerable<string> SignalNames { get; set; }
 }
 
 public class SlavesEventArgs : System.EventArgs
@@ -99,8 +99,8 @@ public class SignalEventArgs : System.EventArgs
 {
     public IEnumerable<string> Receivers { get; set; }
     public string Name { get; set; }
-    public object Size { get; set; }
-    public IEnumerable<int> InitialValues { get; set; }
+    public int Size { get; set; }
+    public int[] InitialValues { get; set; }
     public bool IsScalar { get; set; }
 }
 public class FrameEventArgs : System.EventArgs
@@ -109,11 +109,11 @@ public class FrameEventArgs : System.EventArgs
     public string Name { get; set; }
     public IEnumerable<torneTec.Common.BusData.LdfImporter.SignalEntry> Signals { get; set; }
     public int Size { get; set; }
-    public string Id { get; set; }
+    public long Id { get; set; }
 }
 public class SignalGroupEventArgs : System.EventArgs
 {
-    public object Signals { get; set; }
+    public ICollection<torneTec.Common.BusData.LdfImporter.SignalEntry> Signals { get; set; }
     public string SignalGroupName { get; set; }
-    public object GroupSize { get; set; }
+    public int GroupSize { get; set; }
 }

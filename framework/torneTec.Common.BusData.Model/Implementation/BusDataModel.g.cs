@@ -98,7 +98,7 @@ public partial class BusDataModel : BusDataModelBase, IModel
     public bool CreateIPDUTriggering(string id, IPDUTriggeringParams parameters = null) => Create<IPDUTriggeringElement>("IIPDUTriggering", id, parameters);
     public bool CreateIpv4Configuration(string id, Ipv4ConfigurationParams parameters = null) => Create<GenericElement>("IIpv4Configuration", id, parameters);
     public bool CreateIpv6Configuration(string id, Ipv6ConfigurationParams parameters = null) => Create<GenericElement>("IIpv6Configuration", id, parameters);
-    public bool CreateISignal(string id, ISignalParams parameters = null) => Create<ISignalElement>("IISignal", id, parameters);
+    public bool CreateISignal(string id, ISignalParams? parameters = null) => Create<ISignalElement>("IISignal", id, parameters);
     public bool CreateISignalGroup(string id, ISignalGroupParams parameters = null) => Create<ISignalGroupElement>("IISignalGroup", id, parameters);
     public bool CreateISignalMapping(string id, ISignalMappingParams parameters = null) => Create<GenericElement>("IISignalMapping", id, parameters);
     public bool CreateISignalTriggering(string id, ISignalTriggeringParams parameters = null) => Create<GenericElement>("IISignalTriggering", id, parameters);

@@ -97,7 +97,7 @@ public interface IModelCreate
     bool CreateIPDUTriggering(string id, IPDUTriggeringParams parameters = null);
     bool CreateIpv4Configuration(string id, Ipv4ConfigurationParams parameters = null);
     bool CreateIpv6Configuration(string id, Ipv6ConfigurationParams parameters = null);
-    bool CreateISignal(string id, ISignalParams parameters = null);
+    bool CreateISignal(string id, ISignalParams? parameters = null);
     bool CreateISignalGroup(string id, ISignalGroupParams parameters = null);
     bool CreateISignalMapping(string id, ISignalMappingParams parameters = null);
     bool CreateISignalTriggering(string id, ISignalTriggeringParams parameters = null);

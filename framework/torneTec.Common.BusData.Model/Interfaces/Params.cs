@@ -526,11 +526,14 @@ public class ISignalMappingParams
 {
 }
 
-public class ISignalParams
+// a value type, as its callers use it (default(ISignalParams), passed by ref); the nested params are made on first use
+public struct ISignalParams
 {
-    public ISignalBaseParams ISignalBaseParams { get; set; } = new ISignalBaseParams();
-    public int BitLength { get; set; }
-    public int DefaultValue { get; set; }
+    private ISignalBaseParams iSignalBaseParams;
+    public ISignalBaseParams ISignalBaseParams { get => iSignalBaseParams ??= new ISignalBaseParams(); set => iSignalBaseParams = value; }
+    public long BitLength { get; set; }
+    // a number, or an array of values for an array signal
+    public object DefaultValue { get; set; }
     public bool BitLength_isSet { get; set; }
     public bool IsArrayType { get; set; }
 }
@@ -1192,7 +1195,7 @@ public class TpConnectionParams
 
 public class ECUParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; }
+    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
     public int DiagnosticAddress { get; set; }
 }
 

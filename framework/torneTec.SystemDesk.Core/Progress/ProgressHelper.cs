@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.Core.Progress
     /// steps (<see cref="CalcStep"/>, <see cref="NextStep"/>) and a step into micro steps. Disposing it ends the job
     /// at 100 %.
     /// </summary>
-    public sealed class ProgressHelper : IDisposable
+    public sealed partial class ProgressHelper : IDisposable
     {
         private double value;
         private double microStart;

@@ -6,6 +6,7 @@ using Interfaces = torneTec.Common.BusData.Model.Interfaces;
 
 namespace torneTec.Common.BusData.Importer.Importer.LDF
 {
+    using Interfaces = torneTec.Common.BusData.Model.Interfaces;
     /// <summary>
     /// This imports the ECU list by pretending that it has imported the ECUs.
     /// </summary>

@@ -8,6 +8,7 @@ using Interfaces = torneTec.Common.BusData.Model.Interfaces;
 
 namespace torneTec.Common.BusData.Importer.Importer.LDF
 {
+    using Interfaces = torneTec.Common.BusData.Model.Interfaces;
     /// <summary>
     /// Add only frames and signals that are connected to a certain ecu.
     /// </summary>

@@ -1,10 +1,7 @@
 namespace torneTec.Common.BusData.Importer.Importer.LDF
 {
-    using dSerial;
     using torneTec.Common.BusData.Importer.Interfaces;
-    using torneTec.Common.BusData.Kernel;
     using torneTec.Common.BusData.LdfImporter;
-    using torneTec.Common.BusData.LdfImporter.Import;
     using torneTec.Common.BusData.Model;
     using torneTec.Common.BusData.Model.Interfaces;
     using System;

@@ -107,14 +107,23 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property
     {
         private readonly IProperty<T, R> property;
         private readonly Functor<T, R> defaultValueFunctor;
-        private readonly Dictionary<T, R> cache = new Dictionary<T, R>();
+        private readonly Dictionary<T, R> cache;
+        private readonly IProperty<T, bool> isRelevant;
 
-        public CacheProperty(IProperty<T, R> property) : this(property, null) { }
+        public CacheProperty(IProperty<T, R> property) : this(property, (Functor<T, R>)null) { }
 
-        public CacheProperty(IProperty<T, R> property, Functor<T, R> defaultValueFunctor)
+        public CacheProperty(IProperty<T, R> property, Functor<T, R> defaultValueFunctor) : this(property, defaultValueFunctor, null, null) { }
+
+        /// <summary>A cache keyed with the comparer (default where null) that keeps only the values of objects isRelevant holds for (all where null).</summary>
+        public CacheProperty(IProperty<T, R> property, IEqualityComparer<T> comparer, IProperty<T, bool> isRelevant) : this(property, null, comparer, isRelevant) { }
+
+        private CacheProperty(IProperty<T, R> property, Functor<T, R> defaultValueFunctor, IEqualityComparer<T> comparer, IProperty<T, bool> isRelevant)
         {
             this.property = property;
             this.defaultValueFunctor = defaultValueFunctor;
+            this.cache = new Dictionary<T, R>(comparer ?? EqualityComparer<T>.Default);
+            this.isRelevant = isRelevant;
+            if (isRelevant != null) isRelevant.Changed += (sender, args) => { lock (cache) cache.Clear(); };
             property.Changed += (sender, args) =>
             {
                 lock (cache) cache.Clear();
@@ -135,7 +144,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property
             }
             isCached = false;
             R v = property.GetterFunction.Apply(t);
-            if (t != null) lock (cache) cache[t] = v;
+            if (t != null && (isRelevant == null || isRelevant.GetterFunction.Apply(t))) lock (cache) cache[t] = v;
             return v;
         }
 

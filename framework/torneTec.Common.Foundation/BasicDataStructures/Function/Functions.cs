@@ -8,7 +8,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Function
 {
     /// <summary>
     /// A base for functions: Apply is the function; a pair is in it when Apply gives the value; forward is the one value;
-    /// backward, PreSet and PostSet are known only where a subclass lists them (else empty and null).
+    /// backward, PreSet and PostSet are known only where a subclass lists them (else null: unknown, so a caller treats it as relevant).
     /// </summary>
     public abstract class FunctionBase<TArg, TResult> : IFunction<TArg, TResult>
     {
@@ -25,7 +25,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Function
         public virtual IEnumerable<TArg> GetRelatedBackward(TResult t)
         {
             var pre = PreSet;
-            return pre == null ? System.Linq.Enumerable.Empty<TArg>() : pre.Where(a => EqualityComparer<TResult>.Default.Equals(Apply(a), t)).ToList();
+            return pre == null ? null : pre.Where(a => EqualityComparer<TResult>.Default.Equals(Apply(a), t)).ToList();
         }
     }
 
@@ -41,5 +41,11 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Function
         public override TResult Apply(TArg arg) { return value; }
 
         public override IEnumerable<TResult> PostSet { get { return new[] { value }; } }
+
+        /// <summary>Every argument gives the value, so its backward set is all arguments (unknown: null); other values have none.</summary>
+        public override IEnumerable<TArg> GetRelatedBackward(TResult t)
+        {
+            return EqualityComparer<TResult>.Default.Equals(value, t) ? null : System.Linq.Enumerable.Empty<TArg>();
+        }
     }
 }

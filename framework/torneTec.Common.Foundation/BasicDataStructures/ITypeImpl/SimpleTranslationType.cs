@@ -41,7 +41,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.ITypeImpl
 
         public override bool TryStringToValue(string s, out object v, string staticEnv, string dynEnv)
         {
-            v = translation.GetRelatedBackward(s).FirstOrDefault(baseType.IsValue);
+            v = translation.GetRelatedBackward(s)?.FirstOrDefault(baseType.IsValue);
             return v != null;
         }
 

@@ -290,7 +290,17 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Forest
 
         private IFunction<T, bool> Any(Func<ForestChangedEventArgs<T>, IFunction<T, bool>> part)
         {
-            return new SimpleFunction<T, bool>(t => inner.Any(a => a == null || (part(a)?.Apply(t) ?? false)));
+            return new SimpleFunction<T, bool>(t => inner.Any(a => a == null || (part(a)?.Apply(t) ?? false)))
+            {
+                // The changed nodes are the join of the inner ones; unknown (null) when any inner change is unknown.
+                GetRelatedBackwardFunctor = b => b ? Join(inner.Select(a => a == null ? null : part(a) == null ? System.Linq.Enumerable.Empty<T>() : part(a).GetRelatedBackward(true))) : null
+            };
+        }
+
+        private static IEnumerable<T> Join(IEnumerable<IEnumerable<T>> sets)
+        {
+            var all = sets.ToList();
+            return all.Any(s => s == null) ? null : all.SelectMany(s => s).Distinct().ToList();
         }
     }
 }
@@ -314,7 +324,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Function
             if (function == null) return null;
             return new SimpleFunction<T, R>(t => { using (transactionFunctor()) return function.Apply(t); })
             {
-                GetRelatedBackwardFunctor = r => { using (transactionFunctor()) return function.GetRelatedBackward(r).ToList(); }
+                GetRelatedBackwardFunctor = r => { using (transactionFunctor()) return function.GetRelatedBackward(r)?.ToList(); }
             };
         }
     }

@@ -997,11 +997,11 @@ namespace torneTec.ModelDesk.ProcessingMD
 
                             if (Path.GetExtension(dialog.FileName).Equals(".csv"))
                             {
-                                state = MlConAdapter.Instance.ImportFunctionMappingFromCsv(dialog.FileName, ref parameterHelpers);
+                                state = MlConAdapter.Instance.ImportFunctionMappingFromCsv(dialog.FileName, out parameterHelpers);
                             }
                             else if (Path.GetExtension(dialog.FileName).Equals(".mat"))
                             {
-                                state = MlConAdapter.Instance.ImportFunctionMappingFromMat(dialog.FileName, ref parameterHelpers);
+                                state = MlConAdapter.Instance.ImportFunctionMappingFromMat(dialog.FileName, out parameterHelpers);
                             }
 
                             if(state.Equals(FunctionMappingImportState.Successfull) || state.Equals(FunctionMappingImportState.Erroneous))

@@ -7,7 +7,7 @@ namespace torneTec.PlatformManagement.Platforms.Automation
     using System;
     using System.Runtime.InteropServices;
     using torneTec.Common.Automation;
-    using torneTec.Common.Automation.STAInvoker;
+    using static torneTec.Common.Automation.STAInvoker;
     using torneTec.PlatformManagement.Foundation.Utils;
 
     #region using Aliases

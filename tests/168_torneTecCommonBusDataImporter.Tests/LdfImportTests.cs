@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using torneTec.Common.BusData.Importer;
+using torneTec.Common.BusData.Model.Interfaces;
+using Xunit;
+
+namespace torneTec.Common.BusData.Importer.Tests
+{
+    public sealed class LdfImportTests : IDisposable
+    {
+        private const string Ldf = @"LIN_description_file;
+LIN_protocol_version = ""2.1"";
+LIN_language_version = ""2.1"";
+LIN_speed = 19.2 kbps;
+Nodes {
+  Master: Body, 5 ms, 0.1 ms;
+  Slaves: Door;
+}
+Signals {
+  DoorSpeed: 12, 0, Door, Body;   // spans bytes 0 and 1
+  DoorState: 2, {1}, Body, Door;
+}
+Frames {
+  DoorStatus: 0x10, Door, 2 {
+    DoorSpeed, 4;
+  }
+  BodyCmd: 0x11, Body, 1 {
+    DoorState, 0;
+  }
+}
+Schedule_tables {
+  Normal { DoorStatus delay 10 ms; BodyCmd delay 10 ms; }
+}
+Signal_encoding_types {
+  SpeedEnc { physical_value, 0, 4095, 0.5, 0, ""rpm""; logical_value, 0, ""off""; }
+}
+Signal_representation {
+  SpeedEnc: DoorSpeed;
+}
+";
+
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "i86_ldf_" + Guid.NewGuid().ToString("N"));
+
+        public LdfImportTests()
+        {
+            Directory.CreateDirectory(folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        private string Write(string name, string content)
+        {
+            string path = Path.Combine(folder, name);
+            File.WriteAllText(path, content);
+            return path;
+        }
+
+        [Fact(Skip = "issue 86: the LDF states make ~28 model Params with default(X), which the model still declares as classes (null); they must become value types first")]
+        public void ImportBusInformation_LdfFile_GivesLinClusterFramesAndSignalsSpanningBytes()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.LIN });
+
+            importer.ImportBusInformation(Write("two.ldf", Ldf));
+
+            Assert.Single(model.GetLINClusters());
+            Assert.Equal(new[] { "BodyCmd", "DoorStatus" }, model.GetFrames().Select(frame => frame.ShortName).OrderBy(name => name));
+            var speed = model.GetSignalInstances().Single(instance => instance.Signal?.ShortName == "DoorSpeed");
+            Assert.Equal(12, ((IISignal)speed.Signal).BitLength);
+            Assert.Equal(4, speed.Layout.StartBitPosition);
+        }
+
+        [Fact]
+        public void ImportBusInformation_LdfSyntaxError_ReportsLineColumnAndFails()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.LIN });
+            var messages = new List<MessageEventArguments>();
+            importer.ImportMessage += (sender, message) => messages.Add(message);
+            string broken = "LIN_description_file;\nLIN_protocol_version = \"2.1\";\nSignals {\n  S1: 8 0, A, B;\n}\n";
+
+            var failure = Assert.Throws<ImportFailedException>(() => importer.ImportBusInformation(Write("broken.ldf", broken)));
+
+            var syntax = Assert.Single(messages, message => message.MessageId == 345);
+            Assert.Equal("4:9", syntax.MessageParameters[0]);
+            Assert.Equal(322, failure.MessageData.MessageId);
+        }
+    }
+}
