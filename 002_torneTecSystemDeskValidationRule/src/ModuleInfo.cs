@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.ValidationRulesBase
 	/// Groups module configurations by definition reference, carrying the multiplicity limits taken
 	/// from the first wrapper created for that reference.
 	/// </summary>
-	public class ModuleInfo
+	public partial class ModuleInfo
 	{
 		public int Count => Instances.Count;
 		public double LowerMultiplicity { get; }
@@ -111,7 +111,7 @@ namespace torneTec.SystemDesk.ValidationRulesBase
 			ValidationRuleResult ruleResult,
 			ValidationRuleBase rule,
 			CreateWrapperConfig config = null,
-			string[] allowedDefinitionRefs = null) where T : class, IModule
+			params string[] allowedDefinitionRefs) where T : class, IModule
 		{
 			if (moduleConfiguration == null || moduleConfiguration.IsInactive() ||
 			    !WrapperCreator.DefinitionMatches<T>(moduleConfiguration, allowedDefinitionRefs))

@@ -48,9 +48,9 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.VEcu;
 using torneTec.SystemDesk.GuiFoundation.Controls.Dialogs.WizardControl.ViewModels;
 using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
-using torneTec.SystemDesk.Components.PreferenceManagerComponentAccess;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
-using torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+using static torneTec.SystemDesk.Components.PreferenceManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator
 {
@@ -1025,7 +1025,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
         Resources.CreateExecutablesTransaction, UserTransactionType.Normal))
       {
         var viewModel = new CreateExecutablesViewModel(root);
-        DialogManager.ShowDialog(viewModel);
+        DialogManagerComponentAccess.DialogManager.ShowDialog(viewModel);
       }
     }
 
@@ -1135,13 +1135,13 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
+      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
       // The global selection is cleared while the modal wizard runs and restored afterwards, so
       // the wizard pages do not react to the selection that was active when it opened. There is no
       // try/finally here, so if ShowDialog throws, the selection stays null.
-      ProjectManager.GloballySelectedObjects = null;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }
@@ -1178,10 +1178,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
-      ProjectManager.GloballySelectedObjects = null;
+      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }
@@ -1221,10 +1221,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
-      ProjectManager.GloballySelectedObjects = null;
+      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }
@@ -1264,10 +1264,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardCompositionSelectPage, pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
-      ProjectManager.GloballySelectedObjects = null;
+      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }

@@ -21,7 +21,7 @@ namespace ComApiDemo
             {
                 // Needs the application registered under this ProgID; otherwise the type is null
                 // and the next call throws into the catch below.
-                Type appType = Type.GetTypeFromProgID("AutomationDesk.TAM");
+                Type appType = ComServers.GetTypeFromProgID("AutomationDesk.TAM");
                 Console.WriteLine("Initialize Application");
                 app = Activator.CreateInstance(appType) as IADApplication1;
                 Console.WriteLine("Initialized");

@@ -19,7 +19,7 @@ namespace ComApiDemo
             IADApplication1 app = null;
             try
             {
-                Type appType = Type.GetTypeFromProgID("AutomationDesk.TAM");
+                Type appType = ComServers.GetTypeFromProgID("AutomationDesk.TAM");
                 Console.WriteLine("Initialize Application");
                 app = Activator.CreateInstance(appType) as IADApplication1;
                 Console.WriteLine("Initialized");

@@ -23,7 +23,7 @@ namespace ComApiDemo
             try
             {
                 // Access the API object
-                Type type = Type.GetTypeFromProgID("AutomationDesk.TAM");
+                Type type = ComServers.GetTypeFromProgID("AutomationDesk.TAM");
                 Console.WriteLine("Initialize Application");
                 adtamproc = Activator.CreateInstance(type) as IADApplication;
                 Console.WriteLine("Initialized");

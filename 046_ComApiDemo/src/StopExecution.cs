@@ -27,7 +27,7 @@ internal class StopExecution : IComApiDemo
         {
             // Looks up the registered AutomationDesk COM class; if it is not registered the type
             // is null and CreateInstance throws.
-            var progType = Type.GetTypeFromProgID("AutomationDesk.TAM");
+            var progType = torneTec.TAMAutomation.ComServers.GetTypeFromProgID("AutomationDesk.TAM");
 
             Console.WriteLine("Initialize Application");
             application = Activator.CreateInstance(progType) as torneTec.TAMAutomation.IADApplication1;

@@ -13,7 +13,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
     /// when they are successful. Checks parameters, throws exceptions and
     /// creates well-defined error messages.
     /// </summary>
-    internal static class ApiGuard
+    internal static partial class ApiGuard
     {
         private const int SubModuleNumber = 7;
         /// <summary>

@@ -154,7 +154,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
 
             // The typed array is reinterpreted in place as bytes, so the buffer gets the values in
             // native byte order with no per-element copy.
-            byteSpan = MemoryMarshal.Cast<T, byte>(destination);
+            byteSpan = MemoryMarshal.Cast<T, byte>(destination.AsSpan());
             fetchResult.Buffer.Append(byteSpan);
         }
 

@@ -304,7 +304,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
             {
                 this.EnsureConnected();
 
-                ((PolynomialScaling)this.scaling).DisplayFormat = MdaScalarScaling.ParseFormat(value);
+                ((PolynomialScaling)this.scaling).DisplayFormat = ParseFormat(value);
             }
         }
 

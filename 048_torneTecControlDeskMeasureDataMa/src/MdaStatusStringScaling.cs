@@ -4,7 +4,6 @@ using torneTec.Common.Automation;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataApi.InterfaceDefinitions;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.Interfaces;
-using torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI.Utils;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Utils;
 
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI

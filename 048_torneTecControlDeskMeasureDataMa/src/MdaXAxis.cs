@@ -231,7 +231,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
                         var signal = mdaMeasurement!.GetSignal(firstSignal);
                         // If the axis has no signals the fetch result may stay null, and Data then
                         // returns null.
-                        mdaMeasurement.LoadSignalData(signal);
+                        mdaMeasurement.LoadSignalData(new[] { signal });
                     }
                 }
 

@@ -16,7 +16,6 @@ using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Common.VariableFramework;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.MeasurementDataDistribution;
-using torneTec.SignalStream.SignalStreamBackup.DataTypes;
 
 
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
@@ -106,7 +105,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementDataAPI
         {
             get
             {
-                return this.internalServices.VariableNameStorage;
+                return (MDFVariableNameStorageConstants)this.internalServices.VariableNameStorage;
             }
             set
             {

@@ -6,7 +6,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess
 	/// This class provides required data accessors to the CorePlatformManagement model
 	/// </summary>
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("AccessInterfaceCodeGenerator", "18.2.1")]
-	public static class DataAccessor
+	public static partial class DataAccessor
 	{
 		/// <summary>
 		/// Gets the data accessor for the IsDeleted property. Returns if this item is marked as deleted. if a class implements this property, all delete methods shall mark the item as deleted instead of unplacing it. Classes that (instances of classes) implement this property may have the remove action flagged as 'soft-delete', to prevent data inconsistency.

@@ -11,7 +11,7 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess
     /// Enables the creation of all container elements of the model
     ///</summary>
     [GeneratedCode("AccessInterfaceCodeGenerator", "18.2.1")]
-    public static class Generator
+    public static partial class Generator
     {
         ///<summary>
         /// Enables the creation of Rack container elements.

@@ -7,7 +7,7 @@ using TorneTec.Evdevik.Data;
 namespace torneTec.Common.CorePlatformManagement.DataAccess
 {
 	[GeneratedCode("AccessInterfaceCodeGenerator", "18.2.1")]
-	public static class Relation
+	public static partial class Relation
 	{			
 		public static IRelationAccessor ProcessingUnits(Access access)
 		{

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.PlatformManagement.Automation;
 
 namespace torneTec.PlatformManagement.PlatformObjects

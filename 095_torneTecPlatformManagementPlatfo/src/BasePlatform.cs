@@ -20,7 +20,7 @@ using torneTec.PlatformManagement.Automation;
 namespace torneTec.PlatformManagement.PlatformObjects
 {
     [Serializable()]
-    public abstract class BasePlatform : IPlatformObject, IPlatformSerialization, ICommonPlatform, ISerializable
+    public abstract partial class BasePlatform : IPlatformObject, IPlatformSerialization, ICommonPlatform, ISerializable
     {
         /// <summary>
         /// The values are explicit integers, so keep them stable if they are stored or compared as
@@ -235,7 +235,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         #endregion
 
         #region IPlatformObjectEvents Members
-        public event EventHandler<EventArgs> OnRecreate;
+        public virtual event EventHandler<EventArgs> OnRecreate;
         protected void OnOnRecreate(object sender, EventArgs args)
         {
             if (OnRecreate != null)
@@ -248,7 +248,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
         [Browsable(false)]
         public abstract string PoExperimentName { get; set; }
-        public event EventHandler<EventArgs> OnUpdate;
+        public virtual event EventHandler<EventArgs> OnUpdate;
         protected void OnOnUpdate(object sender, EventArgs args)
         {
             if (OnUpdate != null)
@@ -338,7 +338,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             }
         }
 
-        public event EventHandler<UpdatePlatformEventArgs> OnUpdateNode;
+        public virtual event EventHandler<UpdatePlatformEventArgs> OnUpdateNode;
         protected virtual void OnOnUpdateNode(object sender, UpdatePlatformEventArgs args)
         {
             if (OnUpdateNode != null)

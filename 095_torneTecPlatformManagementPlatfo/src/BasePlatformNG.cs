@@ -82,7 +82,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 		private ISimpleProgressProvider progressProvider;
 		private BasePlatformNG.ProgressDelegater ShowProgressDelegate;
 		protected PNGDownloadResult lastDownloadResult = PNGDownloadResult.Error;
-		private Automation.ConnectionState hardwareConnectionState;
+		private torneTec.PlatformManagement.Automation.ConnectionState hardwareConnectionState;
 		protected BasePlatform.MenuCommandSupport menuCommandSupport;
 		private uint serialNumber;
 		private bool enableDynamicProperties = true;
@@ -601,7 +601,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 			set => plugState = value;
 		}
 
-		protected Automation.ConnectionState HardwareConnectionStateInternal
+		protected torneTec.PlatformManagement.Automation.ConnectionState HardwareConnectionStateInternal
 		{
 			get => hardwareConnectionState;
 			set
@@ -2047,7 +2047,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 		{
 			// The running state passed is 0. Verification is switched on only after the connected
 			// trees exist.
-			HardwareConnectionStateInternal = Automation.ConnectionState.Connected;
+			HardwareConnectionStateInternal = torneTec.PlatformManagement.Automation.ConnectionState.Connected;
 			ConnectToHardware(0);
 			VerificationHelper.VerificationEnabled = true;
 		}
@@ -2058,7 +2058,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 			// the trees halfway through.
 			VerificationHelper.VerificationEnabled = false;
 			DisconnectFromHardware();
-			HardwareConnectionStateInternal = Automation.ConnectionState.Disconnected;
+			HardwareConnectionStateInternal = torneTec.PlatformManagement.Automation.ConnectionState.Disconnected;
 		}
 
 		protected virtual bool EnableDynamicProperties

@@ -16,7 +16,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
     /// Wrapper for Device Seeker for COM Platforms. This Seeker will reuse the seeker implementations
     /// based on the current COM platform architecture
     /// </summary>
-    public class COMSeekerWrapper : IPlatformSeeker, IPlatformObject, IPlaformObjectEvents, IDisposable, IPlatformSerialization
+    public partial class COMSeekerWrapper : IPlatformSeeker, IPlatformObject, IPlaformObjectEvents, IDisposable, IPlatformSerialization
     {
         /// <summary>
         /// Represents the Feature Manager object which controls the COM platform (Needed for configuration)

@@ -25,7 +25,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
     /// the platform object manager. Almost every member dereferences platformDetection and m_POM,
     /// so Create must have succeeded and Dispose must not have run.
     /// </summary>
-    public class PlatformSeeker : IPlatformSeeker, IPlatformObject, IPlaformObjectEvents, IDisposable, ISeekerEvents
+    public partial class PlatformSeeker : IPlatformSeeker, IPlatformObject, IPlaformObjectEvents, IDisposable, ISeekerEvents
     {
         // ******************************************************************
         // *                         Fields

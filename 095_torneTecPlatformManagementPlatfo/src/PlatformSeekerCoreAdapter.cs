@@ -11,7 +11,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
     /// <summary>
     /// Provides the possiblity to find platforms supported by DeviceListProvider.
     /// </summary>
-    public class PlatformSeekerCoreAdapter : IPlatformSeeker, IPlatformObject, IPlaformObjectEvents, System.IDisposable
+    public partial class PlatformSeekerCoreAdapter : IPlatformSeeker, IPlatformObject, IPlaformObjectEvents, System.IDisposable
     {
         /// <summary>
         /// Fixed at construction; every platform created by this adapter, whether from a seek call
@@ -435,7 +435,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             }
         }
 
-        PlatformType IPlatformObject.ProvidedPlatformType
+        PlatformType IPlatformObjectBase.ProvidedPlatformType
         {
             get
             {
@@ -446,7 +446,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         /// <summary>
         /// The only check made is whether a device list provider was obtained.
         /// </summary>
-        ErrorStates IPlatformObject.VerifyConfiguration()
+        ErrorStates IPlatformObjectBase.VerifyConfiguration()
         {
             return m_DeviceListProvider != null ? ErrorStates.States_ok : ErrorStates.States_error;
         }

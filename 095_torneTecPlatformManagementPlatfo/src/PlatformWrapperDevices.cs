@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.PlatformManagement.PlatformObjects
 {
-  public class PlatformWrapperDevices : IPlatformObject,
+  public partial class PlatformWrapperDevices : IPlatformObject,
                                             IPlaformObjectEvents,
                                             IDisposable,
                                             IDeviceDataSink,

@@ -392,7 +392,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             IEnumerable<ulong> mIntegers = null;
 
             // If the query fails, only units without entries are listed at 394.
-            TorneTec.Evdevik.Data.IResult res = RealTimeApplication.GetFlashedApplicationIds(platformHandle, out mIntegers);
+            torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult res = RealTimeApplication.GetFlashedApplicationIds(platformHandle, out mIntegers);
 
             if (res.Succeeded)
             {
@@ -526,7 +526,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 }
 
                 MessageWrapper.Submit(new InfoClearApplicationInFlash(PoName));
-                TorneTec.Evdevik.Data.IResult result = RealTimeApplication.GetFlashedApplicationIds(platformHandle, out integers);
+                torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult result = RealTimeApplication.GetFlashedApplicationIds(platformHandle, out integers);
 
                 // The return value only reflects whether the IDs could be read. Failed removals
                 // are reported by message only, and the method still returns true.
@@ -538,7 +538,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     // cleared.
                     foreach (ulong item in integers)
                     {
-                        TorneTec.Evdevik.Data.IResult res = RealTimeApplication.RemoveApplicationFromFlash(platformHandle, item);
+                        torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult res = RealTimeApplication.RemoveApplicationFromFlash(platformHandle, item);
                         success &= res.Succeeded;
                     }
 

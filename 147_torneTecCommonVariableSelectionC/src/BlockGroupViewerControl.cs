@@ -1,5 +1,7 @@
 namespace torneTec.Common.VariableSelectionControl
 {
+    using BlockGroup = torneTec.Common.BasicVarDesc.IVDBlockGroup; // (added, issue 91: the alias the other files of the folder declare)
+    using VariableDescription = torneTec.Common.BasicVarDesc.IVDVariableDescription; // (added, issue 91)
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -164,7 +166,7 @@ namespace torneTec.Common.VariableSelectionControl
                 // for all variable descriptions.
                 if (nodeInfo.Tag.ObjectType == ObjectType.BlockGroupAccess)
                 {
-                    return Resources.BlockGroupNamePropertyGetter_Visit_All_Variable_Descriptions;
+                    return Properties.Resources.BlockGroupNamePropertyGetter_Visit_All_Variable_Descriptions;
                 }
             }
 

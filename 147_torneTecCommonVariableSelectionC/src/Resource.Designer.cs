@@ -9,7 +9,7 @@ namespace torneTec.Common.VariableSelectionControl {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resource {
+    internal partial class Resource {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

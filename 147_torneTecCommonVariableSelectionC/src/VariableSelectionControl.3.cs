@@ -24,7 +24,7 @@ using torneTec.Common.VariableSelectionControl.Interfaces;
 using torneTec.Common.VariableSelectionControl.Interfaces.DialogProvider;
 using torneTec.Common.VariableSelectionControl.MetaModel;
 using torneTec.Common.VariableSelectionControl.Model;
-using torneTec.Common.VariableSelectionControl.Resources;
+using torneTec.Common.VariableSelectionControl.Properties; // (the Resources namespace of another version would hide the Resources class)
 using torneTec.Common.VariableSelectionControl.Tree;
 using torneTec.Common.VariableSelectionControl.VirtualTreeList;
 using torneTec.Common.VariableSelectionControl.VirtualTreeList.VirtualTreeList;

@@ -360,14 +360,14 @@ namespace torneTec.Common.VariableSelectionControl
                 // in this block.
                 if (iconIndexDeleteFilter == -1)
                 {
-                    iconIndexDeleteFilter = serv.AddBitmapHandle(Resources.DeleteFilter.GetHbitmap());
+                    iconIndexDeleteFilter = serv.AddBitmapHandle(Properties.Resources.DeleteFilter.GetHbitmap());
                     variableTypeFilterIconIndex = serv.AddBitmapHandle(Resource.VariableTypeFilter.GetHbitmap());
                     iconIndexWildcardFilter = serv.AddBitmapHandle(Resource.WildcardFilter.GetHbitmap());
-                    iconIndexVariableFilter = serv.AddBitmapHandle(Resources.VariableFilter.GetHbitmap());
-                    iconIndexNewCombinedFilter = serv.AddBitmapHandle(Resources.NewCombinedFilter.GetHbitmap());
+                    iconIndexVariableFilter = serv.AddBitmapHandle(Properties.Resources.VariableFilter.GetHbitmap());
+                    iconIndexNewCombinedFilter = serv.AddBitmapHandle(Properties.Resources.NewCombinedFilter.GetHbitmap());
                     
-                    iconIndexGroupView = serv.AddBitmapHandle(Resources.LanranexTreeView.GetHbitmap());
-                    iconIndexFavoriteList = serv.AddBitmapHandle(Resources.LanranexFavoriteList.GetHbitmap());
+                    iconIndexGroupView = serv.AddBitmapHandle(Properties.Resources.LanranexTreeView.GetHbitmap());
+                    iconIndexFavoriteList = serv.AddBitmapHandle(Properties.Resources.LanranexFavoriteList.GetHbitmap());
 
                     iconIndexVariableProperties = serv.AddBitmapHandle(Resource.Properties_Icon.GetHbitmap());
                 }

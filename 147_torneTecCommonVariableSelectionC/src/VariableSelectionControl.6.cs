@@ -28,7 +28,7 @@ using torneTec.Common.VariableSelectionControl.Model;
 using torneTec.Common.VariableSelectionControl.Model.FavoriteViewer;
 using torneTec.Common.VariableSelectionControl.Model.VariableViewer.Columns;
 using torneTec.Common.VariableSelectionControl.Properties;
-using torneTec.Common.VariableSelectionControl.Sorter;
+// using torneTec.Common.VariableSelectionControl.Sorter; (a namespace of another version; it would hide the Sorter class of 137)
 using torneTec.Common.VariableServices;
 using torneTec.Common.VariableServices.BlockGroupAccess;
 using torneTec.Common.VariableServices.FilterExpressions;
@@ -107,12 +107,12 @@ namespace torneTec.Common.VariableSelectionControl
 
         private void SearchNext(object parameter)
         {
-            ExecuteFind(TehTreeListControl.FindDirection.Forward);
+            ExecuteFind(TehTreeListControl.FindDirection.Next);
         }
 
         private void SearchPrevious(object parameter)
         {
-            ExecuteFind(TehTreeListControl.FindDirection.Backward);
+            ExecuteFind(TehTreeListControl.FindDirection.Previous);
         }
 
         private void ShowEditFilter(IVsVariableFilterExpression expression, IVsVariableFilterExpression previousFilterExpression)
@@ -152,7 +152,7 @@ namespace torneTec.Common.VariableSelectionControl
             {
                 vbVariableFilterDialogProvider.DialogCallback = this;
                 vbVariableFilterDialogProvider.LogicalExpression = filterExpression.FilterExpression;
-                if (vbVariableFilterDialogProvider.ShowDialog() == DialogResult.OK)
+                if (vbVariableFilterDialogProvider.ShowDialog() == FilterDialogResult.OK)
                 {
                     filterExpression.FilterExpression = (IVsFilterExpression)vbVariableFilterDialogProvider.LogicalExpression;
                     // An empty set of variable type names means the user deselected every type, so
@@ -227,7 +227,7 @@ namespace torneTec.Common.VariableSelectionControl
             else if (e.Key == Key.Enter)
             {
                 // Enter searches forward, and Shift+Enter searches backward.
-                ExecuteFind(Keyboard.Modifiers.HasFlag(ModifierKeys.Shift) ? TehTreeListControl.FindDirection.Backward : TehTreeListControl.FindDirection.Forward);
+                ExecuteFind(Keyboard.Modifiers.HasFlag(ModifierKeys.Shift) ? TehTreeListControl.FindDirection.Previous : TehTreeListControl.FindDirection.Next);
             }
         }
 
@@ -451,7 +451,7 @@ namespace torneTec.Common.VariableSelectionControl
             // is hidden or removed.
             if (!LanranexVariableViewer.OriginalColumns.Any(c => c.IsVisible && c.UniqueId == LanranexVariableViewer.LastWildcardFilterColumn))
             {
-                ClearFilter(false, cleanWildcardSettings: true);
+                ClearFilter(false, clearViewFilter: true);
             }
         }
 
@@ -474,7 +474,7 @@ namespace torneTec.Common.VariableSelectionControl
             {
                 vbWildCardFilterDialogProvider.DialogCallback = this;
                 vbWildCardFilterDialogProvider.LogicalExpression = filterExpression.FilterExpression;
-                if (vbWildCardFilterDialogProvider.ShowDialog() == DialogResult.OK)
+                if (vbWildCardFilterDialogProvider.ShowDialog() == FilterDialogResult.OK)
                 {
                     filterExpression.FilterExpression = (IVsFilterExpression)vbWildCardFilterDialogProvider.LogicalExpression;
                     // Only the first condition is checked. If it is not a wildcard condition, the
@@ -541,7 +541,7 @@ namespace torneTec.Common.VariableSelectionControl
 
         #endregion
 
-        private void ContextMenuOpening(IDsContextMenu menu, ref bool cancel)
+        private void OnContextMenuOpening(IDsContextMenu menu, ref bool cancel)
         {
             // This adds items to the contextMenu field, not the menu argument, and never sets
             // cancel.

@@ -361,7 +361,7 @@ namespace torneTec.Common.VariableSelectionControl
         public bool EditFilter(IVsVariableFilterExpression expression)
         {
             // The third argument passes false to ShowFilterDialog.
-            var result = this.FilterManager.ShowFilterDialog(this, expression, false);
+            var result = this.MetaModel.FilterManager.ShowFilterDialog(this, expression, false);
             // Listeners are notified only when the dialog was confirmed and an expression was
             // given.
             if (result && expression != null && this.FilterExpressionModified != null)

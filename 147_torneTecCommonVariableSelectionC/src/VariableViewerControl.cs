@@ -989,7 +989,7 @@ namespace torneTec.Common.VariableSelectionControl
         }
 
 
-        public override void SetSortedColumn(IColumnInfo columnInfo, torneTec.Common.GUI.VirtualTreeListControlInterfaces.Utils.SortOrder sortOrder = torneTec.Common.GUI.VirtualTreeListControlInterfaces.Utils.SortOrder.None)
+        public override void SetSortedColumn(IColumnInfo columnInfo, torneTec.Common.GUI.VirtualTreeListControlInterfaces.Utils.SortOrder sortOrder = torneTec.Common.GUI.VirtualTreeListControlInterfaces.Utils.SortOrder.Unspecified)
         {
             var variableViewerTreeModel = (VariableViewerTreeModel)TreeMetaModel.TreeModel;
 

@@ -5,6 +5,7 @@ using System.Windows.Forms.Design;
 using torneTec.Visualization.Common;
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Instruments.PlotChart;
+using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
 using torneTec.Visualization.Instruments.Plotter;
 using torneTec.Visualization.Instruments.Plotter.Properties;
 using torneTec.Visualization.PropertyGrid;

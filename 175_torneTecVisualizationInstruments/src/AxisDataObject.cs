@@ -158,7 +158,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <summary>
         /// Gets the connection stream
         /// </summary>
-        public Layouter.MultiAccessStream ConnectionStream { get; } = new Layouter.MultiAccessStream();
+        public MultiAccessStream ConnectionStream { get; } = new MultiAccessStream();
         #endregion
 
         #region PlotterDataObject implementation

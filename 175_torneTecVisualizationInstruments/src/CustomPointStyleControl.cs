@@ -10,6 +10,7 @@ using System.Windows.Forms.Design;
 
 namespace torneTec.Visualization.Instruments.Plotter
 {
+    using Button = System.Windows.Forms.Button; // 007's namespace torneTec.Visualization.Instruments.Button would hide the control
     /// <summary>
     /// Represents a custom point style control.
     /// </summary>

@@ -2,8 +2,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 {
     using System;
 
-    using Common.Automation.Enums;
-    using Common.VariableAccessLib;
+    using torneTec.Common.Automation.Enums;
+    using torneTec.Common.VariableAccessLib;
 
     using PlotChart;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.ComponentModel;
-using PlotChart;
+using torneTec.Visualization.Instruments.PlotChart;
 using torneTec.Common.VariableAccessLib;
 
 namespace torneTec.Visualization.Instruments.Plotter

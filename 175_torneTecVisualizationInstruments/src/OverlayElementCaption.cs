@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.Visualization.Instruments.Plotter
 {
+    using Common = torneTec.Common;
     /// <summary>
     /// Represents a caption of an overlay element displayed on the plotter instrument.
     /// </summary>
@@ -184,7 +185,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         private AxisRectangle AxisRectangle => overlayElement.AxisRectangle;
         private Font GlobalFont => overlayElement.PlotComponents.Instrument.GlobalProperties.TextFont;
 
-        Common.Automation.Enums.AlignmentConstants IViOverlayElementCaption.Alignment
+        torneTec.Common.Automation.Enums.AlignmentConstants IViOverlayElementCaption.Alignment
         {
             get
             {

@@ -8,7 +8,6 @@ using torneTec.Visualization.Automation;
 using torneTec.Visualization.Automation.Internal;
 using torneTec.Visualization.Instruments.PlotChart;
 using torneTec.Visualization.PropertyGrid;
-using IPath = torneTec.Visualization.Automation.IPath;
 
 namespace torneTec.Visualization.Instruments.Plotter
 {

@@ -26,7 +26,7 @@ using torneTec.Visualization.UIAutomation;
 using System.Windows.Automation.Provider;
 using torneTec.Visualization.Navigator;
 using torneTec.Visualization.Installer;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using PlotterInstruments;
 using torneTec.Common.Automation;
 using torneTec.Common.Automation.Interfaces;
@@ -2038,7 +2038,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             return null;    // no OPs supported by this instrument
         }
 
-        protected override torneTec.Visualization.Layouter.CaptionCollection CreateCaptionCollection()
+        protected override CaptionCollection CreateCaptionCollection()
         {
             return null;    // no captions supported by this instrument
         }
@@ -2703,7 +2703,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             get { return true; }
         }
 
-        public override InstrumentCoreProvider GetUIAutomationProvider(IRawElementProviderFragmentRoot parent)
+        public virtual InstrumentCoreProvider GetUIAutomationProvider(IRawElementProviderFragmentRoot parent)
         {
             return null;
         }

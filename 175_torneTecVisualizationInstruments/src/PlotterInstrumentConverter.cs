@@ -1,6 +1,5 @@
 using torneTec.Visualization.Infrastructure;
 using torneTec.Visualization.Instruments.Plotter;
-using torneTec.Visualization.Instruments.Plotter.Automation;
 using torneTec.Visualization.InstrumentContainer;
 using System;
 using System.Collections.Generic;

@@ -27,7 +27,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     [ComDefaultInterface(typeof(IViPicture))]
     [ComVisible(true)]
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class PlotterPicture : MarshalByRefObject, IViPicture, IPictureInternal, IPicture, ISerializable, IDisposable, INotifyPropertyChanged
+    public partial class PlotterPicture : MarshalByRefObject, IViPicture, IPictureInternal, IPicture, ISerializable, IDisposable, INotifyPropertyChanged
     {
         #region Data and constructor
 

@@ -33,6 +33,7 @@ using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
 namespace torneTec.Visualization.Instruments.Plotter
 {
     #region enums
+#if PLOTTER_SIGNAL_OWN_ICONTYPE // an older repeat of SignalIconType (SignalIconType.cs, whose names the callers use, is built)
     internal enum SignalIconType
     {
         // signal is not completely connected
@@ -53,6 +54,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         // initial state
         None
     }
+#endif
     #endregion
        
 

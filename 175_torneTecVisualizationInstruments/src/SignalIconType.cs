@@ -28,6 +28,9 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <summary>
         /// The icon for an connected signal which can't be support, because of changed DAQ modes.
         /// </summary>
-        Caution
+        Caution,
+
+        /// <summary>The initial state of a signal, which is not connected yet (the name Signal.cs gives it).</summary>
+        None = NotConnected
     }
 }

@@ -13,6 +13,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     using torneTec.Common.VariableAccessLib;
     using torneTec.Visualization;
     using torneTec.Visualization.Instruments.PlotChart;
+    using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
     using torneTec.Visualization.Instruments.Plotter.Properties;
     using torneTec.Visualization.PropertyGrid;
 

@@ -11,6 +11,7 @@ using WMF = System.Windows.Media;
 using torneTec.Visualization;
 using DPC = torneTec.Common.Automation.Conversion;
 using torneTec.Visualization.Instruments.PlotChart;
+using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
 
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Automation;

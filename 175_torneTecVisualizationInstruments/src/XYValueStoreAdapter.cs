@@ -10,7 +10,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// Adapts a pair of X and Y value stores into chart data, drawing both arrays from the same
     /// ring-buffer index range so that point i of X pairs with point i of Y.
     /// </summary>
-    public class XYValueStoreAdapter : ValueStoreAdapter
+    public partial class XYValueStoreAdapter : ValueStoreAdapter
     {
         #region data members
 

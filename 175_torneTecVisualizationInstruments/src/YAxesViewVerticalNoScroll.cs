@@ -1,3 +1,5 @@
+using torneTec.Common.Automation.Enums;
+using torneTec.Visualization.Instruments.PlotChart;
 namespace torneTec.Visualization.Instruments.Plotter;
 
 /// <summary>

@@ -8,7 +8,7 @@ using torneTec.Common.CorePlatformManagement.DataAccess;
 using torneTec.Common.CorePlatformManagement.Operations;
 using torneTec.Common.CorePlatformManagement.Operations.Platform;
 using torneTec.Common.CorePlatformManagement.HWTopology;
-using torneTec.Common.CorePlatformManagement.HWTopology.Helpers.Environment;
+using static torneTec.Common.CorePlatformManagement.HWTopology.Helpers.Environment;
 using torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.BasicDataStructures;

@@ -16,7 +16,7 @@ using TorneTec.Evdevik.Data.Helpers.DataAccessor;
 
 namespace torneTec.Common.CorePlatformManagement.InventoryReader
 {
-    internal sealed class ValueHandler
+    internal sealed partial class ValueHandler
     {
         #region Folder: Internal
 

@@ -27,7 +27,7 @@ namespace TorneTec.Evdevik.Data
     }
 
     /// <summary>A relation of the model seen as a forest: top nodes and children of each parent.</summary>
-    public interface IRelationAccessor : IForest<IObjectBase>
+    public interface IRelationAccessor : IRelation
     {
         /// <summary>The relation the other way round (children to parents); null when there is none.</summary>
         IRelationAccessor InverseRelation { get; }

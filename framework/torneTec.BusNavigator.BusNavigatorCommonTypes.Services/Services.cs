@@ -8,42 +8,6 @@ using torneTec.Visualization.Automation.Internal;
 using torneTec.Visualization.Instruments;
 using torneTec.Visualization.Layouter;
 
-namespace torneTec.BusNavigator.BusNavigatorCommonTypes
-{
-    /// <summary>
-    /// The service locator of the BusNavigator: services registered by their interface at start-up and
-    /// looked up by it (null when none is registered).
-    /// </summary>
-    public static class BusNavigatorServiceProvider
-    {
-        private static readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
-
-        public static void RegisterService<T>(T service) where T : class
-        {
-            lock (services)
-            {
-                services[typeof(T)] = service;
-            }
-        }
-
-        public static void UnregisterService<T>() where T : class
-        {
-            lock (services)
-            {
-                services.Remove(typeof(T));
-            }
-        }
-
-        public static T GetService<T>() where T : class
-        {
-            lock (services)
-            {
-                return services.TryGetValue(typeof(T), out var service) ? (T)service : null;
-            }
-        }
-    }
-}
-
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services
 {
     /// <summary>The layouts of the running application as the BusNavigator uses them.</summary>
@@ -122,28 +86,3 @@ namespace torneTec.BusNavigator.Accessor
     }
 }
 
-namespace torneTec.BusNavigator.BusConfigurationDocument.BusManager.Common
-{
-    public static class EnumerableExtensions
-    {
-        /// <summary>Splits the sequence into consecutive batches of at most size elements.</summary>
-        public static IEnumerable<IEnumerable<T>> Batch<T>(this IEnumerable<T> source, int size)
-        {
-            var batch = new List<T>(size);
-            foreach (var item in source)
-            {
-                batch.Add(item);
-                if (batch.Count == size)
-                {
-                    yield return batch;
-                    batch = new List<T>(size);
-                }
-            }
-
-            if (batch.Count > 0)
-            {
-                yield return batch;
-            }
-        }
-    }
-}

@@ -231,7 +231,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 
     public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci }
 
-    public enum J1939DataLinkVersion { J1939_21, J1939_22 }
+    public enum J1939DataLinkVersion { J1939_21, J1939_22, Version2_1 = J1939_21, Version2_2 = J1939_22 } // Version2_1/Version2_2: the names 060 uses
 
     [System.Flags]
     public enum MessageType

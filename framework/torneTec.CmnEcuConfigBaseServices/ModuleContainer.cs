@@ -11,7 +11,7 @@ namespace torneTec.CmnEcuConfigBaseServices
     /// values, parameter lists and sub-containers held here, under the property's name (which is
     /// the short name of the parameter or container definition).
     /// </summary>
-    public class ModuleContainer : IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
+    public partial class ModuleContainer : ContainerBase, IModuleContainer, IContainerHome, IContainerSource, IModulePart, IApplyCancel, IUserAttributeProvider
     {
         // Insertion order is kept so that the export lists values in the order they were set.
         private readonly List<string> order = new List<string>();
@@ -39,7 +39,7 @@ namespace torneTec.CmnEcuConfigBaseServices
             Parent = parent;
         }
 
-        public string GetName() => Name;
+        public override string GetName() => Name;
 
         public void SetName(string name)
         {
@@ -138,7 +138,7 @@ namespace torneTec.CmnEcuConfigBaseServices
         {
             if (!items.TryGetValue(parameter, out object list))
             {
-                list = new ParameterList<T>();
+                list = new ParameterList<T>(parameter);
                 Store(parameter, list);
             }
             return (IParameters<T>)list;
@@ -230,14 +230,21 @@ namespace torneTec.CmnEcuConfigBaseServices
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    /// <summary>The values of a parameter that may be given more than once.</summary>
-    public sealed class ParameterList<T> : IParameters<T>, IEnumerable<T>
+    /// <summary>The values of a parameter that may be given more than once (the parameter wrapper of its property).</summary>
+    public sealed class ParameterList<T> : ParameterBase, IParameters<T>, IEnumerable<T>
     {
         private readonly List<T> values = new List<T>();
+
+        internal ParameterList(string propertyName)
+            : base(propertyName)
+        {
+        }
 
         public void Add(T value) { values.Add(value); }
 
         public int Count { get { return values.Count; } }
+
+        public bool Remove(T value) { return values.Remove(value); } // (h83) 234's ADC rule drops invalid group entries
 
         public IEnumerator<T> GetEnumerator() { return values.GetEnumerator(); }
 

@@ -3,7 +3,7 @@
 namespace torneTec.CmnEcuConfigBaseServices
 {
     /// <summary>Shared by the module wrappers of one plug-in run: resolves their external references.</summary>
-    public class ModuleManager
+    public partial class ModuleManager
     {
         public ModuleManager(IModuleManagerExternalRefResolver externalRefResolver)
         {

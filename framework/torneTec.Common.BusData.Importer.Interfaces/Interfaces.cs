@@ -1,8 +1,12 @@
 // torneTec.Common.BusData.Importer.Interfaces: the bus data model types that the importer (168) calls; members as its callers use them.
 namespace torneTec.Common.BusData.Importer.Interfaces;
 
+/// <summary>The export of a bus data model (BusDataExporterFactory.CreateBusDataExporter): a CAN cluster to a DBC file, the model to an IDL file.</summary>
 public interface IBusDataExporter
 {
+    void ProcessExport(ICluster cluster, string fullFileName);
+
+    void ProcessExport(string exportDirectoryName, out ICollection<string> fullFileNames);
 }
 
 /// <summary>What the importer found out about a bus description file (or one entry of a zip archive).</summary>
@@ -36,7 +40,8 @@ public interface IFeatureToggleConfiguration
     bool SetFeatureState(string featureId, bool enabled);
 }
 
-public interface IImportConfiguration
+/// <summary>The configuration of an import; its feature switches are read through IFeatureToggleConfiguration (AbstractImporter, 060).</summary>
+public interface IImportConfiguration : IFeatureToggleConfiguration
 {
     /// <summary>The bus protocols the import takes in.</summary>
     EProtocol[] Protocols { get; }

@@ -45,8 +45,13 @@ namespace torneTec.Common.DataTypes
         BoolTypeArray = 200, StringTypeArray,
 
         // The kinds of a signal stream's values the platform derives from a variable (issue 57, 207's VariableHelper).
-        Unknown = 210, DerivedSigned, SignedChar, UnsignedChar, SignedInt, UnsignedInt, SignedMultiWordInteger,
+        // SignedChar/UnsignedChar are the 1-byte integers (issue 98: the Measurement Data API, 048, reads sbyte/byte signals of
+        // the measurement file model, Int8/UInt8, under these names): one value, two names.
+        Unknown = 210, DerivedSigned, SignedChar = Int8, UnsignedChar = UInt8, SignedInt = 214, UnsignedInt, SignedMultiWordInteger,
         UnsignedMultiWordInteger, FloatingPoint, SignedIntRaster, UnsignedIntRaster, SignedMultiWordIntegerRaster,
         UnsignedMultiWordIntegerRaster, FloatingPointRaster, OpaqueCopyable,
+
+        // The element types the Measurement Data API (048, issue 98) switches on: one value, two names.
+        SignedInt16 = Int16, UnsignedInt16 = UInt16, SignedInt32 = Int32, UnsignedInt32 = UInt32, SignedInt64 = Int64, UnsignedInt64 = UInt64,
     }
 }

@@ -124,6 +124,7 @@ namespace torneTec.Common.MF4AccessDotNet
                     content.Rasters.Add(new MF4Raster
                     {
                         Name = raster.Name,
+                        Path = master?.Path,
                         Type = ToVarEnum(master?.DataType ?? PlatformDataType.Double),
                         NumberOfSamples = (ulong)(master?.Data?.Length ?? 0),
                     });
@@ -133,6 +134,7 @@ namespace torneTec.Common.MF4AccessDotNet
                         content.Signals.Add(new MF4Signal
                         {
                             Name = channel.Name,
+                            Path = channel.Path,
                             PhysicalUnit = channel.Unit,
                             Type = type,
                             NumberOfBits = (uint)MF4Types.Size(type) * 8,

@@ -55,7 +55,17 @@ namespace torneTec.Common.VariableAccessLib
         vvcIsGroup,
         vvcIsOutput,
 
+        // Kinds and access capabilities that the plotter instruments (175) name in their VariableCharacteristic attributes
+        // (issue 95): enumeration and bit-field scalars, and variables that can be read, read periodically, written
+        // periodically.
+        vaEnum,
+        vaBitField,
+        vaVarCanBeRead,
+        vaVarCanBePeriodicallyRead,
+        vaVarCanBePeriodicallyWritten,
+
         // The names the other parts of the variable access manager (216) give the kinds above (issue 89).
+        vaSimple = VaVarCharScalar,
         UninitializedOrError = VaVarCharUnknown,
         vavcNone = VaVarCharUnknown,
         VaScalarType = VaVarCharScalar,

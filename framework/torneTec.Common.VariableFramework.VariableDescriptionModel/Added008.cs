@@ -13,7 +13,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             Table = ranges.Select(r => (IMultiScalingEntry)new MultiScalingEntry(new Range<double>(r.Item1, r.Item2), r.Item3)).ToList();
         }
 
-        public IReadOnlyList<IMultiScalingEntry> Table { get; }
+        // Editable: the Measurement Data API (048, issue 98) adds, replaces and removes entries.
+        public List<IMultiScalingEntry> Table { get; }
+        IReadOnlyList<IMultiScalingEntry> IMultiScaling.Table => this.Table;
 
         public string DefaultStringValue { get; set; }
     }

@@ -8,10 +8,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         public NumericTableScaling(VariableDescriptionModel model, string name, IEnumerable<NumericTableEntry> entries) : base(model, name)
         {
-            this.Table = entries.ToArray();
+            this.Table = entries.ToList();
         }
 
-        public IReadOnlyList<NumericTableEntry> Table { get; }
+        // Editable: the Measurement Data API (048, issue 98) adds, replaces and removes entries.
+        public List<NumericTableEntry> Table { get; }
+        IReadOnlyList<NumericTableEntry> INumericTableScaling.Table => this.Table;
         public bool IsInterpolated { get; set; }
         public string DefaultStringValue { get; set; }
         public NumericVariant? DefaultNumericValue { get; set; }

@@ -49,8 +49,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.Denominator = denominatorCollection;
         }
 
-        public IReadOnlyOrderedCollection<NumericVariant> Numerator { get; }
-        public IReadOnlyOrderedCollection<NumericVariant> Denominator { get; }
+        // Editable: the Measurement Data API (048, issue 98) sets the coefficients of linear and rational function scalings.
+        public OrderedCollection<NumericVariant> Numerator { get; }
+        public OrderedCollection<NumericVariant> Denominator { get; }
+        IReadOnlyOrderedCollection<NumericVariant> IPolynomialScaling.Numerator => this.Numerator;
+        IReadOnlyOrderedCollection<NumericVariant> IPolynomialScaling.Denominator => this.Denominator;
 
         public double Convert(double x)
         {
@@ -79,7 +82,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.Formula = formula;
         }
 
-        public string Formula { get; }
+        public string Formula { get; set; } // set: the Measurement Data API (048) edits the formula
         public string InverseFormula { get; set; }
     }
 

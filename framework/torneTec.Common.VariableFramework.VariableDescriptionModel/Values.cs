@@ -83,7 +83,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         LeftOpenRightClosed = UpperInclusive,
 
         // Named by the GNSS device core (issue 93): a range with both bounds.
-        Normal = Inclusive
+        Normal = Inclusive,
+
+        // The Measurement Data API (048, issue 98): the range of an entry of a multi scaling, both bounds included.
+        Uni = Inclusive
     }
 
     /// <summary>
@@ -184,6 +187,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         // Added by issue 45 (variable access manager 216): a value of the IF_DATA of a description.
         IfData,
+
+        // The Measurement Data API (048, issue 98): an array variable whose elements are the bits of one value.
+        Bitobject,
 
         // The variable access manager (216, issue 89) names the calibratable values (the importer's Value kind) characteristics.
         Characteristic = Value,

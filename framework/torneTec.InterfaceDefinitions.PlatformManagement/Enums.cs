@@ -74,7 +74,14 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     }
 
 
-    /// <summary>Driver types of the CLib access.</summary>
+
+
+
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
+{
+    /// <summary>Driver types of the CLib access (namespace ClibAccess: 095 names it WCLibAcc.ConnectionType).</summary>
     public enum ConnectionType
     {
         CLIB = 0,
@@ -87,6 +94,4 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         ctBus = Bus,
         ctNet = Net,
     }
-
-
 }

@@ -109,20 +109,20 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         public IPlatformRegisterInfo RegisterInfo { get; }
     }
 
-    /// <summary>A seeker registered a platform it found.</summary>
-    public class PlatformRegisteredEventArgs : EventArgs
-    {
-        public PlatformRegisteredEventArgs(IPlatformObject registeredPlatform)
-        {
-            RegisteredPlatform = registeredPlatform;
-        }
-
-        public IPlatformObject RegisteredPlatform { get; }
-    }
-
     /// <summary>The hardware tree of a platform is created or removed.</summary>
     public class PlatformTreeEventArgs : EventArgs
     {
+        public PlatformTreeEventArgs()
+        {
+        }
+
+        /// <summary>Issue 81 (095): the node the event is about (the processor board node of the tree).</summary>
+        public PlatformTreeEventArgs(Internal.IPlatformNode node)
+        {
+            Node = node;
+        }
+
+        public Internal.IPlatformNode Node { get; }
     }
 
     /// <summary>A node of a platform's tree changed.</summary>
@@ -156,5 +156,19 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         }
 
         public string PlatformName { get; }
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
+{
+    /// <summary>A seeker registered a platform it found (namespace Internal: 095's PlatformSeeker names it so).</summary>
+    public class PlatformRegisteredEventArgs : EventArgs
+    {
+        public PlatformRegisteredEventArgs(IPlatformObject registeredPlatform)
+        {
+            RegisteredPlatform = registeredPlatform;
+        }
+
+        public IPlatformObject RegisteredPlatform { get; }
     }
 }

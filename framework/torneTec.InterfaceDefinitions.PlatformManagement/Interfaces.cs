@@ -10,6 +10,17 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         string PoName { get; set; }
 
+        // PoActive, PoDisplayName and VerifyConfiguration belong to the base: 095's register infos implement them as
+        // IPlatformObjectBase members (RegisterInfoBase), 249 reads PoDisplayName through IPlatformObjectBase.
+        bool PoActive { get; set; }
+
+        string PoDisplayName { get; }
+
+        ErrorStates VerifyConfiguration();
+
+        /// <summary>The platform type as the automation names it (095's platforms and register infos give it).</summary>
+        PlatformType ProvidedPlatformType { get; }
+
         /// <summary>Initializes the object with the feature manager and its configuration (null: none).</summary>
         bool Create(object featureManager, object configuration);
     }
@@ -17,15 +28,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     /// <summary>A platform (real-time hardware, simulator) or seeker held by the platform object manager.</summary>
     public interface IPlatformObject : IPlatformObjectBase, IDisposable
     {
-        bool PoActive { get; set; }
-
-        string PoDisplayName { get; }
-
         string PoExperimentName { get; set; }
 
-        PfmPlatformType ProvidedPlatformType { get; }
-
-        ErrorStates VerifyConfiguration();
+        /// <summary>The platform type as the platform object manager gives it (253); see PlatformTypeMapping.</summary>
+        new PfmPlatformType ProvidedPlatformType { get; }
     }
 
     /// <summary>Driver kind of a seeker.</summary>
@@ -78,7 +84,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         string PlatformType { get; set; }
 
-        object PortAddress { get; set; }
+        /// <summary>The port address (int: 095 reads it as a number).</summary>
+        int PortAddress { get; set; }
 
         string SerialNumber { get; set; }
     }
@@ -196,6 +203,22 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         public const string SupportInfoProvider = "SupportInfoProvider";
         public const string s_FeatureProviderGlobaleStateManager = "GlobalStateManager";
         public const string s_FeatureProviderProjectExperimentSupport = "ProjectExperimentSupport";
+
+        // Issue 81 (095): the features 095's platforms look up, the main module number of platform management's messages
+        // (its messages give 6, module name "Platform Management") and the tag of device handles that platforms hold.
+        public const string PlatformViewTypeProvider = "PlatformViewTypeProvider";
+        public const string UpdateFirmwareProvider = "UpdateFirmwareProvider";
+        public const string UpdateFirmwareProvider2 = "UpdateFirmwareProvider2";
+        public const string EthernetSwitchConfigurationProvider = "EthernetSwitchConfigurationProvider";
+        public const string ConnectedClientOverviewProvider = "ConnectedClientOverviewProvider";
+        public const string s_FeatureProviderContextmenuProvider = "ContextmenuProvider";
+        public const string s_FeatureProviderNavigator = "Navigator";
+        public const string s_FeatureProviderPropertyPages = "PropertyPages";
+        public const int s_PlatformManagement = 6;
+        public const string s_ManagedByPlatform = "ManagedByPlatform";
+
+        /// <summary>The module name of platform management's messages.</summary>
+        public static string GetComponentName() => "Platform Management";
     }
 
     /// <summary>Type names the object factory knows.</summary>
@@ -204,6 +227,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         public const string ServiceProvider = "torneTec.Common.ServiceProvider.ServiceProvider, torneTec.Common.ServiceProvider";
 
         public const string ClibAccessWrapperFactory = "torneTec.PlatformManagement.ClibAccess.ClibAccessWrapperFactory, torneTec.PlatformManagement.ClibAccess";
+
+        // Issue 81 (095): the device list provider of the HostCoreServer (stubs/HostCoreServer stands in for it).
+        public const string DeviceListProviderSingleton = "torneTec.HostCoreServer.DeviceListProvider.DeviceListProvider, torneTec.HostCoreServer.HardwareDeviceAccess";
+
+        public const string DeviceListProviderDeviceFilter = "torneTec.HostCoreServer.DeviceListProvider.DeviceFilter, torneTec.HostCoreServer.HardwareDeviceAccess";
     }
 
     /// <summary>Creates objects from type names.</summary>
@@ -235,7 +263,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     /// <summary>Makes the automation facade of a platform object.</summary>
     public interface IFacadeFactory
     {
-        object NewFacade(object parent);
+        /// <summary>The automation facade of a hardware node (095's platforms, 021's adapter).</summary>
+        object NewFacade(torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.IHardwareNode node);
     }
 
     /// <summary>Registers clients of the xDesk user interface commands.</summary>
@@ -490,7 +519,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     /// <summary>Internal side of a seeker.</summary>
     public interface IPlatformSeekerInternal
     {
-        IDictionary<string, object> SupportedPlatformVariants { get; }
+        /// <summary>The settings of each supported platform variant, by variant name.</summary>
+        IDictionary<string, IDictionary<string, object>> SupportedPlatformVariants { get; }
 
         IPlatformObject ActivatePlatform(IPlatformRegisterInfo registerInfo);
 
@@ -527,15 +557,16 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
     /// <summary>How a platform is assigned to hardware.</summary>
     public interface IAssignmentInfo : ICloneable
     {
-        object PlatformType { get; set; }
+        // Typed as 095's AssignmentInfo implements them.
+        PlatformType PlatformType { get; set; }
 
         InterfaceConnectionType ConnectionType { get; }
 
-        object Mode { get; }
+        AssignmentMode Mode { get; }
 
-        object NetClient { get; }
+        string NetClient { get; }
 
-        object PortAddress { get; }
+        int PortAddress { get; }
 
         string SerialNumber { get; }
 

@@ -52,11 +52,12 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
     public interface IConnectionEvents
     {
-        event EventHandler PlatformDisconnected;
+        // EventHandler<EventArgs>: the form 095's platforms declare (BasePlatformNG, ProcessingUnit).
+        event EventHandler<EventArgs> PlatformDisconnected;
 
-        event EventHandler PlatformPlugged;
+        event EventHandler<EventArgs> PlatformPlugged;
 
-        event EventHandler PlatformUnplugged;
+        event EventHandler<EventArgs> PlatformUnplugged;
     }
 
     public interface IExperimentPlatformAccess
@@ -71,7 +72,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
     public interface IFilteredProperties
     {
-        void SetProperties(Action<Predicate<string>> setter);
+        /// <summary>Sets the properties the source gives for the filter of the properties wanted (095's AssignmentInfo; 196's AssignmentManager passes the reader of the stored configuration).</summary>
+        void SetProperties(Converter<Predicate<string>, IDictionary<string, object>> source);
     }
 
     public interface IGeneralSettingsPageProvider
@@ -156,7 +158,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
     public interface ISeekerEvents
     {
-        event EventHandler<PlatformRegisteredEventArgs> PlatformRegistered;
+        event EventHandler<Internal.PlatformRegisteredEventArgs> PlatformRegistered;
     }
 
     public interface ISupportInfoProviderInternal

@@ -33,7 +33,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     public interface IHardwareTree
     {
         IEnumerable<IHardwareNode> FindNodes(Predicate<IHardwareNode> match);
-        IHardwareNode Root { get; set; }
+        IHardwareNode Root { get; }
     }
     public interface IHardwareProperties
     {
@@ -59,6 +59,15 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     public interface IIOBoard
     {
     }
+    /// <summary>A platform that holds I/O boards (namespace PlatformInterfaces: SmartPlatformBase names it so).</summary>
+    public interface IIOBoardSupportingPlatform
+    {
+    }
+    /// <summary>A hardware node built on a source object of type T.</summary>
+    public interface IAdvancedHardwareNode<T> : IHardwareNode
+    {
+        T Source { get; }
+    }
     public interface IRealTimeApplications
     {
     }
@@ -70,8 +79,14 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     }
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
+    /// <summary>A node of a platform's tree: its type (the hardware type), the object it shows, its place in the tree.</summary>
     public interface IPlatformNode
     {
+        string Type { get; }
+        object Source { get; }
+        string DisplayText { get; }
+        IPlatformNode Parent { get; }
+        IEnumerable<IPlatformNode> Children { get; }
     }
     public interface IPlatformCreationInfo
     {
@@ -79,9 +94,6 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     public interface IComAccessibleProcessingUnitOwningPlatform
     {
         IComAccessibleProcessingUnits ProcessingUnits { get;  }
-    }
-    public interface IIOBoardSupportingPlatform
-    {
     }
     public interface IMultipleConnectionEvents
     {

@@ -52,6 +52,9 @@ namespace torneTec.PlatformManagement.Automation
         Disconnected = 0,
         Connected,
         DISCONNECTED = Disconnected,
+        // Issue 81 (095): the prefixed names.
+        ConnectionStateDisconnected = Disconnected,
+        ConnectionStateConnected = Connected,
     }
 
     /// <summary>Version of the platform automation API that automation clients see.</summary>

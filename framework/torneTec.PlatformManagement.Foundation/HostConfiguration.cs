@@ -103,7 +103,8 @@ namespace torneTec.PlatformManagement.Foundation.HostConfiguration
             }
 
             string port = (string)element.Attribute("PortAddress");
-            info.PortAddress = string.IsNullOrEmpty(port) ? null : port;
+            int portAddress;
+            info.PortAddress = int.TryParse(port, NumberStyles.Integer, CultureInfo.InvariantCulture, out portAddress) ? portAddress : 0;
             foreach (XElement value in element.Element("Configuration")?.Elements("Value") ?? Enumerable.Empty<XElement>())
             {
                 info.Configuration[(string)value.Attribute("Key")] = value.Value;

@@ -14,32 +14,45 @@ namespace torneTec.PlatformManagement.Foundation
 
         public bool Active { get; set; } = true;
 
-        public string AliasName { get; set; } = string.Empty;
+        public virtual string AliasName { get; set; } = string.Empty;
 
-        public string BoardName { get; set; } = string.Empty;
+        public virtual string BoardName { get; set; } = string.Empty;
 
         public IEnumerable<IPlatformRegisterInfo> Children => children;
 
         public IDictionary<string, object> Configuration { get; } = new Dictionary<string, object>();
 
-        public InterfaceConnectionType ConnectionType { get; set; }
+        public virtual InterfaceConnectionType ConnectionType { get; set; }
 
         public string DisplayName { get; set; } = string.Empty;
 
         /// <summary>The board number (DSxxxx) of the platform.</summary>
         public string DSNumber { get; set; } = string.Empty;
 
-        public string IPAddress { get; set; } = string.Empty;
+        public virtual string IPAddress { get; set; } = string.Empty;
 
-        public string MACAddress { get; set; } = string.Empty;
+        public virtual string MACAddress { get; set; } = string.Empty;
 
-        public string Name { get; set; } = string.Empty;
+        public virtual string Name { get; set; } = string.Empty;
 
-        public string PlatformType { get; set; }
+        public virtual string PlatformType { get; set; }
 
-        public object PortAddress { get; set; }
+        public virtual int PortAddress { get; set; }
 
-        public string SerialNumber { get; set; } = string.Empty;
+        public virtual string SerialNumber { get; set; } = string.Empty;
+
+        // Issue 81 (095): the platform object members of a register info, as 095's RegisterInfoBase reads them.
+        bool IPlatformObjectBase.PoActive
+        {
+            get => Active;
+            set => Active = value;
+        }
+
+        string IPlatformObjectBase.PoDisplayName => DisplayName;
+
+        ErrorStates IPlatformObjectBase.VerifyConfiguration() => ErrorStates.noError;
+
+        PlatformType IPlatformObjectBase.ProvidedPlatformType => PlatformObjectTypeConverter.ConvertPlatformType(PlatformType) ?? torneTec.PlatformManagement.Automation.PlatformType.Unknown;
 
         string IPlatformObjectBase.PoName
         {
@@ -101,7 +114,7 @@ namespace torneTec.PlatformManagement.Foundation
             return true;
         }
 
-        public object Clone()
+        public virtual object Clone()
         {
             return Create(this);
         }

@@ -44,6 +44,7 @@ namespace torneTec.SignalStream
     {
         CaptureBlockStart,
         CaptureBlockEnd,
+        Start = CaptureBlockStart, End = CaptureBlockEnd, // the names the Measurement Data API (048) reads
     }
 
     public class BlockInfo : IBlockInfo

@@ -27,6 +27,9 @@ namespace torneTec.SmartExperimentAdapter
 
         public abstract PfmPlatformType ProvidedPlatformType { get; }
 
+        // Issue 81: the automation's naming of the same type (IPlatformObjectBase).
+        PlatformType IPlatformObjectBase.ProvidedPlatformType => PlatformTypeMapping.ToPlatformType(this.ProvidedPlatformType);
+
         public bool Create(object featureManager, object configuration) => true;
 
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;

@@ -45,19 +45,14 @@ namespace torneTec.SystemDesk.BSWPluginBase.PluginInterface
         string Value { get; }
     }
 
-    /// <summary>A module a plug-in reports it changed or created.</summary>
-    public interface IPluginModuleResult
-    {
-        string DefinitionReference { get; }
-    }
-
     /// <summary>What a plug-in run gives back: the files it produced, the modules it touched and its messages.</summary>
     public interface IPluginResults
     {
         IEnumerable<string> A2LFiles { get; }
         IEnumerable<string> CodeFiles { get; }
         IEnumerable<string> GeneratedArtifactFiles { get; }
-        IEnumerable<IPluginModuleResult> Modules { get; }
+        /// <summary>The modules the plug-in changed or created (wrappers of module configurations), written back to the model.</summary>
+        IEnumerable<torneTec.CmnEcuConfigBaseServices.IModule> Modules { get; }
         IEnumerable<string> Messages { get; }
     }
 
@@ -205,13 +200,13 @@ namespace torneTec.SystemDesk.BSWPluginBase.PluginInterface
         public List<string> A2LFiles { get; } = new List<string>();
         public List<string> CodeFiles { get; } = new List<string>();
         public List<string> GeneratedArtifactFiles { get; } = new List<string>();
-        public List<IPluginModuleResult> Modules { get; } = new List<IPluginModuleResult>();
+        public List<torneTec.CmnEcuConfigBaseServices.IModule> Modules { get; } = new List<torneTec.CmnEcuConfigBaseServices.IModule>();
         public List<string> Messages { get; } = new List<string>();
 
         IEnumerable<string> IPluginResults.A2LFiles => A2LFiles;
         IEnumerable<string> IPluginResults.CodeFiles => CodeFiles;
         IEnumerable<string> IPluginResults.GeneratedArtifactFiles => GeneratedArtifactFiles;
-        IEnumerable<IPluginModuleResult> IPluginResults.Modules => Modules;
+        IEnumerable<torneTec.CmnEcuConfigBaseServices.IModule> IPluginResults.Modules => Modules;
         IEnumerable<string> IPluginResults.Messages => Messages;
     }
 }

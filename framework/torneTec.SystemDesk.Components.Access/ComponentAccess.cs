@@ -75,7 +75,7 @@ namespace torneTec.SystemDesk.Components
     }
 
     /// <summary>Component access of the ECU configuration manager.</summary>
-    public class EcuConfigurationManagerComponentAccess : BufferedComponentAccess<EcuConfigurationManagerComponentAccess>
+    public partial class EcuConfigurationManagerComponentAccess : BufferedComponentAccess<EcuConfigurationManagerComponentAccess>
     {
         public static IEcuConfigurationManager EcuConfigurationManager => Get<IEcuConfigurationManager>();
         public static IModuleConverter ModuleConverter => Get<IModuleConverter>();

@@ -65,6 +65,24 @@ namespace torneTec.SystemDesk.Components.DialogManager
     {
         bool? ShowDialog(object dialogViewModel);
         bool ShowDialog(object dialogConfiguration, Window owner, bool persistent);
+
+        /// <summary>(h85b, 013) Opens the property dialog of the element as the configuration says (read-only or not).</summary>
+        bool ShowDialog(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement element, Window owner, torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.DialogConfiguration configuration);
+
+        /// <summary>(h85b, 013) Shows a file-open dialog that remembers its folder under <paramref name="category"/>.</summary>
+        torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.OpenFileDialogResult ShowOpenFileDialog(
+            torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFileDialogCategories category,
+            torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.OpenFileDialogConfiguration configuration);
+
+        /// <summary>Shows a folder-browse dialog that remembers its folder under <paramref name="category"/>.</summary>
+        torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.BrowseFolderDialogResult ShowBrowseFolderDialog(
+            torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFileDialogCategories category,
+            torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.BrowseFolderDialogConfiguration configuration);
+
+        /// <summary>Shows a dialog that offers the elements the configuration names for selection.</summary>
+        torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.SelectionDialogResult ShowSelectionDialog<T>(
+            torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.SelectionDialogConfiguration<T> configuration)
+            where T : class;
     }
 }
 
@@ -82,7 +100,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     /// <summary>The settings of an ARXML import.</summary>
     public interface IImportSettings
     {
-        IEnumerable<string> FilePaths { get; set; }
+        string[] FilePaths { get; set; }
 
         /// <summary>The root the elements are imported into: the AUTOSAR root or an ECU configuration.</summary>
         torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement AutosarRoot { get; set; }
@@ -96,13 +114,13 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
         bool ImportDiagrams { get; set; }
 
         /// <summary>The elements the last import with these settings added or changed, by the element they were merged into.</summary>
-        IEnumerable<IChangedElements> GetChangedElements();
+        IChangedElements[] GetChangedElements();
     }
 
     /// <summary>The elements an import added or changed below one element.</summary>
     public interface IChangedElements
     {
-        IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement> AllElements { get; }
+        IEnumerable<IARObject> AllElements { get; }
 
         /// <summary>The elements the import added.</summary>
         IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement> AddedElements { get; }
@@ -156,6 +174,16 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager.ExportedTypes
         IEcucModuleConfigurationValues AddModuleConfiguration(IModuleConfigurationCollection moduleConfigurationCollection, string definitionReference,
             string definitionFileName, bool importToProject, bool useBuildActionManifestFilesFromModuleDefinition,
             IEnumerable<string> buildActionManifestFiles, string moduleName);
+
+        /// <summary>(h85b, 013) Adds the module of the definition from the definition file, as the preferences of new modules say.</summary>
+        IEcucModuleConfigurationValues AddModuleConfiguration(IModuleConfigurationCollection moduleConfigurationCollection, string definitionReference,
+            string definitionFileName);
+
+        /// <summary>(h85b, 013) The definition file new modules of the ECU configuration are taken from.</summary>
+        string GetPreferredDefinitionFileName(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration ecuConfiguration);
+
+        /// <summary>(h85b, 013) Opens the ECU configuration in its editor.</summary>
+        void OpenWithConfiguration(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration ecuConfiguration);
     }
 }
 

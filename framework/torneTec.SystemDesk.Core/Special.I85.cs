@@ -66,9 +66,9 @@ namespace torneTec.SystemDesk.Core.WorkingDirectory
     public interface IWorkingDirectoryManager
     {
         /// <summary>The macro that stands for the installation folder.</summary>
-        string InstallationDirMacro { get; }
+        torneTec.SystemDesk.Core.Macros.Macro InstallationDirMacro { get; }
         /// <summary>The macro that stands for the project folder.</summary>
-        string ProjectDirMacro { get; }
+        torneTec.SystemDesk.Core.Macros.Macro ProjectDirMacro { get; }
         /// <summary>The path with its macros replaced by their folders, for the active project.</summary>
         string ResolveWorkingDirectory(string path);
         /// <summary>The path with its macros replaced by their folders, for the project in <paramref name="projectFolder"/>.</summary>
@@ -77,8 +77,8 @@ namespace torneTec.SystemDesk.Core.WorkingDirectory
         string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName, string configurationTypeName,
             string ecuConfigurationName, string ecuConfigurationSetName, string ecuName, string ecuInstanceName);
         string ResolveInstallationDirMacro(string path);
-        /// <summary>The path with the folder that <paramref name="macro"/> stands for written as the macro.</summary>
-        string ReplaceMacroValueByMacro(string path, string macro, string projectDirectory);
+        /// <summary>The path with the folder that <paramref name="macro"/> stands for (for the project in <paramref name="projectDirectory"/> named <paramref name="projectName"/>) written as the macro.</summary>
+        string ReplaceMacroValueByMacro(string path, torneTec.SystemDesk.Core.Macros.Macro macro, string projectDirectory, string projectName);
         string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName);
     }
 }

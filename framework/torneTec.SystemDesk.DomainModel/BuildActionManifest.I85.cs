@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     }
 
     /// <summary>The AUTOSAR path a reference holds, whether or not its target is in the project.</summary>
-    public interface IAUTOSARReference
+    public partial interface IAUTOSARReference
     {
         /// <summary>The path as it was read or set.</summary>
         string OriginalAUTOSARPath { get; }
@@ -194,7 +194,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionMa
     }
 
     /// <summary>A build action manifest: its build actions and the ones run at start and tear-down.</summary>
-    public interface IBuildActionManifest : IARElement, IHasAdminData
+    public partial interface IBuildActionManifest : IARElement, IHasAdminData
     {
         new IChildProperty<IAdminData> AdminData { get; }
         IValueProperty<string> Uuid { get; }

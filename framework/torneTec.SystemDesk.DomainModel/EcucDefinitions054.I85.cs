@@ -180,6 +180,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
             public string TargetToString() => module.DefinitionRefPath;
 
+            public torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ARPathExportInformation ExportInformation =>
+                new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ARPathExportInformation(module.DefinitionRefPath, null, "ECUC-MODULE-DEF");
+
             public ElementCheckResult Set(IEcucModuleDef value) => throw new NotSupportedException("The definition of a module configuration is set by its path.");
 
             public ElementCheckResult TrySet(IEcucModuleDef value) => Set(value);

@@ -86,7 +86,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         None,
         NoReference,
         TargetNotFound,
-        WrongTargetType
+        WrongTargetType,
+
+        /// <summary>The name of <see cref="None"/> that the BSW plug-in manager (054) compares with: the target is reached.</summary>
+        Ok = None,
     }
 }
 
@@ -129,7 +132,7 @@ namespace torneTec.SystemDesk.Core.Enumerations
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>Whether a reference of a model element resolves; <see cref="Message"/> tells why not otherwise.</summary>
-    public class ObjectReferenceState
+    public partial class ObjectReferenceState
     {
         public ObjectReferenceState(ORTargetAccessErrorKind accessError = ORTargetAccessErrorKind.None, RawMessage message = null)
         {

@@ -11,9 +11,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         private static readonly Regex Identifier = new Regex("^[A-Za-z][A-Za-z0-9_]*$");
 
         /// <summary>Whether <paramref name="name"/> is an AUTOSAR identifier: a letter, then letters, digits and '_', at most 128 characters.</summary>
-        public static bool IsStringAutosarIdentifier(string name)
+        public static ElementCheckResult IsStringAutosarIdentifier(this string name)
         {
-            return !string.IsNullOrEmpty(name) && name.Length <= ElementNameHelper.MaxShortNameLength && Identifier.IsMatch(name);
+            return !string.IsNullOrEmpty(name) && name.Length <= ElementNameHelper.MaxShortNameLength && Identifier.IsMatch(name)
+                ? new ElementCheckResult((string)null)
+                : new ElementCheckResult($"'{name}' is no AUTOSAR identifier: it must start with a letter, hold only letters, digits and '_' and have at most {ElementNameHelper.MaxShortNameLength} characters.");
         }
     }
 }

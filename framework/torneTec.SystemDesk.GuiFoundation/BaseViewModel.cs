@@ -11,7 +11,7 @@ using torneTec.SystemDesk.GuiFoundation.Helper;
 namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
 {
     /// <summary>The view model of a dialog whose view is <typeparamref name="TView"/>.</summary>
-    public abstract partial class BaseViewModel<TView> : INotifyPropertyChanged
+    public abstract partial class BaseViewModel<TView> : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.BasePropertyChanged
         where TView : Window, new()
     {
         private TView dialog;
@@ -22,8 +22,6 @@ namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
             CancelCommand = new RelayCommand(_ => OnCancelButtonClicked());
             CloseDialogCommand = CancelCommand;
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>The view, created on first use with this view model as its data context.</summary>
         public TView Dialog
@@ -40,7 +38,10 @@ namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
         }
 
         /// <summary>The title of the dialog.</summary>
-        public virtual string DialogTitle => string.Empty;
+        public virtual string DialogTitle { get; set; } = string.Empty;
+
+        /// <summary>The icon of the dialog window.</summary>
+        public System.Windows.Media.ImageSource Icon { get; set; }
 
         public double DialogLeft { get; set; }
         public double DialogTop { get; set; }
@@ -68,6 +69,11 @@ namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
         {
         }
 
+        /// <summary>Called by the dialog manager before the dialog closes.</summary>
+        public virtual void BeforeClosingDialog()
+        {
+        }
+
         /// <summary>Whether OK may be pressed now.</summary>
         protected virtual bool CanHitOkButton() => true;
 
@@ -83,17 +89,6 @@ namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
         {
             DialogResult = false;
             CloseView();
-        }
-
-        protected void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        protected void OnPropertyChanged<T>(Expression<Func<T>> property)
-        {
-            var member = property.Body as MemberExpression ?? (property.Body as UnaryExpression)?.Operand as MemberExpression;
-            OnPropertyChanged(member?.Member.Name);
         }
 
         private void CloseView()

@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper
     }
 
     /// <summary>A command that runs the given action when the given predicate allows it.</summary>
-    public class RelayCommand : ICommand
+    public class RelayCommand : ICommand, IDisposable
     {
         private readonly Action<object> execute;
         private readonly Predicate<object> canExecute;
@@ -43,6 +43,12 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper
         {
             CanExecuteChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>Drops the handlers of CanExecuteChanged (the view that bound the command is gone).</summary>
+        public void Dispose()
+        {
+            CanExecuteChanged = null;
+        }
     }
 }
 
@@ -53,14 +59,15 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected void OnPropertyChanged(string propertyName)
+        public void OnPropertyChanged(string propertyName)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
-        protected void OnPropertyChanged<T>(Expression<Func<T>> property)
+        public void OnPropertyChanged<T>(Expression<Func<T>> property)
         {
-            OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
+            var member = property.Body as MemberExpression ?? (property.Body as UnaryExpression)?.Operand as MemberExpression;
+            OnPropertyChanged(member?.Member.Name);
         }
     }
 }

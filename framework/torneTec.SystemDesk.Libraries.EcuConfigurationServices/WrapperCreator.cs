@@ -6,6 +6,7 @@ using System.Reflection;
 using torneTec.CmnEcuConfigBaseServices;
 using torneTec.CmnEcuConfigBaseServices.ClassFactory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport;
 
@@ -26,14 +27,14 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
     {
         /// <summary>
         /// Whether the module configuration is one of <typeparamref name="T"/>: its definition is one of
-        /// <paramref name="allowedDefinitionRefs"/> where given, else the definition the interface names.
+        /// <paramref name="allowedDefinitionRefs"/> where given (and not empty), else the definition the interface names.
         /// An interface that names no definition takes every module.
         /// </summary>
         public static bool DefinitionMatches<T>(IEcucModuleConfigurationValues moduleConfiguration, string[] allowedDefinitionRefs)
             where T : class, IModule
         {
             var definition = moduleConfiguration.DefinitionReference();
-            if (allowedDefinitionRefs != null)
+            if (allowedDefinitionRefs != null && allowedDefinitionRefs.Length > 0)
             {
                 return allowedDefinitionRefs.Contains(definition);
             }
@@ -49,26 +50,49 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
         {
             config = config ?? new CreateWrapperConfig();
             var module = ModuleClassFactory.CreateModule(typeof(T), moduleConfiguration.Name, moduleConfiguration.DefinitionReference());
+            module.SourceGuid = moduleConfiguration.SdId;
             var definition = moduleConfiguration.Definition;
             module.LowerMultiplicity = definition?.LowerMultiplicity ?? 0;
             module.UpperMultiplicity = definition?.UpperMultiplicity ?? double.PositiveInfinity;
             if (config.PerformImport)
             {
-                Import(module, typeof(T), moduleConfiguration.Containers, Enumerable.Empty<IEcucParameterValue>());
+                Import(module, typeof(T), moduleConfiguration.Containers, Enumerable.Empty<IEcucParameterValue>(), definition?.Containers);
+            }
+
+            if (config.ModuleManager != null)
+            {
+                // (h83) the manager resolves the references of the modules it wrapped, and the paths of the model they come from
+                config.ModuleManager.Modules.Add(module);
+                config.ModuleManager.ReferenceTargetResolver ??= path => ModelPaths.Find(moduleConfiguration, path);
             }
 
             return (T)(object)module;
         }
 
-        private static void Import(object target, Type contract, IEnumerable<IEcucContainerValue> containers, IEnumerable<IEcucParameterValue> parameters)
+        private static void Import(object target, Type contract, IEnumerable<IEcucContainerValue> containers, IEnumerable<IEcucParameterValue> parameters,
+            IEnumerable<IEcucContainerDef> subContainerDefinitions)
         {
+            // The container homes of the target carry the multiplicities of its sub-container definitions.
+            var definitions = new Dictionary<string, IEcucContainerDef>(StringComparer.Ordinal);
+            foreach (var subContainerDefinition in subContainerDefinitions ?? Enumerable.Empty<IEcucContainerDef>())
+            {
+                if (subContainerDefinition?.Name == null || definitions.ContainsKey(subContainerDefinition.Name))
+                {
+                    continue;
+                }
+
+                definitions[subContainerDefinition.Name] = subContainerDefinition;
+                var (lower, upper) = Multiplicity(subContainerDefinition);
+                (target as ModuleContainer)?.SetSubContainerMultiplicity(subContainerDefinition.Name, lower, upper);
+            }
+
             var properties = new[] { contract }.Concat(contract.GetInterfaces()).SelectMany(i => i.GetProperties())
                 .GroupBy(p => p.Name).ToDictionary(g => g.Key, g => g.First());
             foreach (var parameter in parameters)
             {
                 if (properties.TryGetValue(parameter.DefinitionName() ?? string.Empty, out var property))
                 {
-                    SetParameter(target, property, parameter.Value);
+                    SetParameter(target, property, parameter.Value, parameter.SdId);
                 }
             }
 
@@ -104,17 +128,59 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
                     continue;
                 }
 
-                Import(child, childContract, container.SubContainers, container.ParameterValues);
+                if (child is ContainerBase source)
+                {
+                    source.SourceGuid = container.SdId;
+                }
+
+                definitions.TryGetValue(container.DefinitionName() ?? string.Empty, out var containerDefinition);
+                Import(child, childContract, container.SubContainers, container.ParameterValues, SubContainerDefinitions(containerDefinition));
             }
         }
 
-        private static void SetParameter(object target, PropertyInfo property, object value)
+        /// <summary>The sub-container definitions of a container definition (the choices of a choice container), or none.</summary>
+        private static IEnumerable<IEcucContainerDef> SubContainerDefinitions(IEcucContainerDef definition)
+        {
+            switch (definition)
+            {
+                case IEcucParamConfContainerDef paramConf:
+                    return paramConf.SubContainers;
+                case IEcucChoiceContainerDef choice:
+                    return choice.Choices;
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// The lower and upper multiplicity of a container definition: an unset lower one counts as 0; the upper one is
+        /// infinite where the definition says so or gives none (no bound to check).
+        /// </summary>
+        private static (double Lower, double Upper) Multiplicity(IEcucContainerDef definition)
+        {
+            var lower = definition.LowerMultiplicity?.Value?.CalculatedValue() ?? 0;
+            if (definition.UpperMultiplicityInfinite?.Value?.CalculatedValue() == true)
+            {
+                return (lower, double.PositiveInfinity);
+            }
+
+            var upper = definition.UpperMultiplicity?.Value?.CalculatedValue();
+            return (lower, upper.HasValue ? upper.Value : double.PositiveInfinity);
+        }
+
+        private static void SetParameter(object target, PropertyInfo property, object value, Guid sourceGuid)
         {
             var type = property.PropertyType;
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IParameters<>))
             {
                 var itemType = type.GetGenericArguments()[0];
-                type.GetMethod("Add").Invoke(property.GetValue(target), new[] { Convert(value, itemType) });
+                var list = property.GetValue(target);
+                type.GetMethod("Add").Invoke(list, new[] { Convert(value, itemType) });
+                if (list is ParameterBase source && source.SourceGuid == Guid.Empty)
+                {
+                    // The parameter wrapper links to the first parameter value it was read from.
+                    source.SourceGuid = sourceGuid;
+                }
             }
             else if (property.CanWrite)
             {

@@ -85,6 +85,7 @@ namespace torneTec.VariableFramework.Utils
         Hex = Hexadecimal,
         Int = Integer,
         UnsignedInt = UnsignedInteger,
+        HexInt = Hexadecimal, // issue 98: the name the Measurement Data API (048) uses
 
         // Named by the GNSS device core (issue 93): a number with its decimal places, and a binary display.
         Number = FloatingPoint,

@@ -355,12 +355,13 @@ namespace torneTec.Veos.Components.SystemBuilder
         }
 
         /// <summary>
-        /// Compiling the application processes needs the VEOS compiler toolchain of the chosen simulation target,
-        /// which this build does not hold: each process builder reports Ini and then Error, and so does the result.
+        /// Builds each application process (frame code of the code generator plug-ins, then compile and link with the
+        /// compiler of its simulation target, see <see cref="ApplicationProcessBuild"/>); each process builder reports Ini,
+        /// Running and its end state. The result is Error when a process failed, Stopped when the build was aborted.
         /// </summary>
         public IExecutableApplicationBuildResult BuildSynchronous(IApplicationAssemblyProgress progress)
         {
-            var state = processBuilders.Count == 0 ? BuildState.Successful : BuildState.Error;
+            var state = BuildState.Successful;
             foreach (ApplicationProcessBuilder builder in processBuilders)
             {
                 if (progress.IsAborted)
@@ -369,7 +370,17 @@ namespace torneTec.Veos.Components.SystemBuilder
                     return new ExecutableApplicationBuildResult { State = BuildState.Stopped, Creator = this };
                 }
                 builder.Notify(BuildState.Ini);
-                builder.Notify(BuildState.Error);
+                builder.Notify(BuildState.Running);
+                var processState = ApplicationProcessBuild.Run(builder, this);
+                builder.Notify(processState);
+                if (processState != BuildState.Successful)
+                {
+                    state = BuildState.Error;
+                    if (Configuration.StopOnFirstError)
+                    {
+                        break;
+                    }
+                }
             }
             return new ExecutableApplicationBuildResult { State = state, Creator = this };
         }
@@ -379,6 +390,10 @@ namespace torneTec.Veos.Components.SystemBuilder
     internal sealed class PreBuildServices : IPreBuildServices
     {
         private static readonly string[] SourceExtensions = { ".c", ".cpp", ".h", ".hpp" };
+
+        private readonly SystemBuilderService service;
+
+        public PreBuildServices(SystemBuilderService service) { this.service = service; }
 
         public IPreloadResult PreloadSourceContainer(IFileDescriptor container)
         {
@@ -415,7 +430,7 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         public IExecutableApplicationBuilder PreloadSystemDescription(IFileDescriptor systemDescription, IExecutableApplication application, IDirectoryAccess buildDirectory, bool strictContainerVersionCheck)
         {
-            var builder = new ExecutableApplicationBuilder(application);
+            var builder = new ExecutableApplicationBuilder(application) { BuildManager = service.BuildManager, SimulationTargets = service.SimulationTargets };
             builder.Configuration.TargetDirectory = buildDirectory.FullName;
             var preload = PreloadSourceContainer(systemDescription);
             if (preload.ContainerInfo != null)
@@ -429,9 +444,11 @@ namespace torneTec.Veos.Components.SystemBuilder
 
     public sealed partial class SystemBuilderService : ISystemBuilder
     {
-        public IPreBuildServices PreBuildServices { get; } = new PreBuildServices();
+        private PreBuildServices preBuildServices;
 
-        public IExecutableApplicationBuilder CreateExecutableApplicationBuilder(IExecutableApplication application) => new ExecutableApplicationBuilder(application);
+        public IPreBuildServices PreBuildServices => preBuildServices ??= new PreBuildServices(this);
+
+        public IExecutableApplicationBuilder CreateExecutableApplicationBuilder(IExecutableApplication application) => new ExecutableApplicationBuilder(application) { BuildManager = BuildManager, SimulationTargets = SimulationTargets };
     }
 
     /// <summary>Offers the system builder.</summary>
@@ -439,7 +456,10 @@ namespace torneTec.Veos.Components.SystemBuilder
     {
         public override ComponentPartLifeCycleModel OfferedLifeCycleModel => ComponentPartLifeCycleModel.Provider;
 
-        public override void Start() => GetCreatedComponentPart<SystemBuilderService>(true);
+        [torneTec.Veos.Components.Foundation.DependencyDeclaration.Attributes.RequiringPort]
+        private ISimulationTargetManager simulationTargets;
+
+        public override void Start() => GetCreatedComponentPart<SystemBuilderService>(true).SimulationTargets = simulationTargets;
 
         public override void Shutdown()
         {

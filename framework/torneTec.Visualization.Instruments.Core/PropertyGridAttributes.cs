@@ -51,10 +51,11 @@ namespace torneTec.Visualization.PropertyGrid
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
     public sealed class DependencyInvokeBindingAttribute : Attribute
     {
-        public DependencyInvokeBindingAttribute(string propertyName, object value)
+        // The parameters carry the names the plotter's attributes give them as named arguments.
+        public DependencyInvokeBindingAttribute(string bindingOwnerPropertyPath, object valueOfPropertyPath)
         {
-            PropertyName = propertyName;
-            Value = value;
+            PropertyName = bindingOwnerPropertyPath;
+            Value = valueOfPropertyPath;
         }
 
         public string PropertyName { get; }

@@ -557,10 +557,11 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
         private long WriteChannel(string name, string path, string unit, long scalingIndex, byte channelType, byte syncType, byte dataType, int byteOffset, int bytes, IDictionary<ulong, long> conversions)
         {
             var nameBlock = this.WriteText("TX", name);
-            var sourceBlock = string.IsNullOrEmpty(path) ? 0 : this.WriteText("TX", path);
+            // The channel's path (its platform) is its source information (an SI block at cn_si_source); the comment link stays free.
+            var sourceBlock = string.IsNullOrEmpty(path) ? 0 : this.WriteSource(path);
             var unitBlock = string.IsNullOrEmpty(unit) ? 0 : this.WriteText("TX", unit);
             var conversion = scalingIndex >= 0 && conversions.TryGetValue((ulong)scalingIndex, out var cc) ? cc : 0;
-            return this.WriteBlock("CN", new[] { 0, 0, nameBlock, 0, conversion, 0, unitBlock, sourceBlock }, w =>
+            return this.WriteBlock("CN", new[] { 0, 0, nameBlock, sourceBlock, conversion, 0, unitBlock, 0 }, w =>
             {
                 w.Write(channelType);
                 w.Write(syncType);
@@ -574,6 +575,20 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                 w.Write((byte)0);
                 w.Write((ushort)0);
                 w.Write(new byte[48]);
+            });
+        }
+
+        // An MDF 4 SI block: links si_tx_name, si_tx_path (both the path text), si_md_comment; si_type OTHER, si_bus_type NONE,
+        // si_flags 0, 5 reserved bytes.
+        private long WriteSource(string path)
+        {
+            var text = this.WriteText("TX", path);
+            return this.WriteBlock("SI", new[] { text, text, 0 }, w =>
+            {
+                w.Write((byte)0);
+                w.Write((byte)0);
+                w.Write((byte)0);
+                w.Write(new byte[5]);
             });
         }
 
@@ -696,6 +711,9 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
 
         public string Unit { get; set; }
 
+        /// <summary>The channel's path (its platform), from the channel's source information (SI block); null when it has none.</summary>
+        public string Path { get; set; }
+
         public bool IsMaster { get; set; }
 
         public PlatformDataType DataType { get; set; }
@@ -781,6 +799,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                     IsMaster = channelType == Mdf4.ChannelTypeMaster,
                     DataType = Mdf4.DataType(dataType, bits / 8),
                     Unit = cnLinks[6] != 0 ? this.ReadText(cnLinks[6]) : null,
+                    Path = cnLinks[3] != 0 ? this.ReadSourcePath(cnLinks[3]) : null,
                 };
                 mdfChannel.Scaling = cnLinks[4] != 0 ? this.ReadConversion(cnLinks[4]) : null;
                 layout.Add((mdfChannel, offset));
@@ -840,6 +859,14 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                 default:
                     return null;
             }
+        }
+
+        // The path of a channel's source information (SI block): its path text, else its name text.
+        private string ReadSourcePath(long block)
+        {
+            var (_, links) = this.ReadHeader(block, "SI");
+            var text = links.Length > 1 && links[1] != 0 ? links[1] : links.Length > 0 ? links[0] : 0;
+            return text != 0 ? this.ReadText(text) : null;
         }
 
         private string ReadText(long block)

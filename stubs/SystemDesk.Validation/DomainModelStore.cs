@@ -86,7 +86,7 @@ namespace torneTec.SystemDesk.Model.Domain
     }
 
     /// <summary>An ECU configuration and the module configurations added to it.</summary>
-    public class EcuConfiguration : Element, IEcuConfiguration
+    public partial class EcuConfiguration : Element, IEcuConfiguration
     {
         private readonly List<EcucModuleConfigurationValues> modules = new List<EcucModuleConfigurationValues>();
 

@@ -5,6 +5,7 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
 using System.Linq;
+using System.Reflection;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
@@ -41,12 +42,90 @@ namespace torneTec.SystemDesk.Validation
                 rules.Add(rule);
             }
 
-            rules.Sort();
-            Rules = rules;
+            Rules = SortRules(rules);
         }
 
-        /// <summary>The rules loaded, ordered by rule ID.</summary>
-        public IReadOnlyList<ValidationRuleBase> Rules { get; }
+        /// <summary>
+        /// Takes in the rules of the rule assemblies: those exported with <see cref="ValidationRuleAttribute"/> (through MEF),
+        /// and every other concrete class derived from <see cref="ValidationRuleBase"/>, found by its base type (as the
+        /// ECU-configuration rules of torneTec.SystemDesk.DomainRules.EcuConfiguration are, which carry no export). Such a
+        /// rule gets the metadata of <see cref="ConventionMetadata"/>.
+        /// </summary>
+        public ValidationManager(params Assembly[] ruleAssemblies)
+            : this(new AggregateCatalog(ruleAssemblies.Select(a => new AssemblyCatalog(a))))
+        {
+            var rules = new List<ValidationRuleBase>(Rules);
+            foreach (var type in ruleAssemblies.SelectMany(a => a.GetTypes()))
+            {
+                if (!typeof(ValidationRuleBase).IsAssignableFrom(type) || type.IsAbstract
+                    || type.GetCustomAttributes(typeof(ValidationRuleAttribute), false).Length > 0
+                    || type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null) == null)
+                {
+                    continue;
+                }
+
+                var rule = (ValidationRuleBase)Activator.CreateInstance(type, true);
+                rule.Initialize(type, ConventionMetadata(type), 0, this);
+                // The class names no rule ID: it takes none (not the default identifier, the ID of another rule), and its
+                // name is the one Initialize built without that ID in front.
+                var defaultIdPrefix = default(ValidationRulesIdentifier) + " ";
+                rule.RuleId = string.Empty;
+                if (rule.RuleName != null && rule.RuleName.StartsWith(defaultIdPrefix, StringComparison.Ordinal))
+                {
+                    rule.RuleName = rule.RuleName.Substring(defaultIdPrefix.Length);
+                }
+
+                rules.Add(rule);
+            }
+
+            Rules = SortRules(rules);
+        }
+
+        /// <summary>Orders rules by rule ID, rules of one ID (the scanned ones have none) by their type name.</summary>
+        private static List<ValidationRuleBase> SortRules(IEnumerable<ValidationRuleBase> rules)
+        {
+            return rules.OrderBy(r => r, Comparer<ValidationRuleBase>.Create((a, b) => a.CompareTo(b)))
+                .ThenBy(r => r.GetType().FullName, StringComparer.Ordinal)
+                .ToList();
+        }
+
+        /// <summary>
+        /// The metadata the host gives a rule class that carries no <see cref="ValidationRuleAttribute"/>: the element type its
+        /// <see cref="ValidationRuleNormalAttribute"/> names (else any element: the rule itself narrows what it checks), run as
+        /// the user configures, no category, severity Error, enabled by default. The identifier type needs a value, so the
+        /// metadata holds the default identifier; the scan drops it again (these classes name no rule ID).
+        /// </summary>
+        public static IValidationRuleAttribute ConventionMetadata(Type ruleType)
+        {
+            var normal = (ValidationRuleNormalAttribute)Attribute.GetCustomAttribute(ruleType, typeof(ValidationRuleNormalAttribute), false);
+            return new RuleMetadata
+            {
+                RuleId = new[] { default(ValidationRulesIdentifier) },
+                EntityType = new[] { normal?.EntityType ?? typeof(IBaseElement) },
+                ValidationOptions = new[] { ValidationOptions.ExecuteAsConfiguredByUser },
+                RuleCategories = new[] { ValidationRuleCategories.None },
+                Severity = new[] { ValidationRuleSeverity.Error },
+                EnabledForDefaultConfiguration = new[] { true },
+            };
+        }
+
+        private sealed class RuleMetadata : IValidationRuleAttribute
+        {
+            public ValidationRulesIdentifier[] RuleId { get; set; }
+
+            public Type[] EntityType { get; set; }
+
+            public ValidationOptions[] ValidationOptions { get; set; }
+
+            public ValidationRuleCategories[] RuleCategories { get; set; }
+
+            public ValidationRuleSeverity[] Severity { get; set; }
+
+            public bool[] EnabledForDefaultConfiguration { get; set; }
+        }
+
+        /// <summary>The rules loaded, ordered by rule ID, then by type name.</summary>
+        public IReadOnlyList<ValidationRuleBase> Rules { get; private set; }
 
         public ISystem ContextSystem { get; set; }
 

@@ -40,7 +40,32 @@ namespace torneTec.SystemDesk.Core
         PlainText = 1024,
         // (I85) the names 054 raises: a yes/no question is a modal dialog, ShowLog a log-only entry
         YesNo = ModalDialog,
-        ShowLog = LogOnly
+        ShowLog = LogOnly,
+        // (h83) the names 234's ECU-configuration messages give: the same display kinds under other names
+        Auto = Default,
+        System = Default,
+        OK = MessageBox,
+        Warning = MessageBox,
+        OkCancel = ModalDialog,
+        Short = Dialog,
+        ShortDialog = Dialog,
+        Detailed = Message,
+        Details = Message,
+        HTML = HtmlString,
+        Html = HtmlString,
+        HtmlWithDetails = HtmlString,
+        MicroHtml = HtmlString,
+        RichText = PlainText,
+        Rtf = PlainText,
+        Text = PlainText,
+        TextOnly = PlainText,
+        Table = Component,
+        MIDA = Component,
+        // (h85b) the names 013's messages give: a run's report goes to the output window or the result dialog; the port
+        // connector's "too many connections" hint asks in a modal dialog whether to open the diagram
+        OutputWindow = LogOnly,
+        Result = Dialog,
+        ClickButtonOpenDiagramError = ModalDialog
     }
 
     /// <summary>A message of a component; <see cref="Submit"/> hands it to the host's log.</summary>

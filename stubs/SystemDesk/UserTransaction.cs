@@ -18,7 +18,10 @@ namespace torneTec.SystemDesk.Core
         PerformingChange,
         ViewChange,
         Full,
-        Explicit
+        Explicit,
+        // (h85b) the names 013 gives: a transaction that only reads the model, one that runs a user action
+        Query = ReadOnly,
+        Action = Modification
     }
 
     /// <summary>A transaction of the model; disposing it ends it.</summary>
@@ -74,7 +77,8 @@ namespace torneTec.SystemDesk.Core
             return CreateTransaction(name, description, undoRedoable ? UserTransactionType.Default : UserTransactionType.ReadOnly, true, false);
         }
 
-        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type = UserTransactionType.Default, bool showProgress = true, bool allowCancel = false)
+        // (h85b) the flags under the names 013 passes them by (isCritical, isEventLogged); the stand-in keeps no more than the type
+        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type = UserTransactionType.Default, bool isCritical = true, bool isEventLogged = false)
         {
             var transaction = new UserTransaction(name, description, type);
             lock (open)

@@ -60,7 +60,7 @@ Signal_representation {
             return path;
         }
 
-        [Fact(Skip = "issue 86: the LDF states make ~28 model Params with default(X), which the model still declares as classes (null); they must become value types first")]
+        [Fact]
         public void ImportBusInformation_LdfFile_GivesLinClusterFramesAndSignalsSpanningBytes()
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();
@@ -69,10 +69,27 @@ Signal_representation {
             importer.ImportBusInformation(Write("two.ldf", Ldf));
 
             Assert.Single(model.GetLINClusters());
-            Assert.Equal(new[] { "BodyCmd", "DoorStatus" }, model.GetFrames().Select(frame => frame.ShortName).OrderBy(name => name));
+            // the file's two frames, and the diagnostic frames the importer adds when the file declares none
+            Assert.Equal(new[] { "BodyCmd", "DoorStatus", "MasterReq", "SlaveResp" }, model.GetFrames().Select(frame => frame.ShortName).OrderBy(name => name));
+            Assert.Equal(0x10, model.GetFrames().Single(frame => frame.ShortName == "DoorStatus").FrameTriggerings.Single().Identifier);
             var speed = model.GetSignalInstances().Single(instance => instance.Signal?.ShortName == "DoorSpeed");
             Assert.Equal(12, ((IISignal)speed.Signal).BitLength);
             Assert.Equal(4, speed.Layout.StartBitPosition);
+        }
+
+        [Fact]
+        public void ImportBusInformation_LdfFrame_MarksThePduLengthSetWhereAnEmptyCreateLeavesItUnset()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.LIN }).ImportBusInformation(Write("two.ldf", Ldf));
+            model.CreateStandardIPDU("empty");
+
+            // the importer sets PayloadLength alone: setting it marks it set; a Create without parameters sets nothing
+            var pdu = model.GetStandardIPDUs().Single(p => p.ShortName == "DoorStatus");
+            Assert.True(pdu.PayloadLength_isSet);
+            Assert.Equal(16, pdu.PayloadLength);
+            Assert.False(model.GetStandardIPDU("empty").PayloadLength_isSet);
+            Assert.False(model.GetStandardIPDU("empty").ShortName_isSet);
         }
 
         [Fact]

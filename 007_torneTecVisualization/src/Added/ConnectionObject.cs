@@ -15,7 +15,7 @@ using torneTec.Visualization.Layouter;
 namespace torneTec.Visualization.Instruments
 {
     [Serializable]
-    public class ConnectionObject : ISerializable, IDisposable
+    public partial class ConnectionObject : ISerializable, IDisposable
     {
         public ConnectionObject(ConnectableInstrument owner)
         {
@@ -206,7 +206,7 @@ namespace torneTec.Visualization.Instruments
         }
 
         /// <summary>Connects the variable as the main variable of the manager.</summary>
-        protected void ConnectAsMainVariable(IVaVariableInfo variableInfo, VariableManagerBase variableManager)
+        public virtual void ConnectAsMainVariable(IVaVariableInfo variableInfo, VariableManagerBase variableManager)
         {
             variableManager.UniqueName = variableInfo.UniqueName;
             variableManager.UniformResourceIdentifier = variableInfo.VariablePath;

@@ -605,18 +605,9 @@ namespace torneTec.Visualization.Instruments
         }
 
         /// <summary>
-        /// Draws the operating elements, back one first.
+        /// Draws the instrument (<see cref="Draw"/>: the operating elements, back one first).
         /// </summary>
-        public void Paint(PaintEventArgs e)
-        {
-            if (OpEltCollection != null)
-            {
-                foreach (OpElt opElt in OpEltCollection.Reverse())
-                {
-                    opElt.Draw(e);
-                }
-            }
-        }
+        public void Paint(PaintEventArgs e) => Draw(e);
 
         protected override void OnMouseDown(MouseEventArgs e)
         {

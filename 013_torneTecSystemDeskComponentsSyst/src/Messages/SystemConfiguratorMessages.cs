@@ -1,7 +1,7 @@
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using static torneTec.SystemDesk.Core.MessageHelper;
+using torneTec.SystemDesk.Core.MessageHelper;
 using IIdentifiable = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator.Messages

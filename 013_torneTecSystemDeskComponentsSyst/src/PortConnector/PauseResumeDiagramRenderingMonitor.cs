@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.Diagram;
 using System;
@@ -39,10 +39,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector
             // Only the outermost monitor pauses, so rendering is never paused twice.
             if (level == 0)
             {
-                openedCompositionDiagrams = DiagramManager.GetOpenedCompositionDiagrams(this.composition);
+                openedCompositionDiagrams = DiagramManagerComponentAccess.DiagramManager.GetOpenedCompositionDiagrams(this.composition);
                 foreach (var ocd in openedCompositionDiagrams)
                 {
-                    DiagramManager.PauseDiagramRendering(ocd);
+                    DiagramManagerComponentAccess.DiagramManager.PauseDiagramRendering(ocd);
                 }
             }
         }
@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector
                     {
                         foreach (var ocd in openedCompositionDiagrams)
                         {
-                            DiagramManager.ResumeDiagramRendering(ocd);
+                            DiagramManagerComponentAccess.DiagramManager.ResumeDiagramRendering(ocd);
                         }
 
                         LevelPerInstance.Remove(composition);

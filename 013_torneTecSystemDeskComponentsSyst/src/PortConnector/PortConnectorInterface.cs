@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector
 		/// </summary>
 		internal static IProject CurrentProject
 		{
-			get => currentProject ?? ProjectManager.ActiveProject;
+			get => currentProject ?? ProjectManagerComponentAccess.ProjectManager.ActiveProject;
 		}
 
 		[SettingsSerializeAs(SettingsSerializeAs.Xml)]

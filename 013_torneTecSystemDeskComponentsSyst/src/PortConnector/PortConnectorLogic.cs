@@ -3,7 +3,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector;
 using torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Preferences;
 using torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard;
 using torneTec.SystemDesk.Components.SystemConfigurator.Messages;
-using torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
 using torneTec.SystemDesk.Components.SystemConfigurator.Properties;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Enumerations;

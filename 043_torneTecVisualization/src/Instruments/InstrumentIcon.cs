@@ -13,6 +13,13 @@ namespace torneTec.Visualization.Instruments
             Bitmap = bitmap;
         }
 
+        /// <summary>The icon of an instrument class given as an icon (the plotters' resources hold icons).</summary>
+        public InstrumentIcon(Icon icon)
+        {
+            this.icon = icon;
+            Bitmap = icon?.ToBitmap();
+        }
+
         public Bitmap Bitmap { get; }
 
         public Icon Icon => icon ??= Bitmap == null ? null : Icon.FromHandle(Bitmap.GetHicon());

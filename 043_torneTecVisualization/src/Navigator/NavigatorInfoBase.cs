@@ -43,7 +43,7 @@ namespace torneTec.Visualization.Navigator
     }
 
     /// <summary>The children of a navigator entry.</summary>
-    public interface INavigatorInfos : IEnumerable<INavigatorInfo>, IDisposable
+    public interface INavigatorInfos : IEnumerable<INavigatorInfo>
     {
         int Count { get; }
 
@@ -164,6 +164,19 @@ namespace torneTec.Visualization.Navigator
             }
 
             NotificationSink?.OnContentChanged();
+            if (children != null)
+            {
+                foreach (INavigatorInfo child in children)
+                {
+                    (child as NavigatorInfoBase)?.OnParentContentChanged();
+                }
+            }
+        }
+
+        /// <summary>The content of the parent entry changed (e.g. its active state, which children show): an entry that
+        /// shows such state updates its content here.</summary>
+        public virtual void OnParentContentChanged()
+        {
         }
 
         /// <summary>The content of a child changed (e.g. its alert state): this entry's shown state follows it.</summary>
@@ -209,7 +222,7 @@ namespace torneTec.Visualization.Navigator
         {
             if (disposing)
             {
-                children?.Dispose();
+                (children as IDisposable)?.Dispose();
             }
         }
     }
@@ -218,6 +231,12 @@ namespace torneTec.Visualization.Navigator
     public class NavigatorItemImageElement : INavigatorItemElement
     {
         private Rectangle bounds;
+
+        /// <summary>An element that draws itself (a subclass overriding Draw), without an image.</summary>
+        protected NavigatorItemImageElement()
+            : this(null, null)
+        {
+        }
 
         public NavigatorItemImageElement(Image image, string toolTipText)
         {
@@ -234,11 +253,11 @@ namespace torneTec.Visualization.Navigator
 
         public int Height { get; set; }
 
-        public int NecessaryWidth => (Image?.Width ?? 16) + 2;
+        public virtual int NecessaryWidth => (Image?.Width ?? 16) + 2;
 
         public string ToolTipText { get; }
 
-        public void Draw(Graphics g, NavigatorItemState state)
+        public virtual void Draw(Graphics g, NavigatorItemState state)
         {
             if (Image != null)
             {

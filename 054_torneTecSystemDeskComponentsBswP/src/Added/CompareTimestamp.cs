@@ -11,7 +11,7 @@ using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
 
 namespace torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest
 {
-    internal class CompareTimestamp
+    internal partial class CompareTimestamp
     {
         private readonly ISdg sdg;
         private readonly Actions.Action action;

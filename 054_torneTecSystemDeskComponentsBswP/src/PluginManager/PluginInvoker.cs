@@ -285,8 +285,8 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.PluginManager
             // standard error is captured.
             var psi = new ProcessStartInfo
             {
-                FileName = "cmd.exe",
-                Arguments = "/c " + exeAction.Command,
+                FileName = Path.DirectorySeparatorChar == '\\' ? "cmd.exe" : "/bin/sh", // (h85f) the system shell where cmd.exe is none
+                Arguments = Path.DirectorySeparatorChar == '\\' ? "/c " + exeAction.Command : "-c \"" + exeAction.Command.Replace("\"", "\\\"") + "\"",
                 UseShellExecute = false,
                 RedirectStandardError = true
             };

@@ -49,11 +49,6 @@ namespace torneTec.Visualization.Automation
         IVaVariableAccessor GetVariableAccessor(object variable);
     }
 
-    public partial interface IAutomationMainVariableSupport
-    {
-        void ConnectMainVariable(object variable, VariableManagerBase varManager);
-    }
-
     public partial interface IViSteeringControllerConstantEffect
     {
         IViSteeringControllerEffectProperty Direction { get; }
@@ -522,13 +517,6 @@ namespace torneTec.Visualization.Automation.Internal
     public partial interface ISupportsDisplaySettingsInternal
     {
         IViDisplaySettings DisplaySettings { get; }
-    }
-
-    public partial interface ISupportsMainVariableInternal
-    {
-        ICustomValueConversionInternal CustomValueConversion { get; }
-        bool IsMainVariableValid { get; }
-        object MainVariable { get; set; }
     }
 
     public partial interface ISupportsValueAsDoubleInternal

@@ -9,3 +9,12 @@ namespace torneTec.Common.PropertyTreeView.Annotations
     {
     }
 }
+
+namespace torneTec.Common.PropertyTreeView.Annotations
+{
+    /// <summary>Marks the method that raises PropertyChanged (its argument names the changed property).</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class NotifyPropertyChangedInvocatorAttribute : Attribute
+    {
+    }
+}

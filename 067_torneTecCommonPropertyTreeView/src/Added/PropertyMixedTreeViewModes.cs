@@ -25,3 +25,17 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeView
         }
     }
 }
+
+namespace torneTec.Common.PropertyTreeView
+{
+    /// <summary>Added: the non-generic holder of the property tree grid's choices (PropertyTreeGrid.WrappablePropertyTreeViewType).</summary>
+    public static class PropertyTreeGrid
+    {
+        /// <summary>Which property tree view the grid shows on its right side.</summary>
+        public enum WrappablePropertyTreeViewType
+        {
+            PropertTreeView,
+            PropertMixedTreeView,
+        }
+    }
+}

@@ -29,9 +29,25 @@ namespace torneTec.Common.PropertyTreeView.Interfaces
     {
     }
 
+    /// <summary>The property tree grid (PropertyTreeGrid: a hierarchy on the left, the property tree of its selection on the right).</summary>
+    public interface IPropertyTreeGrid<T>
+    {
+        IGenericPropertyTreeView<T> PropertyTreeView { get; }
+    }
+
+    /// <summary>The part of the property tree view base that does not depend on the element type: the info box control.</summary>
+    public abstract class GenericPropertyTreeViewBaseBase : UserControl
+    {
+        /// <summary>The info box of a property tree view: a read-only rich text box that shows text and links (SetUntypedText, RegisterLinkClickedEventHandler).</summary>
+        public static Control CreateInfoBoxControl()
+        {
+            return new RichTextBox { ReadOnly = true, DetectUrls = true, BorderStyle = BorderStyle.None, AccessibleName = "InfoBox" };
+        }
+    }
+
     /// <summary>The control base of property tree views: the objects shown, how rows, columns and the info box are made, and the
     /// two steps of its life (FinishInitialization once set up, EnsureUpToDate before it is read). Each view overrides what it uses.</summary>
-    public abstract class GenericPropertyTreeViewBase<T> : UserControl, IGenericPropertyTreeView<T>
+    public abstract class GenericPropertyTreeViewBase<T> : GenericPropertyTreeViewBaseBase, IGenericPropertyTreeView<T>
     {
         /// <summary>For an object and a property, the function that gives the column property of a column name.</summary>
         public virtual Functor<T, IProperty<T, object>, Functor<string, IProperty<T, object>>> ColumnPropertyFunctor { get; set; }

@@ -29,7 +29,7 @@ using torneTec.Common.TreeView.HacksForDevExpress;
 namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised
 {
 
-  public class PropertyMixedTreeView<T> : UserControl, IViewControllerVisualization, IViewControllerProvider, ITreeViewsOwner
+  public partial class PropertyMixedTreeView<T> : UserControl, IViewControllerVisualization, IViewControllerProvider, ITreeViewsOwner
   {
     private const Orientation DefaultSplitterOrientation = Orientation.Horizontal;
     private const float DefaultSplitterDistance = 0.75f;

@@ -10,6 +10,7 @@ using torneTec.PlatformManagement.PlatformObjects.Messages;
 using System.Windows.Forms;
 using torneTec.Common.Automation;
 using Da = torneTec.HostCoreServer.DownloadManagement;
+using PlatformInterfaces = torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 
 namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 {

@@ -7,7 +7,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
     /// Implementation of the <see cref="IRealTimeApplication"/> interface.
     /// </summary>
     /// <seealso cref="RealTimeApplication"/>
-    public sealed class GuidSupportingRealTimeApplication : RealTimeApplication, IRealTimeApplication2
+    public sealed class GuidSupportingRealTimeApplication : RealTimeApplicationBase, IRealTimeApplication2
     {
         /// <summary>
         /// The GUID is kept only here; the base class receives just path, name and build date.

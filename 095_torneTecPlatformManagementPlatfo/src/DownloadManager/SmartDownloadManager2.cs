@@ -295,7 +295,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 			{
 				object hbcConnectionHandle = platformInformation.GetPlatformInformation(PlatformInformation.HbcConnectionHandle);
 				IFunction<string, object> applicationDetailInfo = null;
-				TorneTec.Evdevik.Data.IResult retVal = RealTimeApplication.GetApplicationInformation(hbcConnectionHandle as IDisposable, id, out applicationDetailInfo);
+				torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult retVal = RealTimeApplication.GetApplicationInformation(hbcConnectionHandle as IDisposable, id, out applicationDetailInfo);
 				if (applicationDetailInfo != null && retVal.Succeeded)
 				{
 					int state = (int)applicationDetailInfo.Apply("State");
@@ -449,7 +449,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 		private ControllableRealTimeApplication CreateApplicationObject(ulong appID, string name, string path, DateTime buildDate)
 		{
 			IFunction<string, object> appDetalInfo = null;
-			TorneTec.Evdevik.Data.IResult retVal = null;
+			torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult retVal = null;
 
 			string sApplicationState = "undefined";
 
@@ -696,7 +696,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 		/// entry is keyed "State" also submits a warning, but it does not change the returned
 		/// value.
 		/// </summary>
-		private bool IsRtaHandlingSuccessfull(TorneTec.Evdevik.Data.IResult downLoadResult, string sApplicationAction)
+		private bool IsRtaHandlingSuccessfull(torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult downLoadResult, string sApplicationAction)
 		{
 			bool retFlag = false;
 			Triple<string, string, IList<Pair<string, object>>> temp = null;
@@ -819,7 +819,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 		{
 			IFunction<string, object> applicationDetailInfo = null;
 
-			TorneTec.Evdevik.Data.IResult retVal = RealTimeApplication.GetApplicationInformation(Source, appID, out applicationDetailInfo);
+			torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult retVal = RealTimeApplication.GetApplicationInformation(Source, appID, out applicationDetailInfo);
 			bool retFlag = false;
 			if (applicationDetailInfo != null && retVal.Succeeded)
 			{
@@ -875,7 +875,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 				{
 					object hbcConnectionHandle = platformInformation.GetPlatformInformation(PlatformInformation.HbcConnectionHandle);
 					IFunction<string, object> applicationDetailInfo = null;
-					TorneTec.Evdevik.Data.IResult retVal = RealTimeApplication.GetApplicationInformation(hbcConnectionHandle as IDisposable, applicationID, out applicationDetailInfo);
+					torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult retVal = RealTimeApplication.GetApplicationInformation(hbcConnectionHandle as IDisposable, applicationID, out applicationDetailInfo);
 					if (applicationDetailInfo != null && retVal.Succeeded)
 					{
 						applicationName = applicationDetailInfo.Apply("Name") as string;
@@ -896,7 +896,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
 		{
 			bool retFlag = false;
 			IEnumerable<ulong> appIdFlashList = null;
-			TorneTec.Evdevik.Data.IResult retVal = RealTimeApplication.GetFlashedApplicationIds(platformHandle, out appIdFlashList);
+			torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult retVal = RealTimeApplication.GetFlashedApplicationIds(platformHandle, out appIdFlashList);
 			if (retVal.Succeeded)
 			{
 				if (appIdFlashList != null && appIdFlashList.Any(applParentIdInFlash => appID == applParentIdInFlash))

@@ -627,7 +627,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
         /// Gets or sets the method for setting a property. Must be set from outside!
         /// </summary>
         /// <value>The object which performs property set.</value>
-        public torneTec.InterfaceDefinitions.PlatformManagement.Basic.Func<string, object> PropertySetterFunctor { get; set; }
+        public System.Action<string, object> PropertySetterFunctor { get; set; }
 
         /// <summary>
         /// Gets or sets hardware type of this node.

@@ -16,7 +16,7 @@ using torneTec.PlatformManagement.PlatformObjects.Seekers.Messages;
 
 namespace torneTec.PlatformManagement.PlatformObjects.Seekers
 {
-    public abstract class BasePlatformSeeker : DisposableClass, IPlatformSeeker, ISeekerEvents, IPlatformSeekerInternal
+    public abstract partial class BasePlatformSeeker : DisposableClass, IPlatformSeeker, ISeekerEvents, IPlatformSeekerInternal
     {
         protected enum Driver
         {

@@ -114,9 +114,10 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         public ulong NumberOfAvailableSamples { get; set; }
 
-        public double MinimumTimestamp { get; set; }
+        // Nullable: none known until a file type or the data sets them (the Measurement Data API, 048, asks HasValue).
+        public double? MinimumTimestamp { get; set; }
 
-        public double MaximumTimestamp { get; set; }
+        public double? MaximumTimestamp { get; set; }
 
         /// <summary>The sampling period in seconds; null for a raster without a fixed period.</summary>
         public double? SamplingPeriod { get; set; }

@@ -69,13 +69,36 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
         }
 
-        /// <summary>Removes the signal from its master axis and, with removeVariable, its variable from the variable description.</summary>
-        public bool TryRemoveSignal(Signal signal, bool removeVariable)
+        /// <summary>
+        /// Removes the signal from its master axis and, with removeVariable, its variable from the variable description.
+        /// A signal that a lookup signal of the file still uses as an axis or as an axis's input, or that is part of another
+        /// variable, is not removed; the result says why (issue 98: the Measurement Data API, 048, tells the cases apart).
+        /// </summary>
+        public SignalRemovalResult TryRemoveSignal(Signal signal, bool removeVariable)
         {
-            if (signal?.MasterAxis == null || !signal.MasterAxis.Signals.Remove(signal))
+            if (signal?.MasterAxis == null || !signal.MasterAxis.Signals.Contains(signal))
             {
-                return false;
+                return SignalRemovalResult.NotFound;
             }
+
+            if (signal.Variable?.ParentVariable != null)
+            {
+                return SignalRemovalResult.IsSubsignal;
+            }
+
+            List<AxisInformation> axes = Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).OfType<LookupSignal>()
+                .Where(l => !ReferenceEquals(l, signal)).SelectMany(l => l.AxisInformation).ToList();
+            if (axes.Any(a => ReferenceEquals(a.AxisSignal, signal)))
+            {
+                return SignalRemovalResult.DependentSignalExists;
+            }
+
+            if (axes.Any(a => ReferenceEquals(a.InputQuantitySignal, signal)))
+            {
+                return SignalRemovalResult.HasInputSignal;
+            }
+
+            signal.MasterAxis.Signals.Remove(signal);
 
             if (removeVariable && signal.Variable?.ParentGroup is Group group)
             {
@@ -83,7 +106,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             }
 
             signal.DestroyFetchResult();
-            return true;
+            return SignalRemovalResult.Success;
         }
     }
 

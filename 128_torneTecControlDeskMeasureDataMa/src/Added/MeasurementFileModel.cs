@@ -8,7 +8,7 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel;
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 {
     /// <summary>One axis of a lookup signal: its kind, its description and the signals that carry its points and input.</summary>
-    public class AxisInformation
+    public partial class AxisInformation
     {
         public enum AxisTypeEnum
         {
@@ -98,8 +98,8 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
                 return;
             }
 
-            file.Range.StartTimestamp = axes.Min(m => m.MinimumTimestamp);
-            file.Range.StopTimestamp = axes.Max(m => m.MaximumTimestamp);
+            file.Range.StartTimestamp = axes.Min(m => m.MinimumTimestamp) ?? 0;
+            file.Range.StopTimestamp = axes.Max(m => m.MaximumTimestamp) ?? 0;
         }
 
         /// <summary>The names of the variable's parents from the top down, ending with the variable's own name.</summary>
@@ -146,7 +146,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     }
 
     /// <summary>The master axes (rasters) of a platform.</summary>
-    public class MasterAxisCollection : List<MasterAxis>
+    public partial class MasterAxisCollection : List<MasterAxis>
     {
         private readonly Platform platform;
 
@@ -236,7 +236,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         public CalibratableAxis AxisVariable => (CalibratableAxis)Variable;
     }
 
-    public class LookupSignal : Signal
+    public partial class LookupSignal : Signal
     {
         public LookupSignal(MasterAxis masterAxis, LookupVariable variable, List<AxisInformation> axisInformation) : base(masterAxis, variable)
         {
@@ -538,7 +538,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
     }
 
     /// <summary>A bookmark of a measurement: a marked point in time.</summary>
-    public class Bookmark
+    public partial class Bookmark
     {
         public enum BookmarkType
         {
@@ -568,12 +568,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         public double Timestamp { get; set; }
         public string Title { get; set; }
         public string Description { get; set; }
-        public ulong SystemTime { get; set; }
+        // The MDF 4 system time (ns since 1970, UTC), read as a DateTime by the Measurement Data API (048): one value, both forms.
+        public BookmarkSystemTime SystemTime { get; set; }
         public torneTec.Common.MF4AccessDotNet.MF4Content.MF4EventCauseType Cause { get; set; }
         public bool Postprocessed { get; set; }
     }
 
-    public class Bookmarks : List<Bookmark>
+    public partial class Bookmarks : List<Bookmark>
     {
         public bool Modified { get; set; }
 
@@ -893,13 +894,19 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
     }
 
     /// <summary>Reads C format strings ("%8.3f", "%x", "%d") as numeric display formats.</summary>
-    public static class NumericDisplayFormatHelper
+    public static partial class NumericDisplayFormatHelper
     {
         public enum ParseCFormatStringResult
         {
             Success,
             CouldNotParseWidth,
             CouldNotParse,
+
+            // The results the Measurement Data API (048, issue 98) tells apart (TryParseCFormatString with options).
+            OK = Success,
+            OKButOptionIgnored = 3,
+            DiscontinuedFormatString,
+            UnsupportedFormatString,
         }
 
         private static readonly Regex CFormat = new Regex(@"^\s*%(?<flags>[-+ #0]*)(?<width>[^.a-zA-Z]*)(\.(?<precision>\d+))?(?<length>[hlLqjzt]*)(?<type>[a-zA-Z])\s*$");

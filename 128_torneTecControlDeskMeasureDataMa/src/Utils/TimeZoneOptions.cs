@@ -13,5 +13,6 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
         tzoUTCOnly = 2,
         tzoLocalTimeOnly = 3,
         TzoOffset = tzoUTCAndTimeOffsets, TzoUtc = tzoUTCOnly, TzoLocal = tzoLocalTimeOnly // added by issue 98: the names 008 uses
+        , UnknownTimeZone = 4 // added by issue 98: a measurement made through the Measurement Data API (048), of no known time zone
     }
 }

@@ -56,5 +56,10 @@ namespace torneTec.Common.VariableSelectionControl.Accessor
 		/// Object is a favorite.
 		/// </summary>
 		Favorite,
+
+		// Names of another version for the description nodes of the block-group tree (issue 91).
+		Signal = VariableDescription,
+
+		StateVariable = VariableDescriptionGroup,
 	}
 }

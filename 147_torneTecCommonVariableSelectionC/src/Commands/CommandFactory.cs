@@ -38,7 +38,7 @@ namespace torneTec.Common.VariableSelectionControl.Commands
         /// </summary>
         public static DelegateCommand CreateAddVariableToFavoritesCommand()
         {
-            return new DelegateCommand(ExecuteAddVariableToFavorites, CanExecuteAddVariableToFavorites);
+            return new DelegateCommand(ExecuteAddVariableToFavorites, CanExecuteAddVariableToFavorites, (s, p) => true);
         }
 
         public static DelegateCommand CreateRemoveAllCommand(FavoriteAccessManager favoriteAccessManager)
@@ -47,7 +47,7 @@ namespace torneTec.Common.VariableSelectionControl.Commands
             return new DelegateCommand((o, x) =>
             {
                 favoriteAccessManager.FavoriteAccess.Clear();
-            }, CanExecuteRemoveAll);
+            }, CanExecuteRemoveAll, (s, p) => true);
         }
 
         public static DelegateCommand CreateRemoveVariableFromFavoritesCommand()

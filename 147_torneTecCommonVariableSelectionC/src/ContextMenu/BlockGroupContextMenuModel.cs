@@ -11,7 +11,7 @@ using torneTec.Common.VariableSelectionControl.Accessor.BlockGroups;
 
 namespace torneTec.Common.VariableSelectionControl.ContextMenu
 {
-    using VariableSelectionControl.Properties;
+    using torneTec.Common.VariableSelectionControl.Properties;
     using CommandFactory = torneTec.Common.GUI.VirtualTreeListControl.Commands.StandardCommandFactory;
 
     /// <summary>

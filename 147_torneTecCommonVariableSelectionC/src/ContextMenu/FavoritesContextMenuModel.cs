@@ -12,7 +12,7 @@ using torneTec.Common.VariableSelectionControl.Export;
 
 namespace torneTec.Common.VariableSelectionControl.ContextMenu
 {
-    using VariableSelectionControl.Properties;
+    using torneTec.Common.VariableSelectionControl.Properties;
 
     /// <summary>
     /// Provides the context menu that can be assigned to the VariableSelectionControl's variable list if the

@@ -84,32 +84,32 @@ namespace torneTec.Common.VariableSelectionControl.Model
         /// </summary>
         public static MyPredicate<ILanranexFavoriteNode> operator == (FavoriteBaseColumn c, object value)
         {
-            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.EQ, value, false, false);
+            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.Equal, value, false, false);
         }
 
         public static MyPredicate<ILanranexFavoriteNode> operator > (FavoriteBaseColumn c, object value)
         {
-            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.GT, value, false, false);
+            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.Greater, value, false, false);
         }
 
         public static MyPredicate<ILanranexFavoriteNode> operator >= (FavoriteBaseColumn c, object value)
         {
-            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.GE, value, false, false);
+            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.GreaterOrEqual, value, false, false);
         }
 
         public static MyPredicate<ILanranexFavoriteNode> operator != (FavoriteBaseColumn c, object value)
         {
-            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.NE, value, false, false);
+            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.NotEqual, value, false, false);
         }
 
         public static MyPredicate<ILanranexFavoriteNode> operator < (FavoriteBaseColumn c, object value)
         {
-            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.LT, value, false, false);
+            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.Lesser, value, false, false);
         }
 
         public static MyPredicate<ILanranexFavoriteNode> operator <= (FavoriteBaseColumn c, object value)
         {
-            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.LE, value, false, false);
+            return new MyPredicate<ILanranexFavoriteNode>(c, ComparisionOperator.LesserOrEqual, value, false, false);
         }
 
         public override bool Equals(Object obj)

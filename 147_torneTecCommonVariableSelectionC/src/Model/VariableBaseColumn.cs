@@ -91,32 +91,32 @@ namespace torneTec.Common.VariableSelectionControl.Model
         /// </summary>
         public static MyPredicate<IVDVariable> operator == (VariableBaseColumn c, Object value)
         {
-            return new MyPredicate<IVDVariable>(c, ComparisionOperator.EQ, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
+            return new MyPredicate<IVDVariable>(c, ComparisionOperator.Equal, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
         }
 
         public static MyPredicate<IVDVariable> operator > (VariableBaseColumn c, object value)
         {
-            return new MyPredicate<IVDVariable>(c, ComparisionOperator.GT, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
+            return new MyPredicate<IVDVariable>(c, ComparisionOperator.Greater, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
         }
 
         public static MyPredicate<IVDVariable> operator >= (VariableBaseColumn c, object value)
         {
-            return new MyPredicate<IVDVariable>(c, ComparisionOperator.GE, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
+            return new MyPredicate<IVDVariable>(c, ComparisionOperator.GreaterOrEqual, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
         }
 
         public static MyPredicate<IVDVariable> operator != (VariableBaseColumn c, object value)
         {
-            return new MyPredicate<IVDVariable>(c, ComparisionOperator.NE, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
+            return new MyPredicate<IVDVariable>(c, ComparisionOperator.NotEqual, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
         }
 
         public static MyPredicate<IVDVariable> operator < (VariableBaseColumn c, object value)
         {
-            return new MyPredicate<IVDVariable>(c, ComparisionOperator.LT, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
+            return new MyPredicate<IVDVariable>(c, ComparisionOperator.Lesser, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
         }
 
         public static MyPredicate<IVDVariable> operator <= (VariableBaseColumn c, object value)
         {
-            return new MyPredicate<IVDVariable>(c, ComparisionOperator.LE, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
+            return new MyPredicate<IVDVariable>(c, ComparisionOperator.LesserOrEqual, value, c.UseCaseSensitiveSearch, c.UseStartsWithForSearch);
         }
 
         /// <summary>

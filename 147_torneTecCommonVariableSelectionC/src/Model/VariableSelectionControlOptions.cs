@@ -1,5 +1,5 @@
 using torneTec.Common.BasicVarDesc;
-using torneTec.Common.GUI.VirtualTreeListControl.TehTreeListControl;
+using static torneTec.Common.GUI.VirtualTreeListControl.TehTreeListControl;
 using System;
 using System.Linq;
 using System.Reflection;
@@ -99,7 +99,7 @@ namespace torneTec.Common.VariableSelectionControl.Model
             this.GroupModifiedFlags = (uint)(LanranexGroupModificationFlags.GroupName | LanranexGroupModificationFlags.GroupOptions);
             this.VariableModifiedFlags = (uint)(LanranexVarModificationFlags.VariableDisplayNames | LanranexVarModificationFlags.Variables);
             this.DisplayCheckBoxes = true;
-            this.PopupModeIncrementalSearch = IncrementalSearchPopupMode.AfterCharacterEntered;
+            this.PopupModeIncrementalSearch = IncrementalSearchPopupMode.ShowOnlyOnChangeAndNavigation;
         }
 
         #endregion

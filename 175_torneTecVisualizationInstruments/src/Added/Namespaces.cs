@@ -59,7 +59,6 @@ namespace torneTec.Common.Keyboard { }
 namespace torneTec.Common.Layouter { }
 namespace torneTec.Visualization.PropertyGrid.Enums { }
 namespace torneTec.Visualization.PropertyGrid.Interfaces { }
-namespace torneTec.Visualization.Instruments.Plotter.Automation { }
 namespace torneTec.Visualization.InstrumentContainer { }
 namespace torneTec.Visualization.Devices { }
 namespace torneTec.Visualization.Plotter { }
@@ -88,3 +87,10 @@ namespace torneTec.Visualization.Instruments.InstrumentWithUnits { }
 namespace torneTec.Visualization.Instruments.SignalSourceInterface { }
 namespace torneTec.Visualization.Services { }
 namespace torneTec.Common.Automation.Generic { }
+namespace torneTec.Common.Automation.Conversion { }
+namespace torneTec.ControlDesk.Core.Infrastructure.Common.Enumerations { }
+namespace torneTec.Runtime.ApplicationFramework { }
+namespace torneTec.Platform.PersistentData { }
+namespace DevExpress.XtraEditors.Serializing { }
+namespace DevExpress.XtraGrid.Controls { }
+namespace DevExpress.XtraLayout.Custom { }

@@ -21,7 +21,7 @@ using TorneTec.Evdevik.Data.Helpers.RelationAccessor;
 
 namespace TorneTec.Evdevik.Data.Helpers.Helpers
 {
-    public static class AccessHelper
+    public static partial class AccessHelper
     {
         public static Access GetAccessWithGroups(Access appl, object groupIdentifier)
         {

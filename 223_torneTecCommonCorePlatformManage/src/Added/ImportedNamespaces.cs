@@ -7,13 +7,11 @@ namespace torneTec.Common.CorePlatformManagement.CommonTypes.HW { }
 namespace torneTec.Common.CorePlatformManagement.CommonTypes.LogicalComponent { }
 namespace torneTec.Common.CorePlatformManagement.HWTopology { }
 namespace torneTec.Common.CorePlatformManagement.HWTopology.Helpers { }
-namespace torneTec.Common.CorePlatformManagement.HWTopology.Helpers.Environment { }
 namespace torneTec.Common.CorePlatformManagement.HWTopology.Kernel.Extensions { }
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.Extensions { }
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers.Base { }
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.Serialization { }
 namespace torneTec.Common.CorePlatformManagement.Operations { }
-namespace torneTec.Common.CorePlatformManagement.Operations.Platform { }
 namespace torneTec.Common.Foundation.BasicDataStructures.Steerer { }
 namespace torneTec.Common.Foundation.BasicDataStructures.Visitor { }
 namespace torneTec.Common.Foundation.GraphAlgorithms { }
@@ -26,5 +24,4 @@ namespace torneTec.DataAccessDataAccess.DataReader.Helper { }
 namespace torneTec.DataAccessHelpers { }
 namespace torneTec.Hcs.Common.Hardware { }
 namespace torneTec.Hcs.HardwareDeviceAccess.Export { }
-namespace torneTec.HostCoreServer.HardwareDeviceAccess { }
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.Xml { }

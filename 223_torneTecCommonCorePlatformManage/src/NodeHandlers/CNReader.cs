@@ -9,6 +9,8 @@ using torneTec.DataAccessDataAccess;
 using Access = TorneTec.Evdevik.Data.Access;
 using IObjectBase = TorneTec.Evdevik.Data.IObjectBase;
 using Relation = torneTec.DataAccessDataAccess.Relation;
+using DataAccessor = torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor;
+using Generator = torneTec.Common.CorePlatformManagement.DataAccess.Generator;
 
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
 {

@@ -17,7 +17,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
     /// parent selectors, it reads the values, generates objects through the generators and fills
     /// them in, then recurses into nested readers with the generated object as parent.
     /// </summary>
-    internal class FunctionalitiesBoxReader
+    internal partial class FunctionalitiesBoxReader
     {
         private readonly IEnumerable<Func<XElement, IEnumerable<XElement>>> propertyParents;
         private readonly bool useFirstParentThatWorks;

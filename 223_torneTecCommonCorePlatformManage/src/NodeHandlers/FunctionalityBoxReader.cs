@@ -10,7 +10,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
     /// Builds hardware objects from one or more candidate property sections of an inventory node;
     /// each candidate that resolves and reads fully yields one object per generator.
     /// </summary>
-    internal class FunctionalityBoxReader
+    internal partial class FunctionalityBoxReader
     {
         private readonly IEnumerable<Func<XElement, XElement>> propertyParents;
         private readonly bool useFirstParentThatWorks;

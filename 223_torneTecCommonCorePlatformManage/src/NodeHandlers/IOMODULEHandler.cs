@@ -759,31 +759,31 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                     ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.BitCountMax<uint>(access)),
                     $"{"SPI_MASTER_CYCLE/BIT_COUNT_MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.WordCount<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.WordCount<Tuple<uint, uint>>(access)),
                     $"{"SPI_MASTER_CYCLE/WORD_COUNT_MIN"}",
                     $"{"SPI_MASTER_CYCLE/WORD_COUNT_MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.BitCountPerWord<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.BitCountPerWord<Tuple<uint, uint>>(access)),
                     $"{"SPI_MASTER_CYCLE/BIT_COUNT_PER_WORD_MIN"}",
                     $"{"SPI_MASTER_CYCLE/BIT_COUNT_PER_WORD_MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.BaudRate<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.BaudRate<Tuple<double, double>>(access)),
                     $"{"SPI_MASTER_CYCLE/BAUD_RATE/MIN"}",
                     $"{"SPI_MASTER_CYCLE/BAUD_RATE/MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeAfterTransfer<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeAfterTransfer<Tuple<double, double>>(access)),
                     $"{"SPI_MASTER_CYCLE/TIME_AFTER_TRANSFER/MIN"}",
                     $"{"SPI_MASTER_CYCLE/TIME_AFTER_TRANSFER/MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeBeforeTransfer<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeBeforeTransfer<Tuple<double, double>>(access)),
                     $"{"SPI_MASTER_CYCLE/TIME_BEFORE_TRANSFER/MIN"}",
                     $"{"SPI_MASTER_CYCLE/TIME_BEFORE_TRANSFER/MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeChipSelectInactive<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeChipSelectInactive<Tuple<double, double>>(access)),
                     $"{"SPI_MASTER_CYCLE/TIME_CHIP_SELECT_INACTIVE/MIN"}",
                     $"{"SPI_MASTER_CYCLE/TIME_CHIP_SELECT_INACTIVE/MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeBetweenWords<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TimeBetweenWords<Tuple<double, double>>(access)),
                     $"{"SPI_MASTER_CYCLE/TIME_BETWEEN_WORDS/MIN"}",
                     $"{"SPI_MASTER_CYCLE/TIME_BETWEEN_WORDS/MAX"}"),
                 valueHandler.GetValueSetter(
@@ -794,64 +794,64 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
             yield return new FunctionalityBoxReader(
                 Helpers.GetPropertyParent("IOFUNCTIONS/SENT_IN"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.HighTicksSync<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.HighTicksSync<Tuple<uint, uint>>(access)),
                     $"{"HIGH_TICKS_SYNC/MIN"}",
                     $"{"HIGH_TICKS_SYNC/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.DefaultHighTicksSync<uint>(access)),
                     $"{"HIGH_TICKS_SYNC/DEFAULT"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.HighTicksZeroNibble<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.HighTicksZeroNibble<Tuple<uint, uint>>(access)),
                     $"{"HIGH_TICKS_ZERO_NIBBLE/MIN"}",
                     $"{"HIGH_TICKS_ZERO_NIBBLE/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.DefaultHighTicksZeroNibble<uint>(access)),
                     $"{"HIGH_TICKS_ZERO_NIBBLE/DEFAULT"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.LowTicks<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.LowTicks<Tuple<uint, uint>>(access)),
                     $"{"LOW_TICKS/MIN"}",
                     $"{"LOW_TICKS/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.DefaultLowTicks<uint>(access)),
                     $"{"LOW_TICKS/DEFAULT"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<int>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.Nibble<Tuple<int, int>>(access)),
+                    ((IDataAccessor<Tuple<int, int>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.Nibble<Tuple<int, int>>(access)),
                     $"{"NIBBLE_VALUE/MIN"}",
                     $"{"NIBBLE_VALUE/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<int>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.DefaultNibble<int>(access)),
                     $"{"NIBBLE_VALUE/DEFAULT"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.NibblesPerMessage<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.NibblesPerMessage<Tuple<uint, uint>>(access)),
                     $"{"NIBBLES_PER_MESSAGE/MIN"}",
                     $"{"NIBBLES_PER_MESSAGE/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.DefaultNibblesPerMessage<uint>(access)),
                     $"{"NIBBLES_PER_MESSAGE/DEFAULT"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TickPeriod<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TickPeriod<Tuple<double, double>>(access)),
                     $"{"TICK_PERIOD/MIN"}",
                     $"{"TICK_PERIOD/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.DefaultTickPeriod<double>(access)),
                     $"{"TICK_PERIOD/DEFAULT"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TickPeriodNominal<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TickPeriodNominal<Tuple<double, double>>(access)),
                     $"{"TICK_PERIOD/NOMINAL_MIN"}",
                     $"{"TICK_PERIOD/NOMINAL_MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TickPeriodTolerance<Tuple<double, double>>(access)),
+                    ((IDataAccessor<Tuple<double, double>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.TickPeriodTolerance<Tuple<double, double>>(access)),
                     $"{"TICK_PERIOD_TOLERANCE/MIN"}",
                     $"{"TICK_PERIOD_TOLERANCE/MAX"}"),
                 valueHandler.GetValueSetter(
                     ((IDataAccessor<double>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.DefaultTickPeriodTolerance<double>(access)),
                     $"{"TICK_PERIOD_TOLERANCE/DEFAULT"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<int>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.PauseValue<Tuple<int, int>>(access)),
+                    ((IDataAccessor<Tuple<int, int>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.PauseValue<Tuple<int, int>>(access)),
                     $"{"PAUSE_VALUE/MIN"}",
                     $"{"PAUSE_VALUE/MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.MaximumMessageCount<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.MaximumMessageCount<Tuple<uint, uint>>(access)),
                     $"{"MAXIMUM_MESSAGE_COUNT/MIN"}",
                     $"{"MAXIMUM_MESSAGE_COUNT/MAX"}"),
                 valueHandler.GetValueSetter(
@@ -892,7 +892,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                     $"{"SAMPLE_PERIOD/MIN"}",
                     $"{"SAMPLE_PERIOD/MAX"}"),
                 valueHandler.GetValueSetter(
-                    ((IDataAccessor<uint>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.MaximumSequenceLength<Tuple<uint, uint>>(access)),
+                    ((IDataAccessor<Tuple<uint, uint>>)torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor.MaximumSequenceLength<Tuple<uint, uint>>(access)),
                     $"{"SEQUENCE_LENGTH/MIN"}",
                     $"{"SEQUENCE_LENGTH/MAX"}"),
                 valueHandler.GetValueSetter(

@@ -157,7 +157,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                 el => el,
                 new FunctionalityBoxReader.IValueSetter[]
                 {
-                    valueHandler.GetValueSetter(DataAccessor.Functionality<IList<int>>(access), HWTopology.Helpers.GetSupportedFunctionality())
+                    valueHandler.GetValueSetter(DataAccessor.Functionality<IList<int>>(access), Helpers.GetSupportedFunctionality())
                 },
                 Generator.SupportedFunctionality(access));
 
@@ -176,8 +176,8 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                 Helpers.GetPropertyParent("HARDWARE"),
                 new FunctionalityBoxReader.IValueSetter[]
                 {
-                    valueHandler.GetValueSetter(DataAccessor.DigitalOutputMode<IList<int>>(access), HWTopology.Helpers.GetSupportedDigitalOutputMode()),
-                    valueHandler.GetValueSetter(DataAccessor.IsTristateEnabled<IList<bool>>(access), HWTopology.Helpers.GetSupportedTristateMode()),
+                    valueHandler.GetValueSetter(DataAccessor.DigitalOutputMode<IList<int>>(access), Helpers.GetSupportedDigitalOutputMode()),
+                    valueHandler.GetValueSetter(DataAccessor.IsTristateEnabled<IList<bool>>(access), Helpers.GetSupportedTristateMode()),
                 },
                 Helpers.GetGeneratorCurried(Generator.DigitalOut(access), 5));
 
@@ -205,7 +205,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                                                        i => 0, i => i, false),
                     valueHandler.GetValueSetter(DataAccessor.EnhancementModes<int>(access), "ENHANCEMENT_MODE", i => i + 1),
                     valueHandler.GetValueSetter(DataAccessor.ParallelEnhancementFactor<double>(access), "../../../BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR"),
-                    valueHandler.GetValueSetter(DataAccessor.ElectricalInterfaceType<int>(access), HWTopology.Helpers.GetElectricalInterfaceType(), false, true)
+                    valueHandler.GetValueSetter(DataAccessor.ElectricalInterfaceType<int>(access), Helpers.GetElectricalInterfaceType(), false, true)
                 },
                 Generator.ElectricalRanges(access));
 
@@ -221,7 +221,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
                     valueHandler.GetValueSetter(DataAccessor.MaximumVoltage<Tuple<double, double>>(access), "VOLTAGE_MIN", "VOLTAGE_MAX", true),
                     valueHandler.GetValueSetter(DataAccessor.EnhancementModes<int>(access), "ENHANCEMENT_MODE", i => i + 1),
                     valueHandler.GetValueSetter(DataAccessor.ParallelEnhancementFactor<double>(access), "../../../BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR"),
-                    valueHandler.GetValueSetter(DataAccessor.ElectricalInterfaceType<int>(access), HWTopology.Helpers.GetElectricalInterfaceType(), false, true)
+                    valueHandler.GetValueSetter(DataAccessor.ElectricalInterfaceType<int>(access), Helpers.GetElectricalInterfaceType(), false, true)
                 },
                 Generator.ElectricalRanges(access));
 

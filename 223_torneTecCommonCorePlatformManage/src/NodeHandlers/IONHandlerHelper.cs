@@ -11,7 +11,7 @@ using TorneTec.Evdevik.Data;
 
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
 {
-    internal static class IONHandlerHelper
+    internal static partial class IONHandlerHelper
     {
         internal static void HandleAsDefault(XElement element, IObjectBase boardEntity, AccessorHandler accessorHandler)
         {

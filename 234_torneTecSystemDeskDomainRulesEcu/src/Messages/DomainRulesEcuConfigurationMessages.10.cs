@@ -3,7 +3,7 @@ using torneTec.SystemDesk.Core.Enumerations;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.VEcu;
 using torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules;
-using static torneTec.SystemDesk.Core.MessageHelper;
+using torneTec.SystemDesk.Core.MessageHelper;
 using static torneTec.SystemDesk.Core.RawMessage;
 
 namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Messages
@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Messages
     /// attaches links to the configuration elements it concerns. All messages share the first three
     /// identifiers and differ only in the last one, which has to stay unique within this class.
     /// </summary>
-    internal class DomainRulesEcuConfigurationMessages
+    internal partial class DomainRulesEcuConfigurationMessages
     {
         /// <summary>
         /// This is an expression-bodied method rather than a cached field, so every call returns a

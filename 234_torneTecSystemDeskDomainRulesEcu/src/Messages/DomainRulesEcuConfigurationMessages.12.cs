@@ -7,6 +7,7 @@ using torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules.Fmi2;
 
 namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Messages
 {
+    using ICanController = torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules.Fmi2.ICanController; using ICanGeneral = torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules.Fmi2.ICanGeneral; using ICanHardwareObject = torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules.Fmi2.ICanHardwareObject;
     internal partial class DomainRulesEcuConfigurationMessages
     {
         /// <summary>

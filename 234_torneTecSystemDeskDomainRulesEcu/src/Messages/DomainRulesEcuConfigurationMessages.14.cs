@@ -4,7 +4,7 @@ using torneTec.SystemDesk.Core.Enumerations;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainRules.EcuConfiguration.Modules;
-using static torneTec.SystemDesk.Core.MessageHelper;
+using torneTec.SystemDesk.Core.MessageHelper;
 
 namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Messages
 {

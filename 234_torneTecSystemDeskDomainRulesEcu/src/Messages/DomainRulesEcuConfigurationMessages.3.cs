@@ -21,6 +21,7 @@ using EcuConfiguration = torneTec.SystemDesk.DomainRules.EcuConfiguration;
 
 namespace torneTec.SystemDesk.DomainRules.EcuConfiguration.Messages
 {
+    using Components = torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
     /// <summary>
     /// Provides factory methods for the domain rule messages.
     /// </summary>

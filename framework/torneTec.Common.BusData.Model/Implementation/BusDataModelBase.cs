@@ -129,7 +129,7 @@ public abstract class BusDataModelBase
 
     private bool IsKind(string kind) => elementsByKind.ContainsKey(kind) || InterfaceAssembly.GetType(InterfaceNamespace + "I" + kind) != null || Roles.ContainsKey(kind);
 
-    // Relations that name an element by its role ("DdsMethodAndGetter") rather than its kind: the kind the callers create for it.
+    // Relations that name an element by its role ("DdsMethodAndGetter", "J1939TpConnectionAndTransmitter") rather than its kind: the kind the callers create for it.
     private static readonly Dictionary<string, string> Roles = new Dictionary<string, string>(StringComparer.Ordinal)
     {
         ["Getter"] = "Field",
@@ -143,6 +143,11 @@ public abstract class BusDataModelBase
         ["TransmissionModeTrueTiming"] = "TransmissionModeTiming",
         ["TransmissionModeFalseTiming"] = "TransmissionModeTiming",
         ["DependentSignalInstance"] = "SignalInstance",
+        ["Transmitter"] = "J1939TpNode",
+        ["Receiver"] = "J1939TpNode",
+        ["DataPdu"] = "StandardIPDU",
+        ["RxConnectionModePdu"] = "StandardIPDU",
+        ["TxConnectionModePdu"] = "StandardIPDU",
     };
 
     // The element of that kind, or of a kind whose interface derives from the interface of that name (Cluster: a CANCluster).
@@ -204,36 +209,54 @@ public abstract class BusDataModelBase
 
     // Copies the values of the parameter object (and of the parameter objects it nests: NamedElementParams and the like)
     // to the element's properties of the same name, and marks them set (Name_isSet).
+    // An empty parameter object copies nothing; a member with its own flag in the parameters only when that flag is set.
     private static void CopyParameters(object parameters, ModelElement element, int depth)
     {
         if (depth > 8)
         {
             return;
         }
-        var elementType = element.GetType();
-        foreach (var property in parameters.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+        var parameterType = parameters.GetType();
+        // An empty parameter object sets nothing: a Create call without parameters (`parameters = default`) hands over a boxed
+        // empty struct, and a nested parameter object nobody filled leaves the element's flags unset.
+        if (parameterType.IsValueType && parameters.Equals(Activator.CreateInstance(parameterType)))
         {
-            if (!property.CanRead || property.GetIndexParameters().Length > 0)
+            return;
+        }
+        var elementType = element.GetType();
+        // The parameter objects are value types: their values are properties, the parameter objects and structs they
+        // nest are fields (so that a caller sets params.NamedElementParams.ShortName on its variable).
+        var members = parameters.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+            .Where(property => property.CanRead && property.GetIndexParameters().Length == 0)
+            .Select(property => (property.Name, property.PropertyType, Value: property.GetValue(parameters)))
+            .Concat(parameters.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)
+                .Select(field => (field.Name, field.FieldType, Value: field.GetValue(parameters))));
+        foreach (var (name, type, value) in members)
+        {
+            // A flag of the parameter object that is not set leaves the element's flag as the copied value set it.
+            if (value == null || (name.EndsWith("_isSet", StringComparison.Ordinal) && Equals(value, false)))
             {
                 continue;
             }
-            object value = property.GetValue(parameters);
-            if (value == null)
+            // A member whose parameter object has its own flag X_isSet is copied only when that flag is set (setting the
+            // value of a property marks it; a struct the parameters hold as a field is marked by its caller).
+            var ownFlag = parameterType.GetProperty(name + "_isSet", BindingFlags.Public | BindingFlags.Instance);
+            if (ownFlag != null && ownFlag.PropertyType == typeof(bool) && Equals(ownFlag.GetValue(parameters), false))
             {
                 continue;
             }
-            var target = elementType.GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
+            var target = elementType.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
             if (target != null && target.CanWrite && target.PropertyType.IsInstanceOfType(value))
             {
                 target.SetValue(element, value);
-                elementType.GetProperty(property.Name + "_isSet")?.SetValue(element, true);
+                elementType.GetProperty(name + "_isSet")?.SetValue(element, true);
             }
             else if (target != null && target.CanWrite && IsNumeric(value) && IsNumeric(target.PropertyType))
             {
                 target.SetValue(element, Convert.ChangeType(value, Nullable.GetUnderlyingType(target.PropertyType) ?? target.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
-                elementType.GetProperty(property.Name + "_isSet")?.SetValue(element, true);
+                elementType.GetProperty(name + "_isSet")?.SetValue(element, true);
             }
-            else if (target == null && property.PropertyType.Name.EndsWith("Params", StringComparison.Ordinal))
+            else if (target == null && type.Name.EndsWith("Params", StringComparison.Ordinal))
             {
                 CopyParameters(value, element, depth + 1);
             }

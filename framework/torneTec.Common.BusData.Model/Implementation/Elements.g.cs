@@ -87,10 +87,20 @@ internal sealed class CANFrameTriggeringElement : ModelElement, ICANFrameTrigger
     public bool CanFrameTxBehavior_isSet { get; set; }
     public ECanFrameTxBehavior CanFrameBehavior { get; set; }
     public bool TxBitRateSwitch { get; set; }
-    public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
-    public IFrame Frame { get; set; }
-    public bool Identifier_isSet { get; set; }
     public bool ExtendedAddressing { get; set; }
+    public IFrame Frame { get; set; }
+    public IList<IInPort> InPorts { get; set; } = new List<IInPort>();
+    public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
+    public int Identifier { get; set; }
+    public bool ShortName_isSet { get; set; }
+    public string ShortName { get; set; }
+    public bool Identifier_isSet { get; set; }
+    public IChannel Channel { get; set; }
+    public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
+    public ICluster Cluster { get; set; }
+    public IList<ICommunicationController> CommunicationControllers { get; set; } = new List<ICommunicationController>();
+    public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
+    public EProtocol BusProtocol { get; set; }
 }
 
 internal sealed class CANNmClusterElement : ModelElement, ICANNmCluster
@@ -194,6 +204,8 @@ internal sealed class ContainedIPduPropsElement : ModelElement, IContainedIPduPr
 
 internal sealed class ContainerIPDUElement : ModelElement, IContainerIPDU
 {
+    public bool PayloadLength_isSet { get; set; }
+    public int PayloadLength { get; set; }
     public IList<IIPDUTriggering> ContainedPDUTriggerings { get; set; } = new List<IIPDUTriggering>();
     public IList<IContainedIPduProps> ContainedPDUTriggeringProps { get; set; } = new List<IContainedIPduProps>();
     public double Timeout { get; set; }
@@ -321,12 +333,22 @@ internal sealed class EthernetChannelElement : ModelElement, IEthernetChannel
 
 internal sealed class EventElement : ModelElement, IEvent
 {
+    public string ShortName { get; set; }
     public IImplementationDataType ImplementationDataType { get; set; }
     public IApplicationDataType ApplicationDataType { get; set; }
 }
 
 internal sealed class EventTriggeredFrameElement : ModelElement, IEventTriggeredFrame
 {
+    public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
+    public IList<ICustomAttribute> CustomAttributes { get; set; } = new List<ICustomAttribute>();
+    public bool ShortName_isSet { get; set; }
+    public bool PayloadLength_isSet { get; set; }
+    public bool Description_isSet { get; set; }
+    public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
+    public string ShortName { get; set; }
+    public int PayloadLength { get; set; }
+    public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
 }
 
 internal sealed class FieldElement : ModelElement, IField
@@ -470,6 +492,8 @@ internal sealed class FrameTriggeringElement : ModelElement, IFrameTriggering
 
 internal sealed class IPDUElement : ModelElement, IIPDU
 {
+    public bool PayloadLength_isSet { get; set; }
+    public int PayloadLength { get; set; }
     public double Timeout { get; set; }
     public uint HeaderIdShortHeader { get; set; }
     public bool PDUType_isSet { get; set; }
@@ -628,6 +652,8 @@ internal sealed class J1939TpConnectionElement : ModelElement, IJ1939TpConnectio
 
 internal sealed class J1939TpNodeElement : ModelElement, IJ1939TpNode
 {
+    public bool TpAddress_isSet { get; set; }
+    public int TpAddress { get; set; }
     public IECUConnector Connector { get; set; }
     public string ShortName { get; set; }
 }
@@ -635,7 +661,10 @@ internal sealed class J1939TpNodeElement : ModelElement, IJ1939TpNode
 internal sealed class J1939TpPgElement : ModelElement, IJ1939TpPg
 {
     public bool Priority_isSet { get; set; }
-    public int? Priority { get; set; }
+    public int Priority { get; set; }
+    public bool Pgn_isSet { get; set; }
+    public int Pgn { get; set; }
+    public IJ1939TpConnection J1939TpConnection { get; set; }
     public IList<IIPDU> Sdus { get; set; } = new List<IIPDU>();
     public IStandardIPDU DirectPdu { get; set; }
 }
@@ -643,6 +672,37 @@ internal sealed class J1939TpPgElement : ModelElement, IJ1939TpPg
 internal sealed class LINClusterElement : ModelElement, ILINCluster
 {
     public IList<IChannel> Channels { get; set; } = new List<IChannel>();
+    public bool ShortName_isSet { get; set; }
+    public string ShortName { get; set; }
+    public bool Speed_isSet { get; set; }
+    public long Speed { get; set; }
+    public bool BitCountingPolicy_isSet { get; set; }
+    public EBitCountingPolicy BitCountingPolicy { get; set; }
+    public bool IsHighLowBitOrder_isSet { get; set; }
+    public bool IsHighLowBitOrder { get; set; }
+    public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
+}
+
+internal sealed class LINChannelElement : ModelElement, ILINChannel
+{
+    public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
+    public ICluster Cluster { get; set; }
+    public string ShortName { get; set; }
+    public IList<ICommunicationController> CommunicationControllers { get; set; } = new List<ICommunicationController>();
+    public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
+    public EProtocol BusProtocol { get; set; }
+}
+
+internal sealed class CANECUConnectorElement : ModelElement, ICANECUConnector
+{
+    public IFlexRayChannel Channel { get; set; }
+    public string ShortName { get; set; }
+    public bool ShortName_isSet { get; set; }
+    public IECU ECU { get; set; }
+    public EProtocol BusProtocol { get; set; }
+    public IList<IInPort> InPorts { get; set; } = new List<IInPort>();
+    public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
+    public ICommunicationController CommunicationController { get; set; }
 }
 
 internal sealed class LINECUConnectorElement : ModelElement, ILINECUConnector
@@ -659,6 +719,19 @@ internal sealed class LINECUConnectorElement : ModelElement, ILINECUConnector
 
 internal sealed class LINFrameTriggeringElement : ModelElement, ILINFrameTriggering
 {
+    public IFrame Frame { get; set; }
+    public IList<IInPort> InPorts { get; set; } = new List<IInPort>();
+    public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
+    public int Identifier { get; set; }
+    public bool ShortName_isSet { get; set; }
+    public string ShortName { get; set; }
+    public bool Identifier_isSet { get; set; }
+    public IChannel Channel { get; set; }
+    public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
+    public ICluster Cluster { get; set; }
+    public IList<ICommunicationController> CommunicationControllers { get; set; } = new List<ICommunicationController>();
+    public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
+    public EProtocol BusProtocol { get; set; }
 }
 
 internal sealed class LINMasterElement : ModelElement, ILINMaster
@@ -677,6 +750,8 @@ internal sealed class MethodElement : ModelElement, IMethod
 
 internal sealed class MultiplexedIPDUElement : ModelElement, IMultiplexedIPDU
 {
+    public bool PayloadLength_isSet { get; set; }
+    public int PayloadLength { get; set; }
     public IDynamicDataSegment DynamicDataSegment { get; set; }
     public IMuxSwitch MuxSwitch { get; set; }
     public IList<IIPDUTriggering> IPDUTriggerings { get; set; } = new List<IIPDUTriggering>();
@@ -703,6 +778,7 @@ internal sealed class MuxSwitchElement : ModelElement, IMuxSwitch
 
 internal sealed class NamedElementElement : ModelElement, INamedElement
 {
+    public string ShortName { get; set; }
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
 }
 
@@ -789,10 +865,21 @@ internal sealed class SpecialDataXReferenceElement : ModelElement, ISpecialDataX
 
 internal sealed class SporadicFrameElement : ModelElement, ISporadicFrame
 {
+    public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
+    public IList<ICustomAttribute> CustomAttributes { get; set; } = new List<ICustomAttribute>();
+    public bool ShortName_isSet { get; set; }
+    public bool PayloadLength_isSet { get; set; }
+    public bool Description_isSet { get; set; }
+    public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
+    public string ShortName { get; set; }
+    public int PayloadLength { get; set; }
+    public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
 }
 
 internal sealed class StandardIPDUElement : ModelElement, IStandardIPDU
 {
+    public bool PayloadLength_isSet { get; set; }
+    public int PayloadLength { get; set; }
     public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
     public bool ShortName_isSet { get; set; }
     public IList<ISwitchedIPDUInstance> SwitchedIPDUInstances { get; set; } = new List<ISwitchedIPDUInstance>();
@@ -866,6 +953,14 @@ internal sealed class TransmissionModeDeclarationElement : ModelElement, ITransm
 
 internal sealed class UnconditionalFrameElement : ModelElement, IUnconditionalFrame
 {
+    public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
+    public IList<ICustomAttribute> CustomAttributes { get; set; } = new List<ICustomAttribute>();
+    public bool ShortName_isSet { get; set; }
+    public bool PayloadLength_isSet { get; set; }
+    public bool Description_isSet { get; set; }
+    public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
+    public string ShortName { get; set; }
+    public int PayloadLength { get; set; }
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
 }
 

@@ -148,16 +148,6 @@ public enum EDataType
     AnsiString,
     BOOLEAN,
     BYTE,
-    BaseTypeDouble,
-    BaseTypeInt16,
-    BaseTypeInt32,
-    BaseTypeInt64,
-    BaseTypeInt8,
-    BaseTypeSingle,
-    BaseTypeUint16,
-    BaseTypeUint32,
-    BaseTypeUint64,
-    BaseTypeUint8,
     Boolean,
     Byte,
     C16,
@@ -267,22 +257,38 @@ public enum EDataType
     t_uint32,
     t_uint64,
     t_uint8,
+    // the base types as the DBC exporter names them: the same values the DBC import gives (Uint8 ... Float, Double)
+    BaseTypeUint8 = Uint8,
+    BaseTypeUint16 = Uint16,
+    BaseTypeUint32 = Uint32,
+    BaseTypeUint64 = Uint64,
+    BaseTypeInt8 = Int8,
+    BaseTypeInt16 = Int16,
+    BaseTypeInt32 = Int32,
+    BaseTypeInt64 = Int64,
+    BaseTypeSingle = Float,
+    BaseTypeDouble = Double,
 }
 
+/// <summary>
+/// The byte order of a layout: the importers and readers name the same three orders in several ways (DBC: eBigEndian, LDF:
+/// LittleEndian, AUTOSAR: MostSignificantByteFirst/Last and BIG/LITTLE/OPAQUE, the DBC exporter: BigEndian), so the names of one
+/// order are one value.
+/// </summary>
 public enum EEndianness
 {
-    BIG,
-    Big,
-    BigEndian,
-    LITTLE,
     Little,
-    LittleEndian,
-    MostSignificantByteFirst,
-    MostSignificantByteLast,
-    OPAQUE,
+    Big,
     Opaque,
-    eBigEndian,
-    eLittleEndian,
+    LITTLE = Little,
+    LittleEndian = Little,
+    eLittleEndian = Little,
+    MostSignificantByteLast = Little,
+    BIG = Big,
+    BigEndian = Big,
+    eBigEndian = Big,
+    MostSignificantByteFirst = Big,
+    OPAQUE = Opaque,
 }
 
 public enum EEntity

@@ -37,15 +37,12 @@ public interface ICANCluster : ICluster, INamedElement
     uint CanFdBaudrate { get; set; }
 }
 
-public interface ICANFrameTriggering
+public interface ICANFrameTriggering : IFrameTriggering
 {
     ECanFrameTxBehavior CanFrameTxBehavior { get; set; }
     bool CanFrameTxBehavior_isSet { get; set; }
     ECanFrameTxBehavior CanFrameBehavior { get; set; }
     bool TxBitRateSwitch { get; set; }
-    IList<IOutPort> OutPorts { get; set; }
-    IFrame Frame { get; set; }
-    bool Identifier_isSet { get; set; }
     bool ExtendedAddressing { get; set; }
 }
 
@@ -303,6 +300,8 @@ public interface IIPDU
     bool ShortName_isSet { get; set; }
     string ShortName { get; set; }
     string ID { get; set; }
+    bool PayloadLength_isSet { get; set; }
+    int PayloadLength { get; set; }
 }
 
 public interface IIPDUTriggering
@@ -430,9 +429,8 @@ public interface IJ1939TpConnection
     IStandardIPDU RxConnectionModePdu { get; set; }
 }
 
-public interface ILINFrameTriggering
+public interface ILINFrameTriggering : IFrameTriggering
 {
-    string ID { get; set; }
 }
 
 
@@ -447,6 +445,8 @@ public interface IMultiplexedIPDU : IIPDU
 
 public interface INamedElement
 {
+    string ID { get; set; }
+    string ShortName { get; set; }
     IList<DescriptionStruct> Description { get; set; }
 }
 
@@ -663,11 +663,13 @@ public interface IEndToEndTransformationISignalProps
 
 public interface IEvent
 {
+    string ID { get; set; }
+    string ShortName { get; set; }
     IImplementationDataType ImplementationDataType { get; set; }
     IApplicationDataType ApplicationDataType { get; set; }
 }
 
-public interface IEventTriggeredFrame
+public interface IEventTriggeredFrame : ILINFrame
 {
 }
 
@@ -721,15 +723,34 @@ public interface IJ1939TpConfig
 
 public interface IJ1939TpPg
 {
+    string ID { get; set; }
     bool Priority_isSet { get; set; }
-    int? Priority { get; set; }
+    int Priority { get; set; }
+    bool Pgn_isSet { get; set; }
+    int Pgn { get; set; }
+    IJ1939TpConnection J1939TpConnection { get; set; }
     IList<IIPDU> Sdus { get; set; }
     IStandardIPDU DirectPdu { get; set; }
 }
 
-public interface ILINCluster
+public interface ILINCluster : ICluster, INamedElement
 {
-    IList<IChannel> Channels { get; set; }
+    string ID { get; set; }
+}
+
+/// <summary>The channel of a LIN cluster.</summary>
+public interface ILINChannel : IChannel
+{
+}
+
+/// <summary>A frame of a LIN cluster: unconditional, sporadic or event triggered.</summary>
+public interface ILINFrame : IFrame
+{
+}
+
+/// <summary>The connector of an ECU to a CAN channel (the DBC import reads its ports back through GetCANECUConnector).</summary>
+public interface ICANECUConnector : IECUConnector
+{
 }
 
 public interface ILINECUConnector : IECUConnector
@@ -802,7 +823,7 @@ public interface ISpecialDataXReference
     IImplementationDataTypeElement ElementReference { get; set; }
 }
 
-public interface ISporadicFrame
+public interface ISporadicFrame : ILINFrame
 {
 }
 
@@ -825,9 +846,8 @@ public interface ITransmissionModeDeclaration
     ITransmissionModeTiming TransmissionModeFalseTiming { get; set; }
 }
 
-public interface IUnconditionalFrame
+public interface IUnconditionalFrame : ILINFrame
 {
-    IList<IFrameTriggering> FrameTriggerings { get; set; }
 }
 
 public interface ISystemSignal
@@ -851,6 +871,7 @@ public interface IApplicationArrayElement
 
 public interface IArgument
 {
+    string ID { get; set; }
 }
 
 public interface ICANNmNode
@@ -909,6 +930,8 @@ public interface IJ1939NmNode
 public interface IJ1939TpNode
 {
     string ID { get; set; }
+    bool TpAddress_isSet { get; set; }
+    int TpAddress { get; set; }
     IECUConnector Connector { get; set; }
     string ShortName { get; set; }
 }

@@ -1,152 +1,152 @@
 // torneTec.Common.BusData.Model.Interfaces: the bus data model types that the importer (168) calls; members as its callers use them.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
-public class AbsolutelyScheduledTimingParams
+public struct AbsolutelyScheduledTimingParams
 {
 }
 
-public class AdminDataParams
+public struct AdminDataParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
 }
 
-public class ApplicationArrayDataTypeParams
+public struct ApplicationArrayDataTypeParams
 {
-    public ApplicationCompositeDataTypeParams ApplicationCompositeDataTypeParams { get; set; } = new ApplicationCompositeDataTypeParams();
+    public ApplicationCompositeDataTypeParams ApplicationCompositeDataTypeParams;
     public string DynamicArraySizeProfile { get; set; }
 }
 
-public class ApplicationArrayElementParams
+public struct ApplicationArrayElementParams
 {
-    public ApplicationCompositeElementParams ApplicationCompositeElementParams { get; set; } = new ApplicationCompositeElementParams();
+    public ApplicationCompositeElementParams ApplicationCompositeElementParams;
     public EArraySizeSemantics ArraySizeSemantics { get; set; }
     public EArraySizeHandling ArraySizeHandling { get; set; }
     public uint MaxNumberOfElements { get; set; }
 }
 
-public class ApplicationEndpointParams
+public struct ApplicationEndpointParams
 {
 }
 
-public class ApplicationEntryParams
+public struct ApplicationEntryParams
 {
-    public LINScheduleTableEntryParams LINScheduleTableEntryParams { get; set; } = new LINScheduleTableEntryParams();
+    public LINScheduleTableEntryParams LINScheduleTableEntryParams;
 }
 
-public class ApplicationPrimitiveDataTypeParams
+public struct ApplicationPrimitiveDataTypeParams
 {
-    public ApplicationDataTypeParams ApplicationDataTypeParams { get; set; } = new ApplicationDataTypeParams();
+    public ApplicationDataTypeParams ApplicationDataTypeParams;
 }
 
-public class ApplicationRecordDataTypeParams
+public struct ApplicationRecordDataTypeParams
 {
-    public ApplicationCompositeDataTypeParams ApplicationCompositeDataTypeParams { get; set; } = new ApplicationCompositeDataTypeParams();
+    public ApplicationCompositeDataTypeParams ApplicationCompositeDataTypeParams;
 }
 
-public class ApplicationRecordElementParams
+public struct ApplicationRecordElementParams
 {
-    public ApplicationCompositeElementParams ApplicationCompositeElementParams { get; set; } = new ApplicationCompositeElementParams();
+    public ApplicationCompositeElementParams ApplicationCompositeElementParams;
 }
 
-public class ArgumentParams
+public struct ArgumentParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public EArgumentDirection Direction { get; set; }
     public uint Position { get; set; }
 }
 
-public class AssignFrameIDEntryParams
+public struct AssignFrameIDEntryParams
 {
-    public LINConfigurationEntryParams LINConfigurationEntryParams { get; set; } = new LINConfigurationEntryParams();
+    public LINConfigurationEntryParams LINConfigurationEntryParams;
 }
 
-public class AssignFrameIdRangeEntryParams
+public struct AssignFrameIdRangeEntryParams
 {
-    public LINConfigurationEntryParams LINConfigurationEntryParams { get; set; } = new LINConfigurationEntryParams();
+    public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int StartIndex { get; set; }
     public long[] FramePids { get; set; }
 }
 
-public class AssignNadEntryParams
+public struct AssignNadEntryParams
 {
-    public LINConfigurationEntryParams LINConfigurationEntryParams { get; set; } = new LINConfigurationEntryParams();
+    public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int NewNAD { get; set; }
     public int OldNAD { get; set; }
     public string FunctionID { get; set; }
     public string SupplierID { get; set; }
 }
 
-public class CANChannelParams
+public struct CANChannelParams
 {
-    public ChannelParams ChannelParams { get; set; } = new ChannelParams();
+    public ChannelParams ChannelParams;
 }
 
-public class CANClusterParams
+public struct CANClusterParams
 {
-    public ClusterParams ClusterParams { get; set; } = new ClusterParams();
+    public ClusterParams ClusterParams;
 }
 
-public class CANCommunicationControllerParams
+public struct CANCommunicationControllerParams
 {
-    public CommunicationControllerParams CommunicationControllerParams { get; set; } = new CommunicationControllerParams();
+    public CommunicationControllerParams CommunicationControllerParams;
     public int TimeSeg0 { get; set; }
     public int TimeSeg1 { get; set; }
 }
 
-public class CANECUConnectorParams
+public struct CANECUConnectorParams
 {
-    public ECUConnectorParams ECUConnectorParams { get; set; } = new ECUConnectorParams();
+    public ECUConnectorParams ECUConnectorParams;
 }
 
-public class CANFrameTriggeringParams
+public struct CANFrameTriggeringParams
 {
-    public FrameTriggeringParams FrameTriggeringParams { get; set; } = new FrameTriggeringParams();
+    public FrameTriggeringParams FrameTriggeringParams;
     public bool IsCanFdCapable { get; set; }
     public bool ExtendedAddressing { get; set; }
     public ECanFrameTxBehavior CanFrameTxBehavior { get; set; }
 }
 
-public class CANNmClusterParams
+public struct CANNmClusterParams
 {
-    public NmClusterParams NmClusterParams { get; set; } = new NmClusterParams();
+    public NmClusterParams NmClusterParams;
 }
 
-public class CANNmNodeParams
+public struct CANNmNodeParams
 {
-    public NmNodeParams NmNodeParams { get; set; } = new NmNodeParams();
+    public NmNodeParams NmNodeParams;
 }
 
-public class CanControllerFdConfigurationParams
-{
-}
-
-public class CanControllerFdConfigurationRequirementsParams
+public struct CanControllerFdConfigurationParams
 {
 }
 
-public class CanGlobalTimeDomainPropsParams
+public struct CanControllerFdConfigurationRequirementsParams
 {
 }
 
-public class ClientIdRangeParams
+public struct CanGlobalTimeDomainPropsParams
 {
 }
 
-public class CodingParams
+public struct ClientIdRangeParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
-    public CodedTypeStruct CodedType { get; set; } = new CodedTypeStruct();
+}
+
+public struct CodingParams
+{
+    public RevisedElementParams RevisedElementParams;
+    public CodedTypeStruct CodedType;
     public bool CodedType_isSet { get; set; }
 }
 
-public class CompuMethodParams
+public struct CompuMethodParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public string Category { get; set; }
     public bool IsInterpreted { get; set; }
 }
 
-public class CompuScaleParams
+public struct CompuScaleParams
 {
     public double LowerLimit { get; set; }
     public EIntervalType LowerLimitIntervalType { get; set; }
@@ -160,9 +160,9 @@ public class CompuScaleParams
     public double[] CompuDenominators_V { get; set; }
 }
 
-public class ConditionalChangeNadEntryParams
+public struct ConditionalChangeNadEntryParams
 {
-    public LINConfigurationEntryParams LINConfigurationEntryParams { get; set; } = new LINConfigurationEntryParams();
+    public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int BytePosition { get; set; }
     public int IDPosition { get; set; }
     public int InvertPosition { get; set; }
@@ -171,35 +171,35 @@ public class ConditionalChangeNadEntryParams
     public int NewNAD { get; set; }
 }
 
-public class ConstraintsLimitsParams
+public struct ConstraintsLimitsParams
 {
 }
 
-public class ContainedIPduPropsParams
+public struct ContainedIPduPropsParams
 {
 }
 
-public class ContainerIPDUParams
+public struct ContainerIPDUParams
 {
 }
 
-public class CouplingElementParams
+public struct CouplingElementParams
 {
 }
 
-public class CouplingPortDetailsParams
+public struct CouplingPortDetailsParams
 {
 }
 
-public class CouplingPortFifoShaperParams
+public struct CouplingPortFifoShaperParams
 {
 }
 
-public class CouplingPortParams
+public struct CouplingPortParams
 {
 }
 
-public class CustomAttributeParams
+public struct CustomAttributeParams
 {
     /// <summary>The attribute (type) name.</summary>
     public string Name { get; set; }
@@ -207,7 +207,7 @@ public class CustomAttributeParams
     public object Value { get; set; }
 }
 
-public class CustomAttributeTypeParams
+public struct CustomAttributeTypeParams
 {
     public EEntity AllowedParentEntityType { get; set; }
     public ECustomAttributeBaseType BaseType { get; set; }
@@ -217,104 +217,116 @@ public class CustomAttributeTypeParams
     public object DefaultValue { get; set; }
 }
 
-public class CyclicControlledTimingParams
+public struct CyclicControlledTimingParams
 {
-    public IPDUTimingParams IPDUTimingParams { get; set; } = new IPDUTimingParams();
-    public TimeValueStruct RepeatingTime { get; set; } = new TimeValueStruct();
+    public IPDUTimingParams IPDUTimingParams;
+    public TimeValueStruct RepeatingTime;
     public bool RepeatingTime_isSet { get; set; }
-    public TimeValueStruct StartingTime { get; set; } = new TimeValueStruct();
+    public TimeValueStruct StartingTime;
     public bool StartingTime_isSet { get; set; }
 }
 
-public class DataDumpEntryParams
+public struct DataDumpEntryParams
 {
-    public LINConfigurationEntryParams LINConfigurationEntryParams { get; set; } = new LINConfigurationEntryParams();
+    public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int[] ByteValues { get; set; }
 }
 
-public class DataSegmentPositionParams
+public struct DataSegmentPositionParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
-    public LayoutStruct Layout { get; set; } = new LayoutStruct();
+    public BusEntityParams BusEntityParams;
+    public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
     public long BitLength { get; set; }
 }
 
-public class DataTransformationParams
+public struct DataTransformationParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class DdsEventParams
+public struct DdsEventParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public string TopicName { get; set; }
 }
 
-public class DdsMethodParams
+public struct DdsMethodParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class DdsProvidedServiceInstanceParams
+public struct DdsProvidedServiceInstanceParams
 {
-    public DdsServiceInstanceParams DdsServiceInstanceParams { get; set; } = new DdsServiceInstanceParams();
+    public DdsServiceInstanceParams DdsServiceInstanceParams;
 }
 
-public class DdsRequiredServiceInstanceParams
+public struct DdsRequiredServiceInstanceParams
 {
-    public DdsServiceInstanceParams DdsServiceInstanceParams { get; set; } = new DdsServiceInstanceParams();
+    public DdsServiceInstanceParams DdsServiceInstanceParams;
 }
 
-public class DdsServiceInterfaceParams
+public struct DdsServiceInterfaceParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public string FieldRequestTopicName { get; set; }
     public string FieldReplyTopicName { get; set; }
     public string MethodRequestTopicName { get; set; }
     public string MethodReplyTopicName { get; set; }
 }
 
-public class DdsTopicAccessRuleParams
+public struct DdsTopicAccessRuleParams
 {
 }
 
-public class DefaultValueElementParams
+public struct DefaultValueElementParams
 {
 }
 
-public class DynamicDataSegmentParams
+public struct DynamicDataSegmentParams
 {
 }
 
-public class EndToEndDescriptionParams
+public struct EndToEndDescriptionParams
 {
 }
 
-public class EndToEndProtectionISignalIPDUParams
+public struct EndToEndProtectionISignalIPDUParams
 {
 }
 
-public class EndToEndProtectionParams
+public struct EndToEndProtectionParams
 {
 }
 
-public class EndToEndProtectionSetParams
+public struct EndToEndProtectionSetParams
 {
 }
 
-public class EndToEndTransformationDescriptionParams
+public struct EndToEndTransformationDescriptionParams
 {
     public string ProfileName { get; set; }
-    public uint CounterOffset { get; set; }
-    public uint CRCOffset { get; set; }
-    public uint DataIDMode { get; set; }
-    public uint DataIdNibbleOffset { get; set; }
+    private uint counterOffset;
+    /// <summary>Setting it marks it set (CounterOffset_isSet).</summary>
+    public uint CounterOffset { get => counterOffset; set { counterOffset = value; CounterOffset_isSet = true; } }
+    private uint crcOffset;
+    /// <summary>Setting it marks it set (CRCOffset_isSet).</summary>
+    public uint CRCOffset { get => crcOffset; set { crcOffset = value; CRCOffset_isSet = true; } }
+    private uint dataIDMode;
+    /// <summary>Setting it marks it set (DataIDMode_isSet).</summary>
+    public uint DataIDMode { get => dataIDMode; set { dataIDMode = value; DataIDMode_isSet = true; } }
+    private uint dataIdNibbleOffset;
+    /// <summary>Setting it marks it set (DataIdNibbleOffset_isSet).</summary>
+    public uint DataIdNibbleOffset { get => dataIdNibbleOffset; set { dataIdNibbleOffset = value; DataIdNibbleOffset_isSet = true; } }
     public uint MaxDeltaCounter { get; set; }
     public uint MaxNoNewOrRepeatedData { get; set; }
     public uint SyncCounterInit { get; set; }
-    public uint Offset { get; set; }
-    public uint UpperHeaderBitsToShift { get; set; }
+    private uint offset;
+    /// <summary>Setting it marks it set (Offset_isSet).</summary>
+    public uint Offset { get => offset; set { offset = value; Offset_isSet = true; } }
+    private uint upperHeaderBitsToShift;
+    /// <summary>Setting it marks it set (UpperHeaderBitsToShift_isSet).</summary>
+    public uint UpperHeaderBitsToShift { get => upperHeaderBitsToShift; set { upperHeaderBitsToShift = value; UpperHeaderBitsToShift_isSet = true; } }
     public bool Offset_isSet { get; set; }
     public bool UpperHeaderBitsToShift_isSet { get; set; }
     public bool CounterOffset_isSet { get; set; }
@@ -323,79 +335,87 @@ public class EndToEndTransformationDescriptionParams
     public bool DataIdNibbleOffset_isSet { get; set; }
 }
 
-public class EndToEndTransformationISignalPropsParams
+public struct EndToEndTransformationISignalPropsParams
 {
-    public uint DataLength { get; set; }
-    public uint[] DataIDs { get; set; }
-    public uint MaxDataLength { get; set; }
-    public uint MinDataLength { get; set; }
+    private uint dataLength;
+    /// <summary>Setting it marks it set (DataLength_isSet).</summary>
+    public uint DataLength { get => dataLength; set { dataLength = value; DataLength_isSet = true; } }
+    private uint[] dataIDs;
+    /// <summary>Setting it marks it set (DataIDs_isSet).</summary>
+    public uint[] DataIDs { get => dataIDs; set { dataIDs = value; DataIDs_isSet = true; } }
+    private uint maxDataLength;
+    /// <summary>Setting it marks it set (MaxDataLength_isSet).</summary>
+    public uint MaxDataLength { get => maxDataLength; set { maxDataLength = value; MaxDataLength_isSet = true; } }
+    private uint minDataLength;
+    /// <summary>Setting it marks it set (MinDataLength_isSet).</summary>
+    public uint MinDataLength { get => minDataLength; set { minDataLength = value; MinDataLength_isSet = true; } }
     public bool DataLength_isSet { get; set; }
     public bool MinDataLength_isSet { get; set; }
     public bool MaxDataLength_isSet { get; set; }
     public bool DataIDs_isSet { get; set; }
 }
 
-public class EthGlobalTimeDomainPropsParams
+public struct EthGlobalTimeDomainPropsParams
 {
 }
 
-public class EthGlobalTimeManagedCouplingPortParams
+public struct EthGlobalTimeManagedCouplingPortParams
 {
 }
 
-public class EthernetChannelParams
+public struct EthernetChannelParams
 {
 }
 
-public class EthernetClusterParams
+public struct EthernetClusterParams
 {
 }
 
-public class EthernetCommunicationControllerParams
+public struct EthernetCommunicationControllerParams
 {
 }
 
-public class EthernetECUConnectorParams
+public struct EthernetECUConnectorParams
 {
 }
 
-public class EventControlledTimingParams
+public struct EventControlledTimingParams
 {
-    public IPDUTimingParams IPDUTimingParams { get; set; } = new IPDUTimingParams();
+    public IPDUTimingParams IPDUTimingParams;
     public int NumberOfRepeats { get; set; }
-    public TimeValueStruct RepetitionPeriod { get; set; } = new TimeValueStruct();
+    public TimeValueStruct RepetitionPeriod;
     public bool RepetitionPeriod_isSet { get; set; }
 }
 
-public class EventParams
+public struct EventParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class EventTriggeredFrameParams
+public struct EventTriggeredFrameParams
 {
-    public LINFrameParams LINFrameParams { get; set; } = new LINFrameParams();
+    public LINFrameParams LINFrameParams;
 }
 
-public class FieldParams
+public struct FieldParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public bool HasNotifier { get; set; }
     public bool HasGetter { get; set; }
     public bool HasSetter { get; set; }
 }
 
-public class FlexRayChannelParams
+public struct FlexRayChannelParams
 {
 }
 
-public class FlexRayClusterParams
+public struct FlexRayClusterParams
 {
 }
 
-public class FlexRayCommunicationControllerParams
+public struct FlexRayCommunicationControllerParams
 {
-    public CommunicationControllerParams CommunicationControllerParams { get; set; } = new CommunicationControllerParams();
+    public CommunicationControllerParams CommunicationControllerParams;
     public bool DynamicSegmentEnable { get; set; }
     public bool PAllowHaltDueToClock { get; set; }
     public int PAllowPassiveToActive { get; set; }
@@ -429,172 +449,175 @@ public class FlexRayCommunicationControllerParams
     public int SyncSlot { get; set; }
 }
 
-public class FlexRayECUConnectorParams
+public struct FlexRayECUConnectorParams
 {
-    public ECUConnectorParams ECUConnectorParams { get; set; } = new ECUConnectorParams();
+    public ECUConnectorParams ECUConnectorParams;
     public string PWakeupChannel { get; set; }
 }
 
-public class FlexRayFrameTriggeringParams
+public struct FlexRayFrameTriggeringParams
 {
 }
 
-public class FrGlobalTimeDomainPropsParams
+public struct FrGlobalTimeDomainPropsParams
 {
 }
 
-public class FrameParams
+public struct FrameParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
     public long PayloadLength { get; set; }
 }
 
-public class FreeFormatEntryParams
+public struct FreeFormatEntryParams
 {
-    public LINScheduleTableEntryParams LINScheduleTableEntryParams { get; set; } = new LINScheduleTableEntryParams();
+    public LINScheduleTableEntryParams LINScheduleTableEntryParams;
     public int[] ByteValues { get; set; }
 }
 
-public class GatewayParams
+public struct GatewayParams
 {
 }
 
-public class GlobalTimeCanMasterParams
+public struct GlobalTimeCanMasterParams
 {
 }
 
-public class GlobalTimeCanSlaveParams
+public struct GlobalTimeCanSlaveParams
 {
 }
 
-public class GlobalTimeDomainParams
+public struct GlobalTimeDomainParams
 {
 }
 
-public class GlobalTimeEthMasterParams
+public struct GlobalTimeEthMasterParams
 {
 }
 
-public class GlobalTimeEthSlaveParams
+public struct GlobalTimeEthSlaveParams
 {
 }
 
-public class GlobalTimeFrMasterParams
+public struct GlobalTimeFrMasterParams
 {
 }
 
-public class GlobalTimeFrSlaveParams
+public struct GlobalTimeFrSlaveParams
 {
 }
 
-public class GlobalTimeGatewayParams
+public struct GlobalTimeGatewayParams
 {
 }
 
-public class IPDUGroupParams
+public struct IPDUGroupParams
 {
 }
 
-public class IPDUInstanceParams
+public struct IPDUInstanceParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
-    public LayoutStruct Layout { get; set; } = new LayoutStruct();
+    public NamedElementParams NamedElementParams;
+    public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
 }
 
-public class IPDUParams
+public struct IPDUParams
 {
     public bool PayloadLength_isSet { get; set; }
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
-    public long PayloadLength { get; set; }
+    public RevisedElementParams RevisedElementParams;
+    private long payloadLength;
+    /// <summary>Setting it marks it set (PayloadLength_isSet).</summary>
+    public long PayloadLength { get => payloadLength; set { payloadLength = value; PayloadLength_isSet = true; } }
     public int UnusedBitPattern { get; set; }
     public EPDUType PDUType { get; set; }
     public EPDUEntityType PDUEntityType { get; set; }
 }
 
-public class IPDUTriggeringParams
+public struct IPDUTriggeringParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class ISignalGroupParams
+public struct ISignalGroupParams
 {
-    public ISignalBaseParams ISignalBaseParams { get; set; } = new ISignalBaseParams();
+    public ISignalBaseParams ISignalBaseParams;
 }
 
-public class ISignalMappingParams
+public struct ISignalMappingParams
 {
 }
 
-// a value type, as its callers use it (default(ISignalParams), passed by ref); the nested params are made on first use
+// passed by ref by its callers
 public struct ISignalParams
 {
-    private ISignalBaseParams iSignalBaseParams;
-    public ISignalBaseParams ISignalBaseParams { get => iSignalBaseParams ??= new ISignalBaseParams(); set => iSignalBaseParams = value; }
-    public long BitLength { get; set; }
+    public ISignalBaseParams ISignalBaseParams;
+    private long bitLength;
+    /// <summary>Setting it marks it set (BitLength_isSet).</summary>
+    public long BitLength { get => bitLength; set { bitLength = value; BitLength_isSet = true; } }
     // a number, or an array of values for an array signal
     public object DefaultValue { get; set; }
     public bool BitLength_isSet { get; set; }
     public bool IsArrayType { get; set; }
 }
 
-public class ISignalTriggeringParams
+public struct ISignalTriggeringParams
 {
 }
 
-public class ImplementationDataTypeElementParams
+public struct ImplementationDataTypeElementParams
 {
     public string Category { get; set; }
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
     public EArraySizeHandling ArraySizeHandling { get; set; }
     public EArraySizeSemantics ArraySizeSemantics { get; set; }
     public uint ArraySize { get; set; }
-    public CodedTypeStruct BaseType { get; set; } = new CodedTypeStruct();
+    public CodedTypeStruct BaseType;
     public bool BaseType_isSet { get; set; }
 }
 
-public class ImplementationDataTypeParams
+public struct ImplementationDataTypeParams
 {
-    public DataTypeParams DataTypeParams { get; set; } = new DataTypeParams();
-    public CodedTypeStruct BaseType { get; set; } = new CodedTypeStruct();
+    public DataTypeParams DataTypeParams;
+    public CodedTypeStruct BaseType;
     public bool BaseType_isSet { get; set; }
     public string DynamicArraySizeProfile { get; set; }
 }
 
-public class InPortParams
+public struct InPortParams
 {
-    public ECUPortParams ECUPortParams { get; set; } = new ECUPortParams();
+    public ECUPortParams ECUPortParams;
 }
 
-public class InitialSdDelayConfigParams
-{
-}
-
-public class Ipv4ConfigurationParams
+public struct InitialSdDelayConfigParams
 {
 }
 
-public class Ipv6ConfigurationParams
+public struct Ipv4ConfigurationParams
 {
 }
 
-public class J1939ClusterParams
-{
-    public CANClusterParams CANClusterParams { get; set; } = new CANClusterParams();
-}
-
-public class J1939DcmIPDUParams
+public struct Ipv6ConfigurationParams
 {
 }
 
-public class J1939NmClusterParams
+public struct J1939ClusterParams
 {
-    public NmClusterParams NmClusterParams { get; set; } = new NmClusterParams();
+    public CANClusterParams CANClusterParams;
 }
 
-public class J1939NmNodeParams
+public struct J1939DcmIPDUParams
 {
-    public NmNodeParams NmNodeParams { get; set; } = new NmNodeParams();
+}
+
+public struct J1939NmClusterParams
+{
+    public NmClusterParams NmClusterParams;
+}
+
+public struct J1939NmNodeParams
+{
+    public NmNodeParams NmNodeParams;
     public int IdentityNumber { get; set; }
     public int ManufacturerCode { get; set; }
     public int EcuInstance { get; set; }
@@ -606,196 +629,196 @@ public class J1939NmNodeParams
     public bool ArbitraryAddressCapable { get; set; }
 }
 
-public class J1939TpConfigParams
+public struct J1939TpConfigParams
 {
-    public TpConfigParams TpConfigParams { get; set; } = new TpConfigParams();
+    public TpConfigParams TpConfigParams;
 }
 
-public class J1939TpConnectionParams
+public struct J1939TpConnectionParams
 {
     public bool Broadcast { get; set; }
-    public TpConnectionParams TpConnectionParams { get; set; } = new TpConnectionParams();
+    public TpConnectionParams TpConnectionParams;
 }
 
-public class J1939TpNodeParams
+public struct J1939TpNodeParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public int TpAddress { get; set; }
 }
 
-public class J1939TpPgParams
+public struct J1939TpPgParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public int Pgn { get; set; }
     public int Priority { get; set; }
     public bool Requestable { get; set; }
 }
 
-public class KeyValuePairParams
+public struct KeyValuePairParams
 {
 }
 
-public class LINChannelParams
+public struct LINChannelParams
 {
-    public ChannelParams ChannelParams { get; set; } = new ChannelParams();
+    public ChannelParams ChannelParams;
 }
 
-public class LINClusterParams
+public struct LINClusterParams
 {
-    public ClusterParams ClusterParams { get; set; } = new ClusterParams();
+    public ClusterParams ClusterParams;
 }
 
-public class LINConfigurableFrameParams
+public struct LINConfigurableFrameParams
 {
     public long MessageID { get; set; }
 }
 
-public class LINECUConnectorParams
+public struct LINECUConnectorParams
 {
-    public ECUConnectorParams ECUConnectorParams { get; set; } = new ECUConnectorParams();
+    public ECUConnectorParams ECUConnectorParams;
     public int InitialNAD { get; set; }
 }
 
-public class LINErrorResponseParams
+public struct LINErrorResponseParams
 {
     public int ResponseErrorPosition { get; set; }
 }
 
-public class LINFrameTriggeringParams
+public struct LINFrameTriggeringParams
 {
-    public FrameTriggeringParams FrameTriggeringParams { get; set; } = new FrameTriggeringParams();
+    public FrameTriggeringParams FrameTriggeringParams;
 }
 
-public class LINMasterParams
+public struct LINMasterParams
 {
-    public LINCommunicationControllerParams LINCommunicationControllerParams { get; set; } = new LINCommunicationControllerParams();
+    public LINCommunicationControllerParams LINCommunicationControllerParams;
     public double Jitter { get; set; }
     public double TimeBase { get; set; }
 }
 
-public class LINOrderedConfigurableFrameParams
+public struct LINOrderedConfigurableFrameParams
 {
     public int Index { get; set; }
 }
 
-public class LINScheduleTableParams
+public struct LINScheduleTableParams
 {
     public uint Position { get; set; }
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class LINSlaveConfigurationParams
+public struct LINSlaveConfigurationParams
 {
 }
 
-public class LINSlaveParams
+public struct LINSlaveParams
 {
-    public LINCommunicationControllerParams LINCommunicationControllerParams { get; set; } = new LINCommunicationControllerParams();
+    public LINCommunicationControllerParams LINCommunicationControllerParams;
     public int ConfiguredNAD { get; set; }
     public string FunctionID { get; set; }
     public string SupplierID { get; set; }
     public string VariantID { get; set; }
 }
 
-public class MetaInformationParams
+public struct MetaInformationParams
 {
 }
 
-public class MethodParams
+public struct MethodParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class MultiplexedIPDUParams
+public struct MultiplexedIPDUParams
 {
-    public IPDUParams IPDUParams { get; set; } = new IPDUParams();
+    public IPDUParams IPDUParams;
 }
 
-public class MuxSwitchParams
+public struct MuxSwitchParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public int BitLength { get; set; }
-    public LayoutStruct Layout { get; set; } = new LayoutStruct();
+    public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
 }
 
-public class NetworkEndpointParams
+public struct NetworkEndpointParams
 {
 }
 
-public class NmConfigParams
+public struct NmConfigParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
 }
 
-public class OrderedSignalParams
+public struct OrderedSignalParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
-    public LayoutStruct Layout { get; set; } = new LayoutStruct();
+    public BusEntityParams BusEntityParams;
+    public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
 }
 
-public class OutPortParams
+public struct OutPortParams
 {
-    public ECUPortParams ECUPortParams { get; set; } = new ECUPortParams();
+    public ECUPortParams ECUPortParams;
 }
 
-public class PackageParams
-{
-}
-
-public class PduInPortInformationParams
+public struct PackageParams
 {
 }
 
-public class PduMappingDefaultValueParams
+public struct PduInPortInformationParams
 {
 }
 
-public class PhysicalDimensionParams
+public struct PduMappingDefaultValueParams
 {
 }
 
-public class PncMappingParams
+public struct PhysicalDimensionParams
 {
 }
 
-public class ProjectParams
+public struct PncMappingParams
 {
 }
 
-public class ProvidedSomeipEventGroupParams
+public struct ProjectParams
 {
 }
 
-public class ProvidedSomeipServiceInstanceParams
+public struct ProvidedSomeipEventGroupParams
 {
 }
 
-public class RequestControlledTimingParams
+public struct ProvidedSomeipServiceInstanceParams
 {
 }
 
-public class RequestResponseDelayParams
+public struct RequestControlledTimingParams
 {
 }
 
-public class RequiredSomeipEventGroupParams
+public struct RequestResponseDelayParams
 {
 }
 
-public class RequiredSomeipServiceInstanceParams
+public struct RequiredSomeipEventGroupParams
 {
 }
 
-public class SaveConfigurationEntryParams
+public struct RequiredSomeipServiceInstanceParams
 {
-    public LINConfigurationEntryParams LINConfigurationEntryParams { get; set; } = new LINConfigurationEntryParams();
 }
 
-public class ScaleConstraintParams
+public struct SaveConfigurationEntryParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public LINConfigurationEntryParams LINConfigurationEntryParams;
+}
+
+public struct ScaleConstraintParams
+{
+    public NamedElementParams NamedElementParams;
     public EScaleConstraintType ConstraintType { get; set; }
     public EScaleConstraintValidityType ValidityType { get; set; }
     public double LowerLimit { get; set; }
@@ -804,402 +827,402 @@ public class ScaleConstraintParams
     public EIntervalType UpperLimitIntervalType { get; set; }
 }
 
-public class SdClientEventGroupConfigParams
+public struct SdClientEventGroupConfigParams
 {
 }
 
-public class SdClientServiceInstanceConfigParams
+public struct SdClientServiceInstanceConfigParams
 {
 }
 
-public class SdMulticastParams
+public struct SdMulticastParams
 {
 }
 
-public class SdServerEventGroupConfigParams
+public struct SdServerEventGroupConfigParams
 {
 }
 
-public class SdServerServiceInstanceConfigParams
+public struct SdServerServiceInstanceConfigParams
 {
 }
 
-public class SecOcSecurePropsParams
+public struct SecOcSecurePropsParams
 {
 }
 
-public class SecureElementConfigParams
+public struct SecureElementConfigParams
 {
 }
 
-public class SecuredIPDUParams
+public struct SecuredIPDUParams
 {
 }
 
-public class ServiceInterfaceParams
+public struct ServiceInterfaceParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class SignalGroupRequirementParams
+public struct SignalGroupRequirementParams
 {
     public int BitLength { get; set; }
 }
 
-public class SignalInstanceParams
+public struct SignalInstanceParams
 {
-    public LayoutStruct Layout { get; set; } = new LayoutStruct();
+    public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class SocketConnectionIpduIdentifierParams
+public struct SocketConnectionIpduIdentifierParams
 {
 }
 
-public class SomeipEventParams
+public struct SomeipEventParams
 {
 }
 
-public class SomeipMethodParams
+public struct SomeipMethodParams
 {
 }
 
-public class SomeipServiceInterfaceParams
+public struct SomeipServiceInterfaceParams
 {
 }
 
-public class SomeipServicePropertiesParams
+public struct SomeipServicePropertiesParams
 {
 }
 
-public class SomeipTpChannelParams
+public struct SomeipTpChannelParams
 {
 }
 
-public class SomeipTpConnectionParams
+public struct SomeipTpConnectionParams
 {
 }
 
-public class SomeipTransformationDescriptionParams
+public struct SomeipTransformationDescriptionParams
 {
 }
 
-public class SomeipTransformationISignalPropsParams
+public struct SomeipTransformationISignalPropsParams
 {
 }
 
-public class SpecialDataElementParams
+public struct SpecialDataElementParams
 {
-    public SpecialDataEntityBaseParams SpecialDataEntityBaseParams { get; set; } = new SpecialDataEntityBaseParams();
+    public SpecialDataEntityBaseParams SpecialDataEntityBaseParams;
     public string Content { get; set; }
 }
 
-public class SpecialDataGroupParams
+public struct SpecialDataGroupParams
 {
-    public SpecialDataEntityBaseParams SpecialDataEntityBaseParams { get; set; } = new SpecialDataEntityBaseParams();
+    public SpecialDataEntityBaseParams SpecialDataEntityBaseParams;
 }
 
-public class SpecialDataXReferenceParams
+public struct SpecialDataXReferenceParams
 {
     public string ElementType { get; set; }
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
 }
 
-public class SporadicFrameParams
+public struct SporadicFrameParams
 {
-    public LINFrameParams LINFrameParams { get; set; } = new LINFrameParams();
+    public LINFrameParams LINFrameParams;
 }
 
-public class StandardIPDUParams
+public struct StandardIPDUParams
 {
-    public IPDUParams IPDUParams { get; set; } = new IPDUParams();
+    public IPDUParams IPDUParams;
 }
 
-public class StaticDataSegmentParams
-{
-}
-
-public class StaticIPDUInstanceParams
-{
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
-}
-
-public class StaticSocketConnectionParams
+public struct StaticDataSegmentParams
 {
 }
 
-public class SwitchedIPDUInstanceParams
+public struct StaticIPDUInstanceParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
+}
+
+public struct StaticSocketConnectionParams
+{
+}
+
+public struct SwitchedIPDUInstanceParams
+{
+    public BusEntityParams BusEntityParams;
     public long SwitchCode { get; set; }
 }
 
-public class SystemParams
+public struct SystemParams
 {
 }
 
-public class SystemSignalGroupParams
+public struct SystemSignalGroupParams
 {
-    public SystemSignalBaseParams SystemSignalBaseParams { get; set; } = new SystemSignalBaseParams();
+    public SystemSignalBaseParams SystemSignalBaseParams;
 }
 
-public class SystemSignalParams
+public struct SystemSignalParams
 {
-    public SystemSignalBaseParams SystemSignalBaseParams { get; set; } = new SystemSignalBaseParams();
+    public SystemSignalBaseParams SystemSignalBaseParams;
 }
 
-public class TargetIPduRefParams
-{
-}
-
-public class TcpTpParams
+public struct TargetIPduRefParams
 {
 }
 
-public class TextPropsParams
+public struct TcpTpParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+}
+
+public struct TextPropsParams
+{
+    public NamedElementParams NamedElementParams;
     public EArraySizeSemantics ArraySizeSemantics { get; set; }
     public uint MaxTextSize { get; set; }
-    public CodedTypeStruct BaseType { get; set; } = new CodedTypeStruct();
+    public CodedTypeStruct BaseType;
     public bool BaseType_isSet { get; set; }
 }
 
-public class TlvDataIdDefinitionParams
+public struct TlvDataIdDefinitionParams
 {
 }
 
-public class TlvDataIdDefinitionSetParams
+public struct TlvDataIdDefinitionSetParams
 {
 }
 
-public class TpPortParams
+public struct TpPortParams
 {
 }
 
-public class TransformationTechnologyParams
+public struct TransformationTechnologyParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public int HeaderLength { get; set; }
     public string Protocol { get; set; }
     public string Version { get; set; }
     public ETransformerClass TransformerClass { get; set; }
 }
 
-public class TransmissionModeConditionParams
+public struct TransmissionModeConditionParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
     public List<MinMaxValueStruct> Intervals { get; set; }
 }
 
-public class TransmissionModeDeclarationParams
+public struct TransmissionModeDeclarationParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
 }
 
-public class TransmissionModeTimingParams
+public struct TransmissionModeTimingParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
     public bool IsTransmissionModeTrue { get; set; }
 }
 
-public class UdpNmClusterParams
+public struct UdpNmClusterParams
 {
 }
 
-public class UdpTpParams
+public struct UdpTpParams
 {
 }
 
-public class UnAssignFrameIDEntryParams
+public struct UnAssignFrameIDEntryParams
 {
-    public LINConfigurationEntryParams LINConfigurationEntryParams { get; set; } = new LINConfigurationEntryParams();
+    public LINConfigurationEntryParams LINConfigurationEntryParams;
 }
 
-public class UnconditionalFrameParams
+public struct UnconditionalFrameParams
 {
-    public LINFrameParams LINFrameParams { get; set; } = new LINFrameParams();
+    public LINFrameParams LINFrameParams;
 }
 
-public class UnitGroupParams
+public struct UnitGroupParams
 {
 }
 
-public class UnitParams
+public struct UnitParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public string DisplayName { get; set; }
 }
 
-public class UnitSpecParams
+public struct UnitSpecParams
 {
 }
 
-public class UnspecifiedECUConnectorParams
+public struct UnspecifiedECUConnectorParams
 {
 }
 
-public class VlanConfigParams
+public struct VlanConfigParams
 {
 }
 
-public class VlanMembershipParams
+public struct VlanMembershipParams
 {
 }
-public class ApplicationCompositeDataTypeParams
+public struct ApplicationCompositeDataTypeParams
 {
-    public ApplicationDataTypeParams ApplicationDataTypeParams { get; set; } = new ApplicationDataTypeParams();
+    public ApplicationDataTypeParams ApplicationDataTypeParams;
 }
 
-public class ApplicationCompositeElementParams
+public struct ApplicationCompositeElementParams
 {
     public string Category { get; set; }
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class ApplicationDataTypeParams
+public struct ApplicationDataTypeParams
 {
-    public DataTypeParams DataTypeParams { get; set; } = new DataTypeParams();
+    public DataTypeParams DataTypeParams;
 }
 
-public class BusEntityParams
+public struct BusEntityParams
 {
     public bool IsAutoGenerated { get; set; }
 }
 
-public class BusProtocolParams
+public struct BusProtocolParams
 {
     public EProtocol BusProtocol { get; set; }
 }
 
-public class ChannelParams
+public struct ChannelParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
 }
 
-public class ClusterParams
+public struct ClusterParams
 {
     public string ProtocolVersion { get; set; }
     public long Speed { get; set; }
     public EBitCountingPolicy BitCountingPolicy { get; set; }
     public bool IsHighLowBitOrder { get; set; }
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
 }
 
-public class CommunicationControllerParams
+public struct CommunicationControllerParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class DataTypeParams
+public struct DataTypeParams
 {
     public string Category { get; set; }
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
 }
 
-public class DdsServiceInstanceParams
+public struct DdsServiceInstanceParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class FrameTriggeringParams
+public struct FrameTriggeringParams
 {
     public long Identifier { get; set; }
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class LINScheduleTableEntryParams
+public struct LINScheduleTableEntryParams
 {
     public double Delay { get; set; }
     public int PositionInTable { get; set; }
 }
 
-public class NamedElementParams
+public struct NamedElementParams
 {
     public string ShortName { get; set; }
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
 }
 
-public class NmClusterParams
+public struct NmClusterParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
 }
 
-public class NmNodeParams
+public struct NmNodeParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public int NmNodeId { get; set; }
 }
 
-public class RevisedElementParams
+public struct RevisedElementParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class SpecialDataEntityBaseParams
+public struct SpecialDataEntityBaseParams
 {
     public string GID { get; set; }
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
+    public BusEntityParams BusEntityParams;
 }
 
-public class TpConfigParams
+public struct TpConfigParams
 {
-    public BusProtocolParams BusProtocolParams { get; set; } = new BusProtocolParams();
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public BusProtocolParams BusProtocolParams;
+    public NamedElementParams NamedElementParams;
 }
 
-public class ECUPortParams
+public struct ECUPortParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
     public string KeyId { get; set; }
 }
 
-public class IPDUTimingParams
+public struct IPDUTimingParams
 {
-    public BusEntityParams BusEntityParams { get; set; } = new BusEntityParams();
-    public TimeValueStruct MinimumDelay { get; set; } = new TimeValueStruct();
+    public BusEntityParams BusEntityParams;
+    public TimeValueStruct MinimumDelay;
     public bool MinimumDelay_isSet { get; set; }
 }
 
-public class ISignalBaseParams
+public struct ISignalBaseParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
 }
 
-public class LINCommunicationControllerParams
+public struct LINCommunicationControllerParams
 {
-    public CommunicationControllerParams CommunicationControllerParams { get; set; } = new CommunicationControllerParams();
+    public CommunicationControllerParams CommunicationControllerParams;
     public string ProtocolVersion { get; set; }
 }
 
-public class LINConfigurationEntryParams
+public struct LINConfigurationEntryParams
 {
-    public LINScheduleTableEntryParams LINScheduleTableEntryParams { get; set; } = new LINScheduleTableEntryParams();
+    public LINScheduleTableEntryParams LINScheduleTableEntryParams;
 }
 
-public class LINFrameParams
+public struct LINFrameParams
 {
-    public FrameParams FrameParams { get; set; } = new FrameParams();
+    public FrameParams FrameParams;
 }
 
-public class SystemSignalBaseParams
+public struct SystemSignalBaseParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
 }
 
-public class TpConnectionParams
+public struct TpConnectionParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }
 
-public class ECUParams
+public struct ECUParams
 {
-    public RevisedElementParams RevisedElementParams { get; set; } = new RevisedElementParams();
+    public RevisedElementParams RevisedElementParams;
     public int DiagnosticAddress { get; set; }
 }
 
-public class ECUConnectorParams
+public struct ECUConnectorParams
 {
-    public NamedElementParams NamedElementParams { get; set; } = new NamedElementParams();
+    public NamedElementParams NamedElementParams;
 }

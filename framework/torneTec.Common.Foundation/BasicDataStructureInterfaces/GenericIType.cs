@@ -59,8 +59,11 @@ namespace torneTec.Common.Foundation.BasicDataStructures.ITypeImpl.Generic
     /// A base for generic value types: values are not listed, any value of TValue rates 1, text is invariant
     /// ToString and read back by conversion; no unit, no default values.
     /// </summary>
-    public abstract class OtherTypeBase<T, TValue> : IType<T, TValue>
+    public abstract class OtherTypeBase<T, TValue> : IType<T, TValue>, IAdaptableType<T>
     {
+        /// <summary>The (non-generic) type of the values for one context object.</summary>
+        public IType Adapt(T obj) { return GenericTypeExtensions.Adapt<T, TValue>(this, obj); }
+
         public EventWrapper<object, TypeChangedEventArgs<T>> ChangedWrapper;
 
         public event VoidFunctor<object, TypeChangedEventArgs<T>> Changed

@@ -8,7 +8,7 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
     /// The localization tables: display texts by key, category, type name and field. A text not registered gives
     /// null; an object that localizes itself (<see cref="ILocalizable"/>) is asked first by Localize1.
     /// </summary>
-    public static class Localization
+    public static partial class Localization
     {
         private static readonly Dictionary<Tuple<object, string, string, string>, object> texts =
             new Dictionary<Tuple<object, string, string, string>, object>();

@@ -47,14 +47,16 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces
             return new DirectoryInfo(Path.Combine(productRootDirectory.FullName, subDirectory));
         }
 
-        /// <summary>The named piece of product information set at start-up; throws when none is set under key.</summary>
+        /// <summary>
+        /// The named piece of product information set at start-up; null when none is set under key (the inventory
+        /// generators of 223 read a missing "IBinFilePath" so: they catch the NullReferenceException of its ToString).
+        /// </summary>
         public static object GetGenericInformation(string key)
         {
             lock (genericInformation)
             {
-                if (genericInformation.TryGetValue(key, out object value)) return value;
+                return genericInformation.TryGetValue(key, out object value) ? value : null;
             }
-            throw new InvalidOperationException("No product information '" + key + "' is set.");
         }
 
         public static DirectoryInfo GetInstallationSetDirectory()

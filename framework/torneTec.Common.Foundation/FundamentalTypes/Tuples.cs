@@ -31,7 +31,7 @@ namespace torneTec.Common.Foundation.FundamentalTypes
     }
 
     /// <summary>Makes pairs and triples with their types inferred from the values.</summary>
-    public static class FTuple
+    public static partial class FTuple
     {
         public static Pair<TFirst, TSecond> Get<TFirst, TSecond>(TFirst first, TSecond second)
         {

@@ -209,7 +209,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IExternalTriggeringPoint : IIdentifiable
     {
-        ICreateablePropertyDescriptor<IAnyInstanceRef> TriggerIref { get; }
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPTriggerInAtomicSwcTypeInstanceRef> TriggerIref { get; } // (h83) typed as 234 reads it
     }
 
     public partial interface IModeAccessPoint : IIdentifiable

@@ -2,7 +2,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Internal.EventMappin
 {
     using global::torneTec.CmnEcuConfigBaseServices;
     using global::torneTec.SystemDesk.Components;
-    using global::torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess;
+    using static global::torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess;
     using global::torneTec.SystemDesk.Components.SystemConfigurator.Messages;
     using global::torneTec.SystemDesk.Components.SystemConfigurator.Properties;
     using global::torneTec.SystemDesk.Core;

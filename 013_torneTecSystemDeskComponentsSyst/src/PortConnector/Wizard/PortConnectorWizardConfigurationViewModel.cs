@@ -21,7 +21,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.View;
 using torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.ViewModel;
 using torneTec.SystemDesk.GuiFoundation.Helper.Dialogs;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl;
 using torneTec.SystemDesk.Core.Progress;
 using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
@@ -847,7 +847,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
                 SelectionMode = SelectionMode.MultipleElements,
                 PreSelectedElements = selectedPortInterfaces
             };
-            var dialogResult = DialogManager.ShowSelectionDialog(dialogConfig);
+            var dialogResult = DialogManagerComponentAccess.DialogManager.ShowSelectionDialog(dialogConfig);
             if (dialogResult)
             {
                 selectedPortInterfaces = dialogResult.GetSelectedElements().OfType<IPortInterface>().ToList();

@@ -1,5 +1,5 @@
 using torneTec.SystemDesk.Components.SystemConfigurator.Messages;
-using torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.GuiFoundation.Mvvm;
@@ -368,7 +368,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
                         return;
                     case DialogResultCode.Yes:
                         // Yes closes the diagrams and then creates the links.
-                        DiagramManager.CloseCompositionDiagrams(this.composition);
+                        DiagramManagerComponentAccess.DiagramManager.CloseCompositionDiagrams(this.composition);
                         break;
                     case DialogResultCode.No:
                         // No creates the links with the diagrams left open. Any other dialog

@@ -5,8 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows.Media;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
-using torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 using torneTec.SystemDesk.Components.SystemConfigurator.Internal;
 using torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackagePath;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -122,7 +122,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
             }
             if (!string.IsNullOrEmpty(TargetPackagePath))
             {
-                return ProjectManager.ActiveProject.GetOrCreateArPackage(TargetPackagePath);
+                return ProjectManagerComponentAccess.ProjectManager.ActiveProject.GetOrCreateArPackage(TargetPackagePath);
             }
             return null;
         }
@@ -154,7 +154,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
             selectionDialogConfiguration.PreSelectedElements = new List<IBaseElement>(){ TargetPackage! };
 
             SelectionDialogResult selectionDialogResult =
-                DialogManager.ShowSelectionDialog(
+                DialogManagerComponentAccess.DialogManager.ShowSelectionDialog(
                     selectionDialogConfiguration);
 
             if (selectionDialogResult)
@@ -190,7 +190,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
                   { ContextId = this.helpId };
 
             bool? dr =
-               DialogManager.ShowDialog(createPackagePathViewModel);
+               DialogManagerComponentAccess.DialogManager.ShowDialog(createPackagePathViewModel);
 
             if (dr != null && (bool)dr)
             {
@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
         public void ExecuteTargetPackagePathPropertiesButton(object obj)
         {
             DialogConfiguration config = new DialogConfiguration() { IsReadOnly = true };
-            DialogManager.ShowDialog(TargetPackage! /* != null checked in can-execute */, null, config);
+            DialogManagerComponentAccess.DialogManager.ShowDialog(TargetPackage! /* != null checked in can-execute */, null, config);
         }
         #endregion
     }

@@ -2,7 +2,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using torneTec.SystemDesk.Components.SystemConfigurator.Properties;
-using torneTec.SystemDesk.Components.SystemConfiguratorComponent;
+using static torneTec.SystemDesk.Components.SystemConfiguratorComponent;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -2,7 +2,7 @@
 
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 using torneTec.SystemDesk.Components.SystemConfigurator.Internal;
 using torneTec.SystemDesk.Components.SystemConfigurator.Properties;
 using torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateVEcuWizard.Model;
@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackage
                 if (this.packages == null)
                 {
                     this.packages =
-                        ProjectManager.ActiveProject.QueryElements<IARPackage>()
+                        ProjectManagerComponentAccess.ProjectManager.ActiveProject.QueryElements<IARPackage>()
                             .Where(element => element.RootAutosar.IsAUTOSAR).ToList();
                 }
                 return this.packages;
@@ -147,7 +147,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackage
         {
             get
             {
-                return ProjectManager.ActiveProject;
+                return ProjectManagerComponentAccess.ProjectManager.ActiveProject;
             }
         }
 

@@ -2,7 +2,7 @@
 
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 // ReSharper disable once RedundantUsingDirective
 using torneTec.SystemDesk.GuiFoundation.Controls.ExtendedControl.ViewModels.Interfaces;
 using torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl;
@@ -37,7 +37,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackage
                 if (this.packages == null)
                 {
                     this.packages =
-                        ProjectManager.ActiveProject.QueryElements<IARPackage>()
+                        ProjectManagerComponentAccess.ProjectManager.ActiveProject.QueryElements<IARPackage>()
                             .Where(element => element.RootAutosar.IsAUTOSAR).ToList();
                 }
                 return this.packages;

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.BasicDataStructures.Forest;
 using torneTec.Common.Foundation.BasicDataStructures.Transaction;
-using torneTec.Common.PropertyTreeView.PropertyMixedTreeView.PropertyMixedTreeView;
+using static torneTec.Common.PropertyTreeView.PropertyMixedTreeView.PropertyMixedTreeView;
 using torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewModel.Auxiliary;
 
 namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewModel;

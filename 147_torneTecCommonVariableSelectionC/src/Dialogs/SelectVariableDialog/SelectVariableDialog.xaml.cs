@@ -296,7 +296,7 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.SelectVariableDialog
             int variableCount = 0;
             // Every description is counted, so ActiveVariableDescriptions must be set before the
             // dialog is shown.
-            foreach (var vd in this.activeVariableDescriptions)
+            foreach (IVDVariableDescription vd in this.activeVariableDescriptions)
             {
                 variableCount += vd.GetFullVariableCount();
             }
@@ -338,7 +338,7 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.SelectVariableDialog
             try
             {
                 this.variableSelectionControl.BeginTransaction();
-                foreach (var variableDescription in this.activeVariableDescriptions)
+                foreach (IVDVariableDescription variableDescription in this.activeVariableDescriptions)
                 {
                     this.variableSelectionControl.AddVariableDescription(variableDescription);
                 }

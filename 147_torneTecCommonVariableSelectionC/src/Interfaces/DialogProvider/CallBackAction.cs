@@ -8,6 +8,7 @@ namespace torneTec.Common.VariableSelectionControl.Interfaces.DialogProvider
     [ComVisible(true)]
     public enum CallBackAction
     {
-        InvokeHelp
+        InvokeHelp,
+        ShowHelp = InvokeHelp, // the name of another version (issue 91)
     }
 }

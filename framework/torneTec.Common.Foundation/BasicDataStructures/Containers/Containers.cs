@@ -19,7 +19,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers
         public IFunction<TKey, TValue> DefaultFunction
         {
             get { return defaultFunction == null ? null : new Function.SimpleFunction<TKey, TValue>(defaultFunction); }
-            set { defaultFunction = value == null ? null : new Functor<TKey, TValue>(value.Apply); }
+            set { defaultFunction = value == null ? null : new Functor<TKey, TValue>(value.Apply); defaultIsValue = false; }
         }
 
         public virtual IEnumerable<TKey> PreSet { get { return Keys; } }
@@ -58,7 +58,17 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers
         public void SetDefaultFunction(Functor<TKey, TValue> function)
         {
             defaultFunction = function;
+            defaultIsValue = false;
         }
+
+        /// <summary>Makes value the answer for every missing key; it is not stored under the keys read.</summary>
+        public void SetDefaultValue(TValue value)
+        {
+            defaultFunction = key => value;
+            defaultIsValue = true;
+        }
+
+        private bool defaultIsValue;
 
         /// <summary>Whether values made by the default function are stored under their key.</summary>
         public bool CacheCaculatedValue { get; set; }
@@ -80,10 +90,11 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers
         {
             get
             {
-                if (TryGetValue(key, out TValue value)) return value;
+                // A null key is a missing key (it has the default value; there is none to store it under).
+                if (key != null && TryGetValue(key, out TValue value)) return value;
                 if (defaultFunction == null) throw new KeyNotFoundException(Convert.ToString(key));
                 value = defaultFunction(key);
-                if (cacheDefaults || CacheCaculatedValue) base[key] = value;
+                if ((cacheDefaults || CacheCaculatedValue) && !defaultIsValue && key != null) base[key] = value;
                 return value;
             }
             set { base[key] = value; }
@@ -103,7 +114,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers
     }
 
     /// <summary>A set that keeps the order elements were added in and can be read as an <see cref="IReadSet{T}"/>.</summary>
-    public class Set<T> : SetBase<T>, ICollection<T>, ISet<T>, IReadSet<T>, IDisposable
+    public class Set<T> : SetBase<T>, ICollection<T>, ISet<T>, IReadSet<T>, IChangeSet<T>, IDisposable
     {
         public override void Add(IEnumerable<T> elements) { AddRange(elements); }
 

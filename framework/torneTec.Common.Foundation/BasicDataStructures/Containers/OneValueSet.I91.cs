@@ -10,7 +10,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers
 {
     /// <summary>A set that holds at most one value (a single selection): Add replaces the value. Changed is raised
     /// on each change, or once at the end of a transaction in which it changed.</summary>
-    public class OneValueSet<T> : IReadSet<T>
+    public class OneValueSet<T> : IReadSet<T>, IChangeSet<T>
     {
         private readonly IEqualityComparer<T> comparer;
         private bool hasValue;

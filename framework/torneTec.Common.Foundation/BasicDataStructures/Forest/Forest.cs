@@ -28,6 +28,9 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Forest
             ChangedWrapper.RaiseEvent(this, args);
         }
 
+        /// <summary>Tells the listeners that the forest changed (its top nodes, so all of it).</summary>
+        public void RaiseEvent() { RaiseEvent(SimpleForestChangedEventArgs<T>.CreateTopNodesChanged()); }
+
         /// <summary>A handler for another forest's Changed event: tells this forest's listeners the same change.</summary>
         public void ForwardEvent(IForest<T> sender, ForestChangedEventArgs<T> args)
         {

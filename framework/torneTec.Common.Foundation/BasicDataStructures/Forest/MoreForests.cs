@@ -117,6 +117,8 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property
         /// <summary>A cache keyed with the comparer (default where null) that keeps only the values of objects isRelevant holds for (all where null).</summary>
         public CacheProperty(IProperty<T, R> property, IEqualityComparer<T> comparer, IProperty<T, bool> isRelevant) : this(property, null, comparer, isRelevant) { }
 
+        public CacheProperty(IProperty<T, R> property, IEqualityComparer<T> comparer) : this(property, null, comparer, null) { }
+
         private CacheProperty(IProperty<T, R> property, Functor<T, R> defaultValueFunctor, IEqualityComparer<T> comparer, IProperty<T, bool> isRelevant)
         {
             this.property = property;

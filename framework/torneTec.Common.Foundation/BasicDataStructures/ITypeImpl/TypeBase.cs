@@ -15,7 +15,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.ITypeImpl
     /// A base for value types: a plain (not range, set or vector) type whose values are those IsValue accepts, shown
     /// with invariant ToString and read back by conversion to its first CLR type.
     /// </summary>
-    public abstract class TypeBase : IType
+    public abstract partial class TypeBase : IType
     {
         private readonly List<VoidFunctor> disposers = new List<VoidFunctor>();
         private readonly Type[] types;
@@ -164,7 +164,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.ITypeImpl
             return o == null ? string.Empty : Convert.ToString(o, CultureInfo.InvariantCulture);
         }
 
-        public void RegisterDisposer(VoidFunctor disposer) { if (disposer != null) disposers.Add(disposer); }
+        public virtual void RegisterDisposer(VoidFunctor disposer) { if (disposer != null) disposers.Add(disposer); }
 
         public virtual string Unit { get { return null; } }
 
@@ -292,7 +292,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.ITypeImpl
     }
 
     /// <summary>A type that passes everything to another (decorated) type.</summary>
-    public class DecoratorType : TypeBase
+    public partial class DecoratorType : TypeBase
     {
         public DecoratorType(IType decorated) { Decorated = decorated; }
 

@@ -66,13 +66,18 @@ namespace torneTec.Common.Foundation.GUIInterfaces
     /// <summary>The appearance of a shown element (callers here pass functors that change it).</summary>
     public interface IAppearance
     {
+        System.Drawing.Color BackColor { get; set; }
+
+        System.Drawing.Color ForeColor { get; set; }
+
+        System.Drawing.Font Font { get; set; }
     }
 }
 
 namespace torneTec.Common.Foundation.FundamentalTypes
 {
     /// <summary>Any number of values kept together in order.</summary>
-    public class NTuple<T> : IEnumerable<T>
+    public partial class NTuple<T> : IEnumerable<T>
     {
         private readonly T[] items;
 

@@ -25,6 +25,9 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property
         /// <summary>A text that tells this property apart when debugging.</summary>
         public string DebugTag { get; set; }
 
+        /// <summary>Forgets what the property learnt from events so far (caches it keeps); subclasses that cache clear it.</summary>
+        public virtual void ResetEventKnowledge() { }
+
         public virtual event VoidFunctor<object, PropertyChangedEventArgs<T, R>> Changed
         {
             add { ChangedWrapper.Event += value; }
@@ -162,7 +165,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property
     }
 
     /// <summary>A property made of the functions it is given; without a getter every value is the default.</summary>
-    public class SimpleProperty<T, R> : PropertyBase<T, R>
+    public partial class SimpleProperty<T, R> : PropertyBase<T, R>
     {
         private IFunction<T, R> getter = new ConstantFunction<T, R>(default(R));
         private IFunction<Pair<T, R>, bool> setter;

@@ -41,7 +41,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateAdaptiv
         /// </summary>
         public bool StoreOptions
         {
-            get => WizardViewModel == null || (bool)(WizardViewModel.GetData(Resources.StoreOptions)!)!;
+            get => WizardViewModel == null || (bool)(WizardViewModel.GetData(Resources.StoreOptions)!);
             set
             {
                 if (WizardViewModel != null)

@@ -1,10 +1,10 @@
-using torneTec.SystemDesk.Components.MachineConfigurationManagerComponentAccess;
+using static torneTec.SystemDesk.Components.MachineConfigurationManagerComponentAccess;
 using torneTec.SystemDesk.Components.MachineConfigurationManager.DeploymentGenerator;
 using torneTec.SystemDesk.Components.SystemConfigurator.Internal;
 using torneTec.SystemDesk.Components.SystemConfigurator.Messages;
 using torneTec.SystemDesk.Components.SystemConfigurator.Properties;
 using torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecutables;
-using torneTec.SystemDesk.Components.VEcuManagerComponentAccess;
+using static torneTec.SystemDesk.Components.VEcuManagerComponentAccess;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest;

@@ -18,7 +18,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 
 using torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateElement;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.Components.SystemConfigurator.Wizard.SelectEcuConfiguration;
 using torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateVEcuWizard.PredefinedEcuConfiguration;
 using torneTec.SystemDesk.GuiFoundation.Controls.Messages;

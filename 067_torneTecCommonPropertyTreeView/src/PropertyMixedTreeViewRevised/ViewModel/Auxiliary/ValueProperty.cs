@@ -18,7 +18,7 @@ namespace torneTec.Common.PropertyTreeView.PropertyMixedTreeViewRevised.ViewMode
     /// adapter, and merged nodes go to combinedNodesValueProperty. Change notices from every data
     /// property reached so far are forwarded as this property's own Changed event.
     /// </summary>
-    internal sealed class ValueProperty<T> : PropertyBase<IPropertyMixedTreeViewNode<T>, object>
+    internal sealed partial class ValueProperty<T> : PropertyBase<IPropertyMixedTreeViewNode<T>, object>
     {
         private readonly PropertyMixedTreeViewViewModelArguments<T> arguments;
         private readonly object lockObject;

@@ -17,7 +17,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.BlockGroups.Properti
   /// name and a tool tip; the result is returned as IComparable so it can serve as a sortable
   /// column value.
   /// </summary>
-  internal class BlockGroupIconNamePropertyGetter : ILanranexBlockGroupPropertyVisitor<IComparable>
+  internal partial class BlockGroupIconNamePropertyGetter : ILanranexBlockGroupPropertyVisitor<IComparable>
   {
     /// <summary>
     /// Used only to look up the tree node of a block group, so an untyped group can be told apart

@@ -12,7 +12,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.BlockGroups.Properti
   /// <summary>
   /// Supplies the display name of each block group tree node as a sortable value.
   /// </summary>
-  public class BlockGroupNamePropertyGetter : ILanranexBlockGroupPropertyVisitor<IComparable>
+  public partial class BlockGroupNamePropertyGetter : ILanranexBlockGroupPropertyVisitor<IComparable>
   {
     private readonly IBlockGroupAccessManager manager;
 

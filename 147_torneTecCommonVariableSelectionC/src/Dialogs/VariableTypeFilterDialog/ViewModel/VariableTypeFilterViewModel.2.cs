@@ -13,6 +13,7 @@ using GUI = torneTec.Common.GUI.VirtualTreeListControlInterfaces.ContextMenuMode
 
 namespace torneTec.Common.VariableSelectionControl.Dialogs.VariableTypeFilterDialog.ViewModel
 {
+  using GUI = torneTec.Common.GUI.VirtualTreeListControlInterfaces.ContextMenuModel; // the file-level alias is hidden by the namespace torneTec.Common.GUI
   /// <summary>
   /// View model for the variable type filter dialog: one checkable item per variable type, written
   /// back into the first condition of the logical expression on confirm.

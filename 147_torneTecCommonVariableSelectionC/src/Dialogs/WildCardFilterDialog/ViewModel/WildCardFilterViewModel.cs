@@ -151,9 +151,9 @@ namespace torneTec.Common.VariableSelectionControl.Dialogs.WildCardFilterDialog.
                     {
                         if (filterType.SupportedColumns != null)
                         {
-                            foreach (VsVariableWildcardFilterColumns value in filterType.SupportedColumns)
+                            foreach (VsVariableWildcardFilterColumns column in filterType.SupportedColumns)
                             {
-                                this.columns.Add(new WildCardColumViewModel(value));
+                                this.columns.Add(new WildCardColumViewModel(column));
                             }
                         }
                     }

@@ -161,7 +161,7 @@ namespace torneTec.Common.VariableSelectionControl.Model.BlockGroupViewer.Column
     /// specified filter.</returns>
     public static GUI.VirtualTreeListControlInterfaces.Filter.MyPredicate<ILanranexBlockGroupNode> operator <(BlockGroupBaseColumn c, object value)
     {
-      return new GUI.VirtualTreeListControlInterfaces.Filter.MyPredicate<ILanranexBlockGroupNode>(c, GUI.VirtualTreeListControlInterfaces.Filter.ComparisionOperator.Less, value, false, false);
+      return new GUI.VirtualTreeListControlInterfaces.Filter.MyPredicate<ILanranexBlockGroupNode>(c, GUI.VirtualTreeListControlInterfaces.Filter.ComparisionOperator.Lesser, value, false, false);
     }
 
     /// <summary>
@@ -174,7 +174,7 @@ namespace torneTec.Common.VariableSelectionControl.Model.BlockGroupViewer.Column
     /// specified filter.</returns>
     public static GUI.VirtualTreeListControlInterfaces.Filter.MyPredicate<ILanranexBlockGroupNode> operator <=(BlockGroupBaseColumn c, object value)
     {
-      return new GUI.VirtualTreeListControlInterfaces.Filter.MyPredicate<ILanranexBlockGroupNode>(c, GUI.VirtualTreeListControlInterfaces.Filter.ComparisionOperator.LessOrEqual, value, false, false);
+      return new GUI.VirtualTreeListControlInterfaces.Filter.MyPredicate<ILanranexBlockGroupNode>(c, GUI.VirtualTreeListControlInterfaces.Filter.ComparisionOperator.LesserOrEqual, value, false, false);
     }
 
     /// <summary>

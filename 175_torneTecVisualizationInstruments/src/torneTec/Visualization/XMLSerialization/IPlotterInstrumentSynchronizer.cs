@@ -1,5 +1,7 @@
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Instruments.PlotChart;
+using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
+using DataCursorType = torneTec.Common.Automation.Enums.DataCursorType;
 using torneTec.Visualization.Instruments.Plotter;
 using System.Drawing;
 

@@ -9,7 +9,7 @@ namespace torneTec.Visualization.XMLSerialization
 
         public override string InstrumentType { get { return "Index Plotter"; } }
 
-        protected override Instruments.Plotter.IndexPlotterInstrument Instrument { get { return (Instruments.Plotter.IndexPlotterInstrument)base.Instrument; } }
+        protected new Instruments.Plotter.IndexPlotterInstrument Instrument { get { return (Instruments.Plotter.IndexPlotterInstrument)base.Instrument; } }
 
         public override void CreateFromElement(System.Xml.Linq.XElement element, object context)
         {

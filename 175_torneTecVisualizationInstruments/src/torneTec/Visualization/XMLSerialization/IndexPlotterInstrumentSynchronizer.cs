@@ -30,7 +30,7 @@ namespace torneTec.Visualization.XMLSerialization
             }
         }
 
-        public override IndexPlotterInstrument Instrument => (IndexPlotterInstrument)base.Instrument;
+        public new IndexPlotterInstrument Instrument => (IndexPlotterInstrument)base.Instrument;
 
         protected override string InstrumentXMLName => "IndexPlotter";
     }

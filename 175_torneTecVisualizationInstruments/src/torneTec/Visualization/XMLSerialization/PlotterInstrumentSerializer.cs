@@ -12,7 +12,7 @@ namespace torneTec.Visualization.XMLSerialization
         /// <summary>
         /// The cast throws if the base instrument is not a PlotterInstrument.
         /// </summary>
-        protected override PlotterInstrument Instrument => (PlotterInstrument)base.Instrument;
+        protected new PlotterInstrument Instrument => (PlotterInstrument)base.Instrument;
 
         #endregion Instrument
     }

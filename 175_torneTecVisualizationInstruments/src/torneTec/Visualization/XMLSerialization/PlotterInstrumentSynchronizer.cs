@@ -8,6 +8,8 @@ using System.Xml.XPath;
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Instruments;
 using torneTec.Visualization.Instruments.PlotChart;
+using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
+using DataCursorType = torneTec.Common.Automation.Enums.DataCursorType;
 using torneTec.Visualization.Instruments.Plotter;
 using torneTec.Visualization.Layouter;
 
@@ -251,7 +253,7 @@ namespace torneTec.Visualization.XMLSerialization
             }
         }
 
-        public override PlotterInstrument Instrument => (PlotterInstrument)base.Instrument;
+        public new PlotterInstrument Instrument => (PlotterInstrument)base.Instrument;
 
         #region Methods
         /// <summary>

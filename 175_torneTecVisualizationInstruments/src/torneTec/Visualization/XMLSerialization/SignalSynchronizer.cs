@@ -6,6 +6,7 @@ using System.Drawing;
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Instruments.Plotter;
 using torneTec.Visualization.Instruments.PlotChart;
+using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
 
 #pragma warning disable IDE0305 // Simplify collection initialization
 

@@ -9,7 +9,7 @@ namespace torneTec.Visualization.XMLSerialization
         public override string ElementName => "TimePlotter";
         public override string InstrumentType => "Time Plotter";
 
-        protected override TimePlotterInstrument Instrument => (TimePlotterInstrument)base.Instrument;
+        protected new TimePlotterInstrument Instrument => (TimePlotterInstrument)base.Instrument;
 
         public override void CreateFromElement(XElement element, object context)
         {

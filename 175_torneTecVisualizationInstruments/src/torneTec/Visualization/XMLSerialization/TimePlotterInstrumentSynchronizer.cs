@@ -40,7 +40,7 @@ public class TimePlotterInstrumentSynchronizer : PlotterInstrumentSynchronizer, 
         Element.Descendants("DataCursor").FirstOrDefault()?.AddAfterSelf(newXml);
     }
 
-    public override TimePlotterInstrument Instrument => (TimePlotterInstrument)base.Instrument;
+    public new TimePlotterInstrument Instrument => (TimePlotterInstrument)base.Instrument;
 
     protected override string InstrumentXMLName => "TimePlotter";
 

@@ -1,0 +1,13 @@
+// Added: the generators' helpers (Helper.ReadIBinFile, InventoryBasedGenerator.ReadIBinFile) convert a binary inventory
+// through `Platform.ConvertIBinFile`, a static Platform class of another version (here Operations.Platform is a
+// namespace); this version's conversion is InventoryReader.ConvertIBinFile.
+using System.IO;
+
+namespace torneTec.Common.CorePlatformManagement.InventoryReader.InventoryBasedGenerators
+{
+    internal static class Platform
+    {
+        /// <summary>The inventory XML of a binary inventory file (InventoryReader.ConvertIBinFile).</summary>
+        internal static Stream ConvertIBinFile(string binFile) => InventoryReader.ConvertIBinFile(binFile);
+    }
+}

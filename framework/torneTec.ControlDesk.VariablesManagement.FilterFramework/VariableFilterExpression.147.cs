@@ -1,0 +1,66 @@
+// Added by issue 91 (147, the variable selection control): what a variable filter expression holds — its kind, its logical
+// expression (named conditions), whether it is a base filter and whether it is active.
+using torneTec.Common.LogicalExpressions;
+
+namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
+{
+    /// <summary>The kind of a variable filter expression. The callers name each kind in several spellings (aliases).</summary>
+    public enum VsVariableFilterExpressionTypeConstants
+    {
+        /// <summary>The base filter of a browser.</summary>
+        Base = 0,
+
+        /// <summary>The standard filter: variable types.</summary>
+        vsVariableFilterExpressionTypeStandard = 1,
+        vsVariableStandardFilter = vsVariableFilterExpressionTypeStandard,
+        VsVariableFilterExpressionVariableType = vsVariableFilterExpressionTypeStandard,
+        VsfetVariableType = vsVariableFilterExpressionTypeStandard,
+        VDVEX_TYPE = vsVariableFilterExpressionTypeStandard,
+
+        /// <summary>The wildcard filter: a name pattern.</summary>
+        vsVariableFilterExpressionTypeWildcard = 2,
+        vsVariableWildCardFilter = vsVariableFilterExpressionTypeWildcard,
+        VsVariableFilterExpressionWildcard = vsVariableFilterExpressionTypeWildcard,
+        VDVEX_WILDCARD = vsVariableFilterExpressionTypeWildcard,
+
+        /// <summary>A combined (user-edited) expression of several conditions.</summary>
+        vsVariableFilterExpressionTypeCombined = 3,
+        VsVariableFilterExpressionCustom = vsVariableFilterExpressionTypeCombined,
+        Expression = vsVariableFilterExpressionTypeCombined,
+        VsfetExpression = vsVariableFilterExpressionTypeCombined,
+
+        /// <summary>A list of classes (variable class names).</summary>
+        VsfetClassList = 4,
+        VDVEX_CLSNAME = VsfetClassList,
+
+        /// <summary>A C expression.</summary>
+        VsfetC = 5,
+    }
+
+    /// <summary>The logical expression of a variable filter (named conditions).</summary>
+    public interface IVsFilterExpression : ILogicalExpression
+    {
+    }
+
+    public partial interface IVsVariableFilterExpression
+    {
+        VsVariableFilterExpressionTypeConstants Type { get; set; }
+
+        IVsFilterExpression FilterExpression { get; set; }
+
+        bool IsBaseFilter { get; set; }
+
+        bool IsActive { get; set; }
+    }
+
+    public partial class VariableFilterExpression
+    {
+        public VsVariableFilterExpressionTypeConstants Type { get; set; }
+
+        public IVsFilterExpression FilterExpression { get; set; }
+
+        public bool IsBaseFilter { get; set; }
+
+        public bool IsActive { get; set; }
+    }
+}

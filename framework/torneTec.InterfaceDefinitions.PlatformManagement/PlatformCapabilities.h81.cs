@@ -1,0 +1,137 @@
+// Added (issue 81, 095): the capabilities 095's platforms declare (real-time applications, steered download,
+// configuration, progress reporting, connection events, platform tree consistency, validation) and the event data
+// they raise; members as 095 calls and implements them.
+using System;
+using System.Collections.Generic;
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
+{
+    /// <summary>A platform that loads and controls real-time applications.</summary>
+    public interface IRTApplicationSupportingPlatform
+    {
+    }
+
+    /// <summary>A platform that loads and controls real-time applications (second version).</summary>
+    public interface IRTApplicationSupportingPlatform2
+    {
+    }
+
+    /// <summary>A platform that loads real-time applications it cannot control afterwards.</summary>
+    public interface INonControllableRTApplicationSupportingPlatform
+    {
+    }
+
+    /// <summary>A platform whose download is steered by a download steerer.</summary>
+    public interface ISteeredDownloadSupportingPlatform
+    {
+    }
+
+    /// <summary>A platform with a configuration of its own.</summary>
+    public interface IConfigurationSupportingPlatform
+    {
+    }
+
+    /// <summary>A platform with a hardware connection.</summary>
+    public interface IHardwareConnection
+    {
+    }
+
+    /// <summary>Connection events of a platform (second version).</summary>
+    public interface IConnectionEvents2
+    {
+    }
+
+    /// <summary>A platform whose platform tree can be brought back in line with its hardware tree.</summary>
+    public interface IPlatformTreeConsistencySupport
+    {
+        void AssureConsistency();
+    }
+
+    /// <summary>Something that reports simple progress.</summary>
+    public interface ISimpleProgressProvider
+    {
+    }
+
+    /// <summary>The activities whose progress a platform reports.</summary>
+    public enum ProgressSupportActivity
+    {
+        LoadRTApplication,
+    }
+
+    /// <summary>The progress of an activity.</summary>
+    public class ProgressSupportEventArgs : EventArgs
+    {
+        public ProgressSupportActivity Activity { get; set; }
+
+        public string Caption { get; set; }
+
+        public string Description { get; set; }
+
+        /// <summary>The event data of the platform's own progress event.</summary>
+        public EventArgs InternalEventArgs { get; set; }
+
+        public int Progress { get; set; }
+
+        public int TotalSteps { get; set; }
+    }
+
+    /// <summary>Handles the progress of an activity.</summary>
+    public delegate void ProgressSupportActivityHandler(object sender, ProgressSupportEventArgs e);
+
+    /// <summary>A platform that reports the progress of its activities to registered handlers.</summary>
+    public interface IProgressSupport
+    {
+        bool RegisterActivityHandler(ProgressSupportActivityHandler handler, ProgressSupportActivity activity);
+
+        bool UnregisterActivityHandler(ProgressSupportActivityHandler handler, ProgressSupportActivity activity);
+    }
+
+    /// <summary>The members (processing units) of a platform whose plug state changed.</summary>
+    public class MultipleConnectionEventArgs : EventArgs
+    {
+        public MultipleConnectionEventArgs(IEnumerable<string> pluggedMembers, IEnumerable<string> unpluggedMembers)
+        {
+            this.PluggedMembers = new List<string>(pluggedMembers ?? new string[0]);
+            this.UnpluggedMembers = new List<string>(unpluggedMembers ?? new string[0]);
+        }
+
+        public IList<string> PluggedMembers { get; }
+
+        public IList<string> UnpluggedMembers { get; }
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
+{
+    /// <summary>The view of a platform's tree: which of its relations the tree shows.</summary>
+    public enum PlatformView
+    {
+        Unknown,
+        Standard,
+        Hardware,
+        Network,
+        RtApps,
+        Subsidiary,
+    }
+
+    /// <summary>Where validation results of a platform's hardware nodes go.</summary>
+    public interface IValidationHandling
+    {
+    }
+
+    /// <summary>A hardware node with elements to refresh.</summary>
+    public interface IUpdateInfo
+    {
+        IEnumerable<IHardwareProperties> UpdateElements { get; }
+
+        void RefreshUpdateElements();
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
+{
+    /// <summary>The progress of a PNG loader (the loader of real-time application files).</summary>
+    public class PNGLoaderEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Added (issue 81, 095): the internal automation interface of a platform (095's device wrappers implement it; the
+// COM seeker wrapper asks platforms for it).
+namespace torneTec.PlatformManagement.Automation.Internal
+{
+    /// <summary>A platform as the automation sees it internally.</summary>
+    public interface IPmBasePlatform
+    {
+    }
+}

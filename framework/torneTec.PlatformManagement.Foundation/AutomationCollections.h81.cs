@@ -1,0 +1,149 @@
+// Added (issue 81, 095): the typed automation collection that 095's automation collections derive from: a list of
+// items of type TItem, shown to automation clients as objects of type TAutomation (made by CurrentObjectGetter on
+// each access), found by position or by a criterion (MatchSpecificCriteria); and the collection of platforms.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+
+namespace torneTec.PlatformManagement.Foundation
+{
+    public abstract class TypedAutomationCollection<TItem, TAutomation> : IEnumerable
+    {
+        private readonly List<TItem> items = new List<TItem>();
+
+        protected TypedAutomationCollection()
+        {
+        }
+
+        /// <summary>A collection of the given items.</summary>
+        protected TypedAutomationCollection(IEnumerable<TItem> items)
+        {
+            this.items.AddRange(items ?? Enumerable.Empty<TItem>());
+        }
+
+        /// <summary>Makes the automation object of an item.</summary>
+        public Func<TItem, TAutomation> CurrentObjectGetter { get; set; }
+
+        /// <summary>Whether an item matches a criterion other than its position (a name).</summary>
+        public Func<TItem, object, bool> MatchSpecificCriteria { get; set; }
+
+        /// <summary>Orders the items as clients see them (none: in the order added).</summary>
+        public Func<IEnumerable<TItem>, IEnumerable<TItem>> SortFunctor { get; set; }
+
+        protected IEnumerable<TItem> Items => this.SortFunctor != null ? this.SortFunctor(this.items) : this.items;
+
+        public int Count => this.items.Count;
+
+        public void Add(TItem item) => this.items.Add(item);
+
+        public void AddRange(IEnumerable<TItem> range) => this.items.AddRange(range);
+
+        public bool Remove(TItem item) => this.items.Remove(item);
+
+        public void Clear() => this.items.Clear();
+
+        /// <summary>The item at a position (an integer index) or the first one matching the criterion.</summary>
+        public TAutomation Item(object index)
+        {
+            TItem item;
+            if (!this.TryFind(index, out item))
+            {
+                throw new ArgumentException("No item for index " + index, nameof(index));
+            }
+
+            return this.CurrentObjectGetter(item);
+        }
+
+        public bool Contains(object index)
+        {
+            TItem item;
+            return this.TryFind(index, out item);
+        }
+
+        public IEnumerator GetEnumerator() => this.Items.Select(x => this.CurrentObjectGetter(x)).ToList().GetEnumerator();
+
+        private bool TryFind(object index, out TItem item)
+        {
+            var ordered = this.Items.ToList();
+            if (index is int position)
+            {
+                bool inRange = position >= 0 && position < ordered.Count;
+                item = inRange ? ordered[position] : default(TItem);
+                return inRange;
+            }
+
+            foreach (TItem candidate in ordered)
+            {
+                if (this.MatchSpecificCriteria != null && this.MatchSpecificCriteria(candidate, index))
+                {
+                    item = candidate;
+                    return true;
+                }
+            }
+
+            item = default(TItem);
+            return false;
+        }
+    }
+
+    /// <summary>A collection of platform objects.</summary>
+    public class PlatformCollection : IEnumerable
+    {
+        private readonly List<IPlatformObjectBase> platforms = new List<IPlatformObjectBase>();
+
+        public int Count => this.platforms.Count;
+
+        public void Add(IPlatformObjectBase platform) => this.platforms.Add(platform);
+
+        public IEnumerator GetEnumerator() => this.platforms.GetEnumerator();
+    }
+}
+
+namespace torneTec.PlatformManagement.Foundation.Utils
+{
+    /// <summary>Makes names unique by appending the separator and a number to names already given.</summary>
+    public class UniqueStringGenerator
+    {
+        private readonly string separator;
+        private readonly Dictionary<string, int> given = new Dictionary<string, int>(StringComparer.Ordinal);
+
+        public UniqueStringGenerator(string separator)
+        {
+            this.separator = separator;
+        }
+
+        /// <summary>The name itself the first time, then name + separator + 1, 2, ...</summary>
+        public string Generate(string name)
+        {
+            name = name ?? string.Empty;
+            int count;
+            if (!this.given.TryGetValue(name, out count))
+            {
+                this.given[name] = 0;
+                return name;
+            }
+
+            string candidate;
+            do
+            {
+                count++;
+                candidate = name + this.separator + count;
+            }
+            while (this.given.ContainsKey(candidate));
+
+            this.given[name] = count;
+            this.given[candidate] = 0;
+            return candidate;
+        }
+
+        /// <summary>Forgets all names given.</summary>
+        public void Reset() => this.given.Clear();
+    }
+
+    /// <summary>The message wrapper whose messages carry a tag (the thread's message module).</summary>
+    public class TLSMessageWrapper : torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper
+    {
+    }
+}

@@ -1,0 +1,268 @@
+using System;
+using System.IO;
+using System.Linq;
+using CodeMeter;
+using torneTec.SystemDesk.Components;
+using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest;
+using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Actions;
+using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Groups;
+using torneTec.SystemDesk.Components.BswPluginManager.Dialogs;
+using torneTec.SystemDesk.Components.BswPluginManager.PluginManager;
+using torneTec.SystemDesk.ComponentFoundation;
+using torneTec.SystemDesk.Components.ProjectManager;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.MessageHelper;
+using torneTec.SystemDesk.Core.Services;
+using torneTec.SystemDesk.Core.Special;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.Model.Domain;
+using Xunit;
+using IEcuConfiguration = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration;
+
+public class BswPluginManagerTests
+{
+    private const string ExecutableEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/Executable";
+    private const string MefEnvironment = "/BuildActionManifest/torneTec_ViVa/Environments/MefPlugin";
+
+    /// <summary>An ECU configuration with one module configuration (Dio) linked to a manifest with the given build actions.</summary>
+    private sealed class Model
+    {
+        public readonly ModelStore Store = new ModelStore();
+        public readonly IEcuConfiguration Ecu;
+        public readonly IEcucModuleConfigurationValues Dio;
+        public readonly IBuildActionManifest Manifest;
+
+        public Model(params (string name, string environment)[] actions)
+        {
+            Ecu = Store.Create<IEcuConfiguration>("Ecu");
+            var package = Store.Create<IARPackage>("EcucValues", Ecu);
+            Dio = Store.Create<IEcucModuleConfigurationValues>("Dio", package);
+            Manifest = Store.Create<IBuildActionManifest>("Dio_BAMF", package);
+            foreach (var (name, environment) in actions)
+            {
+                var action = Manifest.BuildActions.AddNew();
+                action.ShortName.Set(name);
+                var state = ((IStoredElement)action).StoredState;
+                state.Values["LongName"] = new ChildProperty<IMultilanguageLongName>();
+                state.Values["RequiredEnvironmentRef"] = new PathReference<IBuildActionEnvironment>(environment);
+            }
+
+            Dio.BuildActionManifests.Add(Manifest);
+            Store.Operation<IModuleConfigurationCollection>(nameof(IModuleConfigurationCollection.GetBuildActionManifestUsers),
+                (collection, args) => new IBuildActionManifestUser[] { Dio });
+        }
+    }
+
+    /// <summary>A reference written by path whose target is not in the model.</summary>
+    private sealed class PathReference<T> : IPathReferenceProperty<T>, IAUTOSARReference
+    {
+        private string path;
+
+        public PathReference(string path) => this.path = path;
+
+        public T Value => default;
+
+        public IAUTOSARReference AUTOSARReference => this;
+
+        public string OriginalAUTOSARPath => path;
+
+        public ARPathExportInformation ExportInformation => new ARPathExportInformation(path);
+
+        public string TargetToString() => path;
+
+        public ElementCheckResult Set(T value) => throw new NotSupportedException();
+
+        public ElementCheckResult TrySet(T value) => Set(value);
+
+        public void Set(string newPath, string dest) => path = newPath;
+    }
+
+    private sealed class Environment : IEnvironmentManager
+    {
+        public string BuildVersionString => "1.0";
+        public string ApplicationRoot => BswModulesPath;
+        public string ApplicationProgramData => BswModulesPath;
+        public string ApplicationUserDocumentPath => BswModulesPath;
+        public string BswModulesPath { get; set; }
+        public string BswModuleDefsPath => BswModulesPath;
+        public string PythonHome => null;
+    }
+
+    // The component's own PrepareToStart also registers its parameter-link viewer with the message window, a WPF type
+    // (ContextMenu) that Mono cannot load; the start of its plug-in manager part on the BSW modules folder is run here.
+    [Fact]
+    public void Component_PublishesThePluginManager_WhichStartsOnTheBswModulesFolder()
+    {
+        var folder = Path.Combine(Path.GetTempPath(), "h85_bsw_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(folder, "Dio"));
+        var previousEnvironment = ServiceProvider.TryGetService<IEnvironmentManager>();
+        ServiceProvider.RegisterService<IEnvironmentManager>(new Environment { BswModulesPath = folder });
+        try
+        {
+            new BswPluginManagerComponent().Load();
+            var part = Assert.IsType<BswPluginManagerPart>(BswPluginManagerComponentAccess.BswPluginManager);
+            Assert.NotNull(BswPluginManagerComponentAccess.BswGenerator);
+            Assert.NotNull(BswPluginManagerComponentAccess.BswModuleScriptManager);
+
+            int NoFolderMessages() => RawMessage.Log.ToList().Count(m => m.MessageIdentifier == "97:500:1023");
+            var before = NoFolderMessages();
+            part.PrepareToStart(folder);
+            Assert.Equal(before, NoFolderMessages());
+            Assert.Equal(folder, part.BswPluginFolder);
+
+            part.PrepareToStart(Path.Combine(folder, "missing"));
+            Assert.Equal(before + 1, NoFolderMessages());
+        }
+        finally
+        {
+            ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
+            Directory.Delete(folder, true);
+        }
+    }
+
+    /// <summary>The project manager component of the host: its active project and properties view.</summary>
+    private sealed class ProjectManagerComponent : ComponentBase, IProjectManager, IPropertiesView
+    {
+        public ProjectManagerComponent(IProject project) => ActiveProject = project;
+
+        public IProject ActiveProject { get; }
+
+        public IPropertiesView PropertiesView => this;
+
+        public IDisposable ClearPropertiesViewTemporarily() => new MemoryStream();
+
+        protected override void CreateAndPublishParts() => PublishedParts[typeof(IProjectManager)] = this;
+    }
+
+    // RunBswPlugin itself asks no licence (only the context-menu entry is greyed by the licence check), so the action runs.
+    [Fact]
+    public void RunBswPlugin_OfAnExecutableAction_RunsItsCommandInTheProjectFolder_AndReportsAFailingExitCode()
+    {
+        var folder = Path.Combine(Path.GetTempPath(), "h85f_exe_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        var previousEnvironment = ServiceProvider.TryGetService<IEnvironmentManager>();
+        ServiceProvider.RegisterService<IEnvironmentManager>(new Environment { BswModulesPath = folder });
+        try
+        {
+            var script = Path.Combine(folder, "generate.sh");
+            File.WriteAllText(script, "echo generated > Dio.c\nexit ${1:-0}\n");
+            var model = new Model(("Generate", ExecutableEnvironment));
+            var action = model.Manifest.BuildActions.Single();
+            var invocation = model.Store.Create<IBuildActionInvocator>("Invocation", action);
+            ((IStoredElement)action).StoredState.Values["Invocation"] = new ChildProperty<IBuildActionInvocator> { Value = invocation };
+            // No admin data: the progress is shown and the manifest's plug-in context is the main host.
+            ((IStoredElement)action).StoredState.Values["AdminData"] = new ChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IAdminData>();
+            ((IStoredElement)model.Manifest).StoredState.Values["AdminData"] = new ChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IAdminData>();
+            invocation.Command.Set("sh " + script);
+            var project = model.Store.Create<IProject>("Proj");
+            project.File.Set(Path.Combine(folder, "Proj.sdp"));
+            new ProjectManagerComponent(project).Load();
+            new BswPluginManagerComponent().Load();
+            var manager = BswPluginManagerComponentAccess.BswPluginManager;
+            ((BswPluginManagerPart)manager).PrepareToStart(folder);
+
+            var started = manager.RunBswPlugin(model.Dio, "Generate");
+
+            Assert.True(started.Message.MessageIdentifier == "97:500:1019", started.Message.ToString());   // the start message, no failure
+            Assert.Equal("generated", File.ReadAllText(Path.Combine(folder, "Dio.c")).Trim());
+
+            invocation.Command.Set("sh " + script + " 3");
+            var failed = manager.RunBswPlugin(model.Dio, "Generate");
+
+            Assert.Equal("97:500:1031", failed.Message.MessageIdentifier);
+            Assert.Contains(": 3,", failed.Message.ToString());   // the exit code, in the plug-in failure message
+        }
+        finally
+        {
+            ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
+            Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
+    public void GetBswPlugins_ListsTheEditorEntryAndTheActionsOfTheLinkedManifests()
+    {
+        var model = new Model(("Generate", ExecutableEnvironment), ("Validate", MefEnvironment));
+
+        var plugins = new BswPluginManagerPart().GetBswPlugins(model.Dio);
+
+        Assert.Equal(new[] { "Configure BSW Module", "Generate", "Validate" }, plugins);
+    }
+
+    [Fact]
+    public void GetBswPlugins_OfAnElementOutsideAnyCollection_IsEmpty()
+    {
+        var store = new ModelStore();
+        var loose = store.Create<IEcucModuleConfigurationValues>("Loose");
+
+        Assert.Empty(new BswPluginManagerPart().GetBswPlugins(loose));
+    }
+
+    [Fact]
+    public void BuildActions_AreMadeByTheirEnvironment_AndNamedByBamfAccess()
+    {
+        var model = new Model(("Generate", ExecutableEnvironment), ("Validate", MefEnvironment), ("Other", "/Somewhere/Else"));
+
+        var access = new BamfAccessFactory().Create(model.Ecu);
+        var actions = new BamfAccess(model.Ecu).GetActionsForBamfUser(model.Dio).ToList();
+
+        Assert.Contains(model.Manifest, access.GetFileDependentElements());
+        Assert.IsType<ExecutableAction>(actions[0]);
+        Assert.IsType<MefAction>(actions[1]);
+        Assert.IsType<UnknownAction>(actions[2]);
+        Assert.Same(actions[1].Entity, new BamfAccess(model.Ecu).GetAction(model.Dio, "Validate").Entity);
+        Assert.Null(new BamfAccess(model.Ecu).GetAction(model.Dio, "Missing"));
+    }
+
+    [Fact]
+    public void RunBswPlugin_OfAnActionNoManifestNames_ReportsThatThePluginIsMissing()
+    {
+        var model = new Model(("Generate", ExecutableEnvironment));
+        var part = new BswPluginManagerPart();
+
+        Assert.False(part.CanRunBswPlugin(model.Ecu, model.Dio, "Missing", out var message));
+        Assert.NotNull(message);
+        Assert.True(part.CanRunBswPlugin(model.Ecu, model.Dio, "Generate", out var none));
+        Assert.Null(none);
+    }
+
+    [Fact]
+    public void BuildAction_LicenceCheckIsRefusedByTheLicenceRuntime()
+    {
+        var model = new Model(("Generate", ExecutableEnvironment));
+        var action = new BamfAccess(model.Ecu).GetActionsForBamfUser(model.Dio).Single();
+        var before = LicenseRuntime.Instance.Requests.Count;
+
+        Assert.Equal(action.SupportedLicenses, new BswPluginManagerPart().GetBswPluginSupportedLicenses(model.Dio, "Generate"));
+        Assert.False(action.CanExecuteWithCurrentLicenses());
+        Assert.Equal(LicenseRuntime.NoLicense, LicenseRuntime.Instance.LastError);
+        Assert.True(LicenseRuntime.Instance.Requests.Count > before);
+    }
+
+    [Fact]
+    public void ManageBuildActions_RemovingAManifest_UnlinksIt_AndDeletesItOnlyWhenNoOtherUserIsLinked()
+    {
+        var model = new Model(("Generate", ExecutableEnvironment));
+        var can = model.Store.Create<IEcucModuleConfigurationValues>("Can", model.Dio.Owner);
+        can.BuildActionManifests.Add(model.Manifest);
+        model.Store.Operation<IModuleConfigurationCollection>(nameof(IModuleConfigurationCollection.GetBuildActionManifestUsers),
+            (collection, args) => new IBuildActionManifestUser[] { model.Dio, can });
+        var wrapper = new BuildActionManifestWrapper(new BuildActionManifestGroup(model.Manifest, model.Ecu));
+
+        wrapper.GetBatchDeleteInfo(model.Dio, out var unlink, out var delete);
+        Assert.Equal(new[] { model.Manifest }, unlink);
+        Assert.Empty(delete);
+
+        can.BuildActionManifests.Remove(model.Manifest);
+        wrapper.GetBatchDeleteInfo(model.Dio, out unlink, out delete);
+        Assert.Equal(new[] { model.Manifest }, unlink);
+        Assert.Equal(new IBuildActionManifestFileDependent[] { model.Manifest }, delete);
+    }
+}
