@@ -767,12 +767,6 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess
 			return global::TorneTec.Evdevik.Data.IAccessorAccessExtensions.GetDataAccessor<T>( (global::TorneTec.Evdevik.Data.IAccessorAccess)access.DataAspect, "MaximumSpecificEncoderSpeed");
 		}
 
-		/// <summary>Gets the data accessor for the MaximumTimeStamp property.</summary>
-		public static global::TorneTec.Evdevik.Data.IDataAccessor<T> MaximumTimeStamp<T>( global::TorneTec.Evdevik.Data.Access access)
-		{
-			return global::TorneTec.Evdevik.Data.IAccessorAccessExtensions.GetDataAccessor<T>( (global::TorneTec.Evdevik.Data.IAccessorAccess)access.DataAspect, "MaximumTimeStamp");
-		}
-
 		/// <summary>Gets the data accessor for the MaximumTimeVector property.</summary>
 		public static global::TorneTec.Evdevik.Data.IDataAccessor<T> MaximumTimeVector<T>( global::TorneTec.Evdevik.Data.Access access)
 		{
@@ -1384,10 +1378,6 @@ namespace torneTec.Common.CorePlatformManagement.DataAccess
 		///<summary>Enables the creation of AnalogWaveformOut container elements.</summary>
 		public static global::TorneTec.Evdevik.Data.IGenerator<global::TorneTec.Evdevik.Data.IObjectBase> AnalogWaveformOut(global::TorneTec.Evdevik.Data.Access access)
 		{return access.DataAspect.GetGenerator<global::TorneTec.Evdevik.Data.IObjectBase>("AnalogWaveformOut");}
-
-		///<summary>Enables the creation of BackplaneIOBoard container elements.</summary>
-		public static global::TorneTec.Evdevik.Data.IGenerator<global::TorneTec.Evdevik.Data.IObjectBase> BackplaneIOBoard(global::TorneTec.Evdevik.Data.Access access)
-		{return access.DataAspect.GetGenerator<global::TorneTec.Evdevik.Data.IObjectBase>("BackplaneIOBoard");}
 
 		///<summary>Enables the creation of BlockCommutatedPwmOut container elements.</summary>
 		public static global::TorneTec.Evdevik.Data.IGenerator<global::TorneTec.Evdevik.Data.IObjectBase> BlockCommutatedPwmOut(global::TorneTec.Evdevik.Data.Access access)

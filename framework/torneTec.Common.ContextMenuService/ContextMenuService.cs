@@ -114,8 +114,8 @@ namespace torneTec.Common.ContextMenuService
         }
     }
 
-    /// <summary>A menu. Show raises MenuOpening (which may cancel), asks each button for its state, and closes again: the
-    /// choice of an item is <see cref="Choose"/>, which runs the button's Execute and closes the menu.</summary>
+    /// <summary>A menu. Show raises MenuOpening (which may cancel), asks each button for its state (UpdateState) and marks
+    /// the menu open; it displays nothing, so no item is chosen here.</summary>
     public class DsContextMenu : IDsContextMenu
     {
         public IDsMenuContext Context { get; set; }
@@ -146,17 +146,6 @@ namespace torneTec.Common.ContextMenuService
             }
 
             IsOpen = true;
-        }
-
-        /// <summary>Chooses the button with the key in the open menu: runs its Execute when it is enabled; closes the menu.</summary>
-        public void Choose(string key)
-        {
-            var button = Buttons(Items).FirstOrDefault(b => b.Key == key);
-            Close();
-            if (button != null && button.IsEnabled)
-            {
-                button.Execute?.Invoke(button, Context);
-            }
         }
 
         public void Close()

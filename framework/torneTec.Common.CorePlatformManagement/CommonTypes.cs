@@ -143,8 +143,9 @@ namespace torneTec.Common.CorePlatformManagement.CommonTypes
     /// <summary>The functionality codes of a control unit (filter values of the supported-functionality reader).</summary>
     public static class ControlUnitSupportedFunctionality
     {
-        // No caller shows its number: the first of the set.
-        public const int SupportsAngleUnitInput = 0;
+        // No caller shows its number; -1 is a value no map entry uses (0 is a real code, UNKNOWN_614 in 223's
+        // NodeHandlers/Helpers.cs), so no other functionality is taken for this one.
+        public const int SupportsAngleUnitInput = -1;
     }
 
     /// <summary>The component handler's value sets that the node handlers curry into generators.</summary>

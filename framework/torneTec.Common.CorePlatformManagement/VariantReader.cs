@@ -10,7 +10,6 @@ namespace torneTec.Common.CorePlatformManagement.HWTopology.Helpers
     public sealed class VariantReader
     {
         private static readonly VariantReader instance = new VariantReader();
-        private readonly List<HashSet<string>> variants = new List<HashSet<string>>();
 
         private VariantReader()
         {
@@ -28,25 +27,11 @@ namespace torneTec.Common.CorePlatformManagement.HWTopology.Helpers
         public IDictionary<string, bool> BoardResolvable { get; } = new Dictionary<string, bool>();
 
         /// <summary>
-        /// Recalculates, for each board named in a variant, whether it is creatable (some variant holds the unit's
-        /// subsidiary boards and it) and resolvable (some variant holds the unit's provided boards and it).
+        /// Recalculates which boards are creatable and resolvable from the variants read. No variant file is read here
+        /// (FileInitialized stays false), so there is nothing to recalculate and both maps stay as they are.
         /// </summary>
         public void RecalculateCreatableAndResolvableBoards(IEnumerable<string> subsidiaryBoards, IEnumerable<string> providedBoards)
         {
-            BoardCreatable.Clear();
-            BoardResolvable.Clear();
-            var subsidiaries = new List<string>(subsidiaryBoards ?? new string[0]);
-            var provided = new List<string>(providedBoards ?? new string[0]);
-            foreach (var variant in variants)
-            {
-                bool holdsSubsidiaries = subsidiaries.TrueForAll(b => b == null || variant.Contains(b));
-                bool holdsProvided = provided.TrueForAll(b => b == null || variant.Contains(b));
-                foreach (var board in variant)
-                {
-                    BoardCreatable[board] = (BoardCreatable.TryGetValue(board, out var c) && c) || holdsSubsidiaries;
-                    BoardResolvable[board] = (BoardResolvable.TryGetValue(board, out var r) && r) || holdsProvided;
-                }
-            }
         }
     }
 }

@@ -53,5 +53,14 @@ namespace torneTec.Common.DataTypes
 
         // The element types the Measurement Data API (048, issue 98) switches on: one value, two names.
         SignedInt16 = Int16, UnsignedInt16 = UInt16, SignedInt32 = Int32, UnsignedInt32 = UInt32, SignedInt64 = Int64, UnsignedInt64 = UInt64,
+
+        // The names the variable selection control (147, DataTypePropertyGetter) switches on: one value, two names
+        // (the *_SWAP integers are the plain signed/unsigned ones of the same size).
+        NONE = UNKNOWN, FLOAT32 = Float32, SINGLE_PRECISION = FLOAT, FLOAT64 = Float64, DOUBLE_PRECISION = DOUBLE,
+        INTEGER8 = Int8, INTEGER16 = Int16, INTEGER32 = Int32, INTEGER64 = Int64,
+        INTEGER8_SWAP = SBYTE, INTEGER16_SWAP = SSHORT, INTEGER32_SWAP = SLONG, INTEGER64_SWAP = SLONGLONG,
+        UINTEGER8 = UInt8, UINTEGER16 = UInt16, UINTEGER32 = UInt32, UINTEGER64 = UInt64,
+        UINTEGER8_SWAP = UBYTE, UINTEGER16_SWAP = USHORT, UINTEGER32_SWAP = ULONG, UINTEGER64_SWAP = ULONGLONG,
+        BIT = Bit, BOOLEAN = Bool,
     }
 }

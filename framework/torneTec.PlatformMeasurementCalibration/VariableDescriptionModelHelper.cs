@@ -71,7 +71,21 @@ namespace torneTec.PlatformMeasurementCalibration.CrossCutting.VariableDescripti
 
             if (variable is IArrayVariable)
             {
-                scalar = (DataTypesBaseType)Enum.Parse(typeof(DataTypesBaseType), scalar + "_ARRAY");
+                // By value, not by name: a BaseType value has several names (aliases), ToString gives any of them.
+                switch (scalar)
+                {
+                    case DataTypesBaseType.SBYTE: return DataTypesBaseType.SBYTE_ARRAY;
+                    case DataTypesBaseType.UBYTE: return DataTypesBaseType.UBYTE_ARRAY;
+                    case DataTypesBaseType.SSHORT: return DataTypesBaseType.SSHORT_ARRAY;
+                    case DataTypesBaseType.USHORT: return DataTypesBaseType.USHORT_ARRAY;
+                    case DataTypesBaseType.SLONG: return DataTypesBaseType.SLONG_ARRAY;
+                    case DataTypesBaseType.ULONG: return DataTypesBaseType.ULONG_ARRAY;
+                    case DataTypesBaseType.SLONGLONG: return DataTypesBaseType.SLONGLONG_ARRAY;
+                    case DataTypesBaseType.ULONGLONG: return DataTypesBaseType.ULONGLONG_ARRAY;
+                    case DataTypesBaseType.FLOAT16: return DataTypesBaseType.FLOAT16_ARRAY;
+                    case DataTypesBaseType.FLOAT: return DataTypesBaseType.FLOAT_ARRAY;
+                    default: return DataTypesBaseType.DOUBLE_ARRAY;
+                }
             }
 
             return scalar;

@@ -22,16 +22,4 @@ namespace torneTec.HostCoreServer.HardwareDeviceAccess
 
         public long SubnetMask { get; }
     }
-
-    /// <summary>A handle that answers with the link it was given and counts as closed once disposed.</summary>
-    public sealed class HimDeviceHandle : IHimDeviceHandle
-    {
-        public HimDeviceHandle(object linkInfo) { LinkInfo = linkInfo; }
-
-        public object LinkInfo { get; }
-
-        public bool IsDisposed { get; private set; }
-
-        public void Dispose() { IsDisposed = true; }
-    }
 }

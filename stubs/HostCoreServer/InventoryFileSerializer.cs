@@ -1,7 +1,6 @@
 // Stand-in for the HostCoreServer inventory file serializer, which turns a device's binary inventory (.ibin) into the
-// inventory XML. The stand-in's .ibin files are the ones its Write made: they hold the inventory XML as it was given.
+// inventory XML. The stand-in's .ibin files hold the inventory XML itself.
 using System.IO;
-using System.Xml.Linq;
 
 namespace torneTec.HostCoreServer.HardwareDeviceAccess
 {
@@ -21,25 +20,17 @@ namespace torneTec.HostCoreServer.HardwareDeviceAccess
         }
     }
 
-    /// <summary>The stand-in serializer: reads the inventory its <see cref="Write"/> stored in the file.</summary>
+    /// <summary>The stand-in serializer: reads the inventory XML that the file holds.</summary>
     public class InventoryFileSerializer : IInventoryFileReader
     {
+        /// <summary>Callers name the hardware generation; the stand-in reads every generation's files alike.</summary>
         public InventoryFileSerializer(HwSystemTable.HwGeneration generation)
         {
-            Generation = generation;
         }
-
-        public HwSystemTable.HwGeneration Generation { get; }
 
         public Stream Read(string inventoryFile)
         {
             return new MemoryStream(File.ReadAllBytes(inventoryFile));
-        }
-
-        /// <summary>Stores the inventory in a file that <see cref="Read"/> gives back.</summary>
-        public static void Write(XDocument inventory, string inventoryFile)
-        {
-            inventory.Save(inventoryFile);
         }
     }
 }

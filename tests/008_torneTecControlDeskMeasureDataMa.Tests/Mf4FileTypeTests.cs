@@ -58,6 +58,8 @@ public class Mf4FileTypeTests : IDisposable
         MeasurementFile file = loaded.File;
         Assert.True(fileType.LoadData(file).Success);
         MasterAxis readRaster = file.Platforms.SelectMany(p => p.MasterAxes).Single();
+        // the platform comes back from the channels' source information
+        Assert.Equal("ECU", readRaster.Platform.Name);
         Assert.Equal(time, Doubles(readRaster.FetchResult.Bytes.ToArray()));
         Assert.Equal(speed, Doubles(readRaster.Signals.Single(s => s.Variable.Name == "Speed").FetchResult.Bytes.ToArray()));
         Assert.Equal(torque, Doubles(readRaster.Signals.Single(s => s.Variable.Name == "Torque").FetchResult.Bytes.ToArray()));

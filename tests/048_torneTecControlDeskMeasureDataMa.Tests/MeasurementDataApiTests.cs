@@ -215,7 +215,8 @@ public class MeasurementDataApiTests : IDisposable
 
         var error = Assert.Throws<Exception>(() => Open(path));
 
-        Assert.False(string.IsNullOrEmpty(error.Message));
+        // the MF4 file type's read error names the file
+        Assert.Contains(path, error.Message);
     }
 
     [Fact]

@@ -1,8 +1,10 @@
 using System.Linq;
 using torneTec.Common.BasicVarDesc;
 using torneTec.Common.VariableSelectionControl.Dialogs.VariableTypeFilterDialog.ViewModel;
-using torneTec.Common.VariableServices.FilterExpressions;
+using torneTec.Common.LogicalExpressions;
+using torneTec.Common.VariableSelectionControl.Model;
 using torneTec.Common.VariableServicesInterfaces.FilterExpressions;
+using torneTec.ControlDesk.VariablesManagement.FilterFramework;
 using Xunit;
 
 namespace torneTec.Common.VariableSelectionControl.Tests
@@ -12,10 +14,12 @@ namespace torneTec.Common.VariableSelectionControl.Tests
         [Fact]
         public void Type_filter_dialog_checks_parameters_and_writes_them_to_the_condition()
         {
-            var condition = (IVsVariableTypeFilterCondition)new VariableTypeFilterConditionType().CreateLogicalCondition();
+            var manager = new LanranexFilterManager();
+            manager.ApplyStandardFilter(LanranexFilterManager.VariableTypeGroup.Measurements);
+            var expression = (ILogicalExpression)manager.GetFilterExpression(LanranexFilterManager.VsfaStandardFilter).FilterExpression;
+            var condition = (IVsVariableTypeFilterCondition)expression.LogicalConditions[0];
+            condition.VariableTypes.Clear();
             condition.VariableTypes.Add(VsVariableTypeConstants.vsVariableTypeMeasurementVariable);
-            var expression = new FilterExpression { Name = "Standard Filter" };
-            expression.LogicalConditions.Add(condition);
             var model = new VariableTypeFilterViewModel { LogicalExpression = expression };
 
             Assert.Equal(new[] { VsVariableTypeConstants.vsVariableTypeMeasurementVariable },
@@ -28,9 +32,10 @@ namespace torneTec.Common.VariableSelectionControl.Tests
             Assert.Contains(VsVariableTypeConstants.vsVariableTypeParameterVariable, condition.VariableTypes);
             Assert.Contains(VsVariableTypeConstants.vsVariableTypeConstArray, condition.VariableTypes);
             Assert.DoesNotContain(VsVariableTypeConstants.vsVariableTypeMeasurementVariable, condition.VariableTypes);
-            // The condition now passes a parameter and stops a measurement.
-            Assert.True(condition.Matches(new LegacyVariable("Gain", VDVariableTypeConstants.V_SCALAR)));
-            Assert.False(condition.Matches(new LegacyMeasurement("engine_speed")));
+            // The control's filter now passes a parameter and stops a measurement.
+            IVDFilter filter = manager.RelevantFilter;
+            Assert.Equal(VDFilterResult.RESULT_TRUE, filter.Filter(new LegacyVariable("Gain", VDVariableTypeConstants.V_SCALAR)));
+            Assert.Equal(VDFilterResult.RESULT_FALSE, filter.Filter(new LegacyMeasurement("engine_speed")));
         }
     }
 }

@@ -38,6 +38,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
         {
             var access = InventoryModel.NewAccess(out var model);
             var unit = new Element("IOUnit");
+            var previousIBinFilePath = ProductEnvironment.GetGenericInformation("IBinFilePath");
             ProductEnvironment.Setter.SetGenericInformation("IBinFilePath", Path.GetTempPath());
             try
             {
@@ -49,7 +50,7 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
             }
             finally
             {
-                ProductEnvironment.Setter.SetGenericInformation("IBinFilePath", null);
+                ProductEnvironment.Setter.SetGenericInformation("IBinFilePath", previousIBinFilePath);
             }
         }
     }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
-using torneTec.HostCoreServer.HardwareDeviceAccess;
 using TorneTec.Evdevik.Data;
 using Xunit;
 using Element = torneTec.Common.CorePlatformManagement.InventoryReader.Tests.InventoryModel.Element;
@@ -145,8 +144,9 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
         public void ConvertIBinFile_GivesTheInventoryOfTheBinaryFileToRead()
         {
             var file = Path.Combine(folder, "DS2601_Inventory.ibin");
-            InventoryFileSerializer.Write(XDocument.Parse(ReadInventoryTests.Board("DS2601",
-                ReadInventoryTests.Channel("Digital In", ReadInventoryTests.Pin("SIGNAL_NAME", 1)))), file);
+            // The HostCoreServer stand-in's .ibin format: the inventory XML itself.
+            File.WriteAllText(file, ReadInventoryTests.Board("DS2601",
+                ReadInventoryTests.Channel("Digital In", ReadInventoryTests.Pin("SIGNAL_NAME", 1))));
             var access = ReadInventoryTests.Platform(out var model, out var platform, out var unit);
 
             IObjectBase board;

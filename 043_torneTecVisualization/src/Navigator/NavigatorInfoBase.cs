@@ -164,13 +164,6 @@ namespace torneTec.Visualization.Navigator
             }
 
             NotificationSink?.OnContentChanged();
-            if (children != null)
-            {
-                foreach (INavigatorInfo child in children)
-                {
-                    (child as NavigatorInfoBase)?.OnParentContentChanged();
-                }
-            }
         }
 
         /// <summary>The content of the parent entry changed (e.g. its active state, which children show): an entry that

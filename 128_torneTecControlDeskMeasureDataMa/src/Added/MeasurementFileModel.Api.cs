@@ -120,7 +120,6 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
         /// <summary>What set a bookmark (MDF 4 event cause).</summary>
         public enum EventCauseType
         {
-            Action = torneTec.Common.MF4AccessDotNet.MF4Content.MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION,
             /// <summary>Set by an automation client (MDF 4 cause "script").</summary>
             Automation = 3,
         }

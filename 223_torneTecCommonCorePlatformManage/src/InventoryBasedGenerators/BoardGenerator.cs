@@ -18,7 +18,6 @@ using torneTec.DataAccessInterface;
 using torneTec.Common.Foundation.FundamentalTypes;
 using torneTec.DataAccessDataAccess;
 using DataAccessor = torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor;
-using Generator = torneTec.Common.CorePlatformManagement.DataAccess.Generator;
 using Relation = torneTec.Common.CorePlatformManagement.DataAccess.Relation;
 using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.Helpers.Helpers;

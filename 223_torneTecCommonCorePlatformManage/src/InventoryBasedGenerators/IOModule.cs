@@ -6,8 +6,6 @@ using torneTec.Common.Foundation.BasicDataStructures.Steerer;
 using torneTec.Common.Foundation.FundamentalTypes;
 using torneTec.DataAccessDataAccess;
 using DataAccessor = torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor;
-using Generator = torneTec.Common.CorePlatformManagement.DataAccess.Generator;
-using Relation = torneTec.Common.CorePlatformManagement.DataAccess.Relation;
 using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.Helpers.Generator;
 using TorneTec.Evdevik.Data.Helpers.Helpers;

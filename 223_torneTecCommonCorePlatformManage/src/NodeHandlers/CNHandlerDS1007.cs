@@ -5,7 +5,6 @@ using torneTec.Common.CorePlatformManagement.DataAccess;
 using torneTec.DataAccessDataAccess;
 using DataAccessor = torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor;
 using Generator = torneTec.Common.CorePlatformManagement.DataAccess.Generator;
-using Relation = torneTec.Common.CorePlatformManagement.DataAccess.Relation;
 using System;
 using TorneTec.Evdevik.Data;
 

@@ -10,7 +10,6 @@ using Access = TorneTec.Evdevik.Data.Access;
 using IObjectBase = TorneTec.Evdevik.Data.IObjectBase;
 using Relation = torneTec.DataAccessDataAccess.Relation;
 using DataAccessor = torneTec.Common.CorePlatformManagement.DataAccess.DataAccessor;
-using Generator = torneTec.Common.CorePlatformManagement.DataAccess.Generator;
 
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers
 {

@@ -90,7 +90,9 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers
         {
             get
             {
-                // A null key is a missing key (it has the default value; there is none to store it under).
+                // A null key fails fast, but where a default value is set (SetDefaultValue): there it is a missing key
+                // (it has the default value; there is none to store it under).
+                if (key == null && !defaultIsValue) throw new ArgumentNullException(nameof(key));
                 if (key != null && TryGetValue(key, out TValue value)) return value;
                 if (defaultFunction == null) throw new KeyNotFoundException(Convert.ToString(key));
                 value = defaultFunction(key);

@@ -32,7 +32,7 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Variable.Properties
             {
                 ulong bitCount = 0;
 
-                BaseType baseType = BaseType.UNKNOWN;
+                BaseType baseType = BaseType.NONE;
                 switch (variable.Type)
                 {
                     case VDVariableTypeConstants.VDVARTYPE_VARIABLE:
@@ -82,38 +82,38 @@ namespace torneTec.Common.VariableSelectionControl.Accessor.Variable.Properties
 
                 switch (baseType)
                 {
-                    case BaseType.Float32:
-                    case BaseType.FLOAT:
+                    case BaseType.FLOAT32:
+                    case BaseType.SINGLE_PRECISION:
                         numericIndex = 0;
                         break;
-                    case BaseType.Float64:
-                    case BaseType.DOUBLE:
+                    case BaseType.FLOAT64:
+                    case BaseType.DOUBLE_PRECISION:
                         numericIndex = 1;
                         break;
-                    case BaseType.Int8:
-                    case BaseType.Int16:
-                    case BaseType.Int32:
-                    case BaseType.Int64:
-                    case BaseType.SBYTE:
-                    case BaseType.SSHORT:
-                    case BaseType.SLONG:
-                    case BaseType.SLONGLONG:
+                    case BaseType.INTEGER8:
+                    case BaseType.INTEGER16:
+                    case BaseType.INTEGER32:
+                    case BaseType.INTEGER64:
+                    case BaseType.INTEGER8_SWAP:
+                    case BaseType.INTEGER16_SWAP:
+                    case BaseType.INTEGER32_SWAP:
+                    case BaseType.INTEGER64_SWAP:
                         numericIndex = 2;
                         break;
-                    case BaseType.UInt8:
-                    case BaseType.UInt16:
-                    case BaseType.UInt32:
-                    case BaseType.UInt64:
-                    case BaseType.UBYTE:
-                    case BaseType.USHORT:
-                    case BaseType.ULONG:
-                    case BaseType.ULONGLONG:
+                    case BaseType.UINTEGER8:
+                    case BaseType.UINTEGER16:
+                    case BaseType.UINTEGER32:
+                    case BaseType.UINTEGER64:
+                    case BaseType.UINTEGER8_SWAP:
+                    case BaseType.UINTEGER16_SWAP:
+                    case BaseType.UINTEGER32_SWAP:
+                    case BaseType.UINTEGER64_SWAP:
                     // Bit and boolean are grouped with the unsigned types.
-                    case BaseType.Bit:
-                    case BaseType.Bool:
+                    case BaseType.BIT:
+                    case BaseType.BOOLEAN:
                         numericIndex = 3;
                         break;
-                    case BaseType.UNKNOWN:
+                    case BaseType.NONE:
                         break;
                     default:
                         break;
