@@ -17,7 +17,6 @@ namespace TorneTec.Evdevik.Data.Management
     {
         private readonly object writeLock = new object();
         private Transaction current;
-        private int depth;
         // Per nesting level: how many undos the transaction held when that level started; a rollback undoes only back to it.
         private readonly Stack<int> undoMarks = new Stack<int>();
         private long transactionNumber;
@@ -93,7 +92,7 @@ namespace TorneTec.Evdevik.Data.Management
             transaction = null;
             bool entered = maxWait == TimeSpan.MaxValue ? Monitor.TryEnter(writeLock, Timeout.Infinite) : Monitor.TryEnter(writeLock, maxWait);
             if (!entered) return false;
-            if (depth++ == 0)
+            if (undoMarks.Count == 0)
             {
                 current = new Transaction(this, true, isWriteState);
                 IsInWriteTransactionChanged?.Invoke(Access, new IsInWriteTransactionEventArgs(true));
@@ -118,7 +117,7 @@ namespace TorneTec.Evdevik.Data.Management
         {
             var t = current;
             undoMarks.Pop();
-            if (--depth == 0)
+            if (undoMarks.Count == 0)
             {
                 bool changed = !rolledBack && t.Undos.Count > 0;
                 if (changed) isChanged = true;

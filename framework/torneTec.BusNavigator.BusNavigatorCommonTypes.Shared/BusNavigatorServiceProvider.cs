@@ -30,14 +30,34 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes
 
         public static T GetService<T>() where T : class
         {
-            lock (services)
-            {
-                return services.TryGetValue(typeof(T), out var service) ? (T)service : null;
-            }
+            return (T)Lookup(typeof(T));
         }
 
         /// <summary>The service registered under that type, or null (060's ServiceProviderHelper calls it on an instance).</summary>
         public object TryGetService(Type serviceType)
+        {
+            return Lookup(serviceType);
+        }
+
+        /// <summary>
+        /// Registers the service under that type unless one is registered there already (180's services register
+        /// themselves on construction); true when it was added.
+        /// </summary>
+        public bool TryAddService(object service, Type serviceType)
+        {
+            lock (services)
+            {
+                if (services.ContainsKey(serviceType))
+                {
+                    return false;
+                }
+
+                services[serviceType] = service;
+                return true;
+            }
+        }
+
+        private static object Lookup(Type serviceType)
         {
             lock (services)
             {

@@ -434,7 +434,8 @@ namespace torneTec.Common.TreeView
             try
             {
                 treeList.ClearNodes();
-                foreach (var n in topNodes) DrawNode(n, null, ((System.Windows.Forms.TreeView)treeList).Nodes);
+                var cols = ShownColumns();
+                foreach (var n in topNodes) DrawNode(n, null, ((System.Windows.Forms.TreeView)treeList).Nodes, cols);
             }
             finally
             {
@@ -442,26 +443,25 @@ namespace torneTec.Common.TreeView
             }
         }
 
-        private void DrawNode(Node n, TreeListNode parent, TreeNodeCollection parentRows)
+        private void DrawNode(Node n, TreeListNode parent, TreeNodeCollection parentRows, List<IColumn<T>> cols)
         {
-            n.View = treeList.AppendNode(new object[] { RowText(n.Value) }, parent);
+            n.View = treeList.AppendNode(new object[] { RowText(n.Value, cols) }, parent);
             n.View.Tag = n;
             // The row just appended is the last one under its parent (the tree list shows each node it appends).
             TreeNode row = parentRows.Count > 0 ? parentRows[parentRows.Count - 1] : null;
-            ApplyRowAppearance(n.Value, row);
-            foreach (var c in n.Children) DrawNode(c, n.View, row != null ? row.Nodes : new TreeNode().Nodes);
+            ApplyRowAppearance(n.Value, row, cols);
+            foreach (var c in n.Children) DrawNode(c, n.View, row != null ? row.Nodes : new TreeNode().Nodes, cols);
             if (IsExpanded(n)) n.View.Expanded = true;
         }
 
         /// <summary>Styles a row with the functor of <see cref="ExtendedRowAppearance"/> (asked with the row's element), called
         /// once per column in order; the tree drawn here has one text per row, so the cells' styles go to the whole row.</summary>
-        private void ApplyRowAppearance(T value, TreeNode row)
+        private void ApplyRowAppearance(T value, TreeNode row, List<IColumn<T>> cols)
         {
             if (row == null || ExtendedRowAppearance?.GetterFunction == null) return;
             var style = ExtendedRowAppearance.GetterFunction.Apply(new[] { value });
             if (style == null) return;
             var appearance = new RowAppearance(row, treeList);
-            var cols = columns == null ? new List<IColumn<T>>() : columns.TopNodes.ToList();
             foreach (var c in cols) style(appearance, value, c, false);
         }
 
@@ -499,7 +499,16 @@ namespace torneTec.Common.TreeView
         /// <summary>The text of a row: the cells of the columns, separated.</summary>
         public string RowText(T value)
         {
-            var cols = columns == null ? new List<IColumn<T>>() : columns.TopNodes.ToList();
+            return RowText(value, ShownColumns());
+        }
+
+        private List<IColumn<T>> ShownColumns()
+        {
+            return columns == null ? new List<IColumn<T>>() : columns.TopNodes.ToList();
+        }
+
+        private static string RowText(T value, List<IColumn<T>> cols)
+        {
             if (cols.Count == 0) return value == null ? string.Empty : value.ToString();
             return string.Join("  |  ", cols.Select(c => CellText(c, value)));
         }

@@ -11,14 +11,7 @@ namespace torneTec.SystemDesk.Core.Services
         /// <summary>Removes the innermost message context; nothing happens when none is set.</summary>
         public static void RemoveContext(this IMessageForwarder forwarder)
         {
-            SubmittedMessageAdapter innermost;
-            lock (SubmittedMessageAdapter.Contexts)
-            {
-                int count = SubmittedMessageAdapter.Contexts.Count;
-                innermost = count == 0 ? null : SubmittedMessageAdapter.Contexts[count - 1];
-            }
-
-            innermost?.RemoveContext();
+            forwarder.GetContextMessage()?.RemoveContext();
         }
     }
 }

@@ -197,9 +197,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IRunnableEntity
     {
-        /// <summary>The memory section class of the runnable's code.</summary>
-        IReferenceProperty<ISwAddrMethod> SwAddrMethodRef { get; }
-
         /// <summary>The C symbol of the runnable.</summary>
         IValueProperty<string> Symbol { get; }
 
@@ -527,7 +524,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         /// <summary>The reference values of the container whose definition has the short name given.</summary>
         public static IEnumerable<IEcucParameterValue> GetReferencesByDefinitionRef(this IEcucContainerValue container, string definition)
         {
-            return container.ParameterValues.Where(p => p.DefinitionName() == definition);
+            return container.GetParametersByDefinitionRef(definition);
         }
     }
 }

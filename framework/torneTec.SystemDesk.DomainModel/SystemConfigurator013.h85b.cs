@@ -244,7 +244,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             var baseName = CreateNewDefaultName(owner, name, defaultName);
             var stem = string.IsNullOrEmpty(name) ? defaultName ?? string.Empty : name;
             var result = baseName;
-            for (var i = 1; taken.Contains(result) || (result != baseName && CollectUsedNames(owner, null).Contains(result)); i++)
+            var ownerNames = new HashSet<string>(CollectUsedNames(owner, null));
+            for (var i = 1; taken.Contains(result) || (result != baseName && ownerNames.Contains(result)); i++)
             {
                 result = stem + "_" + i;
             }

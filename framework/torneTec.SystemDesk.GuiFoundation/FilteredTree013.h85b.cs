@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl
     }
 
     /// <summary>The view model of a filtered tree: its top nodes, the focused node and the ticked ones.</summary>
-    public class FilteredTreeViewModel : INotifyPropertyChanged, IDisposable
+    public class FilteredTreeViewModel : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.PropertyChangedNotifier, IDisposable
     {
         private ITreeElementViewModel focusedElement;
 
@@ -70,7 +70,6 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl
             Elements.CollectionChanged += (s, e) => Adopt(e, null);
         }
 
-        public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>Raised after another node got the focus.</summary>
         public event EventHandler OnFocusedElementChanged;
@@ -219,11 +218,6 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl
                 node.Attach(this, owner);
             }
         }
-
-        public void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 }
 
@@ -247,7 +241,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
     }
 
     /// <summary>The base of the nodes of a filtered tree: name, icon, children, owner node and tick.</summary>
-    public abstract class TreeElementViewModel : ITreeElementViewModel
+    public abstract class TreeElementViewModel : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.PropertyChangedNotifier, ITreeElementViewModel
     {
         private bool? isSelected = false;
         private bool isExpanded;
@@ -265,7 +259,6 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
             };
         }
 
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public virtual string DisplayName { get; protected set; }
 
@@ -333,11 +326,6 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
             {
                 child.Attach(owningTree, this);
             }
-        }
-
-        public void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 

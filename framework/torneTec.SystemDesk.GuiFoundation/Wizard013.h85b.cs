@@ -102,12 +102,10 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.Dialogs.WizardControl.ViewM
     }
 
     /// <summary>A wizard: its pages in order, the page shown, and the data its pages share.</summary>
-    public class WizardViewModel : INotifyPropertyChanged
+    public class WizardViewModel : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.PropertyChangedNotifier
     {
         private readonly Dictionary<string, object> data = new Dictionary<string, object>();
         private IWizardPageViewModel currentPageViewModel;
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>The pages in the order the wizard shows them.</summary>
         public ObservableCollection<IWizardPageViewModel> Pages { get; } = new ObservableCollection<IWizardPageViewModel>();
@@ -225,11 +223,6 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.Dialogs.WizardControl.ViewM
 
         protected virtual void OnFinished()
         {
-        }
-
-        protected void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 

@@ -18,11 +18,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
                 return null;
             }
 
-            var root = anyElement;
-            while (root.Owner != null)
-            {
-                root = root.Owner;
-            }
+            var root = SubtreeExtensions.RootOf(anyElement);
 
             var parts = path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
             IBaseElement current = root;

@@ -58,7 +58,7 @@ namespace torneTec.Veos.Components.SystemBuilder
 
         /// <summary>The helpers the generators offer to each other (e.g. the frame generator's port access macros).</summary>
         public static IEnumerable<IStaticImplementationHelper> StaticImplementationHelpers() =>
-            Assemblies.SelectMany(GeneratorTypes)
+            Assemblies.SelectMany(CodeGeneratorLoader.GeneratorTypes)
                 .Select(t => t.GetProperty("StaticImplementationHelper")?.GetValue(Activator.CreateInstance(t)) as IStaticImplementationHelper)
                 .Where(h => h != null);
 
@@ -71,7 +71,7 @@ namespace torneTec.Veos.Components.SystemBuilder
                 try
                 {
                     var assembly = Assembly.LoadFrom(file);
-                    if (GeneratorTypes(assembly).Any())
+                    if (CodeGeneratorLoader.GeneratorTypes(assembly).Any())
                     {
                         plugins.Add(assembly);
                     }
@@ -83,19 +83,15 @@ namespace torneTec.Veos.Components.SystemBuilder
             }
             return plugins;
         }
-
-        private static IEnumerable<Type> GeneratorTypes(Assembly assembly) =>
-            assembly.GetTypes().Where(t => !t.IsAbstract && t.IsDefined(typeof(CodeGeneratorAttribute), false));
     }
 
     /// <summary>Builds one application process into the shared library of its module.</summary>
     internal static class ApplicationProcessBuild
     {
-        private static readonly Dictionary<string, CodeFileFormat> Formats = new Dictionary<string, CodeFileFormat>(StringComparer.OrdinalIgnoreCase)
+        /// <summary>The extensions of the container's files that become application files (their format: CodeFileDescriptor.FormatOf).</summary>
+        private static readonly HashSet<string> CodeFileExtensions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
-            [".c"] = CodeFileFormat.CSource, [".h"] = CodeFileFormat.CHeader, [".cpp"] = CodeFileFormat.CppSource,
-            [".hpp"] = CodeFileFormat.CppHeader, [".o"] = CodeFileFormat.Object, [".obj"] = CodeFileFormat.Object,
-            [".a"] = CodeFileFormat.Library, [".lib"] = CodeFileFormat.Library, [".s"] = CodeFileFormat.Assembler,
+            ".c", ".h", ".cpp", ".hpp", ".o", ".obj", ".a", ".lib", ".s",
         };
 
         public static BuildState Run(ApplicationProcessBuilder builder, ExecutableApplicationBuilder application)
@@ -103,18 +99,29 @@ namespace torneTec.Veos.Components.SystemBuilder
             string name = builder.MetaData.Name;
             string workingDirectory = Path.GetFullPath(builder.Settings.WorkingDirectory
                 ?? Path.Combine(application.Configuration.TargetDirectory ?? Path.GetTempPath(), name));
-            var chosenTarget = string.IsNullOrEmpty(builder.Compiler) ? null : application.SimulationTargets?.GetTargetByBoardAndCompiler(builder.TargetBoard, builder.Compiler);
-            if (chosenTarget == null && !string.IsNullOrEmpty(builder.Compiler) && application.SimulationTargets != null)
+            BuildTargetPlatform platform;
+            if (string.IsNullOrEmpty(builder.Compiler))
             {
-                Output($"The simulation target {builder.TargetBoard} ({builder.Compiler}) of {name} is not installed.", true);
-                return BuildState.Error;
+                var defaultTarget = application.SimulationTargets?.GetDefaultTarget();
+                if (defaultTarget != null)
+                {
+                    Output($"No simulation target was chosen for {name}: the default target {defaultTarget.Name} is used.", false);
+                    platform = new BuildTargetPlatform(defaultTarget.TargetBoard, defaultTarget.Compiler?.CompilerName ?? string.Empty, defaultTarget.MicroController);
+                }
+                else
+                {
+                    platform = new BuildTargetPlatform(builder.TargetBoard ?? string.Empty, string.Empty, null);
+                }
             }
-            var platform = new BuildTargetPlatform(builder.TargetBoard ?? string.Empty, builder.Compiler ?? string.Empty, chosenTarget?.MicroController);
-            var defaultTarget = string.IsNullOrEmpty(builder.Compiler) ? application.SimulationTargets?.GetDefaultTarget() : null;
-            if (defaultTarget != null)
+            else
             {
-                Output($"No simulation target was chosen for {name}: the default target {defaultTarget.Name} is used.", false);
-                platform = new BuildTargetPlatform(defaultTarget.TargetBoard, defaultTarget.Compiler?.CompilerName ?? string.Empty, defaultTarget.MicroController);
+                var chosenTarget = application.SimulationTargets?.GetTargetByBoardAndCompiler(builder.TargetBoard, builder.Compiler);
+                if (chosenTarget == null && application.SimulationTargets != null)
+                {
+                    Output($"The simulation target {builder.TargetBoard} ({builder.Compiler}) of {name} is not installed.", true);
+                    return BuildState.Error;
+                }
+                platform = new BuildTargetPlatform(builder.TargetBoard ?? string.Empty, builder.Compiler, chosenTarget?.MicroController);
             }
             try
             {
@@ -149,7 +156,7 @@ namespace torneTec.Veos.Components.SystemBuilder
                 return;
             }
             using var archive = ZipFile.OpenRead(container.FullPath);
-            foreach (var entry in archive.Entries.Where(e => Formats.ContainsKey(Path.GetExtension(e.FullName))))
+            foreach (var entry in archive.Entries.Where(e => CodeFileExtensions.Contains(Path.GetExtension(e.FullName))))
             {
                 string path = Path.GetFullPath(Path.Combine(directory, entry.FullName));
                 if (!path.StartsWith(Path.GetFullPath(directory) + Path.DirectorySeparatorChar, StringComparison.Ordinal))
@@ -158,7 +165,7 @@ namespace torneTec.Veos.Components.SystemBuilder
                 }
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 entry.ExtractToFile(path, true);
-                builder.MakePackage.ApplicationFiles.Add(new CodeFileDescriptor(path, Formats[Path.GetExtension(path)]));
+                builder.MakePackage.ApplicationFiles.Add(new CodeFileDescriptor(path));
             }
         }
 

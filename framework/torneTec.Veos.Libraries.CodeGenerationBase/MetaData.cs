@@ -74,10 +74,14 @@ namespace torneTec.Veos.Libraries.CodeGenerationBase.MetaData
     /// </summary>
     public static class CodeGeneratorLoader
     {
+        /// <summary>The [CodeGenerator] classes of a plug-in assembly.</summary>
+        public static IEnumerable<Type> GeneratorTypes(Assembly pluginAssembly) =>
+            pluginAssembly.GetTypes().Where(t => !t.IsAbstract && t.IsDefined(typeof(CodeGeneratorAttribute), false));
+
         public static IReadOnlyList<ICodeGenerator> CreateGenerators(Assembly pluginAssembly, ICodeGeneratorConfiguration configuration)
         {
             var generators = new List<ICodeGenerator>();
-            foreach (var type in pluginAssembly.GetTypes().Where(t => !t.IsAbstract && t.IsDefined(typeof(CodeGeneratorAttribute), false)))
+            foreach (var type in GeneratorTypes(pluginAssembly))
             {
                 foreach (var provider in type.GetCustomAttributes<CodeGenerationProviderAttribute>())
                 {

@@ -311,6 +311,7 @@ namespace torneTec.HostCoreServer.DeviceListProvider
                 switch (parameter.Criterion)
                 {
                     case FilterCriterion.IPAddress:
+                    case FilterCriterion.FilterByDefaultAddress:
                         if (!string.Equals(device.IPAddress, wanted, StringComparison.OrdinalIgnoreCase)) return false;
                         break;
                     case FilterCriterion.AliasName:
@@ -320,9 +321,6 @@ namespace torneTec.HostCoreServer.DeviceListProvider
                     case FilterCriterion.BoardName:
                     case FilterCriterion.FilterByHardwareName:
                         if (!string.Equals(device.BoardName, wanted, StringComparison.Ordinal)) return false;
-                        break;
-                    case FilterCriterion.FilterByDefaultAddress:
-                        if (!string.Equals(device.IPAddress, wanted, StringComparison.OrdinalIgnoreCase)) return false;
                         break;
                     case FilterCriterion.FilterBySerialNumber:
                         if (!string.Equals(device.SerialNumber.ToString(), wanted, StringComparison.Ordinal)) return false;
@@ -355,23 +353,7 @@ namespace torneTec.HostCoreServer.DeviceListProvider
 
 namespace torneTec.HostCoreServer.DownloadManagement
 {
-    /// <summary>How a download goes on after a question.</summary>
-    public enum DownloadProceeding
-    {
-        Cancel,
-        ProceedingWithReducedCompatibility,
-        ProceedingWithSimplifiedObjectTree,
-    }
-
-    /// <summary>Kinds of incompatibility between an application and the hardware.</summary>
-    [Flags]
-    public enum IncompatibilityClasses
-    {
-        None = 0,
-        MissingIO = 1,
-        IncompatibleIO = 2,
-        IncompatibleIOAndMissing = MissingIO | IncompatibleIO,
-    }
+    // DownloadProceeding and IncompatibilityClasses: one place, framework torneTec.Common.CorePlatformManagement.Operations.
 
     /// <summary>The simulation state of an application.</summary>
     public enum SimulationState

@@ -51,10 +51,13 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
     public partial class MeasurementFile
     {
+        /// <summary>Every signal of the file, platform by platform and master axis by master axis.</summary>
+        private IEnumerable<Signal> AllSignals => Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals);
+
         /// <summary>Drops what other signals hold of the signal: the axis and input quantity of lookup signals.</summary>
         public void RemoveReferences(Signal signal)
         {
-            foreach (LookupSignal lookup in Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).OfType<LookupSignal>())
+            foreach (LookupSignal lookup in AllSignals.OfType<LookupSignal>())
             {
                 for (int i = 0; i < lookup.AxisInformation.Count; i++)
                 {
@@ -86,7 +89,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
                 return SignalRemovalResult.IsSubsignal;
             }
 
-            List<AxisInformation> axes = Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).OfType<LookupSignal>()
+            List<AxisInformation> axes = AllSignals.OfType<LookupSignal>()
                 .Where(l => !ReferenceEquals(l, signal)).SelectMany(l => l.AxisInformation).ToList();
             if (axes.Any(a => ReferenceEquals(a.AxisSignal, signal)))
             {

@@ -32,7 +32,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
                 return false;
             }
 
-            bool used = Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).Any(s => ReferenceEquals(s.Variable?.Scaling, scaling));
+            bool used = AllSignals.Any(s => ReferenceEquals(s.Variable?.Scaling, scaling));
             return !used && VariableDescription.Scalings.Remove(scaling);
         }
     }
@@ -170,7 +170,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
     public static class Localization
     {
         /// <summary>Nanoseconds since 1970-01-01 UTC, now.</summary>
-        public static ulong CurrentUtcTimeNs => (ulong)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks * 100;
+        public static ulong CurrentUtcTimeNs => ((BookmarkSystemTime)DateTime.UtcNow).Nanoseconds;
     }
 
     public static partial class NumericDisplayFormatHelper

@@ -490,7 +490,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
             IsLoaded = true;
             // The file types return default(LimitInfo) for a variable without limits (LimitInfo is a value there, a class in
             // framework/): such a variable gets limits that hold none, as the file types read them when they save.
-            foreach (Variable variable in Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).Select(s => s.Variable).OfType<Variable>()
+            foreach (Variable variable in AllSignals.Select(s => s.Variable).OfType<Variable>()
                 .SelectMany(v => new[] { v }.Concat((v as ArrayVariable)?.Elements.OfType<Variable>() ?? Enumerable.Empty<Variable>())).Where(v => v.Limits == null))
             {
                 variable.Limits = new LimitInfo(ConversionType.None, null, null);

@@ -226,10 +226,10 @@ public abstract class BusDataModelBase
         var elementType = element.GetType();
         // The parameter objects are value types: their values are properties, the parameter objects and structs they
         // nest are fields (so that a caller sets params.NamedElementParams.ShortName on its variable).
-        var members = parameters.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+        var members = parameterType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
             .Where(property => property.CanRead && property.GetIndexParameters().Length == 0)
             .Select(property => (property.Name, property.PropertyType, Value: property.GetValue(parameters)))
-            .Concat(parameters.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)
+            .Concat(parameterType.GetFields(BindingFlags.Public | BindingFlags.Instance)
                 .Select(field => (field.Name, field.FieldType, Value: field.GetValue(parameters))));
         foreach (var (name, type, value) in members)
         {

@@ -206,12 +206,13 @@ namespace torneTec.TAMAutomation
 
         public IADBlock Item(object index)
         {
+            var items = Items;
             if (index is int i)
             {
-                return i >= 0 && i < Count ? Items[i] : throw new ArgumentOutOfRangeException(nameof(index), i, "There is no block at this index.");
+                return i >= 0 && i < items.Count ? items[i] : throw new ArgumentOutOfRangeException(nameof(index), i, "There is no block at this index.");
             }
             string name = Convert.ToString(index);
-            return Items.FirstOrDefault(b => b.Name == name) ?? throw new ArgumentException("'" + container.Node.Name + "' holds no block '" + name + "'.", nameof(index));
+            return items.FirstOrDefault(b => b.Name == name) ?? throw new ArgumentException("'" + container.Node.Name + "' holds no block '" + name + "'.", nameof(index));
         }
 
         /// <summary>
@@ -228,7 +229,8 @@ namespace torneTec.TAMAutomation
             {
                 throw new ArgumentException("The prototype is no block of AutomationDesk.", nameof(prototype));
             }
-            if (position < -1 || position > Count)
+            var items = Items;
+            if (position < -1 || position > items.Count)
             {
                 throw new ArgumentOutOfRangeException(nameof(position));
             }
@@ -242,7 +244,7 @@ namespace torneTec.TAMAutomation
             {
                 block.Node.Description = d;
             }
-            int at = position < 0 ? -1 : position < Count ? container.Node.Children.IndexOf(Items[position].Node) : -1;
+            int at = position < 0 ? -1 : position < items.Count ? container.Node.Children.IndexOf(items[position].Node) : -1;
             block.PlaceIn(container, at, name);
             return block;
         }

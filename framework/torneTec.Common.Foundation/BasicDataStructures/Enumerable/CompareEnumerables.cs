@@ -81,16 +81,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Enumerable
         }
 
         /// <summary>The element at index; the default when the sequence is shorter.</summary>
-        public static T AccessIndex<T>(IEnumerable<T> e, long index)
-        {
-            if (e == null || index < 0) return default(T);
-            long i = 0;
-            foreach (var x in e)
-            {
-                if (i++ == index) return x;
-            }
-            return default(T);
-        }
+        public static T AccessIndex<T>(IEnumerable<T> e, long index) { return EnumerableIndexExtensions.AccessIndex(e, index, default(T)); }
 
         public static string ToString(IEnumerable e, string separator) { return ToString(e, o => Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture), separator); }
 

@@ -139,10 +139,9 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Enumerable
     {
         public static IEnumerable<T> Create<T>(IForest<T> forest, IEnumerable<T> start)
         {
-            foreach (var n in start)
+            using (var e = new Enumerator.ForestDepthFirstEnumerator<T>(forest, start))
             {
-                yield return n;
-                foreach (var c in Create(forest, forest.Children(n))) yield return c;
+                while (e.MoveNext()) yield return e.Current;
             }
         }
     }
