@@ -54,6 +54,8 @@ using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator
 {
+  using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+  using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
   internal class SystemConfiguratorPart : ComponentPartBase<SystemConfiguratorComponent>, ISystemConfigurator
   {
     public IAdaptiveVEcu OpenCreateAdaptiveVEcuWizard(ISwComponentType softwareComponent)
@@ -1025,7 +1027,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
         Resources.CreateExecutablesTransaction, UserTransactionType.Normal))
       {
         var viewModel = new CreateExecutablesViewModel(root);
-        DialogManagerComponentAccess.DialogManager.ShowDialog(viewModel);
+        DialogManager.ShowDialog(viewModel);
       }
     }
 
@@ -1135,13 +1137,13 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
+      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
       // The global selection is cleared while the modal wizard runs and restored afterwards, so
       // the wizard pages do not react to the selection that was active when it opened. There is no
       // try/finally here, so if ShowDialog throws, the selection stays null.
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
+      ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }
@@ -1178,10 +1180,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
+      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
+      ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }
@@ -1221,10 +1223,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
+      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
+      ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }
@@ -1264,10 +1266,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator
       var pcWizardResultPage = new PortConnectorWizardResultViewModel(pcWizardSettingsPage);
 
       mainWizard.AddPages(pcWizardCompositionSelectPage, pcWizardSelectPage, pcWizardSettingsPage, pcWizardResultPage);
-      object[] storedSelectedObjects = ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects;
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = null;
+      object[] storedSelectedObjects = ProjectManager.GloballySelectedObjects;
+      ProjectManager.GloballySelectedObjects = null;
       bool? result = mainWizard.ShowDialog();
-      ProjectManagerComponentAccess.ProjectManager.GloballySelectedObjects = storedSelectedObjects;
+      ProjectManager.GloballySelectedObjects = storedSelectedObjects;
 
       return result;
     }

@@ -191,11 +191,11 @@ namespace torneTec.Visualization.Instruments.SteeringController
             {
                 // The display name comes from a LocalizableEnumDescription on the enum member;
                 // without one, the raw enum name is used.
-                var field = typeof(SteeringControllerAxisTypeConstants).GetField(this.AxisType.ToString());
+                var @field = typeof(SteeringControllerAxisTypeConstants).GetField(this.AxisType.ToString());
 
-                if (field != null)
+                if (@field != null)
                 {
-                    if (Attribute.GetCustomAttribute(field, typeof(torneTec.Common.PropertyGrid.LocalizableEnumDescription)) is torneTec.Common.PropertyGrid.LocalizableEnumDescription attribute)
+                    if (Attribute.GetCustomAttribute(@field, typeof(torneTec.Common.PropertyGrid.LocalizableEnumDescription)) is torneTec.Common.PropertyGrid.LocalizableEnumDescription attribute)
                     {
                         return attribute.DisplayName;
                     }

@@ -717,7 +717,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
             };
             ConditionSet conditionSet = new ConditionSet
             {
-                Conditions = new Condition[this.DeviceInstance.NumberOfActuators]
+                Conditions = new Vortice.DirectInput.Condition[this.DeviceInstance.NumberOfActuators]
             };
             // Each actuator gets one Condition. Actuator 0 takes the horizontal offset and every
             // later actuator takes the vertical offset. VerticalOffset is only created when there
@@ -727,7 +727,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 // Force and saturation are applied the same way in both directions. For example,
                 // Force 100 and Saturation 100 give equal positive and negative coefficients and
                 // limits.
-                Condition condition = new Condition
+                Vortice.DirectInput.Condition condition = new Vortice.DirectInput.Condition
                 {
                     DeadBand = this.DeadZone.DeviceValue,
                     PositiveCoefficient = this.Force.DeviceValue,

@@ -243,7 +243,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
             this.VariableManager is VariableManager variableManager
             && (variableManager.IsMappingVariableInfo
                 ? !variableManager.IsMappingValid
-                : variableManager.IsConnected && variableManager.DataType == Common.DataTypes.BaseType.Invalid);
+                : variableManager.IsConnected && variableManager.DataType == torneTec.Common.DataTypes.BaseType.Invalid);
 
         internal double VariableValue
         {
@@ -276,7 +276,7 @@ namespace torneTec.Visualization.Instruments.SteeringController
                 // The main connection is cleared only while the instrument is not being deleted.
                 if (Instrument is not null && !Instrument.IsDeleting)
                 {
-                    this.VariableManager.SetMainConnection((Common.VariableAccessLib.IVaVariableAccessor)null);
+                    this.VariableManager.SetMainConnection((torneTec.Common.VariableAccessLib.IVaVariableAccessor)null);
                 }
 
                 // Handlers are detached before the manager is disposed so it cannot call back into

@@ -9,6 +9,7 @@ using torneTec.Visualization.Automation.Internal;
 using torneTec.Visualization.Instruments.SteeringController.Device;
 using torneTec.Visualization.Instruments.SteeringController.Properties;
 using torneTec.Visualization.PropertyGrid;
+using Common = torneTec.Common;
 using dd = torneTec.Common.Automation.STAInvoker;
 using PointOfViewDirectionConstants = torneTec.Common.Automation.Enums.PointOfViewDirectionConstants;
 

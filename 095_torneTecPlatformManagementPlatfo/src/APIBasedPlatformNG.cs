@@ -58,7 +58,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
     /// An inheriting class should override the abstract members to provide content and deliver the type of an appropriate
     /// automation facade, which is created in <see cref="NewFacade(IHardwareNode)"/>.
     /// </summary>
-    public abstract class APIBasedPlatformNG : BasePlatformNGBase,
+    public abstract partial class APIBasedPlatformNG : BasePlatformNGBase,
                                                 IAssignedPlatform,
                                                 IHardwareTree,
                                                 IPlatformInformation,

@@ -30,7 +30,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     [ComDefaultInterface(typeof (IViHierarchyArrayBitfieldCell))]
-    public class BitfieldCell : VariableCell, IViHierarchyArrayBitfieldCell, IHierarchyArrayBitfieldCellInternal,
+    public partial class BitfieldCell : VariableCell, IViHierarchyArrayBitfieldCell, IHierarchyArrayBitfieldCellInternal,
         ISupportsAdditionalWriteVariablesInternal, ISupportsAdditionalWriteConnectionsInternal
     {
         #region COM-Properties of the IViHierachyArrayBitfieldCell interface

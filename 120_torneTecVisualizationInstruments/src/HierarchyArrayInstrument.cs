@@ -70,7 +70,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 	[TypeConverter(typeof(HierarchyArrayTypeConverter))]
 	[HelpID(0x1E00004D)]
 	[ConversionTableSupport(SupportsSortedRepresentation = true)]
-	public class HierarchyArrayInstrument : ConnectableInstrument, IViHierarchyArrayInstrument, IViHierarchyArrayInstrumentEvents, IHierarchyArray, IGlobalFontAccess, IModifiedReciever, ICursorProvider, IIsValidProvider, System.ComponentModel.INotifyPropertyChanged, global::torneTec.Visualization.Common.IConfigurationProvider, IHierarchyArrayInstrumentInternal
+	public partial class HierarchyArrayInstrument : ConnectableInstrument, IViHierarchyArrayInstrument, IViHierarchyArrayInstrumentEvents, IHierarchyArray, IGlobalFontAccess, IModifiedReciever, ICursorProvider, IIsValidProvider, System.ComponentModel.INotifyPropertyChanged, global::torneTec.Visualization.Common.IConfigurationProvider, IHierarchyArrayInstrumentInternal
 	{
 		#region fields
 
@@ -1972,7 +1972,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 			// click handler selects by that tag.
 			if (!string.IsNullOrEmpty(ActiveTab?.Tag))
 			{
-				var origSelectionItem = new ToolStripMenuItem { Text = Instruments.HierarchyArray.Properties.Resources.ContextMenu_SelectInBusNavigator };
+				var origSelectionItem = new ToolStripMenuItem { Text = Properties.Resources.ContextMenu_SelectInBusNavigator };
 				origSelectionItem.Click += SelectInBusTree_Click;
 				cms2.Items.Add(origSelectionItem);
 			}
@@ -2042,7 +2042,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 		/// </summary>
 		/// <param name="parent">The parent instrument-container ui automation provider.</param>
 		/// <returns>The ui automation provider referencing this instrument.</returns>
-		public override InstrumentCoreProvider GetUIAutomationProvider(IRawElementProviderFragmentRoot parent)
+		public virtual InstrumentCoreProvider GetUIAutomationProvider(IRawElementProviderFragmentRoot parent)
 		{
 			return null;
 		}

@@ -1156,7 +1156,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
             // Alignment is pushed to the renderer on every paint, overriding the left alignment
             // set at creation.
-            variableVisualization.CurrentControlRenderer.TextAlignment = textAlignment;
+            variableVisualization.CurrentControlRenderer.TextAlignment = (torneTec.Common.Automation.Enums.AlignmentConstants)textAlignment;
 
             // The visualization is inset by two pixels on the top and left and three on each size;
             // for bounds 100 by 20 it draws 97 by 17 at offset 2,2.
@@ -1309,7 +1309,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
                     variableVisualization.ParentWindow = this;
                     variableVisualization.Font = Tab.FontProvider.NumericOutputFont;
                     // Starts left aligned; DrawEnabled applies the stored alignment on each paint.
-                    variableVisualization.CurrentControlRenderer.TextAlignment = AlignmentConstants.LeftAlign;
+                    variableVisualization.CurrentControlRenderer.TextAlignment = (torneTec.Common.Automation.Enums.AlignmentConstants)AlignmentConstants.LeftAlign;
 
                     variableVisualization.ValueChangedByUserInput += VariableVisualization_ValueChangedByUserInput;
                     variableVisualization.EndValueChangeByUserInput += VariableVisualization_EndValueChangeByUserInput;

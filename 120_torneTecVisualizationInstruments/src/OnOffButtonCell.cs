@@ -623,7 +623,7 @@ public class OnOffButtonCell : ButtonCell, IViHierarchyArrayOnOffButtonCell, IOn
     VariableManagerHierarchyArray variableManager,
     string displayName = null,
     bool isVisibleInInstrumentNavigator = true)
-    : base(tab, row, column, HierarchyArrayCellTypeConstants.OnOffButton, (VariableManagerBase) variableManager, displayName, isVisibleInInstrumentNavigator)
+    : base(tab, row, column, HierarchyArrayCellTypeConstants.OnOffButton, variableManager, displayName, isVisibleInInstrumentNavigator)
   {
     this.OnValue = new SourceConvertedValuePair2(1.0, 1.0, true);
     this.OffValue = new SourceConvertedValuePair2(0.0, 0.0, true);
@@ -843,7 +843,7 @@ public class OnOffButtonCell : ButtonCell, IViHierarchyArrayOnOffButtonCell, IOn
   {
     if (this.VisualizationState != torneTec.Visualization.VisualizationState.vsDefaultEditMode)
       return;
-    ((VariableManagerBase) this.VariableManager).Value = (object) this.CurrentOnValue;
+    ((VariableManagerBase) this.VariableManager).Value = this.CurrentOnValue;
     // The instrument is notified after the variable is written, so listeners see the new value.
     this.Tab.Instrument.OnValueChanged((IVariableCell) this);
   }
@@ -852,7 +852,7 @@ public class OnOffButtonCell : ButtonCell, IViHierarchyArrayOnOffButtonCell, IOn
   {
     if (this.VisualizationState != torneTec.Visualization.VisualizationState.vsDefaultEditMode)
       return;
-    ((VariableManagerBase) this.VariableManager).Value = (object) this.CurrentOffValue;
+    ((VariableManagerBase) this.VariableManager).Value = this.CurrentOffValue;
     this.Tab.Instrument.OnValueChanged((IVariableCell) this);
   }
 

@@ -8,5 +8,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         None = 0,
         Top = 1,
         Bottom = 2,
+        LeftBorder = Top,
+        RightBorder = Bottom,
     }
 }

@@ -1246,7 +1246,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
         if (!DisplayValue)
           return result;
 
-        if (VariableManager.Value is null)
+        if (!VariableManager.ValueAvailable)
           result += " (" + VariableManager.NoValueString + ")";
         else
         {
@@ -1352,12 +1352,12 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
           string str = OffText;
           if (DisplayValue)
           {
-            if (VariableManager.Value is null)
+            if (!VariableManager.ValueAvailable)
               str += " (" + VariableManager.NoValueString + ")";
             if (VariableManager.MainVariableAdapter.HasVerbalConversionTable)
-              str += " (" + VariableManager.SourceValue?.ToString() + ")";
+              str += " (" + VariableManager.SourceValue.ToString() + ")";
             else
-              str += " (" + VariableManager.Value?.ToString() + ")";
+              str += " (" + VariableManager.Value.ToString() + ")";
           }
 
           Size textSize = TextRenderer.MeasureText(g, str, Tab.FontProvider.NumericOutputFont);

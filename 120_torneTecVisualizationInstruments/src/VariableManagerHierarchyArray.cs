@@ -8,7 +8,7 @@ using System.ComponentModel;
 namespace torneTec.Visualization.Instruments.HierarchyArray
 {
   [Serializable]
-  public class VariableManagerHierarchyArray: VariableManagerAdditionalWrite
+  public partial class VariableManagerHierarchyArray: VariableManagerAdditionalWrite
   {
     public VariableManagerHierarchyArray(IVariableCell cell)
     {

@@ -181,5 +181,6 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// Give start and stop in measurement time.
         /// </summary>
         StartAndStop,
+        StartOnly = StartAndDuration,
     }
 }

@@ -25,6 +25,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <summary>
         /// The signal source is a custom torneTec variable.
         /// </summary>
-        CustomVariable
+        CustomVariable,
+        Unspecified = None
     }
 }

@@ -12,7 +12,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// Helpers for drag-and-drop format checks and deep copies; the checks compare exact format
     /// strings, case-sensitively.
     /// </summary>
-    public static class Utils
+    public static partial class Utils
     {
         /// <summary>
         /// True when the dragged data offers exactly this format name; false when it offers no

@@ -18,6 +18,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <summary>
         /// Full update of data needed.
         /// </summary>
-        FullUpdate = 3
+        FullUpdate = 3,
+        BufferChanged = AppendPoints, BufferChangedComplete = FullUpdate
     }
 }

@@ -13,6 +13,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <summary>
         /// The data is based on a time scale
         /// </summary>
-        Time
+        Time,
+        Normal = Index, XIsTime = Time, IndexData = Index
     }
 }

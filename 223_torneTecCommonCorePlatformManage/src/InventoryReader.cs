@@ -6,7 +6,7 @@ using torneTec.Common.AssemblyLoader;
 using torneTec.Common.CorePlatformManagement.CommonTypes;
 using torneTec.Common.CorePlatformManagement.DataAccess;
 using torneTec.Common.CorePlatformManagement.Operations;
-using torneTec.Common.CorePlatformManagement.Operations.Platform;
+using static torneTec.Common.CorePlatformManagement.Operations.Platform;
 using torneTec.Common.CorePlatformManagement.HWTopology;
 using static torneTec.Common.CorePlatformManagement.HWTopology.Helpers.Environment;
 using torneTec.Common.CorePlatformManagement.InventoryReader.NodeHandlers;

@@ -47,6 +47,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     {
         RenderWindowResizeFailed,
         RestoringResourcesFailed,
+        AdapterInformationIsNotCompatibleWithThePlotterImplementation
     }
 
     public enum RenderResult
@@ -63,6 +64,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         OK_ImpulseFunction,
         InsufficientDataLenght,
         BufferDataNotAvailable,
+        FrequencyDetected_FirstFundamentalFrequency = OK_FirstFrequency, FrequencyDetected_SecondFundamentalFrequency = OK_SecondFrequency, FrequencyDetected_ImpulsFunction = OK_ImpulseFunction, AnalysisFailed_GivenSignalTooConstant = InsufficientDataLenght, Failed_NoSignalFound = BufferDataNotAvailable, Aliasing, SignalVarianceOnlyAPartOfVariablesValueSpectrum
     }
 
     /// <summary>
@@ -159,6 +161,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         XY_DataBuffer_DataBuffer = 0,
         XYZ_DataBuffer_AxisValues_FunctionValues = 1,
         XY_DataBuffer = XY_DataBuffer_DataBuffer,
+        Surface = XYZ_DataBuffer_AxisValues_FunctionValues
     }
 
     public enum SignalDrawingObjectType : byte
@@ -177,6 +180,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Area = 3,
         Area_Staircase = 4,
         WideLines = 5, WideTriangles = 6,
+        Line = Direct, Linear = Direct, Straight = Direct, AreaStaircase = Area_Staircase
     }
 
     public enum SignalMetaDataType : byte
@@ -204,6 +208,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Letter = 14,
         PixelPoint = 15,
         UserDefined = 16,
+        Dot = Point, Small = PixelPoint, Circle = OpenPoint, DiagonalCross = Cross, UserDefinedPath = DiagCross, DoubleArrow = Star, UpTriangle = Triangle, ArrowUp = Triangle, OpenUpTriangle = OpenTriangle, TriangleDown = InvertedTriangle, UserDefinedImage = UserDefined, Bar = Square, Line = None, ConnectedLines = None, LinesAndPoints = Point
     }
 
     public delegate void OnSignalDataChangedDelegate();
@@ -248,13 +253,15 @@ namespace torneTec.Visualization.Instruments.PlotChart
         XAxisScalingChanged,
         HitTest,
         InvalidData,
+        AppendUpdate = AppendData, AppendPoints = AppendData, AppendValuesUpdate = AppendData, AddNewValuesToBuffer = AppendData, None = InternalRefresh, AppearanceChanged = InternalRefresh, SignalReset = FullUpdate, RequestedValuesUpdate = FullUpdate, AxisChanged = AxisScalingChanged, XScaleChanged = XAxisScalingChanged, UpdateAxisExtents = AxisScalingChanged
     }
 
     public enum SourceBufferMonotony : int
     {
         None,
         Increasing,
-        Decreasing
+        Decreasing,
+        IsAscending = Increasing
     }
 
     public enum SourceBufferType : int
@@ -263,6 +270,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Y_Values,
         Z_Values,
         VisibleRange_Values,
+        XBuffer = X_Values, XValues = X_Values, XArray = X_Values, XValue = X_Values, Time = X_Values, Default = X_Values, BlockXBuffer = X_Values, YBuffer = Y_Values, YValues = Y_Values, YArray = Y_Values, YValue = Y_Values, GraphBuffer = Y_Values, VisibleRangeMasterBuffer = VisibleRange_Values
     }
 
     /// <summary>
@@ -312,6 +320,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         SIPrefixWord,
         Hours,
         Standard = Decimal,
+        Auto = Decimal, AutomaticFormat = Decimal, Regular = Decimal, Number = Decimal, FixedPointFormat = Engineering
     }
 
     public enum StackedViewMode
@@ -319,7 +328,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         AllFixedSize,
         AllMaximumSize,
         AllNeededSize,
-        AllFitInside
+        AllFitInside,
+        Fixed = AllFixedSize, FixedStackSize = AllFixedSize, PredeterminedStackedWidth = AllFixedSize, Block = AllFixedSize, NotFit = AllNeededSize, AutoStackedWidth = AllNeededSize, Stack = AllNeededSize, Fit = AllFitInside, Fill = AllMaximumSize, DrawableStackedWidth = AllMaximumSize, OneOrAllSelected = AllFitInside + 1
     }
 
     public enum StackedViewAlignment
@@ -366,6 +376,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         MouseUp,
         MouseDownHorizontalSwipe,
         ClickAfterMove,
+        LeftButtonUp = MouseUp, Up = MouseUp, MouseButtonUp = MouseUp, LeftButtonDown = MouseDown, MouseDoubleClick = DoubleClick, MouseDoubleAndPressed = ClickAfterMove + 1, XButton1
     }
 
     public enum StretchZoomDirectionHorizontal
@@ -398,6 +409,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         ColorChanged,
         SignalAdded, SignalRemoved, EnabledStateChanged,
         SignalValueChanged,
+        XDataChanged
     }
 
     public delegate void OnHitTestDelegate(HitTestSourceElement sender, HitTestResult hitTestResult);
@@ -407,6 +419,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         None,
         AxisReset,
         NewConnection,
+        Clear = AxisReset, AxesChanged = NewConnection, SignalChanged, DisplayStyleChange
     }
 
     public delegate void OnZoomRectangleChangedDelegate(double xMin, double xMax, double yMin, double yMax);
@@ -440,6 +453,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         None,
         BasisolbeDoris,
         MaxDurationAnalysis,
+        Inactive = None, AnalyseFirstData_WithoutStartTrigger = MaxDurationAnalysis + 1, AnalyseNewSignal_WithStartTrigger
     }
 
     public enum TriggerProperty
@@ -448,12 +462,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         TriggerModeEnabled, MultiCaptureHistoryEnabled,
         TriggerDuration, TriggerLevel, PreTrigger, PosEdge, 
-        StartTriggerEnabled, NewStartTrigger
+        StartTriggerEnabled, NewStartTrigger,
+        Enabled = TriggerModeEnabled, SimpleTrigger = NewStartTrigger + 1, Signal, TriggerTime
     }
 
     public enum TriggerConditionType
     {
-        Level, Edge, PreTrigger, PostTrigger, Duration
+        Level, Edge, PreTrigger, PostTrigger, Duration,
+        TriggerLevel = Level, Pretrigger = PreTrigger, TriggerDuration = Duration
     }
     
     public enum ZoomRectangleMode
@@ -474,12 +490,14 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
     public enum ZoomTypes
     {
-        MoveAndRubberBandZoom, ScrollWheelZoom, RescaleZoom, AutoScroll, Keyboard, Navigationbar
+        MoveAndRubberBandZoom, ScrollWheelZoom, RescaleZoom, AutoScroll, Keyboard, Navigationbar,
+        Scrollbar = Navigationbar
     }
 
     public enum ZoomStackChangeTypes
     {
         StackPositionChanged, Redo, Undo, ZoomState, Push,
+        Threshold
     }
 
     public enum ZoomStackAction

@@ -7,7 +7,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// Thin P/Invoke declarations for user32. Each parameter list has to match the native
     /// signature, because the marshaller does not check it.
     /// </summary>
-    public static class Win32
+    public static partial class Win32
     {
         /// <summary>
         /// Gets a description for all the touch inputs

@@ -3,7 +3,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager
   using System.Windows;
   using System.Windows.Controls;
 
-  using torneTec.SystemDesk.Components.ARViewComponentAccess;
+  using static torneTec.SystemDesk.Components.ARViewComponentAccess;
   using static torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess;
   using torneTec.SystemDesk.Components.VEcuManager.Properties;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -11,9 +11,9 @@ using System.Windows.Media;
 
 using static torneTec.SystemDesk.Components.AutosarSerializerComponentAccess;
 using static torneTec.SystemDesk.Components.BarKeeperComponentAccess;
-using torneTec.SystemDesk.Components.ComponentCoreComponentAccess;
+using static torneTec.SystemDesk.Components.ComponentCoreComponentAccess;
 using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
-using torneTec.SystemDesk.Components.ExtraManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ExtraManagerComponentAccess;
 using torneTec.SystemDesk.Components.VEcuManager.Commands;
 using torneTec.SystemDesk.Components.VEcuManager.Messages;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;

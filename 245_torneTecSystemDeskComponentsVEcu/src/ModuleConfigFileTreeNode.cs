@@ -3,15 +3,15 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using static torneTec.SystemDesk.Components.BswPluginManagerComponentAccess;
-using torneTec.SystemDesk.Components.BswPluginManagerComponentAccess.Implementation;
+// using torneTec.SystemDesk.Components.BswPluginManagerComponentAccess.Implementation; -- names a class, not a namespace (the class is imported with using static above)
 using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using static torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess;
-using torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess.Implementation;
-using torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess.Nodes;
+// using torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess.Implementation; -- names a class, not a namespace (the class is imported with using static above)
+// using torneTec.SystemDesk.Components.EcuConfigurationManagerComponentAccess.Nodes; -- names a class, not a namespace (the class is imported with using static above)
 using static torneTec.SystemDesk.Components.ModuleConfigurationEditorComponentAccess;
 using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
 using static torneTec.SystemDesk.Components.VEcuManagerComponent;
-using torneTec.SystemDesk.Components.VEcuManagerComponent.ComponentPartExtension;
+// using torneTec.SystemDesk.Components.VEcuManagerComponent.ComponentPartExtension; -- names a class, not a namespace (the class is imported with using static above)
 using torneTec.SystemDesk.Components.VEcuManager.Dialogs;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
 using torneTec.SystemDesk.Core;

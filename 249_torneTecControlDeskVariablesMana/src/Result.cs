@@ -7,7 +7,7 @@ namespace torneTec.ControlDesk.VariablesManagement
     /// Represents the result of the method with a success boolean and a message.
     /// </summary>
     /// <typeparam name="TMessage">Type of message.</typeparam>
-    readonly struct Result<TMessage>
+    readonly partial struct Result<TMessage>
     {
         /// <summary>
         /// Gets a value indicating whether the operation was successful.

@@ -6,7 +6,7 @@ namespace torneTec.BusNavigator.BusConfigurationDocument.BusManager.J1939
     using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.J1939;
 
     /// <summary>Source and destination address, parameter group number, priority, PDU format and data link version of a J1939 message.</summary>
-    public class J1939ConnectionInfo : IJ1939ConnectionInfo
+    public class J1939ConnectionInfo : IBmJ1939ConnectionInfo
     {
         public J1939ConnectionInfo(byte sourceAddress, uint pgn, uint priority, PduFormat pduFormat, uint destinationAddress, J1939DataLinkVersion j1939DataLinkVersion, bool isTransportProtocolPdu)
         {
@@ -30,6 +30,8 @@ namespace torneTec.BusNavigator.BusConfigurationDocument.BusManager.J1939
         public PduFormat PduFormat { get; }
 
         public int DestinationAddress { get; }
+
+        uint IBmJ1939ConnectionInfo.DestinationAddress => (uint)DestinationAddress;
 
         public J1939DataLinkVersion J1939DataLinkVersion { get; }
 

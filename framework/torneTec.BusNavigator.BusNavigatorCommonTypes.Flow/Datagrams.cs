@@ -146,6 +146,12 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         public FractionalTimeStamp TimeStamp { get; }
         public FractionalTimeStamp DeltaTime { get; }
         public uint PreviousFramesWithSameId { get; }
+
+        /// <summary>The frame bytes as captured (the payload the monitoring client took).</summary>
+        public byte[] RawFrame => Payload;
+
+        /// <summary>The application time stamp of the frame, in seconds.</summary>
+        public double ApplicationTimestamp => TimeStamp;
     }
 
     /// <summary>The identity of a CAN frame: its id, id format, controller and direction in one number.</summary>

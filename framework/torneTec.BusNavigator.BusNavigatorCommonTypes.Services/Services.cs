@@ -31,7 +31,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services
     }
 
     /// <summary>Information about the visualization of bus objects.</summary>
-    public interface IVisualizationInfoService
+    public partial interface IVisualizationInfoService
     {
     }
 

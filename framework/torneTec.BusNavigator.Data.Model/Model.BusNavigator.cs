@@ -18,7 +18,7 @@ namespace torneTec.BusNavigator.Data.Model.Base.Interfaces
     }
 
     /// <summary>A BusNavigator object with a name.</summary>
-    public interface IBnNamedObject
+    public interface IBnNamedObject : IBnObject
     {
         string Name { get; }
     }
@@ -27,13 +27,13 @@ namespace torneTec.BusNavigator.Data.Model.Base.Interfaces
 namespace torneTec.BusNavigator.Business.Enums
 {
     /// <summary>What a bus configuration does with its bus: simulate nodes, only listen (interface) or route (gateway).</summary>
-    public enum SystemType { SIMULATION, INTERFACE, GATEWAY }
+    public enum SystemType { SIMULATION, INTERFACE, GATEWAY, Undefined, HIL_API, MicroAutoBox3_MicroLabBox, MicroAutoBox4_MicroLabBox, VEOS_Player_for_Intecrio }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 {
     /// <summary>The direction of a message (Rx/Tx in the layout generator, RX/TX/TX_UND_RX in the configuration).</summary>
-    public enum Direction { None, Rx, Tx, TxAndRx, RX = Rx, TX = Tx, TX_UND_RX = TxAndRx }
+    public enum Direction { None, Rx, Tx, TxAndRx, RX = Rx, TX = Tx, TX_UND_RX = TxAndRx, TXRX = TxAndRx, ReceiverPort = Rx, TransmitterPort = Tx, BiDirectional = TxAndRx }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
@@ -129,6 +129,12 @@ namespace torneTec.BusNavigator.Data.Model.Features.Interfaces
 {
     /// <summary>A gateway between two buses.</summary>
     public interface IGateway : torneTec.BusNavigator.Data.Model.Base.Interfaces.IBnNamedObject, torneTec.BusNavigator.Data.Model.Base.Interfaces.IBnObject { }
+
+    /// <summary>A bus configuration of the BusNavigator (116, 121, 122 and 180 name it from this namespace alone).</summary>
+    public interface IBusConfiguration : torneTec.BusNavigator.Data.Model.Base.Interfaces.IBnNamedObject, torneTec.BusNavigator.Data.Model.Base.Interfaces.IBnChildObject
+    {
+        torneTec.BusNavigator.Business.Enums.SystemType SystemType { get; }
+    }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Features.Extensions
@@ -159,12 +165,6 @@ namespace torneTec.BusNavigator.Data.Model.Configuration.Interfaces
     public interface IHardware : IBnNamedObject, IBnChildObject
     {
         BusType BusType { get; }
-    }
-
-    /// <summary>A bus configuration of the BusNavigator.</summary>
-    public interface IBusConfiguration : IBnNamedObject, IBnChildObject
-    {
-        SystemType SystemType { get; }
     }
 
     /// <summary>A processor (platform) that runs bus configurations.</summary>

@@ -10,7 +10,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
     /// <summary>
     /// A network node (ECU) of a communication matrix.
     /// </summary>
-    public interface INetworkNode
+    public partial interface INetworkNode
     {
         string Name { get; }
         IEnumerable<IChannel> Channels { get; }
@@ -19,7 +19,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
     /// <summary>
     /// A bus channel of a network node with the frames it sends or receives.
     /// </summary>
-    public interface IChannel
+    public partial interface IChannel
     {
         IEnumerable<IFrame> Frames { get; }
     }
@@ -215,21 +215,24 @@ namespace torneTec.BusNavigator.Data.Model.Bus
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 {
-    public enum BitCountingPolicy { SawTooth, MsbOnly }
+    public enum BitCountingPolicy { SawTooth, MsbOnly, Unknown, Pritatro, Intel }
 
-    public enum BusType { Can, CanFd, LinJ2602, FrFlexRay, CAN = Can, LIN = LinJ2602, FlexRay = FrFlexRay, FLEX_RAY = FrFlexRay, Ethernet }
+    public enum BusType { Can, CanFd, LinJ2602, FrFlexRay, CAN = Can, LIN = LinJ2602, FlexRay = FrFlexRay, FLEX_RAY = FrFlexRay, Ethernet, Lin = LinJ2602, Flexray = FrFlexRay, Can_I = Can }
 
     public enum DataType { Unknown, In8, Un8, In16, Un16, In32, Un32, Fp32, In64, Un64, Fp64, BitArray }
 
-    public enum MessageEndianess { Pritatro, Intel, FlInverse, FlTranslated }
+    public enum MessageEndianess { Pritatro, Intel, FlInverse, FlTranslated, MsbFirstXcp, MsbFirst = Pritatro, MsbLast = Intel }
 
     public enum ByteOrder { Pritatro, Intel }
 
-    public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader }
+    public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader, Short = ShortHeader, Long = HugeHeader }
 
-    public enum ProtocolType { Can, CanFd, CanJ1939, CAN = Can, Lin, FlexRay, Ethernet }
+    // Lin, FlexRay and Ethernet follow CanJ1939 (they followed the alias CAN, which gave Lin the value of CanFd).
+    public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin }
 
-    public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci }
+    public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci,
+        CAN_STD_NO_FD, STD_CAN_FD_BRS0, STD_CAN_FD_BRS1, XTD_CAN_FD_BRS0, XTD_CAN_FD_BRS1, General, Fd, FdIso, FdBrs, FdIsoBrs, Unknown,
+        CAN_STD = Standard, CAN_XTD = Extended, GeneralStandard = Standard, GeneralExtended = Extended }
 
     public enum J1939DataLinkVersion { J1939_21, J1939_22, Version2_1 = J1939_21, Version2_2 = J1939_22 } // Version2_1/Version2_2: the names 060 uses
 
@@ -242,7 +245,13 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
         StaticPdu = 4,
         DynamicPdu = 8,
         ContainerPdu = 16,
-        SecuredPduContainer = 32
+        SecuredPduContainer = 32,
+        Callback = 64,
+        BypassSwitch = 128,
+        Container = ContainerPdu,
+        CONTAINER_IPDU = ContainerPdu,
+        MULTIPLEXED_IPDU = Multiplexer,
+        SECURED_IPDU = SecuredPduContainer
     }
 }
 

@@ -13,7 +13,7 @@ namespace torneTec.BusNavigator.Data.Model.UserObjects.Interfaces
         bool UseNewMonitoring { get; }
     }
 
-    public interface IMonitor : IUserObject
+    public partial interface IMonitor : IUserObject
     {
         IMonitorSetting MonitorSetting { get; }
     }
@@ -24,7 +24,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
     using torneTec.BusNavigator.Data.Model.Base.Interfaces;
 
     /// <summary>A bus controller (channel of a bus configuration) that holds monitors and loggers.</summary>
-    public interface IController : IBnChildObject { }
+    public partial interface IController : IBnChildObject { }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Extensions

@@ -126,7 +126,12 @@ namespace torneTec.CmnEcuConfigBaseServices
 
         protected T GetValue<T>(string parameter)
         {
-            return items.TryGetValue(parameter, out object value) && value != null ? (T)value : default(T);
+            if (items.TryGetValue(parameter, out object value) && value != null)
+                return (T)value;
+            // (h83) An unset enumeration parameter reads as its NotSpecified value where the enumeration has one.
+            if (typeof(T).IsEnum && Enum.IsDefined(typeof(T), "NotSpecified"))
+                return (T)Enum.Parse(typeof(T), "NotSpecified");
+            return default(T);
         }
 
         protected void SetValue(string parameter, object value)

@@ -26,6 +26,24 @@ namespace torneTec.Common.Automation
         {
         }
 
+        // The Steering Controller's elements (056) name the parameter "inAutomation" and "isAutomationCall"; the second
+        // parameter of each only tells the forms apart.
+        public AutomationFlag(bool inAutomation, int inAutomationForm = 0)
+            : this(state: inAutomation)
+        {
+        }
+
+        public AutomationFlag(bool isAutomationCall, long isAutomationCallForm = 0)
+            : this(state: isAutomationCall)
+        {
+        }
+
+        // The plotter's picture overlay (175) names it "resetOnDispose": the mark is taken back when the flag is disposed.
+        public AutomationFlag(bool resetOnDispose, short resetOnDisposeForm = 0)
+            : this(state: resetOnDispose)
+        {
+        }
+
         // The parameter is named as the Hierarchy Array instrument's cells (120) name it (state: true).
         public AutomationFlag(bool state)
         {

@@ -45,12 +45,17 @@ public enum EExportFormat
     Idl,
 }
 
-/// <summary>How far a file is supported; Supported is both the essentials and the features of the file.</summary>
+/// <summary>
+/// How far a file is supported: the flags name what is not supported, so full support of the file's essentials and of its
+/// features is no flag (0), which is Supported. (168's IDL check starts from Full_fileEssentials | Full_fileFeatures and
+/// keeps a detected IDL file at 0 unless an include is no IDL file; BusDataFileInformation hands out an importer only for
+/// Supported.)
+/// </summary>
 [Flags]
 public enum EFileSupportInfo
 {
-    Full_fileEssentials = 1,
-    Full_fileFeatures = 1 << 1,
+    Full_fileEssentials = 0,
+    Full_fileFeatures = 0,
     Supported = Full_fileEssentials | Full_fileFeatures,
     SUPPORTED = Supported,
     Not_supported_includes = 1 << 2,

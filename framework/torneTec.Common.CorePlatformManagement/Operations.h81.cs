@@ -22,6 +22,10 @@ namespace torneTec.Common.CorePlatformManagement.Operations
         Full,
         /// <summary>Only the parameters are downloaded.</summary>
         ParameterOnly,
+        /// <summary>The download goes on with reduced compatibility (the full object tree; DownloadSteerer's answer).</summary>
+        ProceedingWithReducedCompatibility,
+        /// <summary>The download goes on with a simplified object tree (DownloadSteerer's answer).</summary>
+        ProceedingWithSimplifiedObjectTree,
     }
 
     /// <summary>Why an application does not fit the platform (a download question's argument).</summary>
@@ -39,6 +43,56 @@ namespace torneTec.Common.CorePlatformManagement.Operations
         /// <summary>Incompatible I/O parameters and missing I/O.</summary>
         INC_MISSING_IO = INC_IO_PARAM | MISSING_IO,
         NOT_COMPLIANT_MODEL0 = 128,
+        // DownloadSteerer's names of the same classes.
+        IncompatibleIO = INC_IO_PARAM,
+        MissingIO = MISSING_IO,
+        IncompatibleIOAndMissing = INC_MISSING_IO,
+    }
+
+    public static partial class Platform
+    {
+        private static readonly object HandlersLock = new object();
+        private static readonly List<KeyValuePair<IDisposable, Action<NewPlatformEventArgs>>> ConnectedHandlers =
+            new List<KeyValuePair<IDisposable, Action<NewPlatformEventArgs>>>();
+
+        /// <summary>A platform was connected to the platform of a handle (a new platform in its system).</summary>
+        public class NewPlatformEventArgs : EventArgs
+        {
+            public NewPlatformEventArgs(IDisposable platformHandle)
+            {
+                this.PlatformHandle = platformHandle;
+            }
+
+            public IDisposable PlatformHandle { get; }
+        }
+
+        /// <summary>
+        /// Keeps the handler to be called when a platform is connected to the platform of the handle (a null handle:
+        /// any platform; 095's verification helper clears its handle before it registers). The framework holds no
+        /// core platform model that connects platforms, so nothing raises it here yet (README 095); the entry stays
+        /// until <see cref="UnregisterOnPlatformConnected"/>, which its owner calls when it is disposed.
+        /// </summary>
+        public static void RegisterOnPlatformConnected(IDisposable platformHandle, Action<NewPlatformEventArgs> handler)
+        {
+            if (handler == null) throw new ArgumentNullException(nameof(handler));
+            lock (HandlersLock)
+            {
+                ConnectedHandlers.Add(new KeyValuePair<IDisposable, Action<NewPlatformEventArgs>>(platformHandle, handler));
+            }
+        }
+
+        /// <summary>Drops the handler registered for the handle (the same handle, null included, and the same handler).</summary>
+        public static void UnregisterOnPlatformConnected(IDisposable platformHandle, Action<NewPlatformEventArgs> handler)
+        {
+            lock (HandlersLock)
+            {
+                int index = ConnectedHandlers.FindIndex(e => ReferenceEquals(e.Key, platformHandle) && Equals(e.Value, handler));
+                if (index >= 0)
+                {
+                    ConnectedHandlers.RemoveAt(index);
+                }
+            }
+        }
     }
 
     /// <summary>The platforms synchronised into the core platform model.</summary>

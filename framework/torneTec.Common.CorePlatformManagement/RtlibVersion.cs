@@ -43,20 +43,27 @@ namespace torneTec.Common.CorePlatformManagement.HWTopology.Helpers
     }
 }
 
-namespace torneTec.Common.CorePlatformManagement.Operations.Platform
+namespace torneTec.Common.CorePlatformManagement.Operations
 {
-    /// <summary>The families of real-time platforms that an inventory can be adopted as (0: none given).</summary>
-    public enum ProductFamily
+    /// <summary>
+    /// The platform operations of the core platform management (a static class: 095 imports it with `using static`,
+    /// 223 names its types as Operations.Platform.ProductFamily/RtlibVersion).
+    /// </summary>
+    public static partial class Platform
     {
-        None = 0,
-        Scalexio = 1,
-    }
+        /// <summary>The families of real-time platforms that an inventory can be adopted as (0: none given).</summary>
+        public enum ProductFamily
+        {
+            None = 0,
+            Scalexio = 1,
+        }
 
-    /// <summary>The real-time library installed for a platform family: its version and the folder it is installed in.</summary>
-    public class RtlibVersion : HWTopology.Helpers.Environment.RtlibVersion
-    {
-        public RtlibVersion(string version, string directory) : base(version) { Directory = directory; }
+        /// <summary>The real-time library installed for a platform family: its version and the folder it is installed in.</summary>
+        public class RtlibVersion : HWTopology.Helpers.Environment.RtlibVersion
+        {
+            public RtlibVersion(string version, string directory) : base(version) { Directory = directory; }
 
-        public string Directory { get; }
+            public string Directory { get; }
+        }
     }
 }

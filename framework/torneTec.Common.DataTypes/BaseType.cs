@@ -5,6 +5,8 @@ namespace torneTec.Common.DataTypes
     public enum BaseType
     {
         UNKNOWN,
+        // The type of a connected variable that could not be resolved (the Steering Controller's elements, 056, call it invalid).
+        Invalid = UNKNOWN,
         SBYTE, UBYTE, SSHORT, USHORT, SLONG, ULONG, SLONGLONG, ULONGLONG, FLOAT16, FLOAT, DOUBLE, ASCII, UNICODE,
         SBYTE_ARRAY, UBYTE_ARRAY, SSHORT_ARRAY, USHORT_ARRAY, SLONG_ARRAY, ULONG_ARRAY, SLONGLONG_ARRAY, ULONGLONG_ARRAY,
         FLOAT16_ARRAY, FLOAT_ARRAY, DOUBLE_ARRAY,

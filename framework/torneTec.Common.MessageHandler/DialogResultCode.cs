@@ -19,6 +19,8 @@ namespace torneTec.Common.MessageHandler
         drcOK = OK,
         /// <summary>Named by the ControlDesk variables management (249, issue 90).</summary>
         otOK = OK,
+        /// <summary>Named by the ControlDesk variables management mapping-file activator (249, issue 90).</summary>
+        Ok = OK,
         Unknown = -1,
         /// <summary>Named by the XIL API EESPort component (253, issue 92): the dialog closed by its close button, the dialog's own default answer, and the csc names.</summary>
         Close = 8,

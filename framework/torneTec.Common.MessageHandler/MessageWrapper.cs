@@ -22,6 +22,9 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
 
         /// <summary>Submits the message under the innermost open context of this thread (top level when none is open).</summary>
         void SubmitAndForget(IMessage message);
+
+        /// <summary>Submits the message under the innermost open context of this thread (issue 81: 095 submits through the interface).</summary>
+        void Submit(IMessage message);
     }
 
     /// <summary>
@@ -39,6 +42,16 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
         private IMessageHandler messageHandler;
 
         private static Stack<Context> OpenContexts => openContexts ?? (openContexts = new Stack<Context>());
+
+        public MessageWrapper()
+        {
+        }
+
+        /// <summary>A message wrapper of the module (issue 81: 095 creates its wrappers so), initialized at once.</summary>
+        public MessageWrapper(int mainModuleNumber, int subModuleNumber, string moduleName)
+        {
+            Initialize(mainModuleNumber, subModuleNumber, moduleName);
+        }
 
         /// <summary>Creates the message handler of the module the messages belong to.</summary>
         public void Initialize(int mainModuleNumber, int subModuleNumber, string moduleName)
@@ -123,33 +136,5 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
         }
     }
 
-    /// <summary>Reads the errors that nested under a context message.</summary>
-    public static class TLSMessageWrapper
-    {
-        /// <summary>The texts of the error messages (error, critical) under the message, one a line; empty when none.</summary>
-        public static string GetError(IMessage contextMessage)
-        {
-            if (contextMessage == null)
-            {
-                return string.Empty;
-            }
-
-            var errors = new List<string>();
-            Collect(contextMessage, errors);
-            return string.Join(Environment.NewLine, errors);
-        }
-
-        private static void Collect(IMessage message, List<string> errors)
-        {
-            foreach (IMessage child in message.ChildMessages ?? Enumerable.Empty<IMessage>())
-            {
-                if (child.Severity == Severity.Error || child.Severity == Severity.CRITICAL)
-                {
-                    errors.Add(child.ToString());
-                }
-
-                Collect(child, errors);
-            }
-        }
-    }
+    // TLSMessageWrapper (reading the errors under a context message): one place, torneTec.PlatformManagement.Foundation.Utils (issue 81).
 }

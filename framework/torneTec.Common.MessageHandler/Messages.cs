@@ -185,6 +185,34 @@ namespace torneTec.Common.MessageHandler
         MessageViewer = Both,
         MessageBox = OK,
         SystemModal = OK,
+
+        // Named by the platform management messages (095, issue 81): the standard window/log message, the application log,
+        // a message box with its buttons, modal dialogs, the XML text form (its own bit), a dialog that asks for all
+        // following questions (its own bit) and a message shown later (its own bit); each also logged.
+        Standard = Both,
+        DisplayInApplicationLog = LogBook,
+        DisplayInMessageBox = OK,
+        DisplayOKButton = OK,
+        Ok_A = OK,
+        ModalDialog = Dialog,
+        ModalDialogRightSided = Dialog,
+        Blocking = Dialog,
+        OpenTicketTriggerBreak = Dialog,
+        RunBreak = ModalOKCancel,
+        ModalInformation = Information,
+        InformationDialog = Information,
+        DisplayInTaskList = Both,
+        DisplayInYesNoDialog = YesNo,
+        DisplayYesNoButton = YesNo,
+        Yes_No = YesNo,
+        DisplayInOkCancelDialog = ModalOKCancel,
+        DisplayInYesNoCancelDialog = ModalYesNoCancel,
+        InternalLogging = LogFile,
+        ShowAsXMLFormat = 65536 | Both,
+        XMLReportLogFormat = 65536 | LogFile,
+        YesNoAll = 131072 | YesNo,
+        IgnoreAll = 131072 | ModalOKCancel,
+        Deferred = 262144 | Both,
     }
 
     /// <summary>

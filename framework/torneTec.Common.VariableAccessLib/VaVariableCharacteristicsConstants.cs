@@ -64,6 +64,17 @@ namespace torneTec.Common.VariableAccessLib
         vaVarCanBePeriodicallyRead,
         vaVarCanBePeriodicallyWritten,
 
+        // What the Steering Controller (056) checks of a variable it connects: readable (input) variables, writable
+        // variables and parameters, and variables valid in real time.
+        vaVarCanBeWritten,
+        vaVarIsParameter,
+        vaVarIsRealTimeValid,
+        Readable = vaVarCanBeRead,
+        vaRead = vaVarCanBeRead,
+        Writeable = vaVarCanBeWritten,
+        Parameter = vaVarIsParameter,
+        VaVariableCharacteristicsConstants_IsRealTimeValid = vaVarIsRealTimeValid,
+
         // The names the other parts of the variable access manager (216) give the kinds above (issue 89).
         vaSimple = VaVarCharScalar,
         UninitializedOrError = VaVarCharUnknown,
@@ -94,5 +105,10 @@ namespace torneTec.Common.VariableAccessLib
         invalid = VaVarCharUnknown,
         scalar = VaVarCharScalar,
         Array = VaVarCharArray,
+
+        // Arrays that a Hierarchy Array cell (120) takes as a whole, beside scalars and states: Array8 is the array
+        // characteristic variable descriptions report; no variable description here reports Array16.
+        Array8 = VaVarCharArray,
+        Array16 = vaVarIsRealTimeValid + 1,
     }
 }

@@ -32,5 +32,29 @@ namespace torneTec.Common.VariableAccessLib
         vaVariableConversionTypeTableWithVerbalConversions = VaVariableConversionTypeConstantTabVerbal,
         vaVariableConversionTypeInt64Table = VaVariableConversionTypeConstantTabVerbalRange,
         vaVariableConversionTypeMulti = VaVariableConversionTypeConstantTabIntp,
+
+        // The names the Hierarchy Array cells (120) compare with: verbal tables (text per value), range tables (text per
+        // value range, 64-bit), value-pair tables, bit(field) access; an identity scaling (raw value) no rule here raises.
+        vaVariableConversionTypeInvalid = invalid,
+        vaVariableConversionTypeCalibration = VaVariableConversionTypeConstantTabVerbal,
+        VaReference = VaVariableConversionTypeConstantTabVerbal,
+        VaTableConversion = VaVariableConversionTypeConstantTabVerbal,
+        VaConversionTable = VaVariableConversionTypeConstantTabVerbal,
+        vvtVerbal = VaVariableConversionTypeConstantTabVerbal,
+        vvtVerbalReadOnly = VaVariableConversionTypeConstantTabVerbal,
+        vvtVerbalList = VaVariableConversionTypeConstantTabVerbal,
+        VaRawTableConversion = VaVariableConversionTypeConstantTabVerbalRange,
+        VaConversionTable64bit = VaVariableConversionTypeConstantTabVerbalRange,
+        VaConversionTableTwoDimensions = VaVariableConversionTypeConstantTabVerbalRange,
+        VaConversionValuePair = VaVariableConversionTypeConstantTab,
+        VaConversionTableOneDimension = VaVariableConversionTypeConstantTab,
+        VaBitAccess = vaBitFieldConversion,
+        VaBitfieldAccess = vaBitFieldConversion,
+        VA_PHYSICAL_VALUE = VaVariableConversionTypeConstantLinearFactorOffset,
+        VA_RAW_VALUE = vaVariableConversionTypeInvalid + 1,
+        // The names the plotter instruments (175) compare the conversion rule with.
+        VaLinearConversion = VaVariableConversionTypeConstantLinearFactorOffset, VaRatLinearConversion = VaVariableConversionTypeConstantRational,
+        VaTabVerConversion = VaVariableConversionTypeConstantTabVerbal, VaTabVerRangeConversion = VaVariableConversionTypeConstantTabVerbalRange,
+        VaMultiConversion = VaVariableConversionTypeConstantTabIntp,
     }
 }

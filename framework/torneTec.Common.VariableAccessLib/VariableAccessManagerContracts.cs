@@ -393,6 +393,8 @@ namespace torneTec.Common.VariableAccessLib
         VA_BUFFERED,
         VA_ACCESS_TYPE_UNKNOWN,
         Value = VA_NONBUFFERED,
+        // An accessor that writes single values (the Steering Controller's additional write variables, 056).
+        Write = VA_NONBUFFERED,
         Simple = VA_NONBUFFERED,
         SimpleSignal = VA_NONBUFFERED,
         Polling = VA_NONBUFFERED,
@@ -401,6 +403,8 @@ namespace torneTec.Common.VariableAccessLib
         SignalBuffer = VA_BUFFERED,
         // The signal editor adapter (171) reads recorded values as measured (buffered) data.
         AccessTypeMeasurement = VA_BUFFERED,
+        // The Hierarchy Array (120) watches the values of its cells' variables.
+        Watch = VA_NONBUFFERED,
     }
 
     /// <summary>The state of the reference page of a variable.</summary>
@@ -416,6 +420,9 @@ namespace torneTec.Common.VariableAccessLib
     {
         VaRequestDownsamplingModeNone,
         VaRequestDownsamplingModeMinMax,
+        // The modes the plotter instruments (175) request: no downsampling, minimum, maximum, mean, both extremes per interval.
+        None = VaRequestDownsamplingModeNone, MinMax = VaRequestDownsamplingModeMinMax, Min, Max, Avg, MaxMin,
+        Minimum = Min, Maximum = Max, MaxMode = Max, MinMaxMode = MinMax, MinMaxAlternatingMode = MaxMin,
     }
 
     /// <summary>The sub variables of a lookup table structure.</summary>

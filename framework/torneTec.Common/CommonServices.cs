@@ -7,6 +7,11 @@ namespace torneTec.Common
         Variables,
         Mapping,
         TemporaryGridration,
+        // Connections removed with the object that held them (a tab, row or cell of the Hierarchy Array, 120).
+        ObjectDeletion,
+        // The plotter instruments (175): loading a layout, x axis and signal changes, removals, refreshes held back, conditional
+        // connections and connections to several variable groups.
+        Load, XAxis, SuppressRefresh, Remove, PlotterSignalModification, ConnectToMultipleVariableGroups, ConditionalConnection,
     }
 
     /// <summary>Is told when a batch of connection changes starts and ends (the configuration manager).</summary>

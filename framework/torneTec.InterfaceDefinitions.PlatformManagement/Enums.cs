@@ -12,12 +12,21 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         Container,
         RegisterInfo,
         PlatformSeeker,
+        // Issue 81 (095): the seekers under their older name (an alias: placed after PlatformSeeker, where Enum.GetName's
+        // binary search over the sorted values meets PlatformSeeker, so ToString stays PlatformSeeker).
+        POT_SEEKER = PlatformSeeker,
         Seeker,
         OT_PLATFORMSEEKER,
         xxPlatformUserObjectxx,
         xxSeekerUserObjectxx,
         xxRegisterInfoxx,
         PlatformObjectManager,
+        // Issue 81 (095): the platforms found but not registered (available, assignable), device objects and the
+        // detections of the seekers, a value each.
+        Available,
+        Assignable,
+        Device,
+        Detection,
     }
 
     /// <summary>Which platforms a platform query returns.</summary>
@@ -62,6 +71,54 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         plannedAction = 1L << 21,
         force1 = 1L << 22,
         force2 = 1L << 23,
+        // Issue 81 (095): the transactions of its platforms, a bit each (the smart synchronizer tells LoadApplication,
+        // RtaDownload and Download apart); the platforms' download of a real-time application is LoadApplication under
+        // the names of other versions, unloading and stopping an application and resetting the
+        // watchdog have two names each.
+        StopPlatform = 1L << 24,
+        StartPlatform = 1L << 25,
+        TriggerWatchdog = 1L << 26,
+        SetWatchdog = 1L << 27,
+        WatchdogReset = 1L << 28,
+        Read = 1L << 29,
+        ChangeDynamicPropertiesEnableState = 1L << 30,
+        ChangeDynamicPropertiesEnableStateOnline = 1L << 31,
+        WriteSectorData = 1L << 32,
+        WritePorts = 1L << 33,
+        Verification = 1L << 34,
+        Upload = 1L << 35,
+        UpdateFirmware = 1L << 36,
+        UnloadApplication = 1L << 37,
+        UnknownChanges = 1L << 38,
+        StructureFromHardware = 1L << 39,
+        StructureFromFile = 1L << 40,
+        StopCYVANIX = 1L << 41,
+        StartRTApplicattion = 1L << 42,
+        SetAliasesAndPlatformProperties = 1L << 43,
+        Retarget = 1L << 44,
+        ProcessorPropertiesChanged = 1L << 45,
+        PlatformTreeUpdate = 1L << 46,
+        HardwareToFile = 1L << 47,
+        FlashErase = 1L << 48,
+        FirmwareUploadToFlash = 1L << 49,
+        ExportSystemDescription = 1L << 50,
+        ConflictResolution = 1L << 51,
+        ConflictInspection = 1L << 52,
+        Configuration = 1L << 53,
+        ClearFlashTransactionType = 1L << 54,
+        ChangePlugState = 1L << 55,
+        CalculateConnectionInformation = 1L << 56,
+        ApplyHWAssignment = 1L << 57,
+        AppChanged = 1L << 58,
+        AccessPortInvestigation = 1L << 59,
+        DownloadRealTimeApplication = LoadApplication,
+        Download = 1L << 61,
+        RtaDownload = 1L << 60,
+        ApplicationDownload = LoadApplication,
+        DownloadTransaction = LoadApplication,
+        UnloadRTApplication = UnloadApplication,
+        StopRTApplication = StopCYVANIX,
+        ResetWatchdog = WatchdogReset,
     }
 
     public enum TransactionState
@@ -71,6 +128,15 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         Committed,
         Aborted,
         Finished,
+        // Issue 81 (095): the phases a transaction is started in (initialization, execution), and the states under the
+        // names of other versions (a failed commit, a failed or canceled transaction is aborted).
+        StartInitialize,
+        StartExecute,
+        Start = Started,
+        Commit = Committed,
+        CommitFailure = Aborted,
+        Failed = Aborted,
+        Canceled = Aborted,
     }
 
 
@@ -84,14 +150,28 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     /// <summary>Driver types of the CLib access (namespace ClibAccess: 095 names it WCLibAcc.ConnectionType).</summary>
     public enum ConnectionType
     {
+        // Issue 81 (095): the aliases (ct*, the CLib's bus and network drivers under their CLIB_ names) stand beside
+        // their value, where Enum.GetName's binary search over the values sorted by value meets the first name, so
+        // ToString gives Bus and Net as before; adding a member moves those places: check ToString again.
         CLIB = 0,
         SLIB,
-        Bus,
-        Net,
+        ctBus = Bus,
+        Bus = 2,
+        CLIB_BUS = Bus,
+        ctNet = Net,
+        CLIB_NET = Net,
+        NETWORK = Net,
+        Net = 3,
         TcpIp,
         ConnectionTypeBus,
         ConnectionTypeNet,
-        ctBus = Bus,
-        ctNet = Net,
+        // Issue 81 (095): the local library, USB, the DS1005 and DS1006/DS1007 drivers, and the on-/offline state of a
+        // PHS connection, a value each.
+        LOCAL,
+        Usb,
+        ds1005,
+        Ds1006Ds1007,
+        Online,
+        Offline,
     }
 }

@@ -128,9 +128,30 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     /// <summary>A node of a platform's tree changed.</summary>
     public class UpdatePlatformEventArgs : EventArgs
     {
+        public UpdatePlatformEventArgs()
+        {
+        }
+
+        /// <summary>The node of the platform tree to show anew, with its children where includeChildren is set (issue 81, 095).</summary>
+        public UpdatePlatformEventArgs(Internal.IPlatformNode node, bool includeChildren)
+        {
+            Node = node;
+            IncludeChildren = includeChildren;
+        }
+
         public string m_DisplayText;
 
         public string m_NodeType;
+
+        public Internal.IPlatformNode Node { get; }
+
+        public bool IncludeChildren { get; }
+    }
+
+    /// <summary>A platform was plugged (connected to its hardware); whether the hardware was rebooted meanwhile (issue 81, 095).</summary>
+    public class ConnectionEventArgs : EventArgs
+    {
+        public bool RebootDetected { get; set; }
     }
 
     /// <summary>A platform's configuration became dirty.</summary>
@@ -141,7 +162,32 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     /// <summary>A real-time application (CYVANIX) event of a platform.</summary>
     public class CYVANIXEventArgs : EventArgs
     {
+        public CYVANIXEventArgs()
+        {
+        }
+
+        /// <summary>
+        /// The application an event is about (issue 81, 095's download managers): its name, file, build time, whether it
+        /// runs from flash, and the GUIDs of its application parts.
+        /// </summary>
+        public CYVANIXEventArgs(string name, string fullPath, DateTime buildDateTime, bool isFlashApplication, IEnumerable<string> applicationPartGuids)
+        {
+            Name = name;
+            RealTimeApplicationPath = fullPath;
+            BuildDateTime = buildDateTime;
+            IsFlashApplication = isFlashApplication;
+            ApplicationPartGuids = applicationPartGuids;
+        }
+
         public string RealTimeApplicationPath { get; set; }
+
+        public string Name { get; }
+
+        public DateTime BuildDateTime { get; }
+
+        public bool IsFlashApplication { get; }
+
+        public IEnumerable<string> ApplicationPartGuids { get; }
     }
 }
 

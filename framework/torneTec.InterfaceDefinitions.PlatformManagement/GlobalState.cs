@@ -30,6 +30,17 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     public interface IGlobalStateProvider
     {
         event GlobalStateEventHandler StateChanged;
+
+        /// <summary>Tells the listeners of the global state about a platform's notification with its parameters (issue 81, 095's COM platforms).</summary>
+        bool SendGlobalNotification(GlobalNotification notification, object[] parameters);
+    }
+
+    /// <summary>What a platform notifies the global state of.</summary>
+    public enum GlobalNotification
+    {
+        CalibrationStateChanged,
+        MeasurementChanged,
+        ConnectionNotification,
     }
 
     /// <summary>Ids of the xDesk user interface commands that platform management updates.</summary>

@@ -14,7 +14,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         // IPlatformObjectBase members (RegisterInfoBase), 249 reads PoDisplayName through IPlatformObjectBase.
         bool PoActive { get; set; }
 
-        string PoDisplayName { get; }
+        // Settable (issue 81): 095's register infos and platforms rename through it (RegisterInfoBase).
+        string PoDisplayName { get; set; }
 
         ErrorStates VerifyConfiguration();
 
@@ -34,11 +35,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         new PfmPlatformType ProvidedPlatformType { get; }
     }
 
-    /// <summary>Driver kind of a seeker.</summary>
+    /// <summary>Driver kind of a seeker (095's seekers give it as a number: 1 the CLib driver, 2 the host core).</summary>
     public enum PlatformDriverType
     {
         None = 0,
-        Clib,
+        Clib = 1,
     }
 
     /// <summary>Finds platforms of one platform type and registers them with the platform object manager.</summary>
@@ -57,6 +58,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         void RefreshPlatforms();
 
         void RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes);
+
+        /// <summary>The configuration the seeker was created with (its detection kind, e.g. "Device", "CoreAdapter", "Platform").</summary>
+        string Configuration { get; }
     }
 
     /// <summary>The description of a platform as it is registered and kept in the recent hardware.</summary>
@@ -88,6 +92,14 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         int PortAddress { get; set; }
 
         string SerialNumber { get; set; }
+
+        // Issue 81: 095 builds and reads the register info trees through the interface.
+        /// <summary>The board's torneTec number (e.g. "DS1006"), empty when not known.</summary>
+        string DSNumber { get; set; }
+
+        void AddChild(IPlatformRegisterInfo child);
+
+        void RemoveAllChildren();
     }
 
     /// <summary>Create, rename and destroy platforms.</summary>
@@ -106,6 +118,21 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         IPlatformObject GetPlatformObject(string name);
 
         IDictionary GetPlatformObjects();
+
+        // Issue 81: what 095 calls (196's platform object manager implements them).
+        void AddPlatformObject(IPlatformObject platformObject);
+
+        void RemovePlatformObject(IPlatformObject platformObject);
+
+        /// <summary>The platform objects of a kind and platform type, by name.</summary>
+        IDictionary GetPlatformObjectsByType(long platformObjectType, long platformType);
+
+        /// <summary>Hidden platforms: names kept while their platform is not shown.</summary>
+        void AddHiddenPlatformObject(string platformName);
+
+        void RemoveHiddenPlatformObject(string platformName);
+
+        bool ContainsHiddenPlatformObject(string platformName);
     }
 
     /// <summary>Events of the platform object manager.</summary>
@@ -148,6 +175,108 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         DefaultMeasurementLocation,
         VariableDescriptionFile,
         VariableDescriptionFilePath,
+        // Issue 81 (095): what its platforms, processing units and automation objects ask of a platform, one key
+        // each; the same key under another version's name (prefixed e/Po/PI_/PlatformInformation, Get-, the
+        // misspelt PortAdress) is an alias.
+        AboutText,
+        Address,
+        ApplicationListFromFlash,
+        ApplicationLoadingAvailable,
+        ApplicationsList,
+        ApplicationList,
+        BoardIndex,
+        BoardName,
+        BoardSerialNumber,
+        BootstatusExtended,
+        BoxDescription,
+        ConnectionInterface,
+        CreateLogFile,
+        CurrentApplicationState,
+        Description,
+        DeviceConnection,
+        DeviceHandle,
+        DeviceStatus,
+        DisplayName,
+        DorvoDortotypingSupported,
+        ExpansionCaveAvailable,
+        ExperimentName,
+        FirmwareVersion,
+        FlashSupport,
+        GetInterfaceConnection,
+        HardwareName,
+        HbcConnectionHandle,
+        IPAddress,
+        IsClibAccess,
+        IsFunctional,
+        IsSupportFlashLoad,
+        LoadRTAInFlash,
+        LogAvaiLable,
+        MPCState,
+        ManagedByListener,
+        ManagementInSimulationEnabled,
+        MemberNameOfCurrentPlatform,
+        MessageDispatcherId,
+        ModelType,
+        ModuleImage,
+        ModuleState,
+        ModuleVersion,
+        MonitoringType,
+        MultiProcConnectionType,
+        MultiprocessorGroupId,
+        NetClient,
+        NetworkAddress,
+        OSVersion,
+        OriginalPlatformName,
+        ParentSerialNumber,
+        PhsBusAddress,
+        PhysicalPauName,
+        PlatformBaseaddress,
+        PlatformConnectionType,
+        PlatformInformationBoardAddress,
+        PlatformInformationMACAdressNonFixPortion,
+        PlatformState,
+        PlatformUnassignableForSeparatedProcessing,
+        PlugState,
+        PortAddress,
+        PortNumber,
+        ProcessorName,
+        ProcessorNames,
+        ProcessorState,
+        ProductSerialNr,
+        ProductType,
+        QuietMode,
+        RealTimeApplicationSupport,
+        SFSPUCURatFac,
+        SerialNumber,
+        SimstatusExtended,
+        SmartSystemCpuId,
+        SmartSystemId,
+        TornetecHardware,
+        Type,
+        VCMVersionInformation,
+        eActiveFirmware,
+        eBoardNumber,
+        eBoardType,
+        eIcon,
+        eIsProcessingUnitFunctional,
+        eIsUpdateFlashSupported,
+        eMacAddress,
+        eScalexioProcessingUnitFamily,
+        eName = Name,
+        eDSNumber = DSNumber,
+        PlatformInformationSerialNumber = SerialNumber,
+        PortAdress = PortAddress,
+        PlatformPortAddress = PortAddress,
+        PoPortAddress = PortAddress,
+        PoPhsBusAddress = PhsBusAddress,
+        eIpAddress = IPAddress,
+        DisplayNameProperty = DisplayName,
+        eDescription = Description,
+        PlatformDescription = Description,
+        ePlugState = PlugState,
+        PI_OSVersion = OSVersion,
+        GetProcessorState = ProcessorState,
+        GetNetClient = NetClient,
     }
 
     /// <summary>Information a platform reports about itself.</summary>
@@ -341,6 +470,18 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     public interface IPlatformNameServer
     {
         bool IsPlatformNameInUse(string name);
+
+        // Issue 81: what 095 calls (196's PlatformNameServer implements them).
+        IEnumerable<string> UsedPlatformNames { get; }
+
+        string GetDefaultName(PlatformType type);
+
+        string CreatePlatformName(string suggestion, object info, bool store);
+
+        /// <summary>A name made from the base name that the checker accepts, not stored.</summary>
+        string CreateTemporaryPlatformName(string baseName, Predicate<string> nameCheckerFunctor);
+
+        void RemovePlatformNames(IEnumerable<string> names);
     }
 
     /// <summary>Internal access of the platform object manager.</summary>
@@ -351,6 +492,25 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
         IEnumerable<IPlatformObject> GetPlatformObjects(PlatformObjectType poType, Predicate<IPlatformObject> filter);
 
         IEnumerable<IPlatformObject> GetRegisteredPlatforms(Predicate<IPlatformObject> filter);
+
+        // Issue 81: what 095's seekers, detections and platforms call on the platform object manager (196 implements them).
+        /// <summary>The first platform object of the kind that the filter accepts (null: none).</summary>
+        IPlatformObject FindPlatform(PlatformObjectType poType, Predicate<IPlatformObject> filter);
+
+        IPlatformObject CreatePlatform(PlatformType platformType, object handle);
+
+        bool DestroyPlatform(string platformName);
+
+        bool RenamePlatform(IPlatformObject platform, string newName);
+
+        /// <summary>The seeker that found the platform (null: none).</summary>
+        IPlatformSeeker GetSeeker(IPlatformObject platform);
+
+        IPlatformNameServer PlatformNameServer { get; }
+
+        IPlatformSeekerTasks SeekerTasks { get; }
+
+        torneTec.InterfaceDefinitions.PlatformManagement.Assignment.IAssignmentManager AssignmentManager { get; }
     }
 
     /// <summary>Events of a platform object.</summary>
@@ -381,6 +541,27 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
         object GetPlatformObjects(PlatformFilter filter);
 
         void UpdateRecentHardware(IEnumerable<IPlatformRegisterInfo> added, IEnumerable<IPlatformRegisterInfo> changed, IEnumerable<IPlatformRegisterInfo> removed);
+
+        // Issue 81: what 095 calls (196's platform object manager implements them).
+        IPlatformObject CreateNamedPlatform(PlatformType platformType, object handle, string platformName);
+
+        IPlatformObject CreateNamedPlatformQuietly(PlatformType platformType, object handle, string platformName);
+
+        /// <summary>A platform object made but not kept by the manager.</summary>
+        IPlatformObject CreateAndForgetPlatformObject(PlatformType platformType);
+
+        bool AddForgottenPlatformObject(IPlatformObject platform);
+
+        bool ReplacePlatform(IPlatformObject oldPlatform, IPlatformObject newPlatform, bool destroyOld);
+
+        bool TransformPlatforms(IPlatformObject hiddenPlatform, IPlatformObject availablePlatform);
+
+        bool SwapAvailablePlatforms(IPlatformObject availablePlatformA, IPlatformObject availablePlatformB);
+
+        /// <summary>Which platforms may be assigned (a hardware assignment's candidates).</summary>
+        Predicate<IPlatformObject> IsAssignablePlatform { get; }
+
+        ClibAccess.IClibAccessManagement GetMasterClibAccessManagement(ClibAccess.ConnectionType connectionType);
     }
 
     /// <summary>Background tasks of the seekers.</summary>
@@ -443,6 +624,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
 
         void AddRegisterInfo(IPlatformRegisterInfo registerInfo);
 
+        /// <summary>Whether a registered platform has this register info (by the server's comparer).</summary>
+        bool ContainsRegisterInfo(IPlatformRegisterInfo registerInfo);
+
         void RemoveRegisterInfo(IEnumerable<IPlatformRegisterInfo> registerInfos, bool removeFromRecent);
 
         void Clear();
@@ -496,6 +680,15 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
         // Issue 94 (171): the calibration and measurement state of the platform.
         PlatformCalibrationState,
         MeasurementState,
+        // Issue 81 (095): the states of a COM device platform under their prefixed names, and those it adds: its plug
+        // state, the calibration state it proposes, the state of its RCP application and the base platform's own state.
+        PsConnectionState = ConnectionState,
+        PsCalibrationState = PlatformCalibrationState,
+        PsMeasurementState = MeasurementState,
+        PsPlugState,
+        ProposedCalibrationState,
+        RcpApplicationState,
+        BasePlatformState,
     }
 
     /// <summary>A platform with a connection.</summary>
@@ -570,6 +763,19 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
 
         string SerialNumber { get; }
 
+        // Read through the interface by 095's assignment comparer and detections (issue 81).
+        IEnumerable<IAssignmentInfo> Children { get; }
+
+        string BoardName { get; }
+
+        string AliasName { get; }
+
+        string MACAddress { get; }
+
+        string ProcessorName { get; }
+
+        bool TopologyCheck { get; }
+
         void Add(IAssignmentInfo item);
     }
 
@@ -587,18 +793,57 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         Unknown = 0,
         ChassisOnly,
         LC_MKIOCLIENT,
+        // Issue 81 (095): the boards its PHS platforms and detections name, and the same boards under the prefixed
+        // names of other versions.
+        DS1005,
+        DS1006,
+        DS1007,
+        DS1007RP,
+        DS1103,
+        DS1104,
+        DS1202,
+        DS1202MC,
+        DS1401,
+        DS2301,
+        DS2302,
+        CLIB_PLATFORM_TYPE_UNKNOWN = Unknown,
+        ClibPlatformTypeUnknown = Unknown,
+        CLIB_PLATFORM_TYPE_DS1005 = DS1005,
+        CLIB_PLATFORM_TYPE_DS1006 = DS1006,
+        CLIB_PLATFORM_TYPE_DS1103 = DS1103,
+        CLIB_PLATFORM_TYPE_DS1104 = DS1104,
+        CLIB_PLATFORM_TYPE_DS1401 = DS1401,
+        CLIB_PLATFORM_TYPE_DS2301 = DS2301,
+        CLIB_PLATFORM_TYPE_DS2302 = DS2302,
+        ClibPlatformTypeRtiSTPDS2301IOBoard = DS2301,
+        ClibPlatformTypeRtiSTPDS2302IOBoard = DS2302,
     }
 
     /// <summary>A platform the CLib reports.</summary>
     public interface IClibPlatformInfo
     {
         ClibPlatformType BoardType { get; }
+
+        // Issue 81 (095): how the board is found again: its name, port address (bus boards; 0: none), serial number
+        // (0: not known) and index in the CLib's board list.
+        string BoardName { get; }
+
+        int PortAddress { get; }
+
+        int SerialNumber { get; }
+
+        int BoardIndex { get; }
     }
 
     /// <summary>The platforms the CLib reports.</summary>
     public interface IClibPlatformInfoList : IEnumerable
     {
         int Count { get; }
+
+        IClibPlatformInfo GetFirstPlatformInfo();
+
+        /// <summary>The board after the given one (null: none).</summary>
+        IClibPlatformInfo GetNextPlatformInfo(IClibPlatformInfo platformInfo);
     }
 
     /// <summary>Access to the CLib of one connection type.</summary>
@@ -613,6 +858,55 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         void GetDriverVersion(out uint major, out uint minor);
 
         void RefreshInterfaceConnection();
+
+        /// <summary>The first platform of the CLib's list that the filter accepts (null: none).</summary>
+        IClibPlatformInfo Find(Predicate<IClibPlatformInfo> filter);
+
+        // Issue 81 (095): what its PHS platforms, detections and connection manager call.
+        /// <summary>The board of an index in the CLib's board list (null: none).</summary>
+        IClibPlatformInfo GetPlatformInfo(int boardIndex);
+
+        IClibPlatformAccess CreatePlatformAccess(IClibPlatformInfo platformInfo);
+
+        /// <summary>The access of a board for a host application (the platform's name).</summary>
+        IClibPlatformAccess CreatePlatformAccess(IClibPlatformInfo platformInfo, string hostApplication);
+
+        /// <summary>The driver access of the platform of a name.</summary>
+        IClibAccess CreateClibAccess(string platformName);
+
+        /// <summary>The driver's handle (zero: not opened).</summary>
+        IntPtr DriverHandle { get; }
+
+        /// <summary>The index of this host application at the driver.</summary>
+        int HostAppIndex { get; }
+
+        /// <summary>Whether other host applications are registered at the driver, and their names.</summary>
+        bool CheckOtherHostAppsRegistered(out IEnumerable<string> otherHostApplications);
+
+        /// <summary>Registers a board that is not plug and play (bus boards by port address); the name it got.</summary>
+        void RegisterNonPlugPlayPlatform(ClibPlatformType boardType, int portAddress, out string boardName);
+
+        bool TryRegisterNonPlugPlayPlatform(ClibPlatformType boardType, int portAddress, out string boardName);
+
+        /// <summary>Registers a board behind an expansion interface; the name may come back changed.</summary>
+        bool TryRegisterNonPlugPlayPlatform(ClibPlatformType boardType, uint expansionInterfaceIndex, int portAddress, ref string boardName);
+
+        /// <summary>The network client (address) this access is connected to.</summary>
+        string GetNetworkClient();
+
+        /// <summary>The address of the network box of an index; false where there is none.</summary>
+        bool GetNetworkClient(uint netBoxIndex, out string networkClient);
+
+        void GetNetworkClients(out IList<string> networkClients);
+
+        /// <summary>The index of the network box of an address; false where it is not connected.</summary>
+        bool GetNetBoxIndex(string networkClient, out uint netBoxIndex);
+
+        void ConnectNetworkClient(string networkClient);
+
+        void ConnectNetworkClient(string networkClient, int netBoxType, out uint netBoxIndex);
+
+        void DisconnectNetworkClient(uint netBoxIndex);
     }
 }
 

@@ -127,6 +127,13 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     public interface IProcessingUnit
     {
         IPlatformRegisterInfo RegisterInfo { get; }
+
+        // Issue 81: what 095 reads of a processing unit (its ProcessingUnit implements them).
+        string IPAddress { get; }
+
+        bool IsConnected { get; }
+
+        IEnumerable<IRealTimeApplicationPart> ApplicationParts { get; }
     }
 
     public interface IProcessingUnitOwningPlatform
@@ -201,6 +208,22 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         isInformation,
         isWarning,
         isError,
+
+        // Issue 81 (095): the names of the other versions — success of a check (no error) and its failure (error).
+        EsNoError = noError,
+        NoError = noError,
+        Succeeded = noError,
+        States_ok = noError,
+        PMS_OK = noError,
+        PlatformSucceeded = noError,
+        CPME_CONFIG_OK = noError,
+        EsInternalError = isError,
+        States_error = isError,
+        PMS_VERIFICATION_FAILED = isError,
+        PlatformNotOk = isError,
+        PlatforminitializationFailed = isError,
+        /// <summary>A configuration not (yet) found correct: a failed check.</summary>
+        CPME_UNKNOWN = isError,
     }
 
     public delegate void AddPlatformEventHandler(PlatformObjectEventArgs e);
@@ -210,19 +233,6 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     public delegate void GlobalStateEventHandler(object sender, GlobalStateEventArgs e);
 
     public delegate void PlatformGroupChildEventHandler(IPlatformObject sender, IPlatformObject child);
-
-    /// <summary>The CLib reported an error.</summary>
-    public class ClibAccessException : Exception
-    {
-        public ClibAccessException(string message, int errorCode)
-            : base(message)
-        {
-            JalrenorErrorCode = errorCode;
-        }
-
-        /// <summary>The error code the CLib returned.</summary>
-        public int JalrenorErrorCode { get; }
-    }
 
     /// <summary>Which platforms of the host's project an experiment platform access returns.</summary>
     public enum ExperimentPlatformAccessScope
@@ -268,13 +278,35 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
     {
         IAssignmentInfo AssignmentInfo { get; set; }
     }
+
+    /// <summary>
+    /// A configured platform that keeps the platform assigned to it (issue 81, 095's detections): the assigned platform,
+    /// and whether it takes the newer (NG) assignment.
+    /// </summary>
+    public interface IPlatformAssignment2 : IPlatformAssignment
+    {
+        IPlatformObject AssignedPlatform { get; }
+
+        bool AssignmentNG { get; }
+
+        void SetAssignedPlatform(IPlatformObject platform);
+    }
 }
 
 namespace torneTec.InterfaceDefinitions.PlatformManagement.MPPlatformInterfaces
 {
     public interface IMPConfiguration
     {
-        System.Collections.Generic.IEnumerable<IPlatformObject> Platforms { get; }
+        IMPMemberCollection Platforms { get; }
+    }
+
+    /// <summary>The member platforms of a multiprocessor system (issue 81: 095 adds and removes them).</summary>
+    public interface IMPMemberCollection : System.Collections.Generic.IEnumerable<IPlatformObject>
+    {
+        void Insert(IPlatformObject member);
+
+        /// <summary>Removes a member given as platform object or by its name; false where none was removed.</summary>
+        bool Remove(object member);
     }
 }
 
@@ -283,6 +315,20 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     public interface IClibAccessWrapperFactory
     {
         IClibAccessManagement Create();
+    }
+
+    // ClibAccessException stands in the CLib access namespace, where its callers name it (WCLibAcc.ClibAccessException; issue 81).
+    /// <summary>The CLib reported an error.</summary>
+    public class ClibAccessException : System.Exception
+    {
+        public ClibAccessException(string message, int errorCode)
+            : base(message)
+        {
+            JalrenorErrorCode = errorCode;
+        }
+
+        /// <summary>The error code the CLib returned.</summary>
+        public int JalrenorErrorCode { get; }
     }
 }
 

@@ -4,12 +4,18 @@
 using System;
 using System.Collections.Generic;
 
-namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
+namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
 {
-    /// <summary>A platform that loads and controls real-time applications.</summary>
+    /// <summary>A platform that loads and controls real-time applications (PlatformInterfaces, where 095's ProcessingUnit names it).</summary>
     public interface IRTApplicationSupportingPlatform
     {
+        /// <summary>The real-time applications on the platform.</summary>
+        IRealTimeApplications RTApplications { get; }
     }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
+{
 
     /// <summary>A platform that loads and controls real-time applications (second version).</summary>
     public interface IRTApplicationSupportingPlatform2
@@ -117,6 +123,24 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
     /// <summary>Where validation results of a platform's hardware nodes go.</summary>
     public interface IValidationHandling
     {
+    }
+
+    /// <summary>The provider of the platform view (a feature): the view shown now and its change (issue 81, 095).</summary>
+    public interface IPlatformViewChange
+    {
+        PlatformView CurrentView { get; }
+
+        event EventHandler<EventArgs> ViewChanged;
+    }
+
+    /// <summary>A member platform of a multiprocessor system: whether it is one, its processor name and its system.</summary>
+    public interface IMultiprocessorMember
+    {
+        bool IsMpMember { get; }
+
+        string ProcessorName { get; set; }
+
+        IPlatformObject ParentPlatform { get; }
     }
 
     /// <summary>A hardware node with elements to refresh.</summary>

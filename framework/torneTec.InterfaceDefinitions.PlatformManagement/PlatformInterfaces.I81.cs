@@ -27,8 +27,12 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
         void SetDirty();
         void UpdateProperties(IEnumerable<string> properties);
     }
+    /// <summary>A real-time application on a platform: its name, the file it was loaded from and when it was built.</summary>
     public interface IRealTimeApplication
     {
+        string Name { get; }
+        string FullPath { get; }
+        DateTime BuildDateTime { get; }
     }
     public interface IHardwareTree
     {
@@ -56,8 +60,12 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
         public HardareNodeModifyReason Reason { get; }
         public IHardwareNode Node { get; }
     }
+    /// <summary>An I/O board of a platform: its name, its type and what it reports (issue 81: 095's IOBasePlatform implements it).</summary>
     public interface IIOBoard
     {
+        string BoardName { get; }
+        string BoardType { get; }
+        object GetPlatformInformation(torneTec.InterfaceDefinitions.PlatformManagement.PlatformInformation information);
     }
     /// <summary>A platform that holds I/O boards (namespace PlatformInterfaces: SmartPlatformBase names it so).</summary>
     public interface IIOBoardSupportingPlatform
@@ -68,14 +76,26 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     {
         T Source { get; }
     }
-    public interface IRealTimeApplications
+    /// <summary>The real-time applications of a platform, found by name or position.</summary>
+    public interface IRealTimeApplications : IEnumerable
     {
+        int Count { get; }
+        bool Contains(object index);
+        IRealTimeApplication Item(object index);
     }
-    public interface IControllableRealTimeApplication
+    /// <summary>A real-time application that can be started, stopped and unloaded; its state as the platform reports it.</summary>
+    public interface IControllableRealTimeApplication : IRealTimeApplication
     {
+        ApplicationState State { get; }
+        bool Start();
+        bool Stop();
+        bool Unload();
     }
-    public interface IControllableRealTimeApplication2
+    /// <summary>A controllable application with its id on the platform and its parts (one per processing unit).</summary>
+    public interface IControllableRealTimeApplication2 : IControllableRealTimeApplication
     {
+        ulong ID { get; }
+        IEnumerable<torneTec.InterfaceDefinitions.PlatformManagement.IRealTimeApplicationPart> ApplicationParts { get; }
     }
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
@@ -88,8 +108,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
         IPlatformNode Parent { get; }
         IEnumerable<IPlatformNode> Children { get; }
     }
+    /// <summary>What a platform is created from: named creation values ("DeviceHandle", "ObjectBase", "RegisterInfo", "PlatformVariants").</summary>
     public interface IPlatformCreationInfo
     {
+        IDictionary<string, object> CreationInfo { get; }
     }
     public interface IComAccessibleProcessingUnitOwningPlatform
     {
@@ -103,11 +125,55 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     }
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess {
-    public interface IClibPlatformAccess
+    /// <summary>
+    /// The CLib access of one board (issue 81: as 095's PHS platforms and download managers call it): its driver access,
+    /// the application loaded on it, its properties and states.
+    /// </summary>
+    public interface IClibPlatformAccess : IDisposable
     {
+        /// <summary>The board's CLib driver access (locking, the loaded application program).</summary>
+        IClibAccess ClibAccess { get; }
+        /// <summary>Reads the loaded application from the board (ClibAccess.GetJalrenorApp then names it); its name.</summary>
+        string GetLoadedApplication();
+        int GetLoadedApplicationState();
+        Guid GetLoadedApplicationGUID();
+        /// <summary>Sets the application the board starts (empty: none).</summary>
+        void SetJALRENORApp(string application);
+        object GetBoardProperty(string name);
+        void SetBoardProperty(string name, object value);
+        /// <summary>Whether the board is plugged (detected).</summary>
+        bool GetPlugState();
+        int GetProcessorState();
+        int GetBootState();
+        bool IsConfigSectionValid();
+        uint GetSerialNumber();
+        string GetLoadedApplicationDate();
+        /// <summary>The application in the board's flash memory (a text of the CLib where there is none).</summary>
+        string GetApplicationInFlash();
+        CTRLRegisterFlags GetCTRLRegisterFlags();
+        string GetVcmXmlStream();
+        /// <summary>The board's sub items (I/O boards, modules).</summary>
+        IClibSubItemInfoList SubItems { get; }
+        void RefreshSubItems();
+        /// <summary>The multicore information of the board (null: a single core board).</summary>
+        Internal.IMCInformation McInformation { get; }
+        /// <summary>The messages of the board's message module: parameter errors, exceptions, pending messages.</summary>
+        IEnumerable<IClibAccessMessage> CheckParameters();
+        IEnumerable<IClibAccessMessage> CheckExceptions();
+        IEnumerable<IClibAccessMessage> CheckMessageModule(bool resetCounter);
     }
+    /// <summary>The CLib driver access of a board.</summary>
     public interface IClibAccess
     {
+        void LockBoard();
+        void UnlockBoard();
+        void UnlockProgram();
+        void ResetJALRENOR();
+        /// <summary>Sets the application program (and its second part, empty: none) the board runs.</summary>
+        void SetJALRENORApp(string application, string secondApplication);
+        /// <summary>The application program on the board and the date it was last changed.</summary>
+        string GetJalrenorApp(out string lastModificationDate);
+        int GetProcessorState();
     }
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.ComAccess {

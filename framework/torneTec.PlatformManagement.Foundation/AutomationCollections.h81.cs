@@ -142,8 +142,51 @@ namespace torneTec.PlatformManagement.Foundation.Utils
         public void Reset() => this.given.Clear();
     }
 
-    /// <summary>The message wrapper whose messages carry a tag (the thread's message module).</summary>
+    /// <summary>
+    /// The message wrapper of a platform's message module (its messages carry the module's numbers and name); it also
+    /// reads the errors and warnings that nested under a context message (the automation turns them into exceptions).
+    /// </summary>
     public class TLSMessageWrapper : torneTec.Common.MessageHandler.MessageWrapper.MessageWrapper
     {
+        public TLSMessageWrapper()
+        {
+        }
+
+        public TLSMessageWrapper(int mainModuleNumber, int subModuleNumber, string moduleName)
+            : base(mainModuleNumber, subModuleNumber, moduleName)
+        {
+        }
+
+        /// <summary>The texts of the error messages (error, critical) under the message, one a line; empty when none.</summary>
+        public static string GetError(torneTec.Common.MessageHandler.IMessage contextMessage) =>
+            Collect(contextMessage, s => s == torneTec.Common.MessageHandler.Severity.Error || s == torneTec.Common.MessageHandler.Severity.CRITICAL);
+
+        /// <summary>The texts of the warnings under the message, one a line; empty when none.</summary>
+        public static string GetWarning(torneTec.Common.MessageHandler.IMessage contextMessage) =>
+            Collect(contextMessage, s => s == torneTec.Common.MessageHandler.Severity.Warning);
+
+        private static string Collect(torneTec.Common.MessageHandler.IMessage contextMessage, Func<torneTec.Common.MessageHandler.Severity, bool> wanted)
+        {
+            var texts = new List<string>();
+            if (contextMessage != null)
+            {
+                Collect(contextMessage, wanted, texts);
+            }
+
+            return string.Join(Environment.NewLine, texts);
+        }
+
+        private static void Collect(torneTec.Common.MessageHandler.IMessage message, Func<torneTec.Common.MessageHandler.Severity, bool> wanted, List<string> texts)
+        {
+            foreach (torneTec.Common.MessageHandler.IMessage child in message.ChildMessages ?? Enumerable.Empty<torneTec.Common.MessageHandler.IMessage>())
+            {
+                if (wanted(child.Severity))
+                {
+                    texts.Add(child.ToString());
+                }
+
+                Collect(child, wanted, texts);
+            }
+        }
     }
 }

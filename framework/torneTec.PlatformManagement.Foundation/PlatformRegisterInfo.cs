@@ -48,7 +48,7 @@ namespace torneTec.PlatformManagement.Foundation
             set => Active = value;
         }
 
-        string IPlatformObjectBase.PoDisplayName => DisplayName;
+        string IPlatformObjectBase.PoDisplayName { get => DisplayName; set => DisplayName = value; }
 
         ErrorStates IPlatformObjectBase.VerifyConfiguration() => ErrorStates.noError;
 
@@ -96,9 +96,45 @@ namespace torneTec.PlatformManagement.Foundation
             return result;
         }
 
+        /// <summary>
+        /// The register info of an assignment (issue 81: 095 compares and stores assignments as register infos): the
+        /// assignment's board, connection, addresses (its net client is the IP address), names and platform type, with
+        /// its children.
+        /// </summary>
+        public static PlatformRegisterInfo Create(torneTec.InterfaceDefinitions.PlatformManagement.Assignment.IAssignmentInfo source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var result = new PlatformRegisterInfo
+            {
+                AliasName = source.AliasName,
+                BoardName = source.BoardName,
+                ConnectionType = source.ConnectionType,
+                IPAddress = source.NetClient,
+                MACAddress = source.MACAddress,
+                PlatformType = source.PlatformType.ToString(),
+                PortAddress = source.PortAddress,
+                SerialNumber = source.SerialNumber,
+            };
+            foreach (var child in source.Children ?? Enumerable.Empty<torneTec.InterfaceDefinitions.PlatformManagement.Assignment.IAssignmentInfo>())
+            {
+                result.AddChild(Create(child));
+            }
+
+            return result;
+        }
+
         public void AddChild(IPlatformRegisterInfo child)
         {
             children.Add(child);
+        }
+
+        public void RemoveAllChildren()
+        {
+            children.Clear();
         }
 
         public bool Create(object featureManager, object configuration)

@@ -21,7 +21,10 @@ namespace torneTec.SmartExperimentAdapter
 
         public bool PoActive { get; set; }
 
-        public string PoDisplayName => this.PoName;
+        // The display name is the unique name until one is set (IPlatformObjectBase.PoDisplayName is settable).
+        public string PoDisplayName { get => this.displayName ?? this.PoName; set => this.displayName = value; }
+
+        private string displayName;
 
         public string PoExperimentName { get; set; }
 

@@ -12,7 +12,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport
 {
     /// <summary>Writes module wrappers into module configurations of the model.</summary>
-    public static class EntityExport
+    public static partial class EntityExport
     {
         /// <summary>
         /// Writes the values of <paramref name="module"/> into <paramref name="target"/>: both must name the same module

@@ -11,5 +11,4 @@ namespace torneTec.SystemDesk.Components.ValidationManager.ExportedTypes { inter
 namespace torneTec.SystemDesk.Tracing { internal static class I85NamespaceMarker { } }
 namespace torneTec.SystemDesk.LMCouple { internal static class I85NamespaceMarker { } }
 namespace torneTec.SystemDesk.EcuConfigurationServices { internal static class I85NamespaceMarker { } }
-namespace torneTec.SystemDesk.Common.ArgumentCheck { internal static class I85NamespaceMarker { } }
 namespace torneTec.SystemDesk.Components.VariableDescriptionServices.A2lHandling { internal static class I85NamespaceMarker { } }

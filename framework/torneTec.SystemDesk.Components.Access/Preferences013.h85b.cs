@@ -59,7 +59,7 @@ namespace torneTec.SystemDesk.Components
 namespace torneTec.SystemDesk.Components.PreferenceManager.Exceptions
 {
     /// <summary>A preference that the tab or collection does not have.</summary>
-    public class PropertyNotFoundException : Exception
+    public partial class PropertyNotFoundException : Exception
     {
         public PropertyNotFoundException(string name)
             : base($"The preference '{name}' does not exist.")

@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.Components.BarKeeper
     }
 
     /// <summary>The BarKeeper: main window, ribbon and panels of SystemDesk.</summary>
-    public interface IBarKeeper
+    public partial interface IBarKeeper
     {
         IApplicationWindow ApplicationWindow { get; }
     }
@@ -46,7 +46,7 @@ namespace torneTec.SystemDesk.Components.ProjectManager
     }
 
     /// <summary>The navigation of SystemDesk's project tree.</summary>
-    public interface INavigationManager
+    public partial interface INavigationManager
     {
     }
 
@@ -55,6 +55,9 @@ namespace torneTec.SystemDesk.Components.ProjectManager
     {
         IProject ActiveProject { get; }
         IPropertiesView PropertiesView { get; }
+
+        /// <summary>(h85a, 013) The objects selected in SystemDesk's views; the system configurator empties it while a wizard runs and puts it back after.</summary>
+        object[] GloballySelectedObjects { get; set; }
     }
 }
 
@@ -98,7 +101,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     }
 
     /// <summary>The settings of an ARXML import.</summary>
-    public interface IImportSettings
+    public partial interface IImportSettings
     {
         string[] FilePaths { get; set; }
 
@@ -130,7 +133,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     }
 
     /// <summary>The settings of an ARXML export.</summary>
-    public interface IExportSettings
+    public partial interface IExportSettings
     {
         /// <summary>The root the elements are exported from: the AUTOSAR root or an ECU configuration.</summary>
         torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement AutosarRoot { get; set; }
@@ -168,7 +171,7 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager.ExportedTypes
     }
 
     /// <summary>The ECU configuration manager.</summary>
-    public interface IEcuConfigurationManager
+    public partial interface IEcuConfigurationManager
     {
         string GetDefaultDefinitionFileName();
         IEcucModuleConfigurationValues AddModuleConfiguration(IModuleConfigurationCollection moduleConfigurationCollection, string definitionReference,
@@ -302,7 +305,7 @@ namespace torneTec.SystemDesk.Components.ValidationManager
     }
 
     /// <summary>The validation manager.</summary>
-    public interface IValidationManager
+    public partial interface IValidationManager
     {
         IBuiltInTasks BuiltInTasks { get; }
         IValidateProcedure Validate(IBaseElement entity, RuleSelectionBy ruleSelection, RuleMustMatch ruleMustMatch, bool validateBranch);

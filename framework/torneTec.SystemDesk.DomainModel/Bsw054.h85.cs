@@ -75,7 +75,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
         /// </summary>
         IBaseElement GetElementByArReference(IBaseElement context, string path, string @base, string dest, ref ORTargetAccessErrorKind accessError);
     }
+}
 
+namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
+{
     public partial interface IFolder
     {
         /// <summary>Adds the files to the folder; a file the folder already holds (same path) is updated.</summary>

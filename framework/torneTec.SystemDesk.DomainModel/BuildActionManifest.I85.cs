@@ -19,6 +19,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         /// <summary>Creates the child (replacing one that exists) and gives it.</summary>
         T SetNew(bool withDefaultName = false);
+
+        /// <summary>(h83) Removes the child (234's void-parameter rule empties a return type this way).</summary>
+        ElementCheckResult Clear();
     }
 
     /// <summary>A list of aggregated elements that creates its elements.</summary>

@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
     {
         IEnumerable<IEcuConfiguration> EcuConfigurations { get; }
 
-        IEnumerable<IClassicVEcu> ClassicVEcus { get; }
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<IClassicVEcu> ClassicVEcus { get; }
 
         /// <summary>The root AUTOSAR element of the project.</summary>
         IValueProperty<IAutosar> RootAUTOSAR { get; }

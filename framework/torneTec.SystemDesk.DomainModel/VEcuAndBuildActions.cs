@@ -50,6 +50,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
         IValueProperty<string> File { get; }
     }
 
+}
+
+namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+
     /// <summary>A folder of files in the project.</summary>
     public partial interface IFolder : IBaseElement
     {

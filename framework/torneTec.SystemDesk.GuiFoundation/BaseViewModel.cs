@@ -41,7 +41,7 @@ namespace torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs
         public virtual string DialogTitle { get; set; } = string.Empty;
 
         /// <summary>The icon of the dialog window.</summary>
-        public System.Windows.Media.ImageSource Icon { get; set; }
+        public virtual System.Windows.Media.ImageSource Icon { get; set; }
 
         public double DialogLeft { get; set; }
         public double DialogTop { get; set; }

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 namespace torneTec.SystemDesk.GuiFoundation.Helper
 {
     /// <summary>Adds entries to the items of a context menu.</summary>
-    public static class ContextMenuItemsExtensions
+    public static partial class MenuHelper
     {
         /// <summary>Adds a menu entry with <paramref name="header"/> that runs <paramref name="click"/>, and gives it.</summary>
         public static MenuItem AddMenuItem(this ItemCollection items, string header, RoutedEventHandler click, object icon = null)

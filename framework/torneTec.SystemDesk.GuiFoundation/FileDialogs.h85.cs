@@ -16,6 +16,21 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs
 
         /// <summary>Files the user picks for own purposes (scripts and the like).</summary>
         CustomFiles,
+
+        /// <summary>(h85c) Simulation code files of a classic V-ECU (sources, headers, A2L files, ASAM catalogs).</summary>
+        SimulationCodeFiles,
+
+        /// <summary>(h85c) Archive files of an adaptive V-ECU.</summary>
+        VEcuArchiveFiles,
+
+        /// <summary>(h85c) Exported V-ECU containers.</summary>
+        VEcuContainerExport,
+
+        /// <summary>(h85c) V-ECU package containers (.pkc) to make packages from.</summary>
+        VEcuPackageContainer,
+
+        /// <summary>(h85c) Files imported into or exported from the project (FMUs, module contracts).</summary>
+        ImportExport,
     }
 
     /// <summary>The base of the result of a dialog: true when the user confirmed it.</summary>
@@ -88,18 +103,41 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile
         public string InitialDirectory { get; set; }
 
         public string Title { get; set; }
+
+        /// <summary>(h85c) Whether the user may pick several files.</summary>
+        public bool Multiselect { get; set; }
+
+        /// <summary>(h85c) Whether the dialog accepts only files that exist (the open-file dialog's default).</summary>
+        public bool CheckFileExists { get; set; } = true;
+
+        /// <summary>(h85c) Whether the dialog accepts only paths whose folders exist.</summary>
+        public bool CheckPathExists { get; set; } = true;
+
+        /// <summary>(h85c) Whether the dialog accepts only valid file names.</summary>
+        public bool ValidateNames { get; set; } = true;
     }
 
     /// <summary>(h85b) The result of a file-open dialog: confirmed or not, and the file chosen.</summary>
     public class OpenFileDialogResult : torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.DialogResultBase
     {
         public OpenFileDialogResult(bool confirmed, string fileName)
-            : base(confirmed)
+            : this(confirmed, fileName == null ? new string[0] : new[] { fileName })
         {
-            FileName = confirmed ? fileName : null;
         }
 
+        /// <summary>(h85c) The result of a dialog that let the user pick several files.</summary>
+        public OpenFileDialogResult(bool confirmed, string[] fileNames)
+            : base(confirmed)
+        {
+            FileNames = confirmed ? (fileNames ?? new string[0]) : new string[0];
+            FileName = FileNames.Length > 0 ? FileNames[0] : null;
+        }
+
+        /// <summary>The file chosen (the first where several were); null when the dialog was cancelled.</summary>
         public string FileName { get; }
+
+        /// <summary>(h85c) All files chosen; none when the dialog was cancelled.</summary>
+        public string[] FileNames { get; }
     }
 
     /// <summary>What a folder-browse dialog shows.</summary>
@@ -110,6 +148,9 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile
 
         /// <summary>The folder the dialog starts in.</summary>
         public string InitialDirectory { get; set; }
+
+        /// <summary>(h85c) Whether the dialog offers a button to make a new folder.</summary>
+        public bool ShowNewFolderButton { get; set; } = true;
     }
 
     /// <summary>The result of a folder-browse dialog: confirmed or not, and the folder picked.</summary>

@@ -47,6 +47,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl
         Multi = MultipleTickbox,
         MultipleElements = MultipleTickbox,
         Multiple = MultipleTickbox,
+        Nodes = MultipleTickbox,
     }
 
     /// <summary>Tells which node's tick changed.</summary>
@@ -61,7 +62,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl
     }
 
     /// <summary>The view model of a filtered tree: its top nodes, the focused node and the ticked ones.</summary>
-    public class FilteredTreeViewModel : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.PropertyChangedNotifier, IDisposable
+    public partial class FilteredTreeViewModel : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.PropertyChangedNotifier, IDisposable
     {
         private ITreeElementViewModel focusedElement;
 
@@ -224,7 +225,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl
 namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewModels
 {
     /// <summary>A node of a filtered tree.</summary>
-    public interface ITreeElementViewModel : ITreeViewModelElement, INotifyPropertyChanged
+    public partial interface ITreeElementViewModel : ITreeViewModelElement, INotifyPropertyChanged
     {
         ImageSource Icon { get; }
 
@@ -241,7 +242,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
     }
 
     /// <summary>The base of the nodes of a filtered tree: name, icon, children, owner node and tick.</summary>
-    public abstract class TreeElementViewModel : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.PropertyChangedNotifier, ITreeElementViewModel
+    public abstract partial class TreeElementViewModel : torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged.PropertyChangedNotifier, ITreeElementViewModel
     {
         private bool? isSelected = false;
         private bool isExpanded;

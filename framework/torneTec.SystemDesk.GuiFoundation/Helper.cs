@@ -55,7 +55,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper
 namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged
 {
     /// <summary>The base of view models: raises PropertyChanged by name or by a property expression.</summary>
-    public abstract class PropertyChangedNotifier : INotifyPropertyChanged
+    public abstract partial class PropertyChangedNotifier : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
 

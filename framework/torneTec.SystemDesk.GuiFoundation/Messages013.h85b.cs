@@ -27,7 +27,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.Dialogs
 namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged
 {
     /// <summary>The property-change notifier under the name 013's view models derive from.</summary>
-    public abstract class NotifyPropertyChanged : PropertyChangedNotifier
+    public abstract partial class NotifyPropertyChanged : PropertyChangedNotifier
     {
     }
 }

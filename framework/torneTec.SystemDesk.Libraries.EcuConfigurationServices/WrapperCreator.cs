@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
 
         /// <summary>A wrapper of type <typeparamref name="T"/> holding the values of the module configuration.</summary>
         /// <exception cref="NonUniqueNameException">Two containers of one definition share a short name.</exception>
-        public static T CreateWrapper<T>(IEcucModuleConfigurationValues moduleConfiguration, CreateWrapperConfig config)
+        public static T CreateWrapper<T>(IEcucModuleConfigurationValues moduleConfiguration, CreateWrapperConfig config = null)
             where T : class, IModule
         {
             config = config ?? new CreateWrapperConfig();

@@ -416,16 +416,20 @@ namespace torneTec.Veos.Components.SystemBuilder
                 ? ContainerContentType.ApplicationProcess
                 : hasSources ? ContainerContentType.SourceContainer : ContainerContentType.Unknown;
             AdjustableParameters parameters = null;
-            if (content == ContainerContentType.ApplicationProcess)
+            using (var archive = ZipFile.OpenRead(container.FullPath))
             {
-                using var archive = ZipFile.OpenRead(container.FullPath);
-                parameters = AdjustableParameters.ReadFmu(archive);
+                if (content == ContainerContentType.ApplicationProcess)
+                {
+                    parameters = AdjustableParameters.ReadFmu(archive);
+                }
+                var info = new ContainerInfo { ContainerContent = content, SupportsAdditionalCodeFiles = hasSources, Entries = entries, AdjustableParameters = parameters };
+                // The V-ECU description (FMU model description, Os ECUC values) gives the configurations of the frame code.
+                foreach (var configuration in VecuDescription.Read(archive, parameters))
+                {
+                    info.TargetSoftwareConfigurations.Add(configuration);
+                }
+                return new PreloadResult { Container = container, ContainerInfo = info };
             }
-            return new PreloadResult
-            {
-                Container = container,
-                ContainerInfo = new ContainerInfo { ContainerContent = content, SupportsAdditionalCodeFiles = hasSources, Entries = entries, AdjustableParameters = parameters },
-            };
         }
 
         public IExecutableApplicationBuilder PreloadSystemDescription(IFileDescriptor systemDescription, IExecutableApplication application, IDirectoryAccess buildDirectory, bool strictContainerVersionCheck)

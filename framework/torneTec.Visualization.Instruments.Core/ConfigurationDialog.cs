@@ -6,7 +6,7 @@ namespace torneTec.Visualization.PropertyGrid.Dialogs
     /// <summary>
     /// A dialog that shows the configuration of a collection (e.g. the buttons of an instrument) in a property grid.
     /// </summary>
-    public class ConfigurationDialog : Form
+    public partial class ConfigurationDialog : Form
     {
         private readonly System.Windows.Forms.PropertyGrid grid = new System.Windows.Forms.PropertyGrid { Dock = DockStyle.Fill };
 

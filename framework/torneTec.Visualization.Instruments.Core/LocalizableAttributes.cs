@@ -69,6 +69,13 @@ namespace torneTec.Visualization.PropertyGrid
             SortOrder = sortOrder;
         }
 
+        /// <summary>A category whose text is already localized (no resource lookup).</summary>
+        public LocalizableCategoryAttribute(string category, int sortOrder)
+            : base(category)
+        {
+            SortOrder = sortOrder;
+        }
+
         public string ResourceGroup { get; }
 
         /// <summary>
@@ -76,7 +83,8 @@ namespace torneTec.Visualization.PropertyGrid
         /// </summary>
         public int SortOrder { get; }
 
-        protected override string GetLocalizedString(string value) => LocalizedText.Lookup(GetType(), resourceBaseName, value, ResourceGroup);
+        protected override string GetLocalizedString(string value) =>
+            resourceBaseName == null ? value : LocalizedText.Lookup(GetType(), resourceBaseName, value, ResourceGroup);
     }
 
     /// <summary>

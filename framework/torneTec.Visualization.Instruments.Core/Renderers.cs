@@ -11,15 +11,30 @@ namespace torneTec.Visualization.Renderer
 {
     public static class DisabledRenderer
     {
-        /// <summary>Draws the text embossed: once offset in the light colour, then in the dark one.</summary>
-        public static void DrawDisabledText(Graphics graphics, string text, Font font, Color colorLeftUp, Color colorRightDown, Rectangle bounds, StringFormat format)
+        /// <summary>Draws the cross of a disabled control over <paramref name="bounds"/>: both diagonals, embossed (light, then dark).</summary>
+        public static void DrawDisabledCross(Graphics graphics, Rectangle bounds, Color colorLeftUp, Color colorRightDown)
         {
-            using (var light = new SolidBrush(colorLeftUp))
-            using (var dark = new SolidBrush(colorRightDown))
+            using (var light = new Pen(colorLeftUp))
+            using (var dark = new Pen(colorRightDown))
             {
-                var shifted = new RectangleF(bounds.X + 1, bounds.Y + 1, bounds.Width, bounds.Height);
-                graphics.DrawString(text, font, light, shifted, format);
-                graphics.DrawString(text, font, dark, bounds, format);
+                graphics.DrawLine(light, bounds.Left + 1, bounds.Top + 1, bounds.Right, bounds.Bottom);
+                graphics.DrawLine(light, bounds.Left + 1, bounds.Bottom, bounds.Right, bounds.Top + 1);
+                graphics.DrawLine(dark, bounds.Left, bounds.Top, bounds.Right - 1, bounds.Bottom - 1);
+                graphics.DrawLine(dark, bounds.Left, bounds.Bottom - 1, bounds.Right - 1, bounds.Top);
+            }
+        }
+
+        /// <summary>Draws the text embossed: first one pixel right-down in the right-down colour, then at the bounds in the
+        /// left-up colour.</summary>
+        public static void DrawDisabledText(Graphics graphics, string text, Font font, Color colorLeftUp, Color colorRightDown, RectangleF bounds, StringFormat format)
+        {
+            using (var leftUp = new SolidBrush(colorLeftUp))
+            using (var rightDown = new SolidBrush(colorRightDown))
+            {
+                var shifted = bounds;
+                shifted.Offset(1, 1);
+                graphics.DrawString(text, font, rightDown, shifted, format);
+                graphics.DrawString(text, font, leftUp, bounds, format);
             }
         }
     }

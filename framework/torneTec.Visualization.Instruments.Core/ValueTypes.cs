@@ -9,7 +9,10 @@ namespace torneTec.Visualization.Instruments
     /// </summary>
     public enum ValueConversionMode
     {
-        Source,
+        // The Hierarchy Array's cells (120) name the source mode NoConversion. Declared before Source so that the mode's
+        // name (ToString, which the layouts of 007 write and read back) stays "Source".
+        NoConversion = 0,
+        Source = 0,
         Converted,
     }
 
@@ -68,9 +71,49 @@ namespace torneTec.Visualization.Instruments
     /// </summary>
     public interface IValueAccessAsDouble
     {
-        double Value { get; }
+        /// <summary>The value (in the manager's conversion mode); setting it writes it to the variable.</summary>
+        double Value { get; set; }
 
         double SourceValue { get; }
+
+        /// <summary>True while the connected variable can be accessed as a number.</summary>
+        bool IsSupported { get; }
+    }
+
+    /// <summary>The value of a connected variable as its display text (the Hierarchy Array's display cells, 120).</summary>
+    public interface IValueAccessAsString
+    {
+        string Value { get; }
+    }
+
+    /// <summary>The value of a connected variable as an object (numbers as double, texts as string).</summary>
+    public interface IValueAccessAsObject
+    {
+        object Value { get; set; }
+    }
+
+    /// <summary>The value of a connected 64-bit signed integer variable.</summary>
+    public interface IValueAccessAsInt64
+    {
+        bool IsSupported { get; }
+
+        long Value { get; set; }
+    }
+
+    /// <summary>The value of a connected 64-bit unsigned integer variable.</summary>
+    public interface IValueAccessAsUInt64
+    {
+        bool IsSupported { get; }
+
+        ulong Value { get; set; }
+    }
+
+    /// <summary>The value of a connected integer variable as its bits (the bitfield cell, 120).</summary>
+    public interface IValueAccessAsBitmask
+    {
+        bool IsSupported { get; }
+
+        ulong Value { get; set; }
     }
 }
 

@@ -74,7 +74,7 @@ namespace torneTec.Visualization.Instruments
     /// <summary>
     /// The rule by which a connection of an instrument is assigned to a variable of a list.
     /// </summary>
-    public class ConnectionAssignment : ChangeNotifyingBase
+    public class ConnectionAssignment : ChangeNotifyingBase, torneTec.Visualization.Automation.Internal.IConnectionAssignmentInternal
     {
         private bool enabled;
         private ConnectionAssignmentModeConstants mode;
@@ -101,7 +101,7 @@ namespace torneTec.Common
     /// <summary>
     /// A conversion the user gives for a variable: forward and backward function and the units of both sides.
     /// </summary>
-    public class CustomValueConversion : ChangeNotifyingBase
+    public class CustomValueConversion : ChangeNotifyingBase, torneTec.Visualization.Automation.Internal.ICustomValueConversionInternal
     {
         private bool enabled;
         private string forwardFunction;
@@ -136,7 +136,7 @@ namespace torneTec.Visualization.Instruments
     /// <summary>
     /// The display format in use for one kind of value (source or converted).
     /// </summary>
-    public class DisplayFormatManager : ChangeNotifyingBase
+    public class DisplayFormatManager : ChangeNotifyingBase, IDisplayFormatEvents
     {
         private DisplayFormatMode mode;
 
@@ -156,5 +156,14 @@ namespace torneTec.Visualization.Instruments
         /// Raised when the number base changed (007's variable settings refresh the property grid on it).
         /// </summary>
         public event Action<DisplayFormatMode> DisplayFormatChanged;
+    }
+
+    /// <summary>
+    /// Tells of a change of a display format (the number base); the Hierarchy Array's display and numeric-input cells
+    /// follow the format of their variable manager through it.
+    /// </summary>
+    public interface IDisplayFormatEvents
+    {
+        event Action<DisplayFormatMode> DisplayFormatChanged;
     }
 }

@@ -77,9 +77,13 @@ namespace torneTec.Visualization.Layouter
         [NonSerialized]
         private SensitiveRegion sensitiveRegion;
 
-        /// <summary>The instrument's area in the layout window (its position there).</summary>
+        /// <summary>The instrument's area in the layout window (its position there); setting it moves or sizes the instrument.</summary>
         [System.ComponentModel.Browsable(false)]
-        public Rectangle ClientPosition => Position;
+        public Rectangle ClientPosition
+        {
+            get => Position;
+            set => Position = value;
+        }
 
         /// <summary>The region highlighted while variables are dragged over the instrument.</summary>
         [System.ComponentModel.Browsable(false)]

@@ -33,6 +33,8 @@ namespace torneTec.Visualization.Layouter
         Supported,
         IsSupportedCommandID,
         NotSupported,
+        // The plotter instruments (175): a command shown and enabled, or hidden.
+        Enable = Supported, Hide = NotSupported,
     }
 
     /// <summary>
@@ -58,6 +60,9 @@ namespace torneTec.Visualization.Layouter
     public class InstrumentContainer : torneTec.Visualization.Instruments.IInstrumentContainer
     {
         public Control ContainerWindow { get; set; }
+
+        /// <summary>The name of the layout (automation reads it of each instrument placed in it).</summary>
+        public string LayoutName { get; set; }
 
         public string LayoutDirectory { get; set; }
 
@@ -194,7 +199,7 @@ namespace torneTec.Visualization.Layouter
         /// The part that receives the mouse input at present.
         /// </summary>
         [Browsable(false)]
-        public IMouseInputReceiver CurrentMouseInputReceiver { get; protected set; }
+        public torneTec.Visualization.Common.IMouseInputReceiver CurrentMouseInputReceiver { get; protected set; }
 
         protected static Keys ModifierKeys => Control.ModifierKeys;
 

@@ -47,10 +47,16 @@ namespace torneTec.Visualization
     /// </summary>
     public static class ContextMenuStripMerger
     {
+        /// <summary>The cursor shown over a layout window.</summary>
+        public static Cursor GetCursor(this Control window) => window.Cursor;
+
+        /// <summary>Shows a cursor over a layout window (null: the default cursor).</summary>
+        public static void SetCursor(this Control window, Cursor cursor) => window.Cursor = cursor ?? Cursors.Default;
+
         /// <summary>
         /// A menu with the items of the first menu followed by those of the second; a separator between them when asked.
         /// </summary>
-        public static ContextMenuStrip Merge(ContextMenuStrip first, ContextMenuStrip second, bool separate)
+        public static ContextMenuStrip Merge(this ContextMenuStrip first, ContextMenuStrip second, bool separate)
         {
             var merged = new ContextMenuStrip();
             merged.Items.AddRange(first.Items.Cast<ToolStripItem>().ToArray());
@@ -60,27 +66,6 @@ namespace torneTec.Visualization
             }
             merged.Items.AddRange(second.Items.Cast<ToolStripItem>().ToArray());
             return merged;
-        }
-    }
-
-    /// <summary>
-    /// Draws the text of a disabled part: embossed in two colours.
-    /// </summary>
-    public static class DisabledRenderer
-    {
-        public static void DrawDisabledText(Graphics graphics, string text, Font font, Color leftUpColor, Color rightDownColor,
-            RectangleF bounds, StringFormat format)
-        {
-            using (var rightDown = new SolidBrush(rightDownColor))
-            {
-                var shifted = bounds;
-                shifted.Offset(1, 1);
-                graphics.DrawString(text, font, rightDown, shifted, format);
-            }
-            using (var leftUp = new SolidBrush(leftUpColor))
-            {
-                graphics.DrawString(text, font, leftUp, bounds, format);
-            }
         }
     }
 }

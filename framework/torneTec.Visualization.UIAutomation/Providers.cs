@@ -132,5 +132,7 @@ namespace torneTec.Visualization.UIAutomation
     {
         /// <summary>The rectangle as a UI Automation (WPF) rectangle.</summary>
         public static Rect ToRect(this Rectangle rectangle) => new Rect(rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
+
+        public static Rect ToRect(this RectangleF rectangle) => new Rect(rectangle.X, rectangle.Y, rectangle.Width, rectangle.Height);
     }
 }

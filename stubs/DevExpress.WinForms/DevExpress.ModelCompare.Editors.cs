@@ -670,7 +670,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>The items of a combo box editor are the items of its combo box.</summary>
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    public partial class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         private readonly ComboBox.ObjectCollection ownItems = new ComboBox().Items;
 
@@ -696,7 +696,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemColorEdit : RepositoryItemComboBox
+    public partial class RepositoryItemColorEdit : RepositoryItemComboBox
     {
         public RepositoryItemColorEdit(ComboBox owner)
             : base(owner)
@@ -727,7 +727,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    public partial class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemSpinEdit(NumericUpDown owner)
             : base(owner)

@@ -90,7 +90,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     using DevExpress.XtraGrid.Columns;
 
-    public class RowCellCustomDrawEventArgs : EventArgs
+    public partial class RowCellCustomDrawEventArgs : EventArgs
     {
         public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, int rowHandle, GridColumn column)
         {

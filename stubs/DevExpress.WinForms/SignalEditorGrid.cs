@@ -120,7 +120,7 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class OptionsColumn
+    public partial class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
 
@@ -131,7 +131,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ReadOnly { get; set; }
     }
 
-    public class OptionsColumnFilter
+    public partial class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
     }
@@ -350,7 +350,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public EditorShowMode EditorShowMode { get; set; }
     }
 
-    public class GridViewAppearances
+    public partial class GridViewAppearances
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
 

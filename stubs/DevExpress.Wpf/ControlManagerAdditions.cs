@@ -46,7 +46,9 @@ namespace DevExpress.Xpf.Grid
     {
         None,
         Row,
-        Cell
+        Cell,
+        Indicator,
+        FilterPanel
     }
 
     /// <summary>How a column width is measured.</summary>

@@ -114,7 +114,7 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>The row of a grid: its data item.</summary>
-    public class RowData
+    public partial class RowData
     {
         public object Row { get; set; }
 

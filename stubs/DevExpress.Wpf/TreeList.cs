@@ -28,14 +28,14 @@ namespace DevExpress.Xpf.Grid
     }
 
     /// <summary>A node of a tree list: its data item and child nodes.</summary>
-    public class TreeListNode
+    public class TreeListNode : DevExpress.Data.TreeList.TreeListNodeBase
     {
         public TreeListNode(object content)
         {
             Content = content;
         }
 
-        public object Content { get; }
+        public override object Content { get; }
 
         public bool IsExpanded { get; set; }
 

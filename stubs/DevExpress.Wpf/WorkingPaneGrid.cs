@@ -22,7 +22,7 @@ namespace DevExpress.Utils
 namespace DevExpress.Mvvm.UI
 {
     /// <summary>Walks the visual tree below an element.</summary>
-    public static class LayoutTreeHelper
+    public static partial class LayoutTreeHelper
     {
         /// <summary>All elements below the given one, depth first; none for null.</summary>
         public static IEnumerable<DependencyObject> GetVisualChildren(this DependencyObject parent)

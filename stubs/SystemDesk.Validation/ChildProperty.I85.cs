@@ -1,5 +1,6 @@
 // Stand-in for the aggregation properties of SystemDesk's domain model (a child element an element owns, e.g. its admin data): holds what it was given.
 using System;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.Model.Domain
@@ -25,6 +26,13 @@ namespace torneTec.SystemDesk.Model.Domain
 
             Value = create();
             return Value;
+        }
+
+        /// <summary>(h83) Removes the child.</summary>
+        public ElementCheckResult Clear()
+        {
+            Value = default;
+            return ElementCheckResult.Empty;
         }
     }
 }

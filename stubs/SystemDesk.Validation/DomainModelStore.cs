@@ -45,7 +45,10 @@ namespace torneTec.SystemDesk.Model.Domain
             return ElementCheckResult.Empty;
         }
 
-        public IProject GetProject() => null;
+        /// <summary>The project the element belongs to; none unless a test gives one.</summary>
+        public IProject Project { get; set; }
+
+        public IProject GetProject() => Project;
     }
 
     /// <summary>An AR-PACKAGE.</summary>

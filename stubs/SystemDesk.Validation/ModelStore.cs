@@ -133,6 +133,13 @@ namespace torneTec.SystemDesk.Model.Domain
                 return CreateHelper(type, new CreateableInterceptor(this, (IBaseElement)owner.Self, createdType));
             }
 
+            // (h83) A child that is created on demand (0..1): SetNew creates it, Clear removes it.
+            var childType = GenericArgumentOf(type, typeof(IChildProperty<>));
+            if (childType != null)
+            {
+                return CreateHelper(type, new CreateableInterceptor(this, (IBaseElement)owner.Self, childType));
+            }
+
             var referenceType = GenericArgumentOf(type, typeof(IReferenceProperty<>));
             if (referenceType != null)
             {

@@ -124,6 +124,12 @@ namespace torneTec.SystemDesk.Validation
             public bool[] EnabledForDefaultConfiguration { get; set; }
         }
 
+        /// <summary>The rules that failed (threw) on an element, each with that element (oldest first).</summary>
+        public IList<KeyValuePair<ValidationRuleBase, IBaseElement>> InternalErrors { get; } = new List<KeyValuePair<ValidationRuleBase, IBaseElement>>();
+
+        /// <summary>The exceptions of those failures, in the same order.</summary>
+        public IList<Exception> InternalErrorExceptions { get; } = new List<Exception>();
+
         /// <summary>The rules loaded, ordered by rule ID, then by type name.</summary>
         public IReadOnlyList<ValidationRuleBase> Rules { get; private set; }
 
@@ -171,7 +177,21 @@ namespace torneTec.SystemDesk.Validation
                 switch (rule)
                 {
                     case ValidationRuleNormalBase normal:
-                        var result = normal.Execute(element);
+                        ValidationRuleResult result;
+                        try
+                        {
+                            result = normal.Execute(element);
+                        }
+                        catch (Exception error)
+                        {
+                            // (h83) A rule that fails (its internal error, or a scanned rule, which applies to any element,
+                            // given an element it does not check and casts) is recorded, and validation goes on with the
+                            // other rules.
+                            InternalErrors.Add(new KeyValuePair<ValidationRuleBase, IBaseElement>(rule, element));
+                            InternalErrorExceptions.Add(error);
+                            break;
+                        }
+
                         if (result?.Messages != null && result.Messages.Count > 0)
                         {
                             results.Add(result);

@@ -20,7 +20,15 @@ namespace torneTec.SystemDesk.Core
         SeverityWarning = Warning,
         SeverityInfo = Information,
         SeverityQuestion = Information,
-        SeverityNone = Ignored
+        SeverityNone = Ignored,
+        // (h85b) the names 245's messages give: a question and a plain message inform, a note or a task hints, an alarm is
+        // critical, an undefined severity is ignored
+        Question = Information,
+        Message = Information,
+        Note = Hint,
+        Task = Hint,
+        Alarm = Critical,
+        Undefined = Ignored
     }
 
     [Flags]
@@ -65,13 +73,24 @@ namespace torneTec.SystemDesk.Core
         // connector's "too many connections" hint asks in a modal dialog whether to open the diagram
         OutputWindow = LogOnly,
         Result = Dialog,
-        ClickButtonOpenDiagramError = ModalDialog
+        ClickButtonOpenDiagramError = ModalDialog,
+        // (h85b) the names 245's messages give: a plain message, questions and button choices in a modal dialog, no dialog
+        // a log entry, OK only a message box, the largest form the detailed message
+        Plain = PlainMessage,
+        Question = ModalDialog,
+        Interactive = ModalDialog,
+        YesNoCancel = ModalDialog,
+        RetryCancel = ModalDialog,
+        AbortRetryIgnore = ModalDialog,
+        NoDialog = LogOnly,
+        OkOnly = MessageBox,
+        Max = Message
     }
 
     /// <summary>A message of a component; <see cref="Submit"/> hands it to the host's log.</summary>
     public partial class RawMessage
     {
-        private readonly List<object> parameters = new List<object>();
+        private readonly List<MessageHelper.ParameterLinkItem> parameters = new List<MessageHelper.ParameterLinkItem>();
 
         private RawMessage(string component, int group, int number, int version, Severity severity, DialogFormat format, string text)
         {
@@ -101,7 +120,7 @@ namespace torneTec.SystemDesk.Core
 
         public string Text { get; }
 
-        public IReadOnlyList<object> Parameters => parameters;
+        public IReadOnlyList<MessageHelper.ParameterLinkItem> Parameters => parameters;
 
         public static RawMessage CreateMessage(string component, int group, int number, int version, Severity severity, DialogFormat format, string text)
         {
@@ -116,7 +135,7 @@ namespace torneTec.SystemDesk.Core
 
         public void AddParameter(object parameter)
         {
-            parameters.Add(parameter);
+            parameters.Add(parameter as MessageHelper.ParameterLinkItem ?? MessageHelper.ParameterLinkItem.Create(Enumerations.LinkType.None, parameter, null));
         }
 
         public MessageHelper.SubmittedMessageAdapter Submit()
@@ -154,7 +173,7 @@ namespace torneTec.SystemDesk.Core
 
             public Enumerations.LinkType LinkType { get; }
 
-            public string Text { get; }
+            public string Text { get; private set; }
 
             public static ParameterLinkItem Create(Enumerations.LinkType linkType, string text)
             {

@@ -21,7 +21,15 @@ namespace torneTec.SystemDesk.Core
         Explicit,
         // (h85b) the names 013 gives: a transaction that only reads the model, one that runs a user action
         Query = ReadOnly,
-        Action = Modification
+        Action = Modification,
+        // (h85c) the names 245 gives: a general (normal) transaction, one that modifies the model, one that may change it
+        GeneralTransaction = Normal,
+        Modifying = Modification,
+        PotentiallyUndoable = Normal,
+        // (h84) the names 130 gives: one that only reads (opening a context menu), one the user drives, one the tool runs by itself
+        None = ReadOnly,
+        User = NormalUserDriven,
+        Tool = Auto
     }
 
     /// <summary>A transaction of the model; disposing it ends it.</summary>
@@ -53,7 +61,7 @@ namespace torneTec.SystemDesk.Core
     }
 
     /// <summary>Opens the transactions of the model.</summary>
-    public static class UserTransactionManager
+    public static partial class UserTransactionManager
     {
         private static readonly List<UserTransaction> open = new List<UserTransaction>();
 

@@ -164,6 +164,9 @@ namespace Vortice.DirectInput
         public int StartCount { get; private set; }
         public bool Disposed { get; private set; }
 
+        /// <summary>The native effect object: set while the effect lives, zero once it is disposed.</summary>
+        public IntPtr NativePointer => Disposed ? IntPtr.Zero : new IntPtr(1);
+
         public Result Start(int iterations)
         {
             Status = EffectStatus.Playing;

@@ -134,6 +134,8 @@ public class BswPluginManagerTests
 
         public IProject ActiveProject { get; }
 
+        public object[] GloballySelectedObjects { get; set; }
+
         public IPropertiesView PropertiesView => this;
 
         public IDisposable ClearPropertiesViewTemporarily() => new MemoryStream();

@@ -26,6 +26,8 @@ public class PluginResultTests
 
         public IProject ActiveProject { get; }
 
+        public object[] GloballySelectedObjects { get; set; }
+
         public IPropertiesView PropertiesView => null;
 
         protected override void CreateAndPublishParts() => PublishedParts[typeof(IProjectManager)] = this;

@@ -10,10 +10,13 @@ using Xunit;
 
 namespace SteeringControllerTests
 {
-    // DeviceManager is static: the tests of this class run one after another and unplug what they plugged in.
+    // DeviceManager is static: the tests of this class run one after another, not beside SteeringControllerInstrumentTests
+    // (one collection), and unplug what they plugged in.
+    [Collection("DirectInput")]
     public class DeviceLayerTests : IDisposable
     {
         private readonly StandInDevice wheel;
+        private readonly SynchronizationContext previousContext = SynchronizationContext.Current;
 
         public DeviceLayerTests()
         {
@@ -30,6 +33,8 @@ namespace SteeringControllerTests
             {
                 DeviceManager.Unacquire();
             }
+
+            SynchronizationContext.SetSynchronizationContext(previousContext);
         }
 
         [Fact]

@@ -4,8 +4,6 @@ using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Threading;
-using torneTec.Common.ViVaModuleClasses;
-using torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 using torneTec.Veos.Components;
 using torneTec.Veos.Components.ApplicationCoreServices;
 using torneTec.Veos.Components.Foundation;
@@ -19,12 +17,8 @@ using torneTec.Veos.Components.SystemBuilder;
 using torneTec.Veos.Components.ValidationController;
 using torneTec.Veos.Libraries.BuilderCore;
 using torneTec.Veos.Libraries.BuilderCore.IO;
-using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements;
-using torneTec.Veos.Libraries.TargetSwServices.Interfaces;
-using torneTec.Veos.Libraries.TargetSwTypes.Application.FMI;
 using Xunit;
-using Fmi = FmiCodeGenerator.Tests;
-using Os = OsCodeGenerator.Tests;
+using OsModule = torneTec.Common.ViVaModuleInterfaces.Interfaces.Current;
 
 /// <summary>
 /// The build the player's import runs after the licence check (which refuses here): the system builder the host hands
@@ -135,60 +129,100 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
 #endif
 ";
 
-    /// <summary>A V-ECU source container (the frame header, the application's C file) and its description: an Os module of
-    /// two tasks on a 1 ms system timer, an FMU of two input clocks for the tasks and two float64 signals on ports.</summary>
-    private IPreloadResult CreateVecu(string application)
+    /// <summary>A V-ECU source container (the frame headers, the application's C file) with its description (the Os.arxml of
+    /// two tasks on a 1 ms system timer as 201 writes it, an FMU of two input clocks for the tasks and two float64 signals on ports), preloaded
+    /// by the system builder as the player's import does.</summary>
+    private IPreloadResult CreateVecu(string application) =>
+        systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(
+            WriteVecu(application, ("modelDescription.xml", ModelDescription), ("Config/Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt()))));
+
+    /// <summary>The V-ECU container: the frame headers, the application's C file and the given description files.</summary>
+    private string WriteVecu(string application, params (string Name, string Text)[] description)
     {
         var path = Path.Combine(root, "Vecu.vecu");
         using (var archive = ZipFile.Open(path, ZipArchiveMode.Create))
         {
             var osHeaders = new[] { "Os.h", "Os_Native.h", "Os_Kernel.h", "Os_Frame.h", "Os_Task.h", "VEOS.h", "VEcuAppFrm_Os.h", "Os_SimulationCore.h", "Std_Types.h" };
             foreach (var (name, text) in osHeaders.Select(h => (h, h == "Os.h" ? "#include \"Os_Types.h\"\n" : string.Empty))
-                .Append(("Os_Types.h", OsHeader)).Append(("Fmi3SeAppFrm.h", FrameHeader)).Append(("Application.c", application)))
+                .Append(("Os_Types.h", OsHeader)).Append(("Fmi3SeAppFrm.h", FrameHeader)).Append(("Application.c", application)).Concat(description))
             {
                 using var writer = new StreamWriter(archive.CreateEntry(name).Open());
                 writer.Write(text);
             }
         }
-        IOs os = AssemblyModuleCatalog.Create().Instantiate<IOs>();
-        os.OsOS.OsStatus = EnumOsStatus.STANDARD;
-        IOsCounter timer = os.OsCounter.AddNew("SystemTimer");
-        timer.OsCounterType = EnumOsCounterType.HARDWARE;
-        timer.OsCounterMaxAllowedValue = 65535;
-        timer.OsCounterMinCycle = 1;
-        timer.OsCounterTicksPerBase = 1;
-        timer.OsSecondsPerTick = 0.001;
-        os.OsAppMode.AddNew("OSDEFAULTAPPMODE");
-        var fmu = new Fmi.SeConfiguration();
-        var elements = new Os.GlobalElements { SystemTimer = new Os.Counter { SampleTime = 0.001, SystemTimerFactorForSampleTime = 1 }, DefaultApplicationMode = "OSDEFAULTAPPMODE" };
-        elements.Counters.Add("SystemTimer", elements.SystemTimer);
-        foreach (var (task, priority, period) in new[] { ("Task10ms", 2L, 10u), ("Task20ms", 1L, 20u) })
-        {
-            IOsTask osTask = os.OsTask.AddNew(task);
-            osTask.OsTaskActivation = 1;
-            osTask.OsTaskPriority = priority;
-            osTask.OsTaskSchedule = EnumOsTaskSchedule.FULL;
-            osTask.OsTaskStackSize = 1024;
-            var clock = new Fmi.Clock { Name = task, ValueReference = 8 + period / 10, IntervalDecimal = period / 1000m, Priority = (uint)priority };
-            fmu.ClockList.Add(clock);
-            fmu.VariableList.Add(clock);
-            elements.Counters.Add(task, new Os.Counter { SampleTime = period / 1000.0, SystemTimerFactorForSampleTime = period });
-            elements.Events.Add(task, new Fmi.ServiceEvent { EventId = (ushort)(period / 10), Name = task });
-            elements.Triggerings.Add(task, new Os.Triggering { TaskId = period / 10 - 1, TaskTriggering = TriggerType.Periodic, SamplingRate = period / 1000.0 });
-        }
-        fmu.VariableList.Add(new Fmi.Variable<double> { Name = "Speed", ValueReference = 1, Type = FmiTypeEnum.Float64, Causality = FmiCausalityEnum.Input, AssociatedClocks = new[] { fmu.ClockList[0] } });
-        fmu.VariableList.Add(new Fmi.Variable<double> { Name = "Torque", ValueReference = 2, Type = FmiTypeEnum.Float64, Causality = FmiCausalityEnum.Output, AssociatedClocks = new[] { fmu.ClockList[1] } });
-        fmu.HandleList.AddHandle("Speed", new Fmi.Handle(1, false));
-        fmu.HandleList.AddHandle("Torque", new Fmi.Handle(2, true));
-        var modules = new ModuleConfiguration();
-        modules.Modules.Add(os);
+        return path;
+    }
 
-        var preload = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(path));
-        foreach (var configuration in new torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.ITargetSoftwareConfiguration[] { modules, fmu, new Fmi.ImportParameters(), elements })
+    // The V-ECU's description as its container holds it: the FMI 3.0 model description (scheduled execution, a clock per
+    // task, two signals) and the ECUC values of its Os module (two tasks on a 1 ms hardware timer).
+    private const string ModelDescription = @"<?xml version=""1.0"" encoding=""UTF-8""?>
+<fmiModelDescription fmiVersion=""3.0"" modelName=""Vecu"" instantiationToken=""{4b6e1a52-0c1d-4f5e-9a7b-2c3d4e5f6a7b}"" variableNamingConvention=""structured"">
+  <ScheduledExecution modelIdentifier=""Vecu""/>
+  <DefaultExperiment stepSize=""0.001""/>
+  <ModelVariables>
+    <Float64 name=""Speed"" valueReference=""1"" causality=""input"" variability=""discrete"" clocks=""9"" start=""0""/>
+    <Float64 name=""Torque"" valueReference=""2"" causality=""output"" variability=""discrete"" clocks=""10""/>
+    <Clock name=""Task10ms"" valueReference=""9"" causality=""input"" intervalVariability=""constant"" intervalDecimal=""0.01"" priority=""2""/>
+    <Clock name=""Task20ms"" valueReference=""10"" causality=""input"" intervalVariability=""constant"" intervalDecimal=""0.02"" priority=""1""/>
+  </ModelVariables>
+</fmiModelDescription>";
+
+    private static string Ecuc(string name, string definition, string parameters, string kind = "ECUC-NUMERICAL-PARAM-VALUE") =>
+        $"<ECUC-CONTAINER-VALUE><SHORT-NAME>{name}</SHORT-NAME><DEFINITION-REF DEST=\"ECUC-PARAM-CONF-CONTAINER-DEF\">/torneTec_Sim/Os/{definition}</DEFINITION-REF><PARAMETER-VALUES>"
+        + string.Concat(parameters.Split(';', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=')).Select(p =>
+            $"<{(char.IsLetter(p[1][0]) ? "ECUC-TEXTUAL-PARAM-VALUE" : kind)}><DEFINITION-REF>/torneTec_Sim/Os/{definition}/{p[0]}</DEFINITION-REF><VALUE>{p[1]}</VALUE></{(char.IsLetter(p[1][0]) ? "ECUC-TEXTUAL-PARAM-VALUE" : kind)}>"))
+        + "</PARAMETER-VALUES></ECUC-CONTAINER-VALUE>";
+
+    private static readonly string OsValues = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE>"
+        + "<SHORT-NAME>EcucValues</SHORT-NAME><ELEMENTS><ECUC-MODULE-CONFIGURATION-VALUES><SHORT-NAME>Os</SHORT-NAME>"
+        + "<DEFINITION-REF DEST=\"ECUC-MODULE-DEF\">/torneTec_Sim/Os</DEFINITION-REF><CONTAINERS>"
+        + Ecuc("OsOS", "OsOS", "OsStatus=STANDARD")
+        + Ecuc("SystemTimer", "OsCounter", "OsCounterType=HARDWARE;OsCounterMaxAllowedValue=65535;OsCounterMinCycle=1;OsCounterTicksPerBase=1;OsSecondsPerTick=0.001")
+        + Ecuc("OSDEFAULTAPPMODE", "OsAppMode", string.Empty)
+        + Ecuc("Task10ms", "OsTask", "OsTaskActivation=1;OsTaskPriority=2;OsTaskSchedule=FULL;OsTaskStackSize=1024")
+        + Ecuc("Task20ms", "OsTask", "OsTaskActivation=1;OsTaskPriority=1;OsTaskSchedule=FULL;OsTaskStackSize=1024")
+        + "</CONTAINERS></ECUC-MODULE-CONFIGURATION-VALUES></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
+
+    /// <summary>
+    /// The Os.arxml of a V-ECU as 201's BSW configuration generator writes it (XmlExport of the Os it builds): the app mode
+    /// OSDEFAULTAPPMODE, two tasks that autostart in it (OsTaskAppModeRef), a slow hardware counter before the 1 ms system
+    /// timer, and where asked an alarm on the timer (OsAlarmCounterRef) that activates a task.
+    /// </summary>
+    private static string OsArxmlAsTheBswGeneratorWritesIt(bool withAlarm = false)
+    {
+        var os = torneTec.Common.ViVaModuleClasses.AssemblyModuleCatalog.Create().Instantiate<OsModule.IOs>();
+        var appMode = os.OsAppMode.AddNew("OSDEFAULTAPPMODE");
+        foreach (var (name, priority) in new[] { ("Task10ms", 2), ("Task20ms", 1) })
         {
-            preload.ContainerInfo.TargetSoftwareConfigurations.Add(configuration);
+            var task = os.OsTask.AddNew(name);
+            task.OsTaskPriority = priority;
+            task.OsTaskActivation = 1;
+            task.OsTaskStackSize = 1024;
+            task.OsTaskSchedule = OsModule.EnumOsTaskSchedule.FULL;
+            task.OsTaskAutostart.AddNew("Autostart").OsTaskAppModeRef.Add(appMode.ToString());
         }
-        return preload;
+        foreach (var (name, secondsPerTick) in new[] { ("SlowTimer", 0.01), ("SystemTimer", 0.001) })
+        {
+            var counter = os.OsCounter.AddNew(name);
+            counter.OsCounterType = OsModule.EnumOsCounterType.HARDWARE;
+            counter.OsCounterTicksPerBase = 1;
+            counter.OsCounterMaxAllowedValue = 65535;
+            counter.OsCounterMinCycle = 1;
+            counter.OsSecondsPerTick = secondsPerTick;
+        }
+        if (withAlarm)
+        {
+            var alarm = os.OsAlarm.AddNew("Alarm");
+            var autostart = alarm.OsAlarmAutostart.AddNew("Autostart");
+            autostart.OsAlarmAppModeRef.Add(appMode.ToString());
+            autostart.OsAlarmCycleTime = 10;
+            autostart.OsAlarmAlarmTime = 10;
+            alarm.OsAlarmCounterRef = os.OsCounter.GetContainerByName("SystemTimer").ToString();
+            alarm.OsAlarmAction.OsAlarmActivateTask.AddNew("ActivateTaskTask10ms").OsAlarmActivateTaskRef = os.OsTask.GetContainerByName("Task10ms").ToString();
+        }
+        System.Xml.XmlDocument document = null;
+        torneTec.CmnEcuConfigBaseServices.XmlExport.Export(new[] { (torneTec.CmnEcuConfigBaseServices.Module)(object)os }, ref document, Guid.NewGuid());
+        return document.OuterXml;
     }
 
     /// <summary>Configures the builder as the player's source import does and runs its asynchronous build to the end.</summary>
@@ -217,19 +251,77 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
     }
 
     [Fact]
-    public void VecuOfTwoTasksAndTwoSignalsIsBuiltWithTheOsAndFmiFrameCodeOfThePlugins()
+    public void VecuOfTwoTasksAndTwoSignalsIsBuiltFromItsDescriptionWithTheOsAndFmiFrameCodeOfThePlugins()
     {
         var result = Build(CreateVecu("double SpeedPort, TorquePort;\n"));
 
         Assert.True(result.State == BuildState.Done, output.ToString());
         Assert.Contains("the default target Gcc is used", output.ToString());
         var build = Path.Combine(root, "VEOS_Build", "Vecu");
-        Assert.Contains("Os_Task_Task20ms", File.ReadAllText(Path.Combine(build, "Generated", "Os_Cfg_generated.h")));
-        Assert.Contains("case 10U:", File.ReadAllText(Path.Combine(build, "Generated", "FmiAppFrm_Task.c")));
+        var osConfiguration = File.ReadAllText(Path.Combine(build, "Generated", "Os_Cfg_generated.h"));
+        Assert.Contains("Os_Task_Task10ms", osConfiguration);
+        Assert.Contains("Os_Task_Task20ms", osConfiguration);
+        Assert.Contains("#define Task10ms_PRIO ((Os_PrioType)2)", osConfiguration);
+        // The slow hardware counter samples every 10 ticks of the system timer (the 1 ms counter).
+        Assert.Contains("0.01, OS_FALSE, 0, OS_COUNTER_HARDWARE, 10U }", osConfiguration);
+        var tasks = File.ReadAllText(Path.Combine(build, "Generated", "FmiAppFrm_Task.c"));
+        Assert.Contains("case 10U:", tasks);
+        // The clock counters: offset, period (10 and 20 ticks of 1 ms), counter.
+        Assert.Contains("0U, 10U, 0U, {", tasks);
+        Assert.Contains("0U, 20U, 0U, {", tasks);
         Assert.Contains("VEOS_PortApi_WritePort_2(&LoVa_Float64_Out[0]);", File.ReadAllText(Path.Combine(build, "Generated", "FmiAppFrm_Var.c")));
         var exported = ExportedSymbols(Path.Combine(build, "Output", "libVecu.so"));
         Assert.Contains(" Os_PreInit", exported);
         Assert.Contains(" FMI2_ActivateTask", exported);
+    }
+
+    [Fact]
+    public void PreloadJoinsTheOsOfTheBswGeneratorWithTheClocksAndAClockWithoutTaskTriggersNone()
+    {
+        var path = WriteVecu(string.Empty, ("modelDescription.xml", ModelDescription.Replace("\"Task20ms\"", "\"Task30ms\"")
+            .Replace("intervalDecimal=\"0.01\"", "intervalDecimal=\"0.01\" shiftDecimal=\"0.003\"")), ("Vecu.Os/Os.arxml", OsArxmlAsTheBswGeneratorWritesIt(withAlarm: true)),
+            ("binaries/x86_64-linux/Vecu.so", "binary"));
+
+        var preload = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(path));
+
+        var modules = preload.ContainerInfo.TargetSoftwareConfigurations.OfType<torneTec.Veos.Libraries.TargetSwServices.Interfaces.ModuleConfiguration>().Single();
+        var os = (torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0.IOs)modules.Modules.Single();
+        Assert.Equal("/EcucValues/Os/OSDEFAULTAPPMODE", os.OsTask.First().OsTaskAutostart.Single().OsTaskAppModeRef.Single());
+        Assert.Equal("/EcucValues/Os/SystemTimer", os.OsAlarm.Single().OsAlarmCounterRef);
+        var joined = preload.ContainerInfo.TargetSoftwareConfigurations.OfType<torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements.IGlobalElementSet>().Single();
+        // The system timer is the fastest hardware counter, not the first; each Os counter samples in its ticks.
+        Assert.Equal(0.001, joined.SystemTimer.SampleTime);
+        Assert.Equal(10u, joined.CounterSamplings["SlowTimer"].SystemTimerFactorForSampleTime);
+        Assert.Equal(3u, joined.CounterSamplings["Task10ms"].SystemTimerFactorForOffset);
+        Assert.Equal("OSDEFAULTAPPMODE", joined.DefaultApplicationMode);
+        Assert.NotNull(joined.TaskTriggerings["Task10ms"]);
+        Assert.Null(joined.TaskTriggerings["Task30ms"]);
+        Assert.Equal(20u, joined.CounterSamplings["Task30ms"].SystemTimerFactorForSampleTime);
+        Assert.Equal((ushort)2, joined.ServiceEvents["Task30ms"].EventId);
+        var fmu = preload.ContainerInfo.TargetSoftwareConfigurations.OfType<torneTec.Veos.Libraries.TargetSwTypes.Application.FMI.IFmi3SeConfiguration>().Single();
+        Assert.True(fmu.Contains(torneTec.Veos.Libraries.TargetSwTypes.Application.FMI.FmiContainerContentEnum.Linux64Binary));
+        Assert.False(fmu.Contains(torneTec.Veos.Libraries.TargetSwTypes.Application.FMI.FmiContainerContentEnum.Win64Binary));
+    }
+
+    [Fact]
+    public void OsValueThatIsNoValueOfItsParameterFailsThePreload()
+    {
+        var path = WriteVecu(string.Empty, ("modelDescription.xml", ModelDescription), ("Os.arxml", OsValues.Replace("OsTaskSchedule</DEFINITION-REF><VALUE>FULL", "OsTaskSchedule</DEFINITION-REF><VALUE>SOMETIMES")
+            .Replace("/torneTec_Sim/Os", "/AUTOSAR/EcucDefs/Os"))); // values as the standard Os definition names them
+
+        var error = Assert.Throws<FormatException>(() => systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(path)));
+
+        Assert.Contains("'SOMETIMES' is no value of OsTaskSchedule", error.Message);
+    }
+
+    [Fact]
+    public void FmuWithoutOsModuleIsNoVecuDescriptionAndGivesNoFrameConfigurations()
+    {
+        var path = WriteVecu(string.Empty, ("modelDescription.xml", ModelDescription));
+
+        var preload = systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(path));
+
+        Assert.Empty(preload.ContainerInfo.TargetSoftwareConfigurations);
     }
 
     private static string ExportedSymbols(string library)

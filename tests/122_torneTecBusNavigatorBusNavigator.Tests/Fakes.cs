@@ -170,6 +170,28 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
 
         public bool CreateBmTxStatusView(IBmCommunicationMatrix matrix, IBmBusConfiguration busConfiguration, string tabName) => View("BMSTATUS", matrix, tabName);
         public bool CreateBMProcessorView(IProcessor processor, string tabName) => View("PROC", processor, tabName);
+
+        // The rest of the instrument core's automation side (issue 96): kept as given.
+        bool IInstrumentCoreInternal.Active { get; set; } = true;
+        string IInstrumentCoreInternal.CustomData { get; set; } = string.Empty;
+        object IInstrumentCoreInternal.CustomProperties => null;
+        string IInstrumentCoreInternal.Description { get; set; } = string.Empty;
+        bool IInstrumentCoreInternal.IsMainItem { get; set; }
+        string IInstrumentCoreInternal.LayoutName => string.Empty;
+        object IInstrumentCoreInternal.Parent => null;
+        torneTec.Visualization.Automation.IRectangle IInstrumentCoreInternal.Position => null;
+        object IInstrumentCoreInternal.ProcessControl => null;
+        object IInstrumentCoreInternal.Script => null;
+        bool IInstrumentCoreInternal.Selected => selected;
+        torneTec.Common.Automation.Enums.SelectionBorderStyle IInstrumentCoreInternal.SelectionBorderStyle { get; set; }
+        string IInstrumentCoreInternal.ToolTip { get; set; } = string.Empty;
+        string IInstrumentCoreInternal.TypeName => nameof(Instrument);
+        int IInstrumentCoreInternal.UniqueID => 1;
+        private bool selected;
+        void IInstrumentCoreInternal.Deselect() => selected = false;
+        void IInstrumentCoreInternal.Redraw() { }
+        void IInstrumentCoreInternal.Select() => selected = true;
+        void IInstrumentCoreInternal.SelectMulti() => selected = true;
     }
 
     internal sealed class SubInstruments : ISubInstrumentsInternal

@@ -218,6 +218,20 @@ namespace BusConverter.Tests
             Assert.Empty(new PortValidationRule().ValidateAndCreateMessages(valid, new ValidationErrorCreator()));
         }
 
+        [Fact]
+        public void Validator_NestsTheMessagesOfAllRulesUnderOneParentError()
+        {
+            var bad = new BusStaticSocketConnection(Model) { UniqueIdentifier = "/Conn", LocalAddress = Endpoint("Local", "300.1.2.3", 70000), RemoteAddress = Endpoint("Remote", "10.0.0.1", 30490) };
+            var good = new BusStaticSocketConnection(Model) { UniqueIdentifier = "/Good", LocalAddress = Endpoint("Port", "10.0.0.2", 65535) };
+            var validator = new Validator<IBusStaticSocketConnection>(
+                new List<IValidationRule<IBusStaticSocketConnection>> { new IpValidationRule(), new PortValidationRule() }, new ValidationErrorCreator());
+
+            Assert.False(validator.Validate(bad, out BaseMessage error));
+            Assert.Equal(2, error.ChildMessages.Count);
+            Assert.True(validator.Validate(good, out BaseMessage none));
+            Assert.Empty(none.ChildMessages);
+        }
+
         [Theory]
         [InlineData(4095u, 0)]
         [InlineData(65536u, 1)]

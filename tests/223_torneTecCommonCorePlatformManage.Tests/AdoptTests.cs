@@ -1,7 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Text;
-using torneTec.Common.CorePlatformManagement.Operations.Platform;
+using static torneTec.Common.CorePlatformManagement.Operations.Platform;
 using Xunit;
 using Element = torneTec.Common.CorePlatformManagement.InventoryReader.Tests.InventoryModel.Element;
 

@@ -57,6 +57,12 @@ namespace torneTec.Visualization.Instruments
         BevelStyleConstants BevelInnerStyle { get; set; }
 
         BevelStyleConstants BevelOuterStyle { get; set; }
+
+        /// <summary>True where the border is drawn (enabled and not hidden automatically).</summary>
+        bool Visible { get; }
+
+        /// <summary>What of the instrument lies at the point: the instrument where the point is on the drawn border band, else no hit.</summary>
+        torneTec.Visualization.Layouter.InstrRegionType QueryHitPointEx(Point point);
     }
 
     /// <summary>
@@ -85,6 +91,20 @@ namespace torneTec.Visualization.Instruments
         public BevelStyleConstants BevelInnerStyle { get => bevelInnerStyle; set => Set(ref bevelInnerStyle, value); }
 
         public BevelStyleConstants BevelOuterStyle { get => bevelOuterStyle; set => Set(ref bevelOuterStyle, value); }
+
+        public bool Visible => Enabled && !AutoHide;
+
+        /// <summary>The area the border runs around (the instrument's client position), given by its instrument.</summary>
+        public System.Func<Rectangle> Area { get; set; }
+
+        public torneTec.Visualization.Layouter.InstrRegionType QueryHitPointEx(Point point)
+        {
+            Rectangle area = Area?.Invoke() ?? Rectangle.Empty;
+            if (!Visible || Width <= 0 || !area.Contains(point))
+                return torneTec.Visualization.Layouter.InstrRegionType.NoHit;
+            Rectangle inner = Rectangle.Inflate(area, -Width, -Width);
+            return inner.Contains(point) ? torneTec.Visualization.Layouter.InstrRegionType.NoHit : torneTec.Visualization.Layouter.InstrRegionType.Instrument;
+        }
     }
 
     /// <summary>

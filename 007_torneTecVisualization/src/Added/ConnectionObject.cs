@@ -30,7 +30,7 @@ namespace torneTec.Visualization.Instruments
         public ConnectableInstrument Owner { get; }
 
         /// <summary>The host's variable access manager (from the instrument's layout).</summary>
-        protected IVaVariableAccessManager VarAccessManager => Owner?.GetClientComponent<IVaVariableAccessManager>();
+        public IVaVariableAccessManager VarAccessManager => Owner?.GetClientComponent<IVaVariableAccessManager>();
 
         /// <summary>The host's components, which the variable managers are initialized with.</summary>
         protected IServiceProvider ClientComponentAccessProvider => Owner?.InstrumentContainer?.ClientComponents;

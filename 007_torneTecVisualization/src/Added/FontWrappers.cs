@@ -10,7 +10,7 @@ namespace torneTec.Visualization.Instruments
     /// through the automation font interface; each change makes a new font and tells the listeners.
     /// </summary>
     [Serializable]
-    public class TextFontWrapper : MarshalByRefObject, IFontWrapper
+    public class TextFontWrapper : MarshalByRefObject, IFontWrapper, IDisposable, NumericInput.ICustomFontAccessOnlyForSerialization
     {
         private Font customFont;
 
@@ -41,7 +41,22 @@ namespace torneTec.Visualization.Instruments
         /// <summary>
         /// The font the part is drawn in: its own font where the instrument uses custom fonts, else the instrument's.
         /// </summary>
-        public Font Font => Instrument == null || Instrument.UseCustomFonts ? customFont : Instrument.GlobalProperties.TextFont;
+        public Font Font
+        {
+            get => Instrument == null || Instrument.UseCustomFonts ? customFont : Instrument.GlobalProperties.TextFont;
+
+            // Setting the font sets the part's own font (what it is drawn in while custom fonts are used).
+            set => CustomFont = value;
+        }
+
+        /// <summary>The part's own font, as the layout keeps it.</summary>
+        Font NumericInput.ICustomFontAccessOnlyForSerialization.Font => customFont;
+
+        /// <summary>Tells the listeners no more (the part that held the font is gone).</summary>
+        public void Dispose()
+        {
+            FontChanged = null;
+        }
 
         public bool Bold { get => customFont.Bold; set => SetStyle(FontStyle.Bold, value); }
 

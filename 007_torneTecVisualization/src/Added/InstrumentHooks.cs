@@ -7,8 +7,12 @@ using torneTec.Visualization.Automation;
 
 namespace torneTec.Visualization.Instruments
 {
-    public abstract partial class InstrumentRoot
+    public abstract partial class InstrumentRoot : torneTec.Visualization.Automation.Internal.ISupportsCustomColorInternal,
+        torneTec.Visualization.Automation.Internal.ISupportsCustomFontInternal, torneTec.Visualization.Automation.Internal.ISupportsBorderInternal
     {
+        /// <summary>The instrument's border as automation reaches it (where the border offers the automation interface).</summary>
+        IViBorder torneTec.Visualization.Automation.Internal.ISupportsBorderInternal.Border => InstrumentBorder as IViBorder;
+
         /// <summary>The instrument's background; null where the instrument draws its own.</summary>
         protected virtual IBackground CreateBackground() => new Background(this);
 
@@ -67,18 +71,6 @@ namespace torneTec.Visualization.Instruments
         public virtual void FireValueChanged(bool valueChanged)
         {
         }
-
-        /// <summary>The instrument became or stopped being the main item of the selection.</summary>
-        protected virtual void OnMainItemStateChanged(bool newState)
-        {
-            IsMainItem = newState;
-        }
-
-        [System.ComponentModel.Browsable(false)]
-        public bool IsMainItem { get; private set; }
-
-        /// <summary>Makes the instrument the main item of the selection, or not.</summary>
-        public void SetMainItemState(bool newState) => OnMainItemStateChanged(newState);
 
         /// <summary>Tells the automation clients of connections added to or deleted from the instrument, and of its validity.</summary>
         protected void FireConnectionAdding(object connection) => connectionAdding?.Invoke(this, connection);

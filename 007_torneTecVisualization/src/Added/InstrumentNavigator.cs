@@ -70,12 +70,17 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         None,
         DirectOnly,
         All,
+        Allowed = All,
     }
 
     public enum SupportedVariableCharacteristicsMode
     {
         All,
         MatchingOnly,
+
+        // Only the characteristics the command's CustomVariableCharacteristics lists (the Steering Controller, 056, names it both ways).
+        Custom,
+        CustomVariableCharacteristics = Custom,
     }
 
     /// <summary>Deletes the entry (its instrument or part) where it can be deleted.</summary>

@@ -23,7 +23,7 @@ namespace torneTec.Visualization.Instruments
     /// changes and repaints through it.
     /// </summary>
     [Serializable]
-    public abstract class RootMemberMouse : MarshalByRefObject, ISerializable, INotifyPropertyChanged, IIsValidProvider, IMouseInputReceiver
+    public abstract class RootMemberMouse : MarshalByRefObject, ISerializable, INotifyPropertyChanged, IIsValidProvider, torneTec.Visualization.Common.IMouseInputReceiver
     {
         protected RootMemberMouse(InstrumentRoot instrument)
         {
@@ -68,6 +68,27 @@ namespace torneTec.Visualization.Instruments
         }
 
         public virtual void OnMouseUp(MouseEventArgs e)
+        {
+        }
+
+        /// <summary>The part takes points in instrument coordinates, as the instrument routes them.</summary>
+        public virtual Point TransformMouseCoordinates(Point p) => p;
+
+        /// <summary>A press of the left button: the part's mouse-down.</summary>
+        public virtual void OnLButtonDown(MouseEventArgs e) => OnMouseDown(e);
+
+        /// <summary>A press of the right button: the part's mouse-down.</summary>
+        public virtual void OnRButtonDown(MouseEventArgs e) => OnMouseDown(e);
+
+        public virtual void OnMouseDoubleClick(MouseEventArgs e)
+        {
+        }
+
+        public virtual void OnMouseEnter(EventArgs e)
+        {
+        }
+
+        public virtual void OnMouseLeave(EventArgs e)
         {
         }
 
@@ -403,6 +424,51 @@ namespace torneTec.Visualization.Instruments
         [field: NonSerialized]
         public event Action GlobalNumericOutputFontChanged;
 
+        /// <summary>Raised with the new colour when the instrument-wide colour of released (up) parts changed.</summary>
+        [field: NonSerialized]
+        public event Action<Color> GlobalUpColorChanged;
+
+        /// <summary>Raised with the new colour when the instrument-wide colour of pressed (down) parts changed.</summary>
+        [field: NonSerialized]
+        public event Action<Color> GlobalDownColorChanged;
+
+        private Color globalUpColor = SystemColors.Control;
+        private Color globalDownColor = SystemColors.ControlDark;
+
+        /// <summary>Whether instruments show their header: the instrument defaults' option (070's InstrumentUserDataObject),
+        /// read where it is stored (InstrumentUserDataObject/InstrumentHeaderVisible, 1 = shown, the default).</summary>
+        public bool InstrumentHeaderVisible =>
+            (torneTec.Common.Types.Utilities.ServiceAccess.GetService<torneTec.Common.Configuration.IReadSettings>()
+                ?.ReadInt32("InstrumentUserDataObject", "InstrumentHeaderVisible", 1) ?? 1) == 1;
+
+        /// <summary>The instrument-wide colour of released (up) parts (buttons of the Hierarchy Array's cells).</summary>
+        public Color GlobalUpColor
+        {
+            get => globalUpColor;
+            set
+            {
+                if (globalUpColor != value)
+                {
+                    globalUpColor = value;
+                    GlobalUpColorChanged?.Invoke(value);
+                }
+            }
+        }
+
+        /// <summary>The instrument-wide colour of pressed (down) parts.</summary>
+        public Color GlobalDownColor
+        {
+            get => globalDownColor;
+            set
+            {
+                if (globalDownColor != value)
+                {
+                    globalDownColor = value;
+                    GlobalDownColorChanged?.Invoke(value);
+                }
+            }
+        }
+
         public Font TextFont { get; set; } = SystemFonts.DefaultFont;
 
         public Color PlotterForegroundColor { get; set; } = SystemColors.ControlText;
@@ -496,7 +562,7 @@ namespace torneTec.Visualization.Instruments
         {
             OpEltCollection = CreateOpEltCollection();
             CaptionCollection = new CaptionCollection(this);
-            InstrumentBorder = new Border();
+            InstrumentBorder = new Border { Area = () => ClientPosition };
             InstrumentBackground = new Background(this);
             GlobalProperties = new GlobalProperties();
             ColorProvider = new InstrumentColorProvider();
@@ -509,7 +575,7 @@ namespace torneTec.Visualization.Instruments
             CaptionCollection = info.GetValue<CaptionCollection>("InstrumentRoot_Captions");
             useCustomColors = info.GetBoolean("InstrumentRoot_UseCustomColors");
             useCustomFonts = info.GetBoolean("InstrumentRoot_UseCustomFonts");
-            InstrumentBorder = new Border();
+            InstrumentBorder = new Border { Area = () => ClientPosition };
             InstrumentBackground = new Background(this);
             GlobalProperties = new GlobalProperties { UseCustomColors = useCustomColors, UseCustomFonts = useCustomFonts };
             ColorProvider = new InstrumentColorProvider();

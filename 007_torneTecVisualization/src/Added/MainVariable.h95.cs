@@ -18,7 +18,7 @@ namespace torneTec.Visualization.Instruments
     }
 
     /// <summary>The main variable of a <see cref="VariableManagerBase"/>, read from its main connection.</summary>
-    public class MainVariableAdapter
+    public partial class MainVariableAdapter : VariableAdapter
     {
         private readonly VariableManagerBase manager;
 

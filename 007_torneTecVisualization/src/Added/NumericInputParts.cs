@@ -70,7 +70,7 @@ namespace torneTec.Visualization.Instruments.NumericInput
     /// <summary>
     /// The font of a numeric output: the instrument's numeric-output font unless a custom font is set.
     /// </summary>
-    public sealed class NumericOutputFontWrapper : IDisposable, ICustomFontAccessOnlyForSerialization
+    public sealed class NumericOutputFontWrapper : MarshalByRefObject, IDisposable, ICustomFontAccessOnlyForSerialization, torneTec.Common.Automation.IFontWrapper
     {
         private readonly InstrumentRoot instrument;
         private Font customFont;
@@ -111,6 +111,27 @@ namespace torneTec.Visualization.Instruments.NumericInput
         }
 
         Font ICustomFontAccessOnlyForSerialization.Font => customFont;
+
+        // The font's parts as automation reads and sets them: each change makes a new custom font.
+        public bool Bold { get => Font.Bold; set => SetStyle(FontStyle.Bold, value); }
+
+        public byte Charset { get => Font.GdiCharSet; set => CustomFont = new Font(Font.FontFamily, Font.Size, Font.Style, Font.Unit, value); }
+
+        public bool Italic { get => Font.Italic; set => SetStyle(FontStyle.Italic, value); }
+
+        public string Name { get => Font.Name; set => CustomFont = new Font(value, Font.Size, Font.Style); }
+
+        public float Size { get => Font.Size; set => CustomFont = new Font(Font.FontFamily, value, Font.Style); }
+
+        public bool Strikeout { get => Font.Strikeout; set => SetStyle(FontStyle.Strikeout, value); }
+
+        public bool Underline { get => Font.Underline; set => SetStyle(FontStyle.Underline, value); }
+
+        private void SetStyle(FontStyle style, bool on)
+        {
+            Font font = Font;
+            CustomFont = new Font(font.FontFamily, font.Size, on ? font.Style | style : font.Style & ~style);
+        }
 
         public void Dispose()
         {

@@ -24,14 +24,8 @@ namespace torneTec.Visualization.Instruments
             return false;
         }
 
-        public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
-        }
-
         /// <summary>Releases the main connection.</summary>
-        protected virtual void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing && MainAccessor != null)
             {

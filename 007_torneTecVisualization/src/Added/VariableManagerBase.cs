@@ -373,6 +373,7 @@ namespace torneTec.Visualization.Instruments
         {
             sourceValue = newSourceValue;
             value = newConvertedValue;
+            OnValueUpdated();
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
         #endregion
@@ -412,6 +413,24 @@ namespace torneTec.Visualization.Instruments
             SyncProperty = syncProperty;
         }
 
+        /// <summary>A pair that follows a property of the variable (the Hierarchy Array's linear scale, 120), edited in
+        /// converted values where <paramref name="convertedValueIsMaster"/>.</summary>
+        public SourceConvertedValuePair2(double value, SyncProperty syncProperty, bool convertedValueIsMaster)
+            : this(value, syncProperty)
+        {
+            conversionMode = convertedValueIsMaster ? ValueConversionMode.Converted : ValueConversionMode.Source;
+        }
+
+        /// <summary>A pair of whole numbers (as the pair of two doubles; keeps calls with literal numbers from also
+        /// matching the <see cref="Instruments.SyncProperty"/> form).</summary>
+        public SourceConvertedValuePair2(int sourceValue, int convertedValue, bool convertedValueIsMaster)
+            : this((double)sourceValue, (double)convertedValue, convertedValueIsMaster)
+        {
+        }
+
+        /// <summary>Tells the new source or converted value.</summary>
+        public delegate void ValueChangedEventHandler(double value);
+
         public SourceConvertedValuePair2(double sourceValue, double convertedValue, bool convertedValueIsMaster)
         {
             this.sourceValue = sourceValue;
@@ -420,10 +439,10 @@ namespace torneTec.Visualization.Instruments
         }
 
         [field: NonSerialized]
-        public event Action<double> SourceValueChanged;
+        public event ValueChangedEventHandler SourceValueChanged;
 
         [field: NonSerialized]
-        public event Action<double> ConvertedValueChanged;
+        public event ValueChangedEventHandler ConvertedValueChanged;
 
         [field: NonSerialized]
         public event Action<ValueConversionMode> ConversionModeChanged;
@@ -498,9 +517,15 @@ namespace torneTec.Visualization.Instruments
         private VariableManagerBase variableManager;
 
         public SourceConvertedValueRange(double minSource, double minConverted, double maxSource, double maxConverted)
+            : this(minSource, minConverted, maxSource, maxConverted, false)
         {
-            Minimum = new SourceConvertedValuePair2(minSource, minConverted, false);
-            Maximum = new SourceConvertedValuePair2(maxSource, maxConverted, false);
+        }
+
+        /// <summary>A range whose ends are edited in converted values where <paramref name="convertedValueIsMaster"/>.</summary>
+        public SourceConvertedValueRange(double minSource, double minConverted, double maxSource, double maxConverted, bool convertedValueIsMaster)
+        {
+            Minimum = new SourceConvertedValuePair2(minSource, minConverted, convertedValueIsMaster);
+            Maximum = new SourceConvertedValuePair2(maxSource, maxConverted, convertedValueIsMaster);
             Minimum.SourceValueChanged += v => MinimumSourceValueChanged?.Invoke(v);
             Minimum.ConvertedValueChanged += v => MinimumConvertedValueChanged?.Invoke(v);
             Maximum.SourceValueChanged += v => MaximumSourceValueChanged?.Invoke(v);

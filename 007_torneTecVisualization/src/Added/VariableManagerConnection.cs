@@ -50,7 +50,8 @@ namespace torneTec.Visualization.Instruments
                 ReadMainAccessor();
             }
 
-            MainConnectionChanged?.Invoke(this, EventArgs.Empty);
+            MainConnectionChanged?.Invoke(this, new torneTec.Visualization.Common.ConnectionChangeEventArgs(
+                this, accessor == null ? torneTec.Visualization.Common.ConnectionChangeReason.Disconnected : torneTec.Visualization.Common.ConnectionChangeReason.ReadAccessEstablished));
         }
 
         /// <summary>

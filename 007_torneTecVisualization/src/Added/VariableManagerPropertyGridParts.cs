@@ -111,7 +111,7 @@ namespace torneTec.Visualization.Instruments
     /// The additional variables written with the variable of a manager (the layout's Connection elements or the
     /// variables connected at run time); tells of each change.
     /// </summary>
-    public class AdditionalWriteConnections : Collection<object>
+    public class AdditionalWriteConnections : Collection<object>, torneTec.Visualization.Automation.IViAdditionalWriteVariables
     {
         public AdditionalWriteConnections(VariableManagerBase variableManager)
         {

@@ -87,7 +87,7 @@ namespace torneTec.Visualization.Instruments.VariableVisualization
         {
         }
 
-        public object SpinButton => new SpinButtonItem
+        public SpinButtonItem SpinButton => new SpinButtonItem
         {
             Rect = new Rectangle(Owner.Position.Right - SpinWidth, Owner.Position.Top, Math.Min(SpinWidth, Owner.Position.Width), Owner.Position.Height),
         };
@@ -340,6 +340,11 @@ namespace torneTec.Visualization.Instruments.VariableVisualization
             }
         }
 
+        private Control editingControl;
+
+        /// <summary>The edit box the value is edited in at present; null while it is not edited.</summary>
+        public Control EditingControl => IsEditing ? editingControl : null;
+
         private IEditingControl OpenEditBox(string text)
         {
             if (variableManager == null || variableManager.ReadOnly)
@@ -349,6 +354,7 @@ namespace torneTec.Visualization.Instruments.VariableVisualization
 
             var editBox = new ValueEditBox(this) { Font = Font, Text = text, Bounds = new Rectangle(Position.Location, CurrentControlRenderer.GetEditBoxSize()) };
             IsEditing = true;
+            editingControl = editBox;
             editBox.ControlDeleted += (sender, e) => IsEditing = false;
             Control parent = ParentWindow?.Parent;
             if (parent != null)

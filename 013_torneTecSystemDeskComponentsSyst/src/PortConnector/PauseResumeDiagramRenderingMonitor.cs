@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector
 {
+    using static torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
     /// <summary>
     /// Pauses rendering of the open diagrams of a composition for the lifetime of this object;
     /// nested monitors on the same composition share one pause.
@@ -39,10 +40,10 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector
             // Only the outermost monitor pauses, so rendering is never paused twice.
             if (level == 0)
             {
-                openedCompositionDiagrams = DiagramManagerComponentAccess.DiagramManager.GetOpenedCompositionDiagrams(this.composition);
+                openedCompositionDiagrams = DiagramManager.GetOpenedCompositionDiagrams(this.composition);
                 foreach (var ocd in openedCompositionDiagrams)
                 {
-                    DiagramManagerComponentAccess.DiagramManager.PauseDiagramRendering(ocd);
+                    DiagramManager.PauseDiagramRendering(ocd);
                 }
             }
         }
@@ -67,7 +68,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector
                     {
                         foreach (var ocd in openedCompositionDiagrams)
                         {
-                            DiagramManagerComponentAccess.DiagramManager.ResumeDiagramRendering(ocd);
+                            DiagramManager.ResumeDiagramRendering(ocd);
                         }
 
                         LevelPerInstance.Remove(composition);

@@ -30,6 +30,12 @@ namespace torneTec.Visualization.Common
         Replaced,
         ReadAccessEstablished,
         Disconnected,
+
+        // The Steering Controller's axes (056) take the variable's limits when a variable is linked: a connection established.
+        Linking = ConnectionEstablished,
+
+        // The data source (source or converted values) of the manager was set (the Steering Controller's full-range axis, 056).
+        DataSourceSet = Disconnected + 1,
     }
 
     /// <summary>The connection of a variable manager changed.</summary>

@@ -55,13 +55,6 @@ namespace torneTec.Visualization.Layouter
     }
 
     /// <summary>
-    /// Receives the mouse input that the layouter routes to an instrument.
-    /// </summary>
-    public partial interface IMouseInputReceiver
-    {
-    }
-
-    /// <summary>
     /// The window that hosts instruments.
     /// </summary>
     /// <summary>The window a part of an instrument (e.g. the in-place editor of a value) is drawn in and takes the mouse through.</summary>
@@ -83,5 +76,31 @@ namespace torneTec.Visualization.Layouter
     {
         /// <summary>The name of the instrument the element creates.</summary>
         string Name { get; }
+    }
+}
+
+namespace torneTec.Visualization.Common
+{
+    /// <summary>
+    /// Receives the mouse input that the layouter routes to an instrument (or to a part of it, e.g. a cell).
+    /// </summary>
+    public partial interface IMouseInputReceiver
+    {
+        /// <summary>The point (coordinates of the window that took the input) in the receiver's own coordinates.</summary>
+        System.Drawing.Point TransformMouseCoordinates(System.Drawing.Point p);
+
+        void OnLButtonDown(System.Windows.Forms.MouseEventArgs e);
+
+        void OnRButtonDown(System.Windows.Forms.MouseEventArgs e);
+
+        void OnMouseDoubleClick(System.Windows.Forms.MouseEventArgs e);
+
+        void OnMouseMove(System.Windows.Forms.MouseEventArgs e);
+
+        void OnMouseUp(System.Windows.Forms.MouseEventArgs e);
+
+        void OnMouseEnter(System.EventArgs e);
+
+        void OnMouseLeave(System.EventArgs e);
     }
 }

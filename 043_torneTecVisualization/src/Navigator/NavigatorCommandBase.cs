@@ -9,6 +9,9 @@ namespace torneTec.Visualization.Instruments
         SameContext,
         Allowed,
         AllowedAndExecuteOnLastSelectedInstrument,
+
+        // A command that acts on its own entry only, whatever else is selected (the Steering Controller's effect commands, 056).
+        Ignore,
     }
 }
 

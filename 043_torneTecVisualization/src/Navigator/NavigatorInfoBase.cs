@@ -40,6 +40,9 @@ namespace torneTec.Visualization.Navigator
         void Select();
 
         void OnContentChanged();
+
+        /// <summary>The selection state of the entry's object changed (the navigator marks it).</summary>
+        void OnSelectionStateChanged();
     }
 
     /// <summary>The children of a navigator entry.</summary>
@@ -211,12 +214,17 @@ namespace torneTec.Visualization.Navigator
             GC.SuppressFinalize(this);
         }
 
+        /// <summary>True once the entry was disposed (added for 056's entries, which dispose once).</summary>
+        protected bool Disposed { get; private set; }
+
         protected virtual void Dispose(bool disposing)
         {
             if (disposing)
             {
                 (children as IDisposable)?.Dispose();
             }
+
+            Disposed = true;
         }
     }
 
@@ -274,8 +282,13 @@ namespace torneTec.Visualization.Navigator
     }
 
     /// <summary>The text of a navigator entry.</summary>
-    public class NavigatorItemTextElement : INavigatorItemElement
+    public class NavigatorItemTextElement : INavigatorItemElement, IDisposable
     {
+        /// <summary>Releases nothing: the element holds no resource of its own (the font is shared); its owner disposes it with the entry.</summary>
+        public void Dispose()
+        {
+        }
+
         private Rectangle bounds;
 
         public NavigatorItemTextElement(string text, string toolTipText)

@@ -3,3 +3,4 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.In
 namespace torneTec.SystemDesk.Components.BswPluginManager.ExportedTypes { internal static class I85NamespaceMarker { } }
 namespace torneTec.SystemDesk.Components.BswPluginManager.ModuleConfigurationEditor { internal static class I85NamespaceMarker { } }
 namespace torneTec.SystemDesk.Components.BswPluginManager.Validation { internal static class I85NamespaceMarker { } }
+namespace torneTec.SystemDesk.Common.ArgumentCheck { internal static class I85NamespaceMarker { } }

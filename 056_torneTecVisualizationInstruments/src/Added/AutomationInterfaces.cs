@@ -1,5 +1,6 @@
 // Added for the build: the automation (COM) interfaces of the Steering Controller and their internal counterparts, written
-// from the members this folder implements (no folder held them).
+// from the members this folder implements (no folder held them). ISupportsConnectionInternal, ISupportsAdditionalWrite*Internal
+// and IAutomationAdditionalWriteVariableSupport live in framework/torneTec.Visualization.Automation and 007.
 using System;
 using System.Collections;
 using torneTec.Common.Automation.Enums;
@@ -9,6 +10,11 @@ namespace torneTec.Visualization.Automation
 {
     public partial interface IViSteeringControllerOnOffButton
     {
+        IViAdditionalWriteConnections AdditionalWriteConnections { get; }
+        IViAdditionalWriteVariables AdditionalWriteVariables { get; }
+        IViCustomValueConversion CustomValueConversion { get; }
+        IViDisplaySettings DisplaySettings { get; }
+        WriteMode WriteMode { get; set; }
         object Connection { get; set; }
         bool IsMainVariableValid { get; }
         object MainVariable { get; set; }
@@ -43,11 +49,6 @@ namespace torneTec.Visualization.Automation
         IViSteeringControllerPointOfViewSwitch Item(int Index);
     }
 
-    public partial interface IAutomationAdditionalWriteVariableSupport
-    {
-        void ConnectAdditionalWriteVariable(object variable, AdditionalWriteConnections additionalWriteConnections);
-        IVaVariableAccessor GetVariableAccessor(object variable);
-    }
 
     public partial interface IViSteeringControllerConstantEffect
     {
@@ -467,6 +468,7 @@ namespace torneTec.Visualization.Automation.Internal
 
     public partial interface ISteeringControllerAxisInternal
     {
+        SteeringControllerAxisTypeConstants AxisType { get; }
         double DeadZone { get; set; }
         Automation.Internal.ISteeringControllerFullRangeAxisInternal FullRangeAxis { get; }
         string Name { get; }
@@ -504,14 +506,13 @@ namespace torneTec.Visualization.Automation.Internal
         ISteeringControllerButtonInternal Item(int index);
     }
 
-    public partial interface ISupportsAdditionalWriteConnectionsInternal
-    {
-        IViAdditionalWriteConnections AdditionalWriteConnections { get; }
-    }
 
-    public partial interface ISupportsAdditionalWriteVariablesInternal
+
+    /// <summary>An element of a steering controller device that is connected to a variable: what automation reaches of it.</summary>
+    public partial interface ISteeringControllerConnectableElementInternal :
+        ISupportsAdditionalWriteConnectionsInternal, ISupportsAdditionalWriteVariablesInternal, ISupportsDisplaySettingsInternal,
+        ISupportsMainVariableInternal, ISupportsValueAsDoubleInternal, ISupportsWriteModeInternal, ISupportsConnectionInternal
     {
-        IViAdditionalWriteVariables AdditionalWriteVariables { get; }
     }
 
     public partial interface ISupportsDisplaySettingsInternal
@@ -529,10 +530,6 @@ namespace torneTec.Visualization.Automation.Internal
         WriteMode WriteMode { get; set; }
     }
 
-    public partial interface ISupportsConnectionInternal
-    {
-        object Connection { get; set; }
-    }
 
     public partial interface ISteeringControllerStopConditionInternal
     {

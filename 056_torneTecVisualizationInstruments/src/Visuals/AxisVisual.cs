@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 namespace torneTec.Visualization.Instruments.SteeringController.Visuals
 {
+	using Renderer = torneTec.Visualization.Instruments.SteeringController.UI.Designer.Renderer;
 	/// <summary>
 	/// Defines an element visual for <see cref="Axis"/>.
 	/// </summary>

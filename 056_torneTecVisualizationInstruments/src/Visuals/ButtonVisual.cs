@@ -8,6 +8,7 @@ using torneTec.Visualization.Instruments.SteeringController.Properties;
 
 namespace torneTec.Visualization.Instruments.SteeringController.Visuals
 {
+	using Renderer = torneTec.Visualization.Instruments.SteeringController.UI.Designer.Renderer;
 	/// <summary>
 	/// Defines an element visual for <see cref="Button"/>.
 	/// </summary>

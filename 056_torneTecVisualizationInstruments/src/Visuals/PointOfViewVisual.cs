@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 namespace torneTec.Visualization.Instruments.SteeringController.Visuals
 {
+	using Renderer = torneTec.Visualization.Instruments.SteeringController.UI.Designer.Renderer;
     /// <summary>
     /// Shows a point-of-view (hat) switch as a square dial centred in the element's inner area,
     /// redrawn whenever the switch value changes.

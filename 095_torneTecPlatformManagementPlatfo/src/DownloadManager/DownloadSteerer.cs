@@ -9,7 +9,7 @@ using torneTec.Common.MessageHandler;
 using torneTec.PlatformManagement.PlatformObjects.Messages;
 using System.Windows.Forms;
 using torneTec.Common.Automation;
-using Da = torneTec.HostCoreServer.DownloadManagement;
+using Da = torneTec.Common.CorePlatformManagement.Operations;
 using PlatformInterfaces = torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 
 namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
@@ -17,7 +17,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
     /// <summary>
     /// Steerer that answers the queries of the download manager
     /// </summary>
-    public sealed class DownloadSteerer : ISteerer
+    public sealed partial class DownloadSteerer : ISteerer
     {
         private readonly PlatformInterfaces.LoadOption options;
         private readonly MessageWrapper msgWrapper;

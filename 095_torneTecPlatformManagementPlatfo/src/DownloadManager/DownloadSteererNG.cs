@@ -22,7 +22,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
     /// implements all steerer events that depend on the defined load option. Derived
     /// classes are expected to call these functions after checking the load options too.
     /// </summary>
-    public class BaseDownloadSteererNG : BaseDownloadSteerer
+    public partial class BaseDownloadSteererNG : BaseDownloadSteerer
     {
         /// <summary>
         /// Constructs the base steerer

@@ -144,7 +144,7 @@ namespace torneTec.Visualization.Automation
         IViDisplaySettingsAndFormats DisplaySettings { get; }
         int ForegroundColor { get; set; }
         object Row { get; }
-        AlignmentConstants TextAlignment { get; set; }
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants TextAlignment { get; set; }
         string ToolTip { get; set; }
         object Value { get; set; }
         object Variable { get; set; }
@@ -256,7 +256,7 @@ namespace torneTec.Visualization.Automation
     public partial interface IViHierarchyArrayLedCell
     {
         object[] AdditionalBackgroundColors { get; set; }
-        AlignmentConstants Alignment { get; set; }
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants Alignment { get; set; }
         int BackgroundColor { get; set; }
         HierarchyArrayCellTypeConstants CellType { get; }
         IViHierarchyArrayColumn Column { get; }
@@ -345,7 +345,7 @@ namespace torneTec.Visualization.Automation
         int ForegroundColor { get; set; }
         IViRangeCheck RangeCheck { get; }
         object Row { get; }
-        AlignmentConstants TextAlignment { get; set; }
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants TextAlignment { get; set; }
         string ToolTip { get; set; }
         object Value { get; set; }
         IViValueAdjustmentAndIncrements ValueAdjustment { get; }
@@ -640,7 +640,7 @@ namespace torneTec.Visualization.Automation
         int ForegroundColor { get; set; }
         object Row { get; }
         string Text { get; set; }
-        AlignmentConstants TextAlignment { get; set; }
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants TextAlignment { get; set; }
         string TextWithExpandedMacros { get; }
         string ToolTip { get; set; }
         object Value { get; set; }
@@ -719,7 +719,7 @@ namespace torneTec.Visualization.Automation.Internal
 
     public partial interface IHierarchyArrayDisplayCellInternal
     {
-        AlignmentConstants TextAlignment { get; set; }
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants TextAlignment { get; set; }
     }
 
     public partial interface IHierarchyArrayHeaderRowInternal
@@ -766,6 +766,7 @@ namespace torneTec.Visualization.Automation.Internal
 
     public partial interface IHierarchyArrayLedCellInternal
     {
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants Alignment { get; set; }
         IViHierarchyArrayLedDefaultState DefaultState { get; }
         IViHierarchyArrayLedStates LedStates { get; }
         LedStyleConstants Style { get; set; }
@@ -810,7 +811,7 @@ namespace torneTec.Visualization.Automation.Internal
 
     public partial interface IHierarchyArrayNumericInputCellInternal
     {
-        AlignmentConstants TextAlignment { get; set; }
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants TextAlignment { get; set; }
     }
 
     public partial interface IHierarchyArrayOnOffButtonCellInternal
@@ -834,11 +835,13 @@ namespace torneTec.Visualization.Automation.Internal
     public partial interface IHierarchyArrayRadioButtonCellInternal
     {
         ArrayViz.IViHierarchyArrayRadioButtonCollection Buttons { get; }
+        bool DisplayValue { get; set; }
         RadioButtonStyleConstants Style { get; set; }
     }
 
     public partial interface IHierarchyArrayRadioButtonInternal
     {
+        string Text { get; set; }
         double ValueConverted { get; set; }
         double ValueSource { get; set; }
     }
@@ -924,7 +927,7 @@ namespace torneTec.Visualization.Automation.Internal
     {
         string Text { get; set; }
         string TextWithExpandedMacros { get; }
-        AlignmentConstants TextAlignment { get; set; }
+        global::torneTec.Visualization.Instruments.HierarchyArray.AlignmentConstants TextAlignment { get; set; }
     }
 
     public partial interface IHierarchyArrayVariableCellInternal
@@ -939,6 +942,7 @@ namespace torneTec.Visualization.Automation.Instruments.HierarchyArray
 {
     public partial interface IHierarchyArrayRadioButtonCollectionInternal
     {
+        int Count { get; }
         Visualization.Automation.IViHierarchyArrayRadioButton Item(int index);
         bool Remove(int index);
         IEnumerator GetEnumerator();

@@ -80,7 +80,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             if (HierarchyArrayControl.Control.InvokeRequired)
             {
-                return HierarchyArrayControl.Control.Invoke(GetBounds);
+                return (System.Drawing.Rectangle)HierarchyArrayControl.Control.Invoke(GetBounds);
             }
 
             var result = HierarchyArrayControl.Control.RectangleToScreen(HierarchyArrayControl.Control.ClientRectangle);
@@ -105,7 +105,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             if (HierarchyArrayControl.Control.InvokeRequired)
             {
-                return HierarchyArrayControl.Control.Invoke(GetHandle);
+                return (IntPtr)HierarchyArrayControl.Control.Invoke(GetHandle);
             }
 
             return HierarchyArrayControl.Control.Handle;

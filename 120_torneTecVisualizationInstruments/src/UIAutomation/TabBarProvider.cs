@@ -58,7 +58,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
             var tabBar = ParentProvider.HierarchyArrayControl.TabBar;
             if (tabBar.Control.InvokeRequired)
             {
-                return tabBar.Control.Invoke(GetBounds);
+                return (System.Drawing.Rectangle)tabBar.Control.Invoke(GetBounds);
             }
 
             return tabBar.Control.RectangleToScreen(tabBar.Control.ClientRectangle);

@@ -55,7 +55,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
             {
                 // Walks up four provider levels (tab, collection, tab bar provider, and its
                 // parent) to reach the tab bar; a change in that nesting must be mirrored here.
-                return ParentProvider.ParentProvider.ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
+                return (TabBar)ParentProvider.ParentProvider.ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
             }
         }
 
@@ -75,7 +75,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
             // same method runs again there.
             if (TabControl.InvokeRequired)
             {
-                return TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
+                return (System.Windows.Rect)TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
             }
 
             // The index was fixed when the parent tab's provider was created; if tabs have been
@@ -146,7 +146,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             get
             {
-                return ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
+                return (TabBar)ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
             }
         }
 
@@ -236,7 +236,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             get
             {
-                return ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
+                return (TabBar)ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
             }
         }
 
@@ -271,7 +271,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
             // thread that created it.
             if (TabControl.InvokeRequired)
             {
-                return TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
+                return (System.Windows.Rect)TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
             }
 
             System.Drawing.Rectangle rectangle = TabControl.TabBarTabCreator.Bounds;
@@ -332,7 +332,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             get
             {
-                return ParentProvider.ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
+                return (TabBar)ParentProvider.ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
             }
         }
 
@@ -400,7 +400,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
             // Marshals to the UI thread before reading the tab's bounds from the tab bar.
             if (TabControl.InvokeRequired)
             {
-                return TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
+                return (System.Windows.Rect)TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
             }
 
             // Tab bounds are relative to the tab bar and are converted to screen coordinates
@@ -453,7 +453,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
         {
             get
             {
-                return ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
+                return (TabBar)ParentProvider.ParentProvider.HierarchyArrayControl.TabBar;
             }
         }
 
@@ -479,7 +479,7 @@ namespace torneTec.Visualization.Instruments.HierarchyArray.UIAutomation
             // Marshals to the UI thread before reading the selector's bounds from the tab bar.
             if (TabControl.InvokeRequired)
             {
-                return TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
+                return (System.Windows.Rect)TabControl.Invoke(new Func<System.Windows.Rect>(GetBounds));
             }
 
             System.Drawing.Rectangle rectangle = TabControl.TabBarTabSelector.Bounds;

@@ -1,6 +1,6 @@
 using torneTec.CmnEcuConfigBaseServices;
 using torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.Components.RteInterventions.Editor;
 using torneTec.SystemDesk.Components.RteInterventions.Internal;
 using torneTec.SystemDesk.Components.RteInterventions.Messages;
@@ -22,6 +22,7 @@ using System.Windows.Input;
 
 namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
 {
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     public class RteInterventionServiceDialogViewModel : BaseViewModel<RteInterventionServiceDialogView>
     {
         private readonly InterventionServiceViewModel rteInterventionServiceViewModel;

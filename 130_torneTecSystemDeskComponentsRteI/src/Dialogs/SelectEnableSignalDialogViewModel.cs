@@ -9,6 +9,7 @@ using System;
 
 namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
 {
+    using Resources = torneTec.SystemDesk.Components.RteInterventions.Properties.Resources;
     internal class SelectEnableSignalDialogViewModel : BaseViewModel<SelectEnableSignalsDialogView>
     {
         private EnableSignalViewModel preSelectEnableSignalViewModel;

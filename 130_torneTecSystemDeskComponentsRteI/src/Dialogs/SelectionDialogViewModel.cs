@@ -8,6 +8,7 @@ using torneTec.SystemDesk.Components.RteInterventions.Internal;
 
 namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
 {
+    using Resources = torneTec.SystemDesk.Components.RteInterventions.Properties.Resources;
     /// <summary>
     /// Dialog view model for picking tree elements, optionally only unconnected ports.
     /// </summary>

@@ -1,6 +1,6 @@
 using torneTec.CmnEcuConfigBaseServices;
 using torneTec.SystemDesk.BSWPluginBase;
-using torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
+using static torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
 using torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces;
 using torneTec.SystemDesk.BSWPluginBase.RteInterventionHelper;
 using torneTec.SystemDesk.Components.RteInterventions.Internal;

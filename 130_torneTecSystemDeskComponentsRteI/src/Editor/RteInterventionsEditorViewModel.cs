@@ -8,11 +8,11 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Grid.DragDrop;
-using torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
+using static torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
 using torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces;
 using torneTec.SystemDesk.BSWPluginBase.RteInterventionHelper;
 using torneTec.SystemDesk.Components.BarKeeper;
-using torneTec.SystemDesk.Components.DialogManagerComponentAccess;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 using torneTec.SystemDesk.Components.RteInterventions.Commands;
 using torneTec.SystemDesk.Components.RteInterventions.Dialogs;
 using torneTec.SystemDesk.Components.RteInterventions.Editor;
@@ -39,6 +39,7 @@ using torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis;
 using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
 
 namespace torneTec.SystemDesk.Components.RteInterventions.Editor;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 
 using Resources = torneTec.SystemDesk.Components.RteInterventions.Properties.Resources;
 

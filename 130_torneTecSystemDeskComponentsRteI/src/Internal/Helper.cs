@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
     using static torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
     using torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces;
     using torneTec.SystemDesk.BSWPluginBase.RteInterventionHelper;
-    using torneTec.SystemDesk.Components.RteGenerationControllerComponentAccess;
+    using static torneTec.SystemDesk.Components.RteGenerationControllerComponentAccess;
     using torneTec.SystemDesk.Components.RteInterventions.Exceptions;
     using torneTec.SystemDesk.Components.RteInterventions.Messages;
     using torneTec.SystemDesk.Components.RteInterventions.Properties;

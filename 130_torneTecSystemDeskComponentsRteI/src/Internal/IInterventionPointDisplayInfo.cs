@@ -1,6 +1,6 @@
 namespace torneTec.SystemDesk.Components.RteInterventions.Internal
 {
-    using torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
+    using static torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
     using torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
+using static torneTec.SystemDesk.BSWPluginBase.InstanceRefHelper;
 using torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;

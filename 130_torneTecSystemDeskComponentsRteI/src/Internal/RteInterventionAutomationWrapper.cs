@@ -6,7 +6,7 @@ using torneTec.SystemDesk.DomainModel.Caches;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport;
 using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
-using Component = torneTec.SystemDesk.SystemAnalysis.InstanceStructure.Component;
+using Component = torneTec.SystemDesk.SystemAnalysis.InstanceStructure.ComponentInstance;
 
 namespace torneTec.SystemDesk.Components.RteInterventions.Internal
 {

@@ -31,6 +31,7 @@ using torneTec.SystemDesk.Components.RteInterventions.Internal.ModuleWrapper;
 using torneTec.SystemDesk.Components.RteInterventions.Messages;
 namespace torneTec.SystemDesk.Components.RteInterventions.Internal
 {
+    using Resources = torneTec.SystemDesk.Components.RteInterventions.Properties.Resources;
     class RteInterventionBaseWrapper : IInterventionPointDisplayInfo
     {
         private bool interventionEnabled;

@@ -67,7 +67,19 @@ namespace torneTec.Common.BusData.Importer
                 info.ImporterType = typeof(torneTec.Common.BusData.Importer.Importer.LDF.LDFImporter);
                 return;
             }
-            // IDL (IDLImporterCreator) joins here when the IDL importer is in the build.
+            if (expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.IDL) != 0)
+            {
+                // the IDL check of the first commit: an IDL file begins (after comments, annotations and preprocessor
+                // lines) with one of its declarations; it sets the format, the importer and the required includes
+                info.FileFormat = EBusFileFormat.UNKNOWN;
+                torneTec.Common.BusData.Importer.Importer.IDL.IDLImporterCreator.CheckStreamSupport(new MemoryStream(memory.ToArray()), ref info);
+                if (info.FileFormat != EBusFileFormat.IDL)
+                {
+                    info.FileFormat = EBusFileFormat.Unspecified;
+                    info.FileSupportInfo = EFileSupportInfo.INVALID;
+                    info.ImporterType = null;
+                }
+            }
         }
 
         // A DBC file starts with VERSION "…" or declares its messages with BO_ / its nodes with BU_.

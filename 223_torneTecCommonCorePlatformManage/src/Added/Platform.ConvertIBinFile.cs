@@ -1,6 +1,6 @@
 // Added: the generators' helpers (Helper.ReadIBinFile, InventoryBasedGenerator.ReadIBinFile) convert a binary inventory
-// through `Platform.ConvertIBinFile`, a static Platform class of another version (here Operations.Platform is a
-// namespace); this version's conversion is InventoryReader.ConvertIBinFile.
+// through `Platform.ConvertIBinFile`, a static Platform class of another version (the framework's static class
+// Operations.Platform holds no ConvertIBinFile); this version's conversion is InventoryReader.ConvertIBinFile.
 using System.IO;
 
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.InventoryBasedGenerators

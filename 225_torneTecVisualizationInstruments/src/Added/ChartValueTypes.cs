@@ -70,12 +70,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public int ColumnCount { get; set; }
     }
 
-    /// <summary>The visible part of an axis scale, relative to the whole scale (0 = start, 1 = end).</summary>
-    public class ClippingFactors
+    /// <summary>The visible part of an axis scale, relative to the whole scale (0 = start, 1 = end). A structure: the
+    /// vertical axis fills a default(ClippingFactors).</summary>
+    public struct ClippingFactors
     {
         public double RelativeStartPosition { get; set; }
 
-        public double RelativeEndPosition { get; set; } = 1.0;
+        public double RelativeEndPosition { get; set; }
     }
 
     /// <summary>The area (left, right, top, bottom) inside which an element may be moved or resized.</summary>

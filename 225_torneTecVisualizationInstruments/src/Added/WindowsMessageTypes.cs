@@ -16,9 +16,13 @@ namespace torneTec.Visualization.Instruments.PlotChart
         WM_MOUSELEAVE = 0x02A3,
     }
 
-    public enum WindowsMessages
+    /// <summary>Window message numbers, compared with Message.Msg (an int) by PlotChart and the plotter instruments (175).</summary>
+    public static class WindowsMessages
     {
-        WM_TOUCH = 0x0240,
+        public const int WM_TOUCH = 0x0240;
+        public const int WM_KEYDOWN = 0x0100;
+        public const int WM_RBUTTONDOWN = 0x0204;
+        public const int WM_RBUTTONUP = 0x0205;
     }
 
     /// <summary>Which list of data points a drawing call takes its points from.</summary>

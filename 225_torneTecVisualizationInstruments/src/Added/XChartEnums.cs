@@ -41,6 +41,22 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         OwnHandlingBottom,
         OwnHandlingLeft,
         OwnHandlingRight,
+        // The names the plotter instruments (175) give these rules in their version of the engine.
+        LeftJust = ParentLeft, LeftWithOffset = ParentLeft, Left = ParentLeft, Near = ParentLeft, ContainerLeft = ParentLeft,
+        PixelBasedValueToParentLeft = ParentLeft, AlignLeftInnerLeft = ParentLeft, RightToLeft = ParentLeft,
+        RightJust = ParentRight, RightWithOffset = ParentRight, Right = ParentRight, Far = ParentRight, ContainerRight = ParentRight,
+        PixelBasedValueToParentRight = ParentRight, AlignRightInnerRight = ParentRight, RightToParentRight = ParentRight,
+        TopJust = ParentTop, TopWithOffset = ParentTop, Top = ParentTop, ContainerTop = ParentTop,
+        PixelBasedValueToParentTop = ParentTop, AlignUpInnerTop = ParentTop, TopToParentTop = ParentTop,
+        BottomJust = ParentBottom, Bottom = ParentBottom, ConstantFar = ParentBottom,
+        PixelBasedValueToParentBottom = ParentBottom, AlignDownInnerBottom = ParentBottom,
+        RightOf = ElementRight, RightToRight = ElementRight, PixelBasedValueToOtherElementRight = ElementRight,
+        BottomWithOffset = ElementTop, BottomToTop = ElementTop, BottomOf = ElementTop, PixelBasedValueToOtherElementTop = ElementTop,
+        PixelBasedValueToOtherElementBottom = ElementBottom, ActiveAxisStart = ElementBottom,
+        ParameterBasedRight = OwnHandlingRight,
+        Width = AutoWidth, WidthOf = AutoWidth, Margin = AutoWidth, ParameterBasedWidth = AutoWidth,
+        Height = AutoHeight, HeightOf = AutoHeight, ParameterBasedHeight = AutoHeight, TextElementHeightToText = AutoHeight,
+        NoAlig = Absolute, Fixed = Absolute, FixedPixelValue = Absolute, FixedValue = Absolute, Pixel = Absolute, Size = Absolute,
     }
 
     public enum AlignmentConstants {
@@ -48,7 +64,8 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         Center,
         Far,
         Stretch,
-        Left = Near
+        Left = Near,
+        Fill = Stretch
     }
     public enum AlignmentHorizontal {
         Left,
@@ -66,13 +83,14 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         Open,
         InWork,
         Done,
-        None = Open, NotDone }
+        None = Open, NotDone = Open }
 
     public enum AxisAnnoationDirection {
         Parallel,
         Orthogonal,
         Straight,
-        Conform, Standard = Parallel, Top = Conform + 1 }
+        Conform, Standard = Parallel, Top = Conform + 1,
+        Down = Orthogonal, Vertical = Orthogonal, RotatedRight90 = Orthogonal, ReadableFromRight = Orthogonal, Center = Parallel, Horizontal = Parallel, Normal = Parallel, Regular = Parallel }
 
     public enum AxisPositionElementSizeUnit {
         FixedPixel,
@@ -87,7 +105,8 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         Rescale_DrawingObjectSizeChanged,
         AxisScaleChanged_X,
         CalculateRangeOfAllVisibleItems,
-        CalculateLastBufferValue
+        CalculateLastBufferValue,
+        ScalingChanged = Rescale, Recalculated = Rescale, DoNotDiscardCustomScale = Rescale_AxisRangeChanged, ZoomScrollRangeChanged = Rescale_AxisRangeChanged, AxisLabels = Rescale_DrawingObjectSizeChanged
     }
 
     /// <summary>
@@ -103,12 +122,14 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         Fixed = 0x1,
         Extended = 0x2,
         Scroll = 0x3,
-        AutoRange = 0x4, SmoothScroll }
+        AutoRange = 0x4, SmoothScroll,
+        FixedLimit = Fixed, FixedValue = Fixed, ManualScaling = Fixed, InitialValues = Fixed, None = Fixed, ShiftScale = Extended, SlidingWindow = Scroll, Scrolling = Scroll, SmoothScrolling = SmoothScroll, AutoScale = AutoRange, FullScaled = AutoRange, MaxRange = Extended }
 
     public enum BufferIndexSearchConstants {
         SmallerEqual,
         GreaterEqual,
-        Nearest, Greater }
+        Nearest, Greater,
+        NearestMinimumTime = GreaterEqual, LowerTimeBound = GreaterEqual, Left = GreaterEqual, MinXOfCurrentAdaptionRange = GreaterEqual, Search_MinIndex = GreaterEqual, FirstSampleGreaterOrEqualToSearchValue = GreaterEqual, NearestMaximumTime = SmallerEqual, UpperTimeBound = SmallerEqual, Right = SmallerEqual, MaxXOfCurrentAdaptionRange = SmallerEqual, Search_MaxIndex = SmallerEqual, LastSampleLessWhenXIncreasesElseFirstSampleGreater = SmallerEqual, NearestItemSearchSmaller = SmallerEqual, ExactItemSearch = Nearest }
 
     public enum BufferItemSearchDirection {
         Previous,
@@ -119,6 +140,7 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         Default,
         Fixed,
         Auto,
+        Percent
     }
 
     public enum ChartFontType {
@@ -133,12 +155,14 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         InfoElement,
         Cursor,
         Grid,
-        Signal, Original }
+        Signal, Original,
+        Axes = Axis, AxisLabel = Axis, PlotterBackground = BaseElement }
     public enum ColorProfileType {
         ForeBackgroundHighContrast,
         ForeBackgroundStandard,
         ForeBackColorBlueInfoElements,
-        ForeBackColorDeactiveStyle
+        ForeBackColorDeactiveStyle,
+        Normal = ForeBackgroundStandard, UICompatibleDisabled = ForeBackColorDeactiveStyle
     }
     public enum CustomCursors {
         Zoom,
@@ -152,7 +176,8 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         None,
         ToolTip,
         InfoView,
-        AxisView
+        AxisView,
+        XValue, YValue, XYValue
     }
     public enum DataCursorType {
         None,
@@ -160,6 +185,7 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         XLine,
         YLine,
         XYLine,
+        Push, Pop, Data
     }
     public enum DrawingModeConstants {
         GDIPlus,
@@ -168,7 +194,8 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         DirectX11,
         GDI = GDIPlus,
         System,
-        OpenGL, DirectX }
+        OpenGL, DirectX,
+        Direct = DirectX11, DrawWindowDirect11 = DirectX11, DrawIntoRenderTexture }
 
     public enum ElementMoveDirection : uint {
         Horizontal = 0x1,
@@ -178,7 +205,8 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         /// All. There is no [Flags] attribute, so ToString shows 0x3 as a number rather than
         /// "Horizontal, Vertical".
         /// </summary>
-        All = 0xFFFF
+        All = 0xFFFF,
+        X = Horizontal, Y = Vertical
     }
 
     public enum HitResult {

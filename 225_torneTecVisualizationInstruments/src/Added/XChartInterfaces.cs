@@ -9,6 +9,9 @@ namespace torneTec.Visualization.Instruments.PlotChart {
             get;
         }
         ContextMenuStrip GetContextMenu(Point point);
+
+        /// <summary>The clipboard formats a drag from this client offers (the plotter's signals, axes, overlay elements: 175).</summary>
+        string[] GetSupportedDragFormats();
     }
 
     public interface IChartClientEvents {

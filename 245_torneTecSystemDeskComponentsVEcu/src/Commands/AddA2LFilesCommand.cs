@@ -5,7 +5,7 @@ using torneTec.SystemDesk.DomainModel.VEcu;
 using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
 using torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile;
 using torneTec.SystemDesk.GuiFoundation.Helper.Dialogs;
-using DialogManager = torneTec.SystemDesk.Components.DialogManagerComponentAccess.DialogManager;
+using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 
 
 using Resources = torneTec.SystemDesk.Components.VEcuManager.Properties.Resources;

@@ -231,7 +231,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
         /// <param name="variableDescriptionName">variable description name</param>
         /// <returns>tuple for variable description file name and ecu image file name</returns>
         /// <remarks>ecu image file name might be null if no ecu image file should be imported</remarks>
-        public (string variableDescriptionFileName, string ecuImageFileName) GetFilesBeingReloaded(string platformId,
+        public (string VariableDescriptionFileName, string EcuImageFileName) GetFilesBeingReloaded(string platformId,
             string variableDescriptionName)
         {
             VariableDescription variableDescription = GetVariableDescription(platformId, variableDescriptionName);
@@ -276,7 +276,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
         /// <param name="platformId">platform id</param>
         /// <param name="variableDescriptionName">variable description name</param>
         /// <returns>result containing tuple for variable description file name and ecu image file name or error</returns>
-        public Result<BaseMessage, (string variableDescriptionFileName, string ecuImageFileName)>
+        public Result<BaseMessage, (string VariableDescriptionFileName, string EcuImageFileName)>
             GetFilesBeingReplaced(string platformId, string variableDescriptionName)
         {
             string filter = this.fileFilterCreator.CreateVariableDescriptionFileFilter(platformId);

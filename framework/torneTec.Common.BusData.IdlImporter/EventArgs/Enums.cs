@@ -1,4 +1,4 @@
-// torneTec.Common.BusData.IdlImporter.EventArgs: the bus data model types that the importer (168) calls; members as its callers use them.
+// torneTec.Common.BusData.IdlImporter.EventArgs: the kinds of error an IDL parse reports.
 namespace torneTec.Common.BusData.IdlImporter.EventArgs;
 
 public enum EIdlErrorType

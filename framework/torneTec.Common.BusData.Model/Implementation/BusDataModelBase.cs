@@ -165,6 +165,10 @@ public abstract class BusDataModelBase
         return elements.FirstOrDefault(candidate => candidate.ID == id && kindInterface.IsInstanceOfType(candidate));
     }
 
+    // A relation to many is an IList<T> or (the service interface's fields and methods) an ICollection<T>, held as a List<T>.
+    private static bool IsListOf(Type type) =>
+        type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(IList<>) || type.GetGenericTypeDefinition() == typeof(ICollection<>));
+
     private static bool Link(ModelElement from, ModelElement to, string toKind)
     {
         var candidates = new List<PropertyInfo>();
@@ -175,7 +179,7 @@ public abstract class BusDataModelBase
             {
                 candidates.Add(property);
             }
-            else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IList<>) && type.GetGenericArguments()[0].IsInstanceOfType(to))
+            else if (IsListOf(type) && type.GetGenericArguments()[0].IsInstanceOfType(to))
             {
                 candidates.Add(property);
             }
@@ -187,7 +191,7 @@ public abstract class BusDataModelBase
         var chosen = candidates.FirstOrDefault(p => p.Name == toKind || p.Name == toKind + "s" || p.Name == toKind + "es")
             ?? candidates.FirstOrDefault(p => p.Name.IndexOf(toKind, StringComparison.OrdinalIgnoreCase) >= 0 || toKind.IndexOf(p.Name.TrimEnd('s'), StringComparison.OrdinalIgnoreCase) >= 0)
             ?? candidates.First();
-        if (chosen.PropertyType.IsGenericType && chosen.PropertyType.GetGenericTypeDefinition() == typeof(IList<>))
+        if (IsListOf(chosen.PropertyType))
         {
             var list = (IList)chosen.GetValue(from);
             if (list == null)

@@ -823,8 +823,8 @@ internal sealed class SecuredIPDUElement : ModelElement, ISecuredIPDU
 
 internal sealed class ServiceInterfaceElement : ModelElement, IServiceInterface
 {
-    public ICollection<IField> Fields { get; set; }
-    public ICollection<IMethod> Methods { get; set; }
+    public ICollection<IField> Fields { get; set; } = new List<IField>();
+    public ICollection<IMethod> Methods { get; set; } = new List<IMethod>();
 }
 
 internal sealed class SignalInstanceElement : ModelElement, ISignalInstance

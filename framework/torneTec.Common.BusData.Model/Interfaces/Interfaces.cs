@@ -912,6 +912,7 @@ public interface IEndToEndTransformationDescription
 
 public interface IField
 {
+    string ID { get; set; }
     IApplicationDataType ApplicationDataType { get; set; }
     IImplementationDataType ImplementationDataType { get; set; }
     bool HasNotifier_isSet { get; set; }

@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     {
         IListDescriptor<IModeDeclarationGroupPrototypeRefConditional> AccessedModeGroups { get; }
         IListDescriptor<IBswInternalTriggeringPointRefConditional> ActivationPoints { get; }
-        IListDescriptor<IARObject> CallPoints { get; }
+        IListDescriptor<IBswModuleCallPoint> CallPoints { get; }
         IListDescriptor<IBswVariableAccess> DataReceivePoints { get; }
         IListDescriptor<IBswVariableAccess> DataSendPoints { get; }
         IListDescriptor<ITriggerRefConditional> IssuedTriggers { get; }

@@ -65,7 +65,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 
     public partial interface ISwcBswRunnableMapping : IARObject
     {
-        IReferenceProperty<IBswModuleEntity> BswEntityRef { get; }
+        IReferenceProperty<SwcBswRunnableMappingSubtypes.IBswEntityRef> BswEntityRef { get; }
         IReferenceProperty<IRunnableEntity> SwcRunnableRef { get; }
     }
 

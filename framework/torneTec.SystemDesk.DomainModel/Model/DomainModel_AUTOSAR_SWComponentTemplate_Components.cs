@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
     public partial interface IAtomicSwComponentType : ISwComponentType
     {
-        IListDescriptor<IInternalBehavior> InternalBehaviors { get; }
+        IListDescriptor<ISwcInternalBehavior> InternalBehaviors { get; }
     }
 
     public partial interface IApplicationSwComponentType : IAtomicSwComponentType

@@ -90,11 +90,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         IVariationPointDescriptor VariationPoint { get; }
     }
 
-    public partial interface IArgumentDataPrototype : IAutosarDataPrototype
-    {
-        IVariationPointDescriptor VariationPoint { get; }
-    }
-
     public partial interface IApplicationCompositeElementDataPrototype : IDataPrototype
     {
         IReferenceProperty<IAutosarDataType> TypeTref { get; }

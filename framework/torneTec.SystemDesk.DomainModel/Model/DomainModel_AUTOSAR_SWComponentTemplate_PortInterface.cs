@@ -54,6 +54,12 @@ using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.Imple
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
+    /// <summary>(h83) An argument of a client-server operation (AUTOSAR places it in the port interface package).</summary>
+    public partial interface IArgumentDataPrototype : IAutosarDataPrototype
+    {
+        IVariationPointDescriptor VariationPoint { get; }
+    }
+
     public partial interface IPortInterface : IARElement
     {
         IIdentifiable TryGetInterfaceElementByName(string name);

@@ -12,7 +12,7 @@ using DevExpress.Xpf.Grid;
 namespace torneTec.SystemDesk.GuiFoundation.Controls.TreeListControl
 {
     /// <summary>The model of a tree shown by an <see cref="ExtendedTreeList"/>.</summary>
-    public abstract class ViewModel : INotifyPropertyChanged, IDisposable
+    public abstract partial class ViewModel : INotifyPropertyChanged, IDisposable, IViewModel
     {
         public event PropertyChangedEventHandler PropertyChanged;
 

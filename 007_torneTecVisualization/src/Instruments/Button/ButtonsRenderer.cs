@@ -3,7 +3,7 @@ namespace torneTec.Visualization.Instruments.Button;
 /// <summary>
 /// Used to render buttons and its text.
 /// </summary>
-public static class ButtonsRenderer
+public static partial class ButtonsRenderer
 {
     /// <summary>
     /// Draws a button with the specified style, state and background color into the PaintEventArgs e.

@@ -28,6 +28,7 @@ using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
 {
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     public class PortConnectorWizardConfigurationViewModel : PortConnectorWizardBaseViewModel<PortConnectorWizardConfiguration>
     {
         /// <summary>
@@ -847,7 +848,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
                 SelectionMode = SelectionMode.MultipleElements,
                 PreSelectedElements = selectedPortInterfaces
             };
-            var dialogResult = DialogManagerComponentAccess.DialogManager.ShowSelectionDialog(dialogConfig);
+            var dialogResult = DialogManager.ShowSelectionDialog(dialogConfig);
             if (dialogResult)
             {
                 selectedPortInterfaces = dialogResult.GetSelectedElements().OfType<IPortInterface>().ToList();

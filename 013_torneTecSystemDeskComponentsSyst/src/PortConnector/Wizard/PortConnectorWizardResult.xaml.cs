@@ -11,6 +11,7 @@ using System.Windows;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
 {
+    using static torneTec.SystemDesk.Components.DiagramManagerComponentAccess;
     /// <summary>
     /// Interaction logic for PortConnectorWizardResult.xaml
     /// </summary>
@@ -368,7 +369,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.PortConnector.Wizard
                         return;
                     case DialogResultCode.Yes:
                         // Yes closes the diagrams and then creates the links.
-                        DiagramManagerComponentAccess.DiagramManager.CloseCompositionDiagrams(this.composition);
+                        DiagramManager.CloseCompositionDiagrams(this.composition);
                         break;
                     case DialogResultCode.No:
                         // No creates the links with the diagrams left open. Any other dialog

@@ -20,6 +20,8 @@ using torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecutables
 {
+    using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     /// <summary>
     /// ViewModel for the package configuration page of the "Create Executables"-Wizard
     /// </summary>
@@ -122,7 +124,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
             }
             if (!string.IsNullOrEmpty(TargetPackagePath))
             {
-                return ProjectManagerComponentAccess.ProjectManager.ActiveProject.GetOrCreateArPackage(TargetPackagePath);
+                return ProjectManager.ActiveProject.GetOrCreateArPackage(TargetPackagePath);
             }
             return null;
         }
@@ -154,7 +156,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
             selectionDialogConfiguration.PreSelectedElements = new List<IBaseElement>(){ TargetPackage! };
 
             SelectionDialogResult selectionDialogResult =
-                DialogManagerComponentAccess.DialogManager.ShowSelectionDialog(
+                DialogManager.ShowSelectionDialog(
                     selectionDialogConfiguration);
 
             if (selectionDialogResult)
@@ -190,7 +192,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
                   { ContextId = this.helpId };
 
             bool? dr =
-               DialogManagerComponentAccess.DialogManager.ShowDialog(createPackagePathViewModel);
+               DialogManager.ShowDialog(createPackagePathViewModel);
 
             if (dr != null && (bool)dr)
             {
@@ -226,7 +228,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreateExecuta
         public void ExecuteTargetPackagePathPropertiesButton(object obj)
         {
             DialogConfiguration config = new DialogConfiguration() { IsReadOnly = true };
-            DialogManagerComponentAccess.DialogManager.ShowDialog(TargetPackage! /* != null checked in can-execute */, null, config);
+            DialogManager.ShowDialog(TargetPackage! /* != null checked in can-execute */, null, config);
         }
         #endregion
     }

@@ -16,6 +16,7 @@ using torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackagePath
 {
+    using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
     /// <summary>
     /// View model behind the package path editor and its package tree. Every error it records is
     /// mirrored to the owner view model, so the owner's validation state follows this control.
@@ -44,7 +45,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackage
                 if (this.packages == null)
                 {
                     this.packages =
-                        ProjectManagerComponentAccess.ProjectManager.ActiveProject.QueryElements<IARPackage>()
+                        ProjectManager.ActiveProject.QueryElements<IARPackage>()
                             .Where(element => element.RootAutosar.IsAUTOSAR).ToList();
                 }
                 return this.packages;
@@ -147,7 +148,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackage
         {
             get
             {
-                return ProjectManagerComponentAccess.ProjectManager.ActiveProject;
+                return ProjectManager.ActiveProject;
             }
         }
 

@@ -15,6 +15,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackagePath
 {
+    using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
     /// <summary>
     /// Tree of AUTOSAR packages grouped by their owners, used to pick where a new package goes.
     /// </summary>
@@ -37,7 +38,7 @@ namespace torneTec.SystemDesk.Components.SystemConfigurator.Wizard.CreatePackage
                 if (this.packages == null)
                 {
                     this.packages =
-                        ProjectManagerComponentAccess.ProjectManager.ActiveProject.QueryElements<IARPackage>()
+                        ProjectManager.ActiveProject.QueryElements<IARPackage>()
                             .Where(element => element.RootAutosar.IsAUTOSAR).ToList();
                 }
                 return this.packages;

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs.ViewModel
     /// <summary>
     /// GridView-ViewModel for the EnableSignals editor.
     /// </summary>
-    public class EnableSignalGridCollectionViewModel : GridCollectionViewModel<EnableSignalViewModel, EnableSignalGridWrapper>
+    public partial class EnableSignalGridCollectionViewModel : GridCollectionViewModel<EnableSignalViewModel, EnableSignalGridWrapper>
     {
         private readonly INotifyCollectionChanged collection;
 

@@ -3,17 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.Common.BusData.Exceptions;
 using torneTec.Common.BusData.IdlImporter;
-using torneTec.Common.BusData.IdlImporter.DataReceivers;
 using torneTec.Common.BusData.IdlImporter.EventArgs;
 using torneTec.Common.BusData.Importer.Interfaces;
-using torneTec.Common.BusData.LdfImporter.DataReceivers.LinQ;
 using torneTec.Common.BusData.Model;
 using torneTec.Common.BusData.Model.Interfaces;
 using torneTec.Common.Utilities;
 
 namespace torneTec.Common.BusData.Importer.Importer.IDL
 {
-    internal abstract class IDLImportStateBase : ICallbackBasedImportState
+    internal abstract partial class IDLImportStateBase : ICallbackBasedImportState
     {
         #region Members
 

@@ -10,7 +10,7 @@ namespace torneTec.Common.BusData.Importer.Importer.IDL
     /// <summary>
     /// IDL parser.
     /// </summary>
-    internal class IDLImporter : AbstractImporter
+    internal partial class IDLImporter : AbstractImporter
     {
         public IDLImporter() : base() { }
 

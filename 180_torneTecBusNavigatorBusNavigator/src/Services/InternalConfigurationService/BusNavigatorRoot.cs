@@ -1,4 +1,3 @@
-using torneTec.BusNavigator.BusNavigatorCommonTypes.Interfaces;
 using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
 using System;
 

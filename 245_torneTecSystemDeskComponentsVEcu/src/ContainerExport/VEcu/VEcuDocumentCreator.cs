@@ -42,15 +42,15 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.VEcu
 
         private readonly IEnvironmentManager environmentManager;
 
-        private readonly torneTec.SystemDesk.Components.IVariableDescriptionServices variableDescriptionServices;
+        private readonly torneTec.SystemDesk.Components.VariableDescriptionServices.IVariableDescriptionServices variableDescriptionServices;
 
-        private readonly torneTec.SystemDesk.Components.IAutosarSerializer autosarSerializer;
+        private readonly torneTec.SystemDesk.Components.AutosarSerializer.IAutosarSerializer autosarSerializer;
 
         #endregion
 
         #region Constructor
 
-        public VEcuDocumentCreator(IVEcuFileClassification fileClassification, IEnvironmentManager environmentManager, torneTec.SystemDesk.Components.IVariableDescriptionServices variableDescriptionServices, torneTec.SystemDesk.Components.IAutosarSerializer autosarSerializer)
+        public VEcuDocumentCreator(IVEcuFileClassification fileClassification, IEnvironmentManager environmentManager, torneTec.SystemDesk.Components.VariableDescriptionServices.IVariableDescriptionServices variableDescriptionServices, torneTec.SystemDesk.Components.AutosarSerializer.IAutosarSerializer autosarSerializer)
         {
             contentTypeMapper = new FileTypeContentTypeMapper(fileClassification);
             descriptionFiles = new DescriptionFiles();

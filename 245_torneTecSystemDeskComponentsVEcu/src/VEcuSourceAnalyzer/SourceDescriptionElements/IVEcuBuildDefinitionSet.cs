@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.VEcuSourceAnalyzer.SourceDe
         /// <summary>
         /// Returns a collection of preprocessor definitions.
         /// </summary>
-        public IReadOnlyCollection<(string, string)> PreprocessorDefinitions { get; }
+        public IReadOnlyCollection<(string Name, string Value)> PreprocessorDefinitions { get; }
 
         /// <summary>
         /// Returns the folder object this build definition set was originally defined in.

@@ -12,8 +12,8 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.VEcu;
 using torneTec.SystemDesk.GuiFoundation.Controls.TreeListControl;
 using torneTec.SystemDesk.GuiFoundation.Helper;
-using torneTec.SystemDesk.Components.MachineConfigurationManagerComponentAccess;
-using torneTec.SystemDesk.Components.ARViewComponentAccess;
+using static torneTec.SystemDesk.Components.MachineConfigurationManagerComponentAccess;
+using static torneTec.SystemDesk.Components.ARViewComponentAccess;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes
 {

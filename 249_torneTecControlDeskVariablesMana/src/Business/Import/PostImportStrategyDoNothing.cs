@@ -5,8 +5,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Import;
 /// </summary>
 internal class PostImportStrategyDoNothing : IPostImportStrategy
 {
-    public Result<Common.MessageHandler.BaseMessage> Execute(Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container)
+    public Result<torneTec.Common.MessageHandler.BaseMessage> Execute(torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container)
     {
-        return new Result<Common.MessageHandler.BaseMessage>(true, null);
+        return new Result<torneTec.Common.MessageHandler.BaseMessage>(true, null);
     }
 }

@@ -24,7 +24,7 @@ internal class PostImportStrategyPlatformSupports : IPostImportStrategy
     }
 
     [SuppressMessage("Style", "IDE0001:Simplify Names", Justification = "Prevent confusion with ExportResult.")]
-    public Result<Common.MessageHandler.BaseMessage> Execute(Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container)
+    public Result<torneTec.Common.MessageHandler.BaseMessage> Execute(torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container)
     {
         // no need to check if the rootDescriptionContainer is null, the method is called only if the
         // import result does not have any warnings
@@ -32,9 +32,9 @@ internal class PostImportStrategyPlatformSupports : IPostImportStrategy
         {
             // The error names the platform by its display name rather than by its ID.
             var errorMessage = new ErrorVariableDescriptionFileIsNotSupportedByPlatform(this.fileName, this.platformInformationProvider.GetPlatformNameByPlatformId(this.platformId));
-            return new Result<Common.MessageHandler.BaseMessage>(false, errorMessage);
+            return new Result<torneTec.Common.MessageHandler.BaseMessage>(false, errorMessage);
         }
 
-        return new Result<Common.MessageHandler.BaseMessage>(true, null);
+        return new Result<torneTec.Common.MessageHandler.BaseMessage>(true, null);
     }
 }

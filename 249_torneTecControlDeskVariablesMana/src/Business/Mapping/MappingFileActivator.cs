@@ -34,7 +34,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Mapping
             if (globalStateAdapter.IsOnline)
             {
                 var msg = new ErrorActivateMappingFileOnline();
-                return new Result<ISubmittedMessage>(success: false, submittedMessage: messageSubmitter.Submit(msg));
+                return new Result<ISubmittedMessage>(success: false, message: messageSubmitter.Submit(msg));
             }
 
             // Already active: success with no message submitted.

@@ -83,7 +83,7 @@ internal class MappingFileRemover : IMappingFileRemover
             // to a file that is gone.
             navigatorItemEventHandlerAdapter.Unadvise(mappingFile.NavigatorItemId);
             projectExperimentAdapter.MarkNavigatorItemAsToBeDeleted(mappingFile.NavigatorItemId,
-                isToBeDeleted: false); // already removed
+                ignoreErrors: false); // already removed
             model.ActiveExperiment.MappingFiles.Remove(fileName);
         }
     }

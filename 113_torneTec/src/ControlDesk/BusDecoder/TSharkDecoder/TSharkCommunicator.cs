@@ -81,6 +81,10 @@ namespace torneTec.ControlDesk.BusDecoder.TSharkDecoder
                 wiresharkProc.StartInfo.RedirectStandardOutput = true;
 
                 wiresharkProc.StartInfo.FileName = tsharkPath;
+#if NETFRAMEWORK
+                wiresharkProc.StartInfo.Arguments = Net48Compat.JoinArguments("-i", OperatingSystem.IsWindows() ? $"\\\\.\\pipe\\{this.PipeName}" : Path.Combine(Path.GetTempPath(), "CoreFxPipe_" + this.PipeName),
+                    "-l", "-T", "pdml", "-o", "tcp.analyze_sequence_numbers:FALSE");
+#else
                 wiresharkProc.StartInfo.ArgumentList.Add("-i");
                 // Outside Windows the named pipe is a socket in the temp folder, which TShark opens as a pipe interface.
                 wiresharkProc.StartInfo.ArgumentList.Add(OperatingSystem.IsWindows() ? $"\\\\.\\pipe\\{this.PipeName}" : Path.Combine(Path.GetTempPath(), "CoreFxPipe_" + this.PipeName));
@@ -91,6 +95,7 @@ namespace torneTec.ControlDesk.BusDecoder.TSharkDecoder
                 wiresharkProc.StartInfo.ArgumentList.Add("pdml");
                 wiresharkProc.StartInfo.ArgumentList.Add("-o");
                 wiresharkProc.StartInfo.ArgumentList.Add("tcp.analyze_sequence_numbers:FALSE");
+#endif
                 wiresharkProc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 wiresharkProc.StartInfo.Verb = "runas";
 

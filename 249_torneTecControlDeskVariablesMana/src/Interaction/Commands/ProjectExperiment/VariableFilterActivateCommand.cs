@@ -15,7 +15,7 @@ internal class VariableFilterActivateCommand(IVariableBrowserFilterManager filte
 
     public override string Caption => Strings.ContextMenuVariableFilterActivate;
 
-    public override (CommandState commandState, string reason) GetCommandState(VariableFilter variableFilter)
+    public override (CommandState State, string Reason) GetCommandState(VariableFilter variableFilter)
     {
         // Enabled only while the filter is inactive, so activating an already active filter cannot
         // be triggered from the menu.

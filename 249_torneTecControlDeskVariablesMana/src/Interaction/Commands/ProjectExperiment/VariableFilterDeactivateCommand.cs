@@ -13,7 +13,7 @@ internal class VariableFilterDeactivateCommand(IVariableBrowserFilterManager fil
 
     public override string Caption => Strings.ContextMenuVariableFilterDeactivate;
 
-    public override (CommandState commandState, string reason) GetCommandState(VariableFilter variableFilter)
+    public override (CommandState State, string Reason) GetCommandState(VariableFilter variableFilter)
     {
         // Enabled only while the filter is active; the state test is the inverse of the activate
         // command's test.

@@ -1,0 +1,160 @@
+// Added (issue 81): the seekers of this folder under the one IPlatformSeeker contract (framework
+// InterfaceDefinitions.PlatformManagement, the form 196's platform object manager calls). The seekers were written
+// against other versions of it: PlatformSeeker and BasePlatformSeeker give the driver as a number (1: the CLib driver,
+// 2: the host core) and BasePlatformSeeker seeks by PfmInterfaceConnectionType; COMSeekerWrapper and
+// PlatformSeekerCoreAdapter are seekers of the older form (InsertPlatforms, SeekPlatformsBy*). Each contract member
+// is answered by the seeker's own member of that version.
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
+using torneTec.PlatformManagement.Automation;
+
+namespace torneTec.PlatformManagement.PlatformObjects
+{
+    /// <summary>The mapping of the contract's connection types to the seekers' own ones.</summary>
+    internal static class SeekerConnectionTypes
+    {
+        /// <summary>
+        /// Bus links are port based, network links network based; other connection types name no seek (as
+        /// PlatformSeeker reads them). Null stays null: the seeker's default scan.
+        /// </summary>
+        internal static IEnumerable<PfmInterfaceConnectionType> ToPfm(IEnumerable<InterfaceConnectionType> connectionTypes)
+        {
+            if (connectionTypes == null)
+            {
+                return null;
+            }
+
+            var result = new List<PfmInterfaceConnectionType>();
+            foreach (InterfaceConnectionType type in connectionTypes.Distinct())
+            {
+                if (type == InterfaceConnectionType.Bus)
+                {
+                    result.Add(PfmInterfaceConnectionType.PortBased);
+                }
+                else if (type == InterfaceConnectionType.Network)
+                {
+                    result.Add(PfmInterfaceConnectionType.NetworkBased);
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// The platforms of a register info, sought by what it names: its serial number, else its address, else its
+        /// alias name, else its board name (the old seekers' SeekPlatformsBy* methods).
+        /// </summary>
+        internal delegate void SeekBy(string value, out object[] platformObjects);
+
+        internal static IEnumerable<IPlatformObject> Register(IEnumerable<IPlatformRegisterInfo> registerInfos, SeekBy byName, SeekBy bySerialNo, SeekBy byAddress, SeekBy byAliasName)
+        {
+            var result = new List<IPlatformObject>();
+            if (registerInfos == null)
+            {
+                return result;
+            }
+
+            foreach (IPlatformRegisterInfo info in registerInfos.Where(x => x != null))
+            {
+                object[] found;
+                if (!string.IsNullOrEmpty(info.SerialNumber))
+                {
+                    bySerialNo(info.SerialNumber, out found);
+                }
+                else if (!string.IsNullOrEmpty(info.IPAddress))
+                {
+                    byAddress(info.IPAddress, out found);
+                }
+                else if (!string.IsNullOrEmpty(info.AliasName))
+                {
+                    byAliasName(info.AliasName, out found);
+                }
+                else
+                {
+                    byName(info.BoardName, out found);
+                }
+
+                result.AddRange((found ?? new object[0]).OfType<IPlatformObject>());
+            }
+
+            return result;
+        }
+    }
+
+    public partial class PlatformSeeker
+    {
+        PlatformDriverType IPlatformSeeker.DriverType => (PlatformDriverType)this.DriverType;
+
+        /// <summary>Seeks the available and recent platforms of this type (a full scan also seeks network platforms).</summary>
+        void IPlatformSeeker.SeekPlatforms(IEnumerable<InterfaceConnectionType> connectionTypes, bool fullScan)
+        {
+            if (this.PoActive)
+            {
+                this.SeekAndRegisterPlatforms(fullScan);
+            }
+        }
+    }
+
+    public partial class COMSeekerWrapper
+    {
+        /// <summary>A COM device seeker uses no platform driver of the platform management.</summary>
+        public PlatformDriverType DriverType => PlatformDriverType.None;
+
+        public bool EnableStartupSeeking { get; set; } = true;
+
+        public bool InitialFullScan { get; set; }
+
+        /// <summary>The creation info of the internal COM seeker.</summary>
+        public string Configuration => this.m_CreationInfo;
+
+        /// <summary>Inserts the connected platforms; a full scan also reads the recently used ones.</summary>
+        public void SeekPlatforms(IEnumerable<InterfaceConnectionType> connectionTypes, bool fullScan) => this.InsertPlatforms(fullScan);
+
+        public IEnumerable<IPlatformObject> RegisterPlatforms(IEnumerable<IPlatformRegisterInfo> registerInfos) =>
+            SeekerConnectionTypes.Register(registerInfos, this.SeekPlatformsByName, this.SeekPlatformsBySerialNo, this.SeekPlatformsByAddress, this.SeekPlatformsByAliasName);
+
+        public void RefreshPlatforms() => this.InsertPlatforms(true);
+
+        public void RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes) => this.InsertPlatforms(false);
+    }
+
+    public partial class PlatformSeekerCoreAdapter
+    {
+        /// <summary>The device list provider's seeker uses no platform driver of the platform management.</summary>
+        public PlatformDriverType DriverType => PlatformDriverType.None;
+
+        public bool EnableStartupSeeking { get; set; } = true;
+
+        public bool InitialFullScan { get; set; }
+
+        /// <summary>The adapter is created without configuration (Create takes none).</summary>
+        public string Configuration => string.Empty;
+
+        /// <summary>The device list provider reports new devices itself (OnNewDeviceDetected); the old insert does nothing.</summary>
+        public void SeekPlatforms(IEnumerable<InterfaceConnectionType> connectionTypes, bool fullScan) => this.InsertPlatforms(fullScan);
+
+        public IEnumerable<IPlatformObject> RegisterPlatforms(IEnumerable<IPlatformRegisterInfo> registerInfos) =>
+            SeekerConnectionTypes.Register(registerInfos, this.SeekPlatformsByName, this.SeekPlatformsBySerialNo, this.SeekPlatformsByAddress, this.SeekPlatformsByAliasName);
+
+        public void RefreshPlatforms() => this.InsertPlatforms(true);
+
+        public void RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes) => this.InsertPlatforms(false);
+    }
+}
+
+namespace torneTec.PlatformManagement.PlatformObjects.Seekers
+{
+    public abstract partial class BasePlatformSeeker
+    {
+        PlatformDriverType IPlatformSeeker.DriverType => (PlatformDriverType)this.DriverType;
+
+        /// <summary>The contract's flag goes on unchanged as the seeker's own second argument.</summary>
+        void IPlatformSeeker.SeekPlatforms(IEnumerable<InterfaceConnectionType> connectionTypes, bool fullScan) =>
+            this.SeekPlatforms(SeekerConnectionTypes.ToPfm(connectionTypes), fullScan);
+
+        void IPlatformSeeker.RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes) =>
+            this.RefreshInterfaceConnection(keepConnections, SeekerConnectionTypes.ToPfm(connectionTypes) ?? new List<PfmInterfaceConnectionType> { PfmInterfaceConnectionType.PortBased, PfmInterfaceConnectionType.NetworkBased });
+    }
+}

@@ -1,0 +1,1 @@
+namespace torneTec.Common.Container.Pkc { internal static class H85bNamespaceMarker { } }

@@ -1,0 +1,564 @@
+// The description of a V-ECU container that the preload reads into the target software configurations of its build: the
+// FMI 3.0 scheduled-execution model description, the ECUC values of its Os module, the import parameters, and the global
+// elements (system timer, task triggerings, counter samplings, service events) that join them.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
+using torneTec.CmnEcuConfigBaseServices;
+using torneTec.Common.ViVaModuleClasses;
+using torneTec.Veos.Libraries.BuilderTypes.CodeGeneration;
+using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware;
+using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements;
+using torneTec.Veos.Libraries.TargetSwServices.Interfaces;
+using torneTec.Veos.Libraries.TargetSwTypes.Application.FMI;
+using Os = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
+
+namespace torneTec.Veos.Components.SystemBuilder
+{
+    /// <summary>Reads the V-ECU description a container holds into the configurations the code generator plug-ins take.</summary>
+    internal static class VecuDescription
+    {
+        private const string OsDefinitionRef = "/torneTec_Sim/Os";
+
+        /// <summary>
+        /// The configurations of a V-ECU container: its FMI 3.0 model description with a ScheduledExecution gives the FMU
+        /// configuration and the import parameters, the ECUC values (.arxml) of its Os module give the module configuration,
+        /// both together the global elements. A container without both gives none.
+        /// </summary>
+        public static IEnumerable<ITargetSoftwareConfiguration> Read(ZipArchive archive, AdjustableParameters parameters)
+        {
+            var result = new List<ITargetSoftwareConfiguration>();
+            Fmi3SeConfiguration fmu = null;
+            var description = archive.GetEntry("modelDescription.xml");
+            if (description != null)
+            {
+                using var stream = description.Open();
+                fmu = Fmi3SeConfiguration.Read(XDocument.Load(stream).Root);
+                fmu?.ReadBinaries(archive);
+            }
+            Os.IOs os = null;
+            foreach (var entry in archive.Entries.Where(e => e.FullName.EndsWith(".arxml", StringComparison.OrdinalIgnoreCase)))
+            {
+                var document = new XmlDocument();
+                using (var stream = entry.Open())
+                {
+                    document.Load(stream);
+                }
+                // The Os module of the V-ECU: the newest revision of the module interfaces (3.4.0) takes it.
+                var module = AssemblyModuleCatalog.Create().Instantiate<Os.IOs>();
+                if (XmlImport.Import(document, (Module)(object)module))
+                {
+                    os = module;
+                    break;
+                }
+            }
+            // The Os and the scheduled-execution frame both need the global elements that join the two: a container with
+            // only one of them (a plain FMU, an Os alone) is no V-ECU description and gives none.
+            if (fmu != null && os != null)
+            {
+                var modules = new ModuleConfiguration();
+                modules.Modules.Add(os);
+                result.Add(modules);
+                result.Add(fmu);
+                result.Add(new ImportParameters(parameters));
+                result.Add(GlobalElements.Join(os, fmu));
+            }
+            return result;
+        }
+    }
+
+    /// <summary>The elements the Os and the FMU frame share, joined from the Os module and the FMU's clocks.</summary>
+    internal sealed class GlobalElements : IGlobalElementSet
+    {
+        private readonly GlobalElementCollection<IServiceEvent> events = new GlobalElementCollection<IServiceEvent>();
+        private readonly GlobalElementCollection<IOperatingSystemCounter> counters = new GlobalElementCollection<IOperatingSystemCounter>();
+        private readonly GlobalElementCollection<ITaskTriggering> triggerings = new GlobalElementCollection<ITaskTriggering>();
+
+        public IGlobalElementCollection<IServiceEvent> ServiceEvents => events;
+
+        public IGlobalElementCollection<IOperatingSystemCounter> CounterSamplings => counters;
+
+        public IGlobalElementCollection<ITaskTriggering> TaskTriggerings => triggerings;
+
+        public IOperatingSystemCounter SystemTimer { get; private set; }
+
+        public string DefaultApplicationMode { get; private set; }
+
+        /// <summary>
+        /// The system timer is the fastest hardware counter of the Os (212's rule: the fewest seconds per tick, the first of
+        /// them on ties), one tick of it is its seconds per tick. Every Os counter samples at its seconds per tick (the code
+        /// generator looks each up by name). Every clock of the FMU gets a service event numbered after it (from 1); a
+        /// periodic clock (one with an interval) gets a counter at its interval and shift (in system timer ticks), and a
+        /// periodic input clock triggers the Os task of its name, where the Os has one (the task's id is its place among
+        /// the Os tasks). The default application mode is OSDEFAULTAPPMODE where the Os has it, else its first.
+        /// </summary>
+        public static GlobalElements Join(Os.IOs os, IFmi3Configuration fmu)
+        {
+            var hardware = os.OsCounter.Where(c => c.OsCounterType == Os.EnumOsCounterType.HARDWARE).ToArray();
+            if (hardware.Length == 0)
+            {
+                throw new InvalidDataException("The Os module of the V-ECU has no hardware counter to serve as the system timer.");
+            }
+            var fewest = hardware.Min(c => c.OsSecondsPerTick);
+            var timer = hardware.First(c => c.OsSecondsPerTick == fewest);
+            double tick = timer.OsSecondsPerTick ?? throw new InvalidDataException($"The system timer {NameOf(timer)} gives no seconds per tick.");
+            if (tick <= 0)
+            {
+                throw new InvalidDataException($"The system timer {NameOf(timer)} gives no positive seconds per tick.");
+            }
+            var appModes = os.OsAppMode.Select(NameOf).ToList();
+            var elements = new GlobalElements
+            {
+                SystemTimer = new Counter(tick, 1, 0),
+                DefaultApplicationMode = appModes.Contains("OSDEFAULTAPPMODE") ? "OSDEFAULTAPPMODE" : appModes.FirstOrDefault(),
+            };
+            foreach (var counter in os.OsCounter)
+            {
+                double secondsPerTick = counter.OsSecondsPerTick ?? throw new InvalidDataException($"The Os counter {NameOf(counter)} gives no seconds per tick.");
+                // A counter faster than the system timer (a software one) still advances at most once a tick.
+                elements.counters.Add(NameOf(counter), new Counter(secondsPerTick, (uint)Math.Max(1, Math.Round(secondsPerTick / tick)), 0));
+            }
+            var tasks = os.OsTask.Select(NameOf).ToList();
+            ushort eventId = 0;
+            foreach (var clock in fmu.Clocks)
+            {
+                elements.events.Add(clock.Name, new ServiceEvent(++eventId, clock.Name));
+                if (!clock.IntervalDecimal.HasValue)
+                {
+                    continue;
+                }
+                double period = (double)clock.IntervalDecimal.Value;
+                uint factor = Ticks(period, tick, clock.Name, "interval");
+                if (factor < 1)
+                {
+                    throw new InvalidDataException($"The interval {period.ToString(CultureInfo.InvariantCulture)} s of clock {clock.Name} is no multiple of the system timer tick.");
+                }
+                uint offset = clock.ShiftDecimal.HasValue ? Ticks((double)clock.ShiftDecimal.Value, tick, clock.Name, "shift") : 0;
+                elements.counters.Add(clock.Name, new Counter(period, factor, offset));
+                // This reader's assumption: an input clock triggers the Os task of its name; a clock without one triggers none.
+                int taskId = tasks.IndexOf(clock.Name);
+                if (clock.Causality == FmiCausalityEnum.Input && taskId >= 0)
+                {
+                    elements.triggerings.Add(clock.Name, new PeriodicTriggering((uint)taskId, period));
+                }
+            }
+            return elements;
+        }
+
+        /// <summary>The whole number of system timer ticks a clock's interval or shift takes.</summary>
+        private static uint Ticks(double seconds, double tick, string clock, string what)
+        {
+            double ticks = Math.Round(seconds / tick);
+            if (ticks < 0 || ticks > uint.MaxValue || Math.Abs(ticks * tick - seconds) > tick * 1e-6)
+            {
+                throw new InvalidDataException($"The {what} {seconds.ToString(CultureInfo.InvariantCulture)} s of clock {clock} is no multiple of the system timer tick.");
+            }
+            return (uint)ticks;
+        }
+
+        private static string NameOf(object container) => ((ModuleContainer)container).Name;
+
+        private sealed class Counter : IOperatingSystemCounter
+        {
+            public Counter(double sampleTime, uint factor, uint offset) { SampleTime = sampleTime; SystemTimerFactorForSampleTime = factor; SystemTimerFactorForOffset = offset; }
+
+            public double SampleTime { get; }
+
+            public uint SystemTimerFactorForSampleTime { get; }
+
+            public uint SystemTimerFactorForOffset { get; }
+        }
+
+        private sealed class ServiceEvent : IServiceEvent
+        {
+            public ServiceEvent(ushort id, string name) { EventId = id; Name = name; }
+
+            public ushort EventId { get; }
+
+            public string Name { get; }
+
+            public ServiceFlags Service => ServiceFlags.Daq;
+        }
+
+        private sealed class PeriodicTriggering : ITaskTriggering
+        {
+            public PeriodicTriggering(uint id, double period) { TaskId = id; SamplingRate = period; }
+
+            public uint TaskId { get; }
+
+            public TriggerType TaskTriggering => TriggerType.Periodic;
+
+            public double? SamplingRate { get; }
+
+            public IServiceEvent AssociatedPreCallServiceEvent => null;
+
+            public IServiceEvent AssociatedPostCallServiceEvent => null;
+        }
+    }
+
+    /// <summary>The import parameters of the FMU, as the preload read them.</summary>
+    internal sealed class ImportParameters : IImportParameters
+    {
+        public ImportParameters(AdjustableParameters parameters)
+        {
+            StepSize = new Parameter<double>(parameters?.StepSize?.Value ?? 0.001);
+            CreateTaVariables = new Parameter<bool>(parameters?.CreateTaVariables?.Value ?? false);
+            bool xcp = parameters?.FmiLayeredStandardXcpParameters?.IsEnabled?.Value ?? false;
+            FmiLayeredStandardXcpParameters = new XcpParameters(xcp, parameters?.FmiLayeredStandardXcpParameters?.ContainsXcpService?.Value ?? false);
+        }
+
+        public IImportParameter<double> StepSize { get; }
+
+        public IImportParameter<bool> CreateTaVariables { get; }
+
+        public torneTec.Veos.Libraries.TargetSwTypes.Application.FMI.IFmiLayeredStandardXcpParameters FmiLayeredStandardXcpParameters { get; }
+
+        public IFmiLayeredStandardBusParameters FmiLayeredStandardBusParameters { get; } = new BusParameters();
+
+        private sealed class XcpParameters : torneTec.Veos.Libraries.TargetSwTypes.Application.FMI.IFmiLayeredStandardXcpParameters
+        {
+            public XcpParameters(bool enabled, bool service) { IsEnabled = new Parameter<bool>(enabled); ContainsXcpService = new Parameter<bool>(service); }
+
+            public IImportParameter<bool> IsEnabled { get; }
+
+            public IImportParameter<bool> ContainsXcpService { get; }
+
+            public IImportParameter<bool> EnableXcpOnTcpIp => null;
+
+            public IImportParameter<bool> EnableXcpOnUdpIp => null;
+
+            public IImportParameter<ushort> TcpListenPortNumber => null;
+
+            public IImportParameter<string> TcpListenIpAddress => null;
+
+            public IImportParameter<ushort> UdpListenPortNumber => null;
+
+            public IImportParameter<string> UdpListenIpAddress => null;
+        }
+
+        private sealed class BusParameters : IFmiLayeredStandardBusParameters
+        {
+            public IImportParameter<bool> IsEnabled { get; } = new Parameter<bool>(false);
+
+            public IImportParameter<bool> EnableCanBusNotifications { get; } = new Parameter<bool>(false);
+        }
+
+        private sealed class Parameter<T> : IImportParameter<T>
+        {
+            public Parameter(T value) { Value = value; }
+
+            public T Value { get; }
+        }
+    }
+
+    /// <summary>An FMI 3.0 scheduled-execution FMU, read from its modelDescription.xml.</summary>
+    internal sealed class Fmi3SeConfiguration : IFmi3SeConfiguration
+    {
+        private readonly List<IFmiModelVariable> variables = new List<IFmiModelVariable>();
+        private readonly List<IFmiClock> clocks = new List<IFmiClock>();
+
+        public string Name { get; private set; }
+
+        public string ModelGuid { get; private set; }
+
+        public string ScheduledExecutionModelIdentifier { get; private set; }
+
+        public FmiDesiredApiVersionEnum DesiredApiVersion => FmiDesiredApiVersionEnum.Fmi3_0;
+
+        public FmiVariableNamingConventionEnum VariableNamingConvention { get; private set; }
+
+        public IFmiExperiment Experiment { get; private set; }
+
+        public IEnumerable<IFmiModelVariable> Variables => variables;
+
+        public IEnumerable<IFmiClock> Clocks => clocks;
+
+        public IReadOnlyList<IFmiBusAccessRequest> BusAccessRequests { get; } = Array.Empty<IFmiBusAccessRequest>();
+
+        public ICodeObjectHandleCollection Handles { get; } = new HandleCollection();
+
+        private readonly HashSet<FmiContainerContentEnum> binaries = new HashSet<FmiContainerContentEnum>();
+
+        // The platform folders under binaries/ of FMI 3.0 (and of FMI 2.0, and as 261's frame code names them) by content.
+        private static readonly Dictionary<string, FmiContainerContentEnum> PlatformFolders = new Dictionary<string, FmiContainerContentEnum>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["x86_64-linux"] = FmiContainerContentEnum.Linux64Binary, ["linux64"] = FmiContainerContentEnum.Linux64Binary,
+            ["x86-linux"] = FmiContainerContentEnum.Linux32Binary, ["aarch64-linux"] = FmiContainerContentEnum.Linux32Binary, ["linux32"] = FmiContainerContentEnum.Linux32Binary,
+            ["x86_64-windows"] = FmiContainerContentEnum.Win64Binary, ["win64"] = FmiContainerContentEnum.Win64Binary,
+            ["x86-windows"] = FmiContainerContentEnum.Win32Binary, ["i386-windows"] = FmiContainerContentEnum.Win32Binary, ["win32"] = FmiContainerContentEnum.Win32Binary,
+        };
+
+        /// <summary>Whether the container holds a file under binaries/&lt;platform&gt;/ of that platform.</summary>
+        public bool Contains(FmiContainerContentEnum content) => binaries.Contains(content);
+
+        /// <summary>Notes the platforms the archive's binaries/&lt;platform&gt;/ entries hold files for.</summary>
+        public void ReadBinaries(ZipArchive archive)
+        {
+            foreach (var entry in archive.Entries)
+            {
+                var parts = entry.FullName.Replace('\\', '/').Split('/');
+                if (parts.Length > 2 && parts[2].Length > 0 && string.Equals(parts[0], "binaries", StringComparison.OrdinalIgnoreCase)
+                    && PlatformFolders.TryGetValue(parts[1], out var platform))
+                {
+                    binaries.Add(platform);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The FMU of an FMI 3.0 model description with a ScheduledExecution element, else null. Each model variable
+        /// becomes a variable of its element's type; its clocks attribute names the clocks by value reference; inputs and
+        /// outputs get port handles numbered from 1 in the order of the description (outputs write).
+        /// </summary>
+        public static Fmi3SeConfiguration Read(XElement description)
+        {
+            if (description == null || description.Name.LocalName != "fmiModelDescription"
+                || !((string)description.Attribute("fmiVersion") ?? string.Empty).StartsWith("3", StringComparison.Ordinal))
+            {
+                return null;
+            }
+            var scheduled = description.Element("ScheduledExecution");
+            if (scheduled == null)
+            {
+                return null;
+            }
+            var experiment = description.Element("DefaultExperiment");
+            var fmu = new Fmi3SeConfiguration
+            {
+                Name = (string)description.Attribute("modelName") ?? (string)scheduled.Attribute("modelIdentifier"),
+                ModelGuid = (string)description.Attribute("instantiationToken"),
+                ScheduledExecutionModelIdentifier = (string)scheduled.Attribute("modelIdentifier")
+                    ?? throw new InvalidDataException("The ScheduledExecution element of modelDescription.xml names no modelIdentifier."),
+                VariableNamingConvention = (string)description.Attribute("variableNamingConvention") == "structured"
+                    ? FmiVariableNamingConventionEnum.Structured : FmiVariableNamingConventionEnum.Flat,
+                Experiment = new DefaultExperiment(Number(experiment?.Attribute("stopTime")), Number(experiment?.Attribute("tolerance"))),
+            };
+            var elements = description.Element("ModelVariables")?.Elements().ToList() ?? new List<XElement>();
+            var byReference = new Dictionary<uint, Clock>();
+            foreach (var element in elements.Where(e => e.Name.LocalName == "Clock"))
+            {
+                var clock = new Clock(element);
+                fmu.clocks.Add(clock);
+                byReference[clock.ValueReference] = clock;
+            }
+            uint handle = 0;
+            foreach (var element in elements)
+            {
+                ModelVariable variable;
+                if (element.Name.LocalName == "Clock")
+                {
+                    variable = byReference[ModelVariable.ValueReferenceOf(element)];
+                }
+                else
+                {
+                    if (!Enum.TryParse(element.Name.LocalName, false, out FmiTypeEnum type))
+                    {
+                        throw new InvalidDataException($"The model variable {(string)element.Attribute("name")} has the unknown type {element.Name.LocalName}.");
+                    }
+                    variable = (ModelVariable)Activator.CreateInstance(typeof(ModelVariable<>).MakeGenericType(ClrType(type)), element, type);
+                    variable.AssociatedClocks = (((string)element.Attribute("clocks")) ?? string.Empty)
+                        .Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                        .Select(r => byReference.TryGetValue(uint.Parse(r, CultureInfo.InvariantCulture), out var c) ? c
+                            : throw new InvalidDataException($"The model variable {variable.Name} names the clock {r}, which the description does not hold."))
+                        .ToArray();
+                    if (variable.Causality == FmiCausalityEnum.Input || variable.Causality == FmiCausalityEnum.Output)
+                    {
+                        fmu.Handles.AddHandle(variable.Origin, new Handle(++handle, variable.Name, variable.Causality == FmiCausalityEnum.Output));
+                    }
+                }
+                fmu.variables.Add(variable);
+            }
+            return fmu;
+        }
+
+        private static double? Number(XAttribute attribute) =>
+            attribute == null ? (double?)null : double.Parse(attribute.Value, CultureInfo.InvariantCulture);
+
+        private static Type ClrType(FmiTypeEnum type) => type switch
+        {
+            FmiTypeEnum.Float32 => typeof(float),
+            FmiTypeEnum.Float64 => typeof(double),
+            FmiTypeEnum.Int8 => typeof(sbyte),
+            FmiTypeEnum.UInt8 => typeof(byte),
+            FmiTypeEnum.Int16 => typeof(short),
+            FmiTypeEnum.UInt16 => typeof(ushort),
+            FmiTypeEnum.Int32 => typeof(int),
+            FmiTypeEnum.UInt32 => typeof(uint),
+            FmiTypeEnum.Int64 => typeof(long),
+            FmiTypeEnum.UInt64 => typeof(ulong),
+            FmiTypeEnum.Boolean => typeof(bool),
+            FmiTypeEnum.String => typeof(string),
+            _ => typeof(byte),
+        };
+
+        private sealed class DefaultExperiment : IFmiExperiment
+        {
+            public DefaultExperiment(double? stopTime, double? tolerance) { StopTime = stopTime; Tolerance = tolerance; }
+
+            public double? StopTime { get; }
+
+            public double? Tolerance { get; }
+        }
+
+        private abstract class ModelVariable : IFmiModelVariable
+        {
+            protected ModelVariable(XElement element, FmiTypeEnum type)
+            {
+                Name = (string)element.Attribute("name") ?? throw new InvalidDataException("A model variable of modelDescription.xml has no name.");
+                Description = (string)element.Attribute("description") ?? string.Empty;
+                Unit = (string)element.Attribute("unit") ?? string.Empty;
+                ValueReference = ValueReferenceOf(element);
+                Type = type;
+                Causality = Parse((string)element.Attribute("causality"), FmiCausalityEnum.Local);
+                Variability = Parse((string)element.Attribute("variability"),
+                    type == FmiTypeEnum.Float32 || type == FmiTypeEnum.Float64 ? FmiVariabilityEnum.Continuous : FmiVariabilityEnum.Discrete);
+                HasMinValue = element.Attribute("min") != null;
+                HasMaxValue = element.Attribute("max") != null;
+            }
+
+            public string Name { get; }
+
+            public string Origin => Name;
+
+            public string Description { get; }
+
+            public string Unit { get; }
+
+            public uint ValueReference { get; }
+
+            public FmiTypeEnum Type { get; }
+
+            public FmiCausalityEnum Causality { get; }
+
+            public FmiVariabilityEnum Variability { get; }
+
+            public ulong ArraySize => 1;
+
+            public ulong[] Dimensions => Array.Empty<ulong>();
+
+            public string[] StructureHierarchy => Name.Split('.');
+
+            public bool HasMinValue { get; }
+
+            public bool HasMaxValue { get; }
+
+            public bool CreatePort => true;
+
+            public IFmiTypeDefinition TypeDefinitionReference => null;
+
+            public IEnumerable<IFmiClock> AssociatedClocks { get; set; } = Array.Empty<IFmiClock>();
+
+            public static uint ValueReferenceOf(XElement element) =>
+                uint.Parse((string)element.Attribute("valueReference")
+                    ?? throw new InvalidDataException($"The model variable {(string)element.Attribute("name")} has no valueReference."), CultureInfo.InvariantCulture);
+
+            /// <summary>The enum member of the attribute's camel-case value ("calculatedParameter" is CalculatedParameter).</summary>
+            protected static TEnum Parse<TEnum>(string value, TEnum fallback) where TEnum : struct
+            {
+                if (value == null)
+                {
+                    return fallback;
+                }
+                return Enum.TryParse(value, true, out TEnum parsed)
+                    ? parsed : throw new InvalidDataException($"'{value}' is no {typeof(TEnum).Name.Replace("Enum", string.Empty)} of FMI 3.0.");
+            }
+        }
+
+        private sealed class ModelVariable<T> : ModelVariable, IFmiModelVariable<T>
+        {
+            public ModelVariable(XElement element, FmiTypeEnum type) : base(element, type)
+            {
+                string start = (string)element.Attribute("start");
+                InitialValue = start == null ? Array.Empty<T>()
+                    : start.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(Value).ToArray();
+                MinimumValue = element.Attribute("min") == null ? default : Value((string)element.Attribute("min"));
+                MaximumValue = element.Attribute("max") == null ? default : Value((string)element.Attribute("max"));
+            }
+
+            public T[] InitialValue { get; }
+
+            public T MinimumValue { get; }
+
+            public T MaximumValue { get; }
+
+            private static T Value(string text) => typeof(T) == typeof(bool)
+                ? (T)(object)(text == "true" || text == "1")
+                : (T)Convert.ChangeType(text, typeof(T), CultureInfo.InvariantCulture);
+        }
+
+        private sealed class Clock : ModelVariable, IFmiClock, IFmiModelVariable<bool>
+        {
+            public Clock(XElement element) : base(element, FmiTypeEnum.Clock)
+            {
+                IntervalVariability = Parse((string)element.Attribute("intervalVariability"), FmiClockIntervalVariabilityEnum.Triggered);
+                Priority = element.Attribute("priority") == null ? 0 : uint.Parse((string)element.Attribute("priority"), CultureInfo.InvariantCulture);
+                IntervalDecimal = Decimal(element.Attribute("intervalDecimal"));
+                ShiftDecimal = Decimal(element.Attribute("shiftDecimal"));
+            }
+
+            public FmiClockIntervalVariabilityEnum IntervalVariability { get; }
+
+            public uint Priority { get; }
+
+            public decimal? IntervalDecimal { get; }
+
+            public decimal? ShiftDecimal { get; }
+
+            public bool[] InitialValue => Array.Empty<bool>();
+
+            public bool MinimumValue => false;
+
+            public bool MaximumValue => false;
+
+            private static decimal? Decimal(XAttribute attribute) =>
+                attribute == null ? (decimal?)null : decimal.Parse(attribute.Value, NumberStyles.Float, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The port handle of a variable: its id and whether the frame writes the port (an output).</summary>
+        private sealed class Handle : ICodeObjectHandle
+        {
+            public Handle(uint id, string name, bool write) { HandleId = id; Name = name; SpecialInfo = write; }
+
+            public string Name { get; }
+
+            public uint HandleId { get; }
+
+            public object SpecialInfo { get; }
+        }
+
+        private sealed class HandleCollection : ICodeObjectHandleCollection
+        {
+            private readonly Dictionary<string, ICodeObjectHandle> handles = new Dictionary<string, ICodeObjectHandle>(StringComparer.Ordinal);
+
+            public ICodeObjectHandle this[string uniqueId]
+            {
+                get => handles.TryGetValue(uniqueId, out var handle) ? handle : null;
+                set => handles[uniqueId] = value;
+            }
+
+            public bool AddHandle(string uniqueIdentifer, ICodeObjectHandle handle)
+            {
+                if (handles.ContainsKey(uniqueIdentifer))
+                {
+                    return false;
+                }
+                handles.Add(uniqueIdentifer, handle);
+                return true;
+            }
+
+            public void Clear() => handles.Clear();
+
+            public bool RemoveHandle(string uniqueIdentifier) => handles.Remove(uniqueIdentifier);
+
+            public IEnumerator<KeyValuePair<string, ICodeObjectHandle>> GetEnumerator() => handles.GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Added by issue 96 (for 007's InstrumentRoot.ConfigureObjects, which 120 calls with the selected cells, rows or tabs):
+// several objects at once, shown in the grid as one selection (the settings they share).
+namespace torneTec.Visualization.PropertyGrid.Dialogs
+{
+    public partial class ConfigurationDialog
+    {
+        /// <summary>The objects whose settings the dialog shows together.</summary>
+        public object[] SelectedObjects
+        {
+            get => grid.SelectedObjects;
+            set => grid.SelectedObjects = value;
+        }
+    }
+}

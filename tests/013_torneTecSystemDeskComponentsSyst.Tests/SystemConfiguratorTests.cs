@@ -1,0 +1,293 @@
+using System.Linq;
+using torneTec.SystemDesk.Components;
+using torneTec.SystemDesk.Components.SystemConfigurator;
+using torneTec.SystemDesk.Components.SystemConfigurator.Exceptions;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.Components.SystemConfigurator.Messages;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.SystemDesk.Model.Domain;
+using Xunit;
+
+namespace SystemConfiguratorTests
+{
+    /// <summary>
+    /// A project tree (AUTOSAR root, package "Swcs") with an adaptive application "Radar" and a classic application "Brake",
+    /// both components of the composition "Top", and an empty package "Exes".
+    /// </summary>
+    internal sealed class ComponentModel
+    {
+        public ComponentModel()
+        {
+            Store.Operation<ISwComponentType>(nameof(ISwComponentType.IsAdaptive), (type, args) => type is IAdaptiveApplicationSwComponentType);
+            Root = Store.Create<IAutosar>("AUTOSAR");
+            Swcs = Root.ArPackages.AddNew();
+            Swcs.ShortName.Set("Swcs");
+            Exes = Root.ArPackages.AddNew();
+            Exes.ShortName.Set("Exes");
+            Radar = Store.Create<IAdaptiveApplicationSwComponentType>("Radar", Swcs);
+            Swcs.Elements.Add(Radar);
+            Brake = Store.Create<IApplicationSwComponentType>("Brake", Swcs);
+            Swcs.Elements.Add(Brake);
+            Top = Store.Create<ICompositionSwComponentType>("Top", Swcs);
+            Swcs.Elements.Add(Top);
+            foreach (var type in new ISwComponentType[] { Radar, Brake })
+            {
+                var component = Top.Components.AddNew();
+                component.ShortName.Set(type.Name + "_1");
+                component.TypeTref.Set(type);
+            }
+        }
+
+        public ModelStore Store { get; } = new ModelStore();
+
+        public IAutosar Root { get; }
+
+        public IARPackage Swcs { get; }
+
+        public IARPackage Exes { get; }
+
+        public IAdaptiveApplicationSwComponentType Radar { get; }
+
+        public IApplicationSwComponentType Brake { get; }
+
+        public ICompositionSwComponentType Top { get; }
+    }
+
+    public class SystemConfiguratorTests
+    {
+        private static SystemConfiguratorPart LoadSystemConfigurator()
+        {
+            new SystemConfiguratorComponent().Load();
+            return SystemConfiguratorComponent.SystemConfigurator;
+        }
+
+        [Fact]
+        public void CreateExecutables_OfAComposition_CreatesOneExecutablePerAdaptiveComponentInTheTargetPackage_AndNoSecondOne()
+        {
+            var model = new ComponentModel();
+            var configurator = LoadSystemConfigurator();
+
+            var created = configurator.CreateExecutables(model.Top, model.Exes);
+
+            Assert.Equal(SystemConfiguratorMessages.ExecutablesCreated().MessageIdentifier, created.MessageIdentifier);
+            var executable = Assert.Single(model.Exes.Elements.OfType<IExecutable>());
+            Assert.Same(model.Radar, executable.RootSwComponentPrototype.Value.ApplicationTypeTref.Value);
+            Assert.Equal("Radar_Executable", executable.Name);
+            Assert.Single(created.ChildMessages);
+
+            // Radar has its executable now; Brake is no adaptive component: nothing is left to create.
+            var again = configurator.CreateExecutables(model.Swcs, model.Exes);
+
+            Assert.Equal(SystemConfiguratorMessages.NoExecutablesCreated().MessageIdentifier, again.MessageIdentifier);
+            Assert.Single(model.Exes.Elements.OfType<IExecutable>());
+        }
+
+        // The port connector itself (its configuration holds WPF values) does not load under Mono: its licence rule is tested.
+        [Fact]
+        public void PortConnector_IsOpenWithoutLicenceOnlyForTheEcuFlatViewOfAnEcuConfiguration()
+        {
+            var model = new ComponentModel();
+            var ecu = model.Store.Create<IEcuConfiguration>("Ecu");
+            var package = model.Store.Create<IARPackage>("FlatView", ecu);
+            var flatView = model.Store.Create<ICompositionSwComponentType>("EcuFlatView", package);
+            var other = model.Store.Create<ICompositionSwComponentType>("Other", package);
+            model.Store.Operation<IEcuConfiguration>(nameof(IEcuConfiguration.GetEcuFlatViewType), (configuration, args) => flatView);
+            var configurator = LoadSystemConfigurator();
+
+            Assert.True(configurator.MayOpenPortConnector(flatView));
+            Assert.False(configurator.MayOpenPortConnector(other));      // the licence stand-in refuses
+            Assert.False(configurator.MayOpenPortConnector(model.Top));  // no ECU configuration at all
+        }
+
+        // The BSW plug-in manager (054) maps the RTE events of a component through ISystemConfigurator.
+        [Fact]
+        public void GenerateEventMappings_OfAComponentOutsideAnyEcuConfiguration_Fails()
+        {
+            var model = new ComponentModel();
+            LoadSystemConfigurator();
+            var component = model.Top.Components.First();
+            var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
+
+            var mapped = SystemConfiguratorComponentAccess.SystemConfigurator.GenerateEventMappings(component, new torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRTEEvent[0]);
+
+            Assert.False(mapped);
+            var started = SystemConfiguratorMessages.GenerateEventMappingsStartInfoMessage().MessageIdentifier;
+            Assert.Contains(torneTec.SystemDesk.Core.RawMessage.Log.Skip(logged), m => m.MessageIdentifier == started);
+        }
+
+        // An ECU configuration with Os and Rte modules whose ECU flat view holds one application component; its behaviour starts
+        // the runnable "Step" every 10 ms (a timing event), which no task runs yet.
+        [Fact]
+        public void GenerateEventMappings_OfATimingEventOfAComponentOfTheEcuFlatView_MapsItToATaskAndReportsDone()
+        {
+            var store = new ModelStore();
+            var ecu = new EcuConfiguration("Ecu1");
+            LinkModules(ecu, ecu.AddModule("Os", "/AUTOSAR/Os"), ecu.AddModule("Rte", "/torneTec/Rte"));
+            var package = store.Create<IARPackage>("Swcs", ecu);
+            ecu.ArPackages.Add(package);
+            var type = store.Create<IApplicationSwComponentType>("Ctrl", package);
+            var behavior = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ISwcInternalBehavior>("Ib", type);
+            type.InternalBehaviors.Add(behavior);
+            var runnable = behavior.Runnables.AddNew();
+            runnable.ShortName.Set("Step");
+            var timing = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent>("T10ms", behavior);
+            timing.StartOnEventRef.Set(runnable);
+            timing.Period.Set(0.01);
+            behavior.Events.Add(timing);
+            var flatView = store.Create<ICompositionSwComponentType>("EcuFlatView", package);
+            var component = flatView.Components.AddNew();
+            component.ShortName.Set("Ctrl_1");
+            component.TypeTref.Set(type);
+            var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("EcuExtract", package);
+            var root = system.RootSoftwareCompositions.AddNew();
+            root.SoftwareCompositionTref.Set(flatView);
+            store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
+            ecu.EcuExtractSystemRef.Set(system);
+            LoadSystemConfigurator();
+            var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
+
+            var mapped = SystemConfiguratorComponentAccess.SystemConfigurator.GenerateEventMappings(component, new torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRTEEvent[] { timing });
+
+            Assert.True(mapped);
+            var messages = torneTec.SystemDesk.Core.RawMessage.Log.Skip(logged).ToList();
+            // One event mapped, none left: the timing event went to a basic task of the component instance.
+            var summary = Assert.Single(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.EventsNotMappedInfoMessage(0, 0).MessageIdentifier);
+            Assert.Equal(new[] { "1", "0" }, summary.Parameters.Select(p => p.Text));
+            var toTask = Assert.Single(summary.ChildMessages);
+            Assert.Same(timing, toTask.Parameters[0].Element);
+            Assert.Same(component, toTask.Parameters[2].Element);
+            // The new task is named after the event's period and gets the priority the schedule calculates.
+            var priorities = Assert.Single(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.CalculatedTaskPrioritiesErrorMessage(null).MessageIdentifier);
+            Assert.Equal("Task0_10ms(0)", priorities.Parameters.Single().Text);
+            Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
+        }
+
+        /// <summary>
+        /// Lists the module configurations in a value collection of the ECU configuration and puts it into a project; gives the
+        /// project's delayed target resolutions as they are opened.
+        /// </summary>
+        private static System.Collections.Generic.List<ResolveMonitor> LinkModules(EcuConfiguration ecu, params torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues[] modules)
+        {
+            var values = new ModelStore().Create<torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucValueCollection>("EcucValues");
+            foreach (var module in modules)
+            {
+                values.EcucValues.AddNew().EcucModuleConfigurationValuesRef.Set(module);
+            }
+
+            ecu.EcucValueCollectionRef.Set(values);
+            var store = new ModelStore();
+            var monitors = new System.Collections.Generic.List<ResolveMonitor>();
+            store.Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("DelayTargetResolve", (project, args) =>
+            {
+                var monitor = new ResolveMonitor();
+                monitors.Add(monitor);
+                return monitor;
+            });
+            ecu.Project = store.Create<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("Project");
+            return monitors;
+        }
+
+        /// <summary>The delayed target resolution of the project: resolving happens when it is disposed.</summary>
+        private sealed class ResolveMonitor : ITargetResolveMonitor
+        {
+            public bool Resolved { get; private set; }
+
+            public void Dispose()
+            {
+                Resolved = true;
+            }
+        }
+
+        [Fact]
+        public void ClearRunnableSchedule_OfAnEcuConfigurationWithOsAndRte_SucceedsAndReportsDone()
+        {
+            var ecu = new EcuConfiguration("Ecu1");
+            var os = ecu.AddModule("Os", "/AUTOSAR/Os");
+            os.AddContainer("Task1", "OsTask").AddParameter("OsTaskPriority", 5L);
+            os.AddContainer("Task2", "OsTask").AddParameter("OsTaskPriority", 7L);
+            var rte = ecu.AddModule("Rte", "/torneTec/Rte");
+            var resolves = LinkModules(ecu, os, rte);
+            var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
+            var transactions = torneTec.SystemDesk.Core.UserTransactionManager.Log.Count;
+
+            Assert.True(LoadSystemConfigurator().ClearRunnableSchedule(ecu));
+
+            // One undo step, closed again.
+            var transaction = Assert.Single(torneTec.SystemDesk.Core.UserTransactionManager.Log.Skip(transactions));
+            Assert.Equal("ClearRunnableSchedule(SystemConfigurator)", transaction.Name);
+            Assert.False(transaction.IsOpen);
+            // The deletions of both tasks (184 TaskInstance.Delete) were written as one batch (DelayWritingRunnabeMappingData)
+            // inside the project's delayed target resolution, which was resolved, and no error or warning came up.
+            var resolve = Assert.Single(resolves);
+            Assert.True(resolve.Resolved);
+            var messages = torneTec.SystemDesk.Core.RawMessage.Log.Skip(logged).Select(m => m.MessageIdentifier).ToList();
+            Assert.Contains(SystemConfiguratorMessages.DeleteEventMappingsDoneInfoMessage().MessageIdentifier, messages);
+            Assert.DoesNotContain(SystemConfiguratorMessages.DeleteEventMappingDoneWarningMessage(0).MessageIdentifier, messages);
+            Assert.DoesNotContain(SystemConfiguratorMessages.DeleteEventMappingFailedErrorMessage(0, 0).MessageIdentifier, messages);
+            // The batch removes the two OsTask containers through framework RunnableMappingAccess.RemoveOsTasks, which removes
+            // them from its own list only and never writes back: the Os module of the model keeps Task1 and Task2 (README 013).
+        }
+
+        [Fact]
+        public void ClearRunnableSchedule_WithoutAnOsModule_Fails()
+        {
+            var ecu = new EcuConfiguration("Ecu1");
+            LinkModules(ecu, ecu.AddModule("Rte", "/torneTec/Rte"));
+
+            Assert.False(LoadSystemConfigurator().ClearRunnableSchedule(ecu));
+        }
+
+        // Creating a classic or an adaptive V-ECU needs the full licence, which the licence management refuses.
+        [Fact]
+        public void CreateVEcu_AndCreateAdaptiveVEcu_StopAtTheRefusedFullLicence()
+        {
+            var model = new ComponentModel();
+            var configurator = LoadSystemConfigurator();
+            // No host program registers the licence management: the test does, as the host would.
+            var previous = torneTec.SystemDesk.Core.Services.ServiceProvider.TryGetService<ILicenseManagement>();
+            torneTec.SystemDesk.Core.Services.ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
+            var asked = CodeMeter.LicenseRuntime.Instance.Requests.Count;
+            try
+            {
+                var classic = Assert.Throws<SystemConfiguratorException>(() => configurator.CreateVEcu(model.Brake, configurator.GetNewCreateVEcuOptions(model.Brake)));
+                var adaptive = Assert.Throws<SystemConfiguratorException>(() => configurator.CreateAdaptiveVEcu(model.Radar, configurator.GetNewCreateAdaptiveVEcuOptions(model.Radar)));
+
+                Assert.Equal("Virtual ECU creation not possible due to SystemDesk licence constraints.", classic.Message);
+                Assert.Equal(classic.Message, adaptive.Message);
+                // The licence runtime was asked for the full licence, without a message to the user, and refused it.
+                var requests = CodeMeter.LicenseRuntime.Instance.Requests.Skip(asked).OfType<LMCouple.LicenseRequest>().ToList();
+                Assert.NotEmpty(requests);
+                Assert.All(requests, r => Assert.Equal(torneTec.SystemDesk.Components.LicenseType.FullLicense, r.License));
+                Assert.All(requests, r => Assert.False(r.ShowDialog));
+                Assert.Equal(CodeMeter.LicenseRuntime.NoLicense, CodeMeter.LicenseRuntime.Instance.LastError);
+            }
+            finally
+            {
+                torneTec.SystemDesk.Core.Services.ServiceProvider.RegisterService<ILicenseManagement>(previous);
+            }
+        }
+
+        // A preconfigured ECU is created for the root composition of the system: the system must have one with a type.
+        [Fact]
+        public void CreatePreconfiguredEcuInstance_RefusesASystemWithoutRootCompositionOrWithoutItsType()
+        {
+            var store = new ModelStore();
+            var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys");
+            torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.IRootSwCompositionPrototype root = null;
+            store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
+            var configurator = LoadSystemConfigurator();
+
+            var withoutRoot = Assert.Throws<SystemConfiguratorException>(() => configurator.CreatePreconfiguredEcuInstance(system, "Default"));
+            root = system.RootSoftwareCompositions.AddNew();
+            var withoutType = Assert.Throws<SystemConfiguratorException>(() => configurator.CreatePreconfiguredEcuInstance(system, "Default"));
+
+            Assert.Equal("System without root prototype", withoutRoot.Message);
+            Assert.Equal("System without root type", withoutType.Message);
+            Assert.False(configurator.CanCreatePreconfiguredEcuInstance(system));
+        }
+    }
+}

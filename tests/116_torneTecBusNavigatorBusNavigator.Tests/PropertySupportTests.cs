@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services;
+using torneTec.BusNavigator.BusNavigatorPropertySupport;
+using torneTec.BusNavigator.BusNavigatorPropertySupport.Interfaces;
+using torneTec.BusNavigator.BusNavigatorPropertySupport.PropertyWrapper;
+using torneTec.BusNavigator.Data.Model.Base.Interfaces;
+using torneTec.BusNavigator.Data.Model.Bus.Enums;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces.Ethernet;
+using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
+using torneTec.BusNavigator.Internal.MonitoringViewSettings;
+using Xunit;
+
+namespace PropertySupport.Tests
+{
+    public class PropertySupportTests : IDisposable
+    {
+        public PropertySupportTests() => BusNavigatorServiceProvider.RegisterService<IVisualizationInfoService>(new VisualizationInfo());
+
+        public void Dispose() => BusNavigatorServiceProvider.UnregisterService<IVisualizationInfoService>();
+
+        private static Dictionary<string, object> Grid(IPropertyWrapper<IBnNamedObject> wrapper) =>
+            wrapper.SupportedProperties.ToDictionary(p => p.Name, p => p.GetValue(wrapper.WrappedObject));
+
+        [Fact]
+        public void LoggerIsWrappedForThePropertyGridWithItsFileSettings()
+        {
+            var logger = new Logger("Logger 1", new LoggingOptions { LogFileFullPath = "/tmp/trace/bus.ASC", TimeAxis = TimeAxis.SyncTime });
+
+            IPropertyWrapper<IBnNamedObject> wrapper = BusPropertyWrapperFactory.CreateDefault().CreateWrapper(logger);
+
+            Assert.IsType<LoggingPropertyWrapper>(wrapper);
+            Dictionary<string, object> grid = Grid(wrapper);
+            Assert.Equal("/tmp/trace/bus.ASC", grid[BusProperties.LogTraceFilePath_Name]);
+            Assert.Equal(BusProperties.Asc_Format, grid[BusProperties.LoggerFileFormat_Name]);
+            Assert.Equal(BusProperties.WriteMode_Overwrite, grid[BusProperties.LoggerWriteMode_Name]);
+            Assert.Equal(BusProperties.TimeAxis_SyncTime, grid[BusProperties.TimeAxis_Name]);
+        }
+
+        [Theory]
+        [InlineData("bus.csv", false, "Csv_Format", "WriteMode_Append")]
+        [InlineData("bus.csv", true, "Csv_Format", "WriteMode_Overwrite")]
+        [InlineData("bus.pcapng", false, "Pcapng_Format", "WriteMode_Overwrite")]
+        [InlineData("bus", false, null, null)]
+        public void OnlyCsvLogsHonourTheOverwriteOption(string file, bool overwrite, string format, string writeMode)
+        {
+            var logger = new Logger("L", new LoggingOptions { LogFileFullPath = file, OverwriteEnabled = overwrite });
+            var converter = new torneTec.BusNavigator.BusNavigatorPropertySupport.Converter.PropertyToTextConverter();
+
+            Assert.Equal(format == null ? string.Empty : BusProperties.ResourceManager.GetString(format), converter.GetFileFormat(logger));
+            Assert.Equal(writeMode == null ? string.Empty : BusProperties.ResourceManager.GetString(writeMode), converter.GetWriteMode(logger));
+        }
+
+        [Theory]
+        [InlineData(AddressFamily.Ip4, "NetworkMask_Name", "IpAddressPrefixLength_Name")]
+        [InlineData(AddressFamily.Ip6, "IpAddressPrefixLength_Name", "NetworkMask_Name")]
+        public void SocketShowsTheAddressEntryOfItsFamilyAndTheGatewayLast(AddressFamily family, string shown, string hidden)
+        {
+            var socket = new Socket { SocketSettings = new SocketSettings { AddressFamily = family, DefaultGateway = "10.0.0.1", PortNumber = 30490 } };
+
+            var names = BusPropertyWrapperFactory.CreateDefault().CreateWrapper(socket).SupportedProperties.Select(p => p.Name).ToList();
+
+            Assert.Contains(BusProperties.ResourceManager.GetString(shown), names);
+            Assert.DoesNotContain(BusProperties.ResourceManager.GetString(hidden), names);
+            Assert.Equal(BusProperties.DefaultGateway_Name, names.Last());
+        }
+
+        [Fact]
+        public void ObjectWithoutGridSupportGetsTheFallbackNamingItsType()
+        {
+            var wrapper = BusPropertyWrapperFactory.CreateDefault().CreateWrapper(new Unsupported());
+
+            Assert.IsType<MissingPropertyGridSupportPropertyWrapper>(wrapper);
+            Assert.Contains(string.Format(BusProperties.MissingPropertyGridSupport_Text, nameof(Unsupported)), Grid(wrapper).Values.OfType<string>());
+        }
+
+        private sealed class VisualizationInfo : IVisualizationInfoService
+        {
+            public VisualType IdFormat => VisualType.Hexadecimal;
+        }
+
+        private sealed class Unsupported : IBnNamedObject
+        {
+            public string Name => "x";
+        }
+
+        private sealed class LoggingOptions : IHostLoggingOptions
+        {
+            public bool ContinuousLogging { get; set; }
+            public double Duration { get; set; }
+            public bool EnableBusStatistics { get; set; }
+            public string LogFileFullPath { get; set; }
+            public bool OverwriteEnabled { get; set; }
+            public TimeAxis TimeAxis { get; set; }
+        }
+
+        private sealed class Logger(string name, IHostLoggingOptions options) : ILogging
+        {
+            public string Name => name;
+            public object Parent => null;
+            public bool Enabled => true;
+            public IHostLoggingOptions HostLoggingOptions => options;
+        }
+
+        private sealed class SocketSettings : ISocketSettings
+        {
+            public AddressFamily AddressFamily { get; set; }
+            public AddressingType? AddressingType { get; set; }
+            public string DefaultGateway { get; set; }
+            public string IpAddress { get; set; }
+            public int? IpAddressPrefixLength { get; set; }
+            public Ipv4AddressSource Ipv4AddressSource { get; set; }
+            public Ipv6AddressSource Ipv6AddressSource { get; set; }
+            public bool? IsPortNumberDynamicallyAssigned { get; set; }
+            public string NetworkMask { get; set; }
+            public int PortNumber { get; set; }
+            public TransportProtocolType? TransportProtocolType { get; set; }
+        }
+
+        private sealed class Socket : ISocket
+        {
+            public string Name => "Socket 1";
+            public ISocketSettings SocketSettings { get; set; }
+            public SocketType SocketType => SocketType.Listening;
+        }
+    }
+}
