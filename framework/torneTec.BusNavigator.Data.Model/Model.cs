@@ -215,7 +215,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 {
-    public enum BitCountingPolicy { SawTooth, MsbOnly, Unknown, Pritatro, Intel }
+    public enum BitCountingPolicy { SawTooth, MsbOnly, Unknown, Pritatro = SawTooth, Intel = MsbOnly }
 
     public enum BusType { Can, CanFd, LinJ2602, FrFlexRay, CAN = Can, LIN = LinJ2602, FlexRay = FrFlexRay, FLEX_RAY = FrFlexRay, Ethernet, Lin = LinJ2602, Flexray = FrFlexRay, Can_I = Can }
 
@@ -231,8 +231,8 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
     public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin }
 
     public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci,
-        CAN_STD_NO_FD, STD_CAN_FD_BRS0, STD_CAN_FD_BRS1, XTD_CAN_FD_BRS0, XTD_CAN_FD_BRS1, General, Fd, FdIso, FdBrs, FdIsoBrs, Unknown,
-        CAN_STD = Standard, CAN_XTD = Extended, GeneralStandard = Standard, GeneralExtended = Extended }
+        CAN_STD_NO_FD, STD_CAN_FD_BRS0, STD_CAN_FD_BRS1, XTD_CAN_FD_BRS0, XTD_CAN_FD_BRS1, Fd, FdIso, FdBrs, FdIsoBrs, Unknown,
+        CAN_STD = Standard, CAN_XTD = Extended, GeneralStandard = Standard, GeneralExtended = Extended, General = ExtendedSae }
 
     public enum J1939DataLinkVersion { J1939_21, J1939_22, Version2_1 = J1939_21, Version2_2 = J1939_22 } // Version2_1/Version2_2: the names 060 uses
 

@@ -67,6 +67,7 @@ namespace torneTec.BusNavigator.Data.Model.UserObjects.Interfaces
     /// <summary>A logger of a controller: records the bus traffic to a file.</summary>
     public interface ILogging : IUserObject, IBnNamedObject
     {
+        ProtocolType ProtocolType { get; }
         bool Enabled { get; }
         IHostLoggingOptions HostLoggingOptions { get; }
     }

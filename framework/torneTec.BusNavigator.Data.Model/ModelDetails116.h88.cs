@@ -167,16 +167,20 @@ namespace torneTec.BusNavigator.Data.Model.UserObjects.Interfaces
 {
     using torneTec.BusNavigator.Data.Model.Bus.Enums;
 
-    public interface IUserObjectDetails
-    {
-        ProtocolType ProtocolType { get; }
-    }
-
     public static class UserObjectExtensions
     {
         extension(IUserObject userObject)
         {
-            public ProtocolType ProtocolType => (userObject as IUserObjectDetails)?.ProtocolType ?? ProtocolType.Can;
+            /// <summary>The protocol of a user object as its own kind gives it (monitor, replay, monitoring filter,
+            /// logger); another kind of user object has the default value.</summary>
+            public ProtocolType ProtocolType => userObject switch
+            {
+                IMonitor monitor => monitor.ProtocolType,
+                IReplay replay => replay.ProtocolType,
+                IMonitoringFilter filter => filter.ProtocolType,
+                ILogging logging => logging.ProtocolType,
+                _ => default,
+            };
         }
     }
 }
@@ -187,16 +191,15 @@ namespace torneTec.BusNavigator.Data.Model.Extensions
 
     public static class ProtocolTypeExtensions
     {
-        /// <summary>The bus a protocol runs on (J1939 and CAN FD on CAN, LIN MM on LIN).</summary>
+        /// <summary>The bus a protocol runs on (J1939 and CAN FD on CAN, LIN MM on LIN), as the bus texts know them.</summary>
         public static BusType ToBusType(this ProtocolType protocolType)
         {
             switch (protocolType)
             {
                 case ProtocolType.Can:
+                case ProtocolType.CanFd:
                 case ProtocolType.CanJ1939:
                     return BusType.Can;
-                case ProtocolType.CanFd:
-                    return BusType.CanFd;
                 case ProtocolType.Lin:
                 case ProtocolType.LinMm:
                     return BusType.LinJ2602;

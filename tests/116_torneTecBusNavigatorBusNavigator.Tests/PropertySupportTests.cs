@@ -34,23 +34,34 @@ namespace PropertySupport.Tests
             Assert.IsType<LoggingPropertyWrapper>(wrapper);
             Dictionary<string, object> grid = Grid(wrapper);
             Assert.Equal("/tmp/trace/bus.ASC", grid[BusProperties.LogTraceFilePath_Name]);
-            Assert.Equal(BusProperties.Asc_Format, grid[BusProperties.LoggerFileFormat_Name]);
+            Assert.Equal("ASC", grid[BusProperties.LoggerFileFormat_Name]);
             Assert.Equal(BusProperties.WriteMode_Overwrite, grid[BusProperties.LoggerWriteMode_Name]);
             Assert.Equal(BusProperties.TimeAxis_SyncTime, grid[BusProperties.TimeAxis_Name]);
         }
 
         [Theory]
-        [InlineData("bus.csv", false, "Csv_Format", "WriteMode_Append")]
-        [InlineData("bus.csv", true, "Csv_Format", "WriteMode_Overwrite")]
-        [InlineData("bus.pcapng", false, "Pcapng_Format", "WriteMode_Overwrite")]
-        [InlineData("bus", false, null, null)]
+        [InlineData("bus.csv", false, "CSV", "WriteMode_Append")]
+        [InlineData("bus.csv", true, "CSV", "WriteMode_Overwrite")]
+        [InlineData("bus.pcapng", false, "PCAPNG", "WriteMode_Overwrite")]
+        [InlineData("bus", false, "", null)]
         public void OnlyCsvLogsHonourTheOverwriteOption(string file, bool overwrite, string format, string writeMode)
         {
             var logger = new Logger("L", new LoggingOptions { LogFileFullPath = file, OverwriteEnabled = overwrite });
             var converter = new torneTec.BusNavigator.BusNavigatorPropertySupport.Converter.PropertyToTextConverter();
 
-            Assert.Equal(format == null ? string.Empty : BusProperties.ResourceManager.GetString(format), converter.GetFileFormat(logger));
+            Assert.Equal(format, converter.GetFileFormat(logger));
             Assert.Equal(writeMode == null ? string.Empty : BusProperties.ResourceManager.GetString(writeMode), converter.GetWriteMode(logger));
+        }
+
+        [Fact]
+        public void LinMonitorShowsLinAsItsCommunicationProtocol()
+        {
+            var monitor = new Monitor { ProtocolType = ProtocolType.Lin };
+
+            var property = BusPropertyWrapperFactory.CreateDefault().CreateWrapper(monitor).SupportedProperties
+                .Single(p => p.Name == BusProperties.MonitorCommunicationProtocol_Name);
+
+            Assert.Equal("LIN", property.GetValue(monitor));
         }
 
         [Theory]
@@ -100,8 +111,19 @@ namespace PropertySupport.Tests
         {
             public string Name => name;
             public object Parent => null;
+            public ProtocolType ProtocolType => ProtocolType.Can;
             public bool Enabled => true;
             public IHostLoggingOptions HostLoggingOptions => options;
+        }
+
+        private sealed class Monitor : IMonitor
+        {
+            public string Name => "Monitor 1";
+            public object Parent => null;
+            public ProtocolType ProtocolType { get; set; }
+            public IMonitorSetting MonitorSetting => null;
+            public IHostMonitoringOptions HostMonitoringOptions => null;
+            public bool IsBusManagerOrCanStandalone() => false;
         }
 
         private sealed class SocketSettings : ISocketSettings

@@ -336,8 +336,6 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal.ModuleWrapper
         DataAccessPoint,
         
         RteServicePort,
-        // (h84) the names the folder's files give: the output written through a data access point or an RTE service port
-        WriteAccessPoint = DataAccessPoint, RteServicePortWrite = RteServicePort,
     }
     
     /// <summary>
@@ -351,8 +349,6 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal.ModuleWrapper
         DataAccessPoint,
         
         RteServicePort,
-        // (h84) the names the folder's files give: the input read through a data access point or an RTE service port
-        ReadAccessPoint = DataAccessPoint, RteServicePortRead = RteServicePort,
     }
     
     /// <summary>
@@ -390,9 +386,5 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal.ModuleWrapper
         Status,
         
         Write,
-        // (h84) the names the folder's files give the three kinds: before a read (R port, input), after a write (P port, output), the status
-        BEFORE = Read, In = Read, IRead = Read, DATA_READ_ACCESS = Read, RteInterventionPointKind_Input = Read,
-        AFTER = Write, Out = Write, IWrite = Write, DATA_WRITTEN_ACCESS = Write, RteInterventionPointKind_Output = Write,
-        STATUS = Status, RteInterventionPointKind_Status = Status,
     }
 }
