@@ -90,19 +90,6 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged
 
         public bool HasErrors => errors.Count > 0;
 
-        /// <summary>Sets the field to the value and tells the change; false when the value was already there.</summary>
-        protected bool SetValue<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
-        {
-            if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(field, value))
-            {
-                return false;
-            }
-
-            field = value;
-            OnPropertyChanged(propertyName);
-            return true;
-        }
-
         /// <summary>The error text of the property, or an empty text when it has none (IDataErrorInfo).</summary>
         public string this[string propertyName] => propertyName != null && errors.TryGetValue(propertyName, out var error) ? error.Key : string.Empty;
 

@@ -126,10 +126,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged
         {
             PropertyChanged = null;
         }
-    }
 
-    public abstract partial class NotifyPropertyChanged
-    {
         /// <summary>Sets the field to the value and tells the change; false when the value was already there.</summary>
         protected bool SetValue<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
