@@ -30,6 +30,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         {
             /// <summary>The platform object has no context menu support.</summary>
             None = 0,
+            NoMenu = None,
             /// <summary>The platform object has context menu support for all menu entries.</summary>
             All = 1,
             /// <summary>The platform object has context menu support for its specific menu entries.</summary>
@@ -59,7 +60,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         /// <summary>
         /// Indicates whether Dispose was called or not.
         /// </summary>
-        private bool disposed;
+        protected bool disposed;
         protected IPlatformRegisterInfo m_RegisterInfo;
 
         public BasePlatform()

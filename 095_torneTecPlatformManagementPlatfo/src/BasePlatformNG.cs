@@ -41,7 +41,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 	/// are rebuilt from scratch, and the matching platform events are raised only after the
 	/// rebuild.
 	/// </summary>
-	public abstract class BasePlatformNG :
+	public abstract partial class BasePlatformNG :
 	  BasePlatformNGBase,
 	  IPlatformRegister,
 	  IPlatformInformation,

@@ -3,6 +3,7 @@ using torneTec.Common.Automation;
 using torneTec.Common.ComBase;
 using torneTec.Common.DSERRORMODULEWRAPPERLib3;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces.TypeFactories;
+using TypeFactories = torneTec.Common.Foundation.BasicDataStructureInterfaces.TypeFactories;
 using torneTec.Common.InterfaceDefinitions.DeviceInterfacesEnums;
 using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
 using torneTec.Common.MessageHandler.ComAdapter;

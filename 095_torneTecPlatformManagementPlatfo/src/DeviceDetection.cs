@@ -193,7 +193,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         protected virtual IEnumerable<IPlatformRegisterInfo> GetAvailablePlatforms(
             WCLibAcc.ConnectionType connectionType, Predicate<WCLibAcc.IClibPlatformInfo> filter)
         {
-            var regInfo = new PlatformRegisterInfo() { ConnectionType = connectionType, PlatformType = Seeker.Caption };
+            var regInfo = new PlatformRegisterInfo() { ConnectionType = PlatformTypeMapping.ToInterfaceConnectionType(connectionType), PlatformType = Seeker.Caption };
 
             List<IPlatformRegisterInfo> availablePlatforms = new List<IPlatformRegisterInfo>();
             using (var clibAcc = new SafeClibAccessor(regInfo, clibFac, false, false))
@@ -267,7 +267,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
         private void ResetDeviceDriver(WCLibAcc.ConnectionType connectionType)
         {
-            var regInfo = new PlatformRegisterInfo() { ConnectionType = connectionType };
+            var regInfo = new PlatformRegisterInfo() { ConnectionType = PlatformTypeMapping.ToInterfaceConnectionType(connectionType) };
             using (var clibAcc = new SafeClibAccessor(regInfo, clibFac, false, true))
             {
                 try
@@ -310,7 +310,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         {
             bool appsRunning = false;
 
-            var regInfo = new PlatformRegisterInfo() { ConnectionType = connectionType };
+            var regInfo = new PlatformRegisterInfo() { ConnectionType = PlatformTypeMapping.ToInterfaceConnectionType(connectionType) };
             using (var clibAcc = new SafeClibAccessor(regInfo, clibFac, false, true))
             {
                 IEnumerable<string> otherRunningHostApps;

@@ -5,6 +5,7 @@ using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Assignment;
 using torneTec.PlatformManagement.Automation;
 using torneTec.PlatformManagement.PlatformObjects.Properties;
+using IPlatformObjectManager2 = torneTec.InterfaceDefinitions.PlatformManagement.Internal.IPlatformObjectManager2;
 
 namespace torneTec.PlatformManagement.PlatformObjects
 {
@@ -83,7 +84,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             {
                 // Full-size platforms take the assigned platform's name from the assignment rather
                 // than from PoName, and their assigned format omits the OS name.
-                if (platform.ProvidedPlatformType == PlatformType.ScalexioFullSize)
+                if (((IPlatformObjectBase)platform).ProvidedPlatformType == PlatformType.ScalexioFullSize)
                 {
                     bool hasAssignment = false;
                     IPlatformAssignment2 assignment = platform as IPlatformAssignment2;

@@ -1319,7 +1319,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             if (mpMemberInfo != null)
             {
                 PlatformType mpSystemType = mpMemberInfo.PlatformType;
-                result = pom.FindPlatform(PlatformObjectType.Detection, x => x.ProvidedPlatformType == mpSystemType) as PlatformSeeker;
+                result = pom.FindPlatform(PlatformObjectType.Detection, x => ((IPlatformObjectBase)x).ProvidedPlatformType == mpSystemType) as PlatformSeeker;
             }
 
             return result;

@@ -487,7 +487,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 // first member, and be assignable.
                 IEnumerable<IPlatformObject> matchingRegMpPlatforms = PlatformObjectManager.GetRegisteredPlatforms(delegate(IPlatformObject platform)
                 {
-                    var platformTypeMatch = platform.ProvidedPlatformType == PlatformType.PlatformTMC;
+                    var platformTypeMatch = ((IPlatformObjectBase)platform).ProvidedPlatformType == PlatformType.PlatformTMC;
                     var platformSystemTypeMatch = mpSystemType == GetMpSystemType(platform as IMPConfiguration);
                     var isAssignablePlatform = AssignmentHelper.IsAssignablePlatform(platform, featureManager);
                     var platformSystemConnectionTypeMatch = mpSystemConnectionType == GetMpConnectionType(platform as IMPConfiguration);
@@ -594,7 +594,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
                 foreach (var eachMpMember in additionalMpMembers)
                 {
-                    var additionalMember = ((PlatformObjectManager as IPlatformObjectAccessInternal).CreateAndForgetPlatformObject(eachMpMember.ProvidedPlatformType));
+                    var additionalMember = ((PlatformObjectManager as IPlatformObjectAccessInternal).CreateAndForgetPlatformObject(((IPlatformObjectBase)eachMpMember).ProvidedPlatformType));
                     additionalMember.PoName = eachMpMember.PoName;
                     var additionalMemberRegister = (eachMpMember as IPlatformRegister).RegisterInfo;
                     (additionalMember as IPlatformRegister).Register(additionalMemberRegister);
@@ -913,7 +913,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         {
             if (mpPlatform != null && mpPlatform.Platforms.Count > 0)
             {
-                return ((mpPlatform.Platforms.Item((object)0) as IPlatformObject).ProvidedPlatformType);
+                return ((mpPlatform.Platforms.Item((object)0) as IPlatformObjectBase).ProvidedPlatformType);
             }
             else
             {
@@ -1008,7 +1008,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 // find matching registered mp platforms
                 IEnumerable<IPlatformObject> matchingRegMpPlatforms = PlatformObjectManager.GetRegisteredPlatforms(delegate(IPlatformObject platform)
                 {
-                    var platformTypeMatch = platform.ProvidedPlatformType == PlatformType.PlatformTMC;
+                    var platformTypeMatch = ((IPlatformObjectBase)platform).ProvidedPlatformType == PlatformType.PlatformTMC;
                     var platformSystemTypeMatch = mpSystemType == GetMpSystemType(platform as IMPConfiguration);
                     var isAssignablePlatform = AssignmentHelper.IsAssignablePlatform(platform, featureManager);
                     var platformSystemConnectionTypeMatch = mpSystemConnectionType == GetMpConnectionType(platform as IMPConfiguration);
@@ -1287,7 +1287,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             return PlatformObjectManager.FindPlatform(PlatformObjectType.POT_SEEKER,
               delegate (IPlatformObject x)
               {
-                  return x.ProvidedPlatformType == mpSystemType;
+                  return ((IPlatformObjectBase)x).ProvidedPlatformType == mpSystemType;
               }) as PlatformSeeker;
         }
 
@@ -1303,11 +1303,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 return null;
             }
 
-            PlatformType mpSystemType = child.ProvidedPlatformType;
+            PlatformType mpSystemType = ((IPlatformObjectBase)child).ProvidedPlatformType;
             return PlatformObjectManager.FindPlatform(PlatformObjectType.POT_SEEKER,
               delegate (IPlatformObject x)
               {
-                  return x.ProvidedPlatformType == mpSystemType;
+                  return ((IPlatformObjectBase)x).ProvidedPlatformType == mpSystemType;
               }) as PlatformSeeker;
         }
 

@@ -1523,12 +1523,12 @@ namespace torneTec.PlatformManagement.PlatformObjects
                                 (IPlatformObject x) => x.HasPlatformInformation(PlatformInformation.MultiprocessorGroupId) &&
                                     (int)x.GetPlatformInformation(PlatformInformation.MultiprocessorGroupId) == systemNumber);
 
-                            IEnumerable<IPlatformObject> registeredMulticoreSystems = access.GetRegisteredPlatforms((IPlatformObject x) => x.ProvidedPlatformType == PlatformType.MulticoreSystem);
+                            IEnumerable<IPlatformObject> registeredMulticoreSystems = access.GetRegisteredPlatforms((IPlatformObject x) => ((IPlatformObjectBase)x).ProvidedPlatformType == PlatformType.MulticoreSystem);
 
                             var registeredMpMulticoreSystems = registeredMulticoreSystems.Where((IPlatformObject t) =>
                                 (t as IMultiprocessorPlatform).Platforms.FindAll((IPlatformObjectBase x) =>
                                     x.HasPlatformInformation(PlatformInformation.MultiprocessorGroupId) &&
-                                    (int)x.GetPlatformInformation(PlatformInformation.MultiprocessorGroupId) == systemNumber).Count > 0
+                                    (int)x.GetPlatformInformation(PlatformInformation.MultiprocessorGroupId) == systemNumber).Count() > 0
 
                                 );
 
@@ -2317,7 +2317,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             {
                 try
                 {
-                    using (this.MessageWrapper.CreateContext(this.NewMessageWithModuleName(new InfoStopCyvanix(this.PoName), (this.OwnerPlatform as BasePlatformNG).PoName)))
+                    using (this.MessageWrapper.CreateContext(NewMessageWithModuleName(new InfoStopCyvanix(this.PoName), (this.OwnerPlatform as BasePlatformNG).PoName)))
                     {
                         if (startTransactionFunctor(this.GetAffectedPlatforms(TransactionType.StopPlatform), null) == true)
                         {
@@ -2336,11 +2336,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
                                 if (result)
                                 {
-                                    this.MessageWrapper.Submit(this.NewMessageWithModuleName(new InfoStopCyvanixSucceeded(this.PoName), this.PoName));
+                                    this.MessageWrapper.Submit(NewMessageWithModuleName(new InfoStopCyvanixSucceeded(this.PoName), this.PoName));
                                 }
                                 else
                                 {
-                                    this.MessageWrapper.Submit(this.NewMessageWithModuleName(new ErrorStopCyvanix(this.PoName), this.PoName));
+                                    this.MessageWrapper.Submit(NewMessageWithModuleName(new ErrorStopCyvanix(this.PoName), this.PoName));
                                 }
                             }
                             finally
@@ -2594,7 +2594,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             }
             catch (ClibAccessException exc)
             {
-                this.MessageWrapper.Submit(this.NewMessageWithModuleName(new ClibError(exc.JalrenorErrorCode), this.PoName));
+                this.MessageWrapper.Submit(NewMessageWithModuleName(new ClibError(exc.JalrenorErrorCode), this.PoName));
             }
             finally
             {
@@ -2801,7 +2801,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     object bootstate = clibNode.Source.GetBootState();
                     if ((bootstate != null) && ((uint)bootstate < CFG_BS_HW_CHECK))
                     {
-                        this.MessageWrapper.Submit(this.NewMessageWithModuleName(new InfoCurrentBootState(this.PlatformName, bootstate.ToString()), "Platform Management"));
+                        this.MessageWrapper.Submit(NewMessageWithModuleName(new InfoCurrentBootState(this.PlatformName, bootstate.ToString()), "Platform Management"));
                     }
                 }
             }

@@ -30,17 +30,17 @@ namespace torneTec.PlatformManagement.PlatformObjects
         /// <summary>
         ///     A string containing the name of the Core Adapter Wrapper plug-in.
         /// </summary>
-        public const string CoreAdapterWrapperType = "CoreAdapter";
+        public string CoreAdapterWrapperType => "CoreAdapter";
 
         /// <summary>
         ///     A string containing the name of the Device Adapter Wrapper plug-in.
         /// </summary>
-        public const string DeviceAdapterWrapperType = "Device";
+        public string DeviceAdapterWrapperType => "Device";
 
         /// <summary>
         ///     A string containing the name of the Platform Management Network plug-in.
         /// </summary>
-        public const string PlatformNGType = "Platform";
+        public string PlatformNGType => "Platform";
 
         /// <summary>
         ///     Defines the default port address.
@@ -586,7 +586,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                                 // name equals the new platform's name. This lets the next
                                 // registration restore them from recent hardware. When no such
                                 // entry exists, the children are dropped from both stores.
-                                var potentialRecentRegisterInfo = pom.PlatformRegisterInfoServer.RecentHardware.GetItems(new PlatformType[] { newPlatform.ProvidedPlatformType }, true);
+                                var potentialRecentRegisterInfo = pom.PlatformRegisterInfoServer.RecentHardware.GetItems(new PlatformType[] { ((IPlatformObjectBase)newPlatform).ProvidedPlatformType }, true);
                                 if (potentialRecentRegisterInfo != null)
                                 {
                                     var recentRegisterInfo = potentialRecentRegisterInfo.FirstOrDefault(x => x.Name == newPlatform.PoName);
@@ -652,7 +652,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         {
             // Type is checked first, so a serial number is only compared between platforms of the
             // same type.
-            if (PlatformDetectionBase.GetPlatformTypeFromString(regInfo.PlatformType) != platformObject.ProvidedPlatformType)
+            if (PlatformDetectionBase.GetPlatformTypeFromString(regInfo.PlatformType) != ((IPlatformObjectBase)platformObject).ProvidedPlatformType)
                 return false;
 
             IPlatformProperties properties = platformObject as IPlatformProperties;
@@ -1023,7 +1023,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 {
                     // The first registered match that also has an available and assignable
                     // platform object wins.
-                    result = this.PlatformObjectManager.FindPlatform(PlatformObjectType.Available, platform => platform.ProvidedPlatformType == this.Seeker.ProvidedPlatformType && string.Equals(item.Name, platform.PoName) && AssignmentHelper.IsAssignablePlatform(platform, featureManager));
+                    result = this.PlatformObjectManager.FindPlatform(PlatformObjectType.Available, platform => ((IPlatformObjectBase)platform).ProvidedPlatformType == this.Seeker.ProvidedPlatformType && string.Equals(item.Name, platform.PoName) && AssignmentHelper.IsAssignablePlatform(platform, featureManager));
 
                     if (result != null)
                     {

@@ -453,7 +453,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     if (dispose.StartTransaction())
                     {
                         var internalPOM = m_POM as IPlatformObjectAccessInternal;
-                        var search = new AssignablePlatformSearch(m_POM, internalPOM.IsAssignablePlatform, platformToAssign: platform);
+                        var search = new AssignablePlatformSearch(m_POM, internalPOM.IsAssignablePlatform, platform);
                         search.AssignmentModeMatch = platformDetection.GetAssignmentModeMatcher;
 
                         using (var dispose2 = new TransactionHelper(m_FeatureManager as ITransactionState, TransactionState.StartExecute))

@@ -69,11 +69,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
                     {
                         // For an EcuCompleteAutosar platform only nodes whose own tree belongs to
                         // an EcuCompleteAutosar owner are taken; nodes with no tree are skipped.
-                        if (this.myPlatform.ProvidedPlatformType == PlatformType.EcuCompleteAutosar)
+                        if (((IPlatformObjectBase)this.myPlatform).ProvidedPlatformType == PlatformType.EcuCompleteAutosar)
                         {
                             foreach (var n in resultNodes)
                             {
-                                if (n != null && n.HardwareTree != null && n.HardwareTree.OwnerPlatform.ProvidedPlatformType == PlatformType.EcuCompleteAutosar)
+                                if (n != null && n.HardwareTree != null && ((IPlatformObjectBase)n.HardwareTree.OwnerPlatform).ProvidedPlatformType == PlatformType.EcuCompleteAutosar)
                                 {
                                     // No break, so the last match wins; with three matching nodes
                                     // the third one is used.

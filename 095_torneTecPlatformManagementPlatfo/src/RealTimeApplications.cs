@@ -18,7 +18,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
     /// </summary>
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IRealTimeApplications))]
-    public sealed class RealTimeApplications : IRealTimeApplications
+    public sealed partial class RealTimeApplications : IRealTimeApplications
     {
         private List<IRealTimeApplication> m_rtApplications = new List<IRealTimeApplication>();
 

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.Helpers.Helpers;
+using TransactionHelper = TorneTec.Evdevik.Data.Helpers.Helpers.TransactionHelper;
+using IResult = torneTec.Common.Foundation.BasicDataStructureInterfaces.IResult;
 using TorneTec.Evdevik.Data.Helpers.MessageHandling;
 using torneTec.Common.CorePlatformManagement.DataAccess;
 using torneTec.Common.CorePlatformManagement.Operations;

@@ -439,7 +439,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
                 // as having no application loaded.
                 bool noFlash = true;
 
-                if (unit != null && PlatformType == Automation.PlatformType.RcHwCD)
+                if (unit != null && PlatformType == torneTec.PlatformManagement.Automation.PlatformType.RcHwCD)
                 {
                     if (unit.HasPlatformInformation(PlatformInformation.IsSupportFlashLoad))
                     {

@@ -858,7 +858,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions
         {
             if (toProcess.Any())
             {
-                var rte = Helper.CreateEcuConfigurationWrapper<IRte>(entityWrapper.RteModuleConfiguration, false);
+                var rte = Helper.CreateEcuConfigurationWrapper<IRte_RteIntervention>(entityWrapper.RteModuleConfiguration, false);
                 // The caches live only for the point lookup and creation below.
                 using (new ReferenceCache()) // no changes to the SystemDesk data
                 using (new ImplementationDataTypeCache())
@@ -877,7 +877,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions
                         {
                             // RUNNABLE_EXIT points are added without a service. Every other point
                             // gets its own new service.
-                            if (point.InterventionPointKind != EnumRteInterventionPointKind.RUNNABLE_EXIT)
+                            if (point.InterventionPointKind != EnumRteInterventionPointKind.Status)
                             {
                                 var service = entityWrapper.AddInterventionService(entityWrapper.GeneratePrettyServiceName(point));
                                 service.MapInterventionPoint(point);
@@ -886,11 +886,11 @@ namespace torneTec.SystemDesk.Components.RteInterventions
                                 {
                                     // A read access point gets no service input. A written access
                                     // point gets no service output.
-                                    case EnumRteInterventionPointKind.DATA_READ_ACCESS:
-                                        service.ServiceInputType = EnumRteInterventionServiceInput.NONE.ToString();
+                                    case EnumRteInterventionPointKind.Read:
+                                        service.ServiceInputType = EnumRteInterventionServiceInput.DataAccessPoint.ToString();
                                         break;
-                                    case EnumRteInterventionPointKind.DATA_WRITTEN_ACCESS:
-                                        service.ServiceOutputType = EnumRteInterventionServiceOutput.NONE.ToString();
+                                    case EnumRteInterventionPointKind.Write:
+                                        service.ServiceOutputType = EnumRteInterventionServiceOutput.DataAccessPoint.ToString();
                                         break;
                                 }
                             }

@@ -27,7 +27,7 @@ namespace torneTec.Visualization.Instruments.Plotter
    [TypeConverter(typeof(PlotConverter))]
    [Serializable]
    [ComVisible(true)]
-   public abstract class BasePlot : MarshalByRefObject, IViPlotter2Plot, IPlotter2PlotInternal, ISerializable, IChartClient, IPlotComponents, IDisposable,
+   public abstract partial class BasePlot : MarshalByRefObject, IViPlotter2Plot, IPlotter2PlotInternal, ISerializable, IChartClient, IPlotComponents, IDisposable,
               IDropTarget, IInternalDropTarget, IPlotInitializations,INavigatorInfoAccess, IPlotSynchronization
    {
       #region [Interface
@@ -2255,8 +2255,8 @@ namespace torneTec.Visualization.Instruments.Plotter
                   extendToXAxisRange,
                   extendOnly,
                   updateNavigationBar,
-                  out min,
-                  out max);
+                  ref min,
+                  ref max);
 
                //INFO, die Werte (DataNavigationRange, ExtendedNavigationRange) werden innerhalb des Syncverfahrens (UpdateDataNavigationRange(bool extendToXAxisRange, Boolean ExtendOnly, bool updateNavigationBar)bereits gesetzt!
             }

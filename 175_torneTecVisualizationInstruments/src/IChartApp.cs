@@ -6,7 +6,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// <summary>
     /// Interface of control used in chart container.
     /// </summary>
-    public interface IChartApp : IPosition, IPositionBase
+    public interface IChartApp : IPosition, IPositionBase, IChartClient
     {
         /// <summary>
         /// Gets or sets a value indicating whether the plot control and chart is movable. True if the plot can be moved.

@@ -206,7 +206,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         public override void InitForNewMeasurement()
         {
-            this.BufferState = SourceBufferAdapter.ValueChangedState.None;
+            this.BufferState = ValueChangedState.None;
             this.previouslastBlockStartIndex = 0;
             this.signalStreamAccess.InitForNewMeasurement();
             this.ChartSignal.SetData(null, null, 0, 0, 0, null, -1, -1, PlotChart.SignalUpdateMode.FullUpdate);

@@ -733,7 +733,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         VisibleIndex = gridColumn.VisibleIndex,
                         SortIndex = gridColumn.SortIndex,
                         Width = gridColumn.Width,
-                        sortOrder = gridColumn.SortOrder,
+                        sortOrder = (ColumnSortingOrder)gridColumn.SortOrder,
                         GroupIndex = gridColumn.GroupIndex
                     };
                     legendData.ColumnInfos.Add(columnInfo);
@@ -754,7 +754,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         column.VisibleIndex = columnInfo.VisibleIndex;
                         column.SortIndex = columnInfo.SortIndex;
                         column.Width = columnInfo.Width;
-                        column.SortOrder = columnInfo.sortOrder;
+                        column.SortOrder = (DevExpress.Data.ColumnSortOrder)columnInfo.sortOrder;
                         column.GroupIndex = columnInfo.GroupIndex;
                     }
                 }
@@ -1075,7 +1075,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 if (hitInfo.Column.FieldName == "CurrentRaster" && gridView.SelectedRowsCount > 1)
                 {
                     gridView.ShowEditor();
-                    if (view.ActiveEditor is DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit)
+                    if ((object)view.ActiveEditor is DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit)
                     {
                         var rect = comboBoxEdit.Bounds;
                         if (position.X > rect.Right - 20)

@@ -43,8 +43,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 				// branch is skipped.
 				if (m_STAInvoker.InvokeRequired)
 				{
-					STAInvoker.STACallWrapper<string> staCallWrapper = ((IViOverlayElementPicture source) => source.Path);
-					return m_STAInvoker.Call(staCallWrapper);
+					STAInvoker.STACallWrapper<string, IViOverlayElementPicture> staCallWrapper = ((IViOverlayElementPicture source) => source.Path);
+					return m_STAInvoker.Call(staCallWrapper, this);
 				}
 				// The flag is reset when the scope ends, including when the invalid-object
 				// exception below is thrown.
@@ -63,11 +63,11 @@ namespace torneTec.Visualization.Instruments.Plotter
 			{
 				if (m_STAInvoker.InvokeRequired)
 				{
-					STAInvoker.STACallWrapperVoid<string> staCallWrapper = delegate(IViOverlayElementPicture target, string parameter)
+					STAInvoker.STACallWrapperVoid<IViOverlayElementPicture, string> staCallWrapper = delegate(IViOverlayElementPicture target, string parameter)
 					{
 						target.Path = parameter;
 					};
-					m_STAInvoker.Call(staCallWrapper, value);
+					m_STAInvoker.Call(staCallWrapper, this, value);
 					return;
 				}
 				using (new AutomationFlag(resetOnDispose: true))
@@ -88,8 +88,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 			{
 				if (m_STAInvoker.InvokeRequired)
 				{
-					STAInvoker.STACallWrapper<byte> staCallWrapper = ((IViOverlayElementPicture source) => source.Transparency);
-					return m_STAInvoker.Call(staCallWrapper);
+					STAInvoker.STACallWrapper<byte, IViOverlayElementPicture> staCallWrapper = ((IViOverlayElementPicture source) => source.Transparency);
+					return m_STAInvoker.Call(staCallWrapper, this);
 				}
 				using (new AutomationFlag(resetOnDispose: true))
 				{
@@ -104,11 +104,11 @@ namespace torneTec.Visualization.Instruments.Plotter
 			{
 				if (m_STAInvoker.InvokeRequired)
 				{
-					STAInvoker.STACallWrapperVoid<byte> staCallWrapper = delegate(IViOverlayElementPicture target, byte parameter)
+					STAInvoker.STACallWrapperVoid<IViOverlayElementPicture, byte> staCallWrapper = delegate(IViOverlayElementPicture target, byte parameter)
 					{
 						target.Transparency = parameter;
 					};
-					m_STAInvoker.Call(staCallWrapper, value);
+					m_STAInvoker.Call(staCallWrapper, this, value);
 					return;
 				}
 				using (new AutomationFlag(resetOnDispose: true))
@@ -129,8 +129,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 			{
 				if (m_STAInvoker.InvokeRequired)
 				{
-					STAInvoker.STACallWrapper<bool> staCallWrapper = ((IViOverlayElementPicture source) => source.Visible);
-					return m_STAInvoker.Call(staCallWrapper);
+					STAInvoker.STACallWrapper<bool, IViOverlayElementPicture> staCallWrapper = ((IViOverlayElementPicture source) => source.Visible);
+					return m_STAInvoker.Call(staCallWrapper, this);
 				}
 				using (new AutomationFlag(resetOnDispose: true))
 				{
@@ -145,11 +145,11 @@ namespace torneTec.Visualization.Instruments.Plotter
 			{
 				if (m_STAInvoker.InvokeRequired)
 				{
-					STAInvoker.STACallWrapperVoid<bool> staCallWrapper = delegate(IViOverlayElementPicture target, bool parameter)
+					STAInvoker.STACallWrapperVoid<IViOverlayElementPicture, bool> staCallWrapper = delegate(IViOverlayElementPicture target, bool parameter)
 					{
 						target.Visible = parameter;
 					};
-					m_STAInvoker.Call(staCallWrapper, value);
+					m_STAInvoker.Call(staCallWrapper, this, value);
 					return;
 				}
 				using (new AutomationFlag(resetOnDispose: true))

@@ -63,7 +63,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     internal NavigatorItemTextElement TextElement => this.navigatorTextImageElement;
 
     /// <inheritdoc />
-    public override bool IsSelected => this.plot?.Instrument != null && this.plot.Instrument.IsSelected() && this.plot.Active;
+    public override bool IsSelected => this.plot?.Instrument != null && this.plot.Instrument.IsSelected && this.plot.Active;
 
     /// <inheritdoc />
     public override void AddToSelection()

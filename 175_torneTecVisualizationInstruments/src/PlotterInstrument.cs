@@ -48,6 +48,7 @@ using torneTec.Visualization.PropertyGrid.Enums;
 using torneTec.Visualization.PropertyGrid.Interfaces;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.Visualization.Messages;
+using SignalPointStyle = torneTec.Common.Automation.Enums.SignalPointStyle;
 #nullable enable
 
 namespace torneTec.Visualization.Instruments.Plotter
@@ -60,7 +61,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     [Serializable]
     [TypeConverter(typeof(PlotterInstrumentConverter))]
     [AssignPropertiesDescriptor(typeof(PlotterAssignPropertiesDescriptor))]
-    public abstract class PlotterInstrument : ConnectableInstrument, IViPlotter2Instrument, IPlotter2InstrumentInternal, IChartDataTransmission, IDisposable, IPlotComponents, IVisibilityCheck
+    public abstract partial class PlotterInstrument : ConnectableInstrument, IViPlotter2Instrument, IPlotter2InstrumentInternal, IChartDataTransmission, IDisposable, IPlotComponents, IVisibilityCheck
     {
         #region Fields
 

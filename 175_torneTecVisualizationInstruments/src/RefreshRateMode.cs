@@ -18,6 +18,11 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// <summary>
         /// The refresh rate is defined by the user.
         /// </summary>
-        UserDefined
+        UserDefined,
+
+        /// <summary>
+        /// The plot follows real time: it is refreshed at the acquisition rate, each tick scheduled from the last.
+        /// </summary>
+        RealInterval
     }
 }

@@ -63,7 +63,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// </summary>
     [Serializable, ComVisible(true)]
     [TypeConverterAttribute(typeof(SignalConverter))]
-    public abstract class Signal : MarshalByRefObject, 
+    public abstract partial class Signal : MarshalByRefObject, 
         IPlotter2SignalInternal, 
         ISupportsConnectionAssignment, 
         ISupportsConnectionInternal, 
@@ -355,8 +355,8 @@ namespace torneTec.Visualization.Instruments.Plotter
         /// </summary>
         int IPlotter2SignalInternal.Color
         {
-            get { return torneTec.Visualization.ConversionHelper.ConvertColorToOBGR(this.Color); }
-            set { this.Color = torneTec.Visualization.ConversionHelper.ConvertOBGRToColor(value); }
+            get { return ConversionHelper.ConvertColorToOBGR(this.Color); }
+            set { this.Color = ConversionHelper.ConvertOBGRToColor(value); }
         }
 
         /// <summary>
@@ -437,8 +437,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         int IPlotter2SignalInternal.AreaLineColor
         {
-            get { return torneTec.Visualization.ConversionHelper.ConvertColorToOBGR(this.LineColorAreaLineStyle); }
-            set { this.LineColorAreaLineStyle = torneTec.Visualization.ConversionHelper.ConvertOBGRToColor(value); }
+            get { return ConversionHelper.ConvertColorToOBGR(this.LineColorAreaLineStyle); }
+            set { this.LineColorAreaLineStyle = ConversionHelper.ConvertOBGRToColor(value); }
         }
 
         double IPlotter2SignalInternal.BaseLine
@@ -600,7 +600,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         if (signalColoringPoint != null)
                         {
                             additionalColors[(index * 2)] = signalColoringPoint.Value;
-                            additionalColors[(index * 2) + 1] = torneTec.Visualization.ConversionHelper.ConvertColorToOBGR(signalColoringPoint.Color);
+                            additionalColors[(index * 2) + 1] = ConversionHelper.ConvertColorToOBGR(signalColoringPoint.Color);
                         }
                     }
                 }
@@ -618,7 +618,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                         double val = Convert.ToDouble(value[2 * index]);
                         // Values arrive as pairs of value and OBGR color; an odd last element is
                         // ignored. Example: 5 elements give 2 coloring points.
-                        Color tempColor = torneTec.Visualization.ConversionHelper.ConvertOBGRToColor(Convert.ToInt32(value[(2 * index) + 1]));
+                        Color tempColor = ConversionHelper.ConvertOBGRToColor(Convert.ToInt32(value[(2 * index) + 1]));
                         this.GradientColors.Add(val, tempColor);
                     }
                 }
@@ -1761,7 +1761,7 @@ namespace torneTec.Visualization.Instruments.Plotter
         [HelpID(503460410)]
         public Plotter2SignalColorStyle SignalColorStyle
         {
-            get { return this.ChartSignal.SignalColorStyle; }
+            get { return (Plotter2SignalColorStyle)this.ChartSignal.SignalColorStyle; }
             set
             {
                 if (Enum.IsDefined(typeof(Plotter2SignalColorStyle), value))
@@ -1780,7 +1780,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                                     this.YAxis.Max, this.Color);
                             }
                         }
-                        this.ChartSignal.SignalColorStyle = value;
+                        this.ChartSignal.SignalColorStyle = (SignalColorStyle)value;
                         this.UpdateSignalIconColor();
                         this.OnObjectChanged();
                         this.SetModified();

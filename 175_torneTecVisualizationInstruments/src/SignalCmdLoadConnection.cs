@@ -6,7 +6,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// Also used to check the validity of the signal definition and the availability of
     /// mandatory connections of an instrument.
     /// </summary>
-    public class SignalCmdLoadConnection : SignalCmd
+    public partial class SignalCmdLoadConnection : SignalCmd
     {     
         private readonly IClientComponentAccess clientComponentAccessProvider;
         private readonly IDisplayModeAccess globalDisplayFormat;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Instruments.PlotChart;
+using SignalPointStyle = torneTec.Visualization.Instruments.PlotChart.SignalPointStyle;
 
 namespace torneTec.Visualization.Instruments.Plotter
 {

@@ -93,7 +93,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     private BasePlot? Plot => this.signal?.PlotComponents?.Plot;
 
     /// <inheritdoc />
-    public override bool IsSelected => this.Instrument != null && this.Instrument.IsSelected() && this.Plot!.Active &&
+    public override bool IsSelected => this.Instrument != null && this.Instrument.IsSelected && this.Plot!.Active &&
       (this.signal!.Selected || this.signal!.Active);
 
     /// <inheritdoc />

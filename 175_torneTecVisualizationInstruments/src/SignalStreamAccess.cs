@@ -16,7 +16,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// samples up to lastProcessedSample are visible, so a burst of new samples is revealed over
     /// several refreshes instead of all at once.
     /// </summary>
-    public class SignalStreamAccess : DataStoreAccess
+    public partial class SignalStreamAccess : DataStoreAccess
     {
         #region member variables
 

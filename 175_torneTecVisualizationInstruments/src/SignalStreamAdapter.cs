@@ -11,7 +11,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// <summary>
     /// Base class for dataprovider adapters that use the ValueStore.
     /// </summary>
-    public abstract class SignalStreamAdapter : SignalBufferAdapter
+    public abstract partial class SignalStreamAdapter : SignalBufferAdapter
     {
         #region Operations
         /// <summary>

@@ -19,7 +19,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// The plot signal represents a variable of the layout, which is connected to a signal on the y-axis.
     /// </summary>
     [Serializable]
-    public class SignalVariable : IDisposable, ISerializable, IDeserializationCallback
+    public partial class SignalVariable : IDisposable, ISerializable, IDeserializationCallback
     {
         /// <summary>
         /// The variable manager
@@ -251,7 +251,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         public bool IsParameter
         {
-            get { return variableManager != null && variableManager.IsConnected && variableManager.VariableCharacteristics == VaVariableCharacteristicsConstants.Param; }
+            get { return variableManager != null && variableManager.IsConnected && variableManager.VariableCharacteristics == VaVariableCharacteristicsConstants.Parameter; }
         }
 
         /// <summary>

@@ -671,7 +671,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 e.Graphics.FillRectangle(new SolidBrush(ColorProvider.BackgroundDisabledUnsel), rect);
                 // The icon is drawn after the fill, at the top left corner of the inner area, so
                 // it stays visible on top of the background.
-                e.Graphics.DrawIcon(Instruments.Plotter.Properties.Resources.TimePlotterIcon, rect.X, rect.Y);
+                e.Graphics.DrawIcon(Plotter.Properties.Resources.TimePlotterIcon, rect.X, rect.Y);
             }
         }
 

@@ -8,6 +8,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace torneTec.Visualization.Instruments.Plotter
 {
+    using Common = torneTec.Common;
     /// <summary>
     /// Class <see cref="TriggerConfiguration"/> is an example for a container for a trigger element.
     /// </summary>
@@ -533,7 +534,7 @@ namespace torneTec.Visualization.Instruments.Plotter
                 double realSamplePeriod = yValues.Length * averageSamplingPeriod;
 
                 // calculate amplitudes and indices
-                fft.CalculateAmplitudes(ref dataBufferX, ref dataBufferY, bufferLength, realSamplePeriod);
+                fft.CalculateAmplitudes(out dataBufferX, out dataBufferY, bufferLength, realSamplePeriod);
 
                 // calculate the fundamental frequencies
                 fft.CalculateFundamentalFrequencies(dataBufferX, dataBufferY);

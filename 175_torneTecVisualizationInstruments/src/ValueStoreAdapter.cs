@@ -10,7 +10,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// <summary>
     /// Basis class of signal adapters using a value store to receive data
     /// </summary>
-    public abstract class ValueStoreAdapter : SignalBufferAdapter
+    public abstract partial class ValueStoreAdapter : SignalBufferAdapter
     {
         /// <summary>
         /// Basis class of signal adapters using a value store to receive data

@@ -14,7 +14,7 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         public VariableInfos(IVaVariableInfos vavariableInfos)
         {
-            foreach (var vaVariable in vavariableInfos)
+            foreach (IVaVariableInfo vaVariable in vavariableInfos)
             {
                 variableInfos.Add(vaVariable);
             }

@@ -24,7 +24,7 @@ using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Events.RasterTriggers;
 namespace torneTec.Visualization.Instruments.Plotter
 {
   [Serializable]
-  public class VariableManagerPlotter : VariableManager
+  public partial class VariableManagerPlotter : VariableManager
   {
     private Signal signal;
 
@@ -308,11 +308,11 @@ namespace torneTec.Visualization.Instruments.Plotter
       var involvedRasters = GetInvolvedRasters(rasterTriggerDto.RasterId);
       switch (rasterTriggerDto.RasterTriggerType)
       {
-        case torneTec.ControlDesk.MeasurementTriggers.Interfaces.Dtos.RasterTriggerType.Start:
+        case torneTec.ControlDesk.MeasurementTriggers.Interfaces.Dtos.RasterTriggerType.StartTrigger:
           // Select is deferred, so the rasters are filtered when the result is enumerated, not
           // when this method returns.
           return involvedRasters.Select(r => r.StartTrigger);
-        case torneTec.ControlDesk.MeasurementTriggers.Interfaces.Dtos.RasterTriggerType.Stop:
+        case torneTec.ControlDesk.MeasurementTriggers.Interfaces.Dtos.RasterTriggerType.StopTrigger:
           return involvedRasters.Select(r => r.StopTrigger);
         default:
           throw new ArgumentException();

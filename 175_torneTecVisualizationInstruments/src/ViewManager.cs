@@ -858,7 +858,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             {
                 if (this.RenderWindow.ClientRectangle.Contains(renderPoint))
                 {
-                    ViChart.IChartElement element = this.instrument.ChartContainer.UserInputManager.SearchClientTopElement(this.RenderWindow.PointToClient(new Point(e.X, e.Y)), true);
+                    ViChart.IChartClient element = this.instrument.ChartContainer.UserInputManager.SearchClientTopElement(this.RenderWindow.PointToClient(new Point(e.X, e.Y)), true);
                     // Chart elements that handle drops decide the target themselves. Any other
                     // point over the render window or the legend falls back to the first plot's Y
                     // axes manager.

@@ -75,8 +75,8 @@ namespace torneTec.Visualization.Instruments.Plotter
       }
       else
       {
-        xVariable = new SignalVariableX(this);
-        yVariable = new SignalVariableY(this);
+        xVariable = new SignalVariableX(this, null);
+        yVariable = new SignalVariableY(this, null);
       }
 
       variables[0] = xVariable;

@@ -266,7 +266,7 @@ namespace torneTec.Visualization.Instruments.Plotter
             // This runs after the axis is added to the manager, so the current orientation and
             // height band override the offsets set above.
             this.ModifyAxisSettings((ChartAxis)verticalAxis);
-            Grid grid = this.PlotComponents.Plot.AddGrid((Grid)null, (ChartAxis)verticalAxis);
+            Grid grid = this.PlotComponents.Plot.AddGrid((ChartAxis)null, (ChartAxis)verticalAxis);
             yAxis.Grid = grid;
             return yAxis;
         }

@@ -6,7 +6,7 @@ namespace torneTec.Visualization.Instruments.Plotter
     /// <summary>
     /// Navigator command that connects the added variables to this Y axis.
     /// </summary>
-    public class YAxisVariableAddCommand : VariableAddCommand
+    public partial class YAxisVariableAddCommand : VariableAddCommand
     {
         private readonly YAxis yaxis;
 

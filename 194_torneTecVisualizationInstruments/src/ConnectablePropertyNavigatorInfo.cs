@@ -215,7 +215,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             Instrument?.Select(false);
             ConnectableProperty.ItemBase.Select();
 
-            if (Parent != null && Instrument != null && Instrument.IsSelected())
+            if (Parent != null && Instrument != null && Instrument.IsSelected)
                 Parent.AddToSelection();
         }
 
@@ -235,7 +235,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         public override void UpdateContent()
         {
-            INavigatorItemElement[] elements = Elements;
+            INavigatorItemElement[] elements = [.. Elements];
 
             // Guards the fixed-index casts for an entry with fewer than two elements.
             if (elements is { Length: > 1 })
@@ -310,7 +310,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 
         bool ISearchFullText2.Search(string searchPattern, bool withRegularExpressions)
         {
-            INavigatorItemElement[] elements = Elements;
+            INavigatorItemElement[] elements = [.. Elements];
 
             return elements != null &&
                    elements

@@ -256,7 +256,7 @@ public class ConnectablePropertyVisibleAutomation : MarshalByRefObject, IViViewe
         {
             if (((IConnectableProperty)ConnectableProperty).IsConnected)
             {
-                ConnectableInstrument instrument = ((VariableManagerBase)((IConnectableProperty)ConnectableProperty).VariableManager)?.Instrument;
+                ConnectableInstrument instrument = ((VariableManagerBase)((IConnectableProperty)ConnectableProperty).VariableManager)?.Instrument as ConnectableInstrument;
                 // When the instrument is created but hidden, the connected properties are
                 // refreshed first so the returned value is current.
                 if (instrument != null && !((InstrumentCore)instrument).Visible && ((InstrumentCore)instrument).EndCreating)

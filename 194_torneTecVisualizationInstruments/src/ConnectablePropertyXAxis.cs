@@ -109,7 +109,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                           1);
         }
 
-        public override bool IsConnectable(Common.VariableAccessLib.IVaVariableInfo variable)
+        public override bool IsConnectable(torneTec.Common.VariableAccessLib.IVaVariableInfo variable)
         {
             // A variable is connectable only if its first dimension matches the connected map's
             // row count.

@@ -107,7 +107,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                           1);
         }
 
-        public override bool IsConnectable(Common.VariableAccessLib.IVaVariableInfo variable)
+        public override bool IsConnectable(torneTec.Common.VariableAccessLib.IVaVariableInfo variable)
         {
             // The variable's first dimension is compared with the map's column count, because the
             // axis itself is one-dimensional.

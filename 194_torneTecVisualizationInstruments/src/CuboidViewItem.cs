@@ -10,7 +10,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     using torneTec.Common.Serialization;
     using torneTec.Visualization.Automation;
     using torneTec.Visualization.Automation.Internal;
-    using torneTec.Visualization.Instruments.Viewer3DResources;
+    using Viewer3DResources = torneTec.Visualization.Instruments.Viewer3D.Properties.Resources;
     using torneTec.Visualization.Layouter;
     using torneTec.Visualization.PropertyGrid;
     using torneTec.Visualization.Serialization;

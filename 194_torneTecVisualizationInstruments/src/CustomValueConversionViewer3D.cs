@@ -50,7 +50,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                             double[] result = new double[vs.NumberOfBaseValuesInItem];
                             if (vs.Value != null)
                             {
-                                ((Common.Interop.COM.IValueStoreFastRedefinition)vs).Fill8ByteArray(vs.NumberOfBaseValuesInItem,
+                                ((torneTec.Common.Interop.COM.IValueStoreFastRedefinition)vs).Fill8ByteArray(vs.NumberOfBaseValuesInItem,
                                                                                                     result,
                                                                                                     5,
                                                                                                     0);
@@ -112,7 +112,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                             double[] result = new double[vs.NumberOfBaseValuesInItem];
                             if (vs.Value != null)
                             {
-                                ((Common.Interop.COM.IValueStoreFastRedefinition)vs).Fill8ByteArray(vs.NumberOfBaseValuesInItem,
+                                ((torneTec.Common.Interop.COM.IValueStoreFastRedefinition)vs).Fill8ByteArray(vs.NumberOfBaseValuesInItem,
                                                                                                     result,
                                                                                                     5,
                                                                                                     0);

@@ -47,7 +47,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 attributes.Add(new HelpIDAttribute(connectableProperty.HelpId));
                 // Uses the same sort order as the wrapped property, so the grid keeps this row
                 // next to that property's other rows.
-                attributes.Add(new SortOrder(connectableProperty.SortOrder));
+                attributes.Add(new SortOrderAttribute(connectableProperty.SortOrder));
                 attributes.Add(new DisplayNameAttribute(DisplayName));
                 attributes.Add(new DescriptionAttribute(Description));
                 // The spin range of plus or minus 1e300 stays inside the range of a double, so

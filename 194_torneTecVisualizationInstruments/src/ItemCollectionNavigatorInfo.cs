@@ -34,7 +34,7 @@ public class ItemCollectionNavigatorInfo : NavigatorInfoBase
 
         // Select(true) may leave the instrument unselected, so the parent is only selected when
         // the instrument really is selected afterwards.
-        if (Parent is not null && ((InstrumentCore)this.itemCollectionNavigatorInfoContext.Instrument).IsSelected())
+        if (Parent is not null && ((InstrumentCore)this.itemCollectionNavigatorInfoContext.Instrument).IsSelected)
         {
             Parent.Select();
         }

@@ -45,7 +45,7 @@ internal class ItemCollectionNavigatorInfos : INavigatorInfos
     public INavigatorInfo this[int index] => itemNavigatorInfos is not null && index < itemNavigatorInfos.Count ? itemNavigatorInfos[index] : default;
 
     /// <inheritdoc/>
-    public IEnumerator<INavigatorInfo> GetEnumerator() => new NavigatorInfoEnumerator(item: this);
+    public IEnumerator<INavigatorInfo> GetEnumerator() => new NavigatorInfoEnumerator(this);
 
     /// <inheritdoc/>
     public void SetNotificationSink(INavigatorInfosCallback sink) => NotificationSink = sink;
@@ -69,5 +69,5 @@ internal class ItemCollectionNavigatorInfos : INavigatorInfos
     }
 
     /// <inheritdoc/>
-    IEnumerator IEnumerable.GetEnumerator() => new NavigatorInfoEnumerator(item: this);
+    IEnumerator IEnumerable.GetEnumerator() => new NavigatorInfoEnumerator(this);
 }

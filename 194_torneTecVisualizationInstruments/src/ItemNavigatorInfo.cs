@@ -62,7 +62,7 @@ internal class ItemNavigatorInfo : NavigatorInfoBase, INavigatorDeleteSupport
 
         // Unlike the collection node, which calls Parent.Select, this propagates AddToSelection
         // upward, so every ancestor is added when the instrument ends up selected.
-        if (Parent is not null && ((InstrumentCore)this.itemNavigatorInfoContext.Instrument).IsSelected())
+        if (Parent is not null && ((InstrumentCore)this.itemNavigatorInfoContext.Instrument).IsSelected)
         {
             Parent.AddToSelection();
         }

@@ -11,7 +11,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         /// <summary>
         /// Lane boundary types collection
         /// </summary>
-        private readonly LaneBoundaryTypeAutomation laneBoundaryTypes;
+        private readonly IViLaneBoundaryTyp laneBoundaryTypes;
 
         /// <summary>
         /// Current index in the collection

@@ -40,7 +40,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 attributes.Add(new HelpIDAttribute(connectableProperty.HelpId));
                 // Shares the wrapped property's sort order, so the match value row sits beside
                 // that property's other rows.
-                attributes.Add(new SortOrder(connectableProperty.SortOrder));
+                attributes.Add(new SortOrderAttribute(connectableProperty.SortOrder));
                 attributes.Add(new DisplayNameAttribute(DisplayName));
                 attributes.Add(new DescriptionAttribute(Description));
                 // Same spin step and range as the value rows, so match values can take any number

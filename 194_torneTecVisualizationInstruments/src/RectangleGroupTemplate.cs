@@ -381,11 +381,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         {
             get
             {
-                return torneTec.Visualization.ConversionHelper.ConvertColorToOBGR(Color.DefaultValue);
+                return ConversionHelper.ConvertColorToOBGR(Color.DefaultValue);
             }
             set
             {
-                Color.DefaultValue = torneTec.Visualization.ConversionHelper.ConvertOBGRToColor(value);
+                Color.DefaultValue = ConversionHelper.ConvertOBGRToColor(value);
             }
         }
 

@@ -174,7 +174,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 		private string picturePath = string.Empty;
 		private bool visible;
 
-		public RectanglePicture(torneTec.Visualization.Layouter.IItemBase item) : base(item) { }
+		public RectanglePicture(IItemBase item) : base(item) { }
 		protected RectanglePicture(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			picturePath = info.GetString(nameof(PicturePath));
@@ -443,7 +443,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 				// the caller.
 				Image?.Save(filename);
 			}
-			catch (Exception) when (!torneTec.Visualization.AutomationFlag.IsAutomated)
+			catch (Exception) when (!AutomationFlag.IsAutomated)
 			{ }
 		}
 
@@ -458,7 +458,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
 				tmpFile.Dispose();
 				return res;
 			}
-			catch (Exception) when (!torneTec.Visualization.AutomationFlag.IsAutomated)
+			catch (Exception) when (!AutomationFlag.IsAutomated)
 			{ }
 			return null;
 		}

@@ -18,7 +18,7 @@ using LightningChartLib.WinForms.Charting;
 using LightningChartLib.WinForms.Charting.Axes;
 using LightningChartLib.WinForms.Charting.Series3D;
 using LightningChartLib.WinForms.Charting.Views.View3D;
-using AxesEnum = torneTec.Common.Automation.Enums.Axes;
+using AxesEnum = torneTec.Visualization.Instruments.Viewer3D.AxesEnum;
 
 
 namespace torneTec.Visualization.Instruments.Viewer3D

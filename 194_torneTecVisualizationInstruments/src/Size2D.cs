@@ -23,8 +23,8 @@ public class Size2D<T> : ItemPart where T : class, IConnectableProperty {
         Height = (T)Activator.CreateInstance(typeof(T), parent, Resources.HEIGHT_CONTEXTMENU);
         // Unlike the 3D parts, icons are fixed here, and only in this constructor; the
         // serialization constructor leaves whatever IconName the stored values bring with them.
-        Width.IconName = torneTec.Visualization.IconName.Width;
-        Height.IconName = torneTec.Visualization.IconName.Height;
+        Width.IconName = IconName.Width;
+        Height.IconName = IconName.Height;
         SetPropertyGridAttributes();
     }
 

@@ -566,8 +566,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
       // Which axis is X depends on the axis definition. X maps to the horizontal array when
       // HorizontalAxis is X, to the vertical array when DepthAxis is X, and otherwise returns
       // null.
-      get => AxisDefinition.HorizontalAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.X ? HorizontalAxis.Value :
-             AxisDefinition.DepthAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.X ? VerticalAxis.Value
+      get => AxisDefinition.HorizontalAxis == AxesEnum.X ? HorizontalAxis.Value :
+             AxisDefinition.DepthAxis == AxesEnum.X ? VerticalAxis.Value
                                                                                                                             : null;
       set
       {
@@ -580,11 +580,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
           {
             hAxis[i] = Convert.ToDouble(XAxis[i]);
           }
-          if (AxisDefinition.HorizontalAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.X)
+          if (AxisDefinition.HorizontalAxis == AxesEnum.X)
           {
             HorizontalAxis.Value = hAxis;
           }
-          else if (AxisDefinition.DepthAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.X)
+          else if (AxisDefinition.DepthAxis == AxesEnum.X)
           {
             VerticalAxis.Value = hAxis;
           }
@@ -595,8 +595,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     object Automation.Internal.ISurfaceTemplateInternal.YAxis
     {
       // Same mapping as XAxis, but for Y.
-      get => AxisDefinition.HorizontalAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Y ? HorizontalAxis.Value :
-             AxisDefinition.DepthAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Y ? VerticalAxis.Value
+      get => AxisDefinition.HorizontalAxis == AxesEnum.Y ? HorizontalAxis.Value :
+             AxisDefinition.DepthAxis == AxesEnum.Y ? VerticalAxis.Value
                                                                                                                             : null;
       set
       {
@@ -609,11 +609,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
           {
             hAxis[i] = Convert.ToDouble(YAxis[i]);
           }
-          if (AxisDefinition.HorizontalAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Y)
+          if (AxisDefinition.HorizontalAxis == AxesEnum.Y)
           {
             HorizontalAxis.Value = hAxis;
           }
-          else if (AxisDefinition.DepthAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Y)
+          else if (AxisDefinition.DepthAxis == AxesEnum.Y)
           {
             VerticalAxis.Value = hAxis;
           }
@@ -624,8 +624,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
     object Automation.Internal.ISurfaceTemplateInternal.ZAxis
     {
       // Same mapping as XAxis, but for Z.
-      get => AxisDefinition.HorizontalAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Z ? HorizontalAxis.Value :
-             AxisDefinition.DepthAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Z ? VerticalAxis.Value
+      get => AxisDefinition.HorizontalAxis == AxesEnum.Z ? HorizontalAxis.Value :
+             AxisDefinition.DepthAxis == AxesEnum.Z ? VerticalAxis.Value
                                                                                                                             : null;
       set
       {
@@ -638,11 +638,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
           {
             hAxis[i] = Convert.ToDouble(ZAxis[i]);
           }
-          if (AxisDefinition.HorizontalAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Z)
+          if (AxisDefinition.HorizontalAxis == AxesEnum.Z)
           {
             HorizontalAxis.Value = hAxis;
           }
-          else if (AxisDefinition.DepthAxis == SurfaceBase<ConnectablePropertyVisibleSingle, ConnectablePropertyColor>.AxesEnum.Z)
+          else if (AxisDefinition.DepthAxis == AxesEnum.Z)
           {
             VerticalAxis.Value = hAxis;
           }

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.Visualization.Instruments.Viewer3D
 {
+#if VIEWER3D_TEMPLATESIZE_BASE_COPY // the repeat of TemplateSize3DAutomation: TemplateSize3DAutomation.cs builds the fuller one
     /// <summary>
     /// COM clients see only IViTemplateSize3DBase; this class adds the validity check and the
     /// internal X/Y/Z access shared by derived automation types.
@@ -91,6 +92,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
             }
         }
     }
+#endif
 
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]

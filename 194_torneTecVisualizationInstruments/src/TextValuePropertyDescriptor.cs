@@ -43,7 +43,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 attributes.Add(new HelpIDAttribute(connectableProperty.HelpId));
                 // The sort order plus 1 puts the text row right after rows that use the plain sort
                 // order.
-                attributes.Add(new SortOrder(connectableProperty.SortOrder + 1));
+                attributes.Add(new SortOrderAttribute(connectableProperty.SortOrder + 1));
                 attributes.Add(new DisplayNameAttribute(DisplayName));
                 attributes.Add(new DescriptionAttribute(Description));
                 // The placeholders the macro editor offers for insertion into the text.

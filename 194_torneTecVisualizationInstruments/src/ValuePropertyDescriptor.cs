@@ -39,7 +39,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 List<Attribute> attributes = new List<Attribute>();
                 attributes.AddRange(base.Attributes.OfType<Attribute>());
                 attributes.Add(new HelpIDAttribute(connectableProperty.HelpId));
-                attributes.Add(new SortOrder(connectableProperty.SortOrder));
+                attributes.Add(new SortOrderAttribute(connectableProperty.SortOrder));
                 attributes.Add(new DisplayNameAttribute(DisplayName));
                 attributes.Add(new DescriptionAttribute(Description));
                 attributes.Add(new SpinButtonIncrementAttribute(0, 100, -1e300, 1e300));

@@ -147,9 +147,9 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         {
             switch (VariableCharacteristics)
             {
-                case Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsStructureElement:
-                case Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarWriteOnly:
-                case Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsStructureHead:
+                case torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsStructureElement:
+                case torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarWriteOnly:
+                case torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsStructureHead:
                     {
                         if (ConnectableProperty != null)
                         {
@@ -194,8 +194,8 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                         break;
                     }
 
-                case Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarStruct:
-                case Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsArrayTypeStructureElement:
+                case torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarStruct:
+                case torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsArrayTypeStructureElement:
                     {
                         if (ConnectableProperty != null)
                         {
@@ -524,11 +524,11 @@ namespace torneTec.Visualization.Instruments.Viewer3D
         private void InitializeSectionRequest()
         {
             // Only structure heads of recorded variables ask for the overall update state.
-            if (VariableCharacteristics == Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsStructureHead
+            if (VariableCharacteristics == torneTec.Common.VariableAccessLib.VaVariableCharacteristicsConstants.vaVarIsStructureHead
                 && IsRecordedVariable)
             {
                 // Request for the overall auto update state.
-                (MainVariableAdapter.VariableAccessor as Common.VariableAccessLib.IVaRequestValue)?.Request();
+                (MainVariableAdapter.VariableAccessor as torneTec.Common.VariableAccessLib.IVaRequestValue)?.Request();
             }
         }
     }

@@ -45,7 +45,7 @@ namespace torneTec.Visualization.Instruments.Viewer3D
                 attributes.Add(new HelpIDAttribute(connectableProperty.HelpId));
                 // Shares the connectable property's sort order, so the variable row stays with
                 // that property's other rows.
-                attributes.Add(new SortOrder(connectableProperty.SortOrder));
+                attributes.Add(new SortOrderAttribute(connectableProperty.SortOrder));
                 attributes.Add(new DisplayNameAttribute(DisplayName));
                 attributes.Add(new DescriptionAttribute(Description));
                 return new AttributeCollection(attributes.ToArray());

@@ -194,7 +194,7 @@ namespace torneTec.PlatformManagement
                 string text = "DeviceConfiguration";
                 try
                 {
-                    int num = iDSSerialize.OpenSection(ref text);
+                    int num = (int)iDSSerialize.OpenSection(ref text);
                     string text2 = string.Empty;
                     // text2 doubles as the loop flag. Setting it to null ends the scan when no
                     // subsection remains or one cannot be opened.
@@ -205,7 +205,7 @@ namespace torneTec.PlatformManagement
                             // GetSubsection takes an empty name and fills it with the next
                             // subsection name.
                             text = string.Empty;
-                            num = iDSSerialize.GetSubsection(ref text);
+                            num = (int)iDSSerialize.GetSubsection(ref text);
                             if (num != 0)
                             {
                                 text2 = null;
@@ -213,7 +213,7 @@ namespace torneTec.PlatformManagement
                             }
                             if (text != null && filter(text))
                             {
-                                num = iDSSerialize.OpenSection(ref text);
+                                num = (int)iDSSerialize.OpenSection(ref text);
                                 if (num != 0)
                                 {
                                     text2 = null;
@@ -271,7 +271,7 @@ namespace torneTec.PlatformManagement
                     int num;
                     do
                     {
-                        num = stream.OpenSection(ref text);
+                        num = (int)stream.OpenSection(ref text);
                         if (num == 0)
                         {
                             IAssignmentInfo iAssignmentInfo = CreateAssignmentInfoFromSource(type, stream);

@@ -12,7 +12,7 @@ namespace torneTec.PlatformManagement
 {
 
     [ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(IPmPlatforms)), ComVisible(true)]
-    public sealed class PlatformCollection : IPmPlatforms, IEnumerator
+    public sealed partial class PlatformCollection : IPmPlatforms, IEnumerator
     {
         private IFeatureManager m_FeatureManager;
         private List<IPlatformObject> platformList = new List<IPlatformObject>();
@@ -72,7 +72,7 @@ namespace torneTec.PlatformManagement
                     // report single platforms.
                     IGlobalStateProvider globalState = m_FeatureManager.GetFeature(PlatformManagementConstants.s_FeatureProviderGlobaleStateManager) as IGlobalStateProvider;
                     if (globalState != null)
-                        globalState.StateChanged += new GlobalStateEventHandler(globalStateEvents_StateChanged);
+                        globalState.StateChanged += (sender, e) => globalStateEvents_StateChanged(sender, ref e);
                 }
                 else if (platformFilter == (int)PlatformFilter.All)
                 {

@@ -402,7 +402,7 @@ namespace torneTec.PlatformManagement
         {
             // The lookup is restricted to seeker objects; a match that is not an IPlatformSeeker
             // gives null.
-            return FindPlatform(PlatformObjectType.OT_PLATFORMSEEKER, x => x.ProvidedPlatformType == platformType) as IPlatformSeeker;
+            return FindPlatform(PlatformObjectType.OT_PLATFORMSEEKER, x => ((IPlatformObjectBase)x).ProvidedPlatformType == platformType) as IPlatformSeeker;
         }
         #endregion
     }

@@ -32,7 +32,7 @@ namespace torneTec.PlatformManagement
 				// syncRoot.
 				IEnumerable<KeyValuePair<string, IPlatformObject>> query =
 					from x in platforms
-					where seekers.Values.Cast<IPlatformSeeker>().Any(y => y.ProvidedPlatformType == x.Value.ProvidedPlatformType)
+					where seekers.Values.Cast<IPlatformSeeker>().Any(y => y.ProvidedPlatformType == ((IPlatformObjectBase)x.Value).ProvidedPlatformType)
 					select x;
 				query.ToList().ForEach(x => { tempPlatforms.Add(x.Key, x.Value); });
 			}

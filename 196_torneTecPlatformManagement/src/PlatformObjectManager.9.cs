@@ -83,6 +83,7 @@ namespace torneTec.PlatformManagement
         #endregion
 
         #region private members
+#if REMOVEDISCONNECTEDPLATFORMSREASON_SECOND_COPY
         /// <summary>
         /// Tells the removal of disconnected platforms which of these three situations triggered
         /// it.
@@ -93,6 +94,7 @@ namespace torneTec.PlatformManagement
             RefreshInterfaceConnection,
             RefreshPlatforms
         }
+#endif
 
         #endregion
     }

@@ -56,7 +56,7 @@ namespace torneTec.PlatformManagement
 
             bool success = false;
 
-            PlatformManagement.Configuration.ISupportedPlatform supportedPlatform = GetSupportedPlatform(platform.ProvidedPlatformType);
+            PlatformManagement.Configuration.ISupportedPlatform supportedPlatform = GetSupportedPlatform(((IPlatformObjectBase)platform).ProvidedPlatformType);
 
             if (null != supportedPlatform)
             {

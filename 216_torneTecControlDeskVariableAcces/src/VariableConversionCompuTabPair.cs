@@ -7,7 +7,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
     /// <summary>
     /// Keeps the correponding inval and outval of compu-tab
     /// </summary>
-    internal class VariableConversionCompuTabPair : IVaVariableConversionCompuTabPair, IVaVariableConversionCompuTabPairDouble
+    internal partial class VariableConversionCompuTabPair : IVaVariableConversionCompuTabPair, IVaVariableConversionCompuTabPairDouble
     {
         /// <summary>
         /// The data entry.

@@ -12,7 +12,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// The toolbar, which springs out on left top under the buttons minus and plus, when an buttion is pressed
     /// </summary>
     [Serializable()]
-    public class ChartToolbar : IVisualElement, IVisualElementDrawing, IDisposable, IVisibleRectangle, IUserInteraction, IPositionBase, ISerializable, IChartInitializations, IProvideUIAutomation, IPlotChartUIAutomationAccessCustomProperties
+    public partial class ChartToolbar : IVisualElement, IVisualElementDrawing, IDisposable, IVisibleRectangle, IUserInteraction, IPositionBase, ISerializable, IChartInitializations, IProvideUIAutomation, IPlotChartUIAutomationAccessCustomProperties
     {
         Rectangle position;
         Rectangle openButtonPosition;
@@ -308,6 +308,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 if (value != this.toolbarVisible)
                 {
                     this.toolbarVisible = value;
+                    this.VisibilityChanged?.Invoke(this, System.EventArgs.Empty);
 
                     if (this.toolbarVisible)
                     {

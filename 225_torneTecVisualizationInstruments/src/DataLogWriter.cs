@@ -10,7 +10,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// Writes the tagged plain-text log read by DataLogReader. Any write failure closes the file,
     /// and later calls then return early because file is null.
     /// </summary>
-    public class DataLogWriter : IDisposable
+    public partial class DataLogWriter : IDisposable
     {
         #region fields
 

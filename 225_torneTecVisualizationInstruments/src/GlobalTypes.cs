@@ -63,6 +63,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Transparent,
         Windows,
         Light,
+        Default = Transparent,
     }
 
     public enum SubToolStripTypes

@@ -208,7 +208,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Letter = 14,
         PixelPoint = 15,
         UserDefined = 16,
-        Dot = Point, Small = PixelPoint, Circle = OpenPoint, DiagonalCross = Cross, UserDefinedPath = DiagCross, DoubleArrow = Star, UpTriangle = Triangle, ArrowUp = Triangle, OpenUpTriangle = OpenTriangle, TriangleDown = InvertedTriangle, UserDefinedImage = UserDefined, Bar = Square, Line = None, ConnectedLines = None, LinesAndPoints = Point
+        Dot = Point, Small = PixelPoint, Circle = OpenPoint, DiagonalCross = Cross, UserDefinedPath = DiagCross, DoubleArrow = Star, UpTriangle = Triangle, ArrowUp = Triangle, OpenUpTriangle = OpenTriangle, TriangleDown = InvertedTriangle, UserDefinedImage = UserDefined, Bar = Square, Line = None, ConnectedLines = None, LinesAndPoints = Point, Image = UserDefined
     }
 
     public delegate void OnSignalDataChangedDelegate();
@@ -270,6 +270,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         Y_Values,
         Z_Values,
         VisibleRange_Values,
+        BlockBuffer, XValueShifted, StartIndexOfSampleDataPerBlock,
         XBuffer = X_Values, XValues = X_Values, XArray = X_Values, XValue = X_Values, Time = X_Values, Default = X_Values, BlockXBuffer = X_Values, YBuffer = Y_Values, YValues = Y_Values, YArray = Y_Values, YValue = Y_Values, GraphBuffer = Y_Values, VisibleRangeMasterBuffer = VisibleRange_Values
     }
 

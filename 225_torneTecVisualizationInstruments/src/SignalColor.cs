@@ -13,7 +13,7 @@ namespace torneTec.Visualization.Instruments.PlotChart;
 /// </summary>
 [Serializable]
 [TypeConverter(typeof(ExpandableObjectConverter))]
-public abstract class SignalColor : ISerializable
+public abstract partial class SignalColor : ISerializable
 {
     private Color solidColor;
     private SignalColorPointList coloringPointsList;

@@ -33,6 +33,11 @@ using torneTec.SystemDesk.VirtualEcuImplementationAccess;
 
 namespace torneTec.SystemDesk.Components.VEcuManager
 {
+    using static torneTec.SystemDesk.Components.BswPluginManagerComponentAccess;
+    using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
+    using static torneTec.SystemDesk.Components.ModuleConverterComponentAccess;
+    using static torneTec.SystemDesk.Components.ModuleConfigurationEditorComponentAccess;
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     internal class ModuleConfigFileTreeNode : FileTreeNode
     {
         public ModuleConfigFileTreeNode(FolderTreeNode owner, IModuleConfigFile moduleConfigFile)
@@ -170,7 +175,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager
                     {
                         // Get definition from path of module configuration
                         var resolvedDefinitionFileName = this.VEcuImplementation.VEcu.ResolvePath(viewModel.DefinitionFileName);
-                        EcuConfigurationManager.AssignModuleDefinition(this.ModuleConfig, resolvedDefinitionFileName, viewModel.SelectedDefinitionReference);
+                        EcuConfigurationManagerComponentAccess.EcuConfigurationManager.AssignModuleDefinition(this.ModuleConfig, resolvedDefinitionFileName, viewModel.SelectedDefinitionReference);
                         // After the definition is assigned, the installation directory part of the
                         // resolved path is replaced with an empty string, so the stored file name
                         // no longer carries that prefix or its macro.

@@ -27,6 +27,7 @@ using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
 
 namespace torneTec.SystemDesk.Components.VEcuManager
 {
+    using static torneTec.SystemDesk.Components.ProjectManagerComponentAccess;
     /// <summary>
     /// The view model class of the vEcu manager.
     /// </summary>

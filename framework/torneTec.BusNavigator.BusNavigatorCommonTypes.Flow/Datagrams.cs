@@ -39,10 +39,10 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
 
     public enum BitRateSwitch { None, Brs, BrsExtendedBitRate }
 
-    public enum LINFrameType { MasterRequest, SlaveResponse }
+    public enum LINFrameType { MasterRequest, SlaveResponse, EventTriggered }
 
     /// <summary>A CAN frame (or bus-status/error frame under its magic id) as a monitoring client takes it.</summary>
-    public struct CANDatagram
+    public partial struct CANDatagram
     {
         public CANDatagram(uint id, IdFormat idFormat, BitRateSwitch bitRateSwitch, byte controllerId, byte sourceId, byte dlc,
             Direction direction, IntegerTimeStamp synchronizedTimeStamp, FractionalTimeStamp timeStamp, FractionalTimeStamp deltaTime,
@@ -84,7 +84,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
     }
 
     /// <summary>A LIN frame as a monitoring client takes it.</summary>
-    public struct LINDatagram
+    public partial struct LINDatagram
     {
         public LINDatagram(byte id, byte controllerId, byte serviceId, byte dlc, Direction direction, long synchronizedTimeStamp,
             FractionalTimeStamp timeStamp, FractionalTimeStamp deltaTime, byte[] payload, FrameStatus frameStatus, LINFrameType frameType,
@@ -127,7 +127,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
     }
 
     /// <summary>An Ethernet frame as a monitoring client takes it.</summary>
-    public struct ETHDatagram
+    public partial struct ETHDatagram
     {
         public ETHDatagram(byte[] payload, byte controllerId, IntegerTimeStamp synchronizedTimeStamp, FractionalTimeStamp timeStamp,
             FractionalTimeStamp deltaTime, uint previousFramesWithSameId)
@@ -155,7 +155,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
     }
 
     /// <summary>The identity of a CAN frame: its id, id format, controller and direction in one number.</summary>
-    public struct CAN_Identifier
+    public partial struct CAN_Identifier
     {
         private readonly long identifier;
 
@@ -168,7 +168,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
     }
 
     /// <summary>The identity of a LIN frame: its id, controller, service and direction in one number.</summary>
-    public struct LIN_Identifier
+    public partial struct LIN_Identifier
     {
         private readonly long identifier;
 

@@ -10,11 +10,58 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Helper.LogFiles
 
 namespace torneTec.BusNavigator.Internal.MonitoringViewSettings
 {
+    using torneTec.BusNavigator.Attributes;
+    using torneTec.BusNavigator.Data.Model.Bus.Enums;
+
     /// <summary>How identifiers and data are shown.</summary>
     public enum VisualType { Decimal, Hexadecimal }
 
-    /// <summary>The table kernel of a monitoring view.</summary>
-    public enum KernelViewModeType { FreeView, StaticView, HierarchicalByIDView, CANFreeView, CANStaticView, CANHierarchicalByIDView }
+    /// <summary>
+    /// The table kernel of a monitoring view: all frames, latest first (free view, the continuous mode of Ethernet);
+    /// the latest frame per identifier (static view); frames grouped by identifier (hierarchical view); the trigger
+    /// modes. Each kind carries the buses whose kernel builders make it (KernelViewModeTypeAttribute); the names of
+    /// other versions are aliases, and carry the same attributes.
+    /// </summary>
+    public enum KernelViewModeType
+    {
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin), KernelViewModeType(BusType.Ethernet)]
+        Async_LatestFirst,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin), KernelViewModeType(BusType.Ethernet)]
+        FreeView = Async_LatestFirst,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin), KernelViewModeType(BusType.Ethernet)]
+        CANFreeView = Async_LatestFirst,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin), KernelViewModeType(BusType.Ethernet)]
+        ContinuousMode = Async_LatestFirst,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin), KernelViewModeType(BusType.Ethernet)]
+        NormalView = Async_LatestFirst,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin)]
+        HierarchicLatestFirstById,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin)]
+        StaticView = HierarchicLatestFirstById,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin)]
+        CANStaticView = HierarchicLatestFirstById,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin)]
+        HierarchicBy_Id,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin)]
+        HierarchicalByIDView = HierarchicBy_Id,
+        [KernelViewModeType(BusType.Can), KernelViewModeType(BusType.CanFd), KernelViewModeType(BusType.Lin)]
+        CANHierarchicalByIDView = HierarchicBy_Id,
+        TriggerMode,
+        TriggerRunMode,
+    }
+
+    /// <summary>The name resolution of the Ethernet views (flags): MAC addresses, IPv4 and IPv6 addresses shown by name.</summary>
+    [Flags]
+    public enum ResolutionType
+    {
+        None = 0,
+        Mac = 1,
+        MAC = Mac,
+        IpV4 = 2,
+        IPV4 = IpV4,
+        IpV6 = 4,
+        IPV6 = IpV6,
+    }
 }
 
 namespace torneTec.BusNavigator.Internal
@@ -35,5 +82,22 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services
     {
         /// <summary>How identifiers are shown (decimal or hexadecimal).</summary>
         torneTec.BusNavigator.Internal.MonitoringViewSettings.VisualType IdFormat { get; }
+    }
+}
+
+namespace torneTec.BusNavigator.Attributes
+{
+    using torneTec.BusNavigator.Data.Model.Bus.Enums;
+
+    /// <summary>A bus whose monitoring view offers the view mode it is placed on.</summary>
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+    public sealed class KernelViewModeTypeAttribute : Attribute
+    {
+        public KernelViewModeTypeAttribute(BusType supportedBusType)
+        {
+            SupportedBusType = supportedBusType;
+        }
+
+        public BusType SupportedBusType { get; }
     }
 }

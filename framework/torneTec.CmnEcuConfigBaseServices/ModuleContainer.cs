@@ -137,13 +137,14 @@ namespace torneTec.CmnEcuConfigBaseServices
         protected void SetValue(string parameter, object value)
         {
             Store(parameter, value);
+            NotifyChanged(parameter); // (h84) the module's ModuleChanged
         }
 
         protected IParameters<T> GetParameters<T>(string parameter)
         {
             if (!items.TryGetValue(parameter, out object list))
             {
-                list = new ParameterList<T>(parameter);
+                list = new ParameterList<T>(parameter) { Owner = this }; // (h84) changes of the list change the module
                 Store(parameter, list);
             }
             return (IParameters<T>)list;
@@ -170,13 +171,13 @@ namespace torneTec.CmnEcuConfigBaseServices
         }
     }
 
-    internal interface IContainerList
+    internal partial interface IContainerList
     {
         IEnumerable<ModuleContainer> Containers { get; }
     }
 
     /// <summary>The sub-containers of one definition.</summary>
-    public sealed class ContainerList<T> : IContainers<T>, IContainerList, IEnumerable<T> where T : class
+    public sealed partial class ContainerList<T> : IContainers<T>, IContainerList, IEnumerable<T> where T : class
     {
         private readonly List<T> containers = new List<T>();
         private readonly ModuleContainer parent;
@@ -190,8 +191,17 @@ namespace torneTec.CmnEcuConfigBaseServices
 
         public T AddNew(string name)
         {
-            T container = (T)(object)ModuleClassFactory.CreateContainer(typeof(T), definitionName, name, parent);
+            // (h84) A short name a sibling already has is made unique ("_1", "_2" ...; cut so that it stays within the 128 characters
+            // of an AUTOSAR identifier): callers (130) tell a taken name by the name they get back.
+            var unique = name;
+            for (var i = 1; unique != null && GetContainerByName(unique) != null; i++)
+            {
+                var suffix = "_" + i;
+                unique = (name.Length + suffix.Length > 128 ? name.Substring(0, 128 - suffix.Length) : name) + suffix;
+            }
+            T container = (T)(object)ModuleClassFactory.CreateContainer(typeof(T), definitionName, unique, parent);
             containers.Add(container);
+            parent.NotifyChanged(definitionName); // (h84)
             return container;
         }
 
@@ -223,7 +233,16 @@ namespace torneTec.CmnEcuConfigBaseServices
 
         public void CopyTo(T[] array, int arrayIndex) => containers.CopyTo(array, arrayIndex);
 
-        public bool Remove(T item) => containers.Remove(item);
+        public bool Remove(T item)
+        {
+            var removed = containers.Remove(item);
+            if (removed)
+            {
+                parent.NotifyChanged(definitionName); // (h84)
+            }
+
+            return removed;
+        }
 
         IEnumerable<ModuleContainer> IContainerList.Containers
         {
@@ -245,11 +264,14 @@ namespace torneTec.CmnEcuConfigBaseServices
         {
         }
 
-        public void Add(T value) { values.Add(value); }
+        /// <summary>(h84) The container that holds the parameter; its module hears of every change.</summary>
+        internal ModuleContainer Owner { get; set; }
+
+        public void Add(T value) { values.Add(value); Owner?.NotifyChanged(PropertyName); }
 
         public int Count { get { return values.Count; } }
 
-        public bool Remove(T value) { return values.Remove(value); } // (h83) 234's ADC rule drops invalid group entries
+        public bool Remove(T value) { var removed = values.Remove(value); if (removed) Owner?.NotifyChanged(PropertyName); return removed; } // (h83) 234's ADC rule drops invalid group entries
 
         public IEnumerator<T> GetEnumerator() { return values.GetEnumerator(); }
 

@@ -53,7 +53,7 @@ namespace torneTec.CmnEcuConfigBaseServices
                 return null;
             }
 
-            return ReferenceTargetResolver?.Invoke(reference);
+            return GetInstanceRefTargetObject(reference) ?? ReferenceTargetResolver?.Invoke(reference); // (h84) registered instance-reference targets first
         }
     }
 }

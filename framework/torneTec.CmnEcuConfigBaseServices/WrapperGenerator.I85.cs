@@ -6,14 +6,14 @@ using System.Xml;
 
 namespace torneTec.CmnEcuConfigBaseServices
 {
-    public static class WrapperGenerator
+    public static partial class WrapperGenerator
     {
         /// <summary>The ECUC-MODULE-DEF elements of the file, by their SHORT-NAME (the first of equal names wins).</summary>
-        public static Dictionary<string, XmlElement> GetModules(string definitionFile)
+        public static Dictionary<string, XmlNode> GetModules(string definitionFile)
         {
             var document = new XmlDocument();
             document.Load(definitionFile);
-            var modules = new Dictionary<string, XmlElement>(StringComparer.Ordinal);
+            var modules = new Dictionary<string, XmlNode>(StringComparer.Ordinal);
             foreach (XmlNode node in document.GetElementsByTagName("*"))
             {
                 if (node is XmlElement element && element.LocalName == "ECUC-MODULE-DEF")

@@ -54,6 +54,11 @@ namespace torneTec.CmnEcuConfigBaseServices
         {
             XmlElement element = Add(parent, "ECUC-CONTAINER-VALUE");
             Add(element, "SHORT-NAME", container.Name);
+            // (h84) the long name and the description of the container (AUTOSAR: after SHORT-NAME, before DEFINITION-REF)
+            if (!string.IsNullOrEmpty(container.LongName))
+                Add(Add(element, "LONG-NAME"), "L-4", container.LongName).SetAttribute("L", "FOR-ALL");
+            if (!string.IsNullOrEmpty(container.Description))
+                Add(Add(element, "DESC"), "L-2", container.Description).SetAttribute("L", "FOR-ALL");
             Add(element, "DEFINITION-REF", container.DefinitionPath).SetAttribute("DEST", "ECUC-PARAM-CONF-CONTAINER-DEF");
             // The schema wants PARAMETER-VALUES, then REFERENCE-VALUES, then SUB-CONTAINERS.
             XmlElement parameters = Add(element, "PARAMETER-VALUES");

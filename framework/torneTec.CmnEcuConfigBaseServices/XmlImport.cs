@@ -87,6 +87,13 @@ namespace torneTec.CmnEcuConfigBaseServices
             {
                 throw new FormatException($"{definition} of {parent.ReferencePath} is no container.");
             }
+            // (h84) the long name and the description of the container
+            string longName = Child(element, "LONG-NAME")?.InnerText.Trim();
+            if (!string.IsNullOrEmpty(longName))
+                container.LongName = longName;
+            string description = Child(element, "DESC")?.InnerText.Trim();
+            if (!string.IsNullOrEmpty(description))
+                container.Description = description;
             foreach (XmlElement parameter in Child(element, "PARAMETER-VALUES")?.ChildNodes.OfType<XmlElement>() ?? Enumerable.Empty<XmlElement>())
             {
                 string parameterName = LastSegment(Text(parameter, "DEFINITION-REF"));

@@ -44,6 +44,23 @@ namespace torneTec.Common.Automation
         {
         }
 
+        // The Viewer3D instrument (194) names the parameter "tf", "automation" and "wrongThread"; the second parameter of
+        // each only tells the forms apart.
+        public AutomationFlag(bool tf, byte tfForm = 0)
+            : this(state: tf)
+        {
+        }
+
+        public AutomationFlag(bool automation, sbyte automationForm = 0)
+            : this(state: automation)
+        {
+        }
+
+        public AutomationFlag(bool wrongThread, ushort wrongThreadForm = 0)
+            : this(state: wrongThread)
+        {
+        }
+
         // The parameter is named as the Hierarchy Array instrument's cells (120) name it (state: true).
         public AutomationFlag(bool state)
         {

@@ -119,12 +119,17 @@ namespace torneTec.Common.Automation.Enums
         ContinuousMode
     }
 
+    /// <summary>The colouring of a signal, numbered as PlotChart's SignalColorStyle (the plotter compares and casts them
+    /// by number): one colour (the plotter's names Monochrome, Single, SingleColor and plot2SolidColor all test for it),
+    /// or a gradient over the colouring points, without or with interpolation.</summary>
     public enum Plotter2SignalColorStyle
     {
-        Monochrome,
-        Single,
-        plot2SolidColor,
-        SingleColor = Single
+        Monochrome = 0,
+        Single = Monochrome,
+        plot2SolidColor = Monochrome,
+        SingleColor = Monochrome,
+        GradientNonInterpolation = 1,
+        GradientInterpolation = 2,
     }
 
     public enum Plotter2TicFormatConstants

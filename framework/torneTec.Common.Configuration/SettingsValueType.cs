@@ -5,5 +5,14 @@ namespace torneTec.Common.Configuration
     {
         sctInteger,
         sctString,
+        // Named by the platform object manager (196, issue 81): a whole number and a text are the two kinds above; the
+        // other number kinds are values of their own.
+        svtInt32 = sctInteger,
+        svtString = sctString,
+        svtUInt32,
+        svtInt64,
+        svtUInt64,
+        svtFloat32,
+        svtFloat64,
     }
 }

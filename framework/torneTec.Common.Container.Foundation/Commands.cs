@@ -49,6 +49,8 @@ namespace torneTec.Common.Container.Foundation.Commands
 
     public interface IExtractCommand : ICommand
     {
+        string ExtractPath { get; set; }
+        Func<IContainerPart, bool> PartFilter { get; set; }
         string TargetDirectory { get; set; }
     }
 
@@ -229,12 +231,16 @@ namespace torneTec.Common.Container.Foundation.Commands.Implementation
         public ExtractCommand(IContainerObject contextElement = null) : base(contextElement) { }
 
         public string TargetDirectory { get; set; }
+        /// <summary>(h85) The folder the parts go to, as the V-ECU manager names it: the same as <see cref="TargetDirectory"/>.</summary>
+        public string ExtractPath { get => TargetDirectory; set => TargetDirectory = value; }
+        /// <summary>(h85) The parts to extract (null: all).</summary>
+        public Func<IContainerPart, bool> PartFilter { get; set; }
         protected override Type ContextType => typeof(IContainerObject);
 
         protected override void ExecuteCore()
         {
             var parts = ContextElement is IContainerPart single ? new[] { single } : Document.Parts.ToArray();
-            foreach (var part in parts.Where(p => p.ContentAccessor != null && p.ContentAccessor.HasContent))
+            foreach (var part in parts.Where(p => p.ContentAccessor != null && p.ContentAccessor.HasContent && (PartFilter == null || PartFilter(p))))
             {
                 string path = Path.Combine(TargetDirectory ?? Path.GetDirectoryName(Path.GetFullPath(Document.ExternalPath)), part.InternalPath);
                 Directory.CreateDirectory(Path.GetDirectoryName(path));

@@ -6,8 +6,6 @@ using torneTec.Common.Container.Foundation.Messages;
 
 namespace torneTec.Common.Container.Foundation
 {
-    /// <summary>Severity of a container message.</summary>
-    public enum MessageSeverity { Information, Warning, Error, Critical }
 
     /// <summary>Format in which a container document is stored: a plain zip or an OPC package (zip with [Content_Types].xml).</summary>
     public enum ContainerPackageFormat { Zip, Opc }
@@ -35,6 +33,8 @@ namespace torneTec.Common.Container.Foundation
     public interface IContainerPart : IContainerObject
     {
         string InternalPath { get; set; }
+        /// <summary>(h85) The file on disk whose bytes the part takes when the document is written (null: the accessor's content).</summary>
+        string ExternalPath { get; set; }
         string ExternalAbsolutePath { get; }
         string ContentType { get; }
         IContentAccessor ContentAccessor { get; set; }
@@ -119,4 +119,10 @@ namespace torneTec.Common.Container.Foundation
             return new MessageEventArgs(messageId, severity);
         }
     }
+}
+
+namespace torneTec.Common.Container.Foundation.Messages
+{
+    /// <summary>Severity of a container message (its namespace is the messages', as its users name it: Messages.MessageSeverity).</summary>
+    public enum MessageSeverity { Information, Warning, Error, Critical }
 }

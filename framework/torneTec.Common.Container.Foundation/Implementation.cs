@@ -204,6 +204,12 @@ namespace torneTec.Common.Container.Foundation.Implementation
             {
                 foreach (var part in Parts)
                 {
+                    if ((part.ContentAccessor == null || !part.ContentAccessor.HasContent) && part.ExternalPath != null && File.Exists(part.ExternalPath))
+                    {
+                        // (h85) A part that only names its file on disk takes that file's bytes.
+                        archive.CreateEntryFromFile(part.ExternalPath, part.InternalPath);
+                        continue;
+                    }
                     if (part.ContentAccessor == null || !part.ContentAccessor.HasContent)
                     {
                         continue;
@@ -242,6 +248,7 @@ namespace torneTec.Common.Container.Foundation.Implementation
         public ContainerPart(IContainerObject parent) : base(parent) { BackwardRelationships = new RelationshipCollection(this); }
 
         public string InternalPath { get; set; }
+        public string ExternalPath { get; set; }
         public string ContentType { get; protected set; }
         public IContentAccessor ContentAccessor { get; set; }
         public RelationshipCollection BackwardRelationships { get; }

@@ -11,7 +11,7 @@ using torneTec.Common.ContentTypes.PackageDescription.V1;
 
 namespace torneTec.Common.Container.PackageManagementApi.Implementation
 {
-    public class PackageManagementApiContainerDocument : ContainerDocument, IPackageManagementApiContainerDocument
+    public partial class PackageManagementApiContainerDocument : ContainerDocument, IPackageManagementApiContainerDocument
     {
         public IList<IPackageDescriptionContainerPart> PackageDescriptionContainerParts => Parts.OfType<IPackageDescriptionContainerPart>().ToList();
     }
@@ -26,13 +26,13 @@ namespace torneTec.Common.Container.PackageManagementApi.Implementation
         }
     }
 
-    public class PackageDescriptionContainerPart : ContainerPart, IPackageDescriptionContainerPart
+    public partial class PackageDescriptionContainerPart : ContainerPart, IPackageDescriptionContainerPart
     {
         public static string DefaultContentType => "application/vnd.tornetec.xml.packagedescription";
         public PackageDescriptionContainerPart() { ContentType = DefaultContentType; }
     }
 
-    public class PlatformDescriptionContainerPart : ContainerPart, IPlatformDescriptionContainerPart
+    public partial class PlatformDescriptionContainerPart : ContainerPart, IPlatformDescriptionContainerPart
     {
         public static string DefaultContentType => "application/vnd.tornetec.xml.platformdescription";
         public PlatformDescriptionContainerPart() { ContentType = DefaultContentType; }
@@ -66,7 +66,13 @@ namespace torneTec.Common.Container.PackageManagementApi.Implementation
     {
         public static string DefaultContentType => "application/vnd.tornetec.xml.autosar.moduleconfiguration";
         public ModuleConfigurationFileContainerPart() { ContentType = DefaultContentType; }
-        public string ModuleType => (ContentAccessor as ModuleConfigurationFileContentAccessor)?.ModuleType ?? string.Empty;
+        private string moduleType;
+
+        /// <summary>The definition path read from the content, or (h85) the one the exporter set.</summary>
+        public string ModuleType { get => moduleType ?? (ContentAccessor as ModuleConfigurationFileContentAccessor)?.ModuleType ?? string.Empty; set => moduleType = value; }
+
+        /// <summary>(h85) The name of the configured module.</summary>
+        public string ModuleName { get; set; }
     }
 
     public class SourceFileContainerPart : ContainerPart, ISourceFileContainerPart
@@ -105,10 +111,11 @@ namespace torneTec.Common.Container.PackageManagementApi.Implementation
         public HostResourceFileContainerPart() { ContentType = DefaultContentType; }
     }
 
-    public class TargetResourceFileContainerPart : ContainerPart
+    public class TargetResourceFileContainerPart : ContainerPart, ITargetResourceFileContainerPart
     {
         public static string DefaultContentType => "application/vnd.tornetec.targetresource";
         public TargetResourceFileContainerPart() { ContentType = DefaultContentType; }
+        public uint Index { get; set; }
     }
 
     public class SpecialFileContainerPart : ContainerPart
@@ -221,8 +228,6 @@ namespace torneTec.Common.Container.PackageManagementApi.Implementation
         }
     }
 
-    public class PlatformDescriptionContentAccessor : XmlContentAccessor { }
-    public class SoftwareDescriptionContentAccessor : XmlContentAccessor { }
 
     /// <summary>An ARXML module configuration; the module type is the DEFINITION-REF of its ECUC-MODULE-CONFIGURATION-VALUES.</summary>
     public class ModuleConfigurationFileContentAccessor : FileContentAccessor

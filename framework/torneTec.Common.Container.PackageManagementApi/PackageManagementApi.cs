@@ -4,14 +4,14 @@ using torneTec.Common.Container.Foundation;
 namespace torneTec.Common.Container.PackageManagementApi
 {
     /// <summary>A container document made of packages, each described by a PackageDescription.xml part.</summary>
-    public interface IPackageManagementApiContainerDocument : IContainerDocument
+    public partial interface IPackageManagementApiContainerDocument : IContainerDocument
     {
         IList<IPackageDescriptionContainerPart> PackageDescriptionContainerParts { get; }
     }
 
-    public interface IPackageDescriptionContainerPart : IContainerPart { }
+    public partial interface IPackageDescriptionContainerPart : IContainerPart { }
 
-    public interface IPlatformDescriptionContainerPart : IContainerPart
+    public partial interface IPlatformDescriptionContainerPart : IContainerPart
     {
         /// <summary>The package description of the package (folder) that holds this platform description.</summary>
         IPackageDescriptionContainerPart PackageDescriptionPart { get; }
@@ -19,10 +19,13 @@ namespace torneTec.Common.Container.PackageManagementApi
 
     public interface ISoftwareDescriptionContainerPart : IContainerPart { }
 
-    public interface IModuleConfigurationFileContainerPart : IContainerPart
+    public partial interface IModuleConfigurationFileContainerPart : IContainerPart
     {
         /// <summary>The definition path of the configured module (e.g. "/AUTOSAR/EcucDefs/Os"), empty if not read.</summary>
-        string ModuleType { get; }
+        string ModuleType { get; set; }
+
+        /// <summary>(h85) The name of the configured module.</summary>
+        string ModuleName { get; set; }
     }
 
     public interface ISourceFileContainerPart : IContainerPart { }

@@ -1,12 +1,14 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml.Linq;
 
 namespace torneTec.Common.ContentTypes.PackageDescription.V1
 {
-    public enum SoftwareArchitectureEnum { ClassicAutosar, AdaptiveAutosar, Generic }
+    public enum SoftwareArchitectureEnum { ClassicAutosar, AdaptiveAutosar, Generic, Classic = ClassicAutosar, Adaptive = AdaptiveAutosar }
 
-    public enum PackageCategoryEnum { Model, Implementation }
+    /// <summary>The kind of a package: (h85) Code is an implementation's code; Libs a library package others depend on.</summary>
+    public enum PackageCategoryEnum { Model, Implementation, Libs, Code = Implementation }
 
     /// <summary>The description of one package of a container (PackageDescription.xml).</summary>
     public interface IPackageDescription
@@ -17,6 +19,50 @@ namespace torneTec.Common.ContentTypes.PackageDescription.V1
         PackageCategoryEnum Category { get; set; }
         bool HasSoftwareArchitecture { get; }
         SoftwareArchitectureEnum SoftwareArchitecture { get; set; }
+
+        /// <summary>(h85) The package's qualified name (dot-separated, e.g. "Ecu1.App").</summary>
+        string QualifiedName { get; set; }
+
+        /// <summary>(h85) The tool that created the package, and its version.</summary>
+        string Creator { get; set; }
+
+        string CreatorVersion { get; set; }
+
+        /// <summary>(h85) The packages this one depends on.</summary>
+        IPackageDependencyCollection PackageDependencies { get; }
+    }
+
+    /// <summary>(h85) A package that another depends on: its qualified name and (optional) version.</summary>
+    public interface IPackageDependency
+    {
+        string QualifiedName { get; set; }
+
+        string Version { get; set; }
+    }
+
+    /// <summary>(h85) The dependencies of a package, in order.</summary>
+    public interface IPackageDependencyCollection : System.Collections.Generic.IEnumerable<IPackageDependency>
+    {
+        int Count { get; }
+
+        IPackageDependency AddNew();
+    }
+
+    internal sealed class PackageDependency : IPackageDependency
+    {
+        public string QualifiedName { get; set; }
+
+        public string Version { get; set; }
+    }
+
+    internal sealed class PackageDependencyCollection : System.Collections.Generic.List<IPackageDependency>, IPackageDependencyCollection
+    {
+        public IPackageDependency AddNew()
+        {
+            var dependency = new PackageDependency();
+            Add(dependency);
+            return dependency;
+        }
     }
 
     /// <summary>
@@ -35,6 +81,10 @@ namespace torneTec.Common.ContentTypes.PackageDescription.V1
         public PackageCategoryEnum Category { get => category.GetValueOrDefault(); set => category = value; }
         public bool HasSoftwareArchitecture => softwareArchitecture.HasValue;
         public SoftwareArchitectureEnum SoftwareArchitecture { get => softwareArchitecture.GetValueOrDefault(); set => softwareArchitecture = value; }
+        public string QualifiedName { get; set; }
+        public string Creator { get; set; }
+        public string CreatorVersion { get; set; }
+        public IPackageDependencyCollection PackageDependencies { get; } = new PackageDependencyCollection();
 
         /// <summary>Reads a description; throws <see cref="FormatException"/> for another root element or an unknown enum text.</summary>
         public static PackageDescription Read(Stream stream)
@@ -48,7 +98,16 @@ namespace torneTec.Common.ContentTypes.PackageDescription.V1
             {
                 ShortName = Child(root, "SHORT-NAME"),
                 Version = Child(root, "VERSION"),
+                QualifiedName = Child(root, "QUALIFIED-NAME"),
+                Creator = Child(root, "CREATOR"),
+                CreatorVersion = Child(root, "CREATOR-VERSION"),
             };
+            foreach (var dependency in root.Element(root.Name.Namespace + "PACKAGE-DEPENDENCIES")?.Elements() ?? Enumerable.Empty<XElement>())
+            {
+                var added = description.PackageDependencies.AddNew();
+                added.QualifiedName = dependency.Element(root.Name.Namespace + "QUALIFIED-NAME")?.Value.Trim();
+                added.Version = dependency.Element(root.Name.Namespace + "VERSION")?.Value.Trim();
+            }
             string text = Child(root, "CATEGORY");
             if (text != null)
             {
@@ -69,6 +128,14 @@ namespace torneTec.Common.ContentTypes.PackageDescription.V1
             if (Version != null) root.Add(new XElement("VERSION", Version));
             if (HasCategory) root.Add(new XElement("CATEGORY", Category));
             if (HasSoftwareArchitecture) root.Add(new XElement("SOFTWARE-ARCHITECTURE", SoftwareArchitecture));
+            if (QualifiedName != null) root.Add(new XElement("QUALIFIED-NAME", QualifiedName));
+            if (Creator != null) root.Add(new XElement("CREATOR", Creator));
+            if (CreatorVersion != null) root.Add(new XElement("CREATOR-VERSION", CreatorVersion));
+            if (PackageDependencies.Count > 0)
+            {
+                root.Add(new XElement("PACKAGE-DEPENDENCIES", PackageDependencies.Select(d => new XElement("PACKAGE-DEPENDENCY",
+                    new XElement("QUALIFIED-NAME", d.QualifiedName), d.Version == null ? null : new XElement("VERSION", d.Version)))));
+            }
             new XDocument(root).Save(stream);
         }
 

@@ -13,6 +13,9 @@ namespace torneTec.Common.ContentTypes.PlatformDescription.V1
         Windows64,
         Linux32,
         Linux64,
+        /// <summary>(h85) The 32-bit systems under the plain names the FMU export uses.</summary>
+        Windows = Windows32,
+        Linux = Linux32,
     }
 
     /// <summary>A platform description.</summary>
@@ -55,7 +58,7 @@ namespace torneTec.Common.ContentTypes.PlatformDescription.V1
         string Value { get; }
     }
 
-    internal sealed class PlatformDescription : IPlatformDescription
+    internal sealed partial class PlatformDescription : IPlatformDescription
     {
         public TargetOsEnum TargetOs { get; set; }
 

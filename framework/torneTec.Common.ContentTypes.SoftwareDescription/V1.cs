@@ -14,6 +14,9 @@ namespace torneTec.Common.ContentTypes.SoftwareDescription.V1
         IBuildConfiguration BuildConfiguration { get; }
 
         IBuildConfiguration CreateBuildConfiguration();
+
+        /// <summary>(h85) The name of the software description (the platform it builds for, e.g. "GENERIC").</summary>
+        string Name { get; set; }
     }
 
     /// <summary>How the sources of a package are built.</summary>
@@ -41,15 +44,17 @@ namespace torneTec.Common.ContentTypes.SoftwareDescription.V1
         void Clear();
     }
 
-    internal sealed class SoftwareDescription : ISoftwareDescription
+    internal sealed partial class SoftwareDescription : ISoftwareDescription
     {
         public IBuildConfiguration BuildConfiguration { get; private set; }
 
         public IBuildConfiguration CreateBuildConfiguration() => BuildConfiguration ??= new BuildConfigurationItem();
 
+        public string Name { get; set; }
+
         internal static SoftwareDescription Read(XElement root)
         {
-            var description = new SoftwareDescription();
+            var description = new SoftwareDescription { Name = (string)root.Element("Name") };
             var buildConfiguration = root.Element("BuildConfiguration");
             if (buildConfiguration != null)
             {

@@ -96,12 +96,12 @@ namespace torneTec.Common.CorePlatformManagement.Operations
     }
 
     /// <summary>The platforms synchronised into the core platform model.</summary>
-    public static class AccessPlatformSynchronisation
+    public static partial class AccessPlatformSynchronisation
     {
     }
 
     /// <summary>The operations on the real-time applications of a platform.</summary>
-    public static class RealTimeApplication
+    public static partial class RealTimeApplication
     {
         /// <summary>Where a download puts the application.</summary>
         public enum DownloadTarget
@@ -144,6 +144,8 @@ namespace torneTec.Common.CorePlatformManagement.Operations
             public int Progress { get; set; }
 
             public string Message { get; set; }
+
+            public DownloadStatus Status { get; set; }
         }
     }
 

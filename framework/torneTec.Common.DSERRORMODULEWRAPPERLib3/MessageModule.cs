@@ -13,6 +13,14 @@ namespace torneTec.Common.DSERRORMODULEWRAPPERLib3
 
         void FreeStack(int messageStack);
 
+        /// <summary>
+        /// Issue 81 (095's COM platforms): shows the messages of the stack; the answer to the first that asks one (a
+        /// DialogResultCode as a number, 0 where none asks), the stack freed afterwards when clear is set (non-zero).
+        /// </summary>
+        int Display(int messageStack, bool clear);
+
+        int Display(int messageStack, int clear);
+
         void Destroy();
     }
 
@@ -28,6 +36,29 @@ namespace torneTec.Common.DSERRORMODULEWRAPPERLib3
         public object GetMessageObject(int messageStack) => MessageStacks.GetMessages(messageStack).FirstOrDefault();
 
         public void FreeStack(int messageStack) => MessageStacks.Free(messageStack);
+
+        public int Display(int messageStack, bool clear)
+        {
+            int answer = 0;
+            foreach (IMessage message in MessageStacks.GetMessages(messageStack).ToList())
+            {
+                MessageDialogService.Show(message);
+                int given = (int)MessageHandler.MessageWrapper.MessageWrapper.Answer(message);
+                if (answer == 0 && given != 0)
+                {
+                    answer = given;
+                }
+            }
+
+            if (clear)
+            {
+                MessageStacks.Free(messageStack);
+            }
+
+            return answer;
+        }
+
+        public int Display(int messageStack, int clear) => this.Display(messageStack, clear != 0);
 
         public void Destroy()
         {

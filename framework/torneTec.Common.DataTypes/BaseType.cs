@@ -64,5 +64,9 @@ namespace torneTec.Common.DataTypes
         UINTEGER8 = UInt8, UINTEGER16 = UInt16, UINTEGER32 = UInt32, UINTEGER64 = UInt64,
         UINTEGER8_SWAP = UBYTE, UINTEGER16_SWAP = USHORT, UINTEGER32_SWAP = ULONG, UINTEGER64_SWAP = ULONGLONG,
         BIT = Bit, BOOLEAN = Bool,
+
+        // The element types of a signal stream the plotter (175, SignalStreamAccess) switches on: one value, two names; a
+        // 32-bit enumeration and a complex of two 32-bit floats are types of their own.
+        Boolean = Bool, StringUtf8 = AsciiString, StringUtf16 = UnicodeString, Enum32 = 230, CFloat32,
     }
 }

@@ -252,5 +252,53 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
         None = 0,
         Measurement = 1,
         Calibration = 2,
+        // Issue 81 (095): a device that can be connected and disconnected by the platform.
+        CanConnect = 4,
+        CanDisconnect = 8,
+    }
+}
+
+namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
+{
+    // Added (issue 81, 095's COM platforms): further interfaces of the native device layer. Results are message stack
+    // numbers (0: no messages), as the device layer gives them.
+
+    /// <summary>The navigator nodes of a device: attributes of its nodes by node type and index.</summary>
+    public interface INavigatorNodes2
+    {
+        int GetNodeAttribute(string nodeType, int index, out object value);
+
+        int SetNodeAttribute(string nodeType, int index, object value);
+    }
+
+    /// <summary>The calibration concept of a device (switched on and off).</summary>
+    public interface IDeviceCalibration3
+    {
+        int ActivateCalibrationConcept();
+
+        int DeactivateCalibrationConcept();
+    }
+
+    /// <summary>A device whose sub devices (I/O platforms) come from a factory of its own.</summary>
+    public interface ISubDeviceFactorySupport
+    {
+        int GetSubDeviceFactory(out object factory);
+    }
+
+    /// <summary>The I/O platforms of a sub device factory, by name.</summary>
+    public interface IIOPlatforms
+    {
+        bool Contains(object name);
+
+        object Item(object name);
+    }
+
+    /// <summary>The flags of a device's board property (pseudo mode: no hardware behind it; online mode).</summary>
+    [Flags]
+    public enum DEVICEFLAGS
+    {
+        DB_NONE = 0,
+        DB_IS_PSEUDO = 1,
+        DB_ONLINE_MODE = 2,
     }
 }

@@ -132,6 +132,12 @@ namespace torneTec.Common.MeasurementConfiguration
 
         CaptureState CaptureState { get; }
 
+        /// <summary>Starts capturing (the plotter's start of a triggered acquisition).</summary>
+        void StartCapture();
+
+        /// <summary>Stops capturing.</summary>
+        void StopCapture();
+
         bool MultiCaptureHistoryEnabled { get; set; }
     }
 

@@ -6,5 +6,12 @@ namespace torneTec.Common.MessageHandler.ComAdapter
     {
         /// <summary>The message text with its parameters filled in.</summary>
         string GetMessageText();
+
+        /// <summary>Issue 81 (095): the message the stack entry belongs to (null: a root), its child messages, and the message itself.</summary>
+        IComMessage Parent { get; }
+
+        System.Collections.Generic.IEnumerable<IComMessage> Children { get; }
+
+        IMessage RawMessage { get; }
     }
 }

@@ -9,10 +9,28 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
     public interface IContext : IDisposable
     {
         IMessage ContextMessage { get; }
+
+        /// <summary>Issue 81 (095): shows the context's message as a dialog; the answer (a DialogResultCode as a number).</summary>
+        int Show();
+
+        /// <summary>Issue 81 (095): the worst severity of the messages submitted under the context (see IContextState).</summary>
+        Severity WorstUnreportedSeverity { get; }
+    }
+
+    /// <summary>
+    /// Issue 81 (095): what a context knows of the messages submitted under it while it was open: whether any were, and
+    /// the worst severity among them (CRITICAL, then Error, then Warning, then the rest; Information when none).
+    /// </summary>
+    public interface IContextState : IContext
+    {
+        bool HasMessages { get; }
+
+        /// <summary>What the closing callback answered (true: its messages are to be shown to the user).</summary>
+        bool ShowMessages { get; }
     }
 
     /// <summary>Submits messages of an operation, nested under the context the caller opens.</summary>
-    public interface IMessageWrapper
+    public interface IMessageWrapper : IDisposable
     {
         /// <summary>Submits the message now and opens a context under it.</summary>
         IContext CreateContext(IMessage message);
@@ -23,15 +41,39 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
         /// <summary>Submits the message under the innermost open context of this thread (top level when none is open).</summary>
         void SubmitAndForget(IMessage message);
 
-        /// <summary>Submits the message under the innermost open context of this thread (issue 81: 095 submits through the interface).</summary>
-        void Submit(IMessage message);
+        /// <summary>
+        /// Submits the message under the innermost open context of this thread (issue 81: 095 submits through the
+        /// interface); a question (a dialog with buttons) is asked: the answer, a DialogResultCode as a number.
+        /// </summary>
+        int Submit(IMessage message);
+
+        /// <summary>
+        /// Issue 81 (095): opens a context (lazy: its message is submitted only when the first message nests under it);
+        /// when it closes, closing is asked with (messages were submitted under it, its state) whether they are to be shown.
+        /// </summary>
+        IContext CreateContext(IMessage message, bool lazy, Func<bool, IContextState, bool> closing);
+
+        /// <summary>Issue 81 (095): submits a numbered message (BaseMessage.CreateNumbered) under the open context.</summary>
+        void SubmitAndForget(int messageCode, int severity, int dialogFormat, ComAdapter.IComParameterList parameters, int mainModuleNumber, int subModuleNumber, string moduleName);
     }
 
     /// <summary>
     /// The message wrapper of one module: Initialize gives it the module's message handler; the open contexts are kept
     /// per thread.
     /// </summary>
-    public class MessageWrapper : IMessageWrapper, IDisposable
+    /// <summary>
+    /// Issue 81 (095): the base of the message wrappers as the COM platforms name it: submit a message (forget: without
+    /// asking its question) and submit and forget.
+    /// </summary>
+    public abstract class MessageWrapperBase
+    {
+        public abstract void SubmitAndForget(IMessage message);
+
+        /// <summary>Submits the message; forget: its question is not asked (0), else the answer as Submit gives it.</summary>
+        public abstract int Submit(IMessage message, bool forget);
+    }
+
+    public class MessageWrapper : MessageWrapperBase, IMessageWrapper, IDisposable
     {
         /// <summary>Adjusts the dialog of a message before it is shown (issue 100: 246 relabels its buttons).</summary>
         public delegate void DialogAdjuster(IMessageDialog dialog);
@@ -59,10 +101,50 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
             messageHandler = MessageHandlerFactory.CreateMessageHandler(mainModuleNumber, subModuleNumber, moduleName);
         }
 
-        /// <summary>Submits the message under the innermost open context of this thread.</summary>
-        public void Submit(IMessage message)
+        /// <summary>
+        /// Issue 81 (095): while true, questions are not asked: Submit gives their default answer (a property setter
+        /// suppresses the dialogs of the checks it runs).
+        /// </summary>
+        public static bool SuppressDialogs { get; set; }
+
+        /// <summary>The window that owns the dialogs of this wrapper (issue 81: 095's platforms set it).</summary>
+        public IntPtr ParentWindowHandle { get; private set; }
+
+        public void SetParentWindowHandle1(IntPtr parentWindowHandle)
+        {
+            ParentWindowHandle = parentWindowHandle;
+        }
+
+        /// <summary>Submits the message under the innermost open context of this thread; a question is asked (see <see cref="Answer"/>).</summary>
+        public int Submit(IMessage message)
         {
             SubmitAndForget(message);
+            return (int)Answer(message);
+        }
+
+        /// <summary>
+        /// The answer to a message: a message whose dialog has buttons (OK, Cancel, Yes/No) is asked through the message
+        /// dialog (MessageDialogService.Ask); without an answer, and while dialogs are suppressed, its default answer is
+        /// given: Yes for a Yes/No question, else OK, else Cancel. A message without buttons is answered None.
+        /// </summary>
+        public static DialogResultCode Answer(IMessage message)
+        {
+            if (message == null)
+            {
+                return DialogResultCode.None;
+            }
+
+            int format = (int)message.DialogFormat;
+            DialogResultCode defaultAnswer =
+                (format & 256) != 0 ? DialogResultCode.Yes :
+                (format & 64) != 0 ? DialogResultCode.OK :
+                (format & 128) != 0 ? DialogResultCode.Cancel : DialogResultCode.None;
+            if (defaultAnswer == DialogResultCode.None || SuppressDialogs)
+            {
+                return defaultAnswer;
+            }
+
+            return MessageDialogService.Ask(message, defaultAnswer);
         }
 
         public void Dispose()
@@ -78,6 +160,18 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
             return context;
         }
 
+        public IContext CreateContext(IMessage message, bool lazy, Func<bool, IContextState, bool> closing)
+        {
+            var context = new Context(this, message, OpenContexts.Count > 0 ? OpenContexts.Peek() : null) { Closing = closing };
+            if (!lazy)
+            {
+                context.EnsureSubmitted();
+            }
+
+            OpenContexts.Push(context);
+            return context;
+        }
+
         public IContext CreateLazyContext(IMessage message)
         {
             var context = new Context(this, message, OpenContexts.Count > 0 ? OpenContexts.Peek() : null);
@@ -85,7 +179,23 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
             return context;
         }
 
-        public void SubmitAndForget(IMessage message)
+        public void SubmitAndForget(int messageCode, int severity, int dialogFormat, ComAdapter.IComParameterList parameters, int mainModuleNumber, int subModuleNumber, string moduleName)
+        {
+            SubmitAndForget(BaseMessage.CreateNumbered(messageCode, severity, dialogFormat, parameters, mainModuleNumber, subModuleNumber, moduleName));
+        }
+
+        public override int Submit(IMessage message, bool forget)
+        {
+            if (forget)
+            {
+                SubmitAndForget(message);
+                return 0;
+            }
+
+            return Submit(message);
+        }
+
+        public override void SubmitAndForget(IMessage message)
         {
             IMessage parent = null;
             if (OpenContexts.Count > 0)
@@ -95,10 +205,26 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
                 parent = context.ContextMessage;
             }
 
+            foreach (Context open in OpenContexts)
+            {
+                open.Record(message);
+            }
+
             messageHandler.SubmitMessage(message, parent, null);
         }
 
-        private sealed class Context : IContext
+        private static int Rank(Severity severity)
+        {
+            switch (severity)
+            {
+                case Severity.CRITICAL: return 3;
+                case Severity.Error: return 2;
+                case Severity.Warning: return 1;
+                default: return 0;
+            }
+        }
+
+        private sealed class Context : IContextState
         {
             private readonly MessageWrapper owner;
             private readonly Context outer;
@@ -112,6 +238,31 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
             }
 
             public IMessage ContextMessage { get; }
+
+            public Func<bool, IContextState, bool> Closing { get; set; }
+
+            public int Show() => (int)Answer(ContextMessage);
+
+            public bool HasMessages { get; private set; }
+
+            public Severity WorstUnreportedSeverity { get; private set; } = Severity.Information;
+
+            public bool ShowMessages { get; private set; }
+
+            public void Record(IMessage message)
+            {
+                if (message == null)
+                {
+                    return;
+                }
+
+                if (!HasMessages || Rank(message.Severity) > Rank(WorstUnreportedSeverity))
+                {
+                    WorstUnreportedSeverity = message.Severity;
+                }
+
+                HasMessages = true;
+            }
 
             public void EnsureSubmitted()
             {
@@ -131,6 +282,12 @@ namespace torneTec.Common.MessageHandler.MessageWrapper
                 if (stack.Count > 0 && stack.Peek() == this)
                 {
                     stack.Pop();
+                }
+
+                if (Closing != null)
+                {
+                    ShowMessages = Closing(HasMessages, this);
+                    Closing = null;
                 }
             }
         }

@@ -69,6 +69,13 @@ namespace torneTec.Common.MessageHandler
         // Named by the ControlDesk automation core (087, issue 92).
         SV_ERROR = Error,
         SV_MESSAGE = Information,
+        // Named by the ControlDesk bus converter (210, issue 86): a failed import is an Error, a FatalError or an InternalError.
+        FatalError = CRITICAL,
+        InternalError = INTERNAL_ERROR,
+        // ... and the importer's information messages are debug output (a verbose message).
+        Debug = Verbose,
+        // Named by the platform management messages (095, issue 81): a download's information messages.
+        Informational = Information,
     }
 
     /// <summary>
@@ -213,6 +220,20 @@ namespace torneTec.Common.MessageHandler
         YesNoAll = 131072 | YesNo,
         IgnoreAll = 131072 | ModalOKCancel,
         Deferred = 262144 | Both,
+        // Named by the ControlDesk bus converter (210, issue 86): its messages are plain one-line text or HTML text.
+        SingleLine = SimpleText,
+        HTML = Html,
+        // ... and the importer's messages it passes on keep the standard format (window and log file).
+        Default = Both,
+        // Named by the platform management core (196, issue 81): message boxes with an OK button (the Windows MB_OK in its
+        // spellings, one shown every time); a box with the buttons of a save error (its own bit) and a dialog of the
+        // message's own id (its own bit), each also logged.
+        MBBTN_OK = OK,
+        MB_OK = OK,
+        MBOK = OK,
+        AlwaysOK = OK,
+        MBBTN_SAVABERR = 524288 | Window | LogFile,
+        CustomId = 1048576 | Both,
     }
 
     /// <summary>

@@ -110,5 +110,48 @@ namespace torneTec.Common.VariableAccessLib
         // characteristic variable descriptions report; no variable description here reports Array16.
         Array8 = VaVarCharArray,
         Array16 = vaVarIsRealTimeValid + 1,
+
+        // What the Viewer3D instrument (194) accepts (issue 97): read-only, write-only and virtual variables, variable
+        // arrays and bits, also combined (vaBit | vaReadOnly): separate bits above every kind above, so combinations stay
+        // distinct.
+        vaReadOnly = 1 << 16,
+        vaWriteOnly = 1 << 17,
+        vaVirtual = 1 << 18,
+        vaVariableArray = 1 << 19,
+        vaBit = 1 << 20,
+
+        // The kinds as the Viewer3D's connectable properties (194) name them: scalar, vector (array), matrix and string
+        // variables, no kind, and the axis of a curve or map.
+        VaScalar = VaVarCharScalar,
+        VaVector = VaVarCharArray,
+        VaMatrix = VaVariableCharacteristicsAnalogMatrix,
+        VaString = VaVarCharString,
+        VaVariableCharacteristicsNone = VaVarCharUnknown,
+        vaVarChaNone = VaVarCharUnknown,
+        Unknown = VaVarCharUnknown,
+        Invalid = VaVarCharUnknown,
+        VA_VM_CHARACTERISTIC_CURVE_AXIS = VaVarCharAxis,
+        VA_VM_CHARACTERISTIC_MAP_AXIS = VaVarCharAxis,
+        // The older kind names of the Viewer3D (194), mapped to the kinds 216 reports where 194's code means the same
+        // (issue 97). Its variable manager pushes single values for {vaVarIsStructureElement, vaVarWriteOnly,
+        // vaVarIsStructureHead} (recorded ones as their samples) and arrays for {vaVarStruct,
+        // vaVarIsArrayTypeStructureElement}; its array, map and point properties accept VA_VAR_MONITORED/VISUALIZED and
+        // vaVarChaData/Measurement with dimensions, and recorded VA_VAR_CONSTANT/vaVarChaEvent as sample buffers; its
+        // text accepts calculated, parameter, constant and state variables.
+        vaVarIsStructureElement = VaVarCharScalar,
+        VA_VAR_CONSTANT = VaVarCharScalar,
+        vaVarChaEvent = VaVarCharScalar,
+        vaVarIsStructureHead = VaVarCharStructInstance,
+        VA_VAR_STATE = VaVarCharStructInstance,
+        VA_VAR_CALCULATED = VaVarCharCalculatedVariable,
+        VA_VAR_PARAMETER_SPACE = VaVarCharIfDataScalar,
+        vaVarIsArrayTypeStructureElement = VaVarCharArray,
+        VA_VAR_MONITORED = VaVarCharArray,
+        vaVarChaData = VaVarCharArray,
+        vaVarStruct = VaVarCharStructArray,
+        VA_VAR_VISUALIZED = VaVarCharStructArray,
+        vaVarChaMeasurement = VaVarCharStructArray,
+        // No variable of 216 is only written: the write-only bit above.
+        vaVarWriteOnly = vaWriteOnly,
     }
 }

@@ -405,6 +405,9 @@ namespace torneTec.Common.VariableAccessLib
         AccessTypeMeasurement = VA_BUFFERED,
         // The Hierarchy Array (120) watches the values of its cells' variables.
         Watch = VA_NONBUFFERED,
+        // The plotter (175) reads its variables, live and recorded, as buffers of samples.
+        vaReadMode = VA_BUFFERED,
+        DataAccess_RecordedData_Plotter = VA_BUFFERED,
     }
 
     /// <summary>The state of the reference page of a variable.</summary>
@@ -442,6 +445,8 @@ namespace torneTec.Common.VariableAccessLib
     {
         VaVariableSerializerActionCopy,
         VaVariableSerializerActionMove,
+        // The action of a serializer that collects all data of its variables (the plotter's variable lists, 175).
+        vaCollectAllData,
     }
 
     public delegate void IVaVariableAccessorEvents_OnDelete_EventHandler();

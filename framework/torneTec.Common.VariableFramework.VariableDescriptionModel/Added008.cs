@@ -61,6 +61,32 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         None,
         DataNetworkNode,
+
+        // The bus converter (210, issue 86): what the groups it makes stand for.
+        Container = DataNetworkNode + 1,
+        Cluster,
+        ECUs,
+        CanMessageGroup,
+        IpChannelGroup,
+        InPortGroup,
+        OutPortGroup,
+        Read,
+        Write,
+        ReceivingSideGroup,
+        TransmittingSideGroup,
+        ReceiveEthDataStreamGroup,
+        TransmitEthDataStreamGroup,
+        LocalSocketAddressGroup,
+        RemoteSocketAddressGroup,
+        LocalServiceGroup,
+        RemoteServiceGroup,
+        SomeIpProvidedEventGroup,
+        SomeIpRequiredEventGroup,
+        SomeipEventInput,
+        SomeipEventOutput,
+        SomeipInput,
+        SomeipMethod,
+        Unknown = None,
     }
 
     public partial interface IGroup
@@ -82,7 +108,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public bool IsNetworkNode { get; set; }
     }
 
-    public class BusGroupData
+    public partial class BusGroupData
     {
         public GroupSemantic Semantic { get; set; }
     }

@@ -7,7 +7,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Collections
     /// <summary>
     /// Editable ordered collection of a bus object.
     /// </summary>
-    public interface IOrderedCollection<T> : IList<T>, IReadOnlyList<T>
+    public interface IOrderedCollection<T> : IList<T>, IReadOnlyList<T>, IReadOnlyOrderedCollection<T>
     {
         void AddRange(IEnumerable<T> items);
 
@@ -55,32 +55,24 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Collections
 
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
-    /// <summary>
-    /// Whether a limit of a compu scale belongs to its interval.
-    /// </summary>
-    public enum EIntervalType
-    {
-        Closed,
-        Open,
-        Infinite,
-    }
+    // EIntervalType (whether a limit of a compu scale belongs to its interval) is the enum of the bus data model (project file, issue 86).
 
     /// <summary>
     /// An element of the bus part of the variable description, found by its unique identifier.
     /// </summary>
-    public interface IBusObject
+    public partial interface IBusObject
     {
         EEntityType EType { get; }
 
         string UniqueIdentifier { get; }
     }
 
-    public interface IBusNamedBusObject : IBusObject
+    public partial interface IBusNamedBusObject : IBusObject
     {
         string ShortName { get; }
     }
 
-    public abstract class BusObject : IBusObject
+    public abstract partial class BusObject : IBusObject
     {
         protected BusObject(VariableDescriptionModel model)
         {
@@ -94,7 +86,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public string UniqueIdentifier { get; set; }
     }
 
-    public abstract class BusNamedBusObject : BusObject, IBusNamedBusObject
+    public abstract partial class BusNamedBusObject : BusObject, IBusNamedBusObject
     {
         protected BusNamedBusObject(VariableDescriptionModel model) : base(model)
         {
@@ -107,7 +99,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     /// One interval of a compu method: limits with their interval types and the rational function
     /// (numerators over denominators) that applies inside.
     /// </summary>
-    public interface IBusCompuScale : IBusObject
+    public partial interface IBusCompuScale : IBusObject
     {
         double? LowerLimit { get; }
 
@@ -122,7 +114,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IReadOnlyOrderedCollection<double> CompuDenominators_V { get; }
     }
 
-    public class BusCompuScale : BusObject, IBusCompuScale
+    public partial class BusCompuScale : BusObject, IBusCompuScale
     {
         private readonly OrderedCollection<double> compuNumerators = new OrderedCollection<double>();
         private readonly OrderedCollection<double> compuDenominators = new OrderedCollection<double>();
@@ -151,14 +143,14 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     /// <summary>
     /// A socket connection between a local and a remote application endpoint of an Ethernet channel.
     /// </summary>
-    public interface IBusStaticSocketConnection : IBusObject
+    public partial interface IBusStaticSocketConnection : IBusObject
     {
         IBusApplicationEndpoint LocalAddress { get; }
 
         IBusApplicationEndpoint RemoteAddress { get; }
     }
 
-    public class BusStaticSocketConnection : BusObject, IBusStaticSocketConnection
+    public partial class BusStaticSocketConnection : BusObject, IBusStaticSocketConnection
     {
         public BusStaticSocketConnection(VariableDescriptionModel model) : base(model)
         {
@@ -172,14 +164,14 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     /// <summary>
     /// A socket address: the network endpoint (IP addresses) and the transport protocol (port).
     /// </summary>
-    public interface IBusApplicationEndpoint : IBusNamedBusObject
+    public partial interface IBusApplicationEndpoint : IBusNamedBusObject
     {
         IBusNetworkEndpoint NetworkEndpoint { get; }
 
         IBusTransportProtocolConfiguration TransportProtocolConfiguration { get; }
     }
 
-    public class BusApplicationEndpoint : BusNamedBusObject, IBusApplicationEndpoint
+    public partial class BusApplicationEndpoint : BusNamedBusObject, IBusApplicationEndpoint
     {
         public BusApplicationEndpoint(VariableDescriptionModel model) : base(model)
         {
@@ -190,12 +182,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IBusTransportProtocolConfiguration TransportProtocolConfiguration { get; set; }
     }
 
-    public interface IBusNetworkEndpoint : IBusNamedBusObject
+    public partial interface IBusNetworkEndpoint : IBusNamedBusObject
     {
         IReadOnlyOrderedCollection<IBusNetworkEndpointAddress> NetworkEndpointAddresses { get; }
     }
 
-    public class BusNetworkEndpoint : BusNamedBusObject, IBusNetworkEndpoint
+    public partial class BusNetworkEndpoint : BusNamedBusObject, IBusNetworkEndpoint
     {
         private readonly OrderedCollection<IBusNetworkEndpointAddress> networkEndpointAddresses = new OrderedCollection<IBusNetworkEndpointAddress>();
 
@@ -208,22 +200,22 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IReadOnlyOrderedCollection<IBusNetworkEndpointAddress> IBusNetworkEndpoint.NetworkEndpointAddresses => this.networkEndpointAddresses;
     }
 
-    public interface IBusNetworkEndpointAddress : IBusObject
+    public partial interface IBusNetworkEndpointAddress : IBusObject
     {
         IBusNetworkEndpoint NetworkEndpoint { get; }
     }
 
-    public interface IBusIpv4Configuration : IBusNetworkEndpointAddress
+    public partial interface IBusIpv4Configuration : IBusNetworkEndpointAddress
     {
         string Ipv4Address { get; }
     }
 
-    public interface IBusIpv6Configuration : IBusNetworkEndpointAddress
+    public partial interface IBusIpv6Configuration : IBusNetworkEndpointAddress
     {
         string Ipv6Address { get; }
     }
 
-    public class BusIpv4Configuration : BusObject, IBusIpv4Configuration
+    public partial class BusIpv4Configuration : BusObject, IBusIpv4Configuration
     {
         public BusIpv4Configuration(VariableDescriptionModel model) : base(model)
         {
@@ -234,7 +226,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public string Ipv4Address { get; set; }
     }
 
-    public class BusIpv6Configuration : BusObject, IBusIpv6Configuration
+    public partial class BusIpv6Configuration : BusObject, IBusIpv6Configuration
     {
         public BusIpv6Configuration(VariableDescriptionModel model) : base(model)
         {
@@ -245,28 +237,28 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public string Ipv6Address { get; set; }
     }
 
-    public interface IBusTransportProtocolConfiguration : IBusObject
+    public partial interface IBusTransportProtocolConfiguration : IBusObject
     {
     }
 
-    public interface IBusTcpUdpConfiguration : IBusTransportProtocolConfiguration
+    public partial interface IBusTcpUdpConfiguration : IBusTransportProtocolConfiguration
     {
         IBusTpPort TpPort { get; }
     }
 
-    public interface IBusTpPort : IBusObject
+    public partial interface IBusTpPort : IBusObject
     {
         uint? PortNumber { get; }
     }
 
-    public abstract class BusTransportProtocolConfiguration : BusObject, IBusTransportProtocolConfiguration
+    public abstract partial class BusTransportProtocolConfiguration : BusObject, IBusTransportProtocolConfiguration
     {
         protected BusTransportProtocolConfiguration(VariableDescriptionModel model) : base(model)
         {
         }
     }
 
-    public abstract class BusTcpUdpConfiguration : BusTransportProtocolConfiguration, IBusTcpUdpConfiguration
+    public abstract partial class BusTcpUdpConfiguration : BusTransportProtocolConfiguration, IBusTcpUdpConfiguration
     {
         protected BusTcpUdpConfiguration(VariableDescriptionModel model) : base(model)
         {
@@ -275,21 +267,21 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IBusTpPort TpPort { get; set; }
     }
 
-    public class BusTcpTp : BusTcpUdpConfiguration
+    public partial class BusTcpTp : BusTcpUdpConfiguration
     {
         public BusTcpTp(VariableDescriptionModel model) : base(model)
         {
         }
     }
 
-    public class BusUdpTp : BusTcpUdpConfiguration
+    public partial class BusUdpTp : BusTcpUdpConfiguration
     {
         public BusUdpTp(VariableDescriptionModel model) : base(model)
         {
         }
     }
 
-    public class BusTpPort : BusObject, IBusTpPort
+    public partial class BusTpPort : BusObject, IBusTpPort
     {
         public BusTpPort(VariableDescriptionModel model) : base(model)
         {
@@ -298,12 +290,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public uint? PortNumber { get; set; }
     }
 
-    public interface IBusEthernetChannel : IBusNamedBusObject
+    public partial interface IBusEthernetChannel : IBusNamedBusObject
     {
         IBusVlanConfig Vlan { get; }
     }
 
-    public class BusEthernetChannel : BusNamedBusObject, IBusEthernetChannel
+    public partial class BusEthernetChannel : BusNamedBusObject, IBusEthernetChannel
     {
         public BusEthernetChannel(VariableDescriptionModel model) : base(model)
         {
@@ -312,12 +304,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IBusVlanConfig Vlan { get; set; }
     }
 
-    public interface IBusVlanConfig : IBusNamedBusObject
+    public partial interface IBusVlanConfig : IBusNamedBusObject
     {
         uint? VlanIdentifier { get; }
     }
 
-    public class BusVlanConfig : BusNamedBusObject, IBusVlanConfig
+    public partial class BusVlanConfig : BusNamedBusObject, IBusVlanConfig
     {
         public BusVlanConfig(VariableDescriptionModel model) : base(model)
         {

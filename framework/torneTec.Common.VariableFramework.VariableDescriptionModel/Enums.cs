@@ -12,7 +12,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Indirect = 1,
         Pointer = Indirect,
         Absolute = Direct,
-        None = 2
+        None = 2,
+        Standard = Direct, // the bus converter (210, issue 86): a SOME/IP record in place
+        Circular = 3,      // the bus converter (210, issue 86): the elements of a SOME/IP array of primitives
     }
 
     /// <summary>
@@ -32,7 +34,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         TrcFloat = Float,
         Void = 3,
         TrcVoid = Void,
-        String = 4
+        String = 4,
+        TwosComplement = Signed, // the bus converter (210, issue 86): its signed integer types
+        Boolean = 5,             // the bus converter (210, issue 86): the "cyclic" switch of a raw frame
     }
 
     /// <summary>

@@ -18,7 +18,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.Name = name;
         }
 
-        public string Name { get; }
+        public string Name { get; set; } // the bus converter (210, issue 86) names a scaling it takes out of the container after its range
     }
 
     /// <summary>

@@ -86,7 +86,18 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Normal = Inclusive,
 
         // The Measurement Data API (048, issue 98): the range of an entry of a multi scaling, both bounds included.
-        Uni = Inclusive
+        Uni = Inclusive,
+
+        // The bus converter (210, issue 86): type ranges and exact limits with both bounds (None, InRange, In, Exact), and the
+        // four interval kinds of its compu scales and scale constraints.
+        None = Inclusive,
+        InRange = Inclusive,
+        In = Inclusive,
+        Exact = Inclusive,
+        ClosedToClosed = Inclusive,
+        OpenOnBothSides = Exclusive,
+        OpenLowerLimit = UpperInclusive,
+        OpenUpperLimit = LowerInclusive,
     }
 
     /// <summary>
@@ -130,6 +141,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         // The variable access manager's limits dialog (216, issue 89): limits shown in source (raw) values.
         AsSource = Identical,
+
+        // The bus converter (210, issue 86): limits of signals and raw bytes in raw values, and the limits a type gives.
+        Source = Identical,
+        RawValue = Identical,
+        FixedValueConversion = Identical,
     }
 
     /// <summary>
@@ -162,7 +178,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Unicode = Utf8,
         Utf16,
         Utf32,
-        Iso8859
+        Iso8859,
+        Ansi, // the bus converter (210, issue 86): its "AnsiString" type, a single-byte code page string
     }
 
     public enum ByteOrder
@@ -194,5 +211,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         // The variable access manager (216, issue 89) names the calibratable values (the importer's Value kind) characteristics.
         Characteristic = Value,
         Parameter = Value, // issue 98 (008): the calibration signals of MF4 files
+
+        // The bus converter (210, issue 86): bus signals that are only read, raw bytes of a frame that are also written, other
+        // (SOME/IP) values.
+        ReadOnly = Bitobject + 1,
+        ReadWrite = Bitobject + 2,
+        Other = Bitobject + 3,
     }
 }

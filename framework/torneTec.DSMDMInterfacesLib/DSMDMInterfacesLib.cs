@@ -39,7 +39,20 @@ namespace torneTec.DSMDMInterfacesLib
     public partial interface IDSMeasurementAccess
     {
         /// <summary>The open measurements (IMDMeasurement items).</summary>
-        System.Collections.IEnumerable Measurements { get; }
+        IDSMeasurements Measurements { get; }
+
+        /// <summary>The source of the measurement bookmark events (a COM connection point container of
+        /// IDSMeasurementBookmarkEvents).</summary>
+        object MeasurementBookmarkEvents { get; }
+    }
+
+    /// <summary>The open measurements, by index.</summary>
+    [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public partial interface IDSMeasurements : System.Collections.IEnumerable
+    {
+        int Count { get; }
+
+        object Item(int index);
     }
 
     /// <summary>The pool of the measurements.</summary>

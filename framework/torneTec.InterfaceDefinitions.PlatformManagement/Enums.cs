@@ -175,3 +175,41 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
         Offline,
     }
 }
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
+{
+    /// <summary>
+    /// Added (issue 81, 095's PHS platforms): the state of a board's application as the CLib numbers it; a state above
+    /// APP_BLOCKED means an application is loaded and runs (stopped or running).
+    /// </summary>
+    public enum JalrenorState
+    {
+        APP_NONE = 0,
+        APP_LOADING = 1,
+        APP_BLOCKED = 2,
+        APP_STOPPED = 3,
+        APP_RUNNING = 4,
+    }
+
+    /// <summary>Added (issue 81, 095): the CLib's download error codes the PHS platforms tell apart (JalrenorErrorCode).</summary>
+    public enum JalrenorAppDownloadErrors
+    {
+        JALRENOR_NO_ERROR = 0,
+        JALRENOR_NOTLOADED = 1,
+        JALRENOR_CBLOCKED = 2,
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
+{
+    /// <summary>
+    /// Added (issue 81, 095's MessageModuleHelper): the CLib's message severities it tells apart (IClibAccessMessage.Severity):
+    /// the information severity has the number of the message handler's Information (the helper hands the CLib number on
+    /// as a message Severity); a parameter-invalid message is a number of its own, treated as information.
+    /// </summary>
+    public enum ClibMessageSeverity
+    {
+        JALRENOR_ERR_INFORMATION = 0,
+        JALRENOR_ERR_PARAMETER_INVALID = 100,
+    }
+}

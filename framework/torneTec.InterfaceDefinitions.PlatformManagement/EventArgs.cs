@@ -35,6 +35,15 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
             Reason = EventReason.Added;
         }
 
+        /// <summary>
+        /// Issue 81 (196): raised with a platform object's type in the object manager's naming: the event carries the
+        /// object's own automation type (without an object: the type mapped by PlatformTypeMapping).
+        /// </summary>
+        public PlatformObjectEventArgs(PfmPlatformType platformType, IPlatformObject platformObject)
+            : this(platformObject != null ? ((IPlatformObjectBase)platformObject).ProvidedPlatformType : PlatformTypeMapping.ToPlatformType(platformType), platformObject)
+        {
+        }
+
         public torneTec.PlatformManagement.Automation.PlatformType PlatformType { get; }
 
         public IPlatformObject PlatformObject { get; }
@@ -170,13 +179,13 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         /// The application an event is about (issue 81, 095's download managers): its name, file, build time, whether it
         /// runs from flash, and the GUIDs of its application parts.
         /// </summary>
-        public CYVANIXEventArgs(string name, string fullPath, DateTime buildDateTime, bool isFlashApplication, IEnumerable<string> applicationPartGuids)
+        public CYVANIXEventArgs(string name, string fullPath, DateTime buildDateTime, bool isFlashApplication, IEnumerable<string> applicationPartGuids = null)
         {
             Name = name;
             RealTimeApplicationPath = fullPath;
             BuildDateTime = buildDateTime;
             IsFlashApplication = isFlashApplication;
-            ApplicationPartGuids = applicationPartGuids;
+            ApplicationPartGuids = applicationPartGuids ?? new string[0];
         }
 
         public string RealTimeApplicationPath { get; set; }

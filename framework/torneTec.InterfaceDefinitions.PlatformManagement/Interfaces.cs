@@ -33,6 +33,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         /// <summary>The platform type as the platform object manager gives it (253); see PlatformTypeMapping.</summary>
         new PfmPlatformType ProvidedPlatformType { get; }
+
+        /// <summary>Issue 81 (095): the object that holds the platform's internal interfaces (a device's, or the platform itself).</summary>
+        object PoInternalInterfaces { get; }
     }
 
     /// <summary>Driver kind of a seeker (095's seekers give it as a number: 1 the CLib driver, 2 the host core).</summary>
@@ -45,6 +48,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     /// <summary>Finds platforms of one platform type and registers them with the platform object manager.</summary>
     public interface IPlatformSeeker : IPlatformObject
     {
+        /// <summary>The platform type the seeker finds, as the automation names it (095's detections read their seeker's
+        /// type so, to name, register and find recent platforms of it).</summary>
+        new PlatformType ProvidedPlatformType { get; }
+
         PlatformDriverType DriverType { get; }
 
         bool EnableStartupSeeking { get; set; }
@@ -61,6 +68,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         /// <summary>The configuration the seeker was created with (its detection kind, e.g. "Device", "CoreAdapter", "Platform").</summary>
         string Configuration { get; }
+
+        /// <summary>Issue 81 (095): the name of the platform type the seeker finds, and the register info it was configured with.</summary>
+        string Caption { get; }
+
+        IPlatformRegisterInfo RegisterInfo { get; }
     }
 
     /// <summary>The description of a platform as it is registered and kept in the recent hardware.</summary>
@@ -155,6 +167,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         bool Contains(object index);
 
         IEnumerator GetEnumerator();
+
+        /// <summary>Issue 81 (095): the platforms the predicate accepts.</summary>
+        IEnumerable<IPlatformObjectBase> FindAll(Predicate<IPlatformObjectBase> match);
     }
 
     /// <summary>Kinds of information a platform can report.</summary>
@@ -355,6 +370,12 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         public const string ServiceProvider = "torneTec.Common.ServiceProvider.ServiceProvider, torneTec.Common.ServiceProvider";
 
+        // Issue 81 (095): the flight recorder access of a board and the facade factory of the XGrid property view (no
+        // folder holds their assemblies: the factory makes none, and the platform goes on without them).
+        public const string FlightRecorderAccessWrapper = "torneTec.PlatformManagement.FlightRecorderAccess.FlightRecorderAccessWrapper, torneTec.PlatformManagement.FlightRecorderAccess";
+
+        public const string XGridFacadeFactory = "torneTec.PlatformManagement.XGridFacade.XGridFacadeFactory, torneTec.PlatformManagement.XGridFacade";
+
         public const string ClibAccessWrapperFactory = "torneTec.PlatformManagement.ClibAccess.ClibAccessWrapperFactory, torneTec.PlatformManagement.ClibAccess";
 
         // Issue 81 (095): the device list provider of the HostCoreServer (stubs/HostCoreServer stands in for it).
@@ -475,6 +496,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
         IEnumerable<string> UsedPlatformNames { get; }
 
         string GetDefaultName(PlatformType type);
+
+        /// <summary>Issue 81 (095): keeps a name with its information (false: already kept), and changes the information of a kept name.</summary>
+        bool AddPlatformName(string name, object info);
+
+        bool SetPlatformNameInfo(string name, object info);
 
         string CreatePlatformName(string suggestion, object info, bool store);
 
@@ -753,11 +779,11 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
         // Typed as 095's AssignmentInfo implements them.
         PlatformType PlatformType { get; set; }
 
-        InterfaceConnectionType ConnectionType { get; }
+        InterfaceConnectionType ConnectionType { get; set; }
 
         AssignmentMode Mode { get; }
 
-        string NetClient { get; }
+        string NetClient { get; set; }
 
         int PortAddress { get; }
 
@@ -782,6 +808,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
     /// <summary>Assignment infos by platform type.</summary>
     public interface IAssignmentManager
     {
+        /// <summary>The assignment info of a platform type from its source (a platform assignment gives its own; a stream is read).</summary>
+        IAssignmentInfo CreateAssignmentInfoFromSource(PlatformType type, object source);
     }
 }
 
@@ -850,6 +878,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     public interface IClibAccessManagement
     {
         void Initialize(string productContext, ConnectionType connectionType);
+
+        /// <summary>Issue 81 (095): initializes the CLib for the host application of the index (its registered number).</summary>
+        void Initialize(uint hostApplicationIndex, ConnectionType connectionType);
 
         IClibPlatformInfoList GetAvailablePlatforms();
 

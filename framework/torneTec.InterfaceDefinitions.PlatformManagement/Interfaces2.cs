@@ -102,6 +102,14 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         IPlatformObject OwnerPlatform { get; }
     }
 
+    /// <summary>Issue 81 (095): the property facade of a hardware node: reads its properties again (all, or those named).</summary>
+    public interface IPlatformFacade : IPlatformFacadeBase
+    {
+        void Refresh();
+
+        void Refresh(IEnumerable<string> propertyNames);
+    }
+
     public interface IPlatformRegister
     {
         IPlatformRegisterInfo RegisterInfo { get; }
@@ -115,6 +123,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
     public interface IPlatformSerialization
     {
+        /// <summary>Issue 81 (095): writes the platform into the serializer (the section opened for it); true when written.</summary>
+        bool Serialize(object serializer);
     }
 
     public interface IPlatformSerializationBase
@@ -126,7 +136,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
     public interface IProcessingUnit
     {
-        IPlatformRegisterInfo RegisterInfo { get; }
+        IPlatformRegisterInfo RegisterInfo { get; set; }
 
         // Issue 81: what 095 reads of a processing unit (its ProcessingUnit implements them).
         string IPAddress { get; }
@@ -277,6 +287,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Assignment
     public interface IPlatformAssignment
     {
         IAssignmentInfo AssignmentInfo { get; set; }
+
+        /// <summary>Issue 81 (095): assigns the platform to the register info in the mode.</summary>
+        void AssignFromRegisterInfo(torneTec.PlatformManagement.Automation.AssignmentMode mode, IPlatformRegisterInfo registerInfo);
     }
 
     /// <summary>
@@ -298,12 +311,30 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.MPPlatformInterfaces
     public interface IMPConfiguration
     {
         IMPMemberCollection Platforms { get; }
+
+        /// <summary>Issue 81 (095): whether the connections between the members are checked, and the check (true: the topology holds).</summary>
+        bool TopologyCheckEnabled { get; set; }
+
+        bool CheckMpTopology();
     }
 
     /// <summary>The member platforms of a multiprocessor system (issue 81: 095 adds and removes them).</summary>
     public interface IMPMemberCollection : System.Collections.Generic.IEnumerable<IPlatformObject>
     {
         void Insert(IPlatformObject member);
+
+        /// <summary>Issue 81 (095): adds a member without raising the child-added event of the system.</summary>
+        void InsertNoAddChildEvent(IPlatformObject member);
+
+        int Count { get; }
+
+        /// <summary>The member at the index (an int) or of the name (a string); null where there is none.</summary>
+        IPlatformObject Item(object index);
+
+        /// <summary>Keeps the member under a new name; false where it is not a member or the name is taken.</summary>
+        bool UpdateKey(IPlatformObject member, string newName);
+
+        System.Collections.Generic.List<IPlatformObject> FindAll(Predicate<IPlatformObject> match);
 
         /// <summary>Removes a member given as platform object or by its name; false where none was removed.</summary>
         bool Remove(object member);

@@ -25,11 +25,15 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     /// <summary>A platform that loads real-time applications it cannot control afterwards.</summary>
     public interface INonControllableRTApplicationSupportingPlatform
     {
+        /// <summary>Issue 81 (095): the applications on the platform (read only).</summary>
+        PlatformInterfaces.IRealTimeApplications RTApplications { get; }
     }
 
     /// <summary>A platform whose download is steered by a download steerer.</summary>
     public interface ISteeredDownloadSupportingPlatform
     {
+        /// <summary>Issue 81 (095): loads the application, steered; the application loaded.</summary>
+        Internal.DownloadResult LoadRealTimeApplication(string applicationFullPath, Internal.IDownloadSteerer downloadSteerer, out PlatformInterfaces.IRealTimeApplication application);
     }
 
     /// <summary>A platform with a configuration of its own.</summary>
@@ -54,8 +58,13 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     }
 
     /// <summary>Something that reports simple progress.</summary>
+    /// <summary>Issue 81 (095): a progress bar the platform reports a download in: started with a title and text, advanced in percent, retitled, closed.</summary>
     public interface ISimpleProgressProvider
     {
+        bool StartNewGlobalProgress(string title, string text);
+        void Progress(int percent);
+        void ChangeTitle(string title);
+        void CloseProgressbar();
     }
 
     /// <summary>The activities whose progress a platform reports.</summary>
@@ -123,6 +132,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
     /// <summary>Where validation results of a platform's hardware nodes go.</summary>
     public interface IValidationHandling
     {
+        /// <summary>Issue 81 (095): whether the value may be set to the property of the node.</summary>
+        bool ValidateValue(IHardwareNode hardwareNode, string propertyName, object propertyValue);
     }
 
     /// <summary>The provider of the platform view (a feature): the view shown now and its change (issue 81, 095).</summary>

@@ -9,6 +9,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     public enum FlashOption { All, ClearApplication, ClearCompleteFlashOption, ClearFlightRecorder, ClearNonVolatileFlash, ControlDeskApplicationProcess, PMR_CLEAR_APPLICATION_MEMORY, PMR_CLEAR_FLASH_MEMORY, PMR_CLEAR_FLIGHT_RECORDER_MEMORY, PMR_CLEAR_NVDS_MEMORY }
     public interface IHardwareNode
     {
+        /// <summary>Issue 81 (095): the elements of the node a firmware update concerns.</summary>
+        IEnumerable<IHardwareProperties> UpdateElements { get; }
         IEnumerable<IHardwareNode> Children { get; }
         string DSNumber { get; set; }
         string Description { get; set; }
@@ -38,6 +40,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     {
         IEnumerable<IHardwareNode> FindNodes(Predicate<IHardwareNode> match);
         IHardwareNode Root { get; }
+        /// <summary>Issue 81 (095): the platform the tree belongs to.</summary>
+        IPlatformObject OwnerPlatform { get; }
     }
     public interface IHardwareProperties
     {
@@ -50,6 +54,14 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     {
         object Value { get; set; }
         System.Type Type { get;  }
+        /// <summary>Issue 81 (095): how the value is shown (String.Format with it), and whether the user may change it.</summary>
+        IFormatProvider FormatProvider { get; set; }
+        bool IsEditable { get; }
+    }
+    /// <summary>Issue 81 (095): a hardware property updated in place; true when the value changed.</summary>
+    public interface IHardwarePropertyInternal : IHardwareProperty
+    {
+        bool Update(object value);
     }
     /// <summary>What a hardware node's property facade is asked for.</summary>
     public enum PropertyFacadeType { Default, Module, XGridView }
@@ -70,11 +82,19 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
     /// <summary>A platform that holds I/O boards (namespace PlatformInterfaces: SmartPlatformBase names it so).</summary>
     public interface IIOBoardSupportingPlatform
     {
+        /// <summary>Issue 81 (095): the I/O boards of the platform.</summary>
+        IEnumerable<IIOBoard> IOBoards { get; }
     }
     /// <summary>A hardware node built on a source object of type T.</summary>
-    public interface IAdvancedHardwareNode<T> : IHardwareNode
+    /// <summary>Issue 81 (095): an advanced node is also the properties it holds (SmartHardwareNode reads its update elements so).</summary>
+    public interface IAdvancedHardwareNode<T> : IHardwareNode, IHardwareProperties
     {
         T Source { get; }
+        // The members both bases declare, once (a node answers them for its own properties).
+        new IHardwareProperty GetProperty(string property);
+        new IHardwareProperty GetProperty(string property, IFormatProvider format);
+        new bool SetProperty(string property, object value);
+        new void UpdateProperties(IEnumerable<string> properties);
     }
     /// <summary>The real-time applications of a platform, found by name or position.</summary>
     public interface IRealTimeApplications : IEnumerable
@@ -82,6 +102,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
         int Count { get; }
         bool Contains(object index);
         IRealTimeApplication Item(object index);
+        /// <summary>Issue 81 (095): the application at the position.</summary>
+        [System.Runtime.CompilerServices.IndexerName("ItemAt")]
+        IRealTimeApplication this[int index] { get; }
     }
     /// <summary>A real-time application that can be started, stopped and unloaded; its state as the platform reports it.</summary>
     public interface IControllableRealTimeApplication : IRealTimeApplication
@@ -122,6 +145,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     }
     public interface IFlashSupportingPlatform
     {
+        /// <summary>Issue 81 (095): clears the platform's flash memory as the options say; true when it was cleared.</summary>
+        bool ClearFlash(FlashOption options);
     }
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess {

@@ -7,9 +7,18 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     public enum PfmAssignmentMode { EqualPlatform, IdenticalPlatform, NoReaction }
     public enum DownloadResult { Abort, AlreadyLoaded, AlreadyLoadedApplicationStartAborted, AlreadyLoadedApplicationStarted, ApplicatioAlreadyLoaded, ApplicationAlreadyLoaded, ApplicationAlreadyLoadedStarted, Cancel, Cancelled, CancelledInUserDialogue, Continue, DownloadSucceeded, DownloadSuccessful, Error, ErrorUnknown, Failed, IncompatibilityError, LoadSuccessful, LoadingAborted, LoadingCanceled, LoadingFailed, None, Proceed, Stop, Success, Unknown }
     /// <summary>A parsed system description file (SDF): the real-time applications (CYVANIX) it describes (issue 81, 095).</summary>
+    /// <summary>The system an SDF describes.</summary>
+    public enum SystemType { Unknown, DS1005, DS1006, DS1007, DS1202, DS1401, SCALEXIO, MP, VEOS }
+    /// <summary>Whether the SDF describes its system completely.</summary>
+    public enum SystemStatus { Unknown, Incomplete, Complete }
     public interface ISdfParseResult2
     {
         IEnumerable<ICyvanixInfo> CyvanixInfos { get; }
+        /// <summary>Issue 81 (095): the file parsed, the application file it names, the system type and whether it is complete.</summary>
+        string SdfPath { get; }
+        string TargetPath { get; }
+        SystemType SystemType { get; }
+        SystemStatus SystemStatus { get; }
     }
     /// <summary>A real-time application of an SDF: its id, its file, the platform type (as a number) and whether it is enabled.</summary>
     public interface ICyvanixInfo
@@ -23,9 +32,22 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     public interface ISdfParser2
     {
         ISdfParseResult2 ParseCompleteFile(string sdfFile);
+        /// <summary>Issue 81 (095): the names of the real-time processors (CYVANIX) an SDF describes, one's description, and the application file it names.</summary>
+        IEnumerable<string> GetRTPs(string sdfFile);
+        ICyvanixInfo GetCyvanixInfo(string sdfFile, string rtpName);
+        string GetTargetPath(string sdfFile);
     }
-    public interface IPNGLoader
+    /// <summary>
+    /// Issue 81 (095): the loader of real-time applications onto a PHS-bus board (the board's CLib access it is given):
+    /// lock and prepare, load (to flash or RAM), clear the flash, and the hardware check loop after a flash change.
+    /// </summary>
+    public interface IPNGLoader : IDisposable
     {
+        bool InitLoader(Func<ClibAccess.IClibAccess> clibAccessGetter);
+        bool LoadApplication(string application, bool targetFlash);
+        bool ClearApplicationFlash();
+        bool ClearCompleteFlash();
+        void StartHardwareCheckLoop();
     }
     /// <summary>
     /// A steerer of a real-time application download (095's download steerers): it is told the application and the
@@ -54,17 +76,27 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
 		  string applicationFullPath,
 		  LoadOption options);
     }
+    /// <summary>Issue 81 (095): answers for the context menu items of a node's source (the platform): visible, text, enabled, image (-1: none), and runs them.</summary>
     public interface IContextMenuCallback
     {
+        bool GetMenuItemVisible(object source, int commandId);
+        string GetMenuItemText(object source, int commandId);
+        bool GetMenuItemEnabled(object source, int commandId);
+        int GetMenuItemImage(object source, int commandId);
+        object InvokeMenuCommand(object source, int commandId);
     }
+    /// <summary>Issue 81 (095): a context menu callback that takes the data of the command (a dropped file).</summary>
     public interface IContextMenuCallback2
     {
+        object InvokeMenuCommand(object source, int commandId, object data);
     }
     public interface IAdvancedPlatformVerification
     {
     }
     public interface IPlatformTree
     {
+        /// <summary>Issue 81 (095): the top nodes of the tree.</summary>
+        IEnumerable<IPlatformNode> RootNodes { get; }
     }
     public interface IPlatformNodes
     {
@@ -76,6 +108,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
         int TotalCoreNumber { get; }
         int GetCurrentCoreNumber();
         bool InstanceIsMCDevice();
+        /// <summary>Issue 81 (095): the cores of the multicore board free for applications.</summary>
+        long GetNumberOfAvailableCores();
+        /// <summary>Issue 81 (095): all cores of the multicore board.</summary>
+        long GetTotalNumberOfCores();
     }
     public interface IPlatformScanInformation
     {

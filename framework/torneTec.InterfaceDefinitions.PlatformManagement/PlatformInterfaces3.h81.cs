@@ -7,9 +7,12 @@ using System.Collections.Generic;
 namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
 {
     /// <summary>A sub item (I/O board, module) that the CLib reports for a platform.</summary>
-    public interface IClibSubItemInfo
+    public interface IClibSubItemInfo : IDisposable
     {
         string GetDescription();
+
+        /// <summary>The CLib board type number of the sub item (its "type", read by the PHS node builder for I/O boards).</summary>
+        new int GetType();
 
         /// <summary>The kind of the sub item (mapped to a hardware type by 095's BoardTypeHelper).</summary>
         int GetSubItemType();
@@ -29,7 +32,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     }
 
     /// <summary>The sub items the CLib reports for a platform.</summary>
-    public interface IClibSubItemInfoList : IEnumerable
+    public interface IClibSubItemInfoList : IEnumerable<IClibSubItemInfo>
     {
         int Count { get; }
     }

@@ -37,3 +37,22 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         IPlatformCollection RegisteredPlatforms { get; }
     }
 }
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement
+{
+    /// <summary>
+    /// Added (issue 81): the answer of the platform message dispatcher (torneTec.PlatformManagement.MessageHandling).
+    /// The names of two versions stand beside each other: Success/eOK, PlatformAlreadyContained/ePlatformIdExists.
+    /// </summary>
+    public enum MessageDispatcherReturnCode
+    {
+        eOK = 0,
+        Success = eOK,
+        ePlatformIdExists = 1,
+        PlatformAlreadyContained = ePlatformIdExists,
+        ePlatformIdUnknown = 2,
+        PlatformNotContained = ePlatformIdUnknown,
+        eNoAdaptor = 3,
+        NoAdaptor = eNoAdaptor,
+    }
+}

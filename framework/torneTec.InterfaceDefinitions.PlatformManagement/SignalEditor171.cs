@@ -4,15 +4,23 @@ namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
     /// <summary>The calibration state of a platform (PlatformStates.PlatformCalibrationState).</summary>
     public enum PlatformCalibrationState
     {
-        Offline,
-        AutoOnline,
+        // Issue 81 (095): the names of the COM platforms stand beside (initial: offline; running: online), in the order
+        // that keeps ToString "Offline"/"AutoOnline" under Mono (Enum.GetName's binary search; checked against the dll).
+        CalibrationInitial = 0,
+        Offline = 0,
+        AutoOnline = 1,
+        CalibrationRunning = 1,
     }
 
     /// <summary>The measurement state of a platform (PlatformStates.MeasurementState).</summary>
     public enum MeasurementState
     {
-        MeasurementStopped,
-        MeasurementRunning,
+        // Issue 81 (095): the names of the COM platforms stand beside, in the order that keeps ToString
+        // "MeasurementStopped"/"MeasurementRunning" under Mono (checked against the dll).
+        MeasurementStop = 0,
+        MeasurementStopped = 0,
+        MeasurementRunning = 1,
+        MeasurementActive = 1,
     }
 }
 
@@ -50,5 +58,39 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         string FullPath { get; }
 
         string IPAddress { get; }
+
+        /// <summary>Issue 81 (095): the state of the part on its processing unit, and whether it is still on the platform.</summary>
+        torneTec.PlatformManagement.Automation.ApplicationState ApplicationState { get; }
+
+        bool IsAlive { get; }
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
+{
+    /// <summary>Added (issue 81, 095): the calibration page a platform proposes after its initialization.</summary>
+    public enum PlatformProposedCalibrationState
+    {
+        ReferenceCalibrationPage,
+        MemoryCalibrationPage,
+    }
+
+    /// <summary>Added (issue 81, 095): a platform that supports calibration (a capability: the platform is asked whether it is one).</summary>
+    public interface IPlatformCalibration
+    {
+    }
+
+    /// <summary>Added (issue 81, 095): a platform that supports measurement (a capability).</summary>
+    public interface IPlatformMeasurement
+    {
+    }
+}
+
+namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
+{
+    /// <summary>Added (issue 81, 095): a DS2302 board: whether a CLib port address belongs to a PHS-bus base address.</summary>
+    public interface IDS2302Board
+    {
+        bool PortAddressBelongsToPhsBusAddress(int portAddress, int phsBusAddress);
     }
 }

@@ -6,6 +6,10 @@ namespace torneTec.PlatformManagement.Automation
     /// <summary>Platform types as the automation interface names them.</summary>
     public enum PlatformType
     {
+        // Issue 81 (095): "None" of another version is the unknown type (PlatformSeeker's range check starts at it).
+        // It stands first so that Enum.GetName's binary search (Mono) meets "Unknown" for 0: ToString of 0 stays
+        // "Unknown" (checked under Mono against the built dll; adding members moves that place: check again).
+        None = 0,
         Unknown = 0,
         Dummy,
         System,
@@ -90,6 +94,18 @@ namespace torneTec.PlatformManagement.Automation
         BaseBoard,
         Flash,
         DotNetFramework,
+        RcHwCD,
+        XilEnv,
+        // Issue 81 (095): the names of the platform types in the detections and platforms of another version, a value
+        // each (seekers are made per configured type, so each name is a type of its own; PlatformTypeMapping pairs them
+        // with the platform object manager's naming where that has a partner).
+        PlatformSCALEXIO,
+        PlatformDS1005,
+        PlatformDS1006,
+        PlatformDS2655,
+        SCALEXIO_LabBox,
+        Autobox,
+        DorvoDor,
     }
 
     /// <summary>How a platform is connected to the host.</summary>
@@ -132,12 +148,20 @@ namespace torneTec.PlatformManagement.Automation
     /// <summary>Connection state of a platform.</summary>
     public enum ConnectionState
     {
+        // Issue 81 (095): the names of other versions stand beside their value: the prefixed names, the names of the
+        // automation wrappers (accessible: connected) and of the device wrapper (CONNECTED; NOTAVAILABLE: the device is
+        // not there to connect to, a state of its own). The order is chosen so that Enum.GetName's binary search (Mono)
+        // meets "Disconnected" for 0 and "Connected" for 1 (checked against the built dll; adding a member moves these
+        // places: check again).
+        DISCONNECTED = 0,
         Disconnected = 0,
-        Connected,
-        DISCONNECTED = Disconnected,
-        // Issue 81 (095): the prefixed names.
-        ConnectionStateDisconnected = Disconnected,
-        ConnectionStateConnected = Connected,
+        ConnectionStateDisconnected = 0,
+        Inaccessible = 0,
+        Connected = 1,
+        ConnectionStateConnected = 1,
+        CONNECTED = 1,
+        Accessible = 1,
+        NOTAVAILABLE = 2,
     }
 
     /// <summary>Version of the platform automation API that automation clients see.</summary>

@@ -5,5 +5,9 @@ namespace torneTec.PlatformManagement.Automation.Internal
     /// <summary>A platform as the automation sees it internally.</summary>
     public interface IPmBasePlatform
     {
+        /// <summary>Issue 81 (095): connects the platform (its device); the connection state it is in.</summary>
+        void Connect();
+
+        torneTec.PlatformManagement.Automation.ConnectionState ConnectionState { get; }
     }
 }

@@ -89,7 +89,7 @@ namespace torneTec.PlatformManagement.Foundation
     }
 
     /// <summary>A collection of platform objects.</summary>
-    public class PlatformCollection : IEnumerable
+    public class PlatformCollection : IEnumerable, IPlatformCollection
     {
         private readonly List<IPlatformObjectBase> platforms = new List<IPlatformObjectBase>();
 
@@ -98,6 +98,27 @@ namespace torneTec.PlatformManagement.Foundation
         public void Add(IPlatformObjectBase platform) => this.platforms.Add(platform);
 
         public IEnumerator GetEnumerator() => this.platforms.GetEnumerator();
+
+        // Issue 81 (095): the collection as a platform's IPlatformCollection (SmartPlatformBase.Platforms): a platform by
+        // position (int) or by name (string); null where there is none.
+        public torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.ICommonPlatform Item(object index) =>
+            this.Find(index) as torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.ICommonPlatform;
+
+        public bool Contains(object index) => this.Find(index) != null;
+
+        public IEnumerable<IPlatformObjectBase> FindAll(Predicate<IPlatformObjectBase> match) =>
+            this.platforms.Where(p => match == null || match(p)).ToList();
+
+        private IPlatformObjectBase Find(object index)
+        {
+            if (index is int position)
+            {
+                return position >= 0 && position < this.platforms.Count ? this.platforms[position] : null;
+            }
+
+            string name = index as string;
+            return name == null ? null : this.platforms.FirstOrDefault(p => string.Equals(p.PoName, name, StringComparison.Ordinal));
+        }
     }
 }
 
@@ -155,6 +176,18 @@ namespace torneTec.PlatformManagement.Foundation.Utils
         public TLSMessageWrapper(int mainModuleNumber, int subModuleNumber, string moduleName)
             : base(mainModuleNumber, subModuleNumber, moduleName)
         {
+        }
+
+        /// <summary>Issue 81 (095): submits a numbered message carrying the tag.</summary>
+        public void SubmitTaggedMessage(int messageCode, int severity, int dialogFormat, torneTec.Common.MessageHandler.ComAdapter.IComParameterList parameters, int mainModuleNumber, int subModuleNumber, string moduleName, torneTec.Common.MessageHandler.IMessageDataTag tag)
+        {
+            var message = torneTec.Common.MessageHandler.BaseMessage.CreateNumbered(messageCode, severity, dialogFormat, parameters, mainModuleNumber, subModuleNumber, moduleName);
+            if (tag != null)
+            {
+                message.Tags.Add(tag);
+            }
+
+            this.SubmitAndForget(message);
         }
 
         /// <summary>The texts of the error messages (error, critical) under the message, one a line; empty when none.</summary>

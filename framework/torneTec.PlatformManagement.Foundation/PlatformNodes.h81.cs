@@ -74,6 +74,30 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
         public void SetMenuImage(Func<T, Image> functor) => this.menuImage = functor;
 
         public object Invoke(object data) => this.InvokeMenuHandler?.Invoke(this, data);
+
+        private readonly List<PlatformMenuItem<T>> items = new List<PlatformMenuItem<T>>();
+
+        /// <summary>The sub items of the item (a sub menu), in the order added.</summary>
+        public IEnumerable<PlatformMenuItem<T>> Items => this.items;
+
+        public void Add(PlatformMenuItem<T> item) => this.items.Add(item ?? throw new ArgumentNullException(nameof(item)));
+    }
+
+    /// <summary>The context menu of a platform node: its items, in the order added.</summary>
+    public class PlatformContextMenu<T> : IContextMenu
+    {
+        private readonly List<PlatformMenuItem<T>> items = new List<PlatformMenuItem<T>>();
+
+        public PlatformContextMenu(IPlatformNode node)
+        {
+            this.Node = node;
+        }
+
+        public IPlatformNode Node { get; }
+
+        public IEnumerable<PlatformMenuItem<T>> Items => this.items;
+
+        public void Add(PlatformMenuItem<T> item) => this.items.Add(item ?? throw new ArgumentNullException(nameof(item)));
     }
 
     /// <summary>A node of a platform tree, showing a source object of type T.</summary>
@@ -81,7 +105,7 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
     {
         private readonly List<IPlatformNode> children = new List<IPlatformNode>();
         private Func<T, IPlatformNode, string> displayText;
-        private Func<T, IPlatformNode, bool> isExpanded;
+        private Func<T, IPlatformNode, bool?> isExpanded;
         private Func<T, IPlatformNode, string> platformName;
         private Func<T, IPlatformNode, object> propertyObject;
         private Func<T, IPlatformNode, ActiveFilter, bool> visible;
@@ -118,7 +142,7 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
 
         public string DisplayText => this.displayText != null ? this.displayText(this.Source, this) : this.Type;
 
-        public bool IsExpanded => this.isExpanded != null && this.isExpanded(this.Source, this);
+        public bool IsExpanded => this.isExpanded != null && this.isExpanded(this.Source, this) == true;
 
         public string PlatformName => this.platformName?.Invoke(this.Source, this);
 
@@ -140,7 +164,10 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
 
         public void SetDisplayText(Func<T, IPlatformNode, string> functor) => this.displayText = functor;
 
-        public void SetIsExpanded(Func<T, IPlatformNode, bool> functor) => this.isExpanded = functor;
+        public void SetIsExpanded(Func<T, IPlatformNode, bool> functor) => this.isExpanded = functor == null ? null : new Func<T, IPlatformNode, bool?>((s, n) => functor(s, n));
+
+        /// <summary>Issue 81 (095): a functor that may leave the state open (null: collapsed).</summary>
+        public void SetIsExpanded(Func<T, IPlatformNode, bool?> functor) => this.isExpanded = functor;
 
         public void SetPlatformName(Func<T, IPlatformNode, string> functor) => this.platformName = functor;
 
@@ -170,7 +197,7 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
     }
 
     /// <summary>The platform tree of a platform: its root nodes.</summary>
-    public class PlatformTree<T> : IPlatformTree, IPlatformNodes
+    public class PlatformTree<T> : IPlatformTree, IPlatformNodes, IDisposable
     {
         private readonly List<PlatformNode<T>> rootNodes = new List<PlatformNode<T>>();
 
@@ -186,6 +213,17 @@ namespace torneTec.PlatformManagement.Foundation.PlatformNodes
         public void Add(PlatformNode<T> node) => this.rootNodes.Add(node);
 
         public void Clear() => this.rootNodes.Clear();
+
+        /// <summary>Issue 81 (095): disposes the nodes of the tree and empties it.</summary>
+        public void Dispose()
+        {
+            foreach (PlatformNode<T> node in this.rootNodes)
+            {
+                node.Dispose();
+            }
+
+            this.rootNodes.Clear();
+        }
 
         /// <summary>The nodes of the tree (depth first) that match.</summary>
         public IEnumerable<IPlatformNode> FindNodes(Predicate<IPlatformNode> match)

@@ -20,7 +20,8 @@ namespace torneTec.PlatformManagement.Foundation
 
         public IEnumerable<IPlatformRegisterInfo> Children => children;
 
-        public IDictionary<string, object> Configuration { get; } = new Dictionary<string, object>();
+        // Issue 81 (095): a register info of a property map sets its own (PlatformRegisterInfoPropertyMap).
+        public IDictionary<string, object> Configuration { get; protected set; } = new Dictionary<string, object>();
 
         public virtual InterfaceConnectionType ConnectionType { get; set; }
 
@@ -266,6 +267,9 @@ namespace torneTec.PlatformManagement.Foundation
     public static class PlatformManagementSettings
     {
         public const string SectionGeneralSettings = "GeneralSettings";
+        // Issue 81 (095): the hidden options of the automation (whether a download considers the initial simulation state).
+        public const string SectionHiddenOptions = "HiddenOptions";
+        public const string SettingConsiderInitialSimState = "ConsiderInitialSimState";
         public const string SettingDisplayMessageDialogs = "DisplayMessageDialogs";
         public const string SettingInitialSearch = "InitialSearch";
         public const string SettingInitialFullScan = "InitialFullScan";

@@ -138,8 +138,47 @@ namespace torneTec.PlatformManagement.Foundation.Utils
             this.type = type;
         }
 
+        /// <summary>
+        /// Issue 81 (095's PlatformSeeker, an older form): a transaction opened in a phase (initialization, execution)
+        /// rather than of a type; the phase goes to the host as the parameter "Phase" when it starts.
+        /// </summary>
+        public TransactionHelper(ITransactionState host, TransactionState phase)
+            : this(host, TransactionType.Undefined)
+        {
+            this.Phase = phase;
+        }
+
+        /// <summary>The phase of a transaction opened in one (null: opened by type).</summary>
+        public TransactionState? Phase { get; }
+
         /// <summary>True between a successful StartTransaction and FinishTransaction.</summary>
         public bool IsOpen { get; private set; }
+
+        /// <summary>
+        /// Issue 81: asks for the transaction on the affected platforms and starts it; the platforms and the tag go to
+        /// the host as "AffectedPlatforms" and "Tag". False when the host refuses either step.
+        /// </summary>
+        public bool StartTransaction(IEnumerable<string> affectedPlatforms, object tag)
+        {
+            List<string> platforms = affectedPlatforms?.ToList() ?? new List<string>();
+            return RequestTransaction(platforms) && StartTransaction(new Dictionary<string, object> { ["AffectedPlatforms"] = platforms, ["Tag"] = tag });
+        }
+
+        /// <summary>Finishes the transaction; the affected platform names and the tag go to the host as "AffectedPlatforms" and "Tag".</summary>
+        public void FinishTransaction(IEnumerable<string> affectedPlatforms, object tag)
+        {
+            FinishTransaction(new Dictionary<string, object>
+            {
+                ["AffectedPlatforms"] = affectedPlatforms?.ToList() ?? new List<string>(),
+                ["Tag"] = tag,
+            });
+        }
+
+        /// <summary>Cancels the transaction started on these platforms with this tag.</summary>
+        public void CancelTransaction(IEnumerable<string> affectedPlatforms, object tag)
+        {
+            CancelTransaction();
+        }
 
         public bool RequestTransaction(IEnumerable<string> platforms)
         {
@@ -153,6 +192,11 @@ namespace torneTec.PlatformManagement.Foundation.Utils
 
         public bool StartTransaction(IDictionary<string, object> parameters)
         {
+            if (Phase.HasValue)
+            {
+                parameters = new Dictionary<string, object>(parameters ?? new Dictionary<string, object>()) { ["Phase"] = Phase.Value };
+            }
+
             if (host != null && !host.StartTransaction(type, parameters, out id))
             {
                 return false;
@@ -201,6 +245,9 @@ namespace torneTec.PlatformManagement.Foundation.Utils
     {
         private static STAInvoker invoker;
 
+        /// <summary>Issue 81 (095): whether the STA invoker of the application was made (or set) already.</summary>
+        public static bool IsAvailable => invoker != null;
+
         public static STAInvoker STAInvoker
         {
             get { return invoker ?? (invoker = new STAInvoker()); }
@@ -243,9 +290,26 @@ namespace torneTec.PlatformManagement.Foundation.Utils
     /// <summary>Formatting of numbers for the log.</summary>
     public static class FormatHelper
     {
-        public static string GetHexString(int value)
+        public static string GetHexString(this int value)
         {
             return "0x" + value.ToString("X", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Issue 81 (095): the number of a hex text ("0x1F", "1F"); the default where the text is none.</summary>
+        public static int GetHexValue(string text, int defaultValue)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return defaultValue;
+            }
+
+            string digits = text.Trim();
+            if (digits.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+            {
+                digits = digits.Substring(2);
+            }
+
+            return int.TryParse(digits, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out int value) ? value : defaultValue;
         }
     }
 
@@ -318,19 +382,15 @@ namespace torneTec.PlatformManagement.Foundation.Utils
             ReportRefusal = reportRefusal;
         }
 
+        /// <summary>Issue 81: the form 095 calls, without the refusal flag: a refused transaction is reported.</summary>
+        public TransactionHelperAdvanced(ITransactionState host, TransactionType type, IMessageWrapper messageWrapper)
+            : this(host, type, messageWrapper, true)
+        {
+        }
+
         public IMessageWrapper MessageWrapper { get; }
 
         /// <summary>True: a refused transaction is to be reported through the message wrapper by the caller.</summary>
         public bool ReportRefusal { get; }
-
-        /// <summary>Finishes the transaction; the affected platform names and the tag go to the host as "AffectedPlatforms" and "Tag".</summary>
-        public void FinishTransaction(IEnumerable<string> affectedPlatforms, object tag)
-        {
-            FinishTransaction(new Dictionary<string, object>
-            {
-                ["AffectedPlatforms"] = affectedPlatforms?.ToList() ?? new List<string>(),
-                ["Tag"] = tag,
-            });
-        }
     }
 }

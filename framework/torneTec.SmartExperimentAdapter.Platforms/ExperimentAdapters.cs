@@ -35,6 +35,9 @@ namespace torneTec.SmartExperimentAdapter
 
         public bool Create(object featureManager, object configuration) => true;
 
+        // Issue 81: the platform's internal interfaces (IPlatformObject); an experiment platform is its own.
+        public object PoInternalInterfaces => this;
+
         public ErrorStates VerifyConfiguration() => ErrorStates.noError;
 
         public void Dispose()

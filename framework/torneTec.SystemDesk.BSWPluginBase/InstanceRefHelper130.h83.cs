@@ -33,12 +33,12 @@ namespace torneTec.SystemDesk.BSWPluginBase
             var elements = anyElement == null
                 ? new List<IReferrable>()
                 : SubtreeExtensions.RootOf(anyElement).Subtree().OfType<IReferrable>().ToList();
-            IBaseElement Find(string path) => string.IsNullOrEmpty(path) ? null : elements.FirstOrDefault(e => e.AUTOSARPathName == path);
+            IReferrable Find(string path) => string.IsNullOrEmpty(path) ? null : elements.FirstOrDefault(e => e.AUTOSARPathName == path);
 
             var resolved = new ResolvedIref();
             foreach (var context in unresolved.Context)
             {
-                resolved.Context[context.Key] = context.Value.Select(Find).ToList();
+                resolved.Context[context.Key] = context.Value.Select(p => (IBaseElement)Find(p)).ToList();
             }
 
             resolved.Target = Find(unresolved.Target);
@@ -104,6 +104,14 @@ namespace torneTec.SystemDesk.BSWPluginBase
                 return iref;
             }
 
+            /// <summary>(h84) The target of the reference in the model of <paramref name="anyElement"/>, or null where no element has its path.</summary>
+            public IReferrable ResolveTarget(IBaseElement anyElement)
+            {
+                return string.IsNullOrEmpty(Target) || anyElement == null
+                    ? null
+                    : SubtreeExtensions.RootOf(anyElement).Subtree().OfType<IReferrable>().FirstOrDefault(e => e.AUTOSARPathName == Target);
+            }
+
             /// <summary>The innermost context path of the type; false where the reference has no context of that type.</summary>
             public bool TryGetContext(string elementType, out string path)
             {
@@ -117,7 +125,8 @@ namespace torneTec.SystemDesk.BSWPluginBase
         {
             public Dictionary<string, List<IBaseElement>> Context { get; } = new Dictionary<string, List<IBaseElement>>();
 
-            public IBaseElement Target { get; set; }
+            /// <summary>(h84) The target: a referrable element of the model (130 returns it as one).</summary>
+            public IReferrable Target { get; set; }
         }
 
         /// <summary>A scope in which references are resolved (this helper resolves each directly: nothing is kept).</summary>

@@ -1,5 +1,5 @@
 // (h84) What 130 (RTE interventions) needs of the component access layer: the window members its editor uses (content,
-// deactivation, closing of the MDI window) and the automation interface of the RTE interventions part.
+// deactivation, closing of the MDI window). (The automation interface IRteInterventionsForAutomation stands in 130, its home.)
 using System;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
@@ -53,20 +53,5 @@ namespace torneTec.SystemDesk.Components.BarKeeper
 
         /// <summary>Opens a document window named <paramref name="name"/> with the title <paramref name="caption"/>, showing the ribbon category <paramref name="context"/> while active.</summary>
         IWindow CreateMdiWindow(string name, string caption, RibbonCategoryContext context);
-    }
-}
-
-namespace torneTec.SystemDesk.Components.RteInterventions
-{
-    /// <summary>The RTE interventions of an ECU configuration as the automation interface (and scripts) use them.</summary>
-    public interface IRteInterventionsForAutomation : IRteInterventions
-    {
-        void ShowRteInterventionsEditor(IEcuConfiguration ecuConfig);
-
-        void CreateInterventionsWithDapForDelegationPort(IEcuConfiguration ecuConfig, IPortPrototype delegationPort, IIdentifiable element = null);
-
-        void CreateInterventionsWithDapForAtomicPort(IEcuConfiguration ecuConfig, ISwComponentPrototype swc, IPortPrototype port, IIdentifiable element = null);
-
-        void CleanupInterventions(IEcuConfiguration ecuConfig, bool atDelegationPorts = true, bool atAtomicPorts = true);
     }
 }

@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.Components
     }
 
     /// <summary>Component access of the extra manager (extra files of the project).</summary>
-    public class ExtraManagerComponentAccess : BufferedComponentAccess<ExtraManagerComponentAccess>
+    public partial class ExtraManagerComponentAccess : BufferedComponentAccess<ExtraManagerComponentAccess>
     {
     }
 

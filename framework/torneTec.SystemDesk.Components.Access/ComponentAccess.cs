@@ -94,7 +94,7 @@ namespace torneTec.SystemDesk.Components
     }
 
     /// <summary>Component access of the variable description services (A2L import, data type description).</summary>
-    public class VariableDescriptionServicesComponentAccess : BufferedComponentAccess<VariableDescriptionServicesComponentAccess>
+    public partial class VariableDescriptionServicesComponentAccess : BufferedComponentAccess<VariableDescriptionServicesComponentAccess>
     {
         public static IVariableDescriptionServices VariableDescriptionServices => Get<IVariableDescriptionServices>();
     }

@@ -14,6 +14,10 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport
     /// <summary>Writes module wrappers into module configurations of the model.</summary>
     public static partial class EntityExport
     {
+        /// <summary>(h84fix) The folder the module's ARXML is written to for the import and deleted from again (null: the user's
+        /// temporary folder). The host leaves it unset; a caller that must keep its files in a folder of its own sets it.</summary>
+        public static string ExportFolder { get; set; }
+
         /// <summary>
         /// Writes the values of <paramref name="module"/> into <paramref name="target"/>: both must name the same module
         /// definition; the module takes the target's short name.
@@ -42,7 +46,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport
             wrapper.SetName(target.Name);
             XmlDocument document = null;
             XmlExport.Export(new[] { wrapper }, ref document, target.SdId);
-            var file = Path.Combine(Path.GetTempPath(), "EntityExport_" + Guid.NewGuid().ToString("N") + ".arxml");
+            var file = Path.Combine(ExportFolder ?? Path.GetTempPath(), "EntityExport_" + Guid.NewGuid().ToString("N") + ".arxml");
             try
             {
                 document.Save(file);

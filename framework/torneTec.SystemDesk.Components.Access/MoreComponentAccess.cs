@@ -33,6 +33,18 @@ namespace torneTec.SystemDesk.Components.RteGenerationController
         IPluginResults UpdateRteConfiguration(IBswPluginInput bswPluginInput);
         IPluginResults GenerateRteComponent(IBswPluginInput bswPluginInput);
         IPluginResults StartRTEGeneration(IBswPluginInput bswPluginInput);
+
+        /// <summary>
+        /// (h84, 130) Whether the RTE generator of the module configuration supports the given intervention points (test
+        /// points); the list keeps those it supports.
+        /// </summary>
+        /// <summary>
+        /// (h84, 130) Brings the intervention points (test points) of the module configuration up to date with the RTE the
+        /// generator makes of the ECU configuration; the list may be replaced by the updated one.
+        /// </summary>
+        void UpdateTestPointConfiguration<TPoint>(torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues rteModuleConfiguration, ref torneTec.CmnEcuConfigBaseServices.IContainers<TPoint> interventionPoints);
+
+        bool CheckTestPointCompatibility<TPoint>(torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.IEcucModuleConfigurationValues rteModuleConfiguration, ref System.Collections.Generic.IList<TPoint> interventionPoints);
     }
 }
 

@@ -64,7 +64,7 @@ namespace torneTec.SystemDesk.Components.ProjectManager
 namespace torneTec.SystemDesk.Components.DialogManager
 {
     /// <summary>The dialog manager of SystemDesk: shows the dialogs of the components.</summary>
-    public interface IDialogManager
+    public partial interface IDialogManager
     {
         bool? ShowDialog(object dialogViewModel);
         bool ShowDialog(object dialogConfiguration, Window owner, bool persistent);
@@ -76,6 +76,14 @@ namespace torneTec.SystemDesk.Components.DialogManager
         torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.OpenFileDialogResult ShowOpenFileDialog(
             torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFileDialogCategories category,
             torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.OpenFileDialogConfiguration configuration);
+
+        /// <summary>(h84, 130) Shows a file-save dialog that remembers its folder under <paramref name="category"/>.</summary>
+        torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.SaveFileDialogResult ShowSaveFileDialog(
+            torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFileDialogCategories category,
+            torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.SaveFileDialogConfiguration configuration);
+
+        /// <summary>(h84, 130) Shows the dialog of the view model over the window of <paramref name="ownerViewModel"/>.</summary>
+        bool? ShowDialog(object dialogViewModel, object ownerViewModel);
 
         /// <summary>Shows a folder-browse dialog that remembers its folder under <paramref name="category"/>.</summary>
         torneTec.SystemDesk.GuiFoundation.Helper.Dialogs.PersistentFile.BrowseFolderDialogResult ShowBrowseFolderDialog(
@@ -149,7 +157,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     }
 
     /// <summary>The AUTOSAR serializer: imports and exports ARXML.</summary>
-    public interface IAutosarSerializer
+    public partial interface IAutosarSerializer
     {
         IImportSettings GetNewImportSettings();
         bool ImportElements(IImportSettings settings);
@@ -259,7 +267,7 @@ namespace torneTec.SystemDesk.Components.ModuleConverter
 namespace torneTec.SystemDesk.Components.ModuleConfigurationEditor.ExportedTypes
 {
     /// <summary>The module configuration editor.</summary>
-    public interface IModuleConfigurationEditor
+    public partial interface IModuleConfigurationEditor
     {
         void OpenModuleConfigurationEditor(IEnumerable<IEcucModuleConfigurationValues> moduleConfigurations);
         void OpenModuleConfigurationEditor(IEcucModuleConfigurationValues moduleConfiguration, IEcucContainerValue container,
@@ -283,11 +291,6 @@ namespace torneTec.SystemDesk.Components.ValidationManager
         Id,
     }
 
-    /// <summary>The names of the built-in validation tasks.</summary>
-    public interface IBuiltInTasks
-    {
-        string ConfigureCom { get; }
-    }
 
     /// <summary>One validation run, set up and then started with <see cref="Validate"/>.</summary>
     public interface IValidateProcedure
@@ -307,15 +310,19 @@ namespace torneTec.SystemDesk.Components.ValidationManager
     /// <summary>The validation manager.</summary>
     public partial interface IValidationManager
     {
-        IBuiltInTasks BuiltInTasks { get; }
+        /// <summary>(h85) The built-in tasks (one type: torneTec.SystemDesk.Core.Services.IBuiltInTasks, which 245 names).</summary>
+        torneTec.SystemDesk.Core.Services.IBuiltInTasks BuiltInTasks { get; }
         IValidateProcedure Validate(IBaseElement entity, RuleSelectionBy ruleSelection, RuleMustMatch ruleMustMatch, bool validateBranch);
+
+        /// <summary>(h85) A validation run over <paramref name="elements"/>, its task and options set by the caller before it starts.</summary>
+        IValidateProcedure Validate(IEnumerable<IBaseElement> elements);
     }
 }
 
 namespace torneTec.SystemDesk.Components.VariableDescriptionServices
 {
     /// <summary>The variable description services: A2L import and data type descriptions.</summary>
-    public interface IVariableDescriptionServices
+    public partial interface IVariableDescriptionServices
     {
         XmlDocument DescribeDatatype(IImplementationDataType dataType);
         string GenerateAdressFormula(XmlDocument typeInfo);

@@ -53,13 +53,9 @@ namespace torneTec.SystemDesk.Components
     }
 
     /// <summary>A predefined ECU configuration of the preferences: its name, description and the modules it brings.</summary>
-    public interface IEcuDefaultConfiguration
+    /// <remarks>(h85) Its members are those of 195's <see cref="IVEcuDefaultConfiguration"/>, which it extends.</remarks>
+    public interface IEcuDefaultConfiguration : IVEcuDefaultConfiguration
     {
-        string Name { get; }
-
-        string Description { get; }
-
-        IEnumerable<IModuleDefinition> ModulesList { get; }
     }
 }
 

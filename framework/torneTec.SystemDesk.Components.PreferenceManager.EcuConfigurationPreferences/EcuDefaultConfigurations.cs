@@ -3,6 +3,7 @@
 // V-ECU manager's settings (its default is the XML of VEcuImplementationSettings.torneTecDefault). Written from 245.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.ComponentModel;
 
 namespace torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPreferences
@@ -28,6 +29,22 @@ namespace torneTec.SystemDesk.Components.PreferenceManager.EcuConfigurationPrefe
         public EcuDefaultConfiguration(string name)
         {
             this.name = name;
+        }
+
+        /// <summary>(h85) A copy of <paramref name="other"/>: its name, description and modules (a configuration of the preferences as the dialog edits it).</summary>
+        public EcuDefaultConfiguration(IVEcuDefaultConfiguration other)
+        {
+            name = other?.Name;
+            description = other?.Description;
+            if (other is EcuDefaultConfiguration own)
+            {
+                DependencyDescriptionFileName = own.DependencyDescriptionFileName;
+                Modules = new ObservableCollection<ModuleDefinition>(own.Modules);
+            }
+            else if (other?.ModulesList != null)
+            {
+                Modules = new ObservableCollection<ModuleDefinition>(other.ModulesList.OfType<ModuleDefinition>());
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

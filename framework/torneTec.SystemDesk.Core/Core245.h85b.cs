@@ -26,6 +26,9 @@ namespace torneTec.SystemDesk.Core.Services
 
         /// <summary>The task that checks a V-ECU before it is exported as an FMU.</summary>
         string ExportFmuContainer { get; }
+
+        /// <summary>(h85) The task that configures the communication stack.</summary>
+        string ConfigureCom { get; }
     }
 }
 

@@ -4,7 +4,7 @@ using System;
 
 namespace torneTec.SystemDesk.Core
 {
-    public sealed class HelpManager
+    public sealed partial class HelpManager
     {
         private HelpManager(int mainModuleNumber, int subModuleNumber, int contextId)
         {
@@ -26,6 +26,12 @@ namespace torneTec.SystemDesk.Core
         public static HelpManager CreateHelpContext(int mainModuleNumber, int subModuleNumber, int contextId)
         {
             return Viewer == null ? null : new HelpManager(mainModuleNumber, subModuleNumber, contextId);
+        }
+
+        /// <summary>(h84) The help context of a module without a topic of its own (context 0: the module's start page).</summary>
+        public static HelpManager CreateHelpContext(int mainModuleNumber, int subModuleNumber)
+        {
+            return CreateHelpContext(mainModuleNumber, subModuleNumber, 0);
         }
 
         /// <summary>Shows the help of this context.</summary>

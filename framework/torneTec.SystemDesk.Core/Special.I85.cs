@@ -80,5 +80,16 @@ namespace torneTec.SystemDesk.Core.WorkingDirectory
         /// <summary>The path with the folder that <paramref name="macro"/> stands for (for the project in <paramref name="projectDirectory"/> named <paramref name="projectName"/>) written as the macro.</summary>
         string ReplaceMacroValueByMacro(string path, torneTec.SystemDesk.Core.Macros.Macro macro, string projectDirectory, string projectName);
         string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName);
+
+        /// <summary>(h85) The build script template of V-ECUs (StringTemplate), as the host's settings give it (a path that may hold the folder macros).</summary>
+        string VEcuBuildScriptTemplate { get; }
+        /// <summary>(h85) The build script template of V-ECUs that are built as FMUs.</summary>
+        string VEcuFmuBuildScriptTemplate { get; }
+        /// <summary>(h85) The V-ECU container file the build script writes.</summary>
+        string VEcuContainerFile { get; }
+        /// <summary>(h85) The FMU file the build script of an FMU V-ECU writes.</summary>
+        string VEcuFmuContainerFile { get; }
+        /// <summary>(h85) The folder the V-ECU build runs in.</summary>
+        string VEcuBuildDirectory { get; }
     }
 }

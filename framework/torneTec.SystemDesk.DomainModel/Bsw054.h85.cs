@@ -383,7 +383,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
         /// <summary>Deletes the elements (those deleted already are left out); the user confirms it unless the program runs in batch mode.</summary>
         public static bool DeleteElementsForComfortableAccess(this IProject project, IEnumerable<IBaseElement> elements)
         {
-            var batch = torneTec.SystemDesk.Core.Services.ServiceProvider.TryGetService<ICommandLineManager>()?.BatchMode ?? false;
+            var batch = torneTec.SystemDesk.Core.ServiceProvider.TryGetService<ICommandLineManager>()?.BatchMode ?? false;
             var alive = (elements ?? Enumerable.Empty<IBaseElement>()).Where(e => e != null && !e.IsDeleted).ToList();
             return project.DeleteElementsForComfortableAccess(alive, batch ? DeletionConfirmationMode.None : DeletionConfirmationMode.MessageBoxYesNo);
         }

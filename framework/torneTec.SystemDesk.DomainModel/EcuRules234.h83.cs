@@ -934,7 +934,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
         IValueProperty<string> VendorApiInfix { get; }
 
         /// <summary>The vendor's ID (as the AUTOSAR partners list gives it).</summary>
-        IValueProperty<long?> VendorId { get; }
+        IValueProperty<uint?> VendorId { get; }
     }
 }
 

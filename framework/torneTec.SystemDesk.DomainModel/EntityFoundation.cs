@@ -111,6 +111,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         IEnumerable<IEcucContainerValue> SubContainers { get; }
 
         IEnumerable<IEcucParameterValue> ParameterValues { get; }
+
+        /// <summary>(h84) The long name of the container value (its readable name); null where none is given.</summary>
+        string LongName { get; }
+
+        /// <summary>(h84) The description of the container value; null where none is given.</summary>
+        string Description { get; }
     }
 
     /// <summary>A parameter value of a container (numerical, textual or boolean).</summary>
@@ -162,7 +168,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
     public partial interface IVEcuImplementation : IBaseElement
     {
         /// <summary>The files of the given kind; those of nested folders too if <paramref name="recursive"/>.</summary>
-        IEnumerable<T> GetAllFiles<T>(bool recursive);
+        IEnumerable<T> GetAllFiles<T>(bool includeSubFolders = true);
     }
 
     /// <summary>A file of a V-ECU implementation that holds one module configuration.</summary>

@@ -105,7 +105,7 @@ namespace torneTec.SystemDesk.DomainModel.Caches
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
 {
     /// <summary>A property of a meta class by its name, as messages name it.</summary>
-    public sealed class PropertyDescriptor
+    public sealed partial class PropertyDescriptor
     {
         public PropertyDescriptor(string propertyName)
         {

@@ -159,8 +159,8 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
         /// <summary>The files of the given kind in the package; those of its folders too where <paramref name="recursive"/>.</summary>
         IEnumerable<T> GetAllFiles<T>(bool recursive = true);
 
-        /// <summary>Adds the file at <paramref name="filePath"/> as a code file; false where the package cannot take it.</summary>
-        bool TryAddFile(string filePath, out ICodeFile file);
+        /// <summary>Adds the file at <paramref name="filePath"/> as a code file (in <paramref name="file"/>); the result holds the message why the package cannot take it, else none.</summary>
+        ElementCheckResult TryAddFile(string filePath, out ICodeFile file);
     }
 }
 
@@ -181,8 +181,8 @@ namespace torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl
         bool IsPackageContainer { get; }
     }
 
-    /// <summary>(h85b) A module configuration file is a code file of its V-ECU.</summary>
-    public partial interface IModuleConfigFile : ICodeFile
+    /// <summary>(h85b) A module configuration file: a file of its V-ECU (no code file).</summary>
+    public partial interface IModuleConfigFile : IFile
     {
         /// <summary>Whether the file holds the configuration of the TMC module.</summary>
         bool IsTmc();

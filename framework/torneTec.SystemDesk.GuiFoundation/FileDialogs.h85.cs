@@ -180,7 +180,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Dialogs.MacroConfigurationDialog
     }
 
     /// <summary>The macro configuration dialog's view model: the file dialog's settings, its title and the macros offered.</summary>
-    public class MacroConfigurationDialogViewModel : IMacroConfigurationDialogViewModel
+    public partial class MacroConfigurationDialogViewModel : IMacroConfigurationDialogViewModel
     {
         public MacroConfigurationDialogViewModel(PersistentFileDialogCategories category, OpenFileDialogConfiguration configuration, string title,
             IEnumerable<torneTec.SystemDesk.Core.Macros.Macro> macros)

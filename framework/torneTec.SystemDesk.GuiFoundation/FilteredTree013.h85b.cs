@@ -268,7 +268,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
         public ObservableCollection<ITreeElementViewModel> Children { get; } = new ObservableCollection<ITreeElementViewModel>();
 
         /// <summary>The node this one is a child of, or null at the top.</summary>
-        public TreeElementViewModel Owner { get; set; }
+        public ITreeElementViewModel Owner { get; set; }
 
         /// <summary>The tick: true, false, or null while the children differ.</summary>
         public bool? IsSelected
@@ -351,6 +351,9 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
             : base(element)
         {
         }
+
+        /// <summary>(h84) The referrable element of the node (130 reads its short name).</summary>
+        public new IReferrable Element => (IReferrable)base.Element;
     }
 
     /// <summary>The node of a project, the top of a tree by owner.</summary>

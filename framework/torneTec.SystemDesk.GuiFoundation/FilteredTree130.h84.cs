@@ -34,12 +34,6 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.FilteredTreeControl.ViewMod
         private Action onTreeNodeExpandedAction;
         private bool expandHooked;
 
-        ITreeElementViewModel ITreeElementViewModel.Owner
-        {
-            get => Owner;
-            set => Owner = (TreeElementViewModel)value;
-        }
-
         public bool HasChildren => Children.Count > 0;
 
         public Func<object, bool> CategoryFilter

@@ -13,6 +13,9 @@ namespace torneTec.SystemDesk.DomainModel.Properties
     {
         public static Image FolderGreen => Blank();
 
+        /// <summary>(h84) The icon of an ECU configuration (130's selection trees).</summary>
+        public static Image EcuConfiguration => Blank();
+
         public static Image FolderGreenOpen => Blank();
 
         public static Image FolderLightGray => Blank();

@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.TreeListControl
     }
 
     /// <summary>The base of a tree node.</summary>
-    public abstract class TreeNode : ITreeNode
+    public abstract partial class TreeNode : ITreeNode
     {
         private ObservableCollection<ITreeNode> children;
         protected string displayName;
@@ -361,7 +361,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.TreeListControl
     /// A tree node of a model element. The order of a node's children is kept per owner element (the Ids of the children's
     /// elements, <see cref="SetSorting"/>); children missing from a stored order follow in the order they were built.
     /// </summary>
-    public abstract class BaseElementTreeNode : TreeNode
+    public abstract partial class BaseElementTreeNode : TreeNode
     {
         private static readonly Dictionary<Guid, IList<Guid>> Sortings = new Dictionary<Guid, IList<Guid>>();
 

@@ -141,26 +141,3 @@ namespace torneTec.SystemDesk.GuiFoundation.Helper.PropertyChanged
         }
     }
 }
-
-namespace torneTec.SystemDesk.GuiFoundation.Helper
-{
-    using DevExpress.Xpf.Grid;
-
-    /// <summary>Holds a grid in a data update (no redraw per change) from construction until disposal.</summary>
-    public sealed class BeginEndDataUpdateMonitor : IDisposable
-    {
-        private GridControl grid;
-
-        public BeginEndDataUpdateMonitor(GridControl grid)
-        {
-            this.grid = grid;
-            grid?.BeginDataUpdate();
-        }
-
-        public void Dispose()
-        {
-            grid?.EndDataUpdate();
-            grid = null;
-        }
-    }
-}

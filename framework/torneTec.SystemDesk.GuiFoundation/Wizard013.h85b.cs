@@ -227,7 +227,7 @@ namespace torneTec.SystemDesk.GuiFoundation.Controls.Dialogs.WizardControl.ViewM
     }
 
     /// <summary>A wizard shown in a dialog window with Previous, Next, Finish and Cancel.</summary>
-    public class DialogWizardViewModel : WizardViewModel
+    public partial class DialogWizardViewModel : WizardViewModel
     {
         private Window window;
 

@@ -51,6 +51,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
             config = config ?? new CreateWrapperConfig();
             var module = ModuleClassFactory.CreateModule(typeof(T), moduleConfiguration.Name, moduleConfiguration.DefinitionReference());
             module.SourceGuid = moduleConfiguration.SdId;
+            module.FullImport = config.FullImport; // (h84)
             var definition = moduleConfiguration.Definition;
             module.LowerMultiplicity = definition?.LowerMultiplicity ?? 0;
             module.UpperMultiplicity = definition?.UpperMultiplicity ?? double.PositiveInfinity;
@@ -63,6 +64,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
             {
                 // (h83) the manager resolves the references of the modules it wrapped, and the paths of the model they come from
                 config.ModuleManager.Modules.Add(module);
+                module.SetModuleManager(config.ModuleManager); // (h84) the module's references resolve through this manager
                 config.ModuleManager.ReferenceTargetResolver ??= path => ModelPaths.Find(moduleConfiguration, path);
             }
 
@@ -131,6 +133,13 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
                 if (child is ContainerBase source)
                 {
                     source.SourceGuid = container.SdId;
+                }
+
+                if (child is ModuleContainer described)
+                {
+                    // (h84) the long name and the description that the model keeps for the container
+                    described.LongName = container.LongName;
+                    described.Description = container.Description;
                 }
 
                 definitions.TryGetValue(container.DefinitionName() ?? string.Empty, out var containerDefinition);

@@ -93,6 +93,11 @@ namespace torneTec.VariableFramework.Utils
 
         // The MF4 file type (008, issue 98): the display a format without a type letter gets.
         Primary = FloatingPoint,
+
+        // The bus converter (210, issue 86): signed and unsigned integer displays, and the display of a scaling without a format.
+        Signed = Integer,
+        Unsigned = UnsignedInteger,
+        Default = FloatingPoint,
     }
 
     /// <summary>How a number is shown: width, precision and kind (C format "%8.3f").</summary>

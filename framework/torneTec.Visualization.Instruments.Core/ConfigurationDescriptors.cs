@@ -189,6 +189,20 @@ namespace torneTec.Visualization.PropertyGrid
         {
             ItemChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>Raised when the entries of the add menu were rebuilt (the Viewer3D's templates, 194).</summary>
+        public event EventHandler AddItemInfoChanged;
+
+        /// <summary>Empties the entries of the add menu before they are set again.</summary>
+        protected void ClearAddItemInfo()
+        {
+            addItemInfos.Clear();
+        }
+
+        protected void FireAddItemInfoChangedEvent()
+        {
+            AddItemInfoChanged?.Invoke(this, EventArgs.Empty);
+        }
     }
 }
 

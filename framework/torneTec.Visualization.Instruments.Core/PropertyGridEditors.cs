@@ -28,10 +28,12 @@ namespace torneTec.Visualization.PropertyGrid
     [AttributeUsage(AttributeTargets.Property)]
     public sealed class SpinButtonIncrementAttribute : Attribute
     {
-        public SpinButtonIncrementAttribute(double decrement, double increment, double minimum, double maximum)
+        /// <param name="small">The small step (Decrement; the Viewer3D, 194, names the steps small and big).</param>
+        /// <param name="big">The big step (Increment).</param>
+        public SpinButtonIncrementAttribute(double small, double big, double minimum, double maximum)
         {
-            Decrement = decrement;
-            Increment = increment;
+            Decrement = small;
+            Increment = big;
             Minimum = minimum;
             Maximum = maximum;
         }

@@ -26,6 +26,8 @@ namespace torneTec.Visualization.PropertyGrid
         ExpandableIcon,
         /// <summary>The sub-properties are shown as columns of their own (023's custom columns of a signal).</summary>
         CustomColumns,
+        /// <summary>Expanded down to the second level of sub-properties (the Viewer3D's surface data, 194).</summary>
+        LevelTwo,
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class)]

@@ -101,7 +101,7 @@ namespace torneTec.Common
     /// <summary>
     /// A conversion the user gives for a variable: forward and backward function and the units of both sides.
     /// </summary>
-    public class CustomValueConversion : ChangeNotifyingBase, torneTec.Visualization.Automation.Internal.ICustomValueConversionInternal
+    public partial class CustomValueConversion : ChangeNotifyingBase, torneTec.Visualization.Automation.Internal.ICustomValueConversionInternal
     {
         private bool enabled;
         private string forwardFunction;

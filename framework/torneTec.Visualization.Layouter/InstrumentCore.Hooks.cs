@@ -28,7 +28,7 @@ namespace torneTec.Visualization.Layouter
     }
 
     /// <summary>The region of an instrument highlighted while variables are dragged over it.</summary>
-    public class SensitiveRegion : ITopWindowElement
+    public class SensitiveRegion : ITopWindowElement, ISensitiveRegion
     {
         private readonly InstrumentCore instrument;
 
@@ -224,8 +224,18 @@ namespace torneTec.Visualization.Layouter
         {
         }
 
-        /// <summary>The layouter has created the instrument completely (placed, read from the layout).</summary>
-        public void EndCreating() => OnEndCreating();
+        /// <summary>True once the layouter has created the instrument completely (placed, read from the layout): the
+        /// instruments (175, 194) read it to tell changes made while loading from changes made by the user.</summary>
+        [System.ComponentModel.Browsable(false)]
+        public bool EndCreating { get; private set; }
+
+        /// <summary>The layouter has created the instrument completely: it completes itself, then Created is raised.</summary>
+        public void FinishCreating()
+        {
+            EndCreating = true;
+            OnEndCreating();
+            Created?.Invoke(this, EventArgs.Empty);
+        }
 
         protected virtual void OnEndCreating()
         {

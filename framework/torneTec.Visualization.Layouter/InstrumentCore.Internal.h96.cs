@@ -65,7 +65,7 @@ namespace torneTec.Visualization.Layouter
         /// Places a window of the instrument (a control it draws in) in the layout window at the instrument's place;
         /// with <paramref name="focus"/> the window takes the keyboard focus.
         /// </summary>
-        protected void SetChildWindow(System.Windows.Forms.Control childWindow, bool focus)
+        public void SetChildWindow(System.Windows.Forms.Control childWindow, bool focus)
         {
             if (childWindow == null)
             {

@@ -57,7 +57,7 @@ namespace torneTec.Visualization.Layouter
     /// <summary>
     /// The layout that holds an instrument: its window and the directory its files are stored in.
     /// </summary>
-    public class InstrumentContainer : torneTec.Visualization.Instruments.IInstrumentContainer
+    public partial class InstrumentContainer : torneTec.Visualization.Instruments.IInstrumentContainer
     {
         public Control ContainerWindow { get; set; }
 

@@ -146,7 +146,7 @@ namespace torneTec.Visualization.XMLSerialization
     /// <summary>
     /// Formats and parses the values of the layout XML.
     /// </summary>
-    public static class SerializationHelper
+    public static partial class SerializationHelper
     {
         /// <summary>
         /// The directory relative file names of a layout are resolved against.

@@ -9,7 +9,7 @@ namespace torneTec.Visualization.PropertyGrid
     /// How the grid shows and edits a collection property (registered with [Collection(typeof(X))]): its element count,
     /// the columns of its elements, and add/remove/move of elements. The plain descriptor reads the collection as a list.
     /// </summary>
-    public class CollectionDescriptor
+    public partial class CollectionDescriptor
     {
         public CollectionDescriptor(object instance)
         {

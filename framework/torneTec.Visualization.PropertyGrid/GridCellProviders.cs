@@ -20,6 +20,12 @@ namespace torneTec.Visualization.PropertyGrid
 
         bool IsReadOnly { get; }
 
+        /// <summary>Read-only because a property it depends on makes it so (issue 90: 249's split cells).</summary>
+        bool IsReadOnlyByDependencies { get; }
+
+        /// <summary>Read-only because its parent row is.</summary>
+        bool IsReadOnlyByParent { get; }
+
         PropertyDescriptor PropertyDescriptor { get; }
 
         /// <summary>Raised after the value changed.</summary>

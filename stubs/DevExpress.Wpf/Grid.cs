@@ -241,6 +241,15 @@ namespace DevExpress.Xpf.Grid
     public abstract partial class DataControlBase : Control
     {
         public static bool AllowInfiniteGridSize { get; set; }
+
+        private int updateLevel;
+
+        /// <summary>True between BeginDataUpdate and the matching EndDataUpdate (grid and tree list alike).</summary>
+        public bool IsUpdateLocked => updateLevel > 0;
+
+        public void BeginDataUpdate() => updateLevel++;
+
+        public void EndDataUpdate() => updateLevel = System.Math.Max(0, updateLevel - 1);
     }
 
     /// <summary>A grid over ItemsSource; row handles are the indexes of the rows.</summary>

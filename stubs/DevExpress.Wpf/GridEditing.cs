@@ -176,8 +176,6 @@ namespace DevExpress.Xpf.Grid
         public static readonly DependencyProperty SelectedItemsProperty =
             DependencyProperty.Register(nameof(SelectedItems), typeof(IList), typeof(GridControl));
 
-        private int updateLevel;
-
         public event PastingFromClipboardEventHandler PastingFromClipboard;
 
         public MultiSelectMode SelectionMode { get; set; }
@@ -187,12 +185,6 @@ namespace DevExpress.Xpf.Grid
             get => (IList)GetValue(SelectedItemsProperty);
             set => SetValue(SelectedItemsProperty, value);
         }
-
-        public bool IsUpdateLocked => updateLevel > 0;
-
-        public void BeginDataUpdate() => updateLevel++;
-
-        public void EndDataUpdate() => updateLevel = Math.Max(0, updateLevel - 1);
 
         /// <summary>The index in ItemsSource of the row (rows are not sorted or grouped here, so it is the handle).</summary>
         public int GetListIndexByRowHandle(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;

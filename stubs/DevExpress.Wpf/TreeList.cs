@@ -203,7 +203,6 @@ namespace DevExpress.Xpf.Grid
     public partial class TreeListControl : DataControlBase
     {
         private TreeListView view;
-        private int updateLevel;
 
         public event CopyingToClipboardEventHandler CopyingToClipboard;
 
@@ -224,13 +223,6 @@ namespace DevExpress.Xpf.Grid
                 if (value != null) value.DataControl = this;
             }
         }
-
-        /// <summary>True between BeginDataUpdate and the matching EndDataUpdate.</summary>
-        public bool IsUpdateLocked => updateLevel > 0;
-
-        public void BeginDataUpdate() => updateLevel++;
-
-        public void EndDataUpdate() => updateLevel = Math.Max(0, updateLevel - 1);
 
         protected bool OnCopyingToClipboard()
         {

@@ -124,6 +124,11 @@ namespace torneTec.HostCoreServer.DeviceListProvider
     }
 
     /// <summary>The handle of a HIL device: its names and MAC address.</summary>
+    /// <summary>The handle of a processor board device of the real-time processor kind (DS1006, DS2655: a distinct kind of device handle).</summary>
+    public interface IRpDeviceHandle : ICommonDeviceHandle
+    {
+    }
+
     public interface IHilDeviceHandle : ICommonDeviceHandle
     {
         string AliasName { get; }
@@ -338,34 +343,28 @@ namespace torneTec.HostCoreServer.DeviceListProvider
     /// <summary>An item of the hardware inventory of a device.</summary>
     public interface IHardwareItem
     {
+        /// <summary>The kind of the item as the inventory names it (e.g. "CN", a connection node).</summary>
+        string Type { get; }
     }
 
-    /// <summary>The children of a hardware item changed.</summary>
+    /// <summary>The children of a hardware item changed: those added and those removed (null: none).</summary>
     public class ChildrenModifiedEventArgs : EventArgs
     {
+        public ChildrenModifiedEventArgs(IEnumerable<IHardwareItem> added, IEnumerable<IHardwareItem> removed)
+        {
+            this.Added = added ?? Enumerable.Empty<IHardwareItem>();
+            this.Removed = removed ?? Enumerable.Empty<IHardwareItem>();
+        }
+
+        public IEnumerable<IHardwareItem> Added { get; }
+
+        public IEnumerable<IHardwareItem> Removed { get; }
     }
 
-    /// <summary>Compares the message topology of an application with the one of the hardware.</summary>
+    /// <summary>Compares the message topology of an application with the one of the hardware; submits the differences it found.</summary>
     public interface IMessageTopologyComparer
     {
+        void SubmitMessages();
     }
 }
 
-namespace torneTec.HostCoreServer.DownloadManagement
-{
-    // DownloadProceeding and IncompatibilityClasses: one place, framework torneTec.Common.CorePlatformManagement.Operations.
-
-    /// <summary>The simulation state of an application.</summary>
-    public enum SimulationState
-    {
-        Loaded,
-    }
-
-    /// <summary>An application on a device: its name and simulation state.</summary>
-    public interface IApplication
-    {
-        string Name { get; }
-
-        SimulationState State { get; }
-    }
-}

@@ -336,5 +336,6 @@ bool mxIsComplex_800(const mxArray *a) { return a->complex; }
 size_t mxGetNumberOfDimensions_800(const mxArray *a) { return a->ndims; }
 const size_t *mxGetDimensions_800(const mxArray *a) { return a->dims; }
 size_t mxGetNumberOfElements_800(const mxArray *a) { return a->numel; }
+size_t mxGetM_800(const mxArray *a) { return a->ndims > 0 ? a->dims[0] : 0; }
 void *mxGetData_800(const mxArray *a) { return a->real; }
 double *mxGetPr_800(const mxArray *a) { return a->classID == mxDOUBLE_CLASS ? a->real : NULL; }

@@ -18,7 +18,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 namespace torneTec.SystemDesk.Model.Domain
 {
     /// <summary>An element with a short name, owned by another element or by none.</summary>
-    public abstract class Element : IBaseElement
+    public abstract partial class Element : IBaseElement
     {
         protected Element(string name, IBaseElement owner)
         {
@@ -39,7 +39,8 @@ namespace torneTec.SystemDesk.Model.Domain
         /// <summary>The elements that name this one as their owner are not tracked here: none.</summary>
         public virtual IEnumerable<IBaseElement> OwnedElements => Enumerable.Empty<IBaseElement>();
 
-        public ElementCheckResult Delete()
+        /// <summary>Marks the element deleted; an element that tells listeners of its deletion overrides this.</summary>
+        public virtual ElementCheckResult Delete()
         {
             IsDeleted = true;
             return ElementCheckResult.Empty;
@@ -190,17 +191,38 @@ namespace torneTec.SystemDesk.Model.Domain
 
         protected IEnumerable<EcucContainerValue> ContainerList => containers;
 
+        /// <summary>(h84) Removes every container (an import that replaces the values of the element starts so).</summary>
+        public void ClearContainers()
+        {
+            containers.Clear();
+            TellModified();
+        }
+
         /// <summary>Adds a container of the definition with the given short name below this element's definition.</summary>
         public EcucContainerValue AddContainer(string name, string definitionName)
         {
             var container = new EcucContainerValue(name, this, DefinitionRefPath + "/" + definitionName);
             containers.Add(container);
+            TellModified();
             return container;
+        }
+
+        /// <summary>(h84fix) A value or container below a module configuration changed: the module configuration tells its listeners.</summary>
+        protected void TellModified()
+        {
+            for (IBaseElement element = this; element != null; element = element.Owner)
+            {
+                if (element is EcucModuleConfigurationValues module)
+                {
+                    module.OnModified();
+                    return;
+                }
+            }
         }
     }
 
     /// <summary>The configuration values of one module.</summary>
-    public class EcucModuleConfigurationValues : EcucValueElement, IEcucModuleConfigurationValues
+    public partial class EcucModuleConfigurationValues : EcucValueElement, IEcucModuleConfigurationValues
     {
         public EcucModuleConfigurationValues(string name, IBaseElement owner, string definitionRefPath, IEcucModuleDef definition)
             : base(name, owner, definitionRefPath)
@@ -209,6 +231,29 @@ namespace torneTec.SystemDesk.Model.Domain
         }
 
         public IEcucModuleDef Definition { get; }
+
+        /// <summary>(h84) The AUTOSAR type of the element (a module configuration is an IARObject since h85's IPackageableElement base).</summary>
+        public string ElementType => "EcucModuleConfigurationValues";
+
+        /// <summary>(h84) The definition edition the values were made for (empty: unknown).</summary>
+        public IValueProperty<string> EcucDefEdition { get; } = new ValueProperty<string>(string.Empty);
+
+        /// <summary>(h84) Raised by <see cref="OnModified"/>: a value or container of the module configuration changed.</summary>
+        public event EventHandler NotifyModified;
+
+        /// <summary>(h84) Raised when the module configuration is deleted.</summary>
+        public event EventHandler NotifyDeleted;
+
+        /// <summary>(h84) Tells the listeners that the module configuration changed (the host's store does it on every change).</summary>
+        public void OnModified() => NotifyModified?.Invoke(this, EventArgs.Empty);
+
+        /// <summary>(h84) Deletes the module configuration and tells the listeners (also through IBaseElement).</summary>
+        public override ElementCheckResult Delete()
+        {
+            var result = base.Delete();
+            NotifyDeleted?.Invoke(this, EventArgs.Empty);
+            return result;
+        }
 
         public bool Inactive { get; set; }
 
@@ -246,11 +291,37 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public IEnumerable<IEcucParameterValue> ParameterValues => parameters;
 
+        private string longName;
+        private string description;
+
+        /// <summary>(h84) The long name of the container value, as an import or a test gave it.</summary>
+        public string LongName
+        {
+            get => longName;
+            set
+            {
+                longName = value;
+                TellModified();
+            }
+        }
+
+        /// <summary>(h84) The description of the container value, as an import or a test gave it.</summary>
+        public string Description
+        {
+            get => description;
+            set
+            {
+                description = value;
+                TellModified();
+            }
+        }
+
         /// <summary>Sets a value of the parameter definition with the given short name.</summary>
         public EcucParameterValue AddParameter(string definitionName, object value)
         {
             var parameter = new EcucParameterValue(this, DefinitionRefPath + "/" + definitionName, value);
             parameters.Add(parameter);
+            TellModified();
             return parameter;
         }
     }

@@ -13,6 +13,9 @@ namespace torneTec.SystemDesk.Model.Domain
 
         private sealed class GivenPackages : List<IARPackage>, IListDescriptor<IARPackage>
         {
+            /// <summary>(h85) The packages are given once: the list raises no changes.</summary>
+            public event System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged { add { } remove { } }
+
             public IARPackage AddNew() => AddNew(false);
 
             public IARPackage AddNew(bool withDefaultName) =>

@@ -19,6 +19,9 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public T Value { get; private set; }
 
+        /// <summary>(h85) The name of the property on its element.</summary>
+        public string PropertyName { get; set; }
+
         public ObjectReferenceState AUTOSARReference =>
             Value == null ? new ObjectReferenceState(ORTargetAccessErrorKind.NoReference) : new ObjectReferenceState();
 
@@ -32,9 +35,18 @@ namespace torneTec.SystemDesk.Model.Domain
                 return new ElementCheckResult(refusal);
             }
 
+            var changed = !EqualityComparer<T>.Default.Equals(Value, value);
             Value = value;
+            if (changed)
+            {
+                PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(Value)));
+            }
+
             return ElementCheckResult.Empty;
         }
+
+        /// <summary>(h84) Raised with "Value" when the value changed.</summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         public ElementCheckResult Clear() => TrySet(default);
 

@@ -70,7 +70,18 @@ namespace torneTec.SystemDesk.Model.Domain
             // The data mappings of a system: those created in the store under one of its system mappings.
             Operation<ISystem>(nameof(ISystem.GetDataMappings), (s, a) => s.Mappings.SelectMany(m => OwnedBy(m).OfType<IDataMapping>()).ToList());
             Operation<ISystem>(nameof(ISystem.GetFirstSystemMapping), (s, a) => s.Mappings.FirstOrDefault());
+            // (h84fix) A server call point's operation reference is an R-operation instance reference of an atomic component.
+            CreatedTypes[(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IServerCallPoint), typeof(IAnyInstanceRef))] = typeof(IROperationInAtomicSwcInstanceRef);
         }
+
+        /// <summary>
+        /// (h84fix) The element type a creatable property of an owner type makes where the model makes a more special one than
+        /// the property names (by owner interface and property type).
+        /// </summary>
+        public Dictionary<(Type Owner, Type Value), Type> CreatedTypes { get; } = new Dictionary<(Type Owner, Type Value), Type>();
+
+        internal Type CreatedType(object owner, Type valueType) =>
+            CreatedTypes.Where(c => c.Key.Value == valueType && c.Key.Owner.IsInstanceOfType(owner)).Select(c => c.Value).FirstOrDefault() ?? valueType;
 
         /// <summary>The operations of model interfaces, by interface and method name.</summary>
         public Dictionary<(Type, string), Func<object, object[], object>> Operations { get; } = new Dictionary<(Type, string), Func<object, object[], object>>();
@@ -171,6 +182,12 @@ namespace torneTec.SystemDesk.Model.Domain
 
             public void Intercept(IInvocation invocation)
             {
+                // (h85) The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
+                if (invocation.Method.IsSpecialName && (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal)))
+                {
+                    return;
+                }
+
                 var method = invocation.Method;
                 var name = method.Name;
                 if (method.IsSpecialName && name.StartsWith("get_", StringComparison.Ordinal) && method.GetParameters().Length == 0)
@@ -192,7 +209,8 @@ namespace torneTec.SystemDesk.Model.Domain
                         invocation.ReturnValue = ElementCheckResult.Empty;
                         return;
                     case "GetProject":
-                        invocation.ReturnValue = null;
+                        // (h85) the project a test gave the element (StoredState.Values["Project"]), else none
+                        invocation.ReturnValue = state.Values.TryGetValue("Project", out var project) ? project : null;
                         return;
                     case "ToString":
                         invocation.ReturnValue = Path();
@@ -203,7 +221,8 @@ namespace torneTec.SystemDesk.Model.Domain
                 {
                     if (state.Store.Operations.TryGetValue((type, name), out var operation))
                     {
-                        invocation.ReturnValue = operation(state.Self, invocation.Arguments);
+                        // (h85c) a generic method's operation also gets its type arguments, after the call's arguments
+                        invocation.ReturnValue = operation(state.Self, method.IsGenericMethod ? invocation.Arguments.Concat(method.GetGenericArguments()).ToArray() : invocation.Arguments);
                         return;
                     }
                 }
@@ -281,6 +300,12 @@ namespace torneTec.SystemDesk.Model.Domain
 
             public void Intercept(IInvocation invocation)
             {
+                // (h85) The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
+                if (invocation.Method.IsSpecialName && (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal)))
+                {
+                    return;
+                }
+
                 var method = invocation.Method;
                 if (method.Name.StartsWith("AddNew", StringComparison.Ordinal))
                 {
@@ -327,13 +352,19 @@ namespace torneTec.SystemDesk.Model.Domain
 
             public void Intercept(IInvocation invocation)
             {
+                // (h85) The store's elements, lists and properties raise no change notifications: subscriptions are kept by none.
+                if (invocation.Method.IsSpecialName && (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal)))
+                {
+                    return;
+                }
+
                 switch (invocation.Method.Name)
                 {
                     case "get_Value":
                         invocation.ReturnValue = value;
                         return;
                     case "SetNew":
-                        value = store.Create(valueType, null, owner);
+                        value = store.Create(store.CreatedType(owner, valueType), null, owner);
                         invocation.ReturnValue = value;
                         return;
                     case "Clear":

@@ -29,11 +29,27 @@ namespace torneTec.SystemDesk.Core
         // (h84) the names 130 gives: one that only reads (opening a context menu), one the user drives, one the tool runs by itself
         None = ReadOnly,
         User = NormalUserDriven,
-        Tool = Auto
+        Tool = Auto,
+        // (h85) the names 245 gives: one that modifies the model, one that only reads it, one that cannot be undone,
+        // a standard (normal) one, one the tool schedules by itself, one that can be undone
+        Modify = Modification,
+        NonModifying = ReadOnly,
+        NonUndoable = ReadOnly,
+        Standard = Normal,
+        Scheduling = Auto,
+        Undo = Default
+    }
+
+    /// <summary>(h85) A transaction of the model as its users hold it.</summary>
+    public interface ITransaction : IDisposable
+    {
+        string Name { get; }
+
+        UserTransactionType Type { get; }
     }
 
     /// <summary>A transaction of the model; disposing it ends it.</summary>
-    public sealed class UserTransaction : IDisposable
+    public sealed class UserTransaction : ITransaction
     {
         internal UserTransaction(string name, string description, UserTransactionType type)
         {
@@ -86,7 +102,8 @@ namespace torneTec.SystemDesk.Core
         }
 
         // (h85b) the flags under the names 013 passes them by (isCritical, isEventLogged); the stand-in keeps no more than the type
-        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type = UserTransactionType.Default, bool isCritical = true, bool isEventLogged = false)
+        // (h85) and the flags 245 passes (automaticMessagesOnCommit, allowEmptyActions); the stand-in keeps no more than the type either
+        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type = UserTransactionType.Default, bool isCritical = true, bool isEventLogged = false, bool automaticMessagesOnCommit = false, bool allowEmptyActions = false, bool hasSystemSideEffects = false)
         {
             var transaction = new UserTransaction(name, description, type);
             lock (open)
@@ -97,6 +114,9 @@ namespace torneTec.SystemDesk.Core
 
             return transaction;
         }
+
+        /// <summary>(h85) Whether a transaction is open (the stand-in runs the model on one thread).</summary>
+        public static bool IsCurrentThreadInTransaction => Current != null;
 
         internal static void End(UserTransaction transaction)
         {

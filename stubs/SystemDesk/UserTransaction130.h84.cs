@@ -14,6 +14,13 @@ namespace torneTec.SystemDesk.Core
 
         public static double LastProgressValue { get; private set; }
 
+        /// <summary>(h84fix) The form 130 calls (named useRecording/withPartnerCheck): opens and logs the transaction as the other
+        /// overloads do; the stand-in records no macro and has no partner tool to check, so it keeps no more than the type.</summary>
+        public static UserTransaction CreateTransaction(string name, string description, UserTransactionType type, bool useRecording, bool withPartnerCheck)
+        {
+            return CreateTransaction(name, description, type, isCritical: true, isEventLogged: false);
+        }
+
         public static void PauseVisualFeedback()
         {
             visualFeedbackPauses++;

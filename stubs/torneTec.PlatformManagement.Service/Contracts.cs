@@ -24,7 +24,7 @@ namespace torneTec.PlatformManagement.Service.Contracts
 
         [DataMember] public string PlatformType { get; set; }
 
-        [DataMember] public object PortAddress { get; set; }
+        [DataMember] public int PortAddress { get; set; }
 
         [DataMember] public string SerialNumber { get; set; }
 

@@ -248,8 +248,8 @@ namespace SystemConfiguratorTests
             var model = new ComponentModel();
             var configurator = LoadSystemConfigurator();
             // No host program registers the licence management: the test does, as the host would.
-            var previous = torneTec.SystemDesk.Core.Services.ServiceProvider.TryGetService<ILicenseManagement>();
-            torneTec.SystemDesk.Core.Services.ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
+            var previous = torneTec.SystemDesk.Core.ServiceProvider.TryGetService<ILicenseManagement>();
+            torneTec.SystemDesk.Core.ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
             var asked = CodeMeter.LicenseRuntime.Instance.Requests.Count;
             try
             {
@@ -267,7 +267,7 @@ namespace SystemConfiguratorTests
             }
             finally
             {
-                torneTec.SystemDesk.Core.Services.ServiceProvider.RegisterService<ILicenseManagement>(previous);
+                torneTec.SystemDesk.Core.ServiceProvider.RegisterService<ILicenseManagement>(previous);
             }
         }
 

@@ -67,6 +67,11 @@ public class BswPluginManagerTests
 
         public PathReference(string path) => this.path = path;
 
+        // (h85) The model's properties tell their changes; this reference never changes.
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { } remove { } }
+
+        public string PropertyName => "RequiredEnvironmentRef";
+
         public T Value => default;
 
         public IAUTOSARReference AUTOSARReference => this;

@@ -7,6 +7,7 @@ using torneTec.SystemDesk.Components.BswPluginManager.PluginManager;
 using torneTec.SystemDesk.Components.ProjectManager;
 using torneTec.SystemDesk.Core.Macros;
 using torneTec.SystemDesk.Core.Services;
+using ServiceProvider = torneTec.SystemDesk.Core.ServiceProvider;
 using torneTec.SystemDesk.Core.Special;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
@@ -46,6 +47,12 @@ public class PluginResultTests
         public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName) => path;
         public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) =>
             path.StartsWith(projectDirectory, StringComparison.Ordinal) ? ProjectDirMacro.Name + path.Substring(projectDirectory.Length) : path;
+        // No V-ECU build defaults are given to this host.
+        public string VEcuBuildScriptTemplate => null;
+        public string VEcuFmuBuildScriptTemplate => null;
+        public string VEcuContainerFile => null;
+        public string VEcuFmuContainerFile => null;
+        public string VEcuBuildDirectory => null;
     }
 
     private sealed class Environment : IEnvironmentManager

@@ -117,6 +117,7 @@ namespace BusConverter.Tests
         }
     }
 
+    [Collection("BusConverter NLog log")] // the log test reads the shared NLog logger, which the converter tests write to
     public class LoggingTests
     {
         [Fact]
@@ -200,7 +201,9 @@ namespace BusConverter.Tests
             var ip = Assert.Single(ipErrors);
             Assert.Equal(new[] { "IP address", "300.1.2.3", "BusNetworkEndpoint", "LocalNet" }, ip.Parameters.Select(p => p.Text));
             var port = Assert.Single(portErrors);
-            Assert.Equal(new[] { "Port number", "70000", "BusApplicationEndpoint", "Local" }, port.Parameters.Select(p => p.Text));
+            Assert.Equal(new[] { "Port number", "70000", "Local" }, port.Parameters.Where((p, i) => i != 2).Select(p => p.Text));
+            // the entity kind is named by its EEntityType, whose value has other names too (the bus part's names of the same kinds)
+            Assert.Equal(EEntityType.BusApplicationEndpoint, System.Enum.Parse<EEntityType>(port.Parameters[2].Text));
             Assert.Equal(3020, port.MessageCode);
         }
 

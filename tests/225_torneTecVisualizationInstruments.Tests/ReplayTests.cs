@@ -73,6 +73,10 @@ namespace PlotChart.Tests
                 Assert.Equal(3, hit.axisValueX, 6);
                 Assert.Equal(-2, hit.axisValueY, 6);
                 Assert.Equal(x.AxisPositionToPixelPosition(3), hit.pixelPosX, 6);
+                // The plot activates a signal by a click this near to its sample (175's BasePlot).
+                double distance = Math.Sqrt(Math.Pow(hit.pixelPosX - xPixel, 2) + Math.Pow(hit.pixelPosY - yPixel, 2));
+                Assert.True(distance > 0);
+                Assert.Equal(distance, hit.PixelDistanceToNextDataPoint, 6);
             }
         }
     }

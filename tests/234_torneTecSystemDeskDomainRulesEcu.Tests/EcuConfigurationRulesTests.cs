@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using torneTec.SystemDesk.Core.Services;
+using ServiceProvider = torneTec.SystemDesk.Core.ServiceProvider;
 using torneTec.SystemDesk.Core.Macros;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
@@ -69,6 +70,12 @@ namespace EcuConfigurationRulesTests
             public string ResolveInstallationDirMacro(string path) => path;
             public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName) => path;
             public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) => path;
+            // No V-ECU build defaults are given to this host.
+            public string VEcuBuildScriptTemplate => null;
+            public string VEcuFmuBuildScriptTemplate => null;
+            public string VEcuContainerFile => null;
+            public string VEcuFmuContainerFile => null;
+            public string VEcuBuildDirectory => null;
         }
 
         [Fact]

@@ -134,7 +134,7 @@ namespace torneTec.Visualization.Instruments
     /// <summary>
     /// A picture of an instrument: file, style, visibility and whether it is embedded in the layout.
     /// </summary>
-    public class Picture : ChangeNotifyingBase, IPicture
+    public class Picture : ChangeNotifyingBase, IPicture, torneTec.Visualization.Automation.IViPicture
     {
         private bool visible = true;
         private string picturePath;
@@ -146,7 +146,25 @@ namespace torneTec.Visualization.Instruments
             Owner = owner;
         }
 
-        public IPictureOwner Owner { get; }
+        /// <summary>A picture whose owner is given afterwards (an instrument's own background makes it before it knows its instrument).</summary>
+        public Picture()
+            : this(null)
+        {
+        }
+
+        public IPictureOwner Owner { get; set; }
+
+        /// <summary>Starts the picture once its owner is set; it needs nothing more: its image is read from its path when used.</summary>
+        public void Initialize()
+        {
+        }
+
+        /// <summary>The picture's path as automation names it.</summary>
+        string torneTec.Visualization.Automation.IViPicture.Path
+        {
+            get => PicturePath;
+            set => PicturePath = value;
+        }
 
         public IBaseSynchronizer Synchronizer { get; set; }
 
@@ -215,6 +233,9 @@ namespace torneTec.Visualization.Instruments
         Color Color { get; set; }
 
         IPicture Picture { get; }
+
+        /// <summary>What of the instrument lies at the point (the background lies under all of the instrument).</summary>
+        torneTec.Visualization.Layouter.InstrRegionType QueryHitPointEx(Point point);
     }
 
     /// <summary>
@@ -228,6 +249,9 @@ namespace torneTec.Visualization.Instruments
         {
             Picture = new Picture(owner);
         }
+
+        /// <summary>The background lies under all of the instrument: every point is on the instrument.</summary>
+        public torneTec.Visualization.Layouter.InstrRegionType QueryHitPointEx(Point point) => torneTec.Visualization.Layouter.InstrRegionType.Component;
 
         public Color Color { get => color; set => Set(ref color, value); }
 

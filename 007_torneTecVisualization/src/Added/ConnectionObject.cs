@@ -259,6 +259,7 @@ namespace torneTec.Visualization.Instruments
 
         protected virtual void Dispose(bool disposing)
         {
+            Disposed = true;
         }
     }
 }

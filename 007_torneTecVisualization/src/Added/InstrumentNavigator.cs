@@ -57,8 +57,8 @@ namespace torneTec.Visualization.Instruments.Navigator
         public ConnectableInstrumentNavigatorInfo(ConnectableInstrument instrument)
             : base(instrument)
         {
-            CommandsInternal.Add(new VariableAddCommand(null) { NavigatorInfo = this, InstrumentOverride = instrument });
-            CommandsInternal.Add(new VariablePasteCommand(null) { NavigatorInfo = this, InstrumentOverride = instrument });
+            CommandsInternal.Add(new VariableAddCommand((VariableManagerBase)null) { NavigatorInfo = this, InstrumentOverride = instrument });
+            CommandsInternal.Add(new VariablePasteCommand((VariableManagerBase)null) { NavigatorInfo = this, InstrumentOverride = instrument });
         }
     }
 }
@@ -71,6 +71,9 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         DirectOnly,
         All,
         Allowed = All,
+
+        // The Viewer3D's add command (194): connects one variable only.
+        Unsupported = None,
     }
 
     public enum SupportedVariableCharacteristicsMode
@@ -81,6 +84,7 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         // Only the characteristics the command's CustomVariableCharacteristics lists (the Steering Controller, 056, names it both ways).
         Custom,
         CustomVariableCharacteristics = Custom,
+        UseCustomVariableCharacteristics = Custom,
     }
 
     /// <summary>Deletes the entry (its instrument or part) where it can be deleted.</summary>
@@ -119,7 +123,18 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
             VariableManager = variableManager;
         }
 
-        public VariableManagerBase VariableManager { get; }
+        /// <summary>A command whose subclass gives its variable manager (it overrides <see cref="VariableManager"/>).</summary>
+        protected VariableCommandBase()
+        {
+        }
+
+        /// <summary>A command on an instrument's entry: the instrument is given, the manager comes from the subclass.</summary>
+        protected VariableCommandBase(ConnectableInstrument instrument)
+        {
+            InstrumentOverride = instrument;
+        }
+
+        public virtual VariableManagerBase VariableManager { get; }
 
         public INavigatorInfo NavigatorInfo { get; set; }
 
@@ -134,10 +149,19 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
     }
 
     /// <summary>Connects variables chosen in the variable browser (the selected ones) to the manager.</summary>
-    public class VariableAddCommand : VariableCommandBase
+    public partial class VariableAddCommand : VariableCommandBase
     {
         public VariableAddCommand(VariableManagerBase variableManager)
             : base(variableManager)
+        {
+        }
+
+        protected VariableAddCommand()
+        {
+        }
+
+        public VariableAddCommand(ConnectableInstrument instrument)
+            : base(instrument)
         {
         }
 
@@ -158,6 +182,10 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
     {
         public VariableCopyCommand(VariableManagerBase variableManager)
             : base(variableManager)
+        {
+        }
+
+        protected VariableCopyCommand()
         {
         }
 
@@ -183,6 +211,10 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         {
         }
 
+        protected VariableCutCommand()
+        {
+        }
+
         public override string DisplayName => "Cut Variable";
 
         public override bool Enabled => base.Enabled && VariableManager?.IsConnected == true && !(Instrument?.IsConnectionAssignmentEnabled() ?? false);
@@ -190,8 +222,11 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         public override void Execute(NavigatorCommandContext context)
         {
             VariableCopyCommand.CopyToClipboard(VariableManager);
-            VariableDeleteCommand.Disconnect(VariableManager);
+            VariableDelete();
         }
+
+        /// <summary>Removes the variable after it was copied (an instrument with its own connections overrides this).</summary>
+        protected virtual void VariableDelete() => VariableDeleteCommand.Disconnect(VariableManager);
     }
 
     public class VariableDeleteCommand : VariableCommandBase
@@ -201,11 +236,18 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         {
         }
 
+        protected VariableDeleteCommand()
+        {
+        }
+
         public override string DisplayName => "Delete Variable";
 
         public override bool Enabled => base.Enabled && VariableManager?.IsConnected == true;
 
-        public override void Execute(NavigatorCommandContext context) => Disconnect(VariableManager);
+        public override void Execute(NavigatorCommandContext context) => VariableDelete();
+
+        /// <summary>Removes the variable (an instrument with its own connections overrides this).</summary>
+        protected virtual void VariableDelete() => Disconnect(VariableManager);
 
         internal static void Disconnect(VariableManagerBase variableManager)
         {
@@ -221,6 +263,15 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
     {
         public VariablePasteCommand(VariableManagerBase variableManager)
             : base(variableManager)
+        {
+        }
+
+        protected VariablePasteCommand()
+        {
+        }
+
+        public VariablePasteCommand(ConnectableInstrument instrument)
+            : base(instrument)
         {
         }
 
@@ -268,7 +319,10 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         /// <summary>Whether the instrument takes the variables.</summary>
         protected bool CanBeConnected(IVaVariableInfos infos) => Instrument?.ConnectionObjectInternal.VariablesAreSupported(infos) ?? false;
 
-        public override void Execute(NavigatorCommandContext context)
+        public override void Execute(NavigatorCommandContext context) => VariablePaste();
+
+        /// <summary>Connects the clipboard's variables (an instrument with its own connections overrides this).</summary>
+        protected virtual void VariablePaste()
         {
             IVaVariableInfos infos = VariableInfosFromClipboard;
             if (infos == null || infos.Count == 0 || Instrument == null)
@@ -292,6 +346,10 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
     {
         public SelectInVariableBrowserCommand(VariableManagerBase variableManager)
             : base(variableManager)
+        {
+        }
+
+        protected SelectInVariableBrowserCommand()
         {
         }
 
@@ -319,6 +377,10 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
         {
         }
 
+        protected ShowVariableInfoCommand()
+        {
+        }
+
         public override string DisplayName => "Variable Info";
 
         public override bool Enabled => VariableManager?.IsConnected == true;
@@ -332,10 +394,14 @@ namespace torneTec.Visualization.Instruments.Navigator.Commands
     }
 
     /// <summary>Copies the manager's value as text.</summary>
-    public class CopyValueCommand : VariableCommandBase
+    public partial class CopyValueCommand : VariableCommandBase
     {
         public CopyValueCommand(VariableManagerBase variableManager)
             : base(variableManager)
+        {
+        }
+
+        protected CopyValueCommand()
         {
         }
 

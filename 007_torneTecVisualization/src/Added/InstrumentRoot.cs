@@ -409,14 +409,14 @@ namespace torneTec.Visualization.Instruments
     /// The instrument-wide settings the parts take over unless they use their own: fonts and the custom-colour switch.
     /// </summary>
     [Serializable]
-    public class GlobalProperties
+    public partial class GlobalProperties
     {
         private bool useCustomColors;
         private bool useCustomFonts;
         private Font numericOutputFont = SystemFonts.DefaultFont;
 
         [field: NonSerialized]
-        public event Action<bool> UseCustomColorsChanged;
+        public event OnEnabledStateChanged UseCustomColorsChanged;
 
         [field: NonSerialized]
         public event Action<bool> UseCustomFontsChanged;
@@ -469,9 +469,31 @@ namespace torneTec.Visualization.Instruments
             }
         }
 
-        public Font TextFont { get; set; } = SystemFonts.DefaultFont;
+        public Font TextFont
+        {
+            get => textFont;
+            set
+            {
+                if (!Equals(textFont, value))
+                {
+                    textFont = value;
+                    GlobalTextFontChanged?.Invoke();
+                }
+            }
+        }
 
-        public Color PlotterForegroundColor { get; set; } = SystemColors.ControlText;
+        public Color PlotterForegroundColor
+        {
+            get => plotterForegroundColor;
+            set
+            {
+                if (plotterForegroundColor != value)
+                {
+                    plotterForegroundColor = value;
+                    GlobalPlotterForegroundColorChanged?.Invoke(value);
+                }
+            }
+        }
 
         public Font NumericOutputFont
         {
@@ -517,7 +539,7 @@ namespace torneTec.Visualization.Instruments
     /// The colours an instrument draws its parts in (the profile colours of the layout).
     /// </summary>
     [Serializable]
-    public class InstrumentColorProvider
+    public partial class InstrumentColorProvider
     {
         public Color BackgroundDisabledUnsel { get; set; } = SystemColors.Control;
 

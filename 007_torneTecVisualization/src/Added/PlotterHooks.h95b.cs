@@ -43,7 +43,7 @@ namespace torneTec.Visualization.Instruments
         protected virtual VariableManagerCollection GetVariableManagersForConversion() => GetAllVariableManagers();
 
         /// <summary>Whether the mapping variable may replace the manager's variable: it exists and is supported.</summary>
-        protected virtual bool VariableInfoIsSupportedForConversion(IVaVariableInfo mappedTo, VariableManagerBase variableManager) =>
+        public virtual bool VariableInfoIsSupportedForConversion(IVaVariableInfo mappedTo, VariableManagerBase variableManager) =>
             mappedTo != null && VariableIsSupported(mappedTo);
 
         /// <summary>Connects each manager whose variable is not yet a mapping variable to the mapping variable of its path;

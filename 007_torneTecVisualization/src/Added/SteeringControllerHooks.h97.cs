@@ -28,7 +28,7 @@ namespace torneTec.Visualization.Instruments
     public partial class ConnectionObject
     {
         /// <summary>While set, connecting skips the check whether the instrument may be connected now (an import runs).</summary>
-        protected bool IgnoreConnectingAllowed { get; set; }
+        public bool IgnoreConnectingAllowed { get; set; }
 
         /// <summary>The display modes (source and converted) the instrument's variable managers share: the instrument's.</summary>
         protected torneTec.Visualization.Instruments.IDisplayModeAccess GlobalDisplayFormat => Owner as torneTec.Visualization.Instruments.IDisplayModeAccess;

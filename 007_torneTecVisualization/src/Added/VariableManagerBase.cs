@@ -27,6 +27,8 @@ namespace torneTec.Visualization.Instruments
 
         protected VariableManagerBase()
         {
+            CustomValueConversion = CreateCustomValueConversion();
+            MainConnectionChanged += (_, e) => OnMainConnectionChanged(e as torneTec.Visualization.Common.ConnectionChangeEventArgs);
             InstrumentBitmask.PropertyChanged += (_, e) =>
             {
                 switch (e.PropertyName)
@@ -40,7 +42,7 @@ namespace torneTec.Visualization.Instruments
             {
                 switch (e.PropertyName)
                 {
-                    case nameof(CustomValueConversion.Enabled): Synchronizer?.UpdateCustomValueConversionEnabled(CustomValueConversion.Enabled); break;
+                    case nameof(CustomValueConversion.Enabled): Synchronizer?.UpdateCustomValueConversionEnabled(CustomValueConversion.Enabled); CustomValueConversion_EnabledChanged(CustomValueConversion, EventArgs.Empty); break;
                     case nameof(CustomValueConversion.ForwardFunction): Synchronizer?.UpdateCustomValueConversionForwardFunction(CustomValueConversion.ForwardFunction); break;
                     case nameof(CustomValueConversion.BackwardFunction): Synchronizer?.UpdateCustomValueConversionBackwardFunction(CustomValueConversion.BackwardFunction); break;
                     case nameof(CustomValueConversion.UnitConverted): Synchronizer?.UpdateCustomValueConversionUnitConverted(CustomValueConversion.UnitConverted); break;
@@ -114,7 +116,7 @@ namespace torneTec.Visualization.Instruments
                 if (valueConversionMode != value)
                 {
                     valueConversionMode = value;
-                    ValueConversionModeChanged?.Invoke(value);
+                    OnValueConversionModeChanged(value);
                 }
             }
         }
@@ -148,7 +150,7 @@ namespace torneTec.Visualization.Instruments
 
         public InstrumentBitmask InstrumentBitmask { get; } = new InstrumentBitmask();
 
-        public CustomValueConversion CustomValueConversion { get; } = new CustomValueConversion();
+        public CustomValueConversion CustomValueConversion { get; }
 
         public ConnectionAssignment ConnectionAssignment { get; } = new ConnectionAssignment();
 
@@ -374,7 +376,7 @@ namespace torneTec.Visualization.Instruments
             sourceValue = newSourceValue;
             value = newConvertedValue;
             OnValueUpdated();
-            ValueChanged?.Invoke(this, EventArgs.Empty);
+            OnValueChanged(EventArgs.Empty);
         }
         #endregion
     }

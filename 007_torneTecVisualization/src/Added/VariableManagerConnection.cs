@@ -13,7 +13,7 @@ namespace torneTec.Visualization.Instruments
         /// <summary>
         /// Raised when the main variable's accessor was set or removed.
         /// </summary>
-        public event EventHandler MainConnectionChanged;
+        public event MainConnectionChangedEventHandler MainConnectionChanged;
 
         /// <summary>
         /// The accessor of the connected main variable (null while none is connected).
@@ -27,6 +27,8 @@ namespace torneTec.Visualization.Instruments
         /// </summary>
         public void SetMainConnection(IVaVariableAccessor accessor)
         {
+            MainConnectionChanging?.Invoke(this, new torneTec.Visualization.Common.ConnectionChangeEventArgs(
+                this, accessor == null ? torneTec.Visualization.Common.ConnectionChangeReason.Disconnected : torneTec.Visualization.Common.ConnectionChangeReason.ReadAccessEstablished));
             if (mainAccessor is IVaVariableAccessorEvents oldEvents)
             {
                 oldEvents.OnValueChanged -= OnMainAccessorValueChanged;

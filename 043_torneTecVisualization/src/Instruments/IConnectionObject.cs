@@ -22,7 +22,13 @@ namespace torneTec.Visualization.Instruments
         /// <summary>
         /// Creates a key controller/instrument.
         /// </summary>
-        KeyBased
+        KeyBased,
+
+        // The names the Viewer3D (194) imports with: by the connection data (dynamic), by key, and checking each
+        // connection while dropping the others (no caller raises it: a value of its own).
+        BasedOnConnectionData = Dynamic,
+        BasedOnKey = KeyBased,
+        CheckConnectableAndDisconnectOthers,
     }
 
     /// <summary>

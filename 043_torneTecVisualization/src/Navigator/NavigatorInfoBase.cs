@@ -159,7 +159,7 @@ namespace torneTec.Visualization.Navigator
         }
 
         /// <summary>Updates the drawn elements and tells the tree the content changed.</summary>
-        public void UpdateContent()
+        public virtual void UpdateContent()
         {
             foreach (INavigatorItemElement element in ElementsInternal)
             {
@@ -256,7 +256,7 @@ namespace torneTec.Visualization.Navigator
 
         public virtual int NecessaryWidth => (Image?.Width ?? 16) + 2;
 
-        public string ToolTipText { get; }
+        public string ToolTipText { get; set; }
 
         public virtual void Draw(Graphics g, NavigatorItemState state)
         {
@@ -276,7 +276,7 @@ namespace torneTec.Visualization.Navigator
             bounds = new Rectangle(x, y, NecessaryWidth, Height);
         }
 
-        public void UpdateContent()
+        public virtual void UpdateContent()
         {
         }
     }
@@ -290,6 +290,12 @@ namespace torneTec.Visualization.Navigator
         }
 
         private Rectangle bounds;
+
+        /// <summary>An element whose text and tool tip are set afterwards (or kept up to date by a subclass).</summary>
+        public NavigatorItemTextElement()
+            : this(string.Empty, string.Empty)
+        {
+        }
 
         public NavigatorItemTextElement(string text, string toolTipText)
         {
@@ -307,7 +313,7 @@ namespace torneTec.Visualization.Navigator
 
         public int NecessaryWidth => TextRenderer.MeasureText(Text, Font).Width;
 
-        public string ToolTipText { get; }
+        public string ToolTipText { get; set; }
 
         public void Draw(Graphics g, NavigatorItemState state)
         {
@@ -319,7 +325,7 @@ namespace torneTec.Visualization.Navigator
             bounds = new Rectangle(x, y, NecessaryWidth, Height);
         }
 
-        public void UpdateContent()
+        public virtual void UpdateContent()
         {
         }
     }

@@ -60,6 +60,22 @@ namespace torneTec.SystemDesk.Components.BswPluginManager.AutoGenerate
             return GetGroups(moduleConfigurationCollection).Select(group => new GeneratorMenuEntry(group) { IsEnabled = !IsRunning }).ToList();
         }
 
+        /// <summary>(h85) The generation parts of the element's module configurations as context menu entries (each starts its part); asked through ICanModifyContextMenu's ModifyContextMenu extension by 245's classic V-ECU node (its auto-configure-and-generate submenu).</summary>
+        public void ModifyContextMenu(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement selectedElement, System.Windows.Controls.ItemCollection contextMenuItems)
+        {
+            if (!(selectedElement is IModuleConfigurationCollection collection) || contextMenuItems == null)
+            {
+                return;
+            }
+
+            foreach (var entry in GetMenuEntries(collection))
+            {
+                var item = new System.Windows.Controls.MenuItem { Header = entry.Caption, ToolTip = entry.ToolTip, IsEnabled = entry.IsEnabled };
+                item.Click += (sender, e) => entry.Execute();
+                contextMenuItems.Add(item);
+            }
+        }
+
         public string[] GetGenerationParts(IModuleConfigurationCollection moduleConfigurationCollection)
         {
             return GetGroups(moduleConfigurationCollection).Select(group => group.DisplayName).ToArray();

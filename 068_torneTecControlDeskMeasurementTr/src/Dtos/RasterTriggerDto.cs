@@ -5,7 +5,7 @@ namespace torneTec.ControlDesk.MeasurementTriggers.Interfaces.Dtos;
 /// <summary>
 /// A data transfer object that represents a raster trigger.
 /// </summary>
-public class RasterTriggerDto
+public partial class RasterTriggerDto
 {
 	/// <summary>
 	/// Initializes a new instance of the <see cref="RasterTriggerDto"></see> class.

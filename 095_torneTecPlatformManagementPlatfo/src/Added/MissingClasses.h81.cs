@@ -22,6 +22,16 @@ namespace torneTec.PlatformManagement.Platforms.Automation
         /// <summary>Whether the hardware node is still there.</summary>
         public bool IsAccessible => this.hwNodeGetter != null && this.hwNodeGetter() != null;
 
+        /// <summary>
+        /// Whether the platform that owns the node's hardware tree can be reached: a platform (BasePlatformNG) that is not
+        /// disposed and is plugged, as BaseAutomation asks it of its owner platform.
+        /// </summary>
+        protected bool IsOwnerPlatformAccessible()
+        {
+            var platform = this.hwNodeGetter?.Invoke()?.HardwareTree?.OwnerPlatform as torneTec.PlatformManagement.PlatformObjects.BasePlatformNG;
+            return platform != null && !platform.Disposed && platform.Plugged;
+        }
+
         /// <summary>Throws when the hardware node is gone (the platform changed or was removed).</summary>
         protected void ThrowIfNotAccessible()
         {
@@ -37,4 +47,65 @@ namespace torneTec.PlatformManagement.PlatformObjects
 {
     /// <summary>Orders the children of a platform node (BasePlatform.ChildNodesSorter).</summary>
     public delegate System.Collections.Generic.IEnumerable<T> ChildNodesSort<T>(T parent, System.Collections.Generic.IEnumerable<T> children);
+}
+
+namespace torneTec.PlatformManagement.PlatformObjects
+{
+    using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
+
+    // Added (issue 81): the automation wrappers read the applications by position (IRealTimeApplications[i]).
+    public sealed partial class RealTimeApplications
+    {
+        [System.Runtime.CompilerServices.IndexerName("ItemAt")]
+        public IRealTimeApplication this[int index] => this.Item(index);
+    }
+}
+
+namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
+{
+    // Added (issue 81): the synchronizer updates properties named one by one.
+    public partial class SimpleHardwareNode
+    {
+        public void UpdateProperties(params string[] properties) => this.UpdateProperties((System.Collections.Generic.IEnumerable<string>)properties);
+    }
+}
+
+namespace torneTec.PlatformManagement.PlatformObjects
+{
+    // Added (issue 81): a platform hands itself to the subscribers of its PlatformTreeInitialized as the holder of its
+    // platform nodes (IPlatformNodes), as both platform bases raise it with "this".
+    public abstract partial class BasePlatformNG : torneTec.InterfaceDefinitions.PlatformManagement.Internal.IPlatformNodes
+    {
+    }
+
+    public abstract partial class APIBasedPlatformNG : torneTec.InterfaceDefinitions.PlatformManagement.Internal.IPlatformNodes
+    {
+    }
+}
+
+namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
+{
+    using torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess;
+
+    // Added (issue 81): the PHS platforms and download manager lock the board through its CLib access directly (the
+    // form of another version); the helper locks and unlocks through whichever access it was given.
+    partial class LockBoardHelper
+    {
+        private readonly IClibAccess clibAccess;
+
+        public LockBoardHelper(IClibAccess clibAccess)
+        {
+            this.clibAccess = clibAccess;
+        }
+    }
+}
+
+namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
+{
+    // Added (issue 81): the synchronizer picks the nodes of hardware products (the node's object has the role
+    // "HardwareProduct", as the node found when it was made).
+    public partial class SmartHardwareNode
+    {
+        public bool IsProduct => this.isHardwareProduct;
+    }
 }

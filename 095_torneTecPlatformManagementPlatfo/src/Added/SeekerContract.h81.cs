@@ -85,6 +85,8 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
     public partial class PlatformSeeker
     {
+        string IPlatformSeeker.Caption => this.ProvidedPlatformType.ToString();
+
         PlatformDriverType IPlatformSeeker.DriverType => (PlatformDriverType)this.DriverType;
 
         /// <summary>Seeks the available and recent platforms of this type (a full scan also seeks network platforms).</summary>
@@ -99,6 +101,11 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
     public partial class COMSeekerWrapper
     {
+        string IPlatformSeeker.Caption => this.ProvidedPlatformType.ToString();
+
+        // A seeker of the older form registers through SeekPlatformsBy*: it was given no register info.
+        IPlatformRegisterInfo IPlatformSeeker.RegisterInfo => null;
+
         /// <summary>A COM device seeker uses no platform driver of the platform management.</summary>
         public PlatformDriverType DriverType => PlatformDriverType.None;
 
@@ -122,6 +129,13 @@ namespace torneTec.PlatformManagement.PlatformObjects
 
     public partial class PlatformSeekerCoreAdapter
     {
+        string IPlatformSeeker.Caption => ((IPlatformSeeker)this).ProvidedPlatformType.ToString();
+
+        // A seeker of the older form registers through SeekPlatformsBy*: it was given no register info.
+        IPlatformRegisterInfo IPlatformSeeker.RegisterInfo => null;
+
+        PlatformType IPlatformSeeker.ProvidedPlatformType => ((IPlatformObjectBase)this).ProvidedPlatformType;
+
         /// <summary>The device list provider's seeker uses no platform driver of the platform management.</summary>
         public PlatformDriverType DriverType => PlatformDriverType.None;
 
@@ -148,6 +162,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
 {
     public abstract partial class BasePlatformSeeker
     {
+        string IPlatformSeeker.Caption => ((IPlatformSeeker)this).ProvidedPlatformType.ToString();
+
+        PlatformType IPlatformSeeker.ProvidedPlatformType => PlatformTypeMapping.ToPlatformType(this.ProvidedPlatformType);
+
         PlatformDriverType IPlatformSeeker.DriverType => (PlatformDriverType)this.DriverType;
 
         /// <summary>The contract's flag goes on unchanged as the seeker's own second argument.</summary>
@@ -156,5 +174,21 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
 
         void IPlatformSeeker.RefreshInterfaceConnection(bool keepConnections, IEnumerable<InterfaceConnectionType> connectionTypes) =>
             this.RefreshInterfaceConnection(keepConnections, SeekerConnectionTypes.ToPfm(connectionTypes) ?? new List<PfmInterfaceConnectionType> { PfmInterfaceConnectionType.PortBased, PfmInterfaceConnectionType.NetworkBased });
+    }
+}
+
+namespace torneTec.PlatformManagement.PlatformObjects.Seekers
+{
+    using torneTec.InterfaceDefinitions.PlatformManagement.Assignment;
+
+    // Added (issue 81): the assignment info gives its mode in the automation's naming; the seeker checks and compares
+    // in its own (AssignmentModeMapping).
+    public abstract partial class BasePlatformSeeker
+    {
+        protected bool ValidateAssignment(AssignmentMode mode, IPlatformRegisterInfo regInfoToAssing) =>
+            this.ValidateAssignment(AssignmentModeMapping.ToPfmAssignmentMode(mode), regInfoToAssing);
+
+        protected IEqualityComparer<IPlatformRegisterInfo> CreateRegisterInfoComparer(AssignmentMode mode) =>
+            this.CreateRegisterInfoComparer(AssignmentModeMapping.ToPfmAssignmentMode(mode));
     }
 }

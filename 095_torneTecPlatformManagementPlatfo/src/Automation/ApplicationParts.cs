@@ -43,7 +43,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                 // never get back the same object twice. State and liveness stay live through the
                 // lambdas, while the name, address and ids are copied at creation time.
                 ApplicationPart currentApplicationPart = null;
-                if(platform.ProvidedPlatformType == PlatformType.ptPhs)
+                if(((CyvaLiaDefinitions.IPlatformObjectBase)platform).ProvidedPlatformType == PlatformType.ptPhs)
                 {
                     // PHS parts are created without static properties. Their Properties come from
                     // the matching VPU hardware node instead.
@@ -537,7 +537,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                         {
                             throw new COMException(PlatformObjectsProperties.Resources.ComExceptionAutomationObjectIsNotAlive);
                         }
-                        return new Foundation.HardwareNodeBasedPropertiesCollection(vpuHWNode,
+                        return new HardwareNodeBasedPropertiesCollection(vpuHWNode,
                             (propName) =>
                             {
                                 // Only "State", in any case, is computed live from this part. All
@@ -545,7 +545,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                                 // node's own properties.
                                 if (propName.ToLowerInvariant() == "State".ToLowerInvariant())
                                 {
-                                    return new Foundation.SmartApplicationProperty(propName, (name) => { return this.State; });
+                                    return new SmartApplicationProperty(propName, (name) => { return this.State; });
                                 }
 
                                 return null;
@@ -556,7 +556,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
                     {
                         // Non-PHS parts expose their state plus the static properties given at
                         // construction. Those may be null when the shorter constructor was used.
-                        return new Foundation.SmartApplicationPropertyCollection("ApplicationPart", () => { return this.State; }, this.staticProperties);
+                        return new SmartApplicationPropertyCollection("ApplicationPart", () => { return this.State; }, this.staticProperties);
                     }
                 }
                 return null;

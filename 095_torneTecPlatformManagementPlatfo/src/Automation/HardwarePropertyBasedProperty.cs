@@ -1,5 +1,6 @@
 namespace torneTec.PlatformManagement.PlatformObjects.Automation
 {
+    using Severity = torneTec.Common.MessageHandler.Severity;
 	#region Using directives
 
 	using System;

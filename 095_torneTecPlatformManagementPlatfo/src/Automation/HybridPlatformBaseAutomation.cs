@@ -201,7 +201,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Automation
         public PlatformType Type
         {
             // Unlike the other members, this reads without an accessibility check.
-            get { return ((IPlatformObject)hwNodeGetter().HardwareTree).ProvidedPlatformType; }
+            get { return ((IPlatformObjectBase)hwNodeGetter().HardwareTree).ProvidedPlatformType; }
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
    /// <summary>
    /// Helper class to ensure that we unlock the security class
    /// </summary>
-   class LockBoardHelper : Foundation.Utils.DisposableClass
+   partial class LockBoardHelper : Foundation.Utils.DisposableClass
    {
       /// <summary>
       /// Plattform-Access for locking
@@ -39,7 +39,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
          {
             try
             {
-               platformAccess.ClibAccess.LockBoard();
+               (platformAccess?.ClibAccess ?? clibAccess).LockBoard();
                isLocked = true;
             }
             catch (ClibAccessException cae)
@@ -65,7 +65,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
          {
             try
             {
-               platformAccess.ClibAccess.UnlockBoard();
+               (platformAccess?.ClibAccess ?? clibAccess).UnlockBoard();
                isLocked = false;
             }
             catch (ClibAccessException)

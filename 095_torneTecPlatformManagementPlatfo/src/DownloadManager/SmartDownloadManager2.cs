@@ -467,10 +467,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
                     {
                         // Only these platform types report flash variants. For any other type, or
                         // with no owner platform, the plain mapped state is returned.
-                        if (OwnerPlatform.ProvidedPlatformType == PlatformType.Autobox||
-                            OwnerPlatform.ProvidedPlatformType == PlatformType.Autobox2||
-                            OwnerPlatform.ProvidedPlatformType == PlatformType.Smart2 ||
-                            OwnerPlatform.ProvidedPlatformType == PlatformType.SmartWsu)
+                        if (((IPlatformObjectBase)OwnerPlatform).ProvidedPlatformType == PlatformType.Autobox||
+                            ((IPlatformObjectBase)OwnerPlatform).ProvidedPlatformType == PlatformType.Autobox2||
+                            ((IPlatformObjectBase)OwnerPlatform).ProvidedPlatformType == PlatformType.Smart2 ||
+                            ((IPlatformObjectBase)OwnerPlatform).ProvidedPlatformType == PlatformType.SmartWsu)
                         {
                             bool isFlashApp = IsFlashApplication(Source, appID);
                             if (isFlashApp)
@@ -937,7 +937,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
                 RtaLoadProgressEventArgs args = new RtaLoadProgressEventArgs(e.Progress);
                 args.Application = e.ApplicationName;
                 args.Message = e.Message;
-                args.Status = e.Status;
+                args.Status = (PNGDownloadStatus)e.Status;
 
                 // The exception callback is empty, so handler exceptions seen here are dropped and
                 // do not stop the download.

@@ -29,7 +29,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
     /// Provides full reporting interface of hardware node. Node is able
     /// to add and remove childs and also it has connection to the tree via <see cref="IHardwareTree"/>.
     /// </summary>
-    public class SimpleHardwareNode : IHardwareNode, IHardwareProperties, IUpdateInfo, INotifyPropertyChanged, IDisposable
+    public partial class SimpleHardwareNode : IHardwareNode, IHardwareProperties, IUpdateInfo, INotifyPropertyChanged, IDisposable
     {
         #region Private Fields
 

@@ -12,7 +12,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
     /// <summary>
     ///  Class to handle elements with the "SmartHardwareNode" type.
     /// </summary>
-	public class SmartHardwareNode : AdvancedHardwareNode<IObjectBase>
+	public partial class SmartHardwareNode : AdvancedHardwareNode<IObjectBase>
 	{
         private bool isHardwareProduct;
 

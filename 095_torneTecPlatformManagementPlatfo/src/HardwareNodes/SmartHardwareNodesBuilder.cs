@@ -646,19 +646,19 @@ namespace torneTec.PlatformManagement.PlatformObjects.HardwareNodes
                         else if (hardwareType == "ComModule")
                         {
 
-                           string dsNumber = SmartSynchronizer.Instance.GetPropertyValue(objectBase, "DSNumber") as string;
+                           string comModuleDsNumber = SmartSynchronizer.Instance.GetPropertyValue(objectBase, "DSNumber") as string;
                            string DS = "DS";
                            // For example "XDS2202" gives "2202", and "1234" gives "_1234". A null
                            // DSNumber throws, and the catch below turns that into a null result.
-                           int index = dsNumber.IndexOf(DS, 0);
+                           int index = comModuleDsNumber.IndexOf(DS, 0);
                            if (-1 != index)
                            {
                               index += 2;
-                              result = dsNumber.Substring(index, dsNumber.Length - index);
+                              result = comModuleDsNumber.Substring(index, comModuleDsNumber.Length - index);
                            }
                            else
                            {
-                              result = "_" + dsNumber;
+                              result = "_" + comModuleDsNumber;
                            }
                         }
                         else

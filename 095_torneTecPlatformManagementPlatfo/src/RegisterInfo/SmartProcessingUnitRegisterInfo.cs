@@ -272,7 +272,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.RegisterInfo
             {
                 // Custom names are refused for DorvoDor even when the value is empty, so a
                 // DorvoDor entry can never change its name through this setter.
-                if (platformType == PlatformType.DorvoDor)
+                if (platformType == torneTec.PlatformManagement.Automation.PlatformType.DorvoDor)
                 {
                     throw new System.Runtime.InteropServices.COMException(Resources.COMExceptionNotSupportedForPlatformType);
                 }

@@ -622,7 +622,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
             }
 
             // no assignment possible => try to create a new platform with given assignment infos
-            if ((result == null) && platformAssignment.AssignmentInfo.Mode != PfmAssignmentMode.NoReaction)
+            if ((result == null) && platformAssignment.AssignmentInfo.PfmMode() != PfmAssignmentMode.NoReaction)
             {
                 IPlatformRegisterInfo regInfo = this.CreateRegisterInfoForAssignment(platformAssignment.AssignmentInfo);
                 if (regInfo != null)
@@ -717,7 +717,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Seekers
                 }
                 if (info.HasPlatformInformation(PlatformInformation.ConnectionType))
                 {
-                    regInfo.ConnectionType = (PfmInterfaceConnectionType)info.GetPlatformInformation(PlatformInformation.ConnectionType)!;
+                    regInfo.ConnectionType = PlatformTypeMapping.ToInterfaceConnectionType((PfmInterfaceConnectionType)info.GetPlatformInformation(PlatformInformation.ConnectionType)!);
                 }
                 if (info.HasPlatformInformation(PlatformInformation.IPAddress))
                 {

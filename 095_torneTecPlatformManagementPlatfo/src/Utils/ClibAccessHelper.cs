@@ -5,7 +5,7 @@ using System;
 
 namespace torneTec.PlatformManagement.PlatformObjects.Utils
 {
-    public sealed class ClibAccessHelper:DisposableClass
+    public sealed partial class ClibAccessHelper:DisposableClass
     {
         /// <summary>
         /// Uses "Loader" as the host application name.

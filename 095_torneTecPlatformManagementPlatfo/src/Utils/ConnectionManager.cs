@@ -429,7 +429,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         /// </summary>
         private static int GetNetboxType(IPlatformRegisterInfo info)
         {
-            return (info.PlatformType == Automation.PlatformType.XilEnv.ToString())
+            return (info.PlatformType == torneTec.PlatformManagement.Automation.PlatformType.XilEnv.ToString())
                     ? DS_NETWORK_BOX_TYPE_MABX : DS_NETWORK_BOX_TYPE_PXABX;
         }
 
@@ -630,8 +630,8 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         {
             public bool Equals(IPlatformRegisterInfo x, IPlatformRegisterInfo y)
             {
-                return x.ConnectionType == Automation.InterfaceConnectionType.Ethernet &&
-                        y.ConnectionType == Automation.InterfaceConnectionType.Ethernet &&
+                return x.ConnectionType == torneTec.PlatformManagement.Automation.InterfaceConnectionType.Ethernet &&
+                        y.ConnectionType == torneTec.PlatformManagement.Automation.InterfaceConnectionType.Ethernet &&
                         string.Equals(x.IPAddress, y.IPAddress);
             }
 

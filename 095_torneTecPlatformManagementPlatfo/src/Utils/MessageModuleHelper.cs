@@ -230,11 +230,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                     // In old implementation of CheckError, messages with a
                     // JALRENOR_ERR_PARAMETER_INVALID severity were handling different
                     // and indicating no error. 
-                    if (severity == Severity.JALRENOR_ERR_PARAMETER_INVALID)
+                    if ((int)severity == (int)ClibMessageSeverity.JALRENOR_ERR_PARAMETER_INVALID)
                     {
                         // Parameter-invalid messages are downgraded to informational rather than
                         // treated as errors.
-                        severity = Severity.JALRENOR_ERR_INFORMATION; // treat it as informational message.
+                        severity = (Severity)ClibMessageSeverity.JALRENOR_ERR_INFORMATION; // treat it as informational message.
                         dialogFormat = DialogFormat.InformationDialog; // suppres any messages
                     }
                     else

@@ -3,6 +3,7 @@ using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.PlatformManagement.PlatformObjects;
 using torneTec.PlatformManagement.PlatformObjects.Messages;
 using torneTec.Common.Foundation.Misc;
+using torneTec.PlatformManagement.Foundation.Utils;
 
 namespace torneTec.PlatformManagement.PlatformObjects.Utils
 {

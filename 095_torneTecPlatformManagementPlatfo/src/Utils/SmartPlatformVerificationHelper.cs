@@ -108,7 +108,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
 
         public override DetectionInfo DetectBoard()
         {
-            DetectionInfo info = new DetectionInfo(this.SystemVisible);
+            DetectionInfo info = new DetectionInfo(this.SystemVisible, -1);
             return info;
         }
 
@@ -158,7 +158,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
         /// </summary>
         internal IObjectBase GetSychronizedObjectBaseAndHandle(out IDisposable platformHandle)
         {
-            using (TorneTec.Evdevik.Data.Helpers.Helpers.TransactionHelper.CreateWriteTransaction(this.corePMAccess))
+            using (TorneTec.Evdevik.Data.Helpers.Helpers.TransactionHelper.CreateWriteTransaction(this.corePMAccess, "AddPlatformToSynchronizer"))
             {
                 this.addedToSynchronizer = true;
                 platformHandle = this.platformHandle;

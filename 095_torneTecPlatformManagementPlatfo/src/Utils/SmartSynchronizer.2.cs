@@ -16,6 +16,7 @@ using torneTec.Common.Foundation.FundamentalTypes.ClassExtension;
 using torneTec.Common.Foundation.Messaging;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
+using PlatformInterfaces = torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 using torneTec.PlatformManagement.Foundation.Utils;
 using torneTec.PlatformManagement.PlatformObjects.HardwareNodes;
 using torneTec.PlatformManagement.PlatformObjects.HardwareNodes.Processing;
@@ -134,7 +135,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 relationAccessors[RelationToRealTimeApplicationInstancesInverse] = Relation.ToRealTimeApplicationInstancesInverse(corePMAccess);
                 relationAccessors[RelationToRealTimeApplicationPartInstancesInverse] = Relation.ToRealTimeApplicationPartInstancesInverse(corePMAccess);
                 relationAccessors[RelationToConnectedProcessingUnits] = Relation.ToConnectedProcessingUnits(corePMAccess);
-                relationAccessors[RelationToConnectedNodesInverse] = Relation.ToConnectedNodesInverse(corePMAccess);
+                relationAccessors[RelationToConnectedNodesInverse] = corePMAccess.DataAspect.GetRelationAccessor("ToConnectedNodesInverse");
                 relationAccessors[RelationToSubsidiaryInverse] = Relation.ToSubsidiaryInverse(corePMAccess);
                 relationAccessors[RelationToAssociatedRealTimeApplicationParts] = Relation.ToAssociatedRealTimeApplicationParts(corePMAccess);
                 relationAccessors[RelationToAssociatedRealTimeApplicationPartsInverse] = Relation.ToAssociatedRealTimeApplicationPartsInverse(corePMAccess);
@@ -149,7 +150,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 relationAccessors[RelationToUplink] = Relation.ToUplink(corePMAccess);
                 relationAccessors[RelationToDownlinkProviderPorts] = Relation.ToDownlinkProviderPorts(corePMAccess);
                 relationAccessors[RelationToInsertedDevice] = Relation.ToInsertedDevice(corePMAccess);
-                relationAccessors[RelationInsertedCardInverse] = Relation.ToInsertedCardInverse(corePMAccess);
+                relationAccessors[RelationInsertedCardInverse] = corePMAccess.DataAspect.GetRelationAccessor("ToInsertedCardInverse");
                 relationAccessors[RelationToUnit] = Relation.ToUnit(corePMAccess);
                 relationAccessors[RelationToDownlinkProviderPortsInverse] = Relation.ToDownlinkProviderPortsInverse(corePMAccess);
                 // These five accessors all read hardware functionalities and differ only in the
@@ -159,7 +160,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                 relationAccessors[RelationToHardwareFunctionalitiesSwitchPort] = Relation.ToHardwareFunctionalities(corePMAccess, 68);
                 relationAccessors[RelationToHardwareFunctionalitiesPhy] = Relation.ToHardwareFunctionalities(corePMAccess, 69);
                 relationAccessors[RelationToHardwareFunctionalitiesMGTransceiver] = Relation.ToHardwareFunctionalities(corePMAccess, 79);
-                relationAccessors[RelationToAttachedBoards] = Relation.ToAttachedBoards(corePMAccess);
+                relationAccessors[RelationToAttachedBoards] = corePMAccess.DataAspect.GetRelationAccessor("ToAttachedBoards");
                 relationAccessors[RelationToProvidedHardwarePorts] = Relation.ToProvidedHardwarePorts(corePMAccess);
                 relationAccessors[RelationToBoardIOModule] = Relation.ToBoardIOModule(corePMAccess);
                 relationAccessors[RelationToConnectedBoard] = Relation.ToConnectedBoard(corePMAccess);

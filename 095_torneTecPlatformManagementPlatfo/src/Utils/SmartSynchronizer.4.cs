@@ -5,6 +5,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
    using torneTec.Common.Foundation.FundamentalTypes;
    using torneTec.InterfaceDefinitions.PlatformManagement;
    using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
+   using PlatformProperty = torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces.IHardwareProperty;
    using torneTec.PlatformManagement.Foundation.Utils;
    using torneTec.PlatformManagement.PlatformObjects.HardwareNodes;
    using torneTec.PlatformManagement.PlatformObjects.Messages;

@@ -2,6 +2,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
 {
     using TorneTec.Evdevik.Data;
     using TorneTec.Evdevik.Data.Helpers;
+    using Helpers = TorneTec.Evdevik.Data.Helpers.Helpers;
     using torneTec.Common.Foundation.BasicDataStructureInterfaces;
     using torneTec.Common.Foundation.BasicDataStructures;
     using torneTec.Common.Foundation.FundamentalTypes;
@@ -247,7 +248,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                                 // Slots returns the inverse inserted-card relation of the item.
                                 // DestinationSlots returns the same for the board on the other end
                                 // of a connection.
-                                propertyValue = SmartSynchronizer.GetRelationInsertedCardInverse(objectBase);
+                                propertyValue = GetRelationInsertedCardInverse(objectBase);
                                 break;
                             case "SolutionName":
                                 propertyValue = this.accBoardName.GetValue(objectBase);
@@ -534,7 +535,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
                                     mountedBoard = relationAccessor.Children(objectBase).FirstOrDefault();
                                 }
 
-                                propertyValue = (mountedBoard != null) ? SmartSynchronizer.GetRelationInsertedCardInverse(mountedBoard) : string.Empty;
+                                propertyValue = (mountedBoard != null) ? GetRelationInsertedCardInverse(mountedBoard) : string.Empty;
                                 break;
                             case "SwitchConfigurationMode":
                                 propertyValue = this.accSwitchConfigMode.GetValue(objectBase);

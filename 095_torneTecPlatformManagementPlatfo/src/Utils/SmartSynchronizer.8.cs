@@ -2,6 +2,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Utils
 {
     using TorneTec.Evdevik.Data;
     using TorneTec.Evdevik.Data.Helpers.Helpers;
+    using TransactionHelper = TorneTec.Evdevik.Data.Helpers.Helpers.TransactionHelper;
     using torneTec.Common.CorePlatformManagement.DataAccess;
     using torneTec.Common.Foundation.BasicDataStructureInterfaces;
     using torneTec.Common.Foundation.FundamentalTypes;

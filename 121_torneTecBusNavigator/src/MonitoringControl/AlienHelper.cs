@@ -1,7 +1,7 @@
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Converters;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile;
-using torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.LogFileCookie;
+using static torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.LogFileCookie;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.LogFileSuccessInfo;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ResourceService;
 using torneTec.BusNavigator.CommonConfigurationSchema.BusConfiguration;

@@ -64,10 +64,13 @@ namespace torneTec.SystemDesk.BSWPluginBase.RteInterventionHelper
 {
     public static class RteInterventionHelper
     {
-        /// <summary>The long name of an intervention point: the reference path of its container, unique in the model.</summary>
+        /// <summary>
+        /// The long name of an intervention point: the readable name it was added under (component instance, port and element,
+        /// see AddNewWithLongName), or its short name where it has none.
+        /// </summary>
         public static string GetLongName(IRteInterventionPoint interventionPoint)
         {
-            return (interventionPoint as ModuleContainer)?.ReferencePath ?? string.Empty;
+            return interventionPoint?.LongName ?? interventionPoint?.GetName() ?? string.Empty;
         }
     }
 }

@@ -66,9 +66,9 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
         {
             switch (interventionPoint.RteInterventionPointKind)
             {
-                case EnumRteInterventionPointKind.Out: return Properties.RteInterventionsPointOutIcon.Source;
-                case EnumRteInterventionPointKind.Status: return Properties.RteInterventionsPointStatusIcon.Source;
-                case EnumRteInterventionPointKind.In: return Properties.RteInterventionsPointInIcon.Source;
+                case EnumRteInterventionPointKind.Write: return Resources.IconResources.RteInterventionsPointOutIcon.Source;
+                case EnumRteInterventionPointKind.Status: return Resources.IconResources.RteInterventionsPointStatusIcon.Source;
+                case EnumRteInterventionPointKind.Read: return Resources.IconResources.RteInterventionsPointInIcon.Source;
                 // Kinds other than Out, Status and In get no icon.
                 default: return null;
             }

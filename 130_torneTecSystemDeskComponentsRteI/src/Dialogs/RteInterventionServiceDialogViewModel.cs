@@ -61,7 +61,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
             // only in OnOkButtonClicked. Every other field writes straight through to the service
             // view model.
             customCode = new CustomCode(rteInterventionServiceViewModel.CustomCode);
-            selectedCodeSegment = CustomCodeLocationEnum.DeclPublic;
+            selectedCodeSegment = CustomCodeLocationEnum.Top;
             base.DialogMinHeight = 600.0;
             base.DialogMinWidth = 600.0;
             base.MainModuleNumber = 96;
@@ -151,8 +151,8 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
         public IList<string> InputTypes => new List<string>
         {
             Properties.Resources.ComboBoxNoneType,
-            EnumRteInterventionServiceInput.VOID.ToString(),
-            EnumRteInterventionServiceInput.UBYTE.ToString()
+            EnumRteInterventionServiceInput.DataAccessPoint.ToString(),
+            EnumRteInterventionServiceInput.RteServicePort.ToString()
         };
 
         public string SelectedInputType
@@ -180,8 +180,8 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
         public IList<string> OutputTypes => new List<string>
         {
             Properties.Resources.ComboBoxNoneType,
-            EnumRteInterventionServiceOutput.VOID.ToString(),
-            EnumRteInterventionServiceOutput.UBYTE.ToString()
+            EnumRteInterventionServiceOutput.DataAccessPoint.ToString(),
+            EnumRteInterventionServiceOutput.RteServicePort.ToString()
         };
 
         public string SelectedOutputType
@@ -261,8 +261,8 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Dialogs
 
         public IList<string> BehaviorTypes => new List<string>
         {
-            EnumRteInterventionServiceBehavior.Atomic.ToString(),
-            EnumRteInterventionServiceBehavior.Both.ToString()
+            EnumRteInterventionServiceBehavior.WriteBeforeRead.ToString(),
+            EnumRteInterventionServiceBehavior.ReadBeforeWrite.ToString()
         };
 
         public string SelectedBehavior

@@ -283,7 +283,7 @@ internal class SelectionTreeListViewModel : FilteredTreeViewModel
             {
                 // Points are resolved here one search info at a time; lazy branches are resolved
                 // earlier in one batch by RecursiveResolver.
-                interventionPointSearchInfo.ResolveInterventionPoints(this.EntitiesWrapper.RteModuleConfiguration, rteIntervention: null);
+                interventionPointSearchInfo.ResolveInterventionPoints(this.EntitiesWrapper.RteModuleConfiguration, moduleWrapper: null);
             }
 
             // Building the new element with the resolved points.

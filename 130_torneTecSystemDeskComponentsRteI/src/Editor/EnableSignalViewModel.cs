@@ -79,7 +79,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
             // A fresh Guid gives identity to a model that has no container yet, see Equals.
             Guid = Guid.NewGuid();
 
-            EnableAccess = EnumRteInterventionServiceEnableInput.CalIndirectNxt;
+            EnableAccess = EnumRteInterventionServiceEnableInput.DataAccessPoint;
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Editor
                 // during menu building is grouped under one named action.
                 using (UserTransactionManager.CreateTransaction(
                     "OpenContextMenu(RteInterventions)",
-                    Resources.OpenContextMenuTransaction,
+                    Properties.Resources.OpenContextMenuTransaction,
                     UserTransactionType.None,
                         true,
                     false))

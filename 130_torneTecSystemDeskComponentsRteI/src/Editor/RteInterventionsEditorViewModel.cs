@@ -741,15 +741,15 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                     {
                         switch (interventionPoint.InterventionPointKind)
                         {
-                            case EnumRteInterventionPointKind.Observe:
-                                interventionService.ServiceInputType = EnumRteInterventionServiceInput.ReadAccessPoint.ToString();
+                            case EnumRteInterventionPointKind.Read:
+                                interventionService.ServiceInputType = EnumRteInterventionServiceInput.DataAccessPoint.ToString();
                                 checkDap = true;
                                 break;
-                            case EnumRteInterventionPointKind.Overwrite:
-                                interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.WriteAccessPoint.ToString();
+                            case EnumRteInterventionPointKind.Write:
+                                interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.DataAccessPoint.ToString();
                                 checkDap = true;
                                 break;
-                            case EnumRteInterventionPointKind.TestPoint:
+                            case EnumRteInterventionPointKind.Status:
                                 // A test point gets an access-point input only when its port is
                                 // unconnected or it is used for delegation. Otherwise the service
                                 // keeps its default input.
@@ -757,7 +757,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                                         EntitiesToViewModelsWrapper.RteModuleConfiguration) ||
                                     interventionPoint.UsedForDelegation)
                                 {
-                                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.ReadAccessPoint.ToString();
+                                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.DataAccessPoint.ToString();
                                     checkDap = true;
                                 }
 
@@ -768,18 +768,18 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                     {
                         switch (interventionPoint.InterventionPointKind)
                         {
-                            case EnumRteInterventionPointKind.Observe:
-                                interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePortRead.ToString();
+                            case EnumRteInterventionPointKind.Read:
+                                interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePort.ToString();
                                 break;
-                            case EnumRteInterventionPointKind.Overwrite:
-                                interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.RteServicePortWrite.ToString();
+                            case EnumRteInterventionPointKind.Write:
+                                interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.RteServicePort.ToString();
                                 break;
-                            case EnumRteInterventionPointKind.TestPoint:
+                            case EnumRteInterventionPointKind.Status:
                                 if (!Helper.IsPortConnected(interventionPoint.RteInterventionPoint, 
                                         rootInstance, EntitiesToViewModelsWrapper.RteModuleConfiguration) ||
                                     interventionPoint.UsedForDelegation)
                                 {
-                                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePortRead.ToString();
+                                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePort.ToString();
                                 }
                                 break;
                         }
@@ -1053,9 +1053,9 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
         if (FocusedInterventionService == null)
             return;
             
-        if ((FocusedInterventionService.EnableSignalViewModel != null && FocusedInterventionService.EnableSignalViewModel.EnableSignal.RteInterventionServiceEnableInput == EnumRteInterventionServiceEnableInput.ReadAccessPoint)
-            || FocusedInterventionService.RteInterventionService.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput == EnumRteInterventionServiceInput.ReadAccessPoint
-            || FocusedInterventionService.RteInterventionService.RteInterventionServiceOutput.NullableChoiceRteInterventionServiceOutput == EnumRteInterventionServiceOutput.WriteAccessPoint)
+        if ((FocusedInterventionService.EnableSignalViewModel != null && FocusedInterventionService.EnableSignalViewModel.EnableSignal.RteInterventionServiceEnableInput == EnumRteInterventionServiceEnableInput.DataAccessPoint)
+            || FocusedInterventionService.RteInterventionService.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput == EnumRteInterventionServiceInput.DataAccessPoint
+            || FocusedInterventionService.RteInterventionService.RteInterventionServiceOutput.NullableChoiceRteInterventionServiceOutput == EnumRteInterventionServiceOutput.DataAccessPoint)
             EntitiesToViewModelsWrapper.CheckDapModuleConfiguration();
     }
 
@@ -1456,7 +1456,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                     // them.
                     EnumRteInterventionPointKind pointKind = dragged.ElementAt(0).RteInterventionPoint.RteInterventionPointKind;
 
-                    if (pointKind == EnumRteInterventionPointKind.Observe)
+                    if (pointKind == EnumRteInterventionPointKind.Read)
                     {
                         // Grouped entries are only offered for more than one point; the single
                         // entries create one service per point.
@@ -1484,7 +1484,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                                     ServicePortReadMenuItemClicked(e, dragged, true);
                                 });
                     }
-                    else if (pointKind == EnumRteInterventionPointKind.Overwrite)
+                    else if (pointKind == EnumRteInterventionPointKind.Write)
                     {
                         if (dragged.Count > 1)
                         {
@@ -1610,7 +1610,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                     InterventionServiceViewModel interventionService = MapToNewInterventionService(new List<InterventionPointViewModel> { pointViewModel });
                     if (interventionService != null)
                     {
-                        interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePortRead.ToString();
+                        interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePort.ToString();
                         int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                         e.GridControl.ExpandMasterRow(row);
                     }
@@ -1621,7 +1621,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                 InterventionServiceViewModel interventionService = MapToNewInterventionService(dragged);
                 if (interventionService != null)
                 {
-                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePortRead.ToString();
+                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.RteServicePort.ToString();
                     int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                     e.GridControl.ExpandMasterRow(row);
                 }
@@ -1642,7 +1642,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                     InterventionServiceViewModel interventionService = MapToNewInterventionService(new List<InterventionPointViewModel> { pointViewModel });
                     if (interventionService != null)
                     {
-                        interventionService.ServiceInputType = EnumRteInterventionServiceInput.ReadAccessPoint.ToString();
+                        interventionService.ServiceInputType = EnumRteInterventionServiceInput.DataAccessPoint.ToString();
                         int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                         e.GridControl.ExpandMasterRow(row);
                     }
@@ -1653,7 +1653,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                 InterventionServiceViewModel interventionService = MapToNewInterventionService(dragged);
                 if (interventionService != null)
                 {
-                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.ReadAccessPoint.ToString();
+                    interventionService.ServiceInputType = EnumRteInterventionServiceInput.DataAccessPoint.ToString();
                     int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                     e.GridControl.ExpandMasterRow(row);
                 }
@@ -1677,7 +1677,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                     InterventionServiceViewModel interventionService = MapToNewInterventionService(new List<InterventionPointViewModel> { pointViewModel });
                     if (interventionService != null)
                     {
-                        interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.RteServicePortWrite.ToString();
+                        interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.RteServicePort.ToString();
                         int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                         e.GridControl.ExpandMasterRow(row);
                     }
@@ -1688,7 +1688,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                 InterventionServiceViewModel interventionService = MapToNewInterventionService(dragged);
                 if (interventionService != null)
                 {
-                    interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.RteServicePortWrite.ToString();
+                    interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.RteServicePort.ToString();
                     int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                     e.GridControl.ExpandMasterRow(row);
                 }
@@ -1709,7 +1709,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                     InterventionServiceViewModel interventionService = MapToNewInterventionService(new List<InterventionPointViewModel> { pointViewModel });
                     if (interventionService != null)
                     {
-                        interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.WriteAccessPoint.ToString();
+                        interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.DataAccessPoint.ToString();
                         int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                         e.GridControl.ExpandMasterRow(row);
                     }
@@ -1720,7 +1720,7 @@ public class RteInterventionsEditorViewModel : BaseEditorViewModel<RteInterventi
                 InterventionServiceViewModel interventionService = MapToNewInterventionService(dragged);
                 if (interventionService != null)
                 {
-                    interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.WriteAccessPoint.ToString();
+                    interventionService.ServiceOutputType = EnumRteInterventionServiceOutput.DataAccessPoint.ToString();
                     int row = e.GridControl.FindRowByValue("Name", interventionService.Name);
                     e.GridControl.ExpandMasterRow(row);
                 }

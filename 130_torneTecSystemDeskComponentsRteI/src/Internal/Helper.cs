@@ -278,7 +278,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                     runnableEntity.DataReceivePointByArguments.Contains(variableAccess) ||
                     runnableEntity.ReadLocalVariables.Contains(variableAccess))
                 {
-                    ivPoint.RteInterventionPointKind = EnumRteInterventionPointKind.BEFORE;
+                    ivPoint.RteInterventionPointKind = EnumRteInterventionPointKind.Read;
                     if (runnableEntity.ReadLocalVariables.Contains(variableAccess))
                     {
                         ivPoint.ReadVariableRef = reference;
@@ -300,7 +300,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                          runnableEntity.DataSendPoints.Contains(variableAccess) ||
                          runnableEntity.WrittenLocalVariables.Contains(variableAccess))
                 {
-                    ivPoint.RteInterventionPointKind = EnumRteInterventionPointKind.AFTER;
+                    ivPoint.RteInterventionPointKind = EnumRteInterventionPointKind.Write;
                     if (runnableEntity.WrittenLocalVariables.Contains(variableAccess))
                     {
                         ivPoint.WriteVariableRef = reference;
@@ -751,20 +751,20 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                     // name.
                     if (portPrototype is IPPortPrototype)
                     {
-                        ip1.RteInterventionPointKind = EnumRteInterventionPointKind.AFTER;
+                        ip1.RteInterventionPointKind = EnumRteInterventionPointKind.Write;
                     }
                     else if (portPrototype is IRPortPrototype)
                     {
-                        ip1.RteInterventionPointKind = EnumRteInterventionPointKind.BEFORE;
+                        ip1.RteInterventionPointKind = EnumRteInterventionPointKind.Read;
                     }
                     else if (portPrototype is IPRPortPrototype)
                     {
-                        ip1.RteInterventionPointKind = EnumRteInterventionPointKind.BEFORE;
+                        ip1.RteInterventionPointKind = EnumRteInterventionPointKind.Read;
                         var ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                             swcInstance.Name + "_" + selectedVariable.ShortName.Value);
                         SetDelegationPortDataElementReference(ip2, swcInstance, portPrototype, selectedVariable);
                         ip2.Description = relatedGuid.ToString();
-                        ip2.RteInterventionPointKind = EnumRteInterventionPointKind.AFTER;
+                        ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Write;
                     }
 
                     // Delegation reports success even when the port is of none of the three kinds.
@@ -794,7 +794,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                             var ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                         }
                     }
@@ -811,7 +811,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                             var ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                         }
                     }
@@ -828,17 +828,17 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                             var ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                             ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                             ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                         }
                     }
@@ -855,17 +855,17 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                             var ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                             ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                             ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                         }
                     }
@@ -882,17 +882,17 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                             var ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                             ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                             ip2 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 variableAccess.ShortName.Value + "_Status");
                             SetElementReference(swcInstance, portPrototype, variableAccess, ip2);
-                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip2.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip2.Description = relatedGuid.ToString();
                         }
                     }
@@ -960,7 +960,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                     var ip1 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                         callPoint.ShortName.Value + "_<status>");
                     SetElementReference(swcInstance, portPrototype, callPoint, ip1);
-                    ip1.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                    ip1.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                     ip1.Description = relatedGuid.ToString();
 
                     // True for asynchronous call points. In that case status and OUT-argument
@@ -974,7 +974,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                             ip1 = moduleWrapper.RteIntervention.RteInterventionPoint.AddNewWithLongName(
                                 asynchronousServerCallResultPoint.ShortName.Value + "_<status>");
                             SetElementReference(swcInstance, portPrototype, asynchronousServerCallResultPoint, ip1);
-                            ip1.RteInterventionPointKind = EnumRteInterventionPointKind.STATUS;
+                            ip1.RteInterventionPointKind = EnumRteInterventionPointKind.Status;
                             ip1.Description = relatedGuid.ToString();
                         }
                     }
@@ -1027,7 +1027,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
             // result-point reference, and the argument sets OperationArgumentRef.
             SetElementReference(swcInstance, portPrototype, element, ip1);
             SetElementReference(swcInstance, portPrototype, arg, ip1);
-            ip1.RteInterventionPointKind = EnumRteInterventionPointKind.BEFORE;
+            ip1.RteInterventionPointKind = EnumRteInterventionPointKind.Read;
             ip1.Description = relatedGuid.ToString();
         }
 
@@ -1040,7 +1040,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                 "_>" + arg.ShortName.Value + ">");
             SetElementReference(swcInstance, portPrototype, opAccess, ip1);
             SetElementReference(swcInstance, portPrototype, arg, ip1);
-            ip1.RteInterventionPointKind = EnumRteInterventionPointKind.AFTER;
+            ip1.RteInterventionPointKind = EnumRteInterventionPointKind.Write;
             ip1.Description = relatedGuid.ToString();
         }
 

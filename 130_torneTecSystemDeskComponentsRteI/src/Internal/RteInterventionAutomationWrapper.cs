@@ -360,17 +360,17 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
           var service = MapToNewInterventionService(new IRteInterventionPoint[] { createdPoint }, containers, mappedPoints);
           switch (createdPoint.RteInterventionPointKind)
           {
-            case EnumRteInterventionPointKind.IRead:
+            case EnumRteInterventionPointKind.Read:
               service.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput = readType;
               dapUsed = dapUsed || readType == EnumRteInterventionServiceInput.DataAccessPoint;
               break;
-            case EnumRteInterventionPointKind.IWrite:
+            case EnumRteInterventionPointKind.Write:
               service.RteInterventionServiceOutput.NullableChoiceRteInterventionServiceOutput = writeType;
               dapUsed = dapUsed || writeType == EnumRteInterventionServiceOutput.DataAccessPoint;
               break;
             // A client point only gets an input choice when its port is not already connected; a
             // connected port keeps its service input unset.
-            case EnumRteInterventionPointKind.IRteCpClient:
+            case EnumRteInterventionPointKind.Status:
               if (!Helper.IsPortConnected(createdPoint, ecuInstancePrototype, RteModuleConfiguration))
               {
                 service.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput = readType;

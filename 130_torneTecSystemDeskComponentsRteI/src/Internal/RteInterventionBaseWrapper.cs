@@ -133,14 +133,14 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                 this.internalException = null;
                 // The IRte wrapper is used only as a test of whether the module can be wrapped at
                 // all. If it cannot, the intervention wrapper is not attempted.
-                IRte rteWrapper = Helper.CreateEcuConfigurationWrapper<IRte>(RteModuleConfiguration, setWriteAccess: true);
+                IRte rteWrapper = Helper.CreateEcuConfigurationWrapper<IRte>(RteModuleConfiguration, doImport: true);
                 if (rteWrapper == null)
                 {
                     RteConfiguration = null;
                     return;
                 }
 
-                RteConfiguration = Helper.CreateEcuConfigurationWrapper<IRte_RteIntervention>(RteModuleConfiguration, setWriteAccess: true);
+                RteConfiguration = Helper.CreateEcuConfigurationWrapper<IRte_RteIntervention>(RteModuleConfiguration, doImport: true);
 
                 if (RteConfiguration != null)
                 {
@@ -480,15 +480,15 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
             // The kind-specific suffix applies only when every point has the same kind. A mixed
             // set falls back to the default service name resource.
             string suffix = Resources.InterventionServiceDefaultName;
-            if (interventionPoints.All(iv => iv.RteInterventionPointKind == EnumRteInterventionPointKind.RteInterventionPointKind_Input))
+            if (interventionPoints.All(iv => iv.RteInterventionPointKind == EnumRteInterventionPointKind.Read))
             {
                 suffix = "InputService";
             }
-            else if (interventionPoints.All(iv => iv.RteInterventionPointKind == EnumRteInterventionPointKind.RteInterventionPointKind_Output))
+            else if (interventionPoints.All(iv => iv.RteInterventionPointKind == EnumRteInterventionPointKind.Write))
             {
                 suffix = "OutputService";
             }
-            else if (interventionPoints.All(iv => iv.RteInterventionPointKind == EnumRteInterventionPointKind.RteInterventionPointKind_Status))
+            else if (interventionPoints.All(iv => iv.RteInterventionPointKind == EnumRteInterventionPointKind.Status))
             {
                 suffix = "StatusService";
             }

@@ -244,9 +244,9 @@ internal class RteInterventionEntitiesToViewModelsWrapper : RteInterventionBaseW
         // Runs the DAP module check only when at least one service has its enable input, service
         // input or service output in the not-configured state.
         if (this.InterventionServiceViewModels.Any(x => ((x.EnableSignalViewModel != null
-                                                        && x.EnableSignalViewModel.EnableSignal.RteInterventionServiceEnableInput == EnumRteInterventionServiceEnableInput._0_DISABLED_NOT_CFG)
-                                                      || x.RteInterventionService.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput == EnumRteInterventionServiceInput._0_RTE_UPDATE_NOT_CFG
-                                                      || x.RteInterventionService.RteInterventionServiceOutput.NullableChoiceRteInterventionServiceOutput == EnumRteInterventionServiceOutput._0_RTE_UPDATE_NOT_CFG)))
+                                                        && x.EnableSignalViewModel.EnableSignal.RteInterventionServiceEnableInput == EnumRteInterventionServiceEnableInput.DataAccessPoint)
+                                                      || x.RteInterventionService.RteInterventionServiceInput.NullableChoiceRteInterventionServiceInput == EnumRteInterventionServiceInput.DataAccessPoint
+                                                      || x.RteInterventionService.RteInterventionServiceOutput.NullableChoiceRteInterventionServiceOutput == EnumRteInterventionServiceOutput.DataAccessPoint)))
         {
             this.CheckDapModuleConfiguration();
         }

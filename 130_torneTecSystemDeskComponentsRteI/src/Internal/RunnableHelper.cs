@@ -153,7 +153,7 @@ namespace torneTec.SystemDesk.Components.RteInterventions.Internal
                     // Result points are keyed by the asynchronous call point they refer to, which
                     // lets a caller go from an entry in ServerCallPoints to its results.
                     resultPoints = RunnableEntityInstance.RunnableEntity.AsynchronousServerCallResultPoints.ToLookup(
-                        crp => crp.AsynchronousServerCallPointRef.Value);
+                        crp => (IServerCallPoint)crp.AsynchronousServerCallPointRef.Value);
                 }
                 return resultPoints;
             }

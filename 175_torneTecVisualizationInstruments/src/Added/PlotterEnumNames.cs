@@ -19,5 +19,35 @@ namespace torneTec.Visualization
         {
             public static BevelStyleConstants bsNone => BevelStyleConstants.None;
         }
+
+        // Issue 95 (fifth session): the plotter's names of the display mode of a variable (the physical, converted value
+        // or the implementation, source value; Undefined: no signal gave a mode yet) and of a command that connects to
+        // several variables at once.
+        extension(torneTec.Visualization.Instruments.ValueConversionMode)
+        {
+            public static torneTec.Visualization.Instruments.ValueConversionMode Physical => torneTec.Visualization.Instruments.ValueConversionMode.Converted;
+
+            public static torneTec.Visualization.Instruments.ValueConversionMode Implementation => torneTec.Visualization.Instruments.ValueConversionMode.Source;
+
+            public static torneTec.Visualization.Instruments.ValueConversionMode Undefined => (torneTec.Visualization.Instruments.ValueConversionMode)(-1);
+        }
+
+        extension(torneTec.Visualization.Instruments.Navigator.Commands.SupportsMultiConnection)
+        {
+            public static torneTec.Visualization.Instruments.Navigator.Commands.SupportsMultiConnection Yes =>
+                torneTec.Visualization.Instruments.Navigator.Commands.SupportsMultiConnection.All;
+        }
+    }
+
+    /// <summary>The automation display modes under the plotter's names (a class of their own: the generated static
+    /// accessors of Physical/Implementation would clash with those of ValueConversionMode).</summary>
+    internal static class PlotterEnumNamesAutomation
+    {
+        extension(ValueConversionModeConstants)
+        {
+            public static ValueConversionModeConstants Physical => ValueConversionModeConstants.Converted;
+
+            public static ValueConversionModeConstants Implementation => ValueConversionModeConstants.Source;
+        }
     }
 }

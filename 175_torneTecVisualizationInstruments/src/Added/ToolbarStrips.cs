@@ -53,6 +53,19 @@ namespace torneTec.Visualization.Instruments.Plotter
             ToolStripCursor?.Invalidate();
         }
 
+        /// <summary>The plotter became active: both strips show its state.</summary>
+        public void InitToolBar()
+        {
+            InitDAQToolStrip();
+            ToolStripCursor?.Invalidate();
+        }
+
+        /// <summary>The DAQ strip shows the plotter's acquisition state again (after a change of the toolbar's size).</summary>
+        public void InitDAQToolStrip()
+        {
+            ToolStripDAQ?.Invalidate();
+        }
+
         public void Dispose()
         {
             ToolStripDAQ?.Dispose();

@@ -1,6 +1,10 @@
 // Added for the build: the automation (COM) interfaces of the Viewer3D and their internal counterparts, written from the
-// members this folder implements (no folder held them).
+// members this folder implements (no folder held them; IViBackground, IBackgroundInternal and ISupportsConnectionInternal
+// stand once, in framework/torneTec.Visualization.Automation). IViewer3DInstrumentInternal, IViewer3DConnection(Array)Internal
+// stand once, in .Internal (the files that use them import both namespaces); IWallsInternal stands in the namespace
+// Walls.cs imports.
 using System;
+using torneTec.Common.Automation;
 using System.Collections;
 using torneTec.Common.Automation.Enums;
 using torneTec.Visualization.Automation.Internal;
@@ -76,17 +80,6 @@ namespace torneTec.Visualization.Automation
         void Redraw();
         void Select();
         void SelectMulti();
-        void Unlock();
-    }
-
-    public partial interface IViewer3DInstrumentInternal
-    {
-        IViChart3D ChartOptions { get; }
-        IViDistanceTrackings DistanceTrackings { get; }
-        IViItems3D Items { get; }
-        IViTemplates Templates { get; }
-        IViRoadImport RoadImport { get; }
-        void Lock();
         void Unlock();
     }
 
@@ -267,12 +260,6 @@ namespace torneTec.Visualization.Automation
         object Variable { get; set; }
     }
 
-    public partial interface IViewer3DConnectionInternal
-    {
-        object Value { get; set; }
-        object Variable { get; set; }
-    }
-
     public partial interface IViRectangles
     {
         int Count { get; }
@@ -315,11 +302,6 @@ namespace torneTec.Visualization.Automation
         bool Visible { get; set; }
     }
 
-    public partial interface IViBackground
-    {
-        int Color { get; set; }
-        IViPicture Picture { get; }
-    }
 
     public partial interface IViSurfaceTemplates
     {
@@ -345,13 +327,6 @@ namespace torneTec.Visualization.Automation
         bool UseRecordingValues { get; set; }
         object Value { get; set; }
         object Variable { get; set; }
-    }
-
-    public partial interface IViewer3DConnectionArrayInternal
-    {
-        object Value { get; set; }
-        object Variable { get; set; }
-        bool UseRecordingValues { get; set; }
     }
 
     public partial interface IViPoints3D
@@ -691,6 +666,15 @@ namespace torneTec.Visualization.Automation
         double Z { get; set; }
     }
 
+    public partial interface IWallsInternal
+    {
+        IViWall Back { get; }
+        IViWall Bottom { get; }
+        IViWall Front { get; }
+        IViWall Left { get; }
+        IViWall Right { get; }
+        IViWall Top { get; }
+    }
 }
 
 namespace torneTec.Visualization.Automation.Internal
@@ -705,10 +689,6 @@ namespace torneTec.Visualization.Automation.Internal
         bool Remove(object index);
     }
 
-    public partial interface ISupportsConnectionInternal
-    {
-        object Connection { get; set; }
-    }
 
     public partial interface IRectangleGroupTemplateInternal
     {
@@ -856,6 +836,7 @@ namespace torneTec.Visualization.Automation.Internal
     public partial interface IWallInternal
     {
         int Color { get; set; }
+        bool Visible { get; set; }
     }
 
     public partial interface IPointStyle3DTemplateInternal
@@ -943,11 +924,6 @@ namespace torneTec.Visualization.Automation.Internal
         bool Visible { get; set; }
     }
 
-    public partial interface IBackgroundInternal
-    {
-        int Color { get; set; }
-        IViPicture Picture { get; }
-    }
 
     public partial interface ISurfaceTemplatesInternal
     {
@@ -1173,16 +1149,6 @@ namespace torneTec.Visualization.Automation.Internal
         bool Visible { get; set; }
     }
 
-    public partial interface IWallsInternal
-    {
-        IViWall Back { get; }
-        IViWall Bottom { get; }
-        IViWall Front { get; }
-        IViWall Left { get; }
-        IViWall Right { get; }
-        IViWall Top { get; }
-    }
-
     public partial interface IDistanceLineInternal
     {
         int LabelColor { get; set; }
@@ -1214,6 +1180,7 @@ namespace torneTec.Visualization.Automation.Internal
     public partial interface IDistanceTrackingsInternal
     {
         int Count { get; }
+        void Clear();
         IViDistanceTracking Add();
         IEnumerator GetEnumerator();
         IViDistanceTracking Item(int index);
@@ -1310,4 +1277,57 @@ namespace torneTec.Visualization.Automation.Internal
         double Z { get; set; }
     }
 
+}
+
+namespace torneTec.Visualization.Automation.Internal
+{
+    public partial interface IViewer3DVisibleConnectionInternal
+    {
+        object MatchValue { get; set; }
+        object Value { get; set; }
+        object Variable { get; set; }
+    }
+
+    public partial interface IViewer3DVisibleConnectionArrayInternal
+    {
+        object MatchValue { get; set; }
+        bool UseRecordingValues { get; set; }
+        object Value { get; set; }
+        object Variable { get; set; }
+    }
+}
+
+namespace torneTec.Visualization.Automation
+{
+    public delegate void IViewer3DInstrumentEvents_ConnectionDataChanged_EventHandler(object instrument);
+
+    /// <summary>The events of a Viewer3D instrument for CLR automation clients.</summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public interface IViViewer3DInstrumentEvents
+    {
+        event IViewer3DInstrumentEvents_ConnectionDataChanged_EventHandler ConnectionDataChanged;
+    }
+}
+
+namespace torneTec.Visualization.Automation.COMEvents
+{
+    /// <summary>The COM source interface of the events of a Viewer3D instrument.</summary>
+    [System.Runtime.InteropServices.ComVisible(true), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IViViewer3DInstrumentEvents
+    {
+        void ConnectionDataChanged(object instrument);
+    }
+}
+
+namespace torneTec.Visualization.Automation.Internal
+{
+    // The cuboid, cuboid group, point line and surface templates are kept in TemplateCollection<T>, which takes templates
+    // (ITemplate); their class declarations name only these internal interfaces, so these carry ITemplate.
+    public partial interface ICuboidTemplateInternal : torneTec.Visualization.Instruments.Viewer3D.ITemplate { }
+
+    public partial interface ICuboidGroupTemplateInternal : torneTec.Visualization.Instruments.Viewer3D.ITemplate { }
+
+    public partial interface IPointLineTemplateInternal : torneTec.Visualization.Instruments.Viewer3D.ITemplate { }
+
+    public partial interface ISurfaceTemplateInternal : torneTec.Visualization.Instruments.Viewer3D.ITemplate { }
 }

@@ -932,7 +932,7 @@ namespace torneTec.PlatformManagement.Automation
                     // used. If none matches, nothing is registered and the generic registration
                     // failure is raised after the transaction is cancelled.
                     IPlatformSeeker plfSeeker = poManager.GetPlatformObjects(PlatformObjectType.PlatformObjectManager,
-                                                    po => po.ProvidedPlatformType == platformType)
+                                                    po => ((IPlatformObjectBase)po).ProvidedPlatformType == platformType)
                                                         .FirstOrDefault() as IPlatformSeeker;
 
                     if (null != plfSeeker)

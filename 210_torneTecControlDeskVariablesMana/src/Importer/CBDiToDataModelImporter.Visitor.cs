@@ -2,12 +2,8 @@ using System;
 using torneTec.Common.BusData.Model.Interfaces;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
-namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer
+namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPartImporter.BusModelMapper
 {
-	internal partial class BusPartImporter
-	{
-		internal partial class BusModelMapper
-		{
 			internal partial class Converter
 			{
 				/// <summary>
@@ -399,6 +395,4 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer
 					ManualConnectionCalls(cbdiDataModel);
 				}
 			}
-		}
-	}
 }

@@ -7,7 +7,7 @@ namespace torneTec.ControlDesk.VariableAccessManager.VariableConversion;
 /// Wraps one verbal table entry for both the integer and the double pair interfaces. The entry is
 /// held read-only, so every setter throws NotSupportedException instead of changing it.
 /// </summary>
-internal class VariableConversionCompuVTabPair : IVaVariableConversionCompuVTabPair,
+internal partial class VariableConversionCompuVTabPair : IVaVariableConversionCompuVTabPair,
   IVaVariableConversionCompuVTabPairDouble
 {
   private readonly VerbalTableEntry verbalTableEntry;

@@ -6,7 +6,7 @@ namespace torneTec.ControlDesk.VariableAccessManager.VariableConversion;
 /// <summary>
 /// Wraps one verbal range entry; the range bounds and text cannot be set through this wrapper.
 /// </summary>
-internal class VariableConversionCompuVTabRangePair : IVaVariableConversionCompuVTabRangePair
+internal partial class VariableConversionCompuVTabRangePair : IVaVariableConversionCompuVTabRangePair
   {
     private readonly VerbalTableRangeEntry verbalTableRangeEntry;
 

@@ -10,7 +10,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         /// </summary>
         public static HitTestResult TestSignals(ContainerElement container, double xPos, double yPos, double xyAxisRatioFactor, ChartSignal signal)
         {
-            var result = new HitTestResult { pixelPosX = xPos, pixelPosY = yPos, DataPointIndex = -1 };
+            var result = new HitTestResult { pixelPosX = xPos, pixelPosY = yPos, DataPointIndex = -1, PixelDistanceToNextDataPoint = double.MaxValue };
             double bestDistance = double.MaxValue;
             bool axesValuesSet = false;
             foreach (ChartSignal candidate in container.VisualElements.Signals)
@@ -40,6 +40,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
                 result.axisValueY = ySource * candidate.YConversionFactor + candidate.YConversionOffset;
                 result.pixelPosX = candidate.XAxis.AxisPositionToPixelPosition(result.axisValueX);
                 result.pixelPosY = candidate.YAxis.AxisPositionToPixelPosition(result.axisValueY);
+                result.PixelDistanceToNextDataPoint = System.Math.Sqrt((result.pixelPosX - xPos) * (result.pixelPosX - xPos) + (result.pixelPosY - yPos) * (result.pixelPosY - yPos));
             }
             return result;
         }

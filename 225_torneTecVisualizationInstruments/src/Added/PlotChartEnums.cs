@@ -7,7 +7,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     public enum DownsamplingResult { OK, NoNewData, InvalidValues }
     public enum ChartUIControlType { Button, CheckBox, ComboBox, Label, NumericUpDown, Textbox, Trackbar }
     public enum DownSamplingDisplayMode { MinMax, Min, Max, Mean, ShowExtremeValue = MinMax }
-    public enum DataNavigationMode { None, Move, Zoom }
+    public enum DataNavigationMode { None, Move, Zoom, OnlyDirectConnected, MovePlotterWidth = Move }
     public enum AxisRectangleDockTypeX { None, Left, Right, Center, All, FillHorizontal = All, RightAlignmentRestrictedMove = Right }
     public enum AxisRectangleDockTypeY { None, Top, Bottom, Center, All, FillVertical = All, AlignedWithTopAndBottom = All }
     [Flags] public enum AxisElementClippingMode { None = 0, XAxisRange = 1, YAxisRange = 2, HorizontallyAtY2Axis = YAxisRange, VerticallyAtY1Axis = XAxisRange }
@@ -17,7 +17,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     public enum CursorType { FirstCursor, SecondCursor, TimeCursor, LeftCursor = FirstCursor, BlueCursor = FirstCursor, X = FirstCursor, RedCursor = SecondCursor, O = SecondCursor, AuxillaryCursor = TimeCursor, Show = TimeCursor, All }
     public enum BookmarkSymbol { Triangle, Diamond, Bookmark = Triangle, Flag = Diamond }
     public enum BookmarkColorStyle { SingleColor, MultiColor }
-    public enum HitTestSourceElement { PPContainer, FirstCursor, SecondCursor, DataCursor = FirstCursor }
+    public enum HitTestSourceElement { PPContainer, FirstCursor, SecondCursor, Cursor, DataCursor = FirstCursor }
     public enum FontQuality { Default, Draft, Proof, NonAntialiased, Antialiased, ClearType }
     /// <summary>Index of GetSystemMetrics that reports the digitizer capabilities.</summary>
     public enum DigitizerIndex { SM_DIGITIZER = 94 }

@@ -25,6 +25,9 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         public MouseButtons Button { get; }
         public Point Point { get; }
+        public Point Location => Point;
+        public int X => Point.X;
+        public int Y => Point.Y;
         public MouseClickType ClickType { get; }
     }
 

@@ -105,6 +105,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         public double axisValueY;
         public long DataPointIndex;
         public ChartSignal Signal;
+        /// <summary>The pixel distance from the tested position to the data point found (MaxValue without one).</summary>
+        public double PixelDistanceToNextDataPoint;
     }
 
     /// <summary>Alignment of a text in its rectangle as the Direct2D text renderer places it.</summary>

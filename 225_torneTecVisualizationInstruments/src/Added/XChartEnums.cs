@@ -41,6 +41,8 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         OwnHandlingBottom,
         OwnHandlingLeft,
         OwnHandlingRight,
+        ParentSize80,
+        Center = ParentCenterY, CENTER = ParentCenterY,
         // The names the plotter instruments (175) give these rules in their version of the engine.
         LeftJust = ParentLeft, LeftWithOffset = ParentLeft, Left = ParentLeft, Near = ParentLeft, ContainerLeft = ParentLeft,
         PixelBasedValueToParentLeft = ParentLeft, AlignLeftInnerLeft = ParentLeft, RightToLeft = ParentLeft,
@@ -122,7 +124,7 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         Fixed = 0x1,
         Extended = 0x2,
         Scroll = 0x3,
-        AutoRange = 0x4, SmoothScroll,
+        AutoRange = 0x4, SmoothScroll, Offline,
         FixedLimit = Fixed, FixedValue = Fixed, ManualScaling = Fixed, InitialValues = Fixed, None = Fixed, ShiftScale = Extended, SlidingWindow = Scroll, Scrolling = Scroll, SmoothScrolling = SmoothScroll, AutoScale = AutoRange, FullScaled = AutoRange, MaxRange = Extended }
 
     public enum BufferIndexSearchConstants {
@@ -195,7 +197,10 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         GDI = GDIPlus,
         System,
         OpenGL, DirectX,
-        Direct = DirectX11, DrawWindowDirect11 = DirectX11, DrawIntoRenderTexture }
+        // The plotter's (175) modes: its software mode draws straight into the window ("Direct"), which this engine does
+        // through GDI+; its hardware mode draws into a render texture, this engine's Direct3D path (DirectX), which falls
+        // back to GDI+ where no device can be made (issue 95, sixth session; they were values no element draws in).
+        Direct = GDIPlus, DrawWindowDirect11 = GDIPlus, DrawIntoRenderTexture = DirectX }
 
     public enum ElementMoveDirection : uint {
         Horizontal = 0x1,

@@ -87,6 +87,26 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Properties
             set => this[nameof(FileClassification_Resources)] = value;
         }
 
+        /// <summary>(h85) The files an FMU takes as its FMI layered standard XCP manifest.</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue(@"<?xml version=""1.0"" encoding=""utf-16""?>
+<ArrayOfString xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]
+        public StringCollection FileClassification_FmiLsXcpManifest
+        {
+            get => (StringCollection)this[nameof(FileClassification_FmiLsXcpManifest)];
+            set => this[nameof(FileClassification_FmiLsXcpManifest)] = value;
+        }
+
+        /// <summary>(h85) The files an FMU takes as its FMI layered standard BUS manifest.</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue(@"<?xml version=""1.0"" encoding=""utf-16""?>
+<ArrayOfString xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]
+        public StringCollection FileClassification_FmiLsBusManifest
+        {
+            get => (StringCollection)this[nameof(FileClassification_FmiLsBusManifest)];
+            set => this[nameof(FileClassification_FmiLsBusManifest)] = value;
+        }
+
         [UserScopedSetting]
         public StringCollection LastUsedTargetFiles
         {

@@ -17,5 +17,19 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Properties
         internal static string ContextMenu_ExportModuleContracts => ResourceManager.GetString(nameof(ContextMenu_ExportModuleContracts), Culture);
 
         internal static string DialogTitle_ModuleContractExport => ResourceManager.GetString(nameof(DialogTitle_ModuleContractExport), Culture);
+
+        internal static string Error_NoVEcuSpecified => ResourceManager.GetString(nameof(Error_NoVEcuSpecified), Culture);
+
+        internal static string Error_ModuleIsNotPartOfVEcu => ResourceManager.GetString(nameof(Error_ModuleIsNotPartOfVEcu), Culture);
+
+        internal static string Error_NoContractFilesToExport => ResourceManager.GetString(nameof(Error_NoContractFilesToExport), Culture);
+
+        internal static string Error_NoTargetDirectorySpecified => ResourceManager.GetString(nameof(Error_NoTargetDirectorySpecified), Culture);
+
+        internal static string Error_TargetDirectoryInvalid => ResourceManager.GetString(nameof(Error_TargetDirectoryInvalid), Culture);
+
+        internal static string Error_ErrorWhileCopyingToTargetDirectory => ResourceManager.GetString(nameof(Error_ErrorWhileCopyingToTargetDirectory), Culture);
+
+        internal static string Error_ErrorReadingModuleContractDescription => ResourceManager.GetString(nameof(Error_ErrorReadingModuleContractDescription), Culture);
     }
 }

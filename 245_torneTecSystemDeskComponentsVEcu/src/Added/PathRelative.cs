@@ -11,12 +11,13 @@ namespace torneTec.SystemDesk.Components.VEcuManager
             public static string GetRelativePath(string relativeTo, string path)
             {
                 string from = Path.GetFullPath(relativeTo).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-                string to = Path.GetFullPath(path);
+                // Both ends as folders, so a folder above relativeTo gives ".." (as on .NET), not "../../name".
+                string to = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 var fromUri = new Uri(from);
                 var toUri = new Uri(to);
                 if (fromUri.Scheme != toUri.Scheme || !string.Equals(Path.GetPathRoot(from), Path.GetPathRoot(to), StringComparison.OrdinalIgnoreCase))
                 {
-                    return to;
+                    return Path.GetFullPath(path);
                 }
 
                 string relative = Uri.UnescapeDataString(fromUri.MakeRelativeUri(toUri).ToString()).Replace('/', Path.DirectorySeparatorChar);

@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Build
         private static string QuoteAndJoinArguments(IEnumerable<string> arguments)
         {
             var quotedArguments = arguments.Select(arg => arg.IndexOfAny(CharactersToQuote) >= 0 ? $"\"{arg.Replace("\"", "\"\"")}\"" : arg);
-            return string.Join(' ', quotedArguments);
+            return string.Join(" ", quotedArguments);
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ using Resources = torneTec.SystemDesk.Components.VEcuManager.Properties.Resource
 
 namespace torneTec.SystemDesk.Components.VEcuManager.Commands
 {
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
 	/// <summary>
 	/// Command for adding an A2L file to a VEcu.
 	/// </summary>

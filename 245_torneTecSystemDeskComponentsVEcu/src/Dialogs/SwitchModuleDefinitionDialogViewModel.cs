@@ -18,6 +18,8 @@ using torneTec.SystemDesk.GuiFoundation.ViewModels.Dialogs;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.Dialogs
 {
+    using static torneTec.SystemDesk.Components.BswPluginManagerComponentAccess;
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     /// <summary>
     /// View model for the dialog that switches the module definition a module configuration uses,
     /// either from a definition file or from one already in the project.

@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Messages
     /// <summary>
     /// Class allows to generate System Messages.
     /// </summary>
-    internal class VEcuManagerMessages
+    internal partial class VEcuManagerMessages
     {
         /// <summary>
         /// Create a raw message 'MESSAGE_GENERIC_ERROR'.

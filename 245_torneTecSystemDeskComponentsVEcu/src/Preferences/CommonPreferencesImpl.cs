@@ -200,7 +200,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.Preferences
             var absoluteWorkDirPath = wdMan.ResolveWorkingDirectory(path, string.Empty, string.Empty, "", "", "", "", "");
             
             // An empty path is always reported as missing, whatever it resolves to.
-            return !string.IsNullOrEmpty(path) && Path.Exists(absoluteWorkDirPath);
+            return !string.IsNullOrEmpty(path) && (File.Exists(absoluteWorkDirPath) || Directory.Exists(absoluteWorkDirPath));
         }
 
         /// <summary>

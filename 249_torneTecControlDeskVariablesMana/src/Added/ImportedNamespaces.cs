@@ -25,3 +25,18 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.StateManager
 namespace torneTec.PlatformManagement.Foundation.NavItemHelpers
 {
 }
+
+// Imported by the property-grid attribute classes (PropertyGridPopUp, PropertyGridDialogUiTypeEditor,
+// PropertyWrapperTypeConverter), which name none of its types (issue 90, third session).
+namespace torneTec.Visualization.Diagnostics
+{
+}
+
+// Imported by Interaction/PropertyGrid/Variables/VariableExtensions.cs, which names none of their types (issue 90, third session).
+namespace torneTec.ControlDesk.VariablesManagement.Business.Validation
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Glyphs
+{
+}

@@ -91,7 +91,7 @@ internal class AutomaticReloader : IAutomaticReloader
                     subMessage,
                     rootMessage,
                     Strings.DialogCaptionReloadVariableDescription,
-                    Common.MessageHandler.DialogResultCode.None);
+                    torneTec.Common.MessageHandler.DialogResultCode.None);
             }
         }
     }

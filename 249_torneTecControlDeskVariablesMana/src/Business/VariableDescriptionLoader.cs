@@ -36,7 +36,7 @@ internal class VariableDescriptionLoader : IVariableDescriptionLoader
 		// disk.
 		if (RecreateVariableDescription(metaData))
 		{
-			Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container = variableDescriptionMigrator.Migrate(platform, metaData, folder);
+			torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container = variableDescriptionMigrator.Migrate(platform, metaData, folder);
 
 			// When no serialized name is stored, the container name with a .vdp extension is used.
 			// For example, "Model.sdf" becomes "Model.vdp".
@@ -76,7 +76,7 @@ internal class VariableDescriptionLoader : IVariableDescriptionLoader
 
 		List<(string name, int? navigatorItemId)> subVariableDescriptionNames =
 			projectExperimentAdapter.FindSubVariableDescriptionsOfVariableDescription(displayName)
-				.Select(s => (s.name, (int?)s.navigatorItemId)).ToList();
+				.Select(s => (s.Item1, (int?)s.Item2)).ToList();
 
 		// Without a sub-description entry the model would have nothing to consider, so one unnamed
 		// placeholder is added.

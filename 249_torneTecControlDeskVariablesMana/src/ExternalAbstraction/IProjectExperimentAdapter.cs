@@ -117,7 +117,7 @@ namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction
         /// <summary>
         /// Returns the paths and navigator items of the parts of the named variable description.
         /// </summary>
-        IEnumerable<(string Path, int NavItemId)> FindSubVariableDescriptionsOfVariableDescription(string variableDescriptionName);
+        IEnumerable<(string displayName, int navigatorItemId)> FindSubVariableDescriptionsOfVariableDescription(string variableDescriptionName);
 
         string GetNameOfNavigatorItemById(int navItemId);
 

@@ -10,3 +10,9 @@ public partial class BusDataModel
         DataModelMessage?.Invoke(this, message);
     }
 }
+
+public partial class BusDataModel
+{
+    /// <summary>The checks of this model (issue 86: the bus converter switches them before an import).</summary>
+    public IModelConfiguration Configuration { get; } = new ModelConfiguration();
+}

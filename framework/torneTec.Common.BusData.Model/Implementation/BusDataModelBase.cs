@@ -188,6 +188,12 @@ public abstract class BusDataModelBase
         {
             return false;
         }
+        // The members added for the bus converter (issue 86) take a link only where the element has no other member for that kind.
+        var ownCandidates = candidates.Where(p => !p.IsDefined(typeof(ConverterMemberAttribute), true)).ToList();
+        if (ownCandidates.Count > 0)
+        {
+            candidates = ownCandidates;
+        }
         var chosen = candidates.FirstOrDefault(p => p.Name == toKind || p.Name == toKind + "s" || p.Name == toKind + "es")
             ?? candidates.FirstOrDefault(p => p.Name.IndexOf(toKind, StringComparison.OrdinalIgnoreCase) >= 0 || toKind.IndexOf(p.Name.TrimEnd('s'), StringComparison.OrdinalIgnoreCase) >= 0)
             ?? candidates.First();

@@ -4,47 +4,47 @@ namespace torneTec.Common.BusData.Model;
 
 using torneTec.Common.BusData.Model.Interfaces;
 
-internal sealed class AdminDataElement : ModelElement, IAdminData
+internal sealed partial class AdminDataElement : ModelElement, IAdminData
 {
     public IList<ISpecialDataGroup> SpecialDataGroups { get; set; } = new List<ISpecialDataGroup>();
 }
 
-internal sealed class ApplicationArrayDataTypeElement : ModelElement, IApplicationArrayDataType
+internal sealed partial class ApplicationArrayDataTypeElement : ModelElement, IApplicationArrayDataType
 {
 }
 
-internal sealed class ApplicationArrayElementElement : ModelElement, IApplicationArrayElement
+internal sealed partial class ApplicationArrayElementElement : ModelElement, IApplicationArrayElement
 {
 }
 
-internal sealed class ApplicationDataTypeElement : ModelElement, IApplicationDataType
+internal sealed partial class ApplicationDataTypeElement : ModelElement, IApplicationDataType
 {
     public bool Category_isSet { get; set; }
     public string Category { get; set; }
 }
 
-internal sealed class ApplicationPrimitiveDataTypeElement : ModelElement, IApplicationPrimitiveDataType
+internal sealed partial class ApplicationPrimitiveDataTypeElement : ModelElement, IApplicationPrimitiveDataType
 {
     public bool Category_isSet { get; set; }
     public string Category { get; set; }
     public ITextProps TextProps { get; set; }
 }
 
-internal sealed class ApplicationRecordDataTypeElement : ModelElement, IApplicationRecordDataType
+internal sealed partial class ApplicationRecordDataTypeElement : ModelElement, IApplicationRecordDataType
 {
     public IList<IApplicationRecordElement> Elements { get; set; } = new List<IApplicationRecordElement>();
 }
 
-internal sealed class ApplicationRecordElementElement : ModelElement, IApplicationRecordElement
+internal sealed partial class ApplicationRecordElementElement : ModelElement, IApplicationRecordElement
 {
     public IApplicationDataType Type { get; set; }
 }
 
-internal sealed class ArgumentElement : ModelElement, IArgument
+internal sealed partial class ArgumentElement : ModelElement, IArgument
 {
 }
 
-internal sealed class CANChannelElement : ModelElement, ICANChannel
+internal sealed partial class CANChannelElement : ModelElement, ICANChannel
 {
     public IList<ICommunicationController> CommunicationControllers { get; set; } = new List<ICommunicationController>();
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
@@ -54,7 +54,7 @@ internal sealed class CANChannelElement : ModelElement, ICANChannel
     public EProtocol BusProtocol { get; set; }
 }
 
-internal sealed class CANClusterElement : ModelElement, ICANCluster
+internal sealed partial class CANClusterElement : ModelElement, ICANCluster
 {
     public bool ShortName_isSet { get; set; }
     public IList<IChannel> Channels { get; set; } = new List<IChannel>();
@@ -71,7 +71,7 @@ internal sealed class CANClusterElement : ModelElement, ICANCluster
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
 }
 
-internal sealed class CANCommunicationControllerElement : ModelElement, ICANCommunicationController
+internal sealed partial class CANCommunicationControllerElement : ModelElement, ICANCommunicationController
 {
     public ICanControllerFdConfiguration CanControllerFdAttributes { get; set; }
     public ICanControllerFdConfiguration CanControllerFdRequirements { get; set; }
@@ -81,7 +81,7 @@ internal sealed class CANCommunicationControllerElement : ModelElement, ICANComm
     public int TimeSeg1 { get; set; }
 }
 
-internal sealed class CANFrameTriggeringElement : ModelElement, ICANFrameTriggering
+internal sealed partial class CANFrameTriggeringElement : ModelElement, ICANFrameTriggering
 {
     public ECanFrameTxBehavior CanFrameTxBehavior { get; set; }
     public bool CanFrameTxBehavior_isSet { get; set; }
@@ -103,22 +103,22 @@ internal sealed class CANFrameTriggeringElement : ModelElement, ICANFrameTrigger
     public EProtocol BusProtocol { get; set; }
 }
 
-internal sealed class CANNmClusterElement : ModelElement, ICANNmCluster
+internal sealed partial class CANNmClusterElement : ModelElement, ICANNmCluster
 {
     public IList<INmNode> NmNodes { get; set; } = new List<INmNode>();
 }
 
-internal sealed class CANNmNodeElement : ModelElement, ICANNmNode
+internal sealed partial class CANNmNodeElement : ModelElement, ICANNmNode
 {
 }
 
-internal sealed class CanControllerFdConfigurationElement : ModelElement, ICanControllerFdConfiguration
+internal sealed partial class CanControllerFdConfigurationElement : ModelElement, ICanControllerFdConfiguration
 {
     public bool TxBitRateSwitch { get; set; }
     public bool TxBitRateSwitch_isSet { get; set; }
 }
 
-internal sealed class ChannelElement : ModelElement, IChannel
+internal sealed partial class ChannelElement : ModelElement, IChannel
 {
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
     public ICluster Cluster { get; set; }
@@ -128,7 +128,7 @@ internal sealed class ChannelElement : ModelElement, IChannel
     public EProtocol BusProtocol { get; set; }
 }
 
-internal sealed class ClusterElement : ModelElement, ICluster
+internal sealed partial class ClusterElement : ModelElement, ICluster
 {
     public string ShortName { get; set; }
     public bool BitCountingPolicy_isSet { get; set; }
@@ -138,7 +138,7 @@ internal sealed class ClusterElement : ModelElement, ICluster
     public IList<IChannel> Channels { get; set; } = new List<IChannel>();
 }
 
-internal sealed class CodingElement : ModelElement, ICoding
+internal sealed partial class CodingElement : ModelElement, ICoding
 {
     public string ShortName { get; set; }
     public bool ShortName_isSet { get; set; }
@@ -151,7 +151,7 @@ internal sealed class CodingElement : ModelElement, ICoding
     public IList<IScaleConstraint> PhysicalConstraints { get; set; } = new List<IScaleConstraint>();
 }
 
-internal sealed class CommunicationControllerElement : ModelElement, ICommunicationController
+internal sealed partial class CommunicationControllerElement : ModelElement, ICommunicationController
 {
     public EProtocol BusProtocol { get; set; }
     public IECU ECU { get; set; }
@@ -160,7 +160,7 @@ internal sealed class CommunicationControllerElement : ModelElement, ICommunicat
     public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
 }
 
-internal sealed class CompuMethodElement : ModelElement, ICompuMethod
+internal sealed partial class CompuMethodElement : ModelElement, ICompuMethod
 {
     public bool Category_isSet { get; set; }
     public string Category { get; set; }
@@ -173,7 +173,7 @@ internal sealed class CompuMethodElement : ModelElement, ICompuMethod
     public bool IsInterpreted { get; set; }
 }
 
-internal sealed class CompuScaleElement : ModelElement, ICompuScale
+internal sealed partial class CompuScaleElement : ModelElement, ICompuScale
 {
     public bool CompuScaleType_isSet { get; set; }
     public ECompuScaleType CompuScaleType { get; set; }
@@ -197,12 +197,12 @@ internal sealed class CompuScaleElement : ModelElement, ICompuScale
     public double[] CompuDenominators_V { get; set; }
 }
 
-internal sealed class ContainedIPduPropsElement : ModelElement, IContainedIPduProps
+internal sealed partial class ContainedIPduPropsElement : ModelElement, IContainedIPduProps
 {
     public IIPDUTriggering ContainedPduTriggering { get; set; }
 }
 
-internal sealed class ContainerIPDUElement : ModelElement, IContainerIPDU
+internal sealed partial class ContainerIPDUElement : ModelElement, IContainerIPDU
 {
     public bool PayloadLength_isSet { get; set; }
     public int PayloadLength { get; set; }
@@ -219,14 +219,14 @@ internal sealed class ContainerIPDUElement : ModelElement, IContainerIPDU
     public string ShortName { get; set; }
 }
 
-internal sealed class CustomAttributeElement : ModelElement, ICustomAttribute
+internal sealed partial class CustomAttributeElement : ModelElement, ICustomAttribute
 {
     public object Value { get; set; }
     public string Name { get; set; }
     public ICustomAttributeType AttributeType { get; set; }
 }
 
-internal sealed class CustomAttributeTypeElement : ModelElement, ICustomAttributeType
+internal sealed partial class CustomAttributeTypeElement : ModelElement, ICustomAttributeType
 {
     public bool AllowedParentEntityType_isSet { get; set; }
     public EEntity AllowedParentEntityType { get; set; }
@@ -238,50 +238,50 @@ internal sealed class CustomAttributeTypeElement : ModelElement, ICustomAttribut
     public bool DefaultValue_isSet { get; set; }
     public object DefaultValue { get; set; }
     public bool EnumValues_isSet { get; set; }
-    public IList<string> EnumValues { get; set; } = new List<string>();
+    public string[] EnumValues { get; set; } = System.Array.Empty<string>();
 }
 
-internal sealed class DataTransformationElement : ModelElement, IDataTransformation
+internal sealed partial class DataTransformationElement : ModelElement, IDataTransformation
 {
 }
 
-internal sealed class DdsEventElement : ModelElement, IDdsEvent
+internal sealed partial class DdsEventElement : ModelElement, IDdsEvent
 {
     public bool TopicName_isSet { get; set; }
     public IEvent ServiceEvent { get; set; }
     public IDdsMethod Notifier { get; set; }
 }
 
-internal sealed class DdsMethodElement : ModelElement, IDdsMethod
+internal sealed partial class DdsMethodElement : ModelElement, IDdsMethod
 {
     public IField Getter { get; set; }
     public IField Setter { get; set; }
     public IMethod Method { get; set; }
 }
 
-internal sealed class DdsProvidedServiceInstanceElement : ModelElement, IDdsProvidedServiceInstance
+internal sealed partial class DdsProvidedServiceInstanceElement : ModelElement, IDdsProvidedServiceInstance
 {
 }
 
-internal sealed class DdsRequiredServiceInstanceElement : ModelElement, IDdsRequiredServiceInstance
+internal sealed partial class DdsRequiredServiceInstanceElement : ModelElement, IDdsRequiredServiceInstance
 {
 }
 
-internal sealed class DdsServiceInstanceElement : ModelElement, IDdsServiceInstance
+internal sealed partial class DdsServiceInstanceElement : ModelElement, IDdsServiceInstance
 {
     public IList<IDdsEvent> Events { get; set; } = new List<IDdsEvent>();
 }
 
-internal sealed class DdsServiceInterfaceElement : ModelElement, IDdsServiceInterface
+internal sealed partial class DdsServiceInterfaceElement : ModelElement, IDdsServiceInterface
 {
 }
 
-internal sealed class DynamicDataSegmentElement : ModelElement, IDynamicDataSegment
+internal sealed partial class DynamicDataSegmentElement : ModelElement, IDynamicDataSegment
 {
     public IList<ISwitchedIPDUInstance> SwitchedIPDUInstances { get; set; } = new List<ISwitchedIPDUInstance>();
 }
 
-internal sealed class ECUElement : ModelElement, IECU
+internal sealed partial class ECUElement : ModelElement, IECU
 {
     public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
     public string ShortName { get; set; }
@@ -292,7 +292,7 @@ internal sealed class ECUElement : ModelElement, IECU
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
 }
 
-internal sealed class ECUConnectorElement : ModelElement, IECUConnector
+internal sealed partial class ECUConnectorElement : ModelElement, IECUConnector
 {
     public IFlexRayChannel Channel { get; set; }
     public string ShortName { get; set; }
@@ -304,7 +304,7 @@ internal sealed class ECUConnectorElement : ModelElement, IECUConnector
     public ICommunicationController CommunicationController { get; set; }
 }
 
-internal sealed class ECUPortElement : ModelElement, IECUPort
+internal sealed partial class ECUPortElement : ModelElement, IECUPort
 {
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
     public IList<IIPDUTriggering> IPDUTriggerings { get; set; } = new List<IIPDUTriggering>();
@@ -313,15 +313,15 @@ internal sealed class ECUPortElement : ModelElement, IECUPort
     public string ShortName { get; set; }
 }
 
-internal sealed class EndToEndTransformationDescriptionElement : ModelElement, IEndToEndTransformationDescription
+internal sealed partial class EndToEndTransformationDescriptionElement : ModelElement, IEndToEndTransformationDescription
 {
 }
 
-internal sealed class EndToEndTransformationISignalPropsElement : ModelElement, IEndToEndTransformationISignalProps
+internal sealed partial class EndToEndTransformationISignalPropsElement : ModelElement, IEndToEndTransformationISignalProps
 {
 }
 
-internal sealed class EthernetChannelElement : ModelElement, IEthernetChannel
+internal sealed partial class EthernetChannelElement : ModelElement, IEthernetChannel
 {
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
     public ICluster Cluster { get; set; }
@@ -331,14 +331,14 @@ internal sealed class EthernetChannelElement : ModelElement, IEthernetChannel
     public EProtocol BusProtocol { get; set; }
 }
 
-internal sealed class EventElement : ModelElement, IEvent
+internal sealed partial class EventElement : ModelElement, IEvent
 {
     public string ShortName { get; set; }
     public IImplementationDataType ImplementationDataType { get; set; }
     public IApplicationDataType ApplicationDataType { get; set; }
 }
 
-internal sealed class EventTriggeredFrameElement : ModelElement, IEventTriggeredFrame
+internal sealed partial class EventTriggeredFrameElement : ModelElement, IEventTriggeredFrame
 {
     public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
     public IList<ICustomAttribute> CustomAttributes { get; set; } = new List<ICustomAttribute>();
@@ -351,7 +351,7 @@ internal sealed class EventTriggeredFrameElement : ModelElement, IEventTriggered
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
 }
 
-internal sealed class FieldElement : ModelElement, IField
+internal sealed partial class FieldElement : ModelElement, IField
 {
     public IApplicationDataType ApplicationDataType { get; set; }
     public IImplementationDataType ImplementationDataType { get; set; }
@@ -363,7 +363,7 @@ internal sealed class FieldElement : ModelElement, IField
     public bool HasSetter { get; set; }
 }
 
-internal sealed class FlexRayChannelElement : ModelElement, IFlexRayChannel
+internal sealed partial class FlexRayChannelElement : ModelElement, IFlexRayChannel
 {
     public ICluster Cluster { get; set; }
     public string ShortName { get; set; }
@@ -371,12 +371,12 @@ internal sealed class FlexRayChannelElement : ModelElement, IFlexRayChannel
     public string ChannelName { get; set; }
 }
 
-internal sealed class FlexRayClusterElement : ModelElement, IFlexRayCluster
+internal sealed partial class FlexRayClusterElement : ModelElement, IFlexRayCluster
 {
     public IList<IChannel> Channels { get; set; } = new List<IChannel>();
 }
 
-internal sealed class FlexRayCommunicationControllerElement : ModelElement, IFlexRayCommunicationController
+internal sealed partial class FlexRayCommunicationControllerElement : ModelElement, IFlexRayCommunicationController
 {
     public bool DynamicSegmentEnable_isSet { get; set; }
     public bool DynamicSegmentEnable { get; set; }
@@ -442,7 +442,7 @@ internal sealed class FlexRayCommunicationControllerElement : ModelElement, IFle
     public int SyncSlot { get; set; }
 }
 
-internal sealed class FlexRayECUConnectorElement : ModelElement, IFlexRayECUConnector
+internal sealed partial class FlexRayECUConnectorElement : ModelElement, IFlexRayECUConnector
 {
     public ICommunicationController CommunicationController { get; set; }
     public bool PWakeupChannel_isSet { get; set; }
@@ -456,11 +456,11 @@ internal sealed class FlexRayECUConnectorElement : ModelElement, IFlexRayECUConn
     public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
 }
 
-internal sealed class FlexRayFrameTriggeringElement : ModelElement, IFlexRayFrameTriggering
+internal sealed partial class FlexRayFrameTriggeringElement : ModelElement, IFlexRayFrameTriggering
 {
 }
 
-internal sealed class FrameElement : ModelElement, IFrame
+internal sealed partial class FrameElement : ModelElement, IFrame
 {
     public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
     public IList<ICustomAttribute> CustomAttributes { get; set; } = new List<ICustomAttribute>();
@@ -473,7 +473,7 @@ internal sealed class FrameElement : ModelElement, IFrame
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
 }
 
-internal sealed class FrameTriggeringElement : ModelElement, IFrameTriggering
+internal sealed partial class FrameTriggeringElement : ModelElement, IFrameTriggering
 {
     public IFrame Frame { get; set; }
     public IList<IInPort> InPorts { get; set; } = new List<IInPort>();
@@ -490,7 +490,7 @@ internal sealed class FrameTriggeringElement : ModelElement, IFrameTriggering
     public EProtocol BusProtocol { get; set; }
 }
 
-internal sealed class IPDUElement : ModelElement, IIPDU
+internal sealed partial class IPDUElement : ModelElement, IIPDU
 {
     public bool PayloadLength_isSet { get; set; }
     public int PayloadLength { get; set; }
@@ -505,7 +505,7 @@ internal sealed class IPDUElement : ModelElement, IIPDU
     public string ShortName { get; set; }
 }
 
-internal sealed class IPDUInstanceElement : ModelElement, IIPDUInstance
+internal sealed partial class IPDUInstanceElement : ModelElement, IIPDUInstance
 {
     public IIPDU IPDU { get; set; }
     public bool ShortName_isSet { get; set; }
@@ -515,7 +515,7 @@ internal sealed class IPDUInstanceElement : ModelElement, IIPDUInstance
     public LayoutStruct Layout { get; set; } = new LayoutStruct();
 }
 
-internal sealed class IPDUTriggeringElement : ModelElement, IIPDUTriggering
+internal sealed partial class IPDUTriggeringElement : ModelElement, IIPDUTriggering
 {
     public IIPDU IPDU { get; set; }
     public bool ShortName_isSet { get; set; }
@@ -526,7 +526,7 @@ internal sealed class IPDUTriggeringElement : ModelElement, IIPDUTriggering
     public ICyclicControlledTiming CyclicControlledTiming { get; set; }
 }
 
-internal sealed class CyclicControlledTimingElement : ModelElement, ICyclicControlledTiming
+internal sealed partial class CyclicControlledTimingElement : ModelElement, ICyclicControlledTiming
 {
     public bool RepeatingTime_isSet { get; set; }
     public TimeValueStruct RepeatingTime { get; set; } = new TimeValueStruct();
@@ -536,13 +536,13 @@ internal sealed class CyclicControlledTimingElement : ModelElement, ICyclicContr
     public TimeValueStruct MinimumDelay { get; set; } = new TimeValueStruct();
 }
 
-internal sealed class TransmissionModeTimingElement : ModelElement, ITransmissionModeTiming
+internal sealed partial class TransmissionModeTimingElement : ModelElement, ITransmissionModeTiming
 {
     public bool IsTransmissionModeTrue { get; set; }
     public ICyclicControlledTiming CyclicControlledTiming { get; set; }
 }
 
-internal sealed class ISignalElement : ModelElement, IISignal
+internal sealed partial class ISignalElement : ModelElement, IISignal
 {
     public IList<ITransformationISignalProps> TransformationISignalProps { get; set; } = new List<ITransformationISignalProps>();
     public IList<ISignalInstance> SignalInstances { get; set; } = new List<ISignalInstance>();
@@ -560,13 +560,13 @@ internal sealed class ISignalElement : ModelElement, IISignal
     public ISystemSignal SystemSignal { get; set; }
 }
 
-internal sealed class ISignalBaseElement : ModelElement, IISignalBase
+internal sealed partial class ISignalBaseElement : ModelElement, IISignalBase
 {
     public bool ShortName_isSet { get; set; }
     public string ShortName { get; set; }
 }
 
-internal sealed class ISignalGroupElement : ModelElement, IISignalGroup
+internal sealed partial class ISignalGroupElement : ModelElement, IISignalGroup
 {
     public IList<ISignalInstance> SignalInstances { get; set; } = new List<ISignalInstance>();
     public IList<IISignal> ISignals { get; set; } = new List<IISignal>();
@@ -574,7 +574,7 @@ internal sealed class ISignalGroupElement : ModelElement, IISignalGroup
     public string ShortName { get; set; }
 }
 
-internal sealed class ImplementationDataTypeElement : ModelElement, IImplementationDataType
+internal sealed partial class ImplementationDataTypeElement : ModelElement, IImplementationDataType
 {
     public bool DynamicArraySizeProfile_isSet { get; set; }
     public IAdminData AdminData { get; set; }
@@ -587,7 +587,7 @@ internal sealed class ImplementationDataTypeElement : ModelElement, IImplementat
     public IList<IImplementationDataTypeElement> ImplementationDataTypeElements { get; set; } = new List<IImplementationDataTypeElement>();
 }
 
-internal sealed class ImplementationDataTypeElementElement : ModelElement, IImplementationDataTypeElement
+internal sealed partial class ImplementationDataTypeElementElement : ModelElement, IImplementationDataTypeElement
 {
     public string Category { get; set; }
     public IAdminData AdminData { get; set; }
@@ -598,7 +598,7 @@ internal sealed class ImplementationDataTypeElementElement : ModelElement, IImpl
     public string ShortName { get; set; }
 }
 
-internal sealed class InPortElement : ModelElement, IInPort
+internal sealed partial class InPortElement : ModelElement, IInPort
 {
     public bool KeyId_isSet { get; set; }
     public IECUConnector ECUConnector { get; set; }
@@ -610,7 +610,7 @@ internal sealed class InPortElement : ModelElement, IInPort
     public IList<ISignalInstance> SignalInstances { get; set; } = new List<ISignalInstance>();
 }
 
-internal sealed class InternalBusDataModelExtensionElement : ModelElement, IInternalBusDataModelExtension
+internal sealed partial class InternalBusDataModelExtensionElement : ModelElement, IInternalBusDataModelExtension
 {
     public Dictionary<ulong, List<Tuple<string, ulong>>> DbcFileContext_BoRawIdToSignalGroupInfos { get; set; }
     public Dictionary<ulong, string> DbcFileContext_BoRawIdToSendingNetworkNode { get; set; }
@@ -618,26 +618,26 @@ internal sealed class InternalBusDataModelExtensionElement : ModelElement, IInte
     public Dictionary<ulong, List<Tuple<string, string>>> DbcFileContext_BoRawIdToSignalLongSymbols { get; set; }
 }
 
-internal sealed class J1939ClusterElement : ModelElement, IJ1939Cluster
+internal sealed partial class J1939ClusterElement : ModelElement, IJ1939Cluster
 {
 }
 
-internal sealed class J1939NmClusterElement : ModelElement, IJ1939NmCluster
+internal sealed partial class J1939NmClusterElement : ModelElement, IJ1939NmCluster
 {
     public IList<INmNode> NmNodes { get; set; } = new List<INmNode>();
 }
 
-internal sealed class J1939NmNodeElement : ModelElement, IJ1939NmNode
+internal sealed partial class J1939NmNodeElement : ModelElement, IJ1939NmNode
 {
     public int NmNodeId { get; set; }
 }
 
-internal sealed class J1939TpConfigElement : ModelElement, IJ1939TpConfig
+internal sealed partial class J1939TpConfigElement : ModelElement, IJ1939TpConfig
 {
     public IList<IJ1939TpNode> TpNodes { get; set; } = new List<IJ1939TpNode>();
 }
 
-internal sealed class J1939TpConnectionElement : ModelElement, IJ1939TpConnection
+internal sealed partial class J1939TpConnectionElement : ModelElement, IJ1939TpConnection
 {
     public IStandardIPDU DataPdu { get; set; }
     public double MultiPgSendTimeout { get; set; }
@@ -650,7 +650,7 @@ internal sealed class J1939TpConnectionElement : ModelElement, IJ1939TpConnectio
     public IStandardIPDU RxConnectionModePdu { get; set; }
 }
 
-internal sealed class J1939TpNodeElement : ModelElement, IJ1939TpNode
+internal sealed partial class J1939TpNodeElement : ModelElement, IJ1939TpNode
 {
     public bool TpAddress_isSet { get; set; }
     public int TpAddress { get; set; }
@@ -658,7 +658,7 @@ internal sealed class J1939TpNodeElement : ModelElement, IJ1939TpNode
     public string ShortName { get; set; }
 }
 
-internal sealed class J1939TpPgElement : ModelElement, IJ1939TpPg
+internal sealed partial class J1939TpPgElement : ModelElement, IJ1939TpPg
 {
     public bool Priority_isSet { get; set; }
     public int Priority { get; set; }
@@ -669,7 +669,7 @@ internal sealed class J1939TpPgElement : ModelElement, IJ1939TpPg
     public IStandardIPDU DirectPdu { get; set; }
 }
 
-internal sealed class LINClusterElement : ModelElement, ILINCluster
+internal sealed partial class LINClusterElement : ModelElement, ILINCluster
 {
     public IList<IChannel> Channels { get; set; } = new List<IChannel>();
     public bool ShortName_isSet { get; set; }
@@ -683,7 +683,7 @@ internal sealed class LINClusterElement : ModelElement, ILINCluster
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
 }
 
-internal sealed class LINChannelElement : ModelElement, ILINChannel
+internal sealed partial class LINChannelElement : ModelElement, ILINChannel
 {
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
     public ICluster Cluster { get; set; }
@@ -693,7 +693,7 @@ internal sealed class LINChannelElement : ModelElement, ILINChannel
     public EProtocol BusProtocol { get; set; }
 }
 
-internal sealed class CANECUConnectorElement : ModelElement, ICANECUConnector
+internal sealed partial class CANECUConnectorElement : ModelElement, ICANECUConnector
 {
     public IFlexRayChannel Channel { get; set; }
     public string ShortName { get; set; }
@@ -705,7 +705,7 @@ internal sealed class CANECUConnectorElement : ModelElement, ICANECUConnector
     public ICommunicationController CommunicationController { get; set; }
 }
 
-internal sealed class LINECUConnectorElement : ModelElement, ILINECUConnector
+internal sealed partial class LINECUConnectorElement : ModelElement, ILINECUConnector
 {
     public IFlexRayChannel Channel { get; set; }
     public string ShortName { get; set; }
@@ -717,7 +717,7 @@ internal sealed class LINECUConnectorElement : ModelElement, ILINECUConnector
     public ICommunicationController CommunicationController { get; set; }
 }
 
-internal sealed class LINFrameTriggeringElement : ModelElement, ILINFrameTriggering
+internal sealed partial class LINFrameTriggeringElement : ModelElement, ILINFrameTriggering
 {
     public IFrame Frame { get; set; }
     public IList<IInPort> InPorts { get; set; } = new List<IInPort>();
@@ -734,21 +734,21 @@ internal sealed class LINFrameTriggeringElement : ModelElement, ILINFrameTrigger
     public EProtocol BusProtocol { get; set; }
 }
 
-internal sealed class LINMasterElement : ModelElement, ILINMaster
+internal sealed partial class LINMasterElement : ModelElement, ILINMaster
 {
 }
 
-internal sealed class MetaInformationElement : ModelElement, IMetaInformation
+internal sealed partial class MetaInformationElement : ModelElement, IMetaInformation
 {
     public bool SourceFormat_isSet { get; set; }
     public string SourceFormat { get; set; }
 }
 
-internal sealed class MethodElement : ModelElement, IMethod
+internal sealed partial class MethodElement : ModelElement, IMethod
 {
 }
 
-internal sealed class MultiplexedIPDUElement : ModelElement, IMultiplexedIPDU
+internal sealed partial class MultiplexedIPDUElement : ModelElement, IMultiplexedIPDU
 {
     public bool PayloadLength_isSet { get; set; }
     public int PayloadLength { get; set; }
@@ -766,7 +766,7 @@ internal sealed class MultiplexedIPDUElement : ModelElement, IMultiplexedIPDU
     public string ShortName { get; set; }
 }
 
-internal sealed class MuxSwitchElement : ModelElement, IMuxSwitch
+internal sealed partial class MuxSwitchElement : ModelElement, IMuxSwitch
 {
     public bool Layout_isSet { get; set; }
     public LayoutStruct Layout { get; set; } = new LayoutStruct();
@@ -776,23 +776,23 @@ internal sealed class MuxSwitchElement : ModelElement, IMuxSwitch
     public string ShortName { get; set; }
 }
 
-internal sealed class NamedElementElement : ModelElement, INamedElement
+internal sealed partial class NamedElementElement : ModelElement, INamedElement
 {
     public string ShortName { get; set; }
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
 }
 
-internal sealed class NmConfigElement : ModelElement, INmConfig
+internal sealed partial class NmConfigElement : ModelElement, INmConfig
 {
 }
 
-internal sealed class NmNodeElement : ModelElement, INmNode
+internal sealed partial class NmNodeElement : ModelElement, INmNode
 {
     public ICommunicationController Controller { get; set; }
     public string ShortName { get; set; }
 }
 
-internal sealed class OutPortElement : ModelElement, IOutPort
+internal sealed partial class OutPortElement : ModelElement, IOutPort
 {
     public bool KeyId_isSet { get; set; }
     public IECUConnector ECUConnector { get; set; }
@@ -804,11 +804,11 @@ internal sealed class OutPortElement : ModelElement, IOutPort
     public IList<ISignalInstance> SignalInstances { get; set; } = new List<ISignalInstance>();
 }
 
-internal sealed class PduMappingParamsElement : ModelElement, IPduMappingParams
+internal sealed partial class PduMappingParamsElement : ModelElement, IPduMappingParams
 {
 }
 
-internal sealed class ScaleConstraintElement : ModelElement, IScaleConstraint
+internal sealed partial class ScaleConstraintElement : ModelElement, IScaleConstraint
 {
     public bool LowerLimit_isSet { get; set; }
     public double LowerLimit { get; set; }
@@ -816,18 +816,18 @@ internal sealed class ScaleConstraintElement : ModelElement, IScaleConstraint
     public double UpperLimit { get; set; }
 }
 
-internal sealed class SecuredIPDUElement : ModelElement, ISecuredIPDU
+internal sealed partial class SecuredIPDUElement : ModelElement, ISecuredIPDU
 {
     public IIPDUTriggering Payload { get; set; }
 }
 
-internal sealed class ServiceInterfaceElement : ModelElement, IServiceInterface
+internal sealed partial class ServiceInterfaceElement : ModelElement, IServiceInterface
 {
     public ICollection<IField> Fields { get; set; } = new List<IField>();
     public ICollection<IMethod> Methods { get; set; } = new List<IMethod>();
 }
 
-internal sealed class SignalInstanceElement : ModelElement, ISignalInstance
+internal sealed partial class SignalInstanceElement : ModelElement, ISignalInstance
 {
     public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
     public bool ShortName_isSet { get; set; }
@@ -840,7 +840,7 @@ internal sealed class SignalInstanceElement : ModelElement, ISignalInstance
     public ETransferProperty TransferProperty { get; set; }
 }
 
-internal sealed class SpecialDataElementElement : ModelElement, ISpecialDataElement
+internal sealed partial class SpecialDataElementElement : ModelElement, ISpecialDataElement
 {
     public bool GID_isSet { get; set; }
     public string GID { get; set; }
@@ -848,7 +848,7 @@ internal sealed class SpecialDataElementElement : ModelElement, ISpecialDataElem
     public bool Content_isSet { get; set; }
 }
 
-internal sealed class SpecialDataGroupElement : ModelElement, ISpecialDataGroup
+internal sealed partial class SpecialDataGroupElement : ModelElement, ISpecialDataGroup
 {
     public IList<ISpecialDataElement> SpecialDataElements { get; set; } = new List<ISpecialDataElement>();
     public ISpecialDataXReference SdxReference { get; set; }
@@ -857,13 +857,13 @@ internal sealed class SpecialDataGroupElement : ModelElement, ISpecialDataGroup
     public string GID { get; set; }
 }
 
-internal sealed class SpecialDataXReferenceElement : ModelElement, ISpecialDataXReference
+internal sealed partial class SpecialDataXReferenceElement : ModelElement, ISpecialDataXReference
 {
     public string ElementType { get; set; }
     public IImplementationDataTypeElement ElementReference { get; set; }
 }
 
-internal sealed class SporadicFrameElement : ModelElement, ISporadicFrame
+internal sealed partial class SporadicFrameElement : ModelElement, ISporadicFrame
 {
     public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
     public IList<ICustomAttribute> CustomAttributes { get; set; } = new List<ICustomAttribute>();
@@ -876,7 +876,7 @@ internal sealed class SporadicFrameElement : ModelElement, ISporadicFrame
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
 }
 
-internal sealed class StandardIPDUElement : ModelElement, IStandardIPDU
+internal sealed partial class StandardIPDUElement : ModelElement, IStandardIPDU
 {
     public bool PayloadLength_isSet { get; set; }
     public int PayloadLength { get; set; }
@@ -899,29 +899,29 @@ internal sealed class StandardIPDUElement : ModelElement, IStandardIPDU
     public EPDUEntityType PDUEntityType { get; set; }
 }
 
-internal sealed class StaticDataSegmentElement : ModelElement, IStaticDataSegment
+internal sealed partial class StaticDataSegmentElement : ModelElement, IStaticDataSegment
 {
     public IStaticIPDUInstance StaticIPDUInstance { get; set; }
 }
 
-internal sealed class StaticIPDUInstanceElement : ModelElement, IStaticIPDUInstance
+internal sealed partial class StaticIPDUInstanceElement : ModelElement, IStaticIPDUInstance
 {
     public IIPDU IPDU { get; set; }
 }
 
-internal sealed class SwitchedIPDUInstanceElement : ModelElement, ISwitchedIPDUInstance
+internal sealed partial class SwitchedIPDUInstanceElement : ModelElement, ISwitchedIPDUInstance
 {
     public IMultiplexedIPDU IPDU { get; set; }
     public bool SwitchCode_isSet { get; set; }
     public ulong SwitchCode { get; set; }
 }
 
-internal sealed class SystemSignalElement : ModelElement, ISystemSignal
+internal sealed partial class SystemSignalElement : ModelElement, ISystemSignal
 {
     public string ShortName { get; set; }
 }
 
-internal sealed class TextPropsElement : ModelElement, ITextProps
+internal sealed partial class TextPropsElement : ModelElement, ITextProps
 {
     public bool BaseType_isSet { get; set; }
     public CodedTypeStruct BaseType { get; set; } = new CodedTypeStruct();
@@ -929,29 +929,29 @@ internal sealed class TextPropsElement : ModelElement, ITextProps
     public int MaxTextSize { get; set; }
 }
 
-internal sealed class TransformationISignalPropsElement : ModelElement, ITransformationISignalProps
+internal sealed partial class TransformationISignalPropsElement : ModelElement, ITransformationISignalProps
 {
 }
 
-internal sealed class TransformationTechnologyElement : ModelElement, ITransformationTechnology
+internal sealed partial class TransformationTechnologyElement : ModelElement, ITransformationTechnology
 {
 }
 
-internal sealed class TransmissionModeConditionElement : ModelElement, ITransmissionModeCondition
+internal sealed partial class TransmissionModeConditionElement : ModelElement, ITransmissionModeCondition
 {
     public IList<ISignalInstance> DependentSignalInstance { get; set; } = new List<ISignalInstance>();
     public IList<MinMaxValueStruct> Intervals { get; set; } = new List<MinMaxValueStruct>();
     public ISignalInstance SignalInstance { get; set; }
 }
 
-internal sealed class TransmissionModeDeclarationElement : ModelElement, ITransmissionModeDeclaration
+internal sealed partial class TransmissionModeDeclarationElement : ModelElement, ITransmissionModeDeclaration
 {
     public IList<ITransmissionModeCondition> TransmissionModeCondition { get; set; } = new List<ITransmissionModeCondition>();
     public ITransmissionModeTiming TransmissionModeTrueTiming { get; set; }
     public ITransmissionModeTiming TransmissionModeFalseTiming { get; set; }
 }
 
-internal sealed class UnconditionalFrameElement : ModelElement, IUnconditionalFrame
+internal sealed partial class UnconditionalFrameElement : ModelElement, IUnconditionalFrame
 {
     public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
     public IList<ICustomAttribute> CustomAttributes { get; set; } = new List<ICustomAttribute>();
@@ -964,7 +964,7 @@ internal sealed class UnconditionalFrameElement : ModelElement, IUnconditionalFr
     public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
 }
 
-internal sealed class UnitElement : ModelElement, IUnit
+internal sealed partial class UnitElement : ModelElement, IUnit
 {
     public bool DisplayName_isSet { get; set; }
     public string DisplayName { get; set; }

@@ -2,7 +2,7 @@
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>A message of the importer or the data model: its id in the message catalogue, category, topic, parameters and severity.</summary>
-public class MessageEventArguments : System.EventArgs
+public partial class MessageEventArguments : System.EventArgs
 {
     public MessageEventArguments(int messageId, int category, int topic, EMessageSeverity severity)
         : this(messageId, category, topic, new string[0], severity)

@@ -3,37 +3,37 @@
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>A provided or required instance of a service.</summary>
-public interface IServiceInstance
+public partial interface IServiceInstance
 {
     string ID { get; set; }
 }
 
 /// <summary>An event of a SOME/IP service.</summary>
-public interface ISomeipEvent
+public partial interface ISomeipEvent
 {
     string ID { get; set; }
 }
 
 /// <summary>An event group of a SOME/IP service.</summary>
-public interface ISomeipEventGroup
+public partial interface ISomeipEventGroup
 {
     string ID { get; set; }
 }
 
 /// <summary>A method of a SOME/IP service.</summary>
-public interface ISomeipMethod
+public partial interface ISomeipMethod
 {
     string ID { get; set; }
 }
 
 /// <summary>The time master of a global time domain.</summary>
-public interface IGlobalTimeMaster
+public partial interface IGlobalTimeMaster
 {
     string ID { get; set; }
 }
 
 /// <summary>A time slave of a global time domain.</summary>
-public interface IGlobalTimeSlave
+public partial interface IGlobalTimeSlave
 {
     string ID { get; set; }
 }

@@ -1,31 +1,31 @@
 // torneTec.Common.BusData.Model.Interfaces: the bus data model types that the importer (168) calls; members as its callers use them.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
-public interface IAdminData
+public partial interface IAdminData
 {
     IList<ISpecialDataGroup> SpecialDataGroups { get; set; }
 }
 
-public interface IApplicationDataType
+public partial interface IApplicationDataType
 {
     string ID { get; set; }
     bool Category_isSet { get; set; }
     string Category { get; set; }
 }
 
-public interface IApplicationRecordDataType
+public partial interface IApplicationRecordDataType
 {
     string ID { get; set; }
     IList<IApplicationRecordElement> Elements { get; set; }
 }
 
-public interface ICANChannel : IChannel
+public partial interface ICANChannel : IChannel
 {
     IList<ICommunicationController> CommunicationControllers { get; set; }
     IList<IFrameTriggering> FrameTriggerings { get; set; }
 }
 
-public interface ICANCluster : ICluster, INamedElement
+public partial interface ICANCluster : ICluster, INamedElement
 {
     bool ShortName_isSet { get; set; }
     string ID { get; set; }
@@ -37,7 +37,7 @@ public interface ICANCluster : ICluster, INamedElement
     uint CanFdBaudrate { get; set; }
 }
 
-public interface ICANFrameTriggering : IFrameTriggering
+public partial interface ICANFrameTriggering : IFrameTriggering
 {
     ECanFrameTxBehavior CanFrameTxBehavior { get; set; }
     bool CanFrameTxBehavior_isSet { get; set; }
@@ -46,7 +46,7 @@ public interface ICANFrameTriggering : IFrameTriggering
     bool ExtendedAddressing { get; set; }
 }
 
-public interface IChannel
+public partial interface IChannel
 {
     IList<IFrameTriggering> FrameTriggerings { get; set; }
     ICluster Cluster { get; set; }
@@ -57,7 +57,7 @@ public interface IChannel
     EProtocol BusProtocol { get; set; }
 }
 
-public interface ICluster
+public partial interface ICluster
 {
     string ShortName { get; set; }
     bool BitCountingPolicy_isSet { get; set; }
@@ -67,7 +67,7 @@ public interface ICluster
     IList<IChannel> Channels { get; set; }
 }
 
-public interface ICoding
+public partial interface ICoding
 {
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
@@ -81,7 +81,7 @@ public interface ICoding
     IList<IScaleConstraint> PhysicalConstraints { get; set; }
 }
 
-public interface ICommunicationController
+public partial interface ICommunicationController
 {
     EProtocol BusProtocol { get; set; }
     IECU ECU { get; set; }
@@ -91,7 +91,7 @@ public interface ICommunicationController
     string ID { get; set; }
 }
 
-public interface ICompuMethod
+public partial interface ICompuMethod
 {
     bool Category_isSet { get; set; }
     string Category { get; set; }
@@ -105,7 +105,7 @@ public interface ICompuMethod
     bool IsInterpreted { get; set; }
 }
 
-public interface ICompuScale
+public partial interface ICompuScale
 {
     bool CompuScaleType_isSet { get; set; }
     ECompuScaleType CompuScaleType { get; set; }
@@ -130,13 +130,13 @@ public interface ICompuScale
     double[] CompuDenominators_V { get; set; }
 }
 
-public interface IContainerIPDU : IIPDU
+public partial interface IContainerIPDU : IIPDU
 {
     IList<IIPDUTriggering> ContainedPDUTriggerings { get; set; }
     IList<IContainedIPduProps> ContainedPDUTriggeringProps { get; set; }
 }
 
-public interface ICustomAttribute
+public partial interface ICustomAttribute
 {
     string ID { get; set; }
     object Value { get; set; }
@@ -144,7 +144,7 @@ public interface ICustomAttribute
     ICustomAttributeType AttributeType { get; set; }
 }
 
-public interface ICustomAttributeType
+public partial interface ICustomAttributeType
 {
     bool AllowedParentEntityType_isSet { get; set; }
     EEntity AllowedParentEntityType { get; set; }
@@ -157,11 +157,11 @@ public interface ICustomAttributeType
     bool DefaultValue_isSet { get; set; }
     object DefaultValue { get; set; }
     bool EnumValues_isSet { get; set; }
-    IList<string> EnumValues { get; set; }
+    string[] EnumValues { get; set; }
 }
 
 
-public interface IECU : INamedElement
+public partial interface IECU : INamedElement
 {
     IList<IECUConnector> EcuConnectors { get; set; }
     string ShortName { get; set; }
@@ -172,7 +172,7 @@ public interface IECU : INamedElement
     IList<ICustomAttribute> CustomAttributes { get; set; }
 }
 
-public interface IECUConnector
+public partial interface IECUConnector
 {
     IFlexRayChannel Channel { get; set; }
     string ShortName { get; set; }
@@ -185,7 +185,7 @@ public interface IECUConnector
     string ID { get; set; }
 }
 
-public interface IECUPort
+public partial interface IECUPort
 {
     IList<IFrameTriggering> FrameTriggerings { get; set; }
     string ID { get; set; }
@@ -195,7 +195,7 @@ public interface IECUPort
     string ShortName { get; set; }
 }
 
-public interface IFlexRayCommunicationController
+public partial interface IFlexRayCommunicationController
 {
     bool DynamicSegmentEnable_isSet { get; set; }
     bool DynamicSegmentEnable { get; set; }
@@ -261,7 +261,7 @@ public interface IFlexRayCommunicationController
     int SyncSlot { get; set; }
 }
 
-public interface IFrame : INamedElement
+public partial interface IFrame : INamedElement
 {
     IList<IIPDUInstance> IPDUInstances { get; set; }
     IList<ICustomAttribute> CustomAttributes { get; set; }
@@ -275,7 +275,7 @@ public interface IFrame : INamedElement
     IList<IFrameTriggering> FrameTriggerings { get; set; }
 }
 
-public interface IFrameTriggering : IChannel
+public partial interface IFrameTriggering : IChannel
 {
     IFrame Frame { get; set; }
     IList<IInPort> InPorts { get; set; }
@@ -288,7 +288,7 @@ public interface IFrameTriggering : IChannel
     IChannel Channel { get; set; }
 }
 
-public interface IIPDU
+public partial interface IIPDU
 {
     double Timeout { get; set; }
     uint HeaderIdShortHeader { get; set; }
@@ -304,7 +304,7 @@ public interface IIPDU
     int PayloadLength { get; set; }
 }
 
-public interface IIPDUTriggering
+public partial interface IIPDUTriggering
 {
     IIPDU IPDU { get; set; }
     bool ShortName_isSet { get; set; }
@@ -317,7 +317,7 @@ public interface IIPDUTriggering
 }
 
 /// <summary>The cyclic part of a PDU's sending: the repeating time (DBC GenMsgCycleTime, in seconds) and the starting time.</summary>
-public interface ICyclicControlledTiming
+public partial interface ICyclicControlledTiming
 {
     string ID { get; set; }
     bool RepeatingTime_isSet { get; set; }
@@ -329,14 +329,14 @@ public interface ICyclicControlledTiming
 }
 
 /// <summary>The timing of one transmission mode (true or false) of a PDU: its cyclic part.</summary>
-public interface ITransmissionModeTiming
+public partial interface ITransmissionModeTiming
 {
     string ID { get; set; }
     bool IsTransmissionModeTrue { get; set; }
     ICyclicControlledTiming CyclicControlledTiming { get; set; }
 }
 
-public interface IISignal : IISignalBase, INamedElement
+public partial interface IISignal : IISignalBase, INamedElement
 {
     IList<ITransformationISignalProps> TransformationISignalProps { get; set; }
     IList<ISignalInstance> SignalInstances { get; set; }
@@ -355,14 +355,14 @@ public interface IISignal : IISignalBase, INamedElement
     string ID { get; set; }
 }
 
-public interface IISignalBase
+public partial interface IISignalBase
 {
     bool ShortName_isSet { get; set; }
     string ShortName { get; set; }
     string ID { get; set; }
 }
 
-public interface IISignalGroup : IISignalBase
+public partial interface IISignalGroup : IISignalBase
 {
     IList<ISignalInstance> SignalInstances { get; set; }
     IList<IISignal> ISignals { get; set; }
@@ -371,7 +371,7 @@ public interface IISignalGroup : IISignalBase
     string ID { get; set; }
 }
 
-public interface IImplementationDataType
+public partial interface IImplementationDataType
 {
     bool DynamicArraySizeProfile_isSet { get; set; }
     IAdminData AdminData { get; set; }
@@ -385,7 +385,7 @@ public interface IImplementationDataType
     IList<IImplementationDataTypeElement> ImplementationDataTypeElements { get; set; }
 }
 
-public interface IImplementationDataTypeElement
+public partial interface IImplementationDataTypeElement
 {
     string ID { get; set; }
     string Category { get; set; }
@@ -397,7 +397,7 @@ public interface IImplementationDataTypeElement
     string ShortName { get; set; }
 }
 
-public interface IInPort : IECUPort
+public partial interface IInPort : IECUPort
 {
     bool KeyId_isSet { get; set; }
     IECUConnector ECUConnector { get; set; }
@@ -407,7 +407,7 @@ public interface IInPort : IECUPort
     string KeyId { get; set; }
 }
 
-public interface IInternalBusDataModelExtension
+public partial interface IInternalBusDataModelExtension
 {
     Dictionary<ulong, List<Tuple<string, ulong>>> DbcFileContext_BoRawIdToSignalGroupInfos { get; set; }
     Dictionary<ulong, string> DbcFileContext_BoRawIdToSendingNetworkNode { get; set; }
@@ -415,7 +415,7 @@ public interface IInternalBusDataModelExtension
     Dictionary<ulong, List<Tuple<string, string>>> DbcFileContext_BoRawIdToSignalLongSymbols { get; set; }
 }
 
-public interface IJ1939TpConnection
+public partial interface IJ1939TpConnection
 {
     string ID { get; set; }
     IStandardIPDU DataPdu { get; set; }
@@ -429,13 +429,13 @@ public interface IJ1939TpConnection
     IStandardIPDU RxConnectionModePdu { get; set; }
 }
 
-public interface ILINFrameTriggering : IFrameTriggering
+public partial interface ILINFrameTriggering : IFrameTriggering
 {
 }
 
 
 
-public interface IMultiplexedIPDU : IIPDU
+public partial interface IMultiplexedIPDU : IIPDU
 {
     IDynamicDataSegment DynamicDataSegment { get; set; }
     IMuxSwitch MuxSwitch { get; set; }
@@ -443,14 +443,14 @@ public interface IMultiplexedIPDU : IIPDU
     IStaticDataSegment StaticDataSegment { get; set; }
 }
 
-public interface INamedElement
+public partial interface INamedElement
 {
     string ID { get; set; }
     string ShortName { get; set; }
     IList<DescriptionStruct> Description { get; set; }
 }
 
-public interface IOutPort : IECUPort
+public partial interface IOutPort : IECUPort
 {
     bool KeyId_isSet { get; set; }
     IECUConnector ECUConnector { get; set; }
@@ -459,16 +459,16 @@ public interface IOutPort : IECUPort
     string KeyId { get; set; }
 }
 
-public interface IPduMappingParams
+public partial interface IPduMappingParams
 {
 }
 
-public interface ISecuredIPDU
+public partial interface ISecuredIPDU
 {
     IIPDUTriggering Payload { get; set; }
 }
 
-public interface ISignalInstance
+public partial interface ISignalInstance
 {
     IList<IOutPort> OutPorts { get; set; }
     bool ShortName_isSet { get; set; }
@@ -482,7 +482,7 @@ public interface ISignalInstance
     ETransferProperty TransferProperty { get; set; }
 }
 
-public interface IStandardIPDU : IIPDU
+public partial interface IStandardIPDU : IIPDU
 {
     IList<IIPDUInstance> IPDUInstances { get; set; }
     bool ShortName_isSet { get; set; }
@@ -498,19 +498,19 @@ public interface IStandardIPDU : IIPDU
     IList<IIPDUTriggering> IPDUTriggerings { get; set; }
 }
 
-public interface IStaticIPDUInstance
+public partial interface IStaticIPDUInstance
 {
     IIPDU IPDU { get; set; }
 }
 
-public interface ISwitchedIPDUInstance
+public partial interface ISwitchedIPDUInstance
 {
     IMultiplexedIPDU IPDU { get; set; }
     bool SwitchCode_isSet { get; set; }
     ulong SwitchCode { get; set; }
 }
 
-public interface IUnit
+public partial interface IUnit
 {
     string ID { get; set; }
     bool DisplayName_isSet { get; set; }
@@ -518,7 +518,7 @@ public interface IUnit
 }
 
 /// <summary>A bus data model: filled through IModelCreate, read through IModelAccess.</summary>
-public interface IModel : IModelAccess, IModelCreate
+public partial interface IModel : IModelAccess, IModelCreate
 {
     IApplicationRecordElement GetApplicationRecordElement(string arg0);
     IList<IApplicationDataType> GetApplicationDataTypes();
@@ -604,7 +604,7 @@ public interface IModel : IModelAccess, IModelCreate
 
 /// <summary>The data model as the DDS/IDL importer names it.</summary>
 /// <summary>Read access to the elements of a bus data model.</summary>
-public interface IModelAccess
+public partial interface IModelAccess
 {
     IMetaInformation GetMetaInformation(string arg0);
     IList<ICoding> GetCodings();
@@ -618,14 +618,14 @@ public interface IModelAccess
     ITransmissionModeCondition GetTransmissionModeCondition(string arg0);
     ITransmissionModeDeclaration GetTransmissionModeDeclaration(string arg0);
 }
-public interface IApplicationPrimitiveDataType
+public partial interface IApplicationPrimitiveDataType
 {
     bool Category_isSet { get; set; }
     string Category { get; set; }
     ITextProps TextProps { get; set; }
 }
 
-public interface ICANCommunicationController
+public partial interface ICANCommunicationController
 {
     ICanControllerFdConfiguration CanControllerFdAttributes { get; set; }
     ICanControllerFdConfiguration CanControllerFdRequirements { get; set; }
@@ -635,33 +635,33 @@ public interface ICANCommunicationController
     int TimeSeg1 { get; set; }
 }
 
-public interface ICANNmCluster
+public partial interface ICANNmCluster
 {
     IList<INmNode> NmNodes { get; set; }
 }
 
-public interface IDdsEvent
+public partial interface IDdsEvent
 {
     bool TopicName_isSet { get; set; }
     IEvent ServiceEvent { get; set; }
     IDdsMethod Notifier { get; set; }
 }
 
-public interface IDdsServiceInstance
+public partial interface IDdsServiceInstance
 {
     IList<IDdsEvent> Events { get; set; }
 }
 
-public interface IDynamicDataSegment
+public partial interface IDynamicDataSegment
 {
     IList<ISwitchedIPDUInstance> SwitchedIPDUInstances { get; set; }
 }
 
-public interface IEndToEndTransformationISignalProps
+public partial interface IEndToEndTransformationISignalProps
 {
 }
 
-public interface IEvent
+public partial interface IEvent
 {
     string ID { get; set; }
     string ShortName { get; set; }
@@ -669,11 +669,11 @@ public interface IEvent
     IApplicationDataType ApplicationDataType { get; set; }
 }
 
-public interface IEventTriggeredFrame : ILINFrame
+public partial interface IEventTriggeredFrame : ILINFrame
 {
 }
 
-public interface IFlexRayChannel
+public partial interface IFlexRayChannel
 {
     ICluster Cluster { get; set; }
     string ShortName { get; set; }
@@ -681,23 +681,23 @@ public interface IFlexRayChannel
     string ChannelName { get; set; }
 }
 
-public interface IFlexRayCluster
+public partial interface IFlexRayCluster
 {
     IList<IChannel> Channels { get; set; }
 }
 
-public interface IFlexRayECUConnector : IECUConnector
+public partial interface IFlexRayECUConnector : IECUConnector
 {
     ICommunicationController CommunicationController { get; set; }
     bool PWakeupChannel_isSet { get; set; }
     string PWakeupChannel { get; set; }
 }
 
-public interface IFlexRayFrameTriggering
+public partial interface IFlexRayFrameTriggering
 {
 }
 
-public interface IIPDUInstance
+public partial interface IIPDUInstance
 {
     IIPDU IPDU { get; set; }
     bool ShortName_isSet { get; set; }
@@ -707,21 +707,21 @@ public interface IIPDUInstance
     LayoutStruct Layout { get; set; }
 }
 
-public interface IJ1939Cluster
+public partial interface IJ1939Cluster
 {
 }
 
-public interface IJ1939NmCluster
+public partial interface IJ1939NmCluster
 {
     IList<INmNode> NmNodes { get; set; }
 }
 
-public interface IJ1939TpConfig
+public partial interface IJ1939TpConfig
 {
     IList<IJ1939TpNode> TpNodes { get; set; }
 }
 
-public interface IJ1939TpPg
+public partial interface IJ1939TpPg
 {
     string ID { get; set; }
     bool Priority_isSet { get; set; }
@@ -733,41 +733,41 @@ public interface IJ1939TpPg
     IStandardIPDU DirectPdu { get; set; }
 }
 
-public interface ILINCluster : ICluster, INamedElement
+public partial interface ILINCluster : ICluster, INamedElement
 {
     string ID { get; set; }
 }
 
 /// <summary>The channel of a LIN cluster.</summary>
-public interface ILINChannel : IChannel
+public partial interface ILINChannel : IChannel
 {
 }
 
 /// <summary>A frame of a LIN cluster: unconditional, sporadic or event triggered.</summary>
-public interface ILINFrame : IFrame
+public partial interface ILINFrame : IFrame
 {
 }
 
 /// <summary>The connector of an ECU to a CAN channel (the DBC import reads its ports back through GetCANECUConnector).</summary>
-public interface ICANECUConnector : IECUConnector
+public partial interface ICANECUConnector : IECUConnector
 {
 }
 
-public interface ILINECUConnector : IECUConnector
+public partial interface ILINECUConnector : IECUConnector
 {
 }
 
-public interface ILINMaster
+public partial interface ILINMaster
 {
 }
 
-public interface IMetaInformation
+public partial interface IMetaInformation
 {
     bool SourceFormat_isSet { get; set; }
     string SourceFormat { get; set; }
 }
 
-public interface IMuxSwitch
+public partial interface IMuxSwitch
 {
     bool Layout_isSet { get; set; }
     LayoutStruct Layout { get; set; }
@@ -777,19 +777,19 @@ public interface IMuxSwitch
     string ShortName { get; set; }
 }
 
-public interface INmConfig
+public partial interface INmConfig
 {
     string ID { get; set; }
 }
 
-public interface INmNode
+public partial interface INmNode
 {
     string ID { get; set; }
     ICommunicationController Controller { get; set; }
     string ShortName { get; set; }
 }
 
-public interface IScaleConstraint
+public partial interface IScaleConstraint
 {
     string ID { get; set; }
     bool LowerLimit_isSet { get; set; }
@@ -798,7 +798,7 @@ public interface IScaleConstraint
     double UpperLimit { get; set; }
 }
 
-public interface ISpecialDataElement
+public partial interface ISpecialDataElement
 {
     string ID { get; set; }
     bool GID_isSet { get; set; }
@@ -807,7 +807,7 @@ public interface ISpecialDataElement
     bool Content_isSet { get; set; }
 }
 
-public interface ISpecialDataGroup
+public partial interface ISpecialDataGroup
 {
     string ID { get; set; }
     IList<ISpecialDataElement> SpecialDataElements { get; set; }
@@ -817,100 +817,100 @@ public interface ISpecialDataGroup
     string GID { get; set; }
 }
 
-public interface ISpecialDataXReference
+public partial interface ISpecialDataXReference
 {
     string ElementType { get; set; }
     IImplementationDataTypeElement ElementReference { get; set; }
 }
 
-public interface ISporadicFrame : ILINFrame
+public partial interface ISporadicFrame : ILINFrame
 {
 }
 
-public interface IStaticDataSegment
+public partial interface IStaticDataSegment
 {
     IStaticIPDUInstance StaticIPDUInstance { get; set; }
 }
 
-public interface ITransmissionModeCondition
+public partial interface ITransmissionModeCondition
 {
     IList<ISignalInstance> DependentSignalInstance { get; set; }
     IList<MinMaxValueStruct> Intervals { get; set; }
     ISignalInstance SignalInstance { get; set; }
 }
 
-public interface ITransmissionModeDeclaration
+public partial interface ITransmissionModeDeclaration
 {
     IList<ITransmissionModeCondition> TransmissionModeCondition { get; set; }
     ITransmissionModeTiming TransmissionModeTrueTiming { get; set; }
     ITransmissionModeTiming TransmissionModeFalseTiming { get; set; }
 }
 
-public interface IUnconditionalFrame : ILINFrame
+public partial interface IUnconditionalFrame : ILINFrame
 {
 }
 
-public interface ISystemSignal
+public partial interface ISystemSignal
 {
     string ID { get; set; }
     string ShortName { get; set; }
 }
 
-public interface IApplicationRecordElement
+public partial interface IApplicationRecordElement
 {
     IApplicationDataType Type { get; set; }
 }
 
-public interface IApplicationArrayDataType
+public partial interface IApplicationArrayDataType
 {
 }
 
-public interface IApplicationArrayElement
+public partial interface IApplicationArrayElement
 {
 }
 
-public interface IArgument
+public partial interface IArgument
 {
     string ID { get; set; }
 }
 
-public interface ICANNmNode
+public partial interface ICANNmNode
 {
 }
 
-public interface IContainedIPduProps
+public partial interface IContainedIPduProps
 {
     IIPDUTriggering ContainedPduTriggering { get; set; }
 }
 
-public interface IDataTransformation
+public partial interface IDataTransformation
 {
 }
 
-public interface IDdsMethod
+public partial interface IDdsMethod
 {
     IField Getter { get; set; }
     IField Setter { get; set; }
     IMethod Method { get; set; }
 }
 
-public interface IDdsProvidedServiceInstance
+public partial interface IDdsProvidedServiceInstance
 {
 }
 
-public interface IDdsRequiredServiceInstance
+public partial interface IDdsRequiredServiceInstance
 {
 }
 
-public interface IDdsServiceInterface
+public partial interface IDdsServiceInterface
 {
 }
 
-public interface IEndToEndTransformationDescription
+public partial interface IEndToEndTransformationDescription
 {
 }
 
-public interface IField
+public partial interface IField
 {
     string ID { get; set; }
     IApplicationDataType ApplicationDataType { get; set; }
@@ -923,12 +923,12 @@ public interface IField
     bool HasSetter { get; set; }
 }
 
-public interface IJ1939NmNode
+public partial interface IJ1939NmNode
 {
     int NmNodeId { get; set; }
 }
 
-public interface IJ1939TpNode
+public partial interface IJ1939TpNode
 {
     string ID { get; set; }
     bool TpAddress_isSet { get; set; }
@@ -937,17 +937,17 @@ public interface IJ1939TpNode
     string ShortName { get; set; }
 }
 
-public interface IMethod
+public partial interface IMethod
 {
 }
 
-public interface IServiceInterface
+public partial interface IServiceInterface
 {
     ICollection<IField> Fields { get; set; }
     ICollection<IMethod> Methods { get; set; }
 }
 
-public interface ITextProps
+public partial interface ITextProps
 {
     bool BaseType_isSet { get; set; }
     CodedTypeStruct BaseType { get; set; }
@@ -955,21 +955,21 @@ public interface ITextProps
     int MaxTextSize { get; set; }
 }
 
-public interface ITransformationTechnology
+public partial interface ITransformationTechnology
 {
 }
 
 /// <summary>CAN FD settings of a CAN controller.</summary>
-public interface ICanControllerFdConfiguration
+public partial interface ICanControllerFdConfiguration
 {
     bool TxBitRateSwitch { get; set; }
     bool TxBitRateSwitch_isSet { get; set; }
 }
 
-public interface IEthernetChannel : IChannel
+public partial interface IEthernetChannel : IChannel
 {
 }
 
-public interface ITransformationISignalProps
+public partial interface ITransformationISignalProps
 {
 }

@@ -1,7 +1,7 @@
 // torneTec.Common.BusData.Model.Interfaces: the bus data model types that the importer (168) calls; members as its callers use them.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
-public struct CodedTypeStruct
+public partial struct CodedTypeStruct
 {
     public bool BaseDataType_isSet { get; set; }
     public ECodedTypeCategory Category { get; set; }
@@ -12,7 +12,7 @@ public struct CodedTypeStruct
     public EDataType BaseDataType { get => baseDataType; set { baseDataType = value; BaseDataType_isSet = true; } }
 }
 
-public struct LayoutStruct
+public partial struct LayoutStruct
 {
     public ushort SequenceNumber { get; set; }
     public bool StartBitPosition_isSet { get; set; }
@@ -25,7 +25,7 @@ public struct LayoutStruct
     /// <summary>Setting it marks it set (Endianness_isSet).</summary>
     public EEndianness Endianness { get => endianness; set { endianness = value; Endianness_isSet = true; } }
 }
-public struct DescriptionStruct
+public partial struct DescriptionStruct
 {
     public bool Description_isSet { get; set; }
     private string description;
@@ -33,13 +33,13 @@ public struct DescriptionStruct
     public string Description { get => description; set { description = value; Description_isSet = true; } }
 }
 
-public struct MinMaxValueStruct
+public partial struct MinMaxValueStruct
 {
     public long MinValue { get; set; }
     public long MaxValue { get; set; }
 }
 
-public struct PhysicalTypeStruct
+public partial struct PhysicalTypeStruct
 {
     public bool BaseDataType_isSet { get; set; }
     private EDataType baseDataType;
@@ -49,7 +49,7 @@ public struct PhysicalTypeStruct
 }
 
 /// <summary>A time value in seconds.</summary>
-public struct TimeValueStruct
+public partial struct TimeValueStruct
 {
     public double Value { get; set; }
 }

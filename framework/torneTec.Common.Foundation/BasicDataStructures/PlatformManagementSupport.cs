@@ -146,7 +146,13 @@ namespace torneTec.Common.Foundation.Misc
     {
         public static void InvokeEvent<TArgs>(EventHandler<TArgs> handler, object sender, TArgs args)
         {
-            InvokeEvent<TArgs, Exception>(handler, sender, args, ex => System.Diagnostics.Trace.WriteLine(ex.Message));
+            InvokeEvent<TArgs, Exception>(handler, sender, args, ex => System.Diagnostics.Trace.WriteLine(ex.Exception.Message));
+        }
+
+        /// <summary>Issue 81 (095): every exception of a subscriber goes to onError with the subscriber that threw it.</summary>
+        public static void InvokeEvent<TArgs>(EventHandler<TArgs> handler, object sender, TArgs args, Action<InvokeExceptionInfo<EventHandler<TArgs>>> onError)
+        {
+            InvokeEvent<TArgs, Exception>(handler, sender, args, onError);
         }
 
         public static void InvokeEvent(EventHandler handler, object sender, EventArgs args)
@@ -169,8 +175,11 @@ namespace torneTec.Common.Foundation.Misc
             }
         }
 
-        /// <summary>Calls each subscriber; an exception of type TException goes to onError, others propagate.</summary>
-        public static void InvokeEvent<TArgs, TException>(EventHandler<TArgs> handler, object sender, TArgs args, Action<TException> onError)
+        /// <summary>
+        /// Calls each subscriber; an exception of type TException goes to onError with the subscriber that threw it
+        /// (issue 81: 095 and 196 call it as an extension of the event and read the failing subscriber), others propagate.
+        /// </summary>
+        public static void InvokeEvent<TArgs, TException>(this EventHandler<TArgs> handler, object sender, TArgs args, Action<InvokeExceptionInfo<EventHandler<TArgs>>> onError)
             where TException : Exception
         {
             if (handler == null)
@@ -186,7 +195,7 @@ namespace torneTec.Common.Foundation.Misc
                 }
                 catch (TException ex)
                 {
-                    onError?.Invoke(ex);
+                    onError?.Invoke(new InvokeExceptionInfo<EventHandler<TArgs>>(single, ex));
                 }
             }
         }

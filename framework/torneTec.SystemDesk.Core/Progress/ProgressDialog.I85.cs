@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.Core.Progress
         public bool AllowCancel { get; }
         public bool IsIndeterminate { get; }
 
-        public static ProgressBarSettings Create(string title, double minimum = 0, double maximum = 100, double step = 1, bool allowCancel = false, bool indeterminate = false)
+        public static ProgressBarSettings Create(string title, double minimum = 0, double maximum = 100, double step = 1, bool allowCancel = false, bool indeterminate = false, object owner = null)
         {
             return new ProgressBarSettings(title, minimum, maximum, step, allowCancel, indeterminate);
         }
@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Core.Progress
 
         public ProgressBarSettings Settings { get; set; }
         public double Value { get; internal set; }
-        public string ProgressBarText { get; internal set; }
+        public string ProgressBarText { get; set; }
         public bool IsClosed { get; internal set; }
     }
 

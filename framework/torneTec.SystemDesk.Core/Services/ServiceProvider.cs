@@ -1,7 +1,8 @@
+// (h85fix) The host's service locator in torneTec.SystemDesk.Core, where its callers name it (Core.ServiceProvider, ServiceProvider under `using torneTec.SystemDesk.Core;`).
 using System;
 using System.Collections.Generic;
 
-namespace torneTec.SystemDesk.Core.Services
+namespace torneTec.SystemDesk.Core
 {
     /// <summary>The services of the running program, registered by their interface and looked up by their users.</summary>
     public static class ServiceProvider

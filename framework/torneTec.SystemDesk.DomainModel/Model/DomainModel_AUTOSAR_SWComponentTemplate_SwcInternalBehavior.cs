@@ -185,16 +185,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
         IValueProperty<SwImplPolicyEnum> SwImplPolicy { get; }
     }
 
-    public partial interface ISynchronousServerCallPoint : IIdentifiable
+    public partial interface ISynchronousServerCallPoint : IIdentifiable, IServerCallPoint
     {
-        ICreateablePropertyDescriptor<IAnyInstanceRef> OperationIref { get; }
         IValueProperty<double?> Timeout { get; }
     }
 
-    public partial interface IAsynchronousServerCallPoint : IIdentifiable
+    public partial interface IAsynchronousServerCallPoint : IIdentifiable, IServerCallPoint
     {
         IReferenceProperty<IIdentifiable> CalledEntryRef { get; }
-        ICreateablePropertyDescriptor<IAnyInstanceRef> OperationIref { get; }
         IValueProperty<double?> Timeout { get; }
     }
 
@@ -224,6 +222,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IServerCallPoint : IIdentifiable
     {
+        /// <summary>(h84) The operation the call point calls, in the context of the R-port it calls through (the synchronous and asynchronous call points both have it).</summary>
+        ICreateablePropertyDescriptor<IAnyInstanceRef> OperationIref { get; }
     }
 
     public partial interface IAutosarVariableRef : IARObject

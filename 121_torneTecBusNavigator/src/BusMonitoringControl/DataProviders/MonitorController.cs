@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Generated;
-using torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.LogFileCookie;
+using static torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.LogFileCookie;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.LogFileSuccessInfo;
 using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.PluginDecoderService;

@@ -13,34 +13,34 @@ namespace torneTec.BusNavigator.Monitoring.DataService
         /// Unformatted text for one grid column; unknown properties give an empty string rather
         /// than null.
         /// </summary>
-        public string this[Generated.Property p]
+        public string this[BusNavigatorCommonTypes.Generated.Property p]
         {
             get
             {
                 switch (p)
                 {
-                    case Generated.Property.strShortFullName:
+                    case BusNavigatorCommonTypes.Generated.Property.strShortFullName:
                         return signal.ShortName;
-                    case Generated.Property.fVal:
+                    case BusNavigatorCommonTypes.Generated.Property.fVal:
                         // TrimEnd drops the trailing space when the unit is empty, e.g. value 5
                         // with no unit gives "5", not "5 ".
                         return (signal.Value + " " + signal.Unit).TrimEnd();
-                    case Generated.Property.iBitLength:
+                    case BusNavigatorCommonTypes.Generated.Property.iBitLength:
                         // A missing bit length yields null so the cell stays empty instead of
                         // showing text.
                         if (signal.BitLength == null)
                             return null;
                         return signal.BitLength.ToString();
                     // Element type and data type both show Datatype.
-                    case Generated.Property.strElementType:
+                    case BusNavigatorCommonTypes.Generated.Property.strElementType:
                         return signal.Datatype;
-                    case Generated.Property.strDatatype:
+                    case BusNavigatorCommonTypes.Generated.Property.strDatatype:
                         return signal.Datatype;
-                    case Generated.Property.iCUDirection:
+                    case BusNavigatorCommonTypes.Generated.Property.iCUDirection:
                         return signal.Direction.ToString();
-                    case Generated.Property.iIconName:
+                    case BusNavigatorCommonTypes.Generated.Property.iIconName:
                         return GetIconName();
-                    case Generated.Property.detailUsedColor:
+                    case BusNavigatorCommonTypes.Generated.Property.detailUsedColor:
                         return signal.Color.ToString();
                     default:
                         return string.Empty;
@@ -68,31 +68,31 @@ namespace torneTec.BusNavigator.Monitoring.DataService
         /// Same columns as the unformatted indexer, but passed through the format string; icon name
         /// and colour ignore the format.
         /// </summary>
-        public string this[Generated.Property p, string format]
+        public string this[BusNavigatorCommonTypes.Generated.Property p, string format]
         {
             get
             {
                 switch (p)
                 {
-                    case Generated.Property.strShortFullName:
+                    case BusNavigatorCommonTypes.Generated.Property.strShortFullName:
                         return string.Format(format, signal.ShortName);
-                    case Generated.Property.fVal:
+                    case BusNavigatorCommonTypes.Generated.Property.fVal:
                         // Here the format argument is not used and the value text is not trimmed,
                         // so an empty unit leaves a trailing space.
                         return string.Format(signal.Value + " " + signal.Unit);
-                    case Generated.Property.iBitLength:
+                    case BusNavigatorCommonTypes.Generated.Property.iBitLength:
                         if (signal.BitLength == null)
                             return null;
                         return string.Format(format, signal.BitLength.ToString());
-                    case Generated.Property.strElementType:
+                    case BusNavigatorCommonTypes.Generated.Property.strElementType:
                         return string.Format(format, signal.Datatype);
-                    case Generated.Property.strDatatype:
+                    case BusNavigatorCommonTypes.Generated.Property.strDatatype:
                         return string.Format(format, signal.Datatype);
-                    case Generated.Property.iCUDirection:
+                    case BusNavigatorCommonTypes.Generated.Property.iCUDirection:
                         return string.Format(format, signal.Direction);
-                    case Generated.Property.iIconName:
+                    case BusNavigatorCommonTypes.Generated.Property.iIconName:
                         return GetIconName();
-                    case Generated.Property.detailUsedColor:
+                    case BusNavigatorCommonTypes.Generated.Property.detailUsedColor:
                         return signal.Color.ToString();
                     default:
                         return string.Empty;
@@ -104,27 +104,27 @@ namespace torneTec.BusNavigator.Monitoring.DataService
         /// Raw values for the column: direction and colour come back as their own objects, not as
         /// text, so a formatter can handle their types.
         /// </summary>
-        public object GetValue(Generated.Property p)
+        public object GetValue(BusNavigatorCommonTypes.Generated.Property p)
         {
             switch (p)
             {
-                case Generated.Property.strShortFullName:
+                case BusNavigatorCommonTypes.Generated.Property.strShortFullName:
                     return signal.ShortName;
-                case Generated.Property.fVal:
+                case BusNavigatorCommonTypes.Generated.Property.fVal:
                     return signal.Value + " " + signal.Unit;
-                case Generated.Property.iBitLength:
+                case BusNavigatorCommonTypes.Generated.Property.iBitLength:
                     if (signal.BitLength == null)
                         return null;
                     return signal.BitLength.ToString();
-                case Generated.Property.strElementType:
+                case BusNavigatorCommonTypes.Generated.Property.strElementType:
                     return signal.Datatype;
-                case Generated.Property.strDatatype:
+                case BusNavigatorCommonTypes.Generated.Property.strDatatype:
                     return signal.Datatype;
-                case Generated.Property.iCUDirection:
+                case BusNavigatorCommonTypes.Generated.Property.iCUDirection:
                     return signal.Direction;
-                case Generated.Property.iIconName:
+                case BusNavigatorCommonTypes.Generated.Property.iIconName:
                     return GetIconName();
-                case Generated.Property.detailUsedColor:
+                case BusNavigatorCommonTypes.Generated.Property.detailUsedColor:
                     return signal.Color;
                 default:
                     return null;
@@ -136,7 +136,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService
         /// the formatter is called.
         /// </summary>
         public string this[
-          Generated.Property p,
+          BusNavigatorCommonTypes.Generated.Property p,
           string format,
           DataServiceExtended.Formatter.IPropertyFormatter propertyFormatter]
         {

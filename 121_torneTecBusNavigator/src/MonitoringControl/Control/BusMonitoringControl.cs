@@ -2432,7 +2432,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Control
         private System.Windows.Forms.ToolStripSeparator separatorBeforeDecodingViewButton;
         private System.Windows.Forms.ToolStripButton nameResolutionButton;
         private DevExpress.XtraEditors.SplitContainerControl splitContainerDecoding;
-        private VirtualTreeListView treeView;
+        private BusNavigatorVirtualTreeListView.VirtualTreeListView treeView;
         private DecodingView decodingView;
 
         private void InitializeComponent()
@@ -2494,7 +2494,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Control
             this.splitContainerDecoding = new DevExpress.XtraEditors.SplitContainerControl();
             this.decodingView = new DecodingView();
             this.busStatisticView = new BusStatisticView();
-            this.treeView = new VirtualTreeListView();
+            this.treeView = new BusNavigatorVirtualTreeListView.VirtualTreeListView();
             this.monitorToolStrip.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
             this.monitorStatusStrip.SuspendLayout();

@@ -20,7 +20,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Decoder
     {
         private readonly IBnObject parent;
 
-        private const BusType MyBusType = BusType.Base;
+        private const BusType MyBusType = BusType.Can;
 
         private readonly bool isJ1939;
 

@@ -20,7 +20,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Decoder
     public class ETHDatagramInternalDecoder
     {
         private IBnObject parent;
-        private const torneTec.BusNavigator.Data.Model.Bus.Enums.BusType MyBusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType.ETH;
+        private const torneTec.BusNavigator.Data.Model.Bus.Enums.BusType MyBusType = torneTec.BusNavigator.Data.Model.Bus.Enums.BusType.Ethernet;
         private ConcurrentHashMap<ETH_Identifier, IMessage> messages;
 
         public ETHDatagramInternalDecoder(IBnObject parent)

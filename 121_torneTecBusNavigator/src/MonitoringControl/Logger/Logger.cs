@@ -20,7 +20,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using torneTec.BusNavigator.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
+using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
 
 namespace torneTec.BusNavigator.MonitoringControl.Logger
 {

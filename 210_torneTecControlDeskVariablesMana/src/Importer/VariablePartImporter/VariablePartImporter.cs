@@ -73,7 +73,7 @@ internal class VariablePartImporter : IVariablePartImporter
         // still returned with its statistics.
         if (groupToImport != null)
         {
-            variablePartResult.VariableDescriptionContainerPart.RootGroup = groupToImport;
+            variablePartResult.VariableDescriptionContainerPart.RootGroup = (Group)groupToImport;
         }
         
         busConverterLogger.Log(LogLevel.Info,"GenerateVariableDescriptionPart finished for (clusters: {1}):", busCluster.ShortName);

@@ -272,7 +272,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
 
                     foreach (string entryName in entries)
                     {
-                        AddEntry(entryName, new FmuFileEntry(fileDescription.File.File, fileDescription.File.SystemDeskFile ?? (IBaseElement)fileDescription.File.PackageContainer, fileDescription.File.RelativePath ?? string.Empty));
+                        AddEntry(entryName, new FmuFileEntry(fileDescription.File.File, fileDescription.File.SystemDeskFile ?? (torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl.IFile)fileDescription.File.PackageContainer, fileDescription.File.RelativePath ?? string.Empty));
                     }
                 }
                 else if (description is IVEcuBuildDefinitionSet definitions)

@@ -13,6 +13,7 @@ using torneTec.SystemDesk.Components.VEcuManager.Messages;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU
 {
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     internal class FmuExport : IFmuExport, IDisposable
     {
         private readonly IFmuExportValidator exportValidator;

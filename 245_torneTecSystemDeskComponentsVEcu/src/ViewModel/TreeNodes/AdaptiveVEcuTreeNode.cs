@@ -24,6 +24,7 @@ using IAdaptiveVEcu = torneTec.SystemDesk.DomainModel.VEcu.IAdaptiveVEcu;
 using License = torneTec.SystemDesk.DomainModel.VEcu.License;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes {
+    using static torneTec.SystemDesk.Components.MachineConfigurationManagerComponentAccess;
     /// <summary>
     /// A tree viewmodel for an Adaptive VEcu
     /// </summary>

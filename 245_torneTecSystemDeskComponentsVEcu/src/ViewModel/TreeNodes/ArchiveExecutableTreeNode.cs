@@ -17,6 +17,7 @@ using torneTec.SystemDesk.GuiFoundation.Helper.Dialogs;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes
 {
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     /// <summary>
     /// A tree viewmodel for an MappedExecutable module instance.
     /// </summary>

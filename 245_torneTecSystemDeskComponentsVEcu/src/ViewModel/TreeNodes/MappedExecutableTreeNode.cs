@@ -17,6 +17,7 @@ using torneTec.SystemDesk.GuiFoundation.Helper;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes
 {
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     /// <summary>
     /// Node for one mapped executable; shows its name plus the archive name and lists its processes
     /// as children.

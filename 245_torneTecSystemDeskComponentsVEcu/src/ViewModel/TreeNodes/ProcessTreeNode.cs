@@ -17,6 +17,8 @@ using static torneTec.SystemDesk.Components.ARViewComponentAccess;
 
 namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes
 {
+    using static torneTec.SystemDesk.Components.MachineConfigurationManagerComponentAccess;
+    using static torneTec.SystemDesk.Components.DialogManagerComponentAccess;
     using System.Diagnostics.Contracts;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 

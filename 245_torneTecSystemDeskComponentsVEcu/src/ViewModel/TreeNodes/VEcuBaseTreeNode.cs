@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.Components.VEcuManager.ViewModel.TreeNodes
             {
                 base.DisplayName = this.VEcu.Name.Value;
             }
-            else if (nameof(IBaseElement.ActualWpfImage).Equals(e.PropertyName, StringComparison.InvariantCulture))
+            else if ("ActualWpfImage".Equals(e.PropertyName, StringComparison.InvariantCulture))
             {
                 OnPropertyChanged(nameof(ImageSource));
             }

@@ -242,7 +242,7 @@ internal class MappingFileAdder : IMappingFileAdder
                 file.RemoveReadOnlyFlag(destinationPath);
             }
 
-            file.Copy(filePath: filePath, destFilePath: destinationPath, overwrite: true);
+            file.Copy(sourceFileName: filePath, destFileName: destinationPath, overwrite: true);
         }
 
         // Also runs when the copy was skipped, so the registered file is always writable.

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Linq;
-using LocalizableCategoryAttribute = torneTec.Visualization.PropertyGrid.LocalizableCategoryAttribute;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid
 {

@@ -22,7 +22,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
         /// Calculated variables have no container part to search, so they report no id and the
         /// fixed name "Calculated".
         /// </summary>
-        public (string? platformId, string? platformName) GetPlatformInformation(IVariable variable)
+        public (string?, string?) GetPlatformInformation(IVariable variable)
         {
             if (variable is ICalculatedVariable)
                 return (null, "Calculated");
@@ -34,7 +34,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
         /// Matches by reference, not equality, so only the exact container part object of an active
         /// sub variable description counts.
         /// </summary>
-        public (string? platformId, string? platformName) GetPlatformInformation(IVariableDescriptionContainerPart variableDescriptionContainerPart)
+        public (string?, string?) GetPlatformInformation(IVariableDescriptionContainerPart variableDescriptionContainerPart)
         {
             // Returns (null, null) when there is no active experiment or no match.
             var subVariableDescription = model.ActiveExperiment?.AllActiveVariableDescriptions.SelectMany(vd => vd.SubVariableDescriptions)

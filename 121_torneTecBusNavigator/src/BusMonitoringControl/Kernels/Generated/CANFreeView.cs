@@ -186,7 +186,7 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Kernels.Generated
             return GetLineData(fromTotalPosition, toTotalPosition, propList, displayFormat);
         }
 
-        public List<torneTec.BusNavigator.MonitoringControl.VirtualTreeListViewInterfaces.ILineData> GetLineData(int fromTotalPosition, int toTotalPosition, IList<BusNavigatorCommonTypes.Generated.Property?> properties, torneTec.BusNavigator.MonitoringControl.VirtualTreeListViewInterfaces.IDisplayFormatConfiguration displayFormat)
+        public List<VirtualTreeListViewInterfaces.ILineData> GetLineData(int fromTotalPosition, int toTotalPosition, IList<BusNavigatorCommonTypes.Generated.Property?> properties, VirtualTreeListViewInterfaces.IDisplayFormatConfiguration displayFormat)
         {
             lock (this.index.SyncRoot)
             {

@@ -17,6 +17,7 @@ using torneTec.MessageHandlerWrapper;
 using torneTec.Visualization.PropertyGrid;
 using System.ComponentModel;
 using System.Windows.Forms.Integration;
+using System.Windows.Forms;
 
 namespace torneTec.BusNavigator.MonitoringControl.Control.DecodingControl;
 

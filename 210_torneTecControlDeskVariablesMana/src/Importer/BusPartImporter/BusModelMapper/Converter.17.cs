@@ -4,7 +4,6 @@ using torneTec.Runtime.InterfaceDefinitions.MessageHandler;
 using ImporterModel = torneTec.Common.BusData.Model.Interfaces;
 using System;
 using System.Runtime.CompilerServices;
-using ImporterComConstants = torneTec.Common.BusData.Importer.Interfaces.CommonConstants;
 
 namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPartImporter.BusModelMapper
 {

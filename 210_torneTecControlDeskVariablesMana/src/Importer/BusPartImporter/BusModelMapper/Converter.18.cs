@@ -4,7 +4,6 @@ using torneTec.Common.BusData.Model.Interfaces;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 using ElementChannel = torneTec.Common.BusData.Model.Interfaces.IChannel;
-using ElementTransceiver = torneTec.Common.BusData.Model.Interfaces.ITransceiver;
 
 namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPartImporter.BusModelMapper {
 	/// <summary>Represents an instance of a <see cref="Converter"/> class.</summary>

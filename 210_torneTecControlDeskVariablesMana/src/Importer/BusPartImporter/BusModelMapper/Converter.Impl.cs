@@ -73,7 +73,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPart
                     dsObj.DisplayFormat =  (compuMethod.DisplayFormat as string);
                 // The interpreted category and both consistency flags have no _isSet flag on the
                 // source, so they are copied every time.
-                dsObj.InterpretedCategory =  (compuMethod.InterpretedCategory as string);
+                dsObj.InterpretedCategory =  (compuMethod.InterpretedCategory);
                 dsObj.IsCategoryConsistent =  (compuMethod.IsCategoryConsistent );
                 dsObj.IsInterpreted =  (compuMethod.IsInterpreted );
                 if ((compuMethod as INamedElement).ShortName_isSet)

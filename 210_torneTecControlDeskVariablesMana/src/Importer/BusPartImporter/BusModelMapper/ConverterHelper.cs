@@ -3,7 +3,7 @@ using Source = torneTec.Common.BusData.Model.Interfaces;
 
 namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPartImporter.BusModelMapper;
 
-internal class ConverterHelper
+internal partial class ConverterHelper
 {
 	/// <summary>
 	/// Each overload appends to the target without clearing it, so existing entries stay and the

@@ -324,7 +324,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
                         List<NumericVariant> compuConst = new List<NumericVariant>() { new NumericVariant(offset), new NumericVariant(factor) };
                         PolynomialScaling polyScaling = new PolynomialScaling(this.ConverterFactory.Model, name, compuConst, Enumerable.Empty<NumericVariant>());
                         polyScaling.Unit = ExtractUnit(compuMethod); // use common unit for the CompuScales
-                        polyScaling.DisplayFormat = new torneTec.Common.VariableFramework.VariableDescriptionModel.NumericDisplayFormat(0u, null, default(NumericDisplayType));
+                        polyScaling.DisplayFormat = new NumericDisplayFormat(0u, null, default(NumericDisplayType));
                         scaling = polyScaling;
                     }
                 }

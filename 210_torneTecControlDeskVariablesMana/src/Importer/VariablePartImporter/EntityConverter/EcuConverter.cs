@@ -1,7 +1,6 @@
 using System;
 using torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.VariablePartImporter.EntityConverter.Interfaces;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
-using torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.VariablePartImporter.EntityConverter.VariableDescriptionModel;
 using NLog;
 
 namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.VariablePartImporter.EntityConverter

@@ -5,6 +5,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
 
     using torneTec.Common.MessageHandler;
     using torneTec.Common.VariableFramework.VariableDescriptionModel;
+    using EProtocol = torneTec.Common.BusData.Model.Interfaces.EProtocol;
     using torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.VariablePartImporter.EntityConverter.Interfaces;
     using torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.VariablePartImporter.Factories.Implementations;
     using torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.VariablePartImporter.Helper;

@@ -112,7 +112,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
 						ConverterFactory.NamingHelper.AddVariableToGroup((torneTec.Common.VariableFramework.VariableDescriptionModel.Variable)signalScalar, (torneTec.Common.VariableFramework.VariableDescriptionModel.Group)pduGroup, out _);
 						VariablePartResult.IncrementElementCountByStatisticType(StatisticsTypes.Signal);
 
-						((torneTec.Common.VariableFramework.VariableDescriptionModel.Variable)(torneTec.Common.VariableFramework.VariableDescriptionModel.ScalarVariable)(object)signalScalar).FormatSpecificData = (torneTec.Common.VariableFramework.VariableDescriptionModel.IFormatSpecificVariableData)CreateFormatSpecificVariableData(pduSignalInstance);
+						((torneTec.Common.VariableFramework.VariableDescriptionModel.Variable)(torneTec.Common.VariableFramework.VariableDescriptionModel.ScalarVariable)(object)signalScalar).FormatSpecificData = (torneTec.Common.VariableFramework.VariableDescriptionModel.FormatSpecificVariableData)CreateFormatSpecificVariableData(pduSignalInstance);
 					}
 				}
 			}
@@ -187,7 +187,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.Variabl
 					ConverterFactory.NamingHelper.AddVariableToGroup((torneTec.Common.VariableFramework.VariableDescriptionModel.Variable)convertedMultiplexer, pduGroup, out _);
 					VariablePartResult.IncrementElementCountByStatisticType(StatisticsTypes.Signal);
 
-					((torneTec.Common.VariableFramework.VariableDescriptionModel.Variable)(torneTec.Common.VariableFramework.VariableDescriptionModel.ScalarVariable)(object)convertedMultiplexer).FormatSpecificData = (torneTec.Common.VariableFramework.VariableDescriptionModel.IFormatSpecificVariableData)CreateFormatSpecificVariableData(multiplexedPdu.MuxSwitch);
+					((torneTec.Common.VariableFramework.VariableDescriptionModel.Variable)(torneTec.Common.VariableFramework.VariableDescriptionModel.ScalarVariable)(object)convertedMultiplexer).FormatSpecificData = (torneTec.Common.VariableFramework.VariableDescriptionModel.FormatSpecificVariableData)CreateFormatSpecificVariableData(multiplexedPdu.MuxSwitch);
 				}
 			}
 

@@ -238,7 +238,7 @@ namespace torneTec.SystemDesk.Components
          // Only non-model-based classic VEcus and all adaptive VEcus have their module
          // configurations migrated; the first failure stops the whole migration and returns its
          // message.
-         foreach (var key in proj.ClassicVEcus.Where(x => x.IsModelBased == false).Concat(proj.AdaptiveVEcus))
+         foreach (var key in proj.ClassicVEcus.Where(x => x.IsModelBased == false).Concat<torneTec.SystemDesk.DomainModel.VEcu.IVEcu>(proj.AdaptiveVEcus))
          {
             try
             {

@@ -75,10 +75,10 @@ namespace torneTec.PlatformManagement.Platforms.Automation
                                     // Slot platforms report a dedicated real-time-application
                                     // message so the client can tell a running slot application
                                     // apart from a running platform application.
-                                    if (this.OwnerPlatform.ProvidedPlatformType == PlatformType.PHS_BUS_SLOT ||
-                                    this.OwnerPlatform.ProvidedPlatformType == PlatformType.CAN_SLOT ||
-                                    this.OwnerPlatform.ProvidedPlatformType == PlatformType.phsNitech_NXXPXXX_BusSlot ||
-                                    this.OwnerPlatform.ProvidedPlatformType == PlatformType.CAN_Nitech_NXXPXXX_BusSlot)
+                                    if (((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.PHS_BUS_SLOT ||
+                                    ((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.CAN_SLOT ||
+                                    ((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.phsNitech_NXXPXXX_BusSlot ||
+                                    ((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.CAN_Nitech_NXXPXXX_BusSlot)
                                         throw new System.Runtime.InteropServices.COMException(Properties.Resources.MessageRTApplicationRunning);
                                     else
                                         throw new System.Runtime.InteropServices.COMException(Properties.Resources.MessageApplicationRunning);
@@ -95,10 +95,10 @@ namespace torneTec.PlatformManagement.Platforms.Automation
                 // Slot platforms require their applications to be unloaded before flash can be
                 // cleared; this happens only after the running checks above, so a running or
                 // starting application is never unloaded here.
-                if (this.OwnerPlatform.ProvidedPlatformType == PlatformType.PHS_BUS_SLOT ||
-                this.OwnerPlatform.ProvidedPlatformType == PlatformType.CAN_SLOT ||
-                this.OwnerPlatform.ProvidedPlatformType == PlatformType.phsNitech_NXXPXXX_BusSlot ||
-                this.OwnerPlatform.ProvidedPlatformType == PlatformType.CAN_Nitech_NXXPXXX_BusSlot)
+                if (((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.PHS_BUS_SLOT ||
+                ((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.CAN_SLOT ||
+                ((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.phsNitech_NXXPXXX_BusSlot ||
+                ((IPlatformObjectBase)this.OwnerPlatform).ProvidedPlatformType == PlatformType.CAN_Nitech_NXXPXXX_BusSlot)
                     UnloadRtaAutomatically(this.OwnerPlatform);
             }
 

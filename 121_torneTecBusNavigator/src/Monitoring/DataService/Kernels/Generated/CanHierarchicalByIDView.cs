@@ -15,6 +15,8 @@ using BusNavigatorCommonTypes = torneTec.BusNavigator.BusNavigatorCommonTypes.Ge
 
 namespace torneTec.BusNavigator.Monitoring.DataService.Kernels.Generated
 {
+  // The column enum is BusNavigatorCommonTypes.Generated.Property; the file-level alias is shadowed by the namespace of that name.
+  using BusNavigatorCommonTypes = torneTec.BusNavigator.BusNavigatorCommonTypes.Generated;
   public class CANHierarchicalByIDView<TDecoderType> : IKernel, ITableModel, ITableModelManipulation, IListSortable, IDisposable
     where TDecoderType : ICANDatagramDecoder
   {

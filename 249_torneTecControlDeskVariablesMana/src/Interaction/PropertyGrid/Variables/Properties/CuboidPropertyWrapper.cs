@@ -93,7 +93,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Vari
         public IEnumerable<PropertyInfoBase<IVariable>> SupportedProperties => this.supportedProperties;
 
         /// <inheritdoc/>
-        public (string Name, IPropertyWrapper<IVariable> PropertyWrapper) GetPropertyWrapper(string propertyName)
+        public (string PropertyNameLeftPart, IPropertyWrapper<IVariable> subPropertyWrapper) GetPropertyWrapper(string propertyName)
         {
             // Stays null when the property name matches none of the three axis names, which leads
             // to the exception below.

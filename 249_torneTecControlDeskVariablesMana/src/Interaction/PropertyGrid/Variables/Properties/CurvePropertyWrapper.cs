@@ -68,7 +68,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Vari
 
     public IEnumerable<PropertyInfoBase<IVariable>> SupportedProperties => this.supportedProperties;
 
-    public (string propertyName, IPropertyWrapper<IVariable> Value) GetPropertyWrapper(string propertyName)
+    public (string PropertyNameLeftPart, IPropertyWrapper<IVariable> subPropertyWrapper) GetPropertyWrapper(string propertyName)
     {
       // Only the X axis name entry opens a nested view; every other name, including null, ends in
       // the ArgumentException below.

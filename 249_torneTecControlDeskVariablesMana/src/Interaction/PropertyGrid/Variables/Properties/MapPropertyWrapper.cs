@@ -74,7 +74,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.PropertyGrid.Vari
 
     public IEnumerable<PropertyInfoBase<IVariable>> SupportedProperties => this.supportedProperties;
 
-    public (string propertyName, IPropertyWrapper<IVariable> Value) GetPropertyWrapper(string propertyName)
+    public (string PropertyNameLeftPart, IPropertyWrapper<IVariable> subPropertyWrapper) GetPropertyWrapper(string propertyName)
     {
       // Stays null for any name other than the two axis name entries, which routes unknown names
       // to the exception below.

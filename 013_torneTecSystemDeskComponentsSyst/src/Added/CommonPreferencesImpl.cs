@@ -2,9 +2,8 @@
 // name, and a renamed one must keep its name unique.
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.SystemDesk.Components.SystemConfigurator;
 
-namespace torneTec.SystemDesk.Components
+namespace torneTec.SystemDesk.Components.SystemConfigurator
 {
     public static class CommonPreferencesImpl
     {

@@ -1,0 +1,26 @@
+// Added for the build: the property-grid editor of a rectangle's picture path (each instrument folder holds its own copy in
+// its own namespace: 062, 120, 175 and 225 hold theirs). It opens a file dialog for images and gives back the path.
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.Windows.Forms;
+
+namespace torneTec.Visualization.Instruments.Viewer3D
+{
+    public class PictureFileDialogUITypeEditor : UITypeEditor
+    {
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context) => UITypeEditorEditStyle.Modal;
+
+        public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            using (var dialog = new OpenFileDialog
+            {
+                Filter = "Pictures (*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.ico)|*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.ico|All files (*.*)|*.*",
+                FileName = value as string ?? string.Empty,
+            })
+            {
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : value;
+            }
+        }
+    }
+}

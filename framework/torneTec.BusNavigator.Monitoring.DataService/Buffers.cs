@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
+using torneTec.BusNavigator.Monitoring.DataService.Common;
+
+namespace torneTec.BusNavigator.Monitoring.DataService.Common
+{
+    /// <summary>The times of a monitoring session and its events (host times in seconds, NaN until known).</summary>
+    public class SessionInfo : IRealSessionInfo
+    {
+        private readonly List<MonitoringEvent> events = new List<MonitoringEvent>();
+
+        /// <summary>Frames taken in this session; the loaders count it up with Interlocked.</summary>
+        public long FrameCount;
+
+        public SessionInfo(Tuple<DateTime, long> syncTimeStart, string platformName, int bufferSize)
+        {
+            PlatformName = platformName;
+            BufferSize = bufferSize;
+            SyncTimeStart = syncTimeStart;
+            ResetSession();
+        }
+
+        public string PlatformName { get; }
+
+        public int BufferSize { get; }
+
+        public Tuple<DateTime, long> SyncTimeStart { get; }
+
+        public double MeasurementStartHostTime { get; set; }
+
+        public double MeasurementStopHostTime { get; set; }
+
+        public double MonitorStartHostTime { get; set; }
+
+        public double MonitorStartTargetTime { get; set; }
+
+        public double SyncPointHostTime { get; set; }
+
+        public DateTime SyncPointDate { get; set; }
+
+        public IEnumerable<MonitoringEvent> Events
+        {
+            get
+            {
+                lock (events)
+                {
+                    return events.ToList();
+                }
+            }
+        }
+
+        public void SetEvents(IEnumerable<MonitoringEvent> newEvents)
+        {
+            lock (events)
+            {
+                events.Clear();
+                events.AddRange(newEvents);
+            }
+        }
+
+        internal void AddEvent(MonitoringEvent monitoringEvent)
+        {
+            lock (events)
+            {
+                events.Add(monitoringEvent);
+            }
+        }
+
+        /// <summary>Forgets the times and events of the session; the synchronization point stays.</summary>
+        public virtual void Clear() => ResetSession();
+
+        private void ResetSession()
+        {
+            MeasurementStartHostTime = double.NaN;
+            MeasurementStopHostTime = double.NaN;
+            MonitorStartHostTime = double.NaN;
+            MonitorStartTargetTime = double.NaN;
+            SyncPointDate = SyncTimeStart?.Item1 ?? default(DateTime);
+            SyncPointHostTime = SyncTimeStart == null ? double.NaN : (double)SyncTimeStart.Item2 / Stopwatch.Frequency;
+            FrameCount = 0;
+            lock (events)
+            {
+                events.Clear();
+            }
+        }
+    }
+
+    /// <summary>The part of a monitoring client that takes datagrams and events and buffers them.</summary>
+    public interface IDataProcessor : IDisposable
+    {
+        IBuffer Buffer { get; }
+
+        object SyncRoot { get; }
+
+        /// <summary>Datagrams given from now on are buffered.</summary>
+        void StartBuffering();
+
+        /// <summary>Datagrams given from now on are dropped (the buffer keeps what it holds).</summary>
+        void StopBuffering();
+
+        IDataSink<MonitoringEvent> GetEventSink();
+    }
+}
+
+namespace torneTec.BusNavigator.BusMonitoringControl.Data
+{
+    /// <summary>
+    /// The ring buffer of one bus's datagrams: Items holds Capacity slots; a datagram goes into the next slot
+    /// (ElementAdded) and, once all are filled, over the oldest (ElementReplacing, ElementReplaced). Events and their
+    /// handlers run under SyncRoot.
+    /// </summary>
+    public class StaticBuffer<T> : SessionInfo, IBuffer, IBufferIndexedValueEventSupport, ICloneable
+    {
+        private readonly Queue<long> lastSecond = new Queue<long>();
+        private long totalFrameCount;
+
+        public StaticBuffer(int capacity, Tuple<DateTime, long> syncTimeStart, string platformName, object syncRoot)
+            : base(syncTimeStart, platformName, capacity)
+        {
+            if (capacity <= 0)
+            {
+                throw new ArgumentOutOfRangeException(nameof(capacity), capacity, "A buffer needs at least one slot.");
+            }
+
+            Items = new T[capacity];
+            SyncRoot = syncRoot ?? new object();
+            MonitorStopTargetTime = double.NaN;
+        }
+
+        public event IndexValueEventHandler ElementAdded;
+
+        public event IndexValueEventHandler ElementReplacing;
+
+        public event IndexValueEventHandler ElementReplaced;
+
+        /// <summary>The slots; slot i is valid when Count covers it (ring order starts at StartPosition).</summary>
+        public T[] Items { get; private set; }
+
+        public object SyncRoot { get; }
+
+        public int Capacity => Items.Length;
+
+        public int Count { get; private set; }
+
+        public int StartPosition { get; private set; }
+
+        public long TotalFrameCount => totalFrameCount;
+
+        public double FramesPerSecond
+        {
+            get
+            {
+                lock (SyncRoot)
+                {
+                    DropOlderThanOneSecond(Stopwatch.GetTimestamp());
+                    return lastSecond.Count;
+                }
+            }
+        }
+
+        public double MonitorStopTargetTime { get; set; }
+
+        public Tuple<long, double> AliveTimeStamp { get; set; } = Tuple.Create(0L, double.NaN);
+
+        /// <summary>Puts a datagram into the next slot, over the oldest one when the buffer is full.</summary>
+        public int Add(T item)
+        {
+            lock (SyncRoot)
+            {
+                totalFrameCount++;
+                FrameCount++;
+                long now = Stopwatch.GetTimestamp();
+                lastSecond.Enqueue(now);
+                DropOlderThanOneSecond(now);
+
+                if (Count < Capacity)
+                {
+                    int slot = (StartPosition + Count) % Capacity;
+                    Items[slot] = item;
+                    Count++;
+                    ElementAdded?.Invoke(this, slot);
+                    return slot;
+                }
+
+                int oldest = StartPosition;
+                ElementReplacing?.Invoke(this, oldest);
+                Items[oldest] = item;
+                StartPosition = (StartPosition + 1) % Capacity;
+                ElementReplaced?.Invoke(this, oldest);
+                return oldest;
+            }
+        }
+
+        public override void Clear()
+        {
+            lock (SyncRoot)
+            {
+                base.Clear();
+                Items = new T[Capacity];
+                Count = 0;
+                StartPosition = 0;
+                totalFrameCount = 0;
+                lastSecond.Clear();
+                MonitorStopTargetTime = double.NaN;
+                AliveTimeStamp = Tuple.Create(0L, double.NaN);
+            }
+        }
+
+        /// <summary>A snapshot: the same datagrams and times, no handlers.</summary>
+        public object Clone()
+        {
+            lock (SyncRoot)
+            {
+                var copy = (StaticBuffer<T>)MemberwiseClone();
+                copy.Items = (T[])Items.Clone();
+                copy.ElementAdded = null;
+                copy.ElementReplacing = null;
+                copy.ElementReplaced = null;
+                copy.SetEvents(Events);
+                return copy;
+            }
+        }
+
+        private void DropOlderThanOneSecond(long now)
+        {
+            while (lastSecond.Count > 0 && now - lastSecond.Peek() > Stopwatch.Frequency)
+            {
+                lastSecond.Dequeue();
+            }
+        }
+    }
+}
+
+namespace torneTec.BusNavigator.Monitoring.DataService.Common
+{
+    using torneTec.BusNavigator.BusMonitoringControl.Data;
+
+    /// <summary>
+    /// Takes the datagrams of one bus (IDataSink of T) and the monitoring events: datagrams go into the static buffer
+    /// while buffering is on, events set the session's times (measurement start and stop, the alive time stamp).
+    /// </summary>
+    public class DataProcessor<T> : IDataProcessor, IDataSink<T>
+    {
+        private volatile bool buffering;
+
+        public DataProcessor(int size, Tuple<DateTime, long> syncTimeStart, int updateRate, string platformName)
+        {
+            UpdateRate = updateRate;
+            PlatformDisplayName = platformName;
+            StaticBuffer = new StaticBuffer<T>(size, syncTimeStart, platformName, new object());
+        }
+
+        public StaticBuffer<T> StaticBuffer { get; }
+
+        public IBuffer Buffer => StaticBuffer;
+
+        public object SyncRoot => StaticBuffer.SyncRoot;
+
+        public int UpdateRate { get; }
+
+        public string PlatformDisplayName { get; }
+
+        public bool IsBuffering => buffering;
+
+        public void StartBuffering() => buffering = true;
+
+        public void StopBuffering() => buffering = false;
+
+        public void Give(T t)
+        {
+            if (buffering)
+            {
+                StaticBuffer.Add(t);
+            }
+        }
+
+        public IDataSink<MonitoringEvent> GetEventSink() => new EventSink(this);
+
+        public void Dispose() => StopBuffering();
+
+        private void OnEvent(MonitoringEvent monitoringEvent)
+        {
+            lock (SyncRoot)
+            {
+                double hostSeconds = (double)monitoringEvent.HostTime.Value / Stopwatch.Frequency;
+                switch (monitoringEvent.EventType)
+                {
+                    case EventType.MeasurementStart:
+                        StaticBuffer.MeasurementStartHostTime = hostSeconds;
+                        StaticBuffer.MonitorStartHostTime = hostSeconds;
+                        StaticBuffer.MonitorStartTargetTime = monitoringEvent.TargetTime;
+                        break;
+                    case EventType.MeasurementStop:
+                        StaticBuffer.MeasurementStopHostTime = hostSeconds;
+                        StaticBuffer.MonitorStopTargetTime = monitoringEvent.TargetTime;
+                        break;
+                    case EventType.Current:
+                        StaticBuffer.AliveTimeStamp = Tuple.Create(monitoringEvent.HostTime.Value, (double)monitoringEvent.TargetTime);
+                        break;
+                }
+
+                StaticBuffer.AddEvent(monitoringEvent);
+            }
+        }
+
+        private sealed class EventSink : IDataSink<MonitoringEvent>
+        {
+            private readonly DataProcessor<T> owner;
+
+            public EventSink(DataProcessor<T> owner)
+            {
+                this.owner = owner;
+            }
+
+            public void Give(MonitoringEvent t) => owner.OnEvent(t);
+        }
+    }
+}
+
+namespace torneTec.BusNavigator.Monitoring.DataService.Common
+{
+    using torneTec.BusNavigator.BusProtocolInterfaces.FrameModelInterfaces;
+
+    /// <summary>
+    /// The buffer of the frame-model monitoring (the newer version): frames as frame models, with the session they
+    /// belong to; a clone is a snapshot.
+    /// </summary>
+    public interface IDataBuffer : IBuffer, IBufferIndexedValueEventSupport, ICloneable
+    {
+        IFrameModel[] FrameModelBuffer { get; }
+
+        IRealSessionInfo SessionInfo { get; }
+    }
+}

@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Generated;
+using torneTec.BusNavigator.Monitoring.DataService.Common;
+using torneTec.BusNavigator.Monitoring.DataService.Comparers;
+
+namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Generated
+{
+    /// <summary>
+    /// The columns (properties) of the monitoring tables: the frame columns and the signal columns of a frame's
+    /// nested rows. A column set stores them as ints. Timestamp is the name of another version for TIMESTAMP.
+    /// </summary>
+    public enum Property
+    {
+        Index,
+        TIMESTAMP,
+        Timestamp = TIMESTAMP,
+        TimestampIdentifier,
+        TimeOffset,
+        WaitTime,
+        IDENTIFIER,
+        FrameIDHex,
+        NAME,
+        FrameName,
+        DLC,
+        FrameFailures,
+        strShortFullName,
+        fVal,
+        iBitLength,
+        strElementType,
+        strDatatype,
+        iCUDirection,
+        iIconName,
+        detailUsedColor,
+    }
+}
+
+namespace torneTec.BusNavigator.Monitoring.DataService
+{
+    /// <summary>The texts of one row, by column (optionally with a format string for the value).</summary>
+    public interface IHorizontalPropertyGetter
+    {
+        string this[Property p] { get; }
+
+        string this[Property p, string format] { get; }
+    }
+
+    /// <summary>Rows below a row (the signals of a frame): their count, each row's texts, and rows below those.</summary>
+    public interface IValueSupport
+    {
+        int Count { get; }
+
+        IHorizontalPropertyGetter GetValueInformation(int index);
+
+        IValueSupport GetNestedValueSupport(int index);
+    }
+
+    /// <summary>A tree node of rows: its own row and its children.</summary>
+    public interface IComposite
+    {
+        IHorizontalPropertyGetter PropertyGetter { get; }
+
+        IList<IComposite> Children { get; }
+
+        bool HasChilren { get; }
+
+        void AddChild(IComposite c);
+    }
+
+    /// <summary>Makes the array of sort values of a column (one per buffer slot) and updates one slot of it.</summary>
+    public interface IArrayGenerator
+    {
+        object CreateIndex(int capacity, int count);
+
+        void UpdateValue(int index, object array);
+    }
+
+    /// <summary>Tells whether a datagram matches (the datagram is passed by reference, as the buffer holds it).</summary>
+    public delegate bool DatagramPredicate<T>(ref T datagram);
+
+    /// <summary>A rule of a property filter: for a matching datagram, which columns stay empty.</summary>
+    public interface IFilterRule<T>
+    {
+        bool Hides(ref T datagram, Property property);
+    }
+
+    /// <summary>Hides the given columns of every datagram the predicate matches.</summary>
+    public class NegativeFilterRule<T> : IFilterRule<T>
+    {
+        private readonly DatagramPredicate<T> predicate;
+        private readonly HashSet<Property> hidden;
+
+        public NegativeFilterRule(DatagramPredicate<T> predicate, HashSet<Property> hidden)
+        {
+            this.predicate = predicate;
+            this.hidden = hidden;
+        }
+
+        public bool Hides(ref T datagram, Property property) => hidden.Contains(property) && predicate(ref datagram);
+    }
+
+    /// <summary>The texts of a row with the columns that a rule hides for this datagram left empty.</summary>
+    public class PropertyFilter<T> : IHorizontalPropertyGetter
+    {
+        private readonly IHorizontalPropertyGetter getter;
+        private readonly T datagram;
+        private readonly IList<IFilterRule<T>> rules;
+
+        public PropertyFilter(IHorizontalPropertyGetter getter, ref T datagram, IList<IFilterRule<T>> rules)
+        {
+            this.getter = getter;
+            this.datagram = datagram;
+            this.rules = rules;
+        }
+
+        public string this[Property p] => IsHidden(p) ? string.Empty : getter[p];
+
+        public string this[Property p, string format] => IsHidden(p) ? string.Empty : getter[p, format];
+
+        private bool IsHidden(Property p)
+        {
+            T value = datagram;
+            foreach (IFilterRule<T> rule in rules)
+            {
+                if (rule.Hides(ref value, p))
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+    }
+}
+
+namespace torneTec.BusNavigator.Monitoring.DataService.Comparers
+{
+    /// <summary>The indirect comparer of a column's value type.</summary>
+    public static class IndirectComparerSelector
+    {
+        public static IIndirectComparer Select<T>() => new IndirectComparer<T>(Comparer<T>.Default, false);
+    }
+
+    /// <summary>
+    /// Compares two buffer indices by the values the column's array (Data) holds at them; equal values by index, so
+    /// older frames stay first.
+    /// </summary>
+    public class IndirectComparer<T> : IIndirectComparer
+    {
+        private readonly IComparer<T> valueComparer;
+        private readonly bool descending;
+        private readonly IndirectComparer<T> owner;
+        private object data;
+
+        public IndirectComparer(IComparer<T> valueComparer, bool descending)
+        {
+            this.valueComparer = valueComparer;
+            this.descending = descending;
+        }
+
+        private IndirectComparer(IndirectComparer<T> owner)
+        {
+            this.owner = owner;
+            valueComparer = owner.valueComparer;
+            descending = !owner.descending;
+        }
+
+        public object Data
+        {
+            get => owner != null ? owner.Data : data;
+            set
+            {
+                if (owner != null)
+                {
+                    owner.Data = value;
+                }
+                else
+                {
+                    data = value;
+                }
+            }
+        }
+
+        /// <summary>The same column sorted the other way; it reads this comparer's Data.</summary>
+        public IComparer<int> Inverse => new IndirectComparer<T>(this);
+
+        public int Compare(int x, int y)
+        {
+            var values = (T[])Data;
+            int result = values == null ? 0 : valueComparer.Compare(values[x], values[y]);
+            if (result == 0)
+            {
+                result = x.CompareTo(y);
+            }
+
+            return descending ? -result : result;
+        }
+    }
+}

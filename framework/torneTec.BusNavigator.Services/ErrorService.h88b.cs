@@ -1,0 +1,33 @@
+// The BusNavigator's error message service as the monitoring control (121) and the configuration adapter (180) call it:
+// numbered messages (with their arguments) to the log view, the log file or a dialog, and the help topics.
+namespace torneTec.BusNavigator.Services.ErrorService
+{
+    /// <summary>How grave a message is.</summary>
+    public enum Severity { Information, Warning, Error, Fatal, CRITICALERROR }
+
+    /// <summary>How a message is shown: as the product's general message, always, as a message box, or only where it is a warning/error.</summary>
+    public enum DialogFormat { General, Always, MessageBox, OnlyWithWarning, OnlyWithMessageBoxError }
+
+    /// <summary>The numbers of the common messages (the save dialog reports one by its number; no caller names one).</summary>
+    public enum CommonError { }
+
+    /// <summary>The help topics of the BusNavigator's own views.</summary>
+    public enum CommonHelpID { BusMonitoringControl = 1 }
+
+    /// <summary>Reports numbered messages and opens help topics.</summary>
+    public interface IErrorMessageService
+    {
+        void AddToLogView(int messageId, Severity severity, params string[] arguments);
+
+        void AddToLogFile(int messageId, Severity severity, params string[] arguments);
+
+        void ShowError(int messageId, DialogFormat format, params string[] arguments);
+
+        /// <summary>Shows a message; throwIfAutomation: whether a tool automation caller gets an exception instead.</summary>
+        void Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation);
+
+        void ShowHelp(int contextId, int helpId);
+
+        void ShowHelp(string helpTopic);
+    }
+}

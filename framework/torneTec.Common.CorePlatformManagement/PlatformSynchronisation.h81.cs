@@ -1,0 +1,153 @@
+// Added (issue 81, 095): the synchronisation of platforms into the core platform model (095's SmartSynchronizer):
+// an access to the core model, a synchronizer that keeps an entity per platform handle (added, read, removed), the
+// processing unit entity changed last, and the hardware configuration a platform was initialized with.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using TorneTec.Evdevik.Data;
+using TorneTec.Evdevik.Data.Management;
+using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+
+namespace torneTec.Common.CorePlatformManagement.Operations
+{
+    public static partial class AccessPlatformSynchronisation
+    {
+        /// <summary>The entity of a platform in the core model: its handle and what was synchronized of it.</summary>
+        public sealed class PlatformEntity : IObjectBase
+        {
+            internal PlatformEntity(IDisposable platformHandle)
+            {
+                this.PlatformHandle = platformHandle;
+            }
+
+            public IDisposable PlatformHandle { get; }
+
+            public bool RealTimeApplicationsSynchronized { get; internal set; }
+
+            public bool InventorySynchronized { get; internal set; }
+
+            /// <summary>The hardware configuration file (HTFX) the platform was initialized with; null before.</summary>
+            public string HardwareConfigurationFile { get; internal set; }
+        }
+
+        /// <summary>The synchronizer of one core model access: the platform entities by handle.</summary>
+        public sealed class PlatformSynchronizer : IDisposable
+        {
+            internal readonly object SyncRoot = new object();
+            internal readonly Dictionary<IDisposable, PlatformEntity> Entities = new Dictionary<IDisposable, PlatformEntity>();
+
+            internal PlatformSynchronizer(Access access)
+            {
+                this.Access = access;
+            }
+
+            public Access Access { get; }
+
+            /// <summary>The processing unit entity changed last (null: none yet).</summary>
+            public IObjectBase LastModifiedProcessingUnit { get; set; }
+
+            public bool IsDisposed { get; private set; }
+
+            public void Dispose()
+            {
+                lock (this.SyncRoot)
+                {
+                    this.Entities.Clear();
+                    this.IsDisposed = true;
+                }
+            }
+        }
+
+        /// <summary>A new access to the core platform model (in-memory transactions).</summary>
+        public static Access CreateAccessInstance() => new Access { TransactionAspect = new InMemoryTransactionAspect() };
+
+        public static IDisposable GetSynchronizer(Access access) =>
+            new PlatformSynchronizer(access ?? throw new ArgumentNullException(nameof(access)));
+
+        /// <summary>Adds the platform of the handle (an added one is kept and updated); its entity.</summary>
+        public static IObjectBase AddPlatformToSynchronizer(IDisposable platformHandle, IDisposable synchronizer, bool syncRTAs, bool syncInventory)
+        {
+            PlatformSynchronizer sync = Of(synchronizer);
+            if (platformHandle == null)
+            {
+                throw new ArgumentNullException(nameof(platformHandle));
+            }
+
+            lock (sync.SyncRoot)
+            {
+                if (!sync.Entities.TryGetValue(platformHandle, out PlatformEntity entity))
+                {
+                    entity = new PlatformEntity(platformHandle);
+                    sync.Entities.Add(platformHandle, entity);
+                }
+
+                entity.RealTimeApplicationsSynchronized |= syncRTAs;
+                entity.InventorySynchronized |= syncInventory;
+                return entity;
+            }
+        }
+
+        /// <summary>Adds the platform of the handle without synchronizing its applications or inventory.</summary>
+        public static IObjectBase AddPlatformToSynchronizer(IDisposable platformHandle, IDisposable synchronizer) =>
+            AddPlatformToSynchronizer(platformHandle, synchronizer, false, false);
+
+        /// <summary>The entity of the platform of the handle; null where it was not added.</summary>
+        public static IObjectBase GetPlatformEntity(IDisposable platformHandle, IDisposable synchronizer)
+        {
+            PlatformSynchronizer sync = Of(synchronizer);
+            lock (sync.SyncRoot)
+            {
+                return platformHandle != null && sync.Entities.TryGetValue(platformHandle, out PlatformEntity entity) ? entity : null;
+            }
+        }
+
+        /// <summary>Removes the platform of the handle; with cleanup its applications are forgotten too.</summary>
+        public static void RemovePlatformFromSynchronizer(IDisposable platformHandle, IDisposable synchronizer, bool cleanup)
+        {
+            PlatformSynchronizer sync = Of(synchronizer);
+            lock (sync.SyncRoot)
+            {
+                if (platformHandle != null)
+                {
+                    sync.Entities.Remove(platformHandle);
+                }
+            }
+
+            if (cleanup)
+            {
+                RealTimeApplication.ReleasePlatform(platformHandle);
+            }
+        }
+
+        public static IObjectBase GetLastModifiedProcessingUnitEntity(IDisposable synchronizer) => Of(synchronizer).LastModifiedProcessingUnit;
+
+        /// <summary>Initializes the added platform with the hardware configuration file: a missing file or platform fails.</summary>
+        public static IResult InitializeHardwareConfiguration(IDisposable platformHandle, IDisposable synchronizer, string htfxFilePath)
+        {
+            var entity = GetPlatformEntity(platformHandle, synchronizer) as PlatformEntity;
+            if (entity == null)
+            {
+                return OperationResult.Failure("PlatformNotSynchronized");
+            }
+
+            if (string.IsNullOrEmpty(htfxFilePath) || !File.Exists(htfxFilePath))
+            {
+                return OperationResult.Failure("HardwareConfigurationFileNotFound", new torneTec.Common.Foundation.FundamentalTypes.Pair<string, object>("Path", htfxFilePath));
+            }
+
+            entity.HardwareConfigurationFile = htfxFilePath;
+            return OperationResult.Success();
+        }
+
+        private static PlatformSynchronizer Of(IDisposable synchronizer)
+        {
+            var sync = synchronizer as PlatformSynchronizer ?? throw new ArgumentException("Not a platform synchronizer of the core platform model.", nameof(synchronizer));
+            if (sync.IsDisposed)
+            {
+                throw new ObjectDisposedException(nameof(PlatformSynchronizer));
+            }
+
+            return sync;
+        }
+    }
+}

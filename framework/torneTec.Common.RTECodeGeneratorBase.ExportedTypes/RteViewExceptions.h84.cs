@@ -1,0 +1,54 @@
+// (h84) The exported types of the RTE code generator base that 260 (SystemDesk RTE view) uses: the errors of building an RTE
+// view. Written from 260's calls (the RTE view model itself is not written yet: see the README section of 260).
+using System;
+
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Exceptions
+{
+    /// <summary>The RTE view cannot be built from the model: the message says why (shown to the user), the element is the cause.</summary>
+    public class RteViewException : Exception
+    {
+        public RteViewException(string message)
+            : base(message)
+        {
+        }
+
+        public RteViewException(string message, object element)
+            : base(message)
+        {
+            Element = element;
+        }
+
+        /// <summary>The model element that caused the error; null where none was named.</summary>
+        public object Element { get; }
+    }
+
+    /// <summary>A state the RTE view builder does not expect (an internal error, not the user's model).</summary>
+    public class RteViewInternalException : Exception
+    {
+        public RteViewInternalException(string message)
+            : base(message)
+        {
+        }
+    }
+
+    /// <summary>The model uses a feature the RTE generator does not support; the message names it.</summary>
+    public class RteFeatureNotSupportedException : Exception
+    {
+        public RteFeatureNotSupportedException(string message)
+            : base(message)
+        {
+        }
+    }
+}
+
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Interfaces { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Messages { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.UI { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Validation { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.CodeView.DataDictionary { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.ComponentImplementation.Memory { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.ComponentImplementation.Services { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions.VFB { internal static class H84NamespaceMarker { } }
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.TreeItemRepresentation.Nodes { internal static class H84NamespaceMarker { } }

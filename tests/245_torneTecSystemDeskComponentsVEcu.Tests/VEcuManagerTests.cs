@@ -1,0 +1,364 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using torneTec.SystemDesk.Components;
+using torneTec.SystemDesk.Components.VEcuManager;
+using torneTec.SystemDesk.Components.VEcuManager.Build;
+using torneTec.SystemDesk.Components.VEcuManager.CMakeProjectGeneration;
+using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU;
+using torneTec.SystemDesk.Components.VEcuManager.Preferences;
+using torneTec.SystemDesk.Components.VEcuManager.Properties;
+using torneTec.SystemDesk.Components.VEcuManager.VEcuSourceAnalyzer;
+using torneTec.SystemDesk.Components.VariableDescriptionServices;
+using torneTec.SystemDesk.Components.VariableDescriptionServices.A2lHandling;
+using torneTec.SystemDesk.ComponentFoundation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
+using Castle.DynamicProxy;
+using System.Linq;
+using torneTec.SystemDesk.Components.VEcuManager.License;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.Macros;
+using torneTec.SystemDesk.Core.MessageHelper;
+using torneTec.SystemDesk.Core.Services;
+using torneTec.SystemDesk.Core.WorkingDirectory;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.VEcu;
+using torneTec.SystemDesk.Model.Domain;
+using Xunit;
+
+public class VEcuManagerTests : IDisposable
+{
+    private readonly string root = Path.Combine(Path.GetTempPath(), "h85_vecu_" + Guid.NewGuid().ToString("N"));
+    private readonly string installDir;
+    private readonly string projectDir;
+    private readonly IWorkingDirectoryManager previousWdm;
+    private readonly ILicenseManagement previousLicence;
+
+    public VEcuManagerTests()
+    {
+        installDir = Directory.CreateDirectory(Path.Combine(root, "install")).FullName;
+        projectDir = Directory.CreateDirectory(Path.Combine(root, "project")).FullName;
+        previousWdm = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
+        previousLicence = ServiceProvider.TryGetService<ILicenseManagement>();
+        // The host's V-ECU build defaults: this test's own template, container and build folder.
+        ServiceProvider.RegisterService<IWorkingDirectoryManager>(new WorkingDirectories(installDir, projectDir)
+        {
+            VEcuBuildScriptTemplate = "${InstallationDir}/templates/vecu.py.st",
+            VEcuContainerFile = "${ProjectDir}/out/ecu.vecu",
+            VEcuBuildDirectory = "${ProjectDir}/work",
+        });
+        // The host registers the licence management (the stand-in refuses).
+        ServiceProvider.RegisterService<ILicenseManagement>(new RefusingLicenseManagement());
+    }
+
+    private readonly List<Action> restore = new List<Action>();
+
+    /// <summary>Registers a host service for this test; Dispose puts the previous one back.</summary>
+    private void Register<T>(T service)
+        where T : class
+    {
+        var previous = ServiceProvider.TryGetService<T>();
+        restore.Add(() => ServiceProvider.RegisterService(previous));
+        ServiceProvider.RegisterService(service);
+    }
+
+    public void Dispose()
+    {
+        restore.ForEach(r => r());
+        ServiceProvider.RegisterService(previousWdm);
+        ServiceProvider.RegisterService(previousLicence);
+        try
+        {
+            Directory.Delete(root, true);
+        }
+        catch (IOException)
+        {
+        }
+    }
+
+    /// <summary>The host's folder macros (the installation and the project folder of this test) and the V-ECU build defaults it was given.</summary>
+    private sealed class WorkingDirectories : IWorkingDirectoryManager
+    {
+        private readonly string installDir;
+        private readonly string projectDir;
+
+        public WorkingDirectories(string installDir, string projectDir)
+        {
+            this.installDir = installDir;
+            this.projectDir = projectDir;
+        }
+
+        public Macro InstallationDirMacro => new Macro("${InstallationDir}");
+
+        public Macro ProjectDirMacro => new Macro("${ProjectDir}");
+
+        public string VEcuBuildScriptTemplate { get; set; }
+
+        public string VEcuFmuBuildScriptTemplate { get; set; }
+
+        public string VEcuContainerFile { get; set; }
+
+        public string VEcuFmuContainerFile { get; set; }
+
+        public string VEcuBuildDirectory { get; set; }
+
+        public string ResolveWorkingDirectory(string path) => path?.Replace(InstallationDirMacro.Name, installDir).Replace(ProjectDirMacro.Name, projectDir);
+
+        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName) => ResolveWorkingDirectory(workingDirectory);
+
+        public string ResolveWorkingDirectory(string workingDirectory, string projectFolder, string projectName, string configurationTypeName,
+            string ecuConfigurationName, string ecuConfigurationSetName, string ecuName, string ecuInstanceName) => ResolveWorkingDirectory(workingDirectory);
+
+        public string ResolveInstallationDirMacro(string path) => ResolveWorkingDirectory(path);
+
+        public string ReplaceMacroValueByMacro(string path, Macro macro, string projectDirectory, string projectName)
+        {
+            var folder = macro.Name == ProjectDirMacro.Name ? projectDirectory : installDir;
+            return path.StartsWith(folder, StringComparison.Ordinal) ? macro.Name + path.Substring(folder.Length) : path;
+        }
+
+        public string ReplaceProjectDirWorkingDirectoryValueByProjectDirWorkingDirectory(string path, string projectDirectory, string projectName) =>
+            ReplaceMacroValueByMacro(path, ProjectDirMacro, projectDirectory, projectName);
+    }
+
+    /// <summary>A classic V-ECU "Brake" of a project in the test's project folder; its paths resolve with the host's macros.</summary>
+    private IClassicVEcu CreateVEcu(ModelStore store, string name = "Brake")
+    {
+        var project = store.Create<IProject>("Proj");
+        project.File.Set(Path.Combine(projectDir, "Proj.sdp"));
+        var vEcu = store.Create<IClassicVEcu>(name);
+        var state = ((IStoredElement)vEcu).StoredState;
+        state.Values["Project"] = project;
+        state.Values["Name"] = new ValueProperty<string>(name);
+        state.Values["DefaultBuildScriptFile"] = "${ProjectDir}/BuildScripts/" + name + "_build.py";
+        var wdm = ServiceProvider.TryGetService<IWorkingDirectoryManager>();
+        // The V-ECU resolves the host's folder macros.
+        store.Operation<IVEcu>(nameof(IVEcu.ResolvePath), (v, args) => wdm.ResolveWorkingDirectory((string)args[0]));
+        return vEcu;
+    }
+
+    /// <summary>A classic V-ECU "Brake" whose implementation has one package "App" with a source and a header file in the project's src folder.</summary>
+    private IClassicVEcu CodeVEcu(ModelStore store)
+    {
+        var vEcu = CreateVEcu(store);
+        var src = Directory.CreateDirectory(Path.Combine(projectDir, "src")).FullName;
+        var implementation = store.Create<IVEcuImplementation>("Impl");
+        ((IStoredElement)implementation).StoredState.Values["VEcu"] = vEcu;
+        ((IStoredElement)implementation).StoredState.Values["RequiredPackages"] = new IRequiredPackage[0];
+        var package = store.Create<IPackage>("App");
+        ((IStoredElement)package).StoredState.Values["Name"] = new ValueProperty<string>("App");
+        ((IStoredElement)package).StoredState.Values["VEcuImplementation"] = implementation;
+        // A package's files as a package (IPackageFiles) and as a folder (IListDescriptor<IFile>) are one list.
+        var files = new List<ICodeFile>();
+        ((IStoredElement)package).StoredState.Values["Files"] = new ProxyGenerator().CreateInterfaceProxyWithoutTarget(typeof(IPackageFiles), new[] { typeof(torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<IFile>) }, new ListOf(files));
+        foreach (var (file, type) in new[] { ("app.c", FileType.Source), ("app.h", FileType.Header) })
+        {
+            File.WriteAllText(Path.Combine(src, file), "/* " + file + " */");
+            var codeFile = store.Create<ICodeFile>(file);
+            codeFile.FilePath.Set(Path.Combine(src, file));
+            codeFile.FilePathResolved.Set(Path.Combine(src, file));
+            codeFile.FileType.Set(type);
+            ((IStoredElement)codeFile).StoredState.Values["ExportName"] = file;
+            ((IStoredElement)codeFile).StoredState.Values["VEcuExportPath"] = "/App/" + file;
+            ((IFolder)package).Files.Add(codeFile);
+        }
+
+        // The files of a package (and of the implementation, whose only package it is) of the type asked for.
+        object FilesOf(object[] a) => typeof(Enumerable).GetMethod(nameof(Enumerable.OfType)).MakeGenericMethod((Type)a.Last()).Invoke(null, new object[] { ((IFolder)package).Files });
+        store.Operation<IPackage>(nameof(IPackage.GetAllFiles), (p, a) => FilesOf(a));
+        store.Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllFiles), (i, a) => FilesOf(a));
+        store.Operation<IVEcuImplementation>(nameof(IVEcuImplementation.GetAllPackages), (i, a) => new[] { package });
+        vEcu.VEcuImplementation.Set(implementation);
+        return vEcu;
+    }
+
+    private void WriteTemplate(string name, string text)
+    {
+        var path = Path.Combine(installDir, "templates", name);
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllText(path, text);
+    }
+
+    /// <summary>The build services the component registers at its start (PrepareToStart) and its part's GenerateBuildScript runs.</summary>
+    private static bool GenerateBuildScript(IVEcu vEcu, IDictionary<string, object> userParameters = null, string targetFile = null, string templateFile = null)
+    {
+        var parameters = new BuildScriptParametersFactory().Create(vEcu);
+        if (userParameters != null)
+        {
+            parameters.Add(userParameters);
+        }
+
+        if (targetFile != null)
+        {
+            parameters.TargetFile.Value = targetFile;
+        }
+
+        if (templateFile != null)
+        {
+            parameters.TemplateFile.Value = templateFile;
+        }
+
+        return new BuildScriptGenerator(new TemplateGenerator()).Generate(parameters);
+    }
+
+    [Fact]
+    public void GenerateBuildScript_WritesTheScriptFromTheTemplateAndKeepsItsPathWithTheProjectMacro()
+    {
+        WriteTemplate("vecu.py.st", "# <vEcuName>\ncontainer = r'<containerFile>'\nbuild = r'<buildDirectory>'\n");
+        var vEcu = CreateVEcu(new ModelStore());
+
+        Assert.True(GenerateBuildScript(vEcu));
+
+        var script = Path.Combine(projectDir, "BuildScripts", "Brake_build.py");
+        var lines = File.ReadAllLines(script);
+        Assert.Equal("# Brake", lines[0]);
+        // Container and build folder are written relative to the script.
+        Assert.Equal("container = r'" + Path.Combine("..", "out", "ecu.vecu") + "'", lines[1]);
+        Assert.Equal("build = r'" + Path.Combine("..", "work") + "'", lines[2]);
+        Assert.Equal("${ProjectDir}/BuildScripts/Brake_build.py", vEcu.BuildScript.Value);
+    }
+
+    [Fact]
+    public void GenerateBuildScript_TakesTheParametersTheCallerAdds()
+    {
+        var template = Path.Combine(root, "own.st");
+        File.WriteAllText(template, "<vEcuName> for <customer>");
+        var vEcu = CreateVEcu(new ModelStore(), "Gateway");
+        var target = Path.Combine(projectDir, "gw.py");
+
+        Assert.True(GenerateBuildScript(vEcu, new Dictionary<string, object> { ["customer"] = "ACME" }, target, template));
+
+        Assert.Equal("Gateway for ACME", File.ReadAllText(target));
+    }
+
+    [Fact]
+    public void GenerateBuildScript_RefusesAnExistingScriptAndAMissingTemplate()
+    {
+        var vEcu = CreateVEcu(new ModelStore());
+        var existing = Path.Combine(projectDir, "existing.py");
+        File.WriteAllText(existing, "keep");
+        var displayed = SubmittedMessageAdapter.Displayed.Count;
+        var template = Path.Combine(root, "real.st");
+        File.WriteAllText(template, "# <vEcuName>");
+
+        // A template that would write the script: the existing script alone refuses.
+        Assert.False(GenerateBuildScript(vEcu, null, existing, template));
+        Assert.Equal("keep", File.ReadAllText(existing));
+
+        var target = Path.Combine(projectDir, "new.py");
+        Assert.False(GenerateBuildScript(vEcu, null, target, Path.Combine(root, "none.st")));
+        Assert.False(File.Exists(target));
+        // Each refusal is shown to the user.
+        Assert.Equal(displayed + 2, SubmittedMessageAdapter.Displayed.Count);
+        Assert.Null(vEcu.BuildScript.Value);
+    }
+
+    [Fact]
+    public void LicenceCheck_OfTheVEcuManager_IsRefused()
+    {
+        Assert.False(new LicenseCheck().Check());
+    }
+
+    /// <summary>Properties keep what they are set to; the variable description services write the A2L file they are asked for.</summary>
+    private sealed class HostServices : IInterceptor
+    {
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        private static readonly ProxyGenerator Proxies = new ProxyGenerator();
+
+        public static T Create<T>() where T : class => Proxies.CreateInterfaceProxyWithoutTarget<T>(new HostServices());
+
+        public void Intercept(IInvocation invocation)
+        {
+            var name = invocation.Method.Name;
+            if (name.StartsWith("set_", StringComparison.Ordinal))
+                values[name.Substring(4)] = invocation.Arguments[0];
+            else if (name.StartsWith("get_", StringComparison.Ordinal))
+                invocation.ReturnValue = values.TryGetValue(name.Substring(4), out var v) ? v : (invocation.Method.ReturnType.IsValueType ? Activator.CreateInstance(invocation.Method.ReturnType) : null);
+            else if (name == nameof(IVariableDescriptionServices.CreateA2LExportOptions))
+                invocation.ReturnValue = Create<IA2LExportOptions>();
+            else if (name == nameof(IVariableDescriptionServices.ExportA2LFile))
+            {
+                File.WriteAllText(((IA2LExportOptions)invocation.Arguments[0]).A2LFileName, "ASAP2_VERSION 1 71");
+                invocation.ReturnValue = true;
+            }
+            else
+                throw new NotSupportedException(name);
+        }
+    }
+
+    /// <summary>A model list over one list: each member of the list interfaces runs on it.</summary>
+    private sealed class ListOf : IInterceptor
+    {
+        private readonly System.Collections.IList items;
+
+        public ListOf(System.Collections.IList items) => this.items = items;
+
+        public void Intercept(IInvocation invocation)
+        {
+            if (invocation.Method.Name.StartsWith("add_", StringComparison.Ordinal) || invocation.Method.Name.StartsWith("remove_", StringComparison.Ordinal))
+                return;
+            var name = invocation.Method.Name.Substring(invocation.Method.Name.LastIndexOf('.') + 1);
+            var method = items.GetType().GetMethods().First(m => m.Name == name && m.GetParameters().Length == invocation.Arguments.Length);
+            invocation.ReturnValue = method.Invoke(items, invocation.Arguments);
+        }
+    }
+
+    private sealed class VariableDescriptionServicesComponent : ComponentBase
+    {
+        protected override void CreateAndPublishParts() => PublishedParts[typeof(IVariableDescriptionServices)] = HostServices.Create<IVariableDescriptionServices>();
+    }
+
+    // The CMake part is created by the component, whose other part (VEcuManagerPart) holds a WPF control: the CMake part
+    // itself runs here as the component creates it, with the services PrepareToStart registers.
+    [Fact]
+    public void CreateCMakeProject_OfAnFmuVEcu_WritesCMakeListsWithItsCodeFilesAndVariableDescription()
+    {
+        var previousConfigurations = FmuExportSettings.Default.Configuration_FmuExportConfigurations;
+        restore.Add(() => FmuExportSettings.Default.Configuration_FmuExportConfigurations = previousConfigurations);
+        FmuExportSettings.Default.Configuration_FmuExportConfigurations = new FmuExportConfigurations
+        {
+            Configurations = new List<FmuExportConfiguration> { new FmuExportConfiguration { Name = "Linux64", CompilerToolchain = "${InstallationDir}/gcc.cmake" } },
+        };
+        Register<IFmuExportConfigurationProvider>(new FmuExportConfigurationProvider());
+        Register<IPackageContainerExtractorFactory>(new PackageContainerExtractorFactory());
+        Register<IVEcuSourceAnalyzerFactory>(new VEcuSourceAnalyzerFactory());
+        // The services the part registers (RegisterServices): the previous ones are put back after the test.
+        Register<ICMakeProjectGenerator>(null);
+        Register<ICMakeProjectFileAllocatorFactory>(null);
+        Register<ICMakeListsWriterFactory>(null);
+        Register<ICopyService>(null);
+        Register<IVEcuFmiAdAccessService>(null);
+        new VariableDescriptionServicesComponent().Load();
+        var part = new CMakeProjectGenerationPart();
+        part.RegisterServices();
+
+        // The V-ECU: an FMI 2 FMU with one package of a source and a header file, its FMI AD folder with the model description.
+        var store = new ModelStore();
+        var vEcu = CodeVEcu(store);
+        var state = ((IStoredElement)vEcu).StoredState;
+        state.Values["IsFmu"] = true;
+        state.Values["FmuVersion"] = "FMI2";
+        var fmiAd = Directory.CreateDirectory(Path.Combine(projectDir, "fmiad")).FullName;
+        File.WriteAllText(Path.Combine(fmiAd, "modelDescription.xml"), "<fmiModelDescription><CoSimulation modelIdentifier=\"BrakeFmu\"/></fmiModelDescription>");
+        var fmiAdModule = store.Create<IEcucModuleConfigurationValues>("FmiAd");
+        store.Operation<IEcucModuleConfigurationValues>("ResolveWorkingDirectory", (m, a) => fmiAd);
+        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.GetFmiAd), (v, a) => fmiAdModule);
+        store.Operation<IClassicVEcu>(nameof(IClassicVEcu.GetXcp), (v, a) => null);
+
+        var settings = part.GetNewCreateCMakeProjectSettings();
+        settings.TargetDirectory = Path.Combine(projectDir, "cmake");
+        settings.ExportConfiguration = "linux64";
+        var result = part.CreateCMakeProject(vEcu, settings);
+
+        Assert.Equal(Path.Combine(installDir, "gcc.cmake"), result.ToolchainFile);
+        var cmake = File.ReadAllText(Path.Combine(projectDir, "cmake", "CMakeLists.txt"));
+        Assert.Contains("project(BrakeFmu", cmake);
+        Assert.Contains("${CMAKE_CURRENT_SOURCE_DIR}/../src/app.c", cmake);
+        Assert.Contains("${CMAKE_CURRENT_SOURCE_DIR}/../src/app.h", cmake);
+        Assert.Contains("target_configure_fmu(TARGET BrakeFmu VERSION 2.0.4", cmake);
+        // The V-ECU's variable description is exported and copied into the project.
+        Assert.Contains("VariableDescriptions/Brake.a2l", cmake);
+        Assert.True(File.Exists(Path.Combine(projectDir, "cmake", "VariableDescriptions", "Brake.a2l")));
+    }
+}
