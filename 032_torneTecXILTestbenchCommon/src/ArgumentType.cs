@@ -24,8 +24,8 @@ namespace torneTec.XIL.Testbench.Common {
     [pbr::OriginalName("ContainerType")] ContainerType = 1,
     [pbr::OriginalName("Value", PreferredAlias = false)] Value = 0,
     [pbr::OriginalName("Container", PreferredAlias = false)] Container = 1,
-    [pbr::OriginalName("Common")] Common = 2,
-    [pbr::OriginalName("Complex")] Complex = 3,
+    [pbr::OriginalName("Common", PreferredAlias = false)] Common = 0,
+    [pbr::OriginalName("Complex", PreferredAlias = false)] Complex = 1,
   }
 
   #endregion

@@ -201,9 +201,10 @@ namespace ComApiDemo
         }
         private void OpenReportInBrowser(string reportPath)
         {
+            bool unix = Environment.OSVersion.Platform == PlatformID.Unix; // Mono opens no document through the shell: the desktop's xdg-open does
             System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo
             {
-                FileName = reportPath,
+                FileName = unix ? "xdg-open" : reportPath, Arguments = unix ? "\"" + reportPath + "\"" : "",
                 UseShellExecute = true
             });
         }

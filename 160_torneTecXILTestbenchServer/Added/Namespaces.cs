@@ -3,6 +3,4 @@ namespace torneTec.XIL.Testbench.Server.MessageHandling.Configuration { }
 namespace torneTec.XIL.Testbench.Server.MessageHandling.Messages { }
 namespace torneTec.XIL.Testbench.Server.MessageHandling.Publisher { }
 namespace torneTec.XIL.Testbench.Server.MessageHandling.StateMachine { }
-namespace torneTec.XIL.Testbench.Common.Capturing { }
-namespace torneTec.XIL.Testbench.Common.Signal { }
 namespace torneTec.Common.MessageHandler.Configuration { }

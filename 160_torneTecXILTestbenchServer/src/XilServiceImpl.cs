@@ -94,7 +94,7 @@ namespace torneTec.XIL.Testbench.Server
                     throw new ArgumentException($"Could not convert GUID: {request.InstanceGuid}", nameof(request));
 
                 var dict = GetDictionaryFromInstanceType(request.InstanceType);
-                var type = ServerHelper.GetTypeFromInstanceType(request.InstanceType, TestbenchInjection.Type);
+                var type = ServerHelper.GetTypeFromInstanceType(request.InstanceType.AsInterfaceType(), TestbenchInjection.Type);
 
                 if (!dict.ContainsKey(guidToCallMethodOn))
                     throw new ArgumentException(

@@ -1,4 +1,4 @@
-using torneTec.SystemDesk.Components.RteView.RteViewEntities;
+using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView;
 
 namespace torneTec.SystemDesk.Components.TLView.ExportedTypes
 {

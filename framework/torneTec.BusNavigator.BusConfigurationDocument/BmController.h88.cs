@@ -5,7 +5,7 @@ namespace torneTec.BusNavigator.BusConfigurationDocument.BusManager.Common
     using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
 
     /// <summary>A bus controller of a bus manager configuration.</summary>
-    public class BmController : IController
+    public class BmController : torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager.IBmController
     {
         public BmController(string name, int uniqueId, object parent)
         {

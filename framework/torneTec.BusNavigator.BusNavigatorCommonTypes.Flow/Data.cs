@@ -9,12 +9,17 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         Disconnected,
         Rebooting,
         BusOk = Ok,
+        // the names of the newer datagram API (121): error active is the normal state
+        ErrorActive = Ok,
+        Undefined = 5,
+        Warning = 6,
+        Unknown = 7,
     }
 
     /// <summary>The bus state of a status frame: the state with the controller's error counters and the bus load.</summary>
     public class BusStatusInformation
     {
-        public BusStatusInformation(BusStatus busStatus, uint? txErrorCounter, uint? rxErrorCounter, double? busLoad)
+        public BusStatusInformation(BusStatus busStatus, uint? txErrorCounter, uint? rxErrorCounter, double? busLoad = null)
         {
             BusStatus = busStatus;
             TxErrorCounter = txErrorCounter;
@@ -22,7 +27,12 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
             BusLoad = busLoad;
         }
 
-        public BusStatus BusStatus { get; }
+        /// <summary>A status without counters or load (the status line of a log).</summary>
+        public BusStatusInformation(BusStatus busStatus) : this(busStatus, null, null, null)
+        {
+        }
+
+        public BusStatus BusStatus { get; set; }
         public uint? TxErrorCounter { get; }
         public uint? RxErrorCounter { get; }
         public double? BusLoad { get; }

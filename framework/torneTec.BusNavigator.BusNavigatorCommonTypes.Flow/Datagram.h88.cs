@@ -5,7 +5,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data.MonitoringDatagrams
     /// the host; 0 or less: none). In a namespace of its own, as 181 imports the bus protocol's IDatagram beside
     /// BusNavigatorCommonTypes.Data; 121 names it through a project-level alias.
     /// </summary>
-    public interface IDatagram
+    public partial interface IDatagram
     {
         double RawSyncTimeStamp { get; }
     }
@@ -15,17 +15,17 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
 {
     using torneTec.BusNavigator.BusNavigatorCommonTypes.Data.MonitoringDatagrams;
 
-    public partial struct CANDatagram : IDatagram
+    public partial class CANDatagram : IDatagram
     {
         public double RawSyncTimeStamp => (double)SynchronizedTimeStamp;
     }
 
-    public partial struct LINDatagram : IDatagram
+    public partial class LINDatagram : IDatagram
     {
         public double RawSyncTimeStamp => SynchronizedTimeStamp;
     }
 
-    public partial struct ETHDatagram : IDatagram
+    public partial class ETHDatagram : IDatagram
     {
         public double RawSyncTimeStamp => (double)SynchronizedTimeStamp;
     }

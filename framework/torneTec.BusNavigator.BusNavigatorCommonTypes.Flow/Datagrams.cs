@@ -18,14 +18,20 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
     using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
 
     /// <summary>Direction of a datagram; for LIN, Up is the frame the platform sends and Down the one it receives.</summary>
-    public enum Direction { Rx, Tx, Down = Rx, Up = Tx }
+    public enum Direction
+    {
+        Rx, Tx, Down = Rx, Up = Tx,
+        // the names of the newer datagram API (121): the same directions, and the frames of no bus direction
+        RX = Rx, TX = Tx, Incoming = Rx, Outgoing = Tx,
+        Internal = 2, Unknown = 3, WrongBusFrame = 4, INTERN = Internal, UNKNOWN = Unknown,
+    }
 
     [Flags]
-    public enum FrameStatus { OK = 0, ChecksumError = 1, NoResponseError = 2, ResponseError = 4, InconsistentSync = 8 }
+    public enum FrameStatus { OK = 0, ChecksumError = 1, NoResponseError = 2, ResponseError = 4, InconsistentSync = 8, Incomplete = 16, Corrupt = 32, AckError = 64, OverheadError = 128 }
 
     public enum ChecksumModel { None, EnhancedChecksumError, EnhancedChecksumGenerationError, ClassicChecksumGenerationError }
 
-    public enum EventID { None, GoToSleep, BusWakeUp, SlaveNotReady, TdmaSlot, FlexFrameSlot, Reserved }
+    public enum EventID { None, GoToSleep, BusWakeUp, SlaveNotReady, TdmaSlot, FlexFrameSlot, Reserved, CollisionResolvingSchedule, SaveConfiguration, Diagnostic, AutoAddressing, NodeConfiguration }
 
     public enum EventIDDetail
     {
@@ -33,16 +39,28 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         DiagnosticReserved, EventTriggered, Sporadic, Reserved
     }
 
-    public enum CANFrameType { Data, Remote, Error, DataOverflow, BusStatus }
+    public enum CANFrameType
+    {
+        Data, Remote, Error, DataOverflow, BusStatus,
+        // the newer datagram API (121): error and status frames under their names there, data frames by id format (the frame model's)
+        ErrorFrame = Error, Status = BusStatus,
+        CAN_STD = 5, CAN_EXT = 6, CAN_FD_STD = 7, CAN_FD_EXT = 8,
+    }
 
-    public enum IdFormat { Standard, Xl, FdStandard, FdXl }
+    public enum IdFormat
+    {
+        Standard, Xl, FdStandard, FdXl,
+        // the names of the newer datagram API (121), and the remote frame of an extended id
+        CanStandard = Standard, Extended = Xl, CanExtended = Xl, CanFd11Bit = FdStandard, CanFd29Bit = FdXl,
+        ExtendedRtr = 4,
+    }
 
-    public enum BitRateSwitch { None, Brs, BrsExtendedBitRate }
+    public enum BitRateSwitch { None, Brs, BrsExtendedBitRate, Can = None, Undefined = None, CanFd = Brs }
 
-    public enum LINFrameType { MasterRequest, SlaveResponse, EventTriggered }
+    public enum LINFrameType { MasterRequest, SlaveResponse, EventTriggered, Sporadic }
 
     /// <summary>A CAN frame (or bus-status/error frame under its magic id) as a monitoring client takes it.</summary>
-    public partial struct CANDatagram
+    public partial class CANDatagram
     {
         public CANDatagram(uint id, IdFormat idFormat, BitRateSwitch bitRateSwitch, byte controllerId, byte sourceId, byte dlc,
             Direction direction, IntegerTimeStamp synchronizedTimeStamp, FractionalTimeStamp timeStamp, FractionalTimeStamp deltaTime,
@@ -75,16 +93,16 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         public Direction Direction { get; }
         public IntegerTimeStamp SynchronizedTimeStamp { get; }
         public FractionalTimeStamp TimeStamp { get; }
-        public FractionalTimeStamp DeltaTime { get; }
+        public FractionalTimeStamp DeltaTime { get; set; }
         public byte[] Payload { get; }
         public BusStatusInformation BusState { get; }
         public CANFrameType FrameType { get; }
-        public FractionalTimeStamp DeltaTimeLastFrame { get; }
-        public uint PreviousFramesWithSameId { get; }
+        public FractionalTimeStamp DeltaTimeLastFrame { get; set; }
+        public uint PreviousFramesWithSameId { get; set; }
     }
 
     /// <summary>A LIN frame as a monitoring client takes it.</summary>
-    public partial struct LINDatagram
+    public partial class LINDatagram
     {
         public LINDatagram(byte id, byte controllerId, byte serviceId, byte dlc, Direction direction, long synchronizedTimeStamp,
             FractionalTimeStamp timeStamp, FractionalTimeStamp deltaTime, byte[] payload, FrameStatus frameStatus, LINFrameType frameType,
@@ -127,7 +145,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
     }
 
     /// <summary>An Ethernet frame as a monitoring client takes it.</summary>
-    public partial struct ETHDatagram
+    public partial class ETHDatagram
     {
         public ETHDatagram(byte[] payload, byte controllerId, IntegerTimeStamp synchronizedTimeStamp, FractionalTimeStamp timeStamp,
             FractionalTimeStamp deltaTime, uint previousFramesWithSameId)
@@ -161,7 +179,8 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
 
         public CAN_Identifier(CANDatagram datagram)
         {
-            identifier = datagram.Id | ((long)datagram.IdFormat << 32) | ((long)datagram.Direction << 36) | ((long)datagram.ControllerId << 40);
+            identifier = datagram.Id | ((long)datagram.IdFormat << 32) | ((long)datagram.Direction << 36) | ((long)datagram.ControllerId << 40)
+                         | ((long)datagram.SourceId << 48);
         }
 
         public long GetIdentifier() => identifier;
@@ -187,6 +206,9 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Flow
     public class DatagramOrEvent
     {
         public enum DataType { Datagram, Event }
+
+        /// <summary>The datagram this item holds, as its type (the logger knows the bus).</summary>
+        public T GetDatagram<T>() => (T)Datagram;
 
         public DatagramOrEvent(MonitoringEvent monitoringEvent)
         {

@@ -121,10 +121,12 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Flow
         Current,
         BusStatistic,
         BusStatistics = BusStatistic,
+        /// <summary>Ends the iteration over the monitored frames (the logger's queue).</summary>
+        StopIterateMonitorFrames,
     }
 
     /// <summary>An event of the monitoring (state change, synchronization, bus statistics) with its two time stamps.</summary>
-    public class MonitoringEvent
+    public partial class MonitoringEvent
     {
         public MonitoringEvent(IntegerTimeStamp hostTime, FractionalTimeStamp targetTime, EventType eventType, object data)
         {

@@ -10,6 +10,9 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarServ
         void Step();
 
         void Step(int steps);
+
+        /// <summary>Closes the progress (the work is done or was given up).</summary>
+        void Finished();
     }
 
     /// <summary>Starts a progress of maxCount steps (optionally with a description) and stops it.</summary>

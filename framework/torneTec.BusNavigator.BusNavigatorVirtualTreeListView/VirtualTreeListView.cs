@@ -267,12 +267,31 @@ namespace torneTec.BusNavigator.BusNavigatorVirtualTreeListView
             ILineData line = GetLine(row);
             if (line == null || !line.HasSubItems)
                 return;
+            if (line.IsExpanded)
+                CollapseIndex(row);
+            else
+                ExpandIndex(row);
+        }
+
+        /// <summary>Expands the row (with sub-rows, collapsed) at index; other rows are left as they are.</summary>
+        public void ExpandIndex(int index) => SetExpanded(index, true);
+
+        /// <summary>Collapses the row (with sub-rows, expanded) at index.</summary>
+        public void CollapseIndex(int index) => SetExpanded(index, false);
+
+        private void SetExpanded(int row, bool expand)
+        {
+            if (kernel == null)
+                return;
+            ILineData line = GetLine(row);
+            if (line == null || !line.HasSubItems || line.IsExpanded == expand)
+                return;
             lock (kernel.SyncRoot)
             {
-                if (line.IsExpanded)
-                    kernel.Collapse(row);
-                else
+                if (expand)
                     kernel.Expand(row);
+                else
+                    kernel.Collapse(row);
             }
             ExternalRefresh();
         }

@@ -27,13 +27,13 @@ namespace torneTec.BusNavigator.Data.Model.Base.Interfaces
 namespace torneTec.BusNavigator.Business.Enums
 {
     /// <summary>What a bus configuration does with its bus: simulate nodes, only listen (interface) or route (gateway).</summary>
-    public enum SystemType { SIMULATION, INTERFACE, GATEWAY, Undefined, HIL_API, MicroAutoBox3_MicroLabBox, MicroAutoBox4_MicroLabBox, VEOS_Player_for_Intecrio }
+    public enum SystemType { SIMULATION, INTERFACE, GATEWAY, Undefined, HIL_API, MicroAutoBox3_MicroLabBox, MicroAutoBox4_MicroLabBox, VEOS_Player_for_Intecrio, CanMonitoringDevice }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 {
     /// <summary>The direction of a message (Rx/Tx in the layout generator, RX/TX/TX_UND_RX in the configuration).</summary>
-    public enum Direction { None, Rx, Tx, TxAndRx, RX = Rx, TX = Tx, TX_UND_RX = TxAndRx, TXRX = TxAndRx, ReceiverPort = Rx, TransmitterPort = Tx, BiDirectional = TxAndRx }
+    public enum Direction { None, Rx, Tx, TxAndRx, RX = Rx, TX = Tx, TX_UND_RX = TxAndRx, TXRX = TxAndRx, ReceiverPort = Rx, TransmitterPort = Tx, BiDirectional = TxAndRx, Incoming = Rx, Outgoing = Tx, Both = TxAndRx, Internal = 4, WrongBusFrame = 5 }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces

@@ -223,9 +223,9 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 
     public enum MessageEndianess { Pritatro, Intel, FlInverse, FlTranslated, MsbFirstXcp, MsbFirst = Pritatro, MsbLast = Intel }
 
-    public enum ByteOrder { Pritatro, Intel }
+    public enum ByteOrder { Pritatro, Intel, Opaque }
 
-    public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader, Short = ShortHeader, Long = HugeHeader }
+    public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader, Short = ShortHeader, Long = HugeHeader, Standard = ShortHeader, Extended = HugeHeader, NotSet = 3 }
 
     // Lin, FlexRay and Ethernet follow CanJ1939 (they followed the alias CAN, which gave Lin the value of CanFd).
     public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin }
@@ -251,7 +251,21 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
         Container = ContainerPdu,
         CONTAINER_IPDU = ContainerPdu,
         MULTIPLEXED_IPDU = Multiplexer,
-        SECURED_IPDU = SecuredPduContainer
+        SECURED_IPDU = SecuredPduContainer,
+        // the names of the monitoring control (121): the PDU kinds under its names, and the CAN message kinds it maps to its icons
+        Undef = None,
+        Undefined = None,
+        Dynamic = DynamicPdu,
+        DynamicPDU = DynamicPdu,
+        Secured = SecuredPduContainer,
+        DefaultType = 256,
+        ExtendedType = 512,
+        BusPowerEvent = 1024,
+        ChipState = 2048,
+        LostMessage = 4096,
+        TransmissionRequest = 8192,
+        Error = 16384,
+        BreakPoint = 32768
     }
 }
 

@@ -10,7 +10,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
     /// <summary>The times of a monitoring session and its events (host times in seconds, NaN until known).</summary>
     public class SessionInfo : IRealSessionInfo
     {
-        private readonly List<MonitoringEvent> events = new List<MonitoringEvent>();
+        private readonly List<torneTec.BusNavigator.Internal.IMonitoringEvent> events = new List<torneTec.BusNavigator.Internal.IMonitoringEvent>();
 
         /// <summary>Frames taken in this session; the loaders count it up with Interlocked.</summary>
         public long FrameCount;
@@ -24,6 +24,9 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
         }
 
         public string PlatformName { get; }
+
+        /// <summary>The bus statistics samples of the session.</summary>
+        public Common.ISessionBusStatistics BusStatistics { get; } = new Common.SessionBusStatistics();
 
         public int BufferSize { get; }
 
@@ -41,7 +44,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
 
         public DateTime SyncPointDate { get; set; }
 
-        public IEnumerable<MonitoringEvent> Events
+        public IEnumerable<torneTec.BusNavigator.Internal.IMonitoringEvent> Events
         {
             get
             {
@@ -52,7 +55,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
             }
         }
 
-        public void SetEvents(IEnumerable<MonitoringEvent> newEvents)
+        public void SetEvents(IEnumerable<torneTec.BusNavigator.Internal.IMonitoringEvent> newEvents)
         {
             lock (events)
             {
@@ -147,6 +150,21 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
 
         public int StartPosition { get; private set; }
 
+        public event EventHandler Full;
+
+        /// <summary>The slot of the oldest frame, as the static views read the ring.</summary>
+        public int Offset => StartPosition;
+
+        /// <summary>The session information of the buffer (the buffer holds it itself).</summary>
+        public SessionInfo SessionInfo => this;
+
+        /// <summary>After a loader wrote frames into the slots from slot 0 on: takes the first count slots as the buffer's frames.</summary>
+        public void AdjustCount(int count)
+        {
+            StartPosition = 0;
+            Count = Math.Max(0, Math.Min(count, Capacity));
+        }
+
         public long TotalFrameCount => totalFrameCount;
 
         public double FramesPerSecond
@@ -182,6 +200,10 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
                     Items[slot] = item;
                     Count++;
                     ElementAdded?.Invoke(this, slot);
+                    if (Count == Capacity)
+                    {
+                        Full?.Invoke(this, EventArgs.Empty);
+                    }
                     return slot;
                 }
 

@@ -26,6 +26,9 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         ByteBasedProtocolWithMaxFramePayload = ETH,
         ByteBasedProtocolWithMaxFramePayload1500 = ETH,
         FlexRay = 8,
+        // the decoder initializer's names: CAN buses are decoded with the BusNavigator's matrices, Ethernet with the variable framework's description
+        BusNavigator = CAN,
+        VariableFramework = ETH,
     }
 }
 

@@ -18,7 +18,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService
     {
         public CanFrameOrEvent(CANDatagram datagram)
         {
-            Datagram = datagram;
+            Datagram = new System.Runtime.CompilerServices.StrongBox<CANDatagram>(datagram);
             ApplicationTime = datagram.TimeStamp;
         }
 
@@ -35,10 +35,23 @@ namespace torneTec.BusNavigator.Monitoring.DataService
             ApplicationTime = monitoringEvent.ApplicationTime;
         }
 
-        /// <summary>The frame, null for an event.</summary>
-        public CANDatagram? Datagram { get; }
+        /// <summary>A bus-statistics sample of a CAN log.</summary>
+        public CanFrameOrEvent(BusNavigatorCommonTypes.Monitor.BusStatistic.Can.BusStatisticValueModelCan statistic)
+        {
+            StatisticContainer = statistic;
+            ApplicationTime = statistic?.Timestamp?.Value ?? 0.0;
+        }
+
+        /// <summary>The frame (held in a box, read by <c>Datagram.Value</c>), null for an event.</summary>
+        public System.Runtime.CompilerServices.StrongBox<CANDatagram> Datagram { get; }
 
         public IMonitoringEvent Event { get; }
+
+        /// <summary>The event under the loader's name.</summary>
+        public IMonitoringEvent MEvent => Event;
+
+        /// <summary>The statistics sample, null for a frame or an event.</summary>
+        public BusNavigatorCommonTypes.Monitor.BusStatistic.Can.BusStatisticValueModelCan StatisticContainer { get; }
 
         public double ApplicationTime { get; }
     }
@@ -81,7 +94,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService
                     foreach (CanFrameOrEvent item in framesAndEvents)
                     {
                         token.ThrowIfCancellationRequested();
-                        if (item.Datagram.HasValue)
+                        if (item.Datagram != null)
                             writer.WriteLine(LogFileHelper.FormatCanFrame(item.Datagram.Value));
                         else if (item.Event != null)
                             writer.WriteLine("// " + item.Event.Text);

@@ -22,14 +22,20 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
         event IndexValueEventHandler ElementReplaced;
 
         object SyncRoot { get; }
+
+        /// <summary>The slot of the oldest frame (the ring's start; 0 until the buffer wraps).</summary>
+        int Offset { get; }
     }
 
     /// <summary>
     /// A ring buffer of frames with the session it belongs to: Capacity slots, Count of them filled, the oldest at
     /// StartPosition; TotalFrameCount counts every frame taken (also those overwritten).
     /// </summary>
-    public interface IBuffer : ISessionInfo
+    public interface IBuffer : ISessionInfo, ICloneable
     {
+        /// <summary>Raised when a frame fills the last free slot (a monitor that does not overwrite stops then).</summary>
+        event EventHandler Full;
+
         int Capacity { get; }
 
         int Count { get; }
@@ -50,7 +56,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
     }
 
     /// <summary>The times of a monitoring session (host times in seconds; NaN until known) and its events.</summary>
-    public interface ISessionInfo
+    public partial interface ISessionInfo
     {
         double MeasurementStartHostTime { get; set; }
 
@@ -64,9 +70,10 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
 
         DateTime SyncPointDate { get; set; }
 
-        IEnumerable<MonitoringEvent> Events { get; }
+        /// <summary>The session's events: those monitored (Flow MonitoringEvent) and those a log brought.</summary>
+        IEnumerable<torneTec.BusNavigator.Internal.IMonitoringEvent> Events { get; }
 
-        void SetEvents(IEnumerable<MonitoringEvent> events);
+        void SetEvents(IEnumerable<torneTec.BusNavigator.Internal.IMonitoringEvent> events);
 
         void Clear();
     }

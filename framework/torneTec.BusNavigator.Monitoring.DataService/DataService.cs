@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Generated;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Attributes;
 using torneTec.BusNavigator.Monitoring.DataService.Common;
 using torneTec.BusNavigator.Monitoring.DataService.Comparers;
 
@@ -13,25 +14,44 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Generated
     /// </summary>
     public enum Property
     {
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Index", "Frame")]
         Index,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Measurement Time", "Frame")]
         TIMESTAMP,
         Timestamp = TIMESTAMP,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Time Stamp Identifier", "Frame")]
         TimestampIdentifier,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Offsetted Measurement Time", "Frame")]
         TimeOffset,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Delta Time", "Frame")]
         WaitTime,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Identifier", "Frame")]
         IDENTIFIER,
+        [BusType(BusType.CAN | BusType.LIN, "Frame ID (hex)", "Frame")]
         FrameIDHex,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Name", "Frame")]
         NAME,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Frame Name", "Frame")]
         FrameName,
+        [BusType(BusType.CAN | BusType.LIN, "DLC", "Frame")]
         DLC,
+        [BusType(BusType.CAN | BusType.LIN, "Failures", "Frame")]
         FrameFailures,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Signals", "Signal")]
         strShortFullName,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Value", "Signal")]
         fVal,
+        [BusType(BusType.CAN | BusType.LIN, "Bit Length", "Signal")]
         iBitLength,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Element Type", "Signal")]
         strElementType,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Data Type", "Signal")]
         strDatatype,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Direction", "Signal")]
         iCUDirection,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Icon Name", "Frame")]
         iIconName,
+        [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Color", "Frame")]
         detailUsedColor,
     }
 }
@@ -44,6 +64,9 @@ namespace torneTec.BusNavigator.Monitoring.DataService
         string this[Property p] { get; }
 
         string this[Property p, string format] { get; }
+
+        /// <summary>The value of a column in the row; null where the row has none (the hierarchical views label a group only when its first frame has an identifier).</summary>
+        object GetValue(Property p);
     }
 
     /// <summary>Rows below a row (the signals of a frame): their count, each row's texts, and rows below those.</summary>
@@ -117,6 +140,8 @@ namespace torneTec.BusNavigator.Monitoring.DataService
         public string this[Property p] => IsHidden(p) ? string.Empty : getter[p];
 
         public string this[Property p, string format] => IsHidden(p) ? string.Empty : getter[p, format];
+
+        public object GetValue(Property p) => IsHidden(p) ? null : getter.GetValue(p);
 
         private bool IsHidden(Property p)
         {

@@ -186,6 +186,12 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Generated
 
             public string this[Property p, string format] =>
                 string.IsNullOrEmpty(format) ? this[p] : string.Format(CultureInfo.InvariantCulture, format, this[p]);
+
+            public object GetValue(Property p)
+            {
+                string text = owner.GetText(ref owner.RawBuffer[index], index, p);
+                return string.IsNullOrEmpty(text) ? null : text;
+            }
         }
     }
 

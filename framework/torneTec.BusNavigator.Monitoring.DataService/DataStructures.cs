@@ -27,6 +27,12 @@ namespace torneTec.BusNavigator.Monitoring.DataService.DataStructures.Common
         public bool HasPredessecor { get; internal set; }
 
         public bool HasSuccessor { get; internal set; }
+
+        /// <summary>True for the answer of a look-up that found no element (no value, no rows).</summary>
+        public bool IsEmpty { get; private set; }
+
+        /// <summary>The answer of a look-up that found no element.</summary>
+        public static SizedValue<T> Empty() => new SizedValue<T>(default(T), 0) { IsEmpty = true };
     }
 
     /// <summary>Two values, A and B (the kernels keep a group key and the indices of its frames).</summary>
@@ -119,9 +125,14 @@ namespace torneTec.BusNavigator.Monitoring.DataService.DataStructures.Interface
     /// A sorted container whose elements span a number of rows each (Size): Count counts elements, OverallSize rows;
     /// a total position is a row, an index an element.
     /// </summary>
-    public interface IIndexedSorted<T> : IEnumerable<T>
+    /// <summary>Sorted elements with their count (the element view of an IIndexedSorted).</summary>
+    public interface ISorted<T> : IEnumerable<T>
     {
         int Count { get; }
+    }
+
+    public interface IIndexedSorted<T> : ISorted<T>
+    {
 
         int OverallSize { get; }
 
@@ -139,7 +150,11 @@ namespace torneTec.BusNavigator.Monitoring.DataService.DataStructures.Interface
 
         bool TryGet(T value, out T found);
 
+        /// <summary>The element equal to value with its Size; an empty one (IsEmpty) where it is not held.</summary>
         SizedValue<T> GetElement(T value);
+
+        /// <summary>The rows the element equal to value spans (0 where it is not held).</summary>
+        int GetSize(T value);
 
         /// <summary>The element at an element index; elementSize gets its Size.</summary>
         T Select(int index, out int elementSize);
@@ -225,7 +240,15 @@ namespace torneTec.BusNavigator.Monitoring.DataService.DataStructures.OrderStati
         public SizedValue<T> GetElement(T value)
         {
             int position = Find(value);
-            return position < 0 ? null : items[position];
+            return position < 0 ? SizedValue<T>.Empty() : items[position];
+        }
+
+        public int GetSize(T value) => GetElement(value).Size;
+
+        /// <summary>Takes the range [index, index + length) of values already sorted with the comparer.</summary>
+        public OrderStatisticTree(T[] sortedValues, int index, int length, IComparer<T> comparer)
+            : this(new ArraySegment<T>(sortedValues, index, length), comparer)
+        {
         }
 
         public T Select(int index, out int elementSize)
@@ -299,7 +322,7 @@ namespace torneTec.BusNavigator.Monitoring.DataService.DataStructures.OrderStati
                 row += size;
             }
 
-            throw new ArgumentOutOfRangeException(nameof(totalPosition), totalPosition, "The row lies past the last element.");
+            throw new BinaryTree.TreeNodeNullException(nameof(totalPosition), totalPosition, "The row lies past the last element.");
         }
 
         private int UpperBound(T value)

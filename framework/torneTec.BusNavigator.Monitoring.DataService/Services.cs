@@ -73,6 +73,9 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Generated
     {
         void Clear();
 
+        /// <summary>The identity of the datagram's frame (the static view keeps the newest frame of each).</summary>
+        CAN_Identifier GetIdentifier(ref CANDatagram datagram);
+
         string GetName(ref CANDatagram datagram);
 
         string GetControllerName(ref CANDatagram datagram);
@@ -98,6 +101,9 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Generated
     public interface ILINDatagramDecoder : IDatagramDecoder
     {
         void Clear();
+
+        /// <summary>The identity of the datagram's frame (the static view keeps the newest frame of each).</summary>
+        LIN_Identifier GetIdentifier(ref LINDatagram datagram);
 
         string GetName(ref LINDatagram datagram);
 

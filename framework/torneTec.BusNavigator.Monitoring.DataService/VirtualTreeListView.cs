@@ -60,7 +60,7 @@ namespace VirtualTreeListViewInterfaces
 
         public bool HasSubItems { get; }
 
-        public bool[] ParentLines { get; }
+        public bool[] ParentLines { get; set; }
 
         public bool HasPredecessor { get; }
 

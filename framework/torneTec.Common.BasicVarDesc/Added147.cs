@@ -85,7 +85,8 @@ namespace torneTec.Common.BasicVarDesc
     {
         string Name { get; }
 
-        object Components { get; }
+        // Issue 81 (021): the components as their collection (147 casts them to it; 021 counts and indexes them).
+        IVDTypedefComponents Components { get; }
 
         uint SizeInBytes { get; }
     }

@@ -159,6 +159,9 @@ namespace torneTec.Common.BasicVarDesc
         VD_CURVE = V_CURVE,
         VD_AXIS_POINTS = V_SHARED_AXIS,
         // Kinds 147 names that the list above does not hold.
+        // Issue 81 (021): a text scalar (see VD_VARIABLE_TYPE_NUMERIC below; placed here so that every name's ToString stays
+        // as it was under Mono, checked h81c).
+        VD_VARIABLE_TYPE_TEXT = 301,
         VD_PARAMETER = 100,
         VD_STRING,
         VD_CUBOID,
@@ -191,6 +194,10 @@ namespace torneTec.Common.BasicVarDesc
         ParameterSet,
         MeasurementConfiguration,
         ControlDesk,
+        // Issue 81 (021): the scalar kinds its MA port calibration reads and writes as single values: a number and a label (a
+        // scalar of an enumeration's texts), with VD_VARIABLE_TYPE_TEXT above; values of their own.
+        VD_VARIABLE_TYPE_NUMERIC = 300,
+        VD_VARIABLE_TYPE_LABEL = 302,
     }
 
     /// <summary>How a variable's address is read: undefined or linear with the pointer width.</summary>
@@ -212,6 +219,8 @@ namespace torneTec.Common.BasicVarDesc
         VDRASTER_DAQ_RATEGENERATOR,
         VDRASTER_DAQ_TRIGGERSET,
         VDRASTER_DAQ_EXTERN,
+        // Issue 81 (021): a raster of values taken when they are written (the variable observer's).
+        vdRasterEventOnWrite,
     }
 
     public enum VDUnitTypeConstants

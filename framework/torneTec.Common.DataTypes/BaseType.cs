@@ -68,5 +68,10 @@ namespace torneTec.Common.DataTypes
         // The element types of a signal stream the plotter (175, SignalStreamAccess) switches on: one value, two names; a
         // 32-bit enumeration and a complex of two 32-bit floats are types of their own.
         Boolean = Bool, StringUtf8 = AsciiString, StringUtf16 = UnicodeString, Enum32 = 230, CFloat32,
+
+        // The base kinds of a legacy type definition that the smart experiment adapter (021, issue 81) maps to XIL data types:
+        // kinds of their own after the last value (BaseType is written by name, e.g. in 207's VariableHelper errors; under Mono
+        // any added name changes some printed names of other values, README 021 lists them).
+        Real = 232, Integer = 233, Unsigned = 234, Struct = 235,
     }
 }

@@ -15,6 +15,10 @@ namespace torneTec.Common.DataTypes
 
         int Item(int index);
 
+        /// <summary>The value at a position, as Item (issue 81: 021 indexes the dimensions of its value blocks).</summary>
+        [System.Runtime.CompilerServices.IndexerName("ItemAt")]
+        int this[int index] { get; }
+
         void Remove(int index);
     }
 }

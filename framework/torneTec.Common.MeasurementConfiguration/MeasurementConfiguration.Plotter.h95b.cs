@@ -23,12 +23,19 @@ namespace torneTec.Common.MeasurementConfiguration
         Event = EventRaster_Measurement,
         rtEvent = EventRaster_Measurement,
         Simulied = Simulated,
+
+        // Issue 81 (021): the kind of a raster whose captures the XIL API adapter times in microseconds (its source raster);
+        // a kind of its own after the last value (under Mono value 6 then prints Simulated instead of Simulied; README 021).
+        Source = 8,
     }
 
     /// <summary>The capture state of a triggered raster.</summary>
     public enum CaptureState
     {
-        Idle,
+        // Issue 81 (021): a capture that is configured and not yet started is ready (idle); declared first so that ToString
+        // of 0 stays "Idle" under Mono (checked, h81c).
+        Ready = 0,
+        Idle = 0,
         Armed,
         Stopped,
     }
@@ -43,6 +50,8 @@ namespace torneTec.Common.MeasurementConfiguration
     public enum RasterCapabilities
     {
         None = 0,
+        /// <summary>Rasters may be added and removed beside the platform's own (issue 81, 021's XIL API adapter).</summary>
+        AdditionalRasters = 1,
     }
 
     public partial interface IRaster

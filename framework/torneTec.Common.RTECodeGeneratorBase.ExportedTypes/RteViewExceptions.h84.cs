@@ -12,6 +12,12 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Exceptions
         {
         }
 
+        /// <summary>The build is aborted because of <paramref name="innerException"/> (kept as the cause).</summary>
+        public RteViewException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
+
         public RteViewException(string message, object element)
             : base(message)
         {
@@ -52,3 +58,13 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.ComponentImplementa
 namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions { internal static class H84NamespaceMarker { } }
 namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.NodeDefinitions.VFB { internal static class H84NamespaceMarker { } }
 namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.TreeItemRepresentation.Nodes { internal static class H84NamespaceMarker { } }
+
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.CodeView.DataDictionary
+{
+    /// <summary>The kind of a variable group of the code view's data dictionary: a measurement list (MC group) or a calibration group (MC function).</summary>
+    public enum VariableGroupClassification
+    {
+        MeasuringVarList,
+        Calibration,
+    }
+}

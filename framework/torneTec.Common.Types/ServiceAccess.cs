@@ -7,18 +7,17 @@ namespace torneTec.Common.Types.Utilities
     /// <summary>
     /// Holds one service object per service type. The host registers its services at start-up;
     /// components get them by type (null when none is registered).
+    /// The services are kept in the application's one registry, torneTec.Common.ServiceProvider's ServiceProvider
+    /// (issue 95): what the start registers here, the parts that ask ServiceProvider.Instance find there.
     /// </summary>
     public static class ServiceAccess
     {
-        private static readonly Dictionary<Type, object> Services = new Dictionary<Type, object>();
+        private static readonly torneTec.Common.ServiceProvider.ServiceProvider Services = torneTec.Common.ServiceProvider.ServiceProvider.Instance;
 
         public static void RegisterService<T>(T service)
             where T : class
         {
-            lock (Services)
-            {
-                Services[typeof(T)] = service;
-            }
+            Services.AddService(typeof(T), service);
         }
 
         /// <summary>Registers an object handed over untyped as the service T (added by issue 105, 153); it must be a T.</summary>
@@ -31,19 +30,13 @@ namespace torneTec.Common.Types.Utilities
         public static void UnregisterService<T>()
             where T : class
         {
-            lock (Services)
-            {
-                Services.Remove(typeof(T));
-            }
+            Services.RemoveService(typeof(T));
         }
 
         public static T GetService<T>()
             where T : class
         {
-            lock (Services)
-            {
-                return Services.TryGetValue(typeof(T), out object service) ? (T)service : null;
-            }
+            return Services.GetService<T>();
         }
     }
 }

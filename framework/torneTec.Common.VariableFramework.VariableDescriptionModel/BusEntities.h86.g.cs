@@ -3082,46 +3082,22 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IOrderedCollection<IBusLINErrorResponse> LINErrorResponses { get; } = new OrderedCollection<IBusLINErrorResponse>();
     }
 
-    public partial interface IBusLINMaster : IBusNamedBusObject
+    public partial interface IBusLINMaster : IBusLINCommunicationController
     {
-        Cbdi.EProtocol? BusProtocol { get; }
-        IOrderedCollection<IBusChannel> Channels { get; }
-        string ChipName { get; }
-        IBusECU? ECU { get; }
-        IOrderedCollection<IBusECUConnector> EcuConnectors { get; }
         double? Jitter { get; }
         IOrderedCollection<IBusLINSlave> LINSlaves { get; }
-        IOrderedCollection<IBusNmNode> NmNodes { get; }
-        string OID { get; }
-        string ProtocolVersion { get; }
-        long? TerminationImpedance { get; }
         double? TimeBase { get; }
-        string Transceiver { get; }
-        string VendorName { get; }
-        bool? WakeUpByControllerSupported { get; }
     }
 
-    public partial class BusLINMaster : BusNamedBusObject, IBusLINMaster
+    public partial class BusLINMaster : BusLINCommunicationController, IBusLINMaster
     {
         public BusLINMaster(VariableDescriptionModel model) : base(model)
         {
         }
 
-        public Cbdi.EProtocol? BusProtocol { get; set; }
-        public IOrderedCollection<IBusChannel> Channels { get; } = new OrderedCollection<IBusChannel>();
-        public string ChipName { get; set; }
-        public IBusECU? ECU { get; set; }
-        public IOrderedCollection<IBusECUConnector> EcuConnectors { get; } = new OrderedCollection<IBusECUConnector>();
         public double? Jitter { get; set; }
         public IOrderedCollection<IBusLINSlave> LINSlaves { get; } = new OrderedCollection<IBusLINSlave>();
-        public IOrderedCollection<IBusNmNode> NmNodes { get; } = new OrderedCollection<IBusNmNode>();
-        public string OID { get; set; }
-        public string ProtocolVersion { get; set; }
-        public long? TerminationImpedance { get; set; }
         public double? TimeBase { get; set; }
-        public string Transceiver { get; set; }
-        public string VendorName { get; set; }
-        public bool? WakeUpByControllerSupported { get; set; }
     }
 
     public partial interface IBusLINOrderedConfigurableFrame : IBusNamedBusObject
@@ -3196,52 +3172,28 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public int? PositionInTable { get; set; }
     }
 
-    public partial interface IBusLINSlave : IBusNamedBusObject
+    public partial interface IBusLINSlave : IBusLINCommunicationController
     {
-        Cbdi.EProtocol? BusProtocol { get; }
-        IOrderedCollection<IBusChannel> Channels { get; }
-        string ChipName { get; }
         int? ConfiguredNAD { get; }
-        IBusECU? ECU { get; }
-        IOrderedCollection<IBusECUConnector> EcuConnectors { get; }
         string FunctionID { get; }
         IBusLINErrorResponse? LINErrorResponse { get; }
         IOrderedCollection<IBusLINSlaveConfiguration> LINSlaveConfigurations { get; }
-        IOrderedCollection<IBusNmNode> NmNodes { get; }
-        string OID { get; }
-        string ProtocolVersion { get; }
         string SupplierID { get; }
-        long? TerminationImpedance { get; }
-        string Transceiver { get; }
         string VariantID { get; }
-        string VendorName { get; }
-        bool? WakeUpByControllerSupported { get; }
     }
 
-    public partial class BusLINSlave : BusNamedBusObject, IBusLINSlave
+    public partial class BusLINSlave : BusLINCommunicationController, IBusLINSlave
     {
         public BusLINSlave(VariableDescriptionModel model) : base(model)
         {
         }
 
-        public Cbdi.EProtocol? BusProtocol { get; set; }
-        public IOrderedCollection<IBusChannel> Channels { get; } = new OrderedCollection<IBusChannel>();
-        public string ChipName { get; set; }
         public int? ConfiguredNAD { get; set; }
-        public IBusECU? ECU { get; set; }
-        public IOrderedCollection<IBusECUConnector> EcuConnectors { get; } = new OrderedCollection<IBusECUConnector>();
         public string FunctionID { get; set; }
         public IBusLINErrorResponse? LINErrorResponse { get; set; }
         public IOrderedCollection<IBusLINSlaveConfiguration> LINSlaveConfigurations { get; } = new OrderedCollection<IBusLINSlaveConfiguration>();
-        public IOrderedCollection<IBusNmNode> NmNodes { get; } = new OrderedCollection<IBusNmNode>();
-        public string OID { get; set; }
-        public string ProtocolVersion { get; set; }
         public string SupplierID { get; set; }
-        public long? TerminationImpedance { get; set; }
-        public string Transceiver { get; set; }
         public string VariantID { get; set; }
-        public string VendorName { get; set; }
-        public bool? WakeUpByControllerSupported { get; set; }
     }
 
     public partial interface IBusLINSlaveConfiguration : IBusNamedBusObject

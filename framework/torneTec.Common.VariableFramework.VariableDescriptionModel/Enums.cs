@@ -27,7 +27,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         TrcSigned = Signed,
         Unsigned = 1,
         UnsignedInteger = Unsigned,
+        // The smart experiment adapter (021, issue 81) names the three formats of its MA port types *Format; the three
+        // aliases stand apart (here and at the end) because under Mono only these places keep the names the other values
+        // print but one (Void prints TrcVoid; README 021).
+        SignedIntegerFormat = Signed,
         TrcUnsigned = Unsigned,
+        FloatingPointFormat = Float,
         Float = 2,
         FloatingPoint = Float,
         FLOAT = Float,
@@ -37,6 +42,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         String = 4,
         TwosComplement = Signed, // the bus converter (210, issue 86): its signed integer types
         Boolean = 5,             // the bus converter (210, issue 86): the "cyclic" switch of a raw frame
+        UnsignedIntegerFormat = Unsigned, // the smart experiment adapter (021, issue 81), see above
     }
 
     /// <summary>

@@ -92,6 +92,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         // four interval kinds of its compu scales and scale constraints.
         None = Inclusive,
         InRange = Inclusive,
+        Numeric = Inclusive, // the smart experiment adapter (021, issue 81): 0..1 limits of a boolean, both bounds (placed where Mono keeps all names)
         In = Inclusive,
         Exact = Inclusive,
         ClosedToClosed = Inclusive,
@@ -146,6 +147,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Source = Identical,
         RawValue = Identical,
         FixedValueConversion = Identical,
+
+        // The smart experiment adapter (021, issue 81): limits given through the scaling, in physical values.
+        Scaling = Customized,
     }
 
     /// <summary>
@@ -197,6 +201,10 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Variable,
         Label,
         Measured,
+        // The smart experiment adapter (021, issue 81): an MA port variable that is written (state) or only read (output);
+        // new kinds after the last value, declared here because under Mono only this place keeps every other name.
+        Output = 13,
+        State = 12,
         Measurement = Measured,
         Value,
         Fixed,

@@ -167,7 +167,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             this.TypeInfo = typeInfo;
         }
 
-        public new IScalarTypeInformation TypeInfo { get; }
+        // Settable: the smart experiment adapter (021, issue 81) gives the elements of an array the array's element type.
+        public new IScalarTypeInformation TypeInfo { get; set; }
         public ICalibratableAxis Axis { get; set; }
         public NumericVariant? InitialValue { get; set; }
         protected override ITypeInformation TypeInfoCore => this.TypeInfo;

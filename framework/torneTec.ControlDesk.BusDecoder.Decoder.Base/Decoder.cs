@@ -22,7 +22,18 @@ namespace torneTec.ControlDesk.BusDecoder.Decoder.Base
     {
         UNKNOWN,
         BaseDecoder,
-        EndDecoder
+        EndDecoder,
+        // the protocol decoders of an Ethernet frame (121's Ethernet decoder asks the layers by these)
+        RAW_FRAME,
+        ETHERNET,
+        VLAN,
+        LOOPBACK,
+        IPv4,
+        IPv6,
+        TCP,
+        UDP,
+        SOMEIP,
+        SOMEIP_SD
     }
 
     /// <summary>
@@ -64,6 +75,28 @@ namespace torneTec.ControlDesk.BusDecoder.Decoder.Base
 
         public virtual string GetDisplayString(uint identifier) => GetStringValue(identifier);
 
+        // The typed values of a field: its string value read as a number (0 where it is none).
+        public virtual sbyte GetInt8Value(uint identifier) => (sbyte)GetInt64Value(identifier);
+        public virtual byte GetUInt8Value(uint identifier) => (byte)GetUInt64Value(identifier);
+        public virtual short GetInt16Value(uint identifier) => (short)GetInt64Value(identifier);
+        public virtual ushort GetUInt16Value(uint identifier) => (ushort)GetUInt64Value(identifier);
+        public virtual int GetInt32Value(uint identifier) => (int)GetInt64Value(identifier);
+        public virtual uint GetUInt32Value(uint identifier) => (uint)GetUInt64Value(identifier);
+
+        public virtual long GetInt64Value(uint identifier) =>
+            long.TryParse(GetStringValue(identifier), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out long value)
+                ? value : (long)GetFloat64Value(identifier);
+
+        public virtual ulong GetUInt64Value(uint identifier) =>
+            ulong.TryParse(GetStringValue(identifier), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out ulong value)
+                ? value : unchecked((ulong)GetInt64Value(identifier));
+
+        public virtual float GetFloat32Value(uint identifier) => (float)GetFloat64Value(identifier);
+
+        public virtual double GetFloat64Value(uint identifier) =>
+            double.TryParse(GetStringValue(identifier), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value)
+                ? value : 0.0;
+
         public virtual DecoderResult GetSubDecoder(uint identifier, out IRuntimeDecoder runtimeDecoder)
         {
             runtimeDecoder = null;
@@ -85,6 +118,9 @@ namespace torneTec.ControlDesk.BusDecoder.Decoder.Base
         protected abstract DecoderResult UnpackInternal(DecodingData decodingData);
 
         protected abstract DecoderResult GetNextDecoder(DecodingData decodingData, out IDecoder baseDecoder);
+
+        /// <summary>The decoder of the next layer of the data this decoder unpacked (the decoder manager's runtime decoder walks the layers with it).</summary>
+        public DecoderResult NextDecoder(DecodingData decodingData, out IDecoder nextDecoder) => GetNextDecoder(decodingData, out nextDecoder);
 
         protected abstract void AddChildInternal(IDecoder decoder, BaseDecoderField decoderField, uint identifier);
     }
@@ -111,6 +147,17 @@ namespace torneTec.ControlDesk.BusDecoder.Decoder.Base.Interfaces
 
     public interface IDecoder : IDecoderInfo
     {
+        /// <summary>The value of a field in its own type (the decoding views scale it).</summary>
+        sbyte GetInt8Value(uint identifier);
+        byte GetUInt8Value(uint identifier);
+        short GetInt16Value(uint identifier);
+        ushort GetUInt16Value(uint identifier);
+        int GetInt32Value(uint identifier);
+        uint GetUInt32Value(uint identifier);
+        long GetInt64Value(uint identifier);
+        ulong GetUInt64Value(uint identifier);
+        float GetFloat32Value(uint identifier);
+        double GetFloat64Value(uint identifier);
     }
 
     /// <summary>

@@ -21,7 +21,8 @@ namespace torneTec.ControlDesk.BusDecoder.Fields
         Int64,
         UInt64,
         Float32,
-        Float64
+        Float64,
+        STRUCT = Struct
     }
 
     public interface IDecoderField
@@ -62,6 +63,9 @@ namespace torneTec.ControlDesk.BusDecoder.Fields
         public DecodingInfo DecodingInfo { get; }
 
         public IBusBaseScaling Scaling { get; set; }
+
+        /// <summary>The formatter of the field's display text (e.g. SOME/IP ids shown with their names); null: the decoder's own text.</summary>
+        public torneTec.ControlDesk.BusDecoder.Formatter.IFormatter Formatter { get; set; }
     }
 
     /// <summary>

@@ -121,6 +121,7 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
                 startup.OnStarting(phases);
             }
             var services = new ServiceCollection();
+            services.AddLogging();   // the application's loggers, which the parts create theirs from (issue 95: the plotter's PlotLog)
             phases.RegisterServices.Run(services);
             serviceProvider = services.BuildServiceProvider();
             return serviceProvider;

@@ -5,7 +5,10 @@ namespace torneTec.ControlDesk.ProgressBar
     public enum StartBehavior
     {
         Visible,
-        Invisible
+        Invisible,
+        // Issue 81 (021): shown at once, centred on the screen or on the main window.
+        ImmediatelyCentered,
+        ImmediatelyCenteredOnForm,
     }
 
     /// <summary>The state a progress window shows: range, value, texts and the cancel button.</summary>

@@ -292,6 +292,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         PI_OSVersion = OSVersion,
         GetProcessorState = ProcessorState,
         GetNetClient = NetClient,
+        // Issue 81 (021): the status text a platform shows in the UI (the smart experiment adapter's display status
+        // information), a key of its own after the last value (eScalexioProcessingUnitFamily = 96).
+        UIStatusString = 97,
     }
 
     /// <summary>Information a platform reports about itself.</summary>
@@ -715,6 +718,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
         ProposedCalibrationState,
         RcpApplicationState,
         BasePlatformState,
+        // Issue 81 (021): whether the platform is attached (the experiment platforms answer their plug state); a key of its
+        // own, last, so that the names above keep their ToString under Mono (checked, h81c).
+        PlatformState_IsAttached,
     }
 
     /// <summary>A platform with a connection.</summary>

@@ -64,7 +64,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
         bool Update(object value);
     }
     /// <summary>What a hardware node's property facade is asked for.</summary>
-    public enum PropertyFacadeType { Default, Module, XGridView }
+    // Issue 81 (021): Hardware names the facade of a node's hardware properties, the Default one (declared first so that
+    // ToString of 0 stays "Default" under Mono; checked, h81c).
+    public enum PropertyFacadeType { Hardware = 0, Default = 0, Module, XGridView }
     /// <summary>Raised by a hardware node when it or its children change.</summary>
     public class HardwareNodeModifiedEventArgs : EventArgs
     {

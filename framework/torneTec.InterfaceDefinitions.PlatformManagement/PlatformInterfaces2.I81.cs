@@ -4,7 +4,9 @@ using torneTec.PlatformManagement.Automation;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     public enum PfmInterfaceConnectionType { NetworkBased, PortBased }
-    public enum PfmAssignmentMode { EqualPlatform, IdenticalPlatform, NoReaction }
+    // Issue 81 (021): FirstAvailable (the first platform of its type that is there) and Manual (the user picks it) are modes of
+    // their own; Equal is the name 021 gives EqualPlatform.
+    public enum PfmAssignmentMode { EqualPlatform, IdenticalPlatform, NoReaction, FirstAvailable, Manual, Equal = EqualPlatform }
     public enum DownloadResult { Abort, AlreadyLoaded, AlreadyLoadedApplicationStartAborted, AlreadyLoadedApplicationStarted, ApplicatioAlreadyLoaded, ApplicationAlreadyLoaded, ApplicationAlreadyLoadedStarted, Cancel, Cancelled, CancelledInUserDialogue, Continue, DownloadSucceeded, DownloadSuccessful, Error, ErrorUnknown, Failed, IncompatibilityError, LoadSuccessful, LoadingAborted, LoadingCanceled, LoadingFailed, None, Proceed, Stop, Success, Unknown }
     /// <summary>A parsed system description file (SDF): the real-time applications (CYVANIX) it describes (issue 81, 095).</summary>
     /// <summary>The system an SDF describes.</summary>

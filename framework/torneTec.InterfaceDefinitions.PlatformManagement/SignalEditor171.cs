@@ -6,10 +6,13 @@ namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
     {
         // Issue 81 (095): the names of the COM platforms stand beside (initial: offline; running: online), in the order
         // that keeps ToString "Offline"/"AutoOnline" under Mono (Enum.GetName's binary search; checked against the dll).
-        CalibrationInitial = 0,
+        // Issue 81 (021): with Online (the experiment platforms' name of the online state) there are five names; Offline now
+        // comes first so that ToString stays "Offline"/"AutoOnline" under Mono (checked against the built dll, h81c).
         Offline = 0,
+        CalibrationInitial = 0,
         AutoOnline = 1,
         CalibrationRunning = 1,
+        Online = 1,
     }
 
     /// <summary>The measurement state of a platform (PlatformStates.MeasurementState).</summary>
@@ -17,10 +20,13 @@ namespace torneTec.InterfaceDefinitions.CDNGPlatformManagement
     {
         // Issue 81 (095): the names of the COM platforms stand beside, in the order that keeps ToString
         // "MeasurementStopped"/"MeasurementRunning" under Mono (checked against the dll).
-        MeasurementStop = 0,
+        // Issue 81 (021): with Running (the experiment platforms' name of the running state) there are five names;
+        // MeasurementStopped now comes first so that ToString stays as it was under Mono (checked, h81c).
         MeasurementStopped = 0,
+        MeasurementStop = 0,
         MeasurementRunning = 1,
         MeasurementActive = 1,
+        Running = 1,
     }
 }
 
@@ -36,6 +42,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
 
         /// <summary>The link name of a single-core platform's phase (a string).</summary>
         SlxPhase,
+
+        /// <summary>Issue 81 (021): the short name of a platform adapter's substitute device (a string).</summary>
+        ShortNameForSubstituteDevice,
     }
 
     /// <summary>A platform object that reports extension information.</summary>

@@ -8,6 +8,12 @@ namespace torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces
     [DefinitionRef("/torneTec/Rte")]
     public partial interface IRte : IModule
     {
+    }
+
+    /// <summary>The view of the RTE module configuration on its generation options (h84: as 260 casts to it).</summary>
+    [DefinitionRef("/torneTec/Rte")]
+    public partial interface IRte_RteGeneration : IModule
+    {
         /// <summary>The generation options of the RTE (container RteGeneration).</summary>
         IRteGeneration RteGeneration { get; }
     }

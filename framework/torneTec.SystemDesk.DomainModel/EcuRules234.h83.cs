@@ -208,6 +208,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
+    using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
@@ -224,10 +225,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation
         IChildProperty<ISwDataDefProps> SwDataDefProps { get; }
     }
 
-    public partial interface IImplementationDataTypeContent
-    {
-        IValueProperty<string> Category { get; }
-    }
 }
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
@@ -831,13 +828,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {
     using System.Linq;
+    using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
-    public partial interface IImplementationDataTypeContent
-    {
-        /// <summary>The elements of a structure (or the one element of an array), in order.</summary>
-        IListDescriptor<IImplementationDataTypeElement> SubElements { get; }
-    }
 
     public static class ImplementationDataTypeContentExtensions
     {

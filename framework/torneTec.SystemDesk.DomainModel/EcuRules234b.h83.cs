@@ -258,6 +258,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {
+    using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
+
     /// <summary>An implementation data type is the outermost content of its own structure (category, sub-elements).</summary>
     public partial interface IImplementationDataType : IImplementationDataTypeContent
     {

@@ -69,15 +69,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-
-    /// <summary>The direction of an argument of a client-server operation.</summary>
-    public enum ArgumentDirectionEnum
-    {
-        IN,
-        OUT,
-        INOUT,
-    }
 
     public partial interface IArgumentDataPrototype
     {

@@ -15,8 +15,9 @@ namespace torneTec.ValueStoreKernelLib3
     {
     }
 
-    /// <summary>An in-memory value store: XDimension x YDimension values of one VARTYPE.</summary>
-    public class ValueStoreClass : IValueStore2
+    /// <summary>An in-memory value store: XDimension x YDimension values of one VARTYPE; its values are also copied straight
+    /// into an array (issue 97: the Viewer3D, 194, reads the current values of array variables so).</summary>
+    public class ValueStoreClass : IValueStore2, torneTec.Common.Interop.COM.IValueStoreFastRedefinition
     {
         private object value;
 
@@ -41,6 +42,29 @@ namespace torneTec.ValueStoreKernelLib3
                 }
 
                 this.value = value;
+            }
+        }
+
+        /// <summary>
+        /// Copies <paramref name="count"/> base values from index <paramref name="indexOfFirstItem"/> on (in the order the stored
+        /// array gives them; a single value is one) into <paramref name="destination"/> as 8-byte reals (variant type 5).
+        /// </summary>
+        public void Fill8ByteArray(int count, Array destination, int variantType, int indexOfFirstItem)
+        {
+            if (variantType != 5)
+            {
+                throw new ArgumentException("Only 8-byte reals (variant type 5) are copied.", nameof(variantType));
+            }
+
+            object[] values = value is Array array ? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>(array)) : new[] { value };
+            if (indexOfFirstItem < 0 || count < 0 || indexOfFirstItem + count > values.Length)
+            {
+                throw new ArgumentOutOfRangeException(nameof(indexOfFirstItem), "The values lie outside the store.");
+            }
+
+            for (int i = 0; i < count; i++)
+            {
+                destination.SetValue(Convert.ToDouble(values[indexOfFirstItem + i]), i);
             }
         }
 

@@ -41,7 +41,11 @@ namespace torneTec.Visualization.Layouter
 
         public VaVariableCharacteristicsConstants[] Characteristics { get; }
 
-        public bool Supports(VaVariableCharacteristicsConstants characteristic) => Array.IndexOf(Characteristics, characteristic) >= 0;
+        /// <summary>A declared kind; where the class declares none of the kinds the variable access manager reports (scalar to
+        /// string) but only qualities (bit-mapped, read-only, readable, ... as 120, 175's index plotter and 194 do), every kind is
+        /// taken and the instrument's own rules decide (issue 96).</summary>
+        public bool Supports(VaVariableCharacteristicsConstants characteristic) => Array.IndexOf(Characteristics, characteristic) >= 0
+            || !Array.Exists(Characteristics, c => c >= VaVariableCharacteristicsConstants.VaVarCharScalar && c <= VaVariableCharacteristicsConstants.VaVarCharString);
     }
 
     /// <summary>The instrument has a main variable (the first one connected).</summary>

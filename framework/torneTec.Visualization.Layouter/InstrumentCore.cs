@@ -59,7 +59,11 @@ namespace torneTec.Visualization.Layouter
     /// </summary>
     public partial class InstrumentContainer : torneTec.Visualization.Instruments.IInstrumentContainer
     {
-        public Control ContainerWindow { get; set; }
+        public Control ContainerWindow
+        {
+            get => containerWindow;
+            set => SetContainerWindow(value);
+        }
 
         /// <summary>The name of the layout (automation reads it of each instrument placed in it).</summary>
         public string LayoutName { get; set; }
@@ -175,7 +179,11 @@ namespace torneTec.Visualization.Layouter
         public virtual Rectangle InnerExtent => new Rectangle(Point.Empty, position.Size);
 
         [Browsable(false)]
-        public InstrumentContainer InstrumentContainer { get; set; }
+        public InstrumentContainer InstrumentContainer
+        {
+            get => instrumentContainer;
+            set => PlaceIn(value);
+        }
 
         [Browsable(false)]
         public bool IsModified { get; private set; }

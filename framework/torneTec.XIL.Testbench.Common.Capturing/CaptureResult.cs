@@ -84,9 +84,17 @@ namespace torneTec.XIL.Testbench.Common.CaptureResult
 namespace torneTec.XIL.Testbench.Common.Capturing
 {
     /// <summary>Reads a capture result from the MDF file a capture wrote (time stamps relative to the start time kept in the file).</summary>
-    public class CaptureResultMDFReader : IDisposable
+    public class CaptureResultMDFReader : ASAM.XIL.Interfaces.Testbench.Common.Capturing.ICaptureResultMDFReader, IDisposable
     {
         private readonly MdfFileReader reader;
+
+        /// <summary>Issue 82: a reader whose file is not named yet (the XIL server creates one so); Load refuses until then.</summary>
+        public CaptureResultMDFReader()
+        {
+        }
+
+        /// <summary>Issue 82: what the reader notices while loading and still reads on (the XIL server writes it to its log).</summary>
+        public event Action<string> OnWarning;
 
         public CaptureResultMDFReader(string fileName)
         {
@@ -108,6 +116,11 @@ namespace torneTec.XIL.Testbench.Common.Capturing
         /// </summary>
         public void Load(ref ICaptureResult captureResult)
         {
+            if (this.reader == null)
+            {
+                throw new InvalidOperationException("The reader has no file.");
+            }
+
             var result = captureResult as CaptureResult.CaptureResult;
             var configurations = new List<CaptureResultConfiguration>();
             foreach (var raster in this.reader.Rasters)
@@ -143,10 +156,15 @@ namespace torneTec.XIL.Testbench.Common.Capturing
 
             var startTime = this.reader.MetaData.FirstOrDefault(m => m.Name == "CaptureStartTime");
             var captureStartTime = startTime != null ? double.Parse(startTime.Value, CultureInfo.InvariantCulture) : -1;
+            if (startTime == null)
+            {
+                this.OnWarning?.Invoke($"The file \"{this.FileName}\" holds no capture start time; the result starts at -1.");
+            }
+
             captureResult = new CaptureResult.CaptureResult(captureStartTime, configurations);
         }
 
-        public void Dispose() => this.reader.Dispose();
+        public void Dispose() => this.reader?.Dispose();
 
         /// <summary>The channel's values through its conversion: linear and rational to doubles, a verbal table to texts
         /// (a value without a text stays a number); others as stored.</summary>

@@ -6,8 +6,8 @@ namespace torneTec.XIL.Testbench.ECUPort.Interfaces.Error
     /// <summary>The exception an ECU port throws: an ASAM testbench port exception with the vendor code and text.</summary>
     public class ECUPortException_impl : ASAM.XIL.Implementation.Testbench.Common.Error.TestbenchPortException_impl
     {
-        public ECUPortException_impl(Exception innerException, ulong code, string codeDescription, ulong vendorCode, string vendorCodeDescription)
-            : base(innerException, code, codeDescription, vendorCode, vendorCodeDescription)
+        public ECUPortException_impl(Exception inner, ulong lCodeNumber, string strCodeDescription, ulong lVendorCodeNumber, string strVendorErrorDescription)
+            : base(inner, lCodeNumber, strCodeDescription, lVendorCodeNumber, strVendorErrorDescription)
         {
         }
     }

@@ -28,7 +28,12 @@ namespace torneTec.SystemDesk.Core
         Note = Hint,
         Task = Hint,
         Alarm = Critical,
-        Undefined = Ignored
+        Undefined = Ignored,
+        // (h84) the names 260's RTE view messages give; a question whether to go on despite warnings and errors is a warning
+        error = Error,
+        warning = Warning,
+        info = Information,
+        warningAndErrorDecision = Warning
     }
 
     [Flags]
@@ -84,7 +89,12 @@ namespace torneTec.SystemDesk.Core
         AbortRetryIgnore = ModalDialog,
         NoDialog = LogOnly,
         OkOnly = MessageBox,
-        Max = Message
+        Max = Message,
+        // (h84) the names 260's RTE view messages give: a message from the component's catalogue shows as usual, one with a
+        // link to the element it names as HTML, the question whether to go on despite warnings and errors in a modal dialog
+        internalized = Default,
+        generalLink = HtmlString,
+        warningAndError = ModalDialog
     }
 
     /// <summary>A message of a component; <see cref="Submit"/> hands it to the host's log.</summary>

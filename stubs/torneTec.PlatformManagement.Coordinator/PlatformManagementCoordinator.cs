@@ -6,6 +6,9 @@ namespace torneTec.PlatformManagement
 {
     public class PlatformManagementCoordinator
     {
+        /// <summary>The coordinator of this process whose start-up went through; none while none started.</summary>
+        public static PlatformManagementCoordinator Running { get; private set; }
+
         public string ProductContext { get; private set; }
 
         /// <summary>Sets the product the platforms are managed for; false for an empty name.</summary>
@@ -27,12 +30,23 @@ namespace torneTec.PlatformManagement
                 throw new InvalidOperationException("No product context set.");
             }
 
-            throw new UnauthorizedAccessException("Platform management: no licence for " + ProductContext + ".");
+            CheckLicence();
+            Running = this;
         }
 
-        /// <summary>Nothing was started (StartUp refuses), so there is nothing to shut down.</summary>
+        /// <summary>Shuts down what StartUp started: this coordinator is no longer the running one.</summary>
         public void ShutDown()
         {
+            if (Running == this)
+            {
+                Running = null;
+            }
+        }
+
+        // The licence runtime stand-in: there is no licence, so it always refuses.
+        private void CheckLicence()
+        {
+            throw new UnauthorizedAccessException("Platform management: no licence for " + ProductContext + ".");
         }
     }
 }

@@ -107,6 +107,7 @@ public class ValueConversionTests
     {
         public Port(string name) { Name = name; }
         public string Name { get; }
+        public void Dispose() { }
         public torneTec.XIL.Testbench.ECUPort.Interfaces.Enums.ECUPortMeasurementState MeasurementState => default;
         public IECUPortVariableInfo GetVariableInfo(string variableName) => throw new NotSupportedException();
         public bool IsWriteable(string variableName) => false;

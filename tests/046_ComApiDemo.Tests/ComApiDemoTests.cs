@@ -47,6 +47,12 @@ namespace ComApiDemo.Tests
                 RedirectStandardOutput = true,
                 WorkingDirectory = root
             };
+            // The desktop's document opener (a host) stands in as a script that records what it is asked to open.
+            string opener = Path.Combine(root, "shell", "xdg-open");
+            Directory.CreateDirectory(Path.GetDirectoryName(opener));
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/opened.txt\"\n");
+            Process.Start("chmod", "+x \"" + opener + "\"").WaitForExit();
+            start.EnvironmentVariables["PATH"] = Path.GetDirectoryName(opener) + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH");
             using (Process process = Process.Start(start))
             {
                 var output = new System.Text.StringBuilder();
@@ -197,11 +203,14 @@ namespace ComApiDemo.Tests
         {
             string output = Run("", "-ep", ExampleProject());
 
-            Assert.Contains("Project 'ExampleProject' executed.", output);
+            Assert.Equal(2, output.Split(new[] { "Project 'ExampleProject' executed." }, StringSplitOptions.None).Length - 1);
             Assert.Contains("executed with the expected result", output);
             string[] reports = Directory.GetFiles(Path.Combine(bin, "Temp"), "COMAPI_Execution_*_r.html").OrderBy(File.GetLastWriteTimeUtc).ToArray();
             Assert.NotEmpty(reports);
             Assert.Equal(6, File.ReadAllText(reports[0]).Split(new[] { "<li>" }, StringSplitOptions.None).Length - 1);
+            Assert.Contains(reports[0], File.ReadAllLines(Path.Combine(root, "shell", "opened.txt")));
+            Assert.Contains("'Sequence_5' executed.", output);                // then each sequence on its own
+            Assert.EndsWith("Project closed." + Environment.NewLine, output);
         }
 
         [Fact]

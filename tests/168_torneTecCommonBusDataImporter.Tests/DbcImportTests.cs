@@ -54,6 +54,20 @@ VAL_ 200 Status 0 ""Off"" 1 ""On"" ;
         }
 
         [Fact]
+        public void ImportBusInformation_DbcFile_LinksEachEcuConnectorToItsCanChannel()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.CAN });
+
+            importer.ImportBusInformation(Write("two.dbc", Dbc));
+
+            var channel = Assert.Single(model.GetCANChannels());
+            var connectors = model.GetCANECUConnectors();
+            Assert.Equal(new[] { "Engine", "Gateway" }, connectors.Select(connector => connector.ECU.ShortName).OrderBy(name => name));
+            Assert.All(connectors, connector => Assert.Same(channel, connector.Channel));
+        }
+
+        [Fact]
         public void ImportBusInformation_DbcFile_GivesClusterFramesAndSignalsSpanningBytes()
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();

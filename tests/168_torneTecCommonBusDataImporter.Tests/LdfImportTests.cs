@@ -61,6 +61,25 @@ Signal_representation {
         }
 
         [Fact]
+        public void ImportBusInformation_LdfFile_MakesMasterAndSlaveTheControllersOfTheirEcus()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.LIN });
+
+            importer.ImportBusInformation(Write("two.ldf", Ldf));
+
+            var channel = Assert.Single(model.GetLINChannels());
+            var master = Assert.Single(model.GetLINMasters());
+            var slave = Assert.Single(model.GetLINSlaves());
+            Assert.Equal("Body", master.ECU.ShortName);
+            Assert.Equal("Door", slave.ECU.ShortName);
+            Assert.Contains(master, master.ECU.CommunicationControllers);
+            Assert.Contains(slave, slave.ECU.CommunicationControllers);
+            Assert.Contains(channel, master.Channels);
+            Assert.All(master.ECU.EcuConnectors.Concat(slave.ECU.EcuConnectors), connector => Assert.Same(channel, connector.Channel));
+        }
+
+        [Fact]
         public void ImportBusInformation_LdfFile_GivesLinClusterFramesAndSignalsSpanningBytes()
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();

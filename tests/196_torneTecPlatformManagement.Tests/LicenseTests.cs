@@ -27,6 +27,8 @@ namespace torneTec.PlatformManagement.Tests
         }
     }
 
+    // The product configurations are registered in a static registry: the tests that register them run one at a time.
+    [Collection("Product configurations")]
     public sealed class LicenseTests
     {
         private const string Local =

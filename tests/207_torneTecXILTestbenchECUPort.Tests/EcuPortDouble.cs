@@ -17,6 +17,8 @@ internal sealed class EcuPortDouble : IECUPort
 
     public string Name => "ecu";
 
+    public void Dispose() { }
+
     public ECUPortMeasurementState MeasurementState => ECUPortMeasurementState.Connected;
 
     public Dictionary<string, IBaseValue> Written { get; } = new Dictionary<string, IBaseValue>();

@@ -142,16 +142,27 @@ public partial class VariableAccessHelpersTests
         settings.WriteInt32(@"VariableAccess\DisplayOptions", "Digits", -1);
         ServiceProvider.Instance.AddService<IReadSettings>(settings);
         var profile = ProfileManager.Instance;
+        // The profile keeps the first settings it found for the process (another test's, registered through the one registry).
+        var cachedSettings = typeof(ProfileManager).GetField("readSettings", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        cachedSettings.SetValue(profile, null);
         profile.Clear();
-
-        profile.GetDisplayOption("Digits", 3, out uint digits);
-        Assert.Equal(uint.MaxValue, digits);
-        settings.WriteInt32(@"VariableAccess\DisplayOptions", "Digits", 5);
-        profile.GetDisplayOption("Digits", 3, out digits);
-        Assert.Equal(uint.MaxValue, digits);
-        profile.Clear();
-        profile.GetDisplayOption("Digits", 3, out digits);
-        Assert.Equal(5u, digits);
+        try
+        {
+            profile.GetDisplayOption("Digits", 3, out uint digits);
+            Assert.Equal(uint.MaxValue, digits);
+            settings.WriteInt32(@"VariableAccess\DisplayOptions", "Digits", 5);
+            profile.GetDisplayOption("Digits", 3, out digits);
+            Assert.Equal(uint.MaxValue, digits);
+            profile.Clear();
+            profile.GetDisplayOption("Digits", 3, out digits);
+            Assert.Equal(5u, digits);
+        }
+        finally
+        {
+            ServiceProvider.Instance.RemoveService<IReadSettings>();
+            cachedSettings.SetValue(profile, null);
+            profile.Clear();
+        }
     }
 
     [Fact]

@@ -134,6 +134,7 @@ namespace torneTec.Visualization.Instruments
     /// <summary>
     /// A picture of an instrument: file, style, visibility and whether it is embedded in the layout.
     /// </summary>
+    [System.Serializable]
     public class Picture : ChangeNotifyingBase, IPicture, torneTec.Visualization.Automation.IViPicture
     {
         private bool visible = true;
@@ -152,6 +153,8 @@ namespace torneTec.Visualization.Instruments
         {
         }
 
+        /// <summary>The instrument of the picture (not saved with it: the instrument gives itself again when it starts).</summary>
+        [field: System.NonSerialized]
         public IPictureOwner Owner { get; set; }
 
         /// <summary>Starts the picture once its owner is set; it needs nothing more: its image is read from its path when used.</summary>
@@ -166,6 +169,7 @@ namespace torneTec.Visualization.Instruments
             set => PicturePath = value;
         }
 
+        [field: System.NonSerialized]
         public IBaseSynchronizer Synchronizer { get; set; }
 
         private IPictureSynchronizer PictureSynchronizer => Synchronizer as IPictureSynchronizer;

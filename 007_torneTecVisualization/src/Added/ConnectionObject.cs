@@ -205,9 +205,19 @@ namespace torneTec.Visualization.Instruments
             Owner?.SetModified();
         }
 
-        /// <summary>Connects the variable as the main variable of the manager.</summary>
+        /// <summary>Connects the variable as the main variable of the manager (null disconnects): through its accessor of the
+        /// host's variable access manager, as 120's ConnectWithVariables and 175's override do; without a variable access
+        /// manager the manager keeps only the variable's identity.</summary>
         public virtual void ConnectAsMainVariable(IVaVariableInfo variableInfo, VariableManagerBase variableManager)
         {
+            IVaVariableAccessor accessor = variableInfo == null ? null : VarAccessManager?.GetVariableAccessor(variableInfo, VaVariableAccessType.Watch);
+            if (variableInfo == null || accessor != null)
+            {
+                variableManager.SetMainConnection(accessor);
+                variableManager.SaveConnections();
+                return;
+            }
+
             variableManager.UniqueName = variableInfo.UniqueName;
             variableManager.UniformResourceIdentifier = variableInfo.VariablePath;
             variableManager.VariableCharacteristics = variableInfo.VariableCharacteristics;

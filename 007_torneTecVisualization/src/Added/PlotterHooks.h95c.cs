@@ -256,10 +256,11 @@ namespace torneTec.Visualization.Instruments.Messages
 namespace torneTec.Visualization.Instruments
 {
     // Issue 95 (sixth session): the instrument's background as automation reaches it (the plotter's
-    // IViPlotter2Instrument.Background asks for it), where the background offers the automation interface.
+    // IViPlotter2Instrument.Background asks for it), where the background offers the automation interface: the one the
+    // instrument makes (CreateBackground: the plotter's, the Viewer3D's chart background), else its standard one.
     public abstract partial class InstrumentRoot : torneTec.Visualization.Automation.Internal.ISupportsBackgroundInternal
     {
         torneTec.Visualization.Automation.IViBackground torneTec.Visualization.Automation.Internal.ISupportsBackgroundInternal.Background =>
-            InstrumentBackground as torneTec.Visualization.Automation.IViBackground;
+            BackgroundOfInstrument as torneTec.Visualization.Automation.IViBackground;
     }
 }

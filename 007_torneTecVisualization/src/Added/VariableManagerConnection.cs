@@ -36,6 +36,12 @@ namespace torneTec.Visualization.Instruments
 
             ValueWritten -= WriteToMainAccessor;
             mainAccessor = accessor;
+            if (accessor == null)
+            {
+                // Disconnected: the manager no longer names a variable (IsConnected goes by the identity).
+                UniqueName = UniformResourceIdentifier = null;
+            }
+
             if (accessor?.VariableInfo is { } info)
             {
                 UniqueName = info.UniqueName;
@@ -99,6 +105,12 @@ namespace torneTec.Visualization.Instruments
             if (source is IConvertible && converted is IConvertible)
             {
                 UpdateValue(Convert.ToDouble(source), Convert.ToDouble(converted));
+            }
+            else if (source != null || converted != null)
+            {
+                // An array, a matrix or a value store (no single number): the manager's listeners read it from the accessor
+                // (the Viewer3D's manager: Value/SourceValue as delivered).
+                OnValueChanged(EventArgs.Empty);
             }
         }
     }

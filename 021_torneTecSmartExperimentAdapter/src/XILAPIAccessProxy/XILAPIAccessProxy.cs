@@ -101,7 +101,7 @@ namespace torneTec.SmartExperimentAdapter.XILAPIAccessProxy
             {
                 durationUnit = torneTec.Common.XILAPIAccess.Proto.DurationUnit.DurationUnitMicrosecond;
             }
-            else if (triggeredRaster.Type == torneTec.Common.DataTypes.RasterTypes.Source)
+            else if (triggeredRaster.Type == torneTec.Common.MeasurementConfiguration.RasterTypes.Source)
             {
                 durationUnit = torneTec.Common.XILAPIAccess.Proto.DurationUnit.DurationUnitMicrosecond;
             }

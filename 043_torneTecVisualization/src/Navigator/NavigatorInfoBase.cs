@@ -200,6 +200,13 @@ namespace torneTec.Visualization.Navigator
 
         void INavigatorInfosCallback.OnCollectionChanged()
         {
+            // A disposed entry (replaced in a rebuild of the tree) can still be told by an event raised before it unsubscribed:
+            // its children are gone and the tree no longer shows it.
+            if (Disposed)
+            {
+                return;
+            }
+
             foreach (INavigatorInfo child in children)
             {
                 child.Parent = this;

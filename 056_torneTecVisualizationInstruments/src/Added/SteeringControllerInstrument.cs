@@ -9,7 +9,13 @@ using torneTec.Visualization.Instruments.SteeringController.Visuals;
 
 namespace torneTec.Visualization.Instruments.SteeringController
 {
+    // What the layouter reads to create it (issue 97): its icon class (SteeringControllerIcon) and the names of the
+    // folder's resources (Instrument_DisplayName/_Description), the designer size of its devices' tabs; its elements write
+    // their variables and its effects and conditions read theirs, any number of them.
     [Serializable]
+    [torneTec.Visualization.Layouter.InstrumentAttributes(typeof(SteeringControllerInstrument), CanRead = true, CanWrite = true,
+        DefaultWidth = 437, DefaultHeight = 506, Icon = typeof(SteeringControllerIcon), MaxConnections = -1, Name = "SteeringController",
+        UniqName = "SteeringController", DisplayNameResourceKey = "Instrument_DisplayName", DescriptionResourceKey = "Instrument_Description")]
     public class SteeringControllerInstrument : ConnectableInstrument
     {
         public SteeringControllerInstrument()
@@ -25,6 +31,13 @@ namespace torneTec.Visualization.Instruments.SteeringController
             Devices = (DeviceInstanceCollection)info.GetValue("SteeringControllerInstrument.Devices", typeof(DeviceInstanceCollection));
             DevicesControl = new DevicesControl(this);
             DevicesControl.Devices = Devices;
+        }
+
+        /// <summary>Once created in its layout, the instrument shows its devices' control at its place in the layout window.</summary>
+        protected override void OnEndCreating()
+        {
+            base.OnEndCreating();
+            ChildWindow = DevicesControl;
         }
 
         /// <summary>The game controllers the instrument shows, each with its elements.</summary>

@@ -1,10 +1,6 @@
 // Namespaces that first-commit files of this folder import (using directives) and that no project declares: declared empty
 // so that the imports resolve. A type a file needs from one of them is still reported missing (README 121 lists them).
-namespace torneTec.BusCodingLib { }
-namespace torneTec.BusCodingLib.BusCoding { }
-namespace torneTec.BusCodingLib.BusCodingInterval { }
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.BusCoding.Interfaces { }
-namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Attributes { }
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Calibration { }
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Config { }
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Converters { }
@@ -30,7 +26,6 @@ namespace torneTec.BusNavigator.Monitoring.DataService.DataService.Generated { }
 namespace torneTec.BusNavigator.Monitoring.DataService.DataServiceExtended { }
 namespace torneTec.BusNavigator.Monitoring.DataService.DataServiceExtended.Formatter { }
 namespace torneTec.BusNavigator.Monitoring.DataService.DataServices { }
-namespace torneTec.BusNavigator.Monitoring.DataService.DataStructures.BinaryTree { }
 namespace torneTec.BusNavigator.Monitoring.DataService.DataStructures.Concurrent { }
 namespace torneTec.BusNavigator.Monitoring.DataService.Kernels.Common { }
 namespace torneTec.BusNavigator.Monitoring.DataService.ViewHints { }

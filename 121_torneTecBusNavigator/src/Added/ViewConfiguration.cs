@@ -36,6 +36,23 @@ namespace torneTec.BusNavigator.MonitoringControl
     /// <summary>A view configuration as the monitor service fills it.</summary>
     public class ViewConfiguration : IViewConfiguration
     {
+        public ViewConfiguration()
+        {
+        }
+
+        /// <summary>A copy of another configuration (the control works on its own copy; the name map is copied too).</summary>
+        public ViewConfiguration(IViewConfiguration other)
+        {
+            BusType = other.BusType;
+            BufferSize = other.BufferSize;
+            IsCyclic = other.IsCyclic;
+            J1939Decoding = other.J1939Decoding;
+            EnforceJ1939Decoding = other.EnforceJ1939Decoding;
+            UsePduLengthToDecode = other.UsePduLengthToDecode;
+            UpdateRate = other.UpdateRate;
+            UpdateNameResolutionMap(other.NameResolutionMap);
+        }
+
         public BusType BusType { get; set; }
 
         public int BufferSize { get; set; }

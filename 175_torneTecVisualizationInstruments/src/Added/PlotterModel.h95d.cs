@@ -110,7 +110,9 @@ namespace torneTec.Visualization.Instruments.Plotter
         {
             /// <summary>The object value of the connection as its accessor gives it (for a buffered variable its value
             /// store).</summary>
-            public object SourceValue => access.Value;
+            public object SourceValue => access is VariableManagerBase { MainAccessor: { } accessor }
+                ? accessor.VariableSourceValue?.CurrentValue
+                : access.Value;
         }
 
         /// <summary>Clones a signal onto an x axis given as the plot's active axis.</summary>

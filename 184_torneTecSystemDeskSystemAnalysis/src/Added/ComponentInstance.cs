@@ -13,6 +13,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping;
+    using torneTec.SystemDesk.DomainModel.SystemHelper.SystemTemplate.DataMapping;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
     using torneTec.SystemDesk.SystemAnalysis.ConnectionAnalysis;

@@ -49,6 +49,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
     public enum Property
     {
         None,
+        Default = None,
 
         Address,
 

@@ -176,7 +176,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
 
         public override void Render(Rectangle rect, UpdateReason updateReason)
         {
-            Toolbar.ChartContainer.Invalidate(rect, null, updateReason);
+            Toolbar.ChartContainer.Invalidate(rect, Toolbar, updateReason);
         }
     }
 

@@ -7,7 +7,7 @@ using torneTec.ProjectExperimentInternalLib5;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction
 {
-    internal class NavigatorItemEventHandler : IDSNavigatorItemEvents
+    internal partial class NavigatorItemEventHandler : IDSNavigatorItemEvents
     {
         private readonly IProjectExperimentAdapter projectExperimentAdapter;
         private readonly MappingFile mappingFile;

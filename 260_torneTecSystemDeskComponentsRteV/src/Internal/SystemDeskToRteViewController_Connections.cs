@@ -2,7 +2,6 @@ using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView;
 using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Exceptions;
 using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Interfaces;
 using torneTec.SystemDesk.ComponentFoundation;
-using torneTec.SystemDesk.Components.RteView.Exceptions;
 using torneTec.SystemDesk.Components.RteView.Messages;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;

@@ -165,7 +165,8 @@ internal sealed partial class CompuMethodElement : ModelElement, ICompuMethod
     public bool Category_isSet { get; set; }
     public string Category { get; set; }
     public string ShortName { get; set; }
-    public ECompuMethodCategory InterpretedCategory { get; set; }
+    // an importer that sets no category leaves it to the model: worked out from the compu scales (CompuMethodCategory.h86b.cs)
+    public ECompuMethodCategory InterpretedCategory { get => interpretedCategory ?? InterpretCategory(); set => interpretedCategory = value; }
     public IUnit Unit { get; set; }
     public IList<ICompuScale> CompuScales { get; set; } = new List<ICompuScale>();
     public IList<IScaleConstraint> InternalConstraints { get; set; } = new List<IScaleConstraint>();
@@ -294,7 +295,7 @@ internal sealed partial class ECUElement : ModelElement, IECU
 
 internal sealed partial class ECUConnectorElement : ModelElement, IECUConnector
 {
-    public IFlexRayChannel Channel { get; set; }
+    public IChannel Channel { get; set; }
     public string ShortName { get; set; }
     public bool ShortName_isSet { get; set; }
     public IECU ECU { get; set; }
@@ -447,7 +448,7 @@ internal sealed partial class FlexRayECUConnectorElement : ModelElement, IFlexRa
     public ICommunicationController CommunicationController { get; set; }
     public bool PWakeupChannel_isSet { get; set; }
     public string PWakeupChannel { get; set; }
-    public IFlexRayChannel Channel { get; set; }
+    public IChannel Channel { get; set; }
     public string ShortName { get; set; }
     public bool ShortName_isSet { get; set; }
     public IECU ECU { get; set; }
@@ -695,7 +696,7 @@ internal sealed partial class LINChannelElement : ModelElement, ILINChannel
 
 internal sealed partial class CANECUConnectorElement : ModelElement, ICANECUConnector
 {
-    public IFlexRayChannel Channel { get; set; }
+    public IChannel Channel { get; set; }
     public string ShortName { get; set; }
     public bool ShortName_isSet { get; set; }
     public IECU ECU { get; set; }
@@ -707,7 +708,7 @@ internal sealed partial class CANECUConnectorElement : ModelElement, ICANECUConn
 
 internal sealed partial class LINECUConnectorElement : ModelElement, ILINECUConnector
 {
-    public IFlexRayChannel Channel { get; set; }
+    public IChannel Channel { get; set; }
     public string ShortName { get; set; }
     public bool ShortName_isSet { get; set; }
     public IECU ECU { get; set; }

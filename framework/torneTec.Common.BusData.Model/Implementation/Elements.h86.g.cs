@@ -2332,7 +2332,7 @@ internal sealed partial class EthernetECUConnectorElement : ModelElement, IEther
 {
     public IList<IApplicationEndpoint> ApplicationEndpoints { get; set; } = new List<IApplicationEndpoint>();
     public EProtocol BusProtocol { get; set; }
-    public IFlexRayChannel Channel { get; set; }
+    public IChannel Channel { get; set; }
     public ICommunicationController CommunicationController { get; set; }
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     public bool Description_isSet { get; set; }

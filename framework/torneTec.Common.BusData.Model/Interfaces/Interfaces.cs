@@ -174,7 +174,8 @@ public partial interface IECU : INamedElement
 
 public partial interface IECUConnector
 {
-    IFlexRayChannel Channel { get; set; }
+    // the channel of any protocol (168 casts it to IFlexRayChannel where the connector is a FlexRay one)
+    IChannel Channel { get; set; }
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
     IECU ECU { get; set; }
@@ -673,7 +674,7 @@ public partial interface IEventTriggeredFrame : ILINFrame
 {
 }
 
-public partial interface IFlexRayChannel
+public partial interface IFlexRayChannel : IChannel
 {
     ICluster Cluster { get; set; }
     string ShortName { get; set; }
@@ -757,7 +758,12 @@ public partial interface ILINECUConnector : IECUConnector
 {
 }
 
-public partial interface ILINMaster
+// LIN masters and slaves are the communication controllers of LIN ECUs (the LDF import links them to their ECU, channel and connectors)
+public partial interface ILINMaster : ILINCommunicationController
+{
+}
+
+public partial interface ILINSlave : ILINCommunicationController
 {
 }
 

@@ -2848,8 +2848,9 @@ public partial interface IChannel : IBusEntity
     bool LongName_isSet { get => default; set { } }
     string OID { get => default; set { } }
     bool OID_isSet { get => default; set { } }
-    bool ShortName_isSet { get => default; set { } }
 #endif
+    // on net48 too: 168's importer reads it on an ECU connector's channel (every implementer has it)
+    bool ShortName_isSet { get; set; }
 }
 
 public partial interface IClientIdRange : INamedElement

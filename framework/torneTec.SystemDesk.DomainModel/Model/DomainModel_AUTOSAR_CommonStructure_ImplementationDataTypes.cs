@@ -68,9 +68,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation
         ISwDataDefProps GetResultingSwDataDefProps();
     }
 
-    public partial interface IImplementationDataTypeContent : IIdentifiable
-    {
-        IImplementationDataType ResolveReference();
-    }
 
 }

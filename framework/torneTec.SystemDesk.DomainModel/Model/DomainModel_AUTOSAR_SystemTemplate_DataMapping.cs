@@ -51,6 +51,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
+using torneTec.SystemDesk.DomainModel.SystemHelper.SystemTemplate.DataMapping;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
 {
@@ -81,11 +82,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
         ElementCheckResult TrySetNewTypeMapping();
     }
 
-    public partial interface ISenderRecCompositeElementMapping : IARObject
-    {
-        IReferenceProperty<ISystemSignal> SystemSignalRef { get; }
-        string GetPath();
-    }
 
     public partial interface IVariableDataPrototypeInSystemInstanceRef : IAnyInstanceRef
     {

@@ -6,13 +6,14 @@ namespace ASAM.XIL.Implementation.Testbench.Common.Error
 {
     public class TestbenchPortException_impl : TestbenchPortException
     {
-        public TestbenchPortException_impl(Exception innerException, ulong code, string codeDescription, ulong vendorCode, string vendorCodeDescription)
-            : base(codeDescription + (string.IsNullOrEmpty(vendorCodeDescription) ? string.Empty : " " + vendorCodeDescription), innerException)
+        // The argument names of the ASAM implementation (callers name them: inner, lCodeNumber, ...).
+        public TestbenchPortException_impl(Exception inner, ulong lCodeNumber, string strCodeDescription, ulong lVendorCodeNumber, string strVendorErrorDescription)
+            : base(strCodeDescription + (string.IsNullOrEmpty(strVendorErrorDescription) ? string.Empty : " " + strVendorErrorDescription), inner)
         {
-            Code = code;
-            CodeDescription = codeDescription;
-            VendorCode = vendorCode;
-            VendorCodeDescription = vendorCodeDescription;
+            Code = lCodeNumber;
+            CodeDescription = strCodeDescription;
+            VendorCode = lVendorCodeNumber;
+            VendorCodeDescription = strVendorErrorDescription;
         }
 
         public override ulong Code { get; }

@@ -20,7 +20,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
     {
         protected BaseValue(DataType type) { Type = type; }
         public DataType Type { get; }
-        public IAttributes Attributes { get; } = new Attributes();
+        public IAttributes Attributes { get; set; } = new Attributes();
 
         // Issue 57 (ECU port 207): container kind and element type, from the data type (lookup values: of their function values).
         public virtual ContainerDataType ContainerType => ContainerOf(Type);
@@ -140,5 +140,19 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
         public IVectorValue Timestamps { get; }
         public IList<IVectorValue> Value { get; }
         public IList<string> VariableNames { get; set; } = new List<string>();
+        public IVectorValue XVector => Timestamps;
+        public IList<IVectorValue> YVectors => Value;
+
+        /// <summary>The values of one variable of the group (by its position in VariableNames) over the group's time axis.</summary>
+        public ISignalValue ExtractSignalValue(string variableName)
+        {
+            int index = VariableNames.IndexOf(variableName);
+            if (index < 0 || index >= Value.Count)
+            {
+                throw new KeyNotFoundException("The signal group holds no variable \"" + variableName + "\".");
+            }
+
+            return new SignalValue(Timestamps, Value[index]);
+        }
     }
 }

@@ -66,6 +66,9 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.VariableRef
     {
         string VariableRefLabel { get; }
         ASAM.XIL.Interfaces.Testbench.Common.VariableRef.Enum.ValueRepresentation ValueRepresentation { get; }
+
+        // Issue 82 (XIL Testbench Server 160): the name of the variable referred to.
+        string VariableName { get; }
     }
     public interface IGenericVariableRef : IVariableRef { }
     public interface IMatrixElementRef : IVariableRef { }
@@ -120,7 +123,11 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.Error
 namespace ASAM.XIL.Interfaces.Testbench.Common.Script
 {
     public interface IScript { void DestroyOnTarget(); }
-    public interface IScriptParameterInfo { }
+    public interface IScriptParameterInfo { string Name { get; } }
+
+    // Issue 82: the writer of a signal generator is named in this namespace (the server registers and maps it here; the callers
+    // that import the SignalGenerator namespace import this one too), so it stands here once.
+    public partial interface ISignalGeneratorWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.Signal
@@ -151,11 +158,10 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator
 {
     public partial interface ISignalGenerator { }
     public partial interface ISignalGeneratorReader { }
-    public partial interface ISignalGeneratorWriter { }
     public partial interface ISignalGeneratorSTIReader : ISignalGeneratorReader { }
-    public partial interface ISignalGeneratorSTIWriter : ISignalGeneratorWriter { }
+    public partial interface ISignalGeneratorSTIWriter : ASAM.XIL.Interfaces.Testbench.Common.Script.ISignalGeneratorWriter { }
     public partial interface ISignalGeneratorSTZReader : ISignalGeneratorReader { }
-    public partial interface ISignalGeneratorSTZWriter : ISignalGeneratorWriter { }
+    public partial interface ISignalGeneratorSTZWriter : ASAM.XIL.Interfaces.Testbench.Common.Script.ISignalGeneratorWriter { }
     public partial interface ISignalGeneratorFactory { }
 }
 

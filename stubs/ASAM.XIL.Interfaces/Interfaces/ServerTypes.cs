@@ -118,7 +118,6 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.SignalGenerator
     // A signal generator is a script; its readers and writers are documents.
     public partial interface ISignalGenerator : ASAM.XIL.Interfaces.Testbench.Common.Script.IScript { }
     public partial interface ISignalGeneratorReader : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
-    public partial interface ISignalGeneratorWriter : ASAM.XIL.Interfaces.Testbench.Common.DocumentHandling.IDocumentManager { }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.Common.WatcherHandling

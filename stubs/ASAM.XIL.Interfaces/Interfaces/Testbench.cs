@@ -44,14 +44,20 @@ namespace ASAM.XIL.Interfaces.Testbench
 
 namespace ASAM.XIL.Interfaces.Testbench
 {
-    public interface IPort { string Name { get; } }
+    public interface IPort : System.IDisposable { string Name { get; } }
     public interface IPortConfig { }
     public interface IVendorSpecificConfiguration { }
 }
 
 namespace ASAM.XIL.Interfaces.Testbench.MAPort
 {
-    public interface IMAPort : ASAM.XIL.Interfaces.Testbench.IPort { }
+    public interface IMAPort : ASAM.XIL.Interfaces.Testbench.IPort
+    {
+        // Issue 82: the calls the XIL Testbench Server (160) runs on a port for its clients (by reflection on this interface).
+        ASAM.XIL.Interfaces.Testbench.MAPort.Enum.MAPortState State { get; }
+        IMAPortConfig LoadConfiguration(string filepath);
+        void Configure(IMAPortConfig config, bool forceConfig);
+    }
     public interface IMAPortConfig : ASAM.XIL.Interfaces.Testbench.IPortConfig { }
     public interface IMAPortBreakpoint { }
     public interface IMAPortVariableInfo : ASAM.XIL.Interfaces.Testbench.Common.MetaInfo.IVariableInfo { }

@@ -19,6 +19,16 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer.Enum
         UintMatrix = eUINT_MATRIX, UIntMatrix = eUINT_MATRIX,
         Map = eMAP, Curve = eCURVE, XY = eXY, SignalValue = eSIGNAL_VALUE, SignalGroupValue = eSIGNAL_GROUP_VALUE,
         None = -1, Unknown = None,
+
+        // Issue 82 (XIL Testbench Server 160): the names its mock testbench uses for the same kinds; a structure has no kind here.
+        DataTypeBool = eBOOLEAN, DataTypeLong = eINT, DataTypeULong = eUINT, DataTypeDouble = eFLOAT, DataTypeString = eSTRING,
+        DataTypeBoolVector = eBOOLEAN_VECTOR, DataTypeLongVector = eINT_VECTOR, DataTypeUlongVector = eUINT_VECTOR,
+        DataTypeDoubleVector = eFLOAT_VECTOR, DataTypeStringVector = eSTRING_VECTOR,
+        DataTypeBoolMatrix = eBOOLEAN_MATRIX, DataTypeLongMatrix = eINT_MATRIX, DataTypeUlongMatrix = eUINT_MATRIX,
+        DataTypeDoubleMatrix = eFLOAT_MATRIX, DataTypeStringMatrix = eSTRING_MATRIX,
+        DataTypeMap = eMAP, DataTypeCurve = eCURVE, DataTypeSignal = eSIGNAL_VALUE, DataTypeSignalGroup = eSIGNAL_GROUP_VALUE,
+        DataTypeUndefined = None, DataTypeStruct = -2,
+        Integer = eINT, FloatValue_Datatype = eFLOAT, Float64 = eFLOAT,
     }
 }
 
@@ -37,7 +47,7 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
     public interface IBaseValue
     {
         DataType Type { get; }
-        IAttributes Attributes { get; }
+        IAttributes Attributes { get; set; }
 
         // Issue 57 (ECU port 207): the kind of container and the type of its elements.
         ContainerDataType ContainerType { get; }
@@ -73,6 +83,12 @@ namespace ASAM.XIL.Interfaces.Testbench.Common.ValueContainer
         IVectorValue Timestamps { get; }
         IList<IVectorValue> Value { get; }
         IList<string> VariableNames { get; set; }
+
+        // Issue 82 (XIL Testbench Server 160): the time axis and the value vectors under the names its captures read, and one
+        // variable's values as a signal.
+        IVectorValue XVector { get; }
+        IList<IVectorValue> YVectors { get; }
+        ISignalValue ExtractSignalValue(string variableName);
     }
 
     public interface IValueFactory { }

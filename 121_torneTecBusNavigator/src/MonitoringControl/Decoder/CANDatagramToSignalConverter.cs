@@ -3,7 +3,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Decoder;
 using System.Collections.Generic;
 using System.Linq;
 using BusCodingLib;
-using BusCodingLib.BusCodingInterval;
+using static BusCodingLib.BusCodingInterval;
 using BusNavigator.BusNavigatorCommonTypes;
 using BusNavigator.BusNavigatorCommonTypes.BusCoding.Interfaces;
 using BusNavigator.BusNavigatorCommonTypes.Data;

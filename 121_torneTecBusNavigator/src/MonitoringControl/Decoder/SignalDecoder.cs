@@ -2,7 +2,7 @@ using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ResourceService;
 
 using torneTec.BusCodingLib;
-using torneTec.BusCodingLib.BusCoding;
+using static torneTec.BusCodingLib.BusCoding;
 
 namespace torneTec.BusNavigator.MonitoringControl.Decoder
 {

@@ -251,7 +251,7 @@ internal class CommonKernelBuilder
     }
 
     internal static void SaveLogFile<T>(IBuffer buffer, ISessionInfo info, T[] array, string fileName,
-        bool useSyncTime, bool exportBusStatistics, IEthernetAdapterCapabilities ethAdapterCapabilities, CancellationToken token, bool externalDataSource = true) where T : IDatagram
+        bool useSyncTime, bool exportBusStatistics, IEthernetAdapterCapabilities ethAdapterCapabilities, CancellationToken token, bool externalDataSource = true) where T : class, IDatagram
     {
         var log = new LogFileSaver<T>();
         // If the target cannot be prepared, nothing is written and no error is raised.

@@ -287,7 +287,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
         /// limit, the type becomes conversion_type_tabverbx and a two-column range table is stored.
         /// Otherwise a single column of lower limits is stored.
         /// </summary>
-        public static DDScalingID CreateTabVerbScaling(DSDataDictionary dd, DDPathName name, string defaultValue, string[] conversionString, RteView.RteViewEntities.RteRange[] conversionTable, string  unit, string displayFormat)
+        public static DDScalingID CreateTabVerbScaling(DSDataDictionary dd, DDPathName name, string defaultValue, string[] conversionString, torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteRange[] conversionTable, string  unit, string displayFormat)
         {
             DDScalingID ddScalingID = new DDScalingID(dd, name.CompletePath);
             if (ddScalingID.DdHandle == DdCDDConstants._NOT_A_DDHANDLE)
@@ -303,12 +303,12 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
                 double[] p2c = new double[conversionTable.Length];
                 for (int i = 0; i < conversionTable.Length; i++)
                 {
-                    RteView.RteViewEntities.RteRange t = conversionTable[i];
+                    torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteRange t = conversionTable[i];
                     // Ranges with any limit type other than None are rejected. The message is
                     // submitted before the exception, and the scaling object already created is
                     // left in place.
-                    if ((t.LowerLimit.LimitType != RteView.RteViewEntities.RteLimitType.None) ||
-                        (t.UpperLimit.LimitType != RteView.RteViewEntities.RteLimitType.None))
+                    if ((t.LowerLimit.LimitType != torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteLimitType.None) ||
+                        (t.UpperLimit.LimitType != torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteLimitType.None))
                     {
                         LimitationScalingNotSupportedErrMessage ms = new LimitationScalingNotSupportedErrMessage(name.Name);
                         MessageService.Submit(ms);

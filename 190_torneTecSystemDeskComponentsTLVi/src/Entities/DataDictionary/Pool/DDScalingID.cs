@@ -4,7 +4,7 @@ using System.Runtime;
 using torneTec.SystemDesk.Components.TLView.Exceptions;
 using torneTec.SystemDesk.Components.DataDictionaryServer.Entities;
 using torneTec.SystemDesk.Components.DataDictionaryServer.ExportedTypes;
-using torneTec.SystemDesk.Components.RteView.RteViewEntities;
+using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView;
 namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDictionary.Pool
 {
 	/// <summary>
@@ -210,7 +210,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 
 		#region Public Properties
 
-        torneTec.SystemDesk.Components.RteView.RteViewEntities.RteScaling rteScaling;
+        torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteScaling rteScaling;
 
         /// <summary>
 		/// Gets the scaling type.
@@ -224,7 +224,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
 			}
 		}
 
-        public torneTec.SystemDesk.Components.RteView.RteViewEntities.RteScaling SourceScaling
+        public torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteScaling SourceScaling
         {
             get
             {

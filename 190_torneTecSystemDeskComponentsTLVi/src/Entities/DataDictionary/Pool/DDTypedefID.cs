@@ -3,7 +3,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
     using System;
     using System.Collections.Generic;
     using dsdddotnetapi;
-    using torneTec.SystemDesk.Components.RteView.RteViewEntities;
+    using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView;
 
     public class DDTypedefID : DDID
     {

@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
     DDScalingID scaling;
     DDVariableClassID variableClass;
 
-    torneTec.SystemDesk.Components.RteView.RteViewEntities.RteDataElementBase rteViewSource;
+    torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteDataElementBase rteViewSource;
     public uint[] Dimensions
     {
       get
@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities.DataDicti
       }
     }
 
-    public torneTec.SystemDesk.Components.RteView.RteViewEntities.RteDataElementBase RteViewSource
+    public torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteDataElementBase RteViewSource
     {
       get
       {

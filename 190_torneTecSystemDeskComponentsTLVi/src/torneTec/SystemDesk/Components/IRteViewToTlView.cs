@@ -1,5 +1,5 @@
 using torneTec.SystemDesk.Components.RteGenerationController.ExportedTypes.Options;
-using torneTec.SystemDesk.Components.RteView.RteViewEntities;
+using torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView;
 using torneTec.SystemDesk.Components.TLView.ExportedTypes.Entities;
 
 namespace torneTec.SystemDesk.Components

@@ -98,7 +98,7 @@ internal class TSharkDecoderWrapper : BaseDecoderWrapper
     protected override void InitializeDecoderManager(IMonitorDefaultSetting monitorDefaultSetting)
     {
         tsharkDecoder ??=
-            new TSharkDecoder(pluginWrapper: (IPluginWrapper<ETHDatagram>)pluginWrapper, createTSharkCommunicator: () => SharkCommunicator);
+            new TSharkDecoder(null, null, pluginWrapper: (IPluginWrapper<ETHDatagram>)pluginWrapper, tsharkDecodingGetter: () => SharkCommunicator);
         DecoderManager.InitializeDecoder(new List<string>{ "EthernetFrame" });
         DecoderManager.RegisterDecoder(tsharkDecoder);
     }

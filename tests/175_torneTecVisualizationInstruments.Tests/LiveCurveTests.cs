@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using torneTec.Common.Types.Utilities;
+using torneTec.Common.VariableAccessLib;
+using torneTec.ControlDesk.Infrastructure.Startup;
+using torneTec.ValueStoreKernelLib3;
+using torneTec.Visualization.Automation;
+using torneTec.Visualization.Layouter;
+using Xunit;
+
+namespace torneTec.Visualization.Instruments.Plotter.Tests
+{
+    /// <summary>
+    /// Live curves: a time plotter placed in a layout window whose host offers a measured variable (its source value is the
+    /// platform's value store); the signal is connected to it, the window is shown, and the samples the platform measures
+    /// reach the curve.
+    /// </summary>
+    [Collection(PlotterStartTests.ProgramCollection)]
+    public sealed class LiveCurveTests : IDisposable
+    {
+        private readonly Form window = new Form { ClientSize = new Size(600, 400) };
+
+        public LiveCurveTests() => MessageHandlerAccess.Instance = new Messages();
+
+        public void Dispose()
+        {
+            window.Dispose();
+            ServiceAccess.UnregisterService<IServiceProvider>();
+            MessageHandlerAccess.Instance = null;
+        }
+
+        private sealed class Messages : IMessageHandlerAccess
+        {
+            public object SubmitMessage(object baseMessage) => null;
+            public object SubmitMessage(object baseMessage, object parentMessage) => null;
+            public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
+        }
+
+        /// <summary>The host's variable access manager (a stand-in) offering one measured variable whose source value is its value store.</summary>
+        private sealed class MeasuredVariable : IServiceProvider
+        {
+            private readonly IVaVariableAccessManager manager;
+            private readonly Fake accessor;
+
+            public MeasuredVariable(string path, MeasurementValueStore store)
+            {
+                Info = Fake.Of<IVaVariableInfo>(("UniqueName", path), ("VariablePath", path), ("VariableName", path.Substring(path.LastIndexOf('/') + 1)),
+                    ("VariableCharacteristics", VaVariableCharacteristicsConstants.VaVarCharScalar));
+                var value = Fake.Of<IVaVariableValue>(("CurrentValue", store));
+                var a = Fake.Of<IMeasuredAccessor>(("VariableInfo", Info), ("VariableSourceValue", value), ("VariableConvertedValue", value),
+                    ("GetRefPageStatus", VaRefPageStatusConstants.VA_REFPAGE_NONE));
+                accessor = (Fake)(object)a;
+                manager = Fake.Of<IVaVariableAccessManager>(
+                    ("GetVariableInfo", new Func<object[], object>(args => Info)),
+                    ("GetVariableAccessor", new Func<object[], object>(args => a)));
+            }
+
+            public IVaVariableInfo Info { get; }
+
+            /// <summary>The platform measured new samples: the accessor tells the managers connected to it.</summary>
+            public void Deliver() => accessor.Raise("OnValueChanged", VaPageIDConstants.vaPAGE_PHYSICAL);
+
+            public object GetService(Type serviceType) => serviceType == typeof(IVaVariableAccessManager) ? manager : null;
+        }
+
+        public interface IMeasuredAccessor : IVaVariableAccessor, IVaVariableAccessorEvents
+        {
+        }
+
+        private static void StartProgram()
+        {
+            var starter = new Starter(Starter.FindStartups(new[]
+            {
+                typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.StartUp).Assembly,
+                typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.StartUp).Assembly,
+                typeof(torneTec.ControlDesk.MeasurementTriggers.StartUp).Assembly,
+                typeof(TimePlotterInstrument).Assembly,
+            }));
+            ServiceAccess.RegisterService<IServiceProvider>(starter.RegisterServices());
+            starter.InitializeBackend();
+        }
+
+        [Fact]
+        public void ShownCurve_GivesTheMeasuredSampleAtItsIndex()
+        {
+            StartProgram();
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var host = new MeasuredVariable("Rig()://Model/speed", values);
+            var plotter = new TimePlotterInstrument
+            {
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
+                Position = new Rectangle(0, 0, 600, 400),
+            };
+            plotter.FinishCreating();
+            try
+            {
+                IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+                var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
+                signal.Connect(host.Info);
+                window.Show();
+                for (int i = 0; i <= 10; i++)
+                {
+                    values.Add(i * 0.5, 100 + 10 * i);   // 0..5 s, 100..200
+                }
+                host.Deliver();
+                Application.DoEvents();
+
+                // The automation's GetValue reads the sample at the index given (the x value taken as a whole number).
+                Assert.Equal(150, ((IViPlotter2Signal)signal).GetValue(5));
+                Assert.Equal(200, ((IViPlotter2Signal)signal).GetValue(10.7));
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MeasuredSamples_ReachTheCurveOfASignalConnectedInAShownLayout()
+        {
+            StartProgram();
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var host = new MeasuredVariable("Rig()://Model/speed", values);
+            var plotter = new TimePlotterInstrument
+            {
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
+                Position = new Rectangle(0, 0, 600, 400),
+            };
+            plotter.FinishCreating();
+            try
+            {
+            var signal = (TimeSignal)((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0).Signals.Add();
+            signal.Connect(host.Info);
+            window.Show();
+            Application.DoEvents();
+
+            for (int i = 0; i < 20; i++)
+            {
+                values.Add(i * 0.1, 2 * i);
+            }
+            host.Deliver();
+            Application.DoEvents();
+
+            Assert.True(plotter.IsVisible);
+            var access = (ValueStoreAccess)signal.SignalBufferAdapter.DefaultValueAccess;
+            Assert.Equal(20, access.NumberOfMeasuredItems);
+            Assert.Equal(38, access.GetLastYValue());
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+    }
+
+    /// <summary>An interface answered from the values it was given (a stand-in of the host's COM objects); events can be raised.</summary>
+    public class Fake : DispatchProxy
+    {
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        private readonly Dictionary<string, Delegate> handlers = new Dictionary<string, Delegate>();
+
+        public static T Of<T>(params (string Name, object Value)[] values)
+        {
+            T proxy = Create<T, Fake>();
+            foreach (var value in values)
+            {
+                ((Fake)(object)proxy).values[value.Name] = value.Value;
+            }
+            return proxy;
+        }
+
+        public void Raise(string eventName, params object[] args)
+        {
+            if (handlers.TryGetValue(eventName, out Delegate handler) && handler != null)
+            {
+                handler.DynamicInvoke(args);
+            }
+        }
+
+        protected override object Invoke(MethodInfo method, object[] args)
+        {
+            string name = method.Name;
+            if (name.StartsWith("add_") || name.StartsWith("remove_"))
+            {
+                string eventName = name.Substring(name.IndexOf('_') + 1);
+                handlers.TryGetValue(eventName, out Delegate d);
+                handlers[eventName] = name.StartsWith("add_") ? Delegate.Combine(d, (Delegate)args[0]) : Delegate.Remove(d, (Delegate)args[0]);
+                return null;
+            }
+            if (name.StartsWith("set_"))
+            {
+                values[name.Substring(4)] = args[0];
+                return null;
+            }
+            string key = name.StartsWith("get_") ? name.Substring(4) : name;
+            if (values.TryGetValue(key, out object value))
+            {
+                return value is Func<object[], object> function ? function(args) : value;
+            }
+            return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+        }
+    }
+}

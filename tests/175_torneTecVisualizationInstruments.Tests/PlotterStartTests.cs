@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using torneTec.Common.Types.Utilities;
+using torneTec.ControlDesk.Infrastructure.Startup;
+using torneTec.ValueStoreKernelLib3;
+using torneTec.Visualization.Automation;
+using torneTec.Visualization.Layouter;
+using Xunit;
+
+namespace torneTec.Visualization.Instruments.Plotter.Tests
+{
+    /// <summary>
+    /// A time plotter placed in a layout as ControlDesk starts it: the program's start lets its parts register their
+    /// services (feature flags, application events, raster triggers, the plotter's serializers); the provider is put where
+    /// the plotter takes it when it finishes creating: 015's start registers it with ServiceAccess, which keeps it in the
+    /// application's one registry (ServiceProvider.Instance), where the plotter reads it.
+    /// </summary>
+    [Collection(ProgramCollection)]
+    public sealed class PlotterStartTests : IDisposable
+    {
+        /// <summary>The tests that start the program share its process-wide state (the service registry, the message host,
+        /// PlotChart's list of chart containers): they run one after the other.</summary>
+        public const string ProgramCollection = "ControlDesk's start";
+
+        private sealed class MessageWindow : IMessageHandlerAccess
+        {
+            public readonly List<object> Messages = new List<object>();
+            public object SubmitMessage(object baseMessage) { Messages.Add(baseMessage); return null; }
+            public object SubmitMessage(object baseMessage, object parentMessage) => SubmitMessage(baseMessage);
+            public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
+        }
+
+        public PlotterStartTests() => MessageHandlerAccess.Instance = new MessageWindow();
+
+        public void Dispose()
+        {
+            ServiceAccess.UnregisterService<IServiceProvider>();
+            MessageHandlerAccess.Instance = null;
+        }
+
+        private static IServiceProvider StartProgram()
+        {
+            var starter = new Starter(Starter.FindStartups(new[]
+            {
+                typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.StartUp).Assembly,
+                typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.StartUp).Assembly,
+                typeof(torneTec.ControlDesk.MeasurementTriggers.StartUp).Assembly,
+                typeof(TimePlotterInstrument).Assembly,
+            }));
+            IServiceProvider services = starter.RegisterServices();
+            ServiceAccess.RegisterService<IServiceProvider>(services);   // as 015's App.OnStartup
+            starter.InitializeBackend();
+            return services;
+        }
+
+        private static TimePlotterInstrument PlaceTimePlotter()
+        {
+            var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer(), Position = new System.Drawing.Rectangle(0, 0, 400, 300) };
+            plotter.FinishCreating();
+            return plotter;
+        }
+
+        [Fact]
+        public void TimePlotterPlacedInALayout_CreatesItsPlotWithAnXAndAYAxis()
+        {
+            StartProgram();
+
+            IViPlotter2Instrument plotter = PlaceTimePlotter();
+
+            Assert.Equal(1, plotter.Plots.Count);
+            IViPlotter2Plot plot = plotter.ActivePlot;
+            Assert.Equal(1, plot.XAxes.Count);
+            Assert.Equal(1, plot.YAxes.Count);
+            // A signal added on the y axis is a signal over time.
+            Assert.IsType<TimeSignal>(plot.YAxes.Item(0).Signals.Add());
+            Assert.Equal(1, plot.YAxes.Item(0).Signals.Count);
+        }
+
+        [Fact]
+        public void TimePlotterLoadedFromItsLayoutElement_TakesItsNameAndPlaceAndCreatesItsPlot()
+        {
+            IServiceProvider services = StartProgram();
+            var layout = XElement.Parse("<TimePlotter><Name>Engine speed</Name><SizeAndPosition><X>10</X><Y>20</Y><Width>500</Width><Height>250</Height></SizeAndPosition>" +
+                "<Border><Enabled>true</Enabled></Border><Background><Color>#FFFFFFFF</Color><Picture /></Background><CaptionsAndOperatingElements /></TimePlotter>");
+            var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer() };
+
+            services.GetServices<torneTec.Visualization.XMLSerialization.IVisualizationSerializer>().Single(s => s.ElementName == "TimePlotter").CreateFromElement(layout, plotter);
+            plotter.FinishCreating();
+
+            Assert.Equal("Engine speed", plotter.Name);
+            Assert.Equal(new System.Drawing.Rectangle(10, 20, 500, 250), plotter.Position);
+            Assert.IsType<torneTec.Visualization.XMLSerialization.TimePlotterInstrumentSynchronizer>(plotter.Synchronizer);
+            Assert.Equal(1, ((IViPlotter2Instrument)plotter).Plots.Count);
+        }
+
+        [Fact]
+        public void IndexPlotterPlacedInALayout_CreatesItsPlotOverTheSampleIndex()
+        {
+            StartProgram();
+            var plotter = new IndexPlotterInstrument { InstrumentContainer = new InstrumentContainer(), Position = new System.Drawing.Rectangle(0, 0, 400, 300) };
+
+            plotter.FinishCreating();
+
+            Assert.Equal(1, ((IViPlotter2Instrument)plotter).Plots.Count);
+            Assert.NotEqual(XDataMode.XIsTime, plotter.ActivePlot.XDataMode);
+        }
+
+        [Fact]
+        public void WithoutTheProgramsServices_TheTimePlotterCannotFinishCreating()
+        {
+            Assert.Throws<ArgumentNullException>(() => PlaceTimePlotter());
+        }
+
+        [Fact]
+        public void SettingAnAxisRange_ZoomsAndPansThePlot()
+        {
+            StartProgram();
+            IViPlotter2Plot plot = ((IViPlotter2Instrument)PlaceTimePlotter()).ActivePlot;
+            IViPlotter2XAxis x = plot.XAxes.Item(0);
+            IViPlotter2YAxis y = plot.YAxes.Item(0);
+
+            x.Min = 2; x.Max = 4;           // zoom into the time range 2..4 s
+            y.Min = -1; y.Max = 1;
+            Assert.Equal(2, x.Min);
+            Assert.Equal(4, x.Max);
+            Assert.Equal(-1, y.Min);
+            Assert.Equal(1, y.Max);
+
+            x.Max = 7; x.Min = 5;           // pan: the same width further on
+            Assert.Equal(5, x.Min);
+            Assert.Equal(7, x.Max);
+        }
+
+        /// <summary>The value-store adapter of a signal of a placed time plotter (a signal over time reads its store through it).</summary>
+        private static ValueStoreAdapter SignalAdapter()
+        {
+            StartProgram();
+            IViPlotter2Plot plot = ((IViPlotter2Instrument)PlaceTimePlotter()).ActivePlot;
+            var signal = (Signal)plot.YAxes.Item(0).Signals.Add();
+            return Assert.IsType<TimeValueStoreAdapter>(signal.SignalBufferAdapter);
+        }
+
+        [Fact]
+        public void ValueStoreAccess_ReadsTheMeasuredSamplesInOrderAcrossTheRingBuffer()
+        {
+            var time = new MeasurementValueStore(8);
+            var values = new MeasurementValueStore(8, time);
+            for (int i = 0; i < 11; i++)
+            {
+                values.Add(i * 0.5, 10 * i);
+            }
+            var access = new ValueStoreAccess(SignalAdapter());
+
+            access.SetSourceBuffers(values);
+
+            // 11 samples in a ring of 8: the oldest three are overwritten, the oldest held lies at ring index 3.
+            Assert.Equal(11, access.NumberOfMeasuredItems);
+            Assert.True(access.CompletlyFilled);
+            Assert.Equal(3, access.IndexOfFirstItem);
+            Assert.Equal(2, access.IndexOfLastItem);
+            Assert.Equal(30, access.GetFirstYValue());
+            Assert.Equal(100, access.GetLastYValue());
+            Assert.Equal(5.0, access.GetLastXValue());
+            Assert.Equal(new double[] { 60, 70, 80, 90, 100 }, access.FillDoubleArrayY(6, 5));
+            Assert.Equal(new double[] { 3.0, 3.5, 4.0, 4.5, 5.0 }, access.FillDoubleArrayX(6, 5));
+        }
+
+        [Fact]
+        public void ValueStoreAccess_FindsTheEndOfEachDataBlockOfAPausedMeasurement()
+        {
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            for (int i = 0; i < 5; i++) values.Add(i, i);
+            values.Pause();
+            for (int i = 10; i < 13; i++) values.Add(i, i);
+            var access = new ValueStoreAccess(SignalAdapter());
+
+            access.SetSourceBuffers(values);
+
+            Assert.Equal(2, access.DataBlockCount);
+            Assert.Equal(1, access.CompleteDataBlockCount);   // the second block is still being written
+            Assert.Equal(new long[] { 4, 7 }, access.GetBlockStopIndices());
+            Assert.Equal(new long[] { 4, 7 }, access.GetBlockStopIndices(fromSafeArray: false));
+            Assert.Equal(5, access.GetNextBlockStartIndex(4));
+        }
+    }
+}
