@@ -293,7 +293,7 @@ namespace torneTec.Common.BusData.Importer
             EntitiesToImport = ImportTree.GetAllEntitiesThatNeedToBeImported();
         } // InitializeImportTreeFollowAll
 
-        protected void InitializeImportTree(EEntity[] entitiesToSelectForImport)
+        protected void InitializeImportTree(params EEntity[] entitiesToSelectForImport)
         {
             // Reset tree.
             ImportTree.ResetTree();

@@ -7,7 +7,7 @@ namespace torneTec.Common.BusData.Importer
 	/// Carries a message id and parameters so callers can turn the failure into an import message
 	/// instead of plain exception text.
 	/// </summary>
-	public class ImportFailedException : System.ApplicationException
+	public partial class ImportFailedException : System.ApplicationException
 	{
 		#region c'tor
 

@@ -571,7 +571,6 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
         public event EventHandler SelectedVariablesChanged;
 
-        public delegate void RefreshVariablePropertiesHandler(object sender, EventArgs e);
 
         public event RefreshVariablePropertiesHandler RefreshProperties;
 

@@ -20,7 +20,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
         private bool userInputLayerAdded;
         private bool childsUIProcessing = true;
         private bool clippingEnabled = true;
-        private SelectionOffsets userInputOffset;
+        private SelectionOffsets userInputOffset = new SelectionOffsets(0, 0, 0, 0);
         private PartitionManager partitionManager;
         private int yOffsetChildren;
 

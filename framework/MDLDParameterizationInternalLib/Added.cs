@@ -5,8 +5,9 @@ using System.Runtime.InteropServices;
 
 namespace MDLDParameterizationInternalLib
 {
-    /// <summary>The native parameterization component (088's and 254's copies).</summary>
+    /// <summary>The native parameterization component (088's and 254's copies; ComImport as they declare it, issue 100).</summary>
     [Guid("E4633A6A-E520-4DBF-A8E1-91AEFB29D816")]
+    [ComImport]
     public interface _MDLDParameterization
     {
         [DispId(1)]

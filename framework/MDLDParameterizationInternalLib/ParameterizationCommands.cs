@@ -4,12 +4,19 @@ using System.Runtime.InteropServices;
 
 namespace MDLDParameterizationInternalLib
 {
-    /// <summary>The native parameterization component (254's frame component creates it).</summary>
+    /// <summary>The native parameterization component (254's frame component creates it): the coclass interface, under its default interface's IID.</summary>
+    [Guid("E4633A6A-E520-4DBF-A8E1-91AEFB29D816")]
+    [ComImport]
     public interface MDLDParameterization : _MDLDParameterization
     {
     }
 
-    /// <summary>The commands of the native parameterization component.</summary>
+    /// <summary>
+    /// The commands of the native parameterization component (a COM interface of it: its IID is in no file of the code base,
+    /// so this one is chosen here; the component and its stand-in answer QueryInterface under it).
+    /// </summary>
+    [Guid("6D1A52E3-3C2B-4F0A-9E47-254A0C0D1F10")]
+    [ComImport]
     public interface IParameterizationCommands
     {
         /// <summary>The import support of the "Import Parameter Set" wizard.</summary>

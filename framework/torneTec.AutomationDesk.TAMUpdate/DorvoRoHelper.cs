@@ -144,6 +144,13 @@ namespace torneTec.AutomationDesk.TAMUpdate
 
             public int len(object value) => value is ICollection c ? c.Count : ((IEnumerable)value).Cast<object>().Count();
 
+            /// <summary>Whether the object has an attribute (property, field or method) of that name, as Python's hasattr (issue 105, 025).</summary>
+            public bool hasattr(object value, string name)
+            {
+                object target = value is PythonObject wrapped ? wrapped.Target : value;
+                return target != null && target.GetType().GetMember(name).Length > 0;
+            }
+
             public object next(IEnumerator iterator)
             {
                 if (!iterator.MoveNext())

@@ -288,6 +288,13 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
         /// time of the first frame, number of frames). A file that is missing, unreadable or of another format gives a
         /// cookie in the Error state.
         /// </summary>
+        private static bool IsCanFdFrameLine(string line)
+        {
+            string[] tokens = line.Split(new[] { ' ', '\t' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            return tokens.Length > 1 && double.TryParse(tokens[0], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out _)
+                && string.Equals(tokens[1], "CANFD", StringComparison.OrdinalIgnoreCase);
+        }
+
         public static LogFileCookie CreateReadCookie(string logFilePath)
         {
             var cookie = new LogFileCookie(logFilePath, false);
@@ -311,7 +318,8 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
                 cookie.SectionInfos.AddRange(scanner.Sections);
                 if (cookie.SectionInfos.Count == 0)
                     cookie.SectionInfos.Add(new LogFileSectionInfo());
-                cookie.BusType = LogFileBusType.CAN;
+                // A log with CAN FD frame lines is a CAN FD log (its loader reads CAN FD datagrams); else a classic CAN log.
+                cookie.BusType = File.ReadLines(logFilePath).Any(IsCanFdFrameLine) ? LogFileBusType.CANFD : LogFileBusType.CAN;
                 cookie.IsExternalDataSource = !scanner.WrittenByBusNavigator;
                 cookie.SetReady();
             }

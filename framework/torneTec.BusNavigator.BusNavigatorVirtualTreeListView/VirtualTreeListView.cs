@@ -157,7 +157,11 @@ namespace torneTec.BusNavigator.BusNavigatorVirtualTreeListView
 
         public void ClearSelection() => listView.SelectedIndices.Clear();
 
-        private IList<int> ShownProperties() => columnModel.Select(c => c.ID).ToList();
+        // Without a column set the view shows the source's default columns (RebuildColumns): the rows hold the same.
+        private IList<int> ShownProperties() =>
+            columnModel.Count == 0 && columnSource != null
+                ? columnSource.DefaultProperties.ToList()
+                : columnModel.Select(c => c.ID).ToList();
 
         private void RebuildColumns()
         {

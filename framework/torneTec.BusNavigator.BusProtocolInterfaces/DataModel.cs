@@ -109,7 +109,12 @@ namespace torneTec.BusNavigator.BusProtocolInterfaces.DataModel.Enum
     {
         Simple = 1,
         ModeMultiplexor = 2,
-        ModeDependent = 4
+        ModeDependent = 4,
+        // the names of the frame-model icons (121's IconNameProvider): the static part of a multiplexed PDU holds its
+        // mode switch, the dynamic part depends on the mode; a sub-PDU is one contained in a container PDU
+        Static = ModeMultiplexor,
+        Dynamic = ModeDependent,
+        Sub = 8
     }
 }
 

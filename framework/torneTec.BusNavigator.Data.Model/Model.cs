@@ -132,7 +132,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager
     public interface ISecuredIPduInfo
     {
         bool? UseAsCryptographicIPdu { get; }
-        int? UseSecuredPduHeader { get; }
+        SecuredPduHeader? UseSecuredPduHeader { get; }
     }
 }
 
@@ -204,8 +204,9 @@ namespace torneTec.BusNavigator.Data.Model.Bus
     /// </summary>
     public interface ISignalDecodingInfo
     {
-        uint SignalStartBit { get; }
-        uint Length { get; }
+        // Signed: the monitoring control's CAN decoder (121) reports a negative start bit or length of a matrix as a warning.
+        int SignalStartBit { get; }
+        int Length { get; }
         MessageEndianess ByteLayout { get; }
         DataType MatrixOriginatedDataType { get; }
         ILinearScalingInfo MonitoringScalingInfo { get; }

@@ -221,7 +221,8 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
             lock (SyncRoot)
             {
                 base.Clear();
-                Items = new T[Capacity];
+                // Cleared in place: the data services read the slots through the array they were given.
+                Array.Clear(Items, 0, Items.Length);
                 Count = 0;
                 StartPosition = 0;
                 totalFrameCount = 0;

@@ -103,6 +103,7 @@ namespace torneTec.CmnEcuConfigBaseServices
             if (value is bool b) return b ? "true" : "false";
             if (value is double d) return d.ToString("R", CultureInfo.InvariantCulture);
             if (value is float f) return f.ToString("R", CultureInfo.InvariantCulture);
+            if (value is Enum e) return EcucEnumText.ToText(e); // (h84) the ECUC text of the member
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 

@@ -137,7 +137,7 @@ namespace torneTec.CmnEcuConfigBaseServices
                 if (target == typeof(string) || target == typeof(object))
                     return text;
                 if (target.IsEnum)
-                    return Enum.Parse(target, text.Trim(), false);
+                    return EcucEnumText.Parse(target, text); // (h84) the member that stands for the text
                 if (target == typeof(bool))
                     return text.Trim() == "1" || (text.Trim() != "0" && bool.Parse(text.Trim()));
                 return System.Convert.ChangeType(text.Trim(), target, CultureInfo.InvariantCulture);

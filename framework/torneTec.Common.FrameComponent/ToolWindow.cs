@@ -12,7 +12,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>A command of a frame component bound to the frame (menus, toolbars, shortcuts).</summary>
-    public class FrameCommandBinding
+    public partial class FrameCommandBinding
     {
         public FrameCommandBinding(ICommand command)
         {
@@ -51,7 +51,7 @@ namespace torneTec.Common.FrameComponent
     }
 
     /// <summary>The commands a window offers to the frame.</summary>
-    public class FrameCommandBindings : Collection<FrameCommandBinding>
+    public partial class FrameCommandBindings : Collection<FrameCommandBinding>
     {
     }
 

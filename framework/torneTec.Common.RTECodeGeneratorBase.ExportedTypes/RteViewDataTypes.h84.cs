@@ -110,6 +110,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         /// <summary>The port the element belongs to (set when the element is given to a port).</summary>
         public RtePort? Owner { get; set; }
+
+        /// <summary>The data type of the element (h84: on every port element; a data element's, a mode group's).</summary>
+        public RteDataType? DataType { get; set; }
     }
 
     public abstract class RteDataElementBase : RtePortElement
@@ -122,10 +125,8 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public RteDataElementInfoType InfoType { get; set; }
 
-        public RteDataType? DataType { get; set; }
-
-        /// <summary>The type name as written in the element's declaration (where it differs from the data type's).</summary>
-        public string? Type { get; set; }
+        /// <summary>The kind of element where the builder sets one (a calibration parameter: fixedParameter).</summary>
+        public RteCalprmType? Type { get; set; }
 
         public string? InterfaceName { get; set; }
 
@@ -188,6 +189,15 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             : base(name, RteDataElementInfoType.Calprm)
         {
         }
+
+        /// <summary>(h84) The symbol of the ROM block location (an NvRAM ROM block's calibration parameter).</summary>
+        public string? RomSymbol { get; set; }
+
+        /// <summary>(h84) The per-instance memory whose default values this parameter gives (an NvRAM block), or null.</summary>
+        public RtePerInstanceMemory? PerInstanceMemory { get; set; }
+
+        /// <summary>(h84) Whether the RTE may hand out the parameter's address.</summary>
+        public bool EnableTakeAddress { get; set; }
     }
 
     public class RtePerInstanceMemory : RteDataElementBaseWithInitValues
@@ -200,6 +210,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         public string? TypeDefinition { get; set; }
 
         public string? TypeInCode { get; set; }
+
+        /// <summary>(h84) The symbol of the RAM block location (an NvRAM block's RAM mirror).</summary>
+        public string? RamSymbol { get; set; }
     }
 
     /// <summary>An operation of a client-server port with its arguments.</summary>
@@ -211,7 +224,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             InterfaceName = interfaceName;
         }
 
-        public string InterfaceName { get; }
+        public string InterfaceName { get; set; }
 
         public List<RteArgument> Arguments { get; } = new List<RteArgument>();
 
@@ -232,6 +245,15 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         public double? Max { get; set; }
 
         public double? Min { get; set; }
+
+        /// <summary>(h84) The flat-map instance of the argument (its measurement symbol), or null.</summary>
+        public object? FlatInstanceDescriptor { get; set; }
+
+        public RteMeasurement? MeasurementInfo { get; set; }
+
+        public object? ResultingSwDataDefProps { get; set; }
+
+        public RteSwAddrMethod? SwAddrMethod { get; set; }
     }
 
     /// <summary>A trigger (or the mode declaration group of a mode port, with its modes).</summary>
@@ -275,9 +297,25 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public int? OnTransitionValue { get; set; }
 
+        /// <summary>(h84) The name of the mode switch interface.</summary>
+        public string? InterfaceName { get; set; }
+
+        /// <summary>(h84) The implementation type the modes are coded in.</summary>
+        public RteDataType? Type { get; set; }
+
         public List<string> Modes { get; } = new List<string>();
 
+        /// <summary>(h84) The values of the modes of an explicitly ordered group, by mode.</summary>
+        public Dictionary<string, uint?> ModeValues { get; } = new Dictionary<string, uint?>();
+
         public void AddMode(string mode) => Modes.Add(mode);
+
+        /// <summary>(h84) Adds a mode with its value (explicit order; null: none given).</summary>
+        public void AddMode(string mode, uint? value)
+        {
+            Modes.Add(mode);
+            ModeValues[mode] = value;
+        }
     }
 
     /// <summary>A constant (init value, invalid value, ROM block): scalar values by index, or components.</summary>
@@ -323,7 +361,31 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             Values.Add(value);
         }
 
+        /// <summary>(h84) A value at a one-dimensional index (e.g. the n-th byte of a record's bitfield of optional elements).</summary>
+        public void AddConstantValue(int index, double value) => AddConstantValue(new[] { index }, value);
+
         public void AddComponent(RteConstant component) => Components.Add(component);
+
+        /// <summary>(h84) The index tuple of the <paramref name="flatIndex"/>-th scalar of the constant in row-major order of its
+        /// dimensions (a constant without dimensions: the flat index itself). The values given are those already added.</summary>
+        public int[] GetNdimIndex(List<double> values, int flatIndex)
+        {
+            if (Dimensions.Length == 0)
+            {
+                return new[] { flatIndex };
+            }
+
+            var index = new int[Dimensions.Length];
+            var rest = flatIndex;
+            for (var dimension = Dimensions.Length - 1; dimension >= 0; dimension--)
+            {
+                var size = Math.Max(1, Dimensions[dimension]);
+                index[dimension] = rest % size;
+                rest /= size;
+            }
+
+            return index;
+        }
     }
 
     public abstract class RteScaling : RteViewElement
@@ -493,8 +555,8 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public Dictionary<string, RteBitfieldGroup> BitfieldGroups { get; } = new Dictionary<string, RteBitfieldGroup>();
 
-        /// <summary>Bitfields outside any group (scales without a short label).</summary>
-        public List<RteBitfield> Bitfields { get; } = new List<RteBitfield>();
+        /// <summary>Bitfields outside any group (scales without a short label), by literal, in the order added.</summary>
+        public Dictionary<string, RteBitfield> Bitfields { get; } = new Dictionary<string, RteBitfield>();
 
         public RteBitfieldGroup AddBitfieldGroup(string name, ulong bitMask)
         {
@@ -506,7 +568,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         public RteBitfield AddBitfield(string name, int value)
         {
             var bitfield = new RteBitfield(name, value);
-            Bitfields.Add(bitfield);
+            Bitfields.Add(name, bitfield);
             return bitfield;
         }
     }

@@ -154,6 +154,12 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         }
 
         public RteModeSwitchEventType EventType { get; }
+
+        /// <summary>(h84) The mode entered (on entry, on transition), or empty.</summary>
+        public string EntryModeName { get; set; } = string.Empty;
+
+        /// <summary>(h84) The mode left (on exit, on transition), or empty.</summary>
+        public string ExitModeName { get; set; } = string.Empty;
     }
 
     public class RteWaitPoint : RteViewElement
@@ -222,6 +228,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public bool IsPreemptive { get; set; }
 
+        /// <summary>(h84) The OS task priority (OsTaskPriority).</summary>
+        public int Priority { get; set; }
+
         public RteTaskType TaskType { get; set; }
 
         /// <summary>The expected tick duration in seconds (-1: not cyclic).</summary>
@@ -287,7 +296,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public bool ApiPrinciplePerExecutable { get; set; }
 
-        public int? BswInstanceId { get; set; }
+        public long? BswInstanceId { get; set; }
 
         public string? BswInstanceLiteral { get; set; }
     }

@@ -35,6 +35,16 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Exceptions
             : base(message)
         {
         }
+
+        /// <summary>An internal error about a model element (the element is kept in <see cref="Element"/>).</summary>
+        public RteViewInternalException(string message, object element)
+            : base(message)
+        {
+            Element = element;
+        }
+
+        /// <summary>The model element the error is about; null where none was named.</summary>
+        public object Element { get; }
     }
 
     /// <summary>The model uses a feature the RTE generator does not support; the message names it.</summary>

@@ -242,6 +242,18 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public List<RteInitBatch> InitBatches { get; } = new List<RteInitBatch>();
 
+        /// <summary>(h84) The root composition of the ECU's system.</summary>
+        public RteRootComposition? RootComposition { get; set; }
+
+        /// <summary>(h84) The ports to the outside of the ECU (delegation ports) and the Com signal ports.</summary>
+        public List<RteExternalPort> ExternalPorts { get; } = new List<RteExternalPort>();
+
+        public List<RteComPort> ComPorts { get; } = new List<RteComPort>();
+
+        public void AddExternalPort(RteExternalPort port) => RteSwc.AddOnce(ExternalPorts, port);
+
+        public void AddComPort(RteComPort port) => RteSwc.AddOnce(ComPorts, port);
+
         public void AddInitBatch(RteInitBatch initBatch) => RteSwc.AddOnce(InitBatches, initBatch);
 
         public void AddTask(RteTask task)
@@ -298,6 +310,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         public bool RteUseConstPointerForFcnInArguments { get; set; }
 
         public List<RteRunnable> Runnables { get; } = new List<RteRunnable>();
+
+        /// <summary>(h84) Drops a runnable from the component.</summary>
+        public void RemoveRunnable(RteRunnable runnable) => Runnables.Remove(runnable);
 
         public List<RteExclusiveArea> ExclusiveAreas { get; } = new List<RteExclusiveArea>();
 
@@ -375,11 +390,14 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public string? BswModuleDescriptionShortName { get; set; }
 
-        public int? BswInstanceId { get; set; }
+        public long? BswInstanceId { get; set; }
+
+        /// <summary>(h84) The BSW implementation the component stands for (the SystemDesk entity).</summary>
+        public object? BswImplementationEntity { get; set; }
 
         public string? BswInstanceLiteral { get; set; }
 
-        public int? VendorId { get; set; }
+        public string? VendorId { get; set; }
 
         public string? VendorApiInfix { get; set; }
 
@@ -414,7 +432,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public RteDataElementBase? RamBlock { get; set; }
 
-        public RteConstant? RomBlock { get; set; }
+        public RteCalParameter? RomBlock { get; set; }
 
         public bool DirtyFlagSupported { get; set; }
 
@@ -586,13 +604,13 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
     public class RteApplicationError : RteViewElement
     {
-        public RteApplicationError(string name, int errorCode)
+        public RteApplicationError(string name, long errorCode)
             : base(name)
         {
             ErrorCode = errorCode;
         }
 
-        public int ErrorCode { get; }
+        public long ErrorCode { get; }
     }
 
     public class RteSwAddrMethod : RteViewElement

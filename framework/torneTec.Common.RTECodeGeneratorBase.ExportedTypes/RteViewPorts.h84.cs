@@ -35,6 +35,14 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             }
         }
 
+        /// <summary>(h84) Drops the connector from this port and the port from the connector.</summary>
+        public void RemoveConnector(RteConnector connector)
+        {
+            Connectors.Remove(connector);
+            connector.Inputs.Remove(this);
+            connector.Outputs.Remove(this);
+        }
+
         public List<RteConnector> Connectors { get; } = new List<RteConnector>();
 
         /// <summary>The events raised on this port (data received, operation invoked, ...).</summary>
@@ -149,6 +157,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public double Timeout { get; set; }
 
+        /// <summary>(h84) Whether the client calls the operation synchronously or asynchronously.</summary>
+        public RteOperationAccessType AccessType { get; set; }
+
         public List<RteConstant> PortDefinedArgumentValues { get; } = new List<RteConstant>();
 
         public void AddPortDefinedArgumentValue(RteConstant value) => PortDefinedArgumentValues.Add(value);
@@ -183,7 +194,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public uint QueueLength { get; set; }
 
-        public double ModeSwitchedAckTimeout { get; set; }
+        public double? ModeSwitchedAckTimeout { get; set; }
 
         /// <summary>The port exists only to raise mode switch events (no mode manager access).</summary>
         public bool PortForEventOnly { get; set; }
@@ -198,6 +209,11 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         }
 
         public bool UseEnhancedApi { get; set; }
+
+        /// <summary>(h84) The mode switch events raised through this port.</summary>
+        public List<RteViewEvent> ModeSwitchEvents { get; } = new List<RteViewEvent>();
+
+        public void AddModeSwitchEvent(RteViewEvent rteEvent) => RteSwc.AddOnce(ModeSwitchEvents, rteEvent);
     }
 
     public abstract class RteTriggerPort : RtePort
@@ -206,6 +222,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             : base(name)
         {
         }
+
+        /// <summary>(h84) Who releases the trigger (a provided port's kind; User for a required port).</summary>
+        public RteTriggerTypeEnum TriggerType { get; protected set; }
     }
 
     public class RteProvideTriggerPort : RteTriggerPort
@@ -217,8 +236,6 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
             TriggerType = triggerType;
             QueueLength = queueLength;
         }
-
-        public RteTriggerTypeEnum TriggerType { get; }
 
         public uint? QueueLength { get; }
     }
@@ -299,11 +316,11 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public string? SignalGroupName { get; set; }
 
-        public int? ComGroupID { get; set; }
+        public long? ComGroupID { get; set; }
 
         public string? ComGroupIDString { get; set; }
 
-        public List<int> ComIDs { get; } = new List<int>();
+        public List<long> ComIDs { get; } = new List<long>();
 
         public List<string> ComIDStrings { get; } = new List<string>();
 
@@ -312,7 +329,7 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         /// <summary>The ports of the group's signals (a signal group port has one per element).</summary>
         public List<RteComPort> Components { get; } = new List<RteComPort>();
 
-        public void AddComID(int id) => ComIDs.Add(id);
+        public void AddComID(long id) => ComIDs.Add(id);
 
         public void AddComIDString(string id) => ComIDStrings.Add(id);
 
@@ -360,6 +377,11 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         }
 
         public RteBaseType BaseType { get; }
+
+        /// <summary>(h84) The scalings of the signal's network representation (from the system signal's compu method).</summary>
+        public List<RteScaling> ComSignalScalings { get; } = new List<RteScaling>();
+
+        public void AddComSignalScaling(RteScaling scaling) => RteSwc.AddOnce(ComSignalScalings, scaling);
     }
 
     /// <summary>An inter-runnable variable access of a runnable.</summary>
@@ -403,8 +425,8 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         /// <summary>Provided ports: the senders of the connection.</summary>
         public List<RtePort> Outputs { get; } = new List<RtePort>();
 
-        /// <summary>Sub-element mappings: the provider's element access string to the receiver's.</summary>
-        public Dictionary<string, string> ConnectedElements { get; } = new Dictionary<string, string>();
+        /// <summary>Sub-element mappings: the provider's element access string to the receivers' (each once, in the order connected).</summary>
+        public Dictionary<string, List<string>> ConnectedElements { get; } = new Dictionary<string, List<string>>();
 
         public void AddInput(RtePort port) => Add(Inputs, port);
 
@@ -414,15 +436,30 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public void RemoveOutput(RtePort port) => Remove(Outputs, port);
 
-        public void ConnectSubElements(string outputElement, string inputElement) => ConnectedElements[outputElement] = inputElement;
+        public void ConnectSubElements(string outputElement, string inputElement)
+        {
+            if (!ConnectedElements.TryGetValue(outputElement, out var inputs))
+            {
+                ConnectedElements[outputElement] = inputs = new List<string>();
+            }
+
+            if (!inputs.Contains(inputElement))
+            {
+                inputs.Add(inputElement);
+            }
+        }
 
         public bool HasSubelementMappings() => ConnectedElements.Count > 0;
+
+        /// <summary>(h84) Whether the connector connects something: it has a provided and a required port.</summary>
+        public bool IsConnected => Inputs.Count > 0 && Outputs.Count > 0;
 
         /// <summary>Takes over the sub-element mappings of another connector (when two connectors are merged).</summary>
         public void MergeConnectedElements(RteConnector other)
         {
             foreach (var pair in other.ConnectedElements)
-                ConnectedElements[pair.Key] = pair.Value;
+                foreach (var input in pair.Value)
+                    ConnectSubElements(pair.Key, input);
         }
 
         public void SortLists()

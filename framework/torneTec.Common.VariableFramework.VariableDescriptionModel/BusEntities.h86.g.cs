@@ -1815,7 +1815,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         int? PMicroInitialOffsetA { get; }
         int? PMicroInitialOffsetB { get; }
         int? PMicroPerCycle { get; }
-        int? PMicroPerMacroNom { get; }
+        double? PMicroPerMacroNom { get; }
         int? POffsetCorrectionOut { get; }
         int? PPayloadLengthDynMax { get; }
         int? PRateCorrectionOut { get; }
@@ -1827,7 +1827,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         int? PdAcceptedStartupRange { get; }
         int? PdListenTimeout { get; }
         int? PdMaxDrift { get; }
-        int? PdMicrotick { get; }
+        double? PdMicrotick { get; }
         bool? StartUpNode { get; }
         int? SyncSlot { get; }
     }
@@ -1858,7 +1858,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public int? PMicroInitialOffsetA { get; set; }
         public int? PMicroInitialOffsetB { get; set; }
         public int? PMicroPerCycle { get; set; }
-        public int? PMicroPerMacroNom { get; set; }
+        public double? PMicroPerMacroNom { get; set; }
         public int? POffsetCorrectionOut { get; set; }
         public int? PPayloadLengthDynMax { get; set; }
         public int? PRateCorrectionOut { get; set; }
@@ -1870,14 +1870,14 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public int? PdAcceptedStartupRange { get; set; }
         public int? PdListenTimeout { get; set; }
         public int? PdMaxDrift { get; set; }
-        public int? PdMicrotick { get; set; }
+        public double? PdMicrotick { get; set; }
         public bool? StartUpNode { get; set; }
         public int? SyncSlot { get; set; }
     }
 
     public partial interface IBusFlexRayECUConnector : IBusECUConnector
     {
-        string PWakeupChannel { get; }
+        bool? PWakeupChannel { get; }
     }
 
     public partial class BusFlexRayECUConnector : BusECUConnector, IBusFlexRayECUConnector
@@ -1886,7 +1886,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
         }
 
-        public string PWakeupChannel { get; set; }
+        public bool? PWakeupChannel { get; set; }
     }
 
     public partial interface IBusFlexRayFrameTriggering : IBusFrameTriggering
@@ -2485,7 +2485,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface IBusISignal : IBusISignalBase
     {
-        int? BitLength { get; }
+        long? BitLength { get; }
         IBusCoding? Coding { get; }
         IOrderedCollection<IBusCustomAttribute> CustomAttributes { get; }
         string DataTypePolicy { get; }
@@ -2504,7 +2504,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
         }
 
-        public int? BitLength { get; set; }
+        public long? BitLength { get; set; }
         public IBusCoding? Coding { get; set; }
         public IOrderedCollection<IBusCustomAttribute> CustomAttributes { get; } = new OrderedCollection<IBusCustomAttribute>();
         public string DataTypePolicy { get; set; }

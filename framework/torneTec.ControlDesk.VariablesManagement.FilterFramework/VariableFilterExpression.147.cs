@@ -9,6 +9,9 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
     {
         /// <summary>The base filter of a browser.</summary>
         Base = 0,
+        vsVariableFilterExprTypeVariable = Base, // 193 (issue 90): the browser's own (base) variable filter
+        vsVariableFilterExpressionTypeFilterExpressionOwn = Base, // 193: the base filter the combo box lists
+        vsVariableFilterExpressionTypeFilterExpression = Base, // 193
 
         /// <summary>The standard filter: variable types.</summary>
         vsVariableFilterExpressionTypeStandard = 1,
@@ -16,18 +19,26 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         VsVariableFilterExpressionVariableType = vsVariableFilterExpressionTypeStandard,
         VsfetVariableType = vsVariableFilterExpressionTypeStandard,
         VDVEX_TYPE = vsVariableFilterExpressionTypeStandard,
+        VsVariableFilterExpressionTypeVariableType = vsVariableFilterExpressionTypeStandard, // 193 (issue 90)
+        vsVariableFilterExprTypeVariableType = vsVariableFilterExpressionTypeStandard, // 193
 
         /// <summary>The wildcard filter: a name pattern.</summary>
         vsVariableFilterExpressionTypeWildcard = 2,
         vsVariableWildCardFilter = vsVariableFilterExpressionTypeWildcard,
         VsVariableFilterExpressionWildcard = vsVariableFilterExpressionTypeWildcard,
         VDVEX_WILDCARD = vsVariableFilterExpressionTypeWildcard,
+        WildcardFilter = vsVariableFilterExpressionTypeWildcard, // 193 (issue 90)
+        VsVariableFilterExpressionTypeWildcard = vsVariableFilterExpressionTypeWildcard, // 193
+        vsVariableFilterExprTypeWildcard = vsVariableFilterExpressionTypeWildcard, // 193
 
         /// <summary>A combined (user-edited) expression of several conditions.</summary>
         vsVariableFilterExpressionTypeCombined = 3,
         VsVariableFilterExpressionCustom = vsVariableFilterExpressionTypeCombined,
         Expression = vsVariableFilterExpressionTypeCombined,
         VsfetExpression = vsVariableFilterExpressionTypeCombined,
+        VsVariableFilterExpressionTypeExpression = vsVariableFilterExpressionTypeCombined, // 193 (issue 90)
+        vsVariableFilterExprTypeCombined = vsVariableFilterExpressionTypeCombined, // 193
+        vsVariableFilterExpressionTypeFilterExpressionCombined = vsVariableFilterExpressionTypeCombined, // 193
 
         /// <summary>A list of classes (variable class names).</summary>
         VsfetClassList = 4,
@@ -38,7 +49,7 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
     }
 
     /// <summary>The logical expression of a variable filter (named conditions).</summary>
-    public interface IVsFilterExpression : ILogicalExpression
+    public interface IVsFilterExpression : torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor.Interfaces.ILogicalExpression
     {
     }
 

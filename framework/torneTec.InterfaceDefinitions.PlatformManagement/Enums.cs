@@ -6,27 +6,31 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     /// <summary>Kinds of objects held by the platform object manager.</summary>
     public enum PlatformObjectType
     {
+        // Issue 81 (h81d): 196's object factory switches on the xx* names while the platform object manager raises Instance
+        // (a platform, CreateNamedPlatform), OT_PLATFORMSEEKER (a seeker, CreateSeekers) and RegisterInfo: they are aliases of
+        // those values, and OT_PLATFORMSEEKER (GetSeeker's search) of PlatformSeeker, whose table FindPlatforms searches.
+        // Values are explicit (the earlier numbers of the others kept); the aliases stand where Enum.GetName's binary search
+        // over the sorted values meets the first names under Mono, so every value's ToString stays as before (checked with mcs/mono).
+        xxPlatformUserObjectxx = Instance,
         Undefined = 0,
-        Platform,
-        Instance,
-        Container,
-        RegisterInfo,
-        PlatformSeeker,
-        // Issue 81 (095): the seekers under their older name (an alias: placed after PlatformSeeker, where Enum.GetName's
-        // binary search over the sorted values meets PlatformSeeker, so ToString stays PlatformSeeker).
+        Platform = 1,
+        Instance = 2,
+        Container = 3,
+        // Issue 81 (095): the seekers under their older name (an alias of PlatformSeeker).
         POT_SEEKER = PlatformSeeker,
-        Seeker,
-        OT_PLATFORMSEEKER,
-        xxPlatformUserObjectxx,
-        xxSeekerUserObjectxx,
-        xxRegisterInfoxx,
-        PlatformObjectManager,
+        RegisterInfo = 4,
+        PlatformSeeker = 5,
+        Seeker = 6,
+        xxSeekerUserObjectxx = PlatformSeeker,
+        PlatformObjectManager = 11,
         // Issue 81 (095): the platforms found but not registered (available, assignable), device objects and the
         // detections of the seekers, a value each.
-        Available,
-        Assignable,
-        Device,
-        Detection,
+        Available = 12,
+        xxRegisterInfoxx = RegisterInfo,
+        OT_PLATFORMSEEKER = PlatformSeeker,
+        Assignable = 13,
+        Device = 14,
+        Detection = 15,
     }
 
     /// <summary>Which platforms a platform query returns.</summary>

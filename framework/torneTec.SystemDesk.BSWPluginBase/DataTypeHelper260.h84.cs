@@ -39,7 +39,7 @@ namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
     }
 
     /// <summary>Resolves the data types of a data prototype or data type (see the file comment).</summary>
-    public class DataTypeHelper
+    public partial class DataTypeHelper
     {
         private IImplementationDataTypeContent implementationDataType;
         private ISwComponentType componentType;
@@ -287,6 +287,18 @@ namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
             public ICompuMethod CompuMethodRef => this.levels.Select(level => level.CompuMethodRef).FirstOrDefault(value => value != null);
 
             public IValueSpecification InvalidValue => null;
+
+            public ISwAddrMethod SwAddrMethodRef => this.levels.Select(level => level.SwAddrMethodRef).FirstOrDefault(value => value != null);
+
+            public SwImplPolicyEnum? SwImplPolicy => this.levels.Select(level => level.SwImplPolicy).FirstOrDefault(value => value.HasValue);
+
+            public ISwRecordLayout SwRecordLayoutRef => this.levels.Select(level => level.SwRecordLayoutRef).FirstOrDefault(value => value != null);
+
+            public ISwPointerTargetProps SwPointerTargetProps => this.levels.Select(level => level.SwPointerTargetProps?.Value).FirstOrDefault(value => value != null);
+
+            public string AdditionalNativeTypeQualifier => this.levels.Select(level => level.AdditionalNativeTypeQualifier).FirstOrDefault(value => !string.IsNullOrEmpty(value));
+
+            public string DisplayFormat => this.levels.Select(level => level.DisplayFormat).FirstOrDefault(value => !string.IsNullOrEmpty(value));
         }
     }
 }

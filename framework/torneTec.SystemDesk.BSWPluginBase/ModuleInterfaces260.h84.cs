@@ -6,8 +6,9 @@ using Rev = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_
 
 namespace torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces
 {
-    public partial interface IRte : IRte_RteGeneration, Rev.IRte_RteBaseTypeMapping, Rev.IRte_RteBswModuleInstance,
-        Rev.IRte_RteInitializationRunnableBatch, Rev.IRte_RteOsInteraction, Rev.IRte_RteSwComponentInstance
+    public partial interface IRte : IRte_RteGeneration, IRte_RteBaseTypeMapping, IRte_RteBswModuleInstance,
+        Rev.IRte_RteInitializationRunnableBatch, IRte_RteOsInteraction, IRte_RteSwComponentInstance, IRte_RteInitializationBehavior,
+        Rev.IRte_RteSwComponentType
     {
     }
 
@@ -15,6 +16,12 @@ namespace torneTec.SystemDesk.BSWPluginBase.ModuleInterfaces
     {
         /// <summary>The AUTOSAR packages whose data types are generated into the RTE types header (RteDataTypePackage).</summary>
         IParameters<string> RteDataTypePackage { get; }
+
+        /// <summary>The RTE generation mode (RteGenerationMode; see <see cref="EnumRteGenerationMode"/>).</summary>
+        EnumRteGenerationMode RteGenerationMode { get; set; }
+
+        /// <summary>The template of the macro names of the Com signal handle IDs (RteComSignalIDTemplate).</summary>
+        string RteComSignalIDTemplate { get; set; }
     }
 }
 

@@ -141,7 +141,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.SwDataDefProps
 
     /// <summary>The resulting data definition properties of a data prototype or data type: the values that apply after the
     /// properties of prototype, application type and implementation type are merged (the first level that sets one wins).</summary>
-    public interface ISwDataDefPropsHelper
+    public partial interface ISwDataDefPropsHelper
     {
         SwCalibrationAccessEnum SwCalibrationAccess { get; }
         IDataConstr DataConstrRef { get; }
@@ -157,7 +157,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
 
     /// <summary>A value specification as the helpers hand it on: the value itself (after constant references are followed).</summary>
-    public interface IConstantValueHelper
+    public partial interface IConstantValueHelper
     {
         /// <summary>The value specification this helper stands for.</summary>
         IValueSpecification ThisValue();

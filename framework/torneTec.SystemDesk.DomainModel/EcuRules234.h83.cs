@@ -511,7 +511,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>A reference value of a container: the element it refers to.</summary>
-    public partial interface IEcucReferenceValue : IEcucParameterValue
+    public partial interface IEcucReferenceValue : IEcucParameterValue, IEcucAbstractReferenceValue
     {
         IReferenceProperty<IBaseElement> ValueRef { get; }
     }
@@ -519,9 +519,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     public static class EcucReferenceQueries
     {
         /// <summary>The reference values of the container whose definition has the short name given.</summary>
-        public static IEnumerable<IEcucParameterValue> GetReferencesByDefinitionRef(this IEcucContainerValue container, string definition)
+        public static IEnumerable<IEcucAbstractReferenceValue> GetReferencesByDefinitionRef(this IEcucContainerValue container, string definition)
         {
-            return container.GetParametersByDefinitionRef(definition);
+            // (h84) the reference values among the values of that definition (an ECUC reference value is an abstract reference value)
+            return container.GetParametersByDefinitionRef(definition).OfType<IEcucAbstractReferenceValue>();
         }
     }
 }
@@ -661,6 +662,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes
         SInt64,
         Float32,
         Float64,
+
+        // (h84) the names the RTE view (260) compares with: aliases of the same platform types
+        UINT8 = UInt8,
+        UINT16 = UInt16,
+        UINT32 = UInt32,
+        UINT64 = UInt64,
+        SINT8 = SInt8,
+        SINT16 = SInt16,
+        SINT32 = SInt32,
+        SINT64 = SInt64,
     }
 
     /// <summary>What a software base type's encoding and size tell: its platform type and value range.</summary>

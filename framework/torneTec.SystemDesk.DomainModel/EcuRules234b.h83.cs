@@ -330,6 +330,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
         /// </summary>
         public static bool CheckIsCompatible(this IBswModuleClientServerEntry provided, IBswModuleClientServerEntry required, IList<RawMessage> errors)
         {
+            // (h84) Without a list (the RTE view asks only whether they are compatible) the messages are collected here.
+            errors = errors ?? new List<RawMessage>();
             var count = errors.Count;
             var providedEntry = provided.EncapsulatedEntryRef.Value;
             var requiredEntry = required.EncapsulatedEntryRef.Value;
@@ -370,13 +372,13 @@ namespace torneTec.SystemDesk.DomainModel.ModelCompatibility
         {
             if (providedType == null || requiredType == null)
             {
-                errors.Add(Message(3001, "The element {0} has no type.", providedType == null ? provided : required));
+                errors?.Add(Message(3001, "The element {0} has no type.", providedType == null ? provided : required));
                 return false;
             }
 
             if (!ReferenceEquals(providedType, requiredType))
             {
-                errors.Add(Message(3002, "The types of {0} and {1} differ.", provided, required));
+                errors?.Add(Message(3002, "The types of {0} and {1} differ.", provided, required));
                 return false;
             }
 

@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavi
     public partial interface IInternalBehavior
     {
         /// <summary>Whether the component may be instantiated more than once.</summary>
-        IValueProperty<bool> SupportsMultipleInstantiation { get; }
+        IValueProperty<bool?> SupportsMultipleInstantiation { get; }
     }
 }
 

@@ -208,7 +208,7 @@ namespace torneTec.SystemDesk.Libraries.EcuConfigurationServices.Util
             var text = System.Convert.ToString(value, CultureInfo.InvariantCulture);
             if (type.IsEnum)
             {
-                return Enum.Parse(type, text);
+                return EcucEnumText.Parse(type, text); // (h84) the member that stands for the ECUC text
             }
 
             if (type == typeof(bool))

@@ -28,6 +28,8 @@ namespace torneTec.Visualization.PropertyGrid
         CustomColumns,
         /// <summary>Expanded down to the second level of sub-properties (the Viewer3D's surface data, 194).</summary>
         LevelTwo,
+        /// <summary>Collapsed, with the value's text shown in the row (121's decoded protocol nodes).</summary>
+        Text,
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class)]

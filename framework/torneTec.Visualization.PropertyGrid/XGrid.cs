@@ -16,6 +16,13 @@ namespace torneTec.Visualization.PropertyGrid
         /// <summary>Raised with the help id of the selected property when help is requested (F1 or the help button).</summary>
         public event EventHandler<HelpRequestEventArgs> HelpRequest;
 
+        /// <summary>Whether the footer (the description pane below the grid) shows (121's decoding view hides it).</summary>
+        public bool FooterVisible
+        {
+            get => HelpVisible;
+            set => HelpVisible = value;
+        }
+
         /// <summary>The help id of the selected property: its [HelpID], else the [HelpID] of its object's class; 0 when none.</summary>
         public int SelectedHelpID
         {

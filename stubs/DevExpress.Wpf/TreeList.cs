@@ -93,7 +93,7 @@ namespace DevExpress.Xpf.Grid
     public delegate void CopyingToClipboardEventHandler(object sender, CopyingToClipboardEventArgs e);
 
     /// <summary>A drag of rows starts: the handler fills Data and AllowedEffects.</summary>
-    public class StartRecordDragEventArgs : RoutedEventArgs
+    public partial class StartRecordDragEventArgs : RoutedEventArgs
     {
         public StartRecordDragEventArgs(object source) : base(null, source)
         {
@@ -101,7 +101,7 @@ namespace DevExpress.Xpf.Grid
 
         public DragDropEffects AllowedEffects { get; set; }
 
-        public DataObject Data { get; } = new DataObject();
+        public IDataObject Data { get; set; } = new DataObject();
     }
 
     public delegate void StartRecordDragEventHandler(object sender, StartRecordDragEventArgs e);
@@ -113,7 +113,7 @@ namespace DevExpress.Xpf.Grid
     public delegate void CompleteRecordDragDropEventHandler(object sender, CompleteRecordDragDropEventArgs e);
 
     /// <summary>A tree of items: the nodes are the items of ItemsSource and their child items (property ChildNodesPath or IEnumerable items).</summary>
-    public class TreeViewControl : DataControlBase
+    public partial class TreeViewControl : DataControlBase
     {
         private IEnumerable itemsSource;
         private object selectedItem;

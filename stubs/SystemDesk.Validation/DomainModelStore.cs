@@ -100,6 +100,9 @@ namespace torneTec.SystemDesk.Model.Domain
         }
 
         /// <summary>Adds a module configuration that refers to the given definition path (and definition, if resolved).</summary>
+        /// <summary>(h84) The platform the ECU configuration is built for, as a test or import gave it.</summary>
+        public IValueProperty<string> Platform { get; } = new ValueProperty<string>();
+
         public EcucModuleConfigurationValues AddModule(string name, string definitionRefPath, IEcucModuleDef definition = null)
         {
             var module = new EcucModuleConfigurationValues(name, this, definitionRefPath, definition);
@@ -315,6 +318,20 @@ namespace torneTec.SystemDesk.Model.Domain
                 TellModified();
             }
         }
+
+        /// <summary>(h84) The short name: the container's name.</summary>
+        public IValueProperty<string> ShortName => shortName ??= new ValueProperty<string>(Name);
+
+        private ValueProperty<string> shortName;
+
+        /// <summary>(h84) The description as a model property: the container's description.</summary>
+        public IValueProperty<string> SdDescription => new ValueProperty<string>(Description);
+
+        /// <summary>(h84) The reference values among the container's parameter values.</summary>
+        public IEnumerable<IEcucAbstractReferenceValue> ReferenceValues => parameters.OfType<IEcucAbstractReferenceValue>();
+
+        /// <summary>(h84) The path below the module configuration: "/Module/Container/Sub".</summary>
+        public string AUTOSARPathName => (Owner is EcucContainerValue parent ? parent.AUTOSARPathName : "/" + Owner?.Name) + "/" + Name;
 
         /// <summary>Sets a value of the parameter definition with the given short name.</summary>
         public EcucParameterValue AddParameter(string definitionName, object value)

@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using CodeMeter;
 using torneTec.SystemDesk.Components;
+using torneTec.SystemDesk.Components.BswPluginManager.AutoGenerate;
+using torneTec.SystemDesk.Components.BswPluginManager.BswModuleScript;
 using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest;
 using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Actions;
 using torneTec.SystemDesk.Components.BswPluginManager.BuildActionManifest.Groups;
@@ -191,6 +193,23 @@ public class BswPluginManagerTests
             ServiceProvider.RegisterService<IEnvironmentManager>(previousEnvironment);
             Directory.Delete(folder, true);
         }
+    }
+
+    // 083's component access reaches the parts the loaded component published: the BSW generator, whose generation parts
+    // are the categories of the linked manifests' build actions and "generate all" (the V-ECU implementation), and the
+    // BSW module script manager.
+    [Fact]
+    public void ComponentAccess_ReachesTheGenerator_WhoseGenerationPartsComeFromTheLinkedManifests()
+    {
+        var model = new Model(("Generate", ExecutableEnvironment), ("Check", MefEnvironment));
+        model.Manifest.BuildActions.First().Category.Set("Generation");
+        new BswPluginManagerComponent().Load();
+
+        var generator = BswPluginManagerComponentAccess.BswGenerator;
+
+        Assert.IsType<BswGeneratorPart>(generator);
+        Assert.IsType<BswModuleScriptManagerPart>(BswPluginManagerComponentAccess.BswModuleScriptManager);
+        Assert.Equal(new[] { "Generation", "V-ECU Implementation" }, generator.GetGenerationParts(model.Ecu));
     }
 
     [Fact]

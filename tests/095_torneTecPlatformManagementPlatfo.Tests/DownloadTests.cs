@@ -4,6 +4,8 @@ using System.Linq;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 using torneTec.PlatformManagement.PlatformObjects.DownloadManager;
+using torneTec.Common.MessageHandler.MessageWrapper;
+using torneTec.PlatformManagement.Automation;
 using Xunit;
 
 namespace torneTec.PlatformManagement.PlatformObjects.Tests
@@ -107,5 +109,23 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.Single(manager.GetLoadedApplications());
         }
 
+        // The state of a controllable application as a platform's download manager hands it out: the platform owns the
+        // manager and the manager submits through the platform's message wrapper.
+        [Fact]
+        public void Application_of_a_platform_is_stopped_and_started_again_through_its_state()
+        {
+            var owner = new CoreAdapterPlatform(null, "DS2655", 0);
+            var manager = new SmartDownloadManager2(new PlatformHandle(), owner, new MessageWrapper(6, 1802, "Platform Management"), null);
+            manager.LoadRealTimeApplication(this.Application("Engine"), new AutomationDownloadSteerer2(null, LoadOption.StartRuntimeApplication), out IRealTimeApplication loaded);
+            var application = Assert.IsAssignableFrom<IControllableRealTimeApplication>(loaded);
+            Assert.Equal(ApplicationState.Running, application.State);
+
+            Assert.True(application.Stop());
+            Assert.Equal(ApplicationState.Stopped, application.State);
+
+            Assert.True(application.Start());
+            Assert.Equal(ApplicationState.Running, application.State);
+            Assert.Equal(ApplicationState.Running, ((IControllableRealTimeApplication)manager.GetLoadedApplications().Single()).State);
+        }
     }
 }

@@ -27,6 +27,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     }
 
     // The device list provider is the host's one (the stand-in's shared instance): each test starts and ends with no devices.
+    [Collection("Device list provider")]
     public sealed class SeekerTests : IDisposable
     {
         private readonly StandInDevice first = new StandInDevice("192.168.140.11", 4711, "SmartHil", "DS6001", "Rack A", "00-11-22-33-44-01");

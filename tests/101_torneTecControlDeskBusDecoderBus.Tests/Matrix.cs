@@ -14,8 +14,8 @@ internal sealed class Sig(string name, uint start, uint length, double factor = 
 {
     public string Name => name;
     public ISignalDecodingInfo DecodingInfo => this;
-    public uint SignalStartBit => start;
-    public uint Length => length;
+    public int SignalStartBit => (int)start;
+    public int Length => (int)length;
     public MessageEndianess ByteLayout => layout;
     public DataType MatrixOriginatedDataType => DataType.Un16;
     public ILinearScalingInfo MonitoringScalingInfo => this;

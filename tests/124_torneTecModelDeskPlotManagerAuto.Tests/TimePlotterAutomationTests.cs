@@ -21,6 +21,7 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
     /// Plot Manager's time plotter instrument (PlotterTime); a script reads the plot's axes and the signals plotted on them
     /// and disconnects a signal.
     /// </summary>
+    [Collection("PlotManager")]
     public sealed class TimePlotterAutomationTests : IDisposable
     {
         public TimePlotterAutomationTests() => MessageHandlerAccess.Instance = new Messages();
@@ -31,23 +32,15 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
             MessageHandlerAccess.Instance = null;
         }
 
-        private sealed class Messages : IMessageHandlerAccess
+        internal sealed class Messages : IMessageHandlerAccess
         {
             public object SubmitMessage(object baseMessage) => null;
             public object SubmitMessage(object baseMessage, object parentMessage) => null;
             public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
         }
 
-        /// <summary>A signal of the Plot Manager's signal list, made by the test.</summary>
-        private sealed class PlotSignal : ISignal
-        {
-            public PlotSignal(string fullPath) { FullPath = fullPath; Name = fullPath.Substring(fullPath.LastIndexOf('/') + 1); }
-            public string FullPath { get; }
-            public string Name { get; }
-        }
-
         /// <summary>The host's variable access (a stand-in) offering the variables the test names.</summary>
-        private sealed class Host : IServiceProvider
+        internal sealed class Host : IServiceProvider
         {
             private readonly IVaVariableAccessManager manager;
             private readonly Dictionary<string, IVaVariableInfo> infos = new Dictionary<string, IVaVariableInfo>();
@@ -66,14 +59,15 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
                     ("VariableCharacteristics", VaVariableCharacteristicsConstants.VaVarCharScalar));
                 infos[path] = info;
                 // The Plot Manager knows which of its signals the variable stands for.
-                RenbeLixVariableAccessManager.Instance.Register(new PlotSignal(path), info);
+                RenbeLixVariableAccessManager.Instance.Register(new PlotSignal(path, null), info);
                 return info;
             }
 
             public object GetService(Type serviceType) => serviceType == typeof(IVaVariableAccessManager) ? manager : null;
         }
 
-        private static TimePlotterInstrument PlaceTimePlotter(Host host)
+        /// <summary>The parts of the program's start whose services a placed plotter takes.</summary>
+        internal static void StartServices()
         {
             var starter = new Starter(Starter.FindStartups(new[]
             {
@@ -84,6 +78,11 @@ namespace torneTec.ModelDesk.PlotManager.Automation.Tests
             }));
             ServiceAccess.RegisterService<IServiceProvider>(starter.RegisterServices());
             starter.InitializeBackend();
+        }
+
+        private static TimePlotterInstrument PlaceTimePlotter(Host host)
+        {
+            StartServices();
             var plotter = new TimePlotterInstrument
             {
                 InstrumentContainer = new InstrumentContainer { ClientComponents = host },

@@ -40,15 +40,17 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         /// <summary>The host's variable access manager (a stand-in) offering one measured variable whose source value is its value store.</summary>
-        private sealed class MeasuredVariable : IServiceProvider
+        internal sealed class MeasuredVariable : IServiceProvider
         {
             private readonly IVaVariableAccessManager manager;
             private readonly Fake accessor;
 
-            public MeasuredVariable(string path, MeasurementValueStore store)
+            /// <param name="measuredSignal">The platform's signal of the variable (its raster), if the test gives one.</param>
+            public MeasuredVariable(string path, MeasurementValueStore store, torneTec.Common.MeasurementConfiguration.ISignal measuredSignal = null)
             {
-                Info = Fake.Of<IVaVariableInfo>(("UniqueName", path), ("VariablePath", path), ("VariableName", path.Substring(path.LastIndexOf('/') + 1)),
-                    ("VariableCharacteristics", VaVariableCharacteristicsConstants.VaVarCharScalar));
+                var identity = new (string, object)[] { ("UniqueName", path), ("VariablePath", path), ("VariableName", path.Substring(path.LastIndexOf('/') + 1)),
+                    ("VariableCharacteristics", VaVariableCharacteristicsConstants.VaVarCharScalar), ("Signal", measuredSignal) };
+                Info = measuredSignal == null ? Fake.Of<IVaVariableInfo>(identity) : Fake.Of<IMeasuredVariableInfo>(identity);
                 var value = Fake.Of<IVaVariableValue>(("CurrentValue", store));
                 var a = Fake.Of<IMeasuredAccessor>(("VariableInfo", Info), ("VariableSourceValue", value), ("VariableConvertedValue", value),
                     ("GetRefPageStatus", VaRefPageStatusConstants.VA_REFPAGE_NONE));
@@ -70,7 +72,12 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         {
         }
 
-        private static void StartProgram()
+        /// <summary>A variable measured in a raster of the platform (its buffer variable info names the signal and raster).</summary>
+        public interface IMeasuredVariableInfo : IVaVariableInfo, IVaBufferVariableInfo
+        {
+        }
+
+        internal static void StartProgram()
         {
             var starter = new Starter(Starter.FindStartups(new[]
             {

@@ -51,6 +51,8 @@ public partial class VariableAccessHelpersTests
         }
 
         public string ExtractUniqueName(string text) => throw new NotSupportedException();
+        public int GetNumberOfResolvableVariablesForVariableMapping(in VariableIdentifier identifier) => throw new NotSupportedException();
+        public VariableIdentifier FromCalculatedVariable(ICalculatedVariable variable) => throw new NotSupportedException();
         public string Serialize(SignalIdentifier identifier) => throw new NotSupportedException();
         public string Serialize(VariableIdentifier identifier) => throw new NotSupportedException();
     }

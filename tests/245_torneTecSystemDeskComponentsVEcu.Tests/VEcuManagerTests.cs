@@ -5,6 +5,7 @@ using torneTec.SystemDesk.Components;
 using torneTec.SystemDesk.Components.VEcuManager;
 using torneTec.SystemDesk.Components.VEcuManager.Build;
 using torneTec.SystemDesk.Components.VEcuManager.CMakeProjectGeneration;
+using torneTec.SystemDesk.Components.VEcuManager.ModuleContractExport;
 using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU;
 using torneTec.SystemDesk.Components.VEcuManager.Preferences;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
@@ -309,8 +310,20 @@ public class VEcuManagerTests : IDisposable
         protected override void CreateAndPublishParts() => PublishedParts[typeof(IVariableDescriptionServices)] = HostServices.Create<IVariableDescriptionServices>();
     }
 
-    // The CMake part is created by the component, whose other part (VEcuManagerPart) holds a WPF control: the CMake part
-    // itself runs here as the component creates it, with the services PrepareToStart registers.
+    // The V-ECU manager component as the host loads it, but for its VEcuManagerPart: that part holds a WPF control in a
+    // field, which Mono cannot load (PresentationFramework), so the component's CreateAndPublishParts stops at it. The
+    // other two parts are created and published as CreateAndPublishParts does (CreateIncludedComponentPart).
+    private sealed class VEcuManagerComponentWithoutWpfPart : VEcuManagerComponent
+    {
+        protected override void CreateAndPublishParts()
+        {
+            this.CreateIncludedComponentPart<ModuleContractExporter, IModuleContractExporter>();
+            this.CreateIncludedComponentPart<CMakeProjectGenerationPart, ICMakeProjectCreator>();
+        }
+    }
+
+    // The CMake project job as 195's callers reach it: VEcuManagerComponentAccess.CMakeProjectCreator finds the part the
+    // loaded component published (245's CMakeProjectGenerationPart), with the services PrepareToStart registers.
     [Fact]
     public void CreateCMakeProject_OfAnFmuVEcu_WritesCMakeListsWithItsCodeFilesAndVariableDescription()
     {
@@ -330,8 +343,11 @@ public class VEcuManagerTests : IDisposable
         Register<ICopyService>(null);
         Register<IVEcuFmiAdAccessService>(null);
         new VariableDescriptionServicesComponent().Load();
-        var part = new CMakeProjectGenerationPart();
-        part.RegisterServices();
+        new VEcuManagerComponentWithoutWpfPart().Load();
+        Assert.IsType<ModuleContractExporter>(VEcuManagerComponentAccess.ModuleContractExporter);
+        ((CMakeProjectGenerationPart)VEcuManagerComponentAccess.CMakeProjectCreator).RegisterServices();
+        ICMakeProjectCreator part = VEcuManagerComponentAccess.CMakeProjectCreator;
+        Assert.IsType<CMakeProjectGenerationPart>(part);
 
         // The V-ECU: an FMI 2 FMU with one package of a source and a header file, its FMI AD folder with the model description.
         var store = new ModelStore();

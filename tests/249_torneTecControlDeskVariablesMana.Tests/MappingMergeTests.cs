@@ -56,6 +56,18 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void AMergedMappingFileShowsInTheMappingBrowser()
+        {
+            var browser = new Interaction.MappingBrowser.ViewModel.MappingBrowserViewModel(model, null, null);
+            model.ActiveExperiment = new Experiment();
+
+            new MappingFileMerger(model, new MappingMerger(), messages.Object).Merge(new[] { new MappingParser().Parse(path).Data });
+
+            var speed = browser.RootVariableMappingGroupNode.VariableMappings.Single();
+            Assert.Equal(("Speed", "Model/Speed", "Float", "vehicle speed"), (speed.Name, speed.VariableUri, speed.Type, speed.Description));
+        }
+
+        [Fact]
         public void AFailedMergeKeepsTheModelAndReportsEachError()
         {
             var content = new MappingParser().Parse(path).Data;

@@ -60,6 +60,8 @@ namespace torneTec.Visualization.Instruments
 
             MainConnectionChanged?.Invoke(this, new torneTec.Visualization.Common.ConnectionChangeEventArgs(
                 this, accessor == null ? torneTec.Visualization.Common.ConnectionChangeReason.Disconnected : torneTec.Visualization.Common.ConnectionChangeReason.ReadAccessEstablished));
+            // The manager's variable changed (its subscribers, e.g. the plotter's signal, take up the new connection).
+            VariableChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>

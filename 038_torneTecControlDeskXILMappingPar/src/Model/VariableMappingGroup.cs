@@ -5,7 +5,7 @@ namespace torneTec.ControlDesk.XILMappingParser.Model;
 /// <summary>
 /// Subgroups and variables are keyed by name, so each name occurs once per level.
 /// </summary>
-public class VariableMappingGroup
+public partial class VariableMappingGroup
 {
     public string Name { get; set; }
 

@@ -7,7 +7,9 @@ namespace torneTec.ControlDesk.XILMappingParser.Model
     {
         Float,
         Int,
+        INT = Int,
         UInt,
+        UINT = UInt,
         String,
         Boolean
     }

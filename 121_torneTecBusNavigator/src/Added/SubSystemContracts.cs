@@ -92,14 +92,3 @@ namespace torneTec.BusNavigator.MonitoringControl.SubSystem
         }
     }
 }
-
-namespace torneTec.BusNavigator.MonitoringControl.SubSystem
-{
-    /// <summary>
-    /// The adapter between the frame-model data service and the kernels of the new monitoring (UseNewMonitoring): what the
-    /// continuous view asks of it. Written with the continuous view (README 121: frame-model monitoring).
-    /// </summary>
-    internal interface IKernelAdapter
-    {
-    }
-}

@@ -9,5 +9,11 @@ namespace torneTec.Common.BusData.Importer
         {
             FireImportMessageEvent(messageId, messageParameter, EMessageSeverity.fatalError);
         }
+
+        /// <summary>The form the RTI DDS importer calls: the message id as the unsigned value of an EImportMessage name.</summary>
+        public void FireImportMessageEvent(uint messageId, string[] messageParameters, EMessageSeverity messageSeverity)
+        {
+            FireImportMessageEvent((int)messageId, messageParameters, messageSeverity);
+        }
     }
 }

@@ -28,6 +28,7 @@ namespace torneTec.Common.BusData.Importer
                 ".dbc" => EBusFileFormat.DBC,
                 ".ldf" => EBusFileFormat.LDF,
                 ".idl" => EBusFileFormat.IDL,
+                ".xml" => EBusFileFormat.FIBEX | EBusFileFormat.Rti_Dds,
                 _ => EBusFileFormat.Unspecified,
             };
             using (var stream = File.OpenRead(fileName))
@@ -66,6 +67,42 @@ namespace torneTec.Common.BusData.Importer
                 info.FileSupportInfo = EFileSupportInfo.Supported;
                 info.ImporterType = typeof(torneTec.Common.BusData.Importer.Importer.LDF.LDFImporter);
                 return;
+            }
+            if (expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.FIBEX) != 0)
+            {
+                // the FIBEX check of the first commit: the root element FIBEX and its VERSION pick the importer of that version
+                var fibexInfo = new BusDataFileInformation();
+                try
+                {
+                    torneTec.Common.BusData.Importer.Importer.Fibex.FibexImporterCreator.CheckStreamSupport(new MemoryStream(memory.ToArray()), ref fibexInfo);
+                }
+                catch (System.Xml.XmlException)
+                {
+                }
+                if (fibexInfo.FileFormat == EBusFileFormat.FIBEX)
+                {
+                    info.FileFormat = EBusFileFormat.FIBEX;
+                    info.FileVersion = fibexInfo.FileVersion;
+                    info.FileSupportInfo = fibexInfo.FileSupportInfo;
+                    info.ImporterType = fibexInfo.ImporterType;
+                    info.IsFileValidationSupported = fibexInfo.IsFileValidationSupported;
+                    return;
+                }
+            }
+            if (expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.Rti_Dds) != 0)
+            {
+                // the RTI check of the first commit: the root element dds with the routing-service schema location, and its
+                // version picking the importer of that version
+                var rtiInfo = new BusDataFileInformation();
+                torneTec.Common.BusData.Importer.Importer.RTI.RtiDdsImporterCreator.CheckStreamSupport(new MemoryStream(memory.ToArray()), ref rtiInfo);
+                if (rtiInfo.FileFormat == EBusFileFormat.Rti_Dds)
+                {
+                    info.FileFormat = EBusFileFormat.Rti_Dds;
+                    info.FileVersion = rtiInfo.FileVersion;
+                    info.FileSupportInfo = rtiInfo.FileSupportInfo;
+                    info.ImporterType = rtiInfo.ImporterType;
+                    return;
+                }
             }
             if (expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.IDL) != 0)
             {

@@ -13,3 +13,6 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_1_0 {}
 namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0 {}
 namespace torneTec.Common.BusData.Importer.Importer.LDF {}
 namespace torneTec.Common.BusData.Importer.Importer.IDL {}
+namespace torneTec.Common.BusData.Importer.Fibex.v31 {}
+namespace torneTec.Common.BusData.Model.Exceptions {}
+namespace torneTec.Common.BusData.Importer.Importer.Base {}

@@ -9,6 +9,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
     {
         Global,
         Path,
+        Dll50,
         Dictionary
     }
 
@@ -76,6 +77,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         Origin,
 
         Path,
+        Dll50,
 
         Scaling,
 

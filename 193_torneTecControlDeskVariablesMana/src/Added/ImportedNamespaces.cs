@@ -61,3 +61,167 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControl
 namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Accessor.VariableHierarchy
 {
 }
+
+// Issue 90 (h90b): namespaces of the logical expression editor that the control imports and names no type of.
+namespace torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor.Commands
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.LogicalExpressionEditor.Dialogs
+{
+}
+
+// Issue 90 (h90b): further namespaces the control's files import (the control's own sub-namespaces, the tree-list's,
+// the variables-management interfaces' and ControlDesk's WPF utilities') that no project declares with a type yet.
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.ViewModels
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Views.Controls.Filter
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Views.Menus
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Views.Windows
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Adapter.BlockGroups
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Adapter.ToolTips
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Adapter.Variable
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Popups
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Exceptions
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.ToolBarCommands
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Helper
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Model.Base
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Interfaces.Identifier
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Model.BlockGroupViewer.NodeInfos
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Wrapper
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.XmlExport
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Interfaces.Controls
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Interfaces.VirtualTreeControl
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.Extensions
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.ActiveCellHelper
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.Commands.Clipboard
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.ContextMenuModel.ContextMenuEntries
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.ContextMenuModel.MenuButtons
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.CustomizeColumns
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.Filter.ColumnFilter
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.Model.DragAndDrop
+{
+}
+
+namespace torneTec.ControlDesk.VirtualTreeListControl.Sorting.ColumnInfo
+{
+}
+
+namespace torneTec.Common.Identifier
+{
+}
+
+namespace torneTec.ControlDesk.General.Frameworks
+{
+}
+
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Variables.Classification
+{
+}
+
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Variables.Classification.Extensions
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces.AddressInterface
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Configuration
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Controls
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Favorites
+{
+}
+
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Variables
+{
+}
+
+namespace torneTec.ControlDesk.Windows.Extensions
+{
+}
+
+namespace torneTec.ControlDesk.Windows.Utilities
+{
+}
+

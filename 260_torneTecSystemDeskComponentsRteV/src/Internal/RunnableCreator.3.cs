@@ -321,7 +321,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                 // created, so repeated events on the same trigger share a port.
                 if (this.RtePortCreator.Ports.ContainsKey(interfaceInstance))
                 {
-                    port = this.FindRtePort<RteRequireTriggerPort>(this.RtePortCreator.Ports[interfaceInstance], runnable);
+                    port = FindRtePort<RteRequireTriggerPort>(this.RtePortCreator.Ports[interfaceInstance], runnable);
                 }
 
                 if (port == null)
@@ -352,7 +352,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                 // port that serves the operation.
                 if (this.RtePortCreator.Ports.ContainsKey(interfaceInstance))
                 {
-                    port = this.FindRtePort<RteProvideClientServerPort>(this.RtePortCreator.Ports[interfaceInstance], runnable);
+                    port = FindRtePort<RteProvideClientServerPort>(this.RtePortCreator.Ports[interfaceInstance], runnable);
                 }
 
                 if (port == null)

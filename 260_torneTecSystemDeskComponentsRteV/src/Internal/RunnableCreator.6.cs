@@ -75,7 +75,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
               {
                 // The port exists for this element instance, but it may belong to another runnable
                 // or be of another kind. A null result is caught by the check below.
-                rteRequireSenderReceiverPort = this.FindRtePort<RteRequireSenderReceiverPort>(this.RtePortCreator.Ports[intfElementInstance], runnable);
+                rteRequireSenderReceiverPort = FindRtePort<RteRequireSenderReceiverPort>(this.RtePortCreator.Ports[intfElementInstance], runnable);
               }
 
               if (rteRequireSenderReceiverPort == null)
@@ -118,7 +118,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
 
               // An existing entry may hold no provide port for this runnable, so one is added in
               // that case.
-              RteProvideSenderReceiverPort rteProvideSenderReceiverPort = this.FindRtePort<RteProvideSenderReceiverPort>(this.RtePortCreator.Ports[intfElementInstance], runnable);
+              RteProvideSenderReceiverPort rteProvideSenderReceiverPort = FindRtePort<RteProvideSenderReceiverPort>(this.RtePortCreator.Ports[intfElementInstance], runnable);
               if (rteProvideSenderReceiverPort == null)
               {
                 InterfaceElementHelper interfaceElementHelper = InterfaceElementHelper.Create(intfElementInstance);
@@ -144,7 +144,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
 
               // The indexer is used without a ContainsKey check, so a mode group instance that has
               // no port entry yet throws a KeyNotFoundException rather than creating the port.
-              RteProvideModePort rteProvideModePort = this.FindRtePort<RteProvideModePort>(this.RtePortCreator.Ports[modeGroupIntf], runnable);
+              RteProvideModePort rteProvideModePort = FindRtePort<RteProvideModePort>(this.RtePortCreator.Ports[modeGroupIntf], runnable);
               if (rteProvideModePort == null)
               {
                 rteProvideModePort = (RteProvideModePort)this.RtePortCreator.AddRteModePort(modeGroupIntf, rteRunnable.Swc, rteRunnable, true);
@@ -184,16 +184,16 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
               {
                 // Client id and error return are both disabled on this port, whether it is created
                 // here or in the fallback below.
-                rteRequireClientServerPort = this.RtePortCreator.AddRtePortForOperation(rteRunnable, opIntfInstance, addClientId: false, addErrorReturn: false, asynchronousServerCallPoint) as RteRequireClientServerPort;
+                rteRequireClientServerPort = this.RtePortCreator.AddRtePortForOperation(rteRunnable, opIntfInstance, false, false, asynchronousServerCallPoint) as RteRequireClientServerPort;
               }
               else
               {
-                rteRequireClientServerPort = this.FindRtePort<RteRequireClientServerPort>(this.RtePortCreator.Ports[opIntfInstance], runnable);
+                rteRequireClientServerPort = FindRtePort<RteRequireClientServerPort>(this.RtePortCreator.Ports[opIntfInstance], runnable);
                 if (rteRequireClientServerPort == null)
                 {
                   // Ports for this operation exist, but none belongs to this runnable, so a
                   // require port is added for it.
-                  rteRequireClientServerPort = this.RtePortCreator.AddRtePortForOperation(rteRunnable, opIntfInstance, addClientId: false, addErrorReturn: false, asynchronousServerCallPoint) as RteRequireClientServerPort;
+                  rteRequireClientServerPort = this.RtePortCreator.AddRtePortForOperation(rteRunnable, opIntfInstance, false, false, asynchronousServerCallPoint) as RteRequireClientServerPort;
                 }
               }
 

@@ -1025,7 +1025,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                 // is considered.
                 if (modeInstance != null && !RunnableCreator.RtePortCreator.Ports.ContainsKey(modeInstance) && !IsAccessedByAnyRunnable(modeInstance))
                 {
-                    RunnableCreator.RtePortCreator.AddRteModePort(modeInstance, rteSwc);
+                    RunnableCreator.RtePortCreator.AddRteModePort(modeInstance, rteSwc, null, false);
                 }
             }
         }

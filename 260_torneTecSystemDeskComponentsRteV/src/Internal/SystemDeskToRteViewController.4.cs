@@ -34,7 +34,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
             // The connector is registered before any ports are attached to it. Every internal
             // provider port of the connected elements is then wired to this single connector.
             this.rteConnectors.Add(rteConnector);
-            this.ConnectPort(rteExtPort, rteConnector);
+            ConnectPort(rteExtPort, rteConnector);
 
             foreach (InterfaceElementInstance connectedPElement in connectedPElements)
             {
@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                 {
                     foreach (var rtePort in rteConnectedPorts.Where(p => p.Direction == RtePortDirection.Provider))
                     {
-                        this.ConnectPort(rtePort, rteConnector);
+                        ConnectPort(rtePort, rteConnector);
                     }
                 }
             }
@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                 rteView.Ecu.AddExternalPort(rteExtPort);
                 if (rteConnectorOfPPort != null)
                 {
-                    this.ConnectPort(rteExtPort, rteConnectorOfPPort);
+                    ConnectPort(rteExtPort, rteConnectorOfPPort);
                 }
 
                 foreach (InterfaceElementInstance connectedRElement in connectedRElements)
@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
                         {
                             // We do not need to know the connector object here, as all ports
                             // with the same SystemDesk entity are connected to it already.
-                            this.ConnectPort(rteExtPort, rtePort.Connectors[0]);
+                            ConnectPort(rteExtPort, rtePort.Connectors[0]);
                         }
                     }
                 }

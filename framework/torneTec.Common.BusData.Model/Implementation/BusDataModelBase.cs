@@ -266,6 +266,12 @@ public abstract class BusDataModelBase
                 target.SetValue(element, Convert.ChangeType(value, Nullable.GetUnderlyingType(target.PropertyType) ?? target.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
                 elementType.GetProperty(name + "_isSet")?.SetValue(element, true);
             }
+            else if (target != null && target.CanWrite && target.PropertyType == typeof(string) && value is IConvertible)
+            {
+                // an identifier one importer gives as text and another as a number (LIN supplier/function/variant ids)
+                target.SetValue(element, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+                elementType.GetProperty(name + "_isSet")?.SetValue(element, true);
+            }
             else if (target == null && type.Name.EndsWith("Params", StringComparison.Ordinal))
             {
                 CopyParameters(value, element, depth + 1);

@@ -9,6 +9,8 @@ public enum ECodedTermination
     Zero,
     HexFF,
     Length,
+    // the FIBEX import's names (CODED-TYPE TERMINATION, "-" read as "_"); a length-terminated coding is ABSOLUTE_LENGTH there
+    NONE = None, ZERO = Zero, HEX_FF = HexFF, ABSOLUTE_LENGTH = Length, LENGTH = Length,
 }
 
 /// <summary>The kind of a FIBEX signal type.</summary>
@@ -20,6 +22,8 @@ public enum ESignalType
     Float,
     String,
     Array,
+    // the FIBEX import's fallback for a signal whose SIGNAL-TYPE gives no type it knows: a signal of the application
+    APPLICATION,
 }
 
 /// <summary>When an ECU sends (FIBEX ECU sending behaviour).</summary>
@@ -28,6 +32,8 @@ public enum EECUSendingBehavior
     Unspecified,
     Send,
     NoSend,
+    // the FIBEX import's fallback for a sending behaviour it does not know: cyclic sending
+    Cyclic,
 }
 
 /// <summary>The system state a sending behaviour applies in.</summary>
@@ -38,6 +44,8 @@ public enum ESystemState
     Diagnostic,
     Startup,
     Shutdown,
+    // the FIBEX import's fallback for a system state it does not know
+    Default,
 }
 
 /// <summary>How an ECU connector takes part in partial networking as a gateway (AUTOSAR PncGatewayTypeEnum).</summary>
@@ -60,4 +68,6 @@ public enum ELINScheduleTableResumePosition
 {
     ContinueAtItPosition,
     StartFromBeginning,
+    // resumes at the entry the schedule table names (FIBEX RESUME-POSITION)
+    eSPECIFIC,
 }

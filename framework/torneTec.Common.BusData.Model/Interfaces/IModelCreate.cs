@@ -2,7 +2,7 @@
 // element (its id and parameter object; false when the id is taken), one Connect call per link between two elements (their ids).
 namespace torneTec.Common.BusData.Model.Interfaces;
 
-public interface IModelCreate
+public partial interface IModelCreate
 {
     bool CreateAbsolutelyScheduledTiming(string id, AbsolutelyScheduledTimingParams parameters = default);
     bool CreateAdminData(string id, AdminDataParams parameters = default);

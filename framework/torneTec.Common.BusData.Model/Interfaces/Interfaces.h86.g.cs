@@ -79,7 +79,7 @@ public partial interface IEvent : IBusEntity, INamedElement
     IList<ISomeipEvent> SomeipEvents { get; set; }
 }
 
-public partial interface IEventControlledTiming : INamedElement
+public partial interface IEventControlledTiming : INamedElement, IIPDUTiming
 {
     IList<DescriptionStruct> Description { get; set; }
     bool Description_isSet { get; set; }
@@ -1436,7 +1436,7 @@ public partial interface IServiceInstance : IBusEntity, INamedElement
     bool ShortName_isSet { get; set; }
 }
 
-public partial interface IRequestControlledTiming : INamedElement
+public partial interface IRequestControlledTiming : INamedElement, IIPDUTiming
 {
     long FinalRepetitions { get; set; }
     bool FinalRepetitions_isSet { get; set; }

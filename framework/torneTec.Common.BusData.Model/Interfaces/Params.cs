@@ -1,22 +1,22 @@
 // torneTec.Common.BusData.Model.Interfaces: the bus data model types that the importer (168) calls; members as its callers use them.
 namespace torneTec.Common.BusData.Model.Interfaces;
 
-public struct AbsolutelyScheduledTimingParams
+public partial struct AbsolutelyScheduledTimingParams
 {
 }
 
-public struct AdminDataParams
+public partial struct AdminDataParams
 {
     public BusEntityParams BusEntityParams;
 }
 
-public struct ApplicationArrayDataTypeParams
+public partial struct ApplicationArrayDataTypeParams
 {
     public ApplicationCompositeDataTypeParams ApplicationCompositeDataTypeParams;
     public string DynamicArraySizeProfile { get; set; }
 }
 
-public struct ApplicationArrayElementParams
+public partial struct ApplicationArrayElementParams
 {
     public ApplicationCompositeElementParams ApplicationCompositeElementParams;
     public EArraySizeSemantics ArraySizeSemantics { get; set; }
@@ -24,50 +24,50 @@ public struct ApplicationArrayElementParams
     public uint MaxNumberOfElements { get; set; }
 }
 
-public struct ApplicationEndpointParams
+public partial struct ApplicationEndpointParams
 {
 }
 
-public struct ApplicationEntryParams
+public partial struct ApplicationEntryParams
 {
     public LINScheduleTableEntryParams LINScheduleTableEntryParams;
 }
 
-public struct ApplicationPrimitiveDataTypeParams
+public partial struct ApplicationPrimitiveDataTypeParams
 {
     public ApplicationDataTypeParams ApplicationDataTypeParams;
 }
 
-public struct ApplicationRecordDataTypeParams
+public partial struct ApplicationRecordDataTypeParams
 {
     public ApplicationCompositeDataTypeParams ApplicationCompositeDataTypeParams;
 }
 
-public struct ApplicationRecordElementParams
+public partial struct ApplicationRecordElementParams
 {
     public ApplicationCompositeElementParams ApplicationCompositeElementParams;
 }
 
-public struct ArgumentParams
+public partial struct ArgumentParams
 {
     public NamedElementParams NamedElementParams;
     public EArgumentDirection Direction { get; set; }
     public uint Position { get; set; }
 }
 
-public struct AssignFrameIDEntryParams
+public partial struct AssignFrameIDEntryParams
 {
     public LINConfigurationEntryParams LINConfigurationEntryParams;
 }
 
-public struct AssignFrameIdRangeEntryParams
+public partial struct AssignFrameIdRangeEntryParams
 {
     public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int StartIndex { get; set; }
     public long[] FramePids { get; set; }
 }
 
-public struct AssignNadEntryParams
+public partial struct AssignNadEntryParams
 {
     public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int NewNAD { get; set; }
@@ -76,29 +76,29 @@ public struct AssignNadEntryParams
     public string SupplierID { get; set; }
 }
 
-public struct CANChannelParams
+public partial struct CANChannelParams
 {
     public ChannelParams ChannelParams;
 }
 
-public struct CANClusterParams
+public partial struct CANClusterParams
 {
     public ClusterParams ClusterParams;
 }
 
-public struct CANCommunicationControllerParams
+public partial struct CANCommunicationControllerParams
 {
     public CommunicationControllerParams CommunicationControllerParams;
     public int TimeSeg0 { get; set; }
     public int TimeSeg1 { get; set; }
 }
 
-public struct CANECUConnectorParams
+public partial struct CANECUConnectorParams
 {
     public ECUConnectorParams ECUConnectorParams;
 }
 
-public struct CANFrameTriggeringParams
+public partial struct CANFrameTriggeringParams
 {
     public FrameTriggeringParams FrameTriggeringParams;
     public bool IsCanFdCapable { get; set; }
@@ -106,61 +106,54 @@ public struct CANFrameTriggeringParams
     public ECanFrameTxBehavior CanFrameTxBehavior { get; set; }
 }
 
-public struct CANNmClusterParams
+public partial struct CANNmClusterParams
 {
     public NmClusterParams NmClusterParams;
 }
 
-public struct CANNmNodeParams
+public partial struct CANNmNodeParams
 {
     public NmNodeParams NmNodeParams;
 }
 
-public struct CanControllerFdConfigurationParams
+public partial struct CanControllerFdConfigurationParams
 {
 }
 
-public struct CanControllerFdConfigurationRequirementsParams
+public partial struct CanControllerFdConfigurationRequirementsParams
 {
 }
 
-public struct CanGlobalTimeDomainPropsParams
+public partial struct CanGlobalTimeDomainPropsParams
 {
 }
 
-public struct ClientIdRangeParams
+public partial struct ClientIdRangeParams
 {
 }
 
-public struct CodingParams
+public partial struct CodingParams
 {
     public RevisedElementParams RevisedElementParams;
     public CodedTypeStruct CodedType;
     public bool CodedType_isSet { get; set; }
 }
 
-public struct CompuMethodParams
+public partial struct CompuMethodParams
 {
     public NamedElementParams NamedElementParams;
     public string Category { get; set; }
     public bool IsInterpreted { get; set; }
 }
 
-public struct CompuScaleParams
+public partial struct CompuScaleParams
 {
-    public double LowerLimit { get; set; }
-    public EIntervalType LowerLimitIntervalType { get; set; }
-    public double UpperLimit { get; set; }
-    public EIntervalType UpperLimitIntervalType { get; set; }
-    public string CompuConst_VT { get; set; }
-    public string LowerLimitString { get; set; }
-    public string UpperLimitString { get; set; }
     public ECompuScaleType CompuScaleType { get; set; }
     public double[] CompuNumerators_V { get; set; }
     public double[] CompuDenominators_V { get; set; }
 }
 
-public struct ConditionalChangeNadEntryParams
+public partial struct ConditionalChangeNadEntryParams
 {
     public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int BytePosition { get; set; }
@@ -171,35 +164,35 @@ public struct ConditionalChangeNadEntryParams
     public int NewNAD { get; set; }
 }
 
-public struct ConstraintsLimitsParams
+public partial struct ConstraintsLimitsParams
 {
 }
 
-public struct ContainedIPduPropsParams
+public partial struct ContainedIPduPropsParams
 {
 }
 
-public struct ContainerIPDUParams
+public partial struct ContainerIPDUParams
 {
 }
 
-public struct CouplingElementParams
+public partial struct CouplingElementParams
 {
 }
 
-public struct CouplingPortDetailsParams
+public partial struct CouplingPortDetailsParams
 {
 }
 
-public struct CouplingPortFifoShaperParams
+public partial struct CouplingPortFifoShaperParams
 {
 }
 
-public struct CouplingPortParams
+public partial struct CouplingPortParams
 {
 }
 
-public struct CustomAttributeParams
+public partial struct CustomAttributeParams
 {
     /// <summary>The attribute (type) name.</summary>
     public string Name { get; set; }
@@ -207,7 +200,7 @@ public struct CustomAttributeParams
     public object Value { get; set; }
 }
 
-public struct CustomAttributeTypeParams
+public partial struct CustomAttributeTypeParams
 {
     public EEntity AllowedParentEntityType { get; set; }
     public ECustomAttributeBaseType BaseType { get; set; }
@@ -217,22 +210,22 @@ public struct CustomAttributeTypeParams
     public object DefaultValue { get; set; }
 }
 
-public struct CyclicControlledTimingParams
+public partial struct CyclicControlledTimingParams
 {
     public IPDUTimingParams IPDUTimingParams;
-    public TimeValueStruct RepeatingTime;
+    public TimeRangeStruct RepeatingTime;
     public bool RepeatingTime_isSet { get; set; }
-    public TimeValueStruct StartingTime;
+    public TimeRangeStruct StartingTime;
     public bool StartingTime_isSet { get; set; }
 }
 
-public struct DataDumpEntryParams
+public partial struct DataDumpEntryParams
 {
     public LINConfigurationEntryParams LINConfigurationEntryParams;
     public int[] ByteValues { get; set; }
 }
 
-public struct DataSegmentPositionParams
+public partial struct DataSegmentPositionParams
 {
     public BusEntityParams BusEntityParams;
     public LayoutStruct Layout;
@@ -240,33 +233,33 @@ public struct DataSegmentPositionParams
     public long BitLength { get; set; }
 }
 
-public struct DataTransformationParams
+public partial struct DataTransformationParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct DdsEventParams
+public partial struct DdsEventParams
 {
     public NamedElementParams NamedElementParams;
     public string TopicName { get; set; }
 }
 
-public struct DdsMethodParams
+public partial struct DdsMethodParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct DdsProvidedServiceInstanceParams
+public partial struct DdsProvidedServiceInstanceParams
 {
     public DdsServiceInstanceParams DdsServiceInstanceParams;
 }
 
-public struct DdsRequiredServiceInstanceParams
+public partial struct DdsRequiredServiceInstanceParams
 {
     public DdsServiceInstanceParams DdsServiceInstanceParams;
 }
 
-public struct DdsServiceInterfaceParams
+public partial struct DdsServiceInterfaceParams
 {
     public NamedElementParams NamedElementParams;
     public string FieldRequestTopicName { get; set; }
@@ -275,35 +268,35 @@ public struct DdsServiceInterfaceParams
     public string MethodReplyTopicName { get; set; }
 }
 
-public struct DdsTopicAccessRuleParams
+public partial struct DdsTopicAccessRuleParams
 {
 }
 
-public struct DefaultValueElementParams
+public partial struct DefaultValueElementParams
 {
 }
 
-public struct DynamicDataSegmentParams
+public partial struct DynamicDataSegmentParams
 {
 }
 
-public struct EndToEndDescriptionParams
+public partial struct EndToEndDescriptionParams
 {
 }
 
-public struct EndToEndProtectionISignalIPDUParams
+public partial struct EndToEndProtectionISignalIPDUParams
 {
 }
 
-public struct EndToEndProtectionParams
+public partial struct EndToEndProtectionParams
 {
 }
 
-public struct EndToEndProtectionSetParams
+public partial struct EndToEndProtectionSetParams
 {
 }
 
-public struct EndToEndTransformationDescriptionParams
+public partial struct EndToEndTransformationDescriptionParams
 {
     public string ProfileName { get; set; }
     private uint counterOffset;
@@ -335,7 +328,7 @@ public struct EndToEndTransformationDescriptionParams
     public bool DataIdNibbleOffset_isSet { get; set; }
 }
 
-public struct EndToEndTransformationISignalPropsParams
+public partial struct EndToEndTransformationISignalPropsParams
 {
     private uint dataLength;
     /// <summary>Setting it marks it set (DataLength_isSet).</summary>
@@ -355,49 +348,49 @@ public struct EndToEndTransformationISignalPropsParams
     public bool DataIDs_isSet { get; set; }
 }
 
-public struct EthGlobalTimeDomainPropsParams
+public partial struct EthGlobalTimeDomainPropsParams
 {
 }
 
-public struct EthGlobalTimeManagedCouplingPortParams
+public partial struct EthGlobalTimeManagedCouplingPortParams
 {
 }
 
-public struct EthernetChannelParams
+public partial struct EthernetChannelParams
 {
 }
 
-public struct EthernetClusterParams
+public partial struct EthernetClusterParams
 {
 }
 
-public struct EthernetCommunicationControllerParams
+public partial struct EthernetCommunicationControllerParams
 {
 }
 
-public struct EthernetECUConnectorParams
+public partial struct EthernetECUConnectorParams
 {
 }
 
-public struct EventControlledTimingParams
+public partial struct EventControlledTimingParams
 {
     public IPDUTimingParams IPDUTimingParams;
     public int NumberOfRepeats { get; set; }
-    public TimeValueStruct RepetitionPeriod;
+    public TimeRangeStruct RepetitionPeriod;
     public bool RepetitionPeriod_isSet { get; set; }
 }
 
-public struct EventParams
+public partial struct EventParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct EventTriggeredFrameParams
+public partial struct EventTriggeredFrameParams
 {
     public LINFrameParams LINFrameParams;
 }
 
-public struct FieldParams
+public partial struct FieldParams
 {
     public NamedElementParams NamedElementParams;
     public bool HasNotifier { get; set; }
@@ -405,15 +398,15 @@ public struct FieldParams
     public bool HasSetter { get; set; }
 }
 
-public struct FlexRayChannelParams
+public partial struct FlexRayChannelParams
 {
 }
 
-public struct FlexRayClusterParams
+public partial struct FlexRayClusterParams
 {
 }
 
-public struct FlexRayCommunicationControllerParams
+public partial struct FlexRayCommunicationControllerParams
 {
     public CommunicationControllerParams CommunicationControllerParams;
     public bool DynamicSegmentEnable { get; set; }
@@ -426,7 +419,7 @@ public struct FlexRayCommunicationControllerParams
     public int PDelayCompensationB { get; set; }
     public int PdListenTimeout { get; set; }
     public int PdMaxDrift { get; set; }
-    public int PdMicrotick { get; set; }
+    public double PdMicrotick { get; set; }
     public bool PExternalSync { get; set; }
     public int PExternOffsetCorrection { get; set; }
     public int PExternRateCorrection { get; set; }
@@ -437,7 +430,7 @@ public struct FlexRayCommunicationControllerParams
     public int PMicroInitialOffsetA { get; set; }
     public int PMicroInitialOffsetB { get; set; }
     public int PMicroPerCycle { get; set; }
-    public int PMicroPerMacroNom { get; set; }
+    public double PMicroPerMacroNom { get; set; }
     public int POffsetCorrectionOut { get; set; }
     public int PPayloadLengthDynMax { get; set; }
     public int PRateCorrectionOut { get; set; }
@@ -449,80 +442,80 @@ public struct FlexRayCommunicationControllerParams
     public int SyncSlot { get; set; }
 }
 
-public struct FlexRayECUConnectorParams
+public partial struct FlexRayECUConnectorParams
 {
     public ECUConnectorParams ECUConnectorParams;
-    public string PWakeupChannel { get; set; }
+    public bool PWakeupChannel { get; set; }
 }
 
-public struct FlexRayFrameTriggeringParams
+public partial struct FlexRayFrameTriggeringParams
 {
 }
 
-public struct FrGlobalTimeDomainPropsParams
+public partial struct FrGlobalTimeDomainPropsParams
 {
 }
 
-public struct FrameParams
+public partial struct FrameParams
 {
     public RevisedElementParams RevisedElementParams;
     public long PayloadLength { get; set; }
 }
 
-public struct FreeFormatEntryParams
+public partial struct FreeFormatEntryParams
 {
     public LINScheduleTableEntryParams LINScheduleTableEntryParams;
     public int[] ByteValues { get; set; }
 }
 
-public struct GatewayParams
+public partial struct GatewayParams
 {
 }
 
-public struct GlobalTimeCanMasterParams
+public partial struct GlobalTimeCanMasterParams
 {
 }
 
-public struct GlobalTimeCanSlaveParams
+public partial struct GlobalTimeCanSlaveParams
 {
 }
 
-public struct GlobalTimeDomainParams
+public partial struct GlobalTimeDomainParams
 {
 }
 
-public struct GlobalTimeEthMasterParams
+public partial struct GlobalTimeEthMasterParams
 {
 }
 
-public struct GlobalTimeEthSlaveParams
+public partial struct GlobalTimeEthSlaveParams
 {
 }
 
-public struct GlobalTimeFrMasterParams
+public partial struct GlobalTimeFrMasterParams
 {
 }
 
-public struct GlobalTimeFrSlaveParams
+public partial struct GlobalTimeFrSlaveParams
 {
 }
 
-public struct GlobalTimeGatewayParams
+public partial struct GlobalTimeGatewayParams
 {
 }
 
-public struct IPDUGroupParams
+public partial struct IPDUGroupParams
 {
 }
 
-public struct IPDUInstanceParams
+public partial struct IPDUInstanceParams
 {
     public NamedElementParams NamedElementParams;
     public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
 }
 
-public struct IPDUParams
+public partial struct IPDUParams
 {
     public bool PayloadLength_isSet { get; set; }
     public RevisedElementParams RevisedElementParams;
@@ -534,22 +527,22 @@ public struct IPDUParams
     public EPDUEntityType PDUEntityType { get; set; }
 }
 
-public struct IPDUTriggeringParams
+public partial struct IPDUTriggeringParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct ISignalGroupParams
+public partial struct ISignalGroupParams
 {
     public ISignalBaseParams ISignalBaseParams;
 }
 
-public struct ISignalMappingParams
+public partial struct ISignalMappingParams
 {
 }
 
 // passed by ref by its callers
-public struct ISignalParams
+public partial struct ISignalParams
 {
     public ISignalBaseParams ISignalBaseParams;
     private long bitLength;
@@ -561,13 +554,12 @@ public struct ISignalParams
     public bool IsArrayType { get; set; }
 }
 
-public struct ISignalTriggeringParams
+public partial struct ISignalTriggeringParams
 {
 }
 
-public struct ImplementationDataTypeElementParams
+public partial struct ImplementationDataTypeElementParams
 {
-    public string Category { get; set; }
     public RevisedElementParams RevisedElementParams;
     public EArraySizeHandling ArraySizeHandling { get; set; }
     public EArraySizeSemantics ArraySizeSemantics { get; set; }
@@ -576,7 +568,7 @@ public struct ImplementationDataTypeElementParams
     public bool BaseType_isSet { get; set; }
 }
 
-public struct ImplementationDataTypeParams
+public partial struct ImplementationDataTypeParams
 {
     public DataTypeParams DataTypeParams;
     public CodedTypeStruct BaseType;
@@ -584,12 +576,12 @@ public struct ImplementationDataTypeParams
     public string DynamicArraySizeProfile { get; set; }
 }
 
-public struct InPortParams
+public partial struct InPortParams
 {
     public ECUPortParams ECUPortParams;
 }
 
-public struct InitialSdDelayConfigParams
+public partial struct InitialSdDelayConfigParams
 {
 }
 
@@ -654,169 +646,170 @@ public struct J1939TpPgParams
     public bool Requestable { get; set; }
 }
 
-public struct KeyValuePairParams
+public partial struct KeyValuePairParams
 {
 }
 
-public struct LINChannelParams
+public partial struct LINChannelParams
 {
     public ChannelParams ChannelParams;
 }
 
-public struct LINClusterParams
+public partial struct LINClusterParams
 {
     public ClusterParams ClusterParams;
 }
 
-public struct LINConfigurableFrameParams
+public partial struct LINConfigurableFrameParams
 {
     public long MessageID { get; set; }
 }
 
-public struct LINECUConnectorParams
+public partial struct LINECUConnectorParams
 {
     public ECUConnectorParams ECUConnectorParams;
     public int InitialNAD { get; set; }
 }
 
-public struct LINErrorResponseParams
+public partial struct LINErrorResponseParams
 {
     public int ResponseErrorPosition { get; set; }
 }
 
-public struct LINFrameTriggeringParams
+public partial struct LINFrameTriggeringParams
 {
     public FrameTriggeringParams FrameTriggeringParams;
 }
 
-public struct LINMasterParams
+public partial struct LINMasterParams
 {
     public LINCommunicationControllerParams LINCommunicationControllerParams;
     public double Jitter { get; set; }
     public double TimeBase { get; set; }
 }
 
-public struct LINOrderedConfigurableFrameParams
+public partial struct LINOrderedConfigurableFrameParams
 {
     public int Index { get; set; }
 }
 
-public struct LINScheduleTableParams
+public partial struct LINScheduleTableParams
 {
     public uint Position { get; set; }
     public NamedElementParams NamedElementParams;
 }
 
-public struct LINSlaveConfigurationParams
+public partial struct LINSlaveConfigurationParams
 {
 }
 
-public struct LINSlaveParams
+public partial struct LINSlaveParams
 {
     public LINCommunicationControllerParams LINCommunicationControllerParams;
     public int ConfiguredNAD { get; set; }
-    public string FunctionID { get; set; }
-    public string SupplierID { get; set; }
-    public string VariantID { get; set; }
+    // the LDF import gives these identifiers as their text, the FIBEX import as numbers: the element holds the text
+    public object FunctionID { get; set; }
+    public object SupplierID { get; set; }
+    public object VariantID { get; set; }
 }
 
-public struct MetaInformationParams
+public partial struct MetaInformationParams
 {
 }
 
-public struct MethodParams
+public partial struct MethodParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct MultiplexedIPDUParams
+public partial struct MultiplexedIPDUParams
 {
     public IPDUParams IPDUParams;
 }
 
-public struct MuxSwitchParams
+public partial struct MuxSwitchParams
 {
     public NamedElementParams NamedElementParams;
-    public int BitLength { get; set; }
+    public long BitLength { get; set; }
     public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
 }
 
-public struct NetworkEndpointParams
+public partial struct NetworkEndpointParams
 {
 }
 
-public struct NmConfigParams
+public partial struct NmConfigParams
 {
     public RevisedElementParams RevisedElementParams;
 }
 
-public struct OrderedSignalParams
+public partial struct OrderedSignalParams
 {
     public BusEntityParams BusEntityParams;
     public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
 }
 
-public struct OutPortParams
+public partial struct OutPortParams
 {
     public ECUPortParams ECUPortParams;
 }
 
-public struct PackageParams
+public partial struct PackageParams
 {
 }
 
-public struct PduInPortInformationParams
+public partial struct PduInPortInformationParams
 {
 }
 
-public struct PduMappingDefaultValueParams
+public partial struct PduMappingDefaultValueParams
 {
 }
 
-public struct PhysicalDimensionParams
+public partial struct PhysicalDimensionParams
 {
 }
 
-public struct PncMappingParams
+public partial struct PncMappingParams
 {
 }
 
-public struct ProjectParams
+public partial struct ProjectParams
 {
 }
 
-public struct ProvidedSomeipEventGroupParams
+public partial struct ProvidedSomeipEventGroupParams
 {
 }
 
-public struct ProvidedSomeipServiceInstanceParams
+public partial struct ProvidedSomeipServiceInstanceParams
 {
 }
 
-public struct RequestControlledTimingParams
+public partial struct RequestControlledTimingParams
 {
 }
 
-public struct RequestResponseDelayParams
+public partial struct RequestResponseDelayParams
 {
 }
 
-public struct RequiredSomeipEventGroupParams
+public partial struct RequiredSomeipEventGroupParams
 {
 }
 
-public struct RequiredSomeipServiceInstanceParams
+public partial struct RequiredSomeipServiceInstanceParams
 {
 }
 
-public struct SaveConfigurationEntryParams
+public partial struct SaveConfigurationEntryParams
 {
     public LINConfigurationEntryParams LINConfigurationEntryParams;
 }
 
-public struct ScaleConstraintParams
+public partial struct ScaleConstraintParams
 {
     public NamedElementParams NamedElementParams;
     public EScaleConstraintType ConstraintType { get; set; }
@@ -827,160 +820,159 @@ public struct ScaleConstraintParams
     public EIntervalType UpperLimitIntervalType { get; set; }
 }
 
-public struct SdClientEventGroupConfigParams
+public partial struct SdClientEventGroupConfigParams
 {
 }
 
-public struct SdClientServiceInstanceConfigParams
+public partial struct SdClientServiceInstanceConfigParams
 {
 }
 
-public struct SdMulticastParams
+public partial struct SdMulticastParams
 {
 }
 
-public struct SdServerEventGroupConfigParams
+public partial struct SdServerEventGroupConfigParams
 {
 }
 
-public struct SdServerServiceInstanceConfigParams
+public partial struct SdServerServiceInstanceConfigParams
 {
 }
 
-public struct SecOcSecurePropsParams
+public partial struct SecOcSecurePropsParams
 {
 }
 
-public struct SecureElementConfigParams
+public partial struct SecureElementConfigParams
 {
 }
 
-public struct SecuredIPDUParams
+public partial struct SecuredIPDUParams
 {
 }
 
-public struct ServiceInterfaceParams
+public partial struct ServiceInterfaceParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct SignalGroupRequirementParams
+public partial struct SignalGroupRequirementParams
 {
-    public int BitLength { get; set; }
+    public long BitLength { get; set; }
 }
 
-public struct SignalInstanceParams
+public partial struct SignalInstanceParams
 {
     public LayoutStruct Layout;
     public bool Layout_isSet { get; set; }
     public NamedElementParams NamedElementParams;
 }
 
-public struct SocketConnectionIpduIdentifierParams
+public partial struct SocketConnectionIpduIdentifierParams
 {
 }
 
-public struct SomeipEventParams
+public partial struct SomeipEventParams
 {
 }
 
-public struct SomeipMethodParams
+public partial struct SomeipMethodParams
 {
 }
 
-public struct SomeipServiceInterfaceParams
+public partial struct SomeipServiceInterfaceParams
 {
 }
 
-public struct SomeipServicePropertiesParams
+public partial struct SomeipServicePropertiesParams
 {
 }
 
-public struct SomeipTpChannelParams
+public partial struct SomeipTpChannelParams
 {
 }
 
-public struct SomeipTpConnectionParams
+public partial struct SomeipTpConnectionParams
 {
 }
 
-public struct SomeipTransformationDescriptionParams
+public partial struct SomeipTransformationDescriptionParams
 {
 }
 
-public struct SomeipTransformationISignalPropsParams
+public partial struct SomeipTransformationISignalPropsParams
 {
 }
 
-public struct SpecialDataElementParams
-{
-    public SpecialDataEntityBaseParams SpecialDataEntityBaseParams;
-    public string Content { get; set; }
-}
-
-public struct SpecialDataGroupParams
+public partial struct SpecialDataElementParams
 {
     public SpecialDataEntityBaseParams SpecialDataEntityBaseParams;
 }
 
-public struct SpecialDataXReferenceParams
+public partial struct SpecialDataGroupParams
+{
+    public SpecialDataEntityBaseParams SpecialDataEntityBaseParams;
+}
+
+public partial struct SpecialDataXReferenceParams
 {
     public string ElementType { get; set; }
     public BusEntityParams BusEntityParams;
 }
 
-public struct SporadicFrameParams
+public partial struct SporadicFrameParams
 {
     public LINFrameParams LINFrameParams;
 }
 
-public struct StandardIPDUParams
+public partial struct StandardIPDUParams
 {
     public IPDUParams IPDUParams;
 }
 
-public struct StaticDataSegmentParams
+public partial struct StaticDataSegmentParams
 {
 }
 
-public struct StaticIPDUInstanceParams
+public partial struct StaticIPDUInstanceParams
 {
     public BusEntityParams BusEntityParams;
 }
 
-public struct StaticSocketConnectionParams
+public partial struct StaticSocketConnectionParams
 {
 }
 
-public struct SwitchedIPDUInstanceParams
+public partial struct SwitchedIPDUInstanceParams
 {
     public BusEntityParams BusEntityParams;
     public long SwitchCode { get; set; }
 }
 
-public struct SystemParams
+public partial struct SystemParams
 {
 }
 
-public struct SystemSignalGroupParams
-{
-    public SystemSignalBaseParams SystemSignalBaseParams;
-}
-
-public struct SystemSignalParams
+public partial struct SystemSignalGroupParams
 {
     public SystemSignalBaseParams SystemSignalBaseParams;
 }
 
-public struct TargetIPduRefParams
+public partial struct SystemSignalParams
+{
+    public SystemSignalBaseParams SystemSignalBaseParams;
+}
+
+public partial struct TargetIPduRefParams
 {
 }
 
-public struct TcpTpParams
+public partial struct TcpTpParams
 {
 }
 
-public struct TextPropsParams
+public partial struct TextPropsParams
 {
     public NamedElementParams NamedElementParams;
     public EArraySizeSemantics ArraySizeSemantics { get; set; }
@@ -989,19 +981,19 @@ public struct TextPropsParams
     public bool BaseType_isSet { get; set; }
 }
 
-public struct TlvDataIdDefinitionParams
+public partial struct TlvDataIdDefinitionParams
 {
 }
 
-public struct TlvDataIdDefinitionSetParams
+public partial struct TlvDataIdDefinitionSetParams
 {
 }
 
-public struct TpPortParams
+public partial struct TpPortParams
 {
 }
 
-public struct TransformationTechnologyParams
+public partial struct TransformationTechnologyParams
 {
     public NamedElementParams NamedElementParams;
     public int HeaderLength { get; set; }
@@ -1010,98 +1002,98 @@ public struct TransformationTechnologyParams
     public ETransformerClass TransformerClass { get; set; }
 }
 
-public struct TransmissionModeConditionParams
+public partial struct TransmissionModeConditionParams
 {
     public BusEntityParams BusEntityParams;
     public List<MinMaxValueStruct> Intervals { get; set; }
 }
 
-public struct TransmissionModeDeclarationParams
+public partial struct TransmissionModeDeclarationParams
 {
     public BusEntityParams BusEntityParams;
 }
 
-public struct TransmissionModeTimingParams
+public partial struct TransmissionModeTimingParams
 {
     public BusEntityParams BusEntityParams;
     public bool IsTransmissionModeTrue { get; set; }
 }
 
-public struct UdpNmClusterParams
+public partial struct UdpNmClusterParams
 {
 }
 
-public struct UdpTpParams
+public partial struct UdpTpParams
 {
 }
 
-public struct UnAssignFrameIDEntryParams
+public partial struct UnAssignFrameIDEntryParams
 {
     public LINConfigurationEntryParams LINConfigurationEntryParams;
 }
 
-public struct UnconditionalFrameParams
+public partial struct UnconditionalFrameParams
 {
     public LINFrameParams LINFrameParams;
 }
 
-public struct UnitGroupParams
+public partial struct UnitGroupParams
 {
 }
 
-public struct UnitParams
+public partial struct UnitParams
 {
     public NamedElementParams NamedElementParams;
     public string DisplayName { get; set; }
 }
 
-public struct UnitSpecParams
+public partial struct UnitSpecParams
 {
 }
 
-public struct UnspecifiedECUConnectorParams
+public partial struct UnspecifiedECUConnectorParams
 {
 }
 
-public struct VlanConfigParams
+public partial struct VlanConfigParams
 {
 }
 
-public struct VlanMembershipParams
+public partial struct VlanMembershipParams
 {
 }
-public struct ApplicationCompositeDataTypeParams
+public partial struct ApplicationCompositeDataTypeParams
 {
     public ApplicationDataTypeParams ApplicationDataTypeParams;
 }
 
-public struct ApplicationCompositeElementParams
+public partial struct ApplicationCompositeElementParams
 {
     public string Category { get; set; }
     public NamedElementParams NamedElementParams;
 }
 
-public struct ApplicationDataTypeParams
+public partial struct ApplicationDataTypeParams
 {
     public DataTypeParams DataTypeParams;
 }
 
-public struct BusEntityParams
+public partial struct BusEntityParams
 {
     public bool IsAutoGenerated { get; set; }
 }
 
-public struct BusProtocolParams
+public partial struct BusProtocolParams
 {
     public EProtocol BusProtocol { get; set; }
 }
 
-public struct ChannelParams
+public partial struct ChannelParams
 {
     public RevisedElementParams RevisedElementParams;
 }
 
-public struct ClusterParams
+public partial struct ClusterParams
 {
     public string ProtocolVersion { get; set; }
     public long Speed { get; set; }
@@ -1110,119 +1102,116 @@ public struct ClusterParams
     public RevisedElementParams RevisedElementParams;
 }
 
-public struct CommunicationControllerParams
+public partial struct CommunicationControllerParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct DataTypeParams
+public partial struct DataTypeParams
 {
-    public string Category { get; set; }
     public RevisedElementParams RevisedElementParams;
 }
 
-public struct DdsServiceInstanceParams
+public partial struct DdsServiceInstanceParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct FrameTriggeringParams
+public partial struct FrameTriggeringParams
 {
     public long Identifier { get; set; }
     public NamedElementParams NamedElementParams;
 }
 
-public struct LINScheduleTableEntryParams
+public partial struct LINScheduleTableEntryParams
 {
     public double Delay { get; set; }
     public int PositionInTable { get; set; }
 }
 
-public struct NamedElementParams
+public partial struct NamedElementParams
 {
-    public string ShortName { get; set; }
     public BusEntityParams BusEntityParams;
 }
 
-public struct NmClusterParams
+public partial struct NmClusterParams
 {
     public RevisedElementParams RevisedElementParams;
 }
 
-public struct NmNodeParams
+public partial struct NmNodeParams
 {
     public NamedElementParams NamedElementParams;
     public int NmNodeId { get; set; }
 }
 
-public struct RevisedElementParams
+public partial struct RevisedElementParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct SpecialDataEntityBaseParams
+public partial struct SpecialDataEntityBaseParams
 {
-    public string GID { get; set; }
     public BusEntityParams BusEntityParams;
 }
 
-public struct TpConfigParams
+public partial struct TpConfigParams
 {
     public BusProtocolParams BusProtocolParams;
     public NamedElementParams NamedElementParams;
 }
 
-public struct ECUPortParams
+public partial struct ECUPortParams
 {
     public NamedElementParams NamedElementParams;
     public string KeyId { get; set; }
 }
 
-public struct IPDUTimingParams
+public partial struct IPDUTimingParams
 {
     public BusEntityParams BusEntityParams;
-    public TimeValueStruct MinimumDelay;
+    public TimeRangeStruct MinimumDelay;
     public bool MinimumDelay_isSet { get; set; }
 }
 
-public struct ISignalBaseParams
+public partial struct ISignalBaseParams
 {
     public RevisedElementParams RevisedElementParams;
 }
 
-public struct LINCommunicationControllerParams
+public partial struct LINCommunicationControllerParams
 {
     public CommunicationControllerParams CommunicationControllerParams;
     public string ProtocolVersion { get; set; }
 }
 
-public struct LINConfigurationEntryParams
+public partial struct LINConfigurationEntryParams
 {
     public LINScheduleTableEntryParams LINScheduleTableEntryParams;
 }
 
-public struct LINFrameParams
+public partial struct LINFrameParams
 {
     public FrameParams FrameParams;
 }
 
-public struct SystemSignalBaseParams
+public partial struct SystemSignalBaseParams
 {
     public RevisedElementParams RevisedElementParams;
 }
 
-public struct TpConnectionParams
+public partial struct TpConnectionParams
 {
     public NamedElementParams NamedElementParams;
 }
 
-public struct ECUParams
+public partial struct ECUParams
 {
     public RevisedElementParams RevisedElementParams;
     public int DiagnosticAddress { get; set; }
 }
 
-public struct ECUConnectorParams
+public partial struct ECUConnectorParams
 {
     public NamedElementParams NamedElementParams;
 }

@@ -5,7 +5,7 @@ public partial struct CodedTypeStruct
 {
     public bool BaseDataType_isSet { get; set; }
     public ECodedTypeCategory Category { get; set; }
-    public int BitLength { get; set; }
+    public long BitLength { get; set; }
     public string Encoding { get; set; }
     private EDataType baseDataType;
     /// <summary>Setting it marks it set (BaseDataType_isSet).</summary>
@@ -49,7 +49,9 @@ public partial struct PhysicalTypeStruct
 }
 
 /// <summary>A time value in seconds.</summary>
-public partial struct TimeValueStruct
+public partial struct TimeRangeStruct
 {
-    public double Value { get; set; }
+    private double value;
+    /// <summary>Setting it marks it set (Value_isSet), as the FIBEX import's timing comparison reads it.</summary>
+    public double Value { get => value; set { this.value = value; Value_isSet = true; } }
 }

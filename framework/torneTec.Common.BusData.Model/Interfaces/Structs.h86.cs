@@ -47,24 +47,6 @@ public partial struct PhysicalTypeStruct
     public double Precision { get => precision; set { precision = value; Precision_isSet = true; } }
 }
 
-public partial struct TimeValueStruct
-{
-    /// <summary>A time value is a time range that holds only its value.</summary>
-    public static implicit operator TimeRangeStruct(TimeValueStruct time) => new TimeRangeStruct { Value = time.Value };
-}
-
-/// <summary>A time with its optional bounds, in seconds.</summary>
-public struct TimeRangeStruct
-{
-    private double maxValue; private double minValue; private double value;
-    public bool MaxValue_isSet { get; set; }
-    public double MaxValue { get => maxValue; set { maxValue = value; MaxValue_isSet = true; } }
-    public bool MinValue_isSet { get; set; }
-    public double MinValue { get => minValue; set { minValue = value; MinValue_isSet = true; } }
-    public bool Value_isSet { get; set; }
-    public double Value { get => value; set { this.value = value; Value_isSet = true; } }
-}
-
 /// <summary>A long name in one language.</summary>
 public struct LongNameStruct
 {
@@ -86,7 +68,7 @@ public struct ECUSendingBehaviorStruct
 }
 
 /// <summary>The type of a signal and the method that gives it.</summary>
-public struct SignalTypeStruct
+public partial struct SignalTypeStruct
 {
     private string method; private ESignalType type;
     public bool Method_isSet { get; set; }

@@ -25,11 +25,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
                 variable = variable.ParentVariable;
             }
 
-            return new VariableDescriptionContainerVariableIdentifier(variable.Name, steps);
+            return new VariableDescriptionContainerVariableIdentifier(variable.Name, steps) { GroupIdentifier = this.FromGroup(variable.ParentGroup) };
         }
 
         public VariableDescriptionContainerVariableIdentifier FromVariableReference(IVariableReference reference) =>
-            new VariableDescriptionContainerVariableIdentifier(reference.Name, new List<SubVariableStep>());
+            new VariableDescriptionContainerVariableIdentifier(reference.Name, new List<SubVariableStep>()) { GroupIdentifier = this.FromGroup(reference.ParentGroup) };
     }
 
     public interface IIdentifierFormatter

@@ -28,6 +28,14 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.Commands
         private readonly Func<object, object, bool> isSupported;
 
         /// <summary>
+        /// A command that is always supported (193's favorites commands give no is-supported delegate).
+        /// </summary>
+        public DelegateCommand(Action<object, object> execute, Func<object, object, bool> canExecute)
+            : this(execute, canExecute, (sender, parameter) => true)
+        {
+        }
+
+        /// <summary>
         /// Constructor of the class <see cref="DelegateCommand"/>.
         /// </summary>
         /// <param name="execute">Specifies the execute delegate.</param>

@@ -97,6 +97,29 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
             }
         }
 
+        /// <summary>Expands a node (and with <paramref name="recursive"/> its descendants); a null node is ignored.</summary>
+        public void Expand(INodeInfoEx<T>? nodeInfo, bool recursive = false) => SetExpanded(nodeInfo, true, recursive);
+
+        /// <summary>Collapses a node (and with <paramref name="recursive"/> its descendants); a null node is ignored.</summary>
+        public void Collapse(INodeInfoEx<T>? nodeInfo, bool recursive = false) => SetExpanded(nodeInfo, false, recursive);
+
+        private void SetExpanded(INodeInfoEx<T>? nodeInfo, bool expanded, bool recursive)
+        {
+            if (nodeInfo == null)
+            {
+                return;
+            }
+
+            nodeInfo.IsExpanded = expanded;
+            if (recursive && Tree != null && nodeInfo is NodeInfo<T> node)
+            {
+                foreach (var child in Tree.VisibleChildren(node).ToList())
+                {
+                    SetExpanded(child, expanded, true);
+                }
+            }
+        }
+
         public void ExpandPath(INodeInfoEx<T> nodeInfo, bool select = false)
         {
             nodeInfo.ExpandPath(select);

@@ -81,6 +81,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaratio
         OnEntry,
         OnExit,
         OnTransition,
+        // (h84) the names of the RTE view (260) for the same activation kinds (AUTOSAR 3.x ENTRY/EXIT/TRANSITION, 4.x ON-*)
+        ENTRY = OnEntry,
+        EXIT = OnExit,
+        TRANSITION = OnTransition,
+        ON_ENTRY = OnEntry,
+        ON_EXIT = OnExit,
+        ON_TRANSITION = OnTransition,
     }
 
     public partial interface IModeInBswModuleDescriptionInstanceRef : IAnyInstanceRef

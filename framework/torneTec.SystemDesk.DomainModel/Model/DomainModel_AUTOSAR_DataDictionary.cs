@@ -59,6 +59,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         NotAccessible,
         ReadOnly,
         ReadWrite,
+        WriteOnly, // (h84) write-only access (the RTE view's measurement access)
     }
 
     public enum SwImplPolicyEnum
@@ -69,6 +70,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         Queued,
         Standard,
         Fifo=Queued,
+        // (h84) the queued policy under the names the RTE view (260) compares with
+        QueuedShortName=Queued,
+        QueuedExplicit=Queued,
     }
 
     public partial interface ISwDataDefProps : IARObject

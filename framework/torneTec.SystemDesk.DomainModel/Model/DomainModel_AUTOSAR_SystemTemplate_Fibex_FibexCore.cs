@@ -257,6 +257,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         NetworkRepresentationFromComSpec,
         Override,
         TransformingISignal,
+        // (h84) the policies the RTE view (260) names: the signal takes the standardized data type properties, or those contained
+        // in the transformation
+        StandardizedDataTypeProps,
+        ContainedInTransformationDataTypeProps,
     }
 
     public enum ByteOrderEnum

@@ -359,7 +359,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Control
         private void InitializeController(Tuple<DateTime, long> syncTimeStart, IColumn toConfigure)
         {
             // A null column means no initial sort column, and the sort is ascending.
-            Property? sortProperty = toConfigure?.ID;
+            Property? sortProperty = (Property?)toConfigure?.ID;
             bool isSortingDescending = toConfigure != null && toConfigure.SortOrder == SortOrderType.Descending;
 
             this.InitializeController(sortProperty,

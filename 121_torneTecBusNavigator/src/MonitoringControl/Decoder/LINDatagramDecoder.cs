@@ -13,6 +13,7 @@ using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces.Lin;
 using torneTec.BusNavigator.Data.Model.Features.Extensions;
+using BusType = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusType;
 
 namespace torneTec.BusNavigator.MonitoringControl.Decoder
 {

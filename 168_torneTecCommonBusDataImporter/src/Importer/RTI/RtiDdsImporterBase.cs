@@ -15,7 +15,7 @@ namespace torneTec.Common.BusData.Importer.Importer.RTI
     /// Provides generic functionality to import DDS related from RTI.
     /// </summary>
     [ComVisible(false)]
-    internal abstract class RtiDdsImporterBase : AbstractDdsImporter
+    internal abstract partial class RtiDdsImporterBase : AbstractDdsImporter
     {
         #region Internal properties
 

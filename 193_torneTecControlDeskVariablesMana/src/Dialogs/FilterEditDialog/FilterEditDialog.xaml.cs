@@ -6,6 +6,7 @@ using torneTec.ControlDesk.Windows.Controls;
 
 namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Dialogs.FilterEditDialog
 {
+    using DialogWindow = torneTec.ControlDesk.Windows.Controls.DialogWindow;
     public partial class FilterEditDialog : DialogWindow
     {
         #region Fields

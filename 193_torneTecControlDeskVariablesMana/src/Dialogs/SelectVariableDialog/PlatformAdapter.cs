@@ -21,7 +21,7 @@ internal class PlatformAdapter : IVsckPlatformAdapter
     /// Calculated variables are reported with no platform id and a fixed display name instead of
     /// resolving a container.
     /// </summary>
-    public (string PlatformId, string PlatformDisplayName) GetPlatformInformation(IVariable variable)
+    public (string, string) GetPlatformInformation(IVariable variable)
     {
         if (variable is ICalculatedVariable)
         {
@@ -31,7 +31,7 @@ internal class PlatformAdapter : IVsckPlatformAdapter
         return GetPlatformInformation(variable.ParentContainerPart);
     }
 
-    public (string PlatformId, string PlatformDisplayName) GetPlatformInformation(IVariableDescriptionContainerPart variableDescriptionContainerPart)
+    public (string, string) GetPlatformInformation(IVariableDescriptionContainerPart variableDescriptionContainerPart)
     {
         // With no active experiment the id is null and the display name provider is still asked
         // for it, so it must accept a null id.

@@ -113,7 +113,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.MappingBrowser
         /// Depth first. Each child's descendants are added before the child's own mappings, so the
         /// order is deepest first within each branch. Appends to data in place.
         /// </summary>
-        private static void GetMappingsFromChildren(ObservableCollection<MappingBrowserGroupNode> groupNodeChildren, ref List<MappingBrowserVariableMapping> data)
+        private static void GetMappingsFromChildren(IReadOnlyList<MappingBrowserGroupNode> groupNodeChildren, ref List<MappingBrowserVariableMapping> data)
         {
             foreach (var child in groupNodeChildren)
             {

@@ -13,21 +13,6 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
     internal partial class FibexImporter_3_0 : torneTec.Common.BusData.Importer.Fibex.FibexImporter
     {
         /// <summary>
-        /// Id of ECU that shall be imported.
-        /// </summary>
-        private string idOfEcuToBeImported;
-
-        /// <summary>
-        /// List of Ids of clusters that shall be imported.
-        /// </summary>
-        private readonly IList<string> idsOfClustersToBeImported;
-
-        /// <summary>
-        /// List of Ids of channels that shall be imported.
-        /// </summary>
-        private readonly IList<string> idsOfChannelsToBeImported;
-
-        /// <summary>
         /// For each I-Signal creates a system signal and connects it to the I-Signal.
         /// </summary>
         /// <param name="dataModel">The data model.</param>
@@ -769,7 +754,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                 // then the protocol of the referenced controller, then the PROTOCOL element of the
                 // cluster that owns the referenced channel. Each step runs only if the one before
                 // found nothing.
-                entityType = this.GetConnectorTypeFromProtocol(this.GetProtocolFromXmlElementAsString(xmlEcuConnector));
+                entityType = GetConnectorTypeFromProtocol(this.GetProtocolFromXmlElementAsString(xmlEcuConnector));
                 if (entityType == null)
                 {
                     XmlNode xmlNodeController = xmlEcuConnector.SelectSingleNode("fx:CONTROLLER-REF", XmlNamespaceManager);
@@ -784,7 +769,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
                             XmlNode xmlNodeControllerReferenced = XmlRootElement.SelectSingleNode("fx:ELEMENTS/fx:ECUS/fx:ECU/fx:CONTROLLERS/fx:CONTROLLER[@ID='" + controllerId + "']", XmlNamespaceManager);
                             if (xmlNodeControllerReferenced != null)
                             {
-                                entityType = this.GetConnectorTypeFromProtocol(this.GetProtocolFromXmlElementAsString(xmlNodeControllerReferenced));
+                                entityType = GetConnectorTypeFromProtocol(this.GetProtocolFromXmlElementAsString(xmlNodeControllerReferenced));
                             }
                         }
                     }

@@ -14,7 +14,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
         private void ImportFrame(XmlNode xmlFrame, string id)
         {
             FrameParams frameParams = new();
-            _ = ExploreXmlNamedElementDetails(xmlFrame, ref frameParams.RevisedElementParams.NamedElementParams);
+            ExploreXmlNamedElementDetails(xmlFrame, ref frameParams.RevisedElementParams.NamedElementParams);
             _ = ExploreXmlRevisedElementDetails(xmlFrame, ref frameParams.RevisedElementParams);
             XmlNode xmlNodeFrameType = xmlFrame.SelectSingleNode("./fx:FRAME-TYPE", XmlNamespaceManager);
             // When FRAME-TYPE is absent, FrameType keeps the default of FrameParams and is not set
@@ -637,7 +637,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
             if (node != null && ImportEntity(EEntity.eEntity_StaticDataSegment))
             {
                 StaticDataSegmentParams staticDataSegmentParams = new();
-                _ = ExploreXmlNamedElementDetails(node, ref staticDataSegmentParams.NamedElementParams);
+                ExploreXmlNamedElementDetails(node, ref staticDataSegmentParams.NamedElementParams);
                 _ = TargetModel.CreateStaticDataSegment(id, staticDataSegmentParams);
             }
         }
@@ -711,7 +711,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
             if (node != null && ImportEntity(EEntity.eEntity_DynamicDataSegment))
             {
                 DynamicDataSegmentParams dynamicDataSegmentParams = new();
-                _ = ExploreXmlNamedElementDetails(node, ref dynamicDataSegmentParams.NamedElementParams);
+                ExploreXmlNamedElementDetails(node, ref dynamicDataSegmentParams.NamedElementParams);
                 _ = TargetModel.CreateDynamicDataSegment(id, dynamicDataSegmentParams);
             }
         }
@@ -743,7 +743,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Fibex.v3_0
             if (ImportEntity(EEntity.eEntity_MuxSwitch) && node != null)
             {
                 MuxSwitchParams switchParams = new();
-                _ = ExploreXmlNamedElementDetails(node, ref switchParams.NamedElementParams);
+                ExploreXmlNamedElementDetails(node, ref switchParams.NamedElementParams);
                 switchParams.Layout_isSet = ExploreXmlLayoutElementDetails(node, false, ref switchParams.Layout);
                 XmlNode xmlNodeBitLength = node.SelectSingleNode("./ho:BIT-LENGTH", XmlNamespaceManager);
                 if (xmlNodeBitLength != null && !string.IsNullOrEmpty(xmlNodeBitLength.InnerText) && BusDataImporterNumbers.TryParseInt64(xmlNodeBitLength.InnerText, out long bitLength))

@@ -690,7 +690,7 @@ internal partial class FibexImporter_3_0 : torneTec.Common.BusData.Importer.Fibe
             compuScaleParams.LowerLimitString = innerText;
             // The raw limit text is kept even when it does not parse as a number, so non-numeric
             // limits are not lost.
-            if (BusDataImporterNumbers.TryGetLimit(innerText, out var lowerLimit))
+            if (BusDataImporterNumbers.TryGetLimit(innerText, out double lowerLimit))
             {
                 compuScaleParams.LowerLimit = lowerLimit;
             }
@@ -701,7 +701,7 @@ internal partial class FibexImporter_3_0 : torneTec.Common.BusData.Importer.Fibe
         {
             string innerText = xmlNode2.InnerText;
             compuScaleParams.UpperLimitString = innerText;
-            if (BusDataImporterNumbers.TryGetLimit(innerText, out var upperLimit))
+            if (BusDataImporterNumbers.TryGetLimit(innerText, out double upperLimit))
             {
                 compuScaleParams.UpperLimit = upperLimit;
             }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Resources;
-using torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model;
+using torneTec.ControlDesk.XILMappingParser.Model;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.MappingBrowser.ViewModel
 {

@@ -132,11 +132,11 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.MappingBrowser.Vi
             // With no active experiment or no groups, the root node is built over empty sequences,
             // so it is never null.
             var variableMappingGroups = model.ActiveExperiment == null || model.ActiveExperiment.MappingModel.VariableMappingGroups.Count == 0
-                ? Enumerable.Empty<XILMappingParser.Model.VariableMappingGroup>()
+                ? Enumerable.Empty<torneTec.ControlDesk.XILMappingParser.Model.VariableMappingGroup>()
                 : model.ActiveExperiment.MappingModel.VariableMappingGroups.Values;
 
             var variableMappings = model.ActiveExperiment == null || model.ActiveExperiment.MappingModel.VariableMappings.Count == 0
-                ? Enumerable.Empty<XILMappingParser.Model.VariableMapping>()
+                ? Enumerable.Empty<torneTec.ControlDesk.XILMappingParser.Model.VariableMapping>()
                 : model.ActiveExperiment.MappingModel.VariableMappings.Values;
 
             var rootNode = new MappingBrowserGroupNode(Strings.MappingBrowserRootGroupNodeName, variableMappingGroups, variableMappings, variableIdentifierConverter, isRootNode: true)
@@ -170,7 +170,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.MappingBrowser.Vi
             {
                 var variableId = VariableIdentifier.CreateForVariableMapping(vm.Name);
 
-                return new SignalIdentifier(variableId, signalClassId: null);
+                return new SignalIdentifier(variableId, rasterSource: null);
             });
 
             return dataObjectConverter.FromSignalIdentifier(signalIds);

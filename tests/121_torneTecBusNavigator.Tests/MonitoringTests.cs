@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using torneTec.BusNavigator.BusMonitoringControl.DataProviders;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Ethernet;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Generated;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ResourceService;
+using torneTec.BusNavigator.Internal.MonitoringViewSettings;
+using torneTec.BusNavigator.MonitoringControl.SubSystem;
+using torneTec.BusNavigator.Services.ErrorService;
+using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
+using VirtualTreeListViewInterfaces;
+using Xunit;
+using ServiceProvider = torneTec.BusNavigator.MonitoringControl.ServiceProvider;
+
+namespace torneTec.BusNavigator.MonitoringControl.Tests
+{
+    /// <summary>
+    /// The monitoring control's data side as BusMonitoringControl joins it: the sub-system of the bus (from the
+    /// sub-system factory the control takes when UseNewMonitoring is off) under a MonitorController, whose data
+    /// processor is the sink the monitor service feeds and whose kernel is what the tree view shows.
+    /// </summary>
+    public class MonitoringTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "h88_121_" + Guid.NewGuid().ToString("N"));
+        private readonly List<MonitorController> controllers = new List<MonitorController>();
+
+        public MonitoringTests()
+        {
+            Directory.CreateDirectory(folder);
+            BusNavigatorServiceProvider.RegisterService<IErrorMessageService>(new LoggedMessages());
+            BusNavigatorServiceProvider.RegisterService<IResourceService>(new IconNames());
+        }
+
+        public void Dispose()
+        {
+            foreach (MonitorController controller in controllers)
+            {
+                controller.Dispose();
+            }
+
+            BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
+            BusNavigatorServiceProvider.UnregisterService<IResourceService>();
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void MonitorCanBus_FramesGivenToTheSinkAppearInTheLiveView()
+        {
+            MonitorController controller = Running(BusType.CAN);
+            var sink = (IDataSink<CANDatagram>)controller.DataProcessor;
+
+            sink.Give(Frame(0x123, 0.001, 1, 2, 3));
+            sink.Give(Frame(0x7FF, 0.002, 0xAA));
+
+            Assert.Equal(2, controller.Kernel.Count);
+            string[] ids = Rows(controller, Property.IDENTIFIER);
+            Assert.Contains(ids, id => id.Contains("123"));
+            Assert.Contains(ids, id => id.Contains("7FF") || id.Contains("2047"));
+        }
+
+        [Fact]
+        public void MonitorCanBus_StoppedMonitorTakesNoFrames()
+        {
+            MonitorController controller = Running(BusType.CAN);
+            var sink = (IDataSink<CANDatagram>)controller.DataProcessor;
+            sink.Give(Frame(0x10, 0.001, 1));
+
+            controller.StopInternal();
+            sink.Give(Frame(0x11, 0.002, 2));
+
+            Assert.Equal(1, controller.SubSystemBuilder.CurrentLifeBuffer.Count);
+        }
+
+        [Fact]
+        public void SaveAndLoadAscLog_TheFramesOfTheBufferComeBack()
+        {
+            MonitorController recorder = Running(BusType.CAN);
+            var sink = (IDataSink<CANDatagram>)recorder.DataProcessor;
+            sink.Give(Frame(0x123, 0.001, 1, 2, 3));
+            sink.Give(Frame(0x456, 0.002, 4, 5));
+            recorder.StopInternal();
+            string file = Path.Combine(folder, "trace.asc");
+
+            recorder.SaveBufferToFile(file, false, false, CancellationToken.None);
+
+            Assert.True(File.Exists(file));
+            MonitorController viewer = Controller(BusType.CAN);
+            Assert.Equal(0, viewer.LoadIntoBuffer(file, 0, null));
+            Assert.Equal(2, viewer.SubSystemBuilder.CurrentKernelBuilder.CurrentBuffer.Count);
+            string[] ids = Rows(viewer, Property.IDENTIFIER);
+            Assert.Contains(ids, id => id.Contains("123"));
+            Assert.Contains(ids, id => id.Contains("456"));
+        }
+
+        [Fact]
+        public void LoadAscLog_AMissingFileIsRefused()
+        {
+            MonitorController viewer = Controller(BusType.CAN);
+
+            Assert.NotEqual(0, viewer.LoadIntoBuffer(Path.Combine(folder, "missing.asc"), 0, null));
+            Assert.Equal(0, viewer.SubSystemBuilder.CurrentKernelBuilder.CurrentBuffer.Count);
+        }
+
+        private MonitorController Running(BusType busType)
+        {
+            MonitorController controller = Controller(busType);
+            controller.StartInternal();
+            return controller;
+        }
+
+        private MonitorController Controller(BusType busType)
+        {
+            var validators = new Validators();
+            var provider = new ServiceProvider();
+            var settings = new SubSystemBuilderSettings(busType, 100, provider, null, false, new Dictionary<string, string>(),
+                new BufferStartData(Tuple.Create(DateTime.Now, 0L), 100, "PC"), null);
+            ISubSystemBuilder subSystem = new SubSystemBuilderFactoryMethod(validators, validators).CreateSubSystemBuilder(settings);
+            var controller = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators, validators);
+            controllers.Add(controller);
+            return controller;
+        }
+
+        private static string[] Rows(MonitorController controller, Property property) =>
+            controller.Kernel.GetLineData(0, controller.Kernel.Count - 1, new List<int> { (int)property }, controller)
+                .Select(line => line.ColumnValues[0]).ToArray();
+
+        private static CANDatagram Frame(uint id, double time, params byte[] payload) =>
+            new CANDatagram(id, IdFormat.Standard, BitRateSwitch.None, 1, 0, (byte)payload.Length, Direction.RX, 0L, time, 0.0, payload,
+                new BusStatusInformation(BusStatus.Ok), CANFrameType.Data, 0.0, 1);
+
+        private sealed class Validators : ICanFdFeatureValidator, IEthernetAdapterFeatureValidator
+        {
+            public bool IsCanFdConfigured() => true;
+
+            public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
+        }
+
+        private sealed class LoggedMessages : IErrorMessageService
+        {
+            public void AddToLogView(int messageId, Severity severity, params string[] arguments)
+            {
+            }
+
+            public void AddToLogFile(int messageId, Severity severity, params string[] arguments)
+            {
+            }
+
+            public void ShowError(int messageId, DialogFormat format, params string[] arguments)
+            {
+            }
+
+            public void Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation)
+            {
+            }
+
+            public void ShowHelp(int contextId, int helpId)
+            {
+            }
+
+            public void ShowHelp(string helpTopic)
+            {
+            }
+        }
+
+        private sealed class IconNames : IResourceService
+        {
+            public string GetMessageIconName(MessageIconParams parameters) => "message";
+
+            public string GetSignalIconName(SignalIconParams parameters) => "signal";
+
+            public Image GetIconByName(string name) => null;
+        }
+    }
+}

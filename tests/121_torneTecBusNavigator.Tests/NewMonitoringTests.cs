@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using torneTec.BusNavigator.BusMonitoringControl.DataProviders;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Ethernet;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Generated;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ResourceService;
+using torneTec.BusNavigator.BusProtocolInterfaces.DataModel.Enum;
+using torneTec.BusNavigator.BusProtocolInterfaces.FrameModelInterfaces;
+using torneTec.BusNavigator.MonitoringControl.SubSystem;
+using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
+using Xunit;
+using BusType = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusType;
+using Direction = torneTec.BusNavigator.BusProtocolInterfaces.DataModel.Enum.Direction;
+using ServiceProvider = torneTec.BusNavigator.MonitoringControl.ServiceProvider;
+
+namespace torneTec.BusNavigator.MonitoringControl.Tests
+{
+    /// <summary>
+    /// The frame-model monitoring (monitor setting UseNewMonitoring: BusMonitoringControl then creates the sub-system with
+    /// NewSubSystemBuilderFactoryMethod): frame models given to the data processor are the rows of the continuous view.
+    /// </summary>
+    public class NewMonitoringTests : IDisposable
+    {
+        private readonly MonitorController controller;
+
+        public NewMonitoringTests()
+        {
+            BusNavigatorServiceProvider.RegisterService<IResourceService>(new IconNames());
+            var provider = new ServiceProvider();
+            var settings = new SubSystemBuilderSettings(BusType.CAN, 100, provider, null, false, new Dictionary<string, string>(),
+                new BufferStartData(Tuple.Create(DateTime.Now, 0L), 100, "PC"), null);
+            ISubSystemBuilder subSystem = new NewSubSystemBuilderFactoryMethod().CreateSubSystemBuilder(settings);
+            var validators = new Validators();
+            controller = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators, validators);
+            controller.StartInternal();
+        }
+
+        public void Dispose()
+        {
+            controller.Dispose();
+            BusNavigatorServiceProvider.UnregisterService<IResourceService>();
+        }
+
+        [Fact]
+        public void MonitorWithNewMonitoring_FramesAreRowsAndExpandToTheirPdusAndSignals()
+        {
+            var sink = (IDataSink<IFrameModel>)controller.DataProcessor;
+            sink.Give(new Frame("EngineData", 0.001, new Pdu("EnginePdu", new Signal("Speed", "42"))));
+            sink.Give(new Frame("BrakeData", 0.002));
+
+            Assert.Equal(new[] { "EngineData", "BrakeData" }, Names());
+
+            controller.Kernel.Expand(0);
+
+            Assert.Equal(new[] { "EngineData", "EnginePdu", "Speed", "BrakeData" }, Names());
+            Assert.Equal("42", controller.Kernel.GetLineData(2, 2, new List<int> { (int)Property.fVal }, controller)[0].ColumnValues[0]);
+        }
+
+        private string[] Names() =>
+            controller.Kernel.GetLineData(0, controller.Kernel.Count - 1, new List<int> { (int)Property.NAME }, controller)
+                .Select(line => line.ColumnValues[0]).ToArray();
+
+        private sealed class Frame : IFrameModel
+        {
+            public Frame(string name, double time, params IPduModel[] pdus)
+            {
+                Name = name;
+                ApplicationTimestamp = time;
+                RawSyncTimeStamp = time * System.Diagnostics.Stopwatch.Frequency;
+                Pdus = pdus;
+            }
+
+            public byte ControllerId => 1;
+            public string Name { get; }
+            public byte[] RawBytes => new byte[] { 1, 2 };
+            public bool IsAssembledFrame => false;
+            public Direction Direction => Direction.Rx;
+            public string FrameSummary => Name;
+            public double ApplicationTimestamp { get; }
+            public double RawSyncTimeStamp { get; }
+            public IReadOnlyList<IPduModel> Pdus { get; }
+        }
+
+        private sealed class Pdu : IPduModel, IPduInformation
+        {
+            public Pdu(string name, params ISignalModel[] signals)
+            {
+                Name = name;
+                Signals = signals;
+            }
+
+            public string Name { get; }
+            public IReadOnlyList<ISignalModel> Signals { get; }
+            public IPduInformation PduInformation => this;
+            public Direction Direction => Direction.Rx;
+            public PduType PduType => PduType.Simple;
+        }
+
+        private sealed class Signal : ISignalModel, ISignalInformation
+        {
+            public Signal(string name, string value)
+            {
+                Name = name;
+                DisplayValue = value;
+            }
+
+            public string Name { get; }
+            public string DisplayValue { get; }
+            public ISignalInformation SignalInformation => this;
+            public Direction Direction => Direction.Rx;
+            public bool IsModeDependent => false;
+        }
+
+        private sealed class Validators : ICanFdFeatureValidator, IEthernetAdapterFeatureValidator
+        {
+            public bool IsCanFdConfigured() => true;
+
+            public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
+        }
+
+        private sealed class IconNames : IResourceService
+        {
+            public string GetMessageIconName(MessageIconParams parameters) => "message";
+
+            public string GetSignalIconName(SignalIconParams parameters) => "signal";
+
+            public Image GetIconByName(string name) => null;
+        }
+    }
+}

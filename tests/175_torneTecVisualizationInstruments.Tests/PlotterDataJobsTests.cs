@@ -1,0 +1,182 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.Extensions.DependencyInjection;
+using torneTec.Common.Automation.Enums;
+using torneTec.Common.MeasurementConfiguration;
+using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events;
+using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Dtos;
+using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Events.RasterTriggers;
+using torneTec.ControlDesk.Rasters.Interfaces.Dtos;
+using torneTec.Common.Types.Utilities;
+using torneTec.ValueStoreKernelLib3;
+using torneTec.Visualization.Automation;
+using torneTec.Visualization.Instruments.PlotChart;
+using torneTec.Visualization.Layouter;
+using Xunit;
+
+namespace torneTec.Visualization.Instruments.Plotter.Tests
+{
+    /// <summary>
+    /// The plotter's jobs on measured data: a time plotter placed in a shown layout, a signal connected to a measured
+    /// variable of the host (its value store), the platform's samples delivered (0..20 s, 100..500).
+    /// </summary>
+    [Collection(PlotterStartTests.ProgramCollection)]
+    public sealed class PlotterDataJobsTests : IDisposable
+    {
+        private readonly Form window = new Form { ClientSize = new Size(600, 400) };
+        private readonly MeasurementValueStore values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+        private readonly LiveCurveTests.MeasuredVariable host;
+        private readonly TimePlotterInstrument plotter;
+        private readonly TimeSignal signal;
+        private readonly IViPlotter2Plot plot;
+
+        private readonly ITrigger stopTrigger = Fake.Of<ITrigger>(("Name", "Stop"), ("Enabled", false));
+
+        /// <summary>The platform's triggered raster the variable is measured in, with its start and stop trigger.</summary>
+        public interface IHostRaster : ITriggeredRaster
+        {
+        }
+
+        public PlotterDataJobsTests()
+        {
+            MessageHandlerAccess.Instance = new NoMessages();
+            LiveCurveTests.StartProgram();
+            var raster = Fake.Of<IHostRaster>(("Name", "HighPrio"), ("Platform", Fake.Of<IPlatform>(("Name", "Rig"))),
+                ("StartTrigger", Fake.Of<ITrigger>(("Name", "Start"))), ("StopTrigger", stopTrigger));
+            host = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values, Fake.Of<ISignal>(("Raster", raster)));
+            plotter = new TimePlotterInstrument
+            {
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
+                Position = new Rectangle(0, 0, 600, 400),
+            };
+            plotter.FinishCreating();
+            plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+            plot.YAxes.Item(0).ScalingMode = Plotter2ScalingModeConstants.Automatic;
+            signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
+            signal.Connect(host.Info);
+            window.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            plotter.Dispose();
+            window.Dispose();
+            ServiceAccess.UnregisterService<IServiceProvider>();
+            MessageHandlerAccess.Instance = null;
+        }
+
+        private sealed class NoMessages : IMessageHandlerAccess
+        {
+            public object SubmitMessage(object baseMessage) => null;
+            public object SubmitMessage(object baseMessage, object parentMessage) => null;
+            public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
+        }
+
+        private void MeasureSamples()
+        {
+            for (int i = 0; i <= 40; i++)
+            {
+                values.Add(i * 0.5, 100 + 10 * i);   // 0..20 s, 100..500
+            }
+            host.Deliver();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void MeasuredSamples_ScaleTheAutomaticYAxisToTheVisibleSignalRange()
+        {
+            IViPlotter2YAxis y = plot.YAxes.Item(0);
+            Assert.Equal(0, y.Min);
+            Assert.Equal(1, y.Max);
+
+            MeasureSamples();
+
+            // The x axis shows 0..10 s: the samples there run from 100 to 300.
+            Assert.Equal(0, plot.XAxes.Item(0).Min);
+            Assert.Equal(10, plot.XAxes.Item(0).Max);
+            Assert.Equal(100, y.Min);
+            Assert.Equal(300, y.Max);
+        }
+
+        [Fact]
+        public void MouseWheelInZoomMode_ZoomsTheTimeAxis_AndUndoRedoFollowTheZoomStack()
+        {
+            MeasureSamples();
+            ChartAxis time = signal.ChartSignal.XAxis;
+            plotter.HandleShortcut("Visualization.PlotterInstruments.ZoomMode");
+
+            // One wheel notch (delta 120 → 12) in the middle of the plot zooms in around that point.
+            plotter.Plot.PlotChart.OnMouseWheel(new Point(time.Position.X + time.Position.Width / 2, 100), 12);
+            double zoomedMin = time.MinValue, zoomedMax = time.MaxValue;
+            Assert.True(zoomedMin > 0 && zoomedMax < 10, $"{zoomedMin}..{zoomedMax}");
+            Assert.Equal(5, (zoomedMin + zoomedMax) / 2, 1);
+
+            plotter.HandleShortcut("Visualization.PlotterInstruments.UndoZoom");
+            Assert.Equal(0, time.MinValue);
+            Assert.Equal(10, time.MaxValue);
+
+            plotter.HandleShortcut("Visualization.PlotterInstruments.RedoZoom");
+            Assert.Equal(zoomedMin, time.MinValue);
+            Assert.Equal(zoomedMax, time.MaxValue);
+        }
+
+        [Fact]
+        public void DragInMoveMode_PansTheTimeAxis_AndUndoGivesTheRangeBack()
+        {
+            MeasureSamples();
+            ChartAxis time = signal.ChartSignal.XAxis;
+            plotter.HandleShortcut("Visualization.PlotterInstruments.MoveMode");
+            ContainerElementPostProcessing chart = plotter.Plot.PlotChart;
+
+            // Pressed at 5 s and dragged to where 3 s was: the same width moves 2 s on.
+            var press = new Point((int)Math.Round(time.AxisPositionToPixelPosition(5.0)), 100);
+            var drag = new Point((int)Math.Round(time.AxisPositionToPixelPosition(3.0)), 100);
+            chart.SetCapture(press, press);
+            chart.OnMove(drag, drag);
+            chart.ReleaseCapture();
+            Assert.Equal(2, time.MinValue, 1);
+            Assert.Equal(12, time.MaxValue, 1);
+
+            plotter.HandleShortcut("Visualization.PlotterInstruments.UndoZoom");
+            Assert.Equal(0, time.MinValue);
+            Assert.Equal(10, time.MaxValue);
+        }
+
+        [Fact]
+        public void DataCursorDraggedNearTheCurve_SticksToTheMeasuredSample()
+        {
+            MeasureSamples();
+            plot.Cursor.Enabled = true;
+            AxisElement cursor = plotter.Plot.DataCursor.ChartCursor.FirstCursorElement;
+            ChartAxis x = signal.ChartSignal.XAxis, y = signal.ChartSignal.YAxis;
+
+            // Dragged by the mouse to a point just off the sample at 3 s (160): the user input manager checks the new
+            // position (the cursor snaps to the nearest sample), then moves the element there.
+            var mouse = new Point((int)x.AxisPositionToPixelPosition(3.0), (int)y.AxisPositionToPixelPosition(162));
+            Rectangle position = cursor.Position;
+            position.Location = new Point(mouse.X - position.Width / 2, mouse.Y - position.Height / 2);
+            cursor.CheckPosition(ref position, mouse, ResizeBorderPosition.None);
+            cursor.Position = position;
+
+            Assert.Equal(3.0, cursor.XAxisPosition);
+            Assert.Equal(160, cursor.YAxisPosition);
+        }
+
+        [Fact]
+        public void StopTriggerOfTheLeadingRasterReadyForUse_SwitchesThePlotterIntoTriggerMode()
+        {
+            IViPlotter2DAQ daq = plot.DAQ;
+            Assert.Equal(PlotterMode.Continuous, daq.Mode);
+
+            // The measurement triggers part reports that the raster's stop trigger is enabled and ready for use.
+            stopTrigger.Enabled = true;
+            var events = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IServiceProvider>().GetRequiredService<IApplicationEventSender>();
+            events.Send(new RasterTriggerReadyForUseChangedEvent(new RasterTriggerDto("stop1", new RasterIdDto("Rig", "HighPrio"),
+                RasterTriggerType.StopTrigger, isEnabled: true, isValid: true, isReadyForUse: true, assignedPlatformTriggerId: null)));
+
+            Assert.Equal(PlotterMode.Trigger, daq.Mode);
+        }
+    }
+}

@@ -1,0 +1,157 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using torneTec.Common.Types.Utilities;
+using torneTec.DSMDMInterfacesLib;
+using torneTec.ValueStoreKernelLib3;
+using torneTec.Visualization.Automation;
+using torneTec.Visualization.Instruments.PlotChart;
+using torneTec.Visualization.Layouter;
+using Xunit;
+
+namespace torneTec.Visualization.Instruments.Plotter.Tests
+{
+    /// <summary>
+    /// Measure and annotate: a time plotter in a shown layout whose host offers the live measurement
+    /// (ControlDesk's measurement data management, here a stand-in answering from the bookmarks given) and a measured variable.
+    /// </summary>
+    [Collection(PlotterStartTests.ProgramCollection)]
+    public sealed class PlotterMeasureAndAnnotateTests : IDisposable
+    {
+        private readonly Form window = new Form { ClientSize = new Size(600, 400) };
+
+        /// <summary>The live measurement: its bookmarks (IDSMeasurementBookmarks) on the measurement access itself.</summary>
+        public interface ILiveMeasurement : IDSMeasurementAccess, IDSMeasurementBookmarks
+        {
+        }
+
+        private sealed class Host : IServiceProvider
+        {
+            private readonly IServiceProvider variables;
+            private readonly ILiveMeasurement measurement;
+
+            public Host(IServiceProvider variables, ILiveMeasurement measurement)
+            {
+                this.variables = variables;
+                this.measurement = measurement;
+            }
+
+            public object GetService(Type serviceType) => serviceType == typeof(IDSMeasurementAccess) ? measurement : variables.GetService(serviceType);
+        }
+
+        private sealed class NoMessages : IMessageHandlerAccess
+        {
+            public object SubmitMessage(object baseMessage) => null;
+            public object SubmitMessage(object baseMessage, object parentMessage) => null;
+            public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
+        }
+
+        public PlotterMeasureAndAnnotateTests()
+        {
+            MessageHandlerAccess.Instance = new NoMessages();
+            LiveCurveTests.StartProgram();
+        }
+
+        public void Dispose()
+        {
+            window.Dispose();
+            ServiceAccess.UnregisterService<IServiceProvider>();
+            MessageHandlerAccess.Instance = null;
+        }
+
+        private static IDSMeasurementBookmark Bookmark(double time, bool visible) =>
+            Fake.Of<IDSMeasurementBookmark>(("Time", time), ("Visible", visible), ("Color", 0xFF0000u), ("Symbol", 1), ("Title", "B" + time));
+
+        [Fact]
+        public void VisibleBookmarksOfTheLiveMeasurementAreShownOnTheTimeAxisAtTheirTimes()
+        {
+            IDSMeasurementBookmark[] bookmarks = { Bookmark(3, true), Bookmark(5, false), Bookmark(8, true) };
+            var measurement = Fake.Of<ILiveMeasurement>(("Count", bookmarks.Length),
+                ("Item", new Func<object[], object>(args => bookmarks[(int)args[0]])));
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
+            var plotter = new TimePlotterInstrument
+            {
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = new Host(variable, measurement) },
+                Position = new Rectangle(0, 0, 600, 400),
+            };
+            try
+            {
+                plotter.FinishCreating();
+                IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+                var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
+                signal.Connect(variable.Info);
+                window.Show();
+
+                BookmarkAxisElement[] shown = new BookmarkAxisElement[0];
+                Stopwatch watch = Stopwatch.StartNew();
+                while (shown.Length < 2 && watch.ElapsedMilliseconds < 5000)
+                {
+                    Application.DoEvents();
+                    shown = plotter.AdornerLayer.VisualElements.OfType<BookmarkAxisElement>().ToArray();
+                }
+
+                // The hidden bookmark at 5 s is not shown; the x axis shows 0..10 s.
+                Assert.Equal(new double[] { 3, 8 }, shown.Select(b => b.XAxisPosition).OrderBy(t => t).ToArray());
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+
+        private static TextElement FindText(VisualElements elements, string start)
+        {
+            foreach (IVisualElement element in elements)
+            {
+                if (element is TextElement text && text.Text.StartsWith(start))
+                    return text;
+                if (element is ContainerElement container && FindText(container.VisualElements, start) is TextElement found)
+                    return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void FrequencyViewOfTheDiagnostics_ShowsTheFundamentalFrequencyOfTheMeasuredSignal()
+        {
+            var values = new MeasurementValueStore(200, new MeasurementValueStore(200));
+            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
+            var plotter = new TimePlotterInstrument
+            {
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = variable },
+                Position = new Rectangle(0, 0, 600, 400),
+            };
+            try
+            {
+                plotter.FinishCreating();
+                IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+                var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
+                signal.Connect(variable.Info);
+                window.Show();
+                Application.DoEvents();
+                plotter.PlotterDiagnostics.FrequencyViewEnabled = true;
+
+                // A 2 Hz sine around 100, 20 samples a second, measured in two updates of 5 s each (the x axis shows 0..10 s).
+                TextElement f0 = null;
+                for (int update = 0; update < 2; update++)
+                {
+                    for (int i = 100 * update; i < 100 * (update + 1); i++)
+                        values.Add(i * 0.05, 100 + 50 * Math.Sin(2 * Math.PI * 2 * i * 0.05));
+                    variable.Deliver();
+                    Application.DoEvents();
+                    f0 = FindText(plotter.BaseChartContainer.VisualElements, "f0:");
+                }
+
+                Assert.NotNull(f0);
+                Assert.InRange(double.Parse(f0.Text.Substring(4), System.Globalization.CultureInfo.InvariantCulture), 1.9, 2.1);
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+    }
+}

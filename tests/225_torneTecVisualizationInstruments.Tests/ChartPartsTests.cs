@@ -1,0 +1,112 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using torneTec.Visualization.Instruments.PlotChart;
+using Xunit;
+
+namespace PlotChart.Tests
+{
+    public class ChartPartsTests
+    {
+        private static ChartBookmark Bookmark(ChartBookmarkManager manager, double position) =>
+            new ChartBookmark(manager, position) { Color = Color.Red, Symbol = BookmarkSymbol.Triangle };
+
+        [Fact]
+        public void BookmarksNearerThanASymbolShareOneGroupSymbol_OthersGetTheirOwn()
+        {
+            using (var chart = new ChartFixture())
+            {
+                chart.Plot.XAxis.MinValue = 0;
+                chart.Plot.XAxis.MaxValue = 100;
+                chart.Draw();
+                // As 175's BookmarkManager: the manager on the chart's layer, over its x axis.
+                var manager = new ChartBookmarkManager(chart.Plot.Container, chart.Plot.XAxis);
+                ChartBookmark first = Bookmark(manager, 10), near = Bookmark(manager, 10.5), far = Bookmark(manager, 80);
+                near.Color = Color.Blue;
+                manager.Bookmarks.AddRange(new[] { first, near, far });
+
+                manager.UpdateVisibleBookmarks();
+
+                Assert.NotNull(first.AxisElement);
+                Assert.Equal(BookmarkStyle.MultiTriangle, first.ImageDescription.Style);
+                Assert.Equal(BookmarkColorStyle.MultiColor, first.ImageDescription.ColorStyle);
+                Assert.Equal(10.25, first.AxisElement.XAxisPosition, 6);
+                Assert.Null(near.AxisElement);
+                Assert.NotNull(far.AxisElement);
+                Assert.Equal(BookmarkStyle.Triangle, far.ImageDescription.Style);
+                Assert.Equal(80, far.AxisElement.XAxisPosition, 6);
+                Assert.Equal(2, chart.Plot.Container.VisualElements.OfType<BookmarkAxisElement>().Count());
+                manager.Dispose();
+            }
+        }
+
+        [Fact]
+        public void QuickPlotLaysOutItsTwoAxesInItsRectangleAroundTheSignal()
+        {
+            using (var chart = new ChartFixture())
+            {
+                chart.Feed(new double[] { 0, 1, 2 }, new double[] { 1, 3, 2 });
+                chart.Draw();
+
+                Rectangle x = chart.Plot.XAxis.Position, y = chart.Plot.YAxis.Position;
+                Assert.Equal(new Rectangle(0, 0, 400, 300), chart.Plot.Container.Position);
+                Assert.Equal(0, y.Left);
+                Assert.True(y.Width > 0 && x.Height > 0, $"y {y} x {x}");
+                Assert.Equal(y.Right, x.Left);
+                Assert.Equal(400, x.Right);
+                Assert.Equal(300, x.Bottom);
+                Assert.Equal(x.Top, y.Bottom);
+                Assert.Same(chart.Plot.XAxis, chart.Signal.XAxis);
+                Assert.Same(chart.Plot.YAxis, chart.Signal.YAxis);
+            }
+        }
+
+        [Fact]
+        public void SignalStatisticsHoldTheExtremesAndCountOfTheSamplesInView()
+        {
+            using (var chart = new ChartFixture())
+            {
+                double[] x = { 0, 0.5, 1, 1.5, 2 };
+                double[] y = { 4, -1, 7, 9, -5 };
+                chart.Plot.XAxis.MinValue = 0;
+                chart.Plot.XAxis.MaxValue = 1;
+
+                chart.Feed(x, y);
+                chart.Draw();
+
+                // The signal fetches and draws the samples of the x axis' range (0..1): the last two stay out.
+                SignalStatistics statistics = chart.Signal.Statistics;
+                Assert.Equal(3, statistics.NumberOfDataPoints);
+                Assert.Equal(0, statistics.XMin);
+                Assert.Equal(1, statistics.XMax);
+                Assert.Equal(-1, statistics.YMin);
+                Assert.Equal(7, statistics.YMax);
+            }
+        }
+
+        [Fact]
+        public void ManySamplesAreDownsampledToTheAxisPixels_KeepingTheirExtremes()
+        {
+            using (var chart = new ChartFixture())
+            {
+                double[] x = Enumerable.Range(0, 20000).Select(i => (double)i).ToArray();
+                double[] y = x.Select(v => Math.Sin(v / 50)).ToArray();
+                y[12345] = 5;
+                chart.Plot.XAxis.MinValue = 0;
+                chart.Plot.XAxis.MaxValue = 19999;
+                // As the plotter's signals (175's VisualizationDownsampling) and the navigation bar's preview signal turn it on.
+                chart.Signal.Downsampling.AutomaticDownsamplingEnabled = true;
+                chart.Signal.Downsampling.Enabled = true;
+
+                chart.Feed(x, y);
+                chart.Draw();
+
+                long pixels = (long)chart.Plot.XAxis.GetScaleLength();
+                Assert.True(chart.Signal.DownsamplingNecessary);
+                Assert.InRange(chart.Signal.Statistics.NumberOfDataPoints, 2, 4 * pixels);
+                Assert.Equal(5, chart.Signal.Statistics.YMax, 6);
+                Assert.Equal(-1, chart.Signal.Statistics.YMin, 3);
+            }
+        }
+    }
+}
