@@ -36,7 +36,7 @@ namespace torneTec.ModelDesk.PlotManager
             int index = 0;
             foreach (bool xy in xyPlotters)
             {
-                instruments.Add(xy ? new PlotterXY(manager.Host, PlaceOf(index)) : (IInstrument)CreateTimePlotter(index));
+                instruments.Add(xy ? CreateXYPlotter(index) : (IInstrument)CreateTimePlotter(index));
                 index++;
             }
         }
@@ -63,6 +63,11 @@ namespace torneTec.ModelDesk.PlotManager
         private Rectangle PlaceOf(int index)
         {
             return Type == LayoutType.TwoPlottersVertical ? new Rectangle(0, index * Height, Width, Height) : new Rectangle(index * Width, 0, Width, Height);
+        }
+
+        private PlotterXY CreateXYPlotter(int index)
+        {
+            return new PlotterXY(manager.Host, PlaceOf(index));
         }
 
         /// <summary>Places a time plotter of the visualization in this layout, at its place in the arrangement.</summary>
@@ -93,7 +98,7 @@ namespace torneTec.ModelDesk.PlotManager
             {
                 return null;
             }
-            IInstrument by = instrument is PlotterXY ? CreateTimePlotter(index) : (IInstrument)new PlotterXY(manager.Host, PlaceOf(index));
+            IInstrument by = instrument is PlotterXY ? CreateTimePlotter(index) : (IInstrument)CreateXYPlotter(index);
             instruments[index] = by;
             InstrumentTypeChanged?.Invoke(this, instrument, by);
             return by;
@@ -132,9 +137,9 @@ namespace torneTec.ModelDesk.PlotManager
             return new XElement("TimePlotter",
                 ((PlotterTime)instrument).ActivePlot.YAxes.Cast<Axis>().Select(axis => new XElement("Axis",
                     axis.Signals.Cast<Signal>()
-                        .Select(s => RenbeLixVariableAccessManager.Instance.GetSignal(s.DefaultVariable?.VariableInfo))
-                        .Where(s => s != null)
-                        .Select(s => new XElement("Signal", new XAttribute("FullPath", s.FullPath))))));
+                        .Select(s => PathOf(s.DefaultVariable?.VariableInfo))
+                        .Where(path => path.Length > 0)
+                        .Select(path => new XElement("Signal", new XAttribute("FullPath", path))))));
         }
 
         private static string PathOf(IVaVariableInfo variable)
@@ -288,11 +293,7 @@ namespace torneTec.ModelDesk.PlotManager
             {
                 return false;
             }
-            ILayout old = open.FirstOrDefault(l => l.FileName == fileName);
-            if (old != null)
-            {
-                RemoveLayoutReference(fileName);
-            }
+            RemoveLayoutReference(fileName);
             var layout = new LayoutDocument(this, fileName, type, Enumerable.Repeat(false, plotters));
             if (!layout.Save())
             {

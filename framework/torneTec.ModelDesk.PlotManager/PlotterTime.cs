@@ -28,14 +28,7 @@ namespace torneTec.ModelDesk.PlotManager
             {
                 foreach (Signal signal in axis.Signals)
                 {
-                    if (signal.DefaultVariable?.VariableInfo != null)
-                    {
-                        reported[signal] = axis;
-                    }
-                    else
-                    {
-                        Follow(signal);
-                    }
+                    Follow(signal);
                 }
             }
             plot.SignalManager.SignalAdded += OnPlotSignalAdded;

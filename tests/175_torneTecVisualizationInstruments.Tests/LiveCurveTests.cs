@@ -32,7 +32,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             MessageHandlerAccess.Instance = null;
         }
 
-        private sealed class Messages : IMessageHandlerAccess
+        internal sealed class Messages : IMessageHandlerAccess
         {
             public object SubmitMessage(object baseMessage) => null;
             public object SubmitMessage(object baseMessage, object parentMessage) => null;
@@ -77,7 +77,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         {
         }
 
-        internal static void StartProgram()
+        internal static IServiceProvider StartProgram()
         {
             var starter = new Starter(Starter.FindStartups(new[]
             {
@@ -86,8 +86,10 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 typeof(torneTec.ControlDesk.MeasurementTriggers.StartUp).Assembly,
                 typeof(TimePlotterInstrument).Assembly,
             }));
-            ServiceAccess.RegisterService<IServiceProvider>(starter.RegisterServices());
+            IServiceProvider services = starter.RegisterServices();
+            ServiceAccess.RegisterService<IServiceProvider>(services);   // as 015's App.OnStartup
             starter.InitializeBackend();
+            return services;
         }
 
         [Fact]

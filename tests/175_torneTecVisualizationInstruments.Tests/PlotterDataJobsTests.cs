@@ -40,7 +40,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
 
         public PlotterDataJobsTests()
         {
-            MessageHandlerAccess.Instance = new NoMessages();
+            MessageHandlerAccess.Instance = new LiveCurveTests.Messages();
             LiveCurveTests.StartProgram();
             var raster = Fake.Of<IHostRaster>(("Name", "HighPrio"), ("Platform", Fake.Of<IPlatform>(("Name", "Rig"))),
                 ("StartTrigger", Fake.Of<ITrigger>(("Name", "Start"))), ("StopTrigger", stopTrigger));
@@ -65,13 +65,6 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             window.Dispose();
             ServiceAccess.UnregisterService<IServiceProvider>();
             MessageHandlerAccess.Instance = null;
-        }
-
-        private sealed class NoMessages : IMessageHandlerAccess
-        {
-            public object SubmitMessage(object baseMessage) => null;
-            public object SubmitMessage(object baseMessage, object parentMessage) => null;
-            public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
         }
 
         private void MeasureSamples()

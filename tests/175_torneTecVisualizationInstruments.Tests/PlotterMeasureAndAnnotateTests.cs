@@ -41,16 +41,9 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             public object GetService(Type serviceType) => serviceType == typeof(IDSMeasurementAccess) ? measurement : variables.GetService(serviceType);
         }
 
-        private sealed class NoMessages : IMessageHandlerAccess
-        {
-            public object SubmitMessage(object baseMessage) => null;
-            public object SubmitMessage(object baseMessage, object parentMessage) => null;
-            public object DisplayMessages(object message, object detailsMessage = null, string caption = null) => null;
-        }
-
         public PlotterMeasureAndAnnotateTests()
         {
-            MessageHandlerAccess.Instance = new NoMessages();
+            MessageHandlerAccess.Instance = new LiveCurveTests.Messages();
             LiveCurveTests.StartProgram();
         }
 

@@ -41,21 +41,6 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             MessageHandlerAccess.Instance = null;
         }
 
-        private static IServiceProvider StartProgram()
-        {
-            var starter = new Starter(Starter.FindStartups(new[]
-            {
-                typeof(torneTec.ControlDesk.Infrastructure.FeatureFlags.StartUp).Assembly,
-                typeof(torneTec.ControlDesk.Infrastructure.ApplicationMessaging.StartUp).Assembly,
-                typeof(torneTec.ControlDesk.MeasurementTriggers.StartUp).Assembly,
-                typeof(TimePlotterInstrument).Assembly,
-            }));
-            IServiceProvider services = starter.RegisterServices();
-            ServiceAccess.RegisterService<IServiceProvider>(services);   // as 015's App.OnStartup
-            starter.InitializeBackend();
-            return services;
-        }
-
         private static TimePlotterInstrument PlaceTimePlotter()
         {
             var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer(), Position = new System.Drawing.Rectangle(0, 0, 400, 300) };
@@ -66,7 +51,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         [Fact]
         public void TimePlotterPlacedInALayout_CreatesItsPlotWithAnXAndAYAxis()
         {
-            StartProgram();
+            LiveCurveTests.StartProgram();
 
             IViPlotter2Instrument plotter = PlaceTimePlotter();
 
@@ -82,7 +67,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         [Fact]
         public void TimePlotterLoadedFromItsLayoutElement_TakesItsNameAndPlaceAndCreatesItsPlot()
         {
-            IServiceProvider services = StartProgram();
+            IServiceProvider services = LiveCurveTests.StartProgram();
             var layout = XElement.Parse("<TimePlotter><Name>Engine speed</Name><SizeAndPosition><X>10</X><Y>20</Y><Width>500</Width><Height>250</Height></SizeAndPosition>" +
                 "<Border><Enabled>true</Enabled></Border><Background><Color>#FFFFFFFF</Color><Picture /></Background><CaptionsAndOperatingElements /></TimePlotter>");
             var plotter = new TimePlotterInstrument { InstrumentContainer = new InstrumentContainer() };
@@ -99,7 +84,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         [Fact]
         public void IndexPlotterPlacedInALayout_CreatesItsPlotOverTheSampleIndex()
         {
-            StartProgram();
+            LiveCurveTests.StartProgram();
             var plotter = new IndexPlotterInstrument { InstrumentContainer = new InstrumentContainer(), Position = new System.Drawing.Rectangle(0, 0, 400, 300) };
 
             plotter.FinishCreating();
@@ -117,7 +102,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         [Fact]
         public void SettingAnAxisRange_ZoomsAndPansThePlot()
         {
-            StartProgram();
+            LiveCurveTests.StartProgram();
             IViPlotter2Plot plot = ((IViPlotter2Instrument)PlaceTimePlotter()).ActivePlot;
             IViPlotter2XAxis x = plot.XAxes.Item(0);
             IViPlotter2YAxis y = plot.YAxes.Item(0);
@@ -137,7 +122,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         /// <summary>The value-store adapter of a signal of a placed time plotter (a signal over time reads its store through it).</summary>
         private static ValueStoreAdapter SignalAdapter()
         {
-            StartProgram();
+            LiveCurveTests.StartProgram();
             IViPlotter2Plot plot = ((IViPlotter2Instrument)PlaceTimePlotter()).ActivePlot;
             var signal = (Signal)plot.YAxes.Item(0).Signals.Add();
             return Assert.IsType<TimeValueStoreAdapter>(signal.SignalBufferAdapter);

@@ -24,7 +24,6 @@ namespace torneTec.SystemDesk.Components.RteView.Internal
 
         public static void Submit(RawMessage message, bool display = true, bool isWarning = false)
         {
-            if (isWarning) message.Severity = Severity.warning;
             // Non-short-circuit & is harmless here since both operands are plain bools; either
             // false means the message is only recorded, never shown.
             if (RunsInteractive & display)
