@@ -83,3 +83,23 @@ namespace System
         }
     }
 }
+
+// [NotNullWhen]/[MaybeNullWhen] of .NET Core 3+, nullable-analysis annotations only (added for issue 86: 168's AUTOSAR importers).
+namespace System.Diagnostics.CodeAnalysis
+{
+    [AttributeUsage(AttributeTargets.Parameter, Inherited = false)]
+    internal sealed class NotNullWhenAttribute : Attribute
+    {
+        public NotNullWhenAttribute(bool returnValue) { this.ReturnValue = returnValue; }
+
+        public bool ReturnValue { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Parameter, Inherited = false)]
+    internal sealed class MaybeNullWhenAttribute : Attribute
+    {
+        public MaybeNullWhenAttribute(bool returnValue) { this.ReturnValue = returnValue; }
+
+        public bool ReturnValue { get; }
+    }
+}

@@ -888,8 +888,9 @@ namespace torneTec.Visualization.Instruments.Plotter
                 this.activeSignal.DefaultVariable.VariableManager.ValueChanged -= VariableManagerOnValueChanged;
             if (this.previewWrapperSignal != null)
             {
-                this.previewWrapperSignal.Dispose();
+                Signal previewSignal = this.previewWrapperSignal;
                 this.previewWrapperSignal = null;
+                previewSignal.Dispose();
             }
 
             if (this.dataNavigationbar != null)

@@ -3733,16 +3733,16 @@ namespace torneTec.Visualization.Instruments.Plotter
                 legendManager = null;
             }
 
-            if (toolStates != null)
-            {
-                toolStates.Dispose();
-                toolStates = null;
-            }
-
             if (plotManager != null)
             {
                 plotManager.Dispose();
                 plotManager = null;
+            }
+
+            if (toolStates != null)
+            {
+                toolStates.Dispose();
+                toolStates = null;
             }
 
             if (background != null)

@@ -306,7 +306,7 @@ public class YAxesViewVerticalScroll : YAxesView
         // example, LabelDistanceFactor becomes 2.2 instead of 2.
         this.ModifyAxisSettings(axis);
 
-        YAxis yAxis = new YAxis(this.PlotComponents, axis);
+        YAxis yAxis = new YAxis(this.PlotComponents, axis, symbolViewEnabled: true);
         yAxis.Active = true;
         this.PlotComponents.Plot.YAxesManager.Axes.Add(yAxis);
 

@@ -111,7 +111,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                 }
                 if (nodeInfo.Tag.ObjectType == ObjectType.BlockGroupAccess)
                 {
-                    return Resources.BlockGroupNamePropertyGetter_Visit_All_Variable_Descriptions;
+                    return Properties.Resources.BlockGroupNamePropertyGetter_Visit_All_Variable_Descriptions;
                 }
             }
             return string.Empty;

@@ -154,7 +154,7 @@ public class FavoriteViewerControl : TreeListControl<ILanranexFavoriteNode>
 						text2 = text2.Substring(0, num);
 					}
 					string text3 = text2 + "/";
-					text = arg + Resources.VariableViewerControl_DragAndDrop_PathDelimiter + text3 + lanranexFavoriteInfo.VariableUniqueName;
+					text = arg + Properties.Resources.VariableViewerControl_DragAndDrop_PathDelimiter + text3 + lanranexFavoriteInfo.VariableUniqueName;
 				}
 				return text;
 			}

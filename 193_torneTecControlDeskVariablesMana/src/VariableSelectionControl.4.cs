@@ -342,7 +342,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
                 dialogProvider.DialogCallback = this;
                 dialogProvider.LogicalExpression = expStub.FilterExpression;
 
-                if (dialogProvider.ShowDialog() == DialogResult.Ok)
+                if (dialogProvider.ShowDialog() == FilterDialogResult.OK)
                 {
                     expStub.FilterExpression = (IVsFilterExpression) dialogProvider.LogicalExpression;
 

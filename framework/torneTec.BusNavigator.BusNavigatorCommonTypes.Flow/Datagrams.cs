@@ -53,9 +53,11 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         // the names of the newer datagram API (121), and the remote frame of an extended id
         CanStandard = Standard, Extended = Xl, CanExtended = Xl, CanFd11Bit = FdStandard, CanFd29Bit = FdXl,
         ExtendedRtr = 4,
+        // the names of 180's monitoring filter
+        StandardCan = Standard, ExtendedCan = Xl, StandardCanFd = FdStandard, ExtendedCanFd = FdXl,
     }
 
-    public enum BitRateSwitch { None, Brs, BrsExtendedBitRate, Can = None, Undefined = None, CanFd = Brs }
+    public enum BitRateSwitch { None, Brs, BrsExtendedBitRate, Can = None, Undefined = None, CanFd = Brs, DataBitrate = Brs }
 
     public enum LINFrameType { MasterRequest, SlaveResponse, EventTriggered, Sporadic }
 

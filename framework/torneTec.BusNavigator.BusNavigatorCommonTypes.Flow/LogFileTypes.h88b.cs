@@ -312,14 +312,18 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             {
                 var scanner = new AscSectionScanner();
                 var feeder = new ASCFeeder(scanner);
+                bool canFd = false;
                 foreach (string line in File.ReadLines(logFilePath))
+                {
                     feeder.ParseLine(line, false);
+                    canFd = canFd || IsCanFdFrameLine(line);
+                }
                 cookie.Version = feeder.Version;
                 cookie.SectionInfos.AddRange(scanner.Sections);
                 if (cookie.SectionInfos.Count == 0)
                     cookie.SectionInfos.Add(new LogFileSectionInfo());
                 // A log with CAN FD frame lines is a CAN FD log (its loader reads CAN FD datagrams); else a classic CAN log.
-                cookie.BusType = File.ReadLines(logFilePath).Any(IsCanFdFrameLine) ? LogFileBusType.CANFD : LogFileBusType.CAN;
+                cookie.BusType = canFd ? LogFileBusType.CANFD : LogFileBusType.CAN;
                 cookie.IsExternalDataSource = !scanner.WrittenByBusNavigator;
                 cookie.SetReady();
             }

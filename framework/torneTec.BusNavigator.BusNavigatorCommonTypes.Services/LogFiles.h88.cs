@@ -71,6 +71,9 @@ namespace torneTec.BusNavigator.Internal
     {
         /// <summary>The data source: Item1 the interface, Item2 the channel.</summary>
         Tuple<string, string> DataSourceInfo();
+
+        /// <summary>The block and pass entries that filter the frames a monitor or logger receives (180's FilterFactory).</summary>
+        torneTec.BusNavigator.Data.Model.UserObjects.Interfaces.IMonitoringConfiguration MonitoringConfig { get; }
     }
 }
 

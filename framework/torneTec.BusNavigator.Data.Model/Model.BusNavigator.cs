@@ -33,7 +33,7 @@ namespace torneTec.BusNavigator.Business.Enums
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 {
     /// <summary>The direction of a message (Rx/Tx in the layout generator, RX/TX/TX_UND_RX in the configuration).</summary>
-    public enum Direction { None, Rx, Tx, TxAndRx, RX = Rx, TX = Tx, TX_UND_RX = TxAndRx, TXRX = TxAndRx, ReceiverPort = Rx, TransmitterPort = Tx, BiDirectional = TxAndRx, Incoming = Rx, Outgoing = Tx, Both = TxAndRx, Internal = 4, WrongBusFrame = 5 }
+    public enum Direction { None, Rx, Tx, TxAndRx, RX = Rx, TX = Tx, TX_UND_RX = TxAndRx, TXRX = TxAndRx, ReceiverPort = Rx, TransmitterPort = Tx, BiDirectional = TxAndRx, Incoming = Rx, Outgoing = Tx, Both = TxAndRx, ReceiveOrTransmit = TxAndRx, Internal = 4, WrongBusFrame = 5 }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces

@@ -233,7 +233,10 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 
     public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci,
         CAN_STD_NO_FD, STD_CAN_FD_BRS0, STD_CAN_FD_BRS1, XTD_CAN_FD_BRS0, XTD_CAN_FD_BRS1, Fd, FdIso, FdBrs, FdIsoBrs, Unknown,
-        CAN_STD = Standard, CAN_XTD = Extended, GeneralStandard = Standard, GeneralExtended = Extended, General = ExtendedSae }
+        CAN_STD = Standard, CAN_XTD = Extended, GeneralStandard = Standard, GeneralExtended = Extended, General = ExtendedSae,
+        // the names of 180's monitoring filter (FilterFactory): classic CAN by id length, CAN FD without/with bit rate switch
+        StandardCAN = Standard, ExtendedCAN = Extended, StandardCanFd = STD_CAN_FD_BRS0, StandardCanFd_BRS = STD_CAN_FD_BRS1,
+        ExtendedCanFd = XTD_CAN_FD_BRS0, ExtendedCanFd_BRS = XTD_CAN_FD_BRS1, InvalidFormat = Unknown }
 
     public enum J1939DataLinkVersion { J1939_21, J1939_22, Version2_1 = J1939_21, Version2_2 = J1939_22 } // Version2_1/Version2_2: the names 060 uses
 

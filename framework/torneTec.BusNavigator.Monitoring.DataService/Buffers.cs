@@ -242,6 +242,7 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
                 copy.ElementAdded = null;
                 copy.ElementReplacing = null;
                 copy.ElementReplaced = null;
+                copy.Full = null;
                 copy.SetEvents(Events);
                 return copy;
             }
@@ -262,25 +263,25 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
     using torneTec.BusNavigator.BusMonitoringControl.Data;
 
     /// <summary>
-    /// Takes the datagrams of one bus (IDataSink of T) and the monitoring events: datagrams go into the static buffer
-    /// while buffering is on, events set the session's times (measurement start and stop, the alive time stamp).
+    /// What the data processors of both monitorings share: buffering switched on and off, and the monitoring events,
+    /// which set the session's times (measurement start and stop, the alive time stamp) and are kept as its events.
     /// </summary>
-    public class DataProcessor<T> : IDataProcessor, IDataSink<T>
+    public abstract class DataProcessorBase : IDataProcessor
     {
         private volatile bool buffering;
 
-        public DataProcessor(int size, Tuple<DateTime, long> syncTimeStart, int updateRate, string platformName)
+        protected DataProcessorBase(int updateRate, string platformName)
         {
             UpdateRate = updateRate;
             PlatformDisplayName = platformName;
-            StaticBuffer = new StaticBuffer<T>(size, syncTimeStart, platformName, new object());
         }
 
-        public StaticBuffer<T> StaticBuffer { get; }
+        public abstract IBuffer Buffer { get; }
 
-        public IBuffer Buffer => StaticBuffer;
+        public abstract object SyncRoot { get; }
 
-        public object SyncRoot => StaticBuffer.SyncRoot;
+        /// <summary>The session whose times and events the monitoring events set.</summary>
+        protected abstract ISessionInfo Session { get; }
 
         public int UpdateRate { get; }
 
@@ -292,14 +293,6 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
 
         public void StopBuffering() => buffering = false;
 
-        public void Give(T t)
-        {
-            if (buffering)
-            {
-                StaticBuffer.Add(t);
-            }
-        }
-
         public IDataSink<MonitoringEvent> GetEventSink() => new EventSink(this);
 
         public void Dispose() => StopBuffering();
@@ -308,37 +301,74 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
         {
             lock (SyncRoot)
             {
+                ISessionInfo session = Session;
                 double hostSeconds = (double)monitoringEvent.HostTime.Value / Stopwatch.Frequency;
                 switch (monitoringEvent.EventType)
                 {
                     case EventType.MeasurementStart:
-                        StaticBuffer.MeasurementStartHostTime = hostSeconds;
-                        StaticBuffer.MonitorStartHostTime = hostSeconds;
-                        StaticBuffer.MonitorStartTargetTime = monitoringEvent.TargetTime;
+                        session.MeasurementStartHostTime = hostSeconds;
+                        session.MonitorStartHostTime = hostSeconds;
+                        session.MonitorStartTargetTime = monitoringEvent.TargetTime;
                         break;
                     case EventType.MeasurementStop:
-                        StaticBuffer.MeasurementStopHostTime = hostSeconds;
-                        StaticBuffer.MonitorStopTargetTime = monitoringEvent.TargetTime;
+                        session.MeasurementStopHostTime = hostSeconds;
+                        Buffer.MonitorStopTargetTime = monitoringEvent.TargetTime;
                         break;
                     case EventType.Current:
-                        StaticBuffer.AliveTimeStamp = Tuple.Create(monitoringEvent.HostTime.Value, (double)monitoringEvent.TargetTime);
+                        Buffer.AliveTimeStamp = Tuple.Create(monitoringEvent.HostTime.Value, (double)monitoringEvent.TargetTime);
                         break;
                 }
 
-                StaticBuffer.AddEvent(monitoringEvent);
+                if (session is SessionInfo own)
+                {
+                    own.AddEvent(monitoringEvent);
+                }
+                else
+                {
+                    session.SetEvents(session.Events.Concat(new[] { monitoringEvent }).ToList());
+                }
             }
         }
 
         private sealed class EventSink : IDataSink<MonitoringEvent>
         {
-            private readonly DataProcessor<T> owner;
+            private readonly DataProcessorBase owner;
 
-            public EventSink(DataProcessor<T> owner)
+            public EventSink(DataProcessorBase owner)
             {
                 this.owner = owner;
             }
 
             public void Give(MonitoringEvent t) => owner.OnEvent(t);
+        }
+    }
+
+    /// <summary>
+    /// Takes the datagrams of one bus (IDataSink of T) and the monitoring events: datagrams go into the static buffer
+    /// while buffering is on, events set the session's times (measurement start and stop, the alive time stamp).
+    /// </summary>
+    public class DataProcessor<T> : DataProcessorBase, IDataSink<T>
+    {
+        public DataProcessor(int size, Tuple<DateTime, long> syncTimeStart, int updateRate, string platformName)
+            : base(updateRate, platformName)
+        {
+            StaticBuffer = new StaticBuffer<T>(size, syncTimeStart, platformName, new object());
+        }
+
+        public StaticBuffer<T> StaticBuffer { get; }
+
+        public override IBuffer Buffer => StaticBuffer;
+
+        public override object SyncRoot => StaticBuffer.SyncRoot;
+
+        protected override ISessionInfo Session => StaticBuffer;
+
+        public void Give(T t)
+        {
+            if (IsBuffering)
+            {
+                StaticBuffer.Add(t);
+            }
         }
     }
 }

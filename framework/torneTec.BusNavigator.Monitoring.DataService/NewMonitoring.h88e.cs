@@ -13,23 +13,26 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
     /// <summary>
     /// The ring buffer of frame models: FrameModelBuffer holds Capacity slots; a frame goes into the next slot
     /// (ElementAdded) and, once all are filled, over the oldest (ElementReplacing, ElementReplaced); events run under
-    /// SyncRoot. The session times are those of the session information it was given; a clone (snapshot) has its own.
+    /// SyncRoot. The ring is the datagram monitoring's StaticBuffer of frame models; the session times are those of the
+    /// session information it was given; a clone (snapshot) has its own.
     /// </summary>
     public class DataBuffer : IDataBuffer
     {
-        private readonly Queue<long> lastSecond = new Queue<long>();
+        private readonly StaticBuffer<IFrameModel> ring;
 
         public DataBuffer(int capacity, IRealSessionInfo sessionInfo, object syncRoot)
+            : this(new StaticBuffer<IFrameModel>(capacity, null, null, syncRoot), sessionInfo ?? throw new ArgumentNullException(nameof(sessionInfo)))
         {
-            if (capacity <= 0)
-            {
-                throw new ArgumentOutOfRangeException(nameof(capacity), capacity, "A buffer needs at least one slot.");
-            }
+        }
 
-            SessionInfo = sessionInfo ?? throw new ArgumentNullException(nameof(sessionInfo));
-            SyncRoot = syncRoot ?? new object();
-            FrameModelBuffer = new IFrameModel[capacity];
-            MonitorStopTargetTime = double.NaN;
+        private DataBuffer(StaticBuffer<IFrameModel> ring, IRealSessionInfo sessionInfo)
+        {
+            this.ring = ring;
+            SessionInfo = sessionInfo;
+            ring.ElementAdded += (sender, slot) => ElementAdded?.Invoke(this, slot);
+            ring.ElementReplacing += (sender, slot) => ElementReplacing?.Invoke(this, slot);
+            ring.ElementReplaced += (sender, slot) => ElementReplaced?.Invoke(this, slot);
+            ring.Full += (sender, e) => Full?.Invoke(this, e);
         }
 
         public event IndexValueEventHandler ElementAdded;
@@ -40,37 +43,27 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
 
         public event EventHandler Full;
 
-        public IFrameModel[] FrameModelBuffer { get; private set; }
+        public IFrameModel[] FrameModelBuffer => ring.Items;
 
-        public IRealSessionInfo SessionInfo { get; private set; }
+        public IRealSessionInfo SessionInfo { get; }
 
-        public object SyncRoot { get; }
+        public object SyncRoot => ring.SyncRoot;
 
-        public int Capacity => FrameModelBuffer.Length;
+        public int Capacity => ring.Capacity;
 
-        public int Count { get; private set; }
+        public int Count => ring.Count;
 
-        public int StartPosition { get; private set; }
+        public int StartPosition => ring.StartPosition;
 
-        public int Offset => StartPosition;
+        public int Offset => ring.Offset;
 
-        public long TotalFrameCount { get; private set; }
+        public long TotalFrameCount => ring.TotalFrameCount;
 
-        public double FramesPerSecond
-        {
-            get
-            {
-                lock (SyncRoot)
-                {
-                    DropOlderThanOneSecond(Stopwatch.GetTimestamp());
-                    return lastSecond.Count;
-                }
-            }
-        }
+        public double FramesPerSecond => ring.FramesPerSecond;
 
-        public double MonitorStopTargetTime { get; set; }
+        public double MonitorStopTargetTime { get => ring.MonitorStopTargetTime; set => ring.MonitorStopTargetTime = value; }
 
-        public Tuple<long, double> AliveTimeStamp { get; set; } = Tuple.Create(0L, double.NaN);
+        public Tuple<long, double> AliveTimeStamp { get => ring.AliveTimeStamp; set => ring.AliveTimeStamp = value; }
 
         public double MeasurementStartHostTime { get => SessionInfo.MeasurementStartHostTime; set => SessionInfo.MeasurementStartHostTime = value; }
 
@@ -91,50 +84,14 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
         public void SetEvents(IEnumerable<torneTec.BusNavigator.Internal.IMonitoringEvent> events) => SessionInfo.SetEvents(events);
 
         /// <summary>Puts a frame model into the next slot, over the oldest one when the buffer is full; the slot taken.</summary>
-        public int Add(IFrameModel frameModel)
-        {
-            lock (SyncRoot)
-            {
-                TotalFrameCount++;
-                long now = Stopwatch.GetTimestamp();
-                lastSecond.Enqueue(now);
-                DropOlderThanOneSecond(now);
+        public int Add(IFrameModel frameModel) => ring.Add(frameModel);
 
-                if (Count < Capacity)
-                {
-                    int slot = (StartPosition + Count) % Capacity;
-                    FrameModelBuffer[slot] = frameModel;
-                    Count++;
-                    ElementAdded?.Invoke(this, slot);
-                    if (Count == Capacity)
-                    {
-                        Full?.Invoke(this, EventArgs.Empty);
-                    }
-
-                    return slot;
-                }
-
-                int oldest = StartPosition;
-                ElementReplacing?.Invoke(this, oldest);
-                FrameModelBuffer[oldest] = frameModel;
-                StartPosition = (StartPosition + 1) % Capacity;
-                ElementReplaced?.Invoke(this, oldest);
-                return oldest;
-            }
-        }
-
-        /// <summary>Empties the slots and the session (times, events).</summary>
+        /// <summary>Empties the slots (in place) and the session (times, events).</summary>
         public void Clear()
         {
             lock (SyncRoot)
             {
-                Array.Clear(FrameModelBuffer, 0, FrameModelBuffer.Length);
-                Count = 0;
-                StartPosition = 0;
-                TotalFrameCount = 0;
-                lastSecond.Clear();
-                MonitorStopTargetTime = double.NaN;
-                AliveTimeStamp = Tuple.Create(0L, double.NaN);
+                ring.Clear();
                 SessionInfo.Clear();
             }
         }
@@ -144,14 +101,7 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
         {
             lock (SyncRoot)
             {
-                var copy = (DataBuffer)MemberwiseClone();
-                copy.FrameModelBuffer = (IFrameModel[])FrameModelBuffer.Clone();
-                copy.SessionInfo = CopyOf(SessionInfo);
-                copy.ElementAdded = null;
-                copy.ElementReplacing = null;
-                copy.ElementReplaced = null;
-                copy.Full = null;
-                return copy;
+                return new DataBuffer((StaticBuffer<IFrameModel>)ring.Clone(), CopyOf(SessionInfo));
             }
         }
 
@@ -170,14 +120,6 @@ namespace torneTec.BusNavigator.BusMonitoringControl.Data
             copy.SetEvents(source.Events);
             return copy;
         }
-
-        private void DropOlderThanOneSecond(long now)
-        {
-            while (lastSecond.Count > 0 && now - lastSecond.Peek() > Stopwatch.Frequency)
-            {
-                lastSecond.Dequeue();
-            }
-        }
     }
 }
 
@@ -187,47 +129,35 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
 
     /// <summary>
     /// The data processor of the frame-model monitoring: takes frame models (IDataSink of IFrameModel) into its data
-    /// buffer while buffering is on; the monitoring events set the session's times (measurement start and stop, the
-    /// alive time stamp) and are kept as the session's events.
+    /// buffer while buffering is on; the monitoring events (DataProcessorBase, as the datagram monitoring's) set the
+    /// session's times and are kept as the session's events.
     /// </summary>
-    public class NewDataProcessor : IDataProcessor, IDataSink<IFrameModel>
+    public class NewDataProcessor : DataProcessorBase, IDataSink<IFrameModel>
     {
-        private readonly List<torneTec.BusNavigator.Internal.IMonitoringEvent> events = new List<torneTec.BusNavigator.Internal.IMonitoringEvent>();
-        private volatile bool buffering;
-
         public NewDataProcessor(int size, Tuple<DateTime, long> syncTimeStart, int updateRate, string platformName, IDataBuffer dataBuffer)
+            : base(updateRate, platformName)
         {
             DataBuffer = dataBuffer ?? throw new ArgumentNullException(nameof(dataBuffer));
             BufferSize = size;
             SyncTimeStart = syncTimeStart;
-            UpdateRate = updateRate;
-            PlatformDisplayName = platformName;
         }
 
         public IDataBuffer DataBuffer { get; }
 
-        public IBuffer Buffer => DataBuffer;
+        public override IBuffer Buffer => DataBuffer;
 
-        public object SyncRoot => DataBuffer.SyncRoot;
+        public override object SyncRoot => DataBuffer.SyncRoot;
+
+        protected override ISessionInfo Session => DataBuffer.SessionInfo;
 
         public int BufferSize { get; }
 
         public Tuple<DateTime, long> SyncTimeStart { get; }
 
-        public int UpdateRate { get; }
-
-        public string PlatformDisplayName { get; }
-
-        public bool IsBuffering => buffering;
-
-        public void StartBuffering() => buffering = true;
-
-        public void StopBuffering() => buffering = false;
-
         /// <summary>Buffers the frame model while buffering is on (a buffer other than DataBuffer takes none: NotSupportedException).</summary>
         public void Give(IFrameModel frameModel)
         {
-            if (!buffering || frameModel == null)
+            if (!IsBuffering || frameModel == null)
             {
                 return;
             }
@@ -238,50 +168,6 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Common
             }
 
             ring.Add(frameModel);
-        }
-
-        public IDataSink<MonitoringEvent> GetEventSink() => new EventSink(this);
-
-        public void Dispose() => StopBuffering();
-
-        private void OnEvent(MonitoringEvent monitoringEvent)
-        {
-            lock (SyncRoot)
-            {
-                double hostSeconds = (double)monitoringEvent.HostTime.Value / Stopwatch.Frequency;
-                switch (monitoringEvent.EventType)
-                {
-                    case EventType.MeasurementStart:
-                        DataBuffer.SessionInfo.MeasurementStartHostTime = hostSeconds;
-                        DataBuffer.SessionInfo.MonitorStartHostTime = hostSeconds;
-                        DataBuffer.SessionInfo.MonitorStartTargetTime = monitoringEvent.TargetTime;
-                        break;
-                    case EventType.MeasurementStop:
-                        DataBuffer.SessionInfo.MeasurementStopHostTime = hostSeconds;
-                        DataBuffer.MonitorStopTargetTime = monitoringEvent.TargetTime;
-                        break;
-                    case EventType.Current:
-                        DataBuffer.AliveTimeStamp = Tuple.Create(monitoringEvent.HostTime.Value, (double)monitoringEvent.TargetTime);
-                        break;
-                }
-
-                events.Clear();
-                events.AddRange(DataBuffer.SessionInfo.Events);
-                events.Add(monitoringEvent);
-                DataBuffer.SessionInfo.SetEvents(events);
-            }
-        }
-
-        private sealed class EventSink : IDataSink<MonitoringEvent>
-        {
-            private readonly NewDataProcessor owner;
-
-            public EventSink(NewDataProcessor owner)
-            {
-                this.owner = owner;
-            }
-
-            public void Give(MonitoringEvent t) => owner.OnEvent(t);
         }
     }
 }

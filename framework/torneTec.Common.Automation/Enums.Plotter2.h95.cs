@@ -157,7 +157,6 @@ namespace torneTec.Common.Automation.Enums
 
     public enum PlotterMode
     {
-        Simple,
         YT,
         SignalConditioningPlotter,
         Trigger,
@@ -174,7 +173,10 @@ namespace torneTec.Common.Automation.Enums
         Static,
         TriggerMode = Trigger,
         Daq = DAQ,
-        ContinuousMode = Continuous
+        ContinuousMode = Continuous,
+        // The plot's navigation range (BasePlot.UpdateDataNavigationRange) reads the continuous mode, which the
+        // DAQ manager sets, under this name; its other branch is the time-frame/fixed-memory (trigger, FIFO) modes.
+        Simple = Continuous
     }
 
     public enum PlotterToolbarCategory

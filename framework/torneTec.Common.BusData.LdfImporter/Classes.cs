@@ -36,9 +36,10 @@ public class NodeAttribute
     public string Version { get; set; }
     public int ConfiguredNad { get; set; }
     public bool IsProductIdAvailable { get; set; }
-    public string FunctionId { get; set; }
-    public string SupplierId { get; set; }
-    public string VariantId { get; set; }
+    // the product_id numbers (supplier, function, optional variant)
+    public int? FunctionId { get; set; }
+    public int? SupplierId { get; set; }
+    public int? VariantId { get; set; }
     public bool IsInitialNadAvailable { get; set; }
     public int InitialNad { get; set; }
     public ICollection<torneTec.Common.BusData.LdfImporter.ConfigurableFrameEntry> ConfigurableFrames { get; set; }

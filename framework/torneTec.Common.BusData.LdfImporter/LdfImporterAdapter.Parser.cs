@@ -395,8 +395,8 @@ public partial class LdfImporterAdapter
                     case "configured_nad": Expect("="); node.ConfiguredNad = (int)Integer(); Expect(";"); break;
                     case "initial_nad": Expect("="); node.InitialNad = (int)Integer(); node.IsInitialNadAvailable = true; Expect(";"); break;
                     case "product_id":
-                        Expect("="); node.SupplierId = Word(); Expect(","); node.FunctionId = Word();
-                        if (Accept(",")) node.VariantId = Word();
+                        Expect("="); node.SupplierId = (int)Integer(); Expect(","); node.FunctionId = (int)Integer();
+                        if (Accept(",")) node.VariantId = (int)Integer();
                         node.IsProductIdAvailable = true; Expect(";"); break;
                     case "response_error": Expect("="); node.ResponseErrorSignalName = Ident(); Expect(";"); break;
                     case "configurable_frames":

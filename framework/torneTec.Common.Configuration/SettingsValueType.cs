@@ -14,5 +14,12 @@ namespace torneTec.Common.Configuration
         svtUInt64,
         svtFloat32,
         svtFloat64,
+        // Named by ControlDesk's settings serializer (193, issue 90).
+        VtInt32 = svtInt32,
+        VtUInt32 = svtUInt32,
+        VtInt64 = svtInt64,
+        VtUInt64 = svtUInt64,
+        VtFloat32 = svtFloat32,
+        VtFloat64 = svtFloat64,
     }
 }

@@ -13,9 +13,10 @@ namespace torneTec.Common.CorePlatformManagement.Operations
     public static partial class AccessPlatformSynchronisation
     {
         /// <summary>The entity of a platform in the core model: its handle and what was synchronized of it.</summary>
-        public sealed class PlatformEntity : IObjectBase
+        public sealed class PlatformEntity : CorePlatformModel.Element
         {
             internal PlatformEntity(IDisposable platformHandle)
+                : base("Platform")
             {
                 this.PlatformHandle = platformHandle;
             }
@@ -58,8 +59,8 @@ namespace torneTec.Common.CorePlatformManagement.Operations
             }
         }
 
-        /// <summary>A new access to the core platform model (in-memory transactions).</summary>
-        public static Access CreateAccessInstance() => new Access { TransactionAspect = new InMemoryTransactionAspect() };
+        /// <summary>A new access to the core platform model (its data: <see cref="CorePlatformModel"/>; in-memory transactions).</summary>
+        public static Access CreateAccessInstance() => new Access { TransactionAspect = new InMemoryTransactionAspect(), DataAspect = new CorePlatformModel() };
 
         public static IDisposable GetSynchronizer(Access access) =>
             new PlatformSynchronizer(access ?? throw new ArgumentNullException(nameof(access)));

@@ -73,6 +73,9 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         /// <summary>The key of the submenu's entry.</summary>
         string Key { get; set; }
+
+        // Added by issue 90 (193): a separator before a whole group (before its first entry).
+        void SetGroupSeparator(string group, bool separator);
     }
 
     /// <summary>A button of a menu, bound to a frame command.</summary>
@@ -105,6 +108,9 @@ namespace torneTec.Common.ExtensibleContextMenus
         bool IsVisible { get; set; }
 
         string Key { get; set; }
+
+        // Added by issue 90 (193): the help topic shown for the button.
+        string HelpId { get; set; }
     }
 
     /// <summary>The context-menu service of the frame: menus held as trees of entries.</summary>
@@ -218,6 +224,8 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         public bool SeparatorBefore { get; internal set; }
 
+        public string HelpId { get; set; }
+
         /// <summary>The entries of a submenu; null for a button.</summary>
         public ExtensibleMenuItems Items { get; internal set; }
     }
@@ -237,7 +245,7 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         public IExtensibleMenuButton AddButtonToGroup(string commandId, string group)
         {
-            var button = new ExtensibleMenuEntry { Caption = commandId, CommandId = commandId, Group = group };
+            var button = new ExtensibleMenuEntry { Caption = commandId, CommandId = commandId, Group = group, SeparatorBefore = StartsSeparatedGroup(group) };
             Insert(EndOfGroup(group), button);
             return button;
         }
@@ -245,7 +253,7 @@ namespace torneTec.Common.ExtensibleContextMenus
         public IExtensibleMenuItems AddSubmenuToGroup(string caption, string group)
         {
             var items = new ExtensibleMenuItems(caption);
-            Insert(EndOfGroup(group), new ExtensibleMenuEntry { Caption = caption, Items = items, Group = group });
+            Insert(EndOfGroup(group), new ExtensibleMenuEntry { Caption = caption, Items = items, Group = group, SeparatorBefore = StartsSeparatedGroup(group) });
             return items;
         }
 
@@ -274,6 +282,29 @@ namespace torneTec.Common.ExtensibleContextMenus
         public void SetSeparator(int index, bool separator)
         {
             this[index].SeparatorBefore = separator;
+        }
+
+        /// <summary>The groups drawn with a separator before their first entry (also for entries added later).</summary>
+        private readonly HashSet<string> separatedGroups = new HashSet<string>();
+
+        private bool StartsSeparatedGroup(string group) => group != null && separatedGroups.Contains(group) && FindIndex(e => e.Group == group) < 0;
+
+        public void SetGroupSeparator(string group, bool separator)
+        {
+            if (separator)
+            {
+                separatedGroups.Add(group);
+            }
+            else
+            {
+                separatedGroups.Remove(group);
+            }
+
+            int first = FindIndex(e => e.Group == group);
+            if (first >= 0)
+            {
+                SetSeparator(first, separator);
+            }
         }
     }
 }

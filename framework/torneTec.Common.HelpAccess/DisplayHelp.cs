@@ -9,6 +9,7 @@ namespace torneTec.Common.HelpAccess
         Topic = HelpOnContext,
         Context = HelpOnContext,
         DisplayTopic = HelpOnContext, // named by the EES port component (253, issue 92)
+        TopicId = HelpOnContext, // the variable selection control's filter help (193, issue 90)
         HelpFinder = 11, // the help's finder (contents and search) opened at a context: the variable selection control (147, issue 91)
     }
 

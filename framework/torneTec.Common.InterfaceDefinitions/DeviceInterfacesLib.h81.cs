@@ -9,6 +9,8 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
     /// A device (platform) of the device layer. Its life: Create, the feature manager set, PreInit, Initialize; then
     /// detected, connected and disconnected; Destroy. The methods answer a message stack number (0: no messages).
     /// </summary>
+    // h81c: a COM interface (IUnknown), as the devices that are created by their CLSID answer it (021's XILSubstitute).
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0F3D5B7A-2C41-4E8B-9A6D-7E1C3B2A5D10"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface _Device
     {
         int DeviceId { get; set; }

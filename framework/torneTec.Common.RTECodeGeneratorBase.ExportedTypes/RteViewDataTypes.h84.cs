@@ -231,29 +231,19 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         public void AddArgument(RteArgument argument) => Arguments.Add(argument);
     }
 
-    public class RteArgument : RteViewElement
+    /// <summary>An argument of an operation (h84: a data element of its own, whose record/array sub-elements the builder
+    /// adds as components, as it does for data elements; its data type, limits, flat-map instance, data definition
+    /// properties and address method are the data element's).</summary>
+    public class RteArgument : RteDataElementBase
     {
         public RteArgument(string name)
-            : base(name)
+            : base(name, RteDataElementInfoType.Normal)
         {
         }
 
         public RteArgumentDirection Direction { get; set; }
 
-        public RteDataType? DataType { get; set; }
-
-        public double? Max { get; set; }
-
-        public double? Min { get; set; }
-
-        /// <summary>(h84) The flat-map instance of the argument (its measurement symbol), or null.</summary>
-        public object? FlatInstanceDescriptor { get; set; }
-
         public RteMeasurement? MeasurementInfo { get; set; }
-
-        public object? ResultingSwDataDefProps { get; set; }
-
-        public RteSwAddrMethod? SwAddrMethod { get; set; }
     }
 
     /// <summary>A trigger (or the mode declaration group of a mode port, with its modes).</summary>

@@ -78,3 +78,16 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.CodeView.DataDictio
         Calibration,
     }
 }
+
+namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView.Exceptions
+{
+    /// <summary>(h84) The validation the RTE view runs before it is built found errors: the messages were submitted to the user
+    /// (under the summary "validation failed"), the exception only stops the generation.</summary>
+    public class RteViewValidationFailedException : RteViewException
+    {
+        public RteViewValidationFailedException()
+            : base("The validation of the ECU configuration failed.")
+        {
+        }
+    }
+}

@@ -507,9 +507,11 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public List<RteClientServerPort> RequireClientServerPorts { get; } = new List<RteClientServerPort>();
 
-        public List<RteModePort> ProvideModePorts { get; } = new List<RteModePort>();
+        /// <summary>(h84) The runnable's provided mode ports (260 reads them as provide mode ports).</summary>
+        public List<RteProvideModePort> ProvideModePorts { get; } = new List<RteProvideModePort>();
 
-        public List<RteModePort> RequireModePorts { get; } = new List<RteModePort>();
+        /// <summary>(h84) The runnable's required mode ports (260 reads them as require mode ports).</summary>
+        public List<RteRequireModePort> RequireModePorts { get; } = new List<RteRequireModePort>();
 
         public List<RteTriggerPort> ProvideTriggerPorts { get; } = new List<RteTriggerPort>();
 
@@ -555,9 +557,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         public void RemoveProvideClientServerPort(RteClientServerPort port) => ProvideClientServerPorts.Remove(port);
 
-        public void AddProvideModePort(RteModePort port) => AddPort(ProvideModePorts, port, RtePortDirection.Provided);
+        public void AddProvideModePort(RteProvideModePort port) => AddPort(ProvideModePorts, port, RtePortDirection.Provided);
 
-        public void AddRequireModePort(RteModePort port) => AddPort(RequireModePorts, port, RtePortDirection.Required);
+        public void AddRequireModePort(RteRequireModePort port) => AddPort(RequireModePorts, port, RtePortDirection.Required);
 
         public void AddProvideTriggerPort(RteTriggerPort port) => AddPort(ProvideTriggerPorts, port, RtePortDirection.Provided);
 

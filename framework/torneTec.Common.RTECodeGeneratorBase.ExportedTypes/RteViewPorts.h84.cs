@@ -198,6 +198,9 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
 
         /// <summary>The port exists only to raise mode switch events (no mode manager access).</summary>
         public bool PortForEventOnly { get; set; }
+
+        /// <summary>(h84) The mode machine instance is a BSW module's, common to all components (any component may access it).</summary>
+        public bool IsCommonModeMachineInstance { get; set; }
     }
 
     public class RteRequireModePort : RteModePort

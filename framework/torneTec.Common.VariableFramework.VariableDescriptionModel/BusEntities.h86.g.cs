@@ -2719,7 +2719,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         long? AssignmentPriority { get; }
         string DefaultGateway { get; }
-        string Ipv4AddressSource { get; }
+        Cbdi.EIpv4AddressSource? Ipv4AddressSource { get; }
         bool? IsAnyDefaultGateway { get; }
         bool? IsAnyIpv4Address { get; }
         IBusNetworkEndpoint? NetworkEndpoint { get; }
@@ -2730,7 +2730,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         public long? AssignmentPriority { get; set; }
         public string DefaultGateway { get; set; }
-        public string Ipv4AddressSource { get; set; }
+        public Cbdi.EIpv4AddressSource? Ipv4AddressSource { get; set; }
         public bool? IsAnyDefaultGateway { get; set; }
         public bool? IsAnyIpv4Address { get; set; }
         public string NetworkMask { get; set; }
@@ -2741,7 +2741,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         long? AssignmentPriority { get; }
         string DefaultRouter { get; }
         long? IpAddressPrefixLength { get; }
-        string Ipv6AddressSource { get; }
+        Cbdi.EIpv6AddressSource? Ipv6AddressSource { get; }
         bool? IsAnyDefaultRouter { get; }
         bool? IsAnyIpv6Address { get; }
         IBusNetworkEndpoint? NetworkEndpoint { get; }
@@ -2752,7 +2752,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public long? AssignmentPriority { get; set; }
         public string DefaultRouter { get; set; }
         public long? IpAddressPrefixLength { get; set; }
-        public string Ipv6AddressSource { get; set; }
+        public Cbdi.EIpv6AddressSource? Ipv6AddressSource { get; set; }
         public bool? IsAnyDefaultRouter { get; set; }
         public bool? IsAnyIpv6Address { get; set; }
     }
@@ -4101,7 +4101,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IBusEvent? ServiceEvent { get; }
         IBusSomeipServiceProperties? ServiceProperties { get; }
         IBusSomeipEventGroup? SomeipEventGroup { get; }
-        string TransportProtocol { get; }
+        Cbdi.ETransportLayerProtocol? TransportProtocol { get; }
     }
 
     public partial class BusSomeipEvent : BusEvent, IBusSomeipEvent
@@ -4121,7 +4121,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IBusEvent? ServiceEvent { get; set; }
         public IBusSomeipServiceProperties? ServiceProperties { get; set; }
         public IBusSomeipEventGroup? SomeipEventGroup { get; set; }
-        public string TransportProtocol { get; set; }
+        public Cbdi.ETransportLayerProtocol? TransportProtocol { get; set; }
     }
 
     public partial interface IBusSomeipEventGroup : IBusNamedBusObject
@@ -4166,7 +4166,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IBusField? Setter { get; }
         IBusSecureElementConfig? SetterCallSecOcConfig { get; }
         IBusSecureElementConfig? SetterReturnSecOcConfig { get; }
-        string TransportProtocol { get; }
+        Cbdi.ETransportLayerProtocol? TransportProtocol { get; }
     }
 
     public partial class BusSomeipMethod : BusMethod, IBusSomeipMethod
@@ -4199,7 +4199,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IBusField? Setter { get; set; }
         public IBusSecureElementConfig? SetterCallSecOcConfig { get; set; }
         public IBusSecureElementConfig? SetterReturnSecOcConfig { get; set; }
-        public string TransportProtocol { get; set; }
+        public Cbdi.ETransportLayerProtocol? TransportProtocol { get; set; }
     }
 
     public partial interface IBusSomeipServiceInterface : IBusServiceInterface

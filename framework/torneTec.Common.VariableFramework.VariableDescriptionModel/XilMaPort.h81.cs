@@ -139,7 +139,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
             {
                 get
                 {
-                    IVariableDescriptionContainer root = (part as VariableDescriptionElement)?.Model?.Root;
+                    IVariableDescriptionContainer root = (part as IVariableDescriptionEntity)?.Model?.Root; // a part is an entity of its model too (issue 90)
                     return root != null && System.Linq.Enumerable.Contains(root.VariableDescriptions, part) ? root : null;
                 }
             }

@@ -10,8 +10,8 @@ using torneTec.Common.XILAPIAccess.Proto;
 
 namespace torneTec.Common.XILAPIAccess.Wrapper
 {
-    /// <summary>The API info of an MA port implementation.</summary>
-    public class ApiInfo : IApiInfo
+    /// <summary>The API info of an MA port implementation; infos sort by the text they show (021's type converter sorts them).</summary>
+    public class ApiInfo : IApiInfo, IComparable
     {
         public ApiInfo(MAPortIdentifier identifier)
         {
@@ -35,6 +35,8 @@ namespace torneTec.Common.XILAPIAccess.Wrapper
         public bool UseVariableDescriptionFromOtherProductVersion { get; set; }
 
         public override string ToString() => this.MAPortIdentifier.ToString();
+
+        public int CompareTo(object obj) => string.CompareOrdinal(this.ToString(), obj?.ToString());
     }
 
     /// <summary>One API info per MA port implementation: the installed one of that identification, else a new one.</summary>

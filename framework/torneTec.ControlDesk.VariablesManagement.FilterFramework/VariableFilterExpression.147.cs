@@ -21,6 +21,8 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         VDVEX_TYPE = vsVariableFilterExpressionTypeStandard,
         VsVariableFilterExpressionTypeVariableType = vsVariableFilterExpressionTypeStandard, // 193 (issue 90)
         vsVariableFilterExprTypeVariableType = vsVariableFilterExpressionTypeStandard, // 193
+        VS_VARIABLE_FLEXIBLE_FILTER = vsVariableFilterExpressionTypeStandard, // 193 (issue 90, the standard-filter command)
+        StandardFilter = vsVariableFilterExpressionTypeStandard, // 193
 
         /// <summary>The wildcard filter: a name pattern.</summary>
         vsVariableFilterExpressionTypeWildcard = 2,
@@ -30,6 +32,7 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         WildcardFilter = vsVariableFilterExpressionTypeWildcard, // 193 (issue 90)
         VsVariableFilterExpressionTypeWildcard = vsVariableFilterExpressionTypeWildcard, // 193
         vsVariableFilterExprTypeWildcard = vsVariableFilterExpressionTypeWildcard, // 193
+        VS_VARIABLE_WILDCARD_FILTER = vsVariableFilterExpressionTypeWildcard, // 193 (issue 90)
 
         /// <summary>A combined (user-edited) expression of several conditions.</summary>
         vsVariableFilterExpressionTypeCombined = 3,
@@ -39,6 +42,7 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         VsVariableFilterExpressionTypeExpression = vsVariableFilterExpressionTypeCombined, // 193 (issue 90)
         vsVariableFilterExprTypeCombined = vsVariableFilterExpressionTypeCombined, // 193
         vsVariableFilterExpressionTypeFilterExpressionCombined = vsVariableFilterExpressionTypeCombined, // 193
+        EditFilter = vsVariableFilterExpressionTypeCombined, // 193 (issue 90: the expression the filter edit dialog edits)
 
         /// <summary>A list of classes (variable class names).</summary>
         VsfetClassList = 4,

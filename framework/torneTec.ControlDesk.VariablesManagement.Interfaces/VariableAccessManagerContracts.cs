@@ -42,6 +42,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces
 
         IReadOnlyList<SignalIdentifier> ToSignalIdentifier(System.Windows.Forms.IDataObject dataObject);
 
+        // Added by issue 90 (193's favourites list takes WPF drops; 249's converter reads both kinds).
+        IReadOnlyCollection<SignalIdentifier> ToSignalIdentifier(System.Windows.IDataObject dataObject);
+
     }
 
     /// <summary>Gives the objects the property grid shows for variables.</summary>
@@ -119,6 +122,15 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.SelectVariableDial
         VariableStructure,
         ParameterSet,
         ParameterSetEntry,
+
+        // Added by issue 90 (193's select-variable dialog maps these to the filter framework's types).
+        Map,
+        ScalarParam,
+        SharedAxis,
+        Calculated,
+        String,
+        ArrayOfStruct,
+        Struct,
     }
 
     /// <summary>What the select-variable dialog offers and accepts.</summary>
@@ -131,6 +143,15 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.SelectVariableDial
         public VariableType[] VisibleVariableTypes { get; set; }
 
         public VariableType[] AcceptableVariableTypes { get; set; }
+
+        // Added by issue 90 (193's select-variable dialog): its help topics and the group view's initial sorting.
+        public string HelpID { get; set; }
+
+        public string HelpIdCustomizeColumnsGroupView { get; set; }
+
+        public string HelpIdCustomizeColumnsVariableView { get; set; }
+
+        public bool IsGroupViewSortedByName { get; set; }
     }
 
     /// <summary>Converts a connection for the select-variable dialog.</summary>

@@ -7,11 +7,24 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
 
     public partial struct VariableIdentifier
     {
-        /// <summary>The container part (e.g. "Part.a2l") the variable is in; null where the identifier names none.</summary>
-        public string VariableDescriptionContainerPartName { get; set; }
+        private string variableDescriptionContainerPartName;
+        private IReadOnlyList<string> groupNames;
 
-        /// <summary>The groups the variable is in, outermost first; null where the identifier names none.</summary>
-        public IReadOnlyList<string> GroupNames { get; set; }
+        /// <summary>The container part (e.g. "Part.a2l") the variable is in; null where the identifier names none. Unless set,
+        /// the one the container identifier's group names (issue 90: as 249's URN reader builds it).</summary>
+        public string VariableDescriptionContainerPartName
+        {
+            get => this.variableDescriptionContainerPartName ?? this.VariableDescriptionContainerVariableIdentifier.GroupIdentifier.ContainerPartName;
+            set => this.variableDescriptionContainerPartName = value;
+        }
+
+        /// <summary>The groups the variable is in, outermost first; null where the identifier names none. Unless set, those of
+        /// the container identifier's group (issue 90).</summary>
+        public IReadOnlyList<string> GroupNames
+        {
+            get => this.groupNames ?? this.VariableDescriptionContainerVariableIdentifier.GroupIdentifier.GroupNames;
+            set => this.groupNames = value;
+        }
     }
 
     public partial interface IVariableIdentifierConverter

@@ -130,6 +130,9 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         /// <summary>The filter of the active expression (null: no filter active).</summary>
         IVDFilter RelevantFilter { get; }
 
+        /// <summary>Whether an active expression filters (added by issue 90, 193's clear-filter command).</summary>
+        bool HasRelevantFilter { get; }
+
         FilterExpression CreateFilterExpression();
 
         /// <summary>Removes the user's combined filters.</summary>
@@ -153,6 +156,8 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
                     : null;
             }
         }
+
+        public bool HasRelevantFilter => this.RelevantFilter != null;
 
         public virtual FilterExpression CreateFilterExpression() => new FilterExpression();
 

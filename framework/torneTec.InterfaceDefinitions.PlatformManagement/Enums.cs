@@ -22,7 +22,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         PlatformSeeker = 5,
         Seeker = 6,
         xxSeekerUserObjectxx = PlatformSeeker,
-        PlatformObjectManager = 11,
+        // Issue 81 (h81a): the one caller (196's automation RegisterPlatform) searches the seekers of the manager by this
+        // name: an alias of PlatformSeeker, placed where every value's ToString stays as before (checked with mcs/mono).
+        PlatformObjectManager = PlatformSeeker,
         // Issue 81 (095): the platforms found but not registered (available, assignable), device objects and the
         // detections of the seekers, a value each.
         Available = 12,

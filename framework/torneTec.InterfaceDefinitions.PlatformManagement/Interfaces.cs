@@ -312,6 +312,10 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         object PlatformObjectManager { get; }
 
         string GetProductContext();
+
+        /// <summary>The host's feature manager, which hands out features by name (issue 90: 249's licence adapter asks it for
+        /// "CalculateHardwareLicense" and "CompareLicenseDemandsProvider").</summary>
+        IFeatureManager FeatureManager { get; }
     }
 
     /// <summary>COM source interface of the platform management coordinator (no events of its own).</summary>

@@ -123,15 +123,20 @@ namespace torneTec.PlatformAdapterObjects
         void IPlatformAssignment.AssignFromRegisterInfo(AssignmentMode mode, IPlatformRegisterInfo registerInfo) =>
             this.AssignmentFacade?.AssignFromRegisterInfo(AssignmentModeMapping.ToPfmAssignmentMode(mode), registerInfo);
 
-        /// <summary>The device substitute (made on first use from <see cref="SubstituteType"/>).</summary>
+        /// <summary>
+        /// The device substitute (made on first use from <see cref="SubstituteType"/>, with its device: the substitute's
+        /// <see cref="PlatformBaseSubstitute.CreateComDevice"/>, which gives the device the adapter's feature manager and names).
+        /// </summary>
         public PlatformBaseSubstitute SubstituteSingle
         {
             get
             {
                 if (this.substitute == null && this.SubstituteType != null)
                 {
-                    this.substitute = (PlatformBaseSubstitute)Activator.CreateInstance(this.SubstituteType);
-                    this.substitute.Initialize(this);
+                    var made = (PlatformBaseSubstitute)Activator.CreateInstance(this.SubstituteType);
+                    made.Initialize(this);
+                    made.CreateComDevice();
+                    this.substitute = made;
                 }
 
                 return this.substitute;

@@ -79,13 +79,17 @@ namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
                 .FirstOrDefault(idt => idt != null);
         }
 
-        /// <summary>The helper of a data prototype of a component prototype (reached through a port, or the component's own).</summary>
-        public DataTypeHelper(IAutosarDataPrototype dataPrototype, ISwComponentPrototype componentPrototype, IPortPrototype portPrototype = null, IInternalBehavior internalBehavior = null)
+        /// <summary>The helper of a data prototype of a component prototype (reached through a port, or the component's own).
+        /// (h84) <paramref name="context"/>: the internal behavior the prototype is used in, or the NvRAM block descriptor
+        /// whose RAM or ROM block it is (an NvBlock component's), or null.</summary>
+        public DataTypeHelper(IAutosarDataPrototype dataPrototype, ISwComponentPrototype componentPrototype, IPortPrototype portPrototype = null, IIdentifiable context = null)
         {
+            var internalBehavior = context as IInternalBehavior;
             this.AutosarDataPrototype = dataPrototype ?? throw new ArgumentNullException(nameof(dataPrototype));
             this.SwComponentPrototype = componentPrototype;
             this.PortPrototype = portPrototype;
             this.InternalBehavior = internalBehavior;
+            this.NvBlockDescriptor = context as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent.INvBlockDescriptor;
             this.componentType = componentPrototype?.TypeTref.Value as ISwComponentType ?? internalBehavior?.Owner as ISwComponentType;
             this.SetDataType(dataPrototype.TypeTref.Value);
         }
@@ -197,7 +201,7 @@ namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
                 levels.Add(this.ResultingImplementationDataType?.GetResultingSwDataDefProps(this.ResultingImplementationDataType));
             }
 
-            return new ResultingSwDataDefProps(levels.Where(level => level != null).ToList());
+            return new torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.SwDataDefProps.MergedSwDataDefProps(levels);
         }
 
         /// <summary>The data definition properties given at this level only (the implementation element's), or null.</summary>
@@ -268,37 +272,6 @@ namespace torneTec.SystemDesk.BSWPluginBase.DataTypeHelper
             }
 
             return result;
-        }
-
-        /// <summary>The merge of data definition property levels: the first level that sets a value gives it.</summary>
-        private sealed class ResultingSwDataDefProps : ISwDataDefPropsHelper
-        {
-            private readonly IList<ISwDataDefProps> levels;
-
-            public ResultingSwDataDefProps(IList<ISwDataDefProps> levels)
-            {
-                this.levels = levels;
-            }
-
-            public SwCalibrationAccessEnum SwCalibrationAccess => this.levels.Select(level => level.SwCalibrationAccess).FirstOrDefault(access => !Equals(access, default(SwCalibrationAccessEnum)));
-
-            public IDataConstr DataConstrRef => this.levels.Select(level => level.DataConstrRef).FirstOrDefault(value => value != null);
-
-            public ICompuMethod CompuMethodRef => this.levels.Select(level => level.CompuMethodRef).FirstOrDefault(value => value != null);
-
-            public IValueSpecification InvalidValue => null;
-
-            public ISwAddrMethod SwAddrMethodRef => this.levels.Select(level => level.SwAddrMethodRef).FirstOrDefault(value => value != null);
-
-            public SwImplPolicyEnum? SwImplPolicy => this.levels.Select(level => level.SwImplPolicy).FirstOrDefault(value => value.HasValue);
-
-            public ISwRecordLayout SwRecordLayoutRef => this.levels.Select(level => level.SwRecordLayoutRef).FirstOrDefault(value => value != null);
-
-            public ISwPointerTargetProps SwPointerTargetProps => this.levels.Select(level => level.SwPointerTargetProps?.Value).FirstOrDefault(value => value != null);
-
-            public string AdditionalNativeTypeQualifier => this.levels.Select(level => level.AdditionalNativeTypeQualifier).FirstOrDefault(value => !string.IsNullOrEmpty(value));
-
-            public string DisplayFormat => this.levels.Select(level => level.DisplayFormat).FirstOrDefault(value => !string.IsNullOrEmpty(value));
         }
     }
 }

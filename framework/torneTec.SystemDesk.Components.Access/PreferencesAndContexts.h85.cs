@@ -96,7 +96,16 @@ namespace torneTec.SystemDesk.Components
                     preference = Get<IPreferenceManager>();
                     if (preference == null)
                     {
-                        new PreferenceManagerComponent().Load();
+                        try
+                        {
+                            new PreferenceManagerComponent().Load();
+                        }
+                        catch (TypeLoadException)
+                        {
+                            // (h84) A host without WPF (Mono) cannot make the preference pages: it has no preference manager.
+                            return null;
+                        }
+
                         preference = Get<IPreferenceManager>();
                     }
                 }
@@ -141,6 +150,35 @@ namespace torneTec.SystemDesk.Core.MessageHelper
             {
                 return SubmittedMessageAdapter.Contexts.Count == 0 ? null : SubmittedMessageAdapter.Contexts[SubmittedMessageAdapter.Contexts.Count - 1];
             }
+        }
+    }
+}
+
+namespace torneTec.SystemDesk.Components
+{
+    using torneTec.SystemDesk.Components.PreferenceManager;
+
+    /// <summary>(h84) What the preference manager resolves for its callers (the RTE view) through the host's services.</summary>
+    public static class PreferenceManagerWorkingDirectory
+    {
+        /// <summary><paramref name="path"/> with its folder macros replaced through the host's working directory manager, for
+        /// <paramref name="project"/> (its folder and name), the ECU configuration (its name) and its ECU extract (as ECU
+        /// name); the path unchanged where the host has no working directory manager. The preference manager itself may be
+        /// absent (a host without preference pages).</summary>
+        public static string ResolveWorkingDirectory(this IPreferenceManager preferenceManager, string path, torneTec.SystemDesk.DomainModel.EntityFoundation.IProject project,
+            torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem ecuExtractSystemRef = null,
+            torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration ecuConfiguration = null)
+        {
+            var manager = torneTec.SystemDesk.Core.ServiceProvider.TryGetService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>();
+            if (manager == null || path == null)
+            {
+                return path;
+            }
+
+            var projectFile = project?.File?.Value;
+            return manager.ResolveWorkingDirectory(path, string.IsNullOrEmpty(projectFile) ? string.Empty : System.IO.Path.GetDirectoryName(projectFile),
+                project?.Name?.Value ?? string.Empty, ecuConfiguration == null ? string.Empty : "EcuConfiguration", ecuConfiguration?.Name?.Value ?? string.Empty,
+                string.Empty, ecuExtractSystemRef?.ShortName?.Value ?? string.Empty, string.Empty);
         }
     }
 }

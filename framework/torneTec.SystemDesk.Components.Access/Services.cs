@@ -282,6 +282,8 @@ namespace torneTec.SystemDesk.Components.ValidationManager
     {
         AppliedDataDefinitionFilter,
         AllRules,
+        /// <summary>(h84) The rules of the categories the task enables (the RTE view validates so).</summary>
+        Category,
     }
 
     /// <summary>What of a rule must match for it to run.</summary>
@@ -289,6 +291,8 @@ namespace torneTec.SystemDesk.Components.ValidationManager
     {
         IdAndCondition,
         Id,
+        /// <summary>(h84) A rule runs where any of the selections matches it.</summary>
+        AnyRule,
     }
 
 
@@ -305,6 +309,25 @@ namespace torneTec.SystemDesk.Components.ValidationManager
         bool ShowResultOKWindow { get; set; }
         bool ValidateBranch { get; set; }
         bool Validate();
+
+        /// <summary>(h84) Whether the run shows nothing to the user (no result windows, no progress).</summary>
+        bool SilentMode { get; set; }
+
+        /// <summary>(h84) The results of the last run, one per rule that ran on an element.</summary>
+        IValidateResultStructure ResultStructure { get; }
+    }
+
+    /// <summary>(h84) The results of a validation run.</summary>
+    public interface IValidateResultStructure
+    {
+        /// <summary>The result of each rule on each element, in the order they ran.</summary>
+        IEnumerable<IValidateRuleResult> RuleResults { get; }
+    }
+
+    /// <summary>(h84) The result of one rule on one element: the message it gave (null where it found nothing).</summary>
+    public interface IValidateRuleResult
+    {
+        torneTec.SystemDesk.Core.RawMessage Message { get; }
     }
 
     /// <summary>The validation manager.</summary>

@@ -29,6 +29,9 @@ namespace torneTec.SystemDesk.Core.Services
 
         /// <summary>(h85) The task that configures the communication stack.</summary>
         string ConfigureCom { get; }
+
+        /// <summary>(h84) The task that checks an ECU configuration before its RTE is generated (the RTE view is built).</summary>
+        string GenerateRte { get; }
     }
 }
 

@@ -163,7 +163,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     public partial interface ISwcInternalBehavior
     {
         /// <summary>The service dependencies of the behavior (what its component needs from the basic software).</summary>
-        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IServiceDependency> ServiceDependencys { get; }
+        torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<ISwcServiceDependency> ServiceDependencys { get; } // (h84) a component's dependencies are SWC service dependencies
     }
 
     public static class RteEventExtensions
@@ -421,16 +421,29 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     public partial interface IServiceDependency
     {
         /// <summary>The ports of the component assigned to the dependency (a SWC service dependency), each under a role.</summary>
-        IListDescriptor<IRoleBasedPortAssignment> AssignedPorts { get; }
+        IListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRoleBasedPortAssignment> AssignedPorts { get; }
     }
+}
 
-    /// <summary>A port assigned to a service dependency under a role.</summary>
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+    /// <summary>A port assigned to a service dependency under a role (h84: in SwcInternalBehavior, where 260 names it).</summary>
     public partial interface IRoleBasedPortAssignment : IARObject
     {
         IReferenceProperty<IPortPrototype> PortPrototypeRef { get; }
 
         IValueProperty<string> Role { get; }
     }
+}
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    using System.Linq;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 
     public static class EcuStateMgrUserNeedsExtensions
     {

@@ -60,6 +60,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
     {
         /// <summary>The root composition the instance reference starts at.</summary>
         IReferenceProperty<IIdentifiable> ContextCompositionRef { get; }
+
+        /// <summary>(h84) The component prototypes from the root composition down to the target's component, in order.</summary>
+        new IReferenceList<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype> ContextComponentRef { get; }
     }
 }
 
@@ -113,13 +116,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCom
     /// <summary>The mapping of a RAM block element of an NvRAM block to the data the component's ports read and write.</summary>
     public partial interface INvBlockDataMapping : IARObject
     {
-        IReferenceProperty<IIdentifiable> NvRamBlockElement { get; }
+        // (h84) Each names a variable (of a port or the component's own) as AUTOSAR's NvBlockDataMapping does.
+        IChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> NvRamBlockElement { get; }
 
-        IReferenceProperty<IIdentifiable> ReadNvData { get; }
+        IChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> ReadNvData { get; }
 
-        IReferenceProperty<IIdentifiable> WrittenNvData { get; }
+        IChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> WrittenNvData { get; }
 
-        IReferenceProperty<IIdentifiable> WrittenReadNvData { get; }
+        IChildProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> WrittenReadNvData { get; }
     }
 }
 

@@ -89,7 +89,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     public partial interface IAutosarParameterRef
     {
         /// <summary>The instance reference of the parameter (a port's parameter), or none.</summary>
-        IChildProperty<IAnyInstanceRef> AutosarParameterIref { get; }
+        IChildProperty<IParameterInAtomicSWCTypeInstanceRef> AutosarParameterIref { get; }
     }
 }
 
@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCom
     public partial interface INvBlockDescriptor
     {
         /// <summary>(h84) The client-server ports of the NvRAM block with their roles (NvMNotifyInitBlock, NvMNotifyJobFinished).</summary>
-        IListDescriptor<IRoleBasedPortAssignment> ClientServerPorts { get; }
+        IListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRoleBasedPortAssignment> ClientServerPorts { get; }
     }
 }
 

@@ -336,7 +336,7 @@ namespace torneTec.SystemDesk.Model.Domain
         /// <summary>Sets a value of the parameter definition with the given short name.</summary>
         public EcucParameterValue AddParameter(string definitionName, object value)
         {
-            var parameter = new EcucParameterValue(this, DefinitionRefPath + "/" + definitionName, value);
+            var parameter = EcucParameterValues.Create(this, DefinitionRefPath + "/" + definitionName, value);
             parameters.Add(parameter);
             TellModified();
             return parameter;

@@ -93,6 +93,39 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("GetBaseType", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ImplementationDataTypeBaseTypes.GetBaseType(s));
             // (h84) The internal values of value specifications and the internal invalid values of data types.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification>("GetResultingInternalScalar", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ValueSpecificationInternalLogic.GetResultingInternalScalar(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod)a[0], (bool)a[1]));
+            // (h84) The resulting data definition properties of a data prototype: its own (the plain operation of a type reference),
+            // and merged with its data type's (the component type's operation that 260 reads as a helper).
+            Operation<ITypeTref>("GetResultingSwDataDefProps", (s, a) => (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataPrototype)?.SwDataDefProps?.Value);
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType>("GetResultingSwDataDefProps:ISwDataDefPropsHelper", (s, a) =>
+            {
+                var prototype = (torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IVariableDataPrototype)a[0];
+                var type = prototype?.TypeTref.Value;
+                var merged = new torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.SwDataDefProps.MergedSwDataDefProps(new[]
+                {
+                    (prototype as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataPrototype)?.SwDataDefProps?.Value,
+                    (type as torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType)?.SwDataDefProps?.Value,
+                });
+                return merged.IsEmpty ? null : merged;
+            });
+            // (h84b) A content's resolved type: type references followed (each type once) to the type that is no reference; a
+            // content that is no reference stands for itself where it is a type, else for none.
+            Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("ResolveReference", (s, a) =>
+            {
+                var seen = new HashSet<object>();
+                var current = s;
+                while (current != null && seen.Add(current) && current.Category.Value == "TYPE_REFERENCE")
+                {
+                    current = torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ImplementationDataTypeContentLogic.GetTypeReference(current);
+                }
+
+                return current as torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType;
+            });
+            // (h84) A project delays the resolution of reference targets while the monitor is open: the store resolves none
+            // later (its references hold their targets), so the monitor only marks the scope.
+            Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("DelayTargetResolve", (s, a) => new TargetResolveScope());
+            // (h84) The elements that reference an element: those of this store whose properties or lists hold it.
+            torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferencingElements.Source =
+                e => (e as IStoredElement)?.StoredState.Store.ReferencesTo(e);
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationDataType>("GetResultingInternalInvalidValue", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.DataTypeInvalidValueLogic.ForApplicationDataType(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType>("GetResultingInternalInvalidValue", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.DataTypeInvalidValueLogic.ForImplementationDataType(s));
         }
@@ -135,6 +168,46 @@ namespace torneTec.SystemDesk.Model.Domain
         internal object CreateHelper(Type type, IInterceptor interceptor)
         {
             return generator.CreateInterfaceProxyWithoutTarget(type, interceptor);
+        }
+
+        /// <summary>(h84) The elements whose value, reference or list properties hold <paramref name="target"/>, with the property.</summary>
+        public IEnumerable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementReference> ReferencesTo(IBaseElement target)
+        {
+            var found = new List<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementReference>();
+            foreach (var element in elements.Where(e => !e.IsDeleted).ToList())
+            {
+                foreach (var entry in element.Values.ToList())
+                {
+                    var holds = ReferenceEquals(entry.Value, target)
+                        || (entry.Value is System.Collections.IEnumerable list && !(entry.Value is string) && list.Cast<object>().Any(i => ReferenceEquals(i, target)))
+                        || ReferenceEquals(ValueOf(entry.Value), target);
+                    if (holds)
+                    {
+                        found.Add(new torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementReference((IBaseElement)element.Self, entry.Key));
+                    }
+                }
+            }
+
+            return found;
+        }
+
+        private static object ValueOf(object property)
+        {
+            if (property == null || property is string || property.GetType().IsValueType || property is IBaseElement)
+            {
+                return null;
+            }
+
+            var getter = new[] { property.GetType() }.Concat(property.GetType().GetInterfaces())
+                .Select(t => t.GetProperty("Value")).FirstOrDefault(p => p != null && p.GetIndexParameters().Length == 0);
+            try
+            {
+                return getter?.GetValue(property, null);
+            }
+            catch (TargetInvocationException)
+            {
+                return null;
+            }
         }
 
         internal IEnumerable<IBaseElement> OwnedBy(object owner) => elements.Where(e => ReferenceEquals(e.Owner, owner) && !e.IsDeleted).Select(e => (IBaseElement)e.Self);
@@ -242,7 +315,9 @@ namespace torneTec.SystemDesk.Model.Domain
 
                 foreach (var type in new[] { method.DeclaringType }.Concat(state.Type.GetInterfaces()).Concat(new[] { state.Type }))
                 {
-                    if (state.Store.Operations.TryGetValue((type, name), out var operation))
+                    // (h84) an overload of another return type is registered as "Name:ReturnType"
+                    if (state.Store.Operations.TryGetValue((type, name + ":" + method.ReturnType.Name), out var operation)
+                        || state.Store.Operations.TryGetValue((type, name), out operation))
                     {
                         // (h85c) a generic method's operation also gets its type arguments, after the call's arguments
                         invocation.ReturnValue = operation(state.Self, method.IsGenericMethod ? invocation.Arguments.Concat(method.GetGenericArguments()).ToArray() : invocation.Arguments);
@@ -409,6 +484,14 @@ namespace torneTec.SystemDesk.Model.Domain
                 }
 
                 throw new NotSupportedException("The model store does not model " + invocation.Method.Name + " of a property.");
+            }
+        }
+
+        /// <summary>(h84) The scope of a delayed target resolution (nothing to resolve at its end).</summary>
+        private sealed class TargetResolveScope : torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ITargetResolveMonitor
+        {
+            public void Dispose()
+            {
             }
         }
 

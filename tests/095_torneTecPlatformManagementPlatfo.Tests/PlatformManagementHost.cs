@@ -6,6 +6,9 @@ using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.PlatformManagement.Automation;
 
+// The test classes run one after the other: run side by side, xunit's runners load the test classes' assemblies at the
+// same time, which crashed Mono's loader now and then (mono_class_from_typeref, seen in about one run of four).
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace torneTec.PlatformManagement.PlatformObjects.Tests
 {
@@ -39,6 +42,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         object IPlatformManagementCoordinator.PlatformObjectManager => this.PlatformObjectAccess;
 
+        // Issue 90: the coordinator's feature manager is this host.
+        IFeatureManager IPlatformManagementCoordinator.FeatureManager => this;
+
         public string GetProductContext() => this.productContext;
 
         public object GetFeature(string name) => null;
@@ -68,31 +74,63 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         public bool RequestTransaction(TransactionType type, IEnumerable<string> platforms) => true;
 
+        private readonly List<OpenTransaction> open = new List<OpenTransaction>();
+
         public bool StartTransaction(TransactionType type, IDictionary<string, object> parameters, out Guid id)
         {
             id = Guid.NewGuid();
+            lock (this.open)
+            {
+                this.open.Add(new OpenTransaction(id, type));
+            }
+
             return true;
         }
 
-        public void FinishTransaction(Guid id, IDictionary<string, object> parameters)
-        {
-        }
+        public void FinishTransaction(Guid id, IDictionary<string, object> parameters) => this.CancelTransaction(id);
 
         public void CancelTransaction(Guid id)
         {
+            lock (this.open)
+            {
+                this.open.RemoveAll(x => x.ID == id);
+            }
         }
 
-        public IEnumerable<ITransaction> GetTransactions(TransactionType type) => Enumerable.Empty<ITransaction>();
+        /// <summary>The started transactions of the type that are not finished yet.</summary>
+        public IEnumerable<ITransaction> GetTransactions(TransactionType type)
+        {
+            lock (this.open)
+            {
+                return this.open.Where(x => x.Type == type).ToList();
+            }
+        }
+
+        private sealed class OpenTransaction : ITransaction
+        {
+            public OpenTransaction(Guid id, TransactionType type)
+            {
+                this.ID = id;
+                this.Type = type;
+            }
+
+            public Guid ID { get; }
+
+            public TransactionState State => TransactionState.Started;
+
+            public TransactionType Type { get; }
+        }
 
         public event EventHandler<TransactionStateEventArgs> TransactionStateChanging { add { } remove { } }
 
         public event EventHandler<TransactionStateEventArgs> TransactionStateChanged { add { } remove { } }
 
-        public object ReadSetting(string section, string name, object defaultValue, Type type) => defaultValue;
+        /// <summary>The settings the user changed (by name); the others read as their defaults.</summary>
+        public Dictionary<string, object> Settings { get; } = new Dictionary<string, object>();
 
-        public void WriteSetting(string section, string name, object value)
-        {
-        }
+        public object ReadSetting(string section, string name, object defaultValue, Type type) => this.Settings.TryGetValue(name, out object value) ? value : defaultValue;
+
+        public void WriteSetting(string section, string name, object value) => this.Settings[name] = value;
     }
 
     // The global and local platform management configuration of the product, as its start registers them.
@@ -119,10 +157,30 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
         }
     }
 
+    // The register info class the product configures for its DS2655 platforms (the product's platform assemblies, which
+    // no folder holds): the platform objects' register info of that type.
+    public sealed class DS2655RegisterInfo : torneTec.PlatformManagement.PlatformObjects.RegisterInfo.RegisterInfoBase
+    {
+        public override torneTec.PlatformManagement.Automation.PlatformType Type => torneTec.PlatformManagement.Automation.PlatformType.PlatformDS2655;
+    }
+
     // The platform class a core adapter creation info names (the product's platform assemblies, which no folder holds): it
     // keeps the device handle the platform object manager created it for.
-    public sealed class CoreAdapterPlatform : IPlatformObject
+    // It is registered with the register info its seeker gives it and connected until it is disconnected.
+    public sealed class CoreAdapterPlatform : IPlatformObject, IPlatformRegister, IBasePlatform
     {
+        private ConnectionState connection = ConnectionState.Connected;
+
+        public IPlatformRegisterInfo RegisterInfo { get; private set; }
+
+        public void Register(IPlatformRegisterInfo registerInfo) => this.RegisterInfo = registerInfo;
+
+        public void Connect() => this.connection = ConnectionState.Connected;
+
+        public void Disconnect() => this.connection = ConnectionState.Disconnected;
+
+        public object GetPlatformState(PlatformStates state) => state == PlatformStates.Connection ? (object)this.connection : null;
+
         public CoreAdapterPlatform(object handle, string name, int instanceNumber)
         {
             this.Handle = handle;

@@ -20,14 +20,14 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     {
         private static readonly int Ds2655 = (int)PlatformType.PlatformDS2655;
 
-        private static readonly string Global =
+        internal static readonly string Global =
             "<PlatformManagement><Platforms><DS2655><PlatformType>" + Ds2655 + "</PlatformType><Description>DS2655 FPGA base board</Description>" +
             "<DefaultName>DS2655</DefaultName><CreationInfos><CoreAdapter>" +
             "<Wrapper><ClassName>" + typeof(CoreAdapterPlatform).AssemblyQualifiedName + "</ClassName></Wrapper>" +
             "<Seeker><ClassName>" + typeof(PlatformSeeker).AssemblyQualifiedName + "</ClassName></Seeker>" +
             "</CoreAdapter></CreationInfos></DS2655></Platforms></PlatformManagement>";
 
-        private static readonly string Local =
+        internal static readonly string Local =
             "<PlatformManagement><Platforms><DS2655><PlatformType>" + Ds2655 + "</PlatformType><HasSeeker>1</HasSeeker>" +
             "<CreationInfo>CoreAdapter</CreationInfo></DS2655></Platforms><Features /></PlatformManagement>";
 
@@ -74,8 +74,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 manager.CreateSeekers();
                 var seeker = Assert.IsType<PlatformSeeker>(Assert.Single(manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true)));
                 Assert.Equal("CoreAdapter", seeker.Configuration);
-                // ActivateSeekers activates each seeker after making the smart synchronizer, which reads the core platform
-                // management's data model (not given here): the seeker is activated as it does.
+                // The seeker is activated by itself here (ManagerTests activate it through the manager's ActivateSeekers).
                 seeker.PoActive = true;
 
                 // A scan for two register infos (an address, an alias): the DS1007 boards (hardware generation DorvoDor: DS2655)
@@ -99,6 +98,32 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 Assert.Equal(new[] { created[1].PoName }, manager.GetRegisteredPlatforms(x => true).Select(x => x.PoName));
                 Assert.DoesNotContain(removed, manager.PlatformRegisterInfoServer.RegisteredPlatforms.Select(x => x.Name));
                 Assert.False(manager.PlatformNameServer.IsPlatformNameInUse(removed));
+                seeker.Dispose();
+            }
+        }
+
+        // A register info with a board name only: the seeker announces the board it registers (InfoRegistering2 with the
+        // MessagePartRegistering5 text, which took two arguments where its caller gives one: a FormatException) and the
+        // manager creates a platform for each DS1007 board.
+        [Fact]
+        public void Scan_by_board_name_announces_the_board_and_creates_its_platforms()
+        {
+            var host = new FeatureManagerHost("ControlDesk");
+            var messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
+            var manager = new PlatformObjectManager();
+            host.PlatformObjectAccess = manager;
+            using (var licenses = new LicenseManager("ControlDesk 2026"))
+            using (var reader = new ConfigurationReader("ControlDesk 2026", messages, licenses))
+            {
+                Assert.True(manager.Create(messages, reader, host, host));
+                manager.CreateSeekers();
+                var seeker = (PlatformSeeker)manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Single();
+                seeker.PoActive = true;
+
+                var created = seeker.RegisterPlatforms(new IPlatformRegisterInfo[] { new PlatformRegisterInfo { BoardName = "DS1007" } }).ToList();
+
+                Assert.Equal(new[] { "192.168.140.13", "192.168.140.14" }, manager.PlatformRegisterInfoServer.RegisteredPlatforms.Select(x => x.IPAddress).OrderBy(x => x));
+                Assert.Equal(2, created.Count);
                 seeker.Dispose();
             }
         }

@@ -8,7 +8,9 @@ using torneTec.BusNavigator.BusNavigatorPropertySupport.Interfaces;
 using torneTec.BusNavigator.BusNavigatorPropertySupport.PropertyWrapper;
 using torneTec.BusNavigator.Data.Model.Base.Interfaces;
 using torneTec.BusNavigator.Data.Model.Bus.Enums;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces.Ethernet;
+using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
 using torneTec.BusNavigator.Internal.MonitoringViewSettings;
 using Xunit;
@@ -85,6 +87,38 @@ namespace PropertySupport.Tests
 
             Assert.IsType<MissingPropertyGridSupportPropertyWrapper>(wrapper);
             Assert.Contains(string.Format(BusProperties.MissingPropertyGridSupport_Text, nameof(Unsupported)), Grid(wrapper).Values.OfType<string>());
+        }
+
+        [Theory]
+        [InlineData(MessageFormat.CAN_STD, "0x123")]
+        [InlineData(MessageFormat.CAN_XTD, "0x00000123")]
+        public void CanFrameShowsItsIdentifierInHexOfItsFormatInTheFramesSortOrder(MessageFormat format, string identifier)
+        {
+            var frame = new Frame { CanMessageFormat = format, Parent = new Hardware() };
+
+            var properties = BusPropertyWrapperFactory.CreateDefault().CreateWrapper(frame).SupportedProperties.ToList();
+
+            Assert.Equal(identifier, properties.Single(p => p.Name == BusProperties.FrameIdentifier_Name).GetValue(frame));
+            Assert.Equal(
+                new[] { BusProperties.Name_Name, BusProperties.FrameIdentifier_Name, BusProperties.PayloadLength_Name, BusProperties.FrameCanMessageFormat_Name },
+                properties.OrderBy(p => p.SortIndex).Select(p => p.Name)
+                    .Where(n => n == BusProperties.Name_Name || n == BusProperties.FrameIdentifier_Name || n == BusProperties.PayloadLength_Name || n == BusProperties.FrameCanMessageFormat_Name));
+        }
+
+        private sealed class Hardware : IHardware
+        {
+            public string Name => "CAN hardware";
+            public object Parent => null;
+            public BusType BusType => BusType.CAN;
+        }
+
+        private sealed class Frame : IFrame, IBnChildObject
+        {
+            public string Name => "EngineData";
+            public object Parent { get; set; }
+            public uint ID => 0x123;
+            public MessageFormat CanMessageFormat { get; set; }
+            public IEnumerable<IMessage> PDUs => Enumerable.Empty<IMessage>();
         }
 
         private sealed class VisualizationInfo : IVisualizationInfoService

@@ -31,19 +31,29 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         public DecodingTests()
         {
             BusNavigatorServiceProvider.RegisterService<IErrorMessageService>(new NoMessages());
+            monitor = MonitorOfPowertrain(serviceId: 3, controllerId: 1);
+        }
+
+        /// <summary>
+        /// A monitor below CAN controller controllerId of the processor with serviceId, whose active matrix "Powertrain"
+        /// holds frame 0x123 with message VehicleSpeed: signal Speed at bit 8, 8 bits, factor 0.5, km/h.
+        /// </summary>
+        internal static Node MonitorOfPowertrain(int serviceId, int controllerId)
+        {
             var signal = new Sig("Speed", 8, 8, 0.5);
             var message = new Msg("VehicleSpeed", signal);
             var frame = new Frame(0x123, message);
             var matrix = new Matrix(7, new NetworkNode("ECU", frame));
             frame.Parent = matrix;
-            var processor = new Processor(3);
+            var processor = new Processor(serviceId);
             var busConfiguration = new BusConfiguration(processor);
             matrix.Parent = busConfiguration;
-            var controller = new Controller(1, busConfiguration, matrix);
+            var controller = new Controller(controllerId, busConfiguration, matrix);
             processor.Children = new IBnObject[] { busConfiguration };
             busConfiguration.Children = new IBnObject[] { controller };
-            monitor = new Node(controller);
-            controller.Children = new IBnObject[] { monitor };
+            var node = new Node(controller);
+            controller.Children = new IBnObject[] { node };
+            return node;
         }
 
         public void Dispose() => BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
@@ -75,7 +85,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             new CANDatagram(id, IdFormat.Standard, BitRateSwitch.None, controllerId, serviceId, (byte)payload.Length, Direction.RX, 0L, 0.001, 0.0,
                 payload, new BusStatusInformation(BusStatus.Ok), CANFrameType.Data, 0.0, 1);
 
-        private sealed class NoMessages : IErrorMessageService
+        internal sealed class NoMessages : IErrorMessageService
         {
             public void AddToLogView(int messageId, Severity severity, params string[] arguments) { }
             public void AddToLogFile(int messageId, Severity severity, params string[] arguments) { }
@@ -85,7 +95,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public void ShowHelp(string helpTopic) { }
         }
 
-        private sealed class Node : IBnChildObject
+        internal sealed class Node : IBnChildObject, torneTec.BusNavigator.Data.Model.UserObjects.Interfaces.IUserObject
         {
             public Node(object parent) => Parent = parent;
             public object Parent { get; }

@@ -10,6 +10,7 @@ using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Ethernet;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Generated;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ResourceService;
 using torneTec.BusNavigator.Internal.MonitoringViewSettings;
 using torneTec.BusNavigator.MonitoringControl.SubSystem;
@@ -76,6 +77,23 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             sink.Give(Frame(0x11, 0.002, 2));
 
             Assert.Equal(1, controller.SubSystemBuilder.CurrentLifeBuffer.Count);
+        }
+
+        [Fact]
+        public void MonitorCanBus_TheStaticViewShowsOneRowPerIdentifierWithItsLatestFrame()
+        {
+            MonitorController controller = Running(BusType.CAN);
+            var sink = (IDataSink<CANDatagram>)controller.DataProcessor;
+            sink.Give(Frame(0x123, 0.001, 1, 2, 3));
+            sink.Give(Frame(0x456, 0.002, 4));
+            sink.Give(Frame(0x123, 0.003, 5));
+
+            Assert.True(controller.SwitchKernel(KernelViewModeType.StaticView));
+
+            Assert.Equal(2, controller.Kernel.Count);
+            string[] dlcOf123 = controller.Kernel.GetLineData(0, 1, new List<int> { (int)Property.IDENTIFIER, (int)Property.DLC }, controller)
+                .Where(line => line.ColumnValues[0].Contains("123")).Select(line => line.ColumnValues[1]).ToArray();
+            Assert.Equal(new[] { "1" }, dlcOf123);
         }
 
         [Fact]

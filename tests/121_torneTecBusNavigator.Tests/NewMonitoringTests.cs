@@ -28,21 +28,30 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
     {
         private readonly MonitorController controller;
 
+        private readonly List<MonitorController> controllers = new List<MonitorController>();
+
         public NewMonitoringTests()
         {
             BusNavigatorServiceProvider.RegisterService<IResourceService>(new IconNames());
+            controller = Running(100);
+        }
+
+        private MonitorController Running(int bufferSize)
+        {
             var provider = new ServiceProvider();
-            var settings = new SubSystemBuilderSettings(BusType.CAN, 100, provider, null, false, new Dictionary<string, string>(),
+            var settings = new SubSystemBuilderSettings(BusType.CAN, bufferSize, provider, null, false, new Dictionary<string, string>(),
                 new BufferStartData(Tuple.Create(DateTime.Now, 0L), 100, "PC"), null);
             ISubSystemBuilder subSystem = new NewSubSystemBuilderFactoryMethod().CreateSubSystemBuilder(settings);
             var validators = new Validators();
-            controller = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators, validators);
-            controller.StartInternal();
+            var running = new MonitorController(subSystem, 100, true, provider, null, false, () => null, validators, validators);
+            running.StartInternal();
+            controllers.Add(running);
+            return running;
         }
 
         public void Dispose()
         {
-            controller.Dispose();
+            controllers.ForEach(c => c.Dispose());
             BusNavigatorServiceProvider.UnregisterService<IResourceService>();
         }
 
@@ -61,8 +70,39 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             Assert.Equal("42", controller.Kernel.GetLineData(2, 2, new List<int> { (int)Property.fVal }, controller)[0].ColumnValues[0]);
         }
 
-        private string[] Names() =>
-            controller.Kernel.GetLineData(0, controller.Kernel.Count - 1, new List<int> { (int)Property.NAME }, controller)
+        [Fact]
+        public void MonitorWithNewMonitoring_SortedDescendingByTime_ANewFrameIsInsertedAtTheTop()
+        {
+            var sink = (IDataSink<IFrameModel>)controller.DataProcessor;
+            sink.Give(new Frame("First", 0.001));
+            sink.Give(new Frame("Second", 0.002));
+            controller.Kernel.IncrementSorting((int)Property.TIMESTAMP);
+            Assert.Equal(new[] { "Second", "First" }, Names());
+
+            sink.Give(new Frame("Third", 0.003));
+
+            Assert.Equal(new[] { "Third", "Second", "First" }, Names());
+        }
+
+        [Fact]
+        public void MonitorWithNewMonitoring_AFullRingBufferDropsItsOldestFrameFromTheView()
+        {
+            MonitorController small = Running(2);
+            var sink = (IDataSink<IFrameModel>)small.DataProcessor;
+            sink.Give(new Frame("First", 0.001));
+            sink.Give(new Frame("Second", 0.002));
+            small.Kernel.IncrementSorting((int)Property.TIMESTAMP);
+            Assert.Equal(new[] { "Second", "First" }, Names(small));
+
+            sink.Give(new Frame("Third", 0.003));
+
+            Assert.Equal(new[] { "Third", "Second" }, Names(small));
+        }
+
+        private string[] Names() => Names(controller);
+
+        private static string[] Names(MonitorController shown) =>
+            shown.Kernel.GetLineData(0, shown.Kernel.Count - 1, new List<int> { (int)Property.NAME }, shown)
                 .Select(line => line.ColumnValues[0]).ToArray();
 
         private sealed class Frame : IFrameModel

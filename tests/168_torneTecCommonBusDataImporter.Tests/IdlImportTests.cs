@@ -182,5 +182,28 @@ module Vehicle {
                 "leave B", "leave A",
             }, events);
         }
+
+        [Fact]
+        public void ImportAllBusInformation_IdlBoundedString_RefersToTheUint8AndUint16PlatformTypes()
+        {
+            // a bounded string becomes a structure of its length (a uint16) and its characters (uint8 each): the import
+            // builds the paths of these platform types from the names of EDataType.UINT16/UINT8
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.Ethernet });
+
+            importer.ImportAllBusInformation(Write("label.idl", "module Car {\n  @topic\n  struct Plate {\n    string<8> text;\n  };\n};\n"));
+
+            const string Platform = "/AUTOSAR_Platform/ImplementationDataTypes/";
+            var text = model.GetImplementationDataType("/DdsIdlElements/ImplementationDataTypes/Car/Plate").ImplementationDataTypeElements.Single();
+            var stringType = text.ElementDataType;
+            Assert.Equal("/DdsIdlElements/ImplementationDataTypes/string_text", stringType.ID);
+            Assert.Equal(new[] { "string_text_size", "string_text_value" }, stringType.ImplementationDataTypeElements.Select(e => e.ShortName));
+            Assert.Equal(Platform + "uint16", stringType.ImplementationDataTypeElements[0].ElementDataType.ID);
+            var character = stringType.ImplementationDataTypeElements[1].SubElements.Single();
+            Assert.Equal(Platform + "uint8", character.ElementDataType.ID);
+            // the platform types carry their base type: a 16-bit and an 8-bit unsigned integer
+            Assert.Equal(16, model.GetImplementationDataType(Platform + "uint16").BaseType.BitLength);
+            Assert.Equal(EDataType.Sample8, model.GetImplementationDataType(Platform + "uint8").BaseType.BaseDataType);
+        }
     }
 }

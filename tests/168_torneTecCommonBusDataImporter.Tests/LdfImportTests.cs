@@ -80,6 +80,26 @@ Signal_representation {
         }
 
         [Fact]
+        public void ImportBusInformation_LdfProductId_GivesTheSlaveItsSupplierFunctionAndVariantNumbers()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+            var importer = BusDataImporterFactory.CreateBusDataImporter(model, new[] { EProtocol.LIN });
+            string withProductId = Ldf.Replace("Signal_encoding_types {",
+                "Node_attributes {\n  Door { LIN_protocol = \"2.1\"; configured_NAD = 0x05; product_id = 0x1E, 0x2, 3; }\n}\nSignal_encoding_types {");
+
+            importer.ImportBusInformation(Write("ids.ldf", withProductId));
+
+            var slave = Assert.Single(model.GetLINSlaves());
+            Assert.Equal(("30", "2", "3"), (slave.SupplierID, slave.FunctionID, slave.VariantID));
+            Assert.True(slave.SupplierID_isSet && slave.FunctionID_isSet && slave.VariantID_isSet);
+
+            // without a product_id the slave's identifiers stay unset
+            var plain = BusDataImporterFactory.CreateEmptyDataModel();
+            BusDataImporterFactory.CreateBusDataImporter(plain, new[] { EProtocol.LIN }).ImportBusInformation(Write("plain.ldf", Ldf));
+            Assert.False(Assert.Single(plain.GetLINSlaves()).SupplierID_isSet);
+        }
+
+        [Fact]
         public void ImportBusInformation_LdfFile_GivesLinClusterFramesAndSignalsSpanningBytes()
         {
             var model = BusDataImporterFactory.CreateEmptyDataModel();

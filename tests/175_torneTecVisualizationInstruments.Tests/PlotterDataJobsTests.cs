@@ -30,8 +30,9 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         private readonly TimePlotterInstrument plotter;
         private readonly TimeSignal signal;
         private readonly IViPlotter2Plot plot;
+        private bool plotterClosed;
 
-        private readonly ITrigger stopTrigger = Fake.Of<ITrigger>(("Name", "Stop"), ("Enabled", false));
+        private readonly ITrigger stopTrigger = Fake.Of<IDurationTrigger>(("Name", "Stop"), ("Enabled", false), ("Duration", 2.0));
 
         /// <summary>The platform's triggered raster the variable is measured in, with its start and stop trigger.</summary>
         public interface IHostRaster : ITriggeredRaster
@@ -61,7 +62,8 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
 
         public void Dispose()
         {
-            plotter.Dispose();
+            if (!plotterClosed)
+                plotter.Dispose();
             window.Dispose();
             ServiceAccess.UnregisterService<IServiceProvider>();
             MessageHandlerAccess.Instance = null;
@@ -158,6 +160,50 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         [Fact]
+        public void AcquisitionViewsStopTrigger_ShowsAndSetsTheDurationOfTheLeadingRastersStopTrigger()
+        {
+            MeasureSamples();
+            // The acquisition settings in the property grid: the leading raster's stop trigger, a duration trigger of the platform.
+            var view = Assert.IsType<DurationTriggerView>(plotter.Plot.DaqManager.AcquisitionView.StopTrigger);
+            Assert.Equal(2.0, view.Duration);
+
+            view.Duration = 5;
+            Assert.Equal(5.0, ((IDurationTrigger)stopTrigger).Duration);
+            view.Duration = 0;                                   // no duration: the trigger keeps its last one
+            Assert.Equal(5.0, ((IDurationTrigger)stopTrigger).Duration);
+        }
+
+        [Fact]
+        public void AcquisitionViewsStartTrigger_SetsTheLevelInThePlatformTriggersCondition()
+        {
+            // A raster whose start trigger is a platform trigger with a simple condition (a rising edge of speed through 2).
+            IPlatformTrigger start = Fake.Of<IPlatformTrigger>(("Name", "Start"), ("UsesSimpleCondition", true), ("Condition", "posedge ( speed,2 )"));
+            var raster = Fake.Of<IHostRaster>(("Name", "HighPrio"), ("Platform", Fake.Of<IPlatform>(("Name", "Rig"))),
+                ("StartTrigger", start), ("StopTrigger", stopTrigger));
+            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", new MeasurementValueStore(100, new MeasurementValueStore(100)), Fake.Of<ISignal>(("Raster", raster)));
+            using (var layoutWindow = new Form { ClientSize = new Size(600, 400) })
+            {
+                var triggered = new TimePlotterInstrument
+                {
+                    InstrumentContainer = new InstrumentContainer { ContainerWindow = layoutWindow, ClientComponents = variable },
+                    Position = new Rectangle(0, 0, 600, 400),
+                };
+                triggered.FinishCreating();
+                ((TimeSignal)((IViPlotter2Instrument)triggered).ActivePlot.YAxes.Item(0).Signals.Add()).Connect(variable.Info);
+                layoutWindow.Show();
+                Application.DoEvents();
+
+                var view = Assert.IsType<PlatformTriggerSimpleConditionView>(triggered.Plot.DaqManager.AcquisitionView.StartTrigger);
+                Assert.Equal(2.0, view.Level);
+
+                view.Level = 3.5;
+                Assert.Equal("posedge ( speed, 3.5 )", start.Condition);
+                Assert.Equal(3.5, view.Level);
+                triggered.Dispose();
+            }
+        }
+
+        [Fact]
         public void StopTriggerOfTheLeadingRasterReadyForUse_SwitchesThePlotterIntoTriggerMode()
         {
             IViPlotter2DAQ daq = plot.DAQ;
@@ -170,6 +216,43 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 RasterTriggerType.StopTrigger, isEnabled: true, isValid: true, isReadyForUse: true, assignedPlatformTriggerId: null)));
 
             Assert.Equal(PlotterMode.Trigger, daq.Mode);
+        }
+            [Fact]
+        public void Scrollbar_CoversTheMeasuredRange_ItsThumbMovesTheTimeAxis_AndClosesWithThePlotter()
+        {
+            MeasureSamples();
+            plot.Scrollbar.Enabled = true;
+            Application.DoEvents();
+            DataNavigationbar bar = plotter.Plot.DataNavigationbarPlotter.AlignmentElement;
+            ChartAxis time = signal.ChartSignal.XAxis;
+
+            // The bar spans the measured 0..20 s, its thumb the visible 0..10 s.
+            Assert.Equal(0, bar.XAxis.MinValue);
+            Assert.Equal(20, bar.XAxis.MaxValue);
+            Assert.Equal(0, bar.XMin);
+            Assert.Equal(10, bar.XMax);
+
+            // The thumb dragged 5 s on: as in BaseElement.OnMove, the moved rectangle is the thumb's position when it is
+            // checked, and the check hands it to the bar, which moves the plot's time axis.
+            DataNavigationBarMainThumb thumb = bar.MainThumb;
+            Rectangle position = thumb.Position;
+            var press = new Point(position.X + position.Width / 2, position.Y + 2);
+            int shift = (int)Math.Round(bar.XAxis.AxisPositionToPixelPosition(5.0) - bar.XAxis.AxisPositionToPixelPosition(0.0));
+            thumb.SetCapture(press, press);
+            position.X += shift;
+            thumb.Position = position;
+            thumb.CheckPosition(ref position, new Point(press.X + shift, press.Y), ResizeBorderPosition.None);
+            thumb.ReleaseCapture();
+            Assert.Equal(5, time.MinValue, 0);
+            Assert.Equal(15, time.MaxValue, 0);
+            Assert.Equal(10, time.MaxValue - time.MinValue, 6);
+
+            // Closed with the bar on: the preview signal and the bar go with the plotter.
+            DataNavigationbarPlotter scrollbar = plotter.Plot.DataNavigationbarPlotter;
+            plotterClosed = true;
+            plotter.Dispose();
+            Assert.Null(scrollbar.AlignmentElement);
+            Assert.Null(scrollbar.PreviewWrapperSignal);
         }
     }
 }

@@ -146,5 +146,40 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 plotter.Dispose();
             }
         }
+
+        [Fact]
+        public void AxisShowsTheSymbolOfEachSignalOnIt()
+        {
+            // The time plotter's default y-axes view (vertical scroll) gives its axis a symbol view, as the other views do.
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
+            var plotter = new TimePlotterInstrument
+            {
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = variable },
+                Position = new Rectangle(0, 0, 600, 400),
+            };
+            try
+            {
+                plotter.FinishCreating();
+                IViPlotter2YAxis yAxis = ((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0);
+                var connected = (TimeSignal)yAxis.Signals.Add();
+                var unconnected = (TimeSignal)yAxis.Signals.Add();
+                connected.Connect(variable.Info);
+                window.Show();
+                Application.DoEvents();
+
+                // One symbol a signal, in the signals' order, coloured as its curve; a connected signal shows the active symbol.
+                var symbols = ((Axis)yAxis).SymbolView.StackedContainer.VisualElements;
+                Assert.Equal(new IVisualElement[] { connected.IconElement, unconnected.IconElement }, symbols);
+                Assert.Equal(connected.Color, connected.IconElement.BaseStyle.Image.ImageColor);
+                Assert.Equal(unconnected.Color, unconnected.IconElement.BaseStyle.Image.ImageColor);
+                Assert.NotEqual(connected.Color, unconnected.Color);
+                Assert.Equal("Plotter.Properties.Resources.SignalSymbolActive", connected.IconElement.ResourceIdentifier);
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
     }
 }

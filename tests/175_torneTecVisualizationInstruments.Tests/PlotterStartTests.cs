@@ -94,6 +94,45 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         [Fact]
+        public void PlotterBackgroundColour_ReachesTheChart_AndNoNewSignalGetsIt()
+        {
+            LiveCurveTests.StartProgram();
+            TimePlotterInstrument first = PlaceTimePlotter(), second = PlaceTimePlotter();
+            var firstColour = ((Signal)((IViPlotter2Instrument)first).ActivePlot.YAxes.Item(0).Signals.Add()).Color;   // the first colour a signal gets
+
+            second.GlobalProperties.PlotterBackgroundColor = firstColour;   // the user's plotter background
+
+            Assert.Equal(firstColour, second.ChartContainer.ColorProfileManager.GetBackgroundColor(torneTec.Visualization.Instruments.PlotChart.ColorProfileElementType.Original));
+            var signal = (Signal)((IViPlotter2Instrument)second).ActivePlot.YAxes.Item(0).Signals.Add();
+            Assert.NotEqual(firstColour, signal.Color);   // a curve in the background colour would not show
+        }
+
+        [Fact]
+        public void AdvancedOptions_CustomSettingsForNewSignals_GiveEachNewSignalTheirColourAndPoints()
+        {
+            LiveCurveTests.StartProgram();
+            TimePlotterInstrument plotter = PlaceTimePlotter();
+            IViPlotter2YAxis y = ((IViPlotter2Instrument)plotter).ActivePlot.YAxes.Item(0);
+            var before = (Signal)y.Signals.Add();
+
+            // The plot's advanced options in the property grid (a new view on each read, as the grid gets it).
+            AdvancedOptionsSignals options = plotter.ActivePlot.AdvancedOptionsView.AdvancedOptionsSignals;
+            options.UseCustomSettingsForNewSignals = true;
+            options.CustomSignalColorForNewSignals = System.Drawing.Color.Teal;
+            options.CustomSignalPointSize = 7;
+
+            var first = (Signal)y.Signals.Add();
+            var second = (Signal)y.Signals.Add();
+            Assert.Equal(System.Drawing.Color.Teal, first.Color);
+            Assert.Equal(System.Drawing.Color.Teal, second.Color);
+            Assert.Equal(7, second.PointSize);
+            Assert.NotEqual(System.Drawing.Color.Teal, before.Color);   // signals made before keep theirs
+
+            plotter.ActivePlot.AdvancedOptionsView.AdvancedOptionsSignals.UseCustomSettingsForNewSignals = false;
+            Assert.NotEqual(System.Drawing.Color.Teal, ((Signal)y.Signals.Add()).Color);   // back to the colour provider
+        }
+
+        [Fact]
         public void WithoutTheProgramsServices_TheTimePlotterCannotFinishCreating()
         {
             Assert.Throws<ArgumentNullException>(() => PlaceTimePlotter());

@@ -64,6 +64,32 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         }
 
         [Fact]
+        public void ControlFilterManagerAppliesItsStandardFilterByGroupAndSwitchesItOff()
+        {
+            var model = new VariableDescriptionModel();
+            var manager = new LanranexFilterManager();
+            var activated = new List<string>();
+            manager.ActiveVariableFilterExpressionChanged += (s, e) => activated.Add(e.ExpressionName);
+            var signal = Node(new ScalarVariable(model, "speed", null) { Kind = VariableKind.Measured });
+            var parameter = Node(new ScalarVariable(model, "gain", null) { Kind = VariableKind.Value });
+            Assert.Null(manager.RelevantFilter);
+
+            manager.ApplyStandardFilter(LanranexFilterManager.VariableTypeGroup.Measurements);
+            var column = new VariableFilterColumn(manager.RelevantFilter, new AccessManager());
+            Assert.Equal((false, true), ((bool)column.GetProperty(signal), (bool)column.GetProperty(parameter)));
+            Assert.Same(manager.GetFilterExpression(LanranexFilterManager.VsfaStandardFilter), manager.GetActiveFilterExpression());
+
+            manager.ApplyStandardFilter(LanranexFilterManager.VariableTypeGroup.Parameters);
+            column = new VariableFilterColumn(manager.RelevantFilter, new AccessManager());
+            Assert.Equal((true, false), ((bool)column.GetProperty(signal), (bool)column.GetProperty(parameter)));
+            Assert.Equal(new[] { "Standard Filter", "Standard Filter" }, activated);
+
+            manager.ActivateFilter(null!);
+            Assert.Null(manager.GetActiveFilterExpression());
+            Assert.False(manager.HasRelevantFilter);
+        }
+
+        [Fact]
         public void CombinedConditionsJoinInOrderWithTheirOperators()
         {
             var model = new VariableDescriptionModel();

@@ -2,6 +2,10 @@ using System.Collections.Generic;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using Xunit;
 
+// The test classes run one after the other: run side by side, xunit's runners load assemblies at the same time, which
+// crashed Mono's loader now and then (test host crashes of this project, mono_crash dumps in its bin folder).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace torneTec.PlatformManagement.Tests
 {
     // A transaction context of platform management: states that open a context are stacked (the innermost is the state), any

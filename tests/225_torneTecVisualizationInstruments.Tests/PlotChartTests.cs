@@ -46,5 +46,63 @@ namespace PlotChart.Tests
             int peak = Array.IndexOf(analyser.YBuffer, analyser.YBuffer.Max());
             Assert.Equal(50.0, analyser.XBuffer[peak], 6);
         }
+
+        [Fact]
+        public void TimeCursorStandsAtItsTimeShowsItAndMovesALimitedAxisAlongKeepingItsWidth()
+        {
+            using (var chart = new ChartFixture())
+            {
+                ChartAxis x = chart.Plot.XAxis;
+                x.MinValue = 0;
+                x.MaxValue = 10;
+                var cursor = new ChartXAxisCursor(chart.Container, x, 0.0) { Enabled = true };
+
+                cursor.CursorPosition = 4;
+
+                Assert.Equal(4, cursor.CursorElement.XAxisPosition, 6);
+                Assert.InRange(cursor.CursorPixelPosition, x.AxisPositionToPixelPosition(4) - 1, x.AxisPositionToPixelPosition(4) + 1);
+                Assert.Contains("4", cursor.XAxisInfoTextElement.Text);
+
+                // Limited to the axis range, a cursor set beyond the axis takes the axis along: 0..10 becomes 15..25.
+                cursor.LimitToAxisRange = true;
+                cursor.CursorPosition = 25;
+                Assert.Equal(15, x.MinValue, 6);
+                Assert.Equal(25, x.MaxValue, 6);
+                Assert.Contains("25", cursor.XAxisInfoTextElement.Text);
+            }
+        }
+
+        [Fact]
+        public void SynchronizedTimeAxesOfTwoChartsFollowEachOthersRange()
+        {
+            using (var first = new ChartFixture())
+            using (var second = new ChartFixture())
+            {
+                ChartAxis a = first.Plot.XAxis, b = second.Plot.XAxis;
+                a.MinValue = 0; a.MaxValue = 10;
+                b.MinValue = 5; b.MaxValue = 6;
+                a.SynchronizationName = b.SynchronizationName = "h95 time";
+                try
+                {
+                    a.AxisSynchronizationEnabled = true;
+                    b.AxisSynchronizationEnabled = true;     // joins the group: takes its range
+                    Assert.Equal(0, b.MinValue, 6);
+                    Assert.Equal(10, b.MaxValue, 6);
+
+                    a.Lock(); a.MinValue = 2; a.MaxValue = 4; a.Unlock();   // a zoom on one chart
+                    Assert.Equal(2, b.MinValue, 6);
+                    Assert.Equal(4, b.MaxValue, 6);
+
+                    b.Lock(); b.MinValue = 3; b.MaxValue = 7; b.Unlock();   // and back from the other
+                    Assert.Equal(3, a.MinValue, 6);
+                    Assert.Equal(7, a.MaxValue, 6);
+                }
+                finally
+                {
+                    a.AxisSynchronizationEnabled = false;    // the group is process-wide
+                    b.AxisSynchronizationEnabled = false;
+                }
+            }
+        }
     }
 }

@@ -42,6 +42,24 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void ThePublicApiShowsAMultiCoreDescriptionsSubDescriptionsWithTheirPartAndWrapper()
+        {
+            var platform = new ModelPlatform("Platform()", null);
+            var core1 = new Wrapper("Core1");
+            var core2 = new Wrapper("Core2");
+            var description = new VariableDescription(platform, "Ecu.sdf", Container("Ecu.sdf", "Core1", "Core2"), new WrapperGroup("Ecu", core1, core2)) { IsActive = true };
+            var api = new torneTec.ControlDesk.VariablesManagement.Api.ApiVariableDescription(description, null, null, null);
+
+            Assert.True(api.IsMultiCore && api.IsActive);
+            var subs = api.SubVariableDescriptions;
+            Assert.Equal(new[] { "Core1", "Core2" }, subs.Select(s => s.Name));
+            Assert.Same(core2, ((torneTec.ControlDesk.VariablesManagement.Api.ApiSubVariableDescription)subs[1]).VarDescWrapper);
+            Assert.Same(description.Container.VariableDescriptions[0], subs[0].ContainerPart);
+            Assert.Same(api, subs[0].Parent);
+            Assert.Equal(0, ((torneTec.ControlDesk.VariablesManagement.Api.ApiSubVariableDescription)subs[0]).NavigatorItemId);
+        }
+
+        [Fact]
         public void ASingleCoreDescriptionHandsOutItsOwnWrapperAndThePlatformItsActiveDescription()
         {
             var platform = new ModelPlatform("Platform()", null);

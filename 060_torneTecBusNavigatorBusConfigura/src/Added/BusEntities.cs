@@ -30,6 +30,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.BusEntiti
                 InPorts = new List<IInPort>(original.InPorts ?? new List<IInPort>()),
                 OutPorts = new List<IOutPort>(original.OutPorts ?? new List<IOutPort>()),
                 FrameTriggerings = new List<IFrameTriggering>(original.FrameTriggerings ?? new List<IFrameTriggering>()),
+                IPDUTriggerings = new List<IIPDUTriggering>(original.IPDUTriggerings ?? new List<IIPDUTriggering>()),
                 CommunicationControllers = new List<ICommunicationController>(original.CommunicationControllers ?? new List<ICommunicationController>()),
                 EcuConnectors = new List<IECUConnector>(original.EcuConnectors ?? new List<IECUConnector>()),
             };
@@ -52,6 +53,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.BusEntiti
         public IList<IInPort> InPorts { get; set; } = new List<IInPort>();
         public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
         public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
+        public IList<IIPDUTriggering> IPDUTriggerings { get; set; } = new List<IIPDUTriggering>();
         public IList<ICommunicationController> CommunicationControllers { get; set; } = new List<ICommunicationController>();
         public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
     }

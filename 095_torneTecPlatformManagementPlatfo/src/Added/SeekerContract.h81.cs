@@ -83,8 +83,27 @@ namespace torneTec.PlatformManagement.PlatformObjects
         }
     }
 
-    public partial class PlatformSeeker
+    // h81a: the platform object manager takes each seeker as IPlatformSeekerInternal too (ActivateSeekers: the
+    // supported variants; recent hardware added or made active: ActivatePlatform; the automation's RegisterPlatform:
+    // IsRegisterInfoValid). PlatformSeeker answers with its own registration and the rule of BasePlatformSeeker.
+    public partial class PlatformSeeker : IPlatformSeekerInternal
     {
+        private readonly Dictionary<string, IDictionary<string, object>> supportedPlatformVariants = new Dictionary<string, IDictionary<string, object>>();
+
+        /// <summary>The settings of each platform variant the user configured for this seeker's type (none by default).</summary>
+        IDictionary<string, IDictionary<string, object>> IPlatformSeekerInternal.SupportedPlatformVariants => this.supportedPlatformVariants;
+
+        /// <summary>Registers the platform of the register info (a registered one: that platform); null where none is found.</summary>
+        IPlatformObject IPlatformSeekerInternal.ActivatePlatform(IPlatformRegisterInfo registerInfo)
+        {
+            IPlatformObject platform = this.RegisterPlatforms(new[] { registerInfo })?.FirstOrDefault();
+            return platform ?? this.m_POM?.GetRegisteredPlatforms(x => string.Equals(x.PoName, registerInfo.Name))?.FirstOrDefault();
+        }
+
+        /// <summary>A register info is valid for this seeker when it names the seeker's platform type.</summary>
+        bool IPlatformSeekerInternal.IsRegisterInfoValid(IPlatformRegisterInfo registerInfo) =>
+            registerInfo != null && registerInfo.PlatformType == this.ProvidedPlatformType.ToString();
+
         string IPlatformSeeker.Caption => this.ProvidedPlatformType.ToString();
 
         PlatformDriverType IPlatformSeeker.DriverType => (PlatformDriverType)this.DriverType;

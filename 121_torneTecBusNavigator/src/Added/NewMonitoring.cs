@@ -258,6 +258,12 @@ namespace torneTec.BusNavigator.MonitoringControl.Views
                 return rows;
             }
 
+            if (rows != null && TryInsertNewFrames(buffer, state))
+            {
+                shownState = state;
+                return rows;
+            }
+
             int count = buffer.Count;
             int first = 0;
             int last = count - 1;
@@ -294,6 +300,71 @@ namespace torneTec.BusNavigator.MonitoringControl.Views
             rows = built;
             shownState = state;
             return rows;
+        }
+
+        /// <summary>
+        /// The frames that came into the buffer shown (same sort column and order) since the rows were made go into them
+        /// at their place in sort order, after the rows of equal frames (arrival order, as the stable sort of a rebuild);
+        /// the slots the ring overwrote leave first. False where the rows must be rebuilt (another buffer or sort, a
+        /// cleared buffer, more new frames than slots, a view of a fixed range).
+        /// </summary>
+        private bool TryInsertNewFrames(IBuffer buffer, (long total, int count, int start, IBuffer buffer, Property? index, bool descending) state)
+        {
+            var shown = shownState;
+            if (rangeStart.HasValue || rangeEnd.HasValue || !ReferenceEquals(shown.buffer, buffer) || shown.index != state.index
+                || shown.descending != state.descending)
+            {
+                return false;
+            }
+
+            long added = state.total - shown.total;
+            long overwritten = added - (state.count - shown.count);
+            int capacity = Math.Max(1, buffer.Capacity);
+            if (added <= 0 || added > state.count || overwritten < 0 || overwritten > shown.count
+                || (shown.start + overwritten) % capacity != state.start || rows.Count != shown.count)
+            {
+                return false;
+            }
+
+            if (overwritten > 0)
+            {
+                var gone = new HashSet<int>(Enumerable.Range(0, (int)overwritten).Select(i => (shown.start + i) % capacity));
+                var kept = new List<int>(rows.Count);
+                var sizes = new List<int>(rows.Count);
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    int slot = rows.Select(i, out int size);
+                    if (!gone.Contains(slot))
+                    {
+                        kept.Add(slot);
+                        sizes.Add(size);
+                    }
+                }
+
+                var remaining = new OrderStatisticTree<int>(kept, rows.Comparer);
+                for (int i = 0; i < kept.Count; i++)
+                {
+                    if (sizes[i] != 1)
+                    {
+                        remaining.GetElement(kept[i]).Size = sizes[i];
+                    }
+                }
+
+                rows = remaining;
+                if (expanded.Count > 0)
+                {
+                    var held = new HashSet<IFrameModel>(Enumerable.Range(0, state.count)
+                        .Select(position => dataService.GetItemDirectAccess((state.start + position) % capacity)));
+                    expanded.RemoveWhere(frame => !held.Contains(frame));
+                }
+            }
+
+            for (long position = state.count - added; position < state.count; position++)
+            {
+                rows.Add((int)((state.start + position) % capacity));
+            }
+
+            return true;
         }
     }
 

@@ -49,9 +49,12 @@ namespace torneTec.Common.BusData.Importer
         {
             info.FileFormat = EBusFileFormat.Unspecified;
             info.FileSupportInfo = EFileSupportInfo.INVALID;
-            using var memory = new MemoryStream();
+            // the content is read once; each check reads it through its own stream over the same bytes (no copy)
+            var memory = new MemoryStream();
             input.CopyTo(memory);
-            var text = Encoding.UTF8.GetString(memory.ToArray());
+            byte[] content = memory.GetBuffer();
+            int length = (int)memory.Length;
+            var text = Encoding.UTF8.GetString(content, 0, length);
             if ((expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.DBC) != 0) && LooksLikeDbc(text, out var dbcVersion))
             {
                 info.FileFormat = EBusFileFormat.DBC;
@@ -74,7 +77,7 @@ namespace torneTec.Common.BusData.Importer
                 var fibexInfo = new BusDataFileInformation();
                 try
                 {
-                    torneTec.Common.BusData.Importer.Importer.Fibex.FibexImporterCreator.CheckStreamSupport(new MemoryStream(memory.ToArray()), ref fibexInfo);
+                    torneTec.Common.BusData.Importer.Importer.Fibex.FibexImporterCreator.CheckStreamSupport(new MemoryStream(content, 0, length, false), ref fibexInfo);
                 }
                 catch (System.Xml.XmlException)
                 {
@@ -94,7 +97,7 @@ namespace torneTec.Common.BusData.Importer
                 // the RTI check of the first commit: the root element dds with the routing-service schema location, and its
                 // version picking the importer of that version
                 var rtiInfo = new BusDataFileInformation();
-                torneTec.Common.BusData.Importer.Importer.RTI.RtiDdsImporterCreator.CheckStreamSupport(new MemoryStream(memory.ToArray()), ref rtiInfo);
+                torneTec.Common.BusData.Importer.Importer.RTI.RtiDdsImporterCreator.CheckStreamSupport(new MemoryStream(content, 0, length, false), ref rtiInfo);
                 if (rtiInfo.FileFormat == EBusFileFormat.Rti_Dds)
                 {
                     info.FileFormat = EBusFileFormat.Rti_Dds;
@@ -109,7 +112,7 @@ namespace torneTec.Common.BusData.Importer
                 // the IDL check of the first commit: an IDL file begins (after comments, annotations and preprocessor
                 // lines) with one of its declarations; it sets the format, the importer and the required includes
                 info.FileFormat = EBusFileFormat.UNKNOWN;
-                torneTec.Common.BusData.Importer.Importer.IDL.IDLImporterCreator.CheckStreamSupport(new MemoryStream(memory.ToArray()), ref info);
+                torneTec.Common.BusData.Importer.Importer.IDL.IDLImporterCreator.CheckStreamSupport(new MemoryStream(content, 0, length, false), ref info);
                 if (info.FileFormat != EBusFileFormat.IDL)
                 {
                     info.FileFormat = EBusFileFormat.Unspecified;

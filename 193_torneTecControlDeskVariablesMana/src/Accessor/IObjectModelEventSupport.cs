@@ -21,6 +21,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
     public enum ChangeType {
         Add,
+        AddContainer = Add,
 
         Remove
     }

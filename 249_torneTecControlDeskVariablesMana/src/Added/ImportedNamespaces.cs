@@ -40,3 +40,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Validation
 namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Glyphs
 {
 }
+
+// Imported by Business/Identifier/VariableIdentifierConverter.cs (issue 90, h90a), which names none of its types.
+namespace torneTec.Common.MessageHandlerInterfaces
+{
+}

@@ -275,9 +275,9 @@ public partial class BusDataModel : BusDataModelBase, IModel
     public bool ConnectIdentifiableAndAdminData(string sourceId, string targetId) => Connect("IdentifiableAndAdminData", sourceId, targetId);
     public bool ConnectImplementationDataTypeAndCompuMethod(string sourceId, string targetId) => Connect("ImplementationDataTypeAndCompuMethod", sourceId, targetId);
     public bool ConnectImplementationDataTypeAndImplementationDataType(string sourceId, string targetId) => Connect("ImplementationDataTypeAndImplementationDataType", sourceId, targetId);
-    public bool ConnectImplementationDataTypeAndImplementationDataTypeElement(string sourceId, string targetId) => Connect("ImplementationDataTypeAndImplementationDataTypeElement", sourceId, targetId);
-    public bool ConnectImplementationDataTypeElementAndImplementationDataType(string sourceId, string targetId) => Connect("ImplementationDataTypeElementAndImplementationDataType", sourceId, targetId);
-    public bool ConnectImplementationDataTypeElementAndImplementationDataTypeElement(string sourceId, string targetId) => Connect("ImplementationDataTypeElementAndImplementationDataTypeElement", sourceId, targetId);
+    public bool ConnectImplementationDataTypeAndImplementationDataTypeElement(string sourceId, string targetId) => ConnectOneWay("ImplementationDataTypeAndImplementationDataTypeElement", sourceId, targetId);
+    public bool ConnectImplementationDataTypeElementAndImplementationDataType(string sourceId, string targetId) => ConnectOneWay("ImplementationDataTypeElementAndImplementationDataType", sourceId, targetId);
+    public bool ConnectImplementationDataTypeElementAndImplementationDataTypeElement(string sourceId, string targetId) => ConnectOneWay("ImplementationDataTypeElementAndImplementationDataTypeElement", sourceId, targetId);
     public bool ConnectInPortAndFrameTriggering(string sourceId, string targetId) => Connect("InPortAndFrameTriggering", sourceId, targetId);
     public bool ConnectInPortAndIPDUTriggering(string sourceId, string targetId) => Connect("InPortAndIPDUTriggering", sourceId, targetId);
     public bool ConnectInPortAndISignalTriggering(string sourceId, string targetId) => Connect("InPortAndISignalTriggering", sourceId, targetId);

@@ -91,6 +91,73 @@ public abstract class BusDataModelBase
         return false;
     }
 
+    /// <summary>
+    /// A link that goes one way only: where both directions would land on one property of the other side (a data type owns its
+    /// elements, an element refers to the data type of its values; both are IImplementationDataType to an element), the
+    /// relation sets only the source's member for the target, so owning an element does not make the owner its value type,
+    /// and referring to a type does not make the referrer one of its elements.
+    /// </summary>
+    protected bool ConnectOneWay(string relation, string sourceId, string targetId)
+    {
+        foreach (var (sourceKind, targetKind) in SplitRelation(relation))
+        {
+            var source = FindByKind(sourceKind, sourceId);
+            var target = FindByKind(targetKind, targetId);
+            if (source == null || target == null)
+            {
+                continue;
+            }
+            return Link(source, target, targetKind);
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Removes elements from the model (IModifiableDataModel) and every reference the remaining elements hold to them: a single
+    /// reference becomes null, a list loses them.
+    /// </summary>
+    protected void RemoveElements(IEnumerable<object> toRemove)
+    {
+        var removed = new HashSet<ModelElement>(toRemove.OfType<ModelElement>());
+        if (removed.Count == 0)
+        {
+            return;
+        }
+        elements.RemoveAll(removed.Contains);
+        foreach (var ofKind in elementsByKind.Values)
+        {
+            foreach (var key in ofKind.Where(pair => removed.Contains(pair.Value)).Select(pair => pair.Key).ToList())
+            {
+                ofKind.Remove(key);
+            }
+        }
+        foreach (var element in elements)
+        {
+            foreach (var property in element.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!property.CanRead || property.GetIndexParameters().Length > 0 || property.PropertyType.IsValueType || property.PropertyType == typeof(string))
+                {
+                    continue;
+                }
+                var value = property.GetValue(element);
+                if (IsListOf(property.PropertyType) && value is IList list)
+                {
+                    foreach (var gone in removed)
+                    {
+                        while (list.Contains(gone))
+                        {
+                            list.Remove(gone);
+                        }
+                    }
+                }
+                else if (value is ModelElement referenced && removed.Contains(referenced) && property.CanWrite)
+                {
+                    property.SetValue(element, null);
+                }
+            }
+        }
+    }
+
     /// <summary>The element of interface <typeparamref name="T"/> with that id, or null.</summary>
     protected T Find<T>(string id)
         where T : class

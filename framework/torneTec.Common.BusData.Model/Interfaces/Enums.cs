@@ -174,6 +174,15 @@ public enum EDataType
     eStringType16,
     eStringType8,
     eUNSPECIFIED,
+    // UINT8, UINT16, UINT32 are values of their own, no aliases: the IDL import builds the paths of the AUTOSAR platform types
+    // from their printed names (EDataType.UINT16.ToString().ToLower(): /AUTOSAR_Platform/BaseTypes/uint16), and a value with
+    // several names prints whichever of them the runtime picks (Mono printed t_uint16, BYTE, BaseTypeUint32). Stored in a
+    // CodedTypeStruct or PhysicalTypeStruct they become the value of their data type (A_UINT8/A_UINT16/A_UINT32 with its other
+    // names, EDataTypeNames.OfDataType), so a reader comparing any name of the data type (Sample16, A_UINT16, USHORT, ...)
+    // finds an LDF or DDS UINT16.
+    UINT8,
+    UINT16,
+    UINT32,
     // the base types as the DBC exporter names them: the same values the DBC import gives (Uint8 ... Float, Double)
     BaseTypeUint8 = Uint8,
     BaseTypeUint16 = Uint16,
@@ -188,13 +197,14 @@ public enum EDataType
     // the names of one data type (signedness and width, float width) are one value: the DBC import names them Uint8 ... Float,
     // Double, the LDF and IDL imports UINT8/SINT8 ... FLOAT64, the DDS types INT8 ..., the SOME/IP checks of 210 SBYTE/BYTE ... SINGLE/DOUBLE,
     // AUTOSAR UInt8/Int8/Single, eUINT8/eSINT8, t_uint8, 210's coding check Sample8 ... Sample64 (integer samples of that width, raw
-    // and so unsigned, as its bit-length fallbacks take them) and Float32/Float64, 210's type helper A_UINT8 ... A_FLOAT64;
-    // the A_ name is the first of each value, the one it prints.
-    UINT8 = A_UINT8, UInt8 = A_UINT8, Uint8 = A_UINT8, BYTE = A_UINT8, Byte = A_UINT8, eUINT8 = A_UINT8, eUInt8 = A_UINT8, t_uint8 = A_UINT8, Sample8 = A_UINT8,
+    // and so unsigned, as its bit-length fallbacks take them) and Float32/Float64, 210's type helper A_UINT8 ... A_FLOAT64.
+    // Which of its names such a value prints (ToString, a message text) is not fixed: the runtime picks one (Mono: BYTE, SByte,
+    // SINT16, eSINT64, ...), and a change of the list may change the pick; only UINT8/UINT16/UINT32 (above) print themselves.
+    UInt8 = A_UINT8, Uint8 = A_UINT8, BYTE = A_UINT8, Byte = A_UINT8, eUINT8 = A_UINT8, eUInt8 = A_UINT8, t_uint8 = A_UINT8, Sample8 = A_UINT8,
     INT8 = A_INT8, SINT8 = A_INT8, Int8 = A_INT8, SBYTE = A_INT8, SByte = A_INT8, eSINT8 = A_INT8, eInt8 = A_INT8, t_sint8 = A_INT8,
-    UINT16 = A_UINT16, UInt16 = A_UINT16, Uint16 = A_UINT16, USHORT = A_UINT16, eUINT16 = A_UINT16, eUInt16 = A_UINT16, t_uint16 = A_UINT16, Sample16 = A_UINT16,
+    UInt16 = A_UINT16, Uint16 = A_UINT16, USHORT = A_UINT16, eUINT16 = A_UINT16, eUInt16 = A_UINT16, t_uint16 = A_UINT16, Sample16 = A_UINT16,
     INT16 = A_INT16, SINT16 = A_INT16, Int16 = A_INT16, SSHORT = A_INT16, eSINT16 = A_INT16, eInt16 = A_INT16, t_sint16 = A_INT16,
-    UINT32 = A_UINT32, UInt32 = A_UINT32, Uint32 = A_UINT32, ULONG = A_UINT32, eUINT32 = A_UINT32, eUInt32 = A_UINT32, t_uint32 = A_UINT32, Sample32 = A_UINT32,
+    UInt32 = A_UINT32, Uint32 = A_UINT32, ULONG = A_UINT32, eUINT32 = A_UINT32, eUInt32 = A_UINT32, t_uint32 = A_UINT32, Sample32 = A_UINT32,
     INT32 = A_INT32, SINT32 = A_INT32, Int32 = A_INT32, SLONG = A_INT32, eSINT32 = A_INT32, eInt32 = A_INT32, t_sint32 = A_INT32,
     UINT64 = A_UINT64, UInt64 = A_UINT64, Uint64 = A_UINT64, ULONGLONG = A_UINT64, eUINT64 = A_UINT64, eUInt64 = A_UINT64, t_uint64 = A_UINT64, Sample64 = A_UINT64,
     INT64 = A_INT64, SINT64 = A_INT64, Int64 = A_INT64, SLONGLONG = A_INT64, eSINT64 = A_INT64, eInt64 = A_INT64, t_sint64 = A_INT64,

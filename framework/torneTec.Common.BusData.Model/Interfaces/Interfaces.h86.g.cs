@@ -666,14 +666,14 @@ public partial interface IIPDUTriggering : IBusEntity, INamedElement
     IList<ITargetIPduRef> TargetIPduRefs { get; set; }
 }
 
-public partial interface IIpv4Configuration : INamedElement
+public partial interface IIpv4Configuration : INetworkEndpointAddress
 {
     long AssignmentPriority { get; set; }
     bool AssignmentPriority_isSet { get; set; }
     string DefaultGateway { get; set; }
     bool DefaultGateway_isSet { get; set; }
     string Ipv4Address { get; set; }
-    string Ipv4AddressSource { get; set; }
+    EIpv4AddressSource Ipv4AddressSource { get; set; }
     bool Ipv4AddressSource_isSet { get; set; }
     bool Ipv4Address_isSet { get; set; }
     bool IsAnyDefaultGateway { get; set; }
@@ -685,16 +685,16 @@ public partial interface IIpv4Configuration : INamedElement
     bool NetworkMask_isSet { get; set; }
 }
 
-public partial interface IIpv6Configuration : INamedElement
+public partial interface IIpv6Configuration : INetworkEndpointAddress
 {
     long AssignmentPriority { get; set; }
     bool AssignmentPriority_isSet { get; set; }
     string DefaultRouter { get; set; }
     bool DefaultRouter_isSet { get; set; }
-    long IpAddressPrefixLength { get; set; }
+    uint IpAddressPrefixLength { get; set; }
     bool IpAddressPrefixLength_isSet { get; set; }
     string Ipv6Address { get; set; }
-    string Ipv6AddressSource { get; set; }
+    EIpv6AddressSource Ipv6AddressSource { get; set; }
     bool Ipv6AddressSource_isSet { get; set; }
     bool Ipv6Address_isSet { get; set; }
     bool IsAnyDefaultRouter { get; set; }
@@ -1391,28 +1391,10 @@ public partial interface IProvidedSomeipEventGroup : ISomeipEventGroup
     ISdServerEventGroupConfig SdServerConfig { get; set; }
 }
 
-public partial interface IProvidedSomeipServiceInstance : INamedElement
+public partial interface IProvidedSomeipServiceInstance : IProvidedServiceInstance, ISomeipServiceInstance
 {
-    IList<DescriptionStruct> Description { get; set; }
-    bool Description_isSet { get; set; }
-    IList<LongNameStruct> LongName { get; set; }
-    bool LongName_isSet { get; set; }
-    long MajorVersion { get; set; }
-    bool MajorVersion_isSet { get; set; }
-    long MinorVersion { get; set; }
-    bool MinorVersion_isSet { get; set; }
-    int Priority { get; set; }
-    bool Priority_isSet { get; set; }
     IList<IProvidedSomeipEventGroup> ProvidedEventGroups { get; set; }
-    ISdMulticast SdMulticast { get; set; }
     ISdServerServiceInstanceConfig SdServerConfig { get; set; }
-    long ServiceInstanceId { get; set; }
-    bool ServiceInstanceId_isSet { get; set; }
-    IServiceInterface ServiceInterface { get; set; }
-    string ShortName { get; set; }
-    bool ShortName_isSet { get; set; }
-    IList<ISomeipMethod> SomeipMethods { get; set; }
-    ISomeipServiceInterface SomeipServiceInterface { get; set; }
 }
 
 public partial interface IServiceInstance : IBusEntity, INamedElement
@@ -1425,7 +1407,7 @@ public partial interface IServiceInstance : IBusEntity, INamedElement
     bool LongName_isSet { get; set; }
     long MajorVersion { get; set; }
     bool MajorVersion_isSet { get; set; }
-    long MinorVersion { get; set; }
+    uint MinorVersion { get; set; }
     bool MinorVersion_isSet { get; set; }
     IList<IApplicationEndpoint> RemoteUnicastAddresses { get; set; }
     IList<ISecOcSecureProps> SecOcPropsForMulticast { get; set; }
@@ -1496,34 +1478,24 @@ public partial interface ISomeipEventGroup : IBusEntity, INamedElement
     bool ShortName_isSet { get; set; }
 }
 
-public partial interface IRequiredSomeipServiceInstance : INamedElement
+public partial interface IRequiredSomeipServiceInstance : IRequiredServiceInstance, ISomeipServiceInstance
 {
-    IList<IObject> AnyMinorVersionServiceInterfaces { get; set; }
+    IList<IServiceInterface> AnyMinorVersionServiceInterfaces { get; set; }
     ISomeipServiceInterface AnyMinorVersionSomeipServiceInterface { get; set; }
-    IList<IObject> CapabilityRecords { get; set; }
-    IList<DescriptionStruct> Description { get; set; }
-    bool Description_isSet { get; set; }
     bool IsAnyMinorVersion { get; set; }
     bool IsAnyMinorVersion_isSet { get; set; }
-    IList<IObject> LocalUnicastAddresses { get; set; }
-    IList<LongNameStruct> LongName { get; set; }
-    bool LongName_isSet { get; set; }
-    long MajorVersion { get; set; }
-    bool MajorVersion_isSet { get; set; }
-    long MinorVersion { get; set; }
-    bool MinorVersion_isSet { get; set; }
-    IList<IObject> RemoteUnicastAddresses { get; set; }
-    IList<IObject> RequiredEventGroups { get; set; }
+    IList<IRequiredSomeipEventGroup> RequiredEventGroups { get; set; }
     ISdClientServiceInstanceConfig SdClientConfig { get; set; }
+}
+
+/// <summary>What a provided and a required SOME/IP service instance have in common (the AUTOSAR import copies it from one to the
+/// other): the instance id, the SOME/IP interface and methods, the SD multicast, and whether the import made it itself.</summary>
+public partial interface ISomeipServiceInstance : IServiceInstance
+{
+    bool IsAutoGenerated { get; set; }
     ISdMulticast SdMulticast { get; set; }
-    IList<IObject> SecOcPropsForMulticast { get; set; }
-    IList<IObject> SecurePropsForTcp { get; set; }
-    IList<IObject> SecurePropsForUdp { get; set; }
     long ServiceInstanceId { get; set; }
     bool ServiceInstanceId_isSet { get; set; }
-    IServiceInterface ServiceInterface { get; set; }
-    string ShortName { get; set; }
-    bool ShortName_isSet { get; set; }
     IList<ISomeipMethod> SomeipMethods { get; set; }
     ISomeipServiceInterface SomeipServiceInterface { get; set; }
 }
@@ -1870,7 +1842,7 @@ public partial interface ISomeipEvent : IBusEntity, INamedElement
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
     ISomeipEventGroup SomeipEventGroup { get; set; }
-    string TransportProtocol { get; set; }
+    ETransportLayerProtocol TransportProtocol { get; set; }
 }
 
 public partial interface ISomeipMethod : IBusEntity, INamedElement
@@ -1916,14 +1888,14 @@ public partial interface ISomeipMethod : IBusEntity, INamedElement
     ISecureElementConfig SetterReturnSecOcConfig { get; set; }
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
-    string TransportProtocol { get; set; }
+    ETransportLayerProtocol TransportProtocol { get; set; }
 }
 
 public partial interface ISomeipServiceInterface : IServiceInterface
 {
     IList<IProvidedSomeipServiceInstance> ProvidedSomeipServiceInstances { get; set; }
     IList<IRequiredSomeipServiceInstance> RequiredSomeipServiceInstances { get; set; }
-    long ServiceInterfaceId { get; set; }
+    uint ServiceInterfaceId { get; set; }
     bool ServiceInterfaceId_isSet { get; set; }
 }
 
@@ -3039,7 +3011,7 @@ public partial interface IDataTransformation : IBusEntity, INamedElement
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
     IList<ISomeipServiceProperties> SomeipServicePropertiess { get; set; }
-    IList<IObject> TransformerChain { get; set; }
+    IList<ITransformationTechnology> TransformerChain { get; set; }
 }
 
 public partial interface IDataType : INamedElement

@@ -585,11 +585,11 @@ public partial struct InitialSdDelayConfigParams
 {
 }
 
-public struct Ipv4ConfigurationParams
+public partial struct Ipv4ConfigurationParams
 {
 }
 
-public struct Ipv6ConfigurationParams
+public partial struct Ipv6ConfigurationParams
 {
 }
 
@@ -707,10 +707,11 @@ public partial struct LINSlaveParams
 {
     public LINCommunicationControllerParams LINCommunicationControllerParams;
     public int ConfiguredNAD { get; set; }
-    // the LDF import gives these identifiers as their text, the FIBEX import as numbers: the element holds the text
-    public object FunctionID { get; set; }
-    public object SupplierID { get; set; }
-    public object VariantID { get; set; }
+    // numbers, as the LDF (product_id), FIBEX and AUTOSAR imports read them; null: not given (the element's flag stays unset),
+    // the element holds the number's text
+    public int? FunctionID { get; set; }
+    public int? SupplierID { get; set; }
+    public int? VariantID { get; set; }
 }
 
 public partial struct MetaInformationParams

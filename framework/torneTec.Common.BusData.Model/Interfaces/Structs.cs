@@ -8,8 +8,8 @@ public partial struct CodedTypeStruct
     public long BitLength { get; set; }
     public string Encoding { get; set; }
     private EDataType baseDataType;
-    /// <summary>Setting it marks it set (BaseDataType_isSet).</summary>
-    public EDataType BaseDataType { get => baseDataType; set { baseDataType = value; BaseDataType_isSet = true; } }
+    /// <summary>Setting it marks it set (BaseDataType_isSet); UINT8/UINT16/UINT32 are kept as the value of their data type (EDataTypeNames).</summary>
+    public EDataType BaseDataType { get => baseDataType; set { baseDataType = EDataTypeNames.OfDataType(value); BaseDataType_isSet = true; } }
 }
 
 public partial struct LayoutStruct
@@ -43,8 +43,8 @@ public partial struct PhysicalTypeStruct
 {
     public bool BaseDataType_isSet { get; set; }
     private EDataType baseDataType;
-    /// <summary>Setting it marks it set (BaseDataType_isSet).</summary>
-    public EDataType BaseDataType { get => baseDataType; set { baseDataType = value; BaseDataType_isSet = true; } }
+    /// <summary>Setting it marks it set (BaseDataType_isSet); UINT8/UINT16/UINT32 are kept as the value of their data type (EDataTypeNames).</summary>
+    public EDataType BaseDataType { get => baseDataType; set { baseDataType = EDataTypeNames.OfDataType(value); BaseDataType_isSet = true; } }
     public bool IsBaseDataTypeDerived { get; set; }
 }
 
@@ -54,4 +54,21 @@ public partial struct TimeRangeStruct
     private double value;
     /// <summary>Setting it marks it set (Value_isSet), as the FIBEX import's timing comparison reads it.</summary>
     public double Value { get => value; set { this.value = value; Value_isSet = true; } }
+}
+
+/// <summary>The value of a data type, whichever of its names a caller gives.</summary>
+public static class EDataTypeNames
+{
+    /// <summary>UINT8/UINT16/UINT32 (values of their own, for their printed names) as the value A_UINT8/A_UINT16/A_UINT32 that
+    /// the other names of that data type share; any other value as it is.</summary>
+    public static EDataType OfDataType(EDataType value)
+    {
+        switch (value)
+        {
+            case EDataType.UINT8: return EDataType.A_UINT8;
+            case EDataType.UINT16: return EDataType.A_UINT16;
+            case EDataType.UINT32: return EDataType.A_UINT32;
+            default: return value;
+        }
+    }
 }

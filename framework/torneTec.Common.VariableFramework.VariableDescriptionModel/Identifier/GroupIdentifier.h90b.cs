@@ -6,7 +6,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
     using System.Collections.Generic;
     using System.Linq;
 
-    public readonly struct VariableDescriptionContainerGroupIdentifier
+    public readonly partial struct VariableDescriptionContainerGroupIdentifier
     {
         public VariableDescriptionContainerGroupIdentifier(IReadOnlyList<string> groupNames)
         {
@@ -40,6 +40,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
         /// <summary>The path of a group: its names each followed by '/' (the root group: empty), as IGroup.GetFullPath writes it.</summary>
         public static string ToPath(this IIdentifierFormatter formatter, ref VariableDescriptionContainerGroupIdentifier identifier, bool inAutomationFormat) =>
             string.Concat((identifier.GroupNames ?? new string[0]).Select(name => name + "/"));
+
+        public static string ToPath(this IIdentifierFormatter formatter, ref VariableDescriptionContainerGroupIdentifier identifier) =>
+            formatter.ToPath(identifier);
 
         public static string ToPath(this IIdentifierFormatter formatter, VariableDescriptionContainerGroupIdentifier identifier) =>
             formatter.ToPath(ref identifier, false);

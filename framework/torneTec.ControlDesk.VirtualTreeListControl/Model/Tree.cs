@@ -38,7 +38,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.Model
         }
 
         /// <summary>Raised when a node's check state was set through the tree.</summary>
-        public event EventHandler? IsCheckedChanged;
+        public event IsCheckedChangedEventHandler? IsCheckedChanged;
 
         /// <summary>Raised when the rows change (expansion, filter, sorting, model events).</summary>
         public event EventHandler? RowsChanged;
@@ -179,7 +179,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.Model
 
         internal void RaiseIsCheckedChanged(NodeInfo<T> node)
         {
-            IsCheckedChanged?.Invoke(node, EventArgs.Empty);
+            IsCheckedChanged?.Invoke(this, node.Tag!, node.IsChecked);
         }
 
         internal int IndexOf(NodeInfo<T> node) => Rows.IndexOf(node);

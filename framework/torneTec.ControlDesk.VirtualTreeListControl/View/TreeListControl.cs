@@ -12,7 +12,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
     /// (<see cref="CreateTreeMetaModel"/>); <see cref="LoadData"/> builds the <see cref="Tree"/> from it and shows its rows in a
     /// grid view with one column a visible column of the tree model. Sorting, filtering and selection go through the tree.
     /// </summary>
-    public abstract class TreeListControl<T> : TreeListControlBase
+    public abstract partial class TreeListControl<T> : TreeListControlBase
     {
         private readonly ObservableCollection<INodeInfoEx<T>> rows = new ObservableCollection<INodeInfoEx<T>>();
         private bool updatingSelection;
@@ -74,7 +74,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
         }
 
         /// <summary>The selected nodes' objects.</summary>
-        public IEnumerable<ObjectInfo<T>> GetSelectedNodes() => Tree == null ? Enumerable.Empty<ObjectInfo<T>>() : Tree.GetSelected().Select(t => new ObjectInfo<T>(t)).ToList();
+        public List<ObjectInfo<T>> GetSelectedNodes() => Tree == null ? new List<ObjectInfo<T>>() : Tree.GetSelected().Select(t => new ObjectInfo<T>(t)).ToList();
 
         /// <summary>The rows of the selected nodes.</summary>
         public IEnumerable<INodeInfoEx<T>> GetSelectedNodeInfos() => Tree == null ? Enumerable.Empty<INodeInfoEx<T>>() : Tree.All().Where(n => n.IsSelected).ToList();
@@ -181,9 +181,11 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
             try
             {
                 rows.Clear();
+                dataList.Clear();
                 foreach (var row in Tree.All())
                 {
                     rows.Add(row);
+                    dataList.Add(row.Tag);
                 }
 
                 SelectedItems.Clear();

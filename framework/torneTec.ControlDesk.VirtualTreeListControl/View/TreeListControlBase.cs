@@ -7,7 +7,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
     /// The non-generic part of the tree-list control: a WPF list view whose rows are the tree's rows, with the colours and
     /// search settings its hosts set.
     /// </summary>
-    public abstract class TreeListControlBase : ListView
+    public abstract partial class TreeListControlBase : ListView
     {
         /// <summary>The direction of a find from the current row.</summary>
         public enum FindDirection
@@ -36,7 +36,7 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
         public IncrementalSearchPopupMode PopupModeIncrementalSearch { get; set; } = IncrementalSearchPopupMode.Pattern;
 
         /// <summary>Whether a filter narrows the rows.</summary>
-        public bool IsFiltered { get; protected set; }
+        public bool IsFiltered { get; set; }
 
         /// <summary>Reads the tree from the model and shows its rows.</summary>
         public abstract void LoadData();

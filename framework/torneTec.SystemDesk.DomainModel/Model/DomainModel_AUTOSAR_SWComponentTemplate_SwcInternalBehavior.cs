@@ -196,9 +196,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
         IValueProperty<double?> Timeout { get; }
     }
 
-    public partial interface IRModeInAtomicSwcInstanceRef : IAnyInstanceRef
-    {
-    }
+    // (h84) IRModeInAtomicSwcInstanceRef: SWComponentTemplate.Components (RteViewBody260k.h84.cs), where 260 names it.
 
     public partial interface IAsynchronousServerCallResultPoint : IIdentifiable
     {
@@ -217,7 +215,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
     public partial interface IModeSwitchPoint : IIdentifiable
     {
-        ICreateablePropertyDescriptor<IAnyInstanceRef> ModeGroupIref { get; }
+        ICreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPModeGroupInAtomicSwcInstanceRef> ModeGroupIref { get; } // (h84) typed as 260 reads it
     }
 
     public partial interface IServerCallPoint : IIdentifiable
@@ -229,7 +227,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
     public partial interface IAutosarVariableRef : IARObject
     {
         IReferenceProperty<IVariableDataPrototype> LocalVariableRef { get; }
-        ICreateablePropertyDescriptor<IAnyInstanceRef> AutosarVariableIref { get; }
+        ICreateablePropertyDescriptor<IVariableInAtomicSWCTypeInstanceRef> AutosarVariableIref { get; } // (h84) typed as 260 reads it
     }
 
 }

@@ -13,5 +13,6 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         SystemError = 5,
         Slave_Not_Ready = 6, TDMA_Slot = 7, FlexFrameSlot = 8, Reserved = 9,
         Go_to_Sleep = Sleep, Bus_Wake_up = WakeUp,
+        SleepFrame = Sleep, MasterReq = 10, SlaveResp = 11,
     }
 }

@@ -21,5 +21,6 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         InvalidSlaveResponseError = 0x40,
         InconsistentSyncFieldError = 0x80,
         NoSlaveResponseError = SlaveNotRespondingError,
+        CheckSumError = ChecksumError, HeaderError = InconsistentSyncFieldError, BitError = FramingError, Collision = InvalidSlaveResponseError,
     }
 }

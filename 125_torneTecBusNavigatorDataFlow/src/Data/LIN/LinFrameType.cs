@@ -8,6 +8,7 @@ namespace torneTec.BusNavigator.DataFlow.Data.LIN
         Frame = 0,
         Event = 1,
         SlaveResponse = 2,
-        Standard = Frame
+        Standard = Frame,
+        Managed = Event
     }
 }

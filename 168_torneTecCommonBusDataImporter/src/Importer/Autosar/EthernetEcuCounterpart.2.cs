@@ -7,10 +7,8 @@ using torneTec.Common.BusData.Importer;
 using torneTec.Common.BusData.Model;
 using torneTec.Common.BusData.Model.Interfaces;
 using IModel = torneTec.Common.BusData.Model.Interfaces.IModel;
-using ProvidedSomeipServiceEventGroup = torneTec.Common.BusData.Model.ProvidedSomeipServiceEventGroup;
-using RequiredSomeipServiceInstance = torneTec.Common.BusData.Model.RequiredSomeipServiceInstance;
 
-internal static class EthernetEcuCounterpart
+internal static partial class EthernetEcuCounterpart
 {
     /// <summary>
     /// Per Ethernet channel, pairs each provided SOME/IP service instance with a required one of
@@ -33,8 +31,8 @@ internal static class EthernetEcuCounterpart
             HashSet<string> apIds = new HashSet<string>();
             // TryAdd keeps an entry already present for this channel ID, so the address lookup
             // runs at most once per channel across calls that share these dictionaries.
-            ipv4AddressesPerVlan.TryAdd(ethernetChannel.ID, EthernetCounterpartHelper.GetIpAddressesInScopeOfVlan(dataModel, ethernetChannel, ipv6: false));
-            ipv6AddressesPerVlan.TryAdd(ethernetChannel.ID, EthernetCounterpartHelper.GetIpAddressesInScopeOfVlan(dataModel, ethernetChannel, ipv6: true));
+            ipv4AddressesPerVlan.TryAdd(ethernetChannel.ID, EthernetCounterpartHelper.GetIpAddressesInScopeOfVlan(dataModel, ethernetChannel, false));
+            ipv6AddressesPerVlan.TryAdd(ethernetChannel.ID, EthernetCounterpartHelper.GetIpAddressesInScopeOfVlan(dataModel, ethernetChannel, true));
             using IEnumerator<IECUConnector> connectorEnumerator = ethernetChannel.EcuConnectors.GetEnumerator();
             while (connectorEnumerator.MoveNext())
             {

@@ -115,15 +115,15 @@ public class FilterFactory
         var linHeader = frame.Frame.MetaFrame.RawFrame.Header?.LinHeader;
         if (linHeader != null)
         {
-            if (linHeader.Value.LinFrameType == LinFrameType.Managed && linHeader.Value.EventId is EventId.SleepFrame or EventId.WakeUp or EventId.MasterReq or EventId.SlaveResp)
+            if (linHeader.LinFrameType == LinFrameType.Managed && linHeader.EventId is EventId.SleepFrame or EventId.WakeUp or EventId.MasterReq or EventId.SlaveResp)
             {
                     return UniqueIdPredicate(frame);
             }
 
-            if (linHeader.Value.FrameStatus == LinFrameStatus.HeaderError ||
-                linHeader.Value.FrameStatus == LinFrameStatus.BitError ||
-                linHeader.Value.FrameStatus == LinFrameStatus.CheckSumError ||
-                linHeader.Value.FrameStatus == LinFrameStatus.Collision)
+            if (linHeader.FrameStatus == LinFrameStatus.HeaderError ||
+                linHeader.FrameStatus == LinFrameStatus.BitError ||
+                linHeader.FrameStatus == LinFrameStatus.CheckSumError ||
+                linHeader.FrameStatus == LinFrameStatus.Collision)
             {
                 return UniqueIdPredicate(frame);
             }

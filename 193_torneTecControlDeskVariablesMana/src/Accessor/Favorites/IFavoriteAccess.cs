@@ -51,7 +51,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
         bool IsChecked(object node);
 
-        void SetChecked(object o, bool isChecked, FavoriteAccessManager favoriteAccessManager);
+        void SetChecked(object o, bool setChecked, FavoriteAccessManager favoriteAccessManager);
         #endregion
     }
 }

@@ -164,7 +164,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
             if (this.viewModel.InitiallySelectedVariable != null)
             {
-                this.variableSelectionControl.SelectBlockGroupByVariable(this.viewModel.InitiallySelectedVariable, refresh: true);
+                this.variableSelectionControl.SelectBlockGroupByVariable(this.viewModel.InitiallySelectedVariable, selectVariable: true);
             }
             else
             {

@@ -9,4 +9,5 @@ public enum CallBackAction
     /// Implicit value zero; COM clients see the numeric value, so keep new actions after it.
     /// </summary>
     InvokeHelp,
+    ShowHelp = InvokeHelp,
 }

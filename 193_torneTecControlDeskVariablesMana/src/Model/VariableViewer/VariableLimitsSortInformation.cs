@@ -9,7 +9,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Ac
 /// <summary>
 /// Sort information for the limits of a variable.
 /// </summary>
-internal struct VariableLimitsSortInformation : IComparable, IComparable<VariableLimitsSortInformation>
+internal partial struct VariableLimitsSortInformation : IComparable, IComparable<VariableLimitsSortInformation>
 {
     /// <summary>
     /// Initializes a new instance of the <see cref="VariableLimitsSortInformation" /> struct.

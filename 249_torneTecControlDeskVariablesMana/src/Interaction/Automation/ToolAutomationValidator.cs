@@ -7,6 +7,7 @@ using torneTec.ControlDesk.VirtualVariableCalculator;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// Checks whether objects held by automation facades still belong to the current active
     /// experiment, so stale references are detected after the experiment changes.
