@@ -15,11 +15,25 @@ namespace torneTec.SmartExperimentAdapter.Tests
     // here by the stand-in of its COM registration, stubs/XILDeviceServer) and connected; the MA port is the access process.
     public sealed partial class MaPortAccessTests
     {
+        private bool connected;
+
         private XILExperimentFacade ConnectedFacade()
         {
             XILDeviceServer.StandIn.XILDeviceServer.Register();
+            this.connected = true;
             this.adapter.Connect();
             return (XILExperimentFacade)this.adapter.ExperimentFacade;
+        }
+
+        // Mono's finalizer of a COM object whose managed server is gone with the test domain crashes the test host: the
+        // device's COM view is released while the test runs.
+        private void ReleaseDevice()
+        {
+            object device = this.connected ? this.adapter.SubstituteSingle.ComDevice : null;
+            if (device != null && System.Runtime.InteropServices.Marshal.IsComObject(device))
+            {
+                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(device);
+            }
         }
 
         private IVariableDescriptionContainer Generate(XILExperimentFacade facade)

@@ -281,6 +281,7 @@ namespace torneTec.SmartExperimentAdapter.Tests
 
         public void Dispose()
         {
+            this.ReleaseDevice();
             this.adapter.SetAssignedPlatform(null);
             this.platform.Dispose();
             ServiceProvider.Instance.RemoveService(typeof(IProgressWindowFactory));

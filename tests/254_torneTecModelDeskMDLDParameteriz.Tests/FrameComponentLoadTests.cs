@@ -61,6 +61,8 @@ namespace MDLDParameterizationNXProxy.Tests
             Assert.True(Enabled(ComponentCommandIDs.Parameterization_Command_ManeuverReset));
             site.Unload();
             Assert.False(native.Connected);
+            // Mono's finalizer of a COM object whose managed server is gone with the test domain crashes the test host.
+            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(frame.Components["MDLDParameterization"]);
         }
     }
 }
