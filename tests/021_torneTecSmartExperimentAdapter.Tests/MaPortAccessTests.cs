@@ -231,6 +231,26 @@ namespace torneTec.SmartExperimentAdapter.Tests
         }
     }
 
+    // The frame's progress windows (a service of the running application): what the last one showed.
+    internal sealed class Progress : IProgressWindowFactory, IProgressWindow, IProgressContext
+    {
+        public double Value { get; set; }
+        public double Minimum { get; set; }
+        public double Maximum { get; set; }
+        public string ValueText { get; set; }
+        public bool IsIndeterminate { get; set; }
+        public string Title { get; set; }
+        public string Status { get; set; }
+        public bool IsCancelEnabled { get; set; }
+        public bool IsCancelVisible { get; set; }
+        public bool Shown { get; private set; }
+        public bool Closed { get; private set; }
+        public IProgressWindow CreateProgressWindow(StartBehavior startBehavior) => this;
+        public IProgressContext GetContext() => this;
+        public void SafeShow() => this.Shown = true;
+        public void SafeClose() => this.Closed = true;
+    }
+
     public sealed partial class MaPortAccessTests : IDisposable
     {
         private const string Raster = "Periodic 1 ms";
@@ -241,25 +261,6 @@ namespace torneTec.SmartExperimentAdapter.Tests
         private readonly PortScalar speed = new PortScalar("speed", BaseType.Real);
         private readonly PortVector gains = new PortVector("gains", BaseType.Real, 3);
 
-        // The frame's progress windows (a service of the running application): what the last one showed.
-        private sealed class Progress : IProgressWindowFactory, IProgressWindow, IProgressContext
-        {
-            public double Value { get; set; }
-            public double Minimum { get; set; }
-            public double Maximum { get; set; }
-            public string ValueText { get; set; }
-            public bool IsIndeterminate { get; set; }
-            public string Title { get; set; }
-            public string Status { get; set; }
-            public bool IsCancelEnabled { get; set; }
-            public bool IsCancelVisible { get; set; }
-            public bool Shown { get; private set; }
-            public bool Closed { get; private set; }
-            public IProgressWindow CreateProgressWindow(StartBehavior startBehavior) => this;
-            public IProgressContext GetContext() => this;
-            public void SafeShow() => this.Shown = true;
-            public void SafeClose() => this.Closed = true;
-        }
 
         public MaPortAccessTests()
         {

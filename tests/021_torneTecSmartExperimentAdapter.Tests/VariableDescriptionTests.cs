@@ -21,19 +21,6 @@ namespace torneTec.SmartExperimentAdapter.Tests
 
         public void Dispose() => Directory.Delete(this.folder, true);
 
-        private sealed class Progress : IProgressContext
-        {
-            public double Value { get; set; }
-            public double Minimum { get; set; }
-            public double Maximum { get; set; }
-            public string ValueText { get; set; }
-            public bool IsIndeterminate { get; set; }
-            public string Title { get; set; }
-            public string Status { get; set; }
-            public bool IsCancelEnabled { get; set; }
-            public bool IsCancelVisible { get; set; }
-        }
-
         private (IVariableDescriptionContainer, MaPortStandIn) Create(params VariableInfo[] variables)
         {
             string configuration = Path.Combine(this.folder, "plant.xml");
