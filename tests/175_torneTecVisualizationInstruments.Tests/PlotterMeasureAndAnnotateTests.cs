@@ -57,6 +57,13 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         private static IDSMeasurementBookmark Bookmark(double time, bool visible) =>
             Fake.Of<IDSMeasurementBookmark>(("Time", time), ("Visible", visible), ("Color", 0xFF0000u), ("Symbol", 1), ("Title", "B" + time));
 
+        // A time plotter placed in the test's window, with the program's services given by clientComponents.
+        private TimePlotterInstrument PlaceTimePlotter(IServiceProvider clientComponents) => new TimePlotterInstrument
+        {
+            InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = clientComponents },
+            Position = new Rectangle(0, 0, 600, 400),
+        };
+
         [Fact]
         public void VisibleBookmarksOfTheLiveMeasurementAreShownOnTheTimeAxisAtTheirTimes()
         {
@@ -65,11 +72,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 ("Item", new Func<object[], object>(args => bookmarks[(int)args[0]])));
             var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
             var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
-            var plotter = new TimePlotterInstrument
-            {
-                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = new Host(variable, measurement) },
-                Position = new Rectangle(0, 0, 600, 400),
-            };
+            var plotter = this.PlaceTimePlotter(new Host(variable, measurement));
             try
             {
                 plotter.FinishCreating();
@@ -112,11 +115,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         {
             var values = new MeasurementValueStore(200, new MeasurementValueStore(200));
             var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
-            var plotter = new TimePlotterInstrument
-            {
-                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = variable },
-                Position = new Rectangle(0, 0, 600, 400),
-            };
+            var plotter = this.PlaceTimePlotter(variable);
             try
             {
                 plotter.FinishCreating();
@@ -153,11 +152,7 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             // The time plotter's default y-axes view (vertical scroll) gives its axis a symbol view, as the other views do.
             var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
             var variable = new LiveCurveTests.MeasuredVariable("Rig()://Model/speed", values);
-            var plotter = new TimePlotterInstrument
-            {
-                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = variable },
-                Position = new Rectangle(0, 0, 600, 400),
-            };
+            var plotter = this.PlaceTimePlotter(variable);
             try
             {
                 plotter.FinishCreating();
