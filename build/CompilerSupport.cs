@@ -103,3 +103,16 @@ namespace System.Diagnostics.CodeAnalysis
         public bool ReturnValue { get; }
     }
 }
+
+// [GeneratedRegex] of .NET 7+ (added for issue 90: 249's signal parameter name validator). net48 has no regex source
+// generator: the project writes the method the generator would emit (a Regex of the attribute's pattern).
+namespace System.Text.RegularExpressions
+{
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+    internal sealed class GeneratedRegexAttribute : Attribute
+    {
+        public GeneratedRegexAttribute(string pattern) { this.Pattern = pattern; }
+
+        public string Pattern { get; }
+    }
+}

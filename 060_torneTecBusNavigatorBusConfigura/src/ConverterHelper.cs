@@ -119,7 +119,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter
                 // Each header ID stays null unless its own flag is set, so a PDU may carry only
                 // one of the two.
                 uint? shortHeader = (pdu.HeaderIdShortHeader_isSet ? new uint?(pdu.HeaderIdShortHeader) : ((uint?)null));
-                uint? longHeader = (pdu.HeaderIdLongHeader_isSet ? new uint?(pdu.HeaderIdLongHeader) : ((uint?)null));
+                uint? longHeader = (pdu.HeaderIdLongHeader_isSet ? new uint?((uint)pdu.HeaderIdLongHeader) : ((uint?)null));
                 return new ContainerPduInfo(shortHeader, longHeader);
             }
 
@@ -221,16 +221,16 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter
                 case EDataType.BOOLEAN:
                     retVal = DataType.Bool;
                     break;
-                case EDataType.UINT16:
+                case EDataType.A_UINT16:
                     retVal = DataType.UInt16;
                     break;
-                case EDataType.UINT32:
+                case EDataType.A_UINT32:
                     retVal = DataType.UInt32;
                     break;
                 case EDataType.UINT64:
                     retVal = DataType.UInt64;
                     break;
-                case EDataType.UINT8:
+                case EDataType.A_UINT8:
                     retVal = DataType.Byte;
                     break;
                 case EDataType._BASE_STD_64BIT:

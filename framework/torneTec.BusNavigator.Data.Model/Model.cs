@@ -178,14 +178,15 @@ namespace torneTec.BusNavigator.Data.Model
     /// <summary>
     /// Static and dynamic segment of a multiplexed PDU.
     /// </summary>
-    public class SegmentData
+    /// <remarks>A struct of ulong values, as 060's ConverterHelper fills it (from default(SegmentData)).</remarks>
+    public struct SegmentData
     {
         public ByteOrder StaticSegmentByteOrder { get; set; }
-        public uint StaticSegmentBitLength { get; set; }
-        public uint StaticSegmentStartBitPosition { get; set; }
+        public ulong StaticSegmentBitLength { get; set; }
+        public ulong StaticSegmentStartBitPosition { get; set; }
         public ByteOrder DynamicSegmentByteOrder { get; set; }
-        public uint DynamicSegmentBitLength { get; set; }
-        public uint DynamicSegmentStartBitPosition { get; set; }
+        public ulong DynamicSegmentBitLength { get; set; }
+        public ulong DynamicSegmentStartBitPosition { get; set; }
     }
 }
 
@@ -220,13 +221,15 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 
     public enum BusType { Can, CanFd, LinJ2602, FrFlexRay, CAN = Can, LIN = LinJ2602, FlexRay = FrFlexRay, FLEX_RAY = FrFlexRay, Ethernet, Lin = LinJ2602, Flexray = FrFlexRay, Can_I = Can }
 
-    public enum DataType { Unknown, In8, Un8, In16, Un16, In32, Un32, Fp32, In64, Un64, Fp64, BitArray }
+    // Bool and the .NET type names: the names 060's ConverterHelper maps 168's base data types to
+    public enum DataType { Unknown, In8, Un8, In16, Un16, In32, Un32, Fp32, In64, Un64, Fp64, BitArray, Bool,
+        SByte = In8, Byte = Un8, Int16 = In16, UInt16 = Un16, Int32 = In32, UInt32 = Un32, Single = Fp32, Int64 = In64, UInt64 = Un64, Double = Fp64 }
 
-    public enum MessageEndianess { Pritatro, Intel, FlInverse, FlTranslated, MsbFirstXcp, MsbFirst = Pritatro, MsbLast = Intel }
+    public enum MessageEndianess { Pritatro, Intel, FlInverse, FlTranslated, MsbFirstXcp, MsbFirst = Pritatro, MsbLast = Intel, LittleEndian = Intel, BigEndian = Pritatro }
 
-    public enum ByteOrder { Pritatro, Intel, Opaque }
+    public enum ByteOrder { Pritatro, Intel, Opaque, LittleEndian = Intel, BigEndian = Pritatro }
 
-    public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader, Short = ShortHeader, Long = HugeHeader, Standard = ShortHeader, Extended = HugeHeader, NotSet = 3 }
+    public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader, Short = ShortHeader, Long = HugeHeader, Standard = ShortHeader, Extended = HugeHeader, NotSet = 3, LongHeader = HugeHeader, Unknown = NotSet }
 
     // Lin, FlexRay and Ethernet follow CanJ1939 (they followed the alias CAN, which gave Lin the value of CanFd).
     public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin }

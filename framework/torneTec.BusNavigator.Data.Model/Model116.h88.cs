@@ -34,8 +34,8 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 
     public enum GlobalTimeDomainRole { MASTER, SLAVE }
 
-    /// <summary>The time a logger writes: the application's or the synchronized time.</summary>
-    public enum TimeAxis { ApplicationTime, SyncTime }
+    /// <summary>The time a logger writes: the application's or the synchronized time (Absolute: the synchronized time, as 180's LoggingClient names it).</summary>
+    public enum TimeAxis { ApplicationTime, SyncTime, Absolute = SyncTime }
 
     /// <summary>The coded data type of a signal (the bus data types of the decoding info).</summary>
     public enum BusDataType

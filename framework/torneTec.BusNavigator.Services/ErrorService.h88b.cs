@@ -2,8 +2,8 @@
 // numbered messages (with their arguments) to the log view, the log file or a dialog, and the help topics.
 namespace torneTec.BusNavigator.Services.ErrorService
 {
-    /// <summary>How grave a message is.</summary>
-    public enum Severity { Information, Warning, Error, Fatal, CRITICALERROR }
+    /// <summary>How grave a message is (Info: Information under the name 180's plug-in decoder manager uses).</summary>
+    public enum Severity { Information, Warning, Error, Fatal, CRITICALERROR, Info = Information }
 
     /// <summary>How a message is shown: as the product's general message, always, as a message box, or only where it is a warning/error.</summary>
     public enum DialogFormat { General, Always, MessageBox, OnlyWithWarning, OnlyWithMessageBoxError }

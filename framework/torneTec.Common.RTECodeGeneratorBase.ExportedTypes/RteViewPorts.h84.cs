@@ -419,16 +419,16 @@ namespace torneTec.Common.RTECodeGeneratorBase.ExportedTypes.RteView
         }
     }
 
-    /// <summary>Connects provided ports (outputs) with required ports (inputs).</summary>
+    /// <summary>Connects provided ports (inputs: senders, servers, writers) with required ports (outputs).</summary>
     public class RteConnector
     {
-        /// <summary>Required ports: the receivers of the connection.</summary>
+        /// <summary>Provided ports: the senders of the connection.</summary>
         public List<RtePort> Inputs { get; } = new List<RtePort>();
 
-        /// <summary>Provided ports: the senders of the connection.</summary>
+        /// <summary>Required ports: the receivers of the connection.</summary>
         public List<RtePort> Outputs { get; } = new List<RtePort>();
 
-        /// <summary>Sub-element mappings: the provider's element access string to the receivers' (each once, in the order connected).</summary>
+        /// <summary>Sub-element mappings: a receiving (output) element's access string to the providing elements' (each once, in the order connected).</summary>
         public Dictionary<string, List<string>> ConnectedElements { get; } = new Dictionary<string, List<string>>();
 
         public void AddInput(RtePort port) => Add(Inputs, port);

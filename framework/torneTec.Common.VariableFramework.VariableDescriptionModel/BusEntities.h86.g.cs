@@ -729,7 +729,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         CodedTypeStruct? CodedType { get; }
         IOrderedCollection<IBusCompuMethod> CompuMethods { get; }
-        long? DisplayFormat { get; }
+        string DisplayFormat { get; }
         IOrderedCollection<IBusISignal> ISignals { get; }
         IOrderedCollection<IBusScaleConstraint> InternalConstraints { get; }
         IBusConstraintsLimits? InternalConstraintsLimits { get; }
@@ -747,7 +747,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         public CodedTypeStruct? CodedType { get; set; }
         public IOrderedCollection<IBusCompuMethod> CompuMethods { get; } = new OrderedCollection<IBusCompuMethod>();
-        public long? DisplayFormat { get; set; }
+        public string DisplayFormat { get; set; }
         public IOrderedCollection<IBusISignal> ISignals { get; } = new OrderedCollection<IBusISignal>();
         public IOrderedCollection<IBusScaleConstraint> InternalConstraints { get; } = new OrderedCollection<IBusScaleConstraint>();
         public IBusConstraintsLimits? InternalConstraintsLimits { get; set; }
@@ -4159,9 +4159,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IBusProvidedSomeipServiceInstance? ProvidedSomeipServiceInstance { get; }
         IBusRequiredSomeipServiceInstance? RequiredSomeipServiceInstance { get; }
         IBusSomeipServiceProperties? ReturnServiceProperties { get; }
-        long? RxTimeoutTimeRequest { get; }
+        double? RxTimeoutTimeRequest { get; }
         double? RxTimeoutTimeResponse { get; }
-        long? SeparationTimeRequest { get; }
+        double? SeparationTimeRequest { get; }
         double? SeparationTimeResponse { get; }
         IBusField? Setter { get; }
         IBusSecureElementConfig? SetterCallSecOcConfig { get; }
@@ -4192,9 +4192,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IBusProvidedSomeipServiceInstance? ProvidedSomeipServiceInstance { get; set; }
         public IBusRequiredSomeipServiceInstance? RequiredSomeipServiceInstance { get; set; }
         public IBusSomeipServiceProperties? ReturnServiceProperties { get; set; }
-        public long? RxTimeoutTimeRequest { get; set; }
+        public double? RxTimeoutTimeRequest { get; set; }
         public double? RxTimeoutTimeResponse { get; set; }
-        public long? SeparationTimeRequest { get; set; }
+        public double? SeparationTimeRequest { get; set; }
         public double? SeparationTimeResponse { get; set; }
         public IBusField? Setter { get; set; }
         public IBusSecureElementConfig? SetterCallSecOcConfig { get; set; }

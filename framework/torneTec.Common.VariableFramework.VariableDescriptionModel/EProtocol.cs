@@ -8,6 +8,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         CAN,
         CAN_FD,
         LIN,
-        FLEXRAY
+        FLEXRAY,
+        ETHERNET
     }
 }

@@ -82,13 +82,18 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings
             this.Unit = unit;
         }
 
-        public string Name { get; }
+        // Issue 90 (h90a): 249's identifier resolver fills a mapping member by member from the parser's mapping.
+        public VariableMapping()
+        {
+        }
 
-        public VariableMappingMultiplicity Multiplicity { get; }
+        public string Name { get; set; }
 
-        public bool IsWritable { get; }
+        public VariableMappingMultiplicity Multiplicity { get; set; }
 
-        public string Unit { get; }
+        public bool IsWritable { get; set; }
+
+        public string Unit { get; set; }
     }
 
     /// <summary>How many arguments a variable mapping takes.</summary>
@@ -103,6 +108,16 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings
         Matrix,
         Structure,
         Pointer,
+
+        // Added by issue 90 (h90a): the multiplicities 249's identifier resolver converts the parser's mappings to.
+        Multiple,
+        OptionalSingle,
+        Zero,
+        OptionalMultiple,
+        Scalar,
+        Vector,
+        Curve,
+        Map,
     }
 }
 

@@ -163,14 +163,14 @@ namespace torneTec.SystemDesk.Components
     {
         /// <summary><paramref name="path"/> with its folder macros replaced through the host's working directory manager, for
         /// <paramref name="project"/> (its folder and name), the ECU configuration (its name) and its ECU extract (as ECU
-        /// name); the path unchanged where the host has no working directory manager. The preference manager itself may be
-        /// absent (a host without preference pages).</summary>
+        /// name). The preference manager itself may be absent (a host without preference pages); the working directory manager
+        /// is the host's (registered when it starts).</summary>
         public static string ResolveWorkingDirectory(this IPreferenceManager preferenceManager, string path, torneTec.SystemDesk.DomainModel.EntityFoundation.IProject project,
             torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem ecuExtractSystemRef = null,
             torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEcuConfiguration ecuConfiguration = null)
         {
             var manager = torneTec.SystemDesk.Core.ServiceProvider.TryGetService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>();
-            if (manager == null || path == null)
+            if (path == null)
             {
                 return path;
             }

@@ -1,6 +1,6 @@
 // Stand-in for the CLib driver of the real-time hardware (issue 81, 095): the network boxes on the host's network are the
-// ones it was given (address and host name); it connects them, numbers them and disconnects them. Boards and platform
-// accesses are not stood in yet.
+// ones it was given (address and host name); it connects them, numbers them and disconnects them; the boards it lists are
+// the StandInBoards it was given (StandInBoard.cs), reached through a platform access each.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -38,6 +38,9 @@ namespace torneTec.ClibDriver.StandIn
         /// <summary>The error code of a box index that is not connected.</summary>
         public const int NetBoxIndexNotConnected = 2;
 
+        /// <summary>The error code of a platform access to a board the driver does not list.</summary>
+        public const int NoSuchBoard = 5;
+
         private readonly List<StandInNetworkBox> network;
         private readonly SortedDictionary<uint, StandInNetworkBox> connected = new SortedDictionary<uint, StandInNetworkBox>();
         private uint lastIndex;
@@ -46,6 +49,12 @@ namespace torneTec.ClibDriver.StandIn
         {
             this.network = new List<StandInNetworkBox>(network ?? new StandInNetworkBox[0]);
         }
+
+        /// <summary>The driver installed on this machine, which the product's CLib access wrapper factory hands out (null: none).</summary>
+        public static StandInClibDriver Installed { get; set; }
+
+        /// <summary>The boards the driver lists (by board index).</summary>
+        public List<StandInBoard> Boards { get; } = new List<StandInBoard>();
 
         /// <summary>How often a box was connected (the connections the driver made).</summary>
         public int ConnectCount { get; private set; }
@@ -109,15 +118,15 @@ namespace torneTec.ClibDriver.StandIn
 
         public IClibPlatformInfoList GetAvailablePlatforms() => throw NotStoodIn();
 
-        public IEnumerable<IClibPlatformInfo> GetAvailablePlatforms(Predicate<IClibPlatformInfo> filter) => throw NotStoodIn();
+        public IEnumerable<IClibPlatformInfo> GetAvailablePlatforms(Predicate<IClibPlatformInfo> filter) => this.Boards.Where(x => filter(x)).ToList();
 
-        public IClibPlatformInfo Find(Predicate<IClibPlatformInfo> filter) => throw NotStoodIn();
+        public IClibPlatformInfo Find(Predicate<IClibPlatformInfo> filter) => this.Boards.FirstOrDefault(x => filter(x));
 
-        public IClibPlatformInfo GetPlatformInfo(int boardIndex) => throw NotStoodIn();
+        public IClibPlatformInfo GetPlatformInfo(int boardIndex) => this.Boards.FirstOrDefault(x => x.BoardIndex == boardIndex);
 
-        public IClibPlatformAccess CreatePlatformAccess(IClibPlatformInfo platformInfo) => throw NotStoodIn();
+        public IClibPlatformAccess CreatePlatformAccess(IClibPlatformInfo platformInfo) => new StandInBoardAccess(this.Boards.Find(x => ReferenceEquals(x, platformInfo)) ?? throw new ClibAccessException("No such board.", NoSuchBoard));
 
-        public IClibPlatformAccess CreatePlatformAccess(IClibPlatformInfo platformInfo, string hostApplication) => throw NotStoodIn();
+        public IClibPlatformAccess CreatePlatformAccess(IClibPlatformInfo platformInfo, string hostApplication) => this.CreatePlatformAccess(platformInfo);
 
         public IClibAccess CreateClibAccess(string platformName) => throw NotStoodIn();
 
@@ -129,6 +138,6 @@ namespace torneTec.ClibDriver.StandIn
 
         public bool TryRegisterNonPlugPlayPlatform(ClibPlatformType boardType, uint expansionInterfaceIndex, int portAddress, ref string boardName) => throw NotStoodIn();
 
-        private static NotSupportedException NotStoodIn() => new NotSupportedException("The CLib stand-in holds network boxes only: no boards.");
+        private static NotSupportedException NotStoodIn() => new NotSupportedException("The CLib stand-in does not stand in for this call.");
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the registration of ModelDesk's native MDLDParameterization component: loads server.c's libole32.so (beside this
-// assembly) into the process and hands it the component, so that creating the coclass by its CLSID answers with it.
+// Stand-in for the registration of ModelDesk's native MDLDParameterization component: loads stubs/XILDeviceServer/server.c's
+// libole32.so (beside this assembly) into the process and hands it the component, so that creating the coclass by its CLSID answers with it.
 namespace MDLDParameterizationServer.StandIn
 {
     using System;
@@ -25,7 +25,10 @@ namespace MDLDParameterizationServer.StandIn
         private static extern IntPtr dlsym(IntPtr handle, string symbol);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void RegisterComponent(CreateComponent create);
+        private delegate void RegisterClass(ref Guid clsid, CreateComponent create);
+
+        /// <summary>The CLSID of the MDLDParameterization coclass.</summary>
+        private static Guid clsid = new Guid("B4CF7681-79DE-46F7-8AB8-28F2E3391801");
 
         /// <summary>Makes the component creatable by its CLSID in this process, as its registration does on Windows.</summary>
         public static void Register(NativeParameterizationComponent component)
@@ -49,8 +52,8 @@ namespace MDLDParameterizationServer.StandIn
                     Marshal.Release(unknown);
                 }
             };
-            var register = Marshal.GetDelegateForFunctionPointer<RegisterComponent>(dlsym(library, "MDLDParameterizationRegister"));
-            register(create);
+            var register = Marshal.GetDelegateForFunctionPointer<RegisterClass>(dlsym(library, "ComClassRegister"));
+            register(ref clsid, create);
         }
     }
 }

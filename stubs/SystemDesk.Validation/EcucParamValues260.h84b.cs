@@ -1,4 +1,4 @@
-// Stand-in for the SystemDesk host's model store: numerical and textual ECUC parameter values (with the numerical value's variation point).
+// Stand-in for the SystemDesk host's model store: numerical, textual and reference ECUC parameter values (with the numerical value's variation point).
 using System;
 using System.Globalization;
 using Castle.DynamicProxy;
@@ -10,7 +10,8 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 namespace torneTec.SystemDesk.Model.Domain
 {
     /// <summary>(h84b) The parameter value a container gets for a value: a string is a textual value, a number a numerical
-    /// value (its variation point's content the number's invariant text), anything else a plain value.</summary>
+    /// value (its variation point's content the number's invariant text), a model element a reference value (h84), anything
+    /// else a plain value.</summary>
     public static class EcucParameterValues
     {
         public static EcucParameterValue Create(IBaseElement owner, string definitionRefPath, object value)
@@ -22,6 +23,8 @@ namespace torneTec.SystemDesk.Model.Domain
                 case sbyte _: case byte _: case short _: case ushort _: case int _: case uint _: case long _: case ulong _:
                 case float _: case double _: case decimal _:
                     return new EcucNumericalParamValue(owner, definitionRefPath, value);
+                case IBaseElement target:
+                    return new EcucReferenceValue(owner, definitionRefPath, target);
                 default:
                     return new EcucParameterValue(owner, definitionRefPath, value);
             }
@@ -89,5 +92,21 @@ namespace torneTec.SystemDesk.Model.Domain
                 }
             }
         }
+    }
+
+    /// <summary>(h84) A reference value: it refers to the element it was given, and its value (what the module wrappers read)
+    /// is that element's AUTOSAR path.</summary>
+    public class EcucReferenceValue : EcucParameterValue, IEcucReferenceValue
+    {
+        public EcucReferenceValue(IBaseElement owner, string definitionRefPath, IBaseElement target)
+            : base(owner, definitionRefPath, (target as torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable)?.AUTOSARPathName
+                ?? (target as IEcucContainerValue)?.AUTOSARPathName)
+        {
+            Target = new ValueProperty<IBaseElement>(target) { PropertyName = "ValueRef" };
+        }
+
+        public ValueProperty<IBaseElement> Target { get; }
+
+        IReferenceProperty<IBaseElement> IEcucReferenceValue.ValueRef => Target;
     }
 }

@@ -86,6 +86,14 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<IDataMapping>("GetSystemSignalOrGroup", (s, a) => DataMappingSignalLogic.GetSystemSignalOrGroup(s));
             Operation<IAnyInstanceRef>("GetContextPort", (s, a) => AnyInstanceRefContextLogic.GetContextPort(s));
             Operation<IAnyInstanceRef>("GetTargetModeGroup", (s, a) => AnyInstanceRefContextLogic.GetTargetModeGroup(s));
+            // (h84c) The component prototype and port a port instance reference names (a delegation connector's inner port).
+            Operation<IAnyInstanceRef>("GetComponentPrototype", (s, a) => AnyInstanceRefPortLogic.GetComponentPrototype(s));
+            Operation<IAnyInstanceRef>("GetPortPrototype", (s, a) => AnyInstanceRefPortLogic.GetPortPrototype(s));
+            // (h84c) Where a data mapping sits: its data element instance reference's context components, port and element.
+            Operation<IDataMapping>("GetDataElementIref", (s, a) => DataMappingPlaceLogic.GetDataElementIref(s));
+            Operation<IDataMapping>("GetContextComponents", (s, a) => DataMappingPlaceLogic.GetContextComponents(s));
+            Operation<IDataMapping>("GetContextPort", (s, a) => DataMappingPlaceLogic.GetContextPort(s));
+            Operation<IDataMapping>("GetInterfaceElement", (s, a) => DataMappingPlaceLogic.GetInterfaceElement(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.ISwPointerTargetProps>("GetSwDataDefProps", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.SwPointerTargetPropsLogic.GetSwDataDefProps(s));
             // (h84) The navigation inside an implementation data type (array element, type reference, base type).
             Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent>("GetArrayElement", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.ImplementationDataTypeContentExtensions.GetArrayElement(s));
@@ -95,7 +103,8 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification>("GetResultingInternalScalar", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ValueSpecificationInternalLogic.GetResultingInternalScalar(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod)a[0], (bool)a[1]));
             // (h84) The resulting data definition properties of a data prototype: its own (the plain operation of a type reference),
             // and merged with its data type's (the component type's operation that 260 reads as a helper).
-            Operation<ITypeTref>("GetResultingSwDataDefProps", (s, a) => (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataPrototype)?.SwDataDefProps?.Value);
+            Operation<ITypeTref>("GetResultingSwDataDefProps", (s, a) => (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataPrototype)?.SwDataDefProps?.Value
+                ?? (a[0] as torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType)?.SwDataDefProps?.Value); // (h84) a data type's: its own
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType>("GetResultingSwDataDefProps:ISwDataDefPropsHelper", (s, a) =>
             {
                 var prototype = (torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IVariableDataPrototype)a[0];
@@ -128,6 +137,14 @@ namespace torneTec.SystemDesk.Model.Domain
                 e => (e as IStoredElement)?.StoredState.Store.ReferencesTo(e);
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationDataType>("GetResultingInternalInvalidValue", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.DataTypeInvalidValueLogic.ForApplicationDataType(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType>("GetResultingInternalInvalidValue", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.DataTypeInvalidValueLogic.ForImplementationDataType(s));
+            // (h84) The kind of a compu method's conversion and whether it converts at all.
+            Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.ICompuConversionBase>("Kind", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuConversionLogic.Kind(s));
+            Operation<torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.ICompuConversionBase>("IsEmpty", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuConversionLogic.IsEmpty(s));
+            // (h84) The composite elements of a data type.
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType>("GetCompositeElementRefs", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.CompositeElementRefsLogic.GetCompositeElementRefs(s));
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType>("IsComposite", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.CompositeElementRefsLogic.IsComposite(s));
+            // (h84) The interface a port prototype is typed by.
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype>("GetInterface", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s));
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace XILDeviceServer.StandIn
         private delegate int CreateDevice(ref Guid iid, out IntPtr device);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void RegisterDevice(CreateDevice create);
+        private delegate void RegisterClass(ref Guid clsid, CreateDevice create);
 
         [DllImport("libdl.so.2")]
         private static extern IntPtr dlopen(string fileName, int flags);
@@ -55,8 +55,9 @@ namespace XILDeviceServer.StandIn
                     Marshal.Release(unknown);
                 }
             };
-            var register = Marshal.GetDelegateForFunctionPointer<RegisterDevice>(dlsym(library, "XILDeviceRegister"));
-            register(made);
+            var register = Marshal.GetDelegateForFunctionPointer<RegisterClass>(dlsym(library, "ComClassRegister"));
+            Guid clsid = typeof(XILDevice).GUID;
+            register(ref clsid, made);
             create = made;
         }
     }

@@ -209,5 +209,17 @@ namespace torneTec.SmartExperimentAdapter.Tests
                 AppDomain.CurrentDomain.SetData(Key, null);
             }
         }
+
+        // An automation client reads the assigned platform only while the adapter is connected: an unconnected adapter
+        // refuses the read. (Past that check, and for the platform type, the facade casts its owner to 095's BasePlatform,
+        // which this adapter is not: the code's own comment says that cast fails for any other ExtensionNGBase.)
+        [Fact]
+        public void An_automation_client_cannot_read_the_assigned_platform_of_a_disconnected_adapter()
+        {
+            var platform = (IPmXILAPIMAPortPlatform)new XILAPIExperimentAdapter().NewFacade(null);
+
+            var refusal = Assert.Throws<COMException>(() => platform.AssignedPlatform);
+            Assert.Equal(torneTec.PlatformObjects.Common.Resources.CommonResources.IDS_EXCEPT_PROP_NOT_READABLE_WHILE_DISCONNECTED, refusal.Message);
+        }
     }
 }

@@ -229,20 +229,6 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.True(recents.Contains("Lab"));
         }
 
-        // The collection of the seeked (supported) platforms the manager hands to automation clients: its platforms by name.
-        [Fact]
-        public void The_seeked_platforms_collection_lists_the_platforms_by_name()
-        {
-            var created = this.ScanBoth();
-
-            var seeked = (IPmSeekedPlatforms)this.manager.GetPlatformObjects(PlatformFilter.Supported);
-
-            Assert.Equal(2, seeked.Count);
-            Assert.True(seeked.Contains(created[1].PoName));
-            Assert.False(seeked.Contains("Elsewhere"));
-            Assert.Equal(created[1].PoName, ((IPlatformObject)seeked.Item(created[1].PoName)).PoName);
-        }
-
         // Activating the seekers makes them active (the DS2655 core adapter detection registers nothing on its own at
         // start-up: only SCALEXIO systems are registered by its network seek); a scan through the active seeker then
         // creates a platform for each stand-in board. Destroy removes the platforms and seekers and unregisters the

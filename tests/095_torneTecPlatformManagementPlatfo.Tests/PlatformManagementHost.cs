@@ -29,6 +29,9 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         private readonly string productContext;
 
+        /// <summary>Objects of the installation that the factory hands out as they are (the CLib access wrapper factory of the driver stand-in).</summary>
+        public Dictionary<string, object> Instances { get; } = new Dictionary<string, object>();
+
         public FeatureManagerHost(string productContext)
         {
             this.productContext = productContext;
@@ -61,6 +64,11 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         public T CreateFromQualifiedName<T>(string qualifiedName, bool throwOnError, object[] arguments)
         {
+            if (this.Instances.TryGetValue(qualifiedName, out object instance))
+            {
+                return (T)instance;
+            }
+
             try
             {
                 Type type = Installed.TryGetValue(qualifiedName, out Type installed) ? installed : Type.GetType(qualifiedName, throwOnError);

@@ -47,7 +47,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         public void Dispose() => BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
 
         [Fact]
-        public void MonitorCanBusOnTheStandIn_AFrameSentOnTheBusIsADecodedRowOfTheLiveView()
+        public void MonitorCanBusOnTheStandIn_AFrameSentOnTheBusIsARowOfTheLiveViewDecodedIntoItsSignals()
         {
             var channel = new CANAPIConnectionIdentifier("torneTec", "StandInCan", "Ch121-" + Guid.NewGuid().ToString("N"), "SN-121");
             Monitor(channel, new FilteredMonitor(DecodingTests.MonitorOfPowertrain(serviceId: 0, controllerId: 1)), controller =>
@@ -63,6 +63,13 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
                 string[] row = controller.Kernel.GetLineData(0, 0, columns, controller)[0].ColumnValues.ToArray();
                 Assert.Contains("123", row[0]);
                 Assert.Equal("VehicleSpeed", row[1]);
+
+                controller.Kernel.Expand(0);   // the row's signals, decoded from the payload by the message of the active matrix
+
+                Assert.Equal(2, controller.Kernel.Count);
+                string[] signal = controller.Kernel.GetLineData(1, 1, new List<int> { (int)Property.strShortFullName, (int)Property.fVal }, controller)[0].ColumnValues.ToArray();
+                Assert.Equal("Speed", signal[0]);
+                Assert.Equal(50.0, double.Parse(signal[1].Split(' ')[0], System.Globalization.CultureInfo.InvariantCulture));   // raw 0x64, factor 0.5
             });
         }
 
@@ -216,6 +223,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public bool IsCanFdConfigured() => true;
 
             public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
+
+            public void Dispose() { }
         }
     }
 }

@@ -9,6 +9,8 @@ using torneTec.BusNavigator.Data.Model.Bus;
 using torneTec.BusNavigator.Data.Model.Bus.Enums;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces;
 using torneTec.BusNavigator.Data.Model.Bus.Interfaces.Can;
+using torneTec.BusNavigator.Data.Model.Bus.Interfaces.BusManager;
+using torneTec.BusNavigator.Data.Model;
 using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
 using torneTec.BusNavigator.Monitoring.DataService.Common;
 using torneTec.BusNavigator.MonitoringControl.Decoder;
@@ -38,7 +40,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         /// A monitor below CAN controller controllerId of the processor with serviceId, whose active matrix "Powertrain"
         /// holds frame 0x123 with message VehicleSpeed: signal Speed at bit 8, 8 bits, factor 0.5, km/h.
         /// </summary>
-        internal static Node MonitorOfPowertrain(int serviceId, int controllerId)
+        internal static Node MonitorOfPowertrain(int serviceId, int controllerId, bool withMatrix = true)
         {
             var signal = new Sig("Speed", 8, 8, 0.5);
             var message = new Msg("VehicleSpeed", signal);
@@ -48,7 +50,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             var processor = new Processor(serviceId);
             var busConfiguration = new BusConfiguration(processor);
             matrix.Parent = busConfiguration;
-            var controller = new Controller(controllerId, busConfiguration, matrix);
+            var controller = withMatrix ? new Controller(controllerId, busConfiguration, matrix) : new Controller(controllerId, busConfiguration);
             processor.Children = new IBnObject[] { busConfiguration };
             busConfiguration.Children = new IBnObject[] { controller };
             var node = new Node(controller);
@@ -119,8 +121,10 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public IEnumerable<IBnObject> Children { get; set; }
         }
 
-        private sealed class Controller : IController, IControllerDetails, IBnContainerObject
+        private sealed class Controller : IController, IControllerDetails, IBnContainerObject, IBmIdentifier
         {
+            public object BmIdentifier => Name;
+
             public Controller(int id, object parent, params ICommunicationMatrix[] matrices)
             {
                 UniqueID = id;
@@ -136,8 +140,12 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public IEnumerable<IBnObject> Children { get; set; }
         }
 
-        private sealed class Matrix : ICommunicationMatrixInternal, IBnChildObject
+        private sealed class Matrix : ICommunicationMatrixInternal, IBnChildObject, ICommunicationMatrixSettings
         {
+            public BitCountingPolicy? BitCountingPolicy => torneTec.BusNavigator.Data.Model.Bus.Enums.BitCountingPolicy.SawTooth;
+            public bool? IsHighLowBitOrder => false;
+            public ModelBusType? Protocol => ModelBusType.Can;
+
             public object Parent { get; set; }
 
             public Matrix(int databaseId, params INetworkNode[] nodes)
@@ -149,7 +157,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public string Name => "Powertrain";
             public int DatabaseID { get; }
             public IEnumerable<INetworkNode> NetworkNodes { get; }
-            public ICommunicationMatrixSettings CommunicationMatrixSettings => null;
+            public ICommunicationMatrixSettings CommunicationMatrixSettings => this;
         }
 
         private sealed class NetworkNode : INetworkNode, IChannel
@@ -183,8 +191,18 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public IEnumerable<IMessage> PDUs { get; }
         }
 
-        private sealed class Msg : ICanMessage, IBnChildObject
+        /// <summary>A PDU of the bus manager (what the BusNavigator decoding model is built from, 101) that the CAN decoder reads as a CAN message.</summary>
+        private sealed class Msg : ICanMessage, IBnChildObject, IBmMessage
         {
+            public object BmIdentifier => Name;
+            public List<IMessage> SubPDUs { get; } = new List<IMessage>();
+            public List<ISignalGroup> SignalGroups { get; } = new List<ISignalGroup>();
+            public IMultiplexedPduInfo MultiplexedPduInfo => null;
+            public IContainerPduInfo ContainerPduInfo => null;
+            public ISecuredIPduInfo SecuredIPduInfo => null;
+            public object ConnectionInfo => null;
+            public IEnumerable<torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager.IBmFeature> Features => new torneTec.BusNavigator.Data.Model.Features.Interfaces.BusManager.IBmFeature[0];
+
             public Msg(string name, params Sig[] signals)
             {
                 Name = name;

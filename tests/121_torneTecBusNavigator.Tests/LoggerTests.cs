@@ -62,6 +62,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public bool IsCanFdConfigured() => true;
 
             public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
+
+            public void Dispose() { }
         }
     }
 }

@@ -161,6 +161,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public bool IsCanFdConfigured() => true;
 
             public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
+
+            public void Dispose() { }
         }
 
         private sealed class IconNames : IResourceService

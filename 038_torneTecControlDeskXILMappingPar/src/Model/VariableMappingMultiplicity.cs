@@ -9,6 +9,13 @@ namespace torneTec.ControlDesk.XILMappingParser.Model
         Vector,
         Matrix,
         Curve,
-        Map
+        Map,
+
+        // Added by issue 90 (h90a): the further multiplicities that 249's identifier resolver converts (values above kept).
+        Multiple,
+        Single,
+        OptionalSingle,
+        Zero,
+        OptionalMultiple
     }
 }

@@ -11,6 +11,13 @@ namespace torneTec.ControlDesk.XILMappingParser.Model
         UInt,
         UINT = UInt,
         String,
-        Boolean
+        Boolean,
+
+        // Added by issue 90 (h90a): the further types that 249's identifier resolver converts (values of the members above kept).
+        Struct,
+        Raw,
+        Undefined,
+        Void,
+        ElectricalValue
     }
 }

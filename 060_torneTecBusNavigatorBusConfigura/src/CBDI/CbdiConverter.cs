@@ -117,7 +117,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI
 
             // Only severities whose name also exists in ErrorService.Severity are passed on; any
             // other severity is dropped silently before the switch.
-            if (!Enum.TryParse(typeof(ErrorService.Severity), messageEventArguments.MessageSeverity.ToString(), out var severity))
+            if (!Enum.TryParse<ErrorService.Severity>(messageEventArguments.MessageSeverity.ToString(), out var severity))
             {
                 return;
             }

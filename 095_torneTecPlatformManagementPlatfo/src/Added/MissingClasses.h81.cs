@@ -93,9 +93,12 @@ namespace torneTec.PlatformManagement.PlatformObjects.DownloadManager
     {
         private readonly IClibAccess clibAccess;
 
+        // The form every caller uses (`using (new LockBoardHelper(clibAccess))`, "the board stays locked for the whole
+        // download"): the board is locked while the helper lives, and its Dispose unlocks it (h81a).
         public LockBoardHelper(IClibAccess clibAccess)
         {
             this.clibAccess = clibAccess;
+            this.SafeLockBoard(out _);
         }
     }
 }

@@ -33,8 +33,6 @@ namespace torneTec.BusNavigator.Monitoring.Gui { }
 namespace torneTec.BusNavigator.Monitoring.VirtualTreeListView { }
 namespace torneTec.BusNavigator.MonitoringControl.Common.ValScopeConfig { }
 namespace torneTec.BusNavigator.MonitoringControl.Control.BusStatisticControl { }
-namespace torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.BusNavigatorModel { }
-namespace torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.VariableFrameworkModel { }
 namespace torneTec.BusNavigator.MonitoringControl.Controls { }
 namespace torneTec.BusNavigator.MonitoringControl.Decoder.PostProcessor { }
 namespace torneTec.BusNavigator.MonitoringControl.Dialogs.SaveLogFileDialog.Base { }
@@ -56,5 +54,4 @@ namespace torneTec.ControlDesk.BusDecoder.PDUDecoder.DecodingModel.Model { }
 namespace torneTec.ControlDesk.BusDecoder.PDUDecoder.Validator { }
 namespace torneTec.ControlDesk.BusDecoder.PortConfigurator { }
 namespace torneTec.ControlDesk.BusDecoder.VariableFrameworkBusModel.Builder.Interfaces { }
-namespace torneTec.ControlDesk.BusDecoder.VariableFrameworkBusModel.Builder.SomeIp { }
 namespace torneTec.Runtime.InterfaceDefinitions.Functions { }

@@ -71,7 +71,6 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
             Parent = parent ?? throw new ArgumentNullException(nameof(parent));
             Prototype = prototype ?? throw new ArgumentNullException(nameof(prototype));
             Root = parent.Root;
-            RootPrototype = parent.RootPrototype;
             rootType = parent.rootType;
             System = parent.System;
             EcuConfiguration = parent.EcuConfiguration;
@@ -83,7 +82,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
 
         public EcuConfigurationInstance EcuConfiguration { get; }
 
-        /// <summary>The root prototype of the tree.</summary>
+        /// <summary>The root prototype of the tree, on the root instance only (null for the components below it).</summary>
         public IRootSwCompositionPrototype RootPrototype { get; }
 
         /// <summary>The root of the tree (this for the root).</summary>
@@ -99,7 +98,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
         public IList<ISwComponentPrototype> Path { get; }
 
         /// <summary>The system the tree belongs to: the owner of the root prototype.</summary>
-        public ISystem SystemType => System?.Type ?? RootPrototype?.Owner as ISystem;
+        public ISystem SystemType => System?.Type ?? Root.RootPrototype?.Owner as ISystem;
 
         /// <summary>The type of the component (of the root: the software composition).</summary>
         public ISwComponentType Type => Prototype == null ? (ISwComponentType)RootPrototype?.SoftwareCompositionTref.Value ?? rootType : Prototype.TypeTref.Value as ISwComponentType;
@@ -360,7 +359,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
         /// <summary>The component at the given path below <paramref name="rootPrototype"/>, or null if that is not this tree's root.</summary>
         public ComponentInstance GetComponentInstance(IRootSwCompositionPrototype rootPrototype, IEnumerable<ISwComponentPrototype> path)
         {
-            return rootPrototype == RootPrototype ? Root.GetComponentInstance(path) : null;
+            return rootPrototype == Root.RootPrototype ? Root.GetComponentInstance(path) : null;
         }
 
         /// <summary>The component an instance reference (context: root prototype, then component prototypes; target: a component) points at.</summary>
@@ -372,7 +371,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
             }
 
             var context = iref.ContextElementRef.ToList();
-            var start = context.FirstOrDefault() is IRootSwCompositionPrototype root ? (root == RootPrototype ? Root : null) : this;
+            var start = context.FirstOrDefault() is IRootSwCompositionPrototype root ? (root == Root.RootPrototype ? Root : null) : this;
             var path = context.OfType<ISwComponentPrototype>().ToList();
             if (iref.TargetRef.Value is ISwComponentPrototype target)
             {
@@ -472,7 +471,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
         public string GetParentPathString() => Parent == null ? string.Empty : Parent.ToPathString();
 
         /// <summary>The path of this component from the root prototype, e.g. "/Root/Composition/Swc".</summary>
-        public string ToPathString() => "/" + string.Join("/", new[] { RootPrototype?.ShortName.Value ?? rootType?.ShortName.Value }.Concat(Path.Select(p => p.ShortName.Value)));
+        public string ToPathString() => "/" + string.Join("/", new[] { Root.RootPrototype?.ShortName.Value ?? rootType?.ShortName.Value }.Concat(Path.Select(p => p.ShortName.Value)));
 
         /// <summary>Assigns the system's data mappings to the ports of this component (once).</summary>
         public void EvaluateDataMappingsForPorts()
@@ -597,7 +596,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
             }
 
             var root = iref.ContextElementRef.OfType<IRootSwCompositionPrototype>().FirstOrDefault();
-            return (root == null || root == RootPrototype) && path.SequenceEqual(Path);
+            return (root == null || root == Root.RootPrototype) && path.SequenceEqual(Path);
         }
 
         private static void AddConnectorsOf(ComponentInstance composition, IDictionary<PortInstance, ISet<ConnectorInstance>> result)

@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.SystemAnalysis.InstanceStructure
         /// </summary>
         public InterfaceElementInstance GetInterfaceElementInstance(IRootSwCompositionPrototype rootPrototype, ISwComponentPrototype[] context, IPortPrototype port, IIdentifiable element)
         {
-            var start = rootPrototype == null ? this : (rootPrototype == RootPrototype ? Root : null);
+            var start = rootPrototype == null ? this : (rootPrototype == Root.RootPrototype ? Root : null);
             return start?.GetInterfaceElementInstance(port, context ?? Enumerable.Empty<ISwComponentPrototype>(), element);
         }
 

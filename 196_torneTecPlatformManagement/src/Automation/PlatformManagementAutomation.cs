@@ -747,8 +747,8 @@ namespace torneTec.PlatformManagement.Automation
                 IPlatformObjectAccessInternal poAccess = PlatformObjectManagerGetterFunctor() as IPlatformObjectAccessInternal;
                 if (null != poAccess)
                 {
-                    // Every platform is requested, regardless of state, via PlatformFilter.All.
-                    ret = poAccess.GetPlatformObjects(torneTec.InterfaceDefinitions.PlatformManagement.PlatformFilter.All) as IPmSeekedPlatforms;
+                    // Every platform is requested, regardless of state, via PlatformFilter.Supported (the seeked platforms).
+                    ret = poAccess.GetPlatformObjects(torneTec.InterfaceDefinitions.PlatformManagement.PlatformFilter.Supported) as IPmSeekedPlatforms;
 
                     if (null == ret)
                     {

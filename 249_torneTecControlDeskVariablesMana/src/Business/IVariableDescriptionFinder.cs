@@ -5,7 +5,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
     /// <summary>
     /// Finds the container of a variable description that belongs to a measurement file.
     /// </summary>
-    internal interface IVariableDescriptionFinder
+    internal partial interface IVariableDescriptionFinder
     {
         /// <summary>
         /// The isCv flag is passed to the lookup and selects how the measurement file is matched.

@@ -1,7 +1,7 @@
 using torneTec.ControlDesk.VariablesManagement.Model;
 
 namespace torneTec.ControlDesk.VariablesManagement.Business;
-internal class VariableDescriptionFinder : IVariableDescriptionFinder
+internal partial class VariableDescriptionFinder : IVariableDescriptionFinder
 {
 	private readonly VariablesManagementModel model;
 
@@ -15,7 +15,7 @@ internal class VariableDescriptionFinder : IVariableDescriptionFinder
 	/// description keyed by measurement file, then the platform's active description. It returns
 	/// null without an active experiment or when the platform is unknown.
 	/// </summary>
-	public Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer FindVariableDescription(string platformId, string measurementFileName, bool isCv)
+	public torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer FindVariableDescription(string platformId, string measurementFileName, bool isCv)
 	{
 		if (model.ActiveExperiment == null)
 		{
@@ -27,7 +27,7 @@ internal class VariableDescriptionFinder : IVariableDescriptionFinder
 		}
 		// A null measurement file name skips the lookup, because TryGetValue would throw on a null
 		// key.
-		if (measurementFileName != null && model.ActiveExperiment.PostProcessingVariableDescriptions.TryGetValue(measurementFileName, out Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container))
+		if (measurementFileName != null && model.ActiveExperiment.PostProcessingVariableDescriptions.TryGetValue(measurementFileName, out torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer container))
 		{
 			return container;
 		}

@@ -60,7 +60,7 @@ public partial class SystemDeskToRteViewController :
       rteElement = rteConnector.Inputs[0].Element;
     // Init values are copied only for calibration parameters, using the element of the first
     // output, or of the first input when there are no outputs. The copy runs only when the
-    // required side supplies at least one value.
+    // provided side supplies at least one value.
     if (!(rteElement is Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteCalParameter) || GetNumberOfInitValues(rteConnector.Inputs, out List<Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteConstant> initValues) == 0U)
       return;
     SetInitValues(rteConnector.Outputs, initValues);
@@ -77,9 +77,9 @@ public partial class SystemDeskToRteViewController :
       return;
     foreach (Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePort rtePort in rtePortList)
     {
-      // For an element that is already connected, provided ports are left out and only required
+      // For an element that is already connected, required ports are left out and only provided
       // ports are added.
-      if (!isConnectedElement || rtePort.Direction != Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePortDirection.Provided)
+      if (!isConnectedElement || rtePort.Direction != Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePortDirection.Required)
         SystemDeskToRteViewController.ConnectPort(rtePort, rteConnector);
     }
   }
@@ -88,9 +88,9 @@ public partial class SystemDeskToRteViewController :
     Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePort rtePort,
     Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteConnector rteConnector)
   {
-    // Required ports are inputs and every other direction is an output. The Contains checks keep
+    // Provided ports are inputs and every other direction is an output. The Contains checks keep
     // each port from being added twice.
-    if (rtePort.Direction == Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePortDirection.Required)
+    if (rtePort.Direction == Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePortDirection.Provided)
     {
       if (rteConnector.Inputs.Contains(rtePort))
         return;
@@ -122,7 +122,7 @@ public partial class SystemDeskToRteViewController :
     Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePort rtePort,
     Common.RTECodeGeneratorBase.ExportedTypes.RteView.RteConnector rteConnector)
   {
-    if (rtePort.Direction == Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePortDirection.Required)
+    if (rtePort.Direction == Common.RTECodeGeneratorBase.ExportedTypes.RteView.RtePortDirection.Provided)
       rteConnector.RemoveInput(rtePort);
     else
       rteConnector.RemoveOutput(rtePort);

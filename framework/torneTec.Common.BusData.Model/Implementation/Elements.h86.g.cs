@@ -400,7 +400,7 @@ internal sealed partial class CodingElement
 {
     [ConverterMember] public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     [ConverterMember] public bool Description_isSet { get; set; }
-    [ConverterMember] public long DisplayFormat { get; set; }
+    [ConverterMember] public string DisplayFormat { get; set; }
     [ConverterMember] public bool DisplayFormat_isSet { get; set; }
     [ConverterMember] public IList<IScaleConstraint> InternalConstraints { get; set; } = new List<IScaleConstraint>();
     [ConverterMember] public IConstraintsLimits InternalConstraintsLimits { get; set; }
@@ -3017,7 +3017,7 @@ internal sealed partial class ProvidedSomeipEventGroupElement : ModelElement, IP
 {
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     public bool Description_isSet { get; set; }
-    public long EventGroupId { get; set; }
+    public uint EventGroupId { get; set; }
     public bool EventGroupId_isSet { get; set; }
     public IApplicationEndpoint EventMulticastAddress { get; set; }
     public IList<ISomeipEvent> Events { get; set; } = new List<ISomeipEvent>();
@@ -3044,7 +3044,7 @@ internal sealed partial class ProvidedSomeipServiceInstanceElement : ModelElemen
     public bool Description_isSet { get; set; }
     public IList<LongNameStruct> LongName { get; set; } = new List<LongNameStruct>();
     public bool LongName_isSet { get; set; }
-    public long MajorVersion { get; set; }
+    public uint MajorVersion { get; set; }
     public bool MajorVersion_isSet { get; set; }
     public uint MinorVersion { get; set; }
     public bool MinorVersion_isSet { get; set; }
@@ -3053,7 +3053,7 @@ internal sealed partial class ProvidedSomeipServiceInstanceElement : ModelElemen
     public IList<IProvidedSomeipEventGroup> ProvidedEventGroups { get; set; } = new List<IProvidedSomeipEventGroup>();
     public ISdMulticast SdMulticast { get; set; }
     public ISdServerServiceInstanceConfig SdServerConfig { get; set; }
-    public long ServiceInstanceId { get; set; }
+    public uint ServiceInstanceId { get; set; }
     public bool ServiceInstanceId_isSet { get; set; }
     public IServiceInterface ServiceInterface { get; set; }
     public string ShortName { get; set; }
@@ -3098,7 +3098,7 @@ internal sealed partial class RequiredSomeipEventGroupElement : ModelElement, IR
 {
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     public bool Description_isSet { get; set; }
-    public long EventGroupId { get; set; }
+    public uint EventGroupId { get; set; }
     public bool EventGroupId_isSet { get; set; }
     public IList<IApplicationEndpoint> EventMulticastAddresss { get; set; } = new List<IApplicationEndpoint>();
     public IList<ISomeipEvent> Events { get; set; } = new List<ISomeipEvent>();
@@ -3129,14 +3129,14 @@ internal sealed partial class RequiredSomeipServiceInstanceElement : ModelElemen
     public bool IsAnyMinorVersion_isSet { get; set; }
     public IList<LongNameStruct> LongName { get; set; } = new List<LongNameStruct>();
     public bool LongName_isSet { get; set; }
-    public long MajorVersion { get; set; }
+    public uint MajorVersion { get; set; }
     public bool MajorVersion_isSet { get; set; }
     public uint MinorVersion { get; set; }
     public bool MinorVersion_isSet { get; set; }
     public IList<IRequiredSomeipEventGroup> RequiredEventGroups { get; set; } = new List<IRequiredSomeipEventGroup>();
     public ISdClientServiceInstanceConfig SdClientConfig { get; set; }
     public ISdMulticast SdMulticast { get; set; }
-    public long ServiceInstanceId { get; set; }
+    public uint ServiceInstanceId { get; set; }
     public bool ServiceInstanceId_isSet { get; set; }
     public IServiceInterface ServiceInterface { get; set; }
     public string ShortName { get; set; }
@@ -3306,7 +3306,7 @@ internal sealed partial class SocketConnectionIpduIdentifierElement : ModelEleme
 {
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     public bool Description_isSet { get; set; }
-    public long HeaderId { get; set; }
+    public uint HeaderId { get; set; }
     public bool HeaderId_isSet { get; set; }
     public IIPDUTriggering IPDUTriggering { get; set; }
     public IList<LongNameStruct> LongName { get; set; } = new List<LongNameStruct>();
@@ -3379,11 +3379,11 @@ internal sealed partial class SomeipMethodElement : ModelElement, ISomeipMethod
     public IProvidedSomeipServiceInstance ProvidedSomeipServiceInstance { get; set; }
     public IRequiredSomeipServiceInstance RequiredSomeipServiceInstance { get; set; }
     public ISomeipServiceProperties ReturnServiceProperties { get; set; }
-    public long RxTimeoutTimeRequest { get; set; }
+    public double RxTimeoutTimeRequest { get; set; }
     public bool RxTimeoutTimeRequest_isSet { get; set; }
     public double RxTimeoutTimeResponse { get; set; }
     public bool RxTimeoutTimeResponse_isSet { get; set; }
-    public long SeparationTimeRequest { get; set; }
+    public double SeparationTimeRequest { get; set; }
     public bool SeparationTimeRequest_isSet { get; set; }
     public double SeparationTimeResponse { get; set; }
     public bool SeparationTimeResponse_isSet { get; set; }

@@ -13,9 +13,9 @@ public partial struct SomeipMethodParams
     public long MaximumSegmentLengthRequest { get; set; }
     public double MaximumSegmentLengthResponse { get; set; }
     public long MethodId { get; set; }
-    public long RxTimeoutTimeRequest { get; set; }
+    public double RxTimeoutTimeRequest { get; set; }
     public double RxTimeoutTimeResponse { get; set; }
-    public long SeparationTimeRequest { get; set; }
+    public double SeparationTimeRequest { get; set; }
     public double SeparationTimeResponse { get; set; }
 }
 
@@ -39,7 +39,10 @@ public partial struct Ipv4ConfigurationParams
 {
     public NetworkEndpointAddressParams NetworkEndpointAddressParams;
     public long AssignmentPriority { get; set; }
-    public bool IsAnyIpv4Address { get; set; }
+    private bool isAnyIpv4Address;
+    public bool IsAnyIpv4Address_isSet { get; set; }
+    /// <summary>Setting it marks it set (IsAnyIpv4Address_isSet).</summary>
+    public bool IsAnyIpv4Address { get => isAnyIpv4Address; set { isAnyIpv4Address = value; IsAnyIpv4Address_isSet = true; } }
     public string DefaultGateway { get; set; }
     public bool IsAnyDefaultGateway { get; set; }
     public string NetworkMask { get; set; }
@@ -57,7 +60,10 @@ public partial struct Ipv6ConfigurationParams
 {
     public NetworkEndpointAddressParams NetworkEndpointAddressParams;
     public long AssignmentPriority { get; set; }
-    public bool IsAnyIpv6Address { get; set; }
+    private bool isAnyIpv6Address;
+    public bool IsAnyIpv6Address_isSet { get; set; }
+    /// <summary>Setting it marks it set (IsAnyIpv6Address_isSet).</summary>
+    public bool IsAnyIpv6Address { get => isAnyIpv6Address; set { isAnyIpv6Address = value; IsAnyIpv6Address_isSet = true; } }
     public string DefaultRouter { get; set; }
     public bool IsAnyDefaultRouter { get; set; }
     public uint IpAddressPrefixLength { get; set; }
@@ -115,7 +121,10 @@ public partial struct TpPortParams
 {
     public BusEntityParams BusEntityParams;
     public uint PortNumber { get; set; }
-    public bool DynamicallyAssigned { get; set; }
+    private bool dynamicallyAssigned;
+    public bool DynamicallyAssigned_isSet { get; set; }
+    /// <summary>Setting it marks it set (DynamicallyAssigned_isSet).</summary>
+    public bool DynamicallyAssigned { get => dynamicallyAssigned; set { dynamicallyAssigned = value; DynamicallyAssigned_isSet = true; } }
 }
 
 public partial struct InitialSdDelayConfigParams
@@ -176,7 +185,7 @@ public partial struct ProvidedSomeipServiceInstanceParams
 
 public partial struct RequiredSomeipServiceInstanceParams
 {
-    public ServiceInstanceParams RequiredServiceInstanceParams;
+    public RequiredServiceInstanceParams RequiredServiceInstanceParams;
 }
 
 public partial struct SomeipEventGroupParams

@@ -49,7 +49,7 @@ public partial struct FlexRayClusterParams
     public int GSyncNodeMax { get; set; }
     public double GdBit { get; set; }
     public int GdCASRxLowMax { get; set; }
-    public ushort GdCycle { get; set; }
+    public double GdCycle { get; set; }
     public int GdDynamicSlotIdlePhase { get; set; }
     public double GdMacrotick { get; set; }
     public double GdMaxInitializationError { get; set; }
@@ -293,6 +293,7 @@ public enum EFlexRayChannelName
     UNKNOWN,
     A,
     B,
+    Unknown = UNKNOWN,
 }
 
 /// <summary>How a CAN frame triggering is received (FIBEX CAN-FRAME-RX-BEHAVIOR): CAN FD only, classic CAN only, either.</summary>
@@ -304,6 +305,9 @@ public enum ECanFrameRxBehavior
     eCAN_ANY = Any,
     eCAN_ONLY = Can20,
     eCAN_FD_RX_ONLY = CanFd,
+    CAN_ANY = Any,
+    CAN_20 = Can20,
+    CAN_FD = CanFd,
 }
 
 /// <summary>The FIBEX TRIGGER-MODE of a multiplexed PDU, as the import parses it ("-" read as "_").</summary>

@@ -813,7 +813,10 @@ public partial struct SaveConfigurationEntryParams
 public partial struct ScaleConstraintParams
 {
     public NamedElementParams NamedElementParams;
-    public EScaleConstraintType ConstraintType { get; set; }
+    private EScaleConstraintType constraintType;
+    public bool ConstraintType_isSet { get; set; }
+    /// <summary>Setting it marks it set (ConstraintType_isSet).</summary>
+    public EScaleConstraintType ConstraintType { get => constraintType; set { constraintType = value; ConstraintType_isSet = true; } }
     public EScaleConstraintValidityType ValidityType { get; set; }
     public double LowerLimit { get; set; }
     public EIntervalType LowerLimitIntervalType { get; set; }
@@ -1097,7 +1100,10 @@ public partial struct ChannelParams
 public partial struct ClusterParams
 {
     public string ProtocolVersion { get; set; }
-    public long Speed { get; set; }
+    private long speed;
+    public bool Speed_isSet { get; set; }
+    /// <summary>Setting it marks it set (Speed_isSet).</summary>
+    public long Speed { get => speed; set { speed = value; Speed_isSet = true; } }
     public EBitCountingPolicy BitCountingPolicy { get; set; }
     public bool IsHighLowBitOrder { get; set; }
     public RevisedElementParams RevisedElementParams;
@@ -1127,7 +1133,10 @@ public partial struct FrameTriggeringParams
 public partial struct LINScheduleTableEntryParams
 {
     public double Delay { get; set; }
-    public int PositionInTable { get; set; }
+    private int positionInTable;
+    public bool PositionInTable_isSet { get; set; }
+    /// <summary>Setting it marks it set (PositionInTable_isSet).</summary>
+    public int PositionInTable { get => positionInTable; set { positionInTable = value; PositionInTable_isSet = true; } }
 }
 
 public partial struct NamedElementParams

@@ -110,7 +110,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
     {
         public IVariable ResolveVariable(ref VariableDescriptionContainerVariableIdentifier identifier, VariableDescriptionModel model)
         {
-            var variable = FindBaseVariable(model, identifier.VariableName);
+            // An identifier that names its groups (a URN, a variable's own identifier) finds its base variable in that group
+            // only (issue 90: same-named variables of other groups are others); a bare path searches every group.
+            var variable = identifier.GroupIdentifier.GroupNames == null
+                ? FindBaseVariable(model, identifier.VariableName)
+                : FindBaseVariable(model, identifier.GroupIdentifier, identifier.VariableName);
             foreach (var step in identifier.Steps ?? Enumerable.Empty<SubVariableStep>())
             {
                 if (step.FieldName != null)
@@ -137,6 +141,30 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
             }
 
             return variable;
+        }
+
+        /// <summary>The variable of that name in the group the group identifier names (in its part, if it names one).</summary>
+        private static IVariable FindBaseVariable(VariableDescriptionModel model, VariableDescriptionContainerGroupIdentifier groupIdentifier, string name)
+        {
+            foreach (var part in model?.Root?.VariableDescriptions.Where(p => p.RootGroup != null
+                && (groupIdentifier.ContainerPartName == null || p.Name == groupIdentifier.ContainerPartName)) ?? Enumerable.Empty<IVariableDescriptionContainerPart>())
+            {
+                IGroup group = part.RootGroup;
+                foreach (var groupName in groupIdentifier.GroupNames)
+                {
+                    if (!group.SubGroups.TryGetValue(groupName, out group))
+                    {
+                        break;
+                    }
+                }
+
+                if (group != null && name != null && group.Variables.TryGetValue(name, out var variable))
+                {
+                    return variable;
+                }
+            }
+
+            return null;
         }
 
         internal static IVariable FindBaseVariable(VariableDescriptionModel model, string name)

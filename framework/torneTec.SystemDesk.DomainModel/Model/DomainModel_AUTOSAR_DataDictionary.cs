@@ -70,8 +70,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         Queued,
         Standard,
         Fifo=Queued,
-        // (h84) the queued policy under the names the RTE view (260) compares with
-        QueuedShortName=Queued,
+        // (h84) the policies under the names the RTE view (260) compares with: last-is-best data (which it pairs with Fixed
+        // and the non-queued receiver com spec) and queued data (the queued com spec)
+        QueuedShortName=Standard,
         QueuedExplicit=Queued,
     }
 

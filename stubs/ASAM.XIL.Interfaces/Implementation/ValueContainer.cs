@@ -71,7 +71,7 @@ namespace ASAM.XIL.Implementation.Testbench.Common.ValueContainer
     public abstract class VectorValue<T> : BaseValue, IVectorValue
     {
         private IList<T> value;
-        protected VectorValue(DataType type, IEnumerable<T> value) : base(type) { Value = value.ToList(); }
+        protected VectorValue(DataType type, IEnumerable<T> value) : base(type) { this.value = value.ToList(); }
         /// <summary>Keeps its own list of the given values (a capture appends to it).</summary>
         public IList<T> Value { get => this.value; set => this.value = value?.ToList(); }
         public long Count => Value.Count;

@@ -8,6 +8,11 @@ using torneTec.ControlDesk.VariablesManagement.Model;
 
 namespace torneTec.ControlDesk.VariablesManagement.Business.Identifier
 {
+    using XILMappingParser = torneTec.ControlDesk.XILMappingParser;
+    using VariableMappingType = torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings.VariableMappingType;
+    using VariableMappingMultiplicity = torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings.VariableMappingMultiplicity;
+    using VariableMappingAxisData = torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings.VariableMappingAxisData;
+
     internal class VariableIdentifierResolver : IVariableIdentifierResolver
     {
         private readonly VariablesManagementModel model;
@@ -219,6 +224,16 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Identifier
             {
                 switch (parserVariableMappingType)
                 {
+                    case XILMappingParser.Model.VariableMappingType.Float:
+                        return VariableMappingType.Float;
+                    case XILMappingParser.Model.VariableMappingType.Int:
+                        return VariableMappingType.Int;
+                    case XILMappingParser.Model.VariableMappingType.UInt:
+                        return VariableMappingType.UInt;
+                    case XILMappingParser.Model.VariableMappingType.String:
+                        return VariableMappingType.String;
+                    case XILMappingParser.Model.VariableMappingType.Boolean:
+                        return VariableMappingType.Boolean;
                     case XILMappingParser.Model.VariableMappingType.Struct:
                         return VariableMappingType.Struct;
                     case XILMappingParser.Model.VariableMappingType.Raw:
@@ -241,6 +256,16 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Identifier
             {
                 switch (parserVariableMappingMultiplicity)
                 {
+                    case XILMappingParser.Model.VariableMappingMultiplicity.Scalar:
+                        return VariableMappingMultiplicity.Scalar;
+                    case XILMappingParser.Model.VariableMappingMultiplicity.Vector:
+                        return VariableMappingMultiplicity.Vector;
+                    case XILMappingParser.Model.VariableMappingMultiplicity.Matrix:
+                        return VariableMappingMultiplicity.Matrix;
+                    case XILMappingParser.Model.VariableMappingMultiplicity.Curve:
+                        return VariableMappingMultiplicity.Curve;
+                    case XILMappingParser.Model.VariableMappingMultiplicity.Map:
+                        return VariableMappingMultiplicity.Map;
                     case XILMappingParser.Model.VariableMappingMultiplicity.Multiple:
                         return VariableMappingMultiplicity.Multiple;
                     case XILMappingParser.Model.VariableMappingMultiplicity.Single:

@@ -2,7 +2,6 @@ using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Log;
 using torneTec.Common.BusData.Model;
 using torneTec.Common.BusData.Model.Interfaces;
-using torneTec.Common.BusData.Utilities;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -682,7 +681,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                 // pairs, are combined. Each pair produces one combined instance.
                 if (cachedPsiToTcpApes.TryGetValue(serviceInstancePath, out var appEndpointTcP) &&
                     cachedPsiToUdpApes.TryGetValue(serviceInstancePath, out var appEndpointUdP) &&
-                    TryGetServiceInstanceUdpTcpAepPairs(ref appEndpointUdP, ref appEndpointTcP, out var pSIUdpTcpApPairs))
+                    TryGetServiceInstanceUdpTcpAepPairs(ref appEndpointUdP, ref appEndpointTcP, out ICollection<Tuple<Tuple<string, string>, Tuple<string, string>>> pSIUdpTcpApPairs))
                 {
                     // The service instance path is passed as the key, so it becomes part of the
                     // combined path and the derived short name.

@@ -1,7 +1,6 @@
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 {
     using torneTec.Common.BusData.Importer.Interfaces;
-    using torneTec.Common.BusData.Importer.Model;
     using torneTec.Common.BusData.Model.Interfaces;
     using System.Collections;
     using System.Collections.Generic;

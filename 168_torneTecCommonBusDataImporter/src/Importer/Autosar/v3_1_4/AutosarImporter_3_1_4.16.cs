@@ -1,7 +1,6 @@
 using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
 using System.Xml;
-using static torneTec.Common.BusData.Importer.functions;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;

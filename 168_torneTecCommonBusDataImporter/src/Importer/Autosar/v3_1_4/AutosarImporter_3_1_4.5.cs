@@ -12,8 +12,6 @@ using torneTec.Common.BusData.Importer.Parameters;
 using torneTec.Common.BusData.Model.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces.Builders;
 using torneTec.Common.BusData.Model.Interfaces.Namespaces;
-using ErrorCode = torneTec.Common.BusData.Model.Interfaces.ErrorCode;
-using ImportException = torneTec.Common.BusData.Importer.Importer.Exceptions.ImportException;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 {

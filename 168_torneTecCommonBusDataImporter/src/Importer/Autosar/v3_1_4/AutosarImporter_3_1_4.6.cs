@@ -7,7 +7,6 @@ using torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4.Management;
 using torneTec.Common.BusData.Importer.Logging;
 using torneTec.Common.BusData.Model.Interfaces;
 
-using CommonResource = torneTec.Common.BusData.Importer.Properties.Resources;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 {

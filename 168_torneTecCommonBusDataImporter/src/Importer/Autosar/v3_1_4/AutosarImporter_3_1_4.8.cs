@@ -486,7 +486,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 
         #region proc form (1) 
 
-        private void ProvideRawDataAccess(IModel dataModel, ISocketConnectionIpduIdentifier socketConnectionIpduIdentifier, ETransportLayerProtocol transportLayerProtocol, IIPDU iPdu, IIPDUTriggering iPduTriggering, IIPDUTriggering securedIPduIPduTriggering, IRequiredSomeipEventGroup requiredEventGroup, IProvidedSomeipEventGroup providedSomeipEventGroup)
+        private void ProvideRawDataAccess(IModel dataModel, ISocketConnectionIpduIdentifier socketConnectionIpduIdentifier, ETransportLayerProtocol transportLayerProtocol, IIPDU iPdu, IIPDUTriggering iPduTriggering, IIPDUTriggering securedIPduIPduTriggering, IRequiredSomeipEventGroup requiredEventGroup, IProvidedSomeipEventGroup providedSomeipEventGroup = null)
         {
             // Only the low 16 bits of the header ID are kept as the event ID, e.g. 0x12348001
             // yields 0x8001; the upper half is discarded.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.Common.BusData.Model.Interfaces;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 {

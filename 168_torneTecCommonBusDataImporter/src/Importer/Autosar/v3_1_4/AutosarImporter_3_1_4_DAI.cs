@@ -2,8 +2,7 @@ using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
 using System;
 using System.Xml;
-using static torneTec.Common.BusData.Importer.Features;
-using static torneTec.Common.BusData.Importer.functions;
+using static torneTec.Common.BusData.Importer.Importer.Features;
 using System.Collections.Generic;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
@@ -222,7 +221,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
         {
             // Runs only when the E2E wrapper feature is enabled; otherwise it returns false and
             // the caller skips the element.
-            bool importEvent = IsFeatureEnabled(Features.Features.E2EWrapperSupport);
+            bool importEvent = IsFeatureEnabled(Features.E2EWrapperSupport);
             if (importEvent)
             {
                 string localName = xmlReader.LocalName;

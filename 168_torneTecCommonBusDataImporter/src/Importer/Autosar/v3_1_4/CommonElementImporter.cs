@@ -2016,7 +2016,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                                         break;
                                     }
 
-                                    inPortParams.ECUPortParams.KeyId = keyId;
+                                    inPortParams.ECUPortParams.KeyId = keyId.ToString();
                                     break;
 
                                 case "RX-SECURITY-VERIFICATION":

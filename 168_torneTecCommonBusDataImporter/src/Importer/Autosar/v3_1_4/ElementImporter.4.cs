@@ -2,7 +2,7 @@ using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model.Interfaces;
 using System;
 using System.Xml;
-using static torneTec.Common.BusData.Importer.Importer.Autosar.BusDataImporterParserHelper;
+using static torneTec.Common.BusData.Importer.Importer.BusDataImporterParserHelper;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 {

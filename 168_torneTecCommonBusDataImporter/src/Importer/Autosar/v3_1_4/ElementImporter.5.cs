@@ -572,7 +572,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
               switch (xmlReader.LocalName)
               {
                 case "LOWER-LIMIT":
-                  if (!BusDataImporterParserHelper.TryParseLimit(xmlReader, out var lowerLimitIntervalType, out var lowerLimit, out var lowerLimitString))
+                  if (!BusDataImporterParserHelper.TryParseLimit(xmlReader, out var lowerLimitIntervalType, out uint? lowerLimit, out var lowerLimitString))
                   {
                     break;
                   }
@@ -603,7 +603,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                   FireElementPropertyImportMessage(xmlReader.LocalName, lowerLimitString, typeof(uint).Name, uniqueName, elementName);
                   break;
                 case "UPPER-LIMIT":
-                  if (BusDataImporterParserHelper.TryParseLimit(xmlReader, out var upperLimitIntervalType, out var upperLimit, out var upperLimitString))
+                  if (BusDataImporterParserHelper.TryParseLimit(xmlReader, out var upperLimitIntervalType, out uint? upperLimit, out var upperLimitString))
                   {
                     if (!string.IsNullOrEmpty(upperLimitString))
                     {

@@ -651,7 +651,7 @@ internal abstract partial class ElementImporter : CommonElementImporter
                                 // The limit text is kept even when it isn't numeric, so infinite
                                 // bounds survive as strings. Only non-numeric text that isn't
                                 // infinite is reported as a bad double.
-                                if (BusDataImporterParserHelper.TryParseLimit(xmlReader, out var intervalType, out var limitValue, out var limitValueString))
+                                if (BusDataImporterParserHelper.TryParseLimit(xmlReader, out var intervalType, out double? limitValue, out var limitValueString))
                                 {
                                     if (!string.IsNullOrEmpty(limitValueString))
                                     {

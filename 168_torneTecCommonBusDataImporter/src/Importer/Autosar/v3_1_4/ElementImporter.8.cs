@@ -5,8 +5,7 @@ using System.Numerics;
 using torneTec.Common.BusData.Model.Interfaces;
 using torneTec.Common.BusData.Importer.Interfaces;
 using System.Text;
-using static torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4.BusDataImporterParserHelper;
-using torneTec.ARXML;
+using static torneTec.Common.BusData.Importer.Importer.BusDataImporterParserHelper;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 {
@@ -14,7 +13,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
     /// It contains the methods to import the elements of the ARXML file.
     /// </summary>
     /// <remarks>Version: 3.1.4</remarks>
-    internal abstract class ElementImporter : CommonElementImporter
+    internal abstract partial class ElementImporter : CommonElementImporter
     {
 
         #region Methods

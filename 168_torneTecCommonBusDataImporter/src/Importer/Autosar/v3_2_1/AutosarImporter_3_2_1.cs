@@ -228,7 +228,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_2_1
                     {
                         break;
                     }
-                    flexRayCommunicationControllerParams.PSecondKeySlotID = secondKeyslotID;
+                    flexRayCommunicationControllerParams.PSecondKeySlotID = secondKeyslotID.ToString();
                     break;
 
                 // A value that fails to parse leaves PTwoKeySlotMode unchanged.

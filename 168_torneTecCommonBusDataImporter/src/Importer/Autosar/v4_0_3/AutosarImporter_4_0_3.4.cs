@@ -122,7 +122,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                                             // The link from the configurable frame to its target
                                             // frame is recorded under the unique name, so it can
                                             // be resolved after all files are read.
-                                            _ = this.ConnectionContainerStorage.LINConfigurableFrameAndLINFrame.Add(uniqueName, referenceString);
+                                            this.ConnectionContainerStorage.LINConfigurableFrameAndLINFrame.Add(uniqueName, referenceString);
                                         }
                                     }
                                     break;
@@ -177,7 +177,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                     // instead of being created in the model now.
                     if (this.IsFilteringRequired)
                     {
-                        _ = this.CreationContainerStorage.LINConfigurableFrames.Add(uniqueName, linConfigurableFrameParams);
+                        this.CreationContainerStorage.LINConfigurableFrames.Add(uniqueName, linConfigurableFrameParams);
                     }
                     else
                     {
@@ -277,7 +277,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                                             }
 
                                             uniqueName = path + "_" + frameName;
-                                            _ = this.ConnectionContainerStorage.LINOrderedConfigurableFrameAndLINFrame.Add(uniqueName, referenceString);
+                                            this.ConnectionContainerStorage.LINOrderedConfigurableFrameAndLINFrame.Add(uniqueName, referenceString);
                                         }
                                     }
                                     break;
@@ -321,7 +321,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                     this.ConnectionContainerStorage.LINECUConnectorAndLINOrderedConfigurableFrame.Add(path, uniqueName);
                     if (this.IsFilteringRequired)
                     {
-                        _ = this.CreationContainerStorage.LINOrderedConfigurableFrames.Add(uniqueName, linOrderedConfigurableFrameParams);
+                        this.CreationContainerStorage.LINOrderedConfigurableFrames.Add(uniqueName, linOrderedConfigurableFrameParams);
                     }
                     else
                     {
@@ -448,7 +448,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                 {
                     if (this.IsFilteringRequired)
                     {
-                        _ = this.CreationContainerStorage.Frames.Add(uniqueName, frameParams);
+                        this.CreationContainerStorage.Frames.Add(uniqueName, frameParams);
                     }
                     else
                     {
@@ -477,7 +477,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                         string referenceString = ResolveReference(xmlReader);
                         if (string.IsNullOrEmpty(referenceString) == false)
                         {
-                            _ = this.ConnectionContainerStorage.FrameTriggeringAndFrame.Add(uniqueName, referenceString);
+                            this.ConnectionContainerStorage.FrameTriggeringAndFrame.Add(uniqueName, referenceString);
                         }
                         break;
                     }
@@ -492,7 +492,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                         string referenceString = ResolveReference(xmlReader);
                         if (string.IsNullOrEmpty(referenceString) == false)
                         {
-                            _ = this.ConnectionContainerStorage.FrameTriggeringAndPort.Add(uniqueName, referenceString);
+                            this.ConnectionContainerStorage.FrameTriggeringAndPort.Add(uniqueName, referenceString);
                         }
                         break;
                     }
@@ -553,7 +553,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                             string referenceString = ResolveReference(xmlReader);
                             if (string.IsNullOrEmpty(referenceString) == false)
                             {
-                                _ = this.ConnectionContainerStorage.FrameTriggeringAndIPDUTriggering.Add(uniqueName, referenceString);
+                                this.ConnectionContainerStorage.FrameTriggeringAndIPDUTriggering.Add(uniqueName, referenceString);
                             }
                         }
 
@@ -601,7 +601,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                             string referenceString = ResolveReference(xmlReader);
                             if (string.IsNullOrEmpty(referenceString) == false)
                             {
-                                _ = this.ConnectionContainerStorage.IPDUTriggeringAndISignalTriggering.Add(uniqueName, referenceString);
+                                this.ConnectionContainerStorage.IPDUTriggeringAndISignalTriggering.Add(uniqueName, referenceString);
                             }
                         }
 
@@ -647,7 +647,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                             string referenceString = ResolveReference(xmlReader);
                             if (string.IsNullOrEmpty(referenceString) == false)
                             {
-                                _ = this.ConnectionContainerStorage.IPDUGroupAndStandardIPDU.Add(uniqueName, referenceString);
+                                this.ConnectionContainerStorage.IPDUGroupAndStandardIPDU.Add(uniqueName, referenceString);
                             }
                         }
 
@@ -700,7 +700,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                                 string referenceString = ResolveReference(xmlReader);
                                 if (string.IsNullOrEmpty(referenceString) == false)
                                 {
-                                    _ = this.ConnectionContainerStorage.ChannelAndECUConnector.Add(uniqueName, referenceString);
+                                    this.ConnectionContainerStorage.ChannelAndECUConnector.Add(uniqueName, referenceString);
                                 }
                             }
                         }
@@ -921,7 +921,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                     }
                     if (this.IsFilteringRequired)
                     {
-                        _ = this.CreationContainerStorage.StandardIPDUs.Add(uniqueName, iPDUParams);
+                        this.CreationContainerStorage.StandardIPDUs.Add(uniqueName, iPDUParams);
                     }
                     else
                     {

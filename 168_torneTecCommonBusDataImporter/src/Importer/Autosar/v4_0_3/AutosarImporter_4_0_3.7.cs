@@ -989,7 +989,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
                                 case "INVALID-VALUE":
                                     // Here a true result from ImportInvalidValue requests a skip,
                                     // the opposite sense of the other import helpers.
-                                    skipElement = this.ImportInvalidValue(xmlReader, uniqueName, isPhysical: false);
+                                    skipElement = this.ImportInvalidValue(xmlReader, uniqueName, false);
                                     break;
                                 case "DATA-CONSTR-REF":
                                     if (importReason == EImportReason.Required)

@@ -10,7 +10,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
     /// which makes usage of  v4.1.0 namespace for an AUTOSAR document version that actually supports only v3.2.3 or below.
     /// This class is specific for AUTOSAR ECUExtract version 4.0.3 plus ASAM FIBEX version 4.0.3.
     /// </summary>
-    internal class AutosarImporter_4_0_3 : AutosarImporter_3_2_2
+    internal partial class AutosarImporter_4_0_3 : AutosarImporter_3_2_2
     {
         //Model update operations
         #region Model update operations

@@ -17,7 +17,6 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_0_3
         internal const string StrictSchemaFileName = "AUTOSAR_4-0-3_STRICT.xsd";
         internal const string EndToEndTransformationDescriptionName = "E2eTransformationDescription";
 
-        private uint TransmissionModeConditionCounter;
 
         protected uint SomeipTransformationISignalPropsCount { get; set; }
 

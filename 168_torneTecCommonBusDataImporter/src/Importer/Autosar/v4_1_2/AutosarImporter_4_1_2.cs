@@ -5,8 +5,6 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_1_2
     using torneTec.Common.BusData.Importer.Interfaces;
     using Model;
     using Interfaces;
-    using UserMessages;
-    using ImportErrors;
     using Importer.Autosar.v4_1_1;
 
     internal class AutosarImporter_4_1_2 : AutosarImporter_4_1_1

@@ -4,6 +4,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
     /// Forwards the add-to-favorites action to the variable selection control through
     /// LanranexCommands.AddFavorite; this class supplies only the captions and the id.

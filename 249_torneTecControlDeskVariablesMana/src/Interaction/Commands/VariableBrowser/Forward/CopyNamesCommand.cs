@@ -4,8 +4,9 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Pr
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
-    /// Forwards copying the variable names to the control via LanranexCommands.Copy. Unlike most of
+    /// Forwards copying the variable names to the control via LanranexCommands.CopyNames. Unlike most of
     /// these commands, its id is a dotted name, not a number.
     /// </summary>
     internal class CopyNamesCommand : VsckForwardingCommandBase
@@ -14,7 +15,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         public override string Caption => Resources.CopyCommandCaption;
 
         /// <inheritdoc/>
-        public override LanranexCommands LanranexCommand => LanranexCommands.Copy;
+        public override LanranexCommands LanranexCommand => LanranexCommands.CopyNames;
 
         /// <inheritdoc/>
         public override string Id => "VariablesManagement.VariableBrowser.CopyNames";

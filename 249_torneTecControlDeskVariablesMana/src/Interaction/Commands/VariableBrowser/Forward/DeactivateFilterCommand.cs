@@ -4,8 +4,9 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Pr
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
-    /// Forwards switching the filter off to the control via LanranexCommands.NoFilter; this class
+    /// Forwards switching the filter off to the control via LanranexCommands.DeactivateFilter; this class
     /// supplies only the texts and the id.
     /// </summary>
     internal class DeactivateFilterCommand : VsckForwardingCommandBase
@@ -14,7 +15,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         public override string Caption => Resources.VariableSelectionControl_ContextMenuIems_NoFilter;
 
         /// <inheritdoc/>
-        public override LanranexCommands LanranexCommand => LanranexCommands.NoFilter;
+        public override LanranexCommands LanranexCommand => LanranexCommands.DeactivateFilter;
 
         /// <inheritdoc/>
         public override string Id => "40214";

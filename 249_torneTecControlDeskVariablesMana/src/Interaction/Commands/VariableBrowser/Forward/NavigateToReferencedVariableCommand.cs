@@ -4,6 +4,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Pr
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
     /// Forwards navigation to the referenced variable via LanranexCommands.NavigateToReferencedVariable.
     /// The status bar text uses the tooltip resource, so both show the same string.

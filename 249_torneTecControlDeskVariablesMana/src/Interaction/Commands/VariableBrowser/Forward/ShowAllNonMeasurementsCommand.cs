@@ -4,6 +4,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
     /// Forwards the show-all-non-measurements filter to the control via
     /// LanranexCommands.ShowAllNonMeasurements; this class supplies only the texts and the id.

@@ -4,6 +4,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Pr
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
     /// Forwards the standard filter to the control via LanranexCommands.StandardFilter; this class
     /// supplies only the texts and the id.

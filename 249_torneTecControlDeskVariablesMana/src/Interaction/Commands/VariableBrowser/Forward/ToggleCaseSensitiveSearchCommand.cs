@@ -3,6 +3,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward;
+using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
 
 /// <summary>
 /// Context-menu command that forwards the case-sensitive search toggle to the variable selection
@@ -13,7 +14,7 @@ internal class ToggleCaseSensitiveSearchCommand : VsckForwardingCommandBase
 {
     public override string Caption => Resources.VariableSelectionControl_ContextMenuIems_CaseSensitiveSearch;
 
-    public override LanranexCommands LanranexCommand => LanranexCommands.ToggleCaseSensitiveSearch;
+    public override LanranexCommands LanranexCommand => LanranexCommands.CaseSensitiveSearch;
 
     public override string Id => "40205";
 

@@ -3,6 +3,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward;
+using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
 
 /// <summary>
 /// Forwards the favorite view switch to the variable selection control; whether the menu item
@@ -12,7 +13,7 @@ internal class ToggleFavoriteViewCommand : VsckForwardingCommandBase
 {
     public override string Caption => Resources.VariableSelectionControl_ContextMenuItems_Favorite_List;
 
-    public override LanranexCommands LanranexCommand => LanranexCommands.SwitchFavoriteViewMode;
+    public override LanranexCommands LanranexCommand => LanranexCommands.Favorites;
 
     public override string Id => "34404";
 

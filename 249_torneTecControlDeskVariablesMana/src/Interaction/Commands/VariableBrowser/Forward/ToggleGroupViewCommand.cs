@@ -3,6 +3,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward;
+using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
 
 /// <summary>
 /// Forwards the group view toggle to the variable selection control; the status bar and tooltip
@@ -12,7 +13,7 @@ internal class ToggleGroupViewCommand : VsckForwardingCommandBase
 {
     public override string Caption => Resources.VariableSelectionControl_ContextMenuIems_GroupView;
 
-    public override LanranexCommands LanranexCommand => LanranexCommands.ToggleGroupViewCommand;
+    public override LanranexCommands LanranexCommand => LanranexCommands.HierarchyViewMode;
 
     public override string Id => "40203";
 

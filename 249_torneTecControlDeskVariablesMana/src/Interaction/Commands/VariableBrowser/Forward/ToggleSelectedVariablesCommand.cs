@@ -3,6 +3,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward;
+using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
 
 /// <summary>
 /// Forwards the selected-variables toggle to the variable selection control; check state and
@@ -12,7 +13,7 @@ internal class ToggleSelectedVariablesCommand : VsckForwardingCommandBase
 {
     public override string Caption => Resources.ToggleSelectedVariablesCommandCaption;
 
-    public override LanranexCommands LanranexCommand => LanranexCommands.ToggleSelectedVariablesCommand;
+    public override LanranexCommands LanranexCommand => LanranexCommands.ToggleSelectedVariables;
 
     public override string Id => "40216";
 

@@ -4,6 +4,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward;
+using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
 
 /// <summary>
 /// Forwards the visualize command, but additionally blocks it while operator mode is active, before
@@ -20,7 +21,7 @@ internal class VisualizeVariablesCommand : VsckForwardingCommandBase
 
     public override string Caption => Resources.VariableSelectionControl_ContextMenuItems_Visualize_Variables;
 
-    public override LanranexCommands LanranexCommand => LanranexCommands.VisualizeVariablesCommand;
+    public override LanranexCommands LanranexCommand => LanranexCommands.VisualizeVariables;
 
     public override string Id => "34173";
 

@@ -3,6 +3,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Co
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser.Forward;
+using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
 
 /// <summary>
 /// Forwards the wildcard filter command to the variable selection control, with enablement and
@@ -12,7 +13,7 @@ internal class WildcardFilterCommand : VsckForwardingCommandBase
 {
     public override string Caption => Resources.VariableSelectionControl_ContextMenuIems_WildcardFilter;
 
-    public override LanranexCommands LanranexCommand => LanranexCommands.WildcardFilterCommand;
+    public override LanranexCommands LanranexCommand => LanranexCommands.WildcardFilter;
 
     public override string Id => "40206";
 
