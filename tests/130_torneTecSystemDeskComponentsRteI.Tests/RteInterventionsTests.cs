@@ -249,6 +249,11 @@ namespace RteInterventionsTests
             var readPoint = next.GetMappedInterventionPoints(next.RteConfiguration.RteIntervention.RteInterventionService.Single()).Single();
             Assert.Equal("Swc1 ReadSpeed", readPoint.LongName);
             Assert.True(next.InterventionPointAlreadyExists(candidate));
+
+            // Unmapped (as the part's UnmapInterventionPoints does it), the point is one of the unmapped points of the next call.
+            next.UnmapInterventionPoint(next.RteConfiguration.RteIntervention.RteInterventionService.Single(), readPoint);
+            next.ExportModule();
+            Assert.Equal("Swc1 ReadSpeed", Assert.Single(Wrapper(ecu).GetUnmappedInterventionPoints()).LongName);
         }
         /// <summary>
         /// The points that the part's creation (CreatePointsAndServices) gets for the elements of a component instance: the
