@@ -254,6 +254,13 @@ namespace RteInterventionsTests
             next.UnmapInterventionPoint(next.RteConfiguration.RteIntervention.RteInterventionService.Single(), readPoint);
             next.ExportModule();
             Assert.Equal("Swc1 ReadSpeed", Assert.Single(Wrapper(ecu).GetUnmappedInterventionPoints()).LongName);
+
+            // Deleted in the editor (what the Delete command calls), the point leaves the module.
+            var editorModel = new RteInterventionEntitiesToViewModelsWrapper(ecu);
+            editorModel.UpdateFromMappingEntities();
+            Assert.True(editorModel.DeleteInterventionPoint(Assert.Single(editorModel.InterventionPointViewModels)));
+            editorModel.ExportModule();
+            Assert.Empty(Wrapper(ecu).RteConfiguration.RteIntervention.RteInterventionPoint);
         }
         /// <summary>
         /// The points that the part's creation (CreatePointsAndServices) gets for the elements of a component instance: the
