@@ -1,5 +1,5 @@
 // Parts of this assembly (torneTec.BusNavigator.BusConfigurationManager) that its compiled classes name and no folder holds:
-// the transformation nodes of a signal and an ECU port (held by SignalGroup), the bus configuration's feature (held by
+// the transformation nodes of a signal and an ECU port (held by SignalGroup) and of a mux switch (ConverterHelper), the bus configuration's feature (held by
 // ConfigurableObject), and the byte count of a bit count in the int form J1939Helper calls.
 using System.Runtime.CompilerServices;
 
@@ -16,6 +16,13 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.Transform
         : ConfigurableObject(parent, refSignalInstance.ID)
     {
         internal ISignalInstance RefObject { get; } = refSignalInstance;
+    }
+
+    /// <summary>Conversion of the mux switch (selector) of a multiplexed PDU, keyed by the switch's id.</summary>
+    internal class MuxSignal(ITransformationObject parent, IMuxSwitch muxSwitch)
+        : ConfigurableObject(parent, muxSwitch.ID)
+    {
+        internal IMuxSwitch RefObject { get; } = muxSwitch;
     }
 
     /// <summary>Conversion of an ECU port (the in or out port of an ECU connector), keyed by the port's id.</summary>
