@@ -40,7 +40,7 @@ namespace torneTec.ControlDeskSequenceController.Interfaces
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("C935BEE1-5D75-4C81-BBB6-3FCA14D69544")]
-    public interface ICSCContext
+    public partial interface ICSCContext
     {
         /// <summary>
         /// Gets the children of this context. Only actual for the main context.

@@ -738,7 +738,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
             int serNum = 0;
             if (!string.IsNullOrEmpty(regInfo.SerialNumber) && Int32.TryParse(regInfo.SerialNumber, out serNum))
             {
-                creationInfo.AddCreationInfo("SerialNumber", serNum);
+                creationInfo.AddCreationInfo("SerialNumber", (uint)serNum);
             }
 
             if (regInfo.PortAddress > 0)

@@ -60,8 +60,13 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
 
     public partial class ETHDatagram
     {
-        /// <summary>The bytes of the frame's data (all bytes taken).</summary>
-        public int DataLength => Payload?.Length ?? 0;
+        /// <summary>
+        /// The bytes of the frame's data: where the bytes are a frame of the bus-access API (its 32-byte EthRawFrameHeader,
+        /// then the frame, as 125 reads them), the header's raw data length (121's decoding pane takes the data from the end);
+        /// else all bytes taken.
+        /// </summary>
+        public int DataLength => Payload != null && Payload.Length >= 32 && System.BitConverter.ToUInt32(Payload, 24) == Payload.Length - 32
+            ? Payload.Length - 32 : Payload?.Length ?? 0;
     }
 
     public partial struct CAN_Identifier : System.IComparable<CAN_Identifier>

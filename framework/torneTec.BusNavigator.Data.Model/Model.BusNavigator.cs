@@ -27,7 +27,10 @@ namespace torneTec.BusNavigator.Data.Model.Base.Interfaces
 namespace torneTec.BusNavigator.Business.Enums
 {
     /// <summary>What a bus configuration does with its bus: simulate nodes, only listen (interface) or route (gateway).</summary>
-    public enum SystemType { SIMULATION, INTERFACE, GATEWAY, Undefined, HIL_API, MicroAutoBox3_MicroLabBox, MicroAutoBox4_MicroLabBox, VEOS_Player_for_Intecrio, CanMonitoringDevice }
+    public enum SystemType { SIMULATION, INTERFACE, GATEWAY, Undefined, HIL_API, MicroAutoBox3_MicroLabBox, MicroAutoBox4_MicroLabBox, VEOS_Player_for_Intecrio, CanMonitoringDevice,
+        // The kind of platform a bus configuration's platform is (180's PlatformManagementHelper): a CAN, LIN or Ethernet PC interface,
+        // a SCALEXIO or another torneTec real-time system, or none known.
+        CAN, LIN, Ethernet, SCALEXIO, TORNETEC, Unknown }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums

@@ -219,7 +219,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
 {
     public enum BitCountingPolicy { SawTooth, MsbOnly, Unknown, Pritatro = SawTooth, Intel = MsbOnly }
 
-    public enum BusType { Can, CanFd, LinJ2602, FrFlexRay, CAN = Can, LIN = LinJ2602, FlexRay = FrFlexRay, FLEX_RAY = FrFlexRay, Ethernet, Lin = LinJ2602, Flexray = FrFlexRay, Can_I = Can }
+    public enum BusType { Can, CanFd, LinJ2602, FrFlexRay, CAN = Can, LIN = LinJ2602, FlexRay = FrFlexRay, FLEX_RAY = FrFlexRay, Ethernet, Lin = LinJ2602, Flexray = FrFlexRay, Can_I = Can, FR = FrFlexRay }
 
     // Bool and the .NET type names: the names 060's ConverterHelper maps 168's base data types to
     public enum DataType { Unknown, In8, Un8, In16, Un16, In32, Un32, Fp32, In64, Un64, Fp64, BitArray, Bool,
@@ -232,7 +232,9 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
     public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader, Short = ShortHeader, Long = HugeHeader, Standard = ShortHeader, Extended = HugeHeader, NotSet = 3, LongHeader = HugeHeader, Unknown = NotSet }
 
     // Lin, FlexRay and Ethernet follow CanJ1939 (they followed the alias CAN, which gave Lin the value of CanFd).
-    public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin }
+    public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin,
+        // The undecoded protocols of a monitor (180: only they have bus statistics): chosen by the frames, or raw frames.
+        Auto = 100, Raw }
 
     public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci,
         CAN_STD_NO_FD, STD_CAN_FD_BRS0, STD_CAN_FD_BRS1, XTD_CAN_FD_BRS0, XTD_CAN_FD_BRS1, Fd, FdIso, FdBrs, FdIsoBrs, Unknown,

@@ -53,6 +53,48 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Generated
         iIconName,
         [BusType(BusType.CAN | BusType.LIN | BusType.ETH, "Color", "Frame")]
         detailUsedColor,
+        // The Ethernet columns: a frame's summary (its innermost decoded protocol and data length) and the header fields of its
+        // protocol layers as the Ethernet decoder reads them (IETHDatagramDecoder's getters of the same names).
+        [BusType(BusType.ETH, "Summary", "Frame")]
+        Summary,
+        [BusType(BusType.ETH, "Protocol", "Frame")]
+        Protocol,
+        [BusType(BusType.ETH, "Source MAC", "Frame")]
+        EthMacSource,
+        [BusType(BusType.ETH, "Destination MAC", "Frame")]
+        EthMacDestination,
+        [BusType(BusType.ETH, "EtherType", "Frame")]
+        EthEtherType,
+        [BusType(BusType.ETH, "802.1Q Tag", "Frame")]
+        Eth8021qTag,
+        [BusType(BusType.ETH, "IPv4 Source", "Frame")]
+        Ipv4SourceAddress,
+        [BusType(BusType.ETH, "IPv4 Destination", "Frame")]
+        Ipv4DestinationAddress,
+        [BusType(BusType.ETH, "IPv4 Protocol", "Frame")]
+        Ipv4Protocol,
+        [BusType(BusType.ETH, "IPv6 Source", "Frame")]
+        Ipv6SourceAddress,
+        [BusType(BusType.ETH, "IPv6 Destination", "Frame")]
+        Ipv6DestinationAddress,
+        [BusType(BusType.ETH, "IPv6 Next Header", "Frame")]
+        Ipv6NextHeader,
+        [BusType(BusType.ETH, "TCP Source Port", "Frame")]
+        TcpIpSourcePort,
+        [BusType(BusType.ETH, "TCP Destination Port", "Frame")]
+        TcpIpDestinationPort,
+        [BusType(BusType.ETH, "UDP Source Port", "Frame")]
+        UdpIpSourcePort,
+        [BusType(BusType.ETH, "UDP Destination Port", "Frame")]
+        UdpIpDestinationPort,
+        [BusType(BusType.ETH, "SOME/IP Service ID", "Frame")]
+        SomeIpServiceId,
+        [BusType(BusType.ETH, "SOME/IP Method/Event ID", "Frame")]
+        SomeIpMethodId,
+        [BusType(BusType.ETH, "SOME/IP Message Type", "Frame")]
+        SomeIpMessageType,
+        [BusType(BusType.ETH, "SOME/IP Return Code", "Frame")]
+        SomeIpReturnCode,
     }
 }
 

@@ -359,6 +359,46 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Generated
                     return Decoder.GetName(ref datagram);
                 case Property.DLC:
                     return (datagram.Payload?.Length ?? 0).ToString(CultureInfo.InvariantCulture);
+                case Property.Summary:
+                    return Decoder.GetSummary(ref datagram);
+                case Property.Protocol:
+                    return Decoder.GetProtocol(ref datagram);
+                case Property.EthMacSource:
+                    return Decoder.GetEthMacSource(ref datagram);
+                case Property.EthMacDestination:
+                    return Decoder.GetEthMacDestination(ref datagram);
+                case Property.EthEtherType:
+                    return Decoder.GetEthEtherType(ref datagram);
+                case Property.Eth8021qTag:
+                    return Decoder.GetEth8021qTag(ref datagram);
+                case Property.Ipv4SourceAddress:
+                    return Decoder.GetIpv4SourceAddress(ref datagram);
+                case Property.Ipv4DestinationAddress:
+                    return Decoder.GetIpv4DestinationAddress(ref datagram);
+                case Property.Ipv4Protocol:
+                    return Decoder.GetIpv4Protocol(ref datagram);
+                case Property.Ipv6SourceAddress:
+                    return Decoder.GetIpv6SourceAddress(ref datagram);
+                case Property.Ipv6DestinationAddress:
+                    return Decoder.GetIpv6DestinationAddress(ref datagram);
+                case Property.Ipv6NextHeader:
+                    return Decoder.GetIpv6NextHeader(ref datagram);
+                case Property.TcpIpSourcePort:
+                    return Decoder.GetTcpIpSourcePort(ref datagram);
+                case Property.TcpIpDestinationPort:
+                    return Decoder.GetTcpIpDestinationPort(ref datagram);
+                case Property.UdpIpSourcePort:
+                    return Decoder.GetUdpIpSourcePort(ref datagram);
+                case Property.UdpIpDestinationPort:
+                    return Decoder.GetUdpIpDestinationPort(ref datagram);
+                case Property.SomeIpServiceId:
+                    return Decoder.GetSomeIpServiceId(ref datagram);
+                case Property.SomeIpMethodId:
+                    return Decoder.GetSomeIpMethodId(ref datagram);
+                case Property.SomeIpMessageType:
+                    return Decoder.GetSomeIpMessageType(ref datagram);
+                case Property.SomeIpReturnCode:
+                    return Decoder.GetSomeIpReturnCode(ref datagram);
                 default:
                     return string.Empty;
             }

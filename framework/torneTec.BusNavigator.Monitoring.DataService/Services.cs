@@ -137,6 +137,27 @@ namespace torneTec.BusNavigator.Monitoring.DataService.Generated
 
         string GetSummary(ref ETHDatagram datagram);
 
+        // the header fields of the protocol layers (the Ethernet columns of the Property enum)
+        string GetProtocol(ref ETHDatagram datagram);
+        string GetEthMacSource(ref ETHDatagram datagram);
+        string GetEthMacDestination(ref ETHDatagram datagram);
+        string GetEthEtherType(ref ETHDatagram datagram);
+        string GetEth8021qTag(ref ETHDatagram datagram);
+        string GetIpv4SourceAddress(ref ETHDatagram datagram);
+        string GetIpv4DestinationAddress(ref ETHDatagram datagram);
+        string GetIpv4Protocol(ref ETHDatagram datagram);
+        string GetIpv6SourceAddress(ref ETHDatagram datagram);
+        string GetIpv6DestinationAddress(ref ETHDatagram datagram);
+        string GetIpv6NextHeader(ref ETHDatagram datagram);
+        string GetTcpIpSourcePort(ref ETHDatagram datagram);
+        string GetTcpIpDestinationPort(ref ETHDatagram datagram);
+        string GetUdpIpSourcePort(ref ETHDatagram datagram);
+        string GetUdpIpDestinationPort(ref ETHDatagram datagram);
+        string GetSomeIpServiceId(ref ETHDatagram datagram);
+        string GetSomeIpMethodId(ref ETHDatagram datagram);
+        string GetSomeIpMessageType(ref ETHDatagram datagram);
+        string GetSomeIpReturnCode(ref ETHDatagram datagram);
+
         double GetOffsettedMeasurementTimestamp(ref ETHDatagram datagram);
 
         double GetMonitorTimestamp(ref ETHDatagram datagram);

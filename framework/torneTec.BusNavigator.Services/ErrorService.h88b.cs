@@ -6,10 +6,11 @@ namespace torneTec.BusNavigator.Services.ErrorService
     public enum Severity { Information, Warning, Error, Fatal, CRITICALERROR, Info = Information }
 
     /// <summary>How a message is shown: as the product's general message, always, as a message box, or only where it is a warning/error.</summary>
-    public enum DialogFormat { General, Always, MessageBox, OnlyWithWarning, OnlyWithMessageBoxError }
+    public enum DialogFormat { General, Always, MessageBox, OnlyWithWarning, OnlyWithMessageBoxError, Ok, OkCancel }
 
-    /// <summary>The numbers of the common messages (the save dialog reports one by its number; no caller names one).</summary>
-    public enum CommonError { }
+    /// <summary>The numbers of the common messages (the save dialog reports one by its number; 180's logger access service shows
+    /// a failure's text as the general message).</summary>
+    public enum CommonError { Message }
 
     /// <summary>The help topics of the BusNavigator's own views.</summary>
     public enum CommonHelpID { BusMonitoringControl = 1 }
@@ -23,8 +24,9 @@ namespace torneTec.BusNavigator.Services.ErrorService
 
         void ShowError(int messageId, DialogFormat format, params string[] arguments);
 
-        /// <summary>Shows a message; throwIfAutomation: whether a tool automation caller gets an exception instead.</summary>
-        void Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation);
+        /// <summary>Shows a message; throwIfAutomation: whether a tool automation caller gets an exception instead. True where the
+        /// user confirms it (OK).</summary>
+        bool Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation = false);
 
         void ShowHelp(int contextId, int helpId);
 

@@ -208,6 +208,9 @@ namespace torneTec.Common.BasicVarDesc
         V_ADDRESSING_LINEAR_WORD,
         V_ADDRESSING_LINEAR_DWORD,
         V_ADDRESSING_LINEAR_QWORD,
+        // Issue 88 (180): a real physical address, and one of a bit within it.
+        vdRealPhysAddr,
+        vdRealPhysBitAddr,
     }
 
     public enum VDRasterTypeConstants

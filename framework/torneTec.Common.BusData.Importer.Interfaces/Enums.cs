@@ -64,7 +64,8 @@ public enum EFileSupportInfo
     NotSupportedWrongVersion = 1 << 5,
     NOT_SUPPORTED_VERSION = NotSupportedWrongVersion,
     ImportVersionNotSupported = NotSupportedWrongVersion,
-    AutomaticImportSelection = 1 << 6,
+    // the AUTOSAR check picked the importer of the file's version itself: nothing unsupported (h86d)
+    AutomaticImportSelection = Supported,
     AutomaticImportSelectionFailed = 1 << 7,
 }
 

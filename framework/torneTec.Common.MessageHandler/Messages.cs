@@ -76,6 +76,9 @@ namespace torneTec.Common.MessageHandler
         Debug = Verbose,
         // Named by the platform management messages (095, issue 81): a download's information messages.
         Informational = Information,
+        // Named by the ControlDesk variables management's sequence runner (249, issue 90) beside Error and FatalError: a
+        // message that reports a caught exception, an internal error.
+        Exception = InternalError,
     }
 
     /// <summary>

@@ -66,7 +66,7 @@ namespace torneTec.Common.VariableFramework.LimitCalculator
         public bool HardMaximumViolated { get; set; }
     }
 
-    public interface ILimitCalculator
+    public partial interface ILimitCalculator
     {
         VariableLimitInfo GetVariableLimitInfo(IVariable variable);
 
@@ -81,7 +81,7 @@ namespace torneTec.Common.VariableFramework.LimitCalculator
         LimitValidationResult Validate(IVariable variable);
     }
 
-    public class LimitCalculator : ILimitCalculator
+    public partial class LimitCalculator : ILimitCalculator
     {
         private readonly IScalingCalculator scalingCalculator;
 

@@ -22,12 +22,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         IPolynomialScaling PolynomialScaling { get; }
 
-        IReadOnlyList<VerbalTableRangeEntry> Table { get; }
+        IReadOnlyOrderedCollection<VerbalTableRangeEntry> Table { get; }
     }
 
     public partial class StatusStringRangeScaling : IStatusStringRangeScaling
     {
-        IReadOnlyList<VerbalTableRangeEntry> IStatusStringRangeScaling.Table => this.Table;
+        IReadOnlyOrderedCollection<VerbalTableRangeEntry> IStatusStringRangeScaling.Table => this.Table;
     }
 }
 

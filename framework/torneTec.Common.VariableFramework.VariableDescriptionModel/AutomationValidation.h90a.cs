@@ -16,7 +16,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     }
 
     /// <summary>A formula of calculated variables: its expression over named parameters.</summary>
-    public interface ICalculatedVariableFormula
+    public partial interface ICalculatedVariableFormula
     {
         string Name { get; }
 
@@ -27,7 +27,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IReadOnlyList<string> FormulaParameters { get; }
     }
 
-    public class CalculatedVariableFormula : ICalculatedVariableFormula
+    public partial class CalculatedVariableFormula : ICalculatedVariableFormula
     {
         public CalculatedVariableFormula(VariableDescriptionModel model, string name, string expression, IEnumerable<string> parameters)
         {

@@ -167,7 +167,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IOrderedCollection<IBusServiceInstance> LocalServiceInstances { get; }
         long? PDUCollectionMaxBufferSize { get; }
         double? PDUCollectionTimeout { get; }
-        int? Priority { get; }
+        long? Priority { get; }
         IOrderedCollection<IBusProvidedSomeipEventGroup> ProvidedSomeipEventGroups { get; }
         IOrderedCollection<IBusServiceInstance> RemoteServiceInstances { get; }
         IOrderedCollection<IBusRequiredSomeipEventGroup> RequiredSomeipEventGroups { get; }
@@ -181,7 +181,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public IOrderedCollection<IBusServiceInstance> LocalServiceInstances { get; } = new OrderedCollection<IBusServiceInstance>();
         public long? PDUCollectionMaxBufferSize { get; set; }
         public double? PDUCollectionTimeout { get; set; }
-        public int? Priority { get; set; }
+        public long? Priority { get; set; }
         public IOrderedCollection<IBusProvidedSomeipEventGroup> ProvidedSomeipEventGroups { get; } = new OrderedCollection<IBusProvidedSomeipEventGroup>();
         public IOrderedCollection<IBusServiceInstance> RemoteServiceInstances { get; } = new OrderedCollection<IBusServiceInstance>();
         public IOrderedCollection<IBusRequiredSomeipEventGroup> RequiredSomeipEventGroups { get; } = new OrderedCollection<IBusRequiredSomeipEventGroup>();
@@ -2693,8 +2693,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface IBusInitialSdDelayConfig : IBusNamedBusObject
     {
-        long? DelayMax { get; }
-        long? DelayMin { get; }
+        double? DelayMax { get; }
+        double? DelayMin { get; }
         double? RepetitionsBaseDelay { get; }
         long? RepetitionsMax { get; }
         IBusSdClientServiceInstanceConfig? SdClientServiceInstanceConfig { get; }
@@ -2707,8 +2707,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
         }
 
-        public long? DelayMax { get; set; }
-        public long? DelayMin { get; set; }
+        public double? DelayMax { get; set; }
+        public double? DelayMin { get; set; }
         public double? RepetitionsBaseDelay { get; set; }
         public long? RepetitionsMax { get; set; }
         public IBusSdClientServiceInstanceConfig? SdClientServiceInstanceConfig { get; set; }
@@ -3288,14 +3288,14 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         IOrderedCollection<IBusApplicationEndpoint> ApplicationEndpoints { get; }
         IOrderedCollection<IBusEthernetECUConnector> EthernetECUConnectors { get; }
-        int? Priority { get; }
+        long? Priority { get; }
     }
 
     public partial class BusNetworkEndpoint
     {
         public IOrderedCollection<IBusApplicationEndpoint> ApplicationEndpoints { get; } = new OrderedCollection<IBusApplicationEndpoint>();
         public IOrderedCollection<IBusEthernetECUConnector> EthernetECUConnectors { get; } = new OrderedCollection<IBusEthernetECUConnector>();
-        public int? Priority { get; set; }
+        public long? Priority { get; set; }
     }
 
     public partial interface IBusNetworkEndpointAddress
@@ -3586,8 +3586,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface IBusRequestResponseDelay : IBusNamedBusObject
     {
-        long? DelayMax { get; }
-        long? DelayMin { get; }
+        double? DelayMax { get; }
+        double? DelayMin { get; }
         IBusSdClientEventGroupConfig? SdClientEventGroupConfig { get; }
         IBusSdServerEventGroupConfig? SdServerEventGroupConfig { get; }
         IBusSdServerServiceInstanceConfig? SdServerServiceInstanceConfig { get; }
@@ -3599,8 +3599,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
         }
 
-        public long? DelayMax { get; set; }
-        public long? DelayMin { get; set; }
+        public double? DelayMax { get; set; }
+        public double? DelayMin { get; set; }
         public IBusSdClientEventGroupConfig? SdClientEventGroupConfig { get; set; }
         public IBusSdServerEventGroupConfig? SdServerEventGroupConfig { get; set; }
         public IBusSdServerServiceInstanceConfig? SdServerServiceInstanceConfig { get; set; }
@@ -3832,7 +3832,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface IBusSecOcSecureProps : IBusSecureProps
     {
-        bool? AuthAlgorithm { get; }
+        string AuthAlgorithm { get; }
         long? AuthInfoTxLength { get; }
         long? FreshnessValueLength { get; }
         long? FreshnessValueTxLength { get; }
@@ -3845,7 +3845,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
         }
 
-        public bool? AuthAlgorithm { get; set; }
+        public string AuthAlgorithm { get; set; }
         public long? AuthInfoTxLength { get; set; }
         public long? FreshnessValueLength { get; set; }
         public long? FreshnessValueTxLength { get; set; }
@@ -3904,7 +3904,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface IBusSecuredIPDU : IBusIPDU
     {
-        bool? AuthAlgorithm { get; }
+        string AuthAlgorithm { get; }
         long? AuthDataFreshnessLength { get; }
         long? AuthDataFreshnessStartPosition { get; }
         long? AuthInfoTxLength { get; }
@@ -3926,7 +3926,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         double? SecuredAreaOffset { get; }
         bool? UseAsCryptographicIPdu { get; }
         bool? UseFreshnessTimestamp { get; }
-        bool? UseSecuredPduHeader { get; }
+        torneTec.Common.BusData.Model.Interfaces.ESecuredPduHeader? UseSecuredPduHeader { get; }
     }
 
     public partial class BusSecuredIPDU : BusIPDU, IBusSecuredIPDU
@@ -3935,7 +3935,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         {
         }
 
-        public bool? AuthAlgorithm { get; set; }
+        public string AuthAlgorithm { get; set; }
         public long? AuthDataFreshnessLength { get; set; }
         public long? AuthDataFreshnessStartPosition { get; set; }
         public long? AuthInfoTxLength { get; set; }
@@ -3957,7 +3957,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public double? SecuredAreaOffset { get; set; }
         public bool? UseAsCryptographicIPdu { get; set; }
         public bool? UseFreshnessTimestamp { get; set; }
-        public bool? UseSecuredPduHeader { get; set; }
+        public torneTec.Common.BusData.Model.Interfaces.ESecuredPduHeader? UseSecuredPduHeader { get; set; }
     }
 
     public partial interface IBusServiceInstance : IBusNamedBusObject

@@ -10,7 +10,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         string Name { get; }
 
         /// <summary>The variable URN of the input; null or empty for a constant input.</summary>
-        string Uri { get; }
+        string Uri { get; set; }
     }
 
     public partial class CalculatedVariableInput : VariableDescriptionElement, ICalculatedVariableInput

@@ -61,7 +61,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface IVerbalTableRangeScaling
     {
-        IReadOnlyList<VerbalTableRangeEntry> Table { get; }
+        IReadOnlyOrderedCollection<VerbalTableRangeEntry> Table { get; }
     }
 
     public readonly partial struct Range<T>

@@ -34,7 +34,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface IVerbalTableScaling : IScaling
     {
-        IReadOnlyList<VerbalTableEntry> Table { get; }
+        IReadOnlyOrderedCollection<VerbalTableEntry> Table { get; }
     }
 
     public partial class PolynomialScaling : Scaling, IPolynomialScaling
@@ -134,7 +134,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         }
 
         public OrderedCollection<VerbalTableEntry> Table { get; } = new OrderedCollection<VerbalTableEntry>();
-        IReadOnlyList<VerbalTableEntry> IVerbalTableScaling.Table => this.Table;
+        IReadOnlyOrderedCollection<VerbalTableEntry> IVerbalTableScaling.Table => this.Table;
         public string DefaultValue { get; set; }
     }
 
@@ -151,6 +151,6 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
         public IPolynomialScaling PolynomialScaling { get; }
         public OrderedCollection<VerbalTableEntry> Table { get; } = new OrderedCollection<VerbalTableEntry>();
-        IReadOnlyList<VerbalTableEntry> IStatusStringScaling.Table => this.Table;
+        IReadOnlyOrderedCollection<VerbalTableEntry> IStatusStringScaling.Table => this.Table;
     }
 }

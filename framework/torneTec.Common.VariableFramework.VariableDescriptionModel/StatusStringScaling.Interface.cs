@@ -7,7 +7,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     {
         IPolynomialScaling PolynomialScaling { get; }
 
-        IReadOnlyList<VerbalTableEntry> Table { get; }
+        IReadOnlyOrderedCollection<VerbalTableEntry> Table { get; }
     }
 
     public partial class StatusStringScaling : IStatusStringScaling

@@ -131,6 +131,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         Identical,
         Customized,
 
+        // The variable property grid (249, issue 90): raw limits are shown converted to physical values, physical ones back to raw
+        // (placed where the values' ToString stays RawValue and Physical under Mono, checked with mcs/mono).
+        PhysicalToRaw = Customized,
+        RawToPhysical = Identical,
+
         // Added by issue 45 (variable access manager 216): limits in raw values, limits in physical values.
         Raw = Identical,
         Physical = Customized,
@@ -189,7 +194,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     public enum ByteOrder
     {
         LittleEndian,
-        BigEndian
+        BigEndian,
+        Intel = LittleEndian, // the variable property grid (249, issue 90): the A2L names of the two orders
+        Pritatro = BigEndian,
     }
 
     /// <summary>
@@ -225,5 +232,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         ReadOnly = Bitobject + 1,
         ReadWrite = Bitobject + 2,
         Other = Bitobject + 3,
+
+        // The variable property grid (249, issue 90): a measured scalar (a DAQ channel) and an array of calibratable values.
+        DAQChannelVariable = Measured,
+        ValueBlock = Value,
     }
 }

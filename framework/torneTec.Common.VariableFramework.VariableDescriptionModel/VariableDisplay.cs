@@ -67,7 +67,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         }
 
         public OrderedCollection<VerbalTableRangeEntry> Table { get; } = new OrderedCollection<VerbalTableRangeEntry>();
-        IReadOnlyList<VerbalTableRangeEntry> IVerbalTableRangeScaling.Table => this.Table;
+        IReadOnlyOrderedCollection<VerbalTableRangeEntry> IVerbalTableRangeScaling.Table => this.Table;
         public string DefaultValue { get; set; }
     }
 

@@ -15,7 +15,8 @@ namespace torneTec.ControlDesk.BusDecoder.Decoder.Base
         ResultOk = Ok,
         Failure = 1,
         CANT_HANDLE = 2,
-        DECODING_COMPLETE = 3
+        // a layer decoded: 121's Ethernet decoder and decoding pane go on to the next layer on it as on Ok (0)
+        DECODING_COMPLETE = Ok
     }
 
     public enum DecoderType

@@ -91,10 +91,14 @@ namespace torneTec.ControlDesk.BusDecoder.Decoder.DecoderManager
 
         public IRuntimeDecoder RuntimeDecoder { get; private set; }
 
-        /// <summary>Starts a new set of decoders: the ones registered before are dropped.</summary>
+        /// <summary>
+        /// Starts a new set of decoders: the ones registered before are dropped, the BusDecoder's own Ethernet protocol
+        /// decoders are loaded, and frames start with the raw frame decoder (no plug-in decoders are loaded).
+        /// </summary>
         public void InitializeDecoder(bool loadPlugins)
         {
-            InitializeDecoder(Enumerable.Empty<string>());
+            InitializeDecoder(new[] { Ethernet.RawFrameDecoder.Name });
+            decoders.AddRange(Ethernet.EthernetDecoders.Create());
         }
 
         /// <summary>Starts a new set of decoders; frames start with the decoders of the given names (or with those registered first).</summary>
@@ -198,20 +202,28 @@ namespace torneTec.ControlDesk.BusDecoder.Decoder.DecoderManager
                 }
 
                 var result = current.NextDecoder(data, out IDecoder next);
-                if (result != DecoderResult.Ok || next == null)
+                if (result != DecoderResult.Ok)
                 {
-                    return result == DecoderResult.Ok ? DecoderResult.DECODING_COMPLETE : result;
+                    return result;
                 }
 
+                if (next == null)
+                {
+                    return DecoderResult.CANT_HANDLE;   // no layer follows
+                }
+
+                // a protocol layer hands its payload on; other layers pass the data as they got it
+                var nextData = (current as Ethernet.ProtocolDecoder)?.PayloadData ?? data;
                 if (next is BaseDecoder nextDecoder)
                 {
-                    var unpacked = nextDecoder.Unpack(data);
+                    var unpacked = nextDecoder.Unpack(nextData);
                     if (unpacked != DecoderResult.Ok)
                     {
                         return unpacked;
                     }
                 }
 
+                data = nextData;
                 CurrentDecoder = next;
                 return DecoderResult.Ok;
             }

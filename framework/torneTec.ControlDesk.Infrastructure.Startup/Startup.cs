@@ -33,7 +33,7 @@ namespace torneTec.ControlDesk.Infrastructure.Startup
     /// <summary>
     /// One phase of the start: the callbacks added to it are run in the order they were added.
     /// </summary>
-    public class StartupPhase<T>
+    public partial class StartupPhase<T>
     {
         private readonly List<Action<T>> callbacks = new List<Action<T>>();
 

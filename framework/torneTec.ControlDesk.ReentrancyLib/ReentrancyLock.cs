@@ -18,6 +18,24 @@ namespace torneTec.ControlDesk.ReentrancyLib.Sync
         /// <summary>Whether the calling thread holds the tool automation lock.</summary>
         public static bool IsToolautomationLockHeld => Monitor.IsEntered(toolAutomationLock);
 
+        private static readonly object busMonitorSyncTimeLock = new object();
+
+        /// <summary>Tries (without waiting) the lock under which one bus monitor at a time tunes the time stamp converter;
+        /// IsLockHeld tells whether it was taken, disposing the result releases it.</summary>
+        public static SyncTimeLock TryGetBusMonitorSyncTimeLock() =>
+            new SyncTimeLock(Monitor.TryEnter(busMonitorSyncTimeLock) ? new Releaser(busMonitorSyncTimeLock) : null);
+
+        public sealed class SyncTimeLock : IDisposable
+        {
+            private readonly IDisposable? releaser;
+
+            internal SyncTimeLock(IDisposable? releaser) => this.releaser = releaser;
+
+            public bool IsLockHeld => releaser != null;
+
+            public void Dispose() => releaser?.Dispose();
+        }
+
         private sealed class Releaser : IDisposable
         {
             private object? lockObject;

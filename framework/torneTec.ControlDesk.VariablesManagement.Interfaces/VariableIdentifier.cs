@@ -37,7 +37,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
         public string VariableMappingName { get; }
 
         /// <summary>The variable's path in its container (base variable and the steps to a field or element).</summary>
-        public VariableDescriptionContainerVariableIdentifier VariableDescriptionContainerVariableIdentifier { get; }
+        public readonly VariableDescriptionContainerVariableIdentifier VariableDescriptionContainerVariableIdentifier;
 
         /// <summary>The name of the base variable; null for a variable mapping and for <see cref="Invalid"/>.</summary>
         public string VariableName => this.VariableDescriptionContainerVariableIdentifier.VariableName;

@@ -13,7 +13,7 @@ using Utils = torneTec.VariableFramework.Utils;
 
 namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
 {
-    public class LegacyVarDescFacade : ILegacyVarDescFacade
+    public partial class LegacyVarDescFacade : ILegacyVarDescFacade
     {
         private readonly LegacyDatabase database = new LegacyDatabase();
         private readonly Dictionary<IVariableDescriptionContainer, IVDVariableDescription> descriptions = new Dictionary<IVariableDescriptionContainer, IVDVariableDescription>();
@@ -129,9 +129,11 @@ namespace torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper
                 ? legacy
                 : throw new InvalidOperationException($"{name} belongs to no variable description of the database.");
 
-        private sealed class LegacyDatabase : Database
+        private sealed class LegacyDatabase : Database, IVDDatabase
         {
-            public List<IVDVariableDescription> Descriptions { get; } = new List<IVDVariableDescription>();
+            public VariableDescriptionsClass Descriptions { get; } = new VariableDescriptionsClass();
+
+            IVDVariableDescriptions IVDDatabase.VariableDescriptions => this.Descriptions;
         }
 
         private abstract class LegacyObject : IVDBase

@@ -25,14 +25,15 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         // Issue 81 (h81a): the one caller (196's automation RegisterPlatform) searches the seekers of the manager by this
         // name: an alias of PlatformSeeker, placed where every value's ToString stays as before (checked with mcs/mono).
         PlatformObjectManager = PlatformSeeker,
-        // Issue 81 (095): the platforms found but not registered (available, assignable), device objects and the
-        // detections of the seekers, a value each.
+        // Issue 81 (095): the platforms found but not registered (available, assignable) and device objects, a value each;
+        // the seekers under the name MPAssignment searches them by (Detection, an alias of PlatformSeeker, placed where every
+        // value's ToString stays as before, checked with mcs/mono: h81c).
         Available = 12,
         xxRegisterInfoxx = RegisterInfo,
         OT_PLATFORMSEEKER = PlatformSeeker,
         Assignable = 13,
+        Detection = PlatformSeeker,
         Device = 14,
-        Detection = 15,
     }
 
     /// <summary>Which platforms a platform query returns.</summary>
@@ -158,22 +159,25 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess
     {
         // Issue 81 (095): the aliases (ct*, the CLib's bus and network drivers under their CLIB_ names) stand beside
         // their value, where Enum.GetName's binary search over the values sorted by value meets the first name, so
-        // ToString gives Bus and Net as before; adding a member moves those places: check ToString again.
-        CLIB = 0,
-        SLIB,
+        // ToString gives Bus and Net (095's PlatformTypeMapping parses that text); adding a member moves those places:
+        // check ToString again (mcs/mono). Issue 81 (h81b): one bus value 0 and one network value, as 196's platform
+        // object manager reads them (its CLib cache: bus for 0, network else; its master access: network only for
+        // ConnectionTypeNet; CLIB/Bus and SLIB/TcpIp listed and refreshed as the two links).
         ctBus = Bus,
-        Bus = 2,
+        CLIB = Bus,
+        ConnectionTypeBus = Bus,
+        Bus = 0,
         CLIB_BUS = Bus,
         ctNet = Net,
+        SLIB = Net,
         CLIB_NET = Net,
+        Net = 1,
         NETWORK = Net,
-        Net = 3,
-        TcpIp,
-        ConnectionTypeBus,
-        ConnectionTypeNet,
+        TcpIp = Net,
+        ConnectionTypeNet = Net,
         // Issue 81 (095): the local library, USB, the DS1005 and DS1006/DS1007 drivers, and the on-/offline state of a
         // PHS connection, a value each.
-        LOCAL,
+        LOCAL = 7,
         Usb,
         ds1005,
         Ds1006Ds1007,

@@ -295,6 +295,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         // Issue 81 (021): the status text a platform shows in the UI (the smart experiment adapter's display status
         // information), a key of its own after the last value (eScalexioProcessingUnitFamily = 96).
         UIStatusString = 97,
+        // Issue 88 (180's PlatformManagementHelper): how the platform is connected and its board, under the names the helper reads.
+        InterfaceConnectionType = ConnectionType,
+        AssignedBoard = BoardName,
     }
 
     /// <summary>Information a platform reports about itself.</summary>
@@ -710,8 +713,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
     {
         Connection,
         ConnectionState,
-        // Issue 94 (171): the calibration and measurement state of the platform.
-        PlatformCalibrationState,
+        // Issue 94 (171): the calibration and measurement state of the platform (CalibrationState: 180's name of it).
+        CalibrationState = 2,
+        PlatformCalibrationState = 2,
         MeasurementState,
         // Issue 81 (095): the states of a COM device platform under their prefixed names, and those it adds: its plug
         // state, the calibration state it proposes, the state of its RCP application and the base platform's own state.

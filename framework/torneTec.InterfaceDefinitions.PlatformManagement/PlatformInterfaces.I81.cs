@@ -171,7 +171,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess {
         /// <summary>Whether the board is plugged (detected).</summary>
         bool GetPlugState();
         int GetProcessorState();
-        int GetBootState();
+        uint GetBootState();
         bool IsConfigSectionValid();
         uint GetSerialNumber();
         string GetLoadedApplicationDate();

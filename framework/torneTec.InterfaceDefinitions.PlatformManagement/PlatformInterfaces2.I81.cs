@@ -3,7 +3,7 @@ using System; using System.Collections; using System.Collections.Generic;
 using torneTec.PlatformManagement.Automation;
 using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
-    public enum PfmInterfaceConnectionType { NetworkBased, PortBased }
+    public enum PfmInterfaceConnectionType { Lan = 0, NetworkBased = 0, PortBased }
     // Issue 81 (021): FirstAvailable (the first platform of its type that is there) and Manual (the user picks it) are modes of
     // their own; Equal is the name 021 gives EqualPlatform.
     public enum PfmAssignmentMode { EqualPlatform, IdenticalPlatform, NoReaction, FirstAvailable, Manual, Equal = EqualPlatform }

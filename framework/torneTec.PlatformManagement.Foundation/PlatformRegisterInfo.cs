@@ -120,6 +120,12 @@ namespace torneTec.PlatformManagement.Foundation
                 PortAddress = source.PortAddress,
                 SerialNumber = source.SerialNumber,
             };
+            // Issue 81 (095's MPAssignment): a member's processor name is read from the register info's configuration.
+            if (!string.IsNullOrEmpty(source.ProcessorName))
+            {
+                result.Configuration["ProcessorName"] = source.ProcessorName;
+            }
+
             foreach (var child in source.Children ?? Enumerable.Empty<torneTec.InterfaceDefinitions.PlatformManagement.Assignment.IAssignmentInfo>())
             {
                 result.AddChild(Create(child));

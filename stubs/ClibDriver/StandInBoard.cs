@@ -169,7 +169,7 @@ namespace torneTec.ClibDriver.StandIn
             return this.board.RunningState;
         }
 
-        public int GetBootState() => this.board.BootState;
+        public uint GetBootState() => (uint)this.board.BootState;
 
         public bool IsConfigSectionValid() => this.board.Plugged;
 

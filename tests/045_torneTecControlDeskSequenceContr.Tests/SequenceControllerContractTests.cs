@@ -32,7 +32,9 @@ public class SequenceControllerContractTests
 
         Assert.DoesNotContain(null, named);
         Assert.Equal(named.Length, named.Distinct().Count());
-        var sequences = Enum.GetNames(typeof(SequenceTypes)).Where(n => n != nameof(SequenceTypes.InvalidSequence));
+        // Each sequence by its first name; the later names of a number are aliases (another version's names).
+        var sequences = typeof(SequenceTypes).GetFields(BindingFlags.Public | BindingFlags.Static)
+            .GroupBy(f => f.GetValue(null)).Select(g => g.First().Name).Where(n => n != nameof(SequenceTypes.InvalidSequence));
         Assert.Equal(sequences.OrderBy(n => n), named.OrderBy(n => n));
     }
 

@@ -80,7 +80,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             }
         }
 
-        public bool RequestTransaction(TransactionType type, IEnumerable<string> platforms) => true;
+        /// <summary>A transaction type the host refuses (as when another transaction of the product is running).</summary>
+        public TransactionType? Refused { get; set; }
+
+        public bool RequestTransaction(TransactionType type, IEnumerable<string> platforms) => type != this.Refused;
 
         private readonly List<OpenTransaction> open = new List<OpenTransaction>();
 

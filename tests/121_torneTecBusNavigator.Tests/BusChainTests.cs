@@ -2,8 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using torneTec.BusAccess.Can;
+using ErrorCode = torneTec.BusAccess.Ethernet.ErrorCode;
+using Functions = torneTec.BusAccess.Ethernet.Functions;
+using EthRawFrame = torneTec.BusAccess.Ethernet.EthRawFrame;
+using FrameType = torneTec.BusAccess.Ethernet.FrameType;
+using AccessProviderNames = torneTec.BusAccess.Ethernet.AccessProviderNames;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
+using torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder;
 using torneTec.BusNavigator.BusMonitoringControl.DataProviders;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
@@ -25,6 +33,7 @@ using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
 using torneTec.BusNavigator.MonitoringControl.SubSystem;
 using torneTec.BusNavigator.Services.ErrorService;
 using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;
+using torneTec.BusNavigator.Internal.MonitoringViewSettings;
 using Xunit;
 using BusType = torneTec.BusNavigator.DataFlow.Data.Common.BusType;
 using MonitoringBusType = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusType;
@@ -91,20 +100,161 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             });
         }
 
+        [Fact]
+        public void MonitorEthernetOnTheStandIn_AFrameSentOnTheInterfaceIsARowOfTheLiveViewWithItsDecodedProtocolFields()
+        {
+            var lo = new ETHAPIConnectionIdentifier("", "lo", AccessProviderNames.HostInterfaces, "lo");
+            byte[] source = RandomAddress(), destination = RandomAddress();
+            byte[] frame = EthernetFrame(0x0800, Ipv4(source, destination, 17, Udp(30501, 30509, SomeIp(0x1234, 0x8001, 0x02, 0x01, 0x02, 0x03, 0x04)))).Concat(new byte[4]).ToArray();
+            Monitor(lo, new FilteredMonitor(DecodingTests.MonitorOfPowertrain(serviceId: 0, controllerId: 1)), controller =>
+            {
+                Assert.Equal(ErrorCode.NoError, Functions.RegisterInterface(AccessProviderNames.HostInterfaces, "lo", "", "lo", out int sender));
+                try
+                {
+                    Assert.Equal(ErrorCode.NoError, Functions.InitInterface(sender));
+                    Assert.Equal(ErrorCode.NoError, Functions.ActivateInterface(sender));
+                    var raw = new EthRawFrame { Header = { FrameType = FrameType.EthernetFrame, RawDataLength = (uint)frame.Length }, RawData = frame };
+                    Assert.Equal(ErrorCode.NoError, Functions.TransmitFrames(sender, new byte[4096], raw));
+                    WaitForRows(controller);
+                }
+                finally
+                {
+                    Functions.UnregisterInterface(sender);
+                }
+
+                Assert.Equal(1, controller.Kernel.Count);
+                Assert.Equal(new[] { "Captured a frame with payload 'SOMEIP' with length 66", "02:00:00:00:00:01", "0x800", new IPAddress(source).ToString(),
+                        new IPAddress(destination).ToString(), "17", "30509", "0x1234", "0x8001", "0x2", "" },
+                    Row(controller, Property.Summary, Property.EthMacSource, Property.EthEtherType, Property.Ipv4SourceAddress, Property.Ipv4DestinationAddress,
+                        Property.Ipv4Protocol, Property.UdpIpDestinationPort, Property.SomeIpServiceId, Property.SomeIpMethodId, Property.SomeIpMessageType,
+                        Property.Eth8021qTag));
+            }, MonitoringBusType.ETH, RawInitializer());
+        }
+
+        /// <summary>Frames given to the live view's sink are decoded as far as their bytes and protocols reach.</summary>
+        [Fact]
+        public void EthernetLiveView_LayersAreDecodedAsFarAsTheFrameReaches()
+        {
+            var controller = EthernetController();
+            try
+            {
+                var sink = (IDataSink<ETHDatagram>)controller.DataProcessor;
+                byte[] v6Source = new byte[16], v6Destination = new byte[16];
+                new Random().NextBytes(v6Source);
+                new Random().NextBytes(v6Destination);
+                // VLAN-tagged IPv6 with a TCP segment whose payload is no SOME/IP message; without frame check sequence
+                byte[] tcp = { 0x75, 0x30, 0x00, 0x50, 0, 0, 0, 1, 0, 0, 0, 0, 0x50, 0x18, 0x10, 0x00, 0xAB, 0xCD, 0, 0, 0x68, 0x69 };
+                byte[] ipv6 = new byte[] { 0x60, 0, 0, 0, 0, (byte)tcp.Length, 6, 64 }.Concat(v6Source).Concat(v6Destination).Concat(tcp).ToArray();
+                sink.Give(Datagram(EthernetFrame(0x8100, new byte[] { 0xA0, 0x05, 0x86, 0xDD }.Concat(ipv6).ToArray()), withFcs: false));
+                // IPv4 whose UDP header is cut off after four bytes
+                byte[] cut = EthernetFrame(0x0800, Ipv4(RandomAddress(), RandomAddress(), 17, new byte[] { 0x77, 0x25, 0x77, 0x2D }));
+                sink.Give(Datagram(cut, withFcs: false));
+                // a SOME/IP-SD message (message id 0xFFFF8100) with one entry and no options
+                byte[] sd = new byte[] { 0xC0, 0, 0, 0, 0, 0, 0, 16 }.Concat(Enumerable.Repeat((byte)0x11, 16)).Concat(new byte[4]).ToArray();
+                sink.Give(Datagram(EthernetFrame(0x0800, Ipv4(RandomAddress(), RandomAddress(), 17, Udp(30490, 30490, SomeIp(0xFFFF, 0x8100, 0x02, sd)))), withFcs: false));
+                var watch = Stopwatch.StartNew();
+                while (controller.Kernel.Count < 3 && watch.Elapsed < TimeSpan.FromSeconds(10))
+                    Thread.Sleep(20);
+
+                Assert.Equal(3, controller.Kernel.Count);
+                var columns = new[] { Property.Protocol, Property.Eth8021qTag, Property.Ipv6SourceAddress, Property.TcpIpDestinationPort, Property.Ipv4Protocol, Property.UdpIpSourcePort };
+                Assert.Equal(new[] { "TCP", "Priority:5 CFI:0 ID:5", new IPAddress(v6Source).ToString(), "80", "", "" }, Row(controller, 0, columns));
+                Assert.Equal(new[] { "", "", "", "", "17", "" }, Row(controller, 1, columns));   // the UDP layer fails: no protocol, no UDP field
+                Assert.Equal("Captured a frame with payload '' with length " + cut.Length, Row(controller, 1, Property.Summary)[0]);
+                Assert.Equal(new[] { "SOMEIP_SD", "0xFFFF" }, Row(controller, 2, Property.Protocol, Property.SomeIpServiceId));
+            }
+            finally
+            {
+                controller.Dispose();
+            }
+        }
+
+        private static string[] Row(MonitorController controller, params Property[] columns) => Row(controller, 0, columns);
+
+        private static string[] Row(MonitorController controller, int row, params Property[] columns) =>
+            controller.Kernel.GetLineData(row, row, columns.Select(c => (int)c).ToList(), controller)[0].ColumnValues.ToArray();
+
+        /// <summary>A monitor without a variable description: the Ethernet decoder decodes the protocol headers only.</summary>
+        private static IDecoderInitializer RawInitializer() =>
+            new DecoderInitializerCreator(() => new EthernetDefaults(), new ModelExceptionLogger(null, null)).CreateDecoderInitializer(MonitoringBusType.VariableFramework, null, null);
+
+        /// <summary>The Ethernet default monitoring settings (the global settings'): SOME/IP-SD on port 30490.</summary>
+        private sealed class EthernetDefaults : IMonitorDefaultSetting
+        {
+            public torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType ProtocolType => torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType.Ethernet;
+            public IObservableList<ushort> SomeIpSdPorts { get; } = new ObservableList<ushort> { 30490 };
+            public IObservableList<IColumnSet> WorkingColumnSets { get; } = new ObservableList<IColumnSet>();
+            public IObservableList<IColumnSet> FactoryDefaultColumnSets { get; } = new ObservableList<IColumnSet>();
+            public object Clone() => MemberwiseClone();
+        }
+
+        private static MonitorController EthernetController()
+        {
+            var validators = new Validators();
+            var provider = new ServiceProvider();
+            var settings = new SubSystemBuilderSettings(MonitoringBusType.ETH, 100, provider, new FilteredMonitor(DecodingTests.MonitorOfPowertrain(serviceId: 0, controllerId: 1)), false,
+                new Dictionary<string, string>(), new BufferStartData(Tuple.Create(DateTime.Now, Stopwatch.GetTimestamp()), 100, "PC"), RawInitializer());
+            var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators, validators).CreateSubSystemBuilder(settings),
+                100, true, provider, null, false, () => null, validators, validators);
+            controller.StartInternal();
+            return controller;
+        }
+
+        /// <summary>The frame as the bus-access API hands it on (125 → 181): its 32-byte EthRawFrameHeader, then the frame.</summary>
+        private static ETHDatagram Datagram(byte[] frame, bool withFcs)
+        {
+            var header = new byte[32];
+            BitConverter.GetBytes(withFcs ? 1 : 3).CopyTo(header, 0);
+            BitConverter.GetBytes(frame.Length).CopyTo(header, 24);
+            return new ETHDatagram(header.Concat(frame).ToArray(), 0, Stopwatch.GetTimestamp(), 0.001, 0, 0);
+        }
+
+        private static byte[] RandomAddress()
+        {
+            var address = new byte[4];
+            new Random().NextBytes(address);
+            return address;
+        }
+
+        private static byte[] EthernetFrame(int etherType, byte[] payload) =>
+            new byte[] { 2, 0, 0, 0, 0, 2, 2, 0, 0, 0, 0, 1, (byte)(etherType >> 8), (byte)etherType }.Concat(payload).ToArray();
+
+        private static byte[] Ipv4(byte[] source, byte[] destination, byte protocol, byte[] payload)
+        {
+            int length = 20 + payload.Length;
+            return new byte[] { 0x45, 0, (byte)(length >> 8), (byte)length, 0x1C, 0x46, 0x40, 0, 64, protocol, 0xB1, 0xE6 }
+                .Concat(source).Concat(destination).Concat(payload).ToArray();
+        }
+
+        private static byte[] Udp(int sourcePort, int destinationPort, byte[] payload)
+        {
+            int length = 8 + payload.Length;
+            return new byte[] { (byte)(sourcePort >> 8), (byte)sourcePort, (byte)(destinationPort >> 8), (byte)destinationPort, (byte)(length >> 8), (byte)length, 0, 0 }
+                .Concat(payload).ToArray();
+        }
+
+        private static byte[] SomeIp(int service, int method, byte messageType, params byte[] payload)
+        {
+            int length = 8 + payload.Length;
+            return new byte[] { (byte)(service >> 8), (byte)service, (byte)(method >> 8), (byte)method, 0, 0, (byte)(length >> 8), (byte)length,
+                0, 1, 0, 2, 1, 1, messageType, 0 }.Concat(payload).ToArray();
+        }
+
         /// <summary>
         /// The monitor service's part: a monitoring client of the control's monitor controller added to the data acquisition
         /// service for the platform's bus, the controller started (the monitor goes online) and the monitor started.
         /// </summary>
-        private static void Monitor(IConnectionIdentifier channel, FilteredMonitor monitor, Action<MonitorController> run)
+        private static void Monitor(IConnectionIdentifier channel, FilteredMonitor monitor, Action<MonitorController> run,
+            MonitoringBusType busType = MonitoringBusType.CAN, IDecoderInitializer decoderInitializer = null)
         {
             var validators = new Validators();
             var provider = new ServiceProvider();
-            var settings = new SubSystemBuilderSettings(MonitoringBusType.CAN, 100, provider, monitor, false,
-                new Dictionary<string, string>(), new BufferStartData(Tuple.Create(DateTime.Now, Stopwatch.GetTimestamp()), 100, "PC"), null);
+            var settings = new SubSystemBuilderSettings(busType, 100, provider, monitor, false,
+                new Dictionary<string, string>(), new BufferStartData(Tuple.Create(DateTime.Now, Stopwatch.GetTimestamp()), 100, "PC"), decoderInitializer);
             var controller = new MonitorController(new SubSystemBuilderFactoryMethod(validators, validators).CreateSubSystemBuilder(settings),
                 100, true, provider, null, false, () => null, validators, validators);
             var client = new ControlClient(controller);
-            var platform = new PcBusPlatform(channel);
+            var platform = new PcBusPlatform(channel, busType == MonitoringBusType.CAN ? BusType.CAN : BusType.ETH);
             var service = DataAquisitionService.GetInstance();
             try
             {
@@ -161,8 +311,11 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
         /// <summary>A PC bus interface of the platform management (which no folder holds) on the stand-in channel.</summary>
         private sealed class PcBusPlatform : IPlatform, IDataAquisitionSupport, ISynchronizationSupport
         {
-            public PcBusPlatform(IConnectionIdentifier identifier) =>
+            public PcBusPlatform(IConnectionIdentifier identifier, BusType busType)
+            {
                 ConnectionIdentifer = new ConnectionIdentifier(identifier, new ConnectionIdentifierParams(() => 10));
+                BusType = busType;
+            }
 
             public event EventHandler PlatformConnected;
             public event EventHandler PlatformUnplugged { add { } remove { } }
@@ -173,7 +326,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public event EventHandler ToolMeasurementStarted { add { } remove { } }
             public event EventHandler ToolMeasurementStoped { add { } remove { } }
 
-            public BusType BusType => BusType.CAN;
+            public BusType BusType { get; }
             public PlatformType PlatformType => PlatformType.PC_BUS;
             public IDataAquisitionSupport DataAquisitionSupport => this;
             public ConnectionIdentifier ConnectionIdentifer { get; }

@@ -92,7 +92,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public void AddToLogView(int messageId, Severity severity, params string[] arguments) { }
             public void AddToLogFile(int messageId, Severity severity, params string[] arguments) { }
             public void ShowError(int messageId, DialogFormat format, params string[] arguments) { }
-            public void Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) { }
+            public bool Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) => true;
             public void ShowHelp(int contextId, int helpId) { }
             public void ShowHelp(string helpTopic) { }
         }

@@ -176,9 +176,7 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             {
             }
 
-            public void Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation)
-            {
-            }
+            public bool Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) => true;
 
             public void ShowHelp(int contextId, int helpId)
             {

@@ -1,86 +1,101 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using torneTec.BusAccess.Can;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access;
+using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
+using torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib;
+using torneTec.Common.Types.Utilities;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
 using torneTec.BusNavigator.Data.Model.Bus.Enums;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
-using torneTec.BusNavigator.DataFlow;
 using torneTec.BusNavigator.DataFlow.BusInterface;
 using torneTec.BusNavigator.DataFlow.BusInterface.Api.Common;
 using torneTec.BusNavigator.DataFlow.BusInterface.Api.Wrapper;
 using torneTec.BusNavigator.DataFlow.BusInterface.Api.Wrapper.Errors;
 using torneTec.BusNavigator.DataFlow.BusInterface.Replay;
-using torneTec.BusNavigator.DataFlow.Flow;
-using torneTec.BusNavigator.DataFlow.PlatformManagement;
-using torneTec.BusNavigator.DataFlow.Synchronization;
 using torneTec.BusNavigator.Services.ErrorService;
 using Xunit;
-using BusType = torneTec.BusNavigator.DataFlow.Data.Common.BusType;
 using MessageType = torneTec.BusAccess.Can.MessageType;
-using PlatformType = torneTec.BusNavigator.DataFlow.Data.Common.PlatformType;
 
 /// <summary>
-/// A logger as the logger service runs it (LoggerAccessService: the logging client added to 181's data acquisition service for
-/// the platform's bus, the monitor started with the logger's filter): the frames sent on the CAN stand-in bus (stubs/DsCanLinApi)
-/// are written to the logger's file.
+/// A logger as the logger access service runs it (LoggerActivated: the platform of the logger's bus configuration, found in the
+/// experiment's platform management, and a logging client added to 181's data acquisition; LoggerStarted: the client started and
+/// the monitor started with the logger's filter): the frames sent on the CAN stand-in bus (stubs/DsCanLinApi) are written to the
+/// logger's file.
 /// </summary>
 public class LoggingClientTests : IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "h88b_180_log_" + Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "h88_180_log_" + Guid.NewGuid().ToString("N"));
+    private readonly Messages messages = new Messages();
+    private readonly Experiment experiment = new Experiment();
 
     public LoggingClientTests()
     {
         Directory.CreateDirectory(folder);
-        BusNavigatorServiceProvider.RegisterService<IErrorMessageService>(new NoMessages());
+        BusNavigatorServiceProvider.RegisterService<IErrorMessageService>(messages);
+        ServiceAccess.RegisterService<IExperimentPlatformAccess>(experiment);
     }
 
     public void Dispose()
     {
+        ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
         BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
         Directory.Delete(folder, true);
     }
 
     [Fact]
-    public void LoggingClient_WritesTheFramesOfTheStandInBusToTheLogFile()
+    public void LoggerAccessService_ActivatedAndStartedLogger_WritesTheFramesOfTheStandInBusToItsFile()
     {
-        var channel = new CANAPIConnectionIdentifier("torneTec", "StandInCan", "Ch180-" + Guid.NewGuid().ToString("N"), "SN-180");
-        var logging = new Logging(Path.Combine(folder, "recording.asc"));
-        var client = new LoggingClient(logging, Tuple.Create(DateTime.Now, Stopwatch.GetTimestamp()));
-        var platform = new PcBusPlatform(channel);
-        var service = DataAquisitionService.GetInstance();
+        var interfaceChannel = new CanInterface("CAN 1", "torneTec", "StandInCan", "Ch180-" + Guid.NewGuid().ToString("N"), "SN-180");
+        experiment.Platforms.Add(interfaceChannel);
+        var logging = new Logging(Path.Combine(folder, "recording.asc"), new BusConfiguration("CAN 1"));
+        var service = new LoggerAccessService(null);
+
+        Assert.True(service.LoggerActivated(logging));
         try
         {
-            Assert.True(service.AddMonitoringClient(platform, client, channel.ToString(), logging));
-            platform.Connect();
-            Assert.True(client.Start());
+            Assert.True(service.LoggerStarted(logging));
             logging.IsLoggingRunning = true;
-            service.StartMonitor(client, FilterFactory.CreateFilter(logging));
-            using (CanApiReplayInterface sender = Sender(channel))
+            using (CanApiReplayInterface sender = Sender(interfaceChannel.Identifier))
             {
                 sender.TransmitFrame(new CanMessage { CanIdentifier = 0x321, CanIdentifierType = IdentifierType.Std, MessageType = MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
                 sender.TransmitFrame(new CanMessage { CanIdentifier = 0x654, CanIdentifierType = IdentifierType.Std, MessageType = MessageType.Update, DLC = 1, Data = new byte[] { 7 } });
                 Thread.Sleep(500);
             }
+
+            Assert.True(service.LoggerStopped(logging));
         }
         finally
         {
-            service.StopMonitor(client);
-            client.Stop();
-            service.RemoveMonitoringClient(client);
+            Assert.True(service.LoggerDeactivated(logging));
         }
 
         // The writer runs on its own task: the stop ends it.
         string[] frameLines = new string[0];
         SpinWait.SpinUntil(() => (frameLines = FrameLines(logging.HostLoggingOptions.LogFileFullPath)).Length == 2, 5000);
-        client.Deinitialize();
         Assert.Equal(2, frameLines.Length);
         Assert.Contains(" 321 ", frameLines[0]);
         Assert.Contains(" 654 ", frameLines[1]);
+        Assert.Empty(messages.Shown);
+    }
+
+    [Fact]
+    public void LoggerAccessService_LoggerOnAPlatformOutsideTheExperimentOrNeverActivated_IsRefusedWithAMessage()
+    {
+        var logging = new Logging(Path.Combine(folder, "none.asc"), new BusConfiguration("CAN 9"));
+        var service = new LoggerAccessService(null);
+
+        Assert.False(service.LoggerActivated(logging));    // no platform of that name: no platform, no client
+        Assert.False(service.LoggerStarted(logging));
+        Assert.False(service.LoggerDeactivated(logging));
+        Assert.Equal(3, messages.Shown.Count);
+        Assert.False(File.Exists(logging.HostLoggingOptions.LogFileFullPath));
     }
 
     private static string[] FrameLines(string file)
@@ -105,10 +120,14 @@ public class LoggingClientTests : IDisposable
     /// <summary>The logger of a controller (the data model's logger, which no folder holds) with its options and an empty filter.</summary>
     private sealed class Logging : ILogging, ILoggingState, IHostLoggingOptions, torneTec.BusNavigator.Internal.IMonitoringConfigurationProvider, IMonitoringConfiguration
     {
-        public Logging(string file) => LogFileFullPath = file;
+        public Logging(string file, object parent)
+        {
+            LogFileFullPath = file;
+            Parent = parent;
+        }
 
         public string Name => "Logger 1";
-        public object Parent => null;
+        public object Parent { get; }
         public ProtocolType ProtocolType => ProtocolType.Can;
         public bool Enabled => true;
         public bool IsLoggingRunning { get; set; }
@@ -125,43 +144,69 @@ public class LoggingClientTests : IDisposable
         public Tuple<string, string> DataSourceInfo() => Tuple.Create("StandInCan", "Ch180");
     }
 
-    /// <summary>A PC bus interface of the platform management (which no folder holds) on the stand-in channel.</summary>
-    private sealed class PcBusPlatform : IPlatform, IDataAquisitionSupport, ISynchronizationSupport
+    /// <summary>The bus configuration the logger belongs to, on its platform.</summary>
+    private sealed class BusConfiguration : IBusConfigurationInternal
     {
-        public PcBusPlatform(IConnectionIdentifier identifier) =>
-            ConnectionIdentifer = new ConnectionIdentifier(identifier, new ConnectionIdentifierParams(() => 10));
+        public BusConfiguration(string platformName) => PlatformName = platformName;
 
-        public event EventHandler PlatformConnected;
-        public event EventHandler PlatformUnplugged { add { } remove { } }
-        public event EventHandler PlatformPlugged { add { } remove { } }
-        public event EventHandler PlatformOnlineCalibrationStarted { add { } remove { } }
-        public event EventHandler PlatformOnlineCalibrationStopped { add { } remove { } }
-        public event EventHandler PlatformDisconnected { add { } remove { } }
-        public event EventHandler ToolMeasurementStarted { add { } remove { } }
-        public event EventHandler ToolMeasurementStoped { add { } remove { } }
-
-        public BusType BusType => BusType.CAN;
-        public PlatformType PlatformType => PlatformType.PC_BUS;
-        public IDataAquisitionSupport DataAquisitionSupport => this;
-        public ConnectionIdentifier ConnectionIdentifer { get; }
-        public ISynchronizationSupport SyncSupport => this;
-        public string PlatformDisplayName => "PC bus";
-        public long MeasurementStartHostTime => 0;
-        public long MeasurementStartTargetTime => 0;
-        public bool SynchronizationSupported => false;
-
-        public void Connect() => PlatformConnected?.Invoke(this, EventArgs.Empty);
-        public bool Equals(IPlatform other) => ReferenceEquals(this, other);
-        public IExternalSynchronizationFacade GetSynchronizationClock(int serviceId, string controllerPath, IInterface theInterface, CompletionToken ct) => null;
-        public void Unadvise() { }
+        public string Name => "BusConfiguration";
+        public object Parent => null;
+        public torneTec.BusNavigator.Business.Enums.SystemType SystemType => torneTec.BusNavigator.Business.Enums.SystemType.INTERFACE;
+        public string SystemName => "PC";
+        public string PlatformName { get; }
+        public bool GetRTICANMMVersion(out int major, out int minor, out int patch, out int build) { major = minor = patch = build = 0; return false; }
+        public bool GetRTILINMMVersion(ref int major, ref int minor, out int patch, out int build) { patch = build = 0; return false; }
     }
 
-    private sealed class NoMessages : IErrorMessageService
+    /// <summary>A CAN interface channel as the experiment's platform management holds it (a host, which no folder holds), connected.</summary>
+    private sealed class CanInterface : IPlatformObject, IBasePlatform, IDeviceProperties
     {
+        private readonly Dictionary<string, object> properties;
+
+        public CanInterface(string name, string vendor, string interfaceName, string channel, string serial)
+        {
+            PoExperimentName = name;
+            properties = new Dictionary<string, object> { ["VendorName"] = vendor, ["InterfaceName"] = interfaceName, ["ChannelName"] = channel, ["SerialNumber"] = serial };
+            Identifier = new CANAPIConnectionIdentifier(vendor, interfaceName, channel, serial);
+        }
+
+        public CANAPIConnectionIdentifier Identifier { get; }
+        public string PoExperimentName { get; set; }
+        public string PoName { get => PoExperimentName; set { } }
+        public bool PoActive { get; set; } = true;
+        public string PoDisplayName { get => PoExperimentName; set { } }
+        public PfmPlatformType ProvidedPlatformType => PfmPlatformType.DBC;
+        torneTec.PlatformManagement.Automation.PlatformType IPlatformObjectBase.ProvidedPlatformType => default;
+        public object PoInternalInterfaces => this;
+        public ErrorStates VerifyConfiguration() => default;
+        public bool Create(object featureManager, object configuration) => true;
+        public void Dispose() { }
+        public void Connect() { }
+        public void Disconnect() { }
+        public object GetPlatformState(PlatformStates state) => state == PlatformStates.ConnectionState ? (object)PfmConnectionState.Connected : null;
+        public void GetProperty(string name, out object value) => properties.TryGetValue(name, out value);
+    }
+
+    /// <summary>The experiment's platform management (the host's, which no folder holds).</summary>
+    private sealed class Experiment : IExperimentPlatformAccess
+    {
+        public List<IPlatformObject> Platforms { get; } = new List<IPlatformObject>();
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving { add { } remove { } }
+        public IPlatformObject GetPlatform(string name) => Platforms.FirstOrDefault(p => p.PoExperimentName == name);
+        public IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope) => Platforms;
+    }
+
+    private sealed class Messages : IErrorMessageService
+    {
+        public List<string> Shown { get; } = new List<string>();
         public void AddToLogView(int messageId, Severity severity, params string[] arguments) { }
         public void AddToLogFile(int messageId, Severity severity, params string[] arguments) { }
         public void ShowError(int messageId, DialogFormat format, params string[] arguments) { }
-        public void Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) { }
+        public bool Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation)
+        {
+            Shown.Add(string.Join(" ", arguments));
+            return true;
+        }
         public void ShowHelp(int contextId, int helpId) { }
         public void ShowHelp(string helpTopic) { }
     }

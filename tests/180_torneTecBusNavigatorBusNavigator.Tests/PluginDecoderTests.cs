@@ -117,7 +117,7 @@ public class PluginDecoderTests : IDisposable
 
         public void ShowError(int messageId, DialogFormat format, params string[] arguments) => throw new NotSupportedException();
 
-        public void Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) =>
+        public bool Show(int messageId, Severity severity, DialogFormat format, string[] arguments, bool throwIfAutomation) =>
             throw new NotSupportedException();
 
         public void ShowHelp(int contextId, int helpId) => throw new NotSupportedException();

@@ -34,7 +34,21 @@ namespace torneTec.PlatformManagement.Tests
 
         public string GetProductContext() => "ControlDesk";
 
-        public object GetFeature(string name) => null;
+        /// <summary>The product's features by name (none unless a test gives one).</summary>
+        public Dictionary<string, object> Features { get; } = new Dictionary<string, object>();
+
+        /// <summary>The product settings written (read back; else their defaults).</summary>
+        public Dictionary<string, object> Settings { get; } = new Dictionary<string, object>();
+
+        /// <summary>True: each transaction started is announced as the product's (local) one, then as committed or aborted.</summary>
+        public bool AnnouncesTransactions { get; set; }
+
+        /// <summary>The transaction types the product refuses to start.</summary>
+        public TransactionType Refused { get; set; }
+
+        private readonly Dictionary<Guid, TransactionType> started = new Dictionary<Guid, TransactionType>();
+
+        public object GetFeature(string name) => this.Features.TryGetValue(name, out object feature) ? feature : null;
 
         public object GetPlatformObjectAccess() => this.PlatformObjectAccess;
 
@@ -67,24 +81,38 @@ namespace torneTec.PlatformManagement.Tests
         public bool StartTransaction(TransactionType type, IDictionary<string, object> parameters, out Guid id)
         {
             id = Guid.NewGuid();
+            if ((type & this.Refused) != 0)
+            {
+                return false;
+            }
+
+            if (this.AnnouncesTransactions)
+            {
+                this.started[id] = type;
+                this.Announce(type, TransactionState.Started, TransactionState.Active);
+            }
+
             return true;
         }
 
-        public void FinishTransaction(Guid id, IDictionary<string, object> parameters)
-        {
-        }
+        public void FinishTransaction(Guid id, IDictionary<string, object> parameters) => this.End(id, TransactionState.Committed);
 
-        public void CancelTransaction(Guid id)
+        public void CancelTransaction(Guid id) => this.End(id, TransactionState.Aborted);
+
+        private void End(Guid id, TransactionState state)
         {
+            if (this.started.TryGetValue(id, out TransactionType type) && this.started.Remove(id))
+            {
+                this.Announce(type, state, TransactionState.Started);
+            }
         }
 
         public IEnumerable<ITransaction> GetTransactions(TransactionType type) => new ITransaction[0];
 
-        public object ReadSetting(string section, string name, object defaultValue, Type type) => defaultValue;
+        public object ReadSetting(string section, string name, object defaultValue, Type type) =>
+            this.Settings.TryGetValue(section + "/" + name, out object value) ? value : defaultValue;
 
-        public void WriteSetting(string section, string name, object value)
-        {
-        }
+        public void WriteSetting(string section, string name, object value) => this.Settings[section + "/" + name] = value;
     }
 
     // A platform the product created (the platform assemblies are in no folder).

@@ -54,6 +54,7 @@ namespace torneTec.BusNavigator.BusConfigurationManager.Converter.CBDI.BusEntiti
         public IList<IOutPort> OutPorts { get; set; } = new List<IOutPort>();
         public IList<IFrameTriggering> FrameTriggerings { get; set; } = new List<IFrameTriggering>();
         public IList<IIPDUTriggering> IPDUTriggerings { get; set; } = new List<IIPDUTriggering>();
+        public IList<IISignalTriggering> ISignalTriggerings { get; set; } = new List<IISignalTriggering>();
         public IList<ICommunicationController> CommunicationControllers { get; set; } = new List<ICommunicationController>();
         public IList<IECUConnector> EcuConnectors { get; set; } = new List<IECUConnector>();
     }

@@ -28,8 +28,9 @@ namespace torneTec.BusNavigator.MonitoringControl
             return new[] { new KeyValuePair<string, string>(own?.Name ?? identifier.ToString(), decoder.GetDisplayString(identifier)) };
         }
 
-        /// <summary>The payload of the current layer (what the last unpacked layer holds) as text.</summary>
-        public static string GetPayloadAsString(this IRuntimeDecoder decoder) => decoder.GetRawDataAsString();
+        /// <summary>The payload of the current layer (what the last unpacked protocol layer holds) as text; of another layer, the raw data.</summary>
+        public static string GetPayloadAsString(this IRuntimeDecoder decoder) =>
+            decoder.CurrentDecoder is torneTec.ControlDesk.BusDecoder.Decoder.Ethernet.ProtocolDecoder layer ? layer.GetPayloadAsString() : decoder.GetRawDataAsString();
 
         extension(IBusBaseScaling scaling)
         {

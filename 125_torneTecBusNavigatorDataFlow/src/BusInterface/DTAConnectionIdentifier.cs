@@ -200,6 +200,18 @@ namespace torneTec.BusNavigator.DataFlow.BusInterface
 								UInt64 = 20,
 
 								UInt64Ptr = 21,
+
+								// Issue 88: the names 180's monitor service converts variable base types to, for the same
+								// types; bit-addressed variables and IEC 61131 booleans, which no DTA type above stands for,
+								// are values of their own.
+								Invalid = Unspecified,
+								UnsignedChar = UInt8, UnsignedShort = UInt16, UnsignedLong = UInt32, UnsignedLongLong = UInt64,
+								SignedChar = Int8, SignedShort = Int16, SignedLong = Int, SignedLongLong = Int64,
+								FloatingPoint32 = FloatIeee32, FloatingPoint64 = FloatIeee64,
+								IEC61131_Bool = 22,
+								BitsUnsignedChar, BitsUnsignedShort, BitsUnsignedLong, BitsUnsignedLongLong,
+								BitsSignedChar, BitsSignedShort, BitsSignedLong, BitsSignedLongLong,
+								BitsFloatingPoint32, BitsFloatingPoint64, BitsIEC61131_Bool,
 							}
 					}
 

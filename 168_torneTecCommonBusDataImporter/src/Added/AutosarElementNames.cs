@@ -4,7 +4,7 @@
 namespace torneTec.Common.BusData.Importer.Importer.Autosar
 {
     /// <summary>ARXML element names, both naming styles the importers use.</summary>
-    internal static class ElementName
+    internal class ElementName
     {
         public const string ADMIN_DATA = "ADMIN-DATA";
         public const string AP_APPLICATION_ENDPOINT = "AP-APPLICATION-ENDPOINT";

@@ -202,6 +202,10 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
             }
         }
 
+        /// <summary>True once the file is read and the storages' entities are being created (4.2.1 then adds physical
+        /// dimensions and units it reads from the standardized elements directly).</summary>
+        protected bool EntitiesImportStarted { get; private set; }
+
         /// <summary>
         /// Reads the file (or the zip entry <see cref="AbstractImporter.ZipEntryName"/>), hands each element of each
         /// AR-PACKAGE to its import method, then creates and connects what the storages hold and post-processes the model.
@@ -209,6 +213,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
         /// </summary>
         protected void PerformImport(string fileName)
         {
+            EntitiesImportStarted = false;
             FireImportProgressEvent(0.1f);
             try
             {
@@ -235,7 +240,12 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 
             FireImportProgressEvent(0.4f);
             IModel dataModel = GetFullDataModelAccess(TargetModel);
+            EntitiesImportStarted = true;
             EstablishReferencesBeforeFiltering();
+            if (IsAdaptiveImportActive())
+            {
+                PrepareAdaptiveImportElements();
+            }
             CreationContainerStorage.CreateEntities(TargetModel, ConnectionContainerStorage, EntitiesToImport, IsFilteringRequired);
             CreateEntitiesVersionSpecific(dataModel);
             FireImportProgressEvent(0.6f);
@@ -280,6 +290,11 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
 
         /// <summary>The links a version adds to the stores from what it read, before the stores are filtered and created (none in 3.1.4).</summary>
         protected virtual void EstablishReferencesBeforeFiltering()
+        {
+        }
+
+        /// <summary>Puts what an adaptive (R19-03 and later) file describes into the stores before they are created (nothing in 3.1.4).</summary>
+        protected virtual void PrepareAdaptiveImportElements()
         {
         }
 

@@ -128,6 +128,12 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
             CachedContainedIPduPropsReferencedByContainerIPdu.Clear();
             CachedSocketConnectionsIPduIdentifierTcp.Clear();
             CachedSocketConnectionsIPduIdentifierUdp.Clear();
+            ClearCaches();
+        }
+
+        /// <summary>Empties the caches a later version adds (R19-03: the adaptive caches); called by <see cref="Reset"/>.</summary>
+        protected virtual void ClearCaches()
+        {
         }
     }
 }

@@ -25,6 +25,27 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
         /// The coded types of the AUTOSAR platform base types (/AUTOSAR_Platform/BaseTypes/uint8 ... float64, boolean), by path: a
         /// coding or data type of a file that refers to one of them without the file declaring it gets its coded type from here.
         /// </summary>
+        /// <summary>The path separator of ARXML references (R21-11 builds element paths with it).</summary>
+        protected const string ObjCharPath = "/";
+
+        /// <summary>
+        /// The compu methods of the AUTOSAR platform types, by path, with their scales: /AUTOSAR_Platform/CompuMethods/boolean,
+        /// the text table 0 FALSE, 1 TRUE (R19-03 gives it to a boolean implementation data type that names none).
+        /// </summary>
+        protected internal readonly IDictionary<string, Tuple<CompuMethodParams, IEnumerable<CompuScaleParams>>> PlatformTypesCompuMethods =
+            new Dictionary<string, Tuple<CompuMethodParams, IEnumerable<CompuScaleParams>>>
+        {
+            {
+                "/AUTOSAR_Platform/CompuMethods/boolean",
+                Tuple.Create(
+                    new CompuMethodParams { NamedElementParams = new NamedElementParams("boolean"), Category = "TEXTTABLE" },
+                    (IEnumerable<CompuScaleParams>)new[] { BooleanScale(0, "FALSE"), BooleanScale(1, "TRUE") })
+            },
+        };
+
+        private static CompuScaleParams BooleanScale(double value, string text) =>
+            new CompuScaleParams { LowerLimit = value, UpperLimit = value, CompuConst_VT = text };
+
         protected internal readonly IDictionary<string, CodedTypeStruct> PlatformTypes = new Dictionary<string, CodedTypeStruct>
         {
             { "/AUTOSAR_Platform/BaseTypes/boolean", PlatformType(EDataType.A_BOOLEAN, 8, "BOOLEAN") },
@@ -56,7 +77,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
         }
 
         /// <summary>Whether the multiplexed PDU carries SOME/IP serialized PDUs (its static part, else its first switched part).</summary>
-        protected static bool IsSomeipMultiplexedPdu(IMultiplexedIPDU multiplexedIPdu)
+        protected bool IsSomeipMultiplexedPdu(IMultiplexedIPDU multiplexedIPdu)
         {
             IIPDU partIPdu = multiplexedIPdu.StaticDataSegment?.StaticIPDUInstance?.IPDU
                              ?? multiplexedIPdu.DynamicDataSegment?.SwitchedIPDUInstances.FirstOrDefault()?.IPDU;

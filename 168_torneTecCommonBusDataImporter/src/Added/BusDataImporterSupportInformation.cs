@@ -28,6 +28,7 @@ namespace torneTec.Common.BusData.Importer
                 ".dbc" => EBusFileFormat.DBC,
                 ".ldf" => EBusFileFormat.LDF,
                 ".idl" => EBusFileFormat.IDL,
+                ".arxml" => EBusFileFormat.AUTOSAR_ARXML,
                 ".xml" => EBusFileFormat.FIBEX | EBusFileFormat.Rti_Dds,
                 _ => EBusFileFormat.Unspecified,
             };
@@ -70,6 +71,23 @@ namespace torneTec.Common.BusData.Importer
                 info.FileSupportInfo = EFileSupportInfo.Supported;
                 info.ImporterType = typeof(torneTec.Common.BusData.Importer.Importer.LDF.LDFImporter);
                 return;
+            }
+            if (expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.AUTOSAR_ARXML) != 0)
+            {
+                // the AUTOSAR check of the first commit: the root element AUTOSAR, its version from the schema namespace or
+                // the schema file, and the importer of that version (AutosarImporterCreator)
+                var autosarInfo = new BusDataFileInformation { IsAutosarR1903SupportActivated = info.IsAutosarR1903SupportActivated };
+                torneTec.Common.BusData.Importer.Importer.Autosar.AutosarImporterCreator.CheckStreamSupport(new MemoryStream(content, 0, length, false), ref autosarInfo);
+                if (autosarInfo.FileFormat == EBusFileFormat.AUTOSAR_ARXML)
+                {
+                    info.FileFormat = EBusFileFormat.AUTOSAR_ARXML;
+                    info.FileVersion = autosarInfo.FileVersion;
+                    info.SchemaFileName = autosarInfo.SchemaFileName;
+                    info.FileSupportInfo = autosarInfo.FileSupportInfo;
+                    info.ImporterType = autosarInfo.ImporterType;
+                    info.IsFileValidationSupported = autosarInfo.IsFileValidationSupported;
+                    return;
+                }
             }
             if (expected == EBusFileFormat.Unspecified || (expected & EBusFileFormat.FIBEX) != 0)
             {

@@ -5,6 +5,7 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge;
+using Group = torneTec.Common.VariableFramework.VariableDescriptionModel.Group;
 
 namespace torneTec.ControlDesk.VariablesManagement.Business;
 

@@ -807,10 +807,6 @@ internal sealed partial class OutPortElement : ModelElement, IOutPort
     public IList<ISignalInstance> SignalInstances { get; set; } = new List<ISignalInstance>();
 }
 
-internal sealed partial class PduMappingParamsElement : ModelElement, IPduMappingParams
-{
-}
-
 internal sealed partial class ScaleConstraintElement : ModelElement, IScaleConstraint
 {
     public bool LowerLimit_isSet { get; set; }
@@ -929,7 +925,7 @@ internal sealed partial class TextPropsElement : ModelElement, ITextProps
     public bool BaseType_isSet { get; set; }
     public CodedTypeStruct BaseType { get; set; } = new CodedTypeStruct();
     public bool MaxTextSize_isSet { get; set; }
-    public int MaxTextSize { get; set; }
+    public uint MaxTextSize { get; set; }
 }
 
 internal sealed partial class TransformationISignalPropsElement : ModelElement, ITransformationISignalProps

@@ -124,13 +124,13 @@ internal sealed partial class ArgumentElement
     [ConverterMember] public bool Description_isSet { get; set; }
     [ConverterMember] public EArgumentDirection Direction { get; set; }
     [ConverterMember] public bool Direction_isSet { get; set; }
-    [ConverterMember] public IList<IObject> GetterFields { get; set; } = new List<IObject>();
+    [ConverterMember] public IList<IField> GetterFields { get; set; } = new List<IField>();
     [ConverterMember] public IImplementationDataType ImplementationDataType { get; set; }
     [ConverterMember] public IList<LongNameStruct> LongName { get; set; } = new List<LongNameStruct>();
     [ConverterMember] public bool LongName_isSet { get; set; }
     [ConverterMember] public IMethod Method { get; set; }
     [ConverterMember] public uint Position { get; set; }
-    [ConverterMember] public IList<IObject> SetterFields { get; set; } = new List<IObject>();
+    [ConverterMember] public IList<IField> SetterFields { get; set; } = new List<IField>();
     [ConverterMember] public string ShortName { get; set; }
     [ConverterMember] public bool ShortName_isSet { get; set; }
     [ConverterMember] public IList<ITlvDataIdDefinition> TlvDataIdDefinitions { get; set; } = new List<ITlvDataIdDefinition>();
@@ -512,7 +512,7 @@ internal sealed partial class ContainerIPDUElement
     [ConverterMember] public bool ContainerTrigger_isSet { get; set; }
     [ConverterMember] public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     [ConverterMember] public bool Description_isSet { get; set; }
-    [ConverterMember] public long HeaderIdLongHeader { get; set; }
+    [ConverterMember] public uint HeaderIdLongHeader { get; set; }
     [ConverterMember] public bool HeaderIdLongHeader_isSet { get; set; }
     [ConverterMember] public bool HeaderIdShortHeader_isSet { get; set; }
     [ConverterMember] public string HeaderType { get; set; }
@@ -759,11 +759,11 @@ internal sealed partial class FieldElement
 {
     [ConverterMember] public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     [ConverterMember] public bool Description_isSet { get; set; }
-    [ConverterMember] public IList<IObject> GetterArguments { get; set; } = new List<IObject>();
+    [ConverterMember] public IList<IArgument> GetterArguments { get; set; } = new List<IArgument>();
     [ConverterMember] public IList<LongNameStruct> LongName { get; set; } = new List<LongNameStruct>();
     [ConverterMember] public bool LongName_isSet { get; set; }
     [ConverterMember] public IServiceInterface ServiceInterface { get; set; }
-    [ConverterMember] public IList<IObject> SetterArguments { get; set; } = new List<IObject>();
+    [ConverterMember] public IList<IArgument> SetterArguments { get; set; } = new List<IArgument>();
     [ConverterMember] public string ShortName { get; set; }
     [ConverterMember] public bool ShortName_isSet { get; set; }
     [ConverterMember] public IList<ISomeipEvent> SomeipEvents { get; set; } = new List<ISomeipEvent>();
@@ -1005,7 +1005,7 @@ internal sealed partial class IPDUElement
     [ConverterMember] public bool CollectionSemantics_isSet { get; set; }
     [ConverterMember] public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     [ConverterMember] public bool Description_isSet { get; set; }
-    [ConverterMember] public long HeaderIdLongHeader { get; set; }
+    [ConverterMember] public uint HeaderIdLongHeader { get; set; }
     [ConverterMember] public bool HeaderIdLongHeader_isSet { get; set; }
     [ConverterMember] public bool HeaderIdShortHeader_isSet { get; set; }
     [ConverterMember] public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
@@ -1385,7 +1385,7 @@ internal sealed partial class MultiplexedIPDUElement
     [ConverterMember] public bool CollectionSemantics_isSet { get; set; }
     [ConverterMember] public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     [ConverterMember] public bool Description_isSet { get; set; }
-    [ConverterMember] public long HeaderIdLongHeader { get; set; }
+    [ConverterMember] public uint HeaderIdLongHeader { get; set; }
     [ConverterMember] public bool HeaderIdLongHeader_isSet { get; set; }
     [ConverterMember] public bool HeaderIdShortHeader_isSet { get; set; }
     [ConverterMember] public IList<IIPDUInstance> IPDUInstances { get; set; } = new List<IIPDUInstance>();
@@ -1490,7 +1490,7 @@ internal sealed partial class ScaleConstraintElement
 
 internal sealed partial class SecuredIPDUElement
 {
-    [ConverterMember] public bool AuthAlgorithm { get; set; }
+    [ConverterMember] public string AuthAlgorithm { get; set; }
     [ConverterMember] public bool AuthAlgorithm_isSet { get; set; }
     [ConverterMember] public long AuthDataFreshnessLength { get; set; }
     [ConverterMember] public bool AuthDataFreshnessLength_isSet { get; set; }
@@ -1522,7 +1522,7 @@ internal sealed partial class SecuredIPDUElement
     [ConverterMember] public bool FreshnessValueLength_isSet { get; set; }
     [ConverterMember] public long FreshnessValueTxLength { get; set; }
     [ConverterMember] public bool FreshnessValueTxLength_isSet { get; set; }
-    [ConverterMember] public long HeaderIdLongHeader { get; set; }
+    [ConverterMember] public uint HeaderIdLongHeader { get; set; }
     [ConverterMember] public bool HeaderIdLongHeader_isSet { get; set; }
     [ConverterMember] public uint HeaderIdShortHeader { get; set; }
     [ConverterMember] public bool HeaderIdShortHeader_isSet { get; set; }
@@ -1567,7 +1567,7 @@ internal sealed partial class SecuredIPDUElement
     [ConverterMember] public bool UseAsCryptographicIPdu_isSet { get; set; }
     [ConverterMember] public bool UseFreshnessTimestamp { get; set; }
     [ConverterMember] public bool UseFreshnessTimestamp_isSet { get; set; }
-    [ConverterMember] public bool UseSecuredPduHeader { get; set; }
+    [ConverterMember] public ESecuredPduHeader UseSecuredPduHeader { get; set; }
     [ConverterMember] public bool UseSecuredPduHeader_isSet { get; set; }
 }
 
@@ -1620,7 +1620,7 @@ internal sealed partial class StandardIPDUElement
     [ConverterMember] public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     [ConverterMember] public bool Description_isSet { get; set; }
     [ConverterMember] public IList<IEndToEndProtectionISignalIPDU> EndToEndProtectionISignalIPDUs { get; set; } = new List<IEndToEndProtectionISignalIPDU>();
-    [ConverterMember] public long HeaderIdLongHeader { get; set; }
+    [ConverterMember] public uint HeaderIdLongHeader { get; set; }
     [ConverterMember] public bool HeaderIdLongHeader_isSet { get; set; }
     [ConverterMember] public bool HeaderIdShortHeader_isSet { get; set; }
     [ConverterMember] public IList<IIPDUGroup> IPDUGroups { get; set; } = new List<IIPDUGroup>();
@@ -1840,7 +1840,7 @@ internal sealed partial class ApplicationEndpointElement : ModelElement, IApplic
     public bool PDUCollectionMaxBufferSize_isSet { get; set; }
     public double PDUCollectionTimeout { get; set; }
     public bool PDUCollectionTimeout_isSet { get; set; }
-    public int Priority { get; set; }
+    public uint Priority { get; set; }
     public bool Priority_isSet { get; set; }
     public IList<IProvidedSomeipEventGroup> ProvidedSomeipEventGroups { get; set; } = new List<IProvidedSomeipEventGroup>();
     public IList<IServiceInstance> RemoteServiceInstances { get; set; } = new List<IServiceInstance>();
@@ -2685,9 +2685,9 @@ internal sealed partial class ISignalTriggeringElement : ModelElement, IISignalT
 
 internal sealed partial class InitialSdDelayConfigElement : ModelElement, IInitialSdDelayConfig
 {
-    public long DelayMax { get; set; }
+    public double DelayMax { get; set; }
     public bool DelayMax_isSet { get; set; }
-    public long DelayMin { get; set; }
+    public double DelayMin { get; set; }
     public bool DelayMin_isSet { get; set; }
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     public bool Description_isSet { get; set; }
@@ -2923,7 +2923,7 @@ internal sealed partial class NetworkEndpointElement : ModelElement, INetworkEnd
     public IList<LongNameStruct> LongName { get; set; } = new List<LongNameStruct>();
     public bool LongName_isSet { get; set; }
     public IList<INetworkEndpointAddress> NetworkEndpointAddresses { get; set; } = new List<INetworkEndpointAddress>();
-    public int Priority { get; set; }
+    public uint Priority { get; set; }
     public bool Priority_isSet { get; set; }
     public string ShortName { get; set; }
     public bool ShortName_isSet { get; set; }
@@ -3023,7 +3023,7 @@ internal sealed partial class ProvidedSomeipEventGroupElement : ModelElement, IP
     public IList<ISomeipEvent> Events { get; set; } = new List<ISomeipEvent>();
     public IList<LongNameStruct> LongName { get; set; } = new List<LongNameStruct>();
     public bool LongName_isSet { get; set; }
-    public double MulticastThreshold { get; set; }
+    public uint MulticastThreshold { get; set; }
     public bool MulticastThreshold_isSet { get; set; }
     public IProvidedSomeipServiceInstance ProvidedSomeipServiceInstance { get; set; }
     public ISdServerEventGroupConfig SdServerConfig { get; set; }
@@ -3048,7 +3048,7 @@ internal sealed partial class ProvidedSomeipServiceInstanceElement : ModelElemen
     public bool MajorVersion_isSet { get; set; }
     public uint MinorVersion { get; set; }
     public bool MinorVersion_isSet { get; set; }
-    public int Priority { get; set; }
+    public uint Priority { get; set; }
     public bool Priority_isSet { get; set; }
     public IList<IProvidedSomeipEventGroup> ProvidedEventGroups { get; set; } = new List<IProvidedSomeipEventGroup>();
     public ISdMulticast SdMulticast { get; set; }
@@ -3079,9 +3079,9 @@ internal sealed partial class RequestControlledTimingElement : ModelElement, IRe
 
 internal sealed partial class RequestResponseDelayElement : ModelElement, IRequestResponseDelay
 {
-    public long DelayMax { get; set; }
+    public double DelayMax { get; set; }
     public bool DelayMax_isSet { get; set; }
-    public long DelayMin { get; set; }
+    public double DelayMin { get; set; }
     public bool DelayMin_isSet { get; set; }
     public IList<DescriptionStruct> Description { get; set; } = new List<DescriptionStruct>();
     public bool Description_isSet { get; set; }
@@ -3244,7 +3244,7 @@ internal sealed partial class SdServerServiceInstanceConfigElement : ModelElemen
 
 internal sealed partial class SecOcSecurePropsElement : ModelElement, ISecOcSecureProps
 {
-    public bool AuthAlgorithm { get; set; }
+    public string AuthAlgorithm { get; set; }
     public bool AuthAlgorithm_isSet { get; set; }
     public long AuthInfoTxLength { get; set; }
     public bool AuthInfoTxLength_isSet { get; set; }
@@ -3313,9 +3313,9 @@ internal sealed partial class SocketConnectionIpduIdentifierElement : ModelEleme
     public bool LongName_isSet { get; set; }
     public double PDUCollectionPDUTimeout { get; set; }
     public bool PDUCollectionPDUTimeout_isSet { get; set; }
-    public string PDUCollectionSemantics { get; set; }
+    public EContainedIPDUCollectionSemantics PDUCollectionSemantics { get; set; }
     public bool PDUCollectionSemantics_isSet { get; set; }
-    public string PDUCollectionTrigger { get; set; }
+    public EPDUCollectionTrigger PDUCollectionTrigger { get; set; }
     public bool PDUCollectionTrigger_isSet { get; set; }
     public string ShortName { get; set; }
     public bool ShortName_isSet { get; set; }
@@ -3428,9 +3428,9 @@ internal sealed partial class SomeipServicePropertiesElement : ModelElement, ISo
     public IIPDUTriggering Pdu { get; set; }
     public double PduCollectionPduTimeout { get; set; }
     public bool PduCollectionPduTimeout_isSet { get; set; }
-    public string PduCollectionSemantics { get; set; }
+    public EContainedIPDUCollectionSemantics PduCollectionSemantics { get; set; }
     public bool PduCollectionSemantics_isSet { get; set; }
-    public string PduCollectionTrigger { get; set; }
+    public EPDUCollectionTrigger PduCollectionTrigger { get; set; }
     public bool PduCollectionTrigger_isSet { get; set; }
     public long PduHeaderId { get; set; }
     public bool PduHeaderId_isSet { get; set; }
@@ -3512,7 +3512,7 @@ internal sealed partial class SomeipTransformationISignalPropsElement : ModelEle
     public IISignalBase ISignalBase { get; set; }
     public long ImplementsLegacyStringSerialization { get; set; }
     public bool ImplementsLegacyStringSerialization_isSet { get; set; }
-    public string InterfaceVersion { get; set; }
+    public uint InterfaceVersion { get; set; }
     public bool InterfaceVersion_isSet { get; set; }
     public bool IsDynamicLengthFieldSize { get; set; }
     public bool IsDynamicLengthFieldSize_isSet { get; set; }

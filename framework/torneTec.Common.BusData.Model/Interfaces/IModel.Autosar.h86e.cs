@@ -34,16 +34,11 @@ public partial interface IModel
 }
 
 #if !NET
-// The PDU triggerings a frame triggering carries (the AUTOSAR import's port linking reads them). On net10.0 IChannel, the base of
-// IFrameTriggering, has them as a default member; on net48 they stand here.
-public partial interface IFrameTriggering
+// The PDU and signal triggerings of a channel (the AUTOSAR import's port linking and the 4.2.2 J1939 steps read them; the Ethernet
+// counterpart creation looks for its SOME/IP SD PDU among them). On net10.0 IChannel has them as default members; on net48 here.
+public partial interface IChannel
 {
     IList<IIPDUTriggering> IPDUTriggerings { get; set; }
-}
-
-// The PDU triggerings of an Ethernet channel (the counterpart creation looks for its SOME/IP SD PDU among them), as above.
-public partial interface IEthernetChannel
-{
-    IList<IIPDUTriggering> IPDUTriggerings { get; set; }
+    IList<IISignalTriggering> ISignalTriggerings { get; set; }
 }
 #endif

@@ -4,7 +4,7 @@
 namespace torneTec.Common.BusData.Model.Interfaces;
 
 /// <summary>The bus data model with removal: an element removed is gone from the model and from every element that referred to it.</summary>
-public interface IModifiableDataModel : IModel
+public partial interface IModifiableDataModel : IModel
 {
     /// <summary>The ids of all Ethernet ECU connectors.</summary>
     ICollection<string> GetEthernetECUConnectorsIds();

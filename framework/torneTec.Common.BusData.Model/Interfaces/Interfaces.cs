@@ -460,10 +460,6 @@ public partial interface IOutPort : IECUPort
     string KeyId { get; set; }
 }
 
-public partial interface IPduMappingParams
-{
-}
-
 public partial interface ISecuredIPDU
 {
     IIPDUTriggering Payload { get; set; }
@@ -958,7 +954,7 @@ public partial interface ITextProps
     bool BaseType_isSet { get; set; }
     CodedTypeStruct BaseType { get; set; }
     bool MaxTextSize_isSet { get; set; }
-    int MaxTextSize { get; set; }
+    uint MaxTextSize { get; set; }
 }
 
 public partial interface ITransformationTechnology

@@ -109,11 +109,11 @@ public partial interface IField : IBusEntity, INamedElement
 {
     IList<DescriptionStruct> Description { get; set; }
     bool Description_isSet { get; set; }
-    IList<IObject> GetterArguments { get; set; }
+    IList<IArgument> GetterArguments { get; set; }
     IList<LongNameStruct> LongName { get; set; }
     bool LongName_isSet { get; set; }
     IServiceInterface ServiceInterface { get; set; }
-    IList<IObject> SetterArguments { get; set; }
+    IList<IArgument> SetterArguments { get; set; }
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
     IList<ISomeipEvent> SomeipEvents { get; set; }
@@ -1194,7 +1194,7 @@ public partial interface IApplicationEndpoint : INamedElement
     bool PDUCollectionMaxBufferSize_isSet { get; set; }
     double PDUCollectionTimeout { get; set; }
     bool PDUCollectionTimeout_isSet { get; set; }
-    int Priority { get; set; }
+    uint Priority { get; set; }
     bool Priority_isSet { get; set; }
     IList<IProvidedSomeipEventGroup> ProvidedSomeipEventGroups { get; set; }
     IList<IServiceInstance> RemoteServiceInstances { get; set; }
@@ -1236,7 +1236,7 @@ public partial interface INetworkEndpoint : INamedElement
     IList<LongNameStruct> LongName { get; set; }
     bool LongName_isSet { get; set; }
     IList<INetworkEndpointAddress> NetworkEndpointAddresses { get; set; }
-    int Priority { get; set; }
+    uint Priority { get; set; }
     bool Priority_isSet { get; set; }
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
@@ -1378,14 +1378,14 @@ public partial interface IPncMapping : INamedElement
 
 public partial interface IProvidedServiceInstance : IServiceInstance
 {
-    int Priority { get; set; }
+    uint Priority { get; set; }
     bool Priority_isSet { get; set; }
 }
 
 public partial interface IProvidedSomeipEventGroup : ISomeipEventGroup
 {
     IApplicationEndpoint EventMulticastAddress { get; set; }
-    double MulticastThreshold { get; set; }
+    uint MulticastThreshold { get; set; }
     bool MulticastThreshold_isSet { get; set; }
     IProvidedSomeipServiceInstance ProvidedSomeipServiceInstance { get; set; }
     ISdServerEventGroupConfig SdServerConfig { get; set; }
@@ -1437,9 +1437,9 @@ public partial interface IIPDUTiming : INamedElement
 
 public partial interface IRequestResponseDelay : INamedElement
 {
-    long DelayMax { get; set; }
+    double DelayMax { get; set; }
     bool DelayMax_isSet { get; set; }
-    long DelayMin { get; set; }
+    double DelayMin { get; set; }
     bool DelayMin_isSet { get; set; }
     IList<DescriptionStruct> Description { get; set; }
     bool Description_isSet { get; set; }
@@ -1619,7 +1619,7 @@ public partial interface ISdServerServiceInstanceConfig : INamedElement
 
 public partial interface ISecOcSecureProps : INamedElement
 {
-    bool AuthAlgorithm { get; set; }
+    string AuthAlgorithm { get; set; }
     bool AuthAlgorithm_isSet { get; set; }
     long AuthInfoTxLength { get; set; }
     bool AuthInfoTxLength_isSet { get; set; }
@@ -1642,7 +1642,7 @@ public partial interface ISecOcSecureProps : INamedElement
 
 public partial interface ISecuredIPDU : IBusEntity, INamedElement
 {
-    bool AuthAlgorithm { get; set; }
+    string AuthAlgorithm { get; set; }
     bool AuthAlgorithm_isSet { get; set; }
     long AuthDataFreshnessLength { get; set; }
     bool AuthDataFreshnessLength_isSet { get; set; }
@@ -1674,7 +1674,7 @@ public partial interface ISecuredIPDU : IBusEntity, INamedElement
     bool FreshnessValueLength_isSet { get; set; }
     long FreshnessValueTxLength { get; set; }
     bool FreshnessValueTxLength_isSet { get; set; }
-    long HeaderIdLongHeader { get; set; }
+    uint HeaderIdLongHeader { get; set; }
     bool HeaderIdLongHeader_isSet { get; set; }
     uint HeaderIdShortHeader { get; set; }
     bool HeaderIdShortHeader_isSet { get; set; }
@@ -1719,7 +1719,7 @@ public partial interface ISecuredIPDU : IBusEntity, INamedElement
     bool UseAsCryptographicIPdu_isSet { get; set; }
     bool UseFreshnessTimestamp { get; set; }
     bool UseFreshnessTimestamp_isSet { get; set; }
-    bool UseSecuredPduHeader { get; set; }
+    ESecuredPduHeader UseSecuredPduHeader { get; set; }
     bool UseSecuredPduHeader_isSet { get; set; }
 }
 
@@ -1811,9 +1811,9 @@ public partial interface ISocketConnectionIpduIdentifier : INamedElement
     IIPDUTriggering IPDUTriggering { get; set; }
     double PDUCollectionPDUTimeout { get; set; }
     bool PDUCollectionPDUTimeout_isSet { get; set; }
-    string PDUCollectionSemantics { get; set; }
+    EContainedIPDUCollectionSemantics PDUCollectionSemantics { get; set; }
     bool PDUCollectionSemantics_isSet { get; set; }
-    string PDUCollectionTrigger { get; set; }
+    EPDUCollectionTrigger PDUCollectionTrigger { get; set; }
     bool PDUCollectionTrigger_isSet { get; set; }
     IList<IStaticSocketConnection> StaticSocketConnections { get; set; }
 }
@@ -1909,9 +1909,9 @@ public partial interface ISomeipServiceProperties : INamedElement
     IIPDUTriggering Pdu { get; set; }
     double PduCollectionPduTimeout { get; set; }
     bool PduCollectionPduTimeout_isSet { get; set; }
-    string PduCollectionSemantics { get; set; }
+    EContainedIPDUCollectionSemantics PduCollectionSemantics { get; set; }
     bool PduCollectionSemantics_isSet { get; set; }
-    string PduCollectionTrigger { get; set; }
+    EPDUCollectionTrigger PduCollectionTrigger { get; set; }
     bool PduCollectionTrigger_isSet { get; set; }
     long PduHeaderId { get; set; }
     bool PduHeaderId_isSet { get; set; }
@@ -1976,7 +1976,7 @@ public partial interface ISomeipTransformationISignalProps : ITransformationISig
 {
     long ImplementsLegacyStringSerialization { get; set; }
     bool ImplementsLegacyStringSerialization_isSet { get; set; }
-    string InterfaceVersion { get; set; }
+    uint InterfaceVersion { get; set; }
     bool InterfaceVersion_isSet { get; set; }
     bool IsDynamicLengthFieldSize { get; set; }
     bool IsDynamicLengthFieldSize_isSet { get; set; }
@@ -2405,13 +2405,13 @@ public partial interface IArgument : IBusEntity, INamedElement
     bool Description_isSet { get; set; }
     EArgumentDirection Direction { get; set; }
     bool Direction_isSet { get; set; }
-    IList<IObject> GetterFields { get; set; }
+    IList<IField> GetterFields { get; set; }
     IImplementationDataType ImplementationDataType { get; set; }
     IList<LongNameStruct> LongName { get; set; }
     bool LongName_isSet { get; set; }
     IMethod Method { get; set; }
     uint Position { get; set; }
-    IList<IObject> SetterFields { get; set; }
+    IList<IField> SetterFields { get; set; }
     string ShortName { get; set; }
     bool ShortName_isSet { get; set; }
     IList<ITlvDataIdDefinition> TlvDataIdDefinitions { get; set; }
@@ -3405,7 +3405,7 @@ public partial interface IIPDU : IBusEntity, INamedElement
     bool CollectionSemantics_isSet { get; set; }
     IList<DescriptionStruct> Description { get; set; }
     bool Description_isSet { get; set; }
-    long HeaderIdLongHeader { get; set; }
+    uint HeaderIdLongHeader { get; set; }
     bool HeaderIdLongHeader_isSet { get; set; }
     bool HeaderIdShortHeader_isSet { get; set; }
     IList<IIPDUInstance> IPDUInstances { get; set; }
@@ -3492,9 +3492,9 @@ public partial interface IImplementationDataTypeElement : IBusEntity, INamedElem
 
 public partial interface IInitialSdDelayConfig : INamedElement
 {
-    long DelayMax { get; set; }
+    double DelayMax { get; set; }
     bool DelayMax_isSet { get; set; }
-    long DelayMin { get; set; }
+    double DelayMin { get; set; }
     bool DelayMin_isSet { get; set; }
     IList<DescriptionStruct> Description { get; set; }
     bool Description_isSet { get; set; }
@@ -3615,10 +3615,6 @@ public partial interface IJ1939Cluster : IBusEntity
 }
 
 public partial interface IMetaInformation : IBusEntity
-{
-}
-
-public partial interface IPduMappingParams : IBusEntity
 {
 }
 

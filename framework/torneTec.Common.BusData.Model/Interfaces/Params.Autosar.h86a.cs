@@ -239,8 +239,8 @@ public partial struct ScaleConstraintParams
 public partial struct SdMulticastParams
 {
     public BusEntityParams BusEntityParams;
-    public string Ipv4Address { get; set; }
-    public string Ipv6Address { get; set; }
+    private string ipv4AddressValue; public bool Ipv4Address_isSet { get; set; } public string Ipv4Address { get => ipv4AddressValue; set { ipv4AddressValue = value; Ipv4Address_isSet = true; } }
+    private string ipv6AddressValue; public bool Ipv6Address_isSet { get; set; } public string Ipv6Address { get => ipv6AddressValue; set { ipv6AddressValue = value; Ipv6Address_isSet = true; } }
     public uint PortNumber { get; set; }
 }
 
@@ -291,10 +291,10 @@ public partial struct SomeipServicePropertiesParams
 {
     public NamedElementParams NamedElementParams;
     public double PduCollectionPduTimeout { get; set; }
-    public string PduCollectionSemantics { get; set; }
-    public string PduCollectionTrigger { get; set; }
+    public EContainedIPDUCollectionSemantics PduCollectionSemantics { get; set; }
+    public EPDUCollectionTrigger PduCollectionTrigger { get; set; }
     public long PduHeaderId { get; set; }
-    public int PduPayloadLength { get; set; }
+    public long PduPayloadLength { get; set; }
     public string PduShortName { get; set; }
     public long PduUnusedBitPattern { get; set; }
     public string SecuredPduShortName { get; set; }
@@ -437,7 +437,7 @@ public partial struct ScaleConstraintParams { public string TextualValue { get; 
 
 public partial struct SomeipTransformationDescriptionParams { public EEndianness ByteOrder { get; set; } }
 
-public partial struct SomeipTransformationISignalPropsParams { public uint InterfaceVersion { get; set; } }
+public partial struct SomeipTransformationISignalPropsParams { private uint interfaceVersionValue; public bool InterfaceVersion_isSet { get; set; } public uint InterfaceVersion { get => interfaceVersionValue; set { interfaceVersionValue = value; InterfaceVersion_isSet = true; } } }
 
 public partial struct SystemParams { public EEndianness ContainerIPDUHeaderByteOrder { get; set; } }
 

@@ -82,13 +82,13 @@ public partial struct ApplicationEndpointParams
     public NamedElementParams NamedElementParams;
     public long PDUCollectionMaxBufferSize { get; set; }
     public double PDUCollectionTimeout { get; set; }
-    public int Priority { get; set; }
+    public uint Priority { get; set; }
 }
 
 public partial struct NetworkEndpointParams
 {
     public NamedElementParams NamedElementParams;
-    public int Priority { get; set; }
+    public uint Priority { get; set; }
 }
 
 public partial struct TransportProtocolConfigurationParams
@@ -120,7 +120,10 @@ public partial struct UdpTpParams
 public partial struct TpPortParams
 {
     public BusEntityParams BusEntityParams;
-    public uint PortNumber { get; set; }
+    private uint portNumber;
+    public bool PortNumber_isSet { get; set; }
+    /// <summary>Setting it marks it set (PortNumber_isSet; 4.2.1 asks for it).</summary>
+    public uint PortNumber { get => portNumber; set { portNumber = value; PortNumber_isSet = true; } }
     private bool dynamicallyAssigned;
     public bool DynamicallyAssigned_isSet { get; set; }
     /// <summary>Setting it marks it set (DynamicallyAssigned_isSet).</summary>
@@ -130,8 +133,8 @@ public partial struct TpPortParams
 public partial struct InitialSdDelayConfigParams
 {
     public NamedElementParams NamedElementParams;
-    public long DelayMax { get; set; }
-    public long DelayMin { get; set; }
+    public double DelayMax { get; set; }
+    public double DelayMin { get; set; }
     public double RepetitionsBaseDelay { get; set; }
     public long RepetitionsMax { get; set; }
 }
@@ -139,8 +142,8 @@ public partial struct InitialSdDelayConfigParams
 public partial struct RequestResponseDelayParams
 {
     public NamedElementParams NamedElementParams;
-    public long DelayMax { get; set; }
-    public long DelayMin { get; set; }
+    public double DelayMax { get; set; }
+    public double DelayMin { get; set; }
 }
 
 public partial struct SdServerServiceInstanceConfigParams

@@ -393,7 +393,7 @@ public partial struct EventTriggeredFrameParams
 public partial struct FieldParams
 {
     public NamedElementParams NamedElementParams;
-    public bool HasNotifier { get; set; }
+    private bool hasNotifierValue; public bool HasNotifier_isSet { get; set; } public bool HasNotifier { get => hasNotifierValue; set { hasNotifierValue = value; HasNotifier_isSet = true; } }
     public bool HasGetter { get; set; }
     public bool HasSetter { get; set; }
 }
@@ -522,7 +522,7 @@ public partial struct IPDUParams
     private long payloadLength;
     /// <summary>Setting it marks it set (PayloadLength_isSet).</summary>
     public long PayloadLength { get => payloadLength; set { payloadLength = value; PayloadLength_isSet = true; } }
-    public int UnusedBitPattern { get; set; }
+    private int unusedBitPatternValue; public bool UnusedBitPattern_isSet { get; set; } public int UnusedBitPattern { get => unusedBitPatternValue; set { unusedBitPatternValue = value; UnusedBitPattern_isSet = true; } }
     public EPDUType PDUType { get; set; }
     public EPDUEntityType PDUEntityType { get; set; }
 }
@@ -598,7 +598,7 @@ public struct J1939ClusterParams
     public CANClusterParams CANClusterParams;
 }
 
-public struct J1939DcmIPDUParams
+public partial struct J1939DcmIPDUParams
 {
 }
 

@@ -34,7 +34,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
 
     public interface IIdentifierFormatter
     {
-        string ToPath(VariableDescriptionContainerVariableIdentifier identifier, bool inAutomationFormat);
+        string ToPath(in VariableDescriptionContainerVariableIdentifier identifier, bool inAutomationFormat);
     }
 
     /// <summary>
@@ -43,7 +43,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
     /// </summary>
     public class IdentifierFormatter : IIdentifierFormatter
     {
-        public string ToPath(VariableDescriptionContainerVariableIdentifier identifier, bool inAutomationFormat)
+        public string ToPath(in VariableDescriptionContainerVariableIdentifier identifier, bool inAutomationFormat)
         {
             var path = new StringBuilder(identifier.VariableName);
             foreach (var step in identifier.Steps ?? new List<SubVariableStep>())

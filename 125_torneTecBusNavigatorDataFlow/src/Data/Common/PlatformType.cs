@@ -17,6 +17,6 @@ namespace torneTec.BusNavigator.DataFlow.Data.Common
         PC_BUS = 0x01,
         TORNETEC_BUS = 0x02,
         TORNETEC_BUS_MANAGER = 0x04,
-        UNKNOWN = 0x00, CIBUS = 0x08, PCBUS = PC_BUS
+        UNKNOWN = 0x00, CIBUS = 0x08, PCBUS = PC_BUS, RealtimeDevice = TORNETEC_BUS
     }
 }

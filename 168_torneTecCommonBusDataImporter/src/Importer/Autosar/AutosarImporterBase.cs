@@ -15,7 +15,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
     /// Autosar importer base class.
     /// Provides methods that are needed by all Autosar importers.
     /// </summary>
-    internal abstract class AutosarImporterBase :  AbstractImporter
+    internal abstract partial class AutosarImporterBase :  AbstractImporter
     {
 
         #region Fields
@@ -502,6 +502,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
             ImportTreeNode diagnosticCommonElementIT = new ImportTreeNode(EEntity.E_DIAGNOSTIC_COMMON_ELEMENT);
             diagnosticContributionSetIT.ChildNodes.Add(diagnosticCommonElementIT);
             packageIT.ChildNodes.Add(new ImportTreeNode(EEntity.E_TRANSFORMATION_TECHNOLOGY));
+            AddImportedEntityKinds(returnValue);
 
             return returnValue;
         }

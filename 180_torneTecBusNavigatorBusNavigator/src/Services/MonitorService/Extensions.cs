@@ -8,7 +8,7 @@ using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
 using torneTec.BusNavigator.Data.Model.Base.Interfaces;
 using torneTec.BusNavigator.Data.Model.Extensions;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
-using torneTec.BusNavigator.DataFlow.BusInterface.DTAConnectionIdentifier.CaptureVariable;
+using static torneTec.BusNavigator.DataFlow.BusInterface.DTAConnectionIdentifier.CaptureVariable;
 using torneTec.BusNavigator.DataFlow.Converter;
 using torneTec.BusNavigator.DataFlow.Data.CAN;
 using torneTec.BusNavigator.DataFlow.Data.Common;
@@ -149,7 +149,7 @@ internal static class Extensions
     /// <summary>
     /// Returns null when the object has no bus configuration parent.
     /// </summary>
-    public static IPlatformObject GetPlatformObjectForUserObject(IBnObject userobject)
+    public static IPlatformObject GetPlatformObjectForUserObject(this IBnObject userobject)
     {
         var bc = userobject.GetParent<global::torneTec.BusNavigator.Data.Model.Features.Interfaces.IBusConfiguration>();
 
@@ -181,7 +181,7 @@ internal static class Extensions
     /// Prefers the processor's platform name, then the bus configuration's, and returns an empty
     /// string when neither parent exists.
     /// </summary>
-    public static string GetUniquePlatformKeyForUserObject(IBnObject userobject)
+    public static string GetUniquePlatformKeyForUserObject(this IBnObject userobject)
     {
         var processorObject = userobject.GetParent<IProcessor>();
         if (processorObject != null)

@@ -5,6 +5,7 @@ using torneTec.ControlDeskSequenceController.Enums;
 using torneTec.ControlDeskSequenceController.Interfaces;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC;
+using XILMappingParser = torneTec.ControlDesk.XILMappingParser;
 
 /// <summary>
 /// Handles the add-mapping-files sequence: checks preconditions, parses the new files, updates the

@@ -12,6 +12,7 @@ using torneTec.ControlDeskSequenceController.Interfaces;
 using Severity = torneTec.Common.MessageHandler.Severity;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC;
+using XILMappingParser = torneTec.ControlDesk.XILMappingParser;
 
 /// <summary>
 /// Handles the add-variable-description sequence: precondition check, import, deactivation of the

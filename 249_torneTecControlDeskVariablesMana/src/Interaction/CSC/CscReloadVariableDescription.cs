@@ -137,8 +137,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
                         return;
                     }
 
-                    sequenceContext.VariableDescriptionFileName = filesResult.Value.oldVariableDescriptionFileName;
-                    sequenceContext.ECUImageFileName = filesResult.Value.oldECUImageFileName;
+                    sequenceContext.VariableDescriptionFileName = filesResult.Value.VariableDescriptionFileName;
+                    sequenceContext.ECUImageFileName = filesResult.Value.EcuImageFileName;
                 }
 
                 // File names are only validated when replacing; a reload reuses the existing files

@@ -76,7 +76,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CSC
 						new(variableDescription.Name + " (" + platformManagementAdapter.GetPlatformNameByPlatformId(variableDescription.Platform.Id) + ")");
 
 					DialogResultCode transitionDisengageResult = messageSubmitter.ShowDialog(transitionChangedSourceFilesMessage,
-						MessageHandlerDescriptionKeys.VariablesManagement, CustomMessageCodes.GeneratedFileConsitencyChecked);
+						"VariablesManagement", DialogResultCode.No);
 
 					// Yes stops the sequence and records that the state was already shown, so no
 					// second message follows.

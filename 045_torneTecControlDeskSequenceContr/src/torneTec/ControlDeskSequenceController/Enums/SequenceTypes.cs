@@ -163,7 +163,20 @@ namespace torneTec.ControlDeskSequenceController.Enums
         /// <summary>
         /// The create configuration and reconnect sequence (added by issue 94).
         /// </summary>
-        CreateConfigurationAndReconnect
+        CreateConfigurationAndReconnect,
+
+        // The names the ControlDesk variables management's sequence clients give these sequences (249, issue 90): aliases
+        // at the end, so that no number above moves.
+        VariableDescriptionPublish = PublishVariableDescription,
+        CloseVariableDescriptionScript = WithdrawVariableDescription,
+        VariableDescriptionLoad = LoadVariableDescription,
+        AcvateVariableDescription = ActivateVariableDescription,
+        VariableDescriptionDelete = DeleteVariableDescription,
+        StopGlobalScript = StopGlobalOnlineCalibration,
+        RunLocalCalibrationDescriptionStartScript = StartLocalOnlineCalibration,
+        ProjectLoad = LoadExperiment,
+        ParseXilMappingFiles = UpdateMapping,
+        DeleteMappingFiles = RemoveMappingFiles
     }
 
 }

@@ -1,4 +1,3 @@
-extern alias IdlImporter;
 using torneTec.Common.BusData.Model;
 using torneTec.Common.BusData.Model.Interfaces;
 using torneTec.Common.BusData.Importer.Importer.Autosar.v4_4_0;
@@ -7,9 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using IdlStructuredType = IdlImporter::torneTec.Common.BusData.IdlImporter.IdlStructuredType;
-using IdlEnumeration = IdlImporter::torneTec.Common.BusData.IdlImporter.IdlEnumeration;
-using IdlType = IdlImporter::torneTec.Common.BusData.IdlImporter.IdlType;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
 {

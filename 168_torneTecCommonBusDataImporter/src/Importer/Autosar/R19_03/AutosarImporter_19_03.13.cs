@@ -10,8 +10,6 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
 {
     internal partial class AutosarImporter_19_03 : v4_4_0.AutosarImporter_4_4_0
     {
-        protected bool IsCreateServiceInterfaceRequired { get; set; }
-
         protected bool ImportRequiredServiceInstance(XmlReader xmlReader, string path, out string rsiUniqueNameIfLocalAddressToSet)
         {
             rsiUniqueNameIfLocalAddressToSet = null;

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
 {
-    internal class AutosarImporter_19_03 : AutosarImporter_4_4_0
+    internal partial class AutosarImporter_19_03 : AutosarImporter_4_4_0
     {
         /// <summary>
         /// Events are connected either by cached instance-path matches or, without them, by

@@ -17,7 +17,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.R19_03
     /// Identifier: AutosarImporter_19_03.cs.
     /// </summary>
     /// <seealso cref="AutosarImporter_4_4_0"/>
-    internal class AutosarImporter_19_03 : AutosarImporter_4_4_0
+    internal partial class AutosarImporter_19_03 : AutosarImporter_4_4_0
     {
 
         #region Method's

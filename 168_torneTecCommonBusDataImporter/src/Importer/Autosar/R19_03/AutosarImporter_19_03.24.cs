@@ -1,5 +1,4 @@
 using torneTec.Common.BusData.Importer.Interfaces;
-using torneTec.Common.BusData.Importer.Model;
 using torneTec.Common.BusData.Model.Interfaces;
 using System.Resources;
 using System.Xml;

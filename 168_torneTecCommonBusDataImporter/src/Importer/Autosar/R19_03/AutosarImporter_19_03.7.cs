@@ -1,4 +1,4 @@
-using torneTec.Common.BusData.Importer.Importer.BusDataModel;
+using IBusEntity = torneTec.Common.BusData.Importer.Importer.Autosar.BusEntityPath;
 using torneTec.Common.BusData.Model.Interfaces;
 using System;
 using System.Collections.Generic;

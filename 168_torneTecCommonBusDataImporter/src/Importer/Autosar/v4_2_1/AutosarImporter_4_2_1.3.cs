@@ -146,7 +146,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                                     case "PDU-TRIGGERING":
                                         // PDU triggerings found under an Ethernet channel are
                                         // imported as provisional PDUs.
-                                        isLoopContinueOnNextCycle = !ImportIPDUTriggering(xmlReader, path: uniqueName, isPduProvisionalForTestPurposeOnly: true);
+                                        isLoopContinueOnNextCycle = !ImportIPDUTriggering(xmlReader, path: uniqueName, true);
 
                                         break;
 
@@ -163,7 +163,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                                     case "ADMIN-DATA":
                                         // The return value is not used, so the admin data is never
                                         // skipped here.
-                                        ImportAdminData(xmlReader, path: uniqueName, dataOwner: Interfaces.ESpecialDataGroupEntity.EthernetPhysicalChannel);
+                                        ImportAdminData(xmlReader, path: uniqueName, Interfaces.ESpecialDataGroupEntity.EthernetPhysicalChannel);
 
                                         break;
 
@@ -171,7 +171,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                                         // Any other child element is handed to the generic channel
                                         // handler, which decides whether the element is consumed
                                         // or skipped.
-                                        isLoopContinueOnNextCycle = !ImportChannel(xmlReader, path: uniqueName, reason: reason, channelParams: ref ethernetChannelParams.ChannelParams);
+                                        isLoopContinueOnNextCycle = !ImportChannel(xmlReader, path: uniqueName, importReason: reason, channelParams: ref ethernetChannelParams.ChannelParams);
                                         break;
                                 }
                             }
@@ -566,7 +566,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                             switch (xmlReader.LocalName)
                             {
                                 case "ADMIN-DATA":
-                                    ImportAdminData(xmlReader, uniqueName, dataOwner: Interfaces.ESpecialDataGroupEntity.VariableDataPrototype);
+                                    ImportAdminData(xmlReader, uniqueName, Interfaces.ESpecialDataGroupEntity.VariableDataPrototype);
                                     break;
                                 case "TYPE-TREF":
                                     if (!xmlReader.HasAttributes || !xmlReader.MoveToAttribute("DEST"))
@@ -716,7 +716,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                                     _ = ImportArgument(xmlReader, uniqueName, argumentPosition++); // start at position 0
                                     break;
                                 case "ADMIN-DATA":
-                                    ImportAdminData(xmlReader, uniqueName, dataOwner: Interfaces.ESpecialDataGroupEntity.ClientServerOperation);
+                                    ImportAdminData(xmlReader, uniqueName, Interfaces.ESpecialDataGroupEntity.ClientServerOperation);
                                     break;
                                 case "ARGUMENTS":
                                     // Import list child elements directly
@@ -795,7 +795,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                             switch (xmlReader.LocalName)
                             {
                                 case "ADMIN-DATA":
-                                    ImportAdminData(xmlReader, uniqueName, dataOwner: Interfaces.ESpecialDataGroupEntity.Argument);
+                                    ImportAdminData(xmlReader, uniqueName, Interfaces.ESpecialDataGroupEntity.Argument);
                                     break;
                                 case "TYPE-TREF":
                                     if (!xmlReader.HasAttributes || !xmlReader.MoveToAttribute("DEST"))
@@ -1055,7 +1055,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
                                     break;
 
                                 case "ADMIN-DATA":
-                                    ImportAdminData(xmlReader, uniqueApplicationEndpointName, dataOwner: Interfaces.ESpecialDataGroupEntity.ApplicationEndpointBase);
+                                    ImportAdminData(xmlReader, uniqueApplicationEndpointName, Interfaces.ESpecialDataGroupEntity.ApplicationEndpointBase);
                                     break;
 
                                 case "PRIORITY":

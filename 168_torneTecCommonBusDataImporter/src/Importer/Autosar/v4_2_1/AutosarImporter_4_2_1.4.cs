@@ -1,5 +1,4 @@
 using torneTec.Common.BusData.Importer.Importer.Autosar.v4_1_3;
-using torneTec.Common.BusData.Importer.Importer.Model;
 using torneTec.Common.BusData.Importer.Interfaces;
 using torneTec.Common.BusData.Model;
 using torneTec.Common.BusData.Model.Interfaces;

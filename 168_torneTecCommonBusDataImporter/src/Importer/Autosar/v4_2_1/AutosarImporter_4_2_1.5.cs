@@ -20,7 +20,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
     /// import reason is Required. In that case it either stores the params in
     /// CreationContainerStorage for later filtering or creates them in TargetModel straight away.
     /// </summary>
-    internal class AutosarImporter_4_2_1 : AutosarImporter_4_1_3
+    internal partial class AutosarImporter_4_2_1 : AutosarImporter_4_1_3
     {
         protected virtual bool ImportRequiredSomeipEventGroup(XmlReader xmlReader, string path, out string uniqueName)
         {

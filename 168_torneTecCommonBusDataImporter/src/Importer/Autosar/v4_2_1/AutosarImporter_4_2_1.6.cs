@@ -8,7 +8,7 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
     /// <summary>
     /// The AutosarImporter_4_2_1 specializes the AutosarImporter_4_1_3 to add handling of transformer end-to-end protection.
     /// </summary>
-    internal class AutosarImporter_4_2_1 : torneTec.Common.BusData.Importer.Importer.Autosar.v4_1_3.AutosarImporter_4_1_3
+    internal partial class AutosarImporter_4_2_1 : torneTec.Common.BusData.Importer.Importer.Autosar.v4_1_3.AutosarImporter_4_1_3
     {
         /// <summary>
         /// Handles data values of Autosar 4.2 and 4.3 model description that can not be handled directly during creation.

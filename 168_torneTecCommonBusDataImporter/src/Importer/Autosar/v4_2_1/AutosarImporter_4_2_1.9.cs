@@ -8,10 +8,6 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v4_2_1
     using torneTec.Common.BusData.Importer.Interfaces;
     using Model;
     using Interfaces;
-    using UserMessages;
-    using ImportWarnings;
-    using ImportErrors;
-    using ImportInfos;
     using Importer.Autosar.v4_1_3;
 
     internal partial class AutosarImporter_4_2_1 : AutosarImporter_4_1_3

@@ -1,4 +1,5 @@
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access;
+using Services = torneTec.BusNavigator.Services;
 internal class LoggerAccessService :
     BusNavigatorCommonTypes.Services.MonitorService.ILoggerAccessService
 {

@@ -144,7 +144,7 @@ internal partial class Converter
         var newProvidedServiceInstance = GetMatchingDataModelEntity<BusProvidedServiceInstance>(providedServiceInstance);
         if (newProvidedServiceInstance is null) return;
 
-        if (providedServiceInstance.Priority_isSet) newProvidedServiceInstance.Priority = providedServiceInstance.Priority;
+        if (providedServiceInstance.Priority_isSet) newProvidedServiceInstance.Priority = (int)providedServiceInstance.Priority;
         if (providedServiceInstance.MajorVersion_isSet) newProvidedServiceInstance.MajorVersion = providedServiceInstance.MajorVersion;
         if (providedServiceInstance.MinorVersion_isSet) newProvidedServiceInstance.MinorVersion = providedServiceInstance.MinorVersion;
         if (providedServiceInstance.ShortName_isSet) newProvidedServiceInstance.ShortName = providedServiceInstance.ShortName;

@@ -26,7 +26,7 @@ internal partial class Converter
 			}
 			if (providedSomeipServiceInstance.Priority_isSet)
 			{
-				busProvidedSomeipServiceInstance.Priority = providedSomeipServiceInstance.Priority;
+				busProvidedSomeipServiceInstance.Priority = (int)providedSomeipServiceInstance.Priority;
 			}
 			if (providedSomeipServiceInstance.MajorVersion_isSet)
 			{

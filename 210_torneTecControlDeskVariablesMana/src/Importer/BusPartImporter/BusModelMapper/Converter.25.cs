@@ -300,12 +300,12 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPart
 
             if (socketConnectionIpduIdentifier.PDUCollectionSemantics_isSet)
             {
-                busSocketConnectionIpduIdentifier.PDUCollectionSemantics = socketConnectionIpduIdentifier.PDUCollectionSemantics;
+                busSocketConnectionIpduIdentifier.PDUCollectionSemantics = socketConnectionIpduIdentifier.PDUCollectionSemantics.ToString();
             }
 
             if (socketConnectionIpduIdentifier.PDUCollectionTrigger_isSet)
             {
-                busSocketConnectionIpduIdentifier.PDUCollectionTrigger = socketConnectionIpduIdentifier.PDUCollectionTrigger;
+                busSocketConnectionIpduIdentifier.PDUCollectionTrigger = socketConnectionIpduIdentifier.PDUCollectionTrigger.ToString();
             }
 
             // Field2NavigationProperty AttributeCommand

@@ -292,7 +292,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPart
                 // Attribute of type EContainedIPDUCollectionSemantics
                 if ( someipServiceProperties.PduCollectionSemantics_isSet )
                 {
-                    currentElement.PduCollectionSemantics = someipServiceProperties.PduCollectionSemantics;
+                    currentElement.PduCollectionSemantics = someipServiceProperties.PduCollectionSemantics.ToString();
                 }
 
 
@@ -300,7 +300,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPart
                 // Attribute of type EPDUCollectionTrigger
                 if ( someipServiceProperties.PduCollectionTrigger_isSet )
                 {
-                    currentElement.PduCollectionTrigger = someipServiceProperties.PduCollectionTrigger;
+                    currentElement.PduCollectionTrigger = someipServiceProperties.PduCollectionTrigger.ToString();
                 }
 
 
@@ -670,7 +670,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPart
                 {
                     // The interface version is copied only when set. Otherwise the target keeps
                     // its previous value.
-                    currentElement.InterfaceVersion = someipTransformationISignalProps.InterfaceVersion;
+                    currentElement.InterfaceVersion = someipTransformationISignalProps.InterfaceVersion.ToString();
                 }
 
 

@@ -143,7 +143,7 @@ namespace torneTec.ControlDesk.VariablesManagement.BusConverter.Importer.BusPart
                 // directly, so the model gets its own struct-typed value.
                 if (textProps.BaseType_isSet) { dataModelEntity.BaseType = StructFactory.CreateStruct(textProps.BaseType); };
                 if (textProps.FillCharacter_isSet) { dataModelEntity.FillCharacter = textProps.FillCharacter; };
-                dataModelEntity.MaxTextSize = textProps.MaxTextSize;
+                dataModelEntity.MaxTextSize = (int)textProps.MaxTextSize;
                 if (textProps.ShortName_isSet) { dataModelEntity.ShortName = textProps.ShortName; };
                 if (textProps.LongName_isSet) { ConverterHelper.CopyArray(textProps.LongName, dataModelEntity.LongName); };
                 if (textProps.Description_isSet) { ConverterHelper.CopyArray(textProps.Description, dataModelEntity.Description); };

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+// Added by issue 90 (h90b): the output signals of a calculated variable (the variables its result is written to), which 249's
+// calculated-variables loader and platform handler rewrite by URI.
+namespace torneTec.Common.VariableFramework.VariableDescriptionModel
+{
+    /// <summary>One output of a calculated variable: the URI of the variable its result is written to.</summary>
+    public interface ICalculatedVariableOutput : IVariableDescriptionEntity
+    {
+        string Uri { get; set; }
+    }
+
+    public class CalculatedVariableOutput : VariableDescriptionElement, ICalculatedVariableOutput
+    {
+        public CalculatedVariableOutput(VariableDescriptionModel model, string uri) : base(model)
+        {
+            this.Uri = uri;
+        }
+
+        public string Uri { get; set; }
+    }
+
+    public partial interface ICalculatedVariable
+    {
+        IReadOnlyCollection<ICalculatedVariableOutput> Outputs { get; }
+    }
+
+    public partial class CalculatedVariable
+    {
+        public List<ICalculatedVariableOutput> Outputs { get; } = new List<ICalculatedVariableOutput>();
+
+        IReadOnlyCollection<ICalculatedVariableOutput> ICalculatedVariable.Outputs => this.Outputs;
+    }
+}

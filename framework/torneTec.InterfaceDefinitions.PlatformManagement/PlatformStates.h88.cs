@@ -1,0 +1,17 @@
+// Added (issue 88, 180's PlatformManagementHelper): the connection state a platform gives for PlatformStates.ConnectionState and
+// the experiment's simulation time groups.
+namespace torneTec.InterfaceDefinitions.PlatformManagement
+{
+    public enum PfmConnectionState
+    {
+        Disconnected,
+        Connected,
+    }
+
+    /// <summary>The synchronized simulation time groups of the experiment's platforms.</summary>
+    public interface ISimulationTimeGroupProvider
+    {
+        /// <summary>The name of the group holding the platform, or null where none does.</summary>
+        string GetSyncGroupNameByContainingPlatform(string platformName);
+    }
+}

@@ -1,0 +1,155 @@
+// The product's multiprocessor system platform (PlatformTMC; the product's platform assemblies, which no folder holds), written
+// from its callers in 095: MPDeviceDetection creates it through the platform object manager and MPAssignment fills, renames,
+// registers and connects it (issue 81).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
+using torneTec.InterfaceDefinitions.PlatformManagement.MPPlatformInterfaces;
+using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
+using torneTec.PlatformManagement.Automation;
+
+
+namespace torneTec.PlatformManagement.Platforms
+{
+    /// <summary>A multiprocessor system: its member platforms kept under their processor names, connected together.</summary>
+    public class MPSystemPlatform : IPlatformObject, IMPConfiguration, IPlatformRegister, IBasePlatform
+    {
+        private readonly MemberCollection members = new MemberCollection();
+        private bool connected;
+
+        public MPSystemPlatform(object deviceHandle, string platformName)
+        {
+            this.PoName = platformName;
+        }
+
+        public string PoName { get; set; }
+
+        public bool PoActive { get; set; }
+
+        public string PoDisplayName { get; set; }
+
+        public string PoExperimentName { get; set; }
+
+        public PlatformType ProvidedPlatformType => PlatformType.PlatformTMC;
+
+        PfmPlatformType IPlatformObject.ProvidedPlatformType => PlatformTypeMapping.ToPfmPlatformType(PlatformType.PlatformTMC);
+
+        public object PoInternalInterfaces => this;
+
+        public IMPMemberCollection Platforms => this.members;
+
+        public bool TopologyCheckEnabled { get; set; }
+
+        public IPlatformRegisterInfo RegisterInfo { get; private set; }
+
+        public void Register(IPlatformRegisterInfo registerInfo) => this.RegisterInfo = registerInfo;
+
+        public ErrorStates VerifyConfiguration() => ErrorStates.noError;
+
+        public bool Create(object featureManager, object configuration) => true;
+
+        /// <summary>The topology holds while every member is connected.</summary>
+        public bool CheckMpTopology() => this.members.All(x => !(x is IBasePlatform member) || Equals(member.GetPlatformState(PlatformStates.ConnectionState), ConnectionState.Connected));
+
+        /// <summary>Connects the members; the system is connected when they all are.</summary>
+        public void Connect()
+        {
+            foreach (IBasePlatform member in this.members.OfType<IBasePlatform>())
+            {
+                member.Connect();
+            }
+
+            this.connected = this.CheckMpTopology();
+        }
+
+        public void Disconnect()
+        {
+            foreach (IBasePlatform member in this.members.OfType<IBasePlatform>())
+            {
+                member.Disconnect();
+            }
+
+            this.connected = false;
+        }
+
+        public object GetPlatformState(PlatformStates state) =>
+            state == PlatformStates.ConnectionState ? (object)(this.connected ? ConnectionState.Connected : ConnectionState.Disconnected) : null;
+
+        public void Dispose()
+        {
+            foreach (IPlatformObject member in this.members.ToList())
+            {
+                member.Dispose();
+            }
+        }
+
+        /// <summary>The members in insertion order, each under its key (its processor name, else its name).</summary>
+        private sealed class MemberCollection : IMPMemberCollection
+        {
+            private readonly List<KeyValuePair<string, IPlatformObject>> items = new List<KeyValuePair<string, IPlatformObject>>();
+
+            public int Count => this.items.Count;
+
+            public void Insert(IPlatformObject member) => this.items.Add(new KeyValuePair<string, IPlatformObject>(ProcessorName(member) ?? member.PoName, member));
+
+            /// <summary>The member's processor name: its ProcessorName property, else the one of its register info.</summary>
+            private static string ProcessorName(IPlatformObject member)
+            {
+                object name = null;
+                if (!(member is IPlatformProperties properties) || !properties.GetProperty(PlatformProperty.ProcessorName, out name) || string.IsNullOrEmpty(name as string))
+                {
+                    IPlatformRegisterInfo registerInfo = (member as IPlatformRegister)?.RegisterInfo;
+                    name = registerInfo != null && registerInfo.Configuration.TryGetValue("ProcessorName", out name) ? name : null;
+                }
+
+                return string.IsNullOrEmpty(name as string) ? null : (string)name;
+            }
+
+            public void InsertNoAddChildEvent(IPlatformObject member) => this.Insert(member);
+
+            public IPlatformObject Item(object index)
+            {
+                if (index is int position)
+                {
+                    return position >= 0 && position < this.items.Count ? this.items[position].Value : null;
+                }
+
+                return this.items.FirstOrDefault(x => x.Key == index as string).Value;
+            }
+
+            public bool UpdateKey(IPlatformObject member, string newName)
+            {
+                int at = this.items.FindIndex(x => x.Value == member);
+                if (at < 0 || this.items.Any(x => x.Key == newName && x.Value != member))
+                {
+                    return false;
+                }
+
+                this.items[at] = new KeyValuePair<string, IPlatformObject>(newName, member);
+                return true;
+            }
+
+            public List<IPlatformObject> FindAll(Predicate<IPlatformObject> match) => this.items.Select(x => x.Value).Where(x => match(x)).ToList();
+
+            public bool Remove(object member)
+            {
+                int at = member is int position ? position
+                    : member is IPlatformObject platform ? this.items.FindIndex(x => x.Value == platform)
+                    : this.items.FindIndex(x => x.Key == member as string);
+                if (at < 0 || at >= this.items.Count)
+                {
+                    return false;
+                }
+
+                this.items.RemoveAt(at);
+                return true;
+            }
+
+            public IEnumerator<IPlatformObject> GetEnumerator() => this.items.Select(x => x.Value).GetEnumerator();
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => this.GetEnumerator();
+        }
+    }
+}
