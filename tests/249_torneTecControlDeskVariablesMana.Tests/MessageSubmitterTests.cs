@@ -8,6 +8,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 {
     // The variables management reports through its message submitter: the message goes to the message handler (the
     // message window), and a question asked while a script drives ControlDesk answers with the script's result.
+    [Collection("Message window")]
     public class MessageSubmitterTests
     {
         [Fact]

@@ -33,7 +33,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
     // The variables management takes part in ControlDesk's sequences through its sequence clients: the sequence runner
     // starts a sequence, the controller raises its steps and the clients do their part — deleting a variable description
     // (with the mapping update it starts), removing and adding mapping files; a refused step stops the
-    // sequence and its message comes back as the runner's result.
+    // sequence and its message comes back as the runner's result. Its messages reach the one message window.
+    [Collection("Message window")]
     public class SequenceClientTests
     {
         private const string MappingFile = @"<?xml version='1.0' encoding='utf-8'?>
