@@ -7,6 +7,9 @@ using www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v56;
 using www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Traffic.v56;
 using Xunit;
 
+// Mono reads its configuration when the first DataContractSerializer is made; two classes doing so at once race there.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // A caller of both schemas (traffic v56 from 036, road v56 from 072): Common.v56 is one type set, built once in 036.
 public class CommonV56SharedTests
 {
