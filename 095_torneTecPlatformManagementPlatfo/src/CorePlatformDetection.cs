@@ -224,7 +224,7 @@ namespace torneTec.PlatformManagement.PlatformObjects
         foreach (IPlatformRegisterInfo fittingRegInfo in fittingRegInfos)
         {
           assignablePlatform = this.PlatformObjectManager.FindPlatform(PlatformObjectType.Assignable,
-            platform => object.Equals(platform.ProvidedPlatformType, Seeker.ProvidedPlatformType)
+            platform => object.Equals(((IPlatformObjectBase)platform).ProvidedPlatformType, Seeker.ProvidedPlatformType)
               && string.Equals(fittingRegInfo.Name, platform.PoName)
               && AssignmentHelper.IsAssignablePlatform(platform, this.featureManager));
 

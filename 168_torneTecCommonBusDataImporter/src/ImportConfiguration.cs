@@ -11,7 +11,7 @@ namespace torneTec.Common.BusData.Importer
     /// <summary>
     /// The class is used to configure the importer
     /// </summary>
-    internal class ImportConfiguration : IInternalImportConfiguration
+    internal class ImportConfiguration : IInternalImportConfiguration, IAutosarSpecialDataGroupImportConfiguration
     {
         /// <summary>
         /// Contains all toggleable features

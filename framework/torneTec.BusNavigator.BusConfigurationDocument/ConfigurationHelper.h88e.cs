@@ -14,7 +14,7 @@ namespace torneTec.BusNavigator.BusConfigurationDocument
     using torneTec.BusNavigator.Data.Model.Bus.Interfaces.Can;
     using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
 
-    public static class ConfigurationHelper
+    public static partial class ConfigurationHelper
     {
         /// <summary>The object itself when it is a T, else the nearest object above it that is one (null: none).</summary>
         public static T GetFirstParent<T>(object node) where T : class

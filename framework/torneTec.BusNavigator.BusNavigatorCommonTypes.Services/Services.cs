@@ -55,7 +55,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService
 {
     /// <summary>The variables (of the variable description) behind bus objects.</summary>
-    public interface IVariableInfoService
+    public partial interface IVariableInfoService
     {
     }
 }

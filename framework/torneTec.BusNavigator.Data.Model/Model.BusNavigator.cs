@@ -73,7 +73,7 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.FlexRay
 namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces.Ethernet
 {
     /// <summary>An Ethernet message; IncomingReferences are the messages (sockets) that feed it.</summary>
-    public interface IEthernetMessage : IMessage
+    public partial interface IEthernetMessage : IMessage
     {
         IEnumerable<IEthernetMessage> IncomingReferences { get; }
     }

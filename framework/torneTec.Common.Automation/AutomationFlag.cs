@@ -61,6 +61,12 @@ namespace torneTec.Common.Automation
         {
         }
 
+        // The variables management's facades (249) name the parameter "traceException"; the second parameter only tells the form apart.
+        public AutomationFlag(bool traceException, uint traceExceptionForm = 0)
+            : this(state: traceException)
+        {
+        }
+
         // The parameter is named as the Hierarchy Array instrument's cells (120) name it (state: true).
         public AutomationFlag(bool state)
         {

@@ -36,7 +36,9 @@ public enum ECompareOptions
     IgnoreSddgWithDifferentTypeId = 1 << 2,
     WildcardPatternMatch = 1 << 3,
     WildcardPatternMatchIgnoreCase = 1 << 4,
-    Equals = 1 << 5,
+    // the exact compare: a group of another GID is ignored, and one of another type id (entity); 168's rules read the pair
+    // as this one option (060's CBDI import asks with the pair, 168's HasSdgToBeImported knows Equals alone), issue 86
+    Equals = IgnoreSddgWithDifferentGid | IgnoreSddgWithDifferentTypeId,
 }
 
 public enum EExportFormat
@@ -109,7 +111,6 @@ public enum ESpecialDataGroupEntity
     ApplicationRecordDataType,
     ApplicationRecordElement,
     Argument,
-    Buses,
     CANChannel,
     CANCluster,
     CANCommunicationController,
@@ -206,4 +207,7 @@ public enum ESpecialDataGroupEntity
     eISignal,
     eSomeipTpChannel,
     eTransformationISignalProps,
+    // the groups of the packages that carry the buses' configurations (060's CBDI import asks for Buses and reads only the
+    // BusConfiguration_ packages' groups; 168 reads a package's groups as ARPackage), issue 86
+    Buses = ARPackage,
 }

@@ -17,6 +17,7 @@ namespace torneTec.Common.MessageHandler
         Verbose,
         ERROR = Error,
         INFORMATION = Information,
+        INF = Information,
 
         // Added by issue 54 (EESPort FiuErrorModule): trace lines of the advanced message handler.
         Trace = Verbose + 1,

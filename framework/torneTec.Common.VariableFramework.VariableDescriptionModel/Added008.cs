@@ -86,6 +86,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         SomeipEventOutput,
         SomeipInput,
         SomeipMethod,
+
+        // 180's variable info service (issue 88): the SOME/IP TP sockets of a server and a client and their PDU groups.
+        SomeIpServerTp,
+        SomeIpClientTp,
+        SomeIpServerTpPdu,
+        SomeIpClientTpPdu,
         Unknown = None,
     }
 

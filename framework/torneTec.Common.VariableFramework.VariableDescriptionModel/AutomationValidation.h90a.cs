@@ -4,6 +4,7 @@
 namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 {
     using System.Collections.Generic;
+    using System.Linq;
 
     public partial interface IVariableDescriptionContainerPart
     {
@@ -32,20 +33,36 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         public CalculatedVariableFormula(VariableDescriptionModel model, string name, string expression, IEnumerable<string> parameters)
         {
             this.Model = model;
-            this.Name = name;
+            this.name = name;
             this.Expression = expression;
             this.FormulaParameters = new List<string>(parameters ?? new string[0]);
         }
 
         public VariableDescriptionModel Model { get; }
 
-        public string Name { get; }
+        private string name;
 
-        public string Expression { get; }
+        /// <summary>The formula's name; a formula renamed (249's automation edits it in place) is filed again under it in its part.</summary>
+        public string Name
+        {
+            get => this.name;
+            set
+            {
+                this.name = value;
+                foreach (var part in this.Model?.Root?.VariableDescriptions.OfType<VariableDescriptionContainerPart>().Where(p => p.CalculatedVariableFormulas.Contains(this)) ?? Enumerable.Empty<VariableDescriptionContainerPart>())
+                {
+                    part.CalculatedVariableFormulas.Rekey();
+                }
+            }
+        }
+
+        public string Expression { get; set; }
 
         public string Description { get; set; }
 
-        public IReadOnlyList<string> FormulaParameters { get; }
+        public List<string> FormulaParameters { get; }
+
+        IReadOnlyList<string> ICalculatedVariableFormula.FormulaParameters => this.FormulaParameters;
     }
 
     public partial class VariableDescriptionContainerPart

@@ -28,13 +28,13 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial interface ICalculatedVariable
     {
-        IReadOnlyCollection<ICalculatedVariableInput> Inputs { get; }
+        CalculatedVariableInputCollection Inputs { get; }
     }
 
     public partial class CalculatedVariable
     {
         public List<ICalculatedVariableInput> Inputs { get; } = new List<ICalculatedVariableInput>();
 
-        IReadOnlyCollection<ICalculatedVariableInput> ICalculatedVariable.Inputs => this.Inputs;
+        CalculatedVariableInputCollection ICalculatedVariable.Inputs => new CalculatedVariableInputCollection(this.Inputs);
     }
 }

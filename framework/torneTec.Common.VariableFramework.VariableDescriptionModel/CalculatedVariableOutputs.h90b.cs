@@ -8,6 +8,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
     public interface ICalculatedVariableOutput : IVariableDescriptionEntity
     {
         string Uri { get; set; }
+
+        /// <summary>Whether the result is written as the variable's raw or physical value (the editor's output signals).</summary>
+        ConversionType ConversionType { get; }
     }
 
     public class CalculatedVariableOutput : VariableDescriptionElement, ICalculatedVariableOutput
@@ -18,6 +21,8 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         }
 
         public string Uri { get; set; }
+
+        public ConversionType ConversionType { get; set; }
     }
 
     public partial interface ICalculatedVariable

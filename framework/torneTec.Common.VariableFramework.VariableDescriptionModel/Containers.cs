@@ -32,7 +32,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         }
 
         public VariableDescriptionModel Model { get; }
-        public string Name { get; }
+        public string Name { get; set; }
         public List<VariableDescriptionContainerPart> VariableDescriptions { get; } = new List<VariableDescriptionContainerPart>();
         VariableDescriptionContainerPartList IVariableDescriptionContainer.VariableDescriptions => this.partList ??= new VariableDescriptionContainerPartList(this.VariableDescriptions);
         private VariableDescriptionContainerPartList partList;

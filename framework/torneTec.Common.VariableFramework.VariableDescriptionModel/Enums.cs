@@ -15,6 +15,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         None = 2,
         Standard = Direct, // the bus converter (210, issue 86): a SOME/IP record in place
         Circular = 3,      // the bus converter (210, issue 86): the elements of a SOME/IP array of primitives
+        Normal = Direct,   // 249's automation facades (issue 90): plain (direct) addressing
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
 
     public partial class CalculatedVariableFormula
     {
-        public string Formula => this.Expression;
+        public string Formula { get => this.Expression; set => this.Expression = value; }
     }
 
     public partial interface ICalculatedVariableInput

@@ -4,7 +4,7 @@ using torneTec.ToolAutomation.ControlDeskNG;
 namespace torneTec.ControlDesk.Core
 {
     /// <summary>Hands out the data set management's automation object.</summary>
-    public interface IDSMAutomationAccess
+    public partial interface IDSMAutomationAccess
     {
         IXaDataSetManagement DataSetManagement { get; }
     }

@@ -43,6 +43,7 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
         vsVariableFilterExprTypeCombined = vsVariableFilterExpressionTypeCombined, // 193
         vsVariableFilterExpressionTypeFilterExpressionCombined = vsVariableFilterExpressionTypeCombined, // 193
         EditFilter = vsVariableFilterExpressionTypeCombined, // 193 (issue 90: the expression the filter edit dialog edits)
+        vsVariableFilterExpressionTypeRaster = vsVariableFilterExpressionTypeCombined, // 249 (issue 90): the filters of the experiment's filter files
 
         /// <summary>A list of classes (variable class names).</summary>
         VsfetClassList = 4,
@@ -76,6 +77,18 @@ namespace torneTec.ControlDesk.VariablesManagement.FilterFramework
 
         public bool IsBaseFilter { get; set; }
 
-        public bool IsActive { get; set; }
+        /// <summary>Whether the filter is applied; a change is announced (PropertyChanged, VariableFilterExpression.Notify.h90b.cs).</summary>
+        public bool IsActive
+        {
+            get => this.isActive;
+            set
+            {
+                if (this.isActive != value)
+                {
+                    this.isActive = value;
+                    this.OnPropertyChanged(nameof(this.IsActive));
+                }
+            }
+        }
     }
 }

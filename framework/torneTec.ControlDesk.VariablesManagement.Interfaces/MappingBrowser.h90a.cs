@@ -41,3 +41,15 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier
         VariableIdentifier FromCalculatedVariable(ICalculatedVariable variable);
     }
 }
+
+// Added by issue 90 (h90e): the selected mappings, which 249's mapping browser facade hands to scripts (ApiMappingBrowser holds them).
+namespace torneTec.ControlDesk.VariablesManagement.Interfaces
+{
+    using System.Collections.Generic;
+
+    public partial interface IMappingBrowser
+    {
+        /// <summary>The selected variable mappings, each as a variable-mapping identifier.</summary>
+        IReadOnlyList<Identifier.VariableIdentifier> SelectedVariableMappings { get; }
+    }
+}

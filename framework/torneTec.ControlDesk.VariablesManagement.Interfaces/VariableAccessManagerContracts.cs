@@ -149,7 +149,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interfaces.SelectVariableDial
     }
 
     /// <summary>What the select-variable dialog offers and accepts.</summary>
-    public class SelectVariableDialogConfiguration
+    public partial class SelectVariableDialogConfiguration
     {
         public bool AllowMultiSelection { get; set; }
 

@@ -50,7 +50,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         void Progress(int cookie, int value);
     }
 
-    public interface IConnectionEvents
+    public partial interface IConnectionEvents
     {
         // EventHandler<EventArgs>: the form 095's platforms declare (BasePlatformNG, ProcessingUnit).
         event EventHandler<EventArgs> PlatformDisconnected;
@@ -60,7 +60,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         event EventHandler<EventArgs> PlatformUnplugged;
     }
 
-    public interface IExperimentPlatformAccess
+    public partial interface IExperimentPlatformAccess
     {
         IPlatformObject GetPlatform(string name);
 

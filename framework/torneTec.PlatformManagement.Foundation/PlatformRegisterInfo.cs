@@ -10,7 +10,7 @@ namespace torneTec.PlatformManagement.Foundation
     /// <summary>The register info of a platform: its identity, connection, configuration and child platforms.</summary>
     public class PlatformRegisterInfo : IPlatformRegisterInfo, IPlatformObjectBase, ICloneable
     {
-        private readonly List<IPlatformRegisterInfo> children = new List<IPlatformRegisterInfo>();
+        private List<IPlatformRegisterInfo> children = new List<IPlatformRegisterInfo>();
 
         public bool Active { get; set; } = true;
 
@@ -157,9 +157,13 @@ namespace torneTec.PlatformManagement.Foundation
             return true;
         }
 
+        // Issue 81 (h81b, h81c): a copy of the same class (095's PlatformRegisterInfoPropertyMap casts its base clone to its own
+        // type); its Configuration is the original's (as that caller's comment says of the base clone), its children are copies.
         public virtual object Clone()
         {
-            return Create(this);
+            var result = (PlatformRegisterInfo)MemberwiseClone();
+            result.children = children.Select(x => (IPlatformRegisterInfo)Create(x)).ToList();
+            return result;
         }
 
         public override string ToString()

@@ -17,7 +17,7 @@ namespace torneTec.ValueStoreKernelLib3
 
     /// <summary>An in-memory value store: XDimension x YDimension values of one VARTYPE; its values are also copied straight
     /// into an array (issue 97: the Viewer3D, 194, reads the current values of array variables so).</summary>
-    public class ValueStoreClass : IValueStore2, torneTec.Common.Interop.COM.IValueStoreFastRedefinition
+    public partial class ValueStoreClass : IValueStore2, torneTec.Common.Interop.COM.IValueStoreFastRedefinition
     {
         private object value;
 

@@ -11,7 +11,7 @@ namespace torneTec.Visualization.PropertyGrid
     /// The property grid of the torneTec tools: a WinForms property grid that asks for the help topic of the selected
     /// property (its [HelpID], else the one of the selected object's class) when help is requested on it.
     /// </summary>
-    public class XGrid : System.Windows.Forms.PropertyGrid
+    public partial class XGrid : System.Windows.Forms.PropertyGrid
     {
         /// <summary>Raised with the help id of the selected property when help is requested (F1 or the help button).</summary>
         public event EventHandler<HelpRequestEventArgs> HelpRequest;

@@ -103,5 +103,16 @@ namespace torneTec.SmartExperimentAdapter.Tests
 
             Assert.Equal(CaptureCapabilities.captureTriggeredOnly, facade.CaptureCapabilities);
         }
+
+        // The file filter check of the active description (CheckActiveVariableDescriptionFileExtension): the extension of the
+        // MA port configuration file it was made from.
+        [Fact]
+        public void The_active_description_matches_the_extension_of_its_MA_port_configuration_file()
+        {
+            this.adapter.VariableDescription = this.Generate(this.ConnectedFacade());
+
+            Assert.True(this.adapter.CheckActiveVariableDescriptionFileExtension("*.xml"));
+            Assert.False(this.adapter.CheckActiveVariableDescriptionFileExtension("*.a2l"));
+        }
     }
 }

@@ -102,8 +102,10 @@ namespace torneTec.SmartExperimentAdapter.Tests
             var settings = (XILAPIGeneralSettings)adapter.GeneralSettings;
 
             Assert.IsType<ReactivateCalibrationMeasurementConceptMAPort>(adapter.ReconnectConcept); // the default: Connected
+            Assert.True(adapter.ResumeConfigurationEnabled()); // the configuration is applied again after a reconnect
             settings.AutomaticReconnectBehavior = AutomaticReconnectBehavior.Disabled;
             Assert.IsType<DetectDisconnectConcept>(adapter.ReconnectConcept);
+            Assert.False(adapter.ResumeConfigurationEnabled());
 
             Assert.True(settings.IsValidEnumValue("AutomaticReconnectBehavior", typeof(AutomaticReconnectBehavior), AutomaticReconnectBehavior.Connected));
             Assert.False(settings.IsValidEnumValue("AutomaticReconnectBehavior", typeof(AutomaticReconnectBehavior), (AutomaticReconnectBehavior)2));

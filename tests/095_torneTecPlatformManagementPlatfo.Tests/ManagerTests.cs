@@ -15,47 +15,31 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     // ActivateSeekers (the smart synchronizer on the core platform model, the seekers' variants, the settings at their
     // defaults: the initial search on) and Destroy.
     [Collection("Device list provider")]
-    public sealed class ManagerTests : IDisposable
+    public sealed class ManagerTests : ProductManagerTests
     {
         private readonly StandInDevice bench = new StandInDevice("192.168.140.13", 815, "DorvoDor", "DS1007", "Bench", "00-11-22-33-44-03");
         private readonly StandInDevice rack = new StandInDevice("192.168.140.14", 816, "DorvoDor", "DS1007", "Rack", "00-11-22-33-44-04");
-        private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
-        private readonly FeatureManagerHost host = new FeatureManagerHost("ControlDesk");
-        private readonly IMessageHandler messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
-        private readonly LicenseManager licenses = new LicenseManager("ControlDesk 2026");
-        private readonly ConfigurationReader reader;
-        private readonly PlatformObjectManager manager = new PlatformObjectManager();
 
         public ManagerTests()
+            : base(ScanTests.Global, ScanTests.Local.Replace("<HasSeeker>1</HasSeeker>",
+                "<HasSeeker>1</HasSeeker><RegisterInfoClassName>" + typeof(DS2655RegisterInfo).AssemblyQualifiedName + "</RegisterInfoClassName>"))
         {
-            DeviceListProvider.Shared.Clear();
-            DeviceListProvider.Shared.Connect(this.bench);
-            DeviceListProvider.Shared.Connect(this.rack);
-            ConfigurationFileHelper.Register("ControlDesk", new ProductConfigurations(ScanTests.Global, ScanTests.Local.Replace("<HasSeeker>1</HasSeeker>",
-                "<HasSeeker>1</HasSeeker><RegisterInfoClassName>" + typeof(DS2655RegisterInfo).AssemblyQualifiedName + "</RegisterInfoClassName>")));
-            this.reader = new ConfigurationReader("ControlDesk 2026", this.messages, this.licenses);
-            this.host.PlatformObjectAccess = this.manager;
-            Assert.True(this.manager.Create(this.messages, this.reader, this.host, this.host));
-            this.manager.CreateSeekers();
         }
 
-        public void Dispose()
+        protected override void Prepare()
+        {
+            DeviceListProvider.Shared.Connect(this.bench);
+            DeviceListProvider.Shared.Connect(this.rack);
+        }
+
+        public override void Dispose()
         {
             if (this.activated)
             {
                 this.manager.Destroy();
             }
 
-            ServiceProviderAccess.UnregisterService(typeof(IPlatformObjectAccess).GUID);
-            if (!this.invokerWasMade)
-            {
-                STAInvokerAccess.STAInvoker = null;
-            }
-
-            this.reader.Dispose();
-            this.licenses.Dispose();
-            ConfigurationFileHelper.Register("ControlDesk", null);
-            DeviceListProvider.Shared.Clear();
+            base.Dispose();
         }
 
         private bool activated;

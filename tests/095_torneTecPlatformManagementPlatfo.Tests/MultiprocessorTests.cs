@@ -52,25 +52,19 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     // CLib driver stand-in) and applies it: the system made by the platform object manager, the members created hidden
     // on the boards and kept under their processor names.
     [Collection("Device list provider")]
-    public sealed class MultiprocessorTests : IDisposable
+    public sealed class MultiprocessorTests : ProductManagerTests
     {
-        private static readonly string Global = ScanTests.Global.Replace("</Platforms>",
+        internal static readonly string Global = ScanTests.Global.Replace("</Platforms>",
             Platform("DS1006", PlatformType.DS1006, typeof(Ds1006MemberPlatform), true) +
             Platform("MPort", PlatformType.MPort, typeof(MPSystemPlatform), true) +
             Platform("PlatformTMC", PlatformType.PlatformTMC, typeof(MPSystemPlatform), false) + "</Platforms>");
 
-        private static readonly string Local = ScanTests.Local.Replace("</Platforms>",
+        internal static readonly string Local = ScanTests.Local.Replace("</Platforms>",
             "<DS1006><PlatformType>" + (int)PlatformType.DS1006 + "</PlatformType><HasSeeker>1</HasSeeker><CreationInfo>Platform</CreationInfo></DS1006>" +
             "<MPort><PlatformType>" + (int)PlatformType.MPort + "</PlatformType><HasSeeker>1</HasSeeker><CreationInfo>Platform</CreationInfo></MPort>" +
             "<PlatformTMC><PlatformType>" + (int)PlatformType.PlatformTMC + "</PlatformType><HasSeeker>0</HasSeeker><CreationInfo>Platform</CreationInfo></PlatformTMC></Platforms>");
 
-        private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
         private readonly StandInClibDriver driver = new StandInClibDriver();
-        private readonly FeatureManagerHost host = new FeatureManagerHost("ControlDesk");
-        private readonly IMessageHandler messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
-        private readonly LicenseManager licenses = new LicenseManager("ControlDesk 2026");
-        private readonly ConfigurationReader reader;
-        private readonly PlatformObjectManager manager = new PlatformObjectManager();
 
         private static string Platform(string element, PlatformType type, Type wrapper, bool seeker) =>
             "<" + element + "><PlatformType>" + (int)type + "</PlatformType><Description>" + element + "</Description><DefaultName>" + element +
@@ -78,24 +72,23 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             (seeker ? "<Seeker><ClassName>" + typeof(PlatformSeeker).AssemblyQualifiedName + "</ClassName></Seeker>" : string.Empty) +
             "</Platform></CreationInfos></" + element + ">";
 
+        // The seekers made, not activated: no start-up seeking registers the boards on its own.
         public MultiprocessorTests()
+            : base(Global, Local)
         {
-            DeviceListProvider.Shared.Clear();
+        }
+
+        protected override void Prepare()
+        {
             this.driver.Boards.Add(new StandInBoard(ClibPlatformType.DS1006, "ds1006", 0, 4711));
             this.driver.Boards.Add(new StandInBoard(ClibPlatformType.DS1006, "ds1006_2", 1, 4712));
             this.host.Instances[ObjectFactoryTypeNames.ClibAccessWrapperFactory] = new ClibAccessWrapperFactory(this.driver);
-            ConfigurationFileHelper.Register("ControlDesk", new ProductConfigurations(Global, Local));
-            this.reader = new ConfigurationReader("ControlDesk 2026", this.messages, this.licenses);
-            this.host.PlatformObjectAccess = this.manager;
-            Assert.True(this.manager.Create(this.messages, this.reader, this.host, this.host));
-            // The seekers made, not activated: no start-up seeking registers the boards on its own.
-            this.manager.CreateSeekers();
         }
 
         private PlatformSeeker Seeker(PlatformType type) =>
             this.manager.GetPlatformObjects(PlatformObjectType.PlatformSeeker, x => true).Cast<PlatformSeeker>().Single(x => x.ProvidedPlatformType == type);
 
-        public void Dispose()
+        public override void Dispose()
         {
             StandInClibDriver.Installed = null;
             foreach (IPlatformObject platform in this.manager.GetRegisteredPlatforms(x => true).ToList())
@@ -103,15 +96,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
                 this.manager.DestroyPlatform(platform.PoName);
             }
 
-            ServiceProviderAccess.UnregisterService(typeof(IPlatformObjectAccess).GUID);
-            if (!this.invokerWasMade)
-            {
-                STAInvokerAccess.STAInvoker = null;
-            }
-
-            this.reader.Dispose();
-            this.licenses.Dispose();
-            ConfigurationFileHelper.Register("ControlDesk", null);
+            base.Dispose();
         }
 
         // The MP system's register info (its members by serial number and processor name) handed to the MP seeker's detection

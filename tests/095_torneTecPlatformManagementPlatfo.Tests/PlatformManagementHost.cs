@@ -4,7 +4,13 @@ using System.Linq;
 using System.Xml;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
+using torneTec.Common.MessageHandler;
+using torneTec.HostCoreServer.DeviceListProvider;
 using torneTec.PlatformManagement.Automation;
+using torneTec.PlatformManagement.Configuration;
+using torneTec.PlatformManagement.Foundation;
+using torneTec.PlatformManagement.Foundation.Utils;
+using Xunit;
 
 // The test classes run one after the other: run side by side, xunit's runners load the test classes' assemblies at the
 // same time, which crashed Mono's loader now and then (mono_class_from_typeref, seen in about one run of four).
@@ -50,7 +56,10 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         public string GetProductContext() => this.productContext;
 
-        public object GetFeature(string name) => null;
+        /// <summary>The product's features by name (none unless a test gives one).</summary>
+        public Dictionary<string, object> Features { get; } = new Dictionary<string, object>();
+
+        public object GetFeature(string name) => this.Features.TryGetValue(name, out object feature) ? feature : null;
 
         public object GetPlatformObjectAccess() => this.PlatformObjectAccess;
 
@@ -220,6 +229,49 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
 
         public void Dispose()
         {
+        }
+    }
+
+    // 196's platform object manager as the product creates it (Create on the product's global and local configuration with
+    // the host's feature manager, then CreateSeekers) and as it ends (the manager no longer the application's platform
+    // object access, configurations and device list provider cleared). Prepare: what the product's installation holds
+    // before the manager is created (devices, drivers).
+    public abstract class ProductManagerTests : IDisposable
+    {
+        private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
+        private readonly IMessageHandler messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
+        private readonly LicenseManager licenses = new LicenseManager("ControlDesk 2026");
+        private readonly ConfigurationReader reader;
+        internal readonly FeatureManagerHost host = new FeatureManagerHost("ControlDesk");
+        internal readonly PlatformObjectManager manager = new PlatformObjectManager();
+
+        protected ProductManagerTests(string global, string local)
+        {
+            DeviceListProvider.Shared.Clear();
+            this.Prepare();
+            ConfigurationFileHelper.Register("ControlDesk", new ProductConfigurations(global, local));
+            this.reader = new ConfigurationReader("ControlDesk 2026", this.messages, this.licenses);
+            this.host.PlatformObjectAccess = this.manager;
+            Assert.True(this.manager.Create(this.messages, this.reader, this.host, this.host));
+            this.manager.CreateSeekers();
+        }
+
+        protected virtual void Prepare()
+        {
+        }
+
+        public virtual void Dispose()
+        {
+            ServiceProviderAccess.UnregisterService(typeof(IPlatformObjectAccess).GUID);
+            if (!this.invokerWasMade)
+            {
+                STAInvokerAccess.STAInvoker = null;
+            }
+
+            this.reader.Dispose();
+            this.licenses.Dispose();
+            ConfigurationFileHelper.Register("ControlDesk", null);
+            DeviceListProvider.Shared.Clear();
         }
     }
 }

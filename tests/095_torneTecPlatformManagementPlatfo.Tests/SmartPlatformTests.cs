@@ -30,7 +30,7 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
     // a connected system; the creation info is the Smart seeker's (device handle, entity, register info with a child per
     // processing unit, variants).
     [Collection("Device list provider")]
-    public sealed class SmartPlatformTests : IDisposable
+    public sealed class SmartPlatformTests : ProductManagerTests
     {
         private static readonly string Global = ScanTests.Global.Replace("</Platforms>",
             "<SCALEXIO><PlatformType>" + (int)PlatformType.SCALEXIO + "</PlatformType><Description>SCALEXIO system</Description>" +
@@ -41,38 +41,19 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             "<SCALEXIO><PlatformType>" + (int)PlatformType.SCALEXIO + "</PlatformType><HasSeeker>0</HasSeeker><CreationInfo>Platform</CreationInfo></SCALEXIO></Platforms>");
 
         private readonly string folder = Path.Combine(Path.GetTempPath(), "h81a_smart_" + Guid.NewGuid().ToString("N"));
-        private readonly bool invokerWasMade = STAInvokerAccess.IsAvailable;
-        private readonly FeatureManagerHost host = new FeatureManagerHost("ControlDesk");
-        private readonly IMessageHandler messages = MessageHandlerFactory.CreateMessageHandler(6, 1801, "Platform Management");
-        private readonly LicenseManager licenses = new LicenseManager("ControlDesk 2026");
-        private readonly ConfigurationReader reader;
-        private readonly PlatformObjectManager manager = new PlatformObjectManager();
         private readonly PlatformHandle handle = new PlatformHandle();
 
         public SmartPlatformTests()
+            : base(Global, Local)
         {
             Directory.CreateDirectory(this.folder);
-            DeviceListProvider.Shared.Clear();
-            ConfigurationFileHelper.Register("ControlDesk", new ProductConfigurations(Global, Local));
-            this.reader = new ConfigurationReader("ControlDesk 2026", this.messages, this.licenses);
-            this.host.PlatformObjectAccess = this.manager;
-            Assert.True(this.manager.Create(this.messages, this.reader, this.host, this.host));
-            this.manager.CreateSeekers();
             this.manager.ActivateSeekers(true);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             this.manager.Destroy();
-            ServiceProviderAccess.UnregisterService(typeof(IPlatformObjectAccess).GUID);
-            if (!this.invokerWasMade)
-            {
-                STAInvokerAccess.STAInvoker = null;
-            }
-
-            this.reader.Dispose();
-            this.licenses.Dispose();
-            ConfigurationFileHelper.Register("ControlDesk", null);
+            base.Dispose();
             Directory.Delete(this.folder, true);
         }
 
@@ -173,6 +154,25 @@ namespace torneTec.PlatformManagement.PlatformObjects.Tests
             Assert.True(application.Unload());
             Assert.False(application.Unload());
             Assert.Empty(this.host.GetTransactions(TransactionType.UnloadApplication));
+        }
+
+        // The support info file an automation client asks for (the product's support info provider, framework
+        // FeatureProvider.XDesk): a Platform element per managed platform with its support info lines (name, type, view,
+        // application, processing units).
+        [Fact]
+        public void Support_info_file_lists_the_system_with_its_support_info_lines()
+        {
+            this.CreateSystem();
+            string file = Path.Combine(this.folder, "SupportInfo.xml");
+            this.host.Features[PlatformManagementConstants.SupportInfoProvider] = new SupportInfoProvider(this.host, file);
+
+            ((IPmPlatformManagement)new PlatformManagementAutomation(this.host.GetFeature, () => this.manager, () => this.host, () => null)).CreateSupportInfoFile();
+
+            var document = new System.Xml.XmlDocument();
+            document.Load(file);
+            Assert.Equal("<SupportInfo><Platform><Name>SCALEXIO</Name><Type>SCALEXIO</Type><View>Network</View><ApplicationPart>No application " +
+                "loaded.</ApplicationPart><ProcessingUnit><IPAddress>pu1.scalexio</IPAddress><BoardName>Unit pu1.scalexio</BoardName>" +
+                "</ProcessingUnit></Platform></SupportInfo>", document.OuterXml);
         }
 
         // The hardware connection made again (the system had left the core model): the platform takes the system's entity

@@ -192,6 +192,9 @@ public class LoggingClientTests : IDisposable
     {
         public List<IPlatformObject> Platforms { get; } = new List<IPlatformObject>();
         public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformAdded { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsCreated { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsDestroying { add { } remove { } }
         public IPlatformObject GetPlatform(string name) => Platforms.FirstOrDefault(p => p.PoExperimentName == name);
         public IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope) => Platforms;
     }

@@ -76,6 +76,7 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
 
     public ISubVariableDescription GetActiveVariableDescriptionOfPlatform(string platformId) =>
         platformId != null && this.ActiveParts.TryGetValue(platformId, out var part) ? new Sub { ContainerPart = part } : null;
+    public IVDVariableDescription GetActiveLegacyVariableDescriptionOfPlatform(string platformId) => null;
 
     public string GetPlatformDisplayName(string platformId) => this.PlatformIds.FirstOrDefault(p => p.Value == platformId).Key ?? string.Empty;
     public string GetPlatformID(string platformDisplayName) => this.PlatformIds.TryGetValue(platformDisplayName, out var id) ? id : string.Empty;
@@ -86,6 +87,7 @@ public sealed class Platform : IRasterService, IVariablesManagement, ILegacyVarD
         public string Name => null;
         public string MemberPlatformId => null;
         public IVariableDescription Parent => null;
+        public torneTec.Common.BasicVarDesc.IVDVariableDescription VarDescWrapper => null;
     }
 
     public sealed class Group : IRasterGroup

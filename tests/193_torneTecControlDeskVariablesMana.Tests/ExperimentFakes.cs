@@ -77,6 +77,7 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 
         public ISubVariableDescription GetActiveVariableDescriptionOfPlatform(string platformId) =>
             (ISubVariableDescription)Platforms[platformId].ActiveVariableDescription;
+        public IVDVariableDescription GetActiveLegacyVariableDescriptionOfPlatform(string platformId) => Platforms[platformId].ActiveVariableDescription?.VarDescWrapper;
     }
 
     internal sealed class Management : IVariablesManagement

@@ -85,19 +85,22 @@ namespace torneTec.PlatformManagement.Tests
             Assert.Empty(this.manager.PlatformRegisterInfoServer.RegisteredPlatforms);
         }
 
-        // Refused by the product (another transaction runs): the client gets the refresh failure, the platforms stay; without
+        // Refused by the product (another transaction runs): the client gets the refresh failure (the platform configuration's
+        // refresh: operation not allowed), the platforms stay; without
         // the product's provider the call is not supported; without a message wrapper nothing runs.
         [Fact]
         public void A_refused_or_unsupported_refresh_fails_for_the_client()
         {
             this.GiveRefreshProvider();
-            this.host.Refused = TransactionType.RefreshInterfaceConnections | TransactionType.ClearSystem;
+            this.host.Refused = TransactionType.RefreshInterfaceConnections | TransactionType.ClearSystem | TransactionType.RefreshPlatforms;
 
             var refresh = Assert.Throws<COMException>(() => this.Automation().RefreshInterfaceConnections(true));
             var clear = Assert.Throws<COMException>(() => this.Automation().ClearSystem(true));
+            var configuration = Assert.Throws<COMException>(() => this.Automation().RefreshPlatformConfiguration());
 
             Assert.Equal(Properties.Resources.MessageRefreshInterfaceConnectionFailed, refresh.Message);
             Assert.Equal(Properties.Resources.MessageRefreshInterfaceConnectionFailed, clear.Message);
+            Assert.Equal(Properties.Resources.IDS_EXCEPTION_OPERATION_NOT_ALLOWED, configuration.Message);
             Assert.Single(this.manager.GetRegisteredPlatforms(x => true));
             this.host.Features.Clear();
             Assert.Throws<NotSupportedException>(() => this.Automation().RefreshInterfaceConnections(false));

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.Common.MessageHandler;
-using torneTec.Common.Serialization;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Assignment;
 using torneTec.InterfaceDefinitions.PlatformManagement.ClibAccess;
@@ -19,7 +18,7 @@ namespace torneTec.PlatformManagement.Tests
     // product context, its object factory creates the installation's types (the assignment info prototypes of the platform adapters
     // and the MP experiment adapter, assemblies in no folder, are the platform objects' assignment info, which has what the assignment manager reads: IAssignmentInfo, ICloneable,
     // IFilteredProperties), settings read as their defaults.
-    internal sealed class ProductHost : IFeatureManager, IPlatformManagementCoordinator, IObjectFactory, IProductSettingsProviderInternal,
+    internal sealed partial class ProductHost : IFeatureManager, IPlatformManagementCoordinator, IObjectFactory, IProductSettingsProviderInternal,
         ITransactionStateEvents, ITransactionState
     {
         public object PlatformObjectAccess { get; set; }
@@ -72,9 +71,9 @@ namespace torneTec.PlatformManagement.Tests
 
         public event EventHandler<TransactionStateEventArgs> TransactionStateChanged;
 
-        /// <summary>The product's own (local) transaction of that type moves to the state.</summary>
-        public void Announce(TransactionType type, TransactionState state, TransactionState before) =>
-            this.TransactionStateChanged?.Invoke(this, new TransactionStateEventArgs(state, before, type, Guid.NewGuid()) { IsLocalTransaction = true });
+        /// <summary>The product's own (local) transaction of that type, or another client's, moves to the state.</summary>
+        public void Announce(TransactionType type, TransactionState state, TransactionState before, bool local = true) =>
+            this.TransactionStateChanged?.Invoke(this, new TransactionStateEventArgs(state, before, type, Guid.NewGuid()) { IsLocalTransaction = local });
 
         public bool RequestTransaction(TransactionType type, IEnumerable<string> platforms) => true;
 
@@ -141,86 +140,6 @@ namespace torneTec.PlatformManagement.Tests
         public void Dispose()
         {
         }
-    }
-
-    // An experiment stream in memory: sections with their data and child sections, opened and closed as a stack; each open
-    // section hands out its children one after the other (GetSubsection with an empty name, OpenSection with none).
-    internal sealed class StreamSection : IDSSerialize
-    {
-        private readonly Stack<StreamSection> open = new Stack<StreamSection>();
-        private int next;
-
-        public StreamSection(string name, params StreamSection[] children)
-        {
-            this.Name = name;
-            this.Children = children.ToList();
-        }
-
-        public string Name { get; }
-
-        public List<StreamSection> Children { get; }
-
-        public Dictionary<string, object> Data { get; } = new Dictionary<string, object>();
-
-        public bool AllClosed => this.open.Count == 0;
-
-        private StreamSection Current => this.open.Count == 0 ? this : this.open.Peek();
-
-        public static StreamSection Value(string name, object value)
-        {
-            var section = new StreamSection(name);
-            section.Data["PropertyValue"] = value;
-            return section;
-        }
-
-        public void OpenStream(StreamMode mode, string path) => throw new NotSupportedException();
-
-        public void CloseStream() => throw new NotSupportedException();
-
-        public void NewSection(string name) => throw new NotSupportedException();
-
-        public dSTransDataID_t_Values OpenSection(ref string name)
-        {
-            StreamSection current = this.Current;
-            string wanted = name;
-            StreamSection child = wanted == null
-                ? current.Children.ElementAtOrDefault(current.next++)
-                : current.Children.FirstOrDefault(x => x.Name == wanted);
-            if (child == null)
-            {
-                return dSTransDataID_t_Values.Result_NotFound;
-            }
-
-            child.next = 0;
-            name = child.Name;
-            this.open.Push(child);
-            return dSTransDataID_t_Values.Result_OK;
-        }
-
-        public int CloseSection()
-        {
-            this.open.Pop();
-            return 0;
-        }
-
-        public int WriteData(string name, object value) => throw new NotSupportedException();
-
-        public int ReadData(ref string name, out object value) => this.Current.Data.TryGetValue(name, out value) ? 0 : 1;
-
-        public dSTransDataID_t_Values GetSubsection(ref string name)
-        {
-            StreamSection current = this.Current;
-            StreamSection child = current.Children.ElementAtOrDefault(current.next++);
-            if (child == null)
-            {
-                return dSTransDataID_t_Values.Result_NotFound;
-            }
-
-            name = child.Name;
-            return dSTransDataID_t_Values.Result_OK;
-        }
-
-        public dSTransDataID_t_Values DeleteSection(string name) => throw new NotSupportedException();
     }
 
     // The platform object manager as the product creates it (Create on the product configuration, the PM service's register

@@ -24,6 +24,8 @@ public partial class VariableAccessHelpersTests
 
         public bool TryResolveToVariableMapping(VariableIdentifier identifier, out torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings.VariableMapping variableMapping) { variableMapping = null; return false; }
         public string ExtractExperimentPlatform(string text) => throw new System.NotSupportedException();
+        public string ExtractRaster(string text) => throw new System.NotSupportedException();
+        public string ExtractMeasurementFile(string text) => throw new System.NotSupportedException();
 
         private static VariableDescriptionContainerVariableIdentifier Path(string path) => new VariableDescriptionContainerVariableIdentifier(path, new SubVariableStep[0]);
 
@@ -62,6 +64,7 @@ public partial class VariableAccessHelpersTests
         public Dictionary<string, IExperimentPlatform> All = new Dictionary<string, IExperimentPlatform>();
         public IReadOnlyDictionary<string, IExperimentPlatform> Platforms => All;
         public ISubVariableDescription GetActiveVariableDescriptionOfPlatform(string platformId) => null;
+        public torneTec.Common.BasicVarDesc.IVDVariableDescription GetActiveLegacyVariableDescriptionOfPlatform(string platformId) => null;
     }
 
     private sealed class ExperimentPlatform : IExperimentPlatform
@@ -89,6 +92,7 @@ public partial class VariableAccessHelpersTests
         public string MemberPlatformId { get; set; }
         public IVariableDescription Parent { get; set; }
         public IVariableDescriptionContainerPart ContainerPart => null;
+        public torneTec.Common.BasicVarDesc.IVDVariableDescription VarDescWrapper => null;
     }
 
     private static Description AddDescription(string platformId, string name, bool active, params (string sub, string member)[] subs)

@@ -52,6 +52,9 @@ public partial class VariableAccessHelpersTests
         public string ExtractUniqueName(string t) => After(t, "://");
         public string ExtractRaster(string t) => After(Head(t), "(").TrimEnd(')');
         public string ExtractExperimentPlatform(string t) { var h = Head(t); h = h.Substring(0, h.IndexOf('(')); return h.Contains(":") ? After(h, ":") : h; }
+        public SignalIdentifier Deserialize(string t) => throw new NotSupportedException();
+        public string Serialize(SignalIdentifier identifier) => throw new NotSupportedException();
+        public string Serialize(VariableIdentifier identifier) => throw new NotSupportedException();
         public string ExtractMeasurementFile(string t) { var h = Head(t); h = h.Substring(0, h.IndexOf('(')); return h.Contains(":") ? h.Substring(0, h.IndexOf(':')) : null; }
     }
 

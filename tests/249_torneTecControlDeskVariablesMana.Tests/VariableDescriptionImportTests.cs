@@ -69,7 +69,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
             public bool Succeeded, WarningFree, Supports;
             public IVariableDescriptionContainer Checked;
 
-            public (bool CancelProcess, bool OperationSucceeded, string ModelFileNamePath, IVariableDescriptionContainer ModelContainer, IReadOnlyList<BaseMessage> Messages) Execute(
+            public (bool HasSucceeded, bool IsWarningFree, string FileName, IVariableDescriptionContainer VariableDescRoot, IReadOnlyList<BaseMessage> Messages) Execute(
                 string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener)
             {
                 progressListener.Report(0.5);

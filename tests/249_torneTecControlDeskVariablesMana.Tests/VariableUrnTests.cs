@@ -99,6 +99,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         {
             public string ExtractUniqueName(string text) => new VariableUrnParser().ExtractModelVariable(text);
             public string ExtractExperimentPlatform(string text) => throw new System.NotSupportedException();
+            public string ExtractRaster(string text) => throw new System.NotSupportedException();
+            public string ExtractMeasurementFile(string text) => throw new System.NotSupportedException();
             public SignalIdentifier Deserialize(string text) => throw new System.NotSupportedException();
             public string Serialize(SignalIdentifier identifier) => throw new System.NotSupportedException();
             public string Serialize(VariableIdentifier identifier) => throw new System.NotSupportedException();

@@ -354,11 +354,28 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar.v3_1_4
                             CurrentPackage = package;
                             ReadElements(packageReader, path);
                             break;
+                        case "ADMIN-DATA":
+                            // the package's special data (as 4.2.1's ImportPackage reads it), linked to the package by its path
+                            ImportAdminData(packageReader, path, ESpecialDataGroupEntity.ARPackage);
+                            break;
                         case "SUB-PACKAGES":
                         case "AR-PACKAGES":
                             ReadSubPackages(packageReader, path, package);
                             break;
                     }
+                }
+            }
+            if (package.ShortName != null && EntitiesToImport.TryGetValue(EEntity.ePackage, out EImportReason reason) && reason == EImportReason.Required)
+            {
+                var packageParams = new PackageParams();
+                packageParams.NamedElementParams.ShortName = package.ShortName;
+                if (IsFilteringRequired)
+                {
+                    CreationContainerStorage.Packages[path] = packageParams;
+                }
+                else
+                {
+                    TargetModel.CreatePackage(path, packageParams);
                 }
             }
         }

@@ -102,6 +102,10 @@ namespace torneTec.Common.BusData.Importer
             ConnectAll(ImplementationDataTypeElementAndImplementationDataType, dataModel.ConnectImplementationDataTypeElementAndImplementationDataType);
             ConnectAll(ImplementationDataTypeElementAndImplementationDataTypeElement, dataModel.ConnectImplementationDataTypeElementAndImplementationDataTypeElement);
             ConnectAll(ServiceInterfaceAndEvent, dataModel.ConnectServiceInterfaceAndEvent);
+            // the service interfaces' methods and fields and the methods' arguments of the AUTOSAR adaptive import (R19-03, h86f)
+            ConnectAll(ServiceInterfaceAndMethod, dataModel.ConnectServiceInterfaceAndMethod);
+            ConnectAll(ServiceInterfaceAndField, dataModel.ConnectServiceInterfaceAndField);
+            ConnectAll(MethodAndArgument, dataModel.ConnectMethodAndArgument);
         }
 
         /// <summary>One Connect call of the model per pair of the store (source id, each of its target ids), in the store's order.</summary>

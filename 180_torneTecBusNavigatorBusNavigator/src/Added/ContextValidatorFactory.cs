@@ -22,6 +22,8 @@ internal sealed class ContextValidatorFactory : IContextValidatorFactory
 
     public IEthernetAdapterFeatureValidator GetEthernetAdapterFeatureInfo(IBnObject context) => new EthernetAdapterFeatureValidator();
 
+    public IBusStatisticFeatureValidator GetBusStatisticValidator(IBnObject context) => new BusStatisticFeatureValidator(context);
+
     /// <summary>CAN FD is configured where the user object's protocol (monitor, logger, replay, filter) is CAN FD.</summary>
     private sealed class CanFdFeatureValidator : ICanFdFeatureValidator
     {
@@ -46,6 +48,29 @@ internal sealed class ContextValidatorFactory : IContextValidatorFactory
     private sealed class EthernetAdapterFeatureValidator : IEthernetAdapterFeatureValidator
     {
         public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
+
+        public void Dispose()
+        {
+        }
+    }
+
+    /// <summary>The bus statistics (load, frame and error counts) are those of a CAN bus: available to CAN and CAN FD user objects.</summary>
+    private sealed class BusStatisticFeatureValidator : IBusStatisticFeatureValidator
+    {
+        private readonly IBnObject context;
+
+        public BusStatisticFeatureValidator(IBnObject context)
+        {
+            this.context = context;
+        }
+
+        public bool IsBusStatisticFeatureAvailable(out string reason)
+        {
+            var protocol = (context as IUserObject)?.ProtocolType;
+            bool available = protocol == ProtocolType.Can || protocol == ProtocolType.CanFd;
+            reason = available ? string.Empty : $"No bus statistics for {protocol?.ToString() ?? "this object"}.";
+            return available;
+        }
 
         public void Dispose()
         {

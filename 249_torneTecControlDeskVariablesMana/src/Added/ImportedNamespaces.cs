@@ -45,3 +45,8 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
 namespace torneTec.Common.MessageHandlerInterfaces
 {
 }
+
+// Imported by Interaction/Wizard/SelectVariableDescriptionModel.cs (issue 90, h90c), which names none of its types.
+namespace torneTec.Common.DSCOMWizardLib
+{
+}

@@ -16,12 +16,12 @@ internal class ApiVariableDescriptionImport: IVariableDescriptionImport
     }
 
     /// <summary>
-    /// Reads the file from disk, since no contents are passed, as a non-standalone import. The
+    /// Reads the file from disk without a bus cluster id, as a non-interactive import. The
     /// container is set even when the import fails, so check the returned flag first.
     /// </summary>
     public (bool, BaseMessage) TryImport(string platformId, string fileName, IPlatformInformationProviderForImport platformInfo, out IVariableDescriptionContainer container)
     {
-        var res = variableDescriptionImporter.Import(platformId, fileName, fileContents: null, standalone: false, platformInfo, null);
+        var res = variableDescriptionImporter.Import(platformId, fileName, busClusterId: null, interactive: false, platformInfo, null);
 
         container = res.Value;
 

@@ -163,7 +163,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
 
                // The file is added even when parsing fails. It is only left unchecked in that
                // case.
-               Result<MappingFileContent> result = mappingParser.Parse(path, null);
+               var result = mappingParser.Parse(path, null);
                var mappingFile = new MappingFile(fileName, uuid, navigatorItem, result.Data, checkedState);
                model.ActiveExperiment.MappingFiles.Add(fileName, mappingFile);
                projectExperimentAdapter.MarkNavigatorItemAsCheckable(navigatorItem, true);

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
+using static torneTec.Common.VariableFramework.VariableDescriptionModel.ControlDeskModelAccess;
 
 using torneTec.Common.MessageHandler;
 using torneTec.ControlDesk.VariablesManagement.ExternalAbstraction;
@@ -494,13 +495,13 @@ namespace torneTec.ControlDesk.VariablesManagement.Business
                 foreach (SubVariableDescription subVariableDescription in variableDescription.SubVariableDescriptions)
                 {
                     // Sub-descriptions without A2L data contribute no segments.
-                    Common.VariableFramework.VariableDescriptionModel.IA2LVariableDescriptionContainerPartData formatSpecificData = subVariableDescription.ContainerPart.FormatSpecificData?.A2LData;
+                    torneTec.Common.VariableFramework.VariableDescriptionModel.IA2LVariableDescriptionContainerPartData formatSpecificData = subVariableDescription.ContainerPart.FormatSpecificData?.A2LData;
                     if (formatSpecificData == null)
                     {
                         continue;
                     }
 
-                    foreach (Common.VariableFramework.VariableDescriptionModel.IA2LMemorySegment a2LMemorySegment in formatSpecificData.MemorySegments)
+                    foreach (torneTec.Common.VariableFramework.VariableDescriptionModel.IA2LMemorySegment a2LMemorySegment in formatSpecificData.MemorySegments)
                     {
                         IVsMemorySegment newSegment = new VariableMemorySegment();
 

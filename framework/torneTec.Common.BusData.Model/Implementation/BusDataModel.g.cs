@@ -130,7 +130,7 @@ public partial class BusDataModel : BusDataModelBase, IModel
     public bool CreateNmConfig(string id, NmConfigParams parameters = default) => Create<NmConfigElement>("INmConfig", id, parameters);
     public bool CreateOrderedSignal(string id, OrderedSignalParams parameters = default) => Create<OrderedSignalElement>("IOrderedSignal", id, parameters);
     public bool CreateOutPort(string id, OutPortParams parameters = default) => Create<OutPortElement>("IOutPort", id, parameters);
-    public bool CreatePackage(string id, PackageParams parameters = default) => Create<GenericElement>("IPackage", id, parameters);
+    public bool CreatePackage(string id, PackageParams parameters = default) => Create<PackageElement>("IPackage", id, parameters);
     public bool CreatePduInPortInformation(string id, PduInPortInformationParams parameters = default) => Create<PduInPortInformationElement>("IPduInPortInformation", id, parameters);
     public bool CreatePduMappingDefaultValue(string id, PduMappingDefaultValueParams parameters = default) => Create<PduMappingDefaultValueElement>("IPduMappingDefaultValue", id, parameters);
     public bool CreatePhysicalDimension(string id, PhysicalDimensionParams parameters = default) => Create<PhysicalDimensionElement>("IPhysicalDimension", id, parameters);

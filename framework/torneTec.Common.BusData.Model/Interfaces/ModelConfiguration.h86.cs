@@ -11,6 +11,8 @@ public enum ECheckFailureBehavior
     CollectMessageAndContinueExecution,
     /// <summary>The message is reported and the import goes on with its fallback for the element.</summary>
     CollectMessageAndStartFallback,
+    /// <summary>The message is reported once: the check is switched off for the rest of the import, which goes on (060's CBDI import).</summary>
+    DeactivateCheckOnFailure,
 }
 
 /// <summary>The checks of a model: which are enabled, with their failure behaviour.</summary>
@@ -84,6 +86,10 @@ public class ModelConfiguration : IModelConfiguration
         if (!enabled.TryGetValue(check, out var behavior))
         {
             return true;
+        }
+        if (behavior == ECheckFailureBehavior.DeactivateCheckOnFailure)
+        {
+            enabled.Remove(check);
         }
         CheckFailed?.Invoke(this, message);
         return behavior != ECheckFailureBehavior.StopExecution;

@@ -8,11 +8,11 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Import
 
     /// <summary>
     /// Runs the main step of an import. It takes the string result of the pre-import step and
-    /// reports progress both to the progress window and to the listener. When CancelProcess is
-    /// true, the import stops.
+    /// reports progress both to the progress window and to the listener. When HasSucceeded is
+    /// false, the import stops.
     /// </summary>
     internal interface IImportStrategy
     {
-        (bool CancelProcess, bool OperationSucceeded, string? ModelFileNamePath, IVariableDescriptionContainer? ModelContainer, IReadOnlyList<BaseMessage>? Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener);
+        (bool HasSucceeded, bool IsWarningFree, string? FileName, IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<BaseMessage>? Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener);
     }
 }

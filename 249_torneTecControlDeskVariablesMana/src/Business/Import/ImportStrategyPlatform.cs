@@ -21,7 +21,7 @@ internal class ImportStrategyPlatform : IImportStrategy
         this.fileName = fileName;
     }
 
-    public (bool HasSucceeded, bool IsWarningFree, string FileName, Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<Common.MessageHandler.BaseMessage> Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener)
+    public (bool HasSucceeded, bool IsWarningFree, string FileName, torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<torneTec.Common.MessageHandler.BaseMessage> Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener)
     {
         progressWindow.IsIndeterminate = true;
         var isSuccess = this.platformManagementAdapter.GenerateVariableDescription(this.platformId, this.fileName, out var variableDescription, out var message);
@@ -34,7 +34,7 @@ internal class ImportStrategyPlatform : IImportStrategy
                 return this.CreateErrorResult(new ErrorImportVariableDescriptionWithNoResult(this.fileName));
             }
 
-            return (true, true, this.fileName, variableDescription, new List<Common.MessageHandler.BaseMessage>());
+            return (true, true, this.fileName, variableDescription, new List<torneTec.Common.MessageHandler.BaseMessage>());
         }
 
         // The module name is set to the platform type, so the adapter's message is shown as coming
@@ -46,9 +46,9 @@ internal class ImportStrategyPlatform : IImportStrategy
         return this.CreateErrorResult(errorMessage);
     }
 
-    private (bool HasSucceeded, bool IsWarningFree, string FileName, Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<Common.MessageHandler.BaseMessage> Messages) CreateErrorResult(Common.MessageHandler.BaseMessage errorMessage)
+    private (bool HasSucceeded, bool IsWarningFree, string FileName, torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<torneTec.Common.MessageHandler.BaseMessage> Messages) CreateErrorResult(torneTec.Common.MessageHandler.BaseMessage errorMessage)
     {
-        var messages = new List<Common.MessageHandler.BaseMessage>() { errorMessage };
+        var messages = new List<torneTec.Common.MessageHandler.BaseMessage>() { errorMessage };
         // Failures still report IsWarningFree as true; the one error message is what carries the
         // failure.
         return (false, true, this.fileName, null, messages);

@@ -7,6 +7,7 @@ using torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades.Te
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model;
+using VariableMapping = torneTec.ControlDesk.XILMappingParser.Model.VariableMapping;
 
 /// <summary>
 /// Builds the automation facade objects (Xa types) that expose the model to automation clients.

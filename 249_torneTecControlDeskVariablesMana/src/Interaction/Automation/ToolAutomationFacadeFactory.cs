@@ -21,6 +21,7 @@ using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge;
 using torneTec.ControlDesk.VariablesManagement.VxfConverter;
 using torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model;
+using VariableMapping = torneTec.ControlDesk.XILMappingParser.Model.VariableMapping;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation
 {
@@ -179,7 +180,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation
         /// Every public CreateVariable overload ends here once it has an identifier and a resolved
         /// variable, so new variable kinds only need a case in this method.
         /// </summary>
-        XaVariableBase CreateVariable(VariableDescription variableDescription, VariableDescriptionContainerVariableIdentifier identifier, Common.VariableFramework.VariableDescriptionModel.IVariable variable)
+        XaVariableBase CreateVariable(VariableDescription variableDescription, VariableDescriptionContainerVariableIdentifier identifier, torneTec.Common.VariableFramework.VariableDescriptionModel.IVariable variable)
         {
             // The order of the cases matters. C# takes the first pattern that matches, so the
             // element checks on scalar variables and the element-type checks on arrays must stay
@@ -340,7 +341,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation
             return new XaVariableGroup(variableDescription, groupIdentifier, identifierResolver, identifierFormatter,
                 this, validator);
         }
-        public XaVariableGroup CreateGroup(VariableDescription variableDescription, Common.VariableFramework.VariableDescriptionModel.IGroup group)
+        public XaVariableGroup CreateGroup(VariableDescription variableDescription, torneTec.Common.VariableFramework.VariableDescriptionModel.IGroup group)
         {
             // A missing group is reported as an invalid group path rather than being passed to the
             // identifier factory.

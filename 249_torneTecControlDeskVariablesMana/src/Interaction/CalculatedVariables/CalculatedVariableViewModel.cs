@@ -655,7 +655,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
           MappedVariableIdentifier = input.Uri != null ? this.variableUrnSerializer.Deserialize(input.Uri).VariableIdentifier : VariableIdentifier.Invalid,
           ConversionMode = input.ConversionType,
           Type = input.ConstantValue.HasValue ? SignalType.Value : SignalType.Variable,
-          ConstantValue = input.ConstantValue.HasValue ? input.ConstantValue.GetValueOrDefault() : 0
+          ConstantValue = input.ConstantValue.HasValue ? (double)input.ConstantValue.GetValueOrDefault() : 0
         });
       }
 
@@ -695,7 +695,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
     {
       switch (typeInformation.NumberFormat)
       {
-        case NumberFormat.FloatingPointBinary:
+        case NumberFormat.FloatingPoint:
           if (typeInformation.SizeInBytes == 4)
           {
             return TypeDefinition.Float32;
@@ -882,7 +882,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariabl
       // Limits are only kept when MinWeak is set; MaxWeak is then parsed as well and must also
       // hold a number. Parsing uses the current culture, while loading writes with the invariant
       // culture. Hard limits are carried over from the variable as it was.
-      cv.Limits = this.MinWeak == null ? new LimitInfo() : new LimitInfo(ConversionType.None, new Range<NumericVariant>(double.Parse(this.MinWeak), double.Parse(this.MaxWeak), RangeClassification.Weak), cv.Limits.Hard);
+      cv.Limits = this.MinWeak == null ? new LimitInfo() : new LimitInfo(ConversionType.None, new Range<NumericVariant>(double.Parse(this.MinWeak), double.Parse(this.MaxWeak), RangeClassification.Inclusive), cv.Limits.Hard);
       cv.TypeInfo = this.MapTypeDefinition(this.TypeDefinition);
       cv.Unit = this.Unit;
       cv.DisplayFormat = this.MapDisplayFormat(this.FormatString);

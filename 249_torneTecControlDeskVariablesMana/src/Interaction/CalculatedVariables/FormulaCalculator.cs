@@ -122,7 +122,7 @@ internal class FormulaCalculator(
             ulong sizeInBytes = ((ITypeInformation)variable.TypeInfo).SizeInBytes!.Value;
             switch (variable.TypeInfo.NumberFormat)
             {
-                case NumberFormat.UnsignedInt:
+                case NumberFormat.UnsignedInteger:
                     switch (sizeInBytes)
                     {
                         case 1:  return typeof(byte);
@@ -133,7 +133,7 @@ internal class FormulaCalculator(
 
                     break;
 
-                case NumberFormat.Int:
+                case NumberFormat.SignedInteger:
                     switch (sizeInBytes)
                     {
                         case 1:  return typeof(sbyte);
@@ -143,7 +143,7 @@ internal class FormulaCalculator(
                     }
                     break;
 
-                case NumberFormat.FloatIeee754:
+                case NumberFormat.FloatingPoint:
                     switch (sizeInBytes)
                     {
                         case 4:

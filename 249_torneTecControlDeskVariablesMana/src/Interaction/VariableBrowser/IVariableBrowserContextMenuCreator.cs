@@ -8,20 +8,20 @@ internal interface IVariableBrowserContextMenuCreator
     /// <summary>
     /// Prepares the creator instance for reuse (e.g. to clear some cache).
     /// </summary>
-    void PrepareForReuse(Common.ExtensibleContextMenus.IExtensibleMenu menu);
+    void PrepareForReuse(torneTec.Common.ExtensibleContextMenus.IExtensibleMenu menu);
 
     /// <summary>
     /// Creates a context menu for operations related to a favorite.
     /// </summary>
-    Common.ExtensibleContextMenus.IExtensibleMenu CreateFavoriteContextMenu();
+    torneTec.Common.ExtensibleContextMenus.IExtensibleMenu CreateFavoriteContextMenu();
 
     /// <summary>
     /// Creates a context menu for operations related to a group of individual variable descriptions from a single platform.
     /// </summary>
-    Common.ExtensibleContextMenus.IExtensibleMenu CreateGroupContextMenu();
+    torneTec.Common.ExtensibleContextMenus.IExtensibleMenu CreateGroupContextMenu();
 
     /// <summary>
     /// Creates a context menu for operations related to individual variable descriptions from a single platform.
     /// </summary>
-    Common.ExtensibleContextMenus.IExtensibleMenu CreateVariableContextMenu();
+    torneTec.Common.ExtensibleContextMenus.IExtensibleMenu CreateVariableContextMenu();
 }

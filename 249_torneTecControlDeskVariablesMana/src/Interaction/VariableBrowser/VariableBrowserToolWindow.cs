@@ -143,7 +143,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
         {
             if (cmd.CommandID == site.PredefinedCommands.EditCopy.CommandID)
             {
-                cmd.IsEnabled = vsck.CanExecuteCommand(LanranexCommands.LanranexCopySelectionToClipboard);
+                cmd.IsEnabled = vsck.CanExecuteCommand(LanranexCommands.CopyNames);
                 return true;
             }
 
@@ -154,7 +154,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
         {
             if (commandId == site.PredefinedCommands.EditCopy.CommandID)
             {
-                vsck.ExecuteCommand(LanranexCommands.LanranexCopySelectionToClipboard);
+                vsck.ExecuteCommand(LanranexCommands.CopyNames);
                 return true;
             }
 
@@ -233,10 +233,10 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
                 // or variable gets the favourite menu.
                 var menu = context switch
                 {
-                    VariableSelectionControl.ControlContext.BlockGroupContext =>
+                    VariableSelectionControl.ControlContext.BlockGroup =>
                         (blockGroupContextMenu ??= contextMenuCreator.CreateGroupContextMenu()),
 
-                    VariableSelectionControl.ControlContext.VariableContext =>
+                    VariableSelectionControl.ControlContext.Variable =>
                         (variableContextMenu ??= contextMenuCreator.CreateVariableContextMenu()),
 
                     _ => (favoriteContextMenu ??= contextMenuCreator.CreateFavoriteContextMenu())

@@ -164,7 +164,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Wizard
         {
             yield return selectVariableDescriptionView;
         }
-        public Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer VariableDescriptionContainer { get; set; }
+        public torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer VariableDescriptionContainer { get; set; }
         public string EcuImagePathFile { get; set; }
     }
 }

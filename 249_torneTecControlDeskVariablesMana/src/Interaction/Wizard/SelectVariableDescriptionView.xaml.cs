@@ -2,7 +2,7 @@ using torneTec.Common.DataTypes;
 using torneTec.Common.Help;
 using torneTec.Common.Interop;
 using torneTec.Common.Interop.Structures;
-using torneTec.Common.Interop.Win32Native.User32;
+using static torneTec.Common.Interop.Win32Native.User32;
 using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.VariablesManagement.Business;
 using torneTec.ControlDesk.VariablesManagement.Business.Import;

@@ -19,6 +19,7 @@ using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ControlDesk.Windows.Mvvm;
 using torneTec.InterfaceDefinitions.PlatformManagement;
 using torneTec.InterfaceDefinitions.PlatformManagement.Internal;
+using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 using torneTec.ProjectExperimentInternalLib5;
 using torneTec.Visualization.PropertyGrid;
 

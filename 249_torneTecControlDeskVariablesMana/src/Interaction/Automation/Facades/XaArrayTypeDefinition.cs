@@ -5,9 +5,9 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
-using AddressMode = Common.VariableFramework.VariableDescriptionModel.AddressMode;
-using IArrayTypeInformation = Common.VariableFramework.VariableDescriptionModel.IArrayTypeInformation;
-using ITypeInformation = Common.VariableFramework.VariableDescriptionModel.ITypeInformation;
+using AddressMode = torneTec.Common.VariableFramework.VariableDescriptionModel.AddressMode;
+using IArrayTypeInformation = torneTec.Common.VariableFramework.VariableDescriptionModel.IArrayTypeInformation;
+using ITypeInformation = torneTec.Common.VariableFramework.VariableDescriptionModel.ITypeInformation;
 
 /// <summary>
 /// The type facade for array types.

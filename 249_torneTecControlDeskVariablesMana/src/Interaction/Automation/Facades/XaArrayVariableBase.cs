@@ -93,7 +93,7 @@ public abstract class XaArrayVariableBase
             var flatCollection = arrayValue.Cast<object>().ToArray();
             // Reversing the sizes mirrors the read path. For example, Sizes {2, 3} becomes {3, 2}
             // here, so flat index 4 maps to indices {1, 1}.
-            var sizes = Sizes.Reverse().ToArray();
+            var sizes = Enumerable.Reverse(Sizes).ToArray();
             Array newArray = Array.CreateInstance(typeof(object), sizes);
             CopyArrayValuesFlipped(flatCollection, newArray, sizes);
             return newArray.Cast<object>().ToArray();

@@ -55,7 +55,7 @@ public abstract class XaAxisBase
     {
         // Axis values must be a one-dimensional array whose length is exactly the maximum point
         // count, even when fewer points are in use.
-        if (value is not Array array || array.Rank != 1 || array.Length != Axis.TypeInfo.MaxAxisPointCount)
+        if (value is not Array array || array.Rank != 1 || (ulong)array.Length != Axis.TypeInfo.MaxAxisPointCount)
         {
             throw new COMException(Strings.ToolautomationErrorIncorrectDataFormat);
         }

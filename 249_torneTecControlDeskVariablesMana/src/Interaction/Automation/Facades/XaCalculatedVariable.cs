@@ -13,6 +13,8 @@ using torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
+    using Group = torneTec.Common.VariableFramework.VariableDescriptionModel.Group;
     /// <summary>
     /// COM facade for one calculated variable. Explicit IXaCalculatedVariable members marshal to
     /// the STA thread and check validity; public members do the actual work against the model.
@@ -353,13 +355,13 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             set
             {
                 var result = NumericDisplayFormatHelper.TryParseCFormatString(
-                        value, NumericDisplayFormatHelper.ParseCFormatStringOptions.SupportExtendedSyntax);
+                        value, NumericDisplayFormatHelper.ParseCFormatStringOptions.None);
 
                 // Only these three parse results are refused. Any other result lets Item2 be
                 // stored as the display format as is.
-                if(result.Item1 == NumericDisplayFormatHelper.ParseCFormatStringResult.Error_MultipleArguments ||
-                    result.Item1 == NumericDisplayFormatHelper.ParseCFormatStringResult.Error_UnsupportedSpecifier ||
-                    result.Item1 == NumericDisplayFormatHelper.ParseCFormatStringResult.Error_InvalidFormat)
+                if(result.Item1 == NumericDisplayFormatHelper.ParseCFormatStringResult.Invalid ||
+                    result.Item1 == NumericDisplayFormatHelper.ParseCFormatStringResult.Unsupported ||
+                    result.Item1 == NumericDisplayFormatHelper.ParseCFormatStringResult.Invalid)
                     throw new ArgumentException(Strings.ToolautomationErrorIncorrectDataFormat);
 
                 Edit((v) => v.DisplayFormat = result.Item2);

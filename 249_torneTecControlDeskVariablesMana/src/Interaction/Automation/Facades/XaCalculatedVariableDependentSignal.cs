@@ -14,6 +14,7 @@ using torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM facade for one input of a calculated variable; every public member hops to the STA
     /// thread, then checks IsValid before touching the model.

@@ -14,6 +14,7 @@ using torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM collection of a calculated variable's inputs; public members are marshalled to the STA
     /// thread and validated before use.

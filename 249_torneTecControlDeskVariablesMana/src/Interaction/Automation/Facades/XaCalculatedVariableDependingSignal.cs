@@ -13,6 +13,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM facade for one input signal of a calculated variable, addressed by its position in the
     /// variable's Outputs list. It holds no model objects directly; every access re-resolves the
@@ -174,7 +175,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// invalid."
         /// </summary>
         private readonly WeakReference<CalculatedVariables> calculatedVariablesModel;
-        private readonly VariableDescriptionContainerVariableIdentifier variableIdentifier;
+        private VariableDescriptionContainerVariableIdentifier variableIdentifier;
         private readonly IIdentifierResolver identifierResolver;
         private readonly IToolAutomationValidator validator;
         private readonly ISignalIdentifierSerializer signalIdentifierSerializer;
@@ -211,7 +212,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         {
             get
             {
-                return CV.Outputs[index];
+                return CV.Outputs.ElementAt(index);
             }
         }
 
@@ -219,10 +220,10 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         {
             get
             {
-                // Anything other than PhysicalValue reports as Standard, so reading back after
+                // Anything other than Raw reports as Standard, so reading back after
                 // setting Standard gives Standard, and any further conversion types also map to
                 // Standard.
-                return (Output.ConversionType != ConversionType.PhysicalValue) ? DependentSignalConversionMode.Standard : DependentSignalConversionMode.Raw;
+                return (Output.ConversionType != ConversionType.Raw) ? DependentSignalConversionMode.Standard : DependentSignalConversionMode.Raw;
             }
 
             set
@@ -324,9 +325,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             switch (conversionMode)
             {
                 case DependentSignalConversionMode.Standard:
-                    return ConversionType.DefaultValue;
+                    return ConversionType.Physical;
                 case DependentSignalConversionMode.Raw:
-                    return ConversionType.PhysicalValue;
+                    return ConversionType.Raw;
                 default:
                     // Reached for numeric values outside the enum sent by a COM client.
                     throw new ArgumentException();

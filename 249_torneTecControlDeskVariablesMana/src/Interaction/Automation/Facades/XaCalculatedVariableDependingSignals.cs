@@ -13,6 +13,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM collection of the input signals of one calculated variable. Unlike a single signal, its
     /// validity does not depend on any index, so it stays usable while signals are added or
@@ -112,7 +113,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// keep the model alive.
         /// </summary>
         private readonly WeakReference<CalculatedVariables> calculatedVariablesModel;
-        private readonly VariableDescriptionContainerVariableIdentifier variableIdentifier;
+        private VariableDescriptionContainerVariableIdentifier variableIdentifier;
         private readonly IIdentifierResolver identifierResolver;
         private readonly IToolAutomationValidator validator;
         private readonly IToolAutomationFacadeFactory factory;

@@ -10,6 +10,7 @@ using TOOLAUTOMATIONINTERNAL = torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM-visible facade for one calculated variable group. It holds only an identifier and a weak
     /// model reference, so every access re-resolves the group, and the public members fail with a
@@ -32,7 +33,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// Passed by ref to the resolver and formatter, so it is deliberately not
         /// readonly-protected from updates they make to it.
         /// </summary>
-        private readonly VariableDescriptionContainerGroupIdentifier groupIdentifer;
+        private VariableDescriptionContainerGroupIdentifier groupIdentifer;
         private readonly IIdentifierResolver identifierResolver;
         private readonly IIdentifierFormatter identifierFormatter;
         private readonly IToolAutomationFacadeFactory factory;

@@ -12,6 +12,7 @@ using TOOLAUTOMATIONINTERNAL = torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM-visible collection of the direct subgroups of one calculated variable group. Like the
     /// single-group facade, it re-resolves the parent on every call and throws a COMException once
@@ -26,7 +27,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         #region members and constructor
 
         private readonly WeakReference<CalculatedVariables> calculatedVariablesModel;
-        private readonly VariableDescriptionContainerGroupIdentifier groupIdentifer;
+        private VariableDescriptionContainerGroupIdentifier groupIdentifer;
         private readonly IIdentifierResolver identifierResolver;
         private readonly IToolAutomationFacadeFactory factory;
         private readonly IToolAutomationValidator validator;

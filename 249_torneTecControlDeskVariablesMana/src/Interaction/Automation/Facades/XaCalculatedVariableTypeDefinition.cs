@@ -4,7 +4,7 @@ using torneTec.Common.Automation;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
@@ -37,7 +37,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         {
             switch (numberFormat)
             {
-                case NumberFormat.Floating:
+                case NumberFormat.Float:
                     if (sizeInBytes == 4) return DataType.Single;
                     if (sizeInBytes == 8) return DataType.Double;
                     break;

@@ -15,6 +15,7 @@ using torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM clients see only IXaVariables; ClassInterfaceType.None keeps the public members of this
     /// class off the COM type.

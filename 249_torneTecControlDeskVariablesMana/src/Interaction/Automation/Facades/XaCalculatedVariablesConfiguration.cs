@@ -11,12 +11,13 @@ using torneTec.ControlDesk.VariablesManagement.Business.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ControlDesk.VariablesManagement.VxfConverter;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// COM facade over one calculated-variables model; every public interface member hops to the
     /// STA thread, sets the automation flag, and throws COMException once the model is no longer

@@ -5,9 +5,9 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
-using AddressMode = Common.VariableFramework.VariableDescriptionModel.AddressMode;
-using IAxisTypeInformation = Common.VariableFramework.VariableDescriptionModel.IAxisTypeInformation;
-using ITypeInformation = Common.VariableFramework.VariableDescriptionModel.ITypeInformation;
+using AddressMode = torneTec.Common.VariableFramework.VariableDescriptionModel.AddressMode;
+using IAxisTypeInformation = torneTec.Common.VariableFramework.VariableDescriptionModel.IAxisTypeInformation;
+using ITypeInformation = torneTec.Common.VariableFramework.VariableDescriptionModel.ITypeInformation;
 
 /// <summary>
 /// The type facade for axis container types.

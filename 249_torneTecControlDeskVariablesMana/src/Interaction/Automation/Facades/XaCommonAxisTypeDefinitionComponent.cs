@@ -7,8 +7,8 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
-using IAxisTypeInformation = Common.VariableFramework.VariableDescriptionModel.IAxisTypeInformation;
-using ILookupComponent = Common.VariableFramework.VariableDescriptionModel.ILookupComponent;
+using IAxisTypeInformation = torneTec.Common.VariableFramework.VariableDescriptionModel.IAxisTypeInformation;
+using ILookupComponent = torneTec.Common.VariableFramework.VariableDescriptionModel.ILookupComponent;
 
 /// <summary>
 /// The type component facade for axis container types.

@@ -8,7 +8,7 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
-using ConversionType = Common.VariableFramework.VariableDescriptionModel.ConversionType;
+using ConversionType = torneTec.Common.VariableFramework.VariableDescriptionModel.ConversionType;
 
 /// <summary>
 /// The dependent signal facade for getting and setting the value of a dependent signal.

@@ -156,7 +156,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// </summary>
         private protected override IAxis Axis => ((ILookupVariable)Variable).Axes[axisIndex];
 
-        internal XaFixedAxis(VariableDescriptionContainerVariableIdentifier identifier, VariableDescription variableDescription, Common.VariableFramework.VariableDescriptionModel.Identifier.IIdentifierResolver identifierResolver, IToolAutomationValidator validator, IPlatformManagementAdapter platformManagementAdapter, IVariableValueReaderWriter variableValueReaderWriter, IToolAutomationFacadeFactory factory, Business.INumericDisplayFormatFormatter displayFormatFormatter, int axisIndex) : base(identifier, variableDescription, identifierResolver, validator, platformManagementAdapter, variableValueReaderWriter, factory, displayFormatFormatter)
+        internal XaFixedAxis(VariableDescriptionContainerVariableIdentifier identifier, VariableDescription variableDescription, torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier.IIdentifierResolver identifierResolver, IToolAutomationValidator validator, IPlatformManagementAdapter platformManagementAdapter, IVariableValueReaderWriter variableValueReaderWriter, IToolAutomationFacadeFactory factory, Business.INumericDisplayFormatFormatter displayFormatFormatter, int axisIndex) : base(identifier, variableDescription, identifierResolver, validator, platformManagementAdapter, variableValueReaderWriter, factory, displayFormatFormatter)
         {
             this.axisIndex = axisIndex;
         }

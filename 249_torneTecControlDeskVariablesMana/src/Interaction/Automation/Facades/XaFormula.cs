@@ -15,6 +15,7 @@ using VDM = torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// The implementation of the IXaFormula tool automation facade.
     /// </summary>
@@ -236,7 +237,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// </summary>
         /// <param name="factory">A factory interface supporting the creation of tool automation facades.</param>
         /// <param name="validator">A validator interface supporting the object check for COM operations.</param>
-        internal XaFormula(IToolAutomationFacadeFactory factory, IToolAutomationValidator validator, CalculatedVariables calculatedVariables, IMessageSubmitter messageSubmitter, Common.VariableFramework.VariableDescriptionModel.ICalculatedVariableFormula formula, IGlobalStateAdapter globalStateAdapter)
+        internal XaFormula(IToolAutomationFacadeFactory factory, IToolAutomationValidator validator, CalculatedVariables calculatedVariables, IMessageSubmitter messageSubmitter, torneTec.Common.VariableFramework.VariableDescriptionModel.ICalculatedVariableFormula formula, IGlobalStateAdapter globalStateAdapter)
         {
             this.factory = factory;
             this.validator = validator;

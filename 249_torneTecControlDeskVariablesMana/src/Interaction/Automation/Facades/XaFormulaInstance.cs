@@ -10,6 +10,7 @@ using VDM = torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// The implementation of the IXaFormulaInstance tool automation facade.
     /// </summary>

@@ -191,7 +191,7 @@ public class XaFormulaParameter : IXaFormulaParameter, IXaFormulaParameterIntern
             throw new COMException(Strings.ToolautomationErrorOnlineMode);
         }
 
-        _ = this.ContainerPart.Model.EditModel(e =>
+        this.ContainerPart.Model.EditModel(e =>
         {
             e.EditEntity(this.VdmFormula, action);
         });

@@ -10,6 +10,7 @@ using torneTec.ToolAutomation.ControlDeskNG.Internal;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IXaFormulas))]
     [ClassInterface(ClassInterfaceType.None)]

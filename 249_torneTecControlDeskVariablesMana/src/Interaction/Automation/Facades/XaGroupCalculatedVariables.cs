@@ -20,6 +20,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
     /// <summary>
     /// Represents a group calculated variables.
     /// </summary>
@@ -255,11 +256,11 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
                     var sig = formulaInstance.Signals.Item(i);
                     // Each input uses exactly one of these: a constant signal sets only
                     // ConstantValue, a reference signal sets only Uri, and any other signal type
-                    // sets neither. Any mode other than Valued becomes Unscaled.
+                    // sets neither. Any mode other than Valued becomes Raw.
                     cv.Inputs.Add(new CalculatedVariableInput(editor.Model, sig.Name)
                     {
                         ConstantValue = (NumericVariant?)(sig.Type == DependentSignalType.Constant ? (double?)sig.Value : null),
-                        ConversionType = sig.ConversionMode == DependentSignalConversionMode.Valued ? ConversionType.Valued : ConversionType.Unscaled,
+                        ConversionType = sig.ConversionMode == DependentSignalConversionMode.Valued ? ConversionType.Physical : ConversionType.Raw,
                         Uri = sig.Type == DependentSignalType.Reference ? (string)sig.Value : null
                     });
                 }

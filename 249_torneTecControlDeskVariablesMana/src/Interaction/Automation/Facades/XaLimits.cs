@@ -14,6 +14,7 @@ using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using static torneTec.Common.Automation.STAInvoker;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades;
+using CalculatedVariables = torneTec.ControlDesk.VariablesManagement.Model.CalculatedVariables;
 
 /// <summary>
 /// COM facade over one variable's normal or hard limits; isHardLimits, fixed at construction, picks
@@ -28,9 +29,9 @@ public class XaLimits : global::torneTec.ToolAutomation.ControlDeskNG.IXaRange, 
     /// turns false and every COM member throws.
     /// </summary>
     private readonly global::System.WeakReference<global::torneTec.ControlDesk.VariablesManagement.Model.VariableDescriptionBase> variableDescription;
-    private readonly global::torneTec.Common.VariableFramework.VariableDescriptionModel.VariableDescriptionContainerVariableIdentifier variableIdentifier;
+    private readonly global::torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier.VariableDescriptionContainerVariableIdentifier variableIdentifier;
     private readonly global::torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier.IIdentifierResolver identifierResolver;
-    private readonly global::IToolAutomationValidator validator;
+    private readonly IToolAutomationValidator validator;
     private readonly global::torneTec.ControlDesk.VariablesManagement.ExternalAbstraction.IMessageSubmitter messageSubmitter;
     private readonly global::torneTec.ControlDesk.VariablesManagement.Business.IVariableLimitWriter limitWriter;
     private readonly global::torneTec.Common.VariableFramework.LimitCalculator.ILimitCalculator limitCalculator;
@@ -39,9 +40,9 @@ public class XaLimits : global::torneTec.ToolAutomation.ControlDeskNG.IXaRange, 
 
     internal XaLimits(
         global::torneTec.ControlDesk.VariablesManagement.Model.VariableDescriptionBase variableDescription,
-        global::torneTec.Common.VariableFramework.VariableDescriptionModel.VariableDescriptionContainerVariableIdentifier variableIdentifier,
+        global::torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier.VariableDescriptionContainerVariableIdentifier variableIdentifier,
         global::torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier.IIdentifierResolver identifierResolver,
-        global::IToolAutomationValidator validator,
+        IToolAutomationValidator validator,
         global::torneTec.ControlDesk.VariablesManagement.ExternalAbstraction.IMessageSubmitter messageSubmitter,
         global::torneTec.ControlDesk.VariablesManagement.Business.IVariableLimitWriter limitWriter,
         global::torneTec.Common.VariableFramework.LimitCalculator.ILimitCalculator limitCalculator,
@@ -283,7 +284,7 @@ public class XaLimits : global::torneTec.ToolAutomation.ControlDeskNG.IXaRange, 
         double newMaxValue = System.Convert.ToDouble(max);
         // Both bounds are turned into NumericVariant from a double, so integer values beyond what
         // a double holds exactly lose precision.
-        return new Range<NumericVariant>((NumericVariant)newMinValue, (NumericVariant)newMaxValue, RangeClassification.Failure);
+        return new Range<NumericVariant>((NumericVariant)newMinValue, (NumericVariant)newMaxValue, RangeClassification.Inclusive);
     }
 
     private bool IsValid

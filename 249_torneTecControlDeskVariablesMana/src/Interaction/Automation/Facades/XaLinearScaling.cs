@@ -21,7 +21,7 @@ public class XaLinearScaling : XaScalingBase, global::torneTec.ToolAutomation.Co
     private STAInvoker m_STAInvoker = new STAInvoker();
 
     internal XaLinearScaling(SubVariableDescription subVariableDescription,
-        string scalingName, global::IToolAutomationValidator validator,
+        string scalingName, IToolAutomationValidator validator,
         INumericDisplayFormatFormatter numericDisplayFormatFormatter) : base(subVariableDescription, scalingName, validator, numericDisplayFormatFormatter)
     {
     }

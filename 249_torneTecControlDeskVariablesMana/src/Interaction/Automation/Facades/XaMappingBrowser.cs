@@ -21,10 +21,10 @@ public class XaMappingBrowser : global::torneTec.ToolAutomation.ControlDeskNG.IX
 {
     private readonly IMappingBrowser mappingBrowser;
     private readonly IVariableUrnSerializer variableUrnSerializer;
-    private readonly global::IToolAutomationFacadeFactory facadeFactory;
+    private readonly IToolAutomationFacadeFactory facadeFactory;
     private STAInvoker m_STAInvoker = new STAInvoker();
 
-    internal XaMappingBrowser(IMappingBrowser mappingBrowser, IVariableUrnSerializer variableUrnSerializer, global::IToolAutomationFacadeFactory facadeFactory)
+    internal XaMappingBrowser(IMappingBrowser mappingBrowser, IVariableUrnSerializer variableUrnSerializer, IToolAutomationFacadeFactory facadeFactory)
     {
         this.mappingBrowser = mappingBrowser;
         this.variableUrnSerializer = variableUrnSerializer;

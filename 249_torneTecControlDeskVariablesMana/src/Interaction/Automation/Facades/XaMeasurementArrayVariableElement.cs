@@ -349,7 +349,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// instances, and COM clients get them only as returned objects.
         /// </summary>
         internal XaMeasurementArrayVariableElement(VariableDescriptionContainerVariableIdentifier identifier,
-            VariableDescription variableDescription, Common.VariableFramework.VariableDescriptionModel.Identifier.IIdentifierResolver identifierResolver, 
+            VariableDescription variableDescription, torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier.IIdentifierResolver identifierResolver, 
             IToolAutomationValidator validator, IPlatformManagementAdapter platformManagementAdapter, 
             IVariableValueReaderWriter variableValueReaderWriter, 
             IToolAutomationFacadeFactory factory, Business.INumericDisplayFormatFormatter displayFormatFormatter)

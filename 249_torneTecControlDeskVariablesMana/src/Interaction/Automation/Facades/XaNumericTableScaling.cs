@@ -36,7 +36,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// <summary>
         /// Numeric display format used by the scaling.
         /// </summary>
-        private protected override VariableDescriptionModel.NumericDisplayFormat? NumericDisplayFormat => Scaling.DisplayFormat;
+        private protected override torneTec.VariableFramework.Utils.NumericDisplayFormat? NumericDisplayFormat => Scaling.DisplayFormat;
 
         /// <summary>
         /// Ordered pairs (physical/raw).

@@ -6,7 +6,7 @@ using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using System.Runtime.InteropServices;
 using VariableName = torneTec.Common.VariableFramework.
-    VariableDescriptionModel.VariableDescriptionContainerVariableIdentifier;
+    VariableDescriptionModel.Identifier.VariableDescriptionContainerVariableIdentifier;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier;
 

@@ -246,7 +246,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// <summary>
         /// The display format comes from the scaling itself and may be null.
         /// </summary>
-        private protected override torneTec.Common.VariableFramework.VariableDescriptionModel.NumericDisplayFormat? NumericDisplayFormat => Scaling.DisplayFormat;
+        private protected override torneTec.VariableFramework.Utils.NumericDisplayFormat? NumericDisplayFormat => Scaling.DisplayFormat;
 
 
         /// <summary>
@@ -260,9 +260,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 return new double[]
                 {
-                    (Scaling.Numerator.Count >= 3) ? Scaling.Numerator[2] : 0,
-                    (Scaling.Numerator.Count >= 2) ? Scaling.Numerator[1] : 0,
-                    (Scaling.Numerator.Count >= 1) ? Scaling.Numerator[0] : 0
+                    (Scaling.Numerator.Count >= 3) ? (double)Scaling.Numerator[2] : 0,
+                    (Scaling.Numerator.Count >= 2) ? (double)Scaling.Numerator[1] : 0,
+                    (Scaling.Numerator.Count >= 1) ? (double)Scaling.Numerator[0] : 0
             };
             }
         }
@@ -277,9 +277,9 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 return new double[]
                 {
-                    (Scaling.Denominator.Count >= 3) ? Scaling.Denominator[2] : 0,
-                    (Scaling.Denominator.Count >= 2) ? Scaling.Denominator[1] : 0,
-                    (Scaling.Denominator.Count >= 1) ? Scaling.Denominator[0] : 0
+                    (Scaling.Denominator.Count >= 3) ? (double)Scaling.Denominator[2] : 0,
+                    (Scaling.Denominator.Count >= 2) ? (double)Scaling.Denominator[1] : 0,
+                    (Scaling.Denominator.Count >= 1) ? (double)Scaling.Denominator[0] : 0
                 };
             }
         }

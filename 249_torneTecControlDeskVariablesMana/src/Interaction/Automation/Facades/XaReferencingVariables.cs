@@ -31,7 +31,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// IsValid turns false and every COM call throws "Object is invalid."
         /// </summary>
         private readonly WeakReference<VariableDescription> variableDescription;
-        private readonly VariableDescriptionContainerVariableIdentifier variableIdentifier;
+        private VariableDescriptionContainerVariableIdentifier variableIdentifier;
         private readonly IIdentifierResolver identifierResolver;
         private readonly IToolAutomationValidator validator;
 

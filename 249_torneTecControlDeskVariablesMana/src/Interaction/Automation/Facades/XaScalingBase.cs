@@ -5,8 +5,8 @@ using torneTec.ControlDesk.VariablesManagement.Business;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
-using IScaling = Common.VariableFramework.VariableDescriptionModel.IScaling;
-using NumericDisplayFormat = Common.VariableFramework.VariableDescriptionModel.NumericDisplayFormat;
+using IScaling = torneTec.Common.VariableFramework.VariableDescriptionModel.IScaling;
+using NumericDisplayFormat = torneTec.VariableFramework.Utils.NumericDisplayFormat;
 
 /// <summary>
 /// The base class for facades of variable description scaling entries.

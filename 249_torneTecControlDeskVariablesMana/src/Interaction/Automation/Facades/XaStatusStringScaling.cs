@@ -249,7 +249,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// The numeric display format comes from the polynomial scaling nested inside the
         /// status-string scaling, not from the status-string scaling itself.
         /// </summary>
-        private protected override CmnDSBaseVD.NumericDisplayFormat? NumericDisplayFormat
+        private protected override torneTec.VariableFramework.Utils.NumericDisplayFormat? NumericDisplayFormat
         {
             get { return StatusStringScaling.PolynomialScaling.DisplayFormat; }
         }

@@ -611,7 +611,7 @@ public class XaStringVariable : XaVariableBaseReadOnly, IXaStringVariable, IXaSt
     /// <param name="variableValueReaderWriter">The variable value reader/writer.</param>
     /// <param name="factory">The facade factory.</param>
     /// <param name="displayFormatFormatter">The display format formatter.</param>
-    internal XaStringVariable(VMVarModel.VariableDescriptionContainerVariableIdentifier identifier, VariableDescription variableDescription,
+    internal XaStringVariable(VMVarModel.Identifier.VariableDescriptionContainerVariableIdentifier identifier, VariableDescription variableDescription,
         IIdentifierResolver identifierResolver, IToolAutomationValidator validator, IPlatformManagementAdapter platformManagementAdapter,
         IVariableValueReaderWriter variableValueReaderWriter, IToolAutomationFacadeFactory factory, INumericDisplayFormatFormatter displayFormatFormatter)
         : base(identifier, variableDescription, identifierResolver, validator, platformManagementAdapter, variableValueReaderWriter, factory, displayFormatFormatter)

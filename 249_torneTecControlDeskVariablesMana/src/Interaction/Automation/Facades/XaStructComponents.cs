@@ -31,7 +31,7 @@ public partial class XaStructComponents : IXaStructComponents, IXaStructComponen
 
   private readonly IToolAutomationFacadeFactory factory;
 
-  private readonly VariableDescriptionContainerVariableIdentifier variableDescriptionContainerVariableIdentifier;
+  private VariableDescriptionContainerVariableIdentifier variableDescriptionContainerVariableIdentifier;
 
   private STAInvoker m_STAInvoker = new STAInvoker();
 

@@ -17,6 +17,7 @@ using torneTec.ToolAutomation.ControlDeskNG;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using Internal = torneTec.ToolAutomation.ControlDeskNG.Internal;
     /// <summary>
     /// With ClassInterfaceType.None, no automatic class interface is generated. COM clients see
     /// only the implemented interfaces, and IXaValueBlockVariable is the one they bind to by

@@ -126,7 +126,7 @@ public class XaVariableDescription : IXaVariableDescription, IXaVariableDescript
     {
         // Removal also drops the container file assignments.
         var result = this.SequenceRunner.RunDeleteVariableDescription(this.VariableDescription,
-            keepContainerFileAssignments: false);
+            isPlatformRemoving: false);
         if (!result.Success)
         {
             if (result.Message == null)

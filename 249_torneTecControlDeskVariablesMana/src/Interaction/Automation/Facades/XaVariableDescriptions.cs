@@ -197,7 +197,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
 
             // Null selects the plain add; AddFromContainer uses a separate sequence with an
             // identifier instead.
-            Result<ISubmittedMessage> result = SequenceStarter.RunAddVariableDescription(Platform.Id, fullName, null);
+            Result<ISubmittedMessage> result = SequenceStarter.RunAddVariableDescription(Platform.Id, fullName, (string)null);
 
             if (result.Success)
             {

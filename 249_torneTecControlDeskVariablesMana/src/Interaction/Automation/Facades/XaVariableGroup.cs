@@ -28,7 +28,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// Passed by ref to the resolver and formatter, so the field cannot be readonly in a way
         /// that forces a defensive copy of the struct for each call.
         /// </summary>
-        private readonly VariableDescriptionContainerGroupIdentifier groupIdentifier;
+        private VariableDescriptionContainerGroupIdentifier groupIdentifier;
         private readonly IIdentifierResolver identifierResolver;
         private readonly IIdentifierFormatter identifierFormatter;
         private readonly IToolAutomationFacadeFactory factory;

@@ -232,13 +232,13 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             get
             {
                 // Multi-core descriptions carry one platform per sub description, so the platform
-                // is taken from the entry whose member path equals this signal's member element
-                // path.
+                // is taken from the entry whose container part is the one this signal's variable lies
+                // in.
                 if (VariableDescription.IsMultiCore)
                 {
                     // First throws if no sub description matches this signal's path.
                     return VariableDescription.SubVariableDescriptions
-                                              .First(x => x.MemberVariableIdentification.Path == signalIdentifier.MembersOnly.Element.Path)
+                                              .First(x => x.Name == signalIdentifier.VariableIdentifier.VariableDescriptionContainerPartName)
                                               .MemberPlatformId;
                 }
 

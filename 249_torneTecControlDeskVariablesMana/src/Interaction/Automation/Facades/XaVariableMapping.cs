@@ -2,6 +2,7 @@ using torneTec.ControlDesk.VariablesManagement.Business.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model;
+using VariableMapping = torneTec.ControlDesk.XILMappingParser.Model.VariableMapping;
 using torneTec.Common.Automation;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ToolAutomation.ControlDeskNG;

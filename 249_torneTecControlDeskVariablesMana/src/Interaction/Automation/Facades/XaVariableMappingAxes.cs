@@ -1,6 +1,7 @@
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model;
+using VariableMapping = torneTec.ControlDesk.XILMappingParser.Model.VariableMapping;
 using torneTec.Common.Automation;
 using torneTec.ToolAutomation.ControlDeskNG;
 using System;

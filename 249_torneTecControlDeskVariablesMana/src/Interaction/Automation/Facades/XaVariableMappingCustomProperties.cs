@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ControlDesk.VariablesManagement.XILMappingParser.Model;
+using VariableMapping = torneTec.ControlDesk.XILMappingParser.Model.VariableMapping;
 using torneTec.ToolAutomation.ControlDeskNG;
 
 using torneTec.Common.Automation;

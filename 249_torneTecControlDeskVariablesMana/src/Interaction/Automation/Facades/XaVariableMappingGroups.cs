@@ -58,7 +58,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
 
         public IXaVariableMappingGroupInternal Item(object index)
         {
-            XILMappingParser.Model.VariableMappingGroup variableMappingGroup;
+            torneTec.ControlDesk.XILMappingParser.Model.VariableMappingGroup variableMappingGroup;
             switch (index)
             {
                 case int intIndex:
@@ -86,7 +86,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// Resolved again on every access, so results follow changes to the active experiment's
         /// mapping model without caching.
         /// </summary>
-        private Dictionary<string, XILMappingParser.Model.VariableMappingGroup> ResolveVariableMappingGroups
+        private Dictionary<string, torneTec.ControlDesk.XILMappingParser.Model.VariableMappingGroup> ResolveVariableMappingGroups
         {
             get
             {

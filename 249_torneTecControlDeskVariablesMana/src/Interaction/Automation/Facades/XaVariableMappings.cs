@@ -45,7 +45,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
 
         public IXaVariableMappingInternal Item(object index)
         {
-            XILMappingParser.Model.VariableMapping variableMapping;
+            torneTec.ControlDesk.XILMappingParser.Model.VariableMapping variableMapping;
             switch (index)
             {
                 case int intIndex:
@@ -66,7 +66,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             return factory.CreateVariableMapping(variableMapping.Name);
         }
 
-        private Dictionary<string, XILMappingParser.Model.VariableMapping> VariableMappings
+        private Dictionary<string, torneTec.ControlDesk.XILMappingParser.Model.VariableMapping> VariableMappings
         {
             get
             {

@@ -3,7 +3,7 @@ using torneTec.Common.VariableFramework.AddressCalculator;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Business.Variables.ValueSource.Plugins;
-using torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Resources;
+using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ToolAutomation.ControlDeskNG;
 using System;
@@ -14,6 +14,7 @@ using WeakReference = System.WeakReference<torneTec.ControlDesk.VariablesManagem
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using Internal = torneTec.ToolAutomation.ControlDeskNG.Internal;
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IXaVariableSubElements))]
     [ClassInterface(ClassInterfaceType.None)]
@@ -27,7 +28,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         private readonly IIdentifierResolver identifierResolver;
         private readonly IToolAutomationValidator validator;
         private readonly IToolAutomationFacadeFactory factory;
-        private readonly VariableDescriptionContainerVariableIdentifier variableDescriptionContainerVariableIdentifier;
+        private VariableDescriptionContainerVariableIdentifier variableDescriptionContainerVariableIdentifier;
         private STAInvoker m_STAInvoker = new STAInvoker();
 
         internal XaVariableSubElements(
@@ -54,7 +55,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<int> callWrapper = new STAInvoker.STACallWrapper<int>((this as IXaVariableSubElements).get_Count);
+                    STAInvoker.STACallWrapper<int> callWrapper = new STAInvoker.STACallWrapper<int>(() => (this as IXaVariableSubElements).Count);
                     return (m_STAInvoker.Call<int>(callWrapper));
                 }
                 else

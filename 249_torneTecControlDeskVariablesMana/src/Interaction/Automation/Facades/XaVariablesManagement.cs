@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using torneTec.Common;
 using torneTec.Common.Automation;
 using torneTec.Common.Automation.Events;
-using torneTec.Common.Automation.STAInvoker;
+using static torneTec.Common.Automation.STAInvoker;
 using torneTec.Common.Types.Automation.Events;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
@@ -374,7 +374,7 @@ public class XaVariablesManagement : IXaVariablesManagementEvents, IXaVariablesM
             {
                 using (new AutomationFlag(true))
                 {
-                    ((IXaVariablesManagementInternal) this).VariableSerializationFormat = value;
+                    options.VariableSerializationFormat = (VariableSerializationFormat)value;
                 }
             }
         }
@@ -540,7 +540,7 @@ public class XaVariablesManagement : IXaVariablesManagementEvents, IXaVariablesM
     /// Read-only here although the COM interface exposes a setter; assigning through automation
     /// reaches this property.
     /// </summary>
-    public SerializationFormat VariableSerializationFormat => options.VariableSerializationFormat;
+    public SerializationFormat VariableSerializationFormat => (SerializationFormat)options.VariableSerializationFormat;
 
     public bool UseXILMappingFilesRelatedToVariableDescriptionsEnabled
     {

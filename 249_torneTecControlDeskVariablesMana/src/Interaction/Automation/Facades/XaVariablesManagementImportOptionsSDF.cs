@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using Internal = torneTec.ToolAutomation.ControlDeskNG.Internal;
     /// <summary>
     /// COM facade over the import options for the SDF description format. Each explicit COM member
     /// marshals onto the UI thread through the STA invoker, then forwards to the public internal
@@ -39,7 +40,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
                 // getter then runs again there, taking the else branch.
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<bool> callWrapper = new STAInvoker.STACallWrapper<bool>((this as IXaVariablesManagementImportOptionsSDF).get_ComplexAsSimpleVariablesEnabled);
+                    STAInvoker.STACallWrapper<bool> callWrapper = new STAInvoker.STACallWrapper<bool>(() => (this as IXaVariablesManagementImportOptionsSDF).ComplexAsSimpleVariablesEnabled);
                     return (m_STAInvoker.Call<bool>(callWrapper));
                 }
                 else
@@ -58,7 +59,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
                 {
                     // The setter delegate is passed the value separately, because the wrapper only
                     // captures the method and the value is supplied when the call is made.
-                    STAInvoker.STACallWrapperVoid<bool> callWrapper = new STAInvoker.STACallWrapperVoid<bool>((this as IXaVariablesManagementImportOptionsSDF).set_ComplexAsSimpleVariablesEnabled);
+                    STAInvoker.STACallWrapperVoid<bool> callWrapper = new STAInvoker.STACallWrapperVoid<bool>((v) => (this as IXaVariablesManagementImportOptionsSDF).ComplexAsSimpleVariablesEnabled = v);
                     m_STAInvoker.Call<bool>(callWrapper, value);
                 }
                 else
@@ -77,7 +78,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<bool> callWrapper = new STAInvoker.STACallWrapper<bool>((this as IXaVariablesManagementImportOptionsSDF).get_MeasurementArraySkipEnabled);
+                    STAInvoker.STACallWrapper<bool> callWrapper = new STAInvoker.STACallWrapper<bool>(() => (this as IXaVariablesManagementImportOptionsSDF).MeasurementArraySkipEnabled);
                     return (m_STAInvoker.Call<bool>(callWrapper));
                 }
                 else
@@ -92,7 +93,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapperVoid<bool> callWrapper = new STAInvoker.STACallWrapperVoid<bool>((this as IXaVariablesManagementImportOptionsSDF).set_MeasurementArraySkipEnabled);
+                    STAInvoker.STACallWrapperVoid<bool> callWrapper = new STAInvoker.STACallWrapperVoid<bool>((v) => (this as IXaVariablesManagementImportOptionsSDF).MeasurementArraySkipEnabled = v);
                     m_STAInvoker.Call<bool>(callWrapper, value);
                 }
                 else
@@ -115,7 +116,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<ulong> callWrapper = new STAInvoker.STACallWrapper<ulong>((this as IXaVariablesManagementImportOptionsSDF).get_MeasurementArraySkipThreshold);
+                    STAInvoker.STACallWrapper<ulong> callWrapper = new STAInvoker.STACallWrapper<ulong>(() => (this as IXaVariablesManagementImportOptionsSDF).MeasurementArraySkipThreshold);
                     return (m_STAInvoker.Call<ulong>(callWrapper));
                 }
                 else
@@ -130,7 +131,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapperVoid<ulong> callWrapper = new STAInvoker.STACallWrapperVoid<ulong>((this as IXaVariablesManagementImportOptionsSDF).set_MeasurementArraySkipThreshold);
+                    STAInvoker.STACallWrapperVoid<ulong> callWrapper = new STAInvoker.STACallWrapperVoid<ulong>((v) => (this as IXaVariablesManagementImportOptionsSDF).MeasurementArraySkipThreshold = v);
                     m_STAInvoker.Call<ulong>(callWrapper, value);
                 }
                 else
@@ -149,7 +150,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<bool> callWrapper = new STAInvoker.STACallWrapper<bool>((this as IXaVariablesManagementImportOptionsSDF).get_ValueBlockSkipEnabled);
+                    STAInvoker.STACallWrapper<bool> callWrapper = new STAInvoker.STACallWrapper<bool>(() => (this as IXaVariablesManagementImportOptionsSDF).ValueBlockSkipEnabled);
                     return (m_STAInvoker.Call<bool>(callWrapper));
                 }
                 else
@@ -164,7 +165,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapperVoid<bool> callWrapper = new STAInvoker.STACallWrapperVoid<bool>((this as IXaVariablesManagementImportOptionsSDF).set_ValueBlockSkipEnabled);
+                    STAInvoker.STACallWrapperVoid<bool> callWrapper = new STAInvoker.STACallWrapperVoid<bool>((v) => (this as IXaVariablesManagementImportOptionsSDF).ValueBlockSkipEnabled = v);
                     m_STAInvoker.Call<bool>(callWrapper, value);
                 }
                 else
@@ -183,7 +184,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<ulong> callWrapper = new STAInvoker.STACallWrapper<ulong>((this as IXaVariablesManagementImportOptionsSDF).get_ValueBlockSkipThreshold);
+                    STAInvoker.STACallWrapper<ulong> callWrapper = new STAInvoker.STACallWrapper<ulong>(() => (this as IXaVariablesManagementImportOptionsSDF).ValueBlockSkipThreshold);
                     return (m_STAInvoker.Call<ulong>(callWrapper));
                 }
                 else
@@ -198,7 +199,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapperVoid<ulong> callWrapper = new STAInvoker.STACallWrapperVoid<ulong>((this as IXaVariablesManagementImportOptionsSDF).set_ValueBlockSkipThreshold);
+                    STAInvoker.STACallWrapperVoid<ulong> callWrapper = new STAInvoker.STACallWrapperVoid<ulong>((v) => (this as IXaVariablesManagementImportOptionsSDF).ValueBlockSkipThreshold = v);
                     m_STAInvoker.Call<ulong>(callWrapper, value);
                 }
                 else

@@ -2,7 +2,7 @@ using torneTec.Common.Automation;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.VariablesManagement.Business.Variables.ValueSource.Plugins;
 using torneTec.ControlDesk.VariablesManagement.ExternalAbstraction;
-using torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Resources;
+using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.ToolAutomation.ControlDeskNG;
@@ -10,7 +10,6 @@ using System;
 using System.Runtime.InteropServices;
 using M = torneTec.ControlDesk.VariablesManagement.Model;
 using WeakReference = System.WeakReference<torneTec.ControlDesk.VariablesManagement.Model.VariableDescription>;
-using ValueMap = System.Collections.Generic.Dictionary<torneTec.ControlDesk.VariablesManagement.Business.Variables.ValueSource.Plugins.ValueSourcePluginSettings, object>;
 using torneTec.ControlDesk.VariablesManagement.Business;
 using torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier;
 using torneTec.Common.VariableFramework.VariableDescriptionModel.Numeric;
@@ -18,6 +17,7 @@ using torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier.Iden
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facades
 {
+    using Internal = torneTec.ToolAutomation.ControlDeskNG.Internal;
     /// <summary>
     /// COM facade for a vector variable: a one-dimensional lookup variable whose value is its list
     /// of function values.
@@ -52,7 +52,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<int> callWrapper = new STAInvoker.STACallWrapper<int>((this as IXaVectorVariable).get_Size);
+                    STAInvoker.STACallWrapper<int> callWrapper = new STAInvoker.STACallWrapper<int>(() => (this as IXaVectorVariable).Size);
                     return (m_STAInvoker.Call<int>(callWrapper));
                 }
                 else
@@ -79,7 +79,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<object> callWrapper = new STAInvoker.STACallWrapper<object>((this as IXaVectorVariable).get_ValueConverted);
+                    STAInvoker.STACallWrapper<object> callWrapper = new STAInvoker.STACallWrapper<object>(() => (this as IXaVectorVariable).ValueConverted);
                     return (m_STAInvoker.Call<object>(callWrapper));
                 }
                 else
@@ -98,7 +98,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapperVoid<object> callWrapper = new STAInvoker.STACallWrapperVoid<object>((this as IXaVectorVariable).set_ValueConverted);
+                    STAInvoker.STACallWrapperVoid<object> callWrapper = new STAInvoker.STACallWrapperVoid<object>((v) => (this as IXaVectorVariable).ValueConverted = v);
                     m_STAInvoker.Call<object>(callWrapper, value);
                 }
                 else
@@ -124,7 +124,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapper<object> callWrapper = new STAInvoker.STACallWrapper<object>((this as IXaVectorVariable).get_ValueSource);
+                    STAInvoker.STACallWrapper<object> callWrapper = new STAInvoker.STACallWrapper<object>(() => (this as IXaVectorVariable).ValueSource);
                     return (m_STAInvoker.Call<object>(callWrapper));
                 }
                 else
@@ -143,7 +143,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             {
                 if (m_STAInvoker.InvokeRequired)
                 {
-                    STAInvoker.STACallWrapperVoid<object> callWrapper = new STAInvoker.STACallWrapperVoid<object>((this as IXaVectorVariable).set_ValueSource);
+                    STAInvoker.STACallWrapperVoid<object> callWrapper = new STAInvoker.STACallWrapperVoid<object>((v) => (this as IXaVectorVariable).ValueSource = v);
                     m_STAInvoker.Call<object>(callWrapper, value);
                 }
                 else

@@ -10,12 +10,12 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
     using torneTec.ControlDesk.VariablesManagement.Model;
     using torneTec.ToolAutomation.ControlDeskNG;
     using torneTec.ToolAutomation.ControlDeskNG.Internal;
-    using IVerbalTableScaling = Common.VariableFramework.VariableDescriptionModel.IVerbalTableScaling;
-    using IStatusStringScaling = Common.VariableFramework.VariableDescriptionModel.IStatusStringScaling;
-    using IVerbalTableRangeScaling = Common.VariableFramework.VariableDescriptionModel.IVerbalTableRangeScaling;
-    using IStatusStringRangeScaling = Common.VariableFramework.VariableDescriptionModel.IStatusStringRangeScaling;
-    using VerbalTableEntry = Common.VariableFramework.VariableDescriptionModel.VerbalTableEntry;
-    using VerbalTableRangeEntry = Common.VariableFramework.VariableDescriptionModel.VerbalTableRangeEntry;
+    using IVerbalTableScaling = torneTec.Common.VariableFramework.VariableDescriptionModel.IVerbalTableScaling;
+    using IStatusStringScaling = torneTec.Common.VariableFramework.VariableDescriptionModel.IStatusStringScaling;
+    using IVerbalTableRangeScaling = torneTec.Common.VariableFramework.VariableDescriptionModel.IVerbalTableRangeScaling;
+    using IStatusStringRangeScaling = torneTec.Common.VariableFramework.VariableDescriptionModel.IStatusStringRangeScaling;
+    using VerbalTableEntry = torneTec.Common.VariableFramework.VariableDescriptionModel.VerbalTableEntry;
+    using VerbalTableRangeEntry = torneTec.Common.VariableFramework.VariableDescriptionModel.VerbalTableRangeEntry;
 
 #pragma warning disable ControlDeskGenRules
     /// <summary>
@@ -720,7 +720,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// <summary>
         /// Range tables map value ranges to text, so no numeric display format applies.
         /// </summary>
-        private protected override Common.VariableFramework.VariableDescriptionModel.NumericDisplayFormat? NumericDisplayFormat => null;
+        private protected override torneTec.VariableFramework.Utils.NumericDisplayFormat? NumericDisplayFormat => null;
 
         /// <summary>
         /// Builds a new collection on every read. The collection is bound to the name reported by
@@ -728,7 +728,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
         /// </summary>
         public IXaVerbalTableRangeEntriesInternal Table
         {
-            get { return new XaVerbalTableRangeEntries(SubVariableDescription, ((Common.VariableFramework.VariableDescriptionModel.IScaling)Scaling).Name, Validator); }
+            get { return new XaVerbalTableRangeEntries(SubVariableDescription, ((torneTec.Common.VariableFramework.VariableDescriptionModel.IScaling)Scaling).Name, Validator); }
         }
 
         private STAInvoker m_STAInvoker = new STAInvoker();

@@ -8,7 +8,7 @@ using torneTec.ControlDesk.VariablesManagement.Business;
 using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ToolAutomation.ControlDeskNG.Internal;
-using IVerbalTableScaling = Common.VariableFramework.VariableDescriptionModel.IVerbalTableScaling;
+using IVerbalTableScaling = torneTec.Common.VariableFramework.VariableDescriptionModel.IVerbalTableScaling;
 using IXaVerbalTableEntriesInternal = ToolAutomation.ControlDeskNG.Internal.IXaVerbalTableEntriesInternal;
 using ScalingConversionType = ToolAutomation.ControlDeskNG.ScalingConversionType;
 

@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.CalculatedVariables.Validation
 {

@@ -22,7 +22,7 @@ internal class CloneCalculatedVariableCommand : ContextCommandBase<IVariableSele
     private readonly IModalDialogAdapter modalDialogAdapter;
     private readonly IVariableIdentifierConverter variableIdentifierConverter;
     private readonly INumericDisplayFormatFormatter numericDisplayFormatFormatter;
-    private readonly Common.Help.IHelpDesk helpDesk;
+    private readonly torneTec.Common.Help.IHelpDesk helpDesk;
     private readonly IMessageSubmitter messageSubmitter;
     private readonly IVariableUrnSerializer variableUrnSerializer;
     private readonly IPlatformManagementAdapter platformManagementAdapter;
@@ -39,7 +39,7 @@ internal class CloneCalculatedVariableCommand : ContextCommandBase<IVariableSele
         IModalDialogAdapter modalDialogAdapter,
         IVariableIdentifierConverter variableIdentifierConverter,
         INumericDisplayFormatFormatter numericDisplayFormatFormatter,
-        Common.Help.IHelpDesk helpDesk,
+        torneTec.Common.Help.IHelpDesk helpDesk,
         IMessageSubmitter messageSubmitter,
         IVariableUrnSerializer variableUrnSerializer,
         IPlatformManagementAdapter platformManagementAdapter,
@@ -79,7 +79,7 @@ internal class CloneCalculatedVariableCommand : ContextCommandBase<IVariableSele
     /// <summary>
     /// Never reports Disabled. The command is either Enabled or left out of the menu entirely.
     /// </summary>
-    public override (CommandState State, string? Help) GetCommandState(IVariableSelectionControl vsck)
+    public override (CommandState State, string? Reason) GetCommandState(IVariableSelectionControl vsck)
     {
         // Counts exactly one selection, a calculated variable, the tool offline, and
         // calculated-variable editing switched on. The count check comes first so that index 0 is

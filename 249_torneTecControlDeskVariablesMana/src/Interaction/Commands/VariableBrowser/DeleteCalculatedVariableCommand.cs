@@ -59,7 +59,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         /// </summary>
         /// <param name="vsck">The selected variables.</param>
         /// <returns>The state of the command.</returns>
-        public override (CommandState commandState, string helpId) GetCommandState(IVariableSelectionControl vsck)
+        public override (CommandState State, string Reason) GetCommandState(IVariableSelectionControl vsck)
         {
             // Enabled only for a non-empty selection made up entirely of calculated variables,
             // while the system is offline; an empty selection stays disabled because All would be

@@ -108,7 +108,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         /// </summary>
         /// <param name="vsck">The selected variables.</param>
         /// <returns>The state of the command.</returns>
-        public override (CommandState commandState, string helpId) GetCommandState(IVariableSelectionControl vsck)
+        public override (CommandState State, string Reason) GetCommandState(IVariableSelectionControl vsck)
         {
             // Editing works on exactly one calculated variable, and only while offline and with
             // editing permitted.

@@ -72,7 +72,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         /// </summary>
         /// <param name="vsck">The selected variables.</param>
         /// <returns>The state of the command.</returns>
-        public override (CommandState commandState, string helpId) GetCommandState(IVariableSelectionControl vsck)
+        public override (CommandState State, string Reason) GetCommandState(IVariableSelectionControl vsck)
         {
             // Unlike delete and edit, export does not check the online state, so it is also
             // enabled while online.

@@ -53,7 +53,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         /// </summary>
         /// <param name="vsck">The selected variables.</param>
         /// <returns>The state of the command.</returns>
-        public override (CommandState commandState, string helpId) GetCommandState(IVariableSelectionControl vsck)
+        public override (CommandState State, string Reason) GetCommandState(IVariableSelectionControl vsck)
         {
             // Enabled for exactly one selected container, except the calculated-variables
             // container; with no active experiment the comparison is against null, so any single

@@ -86,7 +86,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         /// The command is hidden, not disabled, while online or when editing calculated variables
         /// is switched off, so it never shows in those states.
         /// </summary>
-        public override (CommandState CommandState, string Reason) GetCommandState(IVariableSelectionControl vsck)
+        public override (CommandState State, string Reason) GetCommandState(IVariableSelectionControl vsck)
         {
             if (globalStateAdapter.IsOnline || !featureActivator.IsEditingCalculatedVariablesEnabled())
             {

@@ -8,6 +8,7 @@ using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
     /// Context-menu command that reads a favorites list through the label list serializer and adds
     /// its variables to the browser's favorites.

@@ -94,7 +94,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         /// Uses the same visibility rule as the import command: hidden while online or when editing
         /// calculated variables is switched off.
         /// </summary>
-        public override (CommandState CommandState, string Reason) GetCommandState(IVariableSelectionControl vsck)
+        public override (CommandState State, string Reason) GetCommandState(IVariableSelectionControl vsck)
         {
             if (this.globalStateAdapter.IsOnline || (!this.featureActivator.IsEditingCalculatedVariablesEnabled()))
             {

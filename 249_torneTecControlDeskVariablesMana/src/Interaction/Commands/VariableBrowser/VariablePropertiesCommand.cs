@@ -8,6 +8,7 @@ using System.Collections.Generic;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.VariableBrowser
 {
+    using Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
     /// <summary>
     /// Context-menu command that shows the properties of exactly one selected variable in the
     /// property grid.
@@ -40,7 +41,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         public override string ToolTip => Resources.VariablePropertiesCommandTooltip;
 
         /// <inheritdoc/>
-        public override (CommandState CommandState, string Reason) GetCommandState(IVariableSelectionControl vsck)
+        public override (CommandState State, string Reason) GetCommandState(IVariableSelectionControl vsck)
         {
             var variables = GetSelectedVariables(vsck);
             // Shown only for exactly one variable; with none or several selected it is hidden.
@@ -66,7 +67,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Variable
         /// </summary>
         private IReadOnlyList<VariableIdentifier> GetSelectedVariables(IVariableSelectionControl vsck)
         {
-            if (vsck.GetControlContext() == VariableSelectionControl.ControlContext.FavoriteVariablesList)
+            if (vsck.GetControlContext() == VariableSelectionControl.ControlContext.Favorite)
             {
                 return vsck.SelectedFavoriteVariables;
             }

@@ -382,7 +382,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation.Facade
             if (activeVariableDescription is XaActiveVariableDescription vd
                 && TryGetA2LVariableDescriptionContainerPart(vd.VariableDescription.Container, out var vdContainerPart))
             {
-                return vdContainerPart.FormatSpecificData.A2LData.EpkAddress;
+                return vdContainerPart.FormatSpecificData.A2LData.EpkAddress.GetValueOrDefault();
             }
 
             throw new ArgumentException();

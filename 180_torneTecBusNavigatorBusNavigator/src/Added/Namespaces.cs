@@ -1,0 +1,5 @@
+// Namespaces that first-commit files of this folder import (using directives) and that no project declares: declared empty
+// so that the imports resolve (VariableDescriptionHelperVf and VariableIdentifierElements import them and use none of their types).
+namespace torneTec.BusNavigator.BusNavigatorCommonTypes.VariableDescriptionSupport { }
+namespace torneTec.BusNavigator.BusNavigatorCommonTypes.VariableDescriptionSupport.Enums { }
+namespace torneTec.VariableDescriptionModel { }
