@@ -74,6 +74,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
 using _DeviceCoordinator = torneTec.COORDINAOTRINTERFACESLib2._DeviceCoordinator;
+using IProgressWindowFactory = torneTec.ControlDesk.ProgressBar.IProgressWindowFactory;
 
 namespace torneTec.ControlDesk.VariablesManagement
 {
@@ -174,7 +175,7 @@ namespace torneTec.ControlDesk.VariablesManagement
             var addressCalculator = container.Add(new AddressCalculator());
             var scalingCalculator = container.Add(new ScalingCalculator());
             var limitCalculator = container.Add(new LimitCalculator());
-            var busConverter = container.Add(new BusConverter.BusConverter(loggerFactory));
+            var busConverter = container.Add(new BusConverter.BusConverter());
             var vxfConverter = container.Add(new VxfConverter.VxfConverter());
             var mappingParser = container.Add(new MappingParser());
             var mappingMerger = container.Add(new MappingMerger());

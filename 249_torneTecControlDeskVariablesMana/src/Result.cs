@@ -37,7 +37,7 @@ namespace torneTec.ControlDesk.VariablesManagement
     /// </summary>
     /// <typeparam name="TMessage">Type of message.</typeparam>
     /// <typeparam name="TReturn">Type of return value.</typeparam>
-    readonly struct Result<TMessage, TReturn>
+    readonly partial struct Result<TMessage, TReturn>
     {
         /// <summary>
         /// Gets a value indicating whether the operation was successful.

@@ -20,10 +20,16 @@ namespace torneTec.BusNavigator.BusDecoderSupport.Decoder.CAN
     {
         public CanDecoderWrapper(System.Collections.Generic.IEnumerable<torneTec.ControlDesk.BusDecoder.BusModel.Interfaces.IFrame> frames)
         {
-            BusDecoder = new torneTec.ControlDesk.BusDecoder.PDUDecoder.Decoder.CanPduDecoder(frames);
+            InitializeBusDecoder(frames);
         }
 
-        public IRuntimeDecoder BusDecoder { get; }
+        public IRuntimeDecoder BusDecoder { get; private set; }
+
+        /// <summary>Decodes from now on with these frames (a monitor's decoder settings changed); pipelines holding the wrapper follow.</summary>
+        public void InitializeBusDecoder(System.Collections.Generic.IEnumerable<torneTec.ControlDesk.BusDecoder.BusModel.Interfaces.IFrame> frames)
+        {
+            BusDecoder = new torneTec.ControlDesk.BusDecoder.PDUDecoder.Decoder.CanPduDecoder(frames);
+        }
     }
 }
 

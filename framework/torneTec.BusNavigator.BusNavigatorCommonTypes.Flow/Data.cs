@@ -3,17 +3,25 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
     /// <summary>State of a bus as a status frame reports it.</summary>
     public enum BusStatus
     {
-        Ok,
-        ErrorPassive,
-        BrareTia,
-        Disconnected,
-        Rebooting,
+        // the names of 181's NewCanDatagramConverter (CAN controller states: error active, error passive, bus off, no
+        // controller on the bus), placed so that the values print as before (Mono; 0 prints ErrorActive, not BusOk)
+        Active = Ok,
+        Error = ErrorPassive,
+        Off = BrareTia,
+        Inactive = Disconnected,
+        Ok = 0,
+        ErrorPassive = 1,
+        BrareTia = 2,
+        Disconnected = 3,
+        Rebooting = 4,
         BusOk = Ok,
         // the names of the newer datagram API (121): error active is the normal state
         ErrorActive = Ok,
         Undefined = 5,
         Warning = 6,
         Unknown = 7,
+        // a sleeping bus (181's NewCanDatagramConverter), which no status frame reported before
+        Sleep = 8,
     }
 
     /// <summary>The bus state of a status frame: the state with the controller's error counters and the bus load.</summary>
@@ -36,6 +44,10 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.Data
         public uint? TxErrorCounter { get; }
         public uint? RxErrorCounter { get; }
         public double? BusLoad { get; }
+
+        /// <summary>The error counters as the frame model of the newer monitoring (181) takes them.</summary>
+        public ushort? NumTxErrors => (ushort?)TxErrorCounter;
+        public ushort? NumRxErrors => (ushort?)RxErrorCounter;
     }
 }
 

@@ -67,31 +67,53 @@ namespace torneTec.BusNavigator.BusProtocolInterfaces.DataModel.CAN.Enum
 {
     public enum IdFormat
     {
-        Standard,
-        Extended,
-        FdStandard,
-        FdExtendend
+        // the names of 181's NewCanDatagramConverter, placed so that each value still prints its first name (Mono)
+        CanStandard = Standard,
+        CanExtended = Extended,
+        CanFdStandard = FdStandard,
+        Standard = 0,
+        Extended = 1,
+        FdStandard = 2,
+        FdExtendend = 3,
+        CanFdExtended = FdExtendend
     }
 
     public enum BitRateSwitch
     {
-        Off,
-        On
+        // the names of 181's NewCanDatagramConverter (a classic CAN frame has no bit rate switch), placed so that Off and On
+        // still print so (Mono)
+        LegacyCAN = Off,
+        Clear = Off,
+        Off = 0,
+        On = 1,
+        Set = On
     }
 
     public enum CanFrameType
     {
         Data,
         Remote,
-        Error
+        Error,
+        // the names of 181's NewCanDatagramConverter: bus state and network management frames
+        ErrorFrame = Error,
+        BusState,
+        NetworkManagement
     }
 
     public enum BusStatus
     {
-        Unknown,
-        ErrorActive,
-        ErrorPassive,
-        BusOff
+        // the names of 181's NewCanDatagramConverter, placed so that the first four values still print as before (Mono);
+        // an inactive controller and a sleeping bus
+        Undefined = Unknown,
+        Off = BusOff,
+        Unknown = 0,
+        ErrorActive = 1,
+        ErrorPassive = 2,
+        BusOff = 3,
+        Active = ErrorActive,
+        Error = ErrorPassive,
+        Inactive = 4,
+        Sleep = 5
     }
 }
 
@@ -99,9 +121,13 @@ namespace torneTec.BusNavigator.BusProtocolInterfaces.DataModel.Enum
 {
     public enum Direction
     {
-        Undefined,
-        Rx,
-        Tx
+        // the names of 181's NewCanDatagramConverter (received frames go up, sent ones down), placed so that Rx and Tx still
+        // print so (Mono; 121's frame view shows them)
+        Up = Rx,
+        Undefined = 0,
+        Rx = 1,
+        Tx = 2,
+        Down = Tx
     }
 
     [Flags]

@@ -30,7 +30,9 @@ namespace torneTec.BusNavigator.Business.Enums
     public enum SystemType { SIMULATION, INTERFACE, GATEWAY, Undefined, HIL_API, MicroAutoBox3_MicroLabBox, MicroAutoBox4_MicroLabBox, VEOS_Player_for_Intecrio, CanMonitoringDevice,
         // The kind of platform a bus configuration's platform is (180's PlatformManagementHelper): a CAN, LIN or Ethernet PC interface,
         // a SCALEXIO or another torneTec real-time system, or none known.
-        CAN, LIN, Ethernet, SCALEXIO, TORNETEC, Unknown }
+        CAN, LIN, Ethernet, SCALEXIO, TORNETEC, Unknown,
+        // The kinds of base configuration 180's bus manager wrapper loads: DBC (CAN), LIN, Ethernet, FIBEX (FlexRay), ARINC 429.
+        FLEXRAY, A429, DBC = CAN, ETHERNET = Ethernet }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums

@@ -232,9 +232,11 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Enums
     public enum ContainerIpduHeaderType { ShortHeader, HugeHeader, IdShortHeader, Short = ShortHeader, Long = HugeHeader, Standard = ShortHeader, Extended = HugeHeader, NotSet = 3, LongHeader = HugeHeader, Unknown = NotSet }
 
     // Lin, FlexRay and Ethernet follow CanJ1939 (they followed the alias CAN, which gave Lin the value of CanFd).
-    public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin,
+    public enum ProtocolType { Can, CanFd, CanJ1939, Lin, FlexRay, Ethernet, LinMm, CAN = Can, J1939 = CanJ1939, LIN = Lin, CANFD = CanFd,
         // The undecoded protocols of a monitor (180: only they have bus statistics): chosen by the frames, or raw frames.
-        Auto = 100, Raw }
+        Auto = 100, Raw,
+        // The events of a bus the variable description describes (180's MonitoringClient decodes them through the description part).
+        Event }
 
     public enum MessageFormat { Standard, Extended, ExtendedSae, ExtendedPci,
         CAN_STD_NO_FD, STD_CAN_FD_BRS0, STD_CAN_FD_BRS1, XTD_CAN_FD_BRS0, XTD_CAN_FD_BRS1, Fd, FdIso, FdBrs, FdIsoBrs, Unknown,

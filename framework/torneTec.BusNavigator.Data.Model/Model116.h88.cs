@@ -11,7 +11,7 @@ namespace torneTec.BusNavigator.Data.Model.UserObjects.Enums
     public enum RepeatType { Infinite, Passes, Duration }
 
     /// <summary>How a monitor's ring buffer behaves when full.</summary>
-    public enum RingBufferMode { Fixed, Continuous }
+    public enum RingBufferMode { Fixed, Continuous, Cyclic = Continuous }
 }
 
 namespace torneTec.BusNavigator.Data.Model.Bus.Enums
@@ -78,8 +78,12 @@ namespace torneTec.BusNavigator.Data.Model.UserObjects.Interfaces
         RingBufferMode RingBufferMode { get; }
         int RingBufferSize { get; }
         bool SyncMonitoringWithParent { get; }
-        double UpdateRate { get; }
+        int UpdateRate { get; }
         bool UseJ1939PGNResolving { get; }
+        bool UsePduLengthToDecode { get; }
+        bool EnforceJ1939Decoding { get; }
+        /// <summary>Names of the monitor's bus objects as the matrix resolves them (for a view's name column).</summary>
+        Dictionary<string, string> NameResolutionMap { get; }
     }
 
     /// <summary>A capture filter condition of an Ethernet monitoring filter (a capture filter expression).</summary>

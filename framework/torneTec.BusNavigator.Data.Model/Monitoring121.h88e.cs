@@ -49,6 +49,17 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
 
     public static class MonitoringModelExtensions
     {
+        private sealed class CommunicationMatrixList : ICommunicationMatrices
+        {
+            private readonly IEnumerable<ICommunicationMatrix> matrices;
+
+            public CommunicationMatrixList(IEnumerable<ICommunicationMatrix> matrices) => this.matrices = matrices;
+
+            public IEnumerator<ICommunicationMatrix> GetEnumerator() => matrices.GetEnumerator();
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+
         extension(IMessage message)
         {
             /// <summary>The object that holds the message (a frame, a container PDU, a channel), or null.</summary>
@@ -72,8 +83,9 @@ namespace torneTec.BusNavigator.Data.Model.Bus.Interfaces
 
         extension(IController controller)
         {
-            public IEnumerable<ICommunicationMatrix> CommunicationMatrices =>
-                (controller as IControllerDetails)?.CommunicationMatrices ?? Enumerable.Empty<ICommunicationMatrix>();
+            /// <summary>As the matrices collection that 257's J1939 frame information provider takes (181 hands it on).</summary>
+            public ICommunicationMatrices CommunicationMatrices =>
+                new CommunicationMatrixList((controller as IControllerDetails)?.CommunicationMatrices ?? Enumerable.Empty<ICommunicationMatrix>());
         }
 
         extension(ISignalDecodingInfo info)

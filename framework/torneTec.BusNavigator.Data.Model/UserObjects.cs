@@ -15,7 +15,7 @@ namespace torneTec.BusNavigator.Data.Model.UserObjects.Interfaces
 
     public partial interface IMonitor : IUserObject
     {
-        IMonitorSetting MonitorSetting { get; }
+        IMonitorSetting MonitorSetting { get; set; }
     }
 }
 

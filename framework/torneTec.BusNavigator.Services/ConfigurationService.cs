@@ -58,6 +58,9 @@ namespace torneTec.BusNavigator.Services.ConfigurationService
         bool AddBusConfiguration(IBusConfiguration busConfiguration);
 
         bool RemoveBusConfiguration(IBusConfiguration busConfiguration);
+
+        /// <summary>The configuration of the root that is the given one (null where the root does not hold it): 180's MonitoringClient.</summary>
+        IBusConfiguration GetBusConfigWrapperByBusConfiguration(IBusConfiguration busConfiguration);
     }
 }
 

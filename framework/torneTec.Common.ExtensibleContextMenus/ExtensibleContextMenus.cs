@@ -5,7 +5,7 @@ using System.Linq;
 namespace torneTec.Common.ExtensibleContextMenus
 {
     /// <summary>Creates the context menus that components fill.</summary>
-    public interface IExtensibleContextMenuService
+    public partial interface IExtensibleContextMenuService
     {
         IExtensibleMenu CreateMenu();
 
@@ -45,7 +45,7 @@ namespace torneTec.Common.ExtensibleContextMenus
     public delegate void MenuClosedEventHandler(IExtensibleMenu menu);
 
     /// <summary>The entries of a menu or submenu.</summary>
-    public interface IExtensibleMenuItems
+    public partial interface IExtensibleMenuItems
     {
         /// <summary>Appends a submenu of that caption and returns its entries.</summary>
         IExtensibleMenuItems AddSubmenu(string caption);
@@ -79,7 +79,7 @@ namespace torneTec.Common.ExtensibleContextMenus
     }
 
     /// <summary>A button of a menu, bound to a frame command.</summary>
-    public interface IExtensibleMenuButton
+    public partial interface IExtensibleMenuButton
     {
         string CommandId { get; }
 
@@ -96,7 +96,7 @@ namespace torneTec.Common.ExtensibleContextMenus
         System.Action<IExtensibleMenuButton, object> Execute { get; set; }
 
         /// <summary>Runs before the menu shows, to set enabled and checked.</summary>
-        System.Action<IExtensibleMenuButton, object> UpdateState { get; set; }
+        System.Action<IExtensibleMenuButton, IExtensibleMenuContext> UpdateState { get; set; }
 
         // Added by issue 92 (087): what automation scripts set on their buttons.
         string Caption { get; set; }
@@ -114,7 +114,7 @@ namespace torneTec.Common.ExtensibleContextMenus
     }
 
     /// <summary>The context-menu service of the frame: menus held as trees of entries.</summary>
-    public class ExtensibleContextMenuService : IExtensibleContextMenuService
+    public partial class ExtensibleContextMenuService : IExtensibleContextMenuService
     {
         public IExtensibleMenu CreateMenu()
         {
@@ -193,7 +193,7 @@ namespace torneTec.Common.ExtensibleContextMenus
     }
 
     /// <summary>One entry of a menu: a submenu (with <see cref="Items"/>) or a button.</summary>
-    public class ExtensibleMenuEntry : IExtensibleMenuButton
+    public partial class ExtensibleMenuEntry : IExtensibleMenuButton
     {
         public string Caption { get; set; }
 
@@ -220,7 +220,7 @@ namespace torneTec.Common.ExtensibleContextMenus
 
         public System.Action<IExtensibleMenuButton, object> Execute { get; set; }
 
-        public System.Action<IExtensibleMenuButton, object> UpdateState { get; set; }
+        public System.Action<IExtensibleMenuButton, IExtensibleMenuContext> UpdateState { get; set; }
 
         public bool SeparatorBefore { get; internal set; }
 
@@ -230,7 +230,7 @@ namespace torneTec.Common.ExtensibleContextMenus
         public ExtensibleMenuItems Items { get; internal set; }
     }
 
-    public class ExtensibleMenuItems : List<ExtensibleMenuEntry>, IExtensibleMenuItems
+    public partial class ExtensibleMenuItems : List<ExtensibleMenuEntry>, IExtensibleMenuItems
     {
         public ExtensibleMenuItems(string caption)
         {

@@ -38,7 +38,8 @@ namespace torneTec.Common.FrameComponent
 
         event EventHandler<EventArgs> StartupCompleted;
 
-        FrameCommandBindings Commands { get; }
+        /// <summary>The component's global command bindings; a component may replace them (249's VariablesManagementComponent).</summary>
+        FrameCommandBindings Commands { get; set; }
     }
 
     /// <summary>A command of the frame (menu entry, tool bar button) with its texts.</summary>

@@ -360,7 +360,7 @@ namespace torneTec.Common.FrameComponent
             // The start of the shutdown is the shutdown request.
             event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
 
-            public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
+            public FrameCommandBindings Commands { get; set; } = new FrameCommandBindings();
 
             public IComponentServices Services => host;
 

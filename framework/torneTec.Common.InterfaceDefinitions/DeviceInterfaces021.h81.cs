@@ -48,7 +48,7 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
     {
         int SetState(int state, object value);
 
-        int GetState(int state, out object value);
+        VarErrorCode GetState(int state, out object value);
     }
 
     /// <summary>A device that makes the variable description of its application from a configuration file.</summary>

@@ -71,7 +71,7 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
     /// <summary>The named properties of a device.</summary>
     public interface IDeviceProperties2
     {
-        /// <summary>RETURN_FALSE where the device has no property of the name.</summary>
+        /// <summary>RETURN_FALSE (0) where the device has no property of the name (095 reads "!= RETURN_FALSE", 249 "!= 0").</summary>
         RETURNCODES IsProperty(string name);
 
         int GetProperty(string name, out object value);
@@ -86,8 +86,8 @@ namespace torneTec.Common.InterfaceDefinitions.DeviceInterfacesLib
     /// <summary>The answers of the device layer's yes/no questions (COM S_OK / S_FALSE).</summary>
     public enum RETURNCODES
     {
-        RETURN_OK = 0,
-        RETURN_FALSE = 1,
+        RETURN_FALSE = 0,
+        RETURN_OK = 1,
     }
 
     /// <summary>The commands a device runs (_Device.ExecuteCommand).</summary>

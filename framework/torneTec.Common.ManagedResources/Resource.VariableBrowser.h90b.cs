@@ -1,5 +1,5 @@
-// Added by issue 90 (h90b, session 19): the icon of 249's variable browser tool window (a blank 16 x 16 placeholder: its
-// picture is not in the tree).
+// Added by issue 90 (h90b, sessions 19 and 20): the icons of 249's variable browser tool window and of its descriptions in the
+// project navigator (blank 16 x 16 placeholders: their pictures are not in the tree).
 using System.Drawing;
 
 namespace torneTec.Common.ManagedResources
@@ -7,5 +7,7 @@ namespace torneTec.Common.ManagedResources
     public static partial class Resource
     {
         public static Bitmap VariableDescription_Multi => new Bitmap(16, 16);
+
+        public static Bitmap VariableDescription_Single => new Bitmap(16, 16);
     }
 }

@@ -6,7 +6,7 @@ using System.IO;
 
 namespace torneTec.Common.Performance
 {
-    public static class Logging
+    public static partial class Logging
     {
         private static readonly object Sync = new object();
         private static Stopwatch session;

@@ -52,19 +52,19 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         IReadOnlyList<ILookupVariable> LookupVariables { get; }
 
         /// <summary>The identity of the axis entity (the same for every reference to one axis).</summary>
-        Guid EntityId { get; }
+        long EntityId { get; }
     }
 
     public partial class FixedAxis
     {
         public string DisplayName { get; set; }
 
-        public Guid EntityId { get; } = Guid.NewGuid();
+        public long EntityId { get; } = VariableDescriptionModel.AssignId(null);
     }
 
     public partial class CalibratableAxis
     {
-        public Guid EntityId { get; } = Guid.NewGuid();
+        public long EntityId { get; } = VariableDescriptionModel.AssignId(null);
     }
 
     public partial interface IVariableReference

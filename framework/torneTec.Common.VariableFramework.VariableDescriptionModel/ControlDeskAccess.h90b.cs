@@ -44,7 +44,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel
         extension(IVariableDescriptionEntity entity)
         {
             /// <summary>The identity of the entity: an axis's own, else one given to the entity object on first request.</summary>
-            public Guid EntityId => entity is IAxis axis ? axis.EntityId : (Guid)EntityIds.GetValue(entity, _ => Guid.NewGuid());
+            public long EntityId => entity is IAxis axis ? axis.EntityId : (long)EntityIds.GetValue(entity, _ => VariableDescriptionModel.AssignId(entity));
         }
 
         extension(LimitInfo limitInfo)

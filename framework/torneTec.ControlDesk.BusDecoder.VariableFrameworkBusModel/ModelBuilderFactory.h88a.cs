@@ -140,7 +140,7 @@ namespace torneTec.ControlDesk.BusDecoder.VariableFrameworkBusModel.Builder
         }
 
         /// <summary>Every bus entity a group or variable of the part stands for.</summary>
-        internal static IEnumerable<IBusObject> BusObjects(IVariableDescriptionContainerPart descriptionContainerPart)
+        public static IEnumerable<IBusObject> BusObjects(IVariableDescriptionContainerPart descriptionContainerPart)
         {
             var groups = new Stack<IGroup>();
             if (descriptionContainerPart?.RootGroup != null)

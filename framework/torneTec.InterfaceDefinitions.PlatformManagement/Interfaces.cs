@@ -729,6 +729,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal
         // Issue 81 (021): whether the platform is attached (the experiment platforms answer their plug state); a key of its
         // own, last, so that the names above keep their ToString under Mono (checked, h81c).
         PlatformState_IsAttached,
+        // Issue 90 (h90c, 249): the hardware connection (PfmConnectionState), a key of its own, last.
+        PlatformState_HwConnection,
     }
 
     /// <summary>A platform with a connection.</summary>

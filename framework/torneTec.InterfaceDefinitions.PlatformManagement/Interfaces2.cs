@@ -253,6 +253,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
         All,
         /// <summary>The same, as the Signal Editor adapter (171) names it (issue 94).</summary>
         AllPlatforms = All,
+        /// <summary>The same, as the variables management (249) names it (issue 90, h90c).</summary>
+        ExperimentPlatformAccessScope_AllLevels = All,
     }
 }
 

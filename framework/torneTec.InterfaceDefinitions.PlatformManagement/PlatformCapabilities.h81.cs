@@ -11,6 +11,9 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces
     {
         /// <summary>The real-time applications on the platform.</summary>
         IRealTimeApplications RTApplications { get; }
+
+        /// <summary>Issue 90 (h90c, 249's download of an application image): loads the application (095's BasePlatformNG).</summary>
+        IRealTimeApplication LoadRTApplication(string applicationFullPath, LoadOption options);
     }
 }
 

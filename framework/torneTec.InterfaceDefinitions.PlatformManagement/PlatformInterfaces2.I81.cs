@@ -126,7 +126,7 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement.Internal {
     }
 }
 namespace torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces {
-    public enum PlatformProperty { AMPMSimulatedCLI, AssignHardwareType, AssignedHardwareType, AssignmentMode, AutoConnect, BoardName, Comment, Connected, ConnectionType, DeviceMemoryPage, DeviceMemoryPageCMD, DeviceMemoryPageDescripton, DeviceMemoryPageNames, DeviceName, DeviceVendorName, IsDeviceInExperiment, IsMultiprocessorSystemDevice, IsPseudoMode, Mode, NetworkClient, Online, PlatformConnectionState, PortAddress, ProcessorName, QuickStart, SerialNumber, UrlAddress, VariableDescriptionName }
+    public enum PlatformProperty { AMPMSimulatedCLI, AssignHardwareType, AssignedHardwareType, AssignmentMode, AutoConnect, BoardName, Comment, Connected, ConnectionType, DeviceMemoryPage, DeviceMemoryPageCMD, DeviceMemoryPageDescripton, DeviceMemoryPageNames, DeviceName, DeviceVendorName, IsDeviceInExperiment, IsMultiprocessorSystemDevice, IsPseudoMode, Mode, NetworkClient, Online, PlatformConnectionState, PortAddress, ProcessorName, QuickStart, SerialNumber, UrlAddress, VariableDescriptionName, Name }
     /// <summary>The named properties of a platform (issue 81: 095's BasePlatform implements them, its detections read them).</summary>
     public interface IPlatformProperties
     {

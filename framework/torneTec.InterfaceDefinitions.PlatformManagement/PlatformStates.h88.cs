@@ -6,6 +6,8 @@ namespace torneTec.InterfaceDefinitions.PlatformManagement
     {
         Disconnected,
         Connected,
+        // Issue 90 (h90c): 249's name of the connected state (PlatformStates.PlatformState_HwConnection).
+        PS_Connectionstate_Connected = Connected,
     }
 
     /// <summary>The synchronized simulation time groups of the experiment's platforms.</summary>

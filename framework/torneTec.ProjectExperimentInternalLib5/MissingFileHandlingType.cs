@@ -8,5 +8,8 @@ namespace torneTec.ProjectExperimentInternalLib5
         // Named by the EES port component (253, issue 92): update the item's references itself, or let the user choose.
         dsmfhtUpdateReferences = 1,
         dsmfhtChoice = 2,
+        // Named by 249's project-experiment support (issue 90, h90d): left to the project manager, or the item removed.
+        Undefined = mfhNone,
+        Remove = 3,
     }
 }

@@ -116,6 +116,20 @@ namespace torneTec.ProjectExperimentInternalLib5
         ITEM_DOC_GROUP = 401,
         ITEM_FILTER = 402,
         ITEM_SUB_FILTER = 403,
+        // Issue 90 (249, h90b): the navigator's display kinds (nxDSNIT_*) and the variables management's items under them,
+        // as its adapter creates and its context commands tell them apart (a description is a folder, a platform a
+        // specialized item, the Mappings/VariableFilters folders static folders, a filter a tree table item, a file a list item).
+        nxDSNIT_Folder = 500,
+        nxDSNIT_SpecializedItem = 501,
+        nxDSNIT_StaticFolder = 502,
+        nxDSNIT_TreeTableItem = 503,
+        nxDSNIT_ListViewItem = 504,
+        VariableDescription = nxDSNIT_Folder,
+        PlatformFolder = nxDSNIT_SpecializedItem,
+        SolutionExplorer_ModelFolder = nxDSNIT_StaticFolder,
+        VariablesManagement_VariableSelectionControlKludge_VariableFilter = nxDSNIT_TreeTableItem,
+        DependencyByTarget = nxDSNIT_ListViewItem,
+        VariableDescriptionPart = 505,
     }
 
     /// <summary>IDSNavigatorItem.Flags.</summary>

@@ -63,6 +63,14 @@ namespace torneTec.ProjectExperimentInternalLib5
         wptOpenMeasurement,
         wptNewExperiment,
         wptNewOutputFile,
+        // Issue 90 (249): the wizard that adds a variable description to a platform.
+        VariableDescription,
+        // Issue 90 (h90d, 249's project-experiment support): the wizards that add files to a new or to the active experiment
+        // (first page, following pages).
+        wtNewExperimentFilesFirst,
+        wtNewExperimentFilesSequent,
+        wtExperimentFilesFirst,
+        wtExperimentFilesSequent,
     }
 
     public partial interface IDSProject

@@ -16,6 +16,9 @@ namespace torneTec.ValueStoreKernelLib3
     {
         int Count { get; }
 
+        /// <summary>The sub store at the position (h90c: 249's VariableValueReaderWriter widens each member of a struct).</summary>
+        object this[int index] { get; }
+
         void Add(string keyName, IValueStore valueStore);
 
         void Clear();
@@ -33,6 +36,8 @@ namespace torneTec.ValueStoreKernelLib3
             private readonly List<IValueStore> stores = new List<IValueStore>();
 
             public int Count => this.stores.Count;
+
+            public object this[int index] => this.stores[index];
 
             public void Add(string keyName, IValueStore valueStore)
             {

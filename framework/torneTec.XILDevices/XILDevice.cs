@@ -111,7 +111,7 @@ namespace torneTec.XILDevices
         }
 
         /// <summary>The state of the kind as last set (the connection state: 1 while connected, else 0); null where none was.</summary>
-        public int GetState(int state, out object value) => this.states.TryGetValue(state, out value) ? 0 : NotInitialized;
+        public VarErrorCode GetState(int state, out object value) => this.states.TryGetValue(state, out value) ? VarErrorCode.ERR_OK : (VarErrorCode)NotInitialized;
 
         private void SetConnected(bool connected) => this.states[(int)DeviceStateEnums.ConnectionState] = connected ? 1 : 0;
     }

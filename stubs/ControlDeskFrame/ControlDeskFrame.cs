@@ -229,7 +229,7 @@ namespace ControlDeskFrame.Stub
             // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
             event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
 
-            public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
+            public FrameCommandBindings Commands { get; set; } = new FrameCommandBindings();
 
             public IComponentServices Services => this;
 

@@ -43,7 +43,7 @@ namespace ModelDeskFrame.Stub
         // The start of the shutdown, raised with ShutdownRequest (added by issue 105).
         event EventHandler<ShutdownEventArgs> IFrameComponentSite.StartShutdown { add => ShutdownRequest += value; remove => ShutdownRequest -= value; }
 
-        public FrameCommandBindings Commands { get; } = new FrameCommandBindings();
+        public FrameCommandBindings Commands { get; set; } = new FrameCommandBindings();
 
         /// <summary>The services the frame's components export: those registered with the common service provider.</summary>
         public IComponentServices Services { get; } = new ComponentServices();

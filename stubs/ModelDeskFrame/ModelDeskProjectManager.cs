@@ -146,7 +146,17 @@ namespace ModelDeskFrame.Stub
 
         public void SaveProjectAsInteractive() => this.InteractiveRequests.Add(nameof(SaveProjectAsInteractive));
 
-        public IDSNavigatorItem NewItem() => throw new NotSupportedException();
+        /// <summary>A new item of the navigator (issue 90), not yet in an experiment (NavigatorTree.h90b.cs).</summary>
+        public IDSNavigatorItem NewItem() => new NavigatorItem();
+
+        /// <summary>Context icons (issue 90): their own list, indexes from 1 on (0: no context image).</summary>
+        private readonly List<object> contextIcons = new List<object>();
+
+        public int AddContextIcon(object icon)
+        {
+            this.contextIcons.Add(icon);
+            return this.contextIcons.Count;
+        }
 
         /// <summary>The navigator's icons (issue 78): an added icon gets the next index.</summary>
         private readonly List<object> icons = new List<object>();

@@ -111,7 +111,7 @@ public class TrcImportTests : IDisposable
         Assert.Equal(SdfSystemStatus.Load, doc.Status);
         Assert.Contains(SdfDaqServiceType.DsDaq, doc.SupportedDaqServices);
         var ports = doc.CyvanixSections["a"].Ports;
-        Assert.Equal(new[] { SdfPortDirection.TransmitOnly, SdfPortDirection.Bidirectional }, ports.Select(p => p.Direction));
+        Assert.Equal(new[] { SdfPortDirection.TransmitOnly, SdfPortDirection.Bidirectional }, ports.Select(p => p.Direction).ToArray());
         Assert.Equal(2, ports[1].Port);
     }
 }

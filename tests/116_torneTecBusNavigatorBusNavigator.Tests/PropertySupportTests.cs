@@ -155,7 +155,8 @@ namespace PropertySupport.Tests
             public string Name => "Monitor 1";
             public object Parent => null;
             public ProtocolType ProtocolType { get; set; }
-            public IMonitorSetting MonitorSetting => null;
+            public IMonitorSetting MonitorSetting { get => null; set { } }
+            public bool SyncMonitoringWithParent => false;
             public IHostMonitoringOptions HostMonitoringOptions => null;
             public bool IsBusManagerOrCanStandalone() => false;
         }

@@ -351,7 +351,8 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             public List<IBnMonitoringInfo> Pass { get; } = new List<IBnMonitoringInfo>();
             public object Parent { get; }
             public string Name => "Monitor";
-            public IMonitorSetting MonitorSetting => this;
+            public IMonitorSetting MonitorSetting { get => this; set { } }
+            public bool SyncMonitoringWithParent => false;
             public bool UseNewMonitoring => false;
             public torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType ProtocolType => torneTec.BusNavigator.Data.Model.Bus.Enums.ProtocolType.Can;
             public IHostMonitoringOptions HostMonitoringOptions => null;

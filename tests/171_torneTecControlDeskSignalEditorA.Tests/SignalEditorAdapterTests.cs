@@ -398,6 +398,12 @@ internal sealed class NavItem : IDSNavigatorItem7
     public void Select() { }
     public void SetRestoreInfo(string key, object value) { }
     public NavigatorItems GetItems(IDSNavigatorItem searchItem, int findMode, int startIndex) => null;
+    public ViewFlags ViewFlags { get; set; }
+    public int ContextImage { get; set; }
+    public string ContextImageToolTip { get; set; }
+    public IDSNavigatorItem LinkedItem => null;
+    public IDSNavigatorItems GetChildren() => null;
+    public void AppendInfoText(string text) { }
 }
 
 /// <summary>The product mode the test runs ControlDesk in: full mode.</summary>

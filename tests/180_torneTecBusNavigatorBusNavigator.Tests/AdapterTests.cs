@@ -14,9 +14,7 @@ using torneTec.ToolAutomation.ControlDeskNG.Internal;
 using Xunit;
 
 /// <summary>
-/// The adapter started as its host starts it (Init with the host's options updaters, then InitializationCompleted). Not compiled
-/// while Systems/Adapter.cs stays out of the build (README 180); it passed against the adapter with local stand-ins for the
-/// monitor access and variable info services and 181's NewDataAcquisitionService.
+/// The adapter started as its host starts it (Init with the host's options updaters, then InitializationCompleted).
 /// </summary>
 public class AdapterTests : IDisposable
 {

@@ -145,7 +145,7 @@ public class LoggingClientTests : IDisposable
     }
 
     /// <summary>The bus configuration the logger belongs to, on its platform.</summary>
-    private sealed class BusConfiguration : IBusConfigurationInternal
+    internal sealed class BusConfiguration : IBusConfigurationInternal
     {
         public BusConfiguration(string platformName) => PlatformName = platformName;
 
@@ -159,7 +159,7 @@ public class LoggingClientTests : IDisposable
     }
 
     /// <summary>A CAN interface channel as the experiment's platform management holds it (a host, which no folder holds), connected.</summary>
-    private sealed class CanInterface : IPlatformObject, IBasePlatform, IDeviceProperties
+    internal sealed class CanInterface : IPlatformObject, IBasePlatform, IDeviceProperties
     {
         private readonly Dictionary<string, object> properties;
 
@@ -188,7 +188,7 @@ public class LoggingClientTests : IDisposable
     }
 
     /// <summary>The experiment's platform management (the host's, which no folder holds).</summary>
-    private sealed class Experiment : IExperimentPlatformAccess
+    internal sealed class Experiment : IExperimentPlatformAccess
     {
         public List<IPlatformObject> Platforms { get; } = new List<IPlatformObject>();
         public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving { add { } remove { } }
@@ -199,7 +199,7 @@ public class LoggingClientTests : IDisposable
         public IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope) => Platforms;
     }
 
-    private sealed class Messages : IErrorMessageService
+    internal sealed class Messages : IErrorMessageService
     {
         public List<string> Shown { get; } = new List<string>();
         public void AddToLogView(int messageId, Severity severity, params string[] arguments) { }

@@ -75,7 +75,8 @@ public class MonitorLoggerReplayTests : IDisposable
         public ProtocolType ProtocolType => ProtocolType.Can;
         public IHostMonitoringOptions HostMonitoringOptions => null;
         public bool IsBusManagerOrCanStandalone() => false;
-        public IMonitorSetting MonitorSetting => null;
+        public IMonitorSetting MonitorSetting { get => null; set { } }
+        public bool SyncMonitoringWithParent => false;
         public string Name => "Monitor 1";
         public object Parent => null;
     }

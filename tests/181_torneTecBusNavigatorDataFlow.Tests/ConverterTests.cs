@@ -10,6 +10,7 @@ using Xunit;
 using BusStatus = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusStatus;
 using Direction = torneTec.BusNavigator.DataFlow.Data.Common.Direction;
 using DatagramDirection = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.Direction;
+using BusType = torneTec.BusNavigator.DataFlow.Data.Common.BusType;
 
 namespace torneTec.BusNavigator.DataFlow.Tests
 {

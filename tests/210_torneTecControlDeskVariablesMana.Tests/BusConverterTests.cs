@@ -203,7 +203,7 @@ namespace BusConverter.Tests
             var port = Assert.Single(portErrors);
             Assert.Equal(new[] { "Port number", "70000", "Local" }, port.Parameters.Where((p, i) => i != 2).Select(p => p.Text));
             // the entity kind is named by its EEntityType, whose value has other names too (the bus part's names of the same kinds)
-            Assert.Equal(EEntityType.BusApplicationEndpoint, System.Enum.Parse<EEntityType>(port.Parameters[2].Text));
+            Assert.Equal(EEntityType.BusApplicationEndpoint, (EEntityType)System.Enum.Parse(typeof(EEntityType), port.Parameters[2].Text));
             Assert.Equal(3020, port.MessageCode);
         }
 

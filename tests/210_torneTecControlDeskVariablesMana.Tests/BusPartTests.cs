@@ -58,7 +58,8 @@ namespace BusConverter.Tests
             string file = Write("broken.dbc", "VERSION \"\"\n\nBU_: A\n\nBO_ 100 M: 8 A\n SG_ S : 0|8@1+ (1,0) [0|255 \"\" A\n");
             var model = ElementFactory.Instance.Value.CreateVariableDescriptionModel();
 
-            var result = new BusPartImporter(model).ImportBusModelPart(file, "broken_CANCluster", new Progress<double>(), new BusPartOptions(false, true, "en", ClusterTypes.Can));
+            // The cluster id is named by the protocol's name, which is "Can" on Mono (one of the enum's aliases) and "CAN" on .NET.
+            var result = new BusPartImporter(model).ImportBusModelPart(file, "broken_" + torneTec.Common.BusData.Model.Interfaces.EProtocol.CAN + "Cluster", new Progress<double>(), new BusPartOptions(false, true, "en", ClusterTypes.Can));
 
             // The parser's fatal error message has no severity of the converter's own (MapMessage), so the import ends in its
             // general import error for the file.

@@ -180,6 +180,11 @@ namespace torneTec.BusNavigator.Internal
     public interface IMonitorInternal : IMonitor
     {
         void StartEditWizard();
+
+        /// <summary>The monitor was renamed / its host options changed (PropertyChangedEventArgs with the option's name): 180's MonitoringClient.</summary>
+        event EventHandler MonitorNameChanged;
+
+        event EventHandler HostMonitoringOptionsChanged;
     }
 
     /// <summary>The BusNavigator host's tree: selects objects and brings them into view.</summary>

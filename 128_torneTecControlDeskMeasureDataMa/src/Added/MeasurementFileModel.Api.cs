@@ -136,10 +136,6 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Utils
 {
-    using System.Text.RegularExpressions;
-    using NumericDisplayFormat = torneTec.VariableFramework.Utils.NumericDisplayFormat;
-    using NumericDisplayType = torneTec.VariableFramework.Utils.NumericDisplayType;
-
     public static partial class TypeInfos
     {
         /// <summary>The element type of a .NET numeric type (sbyte .. ulong, float, double); false for any other type.</summary>
@@ -171,73 +167,5 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
     {
         /// <summary>Nanoseconds since 1970-01-01 UTC, now.</summary>
         public static ulong CurrentUtcTimeNs => ((BookmarkSystemTime)DateTime.UtcNow).Nanoseconds;
-    }
-
-    public static partial class NumericDisplayFormatHelper
-    {
-        /// <summary>How TryParseCFormatString(string, options) reads a format.</summary>
-        [Flags]
-        public enum ParseCFormatStringOptions
-        {
-            /// <summary>The format is given without its '%' ("8.3f").</summary>
-            None = 0,
-            /// <summary>A leading '%' may stand before the format ("%8.3f" or "8.3f").</summary>
-            AllowPercentPrefix = 1,
-        }
-
-        private static readonly Regex FormatWithOptions = new Regex(@"^(?<flags>[-+ #0]*)(?<width>\d*)(\.(?<precision>\d*))?(?<length>(hh|h|ll|l|L|q|j|z|t|I32|I64|I)?)(?<type>[a-zA-Z])$");
-
-        /// <summary>
-        /// Reads a C format string as a numeric display format: d/i, u, x/X and f/F give the four display types; flags and
-        /// length modifiers are dropped (OKButOptionIgnored); e/E/g/G, valid C but with no display type of their own here, are
-        /// DiscontinuedFormatString; anything else is UnsupportedFormatString.
-        /// </summary>
-        public static (ParseCFormatStringResult errorResult, NumericDisplayFormat? format) TryParseCFormatString(string formatString, ParseCFormatStringOptions options)
-        {
-            string text = (formatString ?? string.Empty).Trim();
-            if ((options & ParseCFormatStringOptions.AllowPercentPrefix) != 0 && text.StartsWith("%", StringComparison.Ordinal))
-            {
-                text = text.Substring(1);
-            }
-
-            Match match = FormatWithOptions.Match(text);
-            if (!match.Success)
-            {
-                return (ParseCFormatStringResult.UnsupportedFormatString, null);
-            }
-
-            NumericDisplayType? type = match.Groups["type"].Value switch
-            {
-                "d" or "i" => NumericDisplayType.Integer,
-                "u" => NumericDisplayType.UnsignedInteger,
-                "x" or "X" => NumericDisplayType.Hexadecimal,
-                "f" or "F" => NumericDisplayType.FloatingPoint,
-                _ => null,
-            };
-            if (type == null)
-            {
-                return ("eEgG".Contains(match.Groups["type"].Value) ? ParseCFormatStringResult.DiscontinuedFormatString : ParseCFormatStringResult.UnsupportedFormatString, null);
-            }
-
-            if (!uint.TryParse(match.Groups["width"].Value.Length == 0 ? "0" : match.Groups["width"].Value, NumberStyles.None, CultureInfo.InvariantCulture, out uint width))
-            {
-                return (ParseCFormatStringResult.UnsupportedFormatString, null);
-            }
-
-            uint? precision = null;
-            if (match.Groups["precision"].Success)
-            {
-                if (!uint.TryParse(match.Groups["precision"].Value.Length == 0 ? "0" : match.Groups["precision"].Value, NumberStyles.None, CultureInfo.InvariantCulture, out uint value))
-                {
-                    return (ParseCFormatStringResult.UnsupportedFormatString, null);
-                }
-
-                precision = value;
-            }
-
-            var format = new NumericDisplayFormat(width, precision, type.Value);
-            bool ignored = match.Groups["flags"].Value.Length > 0 || match.Groups["length"].Value.Length > 0;
-            return (ignored ? ParseCFormatStringResult.OKButOptionIgnored : ParseCFormatStringResult.OK, format);
-        }
     }
 }

@@ -854,11 +854,6 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
 
 namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Utils
 {
-    using System.Globalization;
-    using System.Text.RegularExpressions;
-    using NumericDisplayFormat = torneTec.VariableFramework.Utils.NumericDisplayFormat;
-    using NumericDisplayType = torneTec.VariableFramework.Utils.NumericDisplayType;
-
     /// <summary>The position of an element of a multi-dimensional array in its flat storage.</summary>
     public static class IndexCalculator
     {
@@ -890,62 +885,6 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Uti
             }
 
             return index;
-        }
-    }
-
-    /// <summary>Reads C format strings ("%8.3f", "%x", "%d") as numeric display formats.</summary>
-    public static partial class NumericDisplayFormatHelper
-    {
-        public enum ParseCFormatStringResult
-        {
-            Success,
-            CouldNotParseWidth,
-            CouldNotParse,
-
-            // The results the Measurement Data API (048, issue 98) tells apart (TryParseCFormatString with options).
-            OK = Success,
-            OKButOptionIgnored = 3,
-            DiscontinuedFormatString,
-            UnsupportedFormatString,
-        }
-
-        private static readonly Regex CFormat = new Regex(@"^\s*%(?<flags>[-+ #0]*)(?<width>[^.a-zA-Z]*)(\.(?<precision>\d+))?(?<length>[hlLqjzt]*)(?<type>[a-zA-Z])\s*$");
-
-        public static (ParseCFormatStringResult, NumericDisplayFormat?) TryParseCFormatString(string format)
-        {
-            Match match = CFormat.Match(format ?? string.Empty);
-            if (!match.Success)
-            {
-                return (ParseCFormatStringResult.CouldNotParse, null);
-            }
-
-            NumericDisplayType? type = match.Groups["type"].Value switch
-            {
-                "d" or "i" => NumericDisplayType.Integer,
-                "u" => NumericDisplayType.UnsignedInteger,
-                "x" or "X" => NumericDisplayType.Hexadecimal,
-                "f" or "F" or "e" or "E" or "g" or "G" => NumericDisplayType.FloatingPoint,
-                "b" => NumericDisplayType.Bin,
-                _ => null,
-            };
-            if (type == null)
-            {
-                return (ParseCFormatStringResult.CouldNotParse, null);
-            }
-
-            uint? precision = match.Groups["precision"].Success ? uint.Parse(match.Groups["precision"].Value, CultureInfo.InvariantCulture) : null;
-            string widthText = match.Groups["width"].Value;
-            if (widthText.Length == 0)
-            {
-                return (ParseCFormatStringResult.Success, new NumericDisplayFormat(NumericDisplayFormat.CreateDefault().Width, precision, type.Value));
-            }
-
-            if (!uint.TryParse(widthText, NumberStyles.None, CultureInfo.InvariantCulture, out uint width))
-            {
-                return (ParseCFormatStringResult.CouldNotParseWidth, new NumericDisplayFormat(NumericDisplayFormat.CreateDefault().Width, precision, type.Value));
-            }
-
-            return (ParseCFormatStringResult.Success, new NumericDisplayFormat(width, precision, type.Value));
         }
     }
 }

@@ -3,3 +3,9 @@
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.VariableDescriptionSupport { }
 namespace torneTec.BusNavigator.BusNavigatorCommonTypes.VariableDescriptionSupport.Enums { }
 namespace torneTec.VariableDescriptionModel { }
+// MonitorAccessService imports these (the monitoring control's namespaces of its version, the new monitor instrument) and uses none
+// of their types.
+namespace BusNavigator.Monitoring.Control { }
+namespace BusNavigator.Monitoring.ControlInterfaces { }
+namespace BusNavigator.Monitoring.VirtualTreeListView { }
+namespace torneTec.BusNavigator.BusNavigatorInstrument.MonitorNew { }

@@ -23,6 +23,8 @@ internal static class ProtocolTypeConversion
                 return MonitoringBusType.ETH;
             case ProtocolType.FlexRay:
                 return MonitoringBusType.FlexRay;
+            case ProtocolType.Event:
+                return MonitoringBusType.VariableFramework;
             default:
                 throw new System.ArgumentOutOfRangeException(nameof(protocolType));
         }

@@ -25,7 +25,7 @@ namespace torneTec.BusNavigator.DataFlow.Converter
 			var synchronizedFrame = deltaTimedFrame.Frame;
 			var metaFrame = synchronizedFrame.MetaFrame;
 			var rawFrame = metaFrame.RawFrame;
-			CanHeader canHeader = rawFrame.Header.CanHeader;
+			CanHeader canHeader = rawFrame.Header?.CanHeader;
 			uint canId;
 			CanFlags canFlags = CanFlags.None;
 			byte dlc = 0;
@@ -41,7 +41,7 @@ namespace torneTec.BusNavigator.DataFlow.Converter
 				canId = (uint)LogFileConstants.MagicFrameIdForCANBusStatusFrame;
 				canFrameType = BusStatusDataModel.CAN.Enum.CanFrameType.BusState;
 			}
-			else if (canHeader.Type == Data.CAN.CanFrameType.ErrorFrame)
+			else if (canHeader == null || canHeader.Type == Data.CAN.CanFrameType.ErrorFrame)
 			{
 				// Error frames keep the Undefined bus status, zero length and no flags, so they
 				// are reported as CanStandard with LegacyCAN.

@@ -38,6 +38,7 @@ using torneTec.BusNavigator.DataFlow.Data;
 
 namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
 {
+    using BusType = torneTec.BusNavigator.BusNavigatorCommonTypes.Data.BusType;
     /// <summary>
     /// Acquisition service for CAN and CAN FD monitoring. The detector fields and LogFileSink hold
     /// only the most recent pipeline built, so adding a second client replaces them.
@@ -229,34 +230,34 @@ namespace torneTec.BusNavigator.DataFlow.NewDataAcquisitionHandling
             }
             else
             {
-                monitoringDataRegistry.DecoderWrapperMapping.Add(monitoringClient, new CanDecoderWrapper(decoderInitializer));
+                monitoringDataRegistry.DecoderWrapperMapping.Add(monitoringClient, new CanDecoderWrapper(decoderInitializer.Frames()));
             }
         }
 
 
-      private static global::torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer.IDecoderInitializer CreateDecoderInitializer(IMonitor monitor, IHostMonitoringOptions hostMonitoringOptions, BusType busType)
+      private static global::torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.IDecoderInitializer CreateDecoderInitializer(IMonitor monitor, IHostMonitoringOptions hostMonitoringOptions, BusType busType)
       {
          global::torneTec.MessageHandlerWrapper.Interfaces.IMessageHandlerWrapper messageHandlerWrapper = new global::torneTec.MessageHandlerWrapper.MessageHandlerWrapperFactory().Create(71, 510, () => "BusNavigator");
          global::torneTec.BusNavigator.Services.GlobalSettingsService.IGlobalSettingsService globalSettingsService = global::torneTec.BusNavigator.BusNavigatorCommonTypes.BusNavigatorServiceProvider.GetService<global::torneTec.BusNavigator.Services.GlobalSettingsService.IGlobalSettingsService>();
 #pragma warning disable CA2000 // Objekte verwerfen, bevor Bereich verloren geht
-         global::torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer.IModelExceptionLogger modelExceptionLogger = new global::torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer.ModelExceptionLogger(messageHandlerWrapper, global::torneTec.ExceptionLogger.UnexpectedExceptionLogFactory.CreateLogger());
+         global::torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.IModelExceptionLogger modelExceptionLogger = new global::torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.ModelExceptionLogger(messageHandlerWrapper, global::torneTec.ExceptionLogger.UnexpectedExceptionLogFactory.CreateLogger());
 #pragma warning restore CA2000 // Objekte verwerfen, bevor Bereich verloren geht
          IController controller = monitor.MonitorSetting.GetParent<IController>();
 
-        global::torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer.VariableFrameworkModel.IVariableFrameworkAccessDescriptionPart decoderVariableFrameworkAccess =
-            (global::torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer.VariableFrameworkModel.IVariableFrameworkAccessDescriptionPart)(global::torneTec.BusNavigator.BusNavigatorCommonTypes.BusNavigatorServiceProvider.GetService<global::torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>()
+        global::torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.IVariableFrameworkAccessDescriptionPart decoderVariableFrameworkAccess =
+            (global::torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.IVariableFrameworkAccessDescriptionPart)(global::torneTec.BusNavigator.BusNavigatorCommonTypes.BusNavigatorServiceProvider.GetService<global::torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>()
             .CreateVariableFrameworkAccess(monitor));
 
          // The settings lookup is passed as a delegate, so the monitoring view settings are read
          // when the creator calls it, not here. FirstOrDefault yields null when no entry matches
          // the bus type.
-         var decoderInitializerCreator = new global::torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer.DecoderInitializerCreator(() =>
+         var decoderInitializerCreator = new global::torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.DecoderInitializerCreator(() =>
          {
             return globalSettingsService.MonitorDefaultSettings.MonitoringViewSettings
                 .FirstOrDefault(s => s.ProtocolType.ConvertToAutomationBusType() == busType.ToAutomationBusType());
          }, modelExceptionLogger);
 
-         return decoderInitializerCreator.CreateDecoderInitializer(busType, controller, decoderVariableFrameworkAccess, hostMonitoringOptions.UsePduLengthToDecode);
+         return decoderInitializerCreator.CreateDecoderInitializer(busType, controller, decoderVariableFrameworkAccess);
       }
    }
 }

@@ -18,13 +18,14 @@ using torneTec.ControlDesk.VariablesManagement.Interfaces;
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Identifier;
 using torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings;
 using torneTec.ControlDesk.VariablesManagement.Model;
-using torneTec.ControlDesk.VariablesManagement.Resources.Images;
+using static torneTec.ControlDesk.VariablesManagement.Resources.Images;
 using torneTec.ControlDesk.VariablesManagement.Vcd.Overview;
 using torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge;
 using torneTec.ControlDesk.VariablesManagement.XILMappingParser.ParserModel;
 using torneTec.ControlDesk.Windows.Extensions;
 
 namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction;
+using VariableMappingMultiplicity = torneTec.ControlDesk.VariablesManagement.Interfaces.Mappings.VariableMappingMultiplicity;
 
 internal class GlobalSearchAdapter : IGlobalSearchAdapter
 {
@@ -426,7 +427,7 @@ internal class GlobalSearchAdapter : IGlobalSearchAdapter
     {
         VariableDescriptionContainerGroupIdentifier variableDescriptionContainerGroupIdentifier = identifierFactory.FromGroup(group);
         string subVariableDescriptionName = GetSubVariableDescriptionName(group.ParentContainerPart);
-        string text = identifierFormatter.ToPath(ref variableDescriptionContainerGroupIdentifier, useSignalStyle: true);
+        string text = identifierFormatter.ToPath(ref variableDescriptionContainerGroupIdentifier, inAutomationFormat: true);
         result.MainText = group.Name;
         result.DetailText = subVariableDescriptionName + " - " + text;
         result.Icon = Resource.Blockgroup.ToBitmapSource();
@@ -451,7 +452,7 @@ internal class GlobalSearchAdapter : IGlobalSearchAdapter
         string subVariableDescriptionName = GetSubVariableDescriptionName(variable.ParentContainerPart);
         IIdentifierFormatter identifierFormatter = this.identifierFormatter;
         VariableDescriptionContainerVariableIdentifier variableDescriptionContainerVariableIdentifier = identifier.VariableDescriptionContainerVariableIdentifier;
-        string text = identifierFormatter.ToPath(ref variableDescriptionContainerVariableIdentifier, useSignalStyle: true);
+        string text = identifierFormatter.ToPath(ref variableDescriptionContainerVariableIdentifier, inAutomationFormat: true);
         result.MainText = variable.Name;
         result.DetailText = subVariableDescriptionName + " - " + text;
         result.AutomationFacadeFactory = () => toolAutomationFacadeFactory.CreateVariable(identifier);
@@ -479,7 +480,7 @@ internal class GlobalSearchAdapter : IGlobalSearchAdapter
         string subVariableDescriptionName = GetSubVariableDescriptionName(reference.ParentContainerPart);
         IIdentifierFormatter identifierFormatter = this.identifierFormatter;
         VariableDescriptionContainerVariableIdentifier variableDescriptionContainerVariableIdentifier = identifier.VariableDescriptionContainerVariableIdentifier;
-        string text = identifierFormatter.ToPath(ref variableDescriptionContainerVariableIdentifier, useSignalStyle: true);
+        string text = identifierFormatter.ToPath(ref variableDescriptionContainerVariableIdentifier, inAutomationFormat: true);
         result.MainText = reference.Name;
         result.DetailText = subVariableDescriptionName + " - " + text;
         result.AutomationFacadeFactory = () => toolAutomationFacadeFactory.CreateVariable(identifier);

@@ -112,7 +112,7 @@ namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction
         /// Returns each platform ID with the path and navigator item of its variable descriptions,
         /// as stored in the project.
         /// </summary>
-        IEnumerable<(string PlatformId, string Path, int NavItemId)> FindPlatformsAndVariableDescriptions();
+        IEnumerable<(string platformId, string variableDescriptionFolder, int navigatorItemId)> FindPlatformsAndVariableDescriptions();
 
         /// <summary>
         /// Returns the paths and navigator items of the parts of the named variable description.
@@ -125,9 +125,9 @@ namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction
         /// Returns only those filters in the passed list of navigator item IDs that have been
         /// modified.
         /// </summary>
-        IEnumerable<(string Path, string Name, int navItemId)> GetModifiedVariableFilters(List<int> variableFilters);
+        IEnumerable<(string fileName, string navItemName, int navigatorItemId)> GetModifiedVariableFilters(List<int> variableFilters);
 
-        IEnumerable<(string name, int navItemId)> GetVariableFilterFilesByNavigatorItem();
+        IEnumerable<(string fileName, int navigatorItemId)> GetVariableFilterFilesByNavigatorItem();
 
         void UpdateNavigatorItemIconsForVariableFilter();
 
@@ -187,7 +187,7 @@ namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction
         /// </summary>
         void AppendInfoText(int navItemId, string text);
 
-        (bool Found, int NavItemId) GetOrCreateCalculatedVariablesItem(string filePath);
+        (bool IsNew, int NavItemId) GetOrCreateCalculatedVariablesItem(string filePath);
 
         /// <summary>
         /// Returns the folder where variable filters are stored in the project.
@@ -221,7 +221,7 @@ namespace torneTec.ControlDesk.VariablesManagement.ExternalAbstraction
         /// <summary>
         /// Returns the path and navigator item of each mapping file found in the project.
         /// </summary>
-        IEnumerable<(string Path, int NavItemId)> FindMappingFiles();
+        IEnumerable<(string fileName, int navigatorItemId)> FindMappingFiles();
 
         /// <summary>
         /// Returns the ID of the navigator item of the mappings folder.

@@ -437,7 +437,7 @@ internal class PlatformManagementAdapter : IPlatformManagementAdapter, IPlatform
         // The platform is looked up in the registered platforms by its name and must support
         // loading RT applications. The flags are combined numerically because the enum values are
         // ORed as integers; a non-null result counts as success.
-        return ((IRTApplicationSupportingPlatform)platformManagementAccess.RegisteredPlatforms[platform.PoName]).
+        return ((IRTApplicationSupportingPlatform)platformManagementAccess.RegisteredPlatforms.Item(platform.PoName)).
                    LoadRTApplication(variableDescriptionFileName, (LoadOption)(
                        (int)LoadOption.LoadOption_DontSaveExperimentEnvironment |
                        (int)LoadOption.LoadOption_EnableStartupTime |
@@ -505,7 +505,7 @@ internal class PlatformManagementAdapter : IPlatformManagementAdapter, IPlatform
         // Only the hardware connection state is compared; platforms that are not IBasePlatform
         // count as disconnected.
         if (experimentPlatformAccess.GetPlatform(platformId) is IBasePlatform basePlatfrom
-            && basePlatfrom.GetPlatformState(PlatformStates.PlatformState_HwConnection) == PfmConnectionState.PS_Connectionstate_Connected)
+            && (PfmConnectionState)basePlatfrom.GetPlatformState(PlatformStates.PlatformState_HwConnection) == PfmConnectionState.PS_Connectionstate_Connected)
         {
             return true;
         }

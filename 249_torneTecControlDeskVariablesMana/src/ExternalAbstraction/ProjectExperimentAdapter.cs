@@ -8,7 +8,7 @@ using torneTec.Common.Types.ExtensionMethods.ValueTypesExtension;
 
 using torneTec.ControlDesk.VariablesManagement.LegacyVarDescWrapper;
 using torneTec.ControlDesk.VariablesManagement.Model;
-using torneTec.ControlDesk.VariablesManagement.Resources.Images;
+using static torneTec.ControlDesk.VariablesManagement.Resources.Images;
 using VS_Resources = torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludge.Properties.Resources;
 using torneTec.ProjectExperimentInternalLib5;
 

@@ -7,6 +7,8 @@ namespace torneTec.BusNavigator.DataFlow.Data.CAN;
 /// </summary>
 [Flags]
 public enum CanFlags : byte {
+    // the names of 181's NewCanDatagramConverter (declared first so that the flags still print as before)
+    ExtendedId = Extended, Fd = FlexibleDataRate,
     /// <summary>
     /// Each flag occupies one bit, so several flags can be combined in one byte.
     /// </summary>
@@ -35,5 +37,10 @@ public enum CanFrameType : byte
     Error = 0x03,
     Status = 0x04,
     BusStatistics = 0x05,
-    DataOverflow = 0x08
+    DataOverflow = 0x08,
+    // the names of 181's NewCanDatagramConverter: error frames; the CAN API's diagnostic messages (its MessageType 7, which
+    // 125 casts to this enum); protocol (network management) messages, which no interface of 125 produces
+    ErrorFrame = Error,
+    DiagnosticMessage = 0x07,
+    ProtocolMessage = 0x09
 }

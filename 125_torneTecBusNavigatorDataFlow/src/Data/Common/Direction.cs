@@ -5,6 +5,8 @@ namespace torneTec.BusNavigator.DataFlow.Data.Common;
 /// Rx for received messages and Tx for transmitted messages.
 /// </summary>
 public enum Direction : byte {
+    // the name of 181's NewCanDatagramConverter (declared first so that Rx still prints as before)
+    Inbound = Rx,
     /// <summary>
     /// Received messages.
     /// </summary>

@@ -1,3 +1,4 @@
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Interfaces;
 using torneTec.BusNavigator.Data.Model.Configuration.Interfaces;
 using System;
 

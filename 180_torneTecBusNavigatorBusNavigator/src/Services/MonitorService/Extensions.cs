@@ -165,7 +165,7 @@ internal static class Extensions
     /// A processor parent takes precedence; otherwise a bus configuration parent is required, as
     /// its SystemName is read without a null check.
     /// </summary>
-    internal static string RetrievePlatformName(IBnObject context)
+    internal static string RetrievePlatformName(this IBnObject context)
     {
         var processorObject = context.GetFirstParent<IProcessor>();
         if (processorObject != null)

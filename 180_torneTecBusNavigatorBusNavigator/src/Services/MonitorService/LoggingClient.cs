@@ -4,6 +4,7 @@ using torneTec.BusNavigator.Business.Enums;
 using torneTec.BusNavigator.Data.Model.UserObjects.Interfaces;
 using torneTec.BusNavigator.DataFlow;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Flow;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.EventHandlers;
 using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Validators;
 using torneTec.BusNavigator.MonitoringControl.Logger;
 using torneTec.BusNavigatorBusNavigatorCommonTypes.Services.MonitorService.Validators;

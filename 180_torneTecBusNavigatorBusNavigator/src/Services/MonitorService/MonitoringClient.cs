@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using torneTec.BusNavigator.BusConfigurationDocument;
-using torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer;
-using torneTec.BusNavigator.BusDecoderSupport.DecoderInitializer.VariableFrameworkModel;
+using torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder;
+using torneTec.BusNavigator.MonitoringControl.Control.DecodingControl.Decoder.SignalDecoder.VariableFrameworkModel;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Data;
 using torneTec.BusNavigator.BusNavigatorCommonTypes.Extensions;
@@ -34,6 +34,7 @@ using torneTec.MessageHandlerWrapper;
 using torneTec.MessageHandlerWrapper.Interfaces;
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService;
+using BusMonitoringControl = torneTec.BusNavigator.MonitoringControl.Control.BusMonitoringControl;
 
 /// <summary>
 /// Implements the interface for monitoring clients.

@@ -4,7 +4,7 @@ using torneTec.Common.VariableFramework.A2LConverter.Messages;
 using torneTec.Common.VariableFramework.SdfConverter.Messages;
 using torneTec.ControlDesk.VariablesManagement.Messages;
 using A2LSeverity = torneTec.Common.VariableFramework.A2LConverter.Messages.Severity;
-using SdfSeverity = torneTec.Common.VariableFramework.SdfConverter.Messages.Severity;
+using SdfSeverity = torneTec.VariableFramework.Utils.Severity;
 
 namespace torneTec.ControlDesk.VariablesManagement.Business.Import;
 

@@ -23,7 +23,7 @@ internal class ImportStrategyBusConverter : IImportStrategy
         this.isSomeIpEventParameterImportEnabled = isSomeIpEventParameterImportEnabled;
     }
 
-    public (bool HasSucceeded, bool IsWarningFree, string FileName, Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<Common.MessageHandler.BaseMessage> Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener)
+    public (bool HasSucceeded, bool IsWarningFree, string FileName, torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<torneTec.Common.MessageHandler.BaseMessage> Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener)
     {
         // The positional order must match the BusConverterOptions constructor: raw bytes,
         // language, validation, then SOME/IP event parameters.

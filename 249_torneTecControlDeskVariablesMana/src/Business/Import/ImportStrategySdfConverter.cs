@@ -8,12 +8,12 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Import;
 /// </summary>
 internal class ImportStrategySdfConverter : IImportStrategy
 {
-    private readonly Common.VariableFramework.SdfConverter.ISdfConverter sdfConverter;
+    private readonly torneTec.Common.VariableFramework.SdfConverter.ISdfConverter sdfConverter;
     private readonly string fileName;
     private readonly Model.VariablesManagementOptions options;
 
     public ImportStrategySdfConverter(
-        Common.VariableFramework.SdfConverter.ISdfConverter sdfConverter,
+        torneTec.Common.VariableFramework.SdfConverter.ISdfConverter sdfConverter,
         string fileName,
         Model.VariablesManagementOptions options)
     {
@@ -22,9 +22,9 @@ internal class ImportStrategySdfConverter : IImportStrategy
         this.options = options;
     }
 
-    public (bool HasSucceeded, bool IsWarningFree, string FileName, Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<Common.MessageHandler.BaseMessage> Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener)
+    public (bool HasSucceeded, bool IsWarningFree, string FileName, torneTec.Common.VariableFramework.VariableDescriptionModel.IVariableDescriptionContainer? VariableDescRoot, IReadOnlyList<torneTec.Common.MessageHandler.BaseMessage> Messages) Execute(string preImportResult, IProgressWindow progressWindow, IProgress<double> progressListener)
     {
-        var options = new Common.VariableFramework.SdfConverter.SdfImportOptions
+        var options = new torneTec.Common.VariableFramework.SdfConverter.SdfImportOptions
         {
             DisableLookupDetection = this.options.SdfDisableLookupDetection,
             MeasurementArrayOmitThreshold = this.options.SdfMeasurementArraySkipEnabled ? this.options.SdfMeasurementArraySkipThreshold : null,

@@ -11,6 +11,7 @@ using System.IO;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.Infrastructure.FeatureFlags;
 using torneTec.ControlDesk.VariablesManagement.FeatureFlags;
+using torneTec.ControlDesk.VariablesManagement.Messages;
 
 namespace torneTec.ControlDesk.VariablesManagement.Business.Import
 {

@@ -75,7 +75,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.Automation
             // current-value access.
             if (platformId == "__Calculated")
             {
-                var simpleSignalValue = this.simpleSignalValueProvider.GetSimpleSignalValue(platformId, legacyVariable.UniqueName);
+                var simpleSignalValue = (_SimpleSignalValue)this.simpleSignalValueProvider.GetSimpleSignalValue(platformId, legacyVariable.UniqueName);
                 // Both value properties are cast to IValueStore, so the provider must return value
                 // stores here.
                 return (IValueStore)(converted ? (object)simpleSignalValue.CurrentValueConv : (object)simpleSignalValue.CurrentValueSrc);

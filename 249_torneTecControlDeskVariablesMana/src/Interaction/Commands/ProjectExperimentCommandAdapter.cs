@@ -8,7 +8,7 @@ using torneTec.ControlDesk.VariablesManagement.Model;
 using torneTec.ProjectExperimentInternalLib5;
 using AddMappingFilesCommand = torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Global.AddMappingFilesCommand;
 using OpenPortIdMappingDialogCommand = torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Global.OpenPortIdMappingDialogCommand;
-using VariableFilterCreateCommand = torneTec.ControlDesk.VariablesManagement.Interaction.Commands.ProjectExperiment.VariableFilterCreateCommand;
+using VariableFilterCreateCommand = torneTec.ControlDesk.VariablesManagement.Interaction.Commands.Global.VariableFilterCreateCommand;
 
 namespace torneTec.ControlDesk.VariablesManagement.Interaction.Commands;
 

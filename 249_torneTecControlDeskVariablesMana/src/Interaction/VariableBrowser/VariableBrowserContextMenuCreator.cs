@@ -233,7 +233,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
             item.Key = "NewCombinedFilter";
             item.Execute = (_, _) =>
             {
-                this.vsck.ExecuteCommand(LanranexCommands.OpenCombinedFilterEditor, null);
+                this.vsck.ExecuteCommand(LanranexCommands.AddCombinedFilter, null);
             };
             item.IconId = iconIdNewCombinedFilter;
 
@@ -270,7 +270,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Interaction.VariableBrowser
                     applyButton.UpdateState = CombinedFilterButtonUpdateState;
                     applyButton.Execute = (_, _) =>
                     {
-                        this.vsck.ExecuteCommand(LanranexCommands.ApplyOrDeactivateCombinedFilter, filter.VariableFilterExpression);
+                        this.vsck.ExecuteCommand(LanranexCommands.ApplyCombinedFilter, filter.VariableFilterExpression);
                     };
                     applyButton.IconId = iconIdVariableFilter;
                     applyButton.HelpId = "34452";

@@ -12,7 +12,7 @@ using torneTec.ControlDesk.VariablesManagement.Business.Update.NewPartOption;
 using torneTec.ControlDesk.VariablesManagement.Business.Update.NewVariableOption;
 using torneTec.ControlDesk.VariablesManagement.ExternalAbstraction;
 using torneTec.ControlDesk.VariablesManagement.Messages;
-using torneTec.ControlDesk.VariablesManagement.Platform;
+using torneTec.InterfaceDefinitions.PlatformManagement.PlatformInterfaces;
 using torneTec.ControlDesk.VariablesManagement.Resources;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.DSCOMWizardLib2;

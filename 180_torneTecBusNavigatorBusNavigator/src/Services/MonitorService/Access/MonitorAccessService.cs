@@ -35,6 +35,7 @@ using torneTec.BusNavigator.Data.Model.Features.Interfaces;
 
 namespace torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Access
 {
+    using Platform = torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Services.MonitorService.Platform.Platform;
     /// <summary>
     /// Keeps one platform and monitoring client per live monitor, keyed by the monitor. Most
     /// members index monitorDict directly, so calling them for a monitor that was never added, or

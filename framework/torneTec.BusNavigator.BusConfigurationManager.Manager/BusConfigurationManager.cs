@@ -1,0 +1,237 @@
+// The bus configuration of one platform as the BusNavigator's bus manager keeps it: the base configuration loaded from a bus
+// description file through 168's bus data importer, the host's callbacks, value access and layout generator handed to it,
+// its platform and online state, and the user settings saved beside the description.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Microsoft.Extensions.Logging;
+using torneTec.BusNavigator.Accessor;
+using torneTec.BusNavigator.BusConfigurationManager.Interfaces;
+using torneTec.BusNavigator.Internal;
+using torneTec.BusNavigator.Services.ErrorService;
+using torneTec.Common.BusData.Importer;
+using torneTec.Common.BusData.Importer.Interfaces;
+using torneTec.Common.BusData.Model.Interfaces;
+using BnSystemType = torneTec.BusNavigator.Business.Enums.SystemType;
+using Severity = torneTec.BusNavigator.Services.ErrorService.Severity;
+
+namespace torneTec.BusNavigator.BusConfigurationManager
+{
+    /// <summary>A loaded base configuration: the description file and the bus data imported from it.</summary>
+    public sealed class BaseConfiguration
+    {
+        internal BaseConfiguration(string sourcePath, IModel model, bool monitoringEnabled)
+        {
+            SourcePath = sourcePath;
+            Model = model;
+            MonitoringEnabled = monitoringEnabled;
+        }
+
+        public string SourcePath { get; }
+
+        public IModel Model { get; }
+
+        public bool MonitoringEnabled { get; }
+
+        /// <summary>The short names of the imported clusters (the buses of the description).</summary>
+        public IEnumerable<string> ClusterNames => Model.GetClusters().Select(c => c.ShortName);
+    }
+
+    public class BusConfigurationManager : torneTec.BusNavigator.Data.Model.Features.Interfaces.IBusConfiguration
+    {
+        /// <summary>The user data of a base configuration is kept beside its description file under this extension.</summary>
+        public const string UserDataExtension = ".bnuserdata";
+
+        private readonly ILogger logger;
+        private Dictionary<string, string> backup;
+
+        public BusConfigurationManager(ILoggerFactory loggerFactory)
+        {
+            logger = (loggerFactory ?? throw new ArgumentNullException(nameof(loggerFactory))).CreateLogger(typeof(BusConfigurationManager).FullName);
+        }
+
+        public string Name => BaseConfiguration == null ? PlatformName : Path.GetFileNameWithoutExtension(BaseConfiguration.SourcePath);
+
+        public object Parent => null;
+
+        public BnSystemType SystemType { get; set; }
+
+        public object Platform { get; set; }
+
+        public string PlatformName { get; set; }
+
+        public string PlatformDisplayName { get; private set; }
+
+        public bool IsOnline { get; set; }
+
+        public BaseConfiguration BaseConfiguration { get; private set; }
+
+        public ObjectModelEvents ObjectModelEvents { get; } = new ObjectModelEvents();
+
+        public IBusConfigurationEvents BusConfigurationEvents { get; private set; }
+
+        public IValueAccess ValueAccess { get; private set; }
+
+        public IBusConfigurationLayoutGenerator LayoutGenerator { get; private set; }
+
+        /// <summary>The user settings of the configuration (names to values), saved with SaveBaseConfiguration.</summary>
+        public IDictionary<string, string> UserSettings { get; private set; } = new Dictionary<string, string>();
+
+        public void SetBusConfigurationEvents(IBusConfigurationEvents events) => BusConfigurationEvents = events;
+
+        public void SetValueAccess(IValueAccess valueAccess) => ValueAccess = valueAccess;
+
+        public void SetLayoutGenerator(IBusConfigurationLayoutGenerator layoutGenerator) => LayoutGenerator = layoutGenerator;
+
+        public bool LoadBaseDBCConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.CAN, EProtocol.J1939);
+
+        public bool LoadBaseLINConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.LIN);
+
+        public bool LoadBaseEthernetConfiguration(string path, bool enableMonitoring) => Load(path, enableMonitoring, null, EProtocol.Ethernet);
+
+        /// <summary>A FIBEX (or other multi-bus) description; the importer's errors go to the displayer's error service.</summary>
+        public bool LoadBaseConfiguration(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer) =>
+            Load(path, enableMonitoring, errorMessageDisplayer, EProtocol.FlexRay, EProtocol.CAN, EProtocol.LIN, EProtocol.Ethernet);
+
+        /// <summary>A generic configuration: monitoring off.</summary>
+        public bool LoadGenericBaseDBCConfiguration(string path) => LoadBaseDBCConfiguration(path, false);
+
+        public bool LoadGenericBaseLINConfiguration(string path) => LoadBaseLINConfiguration(path, false);
+
+        public bool LoadGenericBaseEthernetConfiguration(string path) => LoadBaseEthernetConfiguration(path, false);
+
+        public bool UpdateBaseDBCConfiguration(string path, bool enableMonitoring) => LoadBaseDBCConfiguration(path, enableMonitoring);
+
+        public bool UpdateBaseLINConfiguration(string path, bool enableMonitoring) => LoadBaseLINConfiguration(path, enableMonitoring);
+
+        public bool UpdateBaseEthernetConfiguration(string path, bool enableMonitoring) => LoadBaseEthernetConfiguration(path, enableMonitoring);
+
+        public bool UpdateBaseConfiguration(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer) =>
+            LoadBaseConfiguration(path, enableMonitoring, errorMessageDisplayer);
+
+        public void CloseBaseConfiguration()
+        {
+            BaseConfiguration = null;
+            UserSettings = new Dictionary<string, string>();
+            BusConfigurationEvents?.ModifiedStateChanged();
+        }
+
+        private string UserDataPath => BaseConfiguration == null ? null : BaseConfiguration.SourcePath + UserDataExtension;
+
+        public bool SerializationExist() => UserDataPath != null && File.Exists(UserDataPath);
+
+        /// <summary>Reads the user settings saved beside the base configuration, where there are any.</summary>
+        public void CheckForUserData()
+        {
+            if (SerializationExist())
+            {
+                UserSettings = XElement.Load(UserDataPath).Elements("Setting").ToDictionary(e => (string)e.Attribute("Name"), e => e.Value);
+            }
+        }
+
+        /// <summary>Writes the user settings beside the base configuration; false where none is loaded or the file cannot be written.</summary>
+        public bool SaveBaseConfiguration()
+        {
+            if (BaseConfiguration == null)
+            {
+                return false;
+            }
+
+            try
+            {
+                new XElement("UserData", UserSettings.Select(s => new XElement("Setting", new XAttribute("Name", s.Key), s.Value))).Save(UserDataPath);
+                return true;
+            }
+            catch (Exception exception) when (exception is IOException || exception is UnauthorizedAccessException)
+            {
+                logger.LogError(exception, "The user data of {Configuration} could not be saved.", Name);
+                return false;
+            }
+        }
+
+        public void BackupSettings() => backup = new Dictionary<string, string>(UserSettings);
+
+        /// <summary>Takes back the settings of the last backup (nothing where none was made).</summary>
+        public void RestoreUserSettings()
+        {
+            if (backup != null)
+            {
+                UserSettings = new Dictionary<string, string>(backup);
+            }
+        }
+
+        /// <summary>The user objects (monitors, loggers, replays) are the host's; the configuration forgets their settings.</summary>
+        public void CloseUserObjects() => UserSettings.Clear();
+
+        public void GoingOffline() => IsOnline = false;
+
+        public void SetPlatformDisplayName(string id, string oldDisplayName, string newDisplayName)
+        {
+            if (id == PlatformName)
+            {
+                PlatformDisplayName = newDisplayName;
+            }
+        }
+
+        /// <summary>
+        /// Imports the file with 168's importer for the protocols; it becomes the base configuration where the import gives at
+        /// least one bus (cluster). Import errors (and a file that does not exist) are logged, and shown through the displayer's
+        /// error service where one is given; the configuration then stays as it was.
+        /// </summary>
+        private bool Load(string path, bool enableMonitoring, IErrorMessageDisplayer errorMessageDisplayer, params EProtocol[] protocols)
+        {
+            var errors = new List<string>();
+            IModel model = BusDataImporterFactory.CreateEmptyDataModel();
+            if (!File.Exists(path))
+            {
+                errors.Add($"The file '{path}' does not exist.");
+            }
+            else
+            {
+                var importer = BusDataImporterFactory.CreateBusDataImporter(model, protocols);
+                MessageEventHandler onMessage = (sender, e) =>
+                {
+                    if (e.Severity == EMessageSeverity.Error)
+                    {
+                        errors.Add(string.Join(" ", e.MessageParameters ?? new string[0]));
+                    }
+                };
+                importer.ImportMessage += onMessage;
+                try
+                {
+                    importer.ImportBusInformation(path);
+                }
+                catch (Exception exception)
+                {
+                    errors.Add(exception.Message);
+                }
+                finally
+                {
+                    importer.ImportMessage -= onMessage;
+                }
+
+                if (errors.Count == 0 && model.GetClusters().Count == 0)
+                {
+                    errors.Add($"The file '{path}' describes no bus.");
+                }
+            }
+
+            if (errors.Count > 0)
+            {
+                foreach (var error in errors)
+                {
+                    logger.LogError("{Error}", error);
+                    errorMessageDisplayer?.ErrorMessageService?.AddToLogView((int)CommonError.Message, Severity.Error, error);
+                }
+
+                return false;
+            }
+
+            BaseConfiguration = new BaseConfiguration(path, model, enableMonitoring);
+            BusConfigurationEvents?.ModifiedStateChanged();
+            return true;
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Abstractions;
+using torneTec.BusNavigator.Accessor;
+using torneTec.BusNavigator.BusNavigatorCommonTypes;
+using torneTec.BusNavigator.BusNavigatorCommonTypes.Services.ProgressbarService;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Interfaces;
+using torneTec.BusNavigator.BusNavigatorConfigurationAdapter.Systems;
+using torneTec.BusNavigator.Internal.Options;
+using torneTec.BusNavigator.Services.ConfigurationService;
+using torneTec.BusNavigator.Services.ErrorService;
+using torneTec.Common.Types.Utilities;
+using torneTec.InterfaceDefinitions.PlatformManagement;
+using torneTec.ToolAutomation.ControlDeskNG.Internal;
+using Xunit;
+using Manager = torneTec.BusNavigator.BusConfigurationManager.BusConfigurationManager;
+using SystemType = torneTec.BusNavigator.Business.Enums.SystemType;
+
+/// <summary>
+/// The bus configuration of a platform as the adapter's wrapper loads it: the wrapper connected (its event handlers handed to the
+/// bus configuration, which joins the root of the configurations), a DBC file imported through 168's importer and announced in
+/// the object model tree.
+/// </summary>
+public class UltimateBusManagerWrapperTests : IDisposable
+{
+    private const string Dbc = "VERSION \"\"\n\nNS_ :\n\nBS_:\n\nBU_: Engine Dash\n\nBO_ 100 EngineData: 8 Engine\n SG_ EngineSpeed : 0|16@1+ (0.5,0) [0|2047.5] \"rpm\" Dash\n";
+
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "h88c_180_wrapper_" + Guid.NewGuid().ToString("N"));
+    private readonly List<string> tree = new List<string>();
+    private readonly Adapter adapter = Adapter.Instance;
+
+    public UltimateBusManagerWrapperTests()
+    {
+        Directory.CreateDirectory(folder);
+        ServiceAccess.RegisterService<IServiceProvider>(new Services());
+        ServiceAccess.RegisterService<IExperimentPlatformAccess>(new Experiment());
+        Assert.True(adapter.Init(new OptionsUpdater()));
+        adapter.InitializationCompleted();
+    }
+
+    public void Dispose()
+    {
+        adapter.DeInit();
+        ServiceAccess.UnregisterService<IServiceProvider>();
+        ServiceAccess.UnregisterService<IExperimentPlatformAccess>();
+        BusNavigatorServiceProvider.UnregisterService<IProgressBarService>();
+        BusNavigatorServiceProvider.UnregisterService<IErrorMessageService>();
+        // What else the adapter's start registered and DeInit leaves in the locator (as AdapterTests does).
+        BusNavigatorServiceProvider.UnregisterService<IConfigurationService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.Services.UniqueObjectIdentifierService.IUniqueObjectIdentifierService>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.MonitorService.ILoggerMonitorReplayService>();
+        BusNavigatorServiceProvider.UnregisterService<IProgressWindowFactory>();
+        BusNavigatorServiceProvider.UnregisterService<torneTec.BusNavigator.BusNavigatorCommonTypes.Services.VariableInfoService.IVariableInfoService>();
+        Directory.Delete(folder, true);
+    }
+
+    [Fact]
+    public void Wrapper_ConnectedAndLoadingADbc_JoinsTheRootAndAnnouncesTheImportedConfigurationInTheTree()
+    {
+        var wrapper = new UltimateBusManagerWrapper(new Platform());
+        var manager = Observe(wrapper);
+        wrapper.Connect();
+        Assert.Same(wrapper.BusConfigurationEventHandler, manager.BusConfigurationEvents);
+        Assert.Same(wrapper.BusConfiguration, adapter.ConfigurationService.Root.Configurations.Item(0));
+
+        Assert.True(wrapper.CreateBaseConfiguration(SystemType.DBC, File("powertrain.dbc", Dbc), null));
+
+        Assert.Equal(new[] { "added powertrain" }, tree);
+        Assert.NotEmpty(manager.BaseConfiguration.ClusterNames);
+        Assert.True(manager.BaseConfiguration.MonitoringEnabled);
+        wrapper.Disconnect();
+        Assert.Equal(0, adapter.ConfigurationService.Root.Configurations.Count);
+        Assert.Null(manager.BusConfigurationEvents);
+    }
+
+    [Fact]
+    public void WrapperLoadErrors_NothingAnnounced_AFailedUpdateClosesAndRemovesTheConfiguration()
+    {
+        var wrapper = new UltimateBusManagerWrapper(new Platform());
+        var manager = Observe(wrapper);
+        wrapper.Connect();
+        try
+        {
+            Assert.False(wrapper.CreateBaseConfiguration(SystemType.DBC, Path.Combine(folder, "none.dbc"), null));
+            Assert.False(wrapper.CreateBaseConfiguration(SystemType.SCALEXIO, File("a.dbc", Dbc), null));
+            Assert.False(wrapper.LoadGenericConfiguration(SystemType.FLEXRAY, File("b.dbc", Dbc)));
+            Assert.Empty(tree);
+
+            Assert.True(wrapper.LoadGenericConfiguration(SystemType.DBC, File("c.dbc", Dbc)));
+            Assert.False(manager.BaseConfiguration.MonitoringEnabled);
+            Assert.False(wrapper.UpdateBaseConfiguration(SystemType.DBC, Path.Combine(folder, "moved.dbc"), null));
+            Assert.Null(manager.BaseConfiguration);
+            Assert.Equal(new[] { "added c", "deleted " + manager.Name }, tree);
+        }
+        finally
+        {
+            wrapper.Disconnect();
+        }
+    }
+
+    [Fact]
+    public void WrapperUserData_SavedBesideTheConfiguration_IsReadBackWhenLoadedAgain()
+    {
+        var wrapper = new UltimateBusManagerWrapper(new Platform());
+        var manager = Observe(wrapper);
+        wrapper.Connect();
+        try
+        {
+            string dbc = File("d.dbc", Dbc);
+            Assert.False(wrapper.SaveBaseConfiguration());            // nothing loaded
+            Assert.True(wrapper.CreateBaseConfiguration(SystemType.DBC, dbc, null));
+            manager.UserSettings["Monitor 1"] = "open";
+            Assert.True(wrapper.SaveBaseConfiguration());
+            wrapper.CloseBaseConfiguration();
+
+            Assert.True(wrapper.LoadGenericConfiguration(SystemType.DBC, dbc));
+            Assert.True(wrapper.SerializationExist());
+            Assert.Equal("open", manager.UserSettings["Monitor 1"]);
+        }
+        finally
+        {
+            wrapper.Disconnect();
+        }
+    }
+
+    private Manager Observe(UltimateBusManagerWrapper wrapper)
+    {
+        var manager = (Manager)wrapper.BusConfiguration;
+        manager.ObjectModelEvents.ObjectAdded += (s, e) => tree.Add("added " + manager.Name + (e.Parent == adapter.ConfigurationService.Root.Configurations ? "" : " elsewhere"));
+        manager.ObjectModelEvents.ObjectDeleted += (s, e) => tree.Add("deleted " + manager.Name);
+        return manager;
+    }
+
+    private string File(string name, string text)
+    {
+        string path = Path.Combine(folder, name);
+        System.IO.File.WriteAllText(path, text);
+        return path;
+    }
+
+    private sealed class Platform : IInternalPlatform
+    {
+        public string Name => "CAN 1";
+        public SystemType SystemType => SystemType.DBC;
+    }
+
+    /// <summary>The host's service container: its logging.</summary>
+    private sealed class Services : IServiceProvider
+    {
+        public object GetService(Type serviceType) => serviceType == typeof(ILoggerFactory) ? NullLoggerFactory.Instance : null;
+    }
+
+    /// <summary>The experiment's platform management (the host's, which no folder holds), without platforms.</summary>
+    private sealed class Experiment : IExperimentPlatformAccess
+    {
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformRemoving { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessEventArgs> PlatformAdded { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsCreated { add { } remove { } }
+        public event EventHandler<ExperimentPlatformAccessBaseEventArgs> PlatformsDestroying { add { } remove { } }
+        public IPlatformObject GetPlatform(string name) => null;
+        public IEnumerable<IPlatformObject> GetPlatforms(ExperimentPlatformAccessScope scope) => Enumerable.Empty<IPlatformObject>();
+    }
+
+    /// <summary>The host's options pages (ControlDesk's, which no folder holds).</summary>
+    private sealed class OptionsUpdater : IBusNavigatorOptionsUpdater, IOptionsUpdater
+    {
+        public IOptionsUpdater GeneralOptionsUpdater => this;
+        public IOptionsUpdater LayoutGenerationOptionsUpdater => this;
+        public IOptionsUpdater EthernetMacrosOptionsUpdater => this;
+        public IOptionsUpdater CanOptionsUpdater => this;
+        public IOptionsUpdater LinOptionsUpdater => this;
+        public IOptionsUpdater EthernetOptionsUpdater => this;
+    }
+}
