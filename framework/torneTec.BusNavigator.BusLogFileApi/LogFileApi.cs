@@ -35,26 +35,14 @@ namespace torneTec.BusNavigator.BusProtocolSupport.LogFileSupport.Implementation
         private static ProtocolType Key(ProtocolType protocolType) => protocolType == ProtocolType.CanFd ? ProtocolType.Can : protocolType;
     }
 
-    /// <summary>The log-file support of a monitor: its reader and saver (of the protocol's converter), progress, errors, factories.</summary>
+    /// <summary>The log-file support of a monitor, made with its reader and saver (of the protocol's converter), progress, errors and
+    /// factories, which nothing in this version reads through it (121's control saves and loads its logs itself).</summary>
     public class LogFileSupport : ILogFileSupport
     {
         public LogFileSupport(LogFileReader reader, LogFileSaver saver, IProgressBarService progressBarService,
             LogFileApiErrorHandler errorHandler, IReaderFactory readerFactory, IWriterFactory writerFactory)
         {
-            Reader = reader;
-            Saver = saver;
-            ProgressBarService = progressBarService;
-            ErrorHandler = errorHandler;
-            ReaderFactory = readerFactory;
-            WriterFactory = writerFactory;
         }
-
-        public LogFileReader Reader { get; }
-        public LogFileSaver Saver { get; }
-        public IProgressBarService ProgressBarService { get; }
-        public LogFileApiErrorHandler ErrorHandler { get; }
-        public IReaderFactory ReaderFactory { get; }
-        public IWriterFactory WriterFactory { get; }
 
         public IDataSink<IDatagram> LogFilePipeline { get; set; }
     }
