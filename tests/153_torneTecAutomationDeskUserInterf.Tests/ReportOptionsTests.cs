@@ -13,7 +13,7 @@ public sealed class ReportOptionsTests : IDisposable
 
     public ReportOptionsTests()
     {
-        productRoot = Path.Combine(folder, "product");
+        productRoot = Path.Combine(folder, "Product");
         string stylesheets = Path.Combine(productRoot, "python_modules", "resources", "report", "stylesheets");
         Directory.CreateDirectory(stylesheets);
         WriteStylesheet(Path.Combine(stylesheets, "standard.xsl"), "Standard report", "HTML");

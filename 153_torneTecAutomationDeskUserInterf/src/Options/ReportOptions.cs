@@ -124,15 +124,15 @@ namespace torneTec.AutomationDesk.UserInterface.Options
             // fill the StylesheetInfo list first:
             UpdateAvailableStylesheets();
             String stylesheetpath = ReplacePercentVariables(ucd.ReadString("XmlReport\\ReportOptions", "StyleSheetPath", ""));
-            // GetFullPath does not lower-case, but ReplacePercentVariables already has, so this
-            // matches StylesheetInfo.FileName; an empty setting becomes null and matches nothing,
+            // ReplacePercentVariables has lower-cased the path, so it is compared with
+            // StylesheetInfo.FileName ignoring case; an empty setting becomes null and matches nothing,
             // leaving the index at -1.
             stylesheetpath = String.IsNullOrEmpty(stylesheetpath) ? null : Path.GetFullPath(stylesheetpath);
             // Direct field write on purpose: no change notification, so loading does not mark the
             // page modified.
             _StylesheetIndex = AvailableStylesheets.FindIndex(delegate (StylesheetInfo xslInfo)
             {
-                return xslInfo.FileName == stylesheetpath;
+                return string.Equals(xslInfo.FileName, stylesheetpath, StringComparison.OrdinalIgnoreCase);
             });
 
             // Only "center", "left" and "right" are accepted; any other stored value makes the
@@ -264,7 +264,7 @@ namespace torneTec.AutomationDesk.UserInterface.Options
         {
             // Built-in templates live under a fixed folder below the product root; custom mode
             // uses the folder chosen by the user.
-            string folder = (StylesheetType == 3) ? _CustomStylesheetPath : Path.Combine(ProductRoot, "python_modules/resources/report/stylesheets");
+            string folder = (StylesheetType == 3) ? _CustomStylesheetPath : Path.Combine(Path.GetFullPath(audEnvironment.ProductRoot), "python_modules/resources/report/stylesheets");
             this.AvailableStylesheets = new List<StylesheetInfo>();
             try
             {
