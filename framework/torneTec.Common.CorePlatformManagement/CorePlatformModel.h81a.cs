@@ -96,9 +96,10 @@ namespace torneTec.Common.CorePlatformManagement.Operations
 
         public override IEnumerable<string> RelationAccessorNames { get { lock (this.syncRoot) { return this.relations.Keys.ToList(); } } }
 
-        public override bool IsRelationAccessorName(string name) { lock (this.syncRoot) { return this.relations.ContainsKey(name); } }
+        /// <summary>Every relation name: the model makes a relation of any name it is asked for.</summary>
+        public override bool IsRelationAccessorName(string name) => !string.IsNullOrEmpty(name);
 
-        /// <summary>The generator of a role: each element it makes is of that role.</summary>
+        /// <summary>The generator of a role: each element it makes is of that role, linked and valued by its arguments.</summary>
         public override IGenerator<T> GetGenerator1<T>(string name, IList args)
         {
             if (!typeof(T).IsAssignableFrom(typeof(Element)))
@@ -111,12 +112,42 @@ namespace torneTec.Common.CorePlatformManagement.Operations
                 this.generators.Add(name);
             }
 
-            return new FunctorGenerator<T>(a => (T)(object)new Element(name));
+            return new FunctorGenerator<T>(a => (T)(object)Apply(new Element(name), a));
+        }
+
+        /// <summary>
+        /// The arguments the readers give a new element: its parents in relations (relation and parents) and its values
+        /// (data accessor and value), also in lists of them; other arguments only identify it.
+        /// </summary>
+        private static Element Apply(Element element, IEnumerable args)
+        {
+            foreach (object arg in args ?? new object[0])
+            {
+                switch (arg)
+                {
+                    case Pair<IRelationAccessor, IEnumerable<IObjectBase>> relation:
+                        foreach (IObjectBase parent in (relation.Second ?? Enumerable.Empty<IObjectBase>()).Where(p => p != null))
+                        {
+                            relation.First.Add(new IObjectBase[] { element }, parent, null);
+                        }
+
+                        break;
+                    case Pair<IDataAccessor<object>, object> value:
+                        value.First.SetValue(element, value.Second);
+                        break;
+                    case IEnumerable many when !(arg is string):
+                        Apply(element, many);
+                        break;
+                }
+            }
+
+            return element;
         }
 
         public override IEnumerable<string> GeneratorNames { get { lock (this.syncRoot) { return this.generators.ToList(); } } }
 
-        public override bool IsGeneratorName(string name) { lock (this.syncRoot) { return this.generators.Contains(name); } }
+        /// <summary>Every role: the model makes a generator for any role it is asked for.</summary>
+        public override bool IsGeneratorName(string name) => !string.IsNullOrEmpty(name);
 
         public override IDataMapper<T, R> GetDataMapper1<T, R>(string name, IList args) => null;
 

@@ -1,12 +1,17 @@
 // Added (issue 81, 095): the synchronisation of platforms into the core platform model (095's SmartSynchronizer):
 // an access to the core model, a synchronizer that keeps an entity per platform handle (added, read, removed), the
-// processing unit entity changed last, and the hardware configuration a platform was initialized with.
+// processing unit entity changed last, and the hardware configuration a platform was initialized with; a platform added
+// with its inventory gets its device's inventory read into the model (223's InventoryReader).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Xml;
 using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.Management;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+using torneTec.Common.Foundation.FundamentalTypes;
+using torneTec.HostCoreServer.FeatureClientWrapper;
+using torneTec.HostCoreServer.HardwareDeviceAccess;
 
 namespace torneTec.Common.CorePlatformManagement.Operations
 {
@@ -83,6 +88,12 @@ namespace torneTec.Common.CorePlatformManagement.Operations
                 }
 
                 entity.RealTimeApplicationsSynchronized |= syncRTAs;
+                if (syncInventory && !entity.InventorySynchronized && platformHandle is IHimDeviceHandle device)
+                {
+                    // an inventory not read leaves the platform unsynchronized: the next add reads it again
+                    syncInventory = AdoptDeviceInventory(sync.Access, device, entity).Succeeded;
+                }
+
                 entity.InventorySynchronized |= syncInventory;
                 return entity;
             }
@@ -138,6 +149,44 @@ namespace torneTec.Common.CorePlatformManagement.Operations
 
             entity.HardwareConfigurationFile = htfxFilePath;
             return OperationResult.Success();
+        }
+
+        /// <summary>The inventory reader of the core platform management (223), which builds on this assembly: loaded by name.</summary>
+        private const string InventoryReaderType = "torneTec.Common.CorePlatformManagement.InventoryReader.InventoryReader, torneTec.Common.CorePlatformManagement.InventoryReader";
+
+        /// <summary>
+        /// Reads the inventory of the platform's device (the HostCoreServer's inventory manager scans it) and adopts it into
+        /// the model under the platform entity: its processing units, their boards and network settings.
+        /// </summary>
+        private static IResult AdoptDeviceInventory(Access access, IHimDeviceHandle device, IObjectBase platform)
+        {
+            IntPtr errors = ErrorListSvc.CreateErrorList(), root = IntPtr.Zero, tree = IntPtr.Zero;
+            XmlDocument inventory = null;
+            try
+            {
+                InvMgrSvc.CreateRootHandle(errors, device.ConnectionHandle, ref root);
+                InvMgrSvc.ScanHardware(errors, root, ref tree);
+                InvMgrSvc.ConvertInventory(errors, tree, ref inventory);
+            }
+            finally
+            {
+                InvMgrSvc.DeleteDsInvTree(errors, tree);
+                InvMgrSvc.DeleteRootHandle(errors, root);
+                ErrorListSvc.DeleteErrorList(errors);
+            }
+
+            if (inventory == null)
+            {
+                return OperationResult.Failure("InventoryNotRead");
+            }
+
+            var stream = new MemoryStream();
+            inventory.Save(stream);
+            stream.Position = 0;
+            var adopt = (Func<Access, IEnumerable<Pair<IDisposable, Stream>>, IObjectBase, Platform.ProductFamily, Action<IHimDeviceHandle, IObjectBase>, IResult>)
+                Delegate.CreateDelegate(typeof(Func<Access, IEnumerable<Pair<IDisposable, Stream>>, IObjectBase, Platform.ProductFamily, Action<IHimDeviceHandle, IObjectBase>, IResult>),
+                    Type.GetType(InventoryReaderType, true), "AdoptInventory");
+            return adopt(access, new[] { new Pair<IDisposable, Stream>(device, stream) }, platform, Platform.ProductFamily.None, null);
         }
 
         private static PlatformSynchronizer Of(IDisposable synchronizer)

@@ -7,6 +7,9 @@ namespace torneTec.HostCoreServer.HardwareDeviceAccess
     public interface IHimDeviceHandle : IDisposable
     {
         object LinkInfo { get; }
+
+        /// <summary>The native connection handle the inventory manager (InvMgrSvc) knows the device by.</summary>
+        IntPtr ConnectionHandle { get; }
     }
 
     /// <summary>The IPv4 link of a device: address and subnet mask as the numbers System.Net.IPAddress(long) takes.</summary>

@@ -1,9 +1,15 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Text;
+using System.Xml;
+using torneTec.Common.CorePlatformManagement.Operations;
+using torneTec.HostCoreServer.FeatureClientWrapper;
+using torneTec.HostCoreServer.HardwareDeviceAccess;
+using TorneTec.Evdevik.Data;
 using static torneTec.Common.CorePlatformManagement.Operations.Platform;
 using Xunit;
-using Element = torneTec.Common.CorePlatformManagement.InventoryReader.Tests.InventoryModel.Element;
 
 namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
 {
@@ -12,22 +18,24 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
         private static Stream Inventory(string xml) => new MemoryStream(Encoding.UTF8.GetBytes(xml));
 
         /// <summary>The inventory of a processing unit (DS1007) with its name and serial number.</summary>
-        private static Stream ProcessingUnit(string name, int serial)
-            => Inventory("<ROOT><CN INDEX='" + serial + "'><NAME><VALUE>" + name + "</VALUE></NAME><PRODUCT><BOARD_TYPE><VALUE>DS1007</VALUE></BOARD_TYPE>" +
-                         "<SERIAL_NUMBER><VALUE>" + serial + "</VALUE></SERIAL_NUMBER></PRODUCT></CN></ROOT>");
+        private static string ProcessingUnit(string name, int serial)
+            => "<ROOT><CN INDEX='" + serial + "'><NAME><VALUE>" + name + "</VALUE></NAME><PRODUCT><BOARD_TYPE><VALUE>DS1007</VALUE></BOARD_TYPE>" +
+               "<SERIAL_NUMBER><VALUE>" + serial + "</VALUE></SERIAL_NUMBER></PRODUCT></CN></ROOT>";
+
+        private static object Name(Access access, IObjectBase element) => access.DataAspect.GetDataAccessor<object>("Name").GetValue(element);
 
         [Fact]
         public void AdoptInventory_ConnectsTheReadProcessingUnitsToThePlatform()
         {
-            var access = InventoryModel.NewAccess(out var model);
-            var platform = new Element("Platform");
+            var access = AccessPlatformSynchronisation.CreateAccessInstance();
+            var platform = new CorePlatformModel.Element("Platform");
 
-            var result = InventoryReader.AdoptInventory(access, new[] { ProcessingUnit("PU 1", 101), ProcessingUnit("PU 2", 102) }, platform, ProductFamily.None);
+            var result = InventoryReader.AdoptInventory(access, new[] { Inventory(ProcessingUnit("PU 1", 101)), Inventory(ProcessingUnit("PU 2", 102)) }, platform, ProductFamily.None);
 
             Assert.True(result.Succeeded);
-            var units = model.Children("ToConnectedProcessingUnits", platform).ToList();
-            Assert.Equal(new object[] { "PU 1", "PU 2" }, units.Select(u => model.Get(u, "Name")));
-            Assert.All(units, u => Assert.Equal("ProcessorBoard", ((Element)u).Role));
+            var units = access.DataAspect.GetRelationAccessor("ToConnectedProcessingUnits").Children(platform).ToList();
+            Assert.Equal(new object[] { "PU 1", "PU 2" }, units.Select(u => Name(access, u)));
+            Assert.All(units, u => Assert.True(((CorePlatformModel.Element)u).IsOfRole("ProcessorBoard")));
         }
 
         [Fact]
@@ -35,9 +43,43 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
         {
             var access = InventoryModel.NewAccess(out var model);
 
-            var result = InventoryReader.AdoptInventory(access, new[] { Inventory("<ROOT><CN INDEX='1'/></ROOT>") }, new Element("Platform"), ProductFamily.None);
+            var result = InventoryReader.AdoptInventory(access, new[] { Inventory("<ROOT><CN INDEX='1'/></ROOT>") }, new InventoryModel.Element("Platform"), ProductFamily.None);
 
             Assert.False(result.Succeeded);
+        }
+
+        /// <summary>A device the HostCoreServer found: its connection handle and its IPv4 link (this machine).</summary>
+        private sealed class Device : IHimDeviceHandle
+        {
+            public IntPtr ConnectionHandle { get; } = new IntPtr(0x7124);
+
+            public object LinkInfo { get; } = new HimIpv4Info(BitConverter.ToUInt32(IPAddress.Loopback.GetAddressBytes(), 0), BitConverter.ToUInt32(IPAddress.Broadcast.GetAddressBytes(), 0));
+
+            public void Dispose()
+            {
+            }
+        }
+
+        [Fact]
+        public void AddingAPlatformWithItsInventory_AdoptsTheDevicesProcessingUnitIntoTheCoreModel()
+        {
+            var access = AccessPlatformSynchronisation.CreateAccessInstance();
+            var device = new Device();
+            var inventory = new XmlDocument();
+            inventory.LoadXml(ProcessingUnit("PU 1", 101));
+            InvMgrSvc.RegisterDevice(device.ConnectionHandle, inventory, null);
+            try
+            {
+                var platform = AccessPlatformSynchronisation.AddPlatformToSynchronizer(device, AccessPlatformSynchronisation.GetSynchronizer(access), false, true);
+
+                var unit = access.DataAspect.GetRelationAccessor("ToConnectedProcessingUnits").Children(platform).Single();
+                Assert.Equal("PU 1", Name(access, unit));
+                Assert.Equal(IPAddress.Loopback.ToString(), access.DataAspect.GetDataAccessor<object>("IPAddress").GetValue(unit));
+            }
+            finally
+            {
+                InvMgrSvc.UnregisterDevice(device.ConnectionHandle);
+            }
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 using TorneTec.Evdevik.Data;
+using torneTec.Common.CorePlatformManagement.Operations;
 using Xunit;
 using Element = torneTec.Common.CorePlatformManagement.InventoryReader.Tests.InventoryModel.Element;
 
@@ -46,29 +47,33 @@ namespace torneTec.Common.CorePlatformManagement.InventoryReader.Tests
         [Fact]
         public void ReadInventory_ReadsTheBoardItsChannelSetChannelsAndPotentialsIntoTheUnitOfThePlatform()
         {
-            var access = Platform(out var model, out var platform, out var unit);
+            // The core platform model of the program (its generators link and value the elements the readers make).
+            var access = AccessPlatformSynchronisation.CreateAccessInstance();
+            var platform = new CorePlatformModel.Element("Platform");
+            var unit = new CorePlatformModel.Element("IOUnit", "Unit");
+            object Get(IObjectBase e, string property) => access.DataAspect.GetDataAccessor<object>(property).GetValue(e);
+            IEnumerable<IObjectBase> Children(string relation, IObjectBase parent, string role)
+                => access.DataAspect.GetRelationAccessor(relation).Children(parent).Where(e => ((CorePlatformModel.Element)e).IsOfRole(role)).ToList();
             var inventory = XDocument.Parse(Board("DS2601",
                 Channel("Digital In", Pin("SIGNAL_NAME", 11), Pin("REFERENCE_NAME", 12)),
                 Channel("Digital In", Pin("SIGNAL_NAME", 13), Pin("REFERENCE_NAME", 12))));
 
             var board = InventoryReader.GetInventoryReader(access).ReadInventory(inventory, unit, platform);
 
-            Assert.Equal("BackplaneIOBoard", ((Element)board).Role);
-            Assert.Equal("DS2601", model.Get(board, "DSNumber"));
-            Assert.Equal("4711", model.Get(board, "SerialNumber"));
-            Assert.Contains(board, model.Children("ToConnectedNodes", unit));
-            var slot = model.Children("ToAttachedPorts", unit).Single(e => ((Element)e).Role == "Slot");
-            Assert.Equal(3, model.Get(slot, "Number"));
+            Assert.True(((CorePlatformModel.Element)board).IsOfRole("BackplaneIOBoard"));
+            Assert.Equal("DS2601", Get(board, "DSNumber"));
+            Assert.Equal("4711", Get(board, "SerialNumber"));
+            Assert.Contains(board, access.DataAspect.GetRelationAccessor("ToConnectedNodes").Children(unit));
+            Assert.Equal(3, Convert.ToInt32(Get(Children("ToAttachedPorts", unit, "Slot").Single(), "Number")));
 
-            var channelSet = model.Children("ToAttachedPorts", board).Single(e => ((Element)e).Role == "IOChannelSet");
-            Assert.Equal("Digital In", model.Get(channelSet, "Name"));
-            var channels = model.Children("ToAttachedPorts", channelSet).ToList();
-            Assert.Equal(new object[] { "Channel 1", "Channel 2" }, channels.Select(c => model.Get(c, "Name")));
+            var channelSet = Children("ToAttachedPorts", board, "IOChannelSet").Single();
+            Assert.Equal("Digital In", Get(channelSet, "Name"));
+            var channels = access.DataAspect.GetRelationAccessor("ToAttachedPorts").Children(channelSet).ToList();
+            Assert.Equal(new object[] { "Channel 1", "Channel 2" }, channels.Select(c => Get(c, "Name")));
 
             // Each channel references its signal and the reference it shares with the other channel.
-            var potentials = model.Children("ToAttachedPorts", board).Where(e => ((Element)e).Role == "Potential").ToList();
-            Assert.Equal(new object[] { "11", "12", "13", "12" }, potentials.Select(p => model.Get(p, "Name")));
-            Assert.Equal(2, model.Children("ToReferencedPotentials", channels[0]).Count());
+            Assert.Equal(new object[] { "11", "12", "13", "12" }, Children("ToAttachedPorts", board, "Potential").Select(p => Get(p, "Name")));
+            Assert.Equal(2, access.DataAspect.GetRelationAccessor("ToReferencedPotentials").Children(channels[0]).Count());
         }
 
         [Fact]
