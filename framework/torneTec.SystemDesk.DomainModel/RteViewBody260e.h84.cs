@@ -196,6 +196,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
 {
+    using System;
+    using System.Collections.Generic;
     using System.Linq;
 
     /// <summary>(h84) The properties an element gives itself (the model's store answers GetSwDataDefProps with this).</summary>
@@ -206,6 +208,29 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         {
             return props?.SwDataDefPropsVariants?.FirstOrDefault();
         }
+
+        /// <summary>(h124) The members of <see cref="ISwDataDefProps"/> that give what the user set on its first variant (none
+        /// set: null, or the default calibration access), by member name.</summary>
+        public static readonly IReadOnlyDictionary<string, Func<ISwDataDefProps, object>> VariantMembers = new Dictionary<string, Func<ISwDataDefProps, object>>
+        {
+            [nameof(ISwDataDefProps.SwCalibrationAccess)] = p => FirstVariant(p)?.SwCalibrationAccess?.Value ?? default(SwCalibrationAccessEnum),
+            [nameof(ISwDataDefProps.DataConstrRef)] = p => FirstVariant(p)?.DataConstrRef?.Value,
+            [nameof(ISwDataDefProps.CompuMethodRef)] = p => FirstVariant(p)?.CompuMethodRef?.Value,
+            [nameof(ISwDataDefProps.SwAddrMethodRef)] = p => FirstVariant(p)?.SwAddrMethodRef?.Value,
+            [nameof(ISwDataDefProps.SwImplPolicy)] = p => FirstVariant(p)?.SwImplPolicy?.Value,
+            [nameof(ISwDataDefProps.SwRecordLayoutRef)] = p => FirstVariant(p)?.SwRecordLayoutRef?.Value,
+            [nameof(ISwDataDefProps.AdditionalNativeTypeQualifier)] = p => FirstVariant(p)?.AdditionalNativeTypeQualifier?.Value,
+            [nameof(ISwDataDefProps.DisplayFormat)] = p => FirstVariant(p)?.DisplayFormat?.Value,
+        };
+    }
+
+    public partial interface ISwDataDefPropsConditional
+    {
+        /// <summary>(h124) The calibration access the user set.</summary>
+        EntityFoundation.Core.IValueProperty<SwCalibrationAccessEnum> SwCalibrationAccess { get; }
+
+        /// <summary>(h124) The display format (printf style) the user set.</summary>
+        EntityFoundation.Core.IValueProperty<string> DisplayFormat { get; }
     }
 }
 

@@ -97,5 +97,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping
                     return null;
             }
         }
+
+        /// <summary>(h124) The system signals and signal groups the mapping maps to: the one of a signal or signal group
+        /// mapping (<see cref="GetSystemSignalOrGroup"/>), none for a mapping of another kind.</summary>
+        public static System.Collections.Generic.IEnumerable<IARElement> GetSystemSignalsOrGroups(IDataMapping mapping)
+        {
+            var signalOrGroup = GetSystemSignalOrGroup(mapping);
+            return signalOrGroup == null ? new IARElement[0] : new[] { signalOrGroup };
+        }
     }
 }

@@ -516,7 +516,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.SwDataDefProps
 
         public ICompuMethod CompuMethodRef => this.levels.Select(level => level.CompuMethodRef).FirstOrDefault(value => value != null);
 
-        public IValueSpecification InvalidValue => null;
+        public IValueSpecification InvalidValue => this.levels.Select(level => SwDataDefPropsLogic.FirstVariant(level)?.InvalidValue?.Value).FirstOrDefault(value => value != null);
 
         public ISwAddrMethod SwAddrMethodRef => this.levels.Select(level => level.SwAddrMethodRef).FirstOrDefault(value => value != null);
 

@@ -84,6 +84,22 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExecutableEntity>("GetRunsInsideExclusiveAreas", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.ExecutableEntityExclusiveAreaLogic.RunsInside(s));
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExecutableEntity>("GetCanEnterExclusiveAreas", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.ExecutableEntityExclusiveAreaLogic.CanEnter(s));
             Operation<IDataMapping>("GetSystemSignalOrGroup", (s, a) => DataMappingSignalLogic.GetSystemSignalOrGroup(s));
+            // (h124) The data definition properties give the implementation policy, compu method, data constraint and the related
+            // members from what the user set on their variant.
+            foreach (var member in torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsLogic.VariantMembers)
+            {
+                Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary.ISwDataDefProps>("get_" + member.Key, (s, a) => member.Value(s));
+            }
+
+            // (h124) A compu method's conversions, read from the scales the user gave its two directions.
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod>("get_CompuInternalToPhysProxy", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuMethodConversions.InternalToPhys(s));
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod>("get_CompuPhysToInternalProxy", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods.CompuMethodConversions.PhysToInternal(s));
+
+            // (h124) The signals and groups a data mapping maps to, the classic port interfaces, the interface element of a com spec and its check.
+            Operation<IDataMapping>("GetSystemSignalsOrGroups", (s, a) => DataMappingSignalLogic.GetSystemSignalsOrGroups(s));
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IPortInterface>("IsClassic", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.PortInterfaceLogic.IsClassic(s));
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.IPortComSpec>("RelatedInterfaceElement", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.PortComSpecLogic.RelatedInterfaceElement(s));
+            Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.IPortComSpec>("CheckThis", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication.PortComSpecLogic.CheckThis(s, (IList<torneTec.SystemDesk.Core.RawMessage>)a[0]));
             Operation<IAnyInstanceRef>("GetContextPort", (s, a) => AnyInstanceRefContextLogic.GetContextPort(s));
             Operation<IAnyInstanceRef>("GetTargetModeGroup", (s, a) => AnyInstanceRefContextLogic.GetTargetModeGroup(s));
             // (h84c) The component prototype and port a port instance reference names (a delegation connector's inner port).
@@ -305,7 +321,9 @@ namespace torneTec.SystemDesk.Model.Domain
                 var name = method.Name;
                 if (method.IsSpecialName && name.StartsWith("get_", StringComparison.Ordinal) && method.GetParameters().Length == 0)
                 {
-                    invocation.ReturnValue = Get(name.Substring(4), method.ReturnType);
+                    // (h124) a member the model derives from what the user set (an operation "get_Name") is computed, not kept
+                    var derived = FindOperation(method, name);
+                    invocation.ReturnValue = derived != null ? derived(state.Self, invocation.Arguments) : Get(name.Substring(4), method.ReturnType);
                     return;
                 }
 
@@ -330,19 +348,30 @@ namespace torneTec.SystemDesk.Model.Domain
                         return;
                 }
 
+                var operation = FindOperation(method, name);
+                if (operation != null)
+                {
+                    // (h85c) a generic method's operation also gets its type arguments, after the call's arguments
+                    invocation.ReturnValue = operation(state.Self, method.IsGenericMethod ? invocation.Arguments.Concat(method.GetGenericArguments()).ToArray() : invocation.Arguments);
+                    return;
+                }
+
+                throw new NotSupportedException("The model store does not model " + method.DeclaringType.Name + "." + name + ".");
+            }
+
+            private Func<object, object[], object> FindOperation(MethodInfo method, string name)
+            {
                 foreach (var type in new[] { method.DeclaringType }.Concat(state.Type.GetInterfaces()).Concat(new[] { state.Type }))
                 {
                     // (h84) an overload of another return type is registered as "Name:ReturnType"
                     if (state.Store.Operations.TryGetValue((type, name + ":" + method.ReturnType.Name), out var operation)
                         || state.Store.Operations.TryGetValue((type, name), out operation))
                     {
-                        // (h85c) a generic method's operation also gets its type arguments, after the call's arguments
-                        invocation.ReturnValue = operation(state.Self, method.IsGenericMethod ? invocation.Arguments.Concat(method.GetGenericArguments()).ToArray() : invocation.Arguments);
-                        return;
+                        return operation;
                     }
                 }
 
-                throw new NotSupportedException("The model store does not model " + method.DeclaringType.Name + "." + name + ".");
+                return null;
             }
 
             private object Get(string property, Type type)

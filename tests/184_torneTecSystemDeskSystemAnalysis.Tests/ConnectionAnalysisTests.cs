@@ -47,8 +47,9 @@ namespace SystemAnalysisTests
             outPort.ProvidedRequiredInterfaceTref.Set(senderReceiver);
             var inPort = typeB.Ports.AddNewPRPortPrototype(true);
             inPort.ProvidedRequiredInterfaceTref.Set(senderReceiver);
-            inPort.ProvidedComSpecs.AddNew();
-            store.Operation<IPortComSpec>(nameof(IPortComSpec.RelatedInterfaceElement), (comSpec, args) => element);
+            var senderComSpec = store.Create<ISenderComSpec>(null, inPort);
+            senderComSpec.DataElementRef.Set(element);
+            inPort.ProvidedComSpecs.Add(senderComSpec);
             var a = top.Components.AddNew();
             a.ShortName.Set("A");
             a.TypeTref.Set(typeA);

@@ -3,6 +3,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DataMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.Model.Domain;
 using torneTec.SystemDesk.SystemAnalysis.InstanceStructure;
@@ -92,6 +93,21 @@ namespace SystemAnalysisTests
             Assert.True(a.IsMappedToEcu(model.Ecu));
             Assert.False(b.IsMappedToEcu(model.Ecu));
             Assert.Same(model.Ecu, a.Ecu);
+        }
+
+        [Fact]
+        public void ASystemSignalIsRequiredWhereADataMappingOfTheSystemMapsIt()
+        {
+            var model = new TwoComponentSystem();
+            var store = ((IStoredElement)model.System).StoredState.Store;
+            var mapped = store.Create<ISystemSignal>("Speed");
+            var unmapped = store.Create<ISystemSignal>("Unused");
+            store.Create<ISenderReceiverToSignalMapping>("SpeedMapping", model.System.Mappings.AddNew()).SystemSignalRef.Set(mapped);
+
+            var system = new SystemInstance(model.System);
+
+            Assert.True(system.IsRequired(mapped));
+            Assert.False(system.IsRequired(unmapped));
         }
 
         [Fact]

@@ -18,7 +18,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CompuMethods;
 using torneTec.SystemDesk.Model.Domain;
 using Xunit;
 
@@ -245,7 +244,7 @@ namespace RteViewTests
             var model = new EcuWithOneComponent();
             var speed = model.AddSpeedSender();
             // Last-is-best data.
-            ((IStoredElement)model.UInt8.SwDataDefProps.Value).StoredState.Values["SwImplPolicy"] = (SwImplPolicyEnum?)SwImplPolicyEnum.Standard;
+            model.UInt8.SwDataDefProps.Value.SwDataDefPropsVariants.AddNew().SwImplPolicy.Set(SwImplPolicyEnum.Standard);
             var store = model.Store;
             var displayType = store.Create<IApplicationSwComponentType>("DisplayType", model.Package);
             var behavior = displayType.InternalBehaviors.AddNew();
@@ -289,12 +288,11 @@ namespace RteViewTests
             model.AddSpeedSender();
             var compuMethod = model.Store.Create<ICompuMethod>("Speed_kmh", model.Package);
             compuMethod.Category.Set("LINEAR");
-            // internal to physical: 0.5 * x - 10
-            var toPhysical = model.Store.Create<ILinearConversion>(null, compuMethod);
-            ((IStoredElement)toPhysical).StoredState.Values["Lsb"] = (double?)0.5;
-            ((IStoredElement)toPhysical).StoredState.Values["Offset"] = (double?)-10.0;
-            ((IStoredElement)compuMethod).StoredState.Values["CompuInternalToPhysProxy"] = toPhysical;
-            ((IStoredElement)model.UInt8.SwDataDefProps.Value).StoredState.Values["CompuMethodRef"] = compuMethod;
+            // internal to physical: (-10 + 0.5 * x) / 1
+            var coeffs = compuMethod.CompuInternalToPhys.SetNew().CompuScales.AddNew().CompuRationalCoeffs.SetNew();
+            coeffs.CompuNumerator.Set(new[] { -10.0, 0.5 });
+            coeffs.CompuDenominator.Set(new[] { 1.0 });
+            model.UInt8.SwDataDefProps.Value.SwDataDefPropsVariants.AddNew().CompuMethodRef.Set(compuMethod);
 
             var view = RteView().Run(model.Ecu, false);
 
