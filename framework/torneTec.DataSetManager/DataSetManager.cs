@@ -55,8 +55,8 @@ namespace torneTec.DataSetManager
     /// The data set manager core behind the bridge: keeps its settings in the application variables of the site,
     /// offers them as the <see cref="IDSDSMProperties"/> service while connected, and runs the flash command on the
     /// recorded <see cref="DataSets"/> (then raises <see cref="CommandExecuted"/>): flash writes them to the applications
-    /// of the prototyping systems. Import and export need the CDF file that the user chooses; the commands pass none, so
-    /// they refuse.
+    /// of the prototyping systems; import adds the data sets of the CDF file that the user chooses, export writes them all
+    /// to the CDF file the user names (nothing is done when the user cancels).
     /// </summary>
     public class ComponentComBridgeClass : IComponentComBridge, IDSDSMProperties
     {
@@ -70,6 +70,9 @@ namespace torneTec.DataSetManager
         private bool connected;
 
         public event EventHandler<int> CommandExecuted;
+
+        /// <summary>Asks the user for the CDF file to import (true) or to export to (false); null when the user cancels.</summary>
+        public Func<bool, string> AskForCdfFile { get; set; } = CdfFile.Ask;
 
         /// <summary>The recorded data sets.</summary>
         public List<DataSet> DataSets { get; } = new List<DataSet>();
@@ -105,9 +108,17 @@ namespace torneTec.DataSetManager
 
             if (connected)
             {
-                if (commandId != FlashDataSetsCommand)
-                    throw new InvalidOperationException("No CDF file is chosen.");
-                DataSetWork.Flash(DataSets);
+                if (commandId == FlashDataSetsCommand)
+                    DataSetWork.Flash(DataSets);
+                else if (AskForCdfFile(commandId == ImportDataSetsCommand) is string file)
+                {
+                    if (commandId == ImportDataSetsCommand)
+                        DataSets.AddRange(CdfFile.Read(file));
+                    else
+                        CdfFile.Write(file, DataSets, CDFVersion);
+                }
+                else
+                    return;
                 CommandExecuted?.Invoke(this, commandId);
             }
         }

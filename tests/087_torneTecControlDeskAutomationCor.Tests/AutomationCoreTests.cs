@@ -9,7 +9,9 @@ using torneTec.Common.Automation.UserInterface.Forms;
 using torneTec.Common.Types.Utilities;
 using torneTec.ToolAutomation.ControlDeskNG;
 using torneTec.ControlDesk.Automation.Core.Facades;
+using torneTec.ControlDeskSequenceController.Enums;
 using torneTec.ControlDeskSequenceController.Interfaces;
+using torneTec.ProjectExperimentInternalLib5;
 using Xunit;
 
 namespace torneTec.ControlDesk.Automation.Core.Tests
@@ -186,7 +188,8 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         [Fact]
         public void QuitIsRefusedWhileTheApplicationIsOnline()
         {
-            start.SequenceController.As<ICSCStates>().Setup(s => s.IsOnline).Returns(true);
+            ICSCSequence goOnline = start.SequenceController.GetSequence(SequenceTypes.StartGlobalOnlineCalibration);
+            Assert.True(goOnline.Run(goOnline.CreateInitialContext()).Success);
             try
             {
                 var refused = Assert.Throws<InvalidOperationException>(() => start.Application.Quit(true));
@@ -195,7 +198,51 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             }
             finally
             {
-                start.SequenceController.As<ICSCStates>().Setup(s => s.IsOnline).Returns(false);
+                ICSCSequence goOffline = start.SequenceController.GetSequence(SequenceTypes.StopGlobalOnlineCalibration);
+                goOffline.Run(goOffline.CreateInitialContext());
+            }
+        }
+
+        [Fact]
+        public void ProjectSequences_ReadTheProjectsCustomDataOnLoadAndWriteItOnSave()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "087seq-" + Guid.NewGuid().ToString("N"));
+            string file = System.IO.Path.Combine(folder, "AutomationCustomData.json");
+            System.IO.Directory.CreateDirectory(folder);
+            var dataFile = new Mock<IDSNavigatorItem7>();
+            dataFile.Setup(i => i.StoragePath).Returns(folder);
+            var project = new Mock<IDSProject5> { DefaultValue = DefaultValue.Mock };
+            project.Setup(p => p.GetItem(It.IsAny<IDSNavigatorItem>(), 5, 0)).Returns(dataFile.Object);
+            var eventsFile = new Mock<IDSNavigatorItem3>();   // the project's automation events, found by name and type
+            eventsFile.As<IDSNavigatorItem>().Setup(i => i.StoragePath).Returns(folder);
+            eventsFile.As<IDSNavigatorItem>().Setup(i => i.Name).Returns("ProjectEvents.xml");
+            project.Setup(p => p.GetItem(It.IsAny<IDSNavigatorItem>(), 1, 0)).Returns(eventsFile.Object);
+            try
+            {
+                System.IO.File.WriteAllText(file, "{ \"Owner\": \"Tests\" }");
+
+                ICSCSequence load = start.SequenceController.GetSequence(SequenceTypes.LoadProject);
+                var loading = (ICSCContextLoadProject)load.CreateInitialContext();
+                loading.Project = project.Object;
+                ICSCErrorInfo loaded = load.Run(loading);
+                Assert.True(loaded.Success, loaded.Details?.ToString());
+                System.IO.File.Delete(file);
+                ICSCSequence save = start.SequenceController.GetSequence(SequenceTypes.SaveProject);
+                var saving = (ICSCContextSaveProject)save.CreateInitialContext();
+                saving.Project = project.Object;
+                ICSCErrorInfo saved = save.Run(saving);
+                Assert.True(saved.Success, saved.Details?.ToString());
+
+                Assert.Contains("\"Owner\": \"Tests\"", System.IO.File.ReadAllText(file));
+                Assert.True(((ICSCStates)start.SequenceController).IsProjectLoaded);
+            }
+            finally
+            {
+                ICSCSequence close = start.SequenceController.GetSequence(SequenceTypes.CloseProject);
+                var closing = (ICSCContextCloseProject)close.CreateInitialContext();
+                closing.Project = project.Object;
+                close.Run(closing);
+                System.IO.Directory.Delete(folder, true);
             }
         }
 

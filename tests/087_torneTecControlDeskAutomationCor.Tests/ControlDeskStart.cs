@@ -35,17 +35,11 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
             ProjectManager.As<IConnectionPointContainer>().Setup(c => c.FindConnectionPoint(ref It.Ref<Guid>.IsAny, out point));
             Register<IDSProjectManager>(ProjectManager.Object);
 
-            var sequence = new Mock<ICSCSequence>();
-            foreach (var events in new[] { typeof(ICSCSequenceEventsLoadProject), typeof(ICSCSequenceEventsRenameProject), typeof(ICSCSequenceEventsSaveProject),
-                typeof(ICSCSequenceEventsCloseProject), typeof(ICSCSequenceEventsCreateExperiment), typeof(ICSCSequenceEventsLoadExperiment),
-                typeof(ICSCSequenceEventsSaveExperiment), typeof(ICSCSequenceEventsCloseExperiment) })
-            {
-                typeof(Mock<ICSCSequence>).GetMethod("As").MakeGenericMethod(events).Invoke(sequence, null);
-            }
-            SequenceController = new Mock<ISequenceController>();
-            SequenceController.As<ICSCStates>();
-            SequenceController.Setup(s => s.GetSequence(It.IsAny<torneTec.ControlDeskSequenceController.Enums.SequenceTypes>())).Returns(sequence.Object);
-            Register<ISequenceController>(SequenceController.Object);
+            // The sequence controller as ControlDesk's start makes it (its part's IStartup).
+            new torneTec.ControlDesk.Infrastructure.Startup.Starter(torneTec.ControlDesk.Infrastructure.Startup.Starter.FindStartups(
+                new[] { typeof(torneTec.ControlDeskSequenceController.SequenceController).Assembly })).RegisterServices();
+            unregister.Add(() => ServiceAccess.UnregisterService<ISequenceController>());
+            SequenceController = ServiceAccess.GetService<ISequenceController>();
 
             AddOns = new Mock<CmnDSPyAddOnExecLib.IExecutePythonAddOns>();
             AddOns.As<IPythonExecutionContextFactory>().Setup(f => f.CreatExecutionContext()).Returns(() => Mock.Of<IPythonExecutionContext>());
@@ -116,7 +110,7 @@ namespace torneTec.ControlDesk.Automation.Core.Tests
         /// <summary>The runner of the Python add-ons.</summary>
         public Mock<CmnDSPyAddOnExecLib.IExecutePythonAddOns> AddOns { get; }
 
-        public Mock<ISequenceController> SequenceController { get; }
+        public ISequenceController SequenceController { get; }
 
         public Mock<IPythonInterpreterComponent> Interpreter { get; }
 

@@ -84,11 +84,45 @@ public class DataSetManagerComponentTests : IDisposable
             engine.createApplConfiguration(sdf).appendPlatform(platform, SolneRel.DsEDTADNConnectionType.eCTPhysical);
             Assert.Equal(2.5, engine.read("Model Root/gain").getValueEx());
             Assert.Equal(-1.0, engine.read("Model Root/offset").getValueEx());
-            Assert.Throws<InvalidOperationException>(() => frame.ExecuteCommand("39575"));
         }
         finally
         {
             Directory.Delete(dir, true);
+        }
+    }
+
+    [Fact]
+    public void ExportWritesTheDataSetsToTheChosenCdfFile_ImportReadsThemBack()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "dsm" + Guid.NewGuid().ToString("N") + ".cdfx");
+        try
+        {
+            frame.Start(new DataSetManagerComponent());
+            var core = (ComponentComBridgeClass)ServiceAccess.GetService<IDSDSMProperties>();
+            var asked = new List<bool>();
+            core.AskForCdfFile = open => { asked.Add(open); return file; };
+            core.CDFVersion = 1;
+            var dataSet = new DataSet("tuned", "engine.sdf", "Platform1");
+            dataSet.Values["Model Root/gain"] = 2.5;
+            core.DataSets.Add(dataSet);
+
+            Assert.True(frame.ExecuteCommand("39577"));
+            Assert.Equal("CDF21", System.Xml.Linq.XDocument.Load(file).Root.Element("CATEGORY").Value);
+            core.DataSets.Clear();
+            Assert.True(frame.ExecuteCommand("39575"));
+
+            Assert.Equal(new[] { false, true }, asked);
+            DataSet imported = Assert.Single(core.DataSets);
+            Assert.Equal(("tuned", "engine.sdf", "Platform1"), (imported.Name, imported.SystemDescriptionFile, imported.PlatformName));
+            Assert.Equal(2.5, imported.Values["Model Root/gain"]);
+
+            core.AskForCdfFile = open => null;   // the user cancels: nothing is imported
+            Assert.True(frame.ExecuteCommand("39575"));
+            Assert.Single(core.DataSets);
+        }
+        finally
+        {
+            File.Delete(file);
         }
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Extensions.DependencyInjection;
 using torneTec.Common.Automation.Enums;
@@ -7,6 +8,10 @@ using torneTec.Common.MeasurementConfiguration;
 using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Events;
 using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Dtos;
 using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Events.RasterTriggers;
+using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Commands.PlatformTriggers;
+using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Commands.RasterTriggers;
+using torneTec.ControlDesk.MeasurementTriggers.Interfaces.Queries;
+using torneTec.ControlDesk.Infrastructure.ApplicationMessaging.Commands;
 using torneTec.ControlDesk.Rasters.Interfaces.Dtos;
 using torneTec.Common.Types.Utilities;
 using torneTec.ValueStoreKernelLib3;
@@ -215,6 +220,29 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             events.Send(new RasterTriggerReadyForUseChangedEvent(new RasterTriggerDto("stop1", new RasterIdDto("Rig", "HighPrio"),
                 RasterTriggerType.StopTrigger, isEnabled: true, isValid: true, isReadyForUse: true, assignedPlatformTriggerId: null)));
 
+            Assert.Equal(PlotterMode.Trigger, daq.Mode);
+        }
+
+        [Fact]
+        public void StopTriggerMadeReadyThroughTheTriggerCommands_SwitchesThePlotterIntoTriggerMode()
+        {
+            IViPlotter2DAQ daq = plot.DAQ;
+            stopTrigger.Enabled = true;
+            var services = torneTec.Common.ServiceProvider.ServiceProvider.Instance.GetService<IServiceProvider>();
+            var commands = services.GetRequiredService<IApplicationCommandDispatcher>();
+
+            // The user puts the raster into triggered mode and gives its stop trigger a platform trigger with a condition.
+            commands.Dispatch(new SetRasterTriggeredModeCommand(new RasterIdDto("Rig", "HighPrio")));
+            commands.Dispatch(new AddPlatformTriggerCommand("Stop"));
+            string platformTrigger = services.GetRequiredService<IPlatformTriggerQueries>().GetAll().Single().Id;
+            commands.Dispatch(new SetPlatformTriggerConditionCommand(platformTrigger, "speed > 1"));
+            string stop = services.GetRequiredService<IRasterTriggerQueries>().GetAll().Single(r => r.RasterTriggerType == RasterTriggerType.StopTrigger).Id;
+            commands.Dispatch(new AssignPlatformTriggerToRasterTriggerCommand(stop, platformTrigger));
+            Assert.Equal(PlotterMode.Continuous, daq.Mode);
+
+            commands.Dispatch(new SetRasterTriggerEnabledCommand(stop, true));
+
+            Assert.True(services.GetRequiredService<IRasterTriggerQueries>().GetById(stop).IsReadyForUse);
             Assert.Equal(PlotterMode.Trigger, daq.Mode);
         }
             [Fact]
