@@ -1,6 +1,6 @@
 // The ASC (Vector ASCII) log parser of the BusNavigator log-file library, as the monitoring control (121) uses it:
-// a feeder that splits each text line and calls the matching handler method (CAN FD frames in the layout of the file's
-// version, error and bus-status lines, statistics, comments, trigger blocks, the version line).
+// a feeder that splits each text line and calls the matching handler method (classic CAN frames, CAN FD frames in the layout
+// of the file's version, error and bus-status lines, statistics, comments, trigger blocks, the version line).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -48,6 +48,10 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.ASC.Parser
         public virtual bool HandleBusStatusFrame(double time, string channel, uint busState, uint txErrorCount, uint rxErrorCount) => false;
 
         public virtual bool HandleBusStatisticFrame(string busStatisticFrame) => false;
+
+        /// <summary>A classic CAN data frame line: "time channel id[x] Rx|Tx d dlc data…".</summary>
+        public virtual bool HandleCanMessageEvent(double time, string channel, uint id, bool extended, Direction direction, byte dlc,
+            byte[] data) => false;
 
         public virtual bool HandleCanFDMessageEvent_Pre_v8_0_SP3(double time, string channel, uint id, Direction direction,
             byte bitRateSwitch, byte errorStateIndicator, byte dlc, byte dataLength, byte[] data, MessageFlags messageFlags,
@@ -180,6 +184,19 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile.ASC.Parser
 
             if (tokens[1].Equals("CANFD", StringComparison.OrdinalIgnoreCase))
                 return ParseCanFd(tokens, time, parseData);
+
+            // "<time> <channel> <id>[x] <Rx|Tx> d <dlc> <data...>": a classic CAN data frame
+            if (tokens.Length >= 6 && tokens[4].Equals("d", StringComparison.OrdinalIgnoreCase)
+                && (tokens[3].Equals("Rx", StringComparison.OrdinalIgnoreCase) || tokens[3].Equals("Tx", StringComparison.OrdinalIgnoreCase)))
+            {
+                bool extended = tokens[2].EndsWith("x", StringComparison.OrdinalIgnoreCase);
+                byte dlc = (byte)ParseUInt(tokens[5], true);
+                byte[] data = new byte[parseData ? Math.Min(dlc, tokens.Length - 6) : 0];
+                for (int b = 0; b < data.Length; b++)
+                    data[b] = (byte)ParseUInt(tokens[6 + b], hexBase);
+                return Handler.HandleCanMessageEvent(time, tokens[1], ParseUInt(extended ? tokens[2].Substring(0, tokens[2].Length - 1) : tokens[2], hexBase),
+                    extended, tokens[3].Equals("Tx", StringComparison.OrdinalIgnoreCase) ? Direction.TX : Direction.RX, dlc, data);
+            }
 
             // "<time> CAN <channel> Status:<text>" / "BusStatus: <state> TxErr: <n> RxErr: <n>" / "Statistic: ..."
             int index = 1;

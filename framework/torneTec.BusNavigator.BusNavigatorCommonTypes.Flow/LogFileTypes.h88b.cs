@@ -283,6 +283,9 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
         /// <summary>The version of the ASC text this library writes (the CAN FD frame layout with the extended bit timings).</summary>
         public static readonly Version WrittenAscVersion = new Version(8, 5, 0);
 
+        /// <summary>The version a log of classic CAN frames only names (the feeder's version of a log without version line).</summary>
+        public static readonly Version ClassicAscVersion = new Version(7, 5, 0);
+
         /// <summary>
         /// Opens a log for reading: checks the path, reads the ASC header (version) and the sections (trigger blocks:
         /// time of the first frame, number of frames). A file that is missing, unreadable or of another format gives a
@@ -383,14 +386,18 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             }
             try
             {
+                var texts = new List<string>();
+                foreach (IGenericLogFileLineContainer line in lines)
+                {
+                    token.ThrowIfCancellationRequested();
+                    texts.Add(FormatLine(line));
+                }
                 using (var writer = new StreamWriter(cookie.LogFilePath, cookie.Append, new UTF8Encoding(false)))
                 {
-                    WriteHeader(writer, DateTime.Now, !externalDataSource);
-                    foreach (IGenericLogFileLineContainer line in lines)
-                    {
-                        token.ThrowIfCancellationRequested();
-                        writer.WriteLine(FormatLine(line));
-                    }
+                    // a log without CAN FD lines names a version before 8.2, so that a monitor with CAN FD loads it as a CAN log too
+                    WriteHeader(writer, DateTime.Now, !externalDataSource, texts.Any(IsCanFdFrameLine) ? WrittenAscVersion : ClassicAscVersion);
+                    foreach (string text in texts)
+                        writer.WriteLine(text);
                     writer.WriteLine("End TriggerBlock");
                 }
                 return true;
@@ -413,7 +420,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
         }
 
         /// <summary>The header of an ASC log and the start of its trigger block.</summary>
-        public static void WriteHeader(TextWriter writer, DateTime start, bool writtenByBusNavigator)
+        public static void WriteHeader(TextWriter writer, DateTime start, bool writtenByBusNavigator, Version version = null)
         {
             // "Tue Dec 15 07:29:11.608 am 2026"
             string date = start.ToString("ddd MMM d hh:mm:ss.fff", CultureInfo.InvariantCulture) + (start.Hour < 12 ? " am " : " pm ")
@@ -421,13 +428,16 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             writer.WriteLine("date " + date);
             writer.WriteLine("base hex  timestamps absolute");
             writer.WriteLine("internal events logged");
-            writer.WriteLine("// version " + WrittenAscVersion.ToString(3));
+            writer.WriteLine("// version " + (version ?? WrittenAscVersion).ToString(3));
             if (writtenByBusNavigator)
                 writer.WriteLine("// " + AscSectionScanner.BusNavigatorComment);
             writer.WriteLine("Begin Triggerblock " + date);
         }
 
-        /// <summary>The ASC text of a line: a CAN frame in the CAN FD layout of version 8.5, an event as a comment.</summary>
+        /// <summary>
+        /// The ASC text of a line: a CAN FD frame in the CAN FD layout of version 8.5, a classic CAN frame as a classic CAN line
+        /// (so that the log of a monitor without CAN FD is a CAN log), an event as a comment.
+        /// </summary>
         public static string FormatLine(IGenericLogFileLineContainer line)
         {
             if (line.ContainsEventData)
@@ -435,7 +445,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             if (line.ContainsStatisticData())
                 throw new NotSupportedException("Bus-statistics lines are not written by the ASC log writer.");
             if (line.AsDatagram() is CANDatagram can)
-                return FormatCanFrame(can);
+                return can.IdFormat == IdFormat.FdStandard || can.IdFormat == IdFormat.FdXl ? FormatCanFrame(can) : FormatClassicCanFrame(can);
             throw new NotSupportedException("Only CAN frames are written to ASC logs.");
         }
 
@@ -460,6 +470,19 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
                 text.Append(' ').Append(b.ToString("X2", CultureInfo.InvariantCulture));
             text.Append(" 0 0 ").Append((fd ? 0x1000 : 0).ToString("X", CultureInfo.InvariantCulture));
             text.Append(" 0 0 0 0 0");
+            return text.ToString();
+        }
+
+        /// <summary>"time channel id[x] Rx|Tx d dlc data…": a classic CAN data frame, the id an 'x' for 29-bit ids.</summary>
+        public static string FormatClassicCanFrame(CANDatagram frame)
+        {
+            var text = new StringBuilder();
+            text.Append(((double)frame.TimeStamp).ToString("0.000000", CultureInfo.InvariantCulture).PadLeft(11));
+            text.Append(' ').Append(frame.ControllerId.ToString(CultureInfo.InvariantCulture)).Append("  ");
+            text.Append(frame.Id.ToString("X", CultureInfo.InvariantCulture)).Append(frame.IdFormat == IdFormat.Xl ? "x" : string.Empty);
+            text.Append(frame.Direction == Direction.Tx ? " Tx" : " Rx").Append("   d ").Append(frame.Dlc.ToString("X", CultureInfo.InvariantCulture));
+            foreach (byte b in frame.Payload ?? new byte[0])
+                text.Append(' ').Append(b.ToString("X2", CultureInfo.InvariantCulture));
             return text.ToString();
         }
     }
@@ -499,6 +522,9 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             return true;
         }
 
+        public override bool HandleCanMessageEvent(double time, string channel, uint id, bool extended, AscDirection direction, byte dlc,
+            byte[] data) => Frame(time);
+
         public override bool HandleCanFDMessageEvent_Pre_v8_0_SP3(double time, string channel, uint id, AscDirection direction, byte bitRateSwitch,
             byte errorStateIndicator, byte dlc, byte dataLength, byte[] data, ASC.ParserTypes.MessageFlags messageFlags, uint messageDuration,
             uint messageLength, ulong idNum) => Frame(time);
@@ -525,7 +551,7 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             uint bitTimingConfExtData) => Frame(time);
     }
 
-    /// <summary>Turns the CAN FD frame lines and comments of an ASC log into line containers.</summary>
+    /// <summary>Turns the CAN and CAN FD frame lines and comments of an ASC log into line containers.</summary>
     internal class AscLineCollector : ASCHandler
     {
         private const ulong CanFdFlag = 0x1000;
@@ -562,6 +588,9 @@ namespace torneTec.BusNavigator.BusNavigatorCommonTypes.LogFile
             Lines.Add(new GenericLogFileLineContainer(datagram));
             return true;
         }
+
+        public override bool HandleCanMessageEvent(double time, string channel, uint id, bool extended, AscDirection direction, byte dlc,
+            byte[] data) => Frame(time, channel, direction, id, extended, 0, dlc, data, 0);
 
         public override bool HandleCanFDMessageEvent_Pre_v8_0_SP3(double time, string channel, uint id, AscDirection direction, byte bitRateSwitch,
             byte errorStateIndicator, byte dlc, byte dataLength, byte[] data, ASC.ParserTypes.MessageFlags messageFlags, uint messageDuration,

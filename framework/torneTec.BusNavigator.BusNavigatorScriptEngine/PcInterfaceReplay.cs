@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using torneTec.BusAccess.Can;
 using torneTec.BusNavigator.BusNavigatorCommonTypes;
@@ -270,7 +271,10 @@ namespace torneTec.BusNavigator.BusNavigatorScriptEngine.PcInterfaceReplay.Repla
         }
     }
 
-    /// <summary>The CAN frame lines of an ASC log file: "time channel id[x] Rx|Tx d dlc bytes..." in the number base of its header.</summary>
+    /// <summary>
+    /// The CAN frame lines of an ASC log file: "time channel id[x] Rx|Tx d dlc bytes..." and the CAN FD lines
+    /// "time CANFD channel Rx|Tx id[x] ...", in the number base of its header.
+    /// </summary>
     internal static class AscLogFile
     {
         public static List<CanMessage> ReadCanFrames(string path)
@@ -287,6 +291,15 @@ namespace torneTec.BusNavigator.BusNavigatorScriptEngine.PcInterfaceReplay.Repla
                     continue;
                 }
 
+                // a CAN FD frame (the logger's CAN FD form): time, "CANFD", channel, direction, identifier, [symbolic name,] BRS, ESI,
+                // DLC, data length, the data bytes: read in the places of the classic form
+                bool fd = parts.Length > 9 && parts[1] == "CANFD";
+                if (fd)
+                {
+                    int brs = parts[5] == "0" || parts[5] == "1" ? 5 : 6;
+                    parts = new[] { parts[0], parts[2], parts[4], parts[3], "d", parts[brs + 2] }.Concat(parts.Skip(brs + 4)).ToArray();
+                }
+
                 // a classic CAN data frame: time, channel, identifier, direction, "d", DLC, the data bytes
                 if (parts.Length < 6 || parts[4] != "d" || (parts[3] != "Rx" && parts[3] != "Tx")
                     || !double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out double time))
@@ -297,7 +310,7 @@ namespace torneTec.BusNavigator.BusNavigatorScriptEngine.PcInterfaceReplay.Repla
                 bool extended = parts[2].EndsWith("x", StringComparison.Ordinal);
                 string id = extended ? parts[2].Substring(0, parts[2].Length - 1) : parts[2];
                 byte dlc = byte.Parse(parts[5], NumberStyles.HexNumber, CultureInfo.InvariantCulture);
-                int count = Math.Min(dlc, parts.Length - 6);
+                int count = Math.Min(Functions.ConvertDlcToByteCount(dlc), parts.Length - 6);
                 var data = new byte[count];
                 for (int i = 0; i < count; i++)
                 {
@@ -311,6 +324,7 @@ namespace torneTec.BusNavigator.BusNavigatorScriptEngine.PcInterfaceReplay.Repla
                     CanIdentifierType = extended ? IdentifierType.Xtd : IdentifierType.Std,
                     MessageType = MessageType.Update,
                     DLC = dlc,
+                    Flags = fd ? (uint)RxMessageFlag.Fdf : 0,
                     Data = data,
                     Timestamp = (ulong)Math.Round((time - first.Value) * 1e6),
                 });

@@ -117,6 +117,26 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             Assert.Contains(ids, id => id.Contains("456"));
         }
 
+        // without CAN FD the monitor saves a classic CAN log (classic frame lines), which it loads back, and so does one with CAN FD
+        [Fact]
+        public void SaveAndLoadAscLog_AMonitorWithoutCanFdLoadsItsOwnLog()
+        {
+            MonitorController recorder = Running(BusType.CAN, canFd: false);
+            var sink = (IDataSink<CANDatagram>)recorder.DataProcessor;
+            sink.Give(Frame(0x123, 0.001, 1, 2, 3));
+            sink.Give(Frame(0x456, 0.002, 4, 5));
+            recorder.StopInternal();
+            string file = Path.Combine(folder, "classic.asc");
+
+            recorder.SaveBufferToFile(file, false, false, CancellationToken.None);
+
+            MonitorController viewer = Controller(BusType.CAN, canFd: false);
+            Assert.Equal(0, viewer.LoadIntoBuffer(file, 0, null));
+            Assert.Equal(2, viewer.SubSystemBuilder.CurrentKernelBuilder.CurrentBuffer.Count);
+            Assert.Contains(Rows(viewer, Property.IDENTIFIER), id => id.Contains("456"));
+            Assert.Equal(0, Controller(BusType.CAN).LoadIntoBuffer(file, 0, null));
+        }
+
         [Fact]
         public void LoadAscLog_AMissingFileIsRefused()
         {
@@ -126,16 +146,16 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
             Assert.Equal(0, viewer.SubSystemBuilder.CurrentKernelBuilder.CurrentBuffer.Count);
         }
 
-        private MonitorController Running(BusType busType)
+        private MonitorController Running(BusType busType, bool canFd = true)
         {
-            MonitorController controller = Controller(busType);
+            MonitorController controller = Controller(busType, canFd);
             controller.StartInternal();
             return controller;
         }
 
-        private MonitorController Controller(BusType busType)
+        private MonitorController Controller(BusType busType, bool canFd = true)
         {
-            var validators = new Validators();
+            var validators = new Validators { CanFd = canFd };
             var provider = new ServiceProvider();
             var settings = new SubSystemBuilderSettings(busType, 100, provider, null, false, new Dictionary<string, string>(),
                 new BufferStartData(Tuple.Create(DateTime.Now, 0L), 100, "PC"), null);
@@ -155,7 +175,9 @@ namespace torneTec.BusNavigator.MonitoringControl.Tests
 
         private sealed class Validators : ICanFdFeatureValidator, IEthernetAdapterFeatureValidator
         {
-            public bool IsCanFdConfigured() => true;
+            public bool CanFd { get; set; }
+
+            public bool IsCanFdConfigured() => CanFd;
 
             public IEthernetAdapterCapabilities GetAdapterCapabilities(bool refresh) => null;
 

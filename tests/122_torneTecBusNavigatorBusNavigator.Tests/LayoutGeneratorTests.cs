@@ -144,6 +144,20 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Tests
             Assert.Contains("BusNavigatorLayoutGenerator #49.122.00001 Error: message, EngineData", Log());
         }
 
+        // {%BusType%} names the bus, not whichever of the bus type's names (Can, CAN, Can_I, ...) the runtime prints
+        [Fact]
+        public void LayoutName_BusTypeMacro_NamesTheBusOfTheObject()
+        {
+            options.RxLayoutNameMacro = "{%BusType%}{%ControllerName%} {%MessageName%} RX";
+            options.StatusLayoutNameMacro = "{%BusType%} {%DatabaseName%}";
+
+            var can = (Layout)generator.GenerateRXView(Can("WheelSpeed"));
+            var flexRay = (Layout)generator.GenerateView(new Matrix { Name = "Chassis", Parent = new Hardware { Name = "FR1", BusType = BusType.FlexRay } });
+
+            Assert.Equal("CANCAN1 WheelSpeed RX", can.Name);
+            Assert.Equal("FlexRay Chassis", flexRay.Name);
+        }
+
         [Fact]
         public void GenerateView_MatricesGatewaysAndProcessors_GetTheirViews()
         {

@@ -52,13 +52,15 @@ public class BusConfigurationEventHandlerTests : IDisposable
         Directory.Delete(folder, true);
     }
 
-    [Fact]
-    public void ReplayOfACanInterface_Enabled_PlaysTheFramesOfItsLogFileOntoThePlatformsChannel()
+    // the classic CAN lines, and the CAN FD lines the logger of a monitor with CAN FD writes (121's CanFdAscLogFileSaver)
+    [Theory]
+    [InlineData("0.000000 1  123             Rx   d 2 01 64", "0.020000 1  1ABCDx          Tx   d 1 07")]
+    [InlineData("0.000000 CANFD   1 Rx 123 1 0 2 2 01 64 0 0 1000 0 0 0 0 0", "0.020000 CANFD   1 Tx 1ABCDx 0 0 1 1 07 0 0 0 0 0 0 0 0")]
+    public void ReplayOfACanInterface_Enabled_PlaysTheFramesOfItsLogFileOntoThePlatformsChannel(string first, string second)
     {
         var channel = new Platform("CAN 1", PfmPlatformType.DBC, "Ch180r-" + Guid.NewGuid().ToString("N"));
         experiment.Platforms.Add(channel);
-        var replay = new Replay(ProtocolType.Can, Log("0.000000 1  123             Rx   d 2 01 64", "0.020000 1  1ABCDx          Tx   d 1 07"),
-            Controller.Create(BusType.Can, true));
+        var replay = new Replay(ProtocolType.Can, Log(first, second), Controller.Create(BusType.Can, true));
         var handler = new BusConfigurationEventHandler(new InternalPlatform("CAN 1"));
         int receiver = Receiver(channel);
         try

@@ -65,7 +65,7 @@ public class LoggingClientTests : IDisposable
             using (CanApiReplayInterface sender = Sender(interfaceChannel.Identifier))
             {
                 sender.TransmitFrame(new CanMessage { CanIdentifier = 0x321, CanIdentifierType = IdentifierType.Std, MessageType = MessageType.Update, DLC = 2, Data = new byte[] { 9, 8 } });
-                sender.TransmitFrame(new CanMessage { CanIdentifier = 0x654, CanIdentifierType = IdentifierType.Std, MessageType = MessageType.Update, DLC = 1, Data = new byte[] { 7 } });
+                sender.TransmitFrame(new CanMessage { CanIdentifier = 0x1ABCD, CanIdentifierType = IdentifierType.Xtd, MessageType = MessageType.Update, DLC = 1, Data = new byte[] { 7 } });
                 Thread.Sleep(500);
             }
 
@@ -81,7 +81,7 @@ public class LoggingClientTests : IDisposable
         SpinWait.SpinUntil(() => (frameLines = FrameLines(logging.HostLoggingOptions.LogFileFullPath)).Length == 2, 5000);
         Assert.Equal(2, frameLines.Length);
         Assert.Contains(" 321 ", frameLines[0]);
-        Assert.Contains(" 654 ", frameLines[1]);
+        Assert.Contains(" 1ABCDx ", frameLines[1]);   // a 29-bit id (125's Extended flag, 181's id format Xl)
         Assert.Empty(messages.Shown);
     }
 

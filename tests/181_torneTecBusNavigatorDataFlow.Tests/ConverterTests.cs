@@ -26,12 +26,15 @@ namespace torneTec.BusNavigator.DataFlow.Tests
         [Fact]
         public void ConvertCan_FlagsGiveIdFormatAndBitRateSwitch_StatusFramesGetTheMagicId()
         {
-            var data = CANFrameConverter.Convert(Can(CanFlags.FlexibleDataRate | CanFlags.BitRateSwitch));
+            var data = CANFrameConverter.Convert(Can(CanFlags.FlexibleDataRate | CanFlags.BitRateSwitch | CanFlags.Extended));
             Assert.Equal((0x1ABu, IdFormat.FdXl, BitRateSwitch.Brs, DatagramDirection.Tx, CANFrameType.Data), (data.Id, data.IdFormat, data.BitRateSwitch, data.Direction, data.FrameType));
             Assert.Equal(new byte[] { 1, 2, 3 }, data.Payload);
             Assert.Equal(BusStatus.Ok, data.BusState.BusStatus);
 
             Assert.Equal((IdFormat.Standard, BitRateSwitch.None), (CANFrameConverter.Convert(Can(CanFlags.None)).IdFormat, CANFrameConverter.Convert(Can(CanFlags.None)).BitRateSwitch));
+            // 125 marks a 29-bit frame Extended; a FD frame without it has a standard id
+            Assert.Equal(IdFormat.Xl, CANFrameConverter.Convert(Can(CanFlags.Extended)).IdFormat);
+            Assert.Equal(IdFormat.FdStandard, CANFrameConverter.Convert(Can(CanFlags.FlexibleDataRate | CanFlags.BitRateSwitch)).IdFormat);
             Assert.Equal(BitRateSwitch.BrsExtendedBitRate, CANFrameConverter.Convert(Can(CanFlags.BitRateSwitch | CanFlags.Ebp)).BitRateSwitch);
 
             var error = CANFrameConverter.Convert(Can(CanFlags.None, CanFrameType.Error));

@@ -62,7 +62,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Mapping
         {
             var mapping = CreateMapping(commMatrix);
             mapping[MacroVariableMappingConstants.MatrixVar] = commMatrix.Name;
-            mapping[MacroVariableMappingConstants.BusTypeVar] = busType.ToString();
+            mapping[MacroVariableMappingConstants.BusTypeVar] = BusTypeName(busType);
             return mapping;
         }
 
@@ -99,6 +99,21 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Mapping
             return mapping;
         }
 
+        /// <summary>
+        /// The {%BusType%} value of a bus type: a value with several names (Can = CAN = Can_I, LinJ2602 = LIN = Lin, FrFlexRay =
+        /// FlexRay = FLEX_RAY = ...) prints whichever the runtime picks, so those get their name here.
+        /// </summary>
+        private static string BusTypeName(BusType busType)
+        {
+            switch (busType)
+            {
+                case BusType.Can: return "CAN";
+                case BusType.LinJ2602: return "LIN";
+                case BusType.FrFlexRay: return "FlexRay";
+                default: return busType.ToString();
+            }
+        }
+
         /// <summary>The macros every object takes from its parents: controller and bus type (hardware), platform (processor).</summary>
         private MacroVariableMapping CreateMapping(object item)
         {
@@ -107,7 +122,7 @@ namespace torneTec.BusNavigator.BusNavigatorLayoutGenerator.Mapping
             if (hardware != null)
             {
                 mapping[MacroVariableMappingConstants.ControllerNameVar] = hardware.Name;
-                mapping[MacroVariableMappingConstants.BusTypeVar] = hardware.BusType.ToString();
+                mapping[MacroVariableMappingConstants.BusTypeVar] = BusTypeName(hardware.BusType);
             }
 
             var processor = objectModelHelperExecutor.GetFirstParent<IProcessor>(item);

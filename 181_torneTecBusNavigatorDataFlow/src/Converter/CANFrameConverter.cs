@@ -47,8 +47,8 @@ public static class CANFrameConverter
             type = Convert(sf.MetaFrame.RawFrame.Header.CanHeader.Type);
         }
 
-        // Both values come from the flags alone; for example, FdFormat and Brs without Ebp give
-        // FdXl and Brs.
+        // Both values come from the flags alone; for example, FdFormat, ExtendedId and Brs without Ebp
+        // give FdXl and Brs.
         var idFormat = GetIdFormatFromFlags(flags);
         var brs = GetBrsFromFlags(flags);
         // A missing count of earlier frames with the same id is sent as 0.
@@ -78,20 +78,20 @@ public static class CANFrameConverter
     }
 
     /// <summary>
-    /// The Brs flag alone picks Xl over Standard, or FdXl over FdStandard.
+    /// The ExtendedId flag alone picks Xl over Standard, or FdXl over FdStandard.
     /// </summary>
     public static IdFormat GetIdFormatFromFlags(CanFlags flags)
     {
         if (!flags.HasFlag(CanFlags.FdFormat))
         {
-            if (!flags.HasFlag(CanFlags.Brs))
+            if (!flags.HasFlag(CanFlags.ExtendedId))
             {
                 return IdFormat.Standard;
             }
             return IdFormat.Xl;
         }
 
-        if (!flags.HasFlag(CanFlags.Brs))
+        if (!flags.HasFlag(CanFlags.ExtendedId))
         {
             return IdFormat.FdStandard;
         }
