@@ -117,6 +117,20 @@ namespace torneTec.Common.BusData.Importer.Tests
             return path;
         }
 
+        // the preview (210's BusConverter reads it first): the use-case kinds of the entry point select the cluster and channel kinds
+        [Fact]
+        public void ImportClustersAndRelatedChannels_Arxml403File_GivesTheClusterWithItsChannelAndNoFrames()
+        {
+            var model = BusDataImporterFactory.CreateEmptyDataModel();
+
+            CreateImporter(model, new List<MessageEventArguments>()).ImportClustersAndRelatedChannels(Write("car.arxml", Arxml));
+
+            var cluster = Assert.Single(model.GetCANClusters());
+            Assert.Equal("Body", cluster.ShortName);
+            Assert.Contains(Assert.Single(model.GetCANChannels()), cluster.Channels);
+            Assert.Empty(model.GetFrames());
+        }
+
         [Fact]
         public void ImportAllBusInformation_Arxml403File_GivesClusterFramesPdusAndASignalSpanningBytes()
         {

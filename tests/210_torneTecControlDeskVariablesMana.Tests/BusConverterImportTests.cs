@@ -114,6 +114,24 @@ namespace BusConverter.Tests
             Assert.Equal("DoorState", Assert.Single(Assert.Single(door.SubGroups.Single(g => g.Name == "BodyCmd").SubGroups).Variables).Name);
         }
 
+        // an AUTOSAR 4.0.3 file with one CAN cluster and its channel: the preview finds the cluster the identifier names
+        [Fact]
+        public void Import_ConvertsArxmlClusterThroughThePreview()
+        {
+            string file = Path.Combine(folder, "car.arxml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\" " +
+                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:schemaLocation=\"http://autosar.org/schema/r4.0 AUTOSAR_4-0-3.xsd\">" +
+                "<AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Car</SHORT-NAME><ELEMENTS><CAN-CLUSTER><SHORT-NAME>Body</SHORT-NAME><CAN-CLUSTER-VARIANTS>" +
+                "<CAN-CLUSTER-CONDITIONAL><BAUDRATE>500000</BAUDRATE><PHYSICAL-CHANNELS><CAN-PHYSICAL-CHANNEL><SHORT-NAME>BodyCAN</SHORT-NAME>" +
+                "</CAN-PHYSICAL-CHANNEL></PHYSICAL-CHANNELS><PROTOCOL-NAME>CAN</PROTOCOL-NAME></CAN-CLUSTER-CONDITIONAL></CAN-CLUSTER-VARIANTS>" +
+                "</CAN-CLUSTER></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>");
+            var result = new torneTec.ControlDesk.VariablesManagement.BusConverter.BusConverter()
+                .Import(file, "Body", new Progress<double>(), new torneTec.ControlDesk.VariablesManagement.BusConverter.BusConverterOptions(false, "en", true));
+            Assert.True(result.HasSucceeded);
+            var cluster = Assert.Single(result.VariableDescriptionContainer.VariableDescriptions).RootGroup;
+            Assert.Equal(("Body", GroupSemantic.Cluster), (cluster.Name, cluster.FormatSpecificData.BusData.Semantic));
+        }
+
         [Fact]
         public void Import_ReportsUnknownClusterIdentifier()
         {

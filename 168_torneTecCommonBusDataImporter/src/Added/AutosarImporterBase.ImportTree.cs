@@ -14,6 +14,31 @@ namespace torneTec.Common.BusData.Importer.Importer.Autosar
     internal abstract partial class AutosarImporterBase
     {
         /// <summary>
+        /// The kinds the element importers and the creation storage ask about for the use-case kinds that
+        /// <c>ImportClustersAndRelatedChannels</c> and <c>ImportECUList</c> name (<c>eCluster</c>, <c>eChannel</c>, <c>eECU</c>),
+        /// as FIBEX's entry points select its cluster, channel and ECU kinds; the use-case kinds below the channel have none
+        /// here, so the preview, like FIBEX's, imports nothing below the channels.
+        /// </summary>
+        private static readonly Dictionary<EEntity, EEntity[]> UseCaseKinds = new Dictionary<EEntity, EEntity[]>
+        {
+            [EEntity.eCluster] = new[] { EEntity.CANCluster, EEntity.eCANCluster, EEntity.LINCluster, EEntity.LinCluster, EEntity.eLINCluster,
+                EEntity.FlexRayCluster, EEntity.eFlexRayCluster, EEntity.EthernetCluster, EEntity.eEthernetCluster },
+            [EEntity.eChannel] = new[] { EEntity.CANChannel, EEntity.eCANChannel, EEntity.LINChannel, EEntity.LinChannel, EEntity.eLINChannel,
+                EEntity.FlexRayChannel, EEntity.eFlexRayChannel, EEntity.EthernetPhysicalChannel, EEntity.eEthernetChannel },
+            [EEntity.eECU] = new[] { EEntity.ECU },
+        };
+
+        /// <summary>Selects, besides what the entry point's scope selects, the kinds its required use-case kinds stand for.</summary>
+        protected override void SelectEntityTypesToImport(string methodName)
+        {
+            base.SelectEntityTypesToImport(methodName);
+            foreach (EEntity kind in UseCaseKinds.Where(useCase => ImportEntity(useCase.Key)).SelectMany(useCase => useCase.Value).ToList())
+            {
+                EntitiesToImport[kind] = EImportReason.Required;
+            }
+        }
+
+        /// <summary>
         /// Adds every other kind of the model at the root, each imported on its own (no import entry point hands the importer
         /// a selection of kinds yet, so a tree of the kinds' relations would decide nothing).
         /// </summary>
