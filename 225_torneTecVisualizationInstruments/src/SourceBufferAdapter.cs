@@ -9,7 +9,7 @@ namespace torneTec.Visualization.Instruments.PlotChart
     /// user source buffer and PlotChart will be managed.
     /// </summary>
     [TypeConverterAttribute(typeof(ExpandableObjectConverter))]
-    public abstract class SourceBufferAdapter : IDisposable
+    public abstract partial class SourceBufferAdapter : IDisposable
     {
         #region Methods
         /// <summary>

@@ -176,6 +176,8 @@ namespace torneTec.Visualization.Instruments.PlotChart
         {
             if (signal == null)
                 return;
+            UpdateValues(signal.SourceBufferAdapter.CalculateXTStatisticValues(signal.Statistics.FirstBufferItem,
+                signal.Statistics.LastBufferItem, signal.YAxis.MinValue, signal.YAxis.MaxValue));
         }
 
         /// <summary>

@@ -20,11 +20,6 @@ namespace torneTec.Common.Automation.Enums
         Label,
         Icon,
         RadioButton,
-        // Types of the first-commit navigator submenu (120 src/Navigator/ChangeCellCommand.cs) that no cell of this
-        // version is: ChangeCellTypeCommand and Cell.ChangeCellType leave them unlisted (no name, no icon, no change).
-        vaHierarchyArrayCellTypeNothing,
-        vaHierarchyArrayCellTypeEditControl,
-        vaHierarchyArrayCellTypeDialpot,
     }
 
     /// <summary>Styles of an LED cell: chrome or focusable look, LED inside the cell or a large LED beside its text.</summary>

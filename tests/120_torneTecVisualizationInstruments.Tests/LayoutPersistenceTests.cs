@@ -31,4 +31,42 @@ public class LayoutPersistenceTests
         Assert.IsAssignableFrom<IDisplayCell>(header.Rows[0].Cells[0]);
         Assert.IsAssignableFrom<INumericInputCell>(header.Rows[1].Cells[0]);
     }
+    [Fact]
+    public void ALoadedInstrument_KeepsTheBlinkingOfItsLedCells()
+    {
+        var saved = new HierarchyArrayInstrument { Name = "Leds" };
+        saved.FinishCreating();
+        var led = (ILedCell)saved.Tabs.Add().Rows.AddRow("lamp").Cells.Add(HierarchyArrayCellTypeConstants.Led);
+        var state = (LedState)led.LedStates.Add();
+        state.BlinkingEnabled = true;
+        state.BlinkingInterval = 250;
+        ((LedDefaultState)led.DefaultState).BlinkingColor = System.Drawing.Color.Red;
+
+        var stream = new MemoryStream();
+#pragma warning disable SYSLIB0011
+        new BinaryFormatter().Serialize(stream, saved);
+        stream.Position = 0;
+        var loaded = (HierarchyArrayInstrument)new BinaryFormatter().Deserialize(stream);
+#pragma warning restore SYSLIB0011
+        loaded.FinishCreating();
+
+        var loadedLed = Assert.IsAssignableFrom<ILedCell>(loaded.Tabs.ActiveTab.Rows[0].Cells[0]);
+        var loadedState = (LedState)loadedLed.LedStates[0];
+        Assert.True(loadedState.BlinkingEnabled);
+        Assert.Equal(250, loadedState.BlinkingInterval);
+        Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((LedDefaultState)loadedLed.DefaultState).BlinkingColor.ToArgb());
+    }
+
+    [Fact]
+    public void AScriptAddingACellOfATypeNoCellIs_GetsNoCell()
+    {
+        var instrument = new HierarchyArrayInstrument();
+        instrument.FinishCreating();
+        ICellCollection cells = instrument.Tabs.Add().Rows.AddRow("r").Cells;
+        var script = (torneTec.Visualization.Automation.IViHierarchyArrayCells)cells;
+
+        Assert.Null(script.Add(HierarchyArrayCellTypeConstants.vaHierarchyArrayCellTypeDialpot));
+        Assert.NotNull(script.Add(HierarchyArrayCellTypeConstants.Led));
+        Assert.Equal(1, cells.Count);
+    }
 }

@@ -39,7 +39,9 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
 
         // The old cell-type names of the first-commit navigator submenu (src/Navigator/ChangeCellCommand.cs), each the cell
         // type of this version it names (the pairing is this session's reading of the names); its three types that no cell
-        // of this version is (Nothing, EditControl, Dialpot) are members of the enum itself.
+        // of this version is (Nothing, EditControl, Dialpot) are values past the enum's members: no cell type, so
+        // ChangeCellTypeCommand and Cell.ChangeCellType leave them unlisted (no name, no icon, no change) and the cells'
+        // automation Add refuses them (Enum.IsDefined).
         extension(HierarchyArrayCellTypeConstants)
         {
             public static HierarchyArrayCellTypeConstants vaHierarchyArrayCellTypeNumericControl => HierarchyArrayCellTypeConstants.NumericInput;
@@ -59,6 +61,12 @@ namespace torneTec.Visualization.Instruments.HierarchyArray
             public static HierarchyArrayCellTypeConstants vaHierarchyArrayCellTypeEvent => HierarchyArrayCellTypeConstants.PushButton;
 
             public static HierarchyArrayCellTypeConstants vaHierarchyArrayCellTypeCombobox => HierarchyArrayCellTypeConstants.SelectionBox;
+
+            public static HierarchyArrayCellTypeConstants vaHierarchyArrayCellTypeNothing => HierarchyArrayCellTypeConstants.RadioButton + 1;
+
+            public static HierarchyArrayCellTypeConstants vaHierarchyArrayCellTypeEditControl => HierarchyArrayCellTypeConstants.RadioButton + 2;
+
+            public static HierarchyArrayCellTypeConstants vaHierarchyArrayCellTypeDialpot => HierarchyArrayCellTypeConstants.RadioButton + 3;
         }
 
         extension(BevelStyleConstants)

@@ -1,4 +1,5 @@
-// The rest of DoubleArrayAdapter: the y value at an x value, which SourceBufferAdapter asks of every adapter.
+// The rest of DoubleArrayAdapter: the y value at an x value, which SourceBufferAdapter asks of every adapter, and the figures
+// of a range of its samples (as XChart's, 062).
 namespace torneTec.Visualization.Instruments.PlotChart
 {
     public partial class DoubleArrayAdapter
@@ -24,6 +25,11 @@ namespace torneTec.Visualization.Instruments.PlotChart
                     high = middle - 1;
             }
             return GetValue(SourceBufferType.Y_Values, low);
+        }
+
+        public override DataCharacteristicsXT CalculateXTStatisticValues(long indexOfFirstItem, long indexOfLastItem, double yMin, double yMax)
+        {
+            return CalculateStatisticValuesXT(xData, yData, indexOfFirstItem, indexOfLastItem, yMin, yMax);
         }
     }
 }

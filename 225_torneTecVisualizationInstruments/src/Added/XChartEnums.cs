@@ -104,11 +104,10 @@ namespace torneTec.Visualization.Instruments.PlotChart {
         Rescale_AxisRangeChanged,
         Rescale_PositionChanged,
         Rescale_VisibleRectangleChanged,
-        Rescale_DrawingObjectSizeChanged,
         AxisScaleChanged_X,
         CalculateRangeOfAllVisibleItems,
         CalculateLastBufferValue,
-        ScalingChanged = Rescale, Recalculated = Rescale, DoNotDiscardCustomScale = Rescale_AxisRangeChanged, ZoomScrollRangeChanged = Rescale_AxisRangeChanged, AxisLabels = Rescale_DrawingObjectSizeChanged
+        ScalingChanged = Rescale, Recalculated = Rescale, DoNotDiscardCustomScale = Rescale_AxisRangeChanged, ZoomScrollRangeChanged = Rescale_AxisRangeChanged, Rescale_DrawingObjectSizeChanged = Rescale_AxisRangeChanged, AxisLabels = Rescale_DrawingObjectSizeChanged
     }
 
     /// <summary>

@@ -1,0 +1,51 @@
+using System.Linq;
+using torneTec.Visualization.Instruments.PlotChart;
+using Xunit;
+
+namespace PlotChart.Tests
+{
+    public class AxisChangeTests
+    {
+        private static ChartFixture FedChart()
+        {
+            var chart = new ChartFixture();
+            chart.Plot.XAxis.MinValue = 0;
+            chart.Plot.XAxis.MaxValue = 10;
+            double[] x = Enumerable.Range(0, 41).Select(i => i * 0.25).ToArray();     // 41 samples over 0..10 s
+            chart.Feed(x, x.Select(v => v * 2 + 1).ToArray());
+            chart.Draw();
+            return chart;
+        }
+
+        [Fact]
+        public void ZoomedTimeAxis_TheSignalTakesOnlyTheSamplesOfTheNewRange()
+        {
+            using (var chart = FedChart())
+            {
+                Assert.Equal(41, chart.Signal.Statistics.NumberOfDataPoints);
+
+                chart.Plot.XAxis.Lock(); chart.Plot.XAxis.MinValue = 2; chart.Plot.XAxis.MaxValue = 4; chart.Plot.XAxis.Unlock();
+
+                Assert.InRange(chart.Signal.Statistics.NumberOfDataPoints, 9, 11);     // 2.0 .. 4.0, a neighbour at most each side
+            }
+        }
+
+        [Fact]
+        public void StatisticView_ShowsTheFiguresOfTheSignalsSamples()
+        {
+            using (var chart = FedChart())
+            {
+                var view = new StatisticView(chart.Container, new System.Drawing.Rectangle(0, 0, 200, 200));
+                view.Signal = chart.Signal;
+
+                chart.Feed(chart.Buffer.XBuffer, chart.Buffer.YBuffer);
+
+                string Field(string row) => ((TextElement)view.InfoTable.GetCell(row, "Text")).Text;
+                Assert.Equal("41", Field("N"));
+                Assert.Equal("0.25000", Field("tMean"));
+                Assert.NotEqual("0.00", Field("YMax"));
+                view.Dispose();
+            }
+        }
+    }
+}
