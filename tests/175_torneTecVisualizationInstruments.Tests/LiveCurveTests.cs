@@ -128,6 +128,44 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         [Fact]
+        public void PannedTimeAxis_TheCurveShowsTheSamplesOfTheNewRange()
+        {
+            StartProgram();
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var host = new MeasuredVariable("Rig()://Model/speed", values);
+            var plotter = new TimePlotterInstrument
+            {
+                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
+                Position = new Rectangle(0, 0, 600, 400),
+            };
+            plotter.FinishCreating();
+            try
+            {
+                IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+                var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
+                signal.Connect(host.Info);
+                window.Show();
+                for (int i = 0; i <= 60; i++)
+                {
+                    values.Add(i * 0.25, i);   // 0..15 s
+                }
+                host.Deliver();
+                Application.DoEvents();
+
+                plot.ActiveXAxis.Max = 15;
+                plot.ActiveXAxis.Min = 11;
+                Application.DoEvents();
+
+                var statistics = signal.ChartSignal.Statistics;
+                Assert.InRange(statistics.NumberOfDataPoints, 17, 19);   // 11.0 .. 15.0, a neighbour at most before
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+
+        [Fact]
         public void MeasuredSamples_ReachTheCurveOfASignalConnectedInAShownLayout()
         {
             StartProgram();
