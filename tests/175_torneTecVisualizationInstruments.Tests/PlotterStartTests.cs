@@ -82,6 +82,20 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
         }
 
         [Fact]
+        public void XYPlotterPlacedInALayout_CreatesAnXYPlotWhoseSignalsHaveAnXAndAYVariable()
+        {
+            LiveCurveTests.StartProgram();
+            var plotter = new XYPlotterInstrument { InstrumentContainer = new InstrumentContainer(), Position = new System.Drawing.Rectangle(0, 0, 400, 300) };
+
+            plotter.FinishCreating();
+
+            IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+            Assert.IsType<XYPlot>(plot);
+            var signal = Assert.IsType<XYSignal>(((SignalSubCollection)plot.YAxes.Item(0).Signals).Add());
+            Assert.NotSame(signal.GetVariable(SignalVariableType.XVariable), signal.GetVariable(SignalVariableType.YVariable));
+        }
+
+        [Fact]
         public void IndexPlotterPlacedInALayout_CreatesItsPlotOverTheSampleIndex()
         {
             LiveCurveTests.StartProgram();
