@@ -8,6 +8,19 @@ using Xunit;
 // the instrument the layouter creates from it on load has the saved tabs, header rows, element rows and cells.
 public class LayoutPersistenceTests
 {
+    // The layout's binary serialization: the instrument saved and loaded, then created completely as the layouter does.
+    private static HierarchyArrayInstrument SaveAndLoad(HierarchyArrayInstrument saved)
+    {
+        var stream = new MemoryStream();
+#pragma warning disable SYSLIB0011
+        new BinaryFormatter().Serialize(stream, saved);
+        stream.Position = 0;
+        var loaded = (HierarchyArrayInstrument)new BinaryFormatter().Deserialize(stream);
+#pragma warning restore SYSLIB0011
+        loaded.FinishCreating();
+        return loaded;
+    }
+
     [Fact]
     public void ALoadedInstrument_HasTheSavedHeaderRowItsElementsAndCells()
     {
@@ -17,13 +30,7 @@ public class LayoutPersistenceTests
         array.Rows.AddRow("arr[0]").Cells.Add(HierarchyArrayCellTypeConstants.Display);
         array.Rows.AddRow("arr[1]").Cells.Add(HierarchyArrayCellTypeConstants.NumericInput);
 
-        var stream = new MemoryStream();
-#pragma warning disable SYSLIB0011
-        new BinaryFormatter().Serialize(stream, saved);
-        stream.Position = 0;
-        var loaded = (HierarchyArrayInstrument)new BinaryFormatter().Deserialize(stream);
-#pragma warning restore SYSLIB0011
-        loaded.FinishCreating();
+        HierarchyArrayInstrument loaded = SaveAndLoad(saved);
 
         Assert.Equal("Arrays", loaded.Name);
         var header = Assert.IsAssignableFrom<IHeaderRow>(Assert.Single(loaded.Tabs.ActiveTab.Rows));
@@ -42,13 +49,7 @@ public class LayoutPersistenceTests
         state.BlinkingInterval = 250;
         ((LedDefaultState)led.DefaultState).BlinkingColor = System.Drawing.Color.Red;
 
-        var stream = new MemoryStream();
-#pragma warning disable SYSLIB0011
-        new BinaryFormatter().Serialize(stream, saved);
-        stream.Position = 0;
-        var loaded = (HierarchyArrayInstrument)new BinaryFormatter().Deserialize(stream);
-#pragma warning restore SYSLIB0011
-        loaded.FinishCreating();
+        HierarchyArrayInstrument loaded = SaveAndLoad(saved);
 
         var loadedLed = Assert.IsAssignableFrom<ILedCell>(loaded.Tabs.ActiveTab.Rows[0].Cells[0]);
         var loadedState = (LedState)loadedLed.LedStates[0];

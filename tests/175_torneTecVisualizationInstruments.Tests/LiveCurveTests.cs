@@ -92,24 +92,31 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             return services;
         }
 
-        [Fact]
-        public void ShownCurve_GivesTheMeasuredSampleAtItsIndex()
+        /// <summary>A time plotter placed in the shown layout window, a signal of its plot connected to the host's variable.</summary>
+        private TimePlotterInstrument PlaceShownPlotter(MeasuredVariable host, out IViPlotter2Plot plot, out TimeSignal signal)
         {
-            StartProgram();
-            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
-            var host = new MeasuredVariable("Rig()://Model/speed", values);
             var plotter = new TimePlotterInstrument
             {
                 InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
                 Position = new Rectangle(0, 0, 600, 400),
             };
             plotter.FinishCreating();
+            plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+            signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
+            signal.Connect(host.Info);
+            window.Show();
+            return plotter;
+        }
+
+        [Fact]
+        public void ShownCurve_GivesTheMeasuredSampleAtItsIndex()
+        {
+            StartProgram();
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var host = new MeasuredVariable("Rig()://Model/speed", values);
+            TimePlotterInstrument plotter = PlaceShownPlotter(host, out _, out TimeSignal signal);
             try
             {
-                IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
-                var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
-                signal.Connect(host.Info);
-                window.Show();
                 for (int i = 0; i <= 10; i++)
                 {
                     values.Add(i * 0.5, 100 + 10 * i);   // 0..5 s, 100..200
@@ -133,18 +140,9 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             StartProgram();
             var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
             var host = new MeasuredVariable("Rig()://Model/speed", values);
-            var plotter = new TimePlotterInstrument
-            {
-                InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
-                Position = new Rectangle(0, 0, 600, 400),
-            };
-            plotter.FinishCreating();
+            TimePlotterInstrument plotter = PlaceShownPlotter(host, out IViPlotter2Plot plot, out TimeSignal signal);
             try
             {
-                IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
-                var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
-                signal.Connect(host.Info);
-                window.Show();
                 for (int i = 0; i <= 60; i++)
                 {
                     values.Add(i * 0.25, i);   // 0..15 s

@@ -27,9 +27,8 @@ namespace torneTec.Visualization.Instruments.Plotter
 
         protected override void CreateInitialPlots(PlotManager plotManager)
         {
-            BasePlot plot = CreatePlot(BasePlotTypes.XYPlot, XDataMode.Normal, this);
-            plot.Name = "Plot 0";
-            plotManager.Add(plot);
+            plotManager.Add(CreatePlot(BasePlotTypes.XYPlot, XDataMode.Normal, this));
+            plotManager[0].Name = "Plot 0";   // named and made active as the time plotter's plot
             plotManager.ActivePlot = plotManager[0];
             base.CreateInitialPlots(plotManager);
         }
