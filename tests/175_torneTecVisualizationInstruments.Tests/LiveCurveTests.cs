@@ -92,24 +92,31 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
             return services;
         }
 
-        [Fact]
-        public void ShownCurve_GivesTheMeasuredSampleAtItsIndex()
+        /// <summary>A time plotter placed in the shown layout window, a signal of its plot connected to the host's variable.</summary>
+        private TimePlotterInstrument PlaceShownPlotter(MeasuredVariable host, out IViPlotter2Plot plot, out TimeSignal signal)
         {
-            StartProgram();
-            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
-            var host = new MeasuredVariable("Rig()://Model/speed", values);
             var plotter = new TimePlotterInstrument
             {
                 InstrumentContainer = new InstrumentContainer { ContainerWindow = window, ClientComponents = host },
                 Position = new Rectangle(0, 0, 600, 400),
             };
             plotter.FinishCreating();
+            plot = ((IViPlotter2Instrument)plotter).ActivePlot;
+            signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
+            signal.Connect(host.Info);
+            window.Show();
+            return plotter;
+        }
+
+        [Fact]
+        public void ShownCurve_GivesTheMeasuredSampleAtItsIndex()
+        {
+            StartProgram();
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var host = new MeasuredVariable("Rig()://Model/speed", values);
+            TimePlotterInstrument plotter = PlaceShownPlotter(host, out _, out TimeSignal signal);
             try
             {
-                IViPlotter2Plot plot = ((IViPlotter2Instrument)plotter).ActivePlot;
-                var signal = (TimeSignal)plot.YAxes.Item(0).Signals.Add();
-                signal.Connect(host.Info);
-                window.Show();
                 for (int i = 0; i <= 10; i++)
                 {
                     values.Add(i * 0.5, 100 + 10 * i);   // 0..5 s, 100..200
@@ -120,6 +127,35 @@ namespace torneTec.Visualization.Instruments.Plotter.Tests
                 // The automation's GetValue reads the sample at the index given (the x value taken as a whole number).
                 Assert.Equal(150, ((IViPlotter2Signal)signal).GetValue(5));
                 Assert.Equal(200, ((IViPlotter2Signal)signal).GetValue(10.7));
+            }
+            finally
+            {
+                plotter.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PannedTimeAxis_TheCurveShowsTheSamplesOfTheNewRange()
+        {
+            StartProgram();
+            var values = new MeasurementValueStore(100, new MeasurementValueStore(100));
+            var host = new MeasuredVariable("Rig()://Model/speed", values);
+            TimePlotterInstrument plotter = PlaceShownPlotter(host, out IViPlotter2Plot plot, out TimeSignal signal);
+            try
+            {
+                for (int i = 0; i <= 60; i++)
+                {
+                    values.Add(i * 0.25, i);   // 0..15 s
+                }
+                host.Deliver();
+                Application.DoEvents();
+
+                plot.ActiveXAxis.Max = 15;
+                plot.ActiveXAxis.Min = 11;
+                Application.DoEvents();
+
+                var statistics = signal.ChartSignal.Statistics;
+                Assert.InRange(statistics.NumberOfDataPoints, 17, 19);   // 11.0 .. 15.0, a neighbour at most before
             }
             finally
             {
