@@ -8,16 +8,38 @@ using torneTec.Common.Foundation.FundamentalTypes;
 using TorneTec.Evdevik.Data;
 using TorneTec.Evdevik.Data.Management;
 using torneTec.Common.Foundation.BasicDataStructures.Misc;
+using TorneTec.Evdevik.Data.Helpers.Misc;
 using Xunit;
 using ArtifactOperations = torneTec.CommonOperationsImplementations.ExternalArtifacts.Operations;
 
 namespace torneTec.CommonOperationsImplementations.Tests
 {
-    internal sealed class Entity : IObjectBase
+    internal sealed class Entity : IObjectBase, IDispatchable
     {
-        public Entity(string name) { Name = name; }
+        public Entity(string name, string kind = null) { Name = name; Kind = kind; }
         public string Name { get; }
+        public string Kind { get; }
+        public string GetDispatchId() { return Kind; }
         public override string ToString() { return Name; }
+    }
+
+    /// <summary>Test data: the base directory and the associated resources of an access.</summary>
+    internal sealed class TestMetaInfo : MetaInfoAspect
+    {
+        private readonly Dictionary<object, Dictionary<string, string>> resources = new Dictionary<object, Dictionary<string, string>>();
+        public override string Name { get; set; }
+        public override string BaseDirectory { get; set; }
+        public override bool OmitTransactionChecks { get; set; }
+        public override UndoRedoSerializationSettings UndoRedoSerialization { get; set; }
+        public override Access GetRelatedAccess1(string name, IList args) => null;
+        public override IEnumerable<object> AssociatedResources => resources.Keys;
+        public override object AddAssociatedResource() { var r = new object(); resources[r] = new Dictionary<string, string>(); return r; }
+        public override void RemoveAssociatedResource(object aR) => resources.Remove(aR);
+        public override void AttachAssociatedResourceData(object aR, string key, string v) => resources[aR][key] = v;
+        public override void RemoveAssociatedResourceData(object aR, string key) => resources[aR].Remove(key);
+        public override IEnumerable<string> GetAttachedAssociatedResourceDataKeys(object aR) => resources[aR].Keys;
+        public override string GetAttachedAssociatedResourceData(object aR, string key) => resources[aR].TryGetValue(key, out var v) ? v : null;
+        public override event VoidFunctor<Access, EventArgs> Changed { add { } remove { } }
     }
 
     /// <summary>Test data: property values, relations and generators held in dictionaries, served by name.</summary>
@@ -129,24 +151,58 @@ namespace torneTec.CommonOperationsImplementations.Tests
         }
 
         [Fact]
-        public void HasReferencedArtifactChanged_ComparesTheFileWithItsLocalCopy()
+        public void HasReferencedArtifactChanged_ComparesTheFileWithTheLocalCopyThatTheOperationsMade()
         {
             var access = TestModel.NewAccess(out var model);
-            var external = Path.Combine(folder, "model.slx");
-            var copy = Path.Combine(folder, "copy.slx");
-            File.WriteAllText(external, "v1");
-            File.WriteAllText(copy, "v1");
+            access.MetaInfoAspect = new TestMetaInfo { BaseDirectory = Path.Combine(folder, "project") };
+            model.Generators["ExternalArtifactCopy"] = args => new Entity("copy");
             var artifact = new Entity("artifact");
-            var localCopy = new Entity("copy");
             Assert.Equal(Bool3.Unknown, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
 
-            access.DataAspect.GetDataAccessor<string>("Url").SetValue(artifact, new Uri(external).AbsoluteUri);
-            access.DataAspect.GetDataAccessor<string>("Url").SetValue(localCopy, new Uri(copy).AbsoluteUri);
-            model.GetRelationAccessor1("ToLocalCopies", null).Add(new IObjectBase[] { localCopy }, artifact, null);
-
-            Assert.Equal(Bool3.False, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
-            File.WriteAllText(external, "v2");
+            // The local copy is made by the operations themselves, which store its url relative to the base directory.
+            Assert.Equal(Bool3.False, InitWithLocalCopy(access, artifact, "wiring.txt"));
+            File.WriteAllText(Path.Combine(folder, "wiring.txt"), "v2");
             Assert.Equal(Bool3.True, ArtifactOperations.HasReferencedArtifactChanged(access, artifact));
+        }
+
+        [Fact]
+        public void ExternalArtifactsGroupsAndDefaultRelations_ServeAModelThatRegistersTheDeclaredProviders()
+        {
+            var kernel = TestModel.NewAccess(out var store);
+            kernel.MetaInfoAspect = new TestMetaInfo { BaseDirectory = Path.Combine(folder, "project") };
+            store.Generators["ExternalArtifactCopy"] = args => new Entity("copy", "ExternalArtifactCopy");
+            var kinds = new[] { "ExternalArtifact", "ExternalArtifactCopy", "Computed_Group" };
+            var access = new Access { MetaInfoAspect = kernel.MetaInfoAspect };
+            var coordinator = new IndexBasedAccessorCoordinator(access, o => Array.IndexOf(kinds, ((IDispatchable)o).GetDispatchId()), kernel);
+            access.DataAspect = new TorneTec.Evdevik.Data.Helpers.Aspect.SimpleDataAspect(coordinator, null);
+            coordinator.RegisterDeclaredProviders(typeof(ArtifactOperations).Assembly, kernel, access, new Dictionary<string, Pair<int, string>>
+            {
+                { "BasicExternalArtifact", FTuple.Get(0, kinds[0]) },
+                { "ExternalArtifactCopy", FTuple.Get(1, kinds[1]) },
+                { "Computed_GroupImpl", FTuple.Get(2, kinds[2]) },
+            });
+
+            var artifact = new Entity("artifact", "ExternalArtifact");
+            Assert.Equal(Bool3.False, InitWithLocalCopy(access, artifact, "model.slx"));
+            var copy = (IObjectBase)store.Relations["ExternalArtifactToLocalCopies"].Children(artifact).Single();
+            Assert.Equal("ExternalArtifactCopy", ((Entity)copy).Kind);
+            Assert.Equal("model.slx", store.Values["Name"][artifact]);
+
+            var group = new Group<string>(null, null, new IObjectBase[0], "Inputs", "id", new[] { "Port" });
+            Assert.Equal("Inputs", access.DataAspect.GetDataAccessor<object>("Name").GetValue(group));
+            store.GetRelationAccessor1("ReferencedElements", null).Add(new IObjectBase[] { copy }, artifact, null);
+            Assert.Equal(new[] { copy }, access.DataAspect.GetRelationAccessor("ToReferencedElementsInternalDefault2", "Any").Children(artifact));
+        }
+
+        /// <summary>Makes an external file and initializes the artifact with its local copy; answers whether it changed since.</summary>
+        private Bool3 InitWithLocalCopy(Access access, IObjectBase artifact, string fileName)
+        {
+            var external = Path.Combine(folder, fileName);
+            File.WriteAllText(external, "v1");
+            ProductEnvironment.SetGenericInformation("ExternalArtifactsDir", "Artifacts");
+            Assert.True(ArtifactOperations.InitExternalArtifacts(access, artifact, new Uri(external),
+                TorneTec.DataAccessOperations.ExternalArtifacts.ModificationDetectionModes.Checksum, true).Succeeded);
+            return ArtifactOperations.HasReferencedArtifactChanged(access, artifact);
         }
     }
 }

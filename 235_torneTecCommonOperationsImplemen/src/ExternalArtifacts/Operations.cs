@@ -587,7 +587,7 @@ namespace torneTec.CommonOperationsImplementations.ExternalArtifacts
 				return Bool3.Unknown;
 
 			Uri externalArtifactUri = new Uri(dacUrl.GetValue(artifact));
-			Uri localArtifactUri = new Uri(dacUrl.GetValue(localcopy));
+			Uri localArtifactUri = new Uri(Path.Combine(access.MetaInfoAspect.BaseDirectory, dacUrl.GetValue(localcopy)));
 
 			string haschCodeExternalSource, hashCodeLocalSource;
 

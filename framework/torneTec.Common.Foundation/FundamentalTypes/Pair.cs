@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace torneTec.Common.Foundation.FundamentalTypes
 {
     public class Pair<TFirst, TSecond>
@@ -19,6 +21,17 @@ namespace torneTec.Common.Foundation.FundamentalTypes
         public override string ToString()
         {
             return First + "=" + Second;
+        }
+
+        /// <summary>Equal values make equal pairs: the registries of the data layer key their entries by pairs made anew for each lookup.</summary>
+        public override bool Equals(object obj)
+        {
+            return obj is Pair<TFirst, TSecond> p && EqualityComparer<TFirst>.Default.Equals(First, p.First) && EqualityComparer<TSecond>.Default.Equals(Second, p.Second);
+        }
+
+        public override int GetHashCode()
+        {
+            return EqualityComparer<TFirst>.Default.GetHashCode(First) * 31 + EqualityComparer<TSecond>.Default.GetHashCode(Second);
         }
     }
 }

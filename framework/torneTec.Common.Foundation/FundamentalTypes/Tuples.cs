@@ -28,6 +28,18 @@ namespace torneTec.Common.Foundation.FundamentalTypes
         {
             return "(" + First + ", " + Second + ", " + Third + ")";
         }
+
+        /// <summary>Equal values make equal triples (keys of the data mapper registries, as pairs are).</summary>
+        public override bool Equals(object obj)
+        {
+            return obj is Triple<TFirst, TSecond, TThird> t && Equals(FTuple.Get(First, Second), FTuple.Get(t.First, t.Second))
+                && System.Collections.Generic.EqualityComparer<TThird>.Default.Equals(Third, t.Third);
+        }
+
+        public override int GetHashCode()
+        {
+            return FTuple.Get(First, Second).GetHashCode() * 31 + System.Collections.Generic.EqualityComparer<TThird>.Default.GetHashCode(Third);
+        }
     }
 
     /// <summary>Makes pairs and triples with their types inferred from the values.</summary>
