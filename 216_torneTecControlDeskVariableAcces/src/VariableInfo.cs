@@ -895,7 +895,7 @@ namespace torneTec.ControlDesk.VariableAccessManager
                 if (variableIdentifier.HasValue && variableIdentifier.Value.IsValid())
                 {
                     var groupNames = variableIdentifier.Value.GroupNames;
-                    return groupNames.Count > 0 ? groupNames[groupNames.Count - 1] + "/" + variableName : variableName;
+                    return groupNames?.Count > 0 ? groupNames[groupNames.Count - 1] + "/" + variableName : variableName;
                 }
 
                 return variableName;

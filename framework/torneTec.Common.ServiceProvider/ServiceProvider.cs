@@ -45,8 +45,13 @@ namespace torneTec.Common.ServiceProvider
             lock (this.services)
             {
                 object service;
-                return this.services.TryGetValue(typeof(T), out service) ? service as T : null;
+                if (this.services.TryGetValue(typeof(T), out service))
+                {
+                    return service as T;
+                }
             }
+            // One registry: a service registered under its interface's GUID (ISpServiceProvider) is found by type too.
+            return ((ServiceProviderInterfaces.ISpServiceProvider)this).GetService(ServiceProviderInterfaces.ServiceGuid.Of(typeof(T))) as T;
         }
     }
 }

@@ -57,6 +57,19 @@ namespace torneTec.Common.VariableSelectionControl.Tests
         }
 
         [Fact]
+        public void Switching_from_the_standard_to_the_wildcard_filter_applies_the_wildcard_filter_only()
+        {
+            var manager = new LanranexFilterManager();
+            manager.ApplyStandardFilter(LanranexFilterManager.VariableTypeGroup.Measurements);
+            IVsVariableFilterExpression wildcard = manager.GetFilterExpression(LanranexFilterManager.VsfaWildcardFilter);
+            ((IVsVariableWildcardFilterCondition)wildcard.FilterExpression.LogicalConditions[0]).Wildcard = "Gain";
+
+            manager.SetActiveFilterExpression(wildcard);
+            Assert.Equal(new[] { "Gain" }, Passing(manager, speed, gain, table));
+            Assert.Equal(new[] { wildcard }, manager.FilterExpressions.Where(e => e.IsActive));
+        }
+
+        [Fact]
         public void Built_in_expressions_start_inactive_and_unknown_names_activate_nothing()
         {
             var manager = new LanranexFilterManager();

@@ -90,6 +90,23 @@ namespace torneTec.ControlDesk.VariablesManagement.VariableSelectionControlKludg
         }
 
         [Fact]
+        public void SwitchingFromTheStandardToTheWildcardFilterAppliesTheWildcardFilterOnly()
+        {
+            var model = new VariableDescriptionModel();
+            var manager = new LanranexFilterManager();
+            var signal = Node(new ScalarVariable(model, "speed", null) { Kind = VariableKind.Measured });
+            var parameter = Node(new ScalarVariable(model, "gain", null) { Kind = VariableKind.Value });
+            manager.ApplyStandardFilter(LanranexFilterManager.VariableTypeGroup.Measurements);
+            var wildcard = manager.GetFilterExpression(LanranexFilterManager.VsfaWildcardFilter);
+            ((IVsVariableWildcardFilterCondition)wildcard.FilterExpression.LogicalConditions[0]).Wildcard = "gain";
+
+            manager.SetActiveFilterExpression(wildcard);
+            var column = new VariableFilterColumn(manager.RelevantFilter, new AccessManager());
+            Assert.Equal((true, false), ((bool)column.GetProperty(signal), (bool)column.GetProperty(parameter)));
+            Assert.Equal(new[] { wildcard }, manager.FilterExpressions.Where(e => e.IsActive));
+        }
+
+        [Fact]
         public void CombinedConditionsJoinInOrderWithTheirOperators()
         {
             var model = new VariableDescriptionModel();

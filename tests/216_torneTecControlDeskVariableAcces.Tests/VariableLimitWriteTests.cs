@@ -192,6 +192,12 @@ public partial class VariableAccessHelpersTests
     }
 
     [Fact]
+    public void VariableInfo_TheShownNameOfAVariableWhoseIdentifierNamesNoGroupsIsItsName()
+    {
+        WithLimitedVariable(new MemorySettings(), (accessor, device) => Assert.Equal("x", accessor.VariableInfo.VariableName));
+    }
+
+    [Fact]
     public void Instrument_ReadsAndWritesItsVariableThroughTheAccessor()
     {
         AutomationFlag.IsAutomated = true;

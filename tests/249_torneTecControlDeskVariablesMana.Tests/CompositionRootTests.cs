@@ -96,22 +96,27 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
-        public void AnElementTheVdpWriterCannotWriteIsRefusedByNameAndTheFolderKeepsItsFile()
+        public void AnA2LDescriptionConvertedBy098IsSavedWithEverythingItHoldsAndOpensAgain()
         {
-            var (container, engine) = Container();
-            var part = container.VariableDescriptions[0];
-            var type = (IScalarTypeInformation)part.TypeInformation["float64"];
-            engine.Variables.Add(new ScalarVariable(container.Model, "Speed", type) { Scaling = new Fake<IScaling>().Object });
-            File.WriteAllText(Path.Combine(this.folder, "Engine.vdp"), "saved before");
+            string a2l = Path.Combine(this.folder, "Engine.a2l");
+            File.WriteAllText(a2l, "ASAP2_VERSION 1 71\n/begin PROJECT P \"p\"\n  /begin MODULE M \"m\"\n"
+                + "    /begin COMPU_METHOD CM_lin \"\" LINEAR \"%6.2\" \"rpm\" COEFFS_LINEAR 2 1 /end COMPU_METHOD\n"
+                + "    /begin MEASUREMENT speed \"engine speed\" UWORD CM_lin 1 0.5 0 8000 ECU_ADDRESS 0x4000 /end MEASUREMENT\n"
+                + "    /begin MEASUREMENT temps \"temperatures\" SWORD NO_COMPU_METHOD 1 0 -100 100 ECU_ADDRESS 0x4004 MATRIX_DIM 3 /end MEASUREMENT\n"
+                + "  /end MODULE\n/end PROJECT\n");
+            var import = new torneTec.Common.VariableFramework.A2LConverter.A2LConverter().Import(a2l, new torneTec.Common.VariableFramework.A2LConverter.A2LImportOptions(), new Progress<double>());
+            Assert.True(import.HasSucceeded);
 
-            var refusal = Assert.Throws<NotSupportedException>(() => this.Save(container));
+            this.Save(import.VariableDescription);
 
-            Assert.Contains("Speed", refusal.Message);
-            Assert.Equal("saved before", File.ReadAllText(Path.Combine(this.folder, "Engine.vdp")));
-            // A calculated variable is refused the same way.
-            engine.Variables.Remove(engine.Variables["Speed"]);
-            engine.Variables.Add(new CalculatedVariable(container.Model, "Sum", type));
-            Assert.Contains("Sum", Assert.Throws<NotSupportedException>(() => new ProtoBufPersistor().Save(Path.Combine(this.folder, "x.vdp"), container)).Message);
+            var opened = new ProtoBufPersistor().Open(Path.Combine(this.folder, "Engine.vdp"));
+            var variables = opened.VariableDescriptions.Single().RootGroup.Variables;
+            var speed = (ScalarVariable)variables["speed"];
+            Assert.Equal(0x4000ul, speed.AddressInfo.BaseAddress);
+            Assert.Equal(new[] { 1.0, 2.0 }, ((PolynomialScaling)speed.Scaling).Numerator.Select(n => n.Float));
+            Assert.Equal(3, ((ArrayVariable)variables["temps"]).Elements.Count);
+            Assert.Equal(import.VariableDescription.FormatSpecificData?.GetType(), opened.FormatSpecificData?.GetType());
+            Assert.Same(opened, opened.Model.Root);
         }
 
         private static VariableDescriptionContainerPart CalculatedPart()

@@ -195,6 +195,15 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
         }
 
         [Fact]
+        public void AVariableMappingWhosePathNamesGroupsResolvesToTheVariableOfThatGroup()
+        {
+            this.model.ActiveExperiment.MappingModel.VariableMappings["BodySpeed"] = new Parser.VariableMapping { Name = "BodySpeed", VariableUri = "Body/Speed", PortId = "Port1" };
+
+            Assert.True(this.converter.TryResolve(VariableIdentifier.CreateForVariableMapping("BodySpeed"), out var variable));
+            Assert.Equal("Body", variable.ParentGroup.Name);
+        }
+
+        [Fact]
         public void ALegacyVariableIsResolvedThroughItsPlatformsDatabaseAndIdentifiedBack()
         {
             this.AddPlatform("Platform(2)", "Body.a2l");

@@ -60,6 +60,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 
             Assert.False(parser.Parse("urn:other:variable?ModelVariable=v"));
             Assert.Null(parser.ExperimentPlatform);
+            // An empty ModelVariable is refused as well.
+            Assert.False(parser.Parse("urn:tornetec:variable?ModelVariable=&Raster=1ms"));
         }
 
         [Fact]

@@ -221,8 +221,8 @@ namespace torneTec.Common.VariableSelectionControl.Model
         /// <summary>
         /// Marks the stored expression that has the same name as active, then notifies listeners
         /// and raises Refresh. Any exception is swallowed. For example, if the name is not stored,
-        /// the null lookup result throws before either event fires. The flags on other expressions
-        /// are not cleared.
+        /// the null lookup result throws before either event fires. The other expressions are
+        /// switched off: one filter applies at a time.
         /// </summary>
         public void SetActiveFilterExpression(IVsVariableFilterExpression filterExpression)
         {
@@ -232,6 +232,7 @@ namespace torneTec.Common.VariableSelectionControl.Model
                 {
                     IVsVariableFilterExpression varFilterEx = this.GetFilterExpression(filterExpression.FilterExpression.Name);
                     varFilterEx.IsActive = true;
+                    this.FilterExpressions.Where(e => e != varFilterEx).ToList().ForEach(e => e.IsActive = false);
                     if (this.ActiveVariableFilterExpressionChanged != null)
                     {
                         this.ActiveVariableFilterExpressionChanged(this, new ActiveVariableFilterExpressionChangedEventArgs(varFilterEx.FilterExpression.Name));

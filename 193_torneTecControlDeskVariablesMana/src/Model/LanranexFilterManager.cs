@@ -304,6 +304,8 @@ public class LanranexFilterManager : VariableFilterManager
                 // If no stored filter has that name, this throws a NullReferenceException, which
                 // the empty catch below swallows, so no event and no refresh follow.
                 dbFilterExpression.IsActive = true;
+                // The filter active until now is switched off: one filter applies at a time.
+                this.FilterExpressions.Where(e => e != dbFilterExpression).ToList().ForEach(e => e.IsActive = false);
 
                 // Listeners get only the filter name, not the filter object.
                 this.ActiveVariableFilterExpressionChanged?.Invoke(this, new ActiveVariableFilterExpressionChangedEventArgs(dbFilterExpression.FilterExpression.Name));

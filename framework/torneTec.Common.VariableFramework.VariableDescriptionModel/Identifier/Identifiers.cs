@@ -50,7 +50,9 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
             }
 
             var end = path.IndexOfAny(new[] { '.', '[' });
-            var baseName = end < 0 ? path : path.Substring(0, end);
+            // The names before the last '/' are the groups of the variable ("Gearbox/ShiftDelay").
+            var groupEnd = path.LastIndexOf('/', end < 0 ? path.Length - 1 : end);
+            var baseName = end < 0 ? path.Substring(groupEnd + 1) : path.Substring(groupEnd + 1, end - groupEnd - 1);
             if (baseName.Length == 0)
             {
                 return false;
@@ -101,7 +103,12 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
             }
 
             identifier = new VariableDescriptionContainerVariableIdentifier(baseName, steps);
-            return !checkBaseVariable || IdentifierResolver.FindBaseVariable(model, baseName) != null;
+            if (groupEnd > 0)
+            {
+                identifier.GroupIdentifier = new VariableDescriptionContainerGroupIdentifier(path.Substring(0, groupEnd).Split('/'));
+            }
+
+            return !checkBaseVariable || IdentifierResolver.FindBaseVariable(model, identifier) != null;
         }
     }
 
@@ -112,9 +119,7 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
         {
             // An identifier that names its groups (a URN, a variable's own identifier) finds its base variable in that group
             // only (issue 90: same-named variables of other groups are others); a bare path searches every group.
-            var variable = identifier.GroupIdentifier.GroupNames == null
-                ? FindBaseVariable(model, identifier.VariableName)
-                : FindBaseVariable(model, identifier.GroupIdentifier, identifier.VariableName);
+            var variable = FindBaseVariable(model, identifier);
             foreach (var step in identifier.Steps ?? Enumerable.Empty<SubVariableStep>())
             {
                 if (step.FieldName != null)
@@ -142,6 +147,11 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionModel.Identifier
 
             return variable;
         }
+
+        internal static IVariable FindBaseVariable(VariableDescriptionModel model, VariableDescriptionContainerVariableIdentifier identifier) =>
+            identifier.GroupIdentifier.GroupNames == null
+                ? FindBaseVariable(model, identifier.VariableName)
+                : FindBaseVariable(model, identifier.GroupIdentifier, identifier.VariableName);
 
         /// <summary>The variable of that name in the group the group identifier names (in its part, if it names one).</summary>
         private static IVariable FindBaseVariable(VariableDescriptionModel model, VariableDescriptionContainerGroupIdentifier groupIdentifier, string name)

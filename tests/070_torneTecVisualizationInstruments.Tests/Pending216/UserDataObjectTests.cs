@@ -76,11 +76,21 @@ public class UserDataObjectTests
     {
         var instrumentation = new Instrumentation();
         ServiceAccess.RegisterService<IInstrumentationProperties>(instrumentation);
-        ServiceAccess.RegisterService<IVariableVisualizationOptionsChangedEvents>(VariableAccessOptions.Instance);
-        var page = new VisualizationOptions { ImportKeyBasedConnections = true, RemoveUnusedSignalsFromConfiguration = true };
-        page.SaveChanges();
-        Assert.True(instrumentation.ImportKeyBasedConnections);
-        Assert.True(VariableAccessOptions.Instance.AutoremoveUnusedSignals);
-        Assert.False(page.IsModified);
+        Host(new MemorySettings());
+        // The variable access manager's start registers its options (under the GUID of their interface).
+        var manager = new VariableAccessManager();
+        manager.Initialize(null, "ControlDesk", "en");
+        try
+        {
+            var page = new VisualizationOptions { ImportKeyBasedConnections = true, RemoveUnusedSignalsFromConfiguration = true };
+            page.SaveChanges();
+            Assert.True(instrumentation.ImportKeyBasedConnections);
+            Assert.True(VariableAccessOptions.Instance.AutoremoveUnusedSignals);
+            Assert.False(page.IsModified);
+        }
+        finally
+        {
+            manager.UnInitialize();
+        }
     }
 }

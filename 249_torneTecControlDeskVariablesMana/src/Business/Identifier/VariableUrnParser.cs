@@ -184,7 +184,7 @@ namespace torneTec.ControlDesk.VariablesManagement.Business.Identifier
                 var @continue = true;
                 // The split allows at most 2 parts, so any '=' inside the value stays part of the
                 // value.
-                var keyVal = parameter.Split(new[] { '=' }, 2, StringSplitOptions.RemoveEmptyEntries);
+                var keyVal = parameter.Split(new[] { '=' }, 2, StringSplitOptions.None);
                 switch (keyVal[0])
                 {
                     case ModelVariableParameter:
