@@ -55,6 +55,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 switch (activate)
                 {
                     case LateralProfileTypesInternal.LateralNotUsed:
+                    case LateralProfileTypesInternal.None:
                         // The lateral type is only changed when it differs. Asking for the type
                         // that is already active leaves the current lateral settings in place.
                         if (EncapsulatedObject.ActiveLateral.Type != LateralTypes.LateralNotUsed)
@@ -75,6 +76,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                         return ActiveElement;
 
                     case LateralProfileTypesInternal.LateralDeviation:
+                    case LateralProfileTypesInternal.LateralOffset:
                         if (EncapsulatedObject.ActiveLateral.Type != LateralTypes.LateralDeviation)
                         {
                             EncapsulatedObject.ChangeLateralType(LateralTypes.LateralDeviation);
@@ -82,6 +84,10 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LateralProfileTypesInternal.LaneSelection:
+                    case LateralProfileTypesInternal.LaneChangeLine:
+                    case LateralProfileTypesInternal.LaneChangeSigmoidByPosition:
+                    case LateralProfileTypesInternal.LaneChangeSigmoidRelativeLength:
+                    case LateralProfileTypesInternal.Target:
                         if (EncapsulatedObject.ActiveLateral.Type != LateralTypes.LaneSelection)
                         {
                             EncapsulatedObject.ChangeLateralType(LateralTypes.LaneSelection);
@@ -103,6 +109,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LateralProfileTypesInternal.BasicRoad:
+                    case LateralProfileTypesInternal.Turn:
                         if (EncapsulatedObject.ActiveLateral.Type != LateralTypes.BasicRoad)
                         {
                             EncapsulatedObject.ChangeLateralType(LateralTypes.BasicRoad);
@@ -110,6 +117,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LateralProfileTypesInternal.FollowRoad:
+                    case LateralProfileTypesInternal.Follow:
                         if (EncapsulatedObject.ActiveLateral.Type != LateralTypes.FollowRoad)
                         {
                             EncapsulatedObject.ChangeLateralType(LateralTypes.FollowRoad);

@@ -53,6 +53,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                 switch (activate)
                 {
                     case LongitudinalProfileTypesInternal.LongitudinalNotUsed:
+                    case LongitudinalProfileTypesInternal.None:
                         // The change is skipped when the requested type is already active, so the
                         // existing longitudinal settings are kept.
                         if (EncapsulatedObject.ActiveLongitudinal.Type != LongitudinalTypes.LongitudinalNotUsed)
@@ -72,6 +73,8 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
                         return ActiveElement;
 
                     case LongitudinalProfileTypesInternal.LongitudinalAcceleration:
+                    case LongitudinalProfileTypesInternal.ConstantAcceleration:
+                    case LongitudinalProfileTypesInternal.LinearAcceleration:
                         if (EncapsulatedObject.ActiveLongitudinal.Type != LongitudinalTypes.LongitudinalAcceleration)
                         {
                             EncapsulatedObject.ChangeLongitudinalType(LongitudinalTypes.LongitudinalAcceleration);
@@ -79,6 +82,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LongitudinalProfileTypesInternal.LongitudinalDistanceInWay:
+                    case LongitudinalProfileTypesInternal.ConstantAccelerationInDistance:
                         if (EncapsulatedObject.ActiveLongitudinal.Type != LongitudinalTypes.LongitudinalDistanceInWay)
                         {
                             EncapsulatedObject.ChangeLongitudinalType(LongitudinalTypes.LongitudinalDistanceInWay);
@@ -86,6 +90,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LongitudinalProfileTypesInternal.LongitudinalDistanceInTime:
+                    case LongitudinalProfileTypesInternal.ConstantAccelerationInTime:
                         if (EncapsulatedObject.ActiveLongitudinal.Type != LongitudinalTypes.LongitudinalDistanceInTime)
                         {
                             EncapsulatedObject.ChangeLongitudinalType(LongitudinalTypes.LongitudinalDistanceInTime);
@@ -100,6 +105,8 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LongitudinalProfileTypesInternal.LongitudinalVelocity:
+                    case LongitudinalProfileTypesInternal.ConstantSpeed:
+                    case LongitudinalProfileTypesInternal.Sigmoid:
                         if (EncapsulatedObject.ActiveLongitudinal.Type != LongitudinalTypes.LongitudinalVelocity)
                         {
                             EncapsulatedObject.ChangeLongitudinalType(LongitudinalTypes.LongitudinalVelocity);
@@ -114,6 +121,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LongitudinalProfileTypesInternal.LongitudinalStandstill:
+                    case LongitudinalProfileTypesInternal.Stop:
                         if (EncapsulatedObject.ActiveLongitudinal.Type != LongitudinalTypes.LongitudinalStandstill)
                         {
                             EncapsulatedObject.ChangeLongitudinalType(LongitudinalTypes.LongitudinalStandstill);
@@ -138,6 +146,7 @@ namespace torneTec.ModelDesk.TrafficEditor.TrafficEditorAutomation
 
                         return ActiveElement;
                     case LongitudinalProfileTypesInternal.LongitudinalTrafficDriver:
+                    case LongitudinalProfileTypesInternal.TrafficDriverLongitudinal:
                         if (EncapsulatedObject.ActiveLongitudinal.Type != LongitudinalTypes.LongitudinalTrafficDriver)
                         {
                             EncapsulatedObject.ChangeLongitudinalType(LongitudinalTypes.LongitudinalTrafficDriver);

@@ -415,7 +415,7 @@ namespace torneTec.ModelDesk.TrafficEditor.Automation.Internal
     {
     }
 
-    public partial interface IRouteSelectionInternal
+    public partial interface IRouteSelectionInternal : IActiveElementSelectionInternal
     {
     }
 

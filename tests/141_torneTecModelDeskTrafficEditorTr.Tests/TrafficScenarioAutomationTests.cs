@@ -71,12 +71,13 @@ namespace TrafficEditorAutomation.Tests
         }
 
         [Fact]
-        public void FellowSequenceKeepsItsTimeGapAndDistanceConditionsThroughSaveAndLoad()
+        public void FellowSequenceKeepsItsTimeGapDistanceAndPositionConditionsThroughSaveAndLoad()
         {
             IMAActiveTrafficScenario active = Host(new TrafficScenario());
             var transition = (IMAFellowTransition)((IMAFellowSequence)active.Fellows.Add().Sequences.Add()).StartCondition;
             ((IMAConditionTimeGap)transition.Conditions.Add("ConditionTimegap")).Time = 1.5;
             ((IMAConditionDistance)transition.Conditions.Add("ConditionDistance")).Distance = 40;
+            ((IMAConditionPosition)transition.Conditions.Add("ConditionPosition")).Position = 310;
             var file = Path.Combine(folder, "fellow.xml");
             active.SaveAs(file, false);
 
@@ -84,6 +85,7 @@ namespace TrafficEditorAutomation.Tests
             var readConditions = ((IMAFellowTransition)((IMAFellowSequence)read.Fellows.Item(0).Sequences.Item(0)).StartCondition).Conditions;
             Assert.Equal(1.5, ((IMAConditionTimeGap)readConditions.Item(0)).Time);
             Assert.Equal(40, ((IMAConditionDistance)readConditions.Item(1)).Distance);
+            Assert.Equal(310, ((IMAConditionPosition)readConditions.Item(2)).Position);
         }
 
         [Fact]
@@ -176,6 +178,53 @@ namespace TrafficEditorAutomation.Tests
             Assert.IsType<NotUsedAutomation>(profile.ActiveElement);
             Assert.Contains("ConstantSpeed", profile.AvailableElements);
             Assert.Throws<ArgumentOutOfRangeException>(() => profile.Activate("NoSuchProfile"));
+        }
+
+        [Fact]
+        public void EveryProfileThatASegmentOffersIsActivated()
+        {
+            IMAActiveTrafficScenario active = Host(new TrafficScenario());
+            var fellow = ((IMAFellowSegment)((IMAFellowSequence)active.Fellows.Add().Sequences.Add()).Segments.Append()).Activity;
+            var maneuver = active.Maneuver.Add().Sequences.Add().Segments.Append().Activity;
+
+            foreach (var profile in new[] { fellow.LongitudinalType, maneuver.LongitudinalType })
+            {
+                Assert.All(profile.AvailableElements, name => Assert.Same(profile.Activate(name), profile.ActiveElement));
+            }
+            foreach (var profile in new[] { fellow.LateralType, maneuver.LateralType })
+            {
+                Assert.All(profile.AvailableElements, name => Assert.Same(profile.Activate(name), profile.ActiveElement));
+            }
+
+            maneuver.ClutchAndGearType.Activate("Stimulus");
+            maneuver.SelectorLeverType.Activate("Stimulus");
+            Assert.IsType<ClutchAndGearStimulusAutomation>(maneuver.ClutchAndGearType.ActiveElement);
+            Assert.IsType<SelectorLeverStimulusAutomation>(maneuver.SelectorLeverType.ActiveElement);
+        }
+
+        [Fact]
+        public void UserSignalsAndRoutesOfTheScenarioAreListed()
+        {
+            IMAActiveTrafficScenario active = Host(new TrafficScenario());
+
+            active.UserSignals.Add();
+
+            Assert.Equal(1, active.UserSignals.Count);
+            Assert.Empty(active.Maneuver.Add().Sequences.Add().Route.AvailableElements);
+        }
+
+        [Fact]
+        public void GenerateModelIniWritesTheModelParametersAsMatFile()
+        {
+            IMAActiveTrafficScenario active = Host(new TrafficScenario { Name = "Overtaking" });
+            active.Fellows.Add();
+            active.Fellows.Add();
+
+            Assert.True(active.GenerateModelIni(folder + "\\model.ini"));
+
+            var content = new torneTec.CSMatIO.Io.MatFileReader(Path.Combine(folder, "model.ini")).Content;
+            Assert.Equal("Traffic: Overtaking", ((torneTec.CSMatIO.Types.MLChar)content["Info"]).Value);
+            Assert.Equal(new[] { 1.0, 2.0 }, ((torneTec.CSMatIO.Types.MLDouble)content["FellowsVector"]).GetColumnPacked());
         }
     }
 }

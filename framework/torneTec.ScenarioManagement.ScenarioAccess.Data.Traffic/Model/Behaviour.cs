@@ -1,10 +1,13 @@
 // Stands in for the behaviour of the ScenarioAccess traffic data model that the Traffic Editor automation (141) relies on:
 // sequences of segments (fellows, maneuvers, global user signals), conditions, selections, activity and source types, tables.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using torneTec.CSMatIO.Io;
+using torneTec.CSMatIO.Types;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces.Maneuver;
 
@@ -211,29 +214,34 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
             ReadonlyUserSignalList.RemoveAt(index);
         }
 
+        protected void OnPropertyChanged(string name)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
+
         public void ChangeLongitudinalType(LongitudinalTypes type)
         {
             LongitudinalMovement movement;
             switch (type)
             {
                 case LongitudinalTypes.LongitudinalContinue: movement = new Traffic.LongitudinalContinue(); break;
-                case LongitudinalTypes.LongitudinalAcceleration: movement = new LongitudinalAcceleration(); break;
-                case LongitudinalTypes.LongitudinalDistanceInWay: movement = new LongitudinalDistanceWay(); break;
-                case LongitudinalTypes.LongitudinalDistanceInTime: movement = new LongitudinalDistanceTime(); break;
-                case LongitudinalTypes.LongitudinalPosition: movement = new LongitudinalPosition(); break;
+                case LongitudinalTypes.LongitudinalAcceleration: movement = new LongitudinalAcceleration { SourceManager = new AccelerationSourceManager() }; break;
+                case LongitudinalTypes.LongitudinalDistanceInWay: movement = new LongitudinalDistanceWay { SourceManager = new DistanceWaySourceManager() }; break;
+                case LongitudinalTypes.LongitudinalDistanceInTime: movement = new LongitudinalDistanceTime { SourceManager = new DistanceTimeSourceManager() }; break;
+                case LongitudinalTypes.LongitudinalPosition: movement = new LongitudinalPosition { SourceManager = new PositionSourceManager() }; break;
                 case LongitudinalTypes.LongitudinalVelocity:
-                    movement = this is Traffic.TrafficActivity ? (LongitudinalMovement)new Traffic.LongitudinalVelocity() : new LongitudinalVelocity();
+                    movement = this is Traffic.TrafficActivity ? (LongitudinalMovement)new Traffic.LongitudinalVelocity { SourceManager = new VelocitySourceManager() } : new LongitudinalVelocity { SourceManager = new VelocitySourceManager() };
                     break;
-                case LongitudinalTypes.LongitudinalPedalStimulus: movement = new LongitudinalPedalStimulus(); break;
+                case LongitudinalTypes.LongitudinalPedalStimulus: movement = new LongitudinalPedalStimulus { AccelerationSourceManager = new PedalAccelerationSourceManager(), BrakeSourceManager = new PedalBrakeSourceManager() }; break;
                 case LongitudinalTypes.LongitudinalStandstill: movement = new LongitudinalStandstill(); break;
-                case LongitudinalTypes.LongitudinalLateralAcceleration: movement = new LongitudinalLateralAcceleration(); break;
-                case LongitudinalTypes.LongitudinalTrafficDriver: movement = new LongitudinalTrafficDriver(); break;
+                case LongitudinalTypes.LongitudinalLateralAcceleration: movement = new LongitudinalLateralAcceleration { SourceManager = new LateralAccelerationSourceManager() }; break;
+                case LongitudinalTypes.LongitudinalTrafficDriver: movement = new LongitudinalTrafficDriver { SourceManager = new TrafficDriverSourceManager() }; break;
                 case LongitudinalTypes.Stop: movement = new LongitudinalStop(); break;
                 default: movement = new LongitudinalNotUsed(); break;
             }
             movement.Type = type;
             ActiveLongitudinal = movement;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ActiveLongitudinal)));
+            OnPropertyChanged(nameof(ActiveLongitudinal));
         }
 
         public void ChangeLateralType(LateralTypes type)
@@ -242,22 +250,28 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
             switch (type)
             {
                 case LateralTypes.LateralContinue: movement = new Traffic.LateralContinue(); break;
-                case LateralTypes.LateralDeviation: movement = new LateralDeviation(); break;
-                case LateralTypes.LaneSelection: movement = new LateralLaneSelection(); break;
-                case LateralTypes.StimulusAngle: movement = new Maneuver.LateralStimulus(); break;
-                case LateralTypes.StimulusTorque: movement = new LateralStimulusTorque(); break;
-                case LateralTypes.BasicRoad: movement = new LateralSteering(); break;
-                case LateralTypes.FollowRoad: movement = new Maneuver.LateralFollowRoad(); break;
+                case LateralTypes.LateralDeviation: movement = new LateralDeviation { SourceManager = new LateralDeviationSourceManager() }; break;
+                case LateralTypes.LaneSelection: movement = new LateralLaneSelection { SourceManager = new LaneSelectionSourceManager() }; break;
+                case LateralTypes.StimulusAngle: movement = new Maneuver.LateralStimulus { SourceManager = new StimulusAngleSourceManager() }; break;
+                case LateralTypes.StimulusTorque: movement = new LateralStimulusTorque { SourceManager = new StimulusTorqueSourceManager() }; break;
+                case LateralTypes.BasicRoad: movement = new LateralSteering { SourceManager = new SteeringSourceManager() }; break;
+                case LateralTypes.FollowRoad: movement = new Maneuver.LateralFollowRoad { LaneIndexSourceManager = new LaneIndexSourceManager(), LateralOffsetSourceManager = new LateralOffsetSourceManager() }; break;
                 default: movement = new LateralNotUsed(); break;
             }
             movement.Type = type;
             ActiveLateral = movement;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ActiveLateral)));
+            OnPropertyChanged(nameof(ActiveLateral));
         }
     }
 
     public partial class SourceManager
     {
+        /// <summary>A new source manager drives a constant source.</summary>
+        public SourceManager()
+        {
+            ActiveSource = new SimpleConstantSource { Type = SourceTypes.Constant };
+        }
+
         /// <summary>Makes a new source of the type the active one; false where the manager does not allow the type.</summary>
         public bool SwitchSourceType(SourceTypes type)
         {
@@ -414,20 +428,22 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Maneuver
             ClutchAndGearMovement movement;
             switch (type)
             {
-                case ClutchAndGearTypes.Stimulus: movement = new StimulusClutchAndGearActivity(); break;
-                case ClutchAndGearTypes.ReferenceGear: movement = new ReferenceGearClutchActivity(); break;
+                case ClutchAndGearTypes.Stimulus: movement = new StimulusClutchAndGearActivity { ClutchSourceManager = new ClutchSourceManager(), GearSourceManager = new GearSourceManager() }; break;
+                case ClutchAndGearTypes.ReferenceGear: movement = new ReferenceGearClutchActivity { SourceManager = new GearSourceManager() }; break;
                 case ClutchAndGearTypes.ClutchOpen: movement = new OpenClutchActivity(); break;
                 default: movement = new DriverClutchAndGearActivity(); break;
             }
             movement.Type = type;
             ActiveClutchAndGear = movement;
+            OnPropertyChanged(nameof(ActiveClutchAndGear));
         }
 
         public void ChangeSelectorLeverType(SelectorLeverTypes type)
         {
-            SelectorLeverMovement movement = type == SelectorLeverTypes.Stimulus ? (SelectorLeverMovement)new StimulusSelectorLeverActivity() : new DriverSelectorLeverActivity();
+            SelectorLeverMovement movement = type == SelectorLeverTypes.Stimulus ? (SelectorLeverMovement)new StimulusSelectorLeverActivity { SourceManager = new StimulusSelectorLeverSourceManager() } : new DriverSelectorLeverActivity();
             movement.Type = type;
             ActiveSelectorLever = movement;
+            OnPropertyChanged(nameof(ActiveSelectorLever));
         }
     }
 }
@@ -449,8 +465,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
 {
     public partial class TrafficScenario
     {
-        // The road network, the model configuration and the MAT-file of the model parameters belong to other parts of ModelDesk
-        // (road generator, model configuration, MATLAB's MAT-file format) that this data model does not hold: these say so.
+        // The road network and the model configuration belong to other parts of ModelDesk (road generator, model configuration)
+        // that this data model does not hold: these say so.
 
         public bool ReloadRoad()
         {
@@ -462,9 +478,13 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
             throw new NotSupportedException("The model configuration is read by the model configuration of ModelDesk, which this data model does not hold.");
         }
 
+        /// <summary>Writes the model parameters of the scenario as MAT file (torneTec.CSMatIO): <c>Info</c> "Traffic: name" and
+        /// <c>FellowsVector</c>, one entry per fellow (its id); backslashes of the path are taken as separators.</summary>
         public void WriteMATFile(string filePath)
         {
-            throw new NotSupportedException("Writing the model parameters as MAT-file '" + filePath + "' needs MATLAB's MAT-file format, which this data model does not hold.");
+            var fellows = PlayerManager.AvailableObjects.Select(p => (double)p.ID).ToArray();
+            new MatFileWriter(filePath.Replace('\\', Path.DirectorySeparatorChar),
+                new List<MLArray> { new MLChar("Info", "Traffic: " + Name), new MLDouble("FellowsVector", fellows, fellows.Length) }, true);
         }
     }
 }

@@ -123,11 +123,6 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
         public torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.UserSignalSourceManager Value { get; set; } = new torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.UserSignalSourceManager();
     }
 
-    public partial class GlobalUserSignalManager
-    {
-        public event System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged;
-    }
-
     public partial class LaneChange
     {
         public double DurationValue { get; set; }

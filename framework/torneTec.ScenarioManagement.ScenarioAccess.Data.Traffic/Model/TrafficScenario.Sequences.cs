@@ -37,7 +37,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
                 case DistanceBasedCondition distance: written = new File57.DistanceBasedCondition { Distance = distance.Distance }; break;
                 case TimeBasedCondition time when condition.Type == Types.ConditionTimegap: written = new File57.TimeGapCondition { Value = time.Time }; break;
                 case TimeBasedCondition time: written = new File57.TimeBasedCondition { Time = time.Time }; break;
-                case PositionBasedCondition _: written = new File57.PositionBasedCondition(); break;
+                case PositionBasedCondition position: written = new File57.PositionBasedCondition { Position = position.Position }; break;
                 case TriggerBasedCondition _: written = new File57.TriggerBasedCondition(); break;
                 case ValueBasedCondition value: written = new File57.LateralAcceleration { Value = value.Value }; break;
                 default: written = condition.Type == Types.EndlessCondition ? new File57.EndlessCondition() : (File57.Condition)new File57.ImmediateCondition(); break;
@@ -67,6 +67,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
                 case TimeBasedCondition time when read is File57.TimeBasedCondition readTime: time.Time = readTime.Time; break;
                 case TimeBasedCondition time when read is File57.ValueBasedCondition readValue: time.Time = readValue.Value; break;
                 case ValueBasedCondition value when read is File57.ValueBasedCondition readValue: value.Value = readValue.Value; break;
+                case PositionBasedCondition position when read is File57.PositionBasedCondition readPosition: position.Position = readPosition.Position; break;
             }
             return condition;
         }
