@@ -161,6 +161,35 @@ namespace OpenDrive16ImportTests
         }
 
         [Fact]
+        public void ConvertFile_ImportsARoadWithTwoLanesOnOneSide_InTheirOrder()
+        {
+            // road 1 with a second right lane (-2, 3 m) written before lane -1
+            var adapter = this.HostWith156();
+            string target = Path.Combine(this.root, "two.rd");
+            string xodr = TwoRoadsAndAJunction.Replace(
+                @"<right><lane id=""-1"" type=""driving"" level=""false""><width sOffset=""0"" a=""3.5"" b=""0"" c=""0"" d=""0"" /></lane></right>
+      </laneSection>
+    </lanes>
+  </road>
+  <road name="""" length=""10""",
+                @"<right><lane id=""-2"" type=""driving"" level=""false""><width sOffset=""0"" a=""3"" b=""0"" c=""0"" d=""0"" /></lane>
+          <lane id=""-1"" type=""driving"" level=""false""><width sOffset=""0"" a=""3.5"" b=""0"" c=""0"" d=""0"" /></lane></right>
+      </laneSection>
+    </lanes>
+  </road>
+  <road name="""" length=""10""");
+
+            Assert.True(adapter.ConvertFile(this.Write("two.xodr", xodr), target));
+
+            var first = DataRoad.RoadNetwork.DeSerializeRoadNetwork(target).Network.Roads.Single(r => r.Name == "Road 1");
+            foreach (var section in first.LaneSections)
+            {
+                Assert.Equal(new[] { -1, -2 }, section.Lanes.Select(l => l.LaneIndex).ToArray());
+                Assert.Equal(new[] { 3.5, 3.0 }, section.Lanes.Select(l => l.Width).ToArray());
+            }
+        }
+
+        [Fact]
         public void ConvertFile_MalformedXodr_IsReportedAsInvalidXmlAndNothingIsWritten()
         {
             var plugin = new IPluginConverterImpl();

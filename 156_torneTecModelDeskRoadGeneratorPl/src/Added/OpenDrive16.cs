@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
@@ -248,8 +249,9 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
         public t_road_lanes_laneSection_center_lane[] lane { get; set; }
     }
 
-    /// <summary>A lane of the left or right side: its link, road marks, widths or borders and the attributes the importer reports.</summary>
-    public partial class t_road_lanes_laneSection_lr_lane
+    /// <summary>A lane of the left or right side: its link, road marks, widths or borders and the attributes the importer reports;
+    /// lanes sort by id (the importer sorts each side's lanes before numbering them).</summary>
+    public partial class t_road_lanes_laneSection_lr_lane : IComparable<t_road_lanes_laneSection_lr_lane>
     {
         public t_road_lanes_laneSection_lcr_lane_link link { get; set; }
 
@@ -282,6 +284,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Plugins.OpenDrive16Import
         /// <summary>The lane's id as a number (0: centre lane, &gt; 0 left, &lt; 0 right).</summary>
         [XmlIgnore]
         public int ID => id;
+
+        public int CompareTo(t_road_lanes_laneSection_lr_lane other) => ID.CompareTo(other.ID);
     }
 
     public partial class t_road_lanes_laneSection_center_lane : t_road_lanes_laneSection_lr_lane { }
