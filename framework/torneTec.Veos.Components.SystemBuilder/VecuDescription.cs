@@ -1,6 +1,7 @@
 // The description of a V-ECU container that the preload reads into the target software configurations of its build: the
-// FMI 3.0 scheduled-execution model description, the ECUC values of its Os module, the import parameters, and the global
-// elements (system timer, task triggerings, counter samplings, service events) that join them.
+// FMI model description (2.0 or 3.0 co-simulation, 3.0 scheduled execution), the ECUC values of its Os module, the import
+// parameters, the global elements (system timer, task triggerings, counter samplings, service events) that join them, and
+// the simulation frame settings (the FMU's ports).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +16,10 @@ using torneTec.Common.ViVaModuleClasses;
 using torneTec.Veos.Libraries.BuilderTypes.CodeGeneration;
 using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware;
 using torneTec.Veos.Libraries.BuilderTypes.TargetSoftware.GlobalElements;
+using torneTec.Veos.Libraries.BuilderTypes.Topology;
 using torneTec.Veos.Libraries.TargetSwServices.Interfaces;
+using torneTec.Veos.Libraries.TargetSwTypes.Backplane.SimulationFrame;
+using torneTec.Veos.Libraries.TargetSwTypes.Strategy.SimulationFrame;
 using torneTec.Veos.Libraries.TargetSwTypes.Application.FMI;
 using Os = torneTec.Common.ViVaModuleInterfaces.Interfaces.Specific.Revision_3_4_0;
 
@@ -29,17 +33,19 @@ namespace torneTec.Veos.Components.SystemBuilder
         /// <summary>
         /// The configurations of a V-ECU container: its FMI 3.0 model description with a ScheduledExecution gives the FMU
         /// configuration and the import parameters, the ECUC values (.arxml) of its Os module give the module configuration,
-        /// both together the global elements. A container without both gives none.
+        /// both together the global elements; a container without both gives none. An FMI 2.0 or 3.0 co-simulation
+        /// description gives the FMU configuration and the import parameters alone (its frame is stepped, no Os joins it;
+        /// its global elements are empty). Each FMU gives the simulation frame settings of its ports.
         /// </summary>
         public static IEnumerable<ITargetSoftwareConfiguration> Read(ZipArchive archive, AdjustableParameters parameters)
         {
             var result = new List<ITargetSoftwareConfiguration>();
-            Fmi3SeConfiguration fmu = null;
+            FmuConfiguration fmu = null;
             var description = archive.GetEntry("modelDescription.xml");
             if (description != null)
             {
                 using var stream = description.Open();
-                fmu = Fmi3SeConfiguration.Read(XDocument.Load(stream).Root);
+                fmu = FmuConfiguration.Read(XDocument.Load(stream).Root);
                 fmu?.ReadBinaries(archive);
             }
             Os.IOs os = null;
@@ -60,15 +66,25 @@ namespace torneTec.Veos.Components.SystemBuilder
             }
             // The Os and the scheduled-execution frame both need the global elements that join the two: a container with
             // only one of them (a plain FMU, an Os alone) is no V-ECU description and gives none.
-            if (fmu != null && os != null)
+            if (fmu is Fmi3SeConfiguration scheduled && os != null)
             {
                 var modules = new ModuleConfiguration();
                 modules.Modules.Add(os);
                 result.Add(modules);
-                result.Add(fmu);
-                result.Add(new ImportParameters(parameters));
-                result.Add(GlobalElements.Join(os, fmu));
+                result.Add(GlobalElements.Join(os, scheduled));
             }
+            else if (fmu == null || fmu is Fmi3SeConfiguration)
+            {
+                return result;
+            }
+            else
+            {
+                result.Add(new GlobalElements());
+            }
+            var import = new ImportParameters(parameters);
+            result.Add(fmu);
+            result.Add(import);
+            result.Add(SimulationFrameSettings.Of(fmu, import));
             return result;
         }
     }
@@ -257,19 +273,54 @@ namespace torneTec.Veos.Components.SystemBuilder
         }
     }
 
-    /// <summary>An FMI 3.0 scheduled-execution FMU, read from its modelDescription.xml.</summary>
-    internal sealed class Fmi3SeConfiguration : IFmi3SeConfiguration
+    /// <summary>An FMI 3.0 scheduled-execution FMU.</summary>
+    internal sealed class Fmi3SeConfiguration : FmuConfiguration, IFmi3SeConfiguration
+    {
+        public string ScheduledExecutionModelIdentifier { get; set; }
+
+        public override FmiDesiredApiVersionEnum DesiredApiVersion => FmiDesiredApiVersionEnum.Fmi3_0;
+    }
+
+    /// <summary>An FMI 3.0 co-simulation FMU.</summary>
+    internal sealed class Fmi3CsConfiguration : FmuConfiguration, IFmi3CsConfiguration
+    {
+        public string CoSimulationModelIdentifier { get; set; }
+
+        public bool HasEventMode { get; set; }
+
+        public bool ProvidesEvaluateDiscreteStates { get; set; }
+
+        public override FmiDesiredApiVersionEnum DesiredApiVersion => FmiDesiredApiVersionEnum.Fmi3_0Cs;
+    }
+
+    /// <summary>An FMI 2.0 co-simulation FMU.</summary>
+    internal sealed class Fmi2Configuration : FmuConfiguration, IFmi2Configuration
+    {
+        public string CoSimulationModelIdentifier { get; set; }
+
+        public IEnumerable<IFmiOsiVariable> OsiNotionalBinaryVariables => Array.Empty<IFmiOsiVariable>();
+
+        public override FmiDesiredApiVersionEnum DesiredApiVersion => FmiDesiredApiVersionEnum.Fmi2_0;
+    }
+
+    /// <summary>An FMU, read from its modelDescription.xml.</summary>
+    internal abstract class FmuConfiguration : IFmiConfiguration
     {
         private readonly List<IFmiModelVariable> variables = new List<IFmiModelVariable>();
         private readonly List<IFmiClock> clocks = new List<IFmiClock>();
+
+        // The FMI 2.0 type elements of a ScalarVariable by the FMI 3.0 type they read as.
+        private static readonly Dictionary<string, string> Fmi2Types = new Dictionary<string, string>
+        {
+            ["Real"] = nameof(FmiTypeEnum.Float64), ["Integer"] = nameof(FmiTypeEnum.Int32), ["Enumeration"] = nameof(FmiTypeEnum.Int32),
+            ["Boolean"] = nameof(FmiTypeEnum.Boolean), ["String"] = nameof(FmiTypeEnum.String),
+        };
 
         public string Name { get; private set; }
 
         public string ModelGuid { get; private set; }
 
-        public string ScheduledExecutionModelIdentifier { get; private set; }
-
-        public FmiDesiredApiVersionEnum DesiredApiVersion => FmiDesiredApiVersionEnum.Fmi3_0;
+        public abstract FmiDesiredApiVersionEnum DesiredApiVersion { get; }
 
         public FmiVariableNamingConventionEnum VariableNamingConvention { get; private set; }
 
@@ -312,34 +363,37 @@ namespace torneTec.Veos.Components.SystemBuilder
         }
 
         /// <summary>
-        /// The FMU of an FMI 3.0 model description with a ScheduledExecution element, else null. Each model variable
-        /// becomes a variable of its element's type; its clocks attribute names the clocks by value reference; inputs and
-        /// outputs get port handles numbered from 1 in the order of the description (outputs write).
+        /// The FMU of an FMI 3.0 model description with a ScheduledExecution element, or of an FMI 2.0 or 3.0 one with a
+        /// CoSimulation element, else null. Each model variable becomes a variable of its element's type (an FMI 2.0
+        /// ScalarVariable: of its type element's, Real as Float64, Integer and Enumeration as Int32); its clocks attribute
+        /// names the clocks by value reference; inputs and outputs get port handles numbered from 1 in the order of the
+        /// description (outputs write).
         /// </summary>
-        public static Fmi3SeConfiguration Read(XElement description)
+        public static FmuConfiguration Read(XElement description)
         {
-            if (description == null || description.Name.LocalName != "fmiModelDescription"
-                || !((string)description.Attribute("fmiVersion") ?? string.Empty).StartsWith("3", StringComparison.Ordinal))
+            string version = (string)description?.Attribute("fmiVersion") ?? string.Empty;
+            var scheduled = version.StartsWith("3", StringComparison.Ordinal) ? description.Element("ScheduledExecution") : null;
+            var coSimulation = version.StartsWith("2", StringComparison.Ordinal) || version.StartsWith("3", StringComparison.Ordinal) ? description.Element("CoSimulation") : null;
+            if (description.Name.LocalName != "fmiModelDescription" || (scheduled ?? coSimulation) == null)
             {
                 return null;
             }
-            var scheduled = description.Element("ScheduledExecution");
-            if (scheduled == null)
-            {
-                return null;
-            }
+            string identifier = (string)(scheduled ?? coSimulation).Attribute("modelIdentifier")
+                ?? throw new InvalidDataException($"The {(scheduled ?? coSimulation).Name.LocalName} element of modelDescription.xml names no modelIdentifier.");
+            FmuConfiguration fmu = scheduled != null ? new Fmi3SeConfiguration { ScheduledExecutionModelIdentifier = identifier }
+                : version.StartsWith("2", StringComparison.Ordinal) ? new Fmi2Configuration { CoSimulationModelIdentifier = identifier }
+                : new Fmi3CsConfiguration { CoSimulationModelIdentifier = identifier, HasEventMode = (bool?)coSimulation.Attribute("hasEventMode") ?? false,
+                    ProvidesEvaluateDiscreteStates = (bool?)coSimulation.Attribute("providesEvaluateDiscreteStates") ?? false };
             var experiment = description.Element("DefaultExperiment");
-            var fmu = new Fmi3SeConfiguration
-            {
-                Name = (string)description.Attribute("modelName") ?? (string)scheduled.Attribute("modelIdentifier"),
-                ModelGuid = (string)description.Attribute("instantiationToken"),
-                ScheduledExecutionModelIdentifier = (string)scheduled.Attribute("modelIdentifier")
-                    ?? throw new InvalidDataException("The ScheduledExecution element of modelDescription.xml names no modelIdentifier."),
-                VariableNamingConvention = (string)description.Attribute("variableNamingConvention") == "structured"
-                    ? FmiVariableNamingConventionEnum.Structured : FmiVariableNamingConventionEnum.Flat,
-                Experiment = new DefaultExperiment(Number(experiment?.Attribute("stopTime")), Number(experiment?.Attribute("tolerance"))),
-            };
-            var elements = description.Element("ModelVariables")?.Elements().ToList() ?? new List<XElement>();
+            fmu.Name = (string)description.Attribute("modelName") ?? identifier;
+            fmu.ModelGuid = (string)description.Attribute("instantiationToken") ?? (string)description.Attribute("guid");
+            fmu.VariableNamingConvention = (string)description.Attribute("variableNamingConvention") == "structured"
+                ? FmiVariableNamingConventionEnum.Structured : FmiVariableNamingConventionEnum.Flat;
+            fmu.Experiment = new DefaultExperiment(Number(experiment?.Attribute("stopTime")), Number(experiment?.Attribute("tolerance")));
+            // An FMI 2.0 ScalarVariable reads as the FMI 3.0 element of its type, with the attributes of both.
+            var elements = description.Element("ModelVariables")?.Elements().Select(e => e.Name.LocalName != "ScalarVariable" ? e
+                : e.Elements().FirstOrDefault(t => Fmi2Types.ContainsKey(t.Name.LocalName)) is XElement type
+                    ? new XElement(Fmi2Types[type.Name.LocalName], e.Attributes(), type.Attributes()) : e).ToList() ?? new List<XElement>();
             var byReference = new Dictionary<uint, Clock>();
             foreach (var element in elements.Where(e => e.Name.LocalName == "Clock"))
             {
@@ -559,6 +613,153 @@ namespace torneTec.Veos.Components.SystemBuilder
             public IEnumerator<KeyValuePair<string, ICodeObjectHandle>> GetEnumerator() => handles.GetEnumerator();
 
             IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+    }
+    /// <summary>
+    /// The VEOS simulation frame of an FMU: an incoming port for each input and an outgoing port for each output that has a
+    /// port handle, named after it and carrying its one signal (type, initial value and handle of the variable). The frame
+    /// calls the FMU frame through its C interface (prefix FMI2, the prefix of the FMI frame's functions) each step.
+    /// </summary>
+    internal sealed class SimulationFrameSettings : ISimulationFrameSettings, IApplicationFrameConfiguration, IBusConfiguration, IExperimentationConfiguration, IBusInterface
+    {
+        private readonly List<IPort> incoming = new List<IPort>();
+        private readonly List<IPort> outgoing = new List<IPort>();
+
+        public static SimulationFrameSettings Of(IFmiConfiguration fmu, IImportParameters import)
+        {
+            var settings = new SimulationFrameSettings
+            {
+                NumberOfBusAccessRequests = (uint)fmu.BusAccessRequests.Count,
+                XcpDataAcquisitionAvailable = import.FmiLayeredStandardXcpParameters.IsEnabled.Value,
+            };
+            foreach (var variable in fmu.Variables)
+            {
+                var handle = fmu.Handles[variable.Origin];
+                if (handle != null && (variable.Causality == FmiCausalityEnum.Input || variable.Causality == FmiCausalityEnum.Output))
+                {
+                    var type = variable.GetType().GetInterfaces().Single(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IFmiModelVariable<>)).GetGenericArguments()[0];
+                    var signal = (ISignal)Activator.CreateInstance(typeof(Signal<>).MakeGenericType(type), variable, handle);
+                    (variable.Causality == FmiCausalityEnum.Input ? settings.incoming : settings.outgoing).Add(new Port(signal));
+                }
+            }
+            return settings;
+        }
+
+        public IEnumerable<IPort> IncomingPorts => incoming;
+
+        public IEnumerable<IPort> OutgoingPorts => outgoing;
+
+        public IApplicationFrameConfiguration ApplicationFrame => this;
+
+        public IBusConfiguration BusSimulationSupport => this;
+
+        public IExperimentationConfiguration ExperimentationService => this;
+
+        public ApplicationFrameType ApplicationFrameType => ApplicationFrameType.SynchronousPeriodic;
+
+        public bool UseCInterfaces => true;
+
+        public string CInterfaceMemberPrefix => "FMI2";
+
+        public string DownloadFunctionName => null;
+
+        public string InitFunctionName => null;
+
+        public string TriggerFunctionName => null;
+
+        public string StopFunctionName => null;
+
+        public bool IoHandlerFunctionSupported => false;
+
+        public string IoHandlerFunctionName => null;
+
+        public bool NotificationFunctionSupported => false;
+
+        public string InterruptFunctionName => null;
+
+        public uint NumberOfBusAccessRequests { get; private set; }
+
+        // No bus simulation is connected to the frame: every bus interface is deactivated.
+        public IBusInterface CanBusSimulationSupport => this;
+
+        public IBusInterface LinBusSimulationSupport => this;
+
+        public IBusInterface IdealizedBusSimulationSupport => this;
+
+        public IBusInterface EthernetBusSimulationSupport => this;
+
+        public IBusInterface SocketBasedSimulationSupport => this;
+
+        public IBusInterface PcapBasedSimulationSupport => this;
+
+        public IBusInterface FlexRayBusSimulationSupport => this;
+
+        public BusInterfaceMode Mode => BusInterfaceMode.InterfaceDeactivated;
+
+        public string SimulatorHandleVariableName => null;
+
+        public string ApiInitializationFunction => null;
+
+        public bool SmartServicesAvailable => false;
+
+        public bool XcpDataAcquisitionAvailable { get; private set; }
+
+        public bool ExternalXcpDataAcquisitionAvailable => false;
+
+        private sealed class Port : IPort
+        {
+            public Port(ISignal signal) { Signals = new[] { signal }; }
+
+            public string Name => Signals.Single().Name;
+
+            public string ForeignReference => Signals.Single().ForeignReference;
+
+            public string UniqueName => Name;
+
+            public string[] ParentHierarchyMemberNames => Array.Empty<string>();
+
+            public IEnumerable<ISignal> Signals { get; }
+        }
+
+        private sealed class Signal<T> : ISignal<T>
+        {
+            private readonly IFmiModelVariable<T> variable;
+
+            public Signal(IFmiModelVariable<T> variable, ICodeObjectHandle handle) { this.variable = variable; Handle = handle; }
+
+            public string Name => variable.Name;
+
+            public string ForeignReference => variable.Origin;
+
+            public string UniqueName => variable.Name;
+
+            public uint UniqueSignalId => Handle.HandleId;
+
+            public SignalCategory Category => SignalCategory.Default;
+
+            public SignalCardinality SignalCardinality => SignalCardinality.Scalar;
+
+            public uint ArraySize => 1;
+
+            public string[] ParentStructureMemberNames => Array.Empty<string>();
+
+            public ICodeObjectHandle Handle { get; }
+
+            public string AssociatedFunctionModuleName => null;
+
+            public double? SamplingInterval => null;
+
+            public PeriodicState PeriodicState => PeriodicState.Undefined;
+
+            public string Unit => variable.Unit;
+
+            public string Description => variable.Description;
+
+            public string Origin => variable.Origin;
+
+            public string ShortElementPath => variable.Name;
+
+            public T[] InitialValues => variable.InitialValue.Length > 0 ? variable.InitialValue : new T[1];
         }
     }
 }

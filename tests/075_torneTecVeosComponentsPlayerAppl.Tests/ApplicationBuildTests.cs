@@ -270,9 +270,35 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Contains("0U, 10U, 0U, {", tasks);
         Assert.Contains("0U, 20U, 0U, {", tasks);
         Assert.Contains("VEOS_PortApi_WritePort_2(&LoVa_Float64_Out[0]);", File.ReadAllText(Path.Combine(build, "Generated", "FmiAppFrm_Var.c")));
+        // 041's simulation frame: a float64 port in and out, the FMU frame called through its C interface.
+        var frame = File.ReadAllText(Path.Combine(build, "Generated", "VEOS_Cfg.h"));
+        Assert.Contains("#define VEOS_PORTAPI_NUMBEROFINCOMINGFLOAT64SCALARSIGNALS_CFG_VALUE 1", frame);
+        Assert.Contains("#define VEOS_APPFRAME_CINTERFACE_PREFIX FMI2", frame);
         var exported = ExportedSymbols(Path.Combine(build, "Output", "libVecu.so"));
         Assert.Contains(" Os_PreInit", exported);
         Assert.Contains(" FMI2_ActivateTask", exported);
+    }
+
+    /// <summary>An FMI 2.0 co-simulation V-ECU (no Os): a real input and output on ports, read into 261's FMI 2.0 frame.</summary>
+    [Fact]
+    public void Fmi2VecuIsBuiltWithTheFmi2FrameOfThePlugins()
+    {
+        var path = WriteVecu("double SpeedPort, TorquePort;\n", ("modelDescription.xml", @"<fmiModelDescription fmiVersion=""2.0"" modelName=""Plant"" guid=""{0f1e2d3c-4b5a-6978-8796-a5b4c3d2e1f0}"">
+  <CoSimulation modelIdentifier=""Plant""/>
+  <ModelVariables>
+    <ScalarVariable name=""Speed"" valueReference=""1"" causality=""input""><Real start=""0""/></ScalarVariable>
+    <ScalarVariable name=""Torque"" valueReference=""2"" causality=""output""><Real/></ScalarVariable>
+  </ModelVariables>
+</fmiModelDescription>"), ("VEOS.h", "#include <stdint.h>\ntypedef uint32_t VEOS_UInt32; typedef double VEOS_Float64;\nextern double SpeedPort, TorquePort;\n"
+            + "#define VEOS_PortApi_ReadPort_1(p) (*(p) = SpeedPort)\n#define VEOS_PortApi_WritePort_2(p) (TorquePort = *(p))\n"));
+
+        var result = Build(systemBuilder.PreBuildServices.PreloadSourceContainer(new CommonFileDescriptor(path)));
+
+        Assert.True(result.State == BuildState.Done, output.ToString());
+        var generated = Path.Combine(root, "VEOS_Build", "Vecu", "Generated");
+        Assert.Contains("VEOS_PortApi_ReadPort_1(", File.ReadAllText(Path.Combine(generated, "FmiAppFrm.c")));
+        Assert.Contains("#define VEOS_PORTAPI_NUMBEROFOUTGOINGFLOAT64SCALARSIGNALS_CFG_VALUE 1", File.ReadAllText(Path.Combine(generated, "VEOS_Cfg.h")));
+        Assert.Contains(" FMI2_ReadPorts", ExportedSymbols(Path.Combine(root, "VEOS_Build", "Vecu", "Output", "libVecu.so")));
     }
 
     [Fact]

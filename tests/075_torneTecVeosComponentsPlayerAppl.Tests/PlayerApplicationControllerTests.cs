@@ -148,7 +148,7 @@ public sealed class PlayerApplicationControllerTests : IDisposable
 
         Assert.Equal(torneTec.Veos.Components.PlayerApplicationController.Import.ImportFileType.Fmu, player.ImportController.GetImportFileType(fmu));
         var refusal = Assert.Throws<torneTec.Veos.Components.PlayerApplicationController.Exceptions.PlayerApplicationControllerException>(() => player.ImportController.Execute(handler));
-        Assert.Contains("icense", refusal.Message);
+        Assert.Equal("License check failed.", refusal.Message);
         Assert.Empty(player.OsaFileController.ExecutableApplication.ApplicationProcesses);
     }
 }
