@@ -42,7 +42,8 @@ namespace torneTec.Veos.Components.PersistenceManager
     /// <summary>
     /// An .osa archive is a zip file whose entry Application.xml holds the executable application (its author as Author): its bus clusters
     /// and channels, its simulator extensions with their bus connectors (and the channel each is connected to), ports,
-    /// port and signal groups and signals (direction, element type, origin and the out-signal an in-signal is connected to).
+    /// port and signal groups and signals (direction, element type, origin and the out-signal an in-signal is connected to), and
+    /// its application processes (source container, ports).
     /// </summary>
     public sealed partial class PersistenceManagerService : IPersistenceManager
     {
@@ -66,7 +67,9 @@ namespace torneTec.Veos.Components.PersistenceManager
                 application.SimulatorExtensions.Select(e => new XElement("SimulatorExtension", Identity(e), new XAttribute("ExtensionType", e.ExtensionType ?? string.Empty),
                     e.BusConnectors.Select(b => new XElement("BusConnector", Identity(b), new XAttribute("Protocol", b.BusProtocol),
                         b.Channel == null ? null : new XAttribute("Channel", b.Channel.Id))),
-                    PortContainer(e))));
+                    PortContainer(e))),
+                application.ApplicationProcesses.Select(p => new XElement("ApplicationProcess", Identity(p),
+                    p.SourceContainer?.FilePath is Uri container ? new XAttribute("SourceContainer", container.LocalPath) : null, PortContainer(p))));
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             using var stream = File.Create(path);
             using var archive = new ZipArchive(stream, ZipArchiveMode.Create);
@@ -118,6 +121,13 @@ namespace torneTec.Veos.Components.PersistenceManager
                     }
                 }
                 LoadPortContainer(extension, e, signals, sources);
+            }
+            foreach (var p in root.Elements("ApplicationProcess"))
+            {
+                var process = (ApplicationProcessEntity)Named(new ApplicationProcessEntity(Id(p)), p, application);
+                if (p.Attribute("SourceContainer") is XAttribute container) process.Properties["SourceContainer"] = new SourceContainer { Path = container.Value };
+                application.Processes.Add(process);
+                LoadPortContainer(process, p, signals, sources);
             }
             foreach (var (signal, source) in sources)
             {

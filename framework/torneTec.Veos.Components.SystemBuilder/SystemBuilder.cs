@@ -6,6 +6,9 @@ using System.IO.Compression;
 using System.Linq;
 using torneTec.Veos.Components.Foundation;
 using torneTec.Veos.Components.Foundation.Contracts;
+using torneTec.Veos.Components.ModelController.Immutable;
+using torneTec.Veos.Components.ModelController.NotificationManagement;
+using torneTec.Veos.Components.ModelController.TransactionManagement;
 using torneTec.Veos.Components.SystemBuilder;
 using torneTec.Veos.Components.SystemBuilder.Delegates;
 using torneTec.Veos.Libraries.BuilderTypes.Build;
@@ -357,11 +360,13 @@ namespace torneTec.Veos.Components.SystemBuilder
         /// <summary>
         /// Builds each application process (frame code of the code generator plug-ins, then compile and link with the
         /// compiler of its simulation target, see <see cref="ApplicationProcessBuild"/>); each process builder reports Ini,
-        /// Running and its end state. The result is Error when a process failed, Stopped when the build was aborted.
+        /// Running and its end state, and each built process is added to the application. The result is Error when a
+        /// process failed, Stopped when the build was aborted.
         /// </summary>
         public IExecutableApplicationBuildResult BuildSynchronous(IApplicationAssemblyProgress progress)
         {
             var state = BuildState.Successful;
+            var built = new List<IBuildItemResult<IApplicationProcess>>();
             foreach (ApplicationProcessBuilder builder in processBuilders)
             {
                 if (progress.IsAborted)
@@ -373,7 +378,11 @@ namespace torneTec.Veos.Components.SystemBuilder
                 builder.Notify(BuildState.Running);
                 var processState = ApplicationProcessBuild.Run(builder, this);
                 builder.Notify(processState);
-                if (processState != BuildState.Successful)
+                if (processState == BuildState.Successful)
+                {
+                    built.Add(new BuildItemResult<IApplicationProcess> { State = processState, AssociatedObject = AddBuiltProcess(builder) });
+                }
+                else
                 {
                     state = BuildState.Error;
                     if (Configuration.StopOnFirstError)
@@ -382,7 +391,26 @@ namespace torneTec.Veos.Components.SystemBuilder
                     }
                 }
             }
-            return new ExecutableApplicationBuildResult { State = state, Creator = this };
+            return new ExecutableApplicationBuildResult { State = state, Creator = this, BuiltApplicationProcesses = built };
+        }
+
+        /// <summary>
+        /// Adds the built process (named after its build, its source container the preloaded one) to the application in a
+        /// transaction of its own, whose commit tells the application's listeners (the open player application) of it.
+        /// </summary>
+        private IApplicationProcess AddBuiltProcess(ApplicationProcessBuilder builder)
+        {
+            var application = (ExecutableApplicationEntity)Application;
+            var process = new ApplicationProcessEntity(Guid.NewGuid()) { Parent = application };
+            process.Properties["Name"] = builder.MetaData.Name;
+            var container = builder.Source.Container;
+            process.Properties["SourceContainer"] = new ImmutableFactory().CreateSourceContainer(Path.GetFileName(container.FullPath), container.FullPath,
+                File.GetCreationTimeUtc(container.FullPath), null, null);
+            using var transaction = new Transaction(application, false, $"Add application process {process.Name}", true);
+            transaction.Change(() => application.Processes.Add(process), () => application.Processes.Remove(process));
+            transaction.Record(process, application, ChangeTypesEnum.Add);
+            transaction.Commit();
+            return process;
         }
     }
 

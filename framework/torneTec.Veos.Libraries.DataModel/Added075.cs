@@ -478,3 +478,49 @@ namespace torneTec.Veos.Libraries.DataModel
         public bool UseInitialValuesConfiguredInVeos { get; }
     }
 }
+
+namespace torneTec.Veos.Libraries.DataModel
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// An application process of the executable application (what the system builder adds for a built V-ECU or FMU): its
+    /// ports, bus connectors and source container. Its experiment configuration offers the services set on it; the XCP
+    /// service is there and disabled until one is set.
+    /// </summary>
+    public class ApplicationProcessEntity : PortContainer, IApplicationProcess, IExperimentConfiguration, IXcpService
+    {
+        public ApplicationProcessEntity(Guid id) : base(id) { }
+        public ApplicationProcessKind ApplicationProcessKind => GetProperty<ApplicationProcessKind>(nameof(ApplicationProcessKind));
+        public IExperimentConfiguration ExperimentConfiguration => this;
+        public IApplicationProcessFileReferences FileReferences => GetProperty<IApplicationProcessFileReferences>(nameof(FileReferences));
+        public ISimulationObjectNullable<IImportOptions> ImportOptions => new EntityReference<IImportOptions>(GetProperty<IImportOptions>(nameof(ImportOptions)));
+        public bool IsSupported => !GetProperty<bool>("IsUnsupported");
+        public ITargetSimulationModule TargetSimulationModule => GetProperty<ITargetSimulationModule>(nameof(TargetSimulationModule));
+        public ISourceContainer SourceContainer => GetProperty<ISourceContainer>(nameof(SourceContainer));
+        public bool IsReadOnly => GetProperty<bool>(nameof(IsReadOnly));
+        public IProcessMetaData MetaData => GetProperty<IProcessMetaData>(nameof(MetaData));
+        public ISimulationObjectNullable<IRuntimeConfiguration> RuntimeConfiguration => new EntityReference<IRuntimeConfiguration>(GetProperty<IRuntimeConfiguration>(nameof(RuntimeConfiguration)));
+        public EntityCollection<IBusConnector> BusConnectors { get; } = new EntityCollection<IBusConnector>();
+        IEnumerable<IBusConnector> IBusConnectorContainer.BusConnectors => BusConnectors;
+
+        public bool AllowEnableSmartServices => GetProperty<bool>(nameof(AllowEnableSmartServices));
+        public ISimulationObjectNullable<IXcpService> XcpService => new EntityReference<IXcpService>(GetProperty<IXcpService>(nameof(XcpService)) ?? this);
+        public ISimulationObjectNullable<IRttService> RttService => new EntityReference<IRttService>(GetProperty<IRttService>(nameof(RttService)));
+        public ISimulationObjectNullable<IDsModelAccessService> DsModelAccessService => new EntityReference<IDsModelAccessService>(GetProperty<IDsModelAccessService>(nameof(DsModelAccessService)));
+        public ISimulationObjectNullable<ISmartService> MotionService => new EntityReference<ISmartService>(GetProperty<ISmartService>(nameof(MotionService)));
+        public ISimulationObjectNullable<ISmartService> DsDaqService => new EntityReference<ISmartService>(GetProperty<ISmartService>(nameof(DsDaqService)));
+        public ISimulationObjectNullable<ISmartService> DsAnimationService => new EntityReference<ISmartService>(GetProperty<ISmartService>(nameof(DsAnimationService)));
+        public ISimulationObjectNullable<ISmartService> BusAccessService => new EntityReference<ISmartService>(GetProperty<ISmartService>(nameof(BusAccessService)));
+
+        // The disabled XCP service of a process none was set on.
+        bool ISmartService.Enabled => false;
+        bool IXcpService.BackendTcpEnabled => false;
+        bool IXcpService.ServiceIsExternal => false;
+        string IXcpService.TcpIpAddress => null;
+        ushort IXcpService.TcpPort => 0;
+        string IXcpService.UdpIpAddress => null;
+        ushort? IXcpService.UdpPort => null;
+    }
+}

@@ -279,6 +279,28 @@ void CalculateNextOccurrenceEvent(void); void StartNextOsTimerEventNotification(
         Assert.Contains(" FMI2_ActivateTask", exported);
     }
 
+    /// <summary>The built V-ECU joins the open application: saved with it, the kernel loads it on download.</summary>
+    [Fact]
+    public void BuiltVecuIsAddedToTheOpenApplicationAndDownloadedWithIt()
+    {
+        var result = Build(CreateVecu("double SpeedPort, TorquePort;\n"));
+
+        Assert.Equal("Vecu", result.BuiltApplicationProcesses.Single().AssociatedObject.Name);
+        var player = host.GetPart<PlayerApplicationControllerPart>();
+        var process = Assert.Single(player.OsaFileController.ExecutableApplication.ApplicationProcesses);
+        Assert.Equal("Vecu", process.Name);
+        player.OsaFileController.Save();
+        try
+        {
+            player.SimulationController.Download(System.Net.Dns.GetHostName());
+            Assert.Equal(1u, process.ApplicationId);
+        }
+        finally
+        {
+            player.SimulationController.Unload();
+        }
+    }
+
     /// <summary>An FMI 2.0 co-simulation V-ECU (no Os): a real input and output on ports, read into 261's FMI 2.0 frame.</summary>
     [Fact]
     public void Fmi2VecuIsBuiltWithTheFmi2FrameOfThePlugins()
