@@ -28,7 +28,7 @@ uint16_t ConnectToDDObjectHandleWrapper(void *p, uint32_t h, uint8_t noMessages)
 uint16_t ConnectToDDObjectPathWrapper(void *p, const wch *path, uint8_t noMessages)
 {
     char *s = w2u(path);
-    Obj *o = by_path(root(0), s);
+    Obj *o = s[0] ? by_path(root(0), s) : NULL; /* an empty path names no object */
     if (!o && !noMessages) add_msg(1, 0xFFFFFFFF, DD_ERROR_OBJECT_NOT_FOUND, "Object not found", s, "DDObject::ConnectToDDObject");
     free(s);
     return connect(p, o);

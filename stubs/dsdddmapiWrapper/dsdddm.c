@@ -562,6 +562,13 @@ uint16_t ReadStringFromDDKWrapper(void *p, const wch *name, wch **value, uint16_
     Obj *o = obj_of(p);
     char *n = w2u(name);
     Prop *pr = o ? prop(o, n, 0) : NULL;
+    if (!pr) {
+        /* A failed read leaves its reason as the last message, as every failed DD call does. */
+        char where[4096], text[4400];
+        if (o) path_of(o, where, sizeof where); else snprintf(where, sizeof where, "(no object)");
+        snprintf(text, sizeof text, "%.4000s has no property %.300s.", where, n);
+        add_msg(1, o ? o->h : 0xFFFFFFFF, DD_ERROR_OBJECT_NOT_FOUND, "Property not found", text, "DDObject::GetPropertyValue");
+    }
     free(n);
     *value = u2w(pr ? pr->value : "");
     return pr ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;

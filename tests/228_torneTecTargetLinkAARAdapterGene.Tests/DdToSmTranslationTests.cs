@@ -84,4 +84,28 @@ public sealed class DdToSmTranslationTests : IDisposable
         var changed = Assert.Single(provided.InterfaceRef.Events);
         Assert.Equal(("SpeedChanged", "Speed", BaseTypeEnum.UInt16), (changed.Name, changed.TypedefRef.Name, changed.TypedefRef.BaseTypeEnum));
     }
+
+    /// <summary>A DD without the tl_adaptiveplatformtypes module, or without a creator option, is refused with the reason.</summary>
+    [Theory]
+    [InlineData("\tSimFrameCodeFolder=out/sim", "Could not get tl_adaptiveplatformtypes Module object in Subsystem")]
+    [InlineData("", "Unexpected DD API error: /Subsystems/Controller/SubsystemInfo/Info/CreatorOptions has no property SimFrameCodeFolder.")]
+    public void Translate_SubsystemWithoutAdaptivePlatformTypes_IsRefusedWithTheReason(string simFrameCodeFolder, string reason)
+    {
+        const string S = "/Subsystems/Controller";
+        var ddFile = Path.Combine(this.dir, "model.dd");
+        File.WriteAllLines(ddFile, new[]
+        {
+            "/Subsystems\tGeneric",
+            S + "\tSubsystem",
+            S + "/SubsystemInfo\tGeneric",
+            S + "/SubsystemInfo/Info\tSubsystemInfo\tBlockPath=plant/Controller\tModel=plant",
+            S + "/SubsystemInfo/Info/CreatorOptions\tGeneric\tOutputRootFolder=out\tProductionCodeFolder=out/prod" + simFrameCodeFolder,
+        });
+
+        DdToSmTranslationControl.Boot();
+        DdToSmTranslationControl.GetTranslateDdToSmTranslation().Options.DdPath = ddFile;
+        var refusal = Assert.Throws<torneTec.TargetLink.AAR.AdapterGenerator.Base.Exceptions.AarAdapterCodeGenException>(() => DdToSmTranslationControl.Run("Controller"));
+
+        Assert.Equal("Could not finish TranslateDdToSm.Run() : " + reason, refusal.Message);
+    }
 }
