@@ -149,15 +149,21 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
             return undoData;
         }
 
+        /// <summary>Checks each property (its Data Dictionary reference); the findings show in AnyError and the messages.</summary>
         public void Validate()
         {
+            foreach (ModelElementProperty property in this.Properties.Values)
+            {
+                property.Validate();
+            }
         }
 
         public bool ProjectFileMismatch(string currentProjectFile, string defaultProjectFile) =>
             this.WrongDdProjectFile = !string.Equals(currentProjectFile, defaultProjectFile, System.StringComparison.OrdinalIgnoreCase);
 
-        /// <summary>The element holds no Data Dictionary references to synchronize.</summary>
-        public bool SynchronizeWithDataDictionary() => false;
+        /// <summary>Reads again the Data Dictionary objects the properties refer to; true when the DD answers otherwise for any.</summary>
+        public bool SynchronizeWithDataDictionary() =>
+            this.Properties.Values.Cast<ModelElementProperty>().Select(p => p.SynchronizeWithDataDictionary()).ToList().Any(changed => changed);
 
         public void Lock() => this.Locked = true;
 

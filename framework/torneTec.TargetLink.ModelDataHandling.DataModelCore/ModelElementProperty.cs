@@ -2,10 +2,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
+using torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge.PropertyManagerProcess;
 using torneTec.TargetLink.ModelDataHandling.DataModelCoreViewModelInterface;
 using torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface;
 using torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects;
 using torneTec.TargetLink.ModelDataHandling.MessageService;
+using torneTec.TargetLink.ModelDataHandling.MessageService.DataContainers;
+using torneTec.TargetLink.ModelDataHandling.MessageService.Enums;
+using torneTec.TargetLink.ModelDataHandling.Services;
 
 namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
 {
@@ -15,9 +19,17 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
     /// </summary>
     public class ModelElementProperty : IModelElementProperty, IModelElementPropertyAttributes
     {
+        // The Data Dictionary object kind a TargetLink property refers to, by its field (e.g. output.type names a typedef).
+        private static readonly Dictionary<string, string> DdRefObjectKinds = new Dictionary<string, string>
+        {
+            ["type"] = "Typedef", ["class"] = "VariableClass", ["scaling"] = "Scaling", ["variable"] = "Variable",
+        };
+
         private readonly ModelElement owner;
         private string loadedValue;
         private string value;
+        private IDdRefBaseData ddData;
+        private IMessageData validationMessage;
 
         public ModelElementProperty(ModelElement owner, string name, ITlPropertyItem item)
         {
@@ -82,19 +94,19 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
 
         public string PlaceHolderForEmpty => string.Empty;
 
-        public string DataDictionaryInformation => string.Empty;
+        public string DataDictionaryInformation => this.ddData?.AdditionalInformation ?? string.Empty;
 
-        public bool OriginatesFromDataDictionary => false;
+        public bool OriginatesFromDataDictionary => this.ddData?.ResolvedToDdObject == true;
 
-        public bool DdError => false;
+        public bool DdError => this.ddData != null && !this.ddData.ResolvedToDdObjectWithCorrectType;
 
-        public string DdRefObjectKind => string.Empty;
+        public string DdRefObjectKind => DdRefObjectKinds.TryGetValue(this.FieldName ?? string.Empty, out var kind) ? kind : string.Empty;
 
         public bool DynamicContext => false;
 
         public uint DdContextObject => uint.MaxValue;
 
-        public uint DdObject => uint.MaxValue;
+        public uint DdObject => this.ddData?.DdHandle ?? uint.MaxValue;
 
         public ReferenceSelectionKeywords ReferenceSelectionKeywords => default;
 
@@ -107,15 +119,15 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
         /// <summary>None: MATLAB's messages on reading or writing concern the whole element (ModelElement.MatlabReadWriteMessageList).</summary>
         public IEnumerable<IMessageData> MatlabReadWriteMessageList => Enumerable.Empty<IMessageData>();
 
-        public IEnumerable<IMessageData> ValidationMessageList => Enumerable.Empty<IMessageData>();
+        public IEnumerable<IMessageData> ValidationMessageList => this.validationMessage == null ? Enumerable.Empty<IMessageData>() : new[] { this.validationMessage };
 
-        public string ErrorMessage => string.Empty;
+        public string ErrorMessage => this.validationMessage == null ? string.Empty : $"{this.value} names no Data Dictionary object of kind {this.DdRefObjectKind}.";
 
         public string AccessMessage => this.ReadOnly ? "locked" : string.Empty;
 
         public string ContextRequirementsMessage => string.Empty;
 
-        public ModelElementDataErrorStatus ErrorStatus => ModelElementDataErrorStatus.None;
+        public ModelElementDataErrorStatus ErrorStatus => this.validationMessage == null ? ModelElementDataErrorStatus.None : ModelElementDataErrorStatus.SevereError;
 
         public string StringValue
         {
@@ -179,6 +191,46 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
         }
 
         internal void Applied() => this.loadedValue = this.value;
+
+        /// <summary>
+        /// Reads the Data Dictionary object the value refers to (a property of a DD reference field with a value) through
+        /// the DD data proxy; true when the DD answers otherwise than it did last (first read included). Without a
+        /// connection to the DD the last answer stays.
+        /// </summary>
+        internal bool SynchronizeWithDataDictionary()
+        {
+            if (this.DdRefObjectKind.Length == 0 || string.IsNullOrEmpty(this.value))
+            {
+                var had = this.ddData != null;
+                this.ddData = null;
+                return had;
+            }
+
+            var data = ServiceProvider.Instance.Service<IDdDataProxy>().GetDdRefData(this.value, this.DdRefObjectKind, this.DdContextObject, this.DynamicContext, out var connected);
+            if (!connected || data == null)
+            {
+                return false;
+            }
+
+            var changed = this.ddData == null || this.ddData.DdHandle != data.DdHandle || this.ddData.DdPath != data.DdPath
+                || this.ddData.ResolvedToDdObjectWithCorrectType != data.ResolvedToDdObjectWithCorrectType || this.ddData.AdditionalInformation != data.AdditionalInformation;
+            this.ddData = data;
+            return changed;
+        }
+
+        /// <summary>A DD reference that names no DD object of its kind is a severe error of the property, with its message.</summary>
+        internal void Validate()
+        {
+            this.SynchronizeWithDataDictionary();
+            this.validationMessage = null;
+            if (this.DdError)
+            {
+                this.validationMessage = new MessageData(0, MessageType.Error, "DdReferenceNotResolved");
+                this.validationMessage.AddParameter(this.NamePath);
+                this.validationMessage.AddParameter(this.value);
+                this.validationMessage.AddParameter(this.DdRefObjectKind);
+            }
+        }
 
         private void Set(string newValue)
         {

@@ -487,4 +487,88 @@ public class ModelDataManagerTests : IClassFixture<PropertyManager>
         Assert.True(result.AnyError);
         Assert.True(((Element)this.controller.GetVmModelElement(outport)).WrongDdProjectFile);
     }
+
+    /// <summary>
+    /// On the Property Manager's own data model (as 097 registers it) validation finds a type that names no typedef of the
+    /// Data Dictionary, and the resync counts the elements whose DD objects changed since they were last read.
+    /// </summary>
+    [Fact]
+    public void ValidateAndResync_OnThePropertyManagersDataModel_CheckTheDataDictionaryReferences()
+    {
+        var dd = new DataDictionary();
+        dd.Typedefs["Int16"] = "/Pool/Typedefs/Int16";
+        ServiceProvider.Instance.SwapService<IDataModelCore>(new torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore.DataModelCore());
+        ServiceProvider.Instance.SwapService<torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge.PropertyManagerProcess.IDdDataProxy>(dd);
+        try
+        {
+            this.pm.Matlab.BlockValues["gain/1"] = new Dictionary<string, string> { ["output.type"] = "Int16", ["output.lsb"] = "2^-4" };
+            this.pm.Matlab.BlockValues["out"] = new Dictionary<string, string> { ["output.type"] = "Int12" };
+            this.LoadDemoModel("dd", 1000.5);
+            int gain = this.controller.GetModelElementByPath("dd/ctrl/gain//1").PrimaryKey;
+            int outport = this.controller.GetModelElementByPath("dd/out").PrimaryKey;
+            this.LoadElementData(gain, outport);
+
+            Await<IGetModelElementDataResult>(r => this.controller.ValidateModelElementData(new[] { gain, outport }, x => r(x)));
+
+            Assert.False(this.controller.GetVmModelElement(gain).AnyError);
+            var outportElement = this.controller.GetVmModelElement(outport);
+            Assert.True(outportElement.AnyError);
+            Assert.Equal("output.type", Assert.Single(outportElement.PropertiesWithSevereError).Name);
+            Assert.Equal(0, Await<IResyncWithDataDictionaryTaskResult>(r => this.controller.ResyncWithDataDictionary(x => r(x))).NumberOfSynchronizedModelElements);
+
+            dd.Typedefs["Int16"] = "/Pool/Typedefs/Moved/Int16";
+            dd.Typedefs["Int12"] = "/Pool/Typedefs/Int12";
+
+            Assert.Equal(2, Await<IResyncWithDataDictionaryTaskResult>(r => this.controller.ResyncWithDataDictionary(x => r(x))).NumberOfSynchronizedModelElements);
+        }
+        finally
+        {
+            ServiceProvider.Instance.SwapService<IDataModelCore>(new DataModel());
+        }
+    }
+}
+
+/// <summary>The DD data proxy's answers from a Data Dictionary of typedefs (name to path); other kinds name nothing.</summary>
+internal sealed class DataDictionary : torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge.PropertyManagerProcess.IDdDataProxy
+{
+    public Dictionary<string, string> Typedefs { get; } = new Dictionary<string, string>();
+
+    public torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface.IDdRefBaseData GetDdRefData(string refPath, string objectKind, uint contextObjectHandle, bool dynamicContext, out bool connectionWorked)
+    {
+        connectionWorked = true;
+        var found = objectKind == "Typedef" && this.Typedefs.TryGetValue(refPath, out var path);
+        return new Reference { ObjectKind = objectKind, ResolvedToDdObject = found, DdPath = found ? this.Typedefs[refPath] : refPath };
+    }
+
+    public torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface.SelectionTree.IDdTreeDataResponse GetDdTreeData(torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface.SelectionTree.IDdDataRequest ddTreeDataRequest, int tsId, out bool connectionWorked)
+    {
+        connectionWorked = false;
+        return null;
+    }
+
+    public void ClearCache()
+    {
+    }
+
+    public bool Cancel(int tsId) => true;
+
+    public bool ResetCancel(int tsId) => true;
+
+    private sealed class Reference : torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface.IDdRefBaseData
+    {
+        public string ObjectKind { get; set; }
+        public uint DdHandle { get; set; }
+        public bool ResolvedToDdObject { get; set; }
+        public bool ResolvedToDdObjectWithCorrectType => this.ResolvedToDdObject;
+        public string AdditionalInformation => string.Empty;
+        public string DdPath { get; set; }
+        public int DdWorkSpace { get; set; }
+        public uint DdContextHandle { get; set; }
+        public string ContextObjectKind => string.Empty;
+        public bool DefaultMeansNotSet => false;
+        public bool DynamicContext => false;
+        public string CurrentObjectKind { get; set; }
+        public List<byte[]> GetByteStream() => new List<byte[]>();
+        public bool PutByteStream(byte[][] byteStream, ref int offset) => false;
+    }
 }
