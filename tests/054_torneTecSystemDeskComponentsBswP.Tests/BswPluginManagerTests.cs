@@ -212,6 +212,29 @@ public class BswPluginManagerTests
         Assert.Equal(new[] { "Generation", "V-ECU Implementation" }, generator.GetGenerationParts(model.Ecu));
     }
 
+    // A plug-in option that a build action declares (its invocation's OPTIONS group) is kept by the module configuration
+    // that runs the action, in its admin data: the declared default until the user sets it, then the value set.
+    [Fact]
+    public void PluginOptions_OfAModuleConfiguration_GiveTheDefault_AndKeepTheValueSet()
+    {
+        var model = new Model(("Generate", MefEnvironment));
+        var options = model.Manifest.BuildActions.Single().Invocation.SetNew().Sdgs.AddNew();
+        options.Gid.Set("OPTIONS");
+        var level = options.SdgContents.SetNew().Sd.AddNew();
+        level.Gid.Set("Level");
+        level.Value.Set("1");
+        new BswPluginManagerComponent().Load();
+        var manager = BswPluginManagerComponentAccess.BswPluginManager;
+
+        Assert.Equal(new[] { "Level" }, manager.GetAvailablePluginOptions(model.Dio, "Generate"));
+        Assert.Equal("1", manager.GetPluginOption(model.Dio, "Generate", "Level"));
+        manager.SetPluginOption(model.Dio, "Generate", "Level", "3");
+
+        Assert.Equal("3", manager.GetPluginOption(model.Dio, "Generate", "Level"));
+        Assert.Equal("1", level.Value.Value);
+        Assert.NotNull(model.Dio.AdminData.Value);
+    }
+
     [Fact]
     public void GetBswPlugins_ListsTheEditorEntryAndTheActionsOfTheLinkedManifests()
     {

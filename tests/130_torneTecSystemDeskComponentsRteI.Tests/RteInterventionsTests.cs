@@ -6,6 +6,7 @@ using torneTec.CmnEcuConfigBaseServices;
 using torneTec.SystemDesk.Components;
 using torneTec.SystemDesk.Components.AutomationFacade.Exceptions;
 using torneTec.SystemDesk.Components.AutosarSerializer;
+using torneTec.SystemDesk.Components.EcuConfigurationManager;
 using torneTec.SystemDesk.Libraries.EcuConfigurationServices.ImportExport;
 using torneTec.SystemDesk.Components.RteInterventions;
 using torneTec.SystemDesk.Components.RteInterventions.Internal;
@@ -262,6 +263,24 @@ namespace RteInterventionsTests
             editorModel.ExportModule();
             Assert.Empty(Wrapper(ecu).RteConfiguration.RteIntervention.RteInterventionPoint);
         }
+        // A service fed through a data access point needs the Dap module: the ECU configuration manager of the host adds it
+        // to an ECU configuration that has none (the Sim edition, as the Rte module names no other).
+        [Fact]
+        public void InterventionPointWithDataAccessPointService_AddsTheDapModuleToTheEcuConfiguration()
+        {
+            new EcuConfigurationManagerStandInComponent().Load();
+            var (ecu, rte, accessIref) = EcuWithReadAccess();
+            var candidate = Helper.CreateEcuConfigurationWrapper<IRte_RteIntervention>(rte, false).RteIntervention.RteInterventionPoint.AddNewWithLongName("Swc1 ReadSpeed");
+            candidate.RteInterventionPointKind = EnumRteInterventionPointKind.Read;
+            candidate.DataReadAccessRef = accessIref;
+
+            Wrapper(ecu).CreateInterventionPointsAndServicesWithDataAccessPoint(new[] { candidate });
+
+            var dap = Assert.Single(ecu.EcucValueCollectionRef.Value.GetModulesByDefinitionRef("Dap"));
+            Assert.Equal("/torneTec_Sim/Dap", dap.DefinitionReference());
+            Assert.Contains(dap, ecu.GetModuleConfigurationValues(true));
+        }
+
         /// <summary>
         /// The points that the part's creation (CreatePointsAndServices) gets for the elements of a component instance: the
         /// runnable Run of Swc1 reads Speed through RpSpeed, writes it through PpSpeed and calls Calc through RpCalc.

@@ -7,7 +7,8 @@ namespace torneTec.SystemDesk.Core
     /// <summary>The services of the running program, registered by their interface and looked up by their users.</summary>
     public static class ServiceProvider
     {
-        private static readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
+        /// <summary>(i124) The program starts with the host's own services: its command line state (interactive unless set).</summary>
+        private static readonly Dictionary<Type, object> services = new Dictionary<Type, object> { [typeof(ICommandLineManager)] = new CommandLineManager() };
 
         /// <summary>Registers (or with null removes) the service of type <typeparamref name="T"/>.</summary>
         public static void RegisterService<T>(T service)
