@@ -41,7 +41,24 @@ namespace torneTec.Common.Container.PackageManagementApi.Commands
     /// <summary>Validation of package containers: the rules its subclasses add, then each part's content.</summary>
     public class PackageManagementApiValidationCommand : ValidationCommand
     {
-        public PackageManagementApiValidationCommand(IContainerObject contextElement = null) : base(contextElement) { }
+        public PackageManagementApiValidationCommand(IContainerObject contextElement = null) : base(contextElement)
+        {
+            Rules.Add(new R0006(this));
+        }
+    }
+
+    /// <summary>
+    /// The base rule R0006 of package containers, off unless a caller enables it (245's V-ECU container export does). Its
+    /// check is not known here: it is declared only, as 187's R0107 is.
+    /// </summary>
+    public class R0006 : torneTec.Common.Container.Foundation.Validation.Implementation.AbstractValidationRule
+    {
+        public R0006(torneTec.Common.Container.Foundation.Validation.IValidator validator) : base(validator)
+        {
+            RuleId = "R0006";
+            Severity = torneTec.Common.Container.Foundation.Messages.MessageSeverity.Error;
+            ValidatedTypes.Add(typeof(IPackageManagementApiContainerDocument));
+        }
     }
 }
 

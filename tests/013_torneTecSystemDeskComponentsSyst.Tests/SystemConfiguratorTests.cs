@@ -121,8 +121,7 @@ namespace SystemConfiguratorTests
 
         // An ECU configuration with Os and Rte modules whose ECU flat view holds one application component; its behaviour starts
         // the runnable "Step" every 10 ms (a timing event), which no task runs yet.
-        [Fact]
-        public void GenerateEventMappings_OfATimingEventOfAComponentOfTheEcuFlatView_MapsItToATaskAndReportsDone()
+        private static EcuConfiguration EcuWithTimedComponent(out torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent timing, out ISwComponentPrototype component)
         {
             var store = new ModelStore();
             var ecu = new EcuConfiguration("Ecu1");
@@ -134,12 +133,12 @@ namespace SystemConfiguratorTests
             type.InternalBehaviors.Add(behavior);
             var runnable = behavior.Runnables.AddNew();
             runnable.ShortName.Set("Step");
-            var timing = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent>("T10ms", behavior);
+            timing = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent>("T10ms", behavior);
             timing.StartOnEventRef.Set(runnable);
             timing.Period.Set(0.01);
             behavior.Events.Add(timing);
             var flatView = store.Create<ICompositionSwComponentType>("EcuFlatView", package);
-            var component = flatView.Components.AddNew();
+            component = flatView.Components.AddNew();
             component.ShortName.Set("Ctrl_1");
             component.TypeTref.Set(type);
             var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("EcuExtract", package);
@@ -147,6 +146,13 @@ namespace SystemConfiguratorTests
             root.SoftwareCompositionTref.Set(flatView);
             store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
             ecu.EcuExtractSystemRef.Set(system);
+            return ecu;
+        }
+
+        [Fact]
+        public void GenerateEventMappings_OfATimingEventOfAComponentOfTheEcuFlatView_MapsItToATaskAndReportsDone()
+        {
+            EcuWithTimedComponent(out var timing, out var component);
             LoadSystemConfigurator();
             var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
 
@@ -163,6 +169,19 @@ namespace SystemConfiguratorTests
             // The new task is named after the event's period and gets the priority the schedule calculates.
             var priorities = Assert.Single(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.CalculatedTaskPrioritiesErrorMessage(null).MessageIdentifier);
             Assert.Equal("Task0_10ms(0)", priorities.Parameters.Single().Text);
+            Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
+        }
+
+        // The runnable schedule of the whole ECU configuration, interactive unless the host's command line state says batch.
+        [Fact]
+        public void GenerateRunnableSchedule_OfAnEcuConfiguration_MapsItsTimingEventToANewTask()
+        {
+            var ecu = EcuWithTimedComponent(out var timing, out var component);
+            var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
+
+            Assert.True(LoadSystemConfigurator().GenerateRunnableSchedule(ecu));
+
+            var messages = torneTec.SystemDesk.Core.RawMessage.Log.Skip(logged).ToList();
             Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
         }
 

@@ -6,7 +6,11 @@ using torneTec.SystemDesk.Components.VEcuManager;
 using torneTec.SystemDesk.Components.VEcuManager.Build;
 using torneTec.SystemDesk.Components.VEcuManager.CMakeProjectGeneration;
 using torneTec.SystemDesk.Components.VEcuManager.ModuleContractExport;
+using torneTec.SystemDesk.Components.VEcuManager.ContainerExport;
+using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.Classification;
+using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.Classification.VEcu;
 using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.FMU;
+using torneTec.SystemDesk.Components.VEcuManager.ContainerExport.VEcu;
 using torneTec.SystemDesk.Components.VEcuManager.Preferences;
 using torneTec.SystemDesk.Components.VEcuManager.Properties;
 using torneTec.SystemDesk.Components.VEcuManager.VEcuSourceAnalyzer;
@@ -22,6 +26,7 @@ using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.Macros;
 using torneTec.SystemDesk.Core.MessageHelper;
 using torneTec.SystemDesk.Core.Services;
+using torneTec.SystemDesk.Core.Special;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.VEcu;
@@ -376,5 +381,38 @@ public class VEcuManagerTests : IDisposable
         // The V-ECU's variable description is exported and copied into the project.
         Assert.Contains("VariableDescriptions/Brake.a2l", cmake);
         Assert.True(File.Exists(Path.Combine(projectDir, "cmake", "VariableDescriptions", "Brake.a2l")));
+    }
+    private sealed class Environment : IEnvironmentManager
+    {
+        public string BuildVersionString => "25.1.0";
+        public string ApplicationRoot => null;
+        public string ApplicationProgramData => null;
+        public string ApplicationUserDocumentPath => null;
+        public string BswModulesPath => null;
+        public string BswModuleDefsPath => null;
+        public string PythonHome => null;
+    }
+
+    // The container export of VEcuManagerPart.ExportVEcuContainer (the part itself holds a WPF control): its document creator
+    // and validation, whose command the export gives the rule R0006 before it saves the container.
+    [Fact]
+    public void ExportVEcuContainer_OfAClassicVEcu_WritesTheContainerWithItsCodeFilesAndVariableDescription()
+    {
+        var vEcu = CodeVEcu(new ModelStore());
+        var container = Path.Combine(projectDir, "out", "Brake.vecu");
+        var creator = new VEcuDocumentCreator(new VEcuFileClassification(new FileClassificationMatcher()), new Environment(), HostServices.Create<IVariableDescriptionServices>(), null);
+        restore.Add(TemporaryExportPath.DeleteTemporaryExportPath);
+
+        using (var export = new VEcuImplementationExport(vEcu, new VEcuExportValidator(), null, null, creator))
+        {
+            Assert.True(export.ExportVEcuContainer(container));
+            Assert.Equal(container, export.ExportTargetFilename);
+        }
+
+        using var zip = System.IO.Compression.ZipFile.OpenRead(container);
+        var entries = zip.Entries.Select(e => e.FullName).ToList();
+        Assert.Contains("Brake.App/app.c", entries);
+        Assert.Contains("Brake.App/app.h", entries);
+        Assert.Contains("Brake.A2L/Brake.a2l", entries);
     }
 }
