@@ -210,6 +210,13 @@ namespace torneTec.SystemDesk.Model.Domain
             return container;
         }
 
+        /// <summary>(i124) Removes the container.</summary>
+        public void RemoveContainer(IEcucContainerValue container)
+        {
+            containers.Remove(container as EcucContainerValue);
+            TellModified();
+        }
+
         /// <summary>(h84fix) A value or container below a module configuration changed: the module configuration tells its listeners.</summary>
         protected void TellModified()
         {
@@ -263,6 +270,8 @@ namespace torneTec.SystemDesk.Model.Domain
         public IBaseElement RootAutosar => Owner;
 
         public IEnumerable<IEcucContainerValue> Containers => ContainerList;
+
+        IEcucContainerValue IEcucModuleConfigurationValues.AddContainer(string name, string definitionName) => AddContainer(name, definitionName);
 
         public IReferenceProperty<IBswImplementation> ModuleDescriptionRef { get; } = new ValueProperty<IBswImplementation>();
 
@@ -332,6 +341,20 @@ namespace torneTec.SystemDesk.Model.Domain
 
         /// <summary>(h84) The path below the module configuration: "/Module/Container/Sub".</summary>
         public string AUTOSARPathName => (Owner is EcucContainerValue parent ? parent.AUTOSARPathName : "/" + Owner?.Name) + "/" + Name;
+
+        IEcucContainerValue IEcucContainerValue.AddContainer(string name, string definitionName) => AddContainer(name, definitionName);
+
+        /// <summary>(i124) Replaces the values of the parameter definition with the given short name by the value (none for null).</summary>
+        public void SetParameter(string definitionName, object value)
+        {
+            parameters.RemoveAll(p => p.DefinitionRefPath == DefinitionRefPath + "/" + definitionName);
+            if (value != null)
+            {
+                AddParameter(definitionName, value);
+            }
+
+            TellModified();
+        }
 
         /// <summary>Sets a value of the parameter definition with the given short name.</summary>
         public EcucParameterValue AddParameter(string definitionName, object value)

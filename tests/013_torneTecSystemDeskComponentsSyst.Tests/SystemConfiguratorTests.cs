@@ -10,6 +10,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.Model.Domain;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using Xunit;
 
 namespace SystemConfiguratorTests
@@ -172,9 +173,10 @@ namespace SystemConfiguratorTests
             Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
         }
 
-        // The runnable schedule of the whole ECU configuration, interactive unless the host's command line state says batch.
+        // The runnable schedule of the whole ECU configuration, interactive unless the host's command line state says batch:
+        // the new task is an OsTask container of the Os module, the mapping an RteEventToTaskMapping of the Rte module.
         [Fact]
-        public void GenerateRunnableSchedule_OfAnEcuConfiguration_MapsItsTimingEventToANewTask()
+        public void GenerateRunnableSchedule_OfAnEcuConfiguration_WritesTheNewTaskAndTheMappingIntoTheOsAndRteModules()
         {
             var ecu = EcuWithTimedComponent(out var timing, out var component);
             var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
@@ -183,7 +185,18 @@ namespace SystemConfiguratorTests
 
             var messages = torneTec.SystemDesk.Core.RawMessage.Log.Skip(logged).ToList();
             Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
+            var task = Assert.Single(ecu.GetModuleConfigurationByDefinitionName("Os", false).Containers);
+            Assert.Equal(("Task0_10ms", "OsTask"), (task.Name, task.DefinitionName()));
+            var instance = Assert.Single(ecu.GetModuleConfigurationByDefinitionName("Rte", false).Containers);
+            Assert.Equal("RteSwComponentInstance", instance.DefinitionName());
+            Assert.Same(component, Reference(instance, "RteSoftwareComponentInstanceRef"));
+            var mapping = Assert.Single(instance.SubContainers);
+            Assert.Same(timing, Reference(mapping, "RteEventRef"));
+            Assert.Same(task, Reference(mapping, "RteMappedToTaskRef"));
         }
+
+        private static object Reference(IEcucContainerValue container, string definitionName) =>
+            container.ParameterValues.OfType<IEcucReferenceValue>().Single(p => p.DefinitionName() == definitionName).ValueRef.Value;
 
         /// <summary>
         /// Lists the module configurations in a value collection of the ECU configuration and puts it into a project; gives the
@@ -247,8 +260,8 @@ namespace SystemConfiguratorTests
             Assert.Contains(SystemConfiguratorMessages.DeleteEventMappingsDoneInfoMessage().MessageIdentifier, messages);
             Assert.DoesNotContain(SystemConfiguratorMessages.DeleteEventMappingDoneWarningMessage(0).MessageIdentifier, messages);
             Assert.DoesNotContain(SystemConfiguratorMessages.DeleteEventMappingFailedErrorMessage(0, 0).MessageIdentifier, messages);
-            // The batch removes the two OsTask containers through framework RunnableMappingAccess.RemoveOsTasks, which removes
-            // them from its own list only and never writes back: the Os module of the model keeps Task1 and Task2 (README 013).
+            // The batch removed both OsTask containers from the Os module.
+            Assert.Empty(os.Containers);
         }
 
         [Fact]
@@ -288,6 +301,36 @@ namespace SystemConfiguratorTests
             {
                 torneTec.SystemDesk.Core.ServiceProvider.RegisterService<ILicenseManagement>(previous);
             }
+        }
+
+        /// <summary>A predefined ECU configuration of the preferences: its name and the modules it brings.</summary>
+        private sealed class Predefined : torneTec.SystemDesk.Components.IEcuDefaultConfiguration
+        {
+            public string Name { get; set; }
+
+            public string Description => Name;
+
+            public System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Components.IModuleDefinition> ModulesList { get; set; }
+        }
+
+        // The preconfigured ECU instance of the automation is made from the predefined ECU configuration of the preferences
+        // that the ECU configuration manager of the host hands out by its name; an unknown name makes none.
+        [Fact]
+        public void CreatePreconfiguredEcuInstance_TakesThePredefinedConfigurationOfThePreferencesByItsName()
+        {
+            var model = new ComponentModel();
+            var system = model.Store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys", model.Swcs);
+            var root = system.RootSoftwareCompositions.AddNew();
+            root.SoftwareCompositionTref.Set(model.Top);
+            model.Store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
+            new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
+            var preferences = torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent.PreferenceConfigurations;
+            preferences.Clear();
+            var predefined = new Predefined { Name = "Default", ModulesList = new torneTec.SystemDesk.Components.IModuleDefinition[0] };
+            preferences.Add(predefined);
+
+            Assert.Null(LoadSystemConfigurator().CreatePreconfiguredEcuInstance(system, "Other"));
+            Assert.Same(predefined, torneTec.SystemDesk.Components.SystemConfigurator.Internal.Helper.GetEcuDefaultConfiguration("Default"));
         }
 
         // A preconfigured ECU is created for the root composition of the system: the system must have one with a type.

@@ -43,8 +43,9 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
     /// <summary>
     /// Access to the runnable-to-task mapping of an ECU configuration: its OS tasks (priority, schedule, expected task type
     /// and tick duration), the RTE and BSW events mapped to them with their positions, and the BSW module instances with
-    /// their connections. The access starts from the OS tasks of the ECU configuration's Os module and keeps the mapping
-    /// that is made through it.
+    /// their connections. The access starts from the OS tasks of the ECU configuration's Os module (OsTask containers) and
+    /// the event-to-task mappings of its Rte module (RteSwComponentInstance/RteEventToTaskMapping and
+    /// RteBswModuleInstance/RteBswEventToTaskMapping containers), and writes the tasks and mappings made through it there.
     /// </summary>
     public partial class RunnableMappingAccess
     {
@@ -58,6 +59,12 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
         private readonly List<EventMapping> eventMappings = new List<EventMapping>();
         private readonly List<RawMessage> invocationErrors = new List<RawMessage>();
         private int delayDepth;
+        private IEcucModuleConfigurationValues os;
+        private IEcucModuleConfigurationValues rte;
+
+        // The Rte containers of the mappings of RTE and of BSW events: instance, its owner reference, mapping, event, task, position.
+        private static readonly string[] RteMappingNames = { "RteSwComponentInstance", "RteSoftwareComponentInstanceRef", "RteEventToTaskMapping", "RteEventRef", "RteMappedToTaskRef", "RtePositionInTask" };
+        private static readonly string[] BswMappingNames = { "RteBswModuleInstance", "RteBswImplementationRef", "RteBswEventToTaskMapping", "RteBswEventRef", "RteBswMappedToTaskRef", "RteBswPositionInTask" };
 
         public RunnableMappingAccess(IEcuConfiguration ecuConfiguration)
         {
@@ -92,7 +99,8 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
                 }
             }
 
-            var os = EcuConfiguration?.GetModuleConfigurationByDefinitionName("Os", false);
+            os = EcuConfiguration?.GetModuleConfigurationByDefinitionName("Os", false);
+            rte = EcuConfiguration?.GetModuleConfigurationByDefinitionName("Rte", false);
             TaskTypeEditable = os != null;
             if (os == null)
             {
@@ -101,7 +109,7 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
 
             foreach (var container in os.Containers.Where(c => c.DefinitionName() == "OsTask"))
             {
-                var task = new OsTask(new ContainerToken(container.Name));
+                var task = new OsTask(new ContainerToken(container.Name)) { Container = container };
                 foreach (var parameter in container.ParameterValues)
                 {
                     switch (parameter.DefinitionName())
@@ -118,7 +126,25 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
                 tasks.Add(task);
             }
 
+            eventMappings.Clear();
+            foreach (var instance in rte?.Containers ?? Enumerable.Empty<IEcucContainerValue>())
+            {
+                var names = instance.DefinitionName() == BswMappingNames[0] ? BswMappingNames : RteMappingNames;
+                foreach (var mapping in instance.SubContainers.Where(c => c.DefinitionName() == names[2]))
+                {
+                    var task = tasks.FirstOrDefault(t => t.Container != null && t.Container == ValueOf(mapping, names[4]));
+                    eventMappings.Add(new EventMapping { Owner = ValueOf(instance, names[1]), Event = ValueOf(mapping, names[3]), Task = task?.Token, Position = Convert.ToInt32(ValueOf(mapping, names[5]) ?? 0), Container = mapping });
+                }
+            }
+
             return true;
+        }
+
+        /// <summary>The value of the parameter of the container (a reference value's target).</summary>
+        private static object ValueOf(IEcucContainerValue container, string definitionName)
+        {
+            var parameter = container.ParameterValues.FirstOrDefault(p => p.DefinitionName() == definitionName);
+            return parameter is IEcucReferenceValue reference ? reference.ValueRef.Value : parameter?.Value;
         }
 
         /// <summary>Forgets the script that the abstraction recorded: the mapping is read again on the next <see cref="Initialize"/>.</summary>
@@ -172,8 +198,9 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
 
         public ContainerToken CreateOsTask(string name)
         {
-            var task = new OsTask(new ContainerToken(name));
+            var task = new OsTask(new ContainerToken(name)) { Container = os?.AddContainer(name, "OsTask") };
             tasks.Add(task);
+            Write(task);
             return task.Token;
         }
 
@@ -183,8 +210,13 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
         public void RemoveOsTasks(ContainerToken[] toRemove)
         {
             var set = new HashSet<ContainerToken>(toRemove.Where(t => t != null));
+            foreach (var task in tasks.Where(t => set.Contains(t.Token) && t.Container != null))
+            {
+                os?.RemoveContainer(task.Container);
+            }
+
             tasks.RemoveAll(t => set.Contains(t.Token));
-            eventMappings.RemoveAll(m => set.Contains(m.Task));
+            Unmap(m => set.Contains(m.Task));
         }
 
         /// <summary>The OS events of a task: the events of the mappings to it that wait (extended task).</summary>
@@ -211,9 +243,9 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
 
         public void MapBswEventToTask(IEcucModuleConfigurationValues module, IBswImplementation implementation, IBswEvent bswEvent, ContainerToken task) => Map(implementation, bswEvent, task);
 
-        public void UnmapRteEventFromTask(ISwComponentPrototype component, IRTEEvent rteEvent) => eventMappings.RemoveAll(m => m.Owner == component && m.Event == rteEvent);
+        public void UnmapRteEventFromTask(ISwComponentPrototype component, IRTEEvent rteEvent) => Unmap(m => m.Owner == component && m.Event == rteEvent);
 
-        public void UnmapBswEventFromTask(IBswImplementation implementation, IBswEvent bswEvent) => eventMappings.RemoveAll(m => m.Owner == implementation && m.Event == bswEvent);
+        public void UnmapBswEventFromTask(IBswImplementation implementation, IBswEvent bswEvent) => Unmap(m => m.Owner == implementation && m.Event == bswEvent);
 
         public ContainerToken GetMappedTaskOfRteEvent(ISwComponentPrototype component, IRTEEvent rteEvent) => FindMapping(component, rteEvent)?.Task;
 
@@ -334,6 +366,25 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             }
 
             change(task);
+            Write(task);
+        }
+
+        /// <summary>Writes the priority and schedule of the task into its OsTask container.</summary>
+        private static void Write(OsTask task)
+        {
+            task.Container?.SetParameter("OsTaskPriority", task.Priority);
+            task.Container?.SetParameter("OsTaskSchedule", task.Schedule);
+        }
+
+        /// <summary>Removes the mappings, and their containers from the Rte module.</summary>
+        private void Unmap(Predicate<EventMapping> match)
+        {
+            foreach (var mapping in eventMappings.Where(m => match(m) && m.Container != null))
+            {
+                (mapping.Container.Owner as IEcucContainerValue)?.RemoveContainer(mapping.Container);
+            }
+
+            eventMappings.RemoveAll(match);
         }
 
         private void Map(object owner, object evt, ContainerToken task)
@@ -344,9 +395,21 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
                 return;
             }
 
-            eventMappings.RemoveAll(m => m.Owner == owner && m.Event == evt);
+            Unmap(m => m.Owner == owner && m.Event == evt);
             var position = eventMappings.Count(m => m.Task == task);
-            eventMappings.Add(new EventMapping { Owner = owner, Event = evt, Task = task, Position = position });
+            var names = evt is IBswEvent ? BswMappingNames : RteMappingNames;
+            var instance = rte?.Containers.FirstOrDefault(c => c.DefinitionName() == names[0] && ValueOf(c, names[1]) == owner);
+            if (rte != null && instance == null)
+            {
+                instance = rte.AddContainer(((IBaseElement)owner).Name, names[0]);
+                instance.SetParameter(names[1], owner);
+            }
+
+            var container = instance?.AddContainer(((IBaseElement)evt).Name, names[2]);
+            container?.SetParameter(names[3], evt);
+            container?.SetParameter(names[4], Find(task).Container);
+            container?.SetParameter(names[5], position);
+            eventMappings.Add(new EventMapping { Owner = owner, Event = evt, Task = task, Position = position, Container = container });
         }
 
         private EventMapping FindMapping(object owner, object evt) => eventMappings.FirstOrDefault(m => m.Owner == owner && m.Event == evt);
@@ -356,6 +419,7 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             if (mapping != null)
             {
                 mapping.Position = position;
+                mapping.Container?.SetParameter(mapping.Event is IBswEvent ? BswMappingNames[5] : RteMappingNames[5], position);
             }
         }
 
@@ -375,6 +439,9 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             }
 
             public ContainerToken Token { get; }
+
+            /// <summary>The OsTask container of the task in the Os module; null without Os module.</summary>
+            public IEcucContainerValue Container { get; set; }
 
             public long Priority { get; set; }
 
@@ -396,6 +463,9 @@ namespace torneTec.SystemDesk.BswModuleAbstraction.AbstractionAccess
             public ContainerToken Task { get; set; }
 
             public int Position { get; set; }
+
+            /// <summary>The mapping's container in the Rte module; null without Rte module.</summary>
+            public IEcucContainerValue Container { get; set; }
         }
 
         private sealed class TriggerConfiguration
