@@ -1,4 +1,4 @@
-// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root, whose values they replace.
+// Stand-in for the AUTOSAR serializer component of the SystemDesk host program (IAutosarSerializer), over the model store of stubs/SystemDesk.Validation: it imports the ECUC values of ARXML files into the module configurations of the same short name below the import root, whose values they replace, and the build action manifests of BAMF files into the model store of the import root.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,6 +6,12 @@ using System.Xml;
 using Castle.DynamicProxy;
 using torneTec.CmnEcuConfigBaseServices;
 using torneTec.SystemDesk.ComponentFoundation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.Model.Domain;
 
 namespace torneTec.SystemDesk.Components.AutosarSerializer
@@ -13,7 +19,7 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
     /// <summary>
     /// The serializer component as the host loads it (<see cref="ComponentBase.Load"/> publishes it for
     /// AutosarSerializerComponentAccess). Of the serializer's services it answers <c>GetNewImportSettings</c> and
-    /// <c>ImportElements</c>; any other throws <see cref="NotSupportedException"/>.
+    /// <c>ImportElements</c> (with the settings' <c>GetChangedElements</c>); any other throws <see cref="NotSupportedException"/>.
     /// </summary>
     public sealed class AutosarSerializerStandInComponent : ComponentBase
     {
@@ -30,7 +36,8 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                         invocation.ReturnValue = new ProxyGenerator().CreateInterfaceProxyWithoutTarget<IImportSettings>(new Settings());
                         return;
                     case nameof(IAutosarSerializer.ImportElements):
-                        invocation.ReturnValue = ImportElements((IImportSettings)invocation.Arguments[0]);
+                        var settings = (IImportSettings)invocation.Arguments[0];
+                        invocation.ReturnValue = settings.BuildActionManifestImport ? ImportManifests(settings) : ImportElements(settings);
                         return;
                     default:
                         throw new NotSupportedException(invocation.Method.Name);
@@ -68,6 +75,87 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                 return true;
             }
 
+            /// <summary>
+            /// Imports the build action manifests of each file into the model store of the import root, in the root's package
+            /// of the manifest's package name: a manifest of the same path is read anew (updated), else it is added. The
+            /// changed elements of each file are kept for the settings' <c>GetChangedElements</c>.
+            /// </summary>
+            private static bool ImportManifests(IImportSettings settings)
+            {
+                if (!(settings.AutosarRoot is IStoredElement root))
+                {
+                    return false;
+                }
+
+                var store = root.StoredState.Store;
+                var changed = new List<IChangedElements>();
+                foreach (var file in settings.FilePaths)
+                {
+                    var document = new XmlDocument();
+                    document.Load(file);
+                    var added = new List<IBaseElement>();
+                    var updated = new List<IBaseElement>();
+                    foreach (XmlElement values in document.GetElementsByTagName("BUILD-ACTION-MANIFEST", XmlExport.AutosarNamespace))
+                    {
+                        var packageName = Text((XmlElement)values.ParentNode.ParentNode, "SHORT-NAME");
+                        var package = store.Elements.OfType<IARPackage>().FirstOrDefault(p => p.Owner == root && p.Name == packageName)
+                            ?? store.Create<IARPackage>(packageName, settings.AutosarRoot);
+                        var name = Text(values, "SHORT-NAME");
+                        var manifest = store.Elements.OfType<IBuildActionManifest>().FirstOrDefault(m => m.Owner == package && m.Name == name);
+                        if (manifest == null)
+                        {
+                            manifest = store.Create<IBuildActionManifest>(name, package);
+                            added.Add(manifest);
+                        }
+                        else
+                        {
+                            manifest.BuildActions.Clear();
+                            updated.Add(manifest);
+                        }
+
+                        ImportSdgs(manifest.AdminData.SetNew().Sdgs, Child(Child(values, "ADMIN-DATA"), "SDGS"));
+                        foreach (var element in Children(Child(values, "BUILD-ACTIONS"), "BUILD-ACTION"))
+                        {
+                            var action = manifest.BuildActions.AddNew();
+                            ((IStoredElement)action).StoredState.Values["LongName"] = new ChildProperty<IMultilanguageLongName>();
+                            action.ShortName.Set(Text(element, "SHORT-NAME"));
+                            action.Category.Set(Text(element, "CATEGORY"));
+                            action.RequiredEnvironmentRef.Set(Text(element, "REQUIRED-ENVIRONMENT-REF"), "BUILD-ACTION-ENVIRONMENT");
+                            var invocation = Child(element, "INVOCATION");
+                            if (invocation != null)
+                            {
+                                var invocator = action.Invocation.SetNew();
+                                invocator.Command.Set(Text(invocation, "COMMAND"));
+                                ImportSdgs(invocator.Sdgs, Child(invocation, "SDGS"));
+                            }
+                        }
+                    }
+
+                    changed.Add(new ChangedElements(added, updated));
+                }
+
+                ChangedElementsOf.Remove(settings);
+                ChangedElementsOf.Add(settings, changed.ToArray());
+                return true;
+            }
+
+            /// <summary>The special data groups (SDG with GID, its SD values with GID) below <paramref name="sdgs"/>.</summary>
+            private static void ImportSdgs(ICreateableListDescriptor<ISdg> target, XmlElement sdgs)
+            {
+                foreach (var element in Children(sdgs, "SDG"))
+                {
+                    var sdg = target.AddNew();
+                    sdg.Gid.Set(element.GetAttribute("GID"));
+                    var contents = sdg.SdgContents.SetNew();
+                    foreach (var value in Children(element, "SD"))
+                    {
+                        var sd = contents.Sd.AddNew();
+                        sd.Gid.Set(value.GetAttribute("GID"));
+                        sd.Value.Set(value.InnerText.Trim());
+                    }
+                }
+            }
+
             private static void Import(EcucValueElement parent, XmlElement element)
             {
                 var container = parent.AddContainer(Text(element, "SHORT-NAME"), Last(Text(element, "DEFINITION-REF")));
@@ -99,6 +187,25 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
             private static string Last(string path) => path.Substring(path.LastIndexOf('/') + 1);
         }
 
+        /// <summary>The elements the last manifest import with the settings added or read anew, one entry per file.</summary>
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IImportSettings, IChangedElements[]> ChangedElementsOf =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<IImportSettings, IChangedElements[]>();
+
+        private sealed class ChangedElements : IChangedElements
+        {
+            public ChangedElements(List<IBaseElement> added, List<IBaseElement> updated)
+            {
+                AddedElements = added;
+                UpdatedElements = updated;
+            }
+
+            public IEnumerable<IARObject> AllElements => AddedElements.Concat(UpdatedElements).OfType<IARObject>();
+
+            public IEnumerable<IBaseElement> AddedElements { get; }
+
+            public IEnumerable<IBaseElement> UpdatedElements { get; }
+        }
+
         /// <summary>Import settings: each property keeps what it is set to.</summary>
         private sealed class Settings : IInterceptor
         {
@@ -115,6 +222,10 @@ namespace torneTec.SystemDesk.Components.AutosarSerializer
                 {
                     values.TryGetValue(name.Substring(4), out var value);
                     invocation.ReturnValue = value ?? (invocation.Method.ReturnType.IsValueType ? Activator.CreateInstance(invocation.Method.ReturnType) : null);
+                }
+                else if (name == nameof(IImportSettings.GetChangedElements))
+                {
+                    invocation.ReturnValue = ChangedElementsOf.TryGetValue((IImportSettings)invocation.Proxy, out var changed) ? changed : new IChangedElements[0];
                 }
                 else
                 {

@@ -238,6 +238,13 @@ namespace torneTec.SystemDesk.Model.Domain
 
         internal object DefaultValue(StoredElementState owner, string property, Type type)
         {
+            // (i124) a reference by path keeps the path it is set to
+            var pathTarget = GenericArgumentOf(type, typeof(IPathReferenceProperty<>));
+            if (pathTarget != null)
+            {
+                return Activator.CreateInstance(typeof(PathReference<>).MakeGenericType(pathTarget));
+            }
+
             if (type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(IValueProperty<>) || type.GetGenericTypeDefinition() == typeof(IReferenceProperty<>)))
             {
                 var valueType = type.GetGenericArguments()[0];
@@ -327,6 +334,11 @@ namespace torneTec.SystemDesk.Model.Domain
                         return;
                     case "ToString":
                         invocation.ReturnValue = Path();
+                        return;
+                    case "SetSourceFile":
+                        // (i124) an element read from a file keeps the file and the checksum of its content
+                        state.Values["SourceFile"] = invocation.Arguments[0];
+                        state.Values["SourceFileChecksum"] = invocation.Arguments[1];
                         return;
                 }
 

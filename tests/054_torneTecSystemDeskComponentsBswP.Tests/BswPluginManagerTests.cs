@@ -195,6 +195,51 @@ public class BswPluginManagerTests
         }
     }
 
+    // A BAMF file is imported with the host's AUTOSAR serializer into the module configuration's root and linked to it: its
+    // build action is one of the module's plug-ins, and the manifest keeps the file it was read from.
+    [Fact]
+    public void ImportAndLinkBuildActionManifests_ImportsTheManifestOfTheFile_AndLinksItToTheModuleConfiguration()
+    {
+        var folder = Path.Combine(Path.GetTempPath(), "i124_bamf_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        try
+        {
+            var file = Path.Combine(folder, "Dio.bamf");
+            File.WriteAllText(file, "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Bamf</SHORT-NAME><ELEMENTS>"
+                + "<BUILD-ACTION-MANIFEST><SHORT-NAME>Dio_Gen</SHORT-NAME><BUILD-ACTIONS><BUILD-ACTION><SHORT-NAME>Generate</SHORT-NAME><CATEGORY>Generation</CATEGORY>"
+                + "<REQUIRED-ENVIRONMENT-REF DEST=\"BUILD-ACTION-ENVIRONMENT\">" + ExecutableEnvironment + "</REQUIRED-ENVIRONMENT-REF>"
+                + "<INVOCATION><COMMAND>sh gen.sh</COMMAND></INVOCATION></BUILD-ACTION></BUILD-ACTIONS></BUILD-ACTION-MANIFEST>"
+                + "</ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>");
+            var model = new Model();
+            var project = model.Store.Create<IProject>("Proj");
+            project.File.Set(Path.Combine(folder, "Proj.sdp"));
+            new ProjectManagerComponent(project).Load();
+            new torneTec.SystemDesk.Components.AutosarSerializer.AutosarSerializerStandInComponent().Load();
+            new BswPluginManagerComponent().Load();
+            var manager = BswPluginManagerComponentAccess.BswPluginManager;
+
+            var previousDirectories = ServiceProvider.TryGetService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>();
+            ServiceProvider.RegisterService<torneTec.SystemDesk.Core.WorkingDirectory.IWorkingDirectoryManager>(new PluginResultTests.WorkingDirectories());
+            try
+            {
+                Assert.True(manager.ImportAndLinkBuildActionManifests(model.Dio, new[] { file }));
+            }
+            finally
+            {
+                ServiceProvider.RegisterService(previousDirectories);
+            }
+
+            var manifest = Assert.Single(model.Dio.BuildActionManifests, m => m.Name == "Dio_Gen");
+            Assert.Equal(file, ((IBuildActionManifestFileDependent)manifest).SourceFile);
+            Assert.Equal(new[] { "Configure BSW Module", "Generate" }, manager.GetBswPlugins(model.Dio));
+            Assert.IsType<ExecutableAction>(new BamfAccess(model.Ecu).GetAction(model.Dio, "Generate"));
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
     // 083's component access reaches the parts the loaded component published: the BSW generator, whose generation parts
     // are the categories of the linked manifests' build actions and "generate all" (the V-ECU implementation), and the
     // BSW module script manager.

@@ -35,7 +35,7 @@ public class PluginResultTests
     }
 
     /// <summary>Writes paths below the project folder with the project folder macro.</summary>
-    private sealed class WorkingDirectories : IWorkingDirectoryManager
+    internal sealed class WorkingDirectories : IWorkingDirectoryManager
     {
         public Macro InstallationDirMacro => new Macro("%InstallationDir%");
         public Macro ProjectDirMacro => new Macro("%ProjectDir%");
