@@ -10,6 +10,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.Model.Domain;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using Xunit;
 
 namespace SystemConfiguratorTests
@@ -121,8 +122,7 @@ namespace SystemConfiguratorTests
 
         // An ECU configuration with Os and Rte modules whose ECU flat view holds one application component; its behaviour starts
         // the runnable "Step" every 10 ms (a timing event), which no task runs yet.
-        [Fact]
-        public void GenerateEventMappings_OfATimingEventOfAComponentOfTheEcuFlatView_MapsItToATaskAndReportsDone()
+        private static EcuConfiguration EcuWithTimedComponent(out torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent timing, out ISwComponentPrototype component)
         {
             var store = new ModelStore();
             var ecu = new EcuConfiguration("Ecu1");
@@ -134,12 +134,12 @@ namespace SystemConfiguratorTests
             type.InternalBehaviors.Add(behavior);
             var runnable = behavior.Runnables.AddNew();
             runnable.ShortName.Set("Step");
-            var timing = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent>("T10ms", behavior);
+            timing = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ITimingEvent>("T10ms", behavior);
             timing.StartOnEventRef.Set(runnable);
             timing.Period.Set(0.01);
             behavior.Events.Add(timing);
             var flatView = store.Create<ICompositionSwComponentType>("EcuFlatView", package);
-            var component = flatView.Components.AddNew();
+            component = flatView.Components.AddNew();
             component.ShortName.Set("Ctrl_1");
             component.TypeTref.Set(type);
             var system = store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("EcuExtract", package);
@@ -147,6 +147,13 @@ namespace SystemConfiguratorTests
             root.SoftwareCompositionTref.Set(flatView);
             store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
             ecu.EcuExtractSystemRef.Set(system);
+            return ecu;
+        }
+
+        [Fact]
+        public void GenerateEventMappings_OfATimingEventOfAComponentOfTheEcuFlatView_MapsItToATaskAndReportsDone()
+        {
+            EcuWithTimedComponent(out var timing, out var component);
             LoadSystemConfigurator();
             var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
 
@@ -165,6 +172,31 @@ namespace SystemConfiguratorTests
             Assert.Equal("Task0_10ms(0)", priorities.Parameters.Single().Text);
             Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
         }
+
+        // The runnable schedule of the whole ECU configuration, interactive unless the host's command line state says batch:
+        // the new task is an OsTask container of the Os module, the mapping an RteEventToTaskMapping of the Rte module.
+        [Fact]
+        public void GenerateRunnableSchedule_OfAnEcuConfiguration_WritesTheNewTaskAndTheMappingIntoTheOsAndRteModules()
+        {
+            var ecu = EcuWithTimedComponent(out var timing, out var component);
+            var logged = torneTec.SystemDesk.Core.RawMessage.Log.Count;
+
+            Assert.True(LoadSystemConfigurator().GenerateRunnableSchedule(ecu));
+
+            var messages = torneTec.SystemDesk.Core.RawMessage.Log.Skip(logged).ToList();
+            Assert.Contains(messages, m => m.MessageIdentifier == SystemConfiguratorMessages.GenerateEventMappingsDoneInfoMessage().MessageIdentifier);
+            var task = Assert.Single(ecu.GetModuleConfigurationByDefinitionName("Os", false).Containers);
+            Assert.Equal(("Task0_10ms", "OsTask"), (task.Name, task.DefinitionName()));
+            var instance = Assert.Single(ecu.GetModuleConfigurationByDefinitionName("Rte", false).Containers);
+            Assert.Equal("RteSwComponentInstance", instance.DefinitionName());
+            Assert.Same(component, Reference(instance, "RteSoftwareComponentInstanceRef"));
+            var mapping = Assert.Single(instance.SubContainers);
+            Assert.Same(timing, Reference(mapping, "RteEventRef"));
+            Assert.Same(task, Reference(mapping, "RteMappedToTaskRef"));
+        }
+
+        private static object Reference(IEcucContainerValue container, string definitionName) =>
+            container.ParameterValues.OfType<IEcucReferenceValue>().Single(p => p.DefinitionName() == definitionName).ValueRef.Value;
 
         /// <summary>
         /// Lists the module configurations in a value collection of the ECU configuration and puts it into a project; gives the
@@ -228,8 +260,8 @@ namespace SystemConfiguratorTests
             Assert.Contains(SystemConfiguratorMessages.DeleteEventMappingsDoneInfoMessage().MessageIdentifier, messages);
             Assert.DoesNotContain(SystemConfiguratorMessages.DeleteEventMappingDoneWarningMessage(0).MessageIdentifier, messages);
             Assert.DoesNotContain(SystemConfiguratorMessages.DeleteEventMappingFailedErrorMessage(0, 0).MessageIdentifier, messages);
-            // The batch removes the two OsTask containers through framework RunnableMappingAccess.RemoveOsTasks, which removes
-            // them from its own list only and never writes back: the Os module of the model keeps Task1 and Task2 (README 013).
+            // The batch removed both OsTask containers from the Os module.
+            Assert.Empty(os.Containers);
         }
 
         [Fact]
@@ -269,6 +301,36 @@ namespace SystemConfiguratorTests
             {
                 torneTec.SystemDesk.Core.ServiceProvider.RegisterService<ILicenseManagement>(previous);
             }
+        }
+
+        /// <summary>A predefined ECU configuration of the preferences: its name and the modules it brings.</summary>
+        private sealed class Predefined : torneTec.SystemDesk.Components.IEcuDefaultConfiguration
+        {
+            public string Name { get; set; }
+
+            public string Description => Name;
+
+            public System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Components.IModuleDefinition> ModulesList { get; set; }
+        }
+
+        // The preconfigured ECU instance of the automation is made from the predefined ECU configuration of the preferences
+        // that the ECU configuration manager of the host hands out by its name; an unknown name makes none.
+        [Fact]
+        public void CreatePreconfiguredEcuInstance_TakesThePredefinedConfigurationOfThePreferencesByItsName()
+        {
+            var model = new ComponentModel();
+            var system = model.Store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys", model.Swcs);
+            var root = system.RootSoftwareCompositions.AddNew();
+            root.SoftwareCompositionTref.Set(model.Top);
+            model.Store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
+            new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
+            var preferences = torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent.PreferenceConfigurations;
+            preferences.Clear();
+            var predefined = new Predefined { Name = "Default", ModulesList = new torneTec.SystemDesk.Components.IModuleDefinition[0] };
+            preferences.Add(predefined);
+
+            Assert.Null(LoadSystemConfigurator().CreatePreconfiguredEcuInstance(system, "Other"));
+            Assert.Same(predefined, torneTec.SystemDesk.Components.SystemConfigurator.Internal.Helper.GetEcuDefaultConfiguration("Default"));
         }
 
         // A preconfigured ECU is created for the root composition of the system: the system must have one with a type.
