@@ -136,7 +136,10 @@ namespace torneTec.SystemDesk.Model.Domain
 
         public IValueProperty<bool> IsAsync { get; } = new ValueProperty<bool>();
 
-        public IReferenceProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem> EcuExtractSystemRef { get; } = new ValueProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>();
+        /// <summary>(h124b) The ECU extract: the system the value collection references (the configuration's own while it has none).</summary>
+        public IReferenceProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem> EcuExtractSystemRef => extract ??= new ExtractReference(this);
+
+        private ExtractReference extract;
 
         public IReferenceProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem> SourceSystemRef { get; } = new ValueProperty<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>();
 
@@ -167,8 +170,19 @@ namespace torneTec.SystemDesk.Model.Domain
         public IEcucModuleConfigurationValues GetModuleConfigurationByDefinitionName(string definitionName, bool includeInactive) =>
             GetModuleConfigurationValues(includeInactive).FirstOrDefault(m => m.DefinitionName() == definitionName);
 
-        /// <summary>The packages are not held by this store: none is created.</summary>
-        public IARPackage GetOrCreateArPackage(string path) => null;
+        /// <summary>(h124b) The package of the path ("/A/B") among the configuration's packages, created where missing.</summary>
+        public IARPackage GetOrCreateArPackage(string path)
+        {
+            IARPackage package = null;
+            foreach (var name in path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var level = package == null ? ArPackages : package.ArPackages;
+                package = level.FirstOrDefault(p => p.ShortName.Value == name) ?? level.AddNew(false);
+                package.ShortName.Set(name);
+            }
+
+            return package;
+        }
 
         public IRootSwCompositionPrototype GetSourceSystemRootPrototype() => SourceSystemRef.Value?.GetRootSoftwareComposition();
 

@@ -1,6 +1,6 @@
-// Stand-in for the model store of the SystemDesk host program (h85): an ECU configuration is an AUTOSAR root, so it has top-level packages; this store's ECU configuration holds the packages it is given and creates none.
-using System;
+// Stand-in for the model store of the SystemDesk host program (h85): an ECU configuration is an AUTOSAR root, so it has top-level packages; it holds the packages it is given and (h124b) those it creates in the store of its project.
 using System.Collections.Generic;
+using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
@@ -8,22 +8,43 @@ namespace torneTec.SystemDesk.Model.Domain
 {
     public partial class EcuConfiguration
     {
-        /// <summary>The top-level packages of the ECU configuration (those added to it).</summary>
-        public IListDescriptor<IARPackage> ArPackages { get; } = new GivenPackages();
+        /// <summary>The top-level packages of the ECU configuration (those added to it or created in it).</summary>
+        public IListDescriptor<IARPackage> ArPackages => packages ??= new Packages(this);
 
-        private sealed class GivenPackages : List<IARPackage>, IListDescriptor<IARPackage>
+        private Packages packages;
+
+        private sealed class Packages : List<IARPackage>, IListDescriptor<IARPackage>
         {
-            /// <summary>(h85) The packages are given once: the list raises no changes.</summary>
+            private readonly EcuConfiguration configuration;
+            private ModelStore ownStore;
+
+            public Packages(EcuConfiguration configuration)
+            {
+                this.configuration = configuration;
+            }
+
+            /// <summary>(h85) The packages raise no changes.</summary>
             public event System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged { add { } remove { } }
 
             public IARPackage AddNew() => AddNew(false);
 
-            public IARPackage AddNew(bool withDefaultName) =>
-                throw new NotSupportedException("This store's ECU configuration creates no packages; add the packages it holds.");
+            /// <summary>(h124b) A new package owned by the configuration, in the store of its project (else a store of its own).</summary>
+            public IARPackage AddNew(bool withDefaultName)
+            {
+                var store = (configuration.Project as IStoredElement)?.StoredState.Store ?? (ownStore ??= new ModelStore());
+                var package = store.Create<IARPackage>(null, configuration);
+                if (withDefaultName)
+                {
+                    package.ShortName.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementNameHelper.GenerateDefaultName("ARPackage", null, this.Select(p => p.ShortName.Value)));
+                }
 
-            /// <summary>(h85b) Refused: the store creates no packages (AddNew throws).</summary>
+                Add(package);
+                return package;
+            }
+
+            /// <summary>(h124b) A package can be added.</summary>
             public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult CheckAddNew() =>
-                new torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult("This store's ECU configuration creates no packages.");
+                torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult.Empty;
         }
     }
 }

@@ -66,6 +66,7 @@ namespace torneTec.SystemDesk.Model.Domain
         public ModelStore()
         {
             Operation<ISystem>(nameof(ISystem.GetRootSoftwareComposition), (s, a) => s.RootSoftwareCompositions.FirstOrDefault());
+            Operation<ISystem>(nameof(ISystem.GetRootSoftwareCompositionTref), (s, a) => s.GetRootSoftwareComposition()?.SoftwareCompositionTref.Value);
             Operation<ISystem>(nameof(ISystem.GetSwcToImplMappings), (s, a) => s.Mappings.SelectMany(m => m.SwImplMappings).ToList());
             // The data mappings of a system: those created in the store under one of its system mappings.
             Operation<ISystem>(nameof(ISystem.GetDataMappings), (s, a) => s.Mappings.SelectMany(m => OwnedBy(m).OfType<IDataMapping>()).ToList());
@@ -161,6 +162,14 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataType>("IsComposite", (s, a) => torneTec.SystemDesk.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.CompositeElementRefsLogic.IsComposite(s));
             // (h84) The interface a port prototype is typed by.
             Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype>("GetInterface", (s, a) => torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.PortPrototypeInterfaceLogic.GetInterface(s));
+            // (h124b) What the generation of the flat ECU system asks of a system: the FIBEX elements it lists, by kind (the type
+            // argument follows the call's arguments), the listing of one more and its system mapping; the component prototypes it
+            // adds to the flat view, the components its mappings name.
+            Operation<ISystem>(nameof(ISystem.GetFibexElementOfType), (s, a) => typeof(SystemLogic).GetMethod(nameof(SystemLogic.GetFibexElementOfType)).MakeGenericMethod((Type)a[0]).Invoke(null, new object[] { s }));
+            Operation<ISystem>(nameof(ISystem.TryAddFibexElement), (s, a) => SystemLogic.TryAddFibexElement(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IFibexElement)a[0]));
+            Operation<ISystem>(nameof(ISystem.GetOrCreateSystemMapping), (s, a) => SystemLogic.GetOrCreateSystemMapping(s));
+            Operation<ICompositionSwComponentType>(nameof(ICompositionSwComponentType.AddSwComponentType), (s, a) => CompositionLogic.AddSwComponentType(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType)a[0]));
+            Operation<IComponentInSystemInstanceRef>(nameof(IComponentInSystemInstanceRef.Set), (s, a) => ComponentInSystemLogic.Set(s, (ISwComponentPrototype)a[0]));
         }
 
         /// <summary>
@@ -455,6 +464,13 @@ namespace torneTec.SystemDesk.Model.Domain
                 {
                     var type = method.ReturnType.IsInterface && method.ReturnType != typeof(object) ? method.ReturnType : itemType;
                     var element = store.Create(type, null, owner);
+                    // (h124b) AddNew(true) and a package's AddNew<Kind>() name the element: its kind, made unique among the owner's elements
+                    var named = element as IReferrable;
+                    if (named != null && (invocation.Arguments.Length == 1 ? Equals(invocation.Arguments[0], true) : invocation.Arguments.Length == 0 && method.Name != "AddNew"))
+                    {
+                        named.ShortName.Set(ElementNameHelper.CreateNewDefaultNameCIdentifier(owner, null, type.Name.Substring(1)));
+                    }
+
                     items.Add(element);
                     invocation.ReturnValue = element;
                     return;
@@ -523,6 +539,13 @@ namespace torneTec.SystemDesk.Model.Domain
                         return;
                     case "ValueAs":
                         invocation.ReturnValue = invocation.Method.GetGenericArguments()[0].IsInstanceOfType(value) ? value : null;
+                        return;
+                    case "TrySetNewCombinedWithAnd":
+                        // (h124b) a variation point combined of those given
+                        invocation.ReturnValue = VariationPointCombination.TrySetNewCombinedWithAnd((IVariationPointDescriptor)invocation.Proxy, (IEnumerable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint>)invocation.Arguments[0]);
+                        return;
+                    case "TrySetNewOrCombinedListOfAndCombinedArrays":
+                        invocation.ReturnValue = VariationPointCombination.TrySetNewOrCombinedListOfAndCombinedArrays((IVariationPointDescriptor)invocation.Proxy, (IEnumerable<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint[]>)invocation.Arguments[0]);
                         return;
                     case "get_AUTOSARReference":
                         invocation.ReturnValue = new torneTec.SystemDesk.Core.Enumerations.ObjectReferenceState(value == null ? ORTargetAccessErrorKind.NoReference : ORTargetAccessErrorKind.None);

@@ -1,4 +1,5 @@
 using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
@@ -16,9 +17,10 @@ namespace SystemAnalysisTests
     {
         public TwoComponentSystem()
         {
-            var store = new ModelStore();
-            System = store.Create<ISystem>("Sys");
-            var top = store.Create<ICompositionSwComponentType>("Top");
+            var store = Store = new ModelStore();
+            var package = store.Create<IARPackage>("Pkg");
+            System = store.Create<ISystem>("Sys", package);
+            var top = store.Create<ICompositionSwComponentType>("Top", package);
             var typeA = store.Create<IApplicationSwComponentType>("SwcTypeA");
             var typeB = store.Create<IApplicationSwComponentType>("SwcTypeB");
             Out = typeA.Ports.AddNewPPortPrototype(true);
@@ -55,6 +57,8 @@ namespace SystemAnalysisTests
             swcToEcu.EcuInstanceRef.Set(Ecu);
             swcToEcu.ComponentIrefs.AddNew().TargetRef.Set(A);
         }
+
+        public ModelStore Store { get; }
 
         public ISystem System { get; }
 
