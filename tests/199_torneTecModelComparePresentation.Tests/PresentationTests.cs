@@ -154,6 +154,73 @@ public class PresentationTests : IDisposable
         Assert.Equal("3", gainValue.ComparisonDisplayValue);
     }
 
+    /// <summary>The window's start with two dumps (MainForm.CreateSession): the dump action on the MATLAB path, the dump dialog's wait, the IR.</summary>
+    [Fact]
+    public void WindowStart_TwoDumpsGiveTheSessionBothModelTrees()
+    {
+        RegisterServices();
+        var parameters = new ComparisonFileParameter
+        {
+            ReferenceDumpFile = Dump("plant", DumpBlock("Gain", "Gain", "2")),
+            ComparisonDumpFile = Dump("plant_v2", DumpBlock("Gain", "Gain", "3") + DumpBlock("Sum", "Add")),
+        };
+        var uiThread = System.Threading.SynchronizationContext.Current;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+        try
+        {
+            IDumpAction action = ServiceProvider.Instance.Service<IDumpAction>();
+            action.CreateDump(new torneTec.ModelCompare.ModelDiffSession.Dump.OpenDumpOperationArgs(parameters, false), false,
+                torneTec.ModelCompare.DiffCalcBasics.AlgorithmPreferences.GetDefaultObject());
+            ServiceProvider.Instance.Service<ProgressManager>().WaitDump(null, new ParallelDumpDialogOptions { ReferenceActive = true, ComparisonActive = true });
+
+            Assert.True(action.ContainerSuccessfullyFinished);
+            ComparisonSession session = new IrService().CreateSessionWithIntermediateRepresentation(action);
+            Assert.Equal(new[] { "plant", "Gain" }, session.ReferenceIr.GetAllChildren().Select(n => n.Name));
+            Assert.Equal(new[] { "plant_v2", "Gain", "Add" }, session.ComparisonIr.GetAllChildren().Select(n => n.Name));
+            Assert.Null(session.CommonAncestorIr);
+        }
+        finally
+        {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(uiThread);
+        }
+    }
+
+    /// <summary>The tree's "colorize differences" run (IRModelTreeViews.PerformMainHighlight) on the MATLAB stand-in, with a colour that mdiff.ini redefines.</summary>
+    [Fact]
+    public void ColorizeDifferences_EachBlockTakesTheMergeHighlightColourOfItsKind()
+    {
+        RegisterServices();
+        File.WriteAllText(Path.Combine(GlobalData.FullSettingsPath, "mdiff.ini"), "[Colors]\nDeleted=Blue,Cyan\n");
+        ComparisonSession session = new IrService().CreateSessionWithIntermediateRepresentation(
+            new Dumps(Dump("plant", DumpBlock("Gain", "Gain", "2") + DumpBlock("Constant", "Const")), Dump("plant_v2", DumpBlock("Gain", "Gain", "3"))));
+        var comparisonRun = new Comparison(session.AlgorithmParameters);
+        comparisonRun.SetComparisonNodes(session.ReferenceIr, session.ComparisonIr, null, session.ReferenceIr, session.ComparisonIr, null);
+        comparisonRun.Compare();
+        MatlabAdapter.CreateMatlabAdapters(torneTec.ModelCompare.CommonHelpers.Interfaces.MatlabConnStrategy.StartNewInstance, null, null);
+        try
+        {
+            var matlab = (MatlabClient)MatlabAdapter.ReferenceAdapter.MatlabAccess;
+            foreach (string block in new[] { "Gain", "Const" })
+            {
+                using (var provider = new HighlightProvider(MatlabAdapter.ReferenceAdapter, session, ModelType.Reference))
+                {
+                    provider.StartMultipleHighlighting(false, true);
+                    provider.ResetHighlighting = true;
+                    provider.EnsureModelOpen(session.ReferenceIr);
+                    provider.HighlightDifferences(session.ReferenceIr.GetAllChildren().Where(n => n.Name == block).ToList(), false);
+                    Assert.Equal(1, provider.HighlightCounter);
+                }
+
+                Assert.Equal(block == "Gain" ? "yellow" : "cyan", matlab.Evaluate("get_param('plant/" + block + "','BackgroundColor')"));
+                Assert.Equal(block == "Gain" ? "black" : "blue", matlab.Evaluate("get_param('plant/" + block + "','ForegroundColor')"));
+            }
+        }
+        finally
+        {
+            MatlabAdapter.DisposeAdapters();
+        }
+    }
+
     [Fact]
     public void OpenSession_IsRefusedByTheLicenceBeforeTheSessionIsRead()
     {

@@ -131,7 +131,12 @@ namespace torneTec.ModelCompare.Presentation
                 foreach (var shown in recursive || this.recursive ? new[] { node }.Concat(node.GetAllChildren()) : new[] { node })
                 {
                     if (!shown.IsEmptyNode && (shown.PropertyDifferences.Count > 0 || shown.CorrespondingNodeMain == null || shown.CorrespondingNodeMain.IsEmptyNode))
-                        this.Highlight(shown, "find");
+                    {
+                        if (this.permanent)
+                            this.Colorize(shown);
+                        else
+                            this.Highlight(shown, "find");
+                    }
                 }
             }
         }
@@ -158,6 +163,18 @@ namespace torneTec.ModelCompare.Presentation
         private void Highlight(BasicNode node, string scheme)
         {
             if (this.Execute($"hilite_system('{GlobalHelper.DisplayStringToMatlabString(node.NodePath)}','{scheme}')"))
+                this.HighlightCounter++;
+        }
+
+        /// <summary>Colours the block (a colorization, which stays) in the merge highlight colour of its kind of difference.</summary>
+        private void Colorize(BasicNode node)
+        {
+            bool reference = node.TreeType == ModelType.Reference;
+            HighlightKinds kind = node.CorrespondingNodeMain == null || node.CorrespondingNodeMain.IsEmptyNode
+                ? (reference ? HighlightKinds.Deleted : HighlightKinds.Added)
+                : (reference ? HighlightKinds.ModifiedLeft : HighlightKinds.ModifiedRight);
+            HighlightColor color = HighlightColors.GetColor(kind);
+            if (this.Execute($"set_param('{GlobalHelper.DisplayStringToMatlabString(node.NodePath)}','ForegroundColor','{color.ForegroundColor}','BackgroundColor','{color.BackgroundColor}')"))
                 this.HighlightCounter++;
         }
 

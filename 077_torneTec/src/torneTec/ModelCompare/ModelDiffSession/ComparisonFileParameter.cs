@@ -16,20 +16,19 @@ namespace torneTec.ModelCompare.ModelDiffSession
         /// </summary>
         public string RefInitWorkingDir { get; set; }
         /// <summary>
-        /// These three readonly DumpFileInfo fields are never assigned here, so the IFileParameters
-        /// file-info getters return null unless set elsewhere in the class.
+        /// These three readonly DumpFileInfo fields hold the dump file paths of the models.
         /// </summary>
-        private readonly DumpFileInfo referenceFileInfo;
+        private readonly DumpFileInfo referenceFileInfo = new DumpFileInfo();
         public string RefInitFile { get; set; }
         string IMatlabInitializationValues.RefSubsystem { get; set; }
         string IMatlabInitializationValues.CompSubsystem { get; set; }
         public string CompInitWorkingDir { get; set; }
         public string CommonAncestorInitFile { get; set; }
         public string CamInitWorkingDir { get; set; }
-        private readonly DumpFileInfo commonAncestorFileInfo;
+        private readonly DumpFileInfo commonAncestorFileInfo = new DumpFileInfo();
         string IMatlabInitializationValues.CamSubsystem { get; set; }
         public string CompInitFile { get; set; }
-        private readonly DumpFileInfo comparisonFileInfo;
+        private readonly DumpFileInfo comparisonFileInfo = new DumpFileInfo();
         /// <summary>
         /// Returns true, if the Refference- and Comparision-DumpFile as well as the Comparison init working directory is not set.
         /// </summary>
@@ -45,9 +44,9 @@ namespace torneTec.ModelCompare.ModelDiffSession
             }
         }
 
-        public string ComparisonDumpFile { get; set; }
-        public string ReferenceDumpFile { get; set; }
-        public string CommonAncestorDumpFile { get; set; }
+        public string ComparisonDumpFile { get => comparisonFileInfo.XmlFilePath; set => comparisonFileInfo.XmlFilePath = value; }
+        public string ReferenceDumpFile { get => referenceFileInfo.XmlFilePath; set => referenceFileInfo.XmlFilePath = value; }
+        public string CommonAncestorDumpFile { get => commonAncestorFileInfo.XmlFilePath; set => commonAncestorFileInfo.XmlFilePath = value; }
 
         #region IFileParameters Members
         /// <summary>

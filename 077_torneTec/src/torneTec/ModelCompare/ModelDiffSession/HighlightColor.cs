@@ -5,7 +5,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// <summary>
     /// Defines the highlight color information.
     /// </summary>
-    public class HighlightColor
+    public partial class HighlightColor
     {
         #region Properties
 

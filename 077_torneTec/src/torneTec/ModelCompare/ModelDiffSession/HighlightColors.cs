@@ -8,7 +8,7 @@ namespace torneTec.ModelCompare.ModelDiffSession
     /// <summary>
     /// Class providing highlight colors and color conversions
     /// </summary>
-    public static class HighlightColors
+    public static partial class HighlightColors
     {
         #region Public properties
 

@@ -46,7 +46,9 @@ namespace torneTec.ModelCompare.ModelDiffSession.Dump
             this.error = null;
         }
 
-        public bool SuccessfullyFinished() => this.Finished && this.error == null && this.DumpedFile != null && File.Exists(this.DumpedFile);
+        /// <summary>Finished without error, with the dump written where a model was given (a container without a model, as the common ancestor of a 2-way comparison, has nothing to write).</summary>
+        public bool SuccessfullyFinished() => this.Finished && this.error == null
+            && (string.IsNullOrWhiteSpace(this.Options?.FileInfo?.XmlFilePath) || (this.DumpedFile != null && File.Exists(this.DumpedFile)));
 
         public void Run()
         {
