@@ -26,7 +26,8 @@ using Frame = ControlDeskFrame.Stub.ControlDeskFrame;
 
 // The Signal Editor's ControlDesk adapter as the ControlDesk frame loads it: the licensing factory hands it the licensing
 // service of stubs/ControlDeskProductLicensing (which refuses), the product mode comes from the parts of the program's start
-// (this test's), and the Signal Editor hands the adapter its stimulus access (the data controller of CmnSignalEditorXILAPIAdapter).
+// (this test's), and the Signal Editor's view controller (023), made by the adapter's connect step, hands the adapter its stimulus
+// access (the data controller of CmnSignalEditorXILAPIAdapter).
 public sealed class ControlDeskWithSignalEditor : IDisposable
 {
     public ControlDeskWithSignalEditor()
@@ -53,7 +54,6 @@ public sealed class ControlDeskWithSignalEditor : IDisposable
             (SequenceTypes)args[0] == SequenceTypes.PublishVariableDescription ? this.Publish
             : (SequenceTypes)args[0] == SequenceTypes.WithdrawVariableDescription ? this.Withdraw : (object)null))));
         this.Frame.Start(this.Component);
-        ServiceAccess.GetService<ISignalEditorAdapter>().SetStimulusAccess(DataController.Instance);
     }
 
     public Frame Frame { get; } = new Frame();
@@ -156,6 +156,17 @@ public class SignalEditorAdapterTests : IClassFixture<ControlDeskWithSignalEdito
     }
 
     private static IStimulusAccess StimulusAccess => ((SignalEditorAdapter)ServiceAccess.GetService<ISignalEditorAdapter>()).StimulusAccess;
+
+    /// <summary>The frame's start joins the Signal Editor (023): its view controller hands this adapter its stimulus access and asks
+    /// the adapter's features for its display options (ControlDesk's Signal Editor evaluates nothing, so no evaluation options).</summary>
+    [Fact]
+    public void FrameStart_TheSignalEditorTakesTheAdapterAndHandsItItsStimulusAccess()
+    {
+        var signalEditor = torneTec.Common.SignalEditor.ViewLibrary.ViewController.Instance;
+        Assert.Same(signalEditor.StimulusAccess, StimulusAccess);
+        Assert.Equal(new[] { "Signal Show Grid", "Signal Show Segment Labels", "Signal Show Segment Comments", "Signal Show Segment Params" },
+            signalEditor.Settings.DisplaySettings.Values.Select(setting => setting.Name));
+    }
 
     private NavItem Item(string fileName, ItemType type, int id) =>
         new NavItem { Name = fileName, StoragePath = this.root, Type = (int)type, UniqueID = id, ComponentName = this.component.Name };
