@@ -7,7 +7,7 @@ using torneTec.MeasurementDataDistribution.Enums;
 // with its values in native memory (MF4Data.Data) that the caller allocates with MF4AllocateData or points at its own.
 namespace torneTec.Common.MF4AccessDotNet.MF4ReadUnit
 {
-    public enum MF4ReadType { ALL = 0, TimeBased = 1, readRange = TimeBased, SampleBased = 2, readNonDownSampledIndex = SampleBased, IntervalBased = 3, readDownSampledRange = IntervalBased, readDownSampledRangeFromTimestamps = 4, DataReader = 5, AsyncToBuffer = 6 }
+    public enum MF4ReadType { ALL = 0, TimeBased = 1, SampleBased = 2, readRange = SampleBased, readNonDownSampledIndex = SampleBased, IntervalBased = 3, readDownSampledRange = IntervalBased, readDownSampledRangeFromTimestamps = 4, DataReader = 5, AsyncToBuffer = 6 }
 
     public class MF4Data
     {

@@ -7,6 +7,8 @@ using torneTec.Common.Types.Utilities;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Interfaces;
 using torneTec.ControlDesk.MeasureDataManagement.Mf4FileType;
+using torneTec.MeasurementDataDistribution;
+using torneTec.MeasurementDataDistribution.Interfaces;
 using Xunit;
 
 public class Mf4FileTypeTests : IDisposable
@@ -76,6 +78,48 @@ public class Mf4FileTypeTests : IDisposable
 
         Assert.False(loaded.Success);
         Assert.NotEmpty(loaded.Messages);
+    }
+
+    // Saves a 10 ms raster of ECU with the given signals and loads it back with its data, as 128's file services do.
+    private MeasurementFile SaveAndLoad(double[] time, params (string Name, double[] Values)[] signals)
+    {
+        var measurement = new MeasurementFile("recording");
+        MasterAxis raster = measurement.Platforms.GetPlatform("ECU").MasterAxes.GetMasterAxis("Raster10ms", BaseType.Float64, null, false, 0.01, (ulong)time.Length);
+        raster.EnsureFetchResult().Buffer.Append(time.SelectMany(BitConverter.GetBytes).ToArray());
+        foreach (var (name, values) in signals)
+        {
+            Signal signal = raster.Signals.CreateScalarSignal(name, name, null, null, BaseType.Float64, name, true, false);
+            signal.EnsureFetchResult().Buffer.Append(values.SelectMany(BitConverter.GetBytes).ToArray());
+        }
+        string path = Path.Combine(folder, "sections.mf4");
+        var fileType = new Mf4FileType();
+        Assert.True(fileType.Save(new FileTypeSaveOptions { File = measurement, FilePath = path }).Success);
+        MeasurementFile file = fileType.Load(new FileTypeLoadOptions { FilePath = path }).File;
+        Assert.True(fileType.LoadData(file).Success);
+        return file;
+    }
+
+    private static PostprocessingSignalIdentification Identification(MeasurementFile file, string name) => new PostprocessingSignalIdentification
+    {
+        Variable = file.Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).Single(s => s.Variable.Name == name).Variable,
+        ClusterIdentification = new PostprocessingClusterIdentification { MeasurementFileName = file.Name, PlatformName = "ECU", RasterName = "Raster10ms" },
+    };
+
+    private static double[] Values(IRequestResultWithTimestamps result) => Doubles(result.FetchResultWithTimeStamps.Bytes.ToArray());
+
+    private static double[] Times(IRequestResultWithTimestamps result) => Doubles(result.FetchResultWithTimeStamps.TimeAxis.Bytes.ToArray());
+
+    [Fact]
+    public void IndexSection_ReturnsTheSamplesOfItsIndices()
+    {
+        MeasurementFile file = SaveAndLoad(new[] { 0.0, 0.01, 0.02, 0.03, 0.04 }, ("Speed", new[] { 10.0, 11, 12, 13, 14 }));
+        var speed = Identification(file, "Speed");
+
+        var result = new ProvidePostprocessingData(new[] { new Mf4FileType() }, new[] { file }).RequestIndexSection(new[] { speed }, 3, 4)[speed];
+
+        Assert.Equal(new[] { 13.0, 14 }, Values(result));
+        Assert.Equal(new[] { 0.03, 0.04 }, Times(result));
+        file.Dispose();
     }
 
     private static double[] Doubles(byte[] bytes) => Enumerable.Range(0, bytes.Length / 8).Select(i => BitConverter.ToDouble(bytes, i * 8)).ToArray();
