@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using torneTec.Common.MF4AccessDotNet.MF4Content;
 using torneTec.XIL.Testbench.Common.Enums;
 using torneTec.XIL.Testbench.Common.MdfFileAccess;
+using torneTec.MeasurementDataDistribution.Enums;
 using torneTec.XIL.Testbench.Common.MdfFileAccess.Exceptions;
 
 namespace torneTec.Common.MF4AccessDotNet
@@ -163,20 +164,25 @@ namespace torneTec.Common.MF4AccessDotNet
                 return MF4ReturnCode.MF4_FAILED;
             }
 
+            // A downsampled read pairs a raster unit with each signal unit, both keyed by the signal index.
+            var downsampled = readUnit.Type == MF4ReadUnit.MF4ReadType.readDownSampledRange || readUnit.Type == MF4ReadUnit.MF4ReadType.readDownSampledRangeFromTimestamps;
             foreach (var unit in readUnit.RasterDataUnits)
             {
                 if (readUnit.Abort != 0) return MF4ReturnCode.OperationCanceled;
-                var master = rasters[(int)unit.ArrayIndex].Channels.First(c => c.IsMaster);
-                Fill(unit, master.Data, SelectSamples(readUnit.Type, unit, master.Data));
+                var master = rasters[downsampled ? (int)content.Signals[(int)unit.ArrayIndex].RasterIndex : (int)unit.ArrayIndex].Channels.First(c => c.IsMaster);
+                var samples = SelectSamples(readUnit.Type, unit, master.Data);
+                // the time axis of a downsampled index section holds the indices of the samples kept
+                Fill(unit, readUnit.Type == MF4ReadUnit.MF4ReadType.readDownSampledRange ? new DataBuffer(Enumerable.Range(0, samples.total).Select(i => (ulong)i).ToArray()) : master.Data,
+                    downsampled ? Downsample(unit, master.Data, Channel(content, rasters, unit.ArrayIndex).Data, samples) : samples);
             }
 
             foreach (var unit in readUnit.SignalDataUnits)
             {
                 if (readUnit.Abort != 0) return MF4ReturnCode.OperationCanceled;
-                var signal = content.Signals[(int)unit.ArrayIndex];
-                var raster = rasters[(int)signal.RasterIndex];
-                var channel = raster.Channels.Where(c => !c.IsMaster).ElementAt((int)unit.ArrayIndex - content.Signals.FindIndex(s => s.RasterIndex == signal.RasterIndex));
-                Fill(unit, channel.Data, SelectSamples(readUnit.Type, unit, raster.Channels.First(c => c.IsMaster).Data));
+                var time = rasters[(int)content.Signals[(int)unit.ArrayIndex].RasterIndex].Channels.First(c => c.IsMaster).Data;
+                var channel = Channel(content, rasters, unit.ArrayIndex);
+                var samples = SelectSamples(readUnit.Type, unit, time);
+                Fill(unit, channel.Data, downsampled ? Downsample(unit, time, channel.Data, samples) : samples);
             }
 
             return MF4ReturnCode.MF4_SUCCESS;
@@ -362,14 +368,47 @@ namespace torneTec.Common.MF4AccessDotNet
             }
         }
 
+        private static MdfChannel Channel(MF4Content.MF4Content content, List<MdfRaster> rasters, ulong signalIndex)
+        {
+            var signal = content.Signals[(int)signalIndex];
+            return rasters[(int)signal.RasterIndex].Channels.Where(c => !c.IsMaster).ElementAt((int)signalIndex - content.Signals.FindIndex(s => s.RasterIndex == signal.RasterIndex));
+        }
+
+        // The samples that stand for each interval of the selected ones (NumberOfSamplesInInterval samples of an index
+        // section, IntervalWidth seconds from StartTime of a time section): their minimum and/or maximum by the
+        // DownsamplingMode, in the order they were sampled.
+        private static (IList<int> samples, int total) Downsample(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time, DataBuffer values, (IList<int> samples, int total) selected)
+        {
+            var elementCount = selected.total == 0 ? 1 : Math.Max(1, values.Length / selected.total);
+            double Value(int sample) => Convert.ToDouble(values.Values.GetValue(sample * elementCount));
+            double Interval(int position) => unit.NumberOfSamplesInInterval > 0 ? position / (long)unit.NumberOfSamplesInInterval
+                : Math.Floor((Convert.ToDouble(time.Values.GetValue(selected.samples[position])) - unit.StartTime) / unit.IntervalWidth);
+            var kept = new List<int>();
+            for (var first = 0; first < selected.samples.Count;)
+            {
+                int min = selected.samples[first], max = min, next = first;
+                for (; next < selected.samples.Count && Interval(next) == Interval(first); next++)
+                {
+                    if (Value(selected.samples[next]) < Value(min)) min = selected.samples[next];
+                    if (Value(selected.samples[next]) > Value(max)) max = selected.samples[next];
+                }
+
+                kept.AddRange(unit.Mf4DownsamplingMode == RequestDownsamplingMode.modeMin ? new[] { min } : unit.Mf4DownsamplingMode == RequestDownsamplingMode.modeMax ? new[] { max }
+                    : new[] { Math.Min(min, max), Math.Max(min, max) }.Distinct());
+                first = next;
+            }
+
+            return (kept, selected.total);
+        }
+
         // The samples a data unit asks for: a sample range, or the samples from StartTime (to EndTime where it is set).
         // The unit's available samples are those of the window (all that a large enough buffer takes in).
-        private static (int start, int count, int total) SelectSamples(MF4ReadUnit.MF4ReadType type, MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time)
+        private static (IList<int> samples, int total) SelectSamples(MF4ReadUnit.MF4ReadType type, MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time)
         {
             var length = time?.Length ?? 0;
             int start;
             int end;
-            if (type == MF4ReadUnit.MF4ReadType.ALL || type == MF4ReadUnit.MF4ReadType.SampleBased || type == MF4ReadUnit.MF4ReadType.AsyncToBuffer)
+            if (type == MF4ReadUnit.MF4ReadType.ALL || type == MF4ReadUnit.MF4ReadType.SampleBased || type == MF4ReadUnit.MF4ReadType.AsyncToBuffer || type == MF4ReadUnit.MF4ReadType.readDownSampledRange)
             {
                 start = (int)Math.Min((ulong)length, unit.StartSample);
                 end = unit.NumberOfSamples == 0 ? length : (int)Math.Min((ulong)length, unit.StartSample + unit.NumberOfSamples);
@@ -385,14 +424,14 @@ namespace torneTec.Common.MF4AccessDotNet
             }
 
             unit.AvailableNumberOfSamples = (ulong)Math.Max(0, end - start);
-            return (start, Math.Max(0, end - start), length);
+            return (Enumerable.Range(start, Math.Max(0, end - start)).ToList(), length);
         }
 
-        private static void Fill(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer values, (int start, int count, int total) samples)
+        private static void Fill(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer values, (IList<int> samples, int total) samples)
         {
             var data = unit.Mf4Data;
             var elementCount = values == null || samples.total == 0 ? 1 : Math.Max(1, values.Length / samples.total);
-            var count = samples.count * elementCount;
+            var count = samples.samples.Count * elementCount;
             if (data.Data == 0 || data.NumberOfValues < (ulong)count)
             {
                 MF4ReadUnit.MF4ReadUnit.MF4AllocateData(data, data.Type == VarEnum.VT_EMPTY ? VarEnum.VT_R8 : data.Type, (ulong)count);
@@ -401,11 +440,11 @@ namespace torneTec.Common.MF4AccessDotNet
             var size = MF4Types.Size(data.Type);
             for (var i = 0; i < count; i++)
             {
-                MF4Types.Write(data.Data + (nint)(i * size), data.Type, values.Values.GetValue((samples.start * elementCount) + i));
+                MF4Types.Write(data.Data + (nint)(i * size), data.Type, values.Values.GetValue((samples.samples[i / elementCount] * elementCount) + (i % elementCount)));
             }
 
             data.NumberOfValues = (ulong)count;
-            unit.ReadNumberOfSamples = (ulong)samples.count;
+            unit.ReadNumberOfSamples = (ulong)samples.samples.Count;
             unit.ReadNumberOfCaptureBlockStartIndices = 0;
         }
 

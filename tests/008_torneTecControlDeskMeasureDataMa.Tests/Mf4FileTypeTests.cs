@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using torneTec.Common.DataTypes;
 using torneTec.Common.ProductInformation;
 using torneTec.Common.Types.Utilities;
@@ -8,6 +9,7 @@ using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Interfaces;
 using torneTec.ControlDesk.MeasureDataManagement.Mf4FileType;
 using torneTec.MeasurementDataDistribution;
+using torneTec.MeasurementDataDistribution.Enums;
 using torneTec.MeasurementDataDistribution.Interfaces;
 using Xunit;
 
@@ -119,6 +121,24 @@ public class Mf4FileTypeTests : IDisposable
 
         Assert.Equal(new[] { 13.0, 14 }, Values(result));
         Assert.Equal(new[] { 0.03, 0.04 }, Times(result));
+        file.Dispose();
+    }
+
+    [Fact]
+    public void DownsampledIndexSection_KeepsTheMinimumAndMaximumOfEachIntervalOfEachSignal()
+    {
+        MeasurementFile file = SaveAndLoad(new[] { 0.0, 0.01, 0.02, 0.03, 0.04, 0.05 },
+            ("Speed", new[] { 10.0, 14, 12, 11, 13, 15 }), ("Torque", new[] { 5.0, 1, 3, 2, 2, 8 }));
+        var speed = Identification(file, "Speed");
+        var torque = Identification(file, "Torque");
+
+        var results = new ProvidePostprocessingData(new[] { new Mf4FileType() }, new[] { file })
+            .RequestDownsampledIndexSection(new[] { speed, torque }, 0, 5, 3, RequestDownsamplingMode.modeMinMax);
+
+        Assert.Equal(new[] { 10.0, 14, 11, 15 }, Values(results[speed]));
+        Assert.Equal(new[] { 5.0, 1, 2, 8 }, Values(results[torque]));
+        // the time axis of an index section holds the indices of the samples kept
+        Assert.Equal(new ulong[] { 0, 1, 3, 5 }, MemoryMarshal.Cast<byte, ulong>(results[speed].FetchResultWithTimeStamps.TimeAxis.Bytes.Span).ToArray());
         file.Dispose();
     }
 
