@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using torneTec.Common.DataTypes;
 using torneTec.Common.ProductInformation;
 using torneTec.Common.Types.Utilities;
+using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Interfaces;
 using torneTec.ControlDesk.MeasureDataManagement.Mf4FileType;
@@ -82,17 +83,26 @@ public class Mf4FileTypeTests : IDisposable
         Assert.NotEmpty(loaded.Messages);
     }
 
-    // Saves a 10 ms raster of ECU with the given signals and loads it back with its data, as 128's file services do.
-    private MeasurementFile SaveAndLoad(double[] time, params (string Name, double[] Values)[] signals)
+    // A measurement with a 10 ms raster of ECU and the given signals.
+    private static MasterAxis Raster(double[] time, params (string Name, double[] Values)[] signals)
     {
-        var measurement = new MeasurementFile("recording");
-        MasterAxis raster = measurement.Platforms.GetPlatform("ECU").MasterAxes.GetMasterAxis("Raster10ms", BaseType.Float64, null, false, 0.01, (ulong)time.Length);
+        MasterAxis raster = new MeasurementFile("recording").Platforms.GetPlatform("ECU").MasterAxes.GetMasterAxis("Raster10ms", BaseType.Float64, null, false, 0.01, (ulong)time.Length);
         raster.EnsureFetchResult().Buffer.Append(time.SelectMany(BitConverter.GetBytes).ToArray());
         foreach (var (name, values) in signals)
         {
-            Signal signal = raster.Signals.CreateScalarSignal(name, name, null, null, BaseType.Float64, name, true, false);
-            signal.EnsureFetchResult().Buffer.Append(values.SelectMany(BitConverter.GetBytes).ToArray());
+            AddSignal(raster, name, null, values);
         }
+        return raster;
+    }
+
+    private static void AddSignal(MasterAxis raster, string name, IScaling scaling, double[] values) =>
+        raster.Signals.CreateScalarSignal(name, name, null, scaling, BaseType.Float64, name, true, false).EnsureFetchResult().Buffer.Append(values.SelectMany(BitConverter.GetBytes).ToArray());
+
+    private MeasurementFile SaveAndLoad(double[] time, params (string Name, double[] Values)[] signals) => SaveAndLoad(Raster(time, signals).Platform.File);
+
+    // Saves the measurement and loads it back with its data, as 128's file services do.
+    private MeasurementFile SaveAndLoad(MeasurementFile measurement)
+    {
         string path = Path.Combine(folder, "sections.mf4");
         var fileType = new Mf4FileType();
         Assert.True(fileType.Save(new FileTypeSaveOptions { File = measurement, FilePath = path }).Success);
@@ -139,6 +149,20 @@ public class Mf4FileTypeTests : IDisposable
         Assert.Equal(new[] { 5.0, 1, 2, 8 }, Values(results[torque]));
         // the time axis of an index section holds the indices of the samples kept
         Assert.Equal(new ulong[] { 0, 1, 3, 5 }, MemoryMarshal.Cast<byte, ulong>(results[speed].FetchResultWithTimeStamps.TimeAxis.Bytes.Span).ToArray());
+        file.Dispose();
+    }
+
+    [Fact]
+    public void SignalWithLinearScaling_IsSavedAndLoadsBack()
+    {
+        MasterAxis raster = Raster(new[] { 0.0, 0.01 });
+        MeasurementFile measurement = raster.Platform.File;
+        AddSignal(raster, "Speed", measurement.ScalingServices.CreateLinearScaling("Gain", 1.0, 2.0), new[] { 3.0, 4.0 });
+
+        MeasurementFile file = SaveAndLoad(measurement);
+
+        Signal speed = file.Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).Single();
+        Assert.Equal(new[] { 3.0, 4.0 }, Doubles(speed.FetchResult.Bytes.ToArray()));
         file.Dispose();
     }
 

@@ -775,7 +775,7 @@ namespace torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices
 
         /// <summary>raw * factor + offset.</summary>
         public PolynomialScaling CreateLinearScaling(string name, double offset, double factor) =>
-            Add(new PolynomialScaling(Model, name, new NumericVariant[] { offset, factor }, new NumericVariant[] { 1.0 }));
+            Add(new PolynomialScaling(Model, name, new NumericVariant[] { offset, factor }, new NumericVariant[0]));
 
         /// <summary>(p1 x² + p2 x + p3) / (p4 x² + p5 x + p6), the six coefficients in that order.</summary>
         public PolynomialScaling CreateRationalFunctionScaling(string name, IReadOnlyList<double> coefficients) =>
