@@ -145,6 +145,7 @@ namespace torneTec.Common.MF4AccessDotNet
                     rasters.Add(raster);
                 }
 
+                content.Events.AddRange(reader.Events.Where(e => EventTypes.Any(t => t.type == e.Type)).Select(ToMf4Event));
                 content.Access = rasters;
                 return MF4ReturnCode.MF4_SUCCESS;
             }
@@ -218,6 +219,11 @@ namespace torneTec.Common.MF4AccessDotNet
                 foreach (var property in content.Properties)
                 {
                     AddMetaData(writer, property.Name, property.PropertyValue);
+                }
+
+                foreach (var mf4Event in content.Events)
+                {
+                    writer.Events.Add(ToMdfEvent(mf4Event));
                 }
 
                 writer.WriteContent();
@@ -308,7 +314,7 @@ namespace torneTec.Common.MF4AccessDotNet
 
         public static MF4ReturnCode UpdateBookmarks(MF4Content.MF4Content content, List<MF4Event> events, string historyComment, out List<MF4Error> errors)
         {
-            content.Events = events;
+            content.Events = content.Events.Where(e => e.Mf4EvType != MF4EventType.MF4_EVENT_TYPE_MARKER).Concat(events).ToList();
             return Rewrite(content, out errors);
         }
 
@@ -359,6 +365,52 @@ namespace torneTec.Common.MF4AccessDotNet
             content.Access = rasters;
             return MF4ReturnCode.MF4_SUCCESS;
         }
+
+        // The event kinds as MDF 4 numbers them (ev_type): recording (begin/end), start and stop recording trigger, marker.
+        private static readonly (MF4EventType kind, byte type)[] EventTypes =
+        {
+            (MF4EventType.MF4_EVENT_TYPE_SINGLE, 0), (MF4EventType.MF4_EVENT_TYPE_TRIGGER, 3), (MF4EventType.MF4_EVENT_TYPE_TRIGGER_END, 4), (MF4EventType.MF4_EVENT_TYPE_MARKER, 6),
+        };
+
+        // MDF 4 ev_cause "user": a user's action.
+        private const byte UserCause = 4;
+        private const string EventTypeKey = "type";
+        private const string SystemTimeKey = "system_time";
+
+        private static MdfEvent ToMdfEvent(MF4Event mf4Event)
+        {
+            var mdfEvent = new MdfEvent
+            {
+                Type = EventTypes.First(t => t.kind == mf4Event.Mf4EvType).type,
+                RangeType = (byte)mf4Event.Mf4EvRangeType,
+                Cause = mf4Event.Mf4EvCauseType == MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION ? UserCause : (byte)mf4Event.Mf4EvCauseType,
+                PostProcessing = mf4Event.PostProcessingFlag,
+                Time = mf4Event.Timestamp,
+                Name = mf4Event.Name,
+                Comment = mf4Event.Description,
+                PreTriggerInterval = mf4Event.PreTrgInterval,
+                PostTriggerInterval = mf4Event.PostTrgInterval,
+            };
+            mdfEvent.Properties[EventTypeKey] = mf4Event.Type.ToString(CultureInfo.InvariantCulture);
+            mdfEvent.Properties[SystemTimeKey] = mf4Event.SystemTime.ToString(CultureInfo.InvariantCulture);
+            return mdfEvent;
+        }
+
+        private static MF4Event ToMf4Event(MdfEvent mdfEvent) => new MF4Event
+        {
+            Mf4EvType = EventTypes.First(t => t.type == mdfEvent.Type).kind,
+            Mf4EvRangeType = (MF4EventRangeType)mdfEvent.RangeType,
+            Mf4EvCauseType = mdfEvent.Cause == UserCause ? MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION : (MF4EventCauseType)mdfEvent.Cause,
+            Mf4EvScopeType = MF4EventScopeType.MF4_EVENT_SCOPE_TYPE_GLOBAL,
+            PostProcessingFlag = mdfEvent.PostProcessing,
+            Timestamp = mdfEvent.Time,
+            Name = mdfEvent.Name,
+            Description = mdfEvent.Comment,
+            PreTrgInterval = mdfEvent.PreTriggerInterval,
+            PostTrgInterval = mdfEvent.PostTriggerInterval,
+            Type = mdfEvent.Properties.TryGetValue(EventTypeKey, out var type) ? int.Parse(type, CultureInfo.InvariantCulture) : 0,
+            SystemTime = mdfEvent.Properties.TryGetValue(SystemTimeKey, out var systemTime) ? ulong.Parse(systemTime, CultureInfo.InvariantCulture) : 0,
+        };
 
         private static void AddMetaData(MdfFileWriter writer, string name, string value)
         {

@@ -221,6 +221,35 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
         public PlatformDataType DataType { get; }
     }
 
+    /// <summary>
+    /// An event of the file (an MDF 4 EV block of global scope, synchronized in seconds): ev_type (0 recording, 3/4 start/stop
+    /// recording trigger, 5 trigger, 6 marker), ev_range_type (0 point, 1 begin, 2 end), ev_cause (4 user) and the
+    /// post-processing flag as the format numbers them; name (TX) and comment (EVcomment: its text, the trigger intervals and
+    /// common properties).
+    /// </summary>
+    public class MdfEvent
+    {
+        public byte Type { get; set; }
+
+        public byte RangeType { get; set; }
+
+        public byte Cause { get; set; }
+
+        public bool PostProcessing { get; set; }
+
+        public double Time { get; set; }
+
+        public string Name { get; set; }
+
+        public string Comment { get; set; }
+
+        public double PreTriggerInterval { get; set; }
+
+        public double PostTriggerInterval { get; set; }
+
+        public IDictionary<string, string> Properties { get; } = new Dictionary<string, string>();
+    }
+
     /// <summary>One batch of records: the time stamps per raster index, the values per signal index.</summary>
     public class MdfWriteData
     {
@@ -371,6 +400,8 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
 
         public IList<MdfMetaData> MetaData { get; } = new List<MdfMetaData>();
 
+        public IList<MdfEvent> Events { get; } = new List<MdfEvent>();
+
         public void WriteContent()
         {
             if (this.stream != null)
@@ -415,6 +446,35 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                         "common_properties",
                         this.MetaData.Select(m => new XElement("e", new XAttribute("name", m.Name), new XAttribute("type", m.DataType.ToString()), m.Value))));
                 this.PatchLink(hdPosition, 5, this.WriteText("MD", xml.ToString(SaveOptions.DisableFormatting)));
+            }
+
+            // The events, chained from the header's hd_ev_first (link 4) by ev_ev_next.
+            var previousEvent = -1L;
+            foreach (var mdfEvent in this.Events)
+            {
+                var comment = new XElement(
+                    "EVcomment",
+                    new XElement("TX", mdfEvent.Comment ?? string.Empty),
+                    mdfEvent.PreTriggerInterval != 0 ? new XElement("pre_trigger_interval", mdfEvent.PreTriggerInterval) : null,
+                    mdfEvent.PostTriggerInterval != 0 ? new XElement("post_trigger_interval", mdfEvent.PostTriggerInterval) : null,
+                    mdfEvent.Properties.Any() ? new XElement("common_properties", mdfEvent.Properties.Select(p => new XElement("e", new XAttribute("name", p.Key), p.Value))) : null);
+                var name = string.IsNullOrEmpty(mdfEvent.Name) ? 0 : this.WriteText("TX", mdfEvent.Name);
+                var eventBlock = this.WriteBlock("EV", new[] { 0, 0, 0, name, this.WriteText("MD", comment.ToString(SaveOptions.DisableFormatting)) }, w =>
+                {
+                    w.Write(mdfEvent.Type);
+                    w.Write((byte)1);
+                    w.Write(mdfEvent.RangeType);
+                    w.Write(mdfEvent.Cause);
+                    w.Write((byte)(mdfEvent.PostProcessing ? 1 : 0));
+                    w.Write(new byte[3]);
+                    w.Write(0U);
+                    w.Write((ushort)0);
+                    w.Write((ushort)0);
+                    w.Write(1L);
+                    w.Write(mdfEvent.Time);
+                });
+                this.PatchLink(previousEvent < 0 ? hdPosition : previousEvent, previousEvent < 0 ? 4 : 0, eventBlock);
+                previousEvent = eventBlock;
             }
 
             var conversions = this.ScalingInformation.ToDictionary(s => s.Index, this.WriteConversion);
@@ -766,9 +826,43 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
                 this.Rasters.Add(this.ReadGroup(dgLinks[1], dgLinks[2]));
                 dataGroup = dgLinks[0];
             }
+
+            for (var eventBlock = hdLinks[4]; eventBlock != 0;)
+            {
+                var (_, evLinks) = this.ReadHeader(eventBlock, "EV");
+                var mdfEvent = new MdfEvent { Type = this.reader.ReadByte() };
+                this.reader.ReadByte();
+                mdfEvent.RangeType = this.reader.ReadByte();
+                mdfEvent.Cause = this.reader.ReadByte();
+                mdfEvent.PostProcessing = (this.reader.ReadByte() & 1) != 0;
+                this.reader.ReadBytes(3 + 4 + 2 + 2);
+                mdfEvent.Time = this.reader.ReadInt64() * this.reader.ReadDouble();
+                mdfEvent.Name = evLinks[3] != 0 ? this.ReadText(evLinks[3]) : null;
+                var comment = evLinks[4] != 0 ? this.ReadText(evLinks[4]) : null;
+                if (comment != null && comment.StartsWith("<", StringComparison.Ordinal))
+                {
+                    var xml = XElement.Parse(comment);
+                    mdfEvent.Comment = (string)xml.Element("TX");
+                    mdfEvent.PreTriggerInterval = (double?)xml.Element("pre_trigger_interval") ?? 0;
+                    mdfEvent.PostTriggerInterval = (double?)xml.Element("post_trigger_interval") ?? 0;
+                    foreach (var e in xml.Descendants("e"))
+                    {
+                        mdfEvent.Properties[(string)e.Attribute("name")] = e.Value;
+                    }
+                }
+                else
+                {
+                    mdfEvent.Comment = comment;
+                }
+
+                this.Events.Add(mdfEvent);
+                eventBlock = evLinks[0];
+            }
         }
 
         public IList<MdfMetaData> MetaData { get; } = new List<MdfMetaData>();
+
+        public IList<MdfEvent> Events { get; } = new List<MdfEvent>();
 
         public IList<MdfRaster> Rasters { get; } = new List<MdfRaster>();
 

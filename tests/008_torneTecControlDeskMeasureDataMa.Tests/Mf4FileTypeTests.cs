@@ -3,11 +3,13 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using torneTec.Common.DataTypes;
+using torneTec.Common.MF4AccessDotNet.MF4Content;
 using torneTec.Common.ProductInformation;
 using torneTec.Common.Types.Utilities;
 using torneTec.Common.VariableFramework.VariableDescriptionModel;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices;
 using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Interfaces;
+using torneTec.ControlDesk.MeasureDataManagement.MeasurementFileServices.Utils;
 using torneTec.ControlDesk.MeasureDataManagement.Mf4FileType;
 using torneTec.MeasurementDataDistribution;
 using torneTec.MeasurementDataDistribution.Enums;
@@ -52,6 +54,8 @@ public class Mf4FileTypeTests : IDisposable
         raster.EnsureFetchResult().Buffer.Append(time.SelectMany(BitConverter.GetBytes).ToArray());
         speedSignal.EnsureFetchResult().Buffer.Append(speed.SelectMany(BitConverter.GetBytes).ToArray());
         torqueSignal.EnsureFetchResult().Buffer.Append(torque.SelectMany(BitConverter.GetBytes).ToArray());
+        // the recording range, which the file keeps as its begin and end events and loading reads back
+        measurement.Range.StopTimestamp = 0.3;
         string path = Path.Combine(folder, "recording.mf4");
 
         var fileType = new Mf4FileType();
@@ -88,6 +92,8 @@ public class Mf4FileTypeTests : IDisposable
     {
         MasterAxis raster = new MeasurementFile("recording").Platforms.GetPlatform("ECU").MasterAxes.GetMasterAxis("Raster10ms", BaseType.Float64, null, false, 0.01, (ulong)time.Length);
         raster.EnsureFetchResult().Buffer.Append(time.SelectMany(BitConverter.GetBytes).ToArray());
+        raster.MinimumTimestamp = time.FirstOrDefault();
+        raster.MaximumTimestamp = time.LastOrDefault();
         foreach (var (name, values) in signals)
         {
             AddSignal(raster, name, null, values);
@@ -103,6 +109,7 @@ public class Mf4FileTypeTests : IDisposable
     // Saves the measurement and loads it back with its data, as 128's file services do.
     private MeasurementFile SaveAndLoad(MeasurementFile measurement)
     {
+        VariableFrameworkHelper.SetRangeFromMasterAxes(measurement);
         string path = Path.Combine(folder, "sections.mf4");
         var fileType = new Mf4FileType();
         Assert.True(fileType.Save(new FileTypeSaveOptions { File = measurement, FilePath = path }).Success);
@@ -164,6 +171,29 @@ public class Mf4FileTypeTests : IDisposable
         Signal speed = file.Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).Single();
         Assert.Equal(new[] { 3.0, 4.0 }, Doubles(speed.FetchResult.Bytes.ToArray()));
         file.Dispose();
+    }
+
+    [Fact]
+    public void Bookmarks_AreKeptBySaveAndQuickSave()
+    {
+        MasterAxis raster = Raster(new[] { 0.0, 0.01, 0.02 }, ("Speed", new[] { 1.0, 2, 3 }));
+        MeasurementFile measurement = raster.Platform.File;
+        measurement.Bookmarks.CreateBookmark(Bookmark.BookmarkType.Trigger, 0.01, "Shift", "gear 2", 1234567UL, MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION, true);
+        var fileType = new Mf4FileType();
+        MeasurementFile file = SaveAndLoad(measurement);
+
+        file.Bookmarks.CreateBookmark(Bookmark.BookmarkType.User, 0.02, "Stop", null, 0UL, MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION, false);
+        Assert.True(fileType.QuickSave(new FileTypeSaveOptions { File = file, FilePath = Path.Combine(folder, "sections.mf4") }).Success);
+        MeasurementFile reloaded = fileType.Load(new FileTypeLoadOptions { FilePath = Path.Combine(folder, "sections.mf4") }).File;
+
+        Bookmark shift = reloaded.Bookmarks.Single(b => b.Title == "Shift");
+        Assert.Equal((Bookmark.BookmarkType.Trigger, 0.01, "gear 2", 1234567UL, MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION, true),
+            (shift.Type, shift.Timestamp, shift.Description, (ulong)shift.SystemTime, shift.Cause, shift.Postprocessed));
+        Assert.Equal(0.02, reloaded.Bookmarks.Single(b => b.Title == "Stop").Timestamp);
+        // the recording range events stay in the file beside the bookmarks
+        Assert.Equal((0.0, 0.02), (reloaded.Range.StartTimestamp, reloaded.Range.StopTimestamp));
+        file.Dispose();
+        reloaded.Dispose();
     }
 
     private static double[] Doubles(byte[] bytes) => Enumerable.Range(0, bytes.Length / 8).Select(i => BitConverter.ToDouble(bytes, i * 8)).ToArray();
