@@ -66,6 +66,8 @@ public class SignalConverterTests : IDisposable
         raster.EnsureFetchResult().Buffer.Append(Bytes(Time));
         speed.EnsureFetchResult().Buffer.Append(Bytes(Speed));
         torque.EnsureFetchResult().Buffer.Append(Bytes(Torque));
+        // the recording range, which the file keeps as its begin and end events
+        measurement.Range.StopTimestamp = Time.Last();
         string path = "recording.mf4";
         Assert.True(fileTypes[0].Save(new FileTypeSaveOptions { File = measurement, FilePath = path }).Success);
         return path;

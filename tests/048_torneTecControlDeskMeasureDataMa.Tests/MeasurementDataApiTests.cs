@@ -55,6 +55,8 @@ public class MeasurementDataApiTests : IDisposable
         raster.EnsureFetchResult().Buffer.Append(Time.SelectMany(BitConverter.GetBytes).ToArray());
         speed.EnsureFetchResult().Buffer.Append(Speed.SelectMany(BitConverter.GetBytes).ToArray());
         torque.EnsureFetchResult().Buffer.Append(Torque.SelectMany(BitConverter.GetBytes).ToArray());
+        // the recording range, which the file keeps as its begin and end events
+        measurement.Range.StopTimestamp = Time.Last();
         string path = Path.Combine(folder, "recording.mf4");
         FileTypeResult saved = new Mf4().Save(new FileTypeSaveOptions { File = measurement, FilePath = path });
         Assert.True(saved.Success, string.Join("; ", saved.Messages.Select(m => m.ToString())));
