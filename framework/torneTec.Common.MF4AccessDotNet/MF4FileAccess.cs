@@ -9,6 +9,8 @@ using torneTec.XIL.Testbench.Common.Enums;
 using torneTec.XIL.Testbench.Common.MdfFileAccess;
 using torneTec.MeasurementDataDistribution.Enums;
 using torneTec.XIL.Testbench.Common.MdfFileAccess.Exceptions;
+using torneTec.XIL.Testbench.Common.MdfFileAccess.Interfaces.Scalings;
+using torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings;
 
 namespace torneTec.Common.MF4AccessDotNet
 {
@@ -140,6 +142,7 @@ namespace torneTec.Common.MF4AccessDotNet
                             Type = type,
                             NumberOfBits = (uint)MF4Types.Size(type) * 8,
                             RasterIndex = (ulong)rasterIndex,
+                            ScalingIndex = ToMf4Scaling(content, channel.Scaling),
                         });
                     }
                     rasters.Add(raster);
@@ -205,11 +208,20 @@ namespace torneTec.Common.MF4AccessDotNet
                 {
                     var signal = content.Signals[i];
                     var dimensions = signal.NumberOfDims == 0 ? new int[0] : new[] { (int)signal.DimSize1, (int)signal.DimSize2, (int)signal.DimSize3 }.Take(signal.NumberOfDims).ToArray();
-                    writer.SignalInformation.Add(new SignalInformation((ulong)i, signal.Name, signal.Path, signal.Source, ToPlatformType(signal.Type), (ulong)signal.RasterIndex, dimensions, -1)
+                    writer.SignalInformation.Add(new SignalInformation((ulong)i, signal.Name, signal.Path, signal.Source, ToPlatformType(signal.Type), (ulong)signal.RasterIndex, dimensions, signal.ScalingIndex)
                     {
                         Description = signal.Comments,
                         PhysicalUnit = signal.PhysicalUnit,
                     });
+                }
+
+                for (var i = 0; i < content.Scalings.Count; i++)
+                {
+                    var conversion = ToConversion((ulong)i, content.Scalings[i]);
+                    if (conversion != null)
+                    {
+                        writer.ScalingInformation.Add(conversion);
+                    }
                 }
 
                 AddMetaData(writer, DescriptionKey, content.Description);
@@ -364,6 +376,43 @@ namespace torneTec.Common.MF4AccessDotNet
             writer.CloseFile();
             content.Access = rasters;
             return MF4ReturnCode.MF4_SUCCESS;
+        }
+
+        // The scalings that MDF 4 conversions (CC blocks) hold: linear, rational, algebraic and value to text; the others
+        // are not written, their signals keep their raw values.
+        private static IScalingInformation ToConversion(ulong index, MF4Scaling scaling) => scaling switch
+        {
+            MF4Scaling.Mf4ScalingUnionLinCoeffs linear => new LinearScaling(index, scaling.Name, scaling.Description, linear.LinCoeffs[1], linear.LinCoeffs[0]),
+            MF4Scaling.Mf4ScalingUnionRatCoeffs rational => new RationalFunctionScaling(index, scaling.Name, scaling.Description, rational.RatCoeffs),
+            MF4Scaling.Mf4ScalingUnionMf4TabVerb verbal => new VerbalTableScaling(index, scaling.Name, scaling.Description, verbal.Mf4TabVerbDnList.ToDictionary(e => e.InVal, e => e.OutVal)),
+            _ when scaling.Mf4ScType == MF4ScalingType.AlgebraicConversion => new FormulaScaling(index, scaling.Name, scaling.Description, scaling.Formula),
+            _ => null,
+        };
+
+        // The index of a channel's conversion among the content's scalings (one scaling a name), -1 for none.
+        private static long ToMf4Scaling(MF4Content.MF4Content content, IScalingInformation conversion)
+        {
+            var index = conversion == null ? -1 : content.Scalings.FindIndex(s => s.Name == conversion.Name);
+            if (conversion == null || index >= 0)
+            {
+                return index;
+            }
+
+            var scaling = new MF4Scaling { Name = conversion.Name, Description = conversion.Description };
+            content.Scalings.Add(conversion switch
+            {
+                LinearScaling linear => new MF4Scaling.Mf4ScalingUnionLinCoeffs(scaling) { Mf4ScType = MF4ScalingType.LinearConversion, LinCoeffs = new[] { linear.Offset, linear.Factor } },
+                RationalFunctionScaling rational => new MF4Scaling.Mf4ScalingUnionRatCoeffs(scaling) { Mf4ScType = MF4ScalingType.RationalConversion, RatCoeffs = rational.Coefficients },
+                VerbalTableScaling verbal => new MF4Scaling.Mf4ScalingUnionMf4TabVerb(scaling)
+                {
+                    Mf4ScType = MF4ScalingType.TableWithFixedOrMultipleAssignment,
+                    NumberOfEntries = (ulong)verbal.Entries.Count,
+                    Mf4TabVerbDnList = verbal.Entries.Select(e => new MF4TabVerb { InVal = e.Key, OutVal = e.Value }).ToList(),
+                },
+                FormulaScaling formula => new MF4Scaling(scaling) { Mf4ScType = MF4ScalingType.AlgebraicConversion, Formula = formula.Formula },
+                _ => new MF4Scaling.Mf4ScalingUnionNoScaling(scaling) { Mf4ScType = MF4ScalingType.NoScaling },
+            });
+            return content.Scalings.Count - 1;
         }
 
         // The event kinds as MDF 4 numbers them (ev_type): recording (begin/end), start and stop recording trigger, marker.

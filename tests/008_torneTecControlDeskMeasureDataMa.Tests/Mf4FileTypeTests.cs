@@ -170,6 +170,9 @@ public class Mf4FileTypeTests : IDisposable
 
         Signal speed = file.Platforms.SelectMany(p => p.MasterAxes).SelectMany(m => m.Signals).Single();
         Assert.Equal(new[] { 3.0, 4.0 }, Doubles(speed.FetchResult.Bytes.ToArray()));
+        var gain = Assert.IsType<PolynomialScaling>(speed.Variable.Scaling);
+        Assert.Equal(new[] { 1.0, 2.0 }, gain.Numerator.Select(n => n.Float));
+        Assert.Empty(gain.Denominator);
         file.Dispose();
     }
 
