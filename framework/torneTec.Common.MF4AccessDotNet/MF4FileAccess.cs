@@ -487,7 +487,7 @@ namespace torneTec.Common.MF4AccessDotNet
             var kept = new List<int>();
             for (var first = 0; first < selected.samples.Count;)
             {
-                int min = selected.samples[first], max = min, next = first;
+                int min = selected.samples[first], max = min, next = first + 1;
                 for (; next < selected.samples.Count && Interval(next) == Interval(first); next++)
                 {
                     if (Value(selected.samples[next]) < Value(min)) min = selected.samples[next];
