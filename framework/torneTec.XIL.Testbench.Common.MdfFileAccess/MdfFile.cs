@@ -370,7 +370,7 @@ namespace torneTec.XIL.Testbench.Common.MdfFileAccess
     /// <summary>
     /// Writes an MDF 4.1 file: one data group per raster (record id size 0, one channel group), the time master
     /// channel first, then one channel per signal element; conversions as CC blocks, texts as TX, the meta data in the
-    /// header's comment. Each raster's records are kept as batches come; CloseFile writes them as the raster's data block
+    /// header's comment, the events as EV blocks. Each raster's records are kept as batches come; CloseFile writes them as the raster's data block
     /// and sets the cycle counts.
     /// </summary>
     public class MdfFileWriter : IMdfFileWriter
