@@ -5,9 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using torneTec.Common.MF4AccessDotNet.MF4Content;
+using torneTec.MeasurementDataDistribution.Enums;
 using torneTec.XIL.Testbench.Common.Enums;
 using torneTec.XIL.Testbench.Common.MdfFileAccess;
 using torneTec.XIL.Testbench.Common.MdfFileAccess.Exceptions;
+using torneTec.XIL.Testbench.Common.MdfFileAccess.Interfaces.Scalings;
+using torneTec.XIL.Testbench.Common.MdfFileAccess.Scalings;
 
 namespace torneTec.Common.MF4AccessDotNet
 {
@@ -139,11 +142,13 @@ namespace torneTec.Common.MF4AccessDotNet
                             Type = type,
                             NumberOfBits = (uint)MF4Types.Size(type) * 8,
                             RasterIndex = (ulong)rasterIndex,
+                            ScalingIndex = ToMf4Scaling(content, channel.Scaling),
                         });
                     }
                     rasters.Add(raster);
                 }
 
+                content.Events.AddRange(reader.Events.Where(e => EventTypes.Any(t => t.type == e.Type)).Select(ToMf4Event));
                 content.Access = rasters;
                 return MF4ReturnCode.MF4_SUCCESS;
             }
@@ -163,20 +168,25 @@ namespace torneTec.Common.MF4AccessDotNet
                 return MF4ReturnCode.MF4_FAILED;
             }
 
+            // A downsampled read pairs a raster unit with each signal unit, both keyed by the signal index.
+            var downsampled = readUnit.Type == MF4ReadUnit.MF4ReadType.readDownSampledRange || readUnit.Type == MF4ReadUnit.MF4ReadType.readDownSampledRangeFromTimestamps;
             foreach (var unit in readUnit.RasterDataUnits)
             {
                 if (readUnit.Abort != 0) return MF4ReturnCode.OperationCanceled;
-                var master = rasters[(int)unit.ArrayIndex].Channels.First(c => c.IsMaster);
-                Fill(unit, master.Data, SelectSamples(readUnit.Type, unit, master.Data));
+                var master = rasters[downsampled ? (int)content.Signals[(int)unit.ArrayIndex].RasterIndex : (int)unit.ArrayIndex].Channels.First(c => c.IsMaster);
+                var samples = SelectSamples(readUnit.Type, unit, master.Data);
+                // the time axis of a downsampled index section holds the indices of the samples kept
+                Fill(unit, readUnit.Type == MF4ReadUnit.MF4ReadType.readDownSampledRange ? new DataBuffer(Enumerable.Range(0, samples.total).Select(i => (ulong)i).ToArray()) : master.Data,
+                    downsampled ? Downsample(unit, master.Data, Channel(content, rasters, unit.ArrayIndex).Data, samples) : samples);
             }
 
             foreach (var unit in readUnit.SignalDataUnits)
             {
                 if (readUnit.Abort != 0) return MF4ReturnCode.OperationCanceled;
-                var signal = content.Signals[(int)unit.ArrayIndex];
-                var raster = rasters[(int)signal.RasterIndex];
-                var channel = raster.Channels.Where(c => !c.IsMaster).ElementAt((int)unit.ArrayIndex - content.Signals.FindIndex(s => s.RasterIndex == signal.RasterIndex));
-                Fill(unit, channel.Data, SelectSamples(readUnit.Type, unit, raster.Channels.First(c => c.IsMaster).Data));
+                var time = rasters[(int)content.Signals[(int)unit.ArrayIndex].RasterIndex].Channels.First(c => c.IsMaster).Data;
+                var channel = Channel(content, rasters, unit.ArrayIndex);
+                var samples = SelectSamples(readUnit.Type, unit, time);
+                Fill(unit, channel.Data, downsampled ? Downsample(unit, time, channel.Data, samples) : samples);
             }
 
             return MF4ReturnCode.MF4_SUCCESS;
@@ -198,11 +208,20 @@ namespace torneTec.Common.MF4AccessDotNet
                 {
                     var signal = content.Signals[i];
                     var dimensions = signal.NumberOfDims == 0 ? new int[0] : new[] { (int)signal.DimSize1, (int)signal.DimSize2, (int)signal.DimSize3 }.Take(signal.NumberOfDims).ToArray();
-                    writer.SignalInformation.Add(new SignalInformation((ulong)i, signal.Name, signal.Path, signal.Source, ToPlatformType(signal.Type), (ulong)signal.RasterIndex, dimensions, -1)
+                    writer.SignalInformation.Add(new SignalInformation((ulong)i, signal.Name, signal.Path, signal.Source, ToPlatformType(signal.Type), (ulong)signal.RasterIndex, dimensions, signal.ScalingIndex)
                     {
                         Description = signal.Comments,
                         PhysicalUnit = signal.PhysicalUnit,
                     });
+                }
+
+                for (var i = 0; i < content.Scalings.Count; i++)
+                {
+                    var conversion = ToConversion((ulong)i, content.Scalings[i]);
+                    if (conversion != null)
+                    {
+                        writer.ScalingInformation.Add(conversion);
+                    }
                 }
 
                 AddMetaData(writer, DescriptionKey, content.Description);
@@ -212,6 +231,11 @@ namespace torneTec.Common.MF4AccessDotNet
                 foreach (var property in content.Properties)
                 {
                     AddMetaData(writer, property.Name, property.PropertyValue);
+                }
+
+                foreach (var mf4Event in content.Events)
+                {
+                    writer.Events.Add(ToMdfEvent(mf4Event));
                 }
 
                 writer.WriteContent();
@@ -302,7 +326,7 @@ namespace torneTec.Common.MF4AccessDotNet
 
         public static MF4ReturnCode UpdateBookmarks(MF4Content.MF4Content content, List<MF4Event> events, string historyComment, out List<MF4Error> errors)
         {
-            content.Events = events;
+            content.Events = content.Events.Where(e => e.Mf4EvType != MF4EventType.MF4_EVENT_TYPE_MARKER).Concat(events).ToList();
             return Rewrite(content, out errors);
         }
 
@@ -354,6 +378,89 @@ namespace torneTec.Common.MF4AccessDotNet
             return MF4ReturnCode.MF4_SUCCESS;
         }
 
+        // The scalings that MDF 4 conversions (CC blocks) hold: linear, rational, algebraic and value to text; the others
+        // are not written, their signals keep their raw values.
+        private static IScalingInformation ToConversion(ulong index, MF4Scaling scaling) => scaling switch
+        {
+            MF4Scaling.Mf4ScalingUnionLinCoeffs linear => new LinearScaling(index, scaling.Name, scaling.Description, linear.LinCoeffs[1], linear.LinCoeffs[0]),
+            MF4Scaling.Mf4ScalingUnionRatCoeffs rational => new RationalFunctionScaling(index, scaling.Name, scaling.Description, rational.RatCoeffs),
+            MF4Scaling.Mf4ScalingUnionMf4TabVerb verbal => new VerbalTableScaling(index, scaling.Name, scaling.Description, verbal.Mf4TabVerbDnList.ToDictionary(e => e.InVal, e => e.OutVal)),
+            _ when scaling.Mf4ScType == MF4ScalingType.AlgebraicConversion => new FormulaScaling(index, scaling.Name, scaling.Description, scaling.Formula),
+            _ => null,
+        };
+
+        // The index of a channel's conversion among the content's scalings (one scaling a name), -1 for none.
+        private static long ToMf4Scaling(MF4Content.MF4Content content, IScalingInformation conversion)
+        {
+            var index = conversion == null ? -1 : content.Scalings.FindIndex(s => s.Name == conversion.Name);
+            if (conversion == null || index >= 0)
+            {
+                return index;
+            }
+
+            var scaling = new MF4Scaling { Name = conversion.Name, Description = conversion.Description };
+            content.Scalings.Add(conversion switch
+            {
+                LinearScaling linear => new MF4Scaling.Mf4ScalingUnionLinCoeffs(scaling) { Mf4ScType = MF4ScalingType.LinearConversion, LinCoeffs = new[] { linear.Offset, linear.Factor } },
+                RationalFunctionScaling rational => new MF4Scaling.Mf4ScalingUnionRatCoeffs(scaling) { Mf4ScType = MF4ScalingType.RationalConversion, RatCoeffs = rational.Coefficients },
+                VerbalTableScaling verbal => new MF4Scaling.Mf4ScalingUnionMf4TabVerb(scaling)
+                {
+                    Mf4ScType = MF4ScalingType.TableWithFixedOrMultipleAssignment,
+                    NumberOfEntries = (ulong)verbal.Entries.Count,
+                    Mf4TabVerbDnList = verbal.Entries.Select(e => new MF4TabVerb { InVal = e.Key, OutVal = e.Value }).ToList(),
+                },
+                FormulaScaling formula => new MF4Scaling(scaling) { Mf4ScType = MF4ScalingType.AlgebraicConversion, Formula = formula.Formula },
+                _ => new MF4Scaling.Mf4ScalingUnionNoScaling(scaling) { Mf4ScType = MF4ScalingType.NoScaling },
+            });
+            return content.Scalings.Count - 1;
+        }
+
+        // The event kinds as MDF 4 numbers them (ev_type): recording (begin/end), start and stop recording trigger, marker.
+        private static readonly (MF4EventType kind, byte type)[] EventTypes =
+        {
+            (MF4EventType.MF4_EVENT_TYPE_SINGLE, 0), (MF4EventType.MF4_EVENT_TYPE_TRIGGER, 3), (MF4EventType.MF4_EVENT_TYPE_TRIGGER_END, 4), (MF4EventType.MF4_EVENT_TYPE_MARKER, 6),
+        };
+
+        // MDF 4 ev_cause "user": a user's action.
+        private const byte UserCause = 4;
+        private const string EventTypeKey = "type";
+        private const string SystemTimeKey = "system_time";
+
+        private static MdfEvent ToMdfEvent(MF4Event mf4Event)
+        {
+            var mdfEvent = new MdfEvent
+            {
+                Type = EventTypes.First(t => t.kind == mf4Event.Mf4EvType).type,
+                RangeType = (byte)mf4Event.Mf4EvRangeType,
+                Cause = mf4Event.Mf4EvCauseType == MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION ? UserCause : (byte)mf4Event.Mf4EvCauseType,
+                PostProcessing = mf4Event.PostProcessingFlag,
+                Time = mf4Event.Timestamp,
+                Name = mf4Event.Name,
+                Comment = mf4Event.Description,
+                PreTriggerInterval = mf4Event.PreTrgInterval,
+                PostTriggerInterval = mf4Event.PostTrgInterval,
+            };
+            mdfEvent.Properties[EventTypeKey] = mf4Event.Type.ToString(CultureInfo.InvariantCulture);
+            mdfEvent.Properties[SystemTimeKey] = mf4Event.SystemTime.ToString(CultureInfo.InvariantCulture);
+            return mdfEvent;
+        }
+
+        private static MF4Event ToMf4Event(MdfEvent mdfEvent) => new MF4Event
+        {
+            Mf4EvType = EventTypes.First(t => t.type == mdfEvent.Type).kind,
+            Mf4EvRangeType = (MF4EventRangeType)mdfEvent.RangeType,
+            Mf4EvCauseType = mdfEvent.Cause == UserCause ? MF4EventCauseType.MF4_EVENT_CAUSE_TYPE_ACTION : (MF4EventCauseType)mdfEvent.Cause,
+            Mf4EvScopeType = MF4EventScopeType.MF4_EVENT_SCOPE_TYPE_GLOBAL,
+            PostProcessingFlag = mdfEvent.PostProcessing,
+            Timestamp = mdfEvent.Time,
+            Name = mdfEvent.Name,
+            Description = mdfEvent.Comment,
+            PreTrgInterval = mdfEvent.PreTriggerInterval,
+            PostTrgInterval = mdfEvent.PostTriggerInterval,
+            Type = mdfEvent.Properties.TryGetValue(EventTypeKey, out var type) ? int.Parse(type, CultureInfo.InvariantCulture) : 0,
+            SystemTime = mdfEvent.Properties.TryGetValue(SystemTimeKey, out var systemTime) ? ulong.Parse(systemTime, CultureInfo.InvariantCulture) : 0,
+        };
+
         private static void AddMetaData(MdfFileWriter writer, string name, string value)
         {
             if (!string.IsNullOrEmpty(name) && value != null)
@@ -362,14 +469,47 @@ namespace torneTec.Common.MF4AccessDotNet
             }
         }
 
+        private static MdfChannel Channel(MF4Content.MF4Content content, List<MdfRaster> rasters, ulong signalIndex)
+        {
+            var signal = content.Signals[(int)signalIndex];
+            return rasters[(int)signal.RasterIndex].Channels.Where(c => !c.IsMaster).ElementAt((int)signalIndex - content.Signals.FindIndex(s => s.RasterIndex == signal.RasterIndex));
+        }
+
+        // The samples that stand for each interval of the selected ones (NumberOfSamplesInInterval samples of an index
+        // section, IntervalWidth seconds from StartTime of a time section): their minimum and/or maximum by the
+        // DownsamplingMode, in the order they were sampled.
+        private static (IList<int> samples, int total) Downsample(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time, DataBuffer values, (IList<int> samples, int total) selected)
+        {
+            var elementCount = selected.total == 0 ? 1 : Math.Max(1, values.Length / selected.total);
+            double Value(int sample) => Convert.ToDouble(values.Values.GetValue(sample * elementCount));
+            double Interval(int position) => unit.NumberOfSamplesInInterval > 0 ? position / (long)unit.NumberOfSamplesInInterval
+                : Math.Floor((Convert.ToDouble(time.Values.GetValue(selected.samples[position])) - unit.StartTime) / unit.IntervalWidth);
+            var kept = new List<int>();
+            for (var first = 0; first < selected.samples.Count;)
+            {
+                int min = selected.samples[first], max = min, next = first + 1;
+                for (; next < selected.samples.Count && Interval(next) == Interval(first); next++)
+                {
+                    if (Value(selected.samples[next]) < Value(min)) min = selected.samples[next];
+                    if (Value(selected.samples[next]) > Value(max)) max = selected.samples[next];
+                }
+
+                kept.AddRange(unit.Mf4DownsamplingMode == RequestDownsamplingMode.modeMin ? new[] { min } : unit.Mf4DownsamplingMode == RequestDownsamplingMode.modeMax ? new[] { max }
+                    : new[] { Math.Min(min, max), Math.Max(min, max) }.Distinct());
+                first = next;
+            }
+
+            return (kept, selected.total);
+        }
+
         // The samples a data unit asks for: a sample range, or the samples from StartTime (to EndTime where it is set).
         // The unit's available samples are those of the window (all that a large enough buffer takes in).
-        private static (int start, int count, int total) SelectSamples(MF4ReadUnit.MF4ReadType type, MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time)
+        private static (IList<int> samples, int total) SelectSamples(MF4ReadUnit.MF4ReadType type, MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer time)
         {
             var length = time?.Length ?? 0;
             int start;
             int end;
-            if (type == MF4ReadUnit.MF4ReadType.ALL || type == MF4ReadUnit.MF4ReadType.SampleBased || type == MF4ReadUnit.MF4ReadType.AsyncToBuffer)
+            if (type == MF4ReadUnit.MF4ReadType.ALL || type == MF4ReadUnit.MF4ReadType.SampleBased || type == MF4ReadUnit.MF4ReadType.AsyncToBuffer || type == MF4ReadUnit.MF4ReadType.readDownSampledRange)
             {
                 start = (int)Math.Min((ulong)length, unit.StartSample);
                 end = unit.NumberOfSamples == 0 ? length : (int)Math.Min((ulong)length, unit.StartSample + unit.NumberOfSamples);
@@ -385,14 +525,14 @@ namespace torneTec.Common.MF4AccessDotNet
             }
 
             unit.AvailableNumberOfSamples = (ulong)Math.Max(0, end - start);
-            return (start, Math.Max(0, end - start), length);
+            return (Enumerable.Range(start, Math.Max(0, end - start)).ToList(), length);
         }
 
-        private static void Fill(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer values, (int start, int count, int total) samples)
+        private static void Fill(MF4ReadUnit.MF4ReadDataUnit unit, DataBuffer values, (IList<int> samples, int total) samples)
         {
             var data = unit.Mf4Data;
             var elementCount = values == null || samples.total == 0 ? 1 : Math.Max(1, values.Length / samples.total);
-            var count = samples.count * elementCount;
+            var count = samples.samples.Count * elementCount;
             if (data.Data == 0 || data.NumberOfValues < (ulong)count)
             {
                 MF4ReadUnit.MF4ReadUnit.MF4AllocateData(data, data.Type == VarEnum.VT_EMPTY ? VarEnum.VT_R8 : data.Type, (ulong)count);
@@ -401,11 +541,11 @@ namespace torneTec.Common.MF4AccessDotNet
             var size = MF4Types.Size(data.Type);
             for (var i = 0; i < count; i++)
             {
-                MF4Types.Write(data.Data + (nint)(i * size), data.Type, values.Values.GetValue((samples.start * elementCount) + i));
+                MF4Types.Write(data.Data + (nint)(i * size), data.Type, values.Values.GetValue((samples.samples[i / elementCount] * elementCount) + (i % elementCount)));
             }
 
             data.NumberOfValues = (ulong)count;
-            unit.ReadNumberOfSamples = (ulong)samples.count;
+            unit.ReadNumberOfSamples = (ulong)samples.samples.Count;
             unit.ReadNumberOfCaptureBlockStartIndices = 0;
         }
 
