@@ -94,7 +94,9 @@ public class DataSetManagerComponentTests : IDisposable
     [Fact]
     public void ExportWritesTheDataSetsToTheChosenCdfFile_ImportReadsThemBack()
     {
-        string file = Path.Combine(Path.GetTempPath(), "dsm" + Guid.NewGuid().ToString("N") + ".cdfx");
+        string folder = Path.Combine(Path.GetTempPath(), "dsm" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        string file = Path.Combine(folder, "datasets.cdfx");
         try
         {
             frame.Start(new DataSetManagerComponent());
@@ -122,7 +124,7 @@ public class DataSetManagerComponentTests : IDisposable
         }
         finally
         {
-            File.Delete(file);
+            Directory.Delete(folder, true);
         }
     }
 
