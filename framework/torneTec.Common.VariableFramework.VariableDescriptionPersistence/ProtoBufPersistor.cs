@@ -63,8 +63,6 @@ namespace torneTec.Common.VariableFramework.VariableDescriptionPersistence
             }
         }
 
-        private static bool IsInline(Type type) => type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal);
-
         private static object DefaultComparer(Type collectionType) =>
             typeof(EqualityComparer<>).MakeGenericType(collectionType.GetGenericArguments()[0]).GetProperty("Default").GetValue(null);
 
