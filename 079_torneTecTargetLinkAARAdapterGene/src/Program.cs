@@ -21,26 +21,40 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.CLI
             var options = (IAarOptionsRw)ServiceProvider.Instance.GetService<IAarOptions>();
             new ProgramParameterToOptionsTranslator().Translate(args, ref options);
 
-            // The DD to SM stage (228) builds the source model; the SM to IM stage is in no folder, so nothing is generated.
+            // The DD to SM stage (228) builds the source model, the SM to IM stage (framework) the intermediate model, the IM to CM
+            // stage (185) the code model, which is written out below the folder of the DD file.
             torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator.DdToSmTranslationControl.Boot();
             torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator.DdToSmTranslationControl.GetTranslateDdToSmTranslation().Options.DdPath = options.DataDictionaryPath;
             bool built;
+            System.Collections.Generic.List<string> written;
             try
             {
                 built = torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator.DdToSmTranslationControl.Run(options.SubsystemName);
+                if (!built)
+                {
+                    System.Console.Error.WriteLine("The Data Dictionary holds no AUTOSAR Adaptive model of subsystem " + options.SubsystemName + ".");
+                    return 1;
+                }
+
+                torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentation.Model.ImRoot intermediateModel = null;
+                torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator.SmToImTranslationControl.Boot();
+                torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator.SmToImTranslationControl.Run(torneTec.TargetLink.AAR.AdapterGenerator.DDToSMTranslator.DdToSmTranslationControl.GetTranslateDdToSmTranslation().GetRoot(), ref intermediateModel);
+                torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model.CmRoot codeModel = null;
+                torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator.ImToCmTranslationControl.Boot();
+                torneTec.TargetLink.AAR.AdapterGenerator.ImToCmTranslator.ImToCmTranslationControl.Run(intermediateModel, ref codeModel);
+                written = new torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model.CmFileWriter().Write(codeModel, Path.GetDirectoryName(Path.GetFullPath(options.DataDictionaryPath)));
             }
             catch (torneTec.TargetLink.AAR.AdapterGenerator.Base.Exceptions.AarAdapterCodeGenException ex)
             {
-                System.Console.Error.WriteLine("Error: " + ex.Message);
+                System.Console.Error.WriteLine("Error: " + ex.Message + (ex.InnerException == null || ex.Message.Contains(ex.InnerException.Message) ? string.Empty : ex.InnerException.Message));
                 return 1;
             }
-            if (!built)
+            foreach (var file in written)
             {
-                System.Console.Error.WriteLine("The Data Dictionary holds no AUTOSAR Adaptive model of subsystem " + options.SubsystemName + ".");
-                return 1;
+                System.Console.WriteLine("Written: " + file);
             }
-            System.Console.Error.WriteLine("Source model of subsystem " + options.SubsystemName + " built; the SM to IM stage is part of no folder of this build: nothing is generated.");
-            return 2;
+            System.Console.WriteLine(written.Count + " files of the adapter code of subsystem " + options.SubsystemName + " written.");
+            return 0;
         }
 
         static private bool CheckArguments (string[] args)

@@ -9,9 +9,10 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.GeneralCodeGenInfos
 
         public bool NamespaceQualificationFull { get; set; } = true;
 
-        public string DefaultHeaderFileExtension { get; set; } = ".h";
+        /// <summary>Without the dot (the generator writes name + "." + extension).</summary>
+        public string DefaultHeaderFileExtension { get; set; } = "h";
 
-        public string DefaultSourceFileExtension { get; set; } = ".cpp";
+        public string DefaultSourceFileExtension { get; set; } = "cpp";
     }
 
     /// <summary>What one generator run knows about the model, the creator and the AUTOSAR configuration.</summary>

@@ -1,8 +1,9 @@
 /* Stand-in for TargetLink's native Data Dictionary wrapper dsdddmapiWrapper.dll, continued (included by dsdddm.c):
    the entry points that the DD->SM stage of the AUTOSAR Adaptive adapter generator (228) calls: objects connected by
    handle or path, walking the tree, properties and references by name, the AUTOSAR configuration, software components,
-   their ports and service interfaces, typedefs and modules. A reference is kept as the path of the object it names
-   (property <Name>Ref); values of the AUTOSAR configuration are properties of the object Config below Autosar. */
+   their ports, adaptive functions and scheduler configs, service interfaces, typedefs (struct components too) and
+   modules, namespaces. A reference is kept as the path of the object it names (property <Name>Ref); values of the
+   AUTOSAR configuration are properties of the object Config below Autosar. */
 
 static Obj *target_of(Obj *o, const char *sub, const char *name)
 {
@@ -33,6 +34,8 @@ uint16_t ConnectToDDObjectPathWrapper(void *p, const wch *path, uint8_t noMessag
     free(s);
     return connect(p, o);
 }
+
+void *GetParentWrapper(void *p) { Obj *o = obj_of(p); return o && o->parent ? wrap(o->parent->h, 1) : NULL; }
 
 uint32_t GetFirstChildHandleWrapper(void *p) { Obj *o = obj_of(p); return o && o->nch ? o->ch[0]->h : 0xFFFFFFFF; }
 
@@ -172,6 +175,11 @@ NUM_AT(Typedef, IsBaseType, "", "IsBaseType", int32_t)
 NUM_AT(Typedef, CreateTypedef, "", "CreateTypedef", int32_t)
 REF_T(Typedef, Module)
 REF_T(Typedef, Namespace)
+GROUP(Typedef, Components, 0)
+CTOR(TypedefComponent)
+REF_AT(TypedefComponent, Type, "", "TypeRef")
+uint32_t TypedefComponentGetTypeTargetWrapper(void *p, uint16_t *err) { return TypedefComponentGetTypeRefTargetWrapper(p, err); }
+VEC_GET(TypedefComponent, Width)
 
 NUM_AT(SoftwareComponent, ComponentTypeString, "", "ComponentType", int32_t)
 REF_T(SoftwareComponent, Module)
@@ -180,6 +188,18 @@ GROUP(SoftwareComponent, Ports, 0)
 GROUP(SoftwareComponent, AdaptiveAutosarFunctions, 294)
 GROUP(SoftwareComponent, SchedulerConfigs, 386)
 GROUP(ServiceRequirePort, ServiceDiscoveries, 0)
+STR_AT(Namespace, NameTemplate, "", "NameTemplate")
+CTOR(AdaptiveAutosarFunctionGroup)
+CTOR(ArSchedulerConfigGroup)
+CTOR(AdaptiveAutosarFunction)
+REF_T(AdaptiveAutosarFunction, Module)
+REF_T(AdaptiveAutosarFunction, FunctionInstance)
+STR_AT(AdaptiveAutosarFunction, NameTemplate, "", "NameTemplate")
+GROUP(AdaptiveAutosarFunction, AccessDescriptions, 0)
+CTOR(ArSchedulerConfig)
+NUM_AT(ArSchedulerConfig, PriorityScalar, "", "Priority", uint32_t)
+NUM_AT(ArSchedulerConfig, PeriodScalar, "", "Period", double)
+REF_T(ArSchedulerConfig, AdaptiveAutosarFunction)
 
 GROUP(ServiceInterface, Events, 0)
 GROUP(ServiceInterface, Fields, 0)

@@ -38,10 +38,12 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
     }
 
     [Fact]
-    public void Generate_DdWithAdaptiveSubsystem_BuildsTheSourceModelAndExitsWithTwo()
+    public void Generate_DdWithAdaptiveComponent_WritesTheAdapterClassAndMainFile()
     {
         // The DD stand-in's text format (see tests/228): one object a line, path, kind and property=value, tab-separated.
-        const string S = "/Subsystems/Controller";
+        // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3; the AUTOSAR configuration
+        // asks for the platform integration files, so its adapter class module ctrl_controller_adapter is written.
+        const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
         File.WriteAllLines(Path.Combine(this.dir, "model.dd"), new[]
         {
             "/Subsystems\tGeneric",
@@ -52,18 +54,42 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/tl_adaptiveplatformtypes\tModule",
             S + "/tl_adaptiveplatformtypes/ModuleInfo\tGeneric",
             S + "/tl_adaptiveplatformtypes/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=tl_adaptiveplatformtypes.h",
+            S + "/ctrl_controller_adapter\tModule",
+            S + "/ctrl_controller_adapter/ModuleInfo\tGeneric",
+            S + "/ctrl_controller_adapter/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=ctrl_controller_adapter.h",
+            S + "/ctrl_controller_adapter/ModuleInfo/cpp\tFileInfo\tFileKind=0\tFileName=ctrl_controller_adapter.cpp",
+            S + "/Namespaces\tGeneric",
+            S + "/Namespaces/app\tNamespace",
             S + "/Typedefs\tTypedefGroup",
-            S + "/Typedefs/ErrorCode\tTypedef\tBaseType=5",
+            S + "/Typedefs/UInt32\tTypedef\tBaseType=8\tIsBaseType=1",
+            S + "/Typedefs/ErrorCode\tTypedef\tBaseType=12",
+            S + "/Typedefs/ErrorCode/Components\tGeneric",
+            S + "/Typedefs/ErrorCode/Components/Code\tTypedefComponent\tTypeRef=" + S + "/Typedefs/UInt32\tWidth=1",
+            S + "/Typedefs/ErrorCode/Components/Domain\tTypedefComponent\tTypeRef=" + S + "/Typedefs/UInt32\tWidth=1",
             S + "/Autosar\tAutosar",
-            S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode",
+            S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tGenerateAdaptiveAutosarPlatformIntegrationFiles=1\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode",
             S + "/Autosar/SoftwareComponents\tSoftwareComponentGroup",
-            S + "/Autosar/SoftwareComponents/Ctrl\tSoftwareComponent\tComponentType=6",
+            C + "\tSoftwareComponent\tComponentType=6\tGeneralNamespaceRef=" + S + "/Namespaces/app",
+            C + "/AdaptiveAutosarFunctions\tGeneric",
+            C + "/AdaptiveAutosarFunctions/Step\tAdaptiveAutosarFunction\tNameTemplate=$N",
+            C + "/SchedulerConfigs\tGeneric",
+            C + "/SchedulerConfigs/Cyclic\tArSchedulerConfig\tPriority=3\tPeriod=0.01\tAdaptiveAutosarFunctionRef=" + C + "/AdaptiveAutosarFunctions/Step",
         });
 
         var (exitCode, output) = this.Run("model.dd Controller aar.log");
 
-        Assert.Equal(2, exitCode);
-        Assert.Contains("Source model of subsystem Controller built", output);
+        Assert.Equal(0, exitCode);
+        Assert.Contains("3 files of the adapter code of subsystem Controller written.", output);
+        var prod = Path.Combine(this.dir, "out", "prod");
+        var header = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.h"));
+        Assert.Contains("namespace app {\nclass ctrl_controller_adapter\n{\npublic:\n    void Init(ErrorCode* oErrorCode);\n    void Run();", header.Replace("\r", string.Empty));
+        var source = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.cpp"));
+        Assert.Contains("/* AdaptiveAutosarFunctions with priority: 3 */", source);
+        Assert.Contains("Step_Entry.callable = Step;", source);
+        var main = File.ReadAllText(Path.Combine(prod, "main.cpp"));
+        Assert.Contains("#include \"ctrl_controller_adapter.h\"", main);
+        Assert.Contains("app::ctrl_controller_adapter Ctrl;", main);
+        Assert.Contains("if ((oErrorCode.Domain != TlErrorDomain)", main);
     }
 
     [Theory]
