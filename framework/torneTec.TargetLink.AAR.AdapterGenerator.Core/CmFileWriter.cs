@@ -52,7 +52,14 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             {
                 var name = string.IsNullOrEmpty(include.FilePath) ? include.FileName : include.FilePath.TrimEnd('/') + "/" + include.FileName;
                 bool system = SystemIncludes.Contains(include.Kind) || !include.FileName.Contains(".");
-                text.AppendLine(system ? $"#include <{name}>" : $"#include \"{name}\"");
+                var line = system ? $"#include <{name}>" : $"#include \"{name}\"";
+                // An include for simulation only (SIL) or for the target only (NotSIL) is fenced by the macro the functions test.
+                if (include.Kind == FileIncIncludeKindEnum.SIL || include.Kind == FileIncIncludeKindEnum.NotSIL)
+                {
+                    line = (include.Kind == FileIncIncludeKindEnum.SIL ? "#ifdef __SIL__\n" : "#ifndef __SIL__\n") + line + "\n#endif";
+                }
+
+                text.AppendLine(line);
             }
 
             foreach (var directive in file.UsingDirectiveList)
@@ -83,7 +90,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             foreach (var type in file.Typedefs)
             {
                 text.AppendLine($"typedef {type.BaseType?.Name} {type.Name}");
-                WriteBlock(text, type.Definition, 0);
+                WriteBlock(text, type.Definition ?? new CodeBlock(), 0, true);
                 text.AppendLine($"{type.Name};").AppendLine();
             }
 
@@ -145,15 +152,15 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             return $"{returnType}{name}({parameters})";
         }
 
-        /// <summary>A block in braces (its type says so) with its elements indented, else its elements at the same depth; macros at column 0.</summary>
-        private static void WriteBlock(StringBuilder text, CodeBlock block, int depth)
+        /// <summary>A block in braces (its type or the caller says so) with its elements indented, else its elements at the same depth; macros at column 0.</summary>
+        private static void WriteBlock(StringBuilder text, CodeBlock block, int depth, bool inBraces = false)
         {
             if (block == null)
             {
                 return;
             }
 
-            bool braces = block is CodeBody || block.BlockType == CodeBlock.BlockTypeEnum.OpenBrace || block.BlockType == CodeBlock.BlockTypeEnum.Brackets
+            bool braces = inBraces || block is CodeBody || block.BlockType == CodeBlock.BlockTypeEnum.OpenBrace || block.BlockType == CodeBlock.BlockTypeEnum.Brackets
                 || block.BlockType == CodeBlock.BlockTypeEnum.DefaultWithBrackets || block.BlockType == CodeBlock.BlockTypeEnum.FunctionBodyBlock;
             if (braces)
             {

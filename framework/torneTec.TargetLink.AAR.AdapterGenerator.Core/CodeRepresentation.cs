@@ -446,8 +446,11 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentati
         public int CompareTo(ImKvsRegisterItem other) => string.CompareOrdinal(ItemName, other?.ItemName);
     }
 
-    public class ImGlobalServiceRegisterItem
+    /// <summary>A service proxy (or skeleton) of a register; ordered by item name.</summary>
+    public class ImGlobalServiceRegisterItem : System.IComparable<ImGlobalServiceRegisterItem>
     {
+        public int CompareTo(ImGlobalServiceRegisterItem other) => string.CompareOrdinal(ItemName, other?.ItemName);
+
         public string ItemName { get; set; }
         public string ServicePortName { get; set; }
         public string ServiceDiscoveryName { get; set; }

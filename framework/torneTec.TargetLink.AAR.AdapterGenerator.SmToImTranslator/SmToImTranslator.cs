@@ -10,7 +10,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
     /// <summary>
     /// Turns the source model of the DD→SM stage into the intermediate model of the IM→CM stage: each subsystem becomes an
     /// entry of ImEnvironment.SubsystemInfoCol, the ara::core error typedef the error object of the environment, each
-    /// software component with an adapter class module an adapter class (one scheduled function per adaptive function),
+    /// software component with an adapter module its adapter code module (send functions of the events it writes), each one
+    /// with an adapter class module an adapter class (one scheduled function per adaptive function),
     /// and the platform integration main file runs them.
     /// </summary>
     internal class SmToImTranslator
@@ -40,9 +41,18 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 output.MainFcnFile.ImSubsystemInfoColIndex = subsystemIndex;
                 output.MainFcnFile.SourceFile.FileName = "main." + imEnvironment.CodeGenInfos.CodeGenOptions.DefaultSourceFileExtension;
 
-                foreach (var component in subsystem.SoftwareComponents.Where(c => c.AdapterClassModule != null))
+                foreach (var component in subsystem.SoftwareComponents)
                 {
-                    output.AdapterClasses.Add(TranslateAdapterClass(component, subsystemIndex));
+                    var module = TranslateAdapterCodeModule(component, subsystem, subsystemIndex);
+                    if (component.AdapterModule != null)
+                    {
+                        output.Modules.Add(module);
+                    }
+
+                    if (component.AdapterClassModule != null)
+                    {
+                        output.AdapterClasses.Add(TranslateAdapterClass(component, subsystemIndex, module));
+                    }
                 }
             }
 
@@ -70,7 +80,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
         }
 
         /// <summary>The adapter class of a component: its files are those of the adapter class module, its scheduled functions the component's adaptive functions.</summary>
-        private ImAdapterCodeAdapterClass TranslateAdapterClass(SmSoftwareComponent component, int subsystemIndex)
+        private ImAdapterCodeAdapterClass TranslateAdapterClass(SmSoftwareComponent component, int subsystemIndex, ImAdapterCodeModule adapterCodeModule)
         {
             var module = component.AdapterClassModule;
             var namespaces = NamespaceList(component.Namespace);
@@ -84,7 +94,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 NamespaceString = NamespaceString(namespaces),
                 SourceFile = new ImFile { FileName = module.SourceFileName },
                 HeaderFile = new ImFile { FileName = module.HeaderFileName, FilePath = module.HeaderFilePath },
-                CorrespondingAdapterCodeModule = TranslateAdapterCodeModule(component, subsystemIndex, namespaces),
+                CorrespondingAdapterCodeModule = adapterCodeModule,
             };
             adapterClass.CppFileIncludesList.Add(new ImFile { FileName = module.HeaderFileName });
 
@@ -107,9 +117,14 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
             return adapterClass;
         }
 
-        /// <summary>The adapter code module of a component (the files of its adapter module, empty where it has none).</summary>
-        private static ImAdapterCodeModule TranslateAdapterCodeModule(SmSoftwareComponent component, int subsystemIndex, List<string> namespaces)
+        /// <summary>
+        /// The adapter code module of a component: the files of its adapter module (empty where it has none), and for each
+        /// event its adaptive functions send through a provide port, the port in the module's skeleton register and a send
+        /// function that hands the value to the skeleton (in simulation: to the frame variable).
+        /// </summary>
+        private ImAdapterCodeModule TranslateAdapterCodeModule(SmSoftwareComponent component, SmSubsystem subsystem, int subsystemIndex)
         {
+            var namespaces = NamespaceList(component.Namespace);
             var module = new ImAdapterCodeModule
             {
                 SwcName = component.Name,
@@ -117,14 +132,64 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 Namespace = namespaces,
                 NamespaceString = NamespaceString(namespaces),
             };
-            if (component.AdapterModule != null)
+            if (component.AdapterModule == null)
             {
-                module.SourceFile.FileName = component.AdapterModule.SourceFileName;
-                module.HeaderFile.FileName = component.AdapterModule.HeaderFileName;
+                return module;
+            }
+
+            module.SourceFile.FileName = component.AdapterModule.SourceFileName;
+            module.HeaderFile.FileName = component.AdapterModule.HeaderFileName;
+            module.HFileIncludesList.Add(new ImFile { FileName = imEnvironment.CodeGenInfos.AdaptivePlatformtypesName });
+            var register = module.ContainerElements.SkeletonRegister;
+            foreach (var access in component.AdaptiveFunctions.SelectMany(f => f.EventWriteAccesses))
+            {
+                var port = access.ServicePort;
+                var smEvent = ((SmAccessDescription<SmEvent>)access).DataProtoTypeRef;
+                if (port == null || smEvent == null)
+                {
+                    continue;
+                }
+
+                if (!register.GlobalServiceRegisterInitItems.Any(i => i.ItemName == port.Name))
+                {
+                    var interfaceNamespace = NamespaceString(NamespaceList(port.InterfaceRef?.Namespace));
+                    var item = new ImGlobalServiceRegisterItem
+                    {
+                        ItemName = port.Name,
+                        ServicePortName = port.Name,
+                        ServiceInterfaceName = port.InterfaceRef?.Name,
+                        FullQualifiedName = interfaceNamespace + "skeleton::" + port.InterfaceRef?.Name + "Skeleton",
+                    };
+                    register.GlobalServiceRegisterInitItems.Add(item);
+                    register.GlobalServiceRegHList.Add(item.FullQualifiedName + "* " + item.ItemName + ";");
+                    register.GlobalServiceRegCppList.Add(item.ItemName);
+                    module.HFileIncludesNotSilList.Add(new ImFile { FileName = interfaceNamespace.Replace("::", "/") + port.InterfaceRef?.Name.ToLowerInvariant() + "_skeleton.h" });
+                }
+
+                bool isPointer = smEvent.TypedefRef?.Components.Count > 0 || smEvent.Width?.Any(w => w > 1) == true;
+                module.FunctionElements.SendEventFunctions.Add(new ImSendEventFunction
+                {
+                    FunctionName = $"Send_{smEvent.Name}_{port.Name}_{component.Name}_{subsystem.Name}",
+                    DataPrototypeName = smEvent.Name,
+                    FunctionParams = { new ImParam { Name = "InParam", Type = TypeName(smEvent.TypedefRef), IsPointer = isPointer, WithConstCast = isPointer } },
+                    MainParamIsPointer = isPointer,
+                    FrameVariable = access.FrameVariableOrCallFunctionInstanceRef,
+                    ErrorHandlingFlag = access.EnableAraErrorCode,
+                    ErrorFrameVariable = access.AraCoreErrorFrameVariableRef,
+                    RegisterInstancePrefix = $"SkeletonContainer_{component.Name}_{subsystem.Name}_Instance.",
+                    RegisterStructElementName = port.Name,
+                });
+                if (access.SilModule != null && !module.HFileIncludesSilList.Any(f => f.FileName == access.SilModule.HeaderFileName))
+                {
+                    module.HFileIncludesSilList.Add(new ImFile { FileName = access.SilModule.HeaderFileName });
+                }
             }
 
             return module;
         }
+
+        /// <summary>The name of a typedef with its namespace ("a::b::T").</summary>
+        private static string TypeName(SmTypedef typedef) => typedef == null ? string.Empty : NamespaceString(NamespaceList(typedef.Namespace)) + typedef.Name;
 
         /// <summary>The symbols of a namespace and its parents, outermost first.</summary>
         private static List<string> NamespaceList(SmNamespace smNamespace)

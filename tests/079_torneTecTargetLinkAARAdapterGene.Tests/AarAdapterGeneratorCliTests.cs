@@ -38,11 +38,13 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
     }
 
     [Fact]
-    public void Generate_DdWithAdaptiveComponent_WritesTheAdapterClassAndMainFile()
+    public void Generate_DdWithAdaptiveComponent_WritesAdapterModuleAdapterClassAndMainFile()
     {
         // The DD stand-in's text format (see tests/228): one object a line, path, kind and property=value, tab-separated.
-        // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3; the AUTOSAR configuration
-        // asks for the platform integration files, so its adapter class module ctrl_controller_adapter is written.
+        // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
+        // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed); so its adapter module
+        // ctrl_controller is written, and, as the AUTOSAR configuration asks for the platform integration files, its adapter
+        // class module ctrl_controller_adapter and the main file.
         const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
         File.WriteAllLines(Path.Combine(this.dir, "model.dd"), new[]
         {
@@ -58,20 +60,41 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/ctrl_controller_adapter/ModuleInfo\tGeneric",
             S + "/ctrl_controller_adapter/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=ctrl_controller_adapter.h",
             S + "/ctrl_controller_adapter/ModuleInfo/cpp\tFileInfo\tFileKind=0\tFileName=ctrl_controller_adapter.cpp",
+            S + "/ctrl_controller\tModule",
+            S + "/ctrl_controller/ModuleInfo\tGeneric",
+            S + "/ctrl_controller/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=ctrl_controller.h",
+            S + "/ctrl_controller/ModuleInfo/cpp\tFileInfo\tFileKind=0\tFileName=ctrl_controller.cpp",
+            S + "/ctrl_speedservice\tModule",
+            S + "/ctrl_speedservice/ModuleInfo\tGeneric",
+            S + "/ctrl_frame\tModule",
+            S + "/ctrl_frame/ModuleInfo\tGeneric",
+            S + "/ctrl_frame/Variables\tVariableGroup",
+            S + "/ctrl_frame/Variables/Sa1_Speed\tVariable",
             S + "/Namespaces\tGeneric",
             S + "/Namespaces/app\tNamespace",
             S + "/Typedefs\tTypedefGroup",
             S + "/Typedefs/UInt32\tTypedef\tBaseType=8\tIsBaseType=1",
+            S + "/Typedefs/Speed\tTypedef\tBaseType=4",
             S + "/Typedefs/ErrorCode\tTypedef\tBaseType=12",
             S + "/Typedefs/ErrorCode/Components\tGeneric",
             S + "/Typedefs/ErrorCode/Components/Code\tTypedefComponent\tTypeRef=" + S + "/Typedefs/UInt32\tWidth=1",
             S + "/Typedefs/ErrorCode/Components/Domain\tTypedefComponent\tTypeRef=" + S + "/Typedefs/UInt32\tWidth=1",
+            S + "/Interfaces\tGeneric",
+            S + "/Interfaces/SpeedService\tServiceInterface\tNamespaceRef=" + S + "/Namespaces/app",
+            S + "/Interfaces/SpeedService/Events\tGeneric",
+            S + "/Interfaces/SpeedService/Events/SpeedChanged\tArEvent\tType=" + S + "/Typedefs/Speed",
             S + "/Autosar\tAutosar",
             S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tGenerateAdaptiveAutosarPlatformIntegrationFiles=1\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode",
             S + "/Autosar/SoftwareComponents\tSoftwareComponentGroup",
             C + "\tSoftwareComponent\tComponentType=6\tGeneralNamespaceRef=" + S + "/Namespaces/app",
             C + "/AdaptiveAutosarFunctions\tGeneric",
+            C + "/Ports\tGeneric",
+            C + "/Ports/SpeedOut\tServiceProvidePort\tServiceInterfaceRef=" + S + "/Interfaces/SpeedService",
             C + "/AdaptiveAutosarFunctions/Step\tAdaptiveAutosarFunction\tNameTemplate=$N",
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions\tGeneric",
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/SendSpeed\tEventWriteAccessDescription\tEnableARACoreError=0"
+                + "\tEventRef=" + S + "/Interfaces/SpeedService/Events/SpeedChanged\tServiceProvidePortRef=" + C + "/Ports/SpeedOut"
+                + "\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Speed",
             C + "/SchedulerConfigs\tGeneric",
             C + "/SchedulerConfigs/Cyclic\tArSchedulerConfig\tPriority=3\tPeriod=0.01\tAdaptiveAutosarFunctionRef=" + C + "/AdaptiveAutosarFunctions/Step",
         });
@@ -79,8 +102,13 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         var (exitCode, output) = this.Run("model.dd Controller aar.log");
 
         Assert.Equal(0, exitCode);
-        Assert.Contains("3 files of the adapter code of subsystem Controller written.", output);
+        Assert.Contains("5 files of the adapter code of subsystem Controller written.", output);
         var prod = Path.Combine(this.dir, "out", "prod");
+        var adapter = File.ReadAllText(Path.Combine(prod, "ctrl_controller.cpp"));
+        Assert.Contains("void Send_SpeedChanged_SpeedOut_Ctrl_Controller(Speed InParam)", adapter);
+        Assert.Contains("app::SkeletonContainer_Ctrl_Controller_Instance.SpeedOut->SpeedChanged.Send(std::move(p_AllocatedSample));", adapter);
+        Assert.Contains("#else\n    Sa1_Speed = InParam;\n#endif", adapter.Replace("\r", string.Empty));
+        Assert.Contains("app::skeleton::SpeedServiceSkeleton* SpeedOut;", File.ReadAllText(Path.Combine(prod, "ctrl_controller.h")));
         var header = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.h"));
         Assert.Contains("namespace app {\nclass ctrl_controller_adapter\n{\npublic:\n    void Init(ErrorCode* oErrorCode);\n    void Run();", header.Replace("\r", string.Empty));
         var source = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.cpp"));
