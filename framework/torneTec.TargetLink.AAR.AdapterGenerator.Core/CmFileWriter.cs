@@ -98,7 +98,17 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             {
                 text.AppendLine($"class {cmClass.Name}{(string.IsNullOrEmpty(cmClass.InheritFromClass) ? string.Empty : " : public " + cmClass.InheritFromClass)}");
                 text.AppendLine("{").AppendLine("public:");
-                foreach (var function in cmClass.Constructors.Concat(cmClass.Functions))
+                // A constructor (its function name only tells the kinds apart) is defined in the class and hands its parameters
+                // to the constructor of the base class.
+                foreach (var constructor in cmClass.Constructors)
+                {
+                    var call = string.IsNullOrEmpty(cmClass.InheritFromClass) ? string.Empty
+                        : $" : {cmClass.InheritFromClass}({string.Join(", ", constructor.FunctionParams.Select(p => p.Name))})";
+                    text.AppendLine("    " + Signature(new CmFunction(cmClass.Name) { FunctionParams = constructor.FunctionParams }, false) + call);
+                    WriteBlock(text, constructor.FunctionBody ?? new CodeBody(), 1);
+                }
+
+                foreach (var function in cmClass.Functions)
                 {
                     text.AppendLine("    " + Signature(function, false) + (function.Override ? " override;" : ";"));
                 }

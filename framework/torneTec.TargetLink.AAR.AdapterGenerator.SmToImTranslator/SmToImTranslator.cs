@@ -11,7 +11,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
     /// Turns the source model of the DD→SM stage into the intermediate model of the IM→CM stage: each subsystem becomes an
     /// entry of ImEnvironment.SubsystemInfoCol, the ara::core error typedef the error object of the environment, each
     /// software component with an adapter module its adapter code module (send functions of the events it writes), each one
-    /// with an adapter class module an adapter class (one scheduled function per adaptive function),
+    /// with an adapter class module an adapter class (one scheduled function per adaptive function), each provide port with a
+    /// skeleton implementation module its skeleton implementation class,
     /// and the platform integration main file runs them.
     /// </summary>
     internal class SmToImTranslator
@@ -52,6 +53,11 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     if (component.AdapterClassModule != null)
                     {
                         output.AdapterClasses.Add(TranslateAdapterClass(component, subsystemIndex, module));
+                    }
+
+                    foreach (var port in component.ServiceProvidePorts.Where(p => p.SkeltonImplModule != null && p.InterfaceRef != null))
+                    {
+                        output.SkeletonImplClasses.Add(TranslateSkeletonImplClass(component, port, subsystem, subsystemIndex, module));
                     }
                 }
             }
@@ -190,6 +196,63 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
 
         /// <summary>The name of a typedef with its namespace ("a::b::T").</summary>
         private static string TypeName(SmTypedef typedef) => typedef == null ? string.Empty : NamespaceString(NamespaceList(typedef.Namespace)) + typedef.Name;
+
+        /// <summary>
+        /// The class that implements the skeleton of a provide port: named as the header of the port's skeleton implementation
+        /// module, derived from the interface's skeleton, offered under the instance specifier of the port (the path of the
+        /// port in the executable whose root prototype is the component), its fields initialised from the port's com specs
+        /// (default-initialised without one); where the adapter code module sends through the port, its Init hands the
+        /// instance to the module.
+        /// </summary>
+        private static ImSkeletonImplClass TranslateSkeletonImplClass(SmSoftwareComponent component, SmServiceProvidePort port, SmSubsystem subsystem, int subsystemIndex, ImAdapterCodeModule adapterCodeModule)
+        {
+            var module = port.SkeltonImplModule;
+            var namespaces = NamespaceList(component.Namespace);
+            var interfaceNamespace = NamespaceString(NamespaceList(port.InterfaceRef.Namespace));
+            var executable = subsystem.Executables.FirstOrDefault(e => e.RootSwComponentPrototype?.RefSoftwareComponentName == component.Name);
+            var implClass = new ImSkeletonImplClass
+            {
+                ClassName = string.IsNullOrEmpty(module.HeaderFileName) ? module.Name : System.IO.Path.GetFileNameWithoutExtension(module.HeaderFileName),
+                ShortName = port.Name,
+                SwcName = component.Name,
+                ImSubsystemInfoColIndex = subsystemIndex,
+                Namespace = namespaces,
+                NamespaceString = NamespaceString(namespaces),
+                SourceFile = new ImFile { FileName = module.SourceFileName },
+                HeaderFile = new ImFile { FileName = module.HeaderFileName },
+                PortName = port.Name,
+                InterfaceName = port.InterfaceRef.Name,
+                InterfaceNameSpace = interfaceNamespace,
+                InheritFromClass = interfaceNamespace + "skeleton::" + port.InterfaceRef.Name + "Skeleton",
+                InstanceIdentificationKindIsInstanceSpecifier = true,
+                InstanceIdentificationSting = executable == null
+                    ? component.Name + "/" + port.Name
+                    : executable.Name + "/" + executable.RootSwComponentPrototype.Name + "/" + port.Name,
+                IsSetSkeletonInstanceFunctionCallRequired = adapterCodeModule.ContainerElements.SkeletonRegister.GlobalServiceRegisterInitItems.Any(i => i.ServicePortName == port.Name),
+            };
+            implClass.HFileIncludesList.Add(new ImFile { FileName = interfaceNamespace.Replace("::", "/") + port.InterfaceRef.Name.ToLowerInvariant() + "_skeleton.h" });
+            if (implClass.IsSetSkeletonInstanceFunctionCallRequired)
+            {
+                implClass.CppFileIncludesList.Add(new ImFile { FileName = adapterCodeModule.HeaderFile.FileName });
+            }
+
+            foreach (var field in port.InterfaceRef.Fields)
+            {
+                port.FieldSenderComSpecCol.TryGetValue(field, out var comSpec);
+                implClass.ImFields.Add(new ImField
+                {
+                    Name = field.Name,
+                    Type = TypeName(field.TypedefRef),
+                    TypeName = field.TypedefRef?.Name,
+                    HasSetter = field.HasSetter,
+                    IsNonScalarType = field.IsNonScalarType,
+                    InitialVariable = comSpec?.InitValue?.Name,
+                    DefaultInit = comSpec?.InitValue == null,
+                });
+            }
+
+            return implClass;
+        }
 
         /// <summary>The symbols of a namespace and its parents, outermost first.</summary>
         private static List<string> NamespaceList(SmNamespace smNamespace)

@@ -44,7 +44,7 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
         // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed); so its adapter module
         // ctrl_controller is written, and, as the AUTOSAR configuration asks for the platform integration files, its adapter
-        // class module ctrl_controller_adapter and the main file.
+        // class module ctrl_controller_adapter, the skeleton implementation of SpeedOut (ctrl_speedservice) and the main file.
         const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
         File.WriteAllLines(Path.Combine(this.dir, "model.dd"), new[]
         {
@@ -66,6 +66,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/ctrl_controller/ModuleInfo/cpp\tFileInfo\tFileKind=0\tFileName=ctrl_controller.cpp",
             S + "/ctrl_speedservice\tModule",
             S + "/ctrl_speedservice/ModuleInfo\tGeneric",
+            S + "/ctrl_speedservice/ModuleInfo/h\tFileInfo\tFileKind=1\tFileName=ctrl_speedservice.h",
+            S + "/ctrl_speedservice/ModuleInfo/cpp\tFileInfo\tFileKind=0\tFileName=ctrl_speedservice.cpp",
             S + "/ctrl_frame\tModule",
             S + "/ctrl_frame/ModuleInfo\tGeneric",
             S + "/ctrl_frame/Variables\tVariableGroup",
@@ -102,7 +104,7 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         var (exitCode, output) = this.Run("model.dd Controller aar.log");
 
         Assert.Equal(0, exitCode);
-        Assert.Contains("5 files of the adapter code of subsystem Controller written.", output);
+        Assert.Contains("7 files of the adapter code of subsystem Controller written.", output);
         var prod = Path.Combine(this.dir, "out", "prod");
         var adapter = File.ReadAllText(Path.Combine(prod, "ctrl_controller.cpp"));
         Assert.Contains("void Send_SpeedChanged_SpeedOut_Ctrl_Controller(Speed InParam)", adapter);
@@ -114,7 +116,9 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         var source = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.cpp"));
         Assert.Contains("/* AdaptiveAutosarFunctions with priority: 3 */", source);
         Assert.Contains("Step_Entry.callable = Step;", source);
+        Assert.Contains("app::SetSkeletonInstance_SpeedOut_SpeedService_Ctrl_Controller(this);", File.ReadAllText(Path.Combine(prod, "ctrl_speedservice.cpp")));
         var main = File.ReadAllText(Path.Combine(prod, "main.cpp"));
+        Assert.Contains("app::ctrl_speedservice SpeedOut(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/SpeedOut\")), ara::com::MethodCallProcessingMode::kEvent);", main);
         Assert.Contains("#include \"ctrl_controller_adapter.h\"", main);
         Assert.Contains("app::ctrl_controller_adapter Ctrl;", main);
         Assert.Contains("if ((oErrorCode.Domain != TlErrorDomain)", main);
