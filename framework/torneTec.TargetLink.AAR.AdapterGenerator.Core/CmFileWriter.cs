@@ -72,13 +72,17 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.Core.CodeRepresentation.Model
             // declared extern is defined in another file.
             foreach (var pair in file.VariablesDic)
             {
-                text.Append(string.Concat(pair.Key.Select(n => $"namespace {n} {{ ")));
-                foreach (var variable in pair.Value)
+                foreach (var name in pair.Key)
                 {
-                    text.Append($"{(variable.IsExtern ? "extern " : string.Empty)}{variable.VariableType?.Namespace}{variable.VariableType?.Name} {variable.VariableName}{Initializer(variable)};");
+                    text.AppendLine($"namespace {name} {{");
                 }
 
-                text.AppendLine(string.Concat(pair.Key.Select(n => " }"))).AppendLine();
+                foreach (var variable in pair.Value)
+                {
+                    text.AppendLine($"{(variable.IsExtern ? "extern " : string.Empty)}{variable.VariableType?.Namespace}{variable.VariableType?.Name} {variable.VariableName}{Initializer(variable)};");
+                }
+
+                text.Append(string.Concat(pair.Key.Select(n => "}\n"))).AppendLine();
             }
 
             var namespaces = file.NamespaceList ?? new List<string>();

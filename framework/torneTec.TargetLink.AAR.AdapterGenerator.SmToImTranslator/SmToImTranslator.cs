@@ -10,7 +10,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
     /// <summary>
     /// Turns the source model of the DD→SM stage into the intermediate model of the IM→CM stage: each subsystem becomes an
     /// entry of ImEnvironment.SubsystemInfoCol, the ara::core error typedef the error object of the environment, each
-    /// software component with an adapter module its adapter code module (send functions of the events it writes), each one
+    /// software component with an adapter module its adapter code module (send and receive functions of the events it writes
+    /// and reads), each one
     /// with an adapter class module an adapter class (one scheduled function per adaptive function), each provide port with a
     /// skeleton implementation module its skeleton implementation class,
     /// and the platform integration main file runs them.
@@ -65,7 +66,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
             return output;
         }
 
-        /// <summary>The error object is named after its typedef; its first component is the error code, its second the domain.</summary>
+        /// <summary>The error object is of the ara::core error typedef; its first component is the error code, its second the domain.</summary>
         private void TranslateAraCoreError()
         {
             var typedef = smEnvironment.AraCoreErrorRef;
@@ -77,7 +78,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
             var error = imEnvironment.TlAraCoreError;
             var namespaces = NamespaceList(typedef.Namespace);
             error.TypeName = typedef.Name;
-            error.Name = "o" + typedef.Name;
+            // The generated discovery handler captures the error object by this name.
+            error.Name = "araCoreError";
             error.TypeNamespaceList = namespaces;
             error.TypeNamespaceFull = NamespaceString(namespaces);
             error.DomainAndErrorCodeNamespaceFull = error.TypeNamespaceFull;
@@ -185,13 +187,85 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     RegisterInstancePrefix = $"SkeletonContainer_{component.Name}_{subsystem.Name}_Instance.",
                     RegisterStructElementName = port.Name,
                 });
-                if (access.SilModule != null && !module.HFileIncludesSilList.Any(f => f.FileName == access.SilModule.HeaderFileName))
-                {
-                    module.HFileIncludesSilList.Add(new ImFile { FileName = access.SilModule.HeaderFileName });
-                }
+                AddSilInclude(module, access.SilModule);
+            }
+
+            foreach (var access in component.AdaptiveFunctions.SelectMany(f => f.EventReadAccesses))
+            {
+                TranslateEventRead(access, module, component, subsystem);
             }
 
             return module;
+        }
+
+        /// <summary>
+        /// An event read through a require port: the port (per service discovery) in the module's proxy register, found by the
+        /// discovery's instance identifier (else the port's path) and subscribed to the event, and a receive function that takes
+        /// the newest sample from the proxy (in simulation: from the frame variable).
+        /// </summary>
+        private void TranslateEventRead(SmEventReadAccess access, ImAdapterCodeModule module, SmSoftwareComponent component, SmSubsystem subsystem)
+        {
+            var port = access.ServicePort;
+            var smEvent = ((SmAccessDescription<SmEvent>)access).DataProtoTypeRef;
+            if (port?.InterfaceRef == null || smEvent == null)
+            {
+                return;
+            }
+
+            var discovery = access.ServiceDiscovery;
+            var register = module.ContainerElements.ProxyRegister;
+            var itemName = discovery == null ? port.Name : port.Name + "_" + discovery.Name;
+            var item = register.GlobalServiceRegisterInitItems.FirstOrDefault(i => i.ItemName == itemName);
+            if (item == null)
+            {
+                var interfaceNamespace = NamespaceString(NamespaceList(port.InterfaceRef.Namespace));
+                var instance = string.IsNullOrEmpty(discovery?.InstanceIdentifier) ? component.Name + "/" + port.Name : discovery.InstanceIdentifier;
+                item = new ImGlobalServiceRegisterItem
+                {
+                    ItemName = itemName,
+                    ServicePortName = port.Name,
+                    ServiceDiscoveryName = discovery?.Name,
+                    ServiceInterfaceName = port.InterfaceRef.Name,
+                    FullQualifiedName = interfaceNamespace + "proxy::" + port.InterfaceRef.Name + "Proxy",
+                    InstanceSpecifier = instance,
+                    ServiceIdentifier = $"ara::core::InstanceSpecifier(ara::core::StringView(\"{instance}\"))",
+                    ServiceHandleSelection = "auto ServiceHandle = HandleContainer.front();",
+                };
+                register.GlobalServiceRegisterInitItems.Add(item);
+                register.GlobalServiceRegisterEventCommunicationItems.Add(item);
+                register.GlobalServiceRegHList.Add("std::unique_ptr<" + item.FullQualifiedName + "> " + itemName + ";");
+                register.GlobalServiceRegCppList.Add(itemName);
+                module.HFileIncludesNotSilList.Add(new ImFile { FileName = interfaceNamespace.Replace("::", "/") + port.InterfaceRef.Name.ToLowerInvariant() + "_proxy.h" });
+            }
+
+            if (!item.EventNames.Contains(smEvent.Name))
+            {
+                item.EventNames.Add(smEvent.Name);
+            }
+
+            module.FunctionElements.ReceiveEventFunctions.Add(new ImReceiveEventFunction
+            {
+                FunctionName = $"Receive_{smEvent.Name}_{itemName}_{component.Name}_{subsystem.Name}",
+                DataPrototypeName = smEvent.Name,
+                DataPrototypeTypeDef = TypeName(smEvent.TypedefRef),
+                FunctionParams = { new ImParam { Name = "OutParam", Type = TypeName(smEvent.TypedefRef), IsPointer = true } },
+                MainParamIsPointer = true,
+                FrameVariable = access.FrameVariableOrCallFunctionInstanceRef,
+                ErrorHandlingFlag = access.EnableAraErrorCode,
+                ErrorFrameVariable = access.AraCoreErrorFrameVariableRef,
+                GlobalServiceRegisterInstancePrefix = $"ProxyContainer_{component.Name}_{subsystem.Name}_Instance.",
+                GlobalServiceRegisterStructElementName = itemName,
+            });
+            AddSilInclude(module, access.SilModule);
+        }
+
+        /// <summary>The header of the module of the frame variable, included in simulation only.</summary>
+        private static void AddSilInclude(ImAdapterCodeModule module, SmDdModule silModule)
+        {
+            if (silModule != null && !module.HFileIncludesSilList.Any(f => f.FileName == silModule.HeaderFileName))
+            {
+                module.HFileIncludesSilList.Add(new ImFile { FileName = silModule.HeaderFileName });
+            }
         }
 
         /// <summary>The name of a typedef with its namespace ("a::b::T").</summary>

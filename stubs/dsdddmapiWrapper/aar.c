@@ -1,9 +1,10 @@
 /* Stand-in for TargetLink's native Data Dictionary wrapper dsdddmapiWrapper.dll, continued (included by dsdddm.c):
    the entry points that the DD->SM stage of the AUTOSAR Adaptive adapter generator (228) calls: objects connected by
    handle or path, walking the tree, properties and references by name, the AUTOSAR configuration, software components,
-   their ports, adaptive functions with their event write accesses, scheduler configs, service interfaces, typedefs
-   (struct components too), modules and namespaces. A reference is kept as the path of the object it names (property
-   <Name>Ref); values of the AUTOSAR configuration are properties of the object Config below Autosar. */
+   their ports, adaptive functions with their event write and read accesses, service discoveries, scheduler configs,
+   service interfaces, typedefs (struct components too), modules and namespaces. A reference is kept as the path of the
+   object it names (property <Name>Ref); values of the AUTOSAR configuration are properties of the object Config below
+   Autosar. */
 
 static Obj *target_of(Obj *o, const char *sub, const char *name)
 {
@@ -192,10 +193,9 @@ STR_AT(Namespace, NameTemplate, "", "NameTemplate")
 CTOR(AdaptiveAutosarFunctionGroup)
 CTOR(ArSchedulerConfigGroup)
 CTOR(AdaptiveAutosarFunction)
-/* the access descriptions of an adaptive function: all kinds are looked for, event writes are read */
+/* the access descriptions of an adaptive function: all kinds are looked for, event writes and reads are read */
 DEFAULT(FieldWriteAccessDescription)
 DEFAULT(FieldReadAccessDescription)
-DEFAULT(EventReadAccessDescription)
 DEFAULT(MethodAccessDescription)
 DEFAULT(PersistencyDatabaseReadAccessDescription)
 DEFAULT(PersistencyDatabaseWriteAccessDescription)
@@ -204,6 +204,12 @@ DEFAULT(DiagnosticRoutineAccessDescription)
 DEFAULT(EventWriteAccessDescription)
 CTOR(EventWriteAccessDescription)
 NUM_AT(EventWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(EventReadAccessDescription)
+CTOR(EventReadAccessDescription)
+NUM_AT(EventReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+CTOR(ServiceDiscovery)
+NUM_AT(ServiceDiscovery, SelectionCriteriaString, "", "SelectionCriteria", int32_t)
+STR_AT(ServiceDiscovery, InstanceIdentifier, "", "InstanceIdentifier")
 DEFAULT(Variable)
 DEFAULT(FunctionInstance)
 REF_T(AdaptiveAutosarFunction, Module)

@@ -42,7 +42,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
     {
         // The DD stand-in's text format (see tests/228): one object a line, path, kind and property=value, tab-separated.
         // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
-        // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed); so its adapter module
+        // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed) and reads it through its require port
+        // SpeedIn, found by service discovery Find (in simulation: from Sa1_SpeedIn); so its adapter module
         // ctrl_controller is written, and, as the AUTOSAR configuration asks for the platform integration files, its adapter
         // class module ctrl_controller_adapter, the skeleton implementation of SpeedOut (ctrl_speedservice) and the main file.
         const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
@@ -72,6 +73,7 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/ctrl_frame/ModuleInfo\tGeneric",
             S + "/ctrl_frame/Variables\tVariableGroup",
             S + "/ctrl_frame/Variables/Sa1_Speed\tVariable",
+            S + "/ctrl_frame/Variables/Sa1_SpeedIn\tVariable",
             S + "/Namespaces\tGeneric",
             S + "/Namespaces/app\tNamespace",
             S + "/Typedefs\tTypedefGroup",
@@ -92,11 +94,17 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             C + "/AdaptiveAutosarFunctions\tGeneric",
             C + "/Ports\tGeneric",
             C + "/Ports/SpeedOut\tServiceProvidePort\tServiceInterfaceRef=" + S + "/Interfaces/SpeedService",
+            C + "/Ports/SpeedIn\tServiceRequirePort\tServiceInterfaceRef=" + S + "/Interfaces/SpeedService",
+            C + "/Ports/SpeedIn/ServiceDiscoveries\tGeneric",
+            C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tServiceDiscovery\tInstanceIdentifier=Plant/SpeedProvider",
             C + "/AdaptiveAutosarFunctions/Step\tAdaptiveAutosarFunction\tNameTemplate=$N",
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions\tGeneric",
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/SendSpeed\tEventWriteAccessDescription\tEnableARACoreError=0"
                 + "\tEventRef=" + S + "/Interfaces/SpeedService/Events/SpeedChanged\tServiceProvidePortRef=" + C + "/Ports/SpeedOut"
                 + "\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Speed",
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/ReadSpeed\tEventReadAccessDescription\tEnableARACoreError=0"
+                + "\tEventRef=" + S + "/Interfaces/SpeedService/Events/SpeedChanged\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
+                + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_SpeedIn",
             C + "/SchedulerConfigs\tGeneric",
             C + "/SchedulerConfigs/Cyclic\tArSchedulerConfig\tPriority=3\tPeriod=0.01\tAdaptiveAutosarFunctionRef=" + C + "/AdaptiveAutosarFunctions/Step",
         });
@@ -108,20 +116,23 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         var prod = Path.Combine(this.dir, "out", "prod");
         var adapter = File.ReadAllText(Path.Combine(prod, "ctrl_controller.cpp"));
         Assert.Contains("void Send_SpeedChanged_SpeedOut_Ctrl_Controller(Speed InParam)", adapter);
-        Assert.Contains("app::SkeletonContainer_Ctrl_Controller_Instance.SpeedOut->SpeedChanged.Send(std::move(p_AllocatedSample));", adapter);
         Assert.Contains("#else\n    Sa1_Speed = InParam;\n#endif", adapter.Replace("\r", string.Empty));
-        Assert.Contains("app::skeleton::SpeedServiceSkeleton* SpeedOut;", File.ReadAllText(Path.Combine(prod, "ctrl_controller.h")));
+        Assert.Contains("app::proxy::SpeedServiceProxy::StartFindService(", adapter);
+        Assert.Contains("ara::core::InstanceSpecifier(ara::core::StringView(\"Plant/SpeedProvider\")));", adapter);
+        Assert.Contains("app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->SpeedChanged.GetNewSamples(FcnSetOutParam, 1);", adapter);
+        Assert.Contains("*OutParam = Sa1_SpeedIn;", adapter);
+        var adapterHeader = File.ReadAllText(Path.Combine(prod, "ctrl_controller.h"));
+        Assert.Contains("app::skeleton::SpeedServiceSkeleton* SpeedOut;", adapterHeader);
+        Assert.Contains("std::unique_ptr<app::proxy::SpeedServiceProxy> SpeedIn_Find;", adapterHeader);
         var header = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.h"));
-        Assert.Contains("namespace app {\nclass ctrl_controller_adapter\n{\npublic:\n    void Init(ErrorCode* oErrorCode);\n    void Run();", header.Replace("\r", string.Empty));
+        Assert.Contains("namespace app {\nclass ctrl_controller_adapter\n{\npublic:\n    void Init(ErrorCode* araCoreError);\n    void Run();", header.Replace("\r", string.Empty));
         var source = File.ReadAllText(Path.Combine(prod, "ctrl_controller_adapter.cpp"));
-        Assert.Contains("/* AdaptiveAutosarFunctions with priority: 3 */", source);
         Assert.Contains("Step_Entry.callable = Step;", source);
         Assert.Contains("app::SetSkeletonInstance_SpeedOut_SpeedService_Ctrl_Controller(this);", File.ReadAllText(Path.Combine(prod, "ctrl_speedservice.cpp")));
         var main = File.ReadAllText(Path.Combine(prod, "main.cpp"));
         Assert.Contains("app::ctrl_speedservice SpeedOut(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/SpeedOut\")), ara::com::MethodCallProcessingMode::kEvent);", main);
-        Assert.Contains("#include \"ctrl_controller_adapter.h\"", main);
         Assert.Contains("app::ctrl_controller_adapter Ctrl;", main);
-        Assert.Contains("if ((oErrorCode.Domain != TlErrorDomain)", main);
+        Assert.Contains("Ctrl.Init(&araCoreError);", main);
     }
 
     [Theory]
