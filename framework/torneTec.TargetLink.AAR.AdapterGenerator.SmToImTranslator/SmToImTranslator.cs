@@ -171,7 +171,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     register.GlobalServiceRegisterInitItems.Add(item);
                     register.GlobalServiceRegHList.Add(item.FullQualifiedName + "* " + item.ItemName + ";");
                     register.GlobalServiceRegCppList.Add(item.ItemName);
-                    module.HFileIncludesNotSilList.Add(new ImFile { FileName = interfaceNamespace.Replace("::", "/") + port.InterfaceRef?.Name.ToLowerInvariant() + "_skeleton.h" });
+                    module.HFileIncludesNotSilList.Add(AraComHeader(port.InterfaceRef, "skeleton"));
                 }
 
                 bool isPointer = smEvent.TypedefRef?.Components.Count > 0 || smEvent.Width?.Any(w => w > 1) == true;
@@ -235,7 +235,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 register.GlobalServiceRegisterEventCommunicationItems.Add(item);
                 register.GlobalServiceRegHList.Add("std::unique_ptr<" + item.FullQualifiedName + "> " + itemName + ";");
                 register.GlobalServiceRegCppList.Add(itemName);
-                module.HFileIncludesNotSilList.Add(new ImFile { FileName = interfaceNamespace.Replace("::", "/") + port.InterfaceRef.Name.ToLowerInvariant() + "_proxy.h" });
+                module.HFileIncludesNotSilList.Add(AraComHeader(port.InterfaceRef, "proxy"));
             }
 
             if (!item.EventNames.Contains(smEvent.Name))
@@ -267,6 +267,10 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 module.HFileIncludesSilList.Add(new ImFile { FileName = silModule.HeaderFileName });
             }
         }
+
+        /// <summary>The header of the ara::com proxy or skeleton of a service interface: "ns/interface_kind.h".</summary>
+        private static ImFile AraComHeader(SmServiceInterface serviceInterface, string kind) =>
+            new ImFile { FileName = string.Concat(NamespaceList(serviceInterface.Namespace).Select(n => n + "/")) + serviceInterface.Name.ToLowerInvariant() + "_" + kind + ".h" };
 
         /// <summary>The name of a typedef with its namespace ("a::b::T").</summary>
         private static string TypeName(SmTypedef typedef) => typedef == null ? string.Empty : NamespaceString(NamespaceList(typedef.Namespace)) + typedef.Name;
@@ -304,7 +308,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     : executable.Name + "/" + executable.RootSwComponentPrototype.Name + "/" + port.Name,
                 IsSetSkeletonInstanceFunctionCallRequired = adapterCodeModule.ContainerElements.SkeletonRegister.GlobalServiceRegisterInitItems.Any(i => i.ServicePortName == port.Name),
             };
-            implClass.HFileIncludesList.Add(new ImFile { FileName = interfaceNamespace.Replace("::", "/") + port.InterfaceRef.Name.ToLowerInvariant() + "_skeleton.h" });
+            implClass.HFileIncludesList.Add(AraComHeader(port.InterfaceRef, "skeleton"));
             if (implClass.IsSetSkeletonInstanceFunctionCallRequired)
             {
                 implClass.CppFileIncludesList.Add(new ImFile { FileName = adapterCodeModule.HeaderFile.FileName });
