@@ -10,8 +10,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
     /// <summary>
     /// Turns the source model of the DD→SM stage into the intermediate model of the IM→CM stage: each subsystem becomes an
     /// entry of ImEnvironment.SubsystemInfoCol, the ara::core error typedef the error object of the environment, each
-    /// software component with an adapter module its adapter code module (send and receive functions of the events it writes
-    /// and reads), each one
+    /// software component with an adapter module its adapter code module (the functions of its event and field accesses), each one
     /// with an adapter class module an adapter class (one scheduled function per adaptive function), each provide port with a
     /// skeleton implementation module its skeleton implementation class,
     /// and the platform integration main file runs them.
@@ -126,9 +125,11 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
         }
 
         /// <summary>
-        /// The adapter code module of a component: the files of its adapter module (empty where it has none), and for each
-        /// event its adaptive functions send through a provide port, the port in the module's skeleton register and a send
-        /// function that hands the value to the skeleton (in simulation: to the frame variable).
+        /// The adapter code module of a component: the files of its adapter module (empty where it has none) and, for each
+        /// access of its adaptive functions through a service port, the port in the module's skeleton register (provide port)
+        /// or proxy register (require port, one proxy per service discovery) and the function that passes the value (in
+        /// simulation: to or from the frame variable): events are sent and received, fields updated (provide port), set and
+        /// got (require port).
         /// </summary>
         private ImAdapterCodeModule TranslateAdapterCodeModule(SmSoftwareComponent component, SmSubsystem subsystem, int subsystemIndex)
         {
@@ -148,77 +149,113 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
             module.SourceFile.FileName = component.AdapterModule.SourceFileName;
             module.HeaderFile.FileName = component.AdapterModule.HeaderFileName;
             module.HFileIncludesList.Add(new ImFile { FileName = imEnvironment.CodeGenInfos.AdaptivePlatformtypesName });
-            var register = module.ContainerElements.SkeletonRegister;
-            foreach (var access in component.AdaptiveFunctions.SelectMany(f => f.EventWriteAccesses))
+            var skeletonPrefix = $"SkeletonContainer_{component.Name}_{subsystem.Name}_Instance.";
+            var proxyPrefix = $"ProxyContainer_{component.Name}_{subsystem.Name}_Instance.";
+            var functions = module.FunctionElements;
+            foreach (var function in component.AdaptiveFunctions)
             {
-                var port = access.ServicePort;
-                var smEvent = ((SmAccessDescription<SmEvent>)access).DataProtoTypeRef;
-                if (port == null || smEvent == null)
+                foreach (var access in function.EventWriteAccesses.Where(a => a.ServicePort?.InterfaceRef != null && a.DataProtoTypeRef != null))
                 {
-                    continue;
+                    var item = SkeletonItem(module, access.ServicePort);
+                    functions.SendEventFunctions.Add(Element(new ImSendEventFunction { RegisterInstancePrefix = skeletonPrefix, RegisterStructElementName = item.ItemName }, access, "Send", item, module, component, subsystem, false));
                 }
 
-                if (!register.GlobalServiceRegisterInitItems.Any(i => i.ItemName == port.Name))
+                foreach (var access in function.EventReadAccesses.Where(a => a.ServicePort?.InterfaceRef != null && a.DataProtoTypeRef != null))
                 {
-                    var interfaceNamespace = NamespaceString(NamespaceList(port.InterfaceRef?.Namespace));
-                    var item = new ImGlobalServiceRegisterItem
+                    var item = ProxyItem(module, access.ServicePort, access.ServiceDiscovery, component);
+                    if (!module.ContainerElements.ProxyRegister.GlobalServiceRegisterEventCommunicationItems.Contains(item))
                     {
-                        ItemName = port.Name,
-                        ServicePortName = port.Name,
-                        ServiceInterfaceName = port.InterfaceRef?.Name,
-                        FullQualifiedName = interfaceNamespace + "skeleton::" + port.InterfaceRef?.Name + "Skeleton",
-                    };
-                    register.GlobalServiceRegisterInitItems.Add(item);
-                    register.GlobalServiceRegHList.Add(item.FullQualifiedName + "* " + item.ItemName + ";");
-                    register.GlobalServiceRegCppList.Add(item.ItemName);
-                    module.HFileIncludesNotSilList.Add(AraComHeader(port.InterfaceRef, "skeleton"));
+                        module.ContainerElements.ProxyRegister.GlobalServiceRegisterEventCommunicationItems.Add(item);
+                    }
+
+                    if (!item.EventNames.Contains(access.DataProtoTypeRef.Name))
+                    {
+                        item.EventNames.Add(access.DataProtoTypeRef.Name);
+                    }
+
+                    functions.ReceiveEventFunctions.Add(Element(new ImReceiveEventFunction { DataPrototypeTypeDef = TypeName(access.DataProtoTypeRef.TypedefRef), GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Receive", item, module, component, subsystem, true));
                 }
 
-                bool isPointer = smEvent.TypedefRef?.Components.Count > 0 || smEvent.Width?.Any(w => w > 1) == true;
-                module.FunctionElements.SendEventFunctions.Add(new ImSendEventFunction
+                foreach (var access in function.FieldWriteAccesses.Where(a => a.ServicePort?.InterfaceRef != null && a.DataProtoTypeRef != null))
                 {
-                    FunctionName = $"Send_{smEvent.Name}_{port.Name}_{component.Name}_{subsystem.Name}",
-                    DataPrototypeName = smEvent.Name,
-                    FunctionParams = { new ImParam { Name = "InParam", Type = TypeName(smEvent.TypedefRef), IsPointer = isPointer, WithConstCast = isPointer } },
-                    MainParamIsPointer = isPointer,
-                    FrameVariable = access.FrameVariableOrCallFunctionInstanceRef,
-                    ErrorHandlingFlag = access.EnableAraErrorCode,
-                    ErrorFrameVariable = access.AraCoreErrorFrameVariableRef,
-                    RegisterInstancePrefix = $"SkeletonContainer_{component.Name}_{subsystem.Name}_Instance.",
-                    RegisterStructElementName = port.Name,
-                });
-                AddSilInclude(module, access.SilModule);
-            }
+                    if (access.ServicePort is SmServiceProvidePort)
+                    {
+                        var item = SkeletonItem(module, access.ServicePort);
+                        functions.UpdateFieldFunctions.Add(Element(new ImUpdateFieldFunction { RegisterInstancePrefix = skeletonPrefix, RegisterStructElementName = item.ItemName }, access, "Update", item, module, component, subsystem, false));
+                    }
+                    else
+                    {
+                        var item = ProxyItem(module, access.ServicePort, access.ServiceDiscovery, component);
+                        functions.SetFieldFunctions.Add(Element(new ImSetFieldFunction { GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Set", item, module, component, subsystem, false));
+                    }
+                }
 
-            foreach (var access in component.AdaptiveFunctions.SelectMany(f => f.EventReadAccesses))
-            {
-                TranslateEventRead(access, module, component, subsystem);
+                foreach (var access in function.FieldReadAccesses.Where(a => a.ServicePort is SmServiceRequirePort && a.ServicePort.InterfaceRef != null && a.DataProtoTypeRef != null))
+                {
+                    var item = ProxyItem(module, access.ServicePort, access.ServiceDiscovery, component);
+                    functions.GetFieldFunctions.Add(Element(new ImGetFieldFunction { GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Get", item, module, component, subsystem, true));
+                }
             }
 
             return module;
         }
 
         /// <summary>
-        /// An event read through a require port: the port (per service discovery) in the module's proxy register, found by the
-        /// discovery's instance identifier (else the port's path) and subscribed to the event, and a receive function that takes
-        /// the newest sample from the proxy (in simulation: from the frame variable).
+        /// Completes the function of an access: named after the verb, the data element, the register item, the component and
+        /// the subsystem; its parameter the value (OutParam, always by pointer, for reads; InParam for writes, by pointer for a
+        /// struct or array); the frame variable and error handling of the access.
         /// </summary>
-        private void TranslateEventRead(SmEventReadAccess access, ImAdapterCodeModule module, SmSoftwareComponent component, SmSubsystem subsystem)
+        private static T Element<T, TData>(T element, SmAccessDescription<TData> access, string verb, ImGlobalServiceRegisterItem item, ImAdapterCodeModule module, SmSoftwareComponent component, SmSubsystem subsystem, bool read)
+            where T : ImFunctionElement
+            where TData : SmDataPrototype
         {
-            var port = access.ServicePort;
-            var smEvent = ((SmAccessDescription<SmEvent>)access).DataProtoTypeRef;
-            if (port?.InterfaceRef == null || smEvent == null)
+            var data = access.DataProtoTypeRef;
+            bool isPointer = read || data.TypedefRef?.Components.Count > 0 || data.Width?.Any(w => w > 1) == true;
+            element.FunctionName = $"{verb}_{data.Name}_{item.ItemName}_{component.Name}_{subsystem.Name}";
+            element.DataPrototypeName = data.Name;
+            element.FunctionParams.Add(new ImParam { Name = read ? "OutParam" : "InParam", Type = TypeName(data.TypedefRef), IsPointer = isPointer, WithConstCast = isPointer && !read });
+            element.MainParamIsPointer = isPointer;
+            element.FrameVariable = access.FrameVariableOrCallFunctionInstanceRef;
+            element.ErrorHandlingFlag = access.EnableAraErrorCode;
+            element.ErrorFrameVariable = access.AraCoreErrorFrameVariableRef;
+            AddSilInclude(module, access.SilModule);
+            return element;
+        }
+
+        /// <summary>The skeleton register item of a provide port (made on its first access).</summary>
+        private static ImGlobalServiceRegisterItem SkeletonItem(ImAdapterCodeModule module, SmServicePort port)
+        {
+            var register = module.ContainerElements.SkeletonRegister;
+            var item = register.GlobalServiceRegisterInitItems.FirstOrDefault(i => i.ItemName == port.Name);
+            if (item == null)
             {
-                return;
+                item = new ImGlobalServiceRegisterItem
+                {
+                    ItemName = port.Name,
+                    ServicePortName = port.Name,
+                    ServiceInterfaceName = port.InterfaceRef.Name,
+                    FullQualifiedName = NamespaceString(NamespaceList(port.InterfaceRef.Namespace)) + "skeleton::" + port.InterfaceRef.Name + "Skeleton",
+                };
+                register.GlobalServiceRegisterInitItems.Add(item);
+                register.GlobalServiceRegHList.Add(item.FullQualifiedName + "* " + item.ItemName + ";");
+                register.GlobalServiceRegCppList.Add(item.ItemName);
+                module.HFileIncludesNotSilList.Add(AraComHeader(port.InterfaceRef, "skeleton"));
             }
 
-            var discovery = access.ServiceDiscovery;
+            return item;
+        }
+
+        /// <summary>
+        /// The proxy register item of a require port and service discovery (made on its first access): the service is found
+        /// under the discovery's instance identifier, else the port's path, and its first handle is taken.
+        /// </summary>
+        private static ImGlobalServiceRegisterItem ProxyItem(ImAdapterCodeModule module, SmServicePort port, SmServiceDiscovery discovery, SmSoftwareComponent component)
+        {
             var register = module.ContainerElements.ProxyRegister;
             var itemName = discovery == null ? port.Name : port.Name + "_" + discovery.Name;
             var item = register.GlobalServiceRegisterInitItems.FirstOrDefault(i => i.ItemName == itemName);
             if (item == null)
             {
-                var interfaceNamespace = NamespaceString(NamespaceList(port.InterfaceRef.Namespace));
                 var instance = string.IsNullOrEmpty(discovery?.InstanceIdentifier) ? component.Name + "/" + port.Name : discovery.InstanceIdentifier;
                 item = new ImGlobalServiceRegisterItem
                 {
@@ -226,37 +263,18 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     ServicePortName = port.Name,
                     ServiceDiscoveryName = discovery?.Name,
                     ServiceInterfaceName = port.InterfaceRef.Name,
-                    FullQualifiedName = interfaceNamespace + "proxy::" + port.InterfaceRef.Name + "Proxy",
+                    FullQualifiedName = NamespaceString(NamespaceList(port.InterfaceRef.Namespace)) + "proxy::" + port.InterfaceRef.Name + "Proxy",
                     InstanceSpecifier = instance,
                     ServiceIdentifier = $"ara::core::InstanceSpecifier(ara::core::StringView(\"{instance}\"))",
                     ServiceHandleSelection = "auto ServiceHandle = HandleContainer.front();",
                 };
                 register.GlobalServiceRegisterInitItems.Add(item);
-                register.GlobalServiceRegisterEventCommunicationItems.Add(item);
                 register.GlobalServiceRegHList.Add("std::unique_ptr<" + item.FullQualifiedName + "> " + itemName + ";");
                 register.GlobalServiceRegCppList.Add(itemName);
                 module.HFileIncludesNotSilList.Add(AraComHeader(port.InterfaceRef, "proxy"));
             }
 
-            if (!item.EventNames.Contains(smEvent.Name))
-            {
-                item.EventNames.Add(smEvent.Name);
-            }
-
-            module.FunctionElements.ReceiveEventFunctions.Add(new ImReceiveEventFunction
-            {
-                FunctionName = $"Receive_{smEvent.Name}_{itemName}_{component.Name}_{subsystem.Name}",
-                DataPrototypeName = smEvent.Name,
-                DataPrototypeTypeDef = TypeName(smEvent.TypedefRef),
-                FunctionParams = { new ImParam { Name = "OutParam", Type = TypeName(smEvent.TypedefRef), IsPointer = true } },
-                MainParamIsPointer = true,
-                FrameVariable = access.FrameVariableOrCallFunctionInstanceRef,
-                ErrorHandlingFlag = access.EnableAraErrorCode,
-                ErrorFrameVariable = access.AraCoreErrorFrameVariableRef,
-                GlobalServiceRegisterInstancePrefix = $"ProxyContainer_{component.Name}_{subsystem.Name}_Instance.",
-                GlobalServiceRegisterStructElementName = itemName,
-            });
-            AddSilInclude(module, access.SilModule);
+            return item;
         }
 
         /// <summary>The header of the module of the frame variable, included in simulation only.</summary>

@@ -1,10 +1,10 @@
 /* Stand-in for TargetLink's native Data Dictionary wrapper dsdddmapiWrapper.dll, continued (included by dsdddm.c):
    the entry points that the DD->SM stage of the AUTOSAR Adaptive adapter generator (228) calls: objects connected by
    handle or path, walking the tree, properties and references by name, the AUTOSAR configuration, software components,
-   their ports, adaptive functions with their event write and read accesses, service discoveries, scheduler configs,
-   service interfaces, typedefs (struct components too), modules and namespaces. A reference is kept as the path of the
-   object it names (property <Name>Ref); values of the AUTOSAR configuration are properties of the object Config below
-   Autosar. */
+   their ports, adaptive functions with their event and field write and read accesses, service discoveries, scheduler
+   configs, service interfaces, typedefs (struct components too), modules and namespaces. A reference is kept as the path
+   of the object it names (property <Name>Ref); values of the AUTOSAR configuration are properties of the object Config
+   below Autosar. */
 
 static Obj *target_of(Obj *o, const char *sub, const char *name)
 {
@@ -193,9 +193,7 @@ STR_AT(Namespace, NameTemplate, "", "NameTemplate")
 CTOR(AdaptiveAutosarFunctionGroup)
 CTOR(ArSchedulerConfigGroup)
 CTOR(AdaptiveAutosarFunction)
-/* the access descriptions of an adaptive function: all kinds are looked for, event writes and reads are read */
-DEFAULT(FieldWriteAccessDescription)
-DEFAULT(FieldReadAccessDescription)
+/* the access descriptions of an adaptive function: all kinds are looked for, event and field writes and reads are read */
 DEFAULT(MethodAccessDescription)
 DEFAULT(PersistencyDatabaseReadAccessDescription)
 DEFAULT(PersistencyDatabaseWriteAccessDescription)
@@ -207,6 +205,12 @@ NUM_AT(EventWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError"
 DEFAULT(EventReadAccessDescription)
 CTOR(EventReadAccessDescription)
 NUM_AT(EventReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(FieldWriteAccessDescription)
+CTOR(FieldWriteAccessDescription)
+NUM_AT(FieldWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(FieldReadAccessDescription)
+CTOR(FieldReadAccessDescription)
+NUM_AT(FieldReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
 CTOR(ServiceDiscovery)
 NUM_AT(ServiceDiscovery, SelectionCriteriaString, "", "SelectionCriteria", int32_t)
 STR_AT(ServiceDiscovery, InstanceIdentifier, "", "InstanceIdentifier")
@@ -226,6 +230,19 @@ GROUP(ServiceInterface, Fields, 0)
 GROUP(ServiceInterface, Methods, 0)
 REF_T(ServiceInterface, Namespace)
 VEC_GET(ArEvent, Width)
+VEC_GET(ArField, Width)
+NUM_AT(ArField, HasSetter, "", "HasSetter", int32_t)
+NUM_AT(ArField, HasGetter, "", "HasGetter", int32_t)
+NUM_AT(ArField, HasNotifier, "", "HasNotifier", int32_t)
+
+/* the pool reference of a field as a path (narrow text) */
+uint16_t ArFieldGetPoolRefStringWrapper(void *p, char **value)
+{
+    Obj *o = obj_of(p);
+    Prop *pr = o ? prop(o, "PoolRef", 0) : NULL;
+    *value = strdup(pr ? pr->value : "");
+    return pr ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;
+}
 
 /* the subsystem info and its creator options (a property value list: the options are its properties) */
 CTOR(PropertyValueList)

@@ -43,7 +43,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         // The DD stand-in's text format (see tests/228): one object a line, path, kind and property=value, tab-separated.
         // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
         // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed) and reads it through its require port
-        // SpeedIn, found by service discovery Find (in simulation: from Sa1_SpeedIn); so its adapter module
+        // SpeedIn, found by service discovery Find (in simulation: from Sa1_SpeedIn), and updates field Limit through SpeedOut
+        // and gets it through SpeedIn; so its adapter module
         // ctrl_controller is written, and, as the AUTOSAR configuration asks for the platform integration files, its adapter
         // class module ctrl_controller_adapter, the skeleton implementation of SpeedOut (ctrl_speedservice) and the main file.
         const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
@@ -74,6 +75,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/ctrl_frame/Variables\tVariableGroup",
             S + "/ctrl_frame/Variables/Sa1_Speed\tVariable",
             S + "/ctrl_frame/Variables/Sa1_SpeedIn\tVariable",
+            S + "/ctrl_frame/Variables/Sa1_Limit\tVariable",
+            S + "/ctrl_frame/Variables/Sa1_LimitIn\tVariable",
             S + "/Namespaces\tGeneric",
             S + "/Namespaces/app\tNamespace",
             S + "/Typedefs\tTypedefGroup",
@@ -87,6 +90,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/Interfaces/SpeedService\tServiceInterface\tNamespaceRef=" + S + "/Namespaces/app",
             S + "/Interfaces/SpeedService/Events\tGeneric",
             S + "/Interfaces/SpeedService/Events/SpeedChanged\tArEvent\tType=" + S + "/Typedefs/Speed",
+            S + "/Interfaces/SpeedService/Fields\tGeneric",
+            S + "/Interfaces/SpeedService/Fields/Limit\tArField\tType=" + S + "/Typedefs/Speed\tHasSetter=1\tHasGetter=1",
             S + "/Autosar\tAutosar",
             S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tGenerateAdaptiveAutosarPlatformIntegrationFiles=1\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode",
             S + "/Autosar/SoftwareComponents\tSoftwareComponentGroup",
@@ -105,6 +110,11 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/ReadSpeed\tEventReadAccessDescription\tEnableARACoreError=0"
                 + "\tEventRef=" + S + "/Interfaces/SpeedService/Events/SpeedChanged\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
                 + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_SpeedIn",
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/UpdateLimit\tFieldWriteAccessDescription\tEnableARACoreError=0"
+                + "\tFieldRef=" + S + "/Interfaces/SpeedService/Fields/Limit\tServiceProvidePortRef=" + C + "/Ports/SpeedOut\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_Limit",
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/GetLimit\tFieldReadAccessDescription\tEnableARACoreError=0"
+                + "\tFieldRef=" + S + "/Interfaces/SpeedService/Fields/Limit\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
+                + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_LimitIn",
             C + "/SchedulerConfigs\tGeneric",
             C + "/SchedulerConfigs/Cyclic\tArSchedulerConfig\tPriority=3\tPeriod=0.01\tAdaptiveAutosarFunctionRef=" + C + "/AdaptiveAutosarFunctions/Step",
         });
@@ -121,6 +131,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         Assert.Contains("ara::core::InstanceSpecifier(ara::core::StringView(\"Plant/SpeedProvider\")));", adapter);
         Assert.Contains("app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->SpeedChanged.GetNewSamples(FcnSetOutParam, 1);", adapter);
         Assert.Contains("*OutParam = Sa1_SpeedIn;", adapter);
+        Assert.Contains("app::SkeletonContainer_Ctrl_Controller_Instance.SpeedOut->Limit.Update(InParam);", adapter);
+        Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Limit.Get();", adapter);
         var adapterHeader = File.ReadAllText(Path.Combine(prod, "ctrl_controller.h"));
         Assert.Contains("app::skeleton::SpeedServiceSkeleton* SpeedOut;", adapterHeader);
         Assert.Contains("std::unique_ptr<app::proxy::SpeedServiceProxy> SpeedIn_Find;", adapterHeader);
