@@ -129,7 +129,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
         /// access of its adaptive functions through a service port, the port in the module's skeleton register (provide port)
         /// or proxy register (require port, one proxy per service discovery) and the function that passes the value (in
         /// simulation: to or from the frame variable): events are sent and received, fields updated (provide port), set and
-        /// got (require port).
+        /// got (require port); a persistency access reads or writes its data element in the key-value storage of its port.
         /// </summary>
         private ImAdapterCodeModule TranslateAdapterCodeModule(SmSoftwareComponent component, SmSubsystem subsystem, int subsystemIndex)
         {
@@ -157,7 +157,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                 foreach (var access in function.EventWriteAccesses.Where(a => a.ServicePort?.InterfaceRef != null && a.DataProtoTypeRef != null))
                 {
                     var item = SkeletonItem(module, access.ServicePort);
-                    functions.SendEventFunctions.Add(Element(new ImSendEventFunction { RegisterInstancePrefix = skeletonPrefix, RegisterStructElementName = item.ItemName }, access, "Send", item, module, component, subsystem, false));
+                    functions.SendEventFunctions.Add(Element(new ImSendEventFunction { RegisterInstancePrefix = skeletonPrefix, RegisterStructElementName = item.ItemName }, access, "Send", item.ItemName, module, component, subsystem, false));
                 }
 
                 foreach (var access in function.EventReadAccesses.Where(a => a.ServicePort?.InterfaceRef != null && a.DataProtoTypeRef != null))
@@ -173,7 +173,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                         item.EventNames.Add(access.DataProtoTypeRef.Name);
                     }
 
-                    functions.ReceiveEventFunctions.Add(Element(new ImReceiveEventFunction { DataPrototypeTypeDef = TypeName(access.DataProtoTypeRef.TypedefRef), GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Receive", item, module, component, subsystem, true));
+                    functions.ReceiveEventFunctions.Add(Element(new ImReceiveEventFunction { DataPrototypeTypeDef = TypeName(access.DataProtoTypeRef.TypedefRef), GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Receive", item.ItemName, module, component, subsystem, true));
                 }
 
                 foreach (var access in function.FieldWriteAccesses.Where(a => a.ServicePort?.InterfaceRef != null && a.DataProtoTypeRef != null))
@@ -181,19 +181,31 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     if (access.ServicePort is SmServiceProvidePort)
                     {
                         var item = SkeletonItem(module, access.ServicePort);
-                        functions.UpdateFieldFunctions.Add(Element(new ImUpdateFieldFunction { RegisterInstancePrefix = skeletonPrefix, RegisterStructElementName = item.ItemName }, access, "Update", item, module, component, subsystem, false));
+                        functions.UpdateFieldFunctions.Add(Element(new ImUpdateFieldFunction { RegisterInstancePrefix = skeletonPrefix, RegisterStructElementName = item.ItemName }, access, "Update", item.ItemName, module, component, subsystem, false));
                     }
                     else
                     {
                         var item = ProxyItem(module, access.ServicePort, access.ServiceDiscovery, component);
-                        functions.SetFieldFunctions.Add(Element(new ImSetFieldFunction { GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Set", item, module, component, subsystem, false));
+                        functions.SetFieldFunctions.Add(Element(new ImSetFieldFunction { GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Set", item.ItemName, module, component, subsystem, false));
                     }
                 }
 
                 foreach (var access in function.FieldReadAccesses.Where(a => a.ServicePort is SmServiceRequirePort && a.ServicePort.InterfaceRef != null && a.DataProtoTypeRef != null))
                 {
                     var item = ProxyItem(module, access.ServicePort, access.ServiceDiscovery, component);
-                    functions.GetFieldFunctions.Add(Element(new ImGetFieldFunction { GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Get", item, module, component, subsystem, true));
+                    functions.GetFieldFunctions.Add(Element(new ImGetFieldFunction { GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Get", item.ItemName, module, component, subsystem, true));
+                }
+
+                foreach (var access in function.PersistencyReadAccesses.Where(a => a.PersistencyPort != null && a.DataProtoTypeRef != null))
+                {
+                    var item = KvsItem(module, access.PersistencyPort, component, subsystem);
+                    functions.GetPerDataElementFunctions.Add(Element(new ImGetPerDataElementFunction { GetKvsDbFcnName = item.ItemName, PerDataElementType = TypeName(access.DataProtoTypeRef.TypedefRef) }, access, "GetValue", access.PersistencyPort.Name, module, component, subsystem, true));
+                }
+
+                foreach (var access in function.PersistencyWriteAccesses.Where(a => a.PersistencyPort != null && a.DataProtoTypeRef != null))
+                {
+                    var item = KvsItem(module, access.PersistencyPort, component, subsystem);
+                    functions.SetPerDataElementFunctions.Add(Element(new ImSetPerDataElementFunction { GetKvsDbFcnName = item.ItemName }, access, "SetValue", access.PersistencyPort.Name, module, component, subsystem, false));
                 }
             }
 
@@ -201,17 +213,35 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
         }
 
         /// <summary>
-        /// Completes the function of an access: named after the verb, the data element, the register item, the component and
-        /// the subsystem; its parameter the value (OutParam, always by pointer, for reads; InParam for writes, by pointer for a
-        /// struct or array); the frame variable and error handling of the access.
+        /// The key-value storage of a persistency port (made on its first access): opened by a function of the module under
+        /// the instance specifier of the port (component/port).
         /// </summary>
-        private static T Element<T, TData>(T element, SmAccessDescription<TData> access, string verb, ImGlobalServiceRegisterItem item, ImAdapterCodeModule module, SmSoftwareComponent component, SmSubsystem subsystem, bool read)
+        private static ImKvsRegisterItem KvsItem(ImAdapterCodeModule module, SmPersistencyPort port, SmSoftwareComponent component, SmSubsystem subsystem)
+        {
+            var items = module.ContainerElements.KvsRegister.GlobalKvsRegisterItems;
+            var name = $"GetKvs_{port.Name}_{component.Name}_{subsystem.Name}";
+            var item = items.FirstOrDefault(i => i.ItemName == name);
+            if (item == null)
+            {
+                item = new ImKvsRegisterItem { ItemName = name, InstanceSpecifier = component.Name + "/" + port.Name };
+                items.Add(item);
+            }
+
+            return item;
+        }
+
+        /// <summary>
+        /// Completes the function of an access: named after the verb, the data element, the register item (persistency: the
+        /// port), the component and the subsystem; its parameter the value (OutParam, always by pointer, for reads; InParam
+        /// for writes, by pointer for a struct or array); the frame variable and error handling of the access.
+        /// </summary>
+        private static T Element<T, TData>(T element, SmAccessDescription<TData> access, string verb, string itemName, ImAdapterCodeModule module, SmSoftwareComponent component, SmSubsystem subsystem, bool read)
             where T : ImFunctionElement
             where TData : SmDataPrototype
         {
             var data = access.DataProtoTypeRef;
             bool isPointer = read || data.TypedefRef?.Components.Count > 0 || data.Width?.Any(w => w > 1) == true;
-            element.FunctionName = $"{verb}_{data.Name}_{item.ItemName}_{component.Name}_{subsystem.Name}";
+            element.FunctionName = $"{verb}_{data.Name}_{itemName}_{component.Name}_{subsystem.Name}";
             element.DataPrototypeName = data.Name;
             element.FunctionParams.Add(new ImParam { Name = read ? "OutParam" : "InParam", Type = TypeName(data.TypedefRef), IsPointer = isPointer, WithConstCast = isPointer && !read });
             element.MainParamIsPointer = isPointer;

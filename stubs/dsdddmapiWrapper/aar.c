@@ -1,10 +1,10 @@
 /* Stand-in for TargetLink's native Data Dictionary wrapper dsdddmapiWrapper.dll, continued (included by dsdddm.c):
    the entry points that the DD->SM stage of the AUTOSAR Adaptive adapter generator (228) calls: objects connected by
    handle or path, walking the tree, properties and references by name, the AUTOSAR configuration, software components,
-   their ports, adaptive functions with their event and field write and read accesses, service discoveries, scheduler
-   configs, service interfaces, typedefs (struct components too), modules and namespaces. A reference is kept as the path
-   of the object it names (property <Name>Ref); values of the AUTOSAR configuration are properties of the object Config
-   below Autosar. */
+   their ports, adaptive functions with their event, field and persistency write and read accesses, service discoveries,
+   scheduler configs, service and persistency interfaces, typedefs (struct components too), modules and namespaces. A
+   reference is kept as the path of the object it names (property <Name>Ref); values of the AUTOSAR configuration are
+   properties of the object Config below Autosar. */
 
 static Obj *target_of(Obj *o, const char *sub, const char *name)
 {
@@ -193,10 +193,9 @@ STR_AT(Namespace, NameTemplate, "", "NameTemplate")
 CTOR(AdaptiveAutosarFunctionGroup)
 CTOR(ArSchedulerConfigGroup)
 CTOR(AdaptiveAutosarFunction)
-/* the access descriptions of an adaptive function: all kinds are looked for, event and field writes and reads are read */
+/* the access descriptions of an adaptive function: all kinds are looked for, event, field and persistency writes and
+   reads are read */
 DEFAULT(MethodAccessDescription)
-DEFAULT(PersistencyDatabaseReadAccessDescription)
-DEFAULT(PersistencyDatabaseWriteAccessDescription)
 DEFAULT(DiagnosticDataIdentifierAccessDescription)
 DEFAULT(DiagnosticRoutineAccessDescription)
 DEFAULT(EventWriteAccessDescription)
@@ -211,6 +210,20 @@ NUM_AT(FieldWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError"
 DEFAULT(FieldReadAccessDescription)
 CTOR(FieldReadAccessDescription)
 NUM_AT(FieldReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(PersistencyDatabaseReadAccessDescription)
+CTOR(PersistencyDatabaseReadAccessDescription)
+NUM_AT(PersistencyDatabaseReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(PersistencyDatabaseWriteAccessDescription)
+CTOR(PersistencyDatabaseWriteAccessDescription)
+NUM_AT(PersistencyDatabaseWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+CTOR(PersistencyRequirePort)
+CTOR(PersistencyProvidePort)
+CTOR(PersistencyProvideRequirePort)
+CTOR(PersistencyKeyValueDatabaseInterface)
+GROUP(PersistencyKeyValueDatabaseInterface, PersistencyDataElements, 0)
+DEFAULT(PersistencyDataElement)
+CTOR(PersistencyDataElement)
+VEC_GET(PersistencyDataElement, Width)
 CTOR(ServiceDiscovery)
 NUM_AT(ServiceDiscovery, SelectionCriteriaString, "", "SelectionCriteria", int32_t)
 STR_AT(ServiceDiscovery, InstanceIdentifier, "", "InstanceIdentifier")

@@ -49,7 +49,9 @@ static const struct { const char *name; int id; } kinds[] = {
     {"CustomCodeComposition", 245}, {"CustomCodeSectionGroup", 246}, {"CustomCodeSection", 247},
     {"Autosar", 117}, {"SoftwareComponent", 145}, {"SoftwareComponentGroup", 155}, {"ServiceInterface", 280}, {"ArField", 281},
     {"ServiceProvidePort", 287}, {"ServiceRequirePort", 288}, {"ArEvent", 289}, {"Operation", 134}, {"Namespace", 284},
-    {"Executable", 362}, {"SubsystemInfo", 236}, {"FileInfo", 17}, {"TypedefComponent", 45}, {"AdaptiveAutosarFunction", 286}, {"ArSchedulerConfig", 385}, {"EventWriteAccessDescription", 308}, {"EventReadAccessDescription", 307}, {"ServiceDiscovery", 290}, {"FieldReadAccessDescription", 291}, {"FieldWriteAccessDescription", 292},
+    {"Executable", 362}, {"SubsystemInfo", 236}, {"FileInfo", 17}, {"TypedefComponent", 45}, {"AdaptiveAutosarFunction", 286}, {"ArSchedulerConfig", 385}, {"EventWriteAccessDescription", 308}, {"EventReadAccessDescription", 307}, {"ServiceDiscovery", 290}, {"FieldReadAccessDescription", 291}, {"FieldWriteAccessDescription", 292}, {"PersistencyDataElement", 319}, {"PersistencyKeyValueDatabaseInterface", 320},
+    {"PersistencyDatabaseReadAccessDescription", 321}, {"PersistencyDatabaseWriteAccessDescription", 322},
+    {"PersistencyRequirePort", 323}, {"PersistencyProvidePort", 324}, {"PersistencyProvideRequirePort", 325},
 };
 
 static int kind_id(const char *name)

@@ -44,7 +44,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
         // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed) and reads it through its require port
         // SpeedIn, found by service discovery Find (in simulation: from Sa1_SpeedIn), and updates field Limit through SpeedOut
-        // and gets it through SpeedIn; so its adapter module
+        // and gets it through SpeedIn, and loads Counter from the key-value storage of its persistency port Nvm; so its
+        // adapter module
         // ctrl_controller is written, and, as the AUTOSAR configuration asks for the platform integration files, its adapter
         // class module ctrl_controller_adapter, the skeleton implementation of SpeedOut (ctrl_speedservice) and the main file.
         const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
@@ -77,6 +78,7 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/ctrl_frame/Variables/Sa1_SpeedIn\tVariable",
             S + "/ctrl_frame/Variables/Sa1_Limit\tVariable",
             S + "/ctrl_frame/Variables/Sa1_LimitIn\tVariable",
+            S + "/ctrl_frame/Variables/Sa1_CountIn\tVariable",
             S + "/Namespaces\tGeneric",
             S + "/Namespaces/app\tNamespace",
             S + "/Typedefs\tTypedefGroup",
@@ -92,6 +94,9 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/Interfaces/SpeedService/Events/SpeedChanged\tArEvent\tType=" + S + "/Typedefs/Speed",
             S + "/Interfaces/SpeedService/Fields\tGeneric",
             S + "/Interfaces/SpeedService/Fields/Limit\tArField\tType=" + S + "/Typedefs/Speed\tHasSetter=1\tHasGetter=1",
+            S + "/Interfaces/Store\tPersistencyKeyValueDatabaseInterface",
+            S + "/Interfaces/Store/PersistencyDataElements\tGeneric",
+            S + "/Interfaces/Store/PersistencyDataElements/Counter\tPersistencyDataElement\tType=" + S + "/Typedefs/UInt32",
             S + "/Autosar\tAutosar",
             S + "/Autosar/Config\tGeneric\tAutosarVersion=R20-11\tGenerateAdaptiveAutosarPlatformIntegrationFiles=1\tARACoreErrorTypeRef=" + S + "/Typedefs/ErrorCode",
             S + "/Autosar/SoftwareComponents\tSoftwareComponentGroup",
@@ -102,6 +107,7 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             C + "/Ports/SpeedIn\tServiceRequirePort\tServiceInterfaceRef=" + S + "/Interfaces/SpeedService",
             C + "/Ports/SpeedIn/ServiceDiscoveries\tGeneric",
             C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tServiceDiscovery\tInstanceIdentifier=Plant/SpeedProvider",
+            C + "/Ports/Nvm\tPersistencyRequirePort\tPersistencyKeyValueDatabaseInterfaceRef=" + S + "/Interfaces/Store",
             C + "/AdaptiveAutosarFunctions/Step\tAdaptiveAutosarFunction\tNameTemplate=$N",
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions\tGeneric",
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/SendSpeed\tEventWriteAccessDescription\tEnableARACoreError=0"
@@ -115,6 +121,9 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/GetLimit\tFieldReadAccessDescription\tEnableARACoreError=0"
                 + "\tFieldRef=" + S + "/Interfaces/SpeedService/Fields/Limit\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
                 + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_LimitIn",
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/LoadCount\tPersistencyDatabaseReadAccessDescription\tEnableARACoreError=0"
+                + "\tPersistencyDataElementRef=" + S + "/Interfaces/Store/PersistencyDataElements/Counter\tPersistencyRequirePortRef=" + C + "/Ports/Nvm"
+                + "\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_CountIn",
             C + "/SchedulerConfigs\tGeneric",
             C + "/SchedulerConfigs/Cyclic\tArSchedulerConfig\tPriority=3\tPeriod=0.01\tAdaptiveAutosarFunctionRef=" + C + "/AdaptiveAutosarFunctions/Step",
         });
@@ -133,6 +142,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         Assert.Contains("*OutParam = Sa1_SpeedIn;", adapter);
         Assert.Contains("app::SkeletonContainer_Ctrl_Controller_Instance.SpeedOut->Limit.Update(InParam);", adapter);
         Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Limit.Get();", adapter);
+        Assert.Contains("ara::per::OpenKeyValueStorage(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/Nvm\")));", adapter);
+        Assert.Contains("auto ResultGetValue = ResultGetKVS.Value()->GetValue<UInt32>(ara::core::StringView(\"Counter\"));", adapter);
         var adapterHeader = File.ReadAllText(Path.Combine(prod, "ctrl_controller.h"));
         Assert.Contains("app::skeleton::SpeedServiceSkeleton* SpeedOut;", adapterHeader);
         Assert.Contains("std::unique_ptr<app::proxy::SpeedServiceProxy> SpeedIn_Find;", adapterHeader);
