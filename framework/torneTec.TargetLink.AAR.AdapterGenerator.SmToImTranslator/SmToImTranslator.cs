@@ -10,10 +10,10 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
     /// <summary>
     /// Turns the source model of the DD→SM stage into the intermediate model of the IM→CM stage: each subsystem becomes an
     /// entry of ImEnvironment.SubsystemInfoCol, the ara::core error typedef the error object of the environment, each
-    /// software component with an adapter module its adapter code module (the functions of its event and field accesses), each one
-    /// with an adapter class module an adapter class (one scheduled function per adaptive function), each provide port with a
-    /// skeleton implementation module its skeleton implementation class,
-    /// and the platform integration main file runs them.
+    /// software component with an adapter module its adapter code module (the functions of its event, field and
+    /// persistency accesses), each one with an adapter class module an adapter class (one scheduled function per adaptive
+    /// function), each provide port with a skeleton implementation module its skeleton implementation class, and the
+    /// platform integration main file runs them.
     /// </summary>
     internal class SmToImTranslator
     {
@@ -65,7 +65,9 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
             return output;
         }
 
-        /// <summary>The error object is of the ara::core error typedef; its first component is the error code, its second the domain.</summary>
+        /// <summary>
+        /// The error object is of the ara::core error typedef; its first component is the error code, its second the domain.
+        /// </summary>
         private void TranslateAraCoreError()
         {
             var typedef = smEnvironment.AraCoreErrorRef;
@@ -86,7 +88,10 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
             error.Domain = typedef.Components.ElementAtOrDefault(1)?.Name;
         }
 
-        /// <summary>The adapter class of a component: its files are those of the adapter class module, its scheduled functions the component's adaptive functions.</summary>
+        /// <summary>
+        /// The adapter class of a component: its files are those of the adapter class module, its scheduled functions the
+        /// component's adaptive functions (priority and period of their scheduler configs, else their sample time).
+        /// </summary>
         private ImAdapterCodeAdapterClass TranslateAdapterClass(SmSoftwareComponent component, int subsystemIndex, ImAdapterCodeModule adapterCodeModule)
         {
             var module = component.AdapterClassModule;
