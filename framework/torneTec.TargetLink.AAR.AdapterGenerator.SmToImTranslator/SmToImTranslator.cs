@@ -3,6 +3,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
     using System.Collections.Generic;
     using System.Linq;
     using torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentation.ImEnvironment;
+    using torneTec.TargetLink.AAR.AdapterGenerator.Core.Interfaces.SourceRepresentation.Enums;
     using torneTec.TargetLink.AAR.AdapterGenerator.Core.IntermediateRepresentation.Model;
     using torneTec.TargetLink.AAR.AdapterGenerator.Core.SourceRepresentation.Model;
     using torneTec.TargetLink.AAR.AdapterGenerator.Core.SourceRepresentation.SmEnvironment;
@@ -10,7 +11,7 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
     /// <summary>
     /// Turns the source model of the DD→SM stage into the intermediate model of the IM→CM stage: each subsystem becomes an
     /// entry of ImEnvironment.SubsystemInfoCol, the ara::core error typedef the error object of the environment, each
-    /// software component with an adapter module its adapter code module (the functions of its event, field and
+    /// software component with an adapter module its adapter code module (the functions of its event, field, method and
     /// persistency accesses), each one with an adapter class module an adapter class (one scheduled function per adaptive
     /// function), each provide port with a skeleton implementation module its skeleton implementation class, and the
     /// platform integration main file runs them.
@@ -134,7 +135,8 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
         /// access of its adaptive functions through a service port, the port in the module's skeleton register (provide port)
         /// or proxy register (require port, one proxy per service discovery) and the function that passes the value (in
         /// simulation: to or from the frame variable): events are sent and received, fields updated (provide port), set and
-        /// got (require port); a persistency access reads or writes its data element in the key-value storage of its port.
+        /// got (require port), methods called (require port); a persistency access reads or writes its data element in the
+        /// key-value storage of its port.
         /// </summary>
         private ImAdapterCodeModule TranslateAdapterCodeModule(SmSoftwareComponent component, SmSubsystem subsystem, int subsystemIndex)
         {
@@ -201,6 +203,15 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
                     functions.GetFieldFunctions.Add(Element(new ImGetFieldFunction { GlobalServiceRegisterInstancePrefix = proxyPrefix, GlobalServiceRegisterStructElementName = item.ItemName }, access, "Get", item.ItemName, module, component, subsystem, true));
                 }
 
+                foreach (var access in function.MethodAccesses.Where(a => a.ServicePort is SmServiceRequirePort && a.ServicePort.InterfaceRef != null && a.DataProtoTypeRef != null))
+                {
+                    var item = ProxyItem(module, access.ServicePort, access.ServiceDiscovery, component);
+                    var call = TranslateMethodCall(access, item.ItemName, module, component, subsystem);
+                    call.GlobalServiceRegisterInstancePrefix = proxyPrefix;
+                    call.GlobalServiceRegisterStructElementName = item.ItemName;
+                    functions.MethodCallFunctions[call.FunctionName] = call;
+                }
+
                 foreach (var access in function.PersistencyReadAccesses.Where(a => a.PersistencyPort != null && a.DataProtoTypeRef != null))
                 {
                     var item = KvsItem(module, access.PersistencyPort, component, subsystem);
@@ -215,6 +226,46 @@ namespace torneTec.TargetLink.AAR.AdapterGenerator.SmToImTranslator
             }
 
             return module;
+        }
+
+        /// <summary>
+        /// The call of a method through a require port: the function takes the method's arguments (outputs and structs by
+        /// pointer), hands the inputs to the proxy's method and, unless it is fire-and-forget, writes the outputs from the
+        /// result; in simulation it calls the function of the access's call function instance with all arguments.
+        /// </summary>
+        private static ImMethodCallFunction TranslateMethodCall(SmMethodAccessDescription access, string itemName, ImAdapterCodeModule module, SmSoftwareComponent component, SmSubsystem subsystem)
+        {
+            var method = access.DataProtoTypeRef;
+            var call = new ImMethodCallFunction
+            {
+                FunctionName = $"Call_{method.Name}_{itemName}_{component.Name}_{subsystem.Name}",
+                DataPrototypeName = method.Name,
+                FireAndForget = method.FireAndForget,
+                CallFunctionInstance = access.FrameVariableOrCallFunctionInstanceRef,
+                ErrorHandlingFlag = access.EnableAraErrorCode,
+                ErrorFrameVariable = access.AraCoreErrorFrameVariableRef,
+            };
+            foreach (var argument in method.OperationArguments)
+            {
+                int index = call.Names.Count;
+                bool output = argument.ArgumentKindEnum != ArgumentDirectionEnum.IN;
+                bool isPointer = output || argument.TypedefRef?.Components.Count > 0;
+                call.Names.Add(new ImIdentifier { Name = argument.Name });
+                call.FunctionParams.Add(new ImParam { Name = argument.Name, Type = TypeName(argument.TypedefRef), IsPointer = isPointer, WithConstCast = isPointer && !output, IndexName = index });
+                call.MethodInputParamsSil.Add(new ImParam { Type = string.Empty, IndexName = index });
+                if (argument.ArgumentKindEnum != ArgumentDirectionEnum.OUT)
+                {
+                    call.MethodInputParams.Add(new ImParam { Type = isPointer ? "*" : string.Empty, IndexName = index });
+                }
+
+                if (output)
+                {
+                    call.MethodOutputResults.Add(new ImParam { Type = "*", IndexName = index });
+                }
+            }
+
+            AddSilInclude(module, access.SilModule);
+            return call;
         }
 
         /// <summary>

@@ -1,10 +1,11 @@
 /* Stand-in for TargetLink's native Data Dictionary wrapper dsdddmapiWrapper.dll, continued (included by dsdddm.c):
    the entry points that the DD->SM stage of the AUTOSAR Adaptive adapter generator (228) calls: objects connected by
-   handle or path, walking the tree, properties and references by name, the AUTOSAR configuration, software components,
-   their ports, adaptive functions with their event, field and persistency write and read accesses, service discoveries,
-   scheduler configs, service and persistency interfaces, typedefs (struct components too), modules and namespaces. A
-   reference is kept as the path of the object it names (property <Name>Ref); values of the AUTOSAR configuration are
-   properties of the object Config below Autosar. */
+   handle or path, walking the tree, properties and references by name (an auto-rename reference NAME[i] by index), the
+   AUTOSAR configuration, software components, their ports, adaptive functions with their event, field and persistency
+   write and read accesses and method calls, service discoveries, scheduler configs, service interfaces with their
+   methods and arguments, persistency interfaces, typedefs (struct components too), modules and namespaces. A reference
+   is kept as the path of the object it names (property <Name>Ref); values of the AUTOSAR configuration are properties of
+   the object Config below Autosar. */
 
 static Obj *target_of(Obj *o, const char *sub, const char *name)
 {
@@ -194,8 +195,7 @@ CTOR(AdaptiveAutosarFunctionGroup)
 CTOR(ArSchedulerConfigGroup)
 CTOR(AdaptiveAutosarFunction)
 /* the access descriptions of an adaptive function: all kinds are looked for, event, field and persistency writes and
-   reads are read */
-DEFAULT(MethodAccessDescription)
+   reads and method calls are read */
 DEFAULT(DiagnosticDataIdentifierAccessDescription)
 DEFAULT(DiagnosticRoutineAccessDescription)
 DEFAULT(EventWriteAccessDescription)
@@ -224,6 +224,45 @@ GROUP(PersistencyKeyValueDatabaseInterface, PersistencyDataElements, 0)
 DEFAULT(PersistencyDataElement)
 CTOR(PersistencyDataElement)
 VEC_GET(PersistencyDataElement, Width)
+DEFAULT(MethodAccessDescription)
+CTOR(MethodAccessDescription)
+NUM_AT(MethodAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+CTOR(FunctionInstance)
+NUM_AT(Operation, FireAndForget, "", "FireAndForget", int32_t)
+GROUP(Operation, OperationArguments, 0)
+DEFAULT(OperationArgument)
+CTOR(OperationArgument)
+NUM_AT(OperationArgument, KindString, "", "Kind", int32_t)
+
+/* the indices i of the properties NAME[i] an object holds (an auto-rename property: one reference per index) */
+int32_t *GetIndicesOfAutoRenamePropertyWrapper(void *p, const wch *name, int *size)
+{
+    Obj *o = obj_of(p);
+    char *n = w2u(name), key[256];
+    int32_t *v = malloc(64 * sizeof(int32_t));
+    *size = 0;
+    for (int i = 0; o && i < 64; i++)
+    {
+        snprintf(key, sizeof key, "%s[%d]", n, i);
+        if (prop(o, key, 0)) v[(*size)++] = i;
+    }
+    free(n);
+    return v;
+}
+
+/* Get<NAME>RefTarget of an auto-rename reference: the object that property PROP[i] names */
+#define REF_IDX(K, NAME, PROP)                                                                \
+    uint32_t K##Get##NAME##RefTargetWrapper(void *p, int i, uint16_t *err)                    \
+    {                                                                                         \
+        char key[256];                                                                        \
+        snprintf(key, sizeof key, "%s[%d]", PROP, i);                                         \
+        Obj *t = target_of(obj_of(p), "", key);                                               \
+        *err = t ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                         \
+        return t ? t->h : 0xFFFFFFFF;                                                         \
+    }
+REF_IDX(Operation, PossibleApError, "PossibleApErrorRef")
+REF_IDX(Operation, PossibleApErrorSet, "PossibleApErrorSetRef")
+
 CTOR(ServiceDiscovery)
 NUM_AT(ServiceDiscovery, SelectionCriteriaString, "", "SelectionCriteria", int32_t)
 STR_AT(ServiceDiscovery, InstanceIdentifier, "", "InstanceIdentifier")

@@ -51,7 +51,8 @@ static const struct { const char *name; int id; } kinds[] = {
     {"ServiceProvidePort", 287}, {"ServiceRequirePort", 288}, {"ArEvent", 289}, {"Operation", 134}, {"Namespace", 284},
     {"Executable", 362}, {"SubsystemInfo", 236}, {"FileInfo", 17}, {"TypedefComponent", 45}, {"AdaptiveAutosarFunction", 286}, {"ArSchedulerConfig", 385}, {"EventWriteAccessDescription", 308}, {"EventReadAccessDescription", 307}, {"ServiceDiscovery", 290}, {"FieldReadAccessDescription", 291}, {"FieldWriteAccessDescription", 292}, {"PersistencyDataElement", 319}, {"PersistencyKeyValueDatabaseInterface", 320},
     {"PersistencyDatabaseReadAccessDescription", 321}, {"PersistencyDatabaseWriteAccessDescription", 322},
-    {"PersistencyRequirePort", 323}, {"PersistencyProvidePort", 324}, {"PersistencyProvideRequirePort", 325},
+    {"PersistencyRequirePort", 323}, {"PersistencyProvidePort", 324}, {"PersistencyProvideRequirePort", 325}, {"OperationArgument", 135},
+    {"MethodAccessDescription", 293}, {"Function", 23}, {"FunctionInstance", 22},
 };
 
 static int kind_id(const char *name)

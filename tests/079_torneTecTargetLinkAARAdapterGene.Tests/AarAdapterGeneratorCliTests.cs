@@ -44,8 +44,8 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         // Component Ctrl (namespace app) has one adaptive function, scheduled with priority 3, which sends event SpeedChanged
         // through its provide port SpeedOut (in simulation: to frame variable Sa1_Speed) and reads it through its require port
         // SpeedIn, found by service discovery Find (in simulation: from Sa1_SpeedIn), and updates field Limit through SpeedOut
-        // and gets it through SpeedIn, and loads Counter from the key-value storage of its persistency port Nvm; so its
-        // adapter module
+        // and gets it through SpeedIn, calls method Reset through SpeedIn (in simulation: function Reset_Sim) and loads Counter
+        // from the key-value storage of its persistency port Nvm; so its adapter module
         // ctrl_controller is written, and, as the AUTOSAR configuration asks for the platform integration files, its adapter
         // class module ctrl_controller_adapter, the skeleton implementation of SpeedOut (ctrl_speedservice) and the main file.
         const string S = "/Subsystems/Controller", C = S + "/Autosar/SoftwareComponents/Ctrl";
@@ -79,6 +79,9 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/ctrl_frame/Variables/Sa1_Limit\tVariable",
             S + "/ctrl_frame/Variables/Sa1_LimitIn\tVariable",
             S + "/ctrl_frame/Variables/Sa1_CountIn\tVariable",
+            S + "/ctrl_frame/Functions\tGeneric",
+            S + "/ctrl_frame/Functions/Reset_Sim\tFunction",
+            S + "/ctrl_frame/Functions/Reset_Sim/Instance\tFunctionInstance",
             S + "/Namespaces\tGeneric",
             S + "/Namespaces/app\tNamespace",
             S + "/Typedefs\tTypedefGroup",
@@ -94,6 +97,11 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             S + "/Interfaces/SpeedService/Events/SpeedChanged\tArEvent\tType=" + S + "/Typedefs/Speed",
             S + "/Interfaces/SpeedService/Fields\tGeneric",
             S + "/Interfaces/SpeedService/Fields/Limit\tArField\tType=" + S + "/Typedefs/Speed\tHasSetter=1\tHasGetter=1",
+            S + "/Interfaces/SpeedService/Methods\tGeneric",
+            S + "/Interfaces/SpeedService/Methods/Reset\tOperation\tFireAndForget=0",
+            S + "/Interfaces/SpeedService/Methods/Reset/OperationArguments\tGeneric",
+            S + "/Interfaces/SpeedService/Methods/Reset/OperationArguments/Target\tOperationArgument\tKind=2\tType=" + S + "/Typedefs/Speed",
+            S + "/Interfaces/SpeedService/Methods/Reset/OperationArguments/Previous\tOperationArgument\tKind=3\tType=" + S + "/Typedefs/Speed",
             S + "/Interfaces/Store\tPersistencyKeyValueDatabaseInterface",
             S + "/Interfaces/Store/PersistencyDataElements\tGeneric",
             S + "/Interfaces/Store/PersistencyDataElements/Counter\tPersistencyDataElement\tType=" + S + "/Typedefs/UInt32",
@@ -121,6 +129,9 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/GetLimit\tFieldReadAccessDescription\tEnableARACoreError=0"
                 + "\tFieldRef=" + S + "/Interfaces/SpeedService/Fields/Limit\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
                 + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_LimitIn",
+            C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/CallReset\tMethodAccessDescription\tEnableARACoreError=0"
+                + "\tMethodRef=" + S + "/Interfaces/SpeedService/Methods/Reset\tServiceRequirePortRef=" + C + "/Ports/SpeedIn"
+                + "\tServiceDiscoveryRef=" + C + "/Ports/SpeedIn/ServiceDiscoveries/Find\tCallFunctionInstanceRef=" + S + "/ctrl_frame/Functions/Reset_Sim/Instance",
             C + "/AdaptiveAutosarFunctions/Step/AccessDescriptions/LoadCount\tPersistencyDatabaseReadAccessDescription\tEnableARACoreError=0"
                 + "\tPersistencyDataElementRef=" + S + "/Interfaces/Store/PersistencyDataElements/Counter\tPersistencyRequirePortRef=" + C + "/Ports/Nvm"
                 + "\tFrameVariableRef=" + S + "/ctrl_frame/Variables/Sa1_CountIn",
@@ -142,6 +153,9 @@ public sealed class AarAdapterGeneratorCliTests : IDisposable
         Assert.Contains("*OutParam = Sa1_SpeedIn;", adapter);
         Assert.Contains("app::SkeletonContainer_Ctrl_Controller_Instance.SpeedOut->Limit.Update(InParam);", adapter);
         Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Limit.Get();", adapter);
+        Assert.Contains("void Call_Reset_SpeedIn_Find_Ctrl_Controller(Speed Target, Speed* Previous)", adapter);
+        Assert.Contains("auto SyncFuture = app::ProxyContainer_Ctrl_Controller_Instance.SpeedIn_Find->Reset(Target);", adapter);
+        Assert.Contains("*Previous = MethodCallOutArgs.Previous;", adapter);
         Assert.Contains("ara::per::OpenKeyValueStorage(ara::core::InstanceSpecifier(ara::core::StringView(\"Ctrl/Nvm\")));", adapter);
         Assert.Contains("auto ResultGetValue = ResultGetKVS.Value()->GetValue<UInt32>(ara::core::StringView(\"Counter\"));", adapter);
         var adapterHeader = File.ReadAllText(Path.Combine(prod, "ctrl_controller.h"));
