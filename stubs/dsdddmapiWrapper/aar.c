@@ -1,8 +1,11 @@
 /* Stand-in for TargetLink's native Data Dictionary wrapper dsdddmapiWrapper.dll, continued (included by dsdddm.c):
    the entry points that the DD->SM stage of the AUTOSAR Adaptive adapter generator (228) calls: objects connected by
-   handle or path, walking the tree, properties and references by name, the AUTOSAR configuration, software components,
-   their ports and service interfaces, typedefs and modules. A reference is kept as the path of the object it names
-   (property <Name>Ref); values of the AUTOSAR configuration are properties of the object Config below Autosar. */
+   handle or path, walking the tree, properties and references by name (an auto-rename reference NAME[i] by index), the
+   AUTOSAR configuration, software components, their ports, adaptive functions with their event, field and persistency
+   write and read accesses and method calls, service discoveries, scheduler configs, service interfaces with their
+   methods and arguments, persistency interfaces, typedefs (struct components too), modules and namespaces. A reference
+   is kept as the path of the object it names (property <Name>Ref); values of the AUTOSAR configuration are properties of
+   the object Config below Autosar. */
 
 static Obj *target_of(Obj *o, const char *sub, const char *name)
 {
@@ -33,6 +36,8 @@ uint16_t ConnectToDDObjectPathWrapper(void *p, const wch *path, uint8_t noMessag
     free(s);
     return connect(p, o);
 }
+
+void *GetParentWrapper(void *p) { Obj *o = obj_of(p); return o && o->parent ? wrap(o->parent->h, 1) : NULL; }
 
 uint32_t GetFirstChildHandleWrapper(void *p) { Obj *o = obj_of(p); return o && o->nch ? o->ch[0]->h : 0xFFFFFFFF; }
 
@@ -172,6 +177,11 @@ NUM_AT(Typedef, IsBaseType, "", "IsBaseType", int32_t)
 NUM_AT(Typedef, CreateTypedef, "", "CreateTypedef", int32_t)
 REF_T(Typedef, Module)
 REF_T(Typedef, Namespace)
+GROUP(Typedef, Components, 0)
+CTOR(TypedefComponent)
+REF_AT(TypedefComponent, Type, "", "TypeRef")
+uint32_t TypedefComponentGetTypeTargetWrapper(void *p, uint16_t *err) { return TypedefComponentGetTypeRefTargetWrapper(p, err); }
+VEC_GET(TypedefComponent, Width)
 
 NUM_AT(SoftwareComponent, ComponentTypeString, "", "ComponentType", int32_t)
 REF_T(SoftwareComponent, Module)
@@ -180,12 +190,111 @@ GROUP(SoftwareComponent, Ports, 0)
 GROUP(SoftwareComponent, AdaptiveAutosarFunctions, 294)
 GROUP(SoftwareComponent, SchedulerConfigs, 386)
 GROUP(ServiceRequirePort, ServiceDiscoveries, 0)
+STR_AT(Namespace, NameTemplate, "", "NameTemplate")
+CTOR(AdaptiveAutosarFunctionGroup)
+CTOR(ArSchedulerConfigGroup)
+CTOR(AdaptiveAutosarFunction)
+/* the access descriptions of an adaptive function: all kinds are looked for, event, field and persistency writes and
+   reads and method calls are read */
+DEFAULT(DiagnosticDataIdentifierAccessDescription)
+DEFAULT(DiagnosticRoutineAccessDescription)
+DEFAULT(EventWriteAccessDescription)
+CTOR(EventWriteAccessDescription)
+NUM_AT(EventWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(EventReadAccessDescription)
+CTOR(EventReadAccessDescription)
+NUM_AT(EventReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(FieldWriteAccessDescription)
+CTOR(FieldWriteAccessDescription)
+NUM_AT(FieldWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(FieldReadAccessDescription)
+CTOR(FieldReadAccessDescription)
+NUM_AT(FieldReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(PersistencyDatabaseReadAccessDescription)
+CTOR(PersistencyDatabaseReadAccessDescription)
+NUM_AT(PersistencyDatabaseReadAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+DEFAULT(PersistencyDatabaseWriteAccessDescription)
+CTOR(PersistencyDatabaseWriteAccessDescription)
+NUM_AT(PersistencyDatabaseWriteAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+CTOR(PersistencyRequirePort)
+CTOR(PersistencyProvidePort)
+CTOR(PersistencyProvideRequirePort)
+CTOR(PersistencyKeyValueDatabaseInterface)
+GROUP(PersistencyKeyValueDatabaseInterface, PersistencyDataElements, 0)
+DEFAULT(PersistencyDataElement)
+CTOR(PersistencyDataElement)
+VEC_GET(PersistencyDataElement, Width)
+DEFAULT(MethodAccessDescription)
+CTOR(MethodAccessDescription)
+NUM_AT(MethodAccessDescription, EnableARACoreError, "", "EnableARACoreError", int32_t)
+CTOR(FunctionInstance)
+NUM_AT(Operation, FireAndForget, "", "FireAndForget", int32_t)
+GROUP(Operation, OperationArguments, 0)
+DEFAULT(OperationArgument)
+CTOR(OperationArgument)
+NUM_AT(OperationArgument, KindString, "", "Kind", int32_t)
+
+/* the indices i of the properties NAME[i] an object holds (an auto-rename property: one reference per index) */
+int32_t *GetIndicesOfAutoRenamePropertyWrapper(void *p, const wch *name, int *size)
+{
+    Obj *o = obj_of(p);
+    char *n = w2u(name), key[256];
+    int32_t *v = malloc(64 * sizeof(int32_t));
+    *size = 0;
+    for (int i = 0; o && i < 64; i++)
+    {
+        snprintf(key, sizeof key, "%s[%d]", n, i);
+        if (prop(o, key, 0)) v[(*size)++] = i;
+    }
+    free(n);
+    return v;
+}
+
+/* Get<NAME>RefTarget of an auto-rename reference: the object that property PROP[i] names */
+#define REF_IDX(K, NAME, PROP)                                                                \
+    uint32_t K##Get##NAME##RefTargetWrapper(void *p, int i, uint16_t *err)                    \
+    {                                                                                         \
+        char key[256];                                                                        \
+        snprintf(key, sizeof key, "%s[%d]", PROP, i);                                         \
+        Obj *t = target_of(obj_of(p), "", key);                                               \
+        *err = t ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;                                         \
+        return t ? t->h : 0xFFFFFFFF;                                                         \
+    }
+REF_IDX(Operation, PossibleApError, "PossibleApErrorRef")
+REF_IDX(Operation, PossibleApErrorSet, "PossibleApErrorSetRef")
+
+CTOR(ServiceDiscovery)
+NUM_AT(ServiceDiscovery, SelectionCriteriaString, "", "SelectionCriteria", int32_t)
+STR_AT(ServiceDiscovery, InstanceIdentifier, "", "InstanceIdentifier")
+DEFAULT(Variable)
+DEFAULT(FunctionInstance)
+REF_T(AdaptiveAutosarFunction, Module)
+REF_T(AdaptiveAutosarFunction, FunctionInstance)
+STR_AT(AdaptiveAutosarFunction, NameTemplate, "", "NameTemplate")
+GROUP(AdaptiveAutosarFunction, AccessDescriptions, 0)
+CTOR(ArSchedulerConfig)
+NUM_AT(ArSchedulerConfig, PriorityScalar, "", "Priority", uint32_t)
+NUM_AT(ArSchedulerConfig, PeriodScalar, "", "Period", double)
+REF_T(ArSchedulerConfig, AdaptiveAutosarFunction)
 
 GROUP(ServiceInterface, Events, 0)
 GROUP(ServiceInterface, Fields, 0)
 GROUP(ServiceInterface, Methods, 0)
 REF_T(ServiceInterface, Namespace)
 VEC_GET(ArEvent, Width)
+VEC_GET(ArField, Width)
+NUM_AT(ArField, HasSetter, "", "HasSetter", int32_t)
+NUM_AT(ArField, HasGetter, "", "HasGetter", int32_t)
+NUM_AT(ArField, HasNotifier, "", "HasNotifier", int32_t)
+
+/* the pool reference of a field as a path (narrow text) */
+uint16_t ArFieldGetPoolRefStringWrapper(void *p, char **value)
+{
+    Obj *o = obj_of(p);
+    Prop *pr = o ? prop(o, "PoolRef", 0) : NULL;
+    *value = strdup(pr ? pr->value : "");
+    return pr ? DD_OK : DD_ERROR_OBJECT_NOT_FOUND;
+}
 
 /* the subsystem info and its creator options (a property value list: the options are its properties) */
 CTOR(PropertyValueList)
