@@ -73,13 +73,14 @@ namespace torneTec.SystemDesk.Components.EcuConfigurationManager
                 return module;
             }
 
-            /// <summary>An ECU configuration of the ECU instance in the system, with a value collection that lists a module configuration of each module of the predefined configuration.</summary>
+            /// <summary>An ECU configuration of the ECU instance in the system (and its project), with a value collection that lists a module configuration of each module of the predefined configuration.</summary>
             private static EcuConfiguration CreateEcuConfiguration(ISystem system, IEcuInstance ecuInstance, IEcuDefaultConfiguration predefined)
             {
                 var ecu = new EcuConfiguration(ecuInstance.Name);
                 ecu.EcuInstanceRef.Set(ecuInstance);
-                ecu.EcuExtractSystemRef.Set(system);
                 ecu.EcucValueCollectionRef.Set(new ModelStore().Create<IEcucValueCollection>("EcucValues"));
+                ecu.EcuExtractSystemRef.Set(system);
+                ecu.Project = system.GetProject();
                 foreach (var module in predefined.ModulesList)
                 {
                     AddModule(ecu, "/" + module.NameSpace + "/" + module.ModuleType, module.Name);

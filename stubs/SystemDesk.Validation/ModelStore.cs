@@ -170,6 +170,15 @@ namespace torneTec.SystemDesk.Model.Domain
             Operation<ISystem>(nameof(ISystem.GetOrCreateSystemMapping), (s, a) => SystemLogic.GetOrCreateSystemMapping(s));
             Operation<ICompositionSwComponentType>(nameof(ICompositionSwComponentType.AddSwComponentType), (s, a) => CompositionLogic.AddSwComponentType(s, (torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType)a[0]));
             Operation<IComponentInSystemInstanceRef>(nameof(IComponentInSystemInstanceRef.Set), (s, a) => ComponentInSystemLogic.Set(s, (ISwComponentPrototype)a[0]));
+            // (h124c) What creating a preconfigured ECU instance asks: the elements of a project at a path.
+            Operation<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("FindTargetByAbsolutePath", (s, a) => torneTec.SystemDesk.DomainModel.EntityFoundation.ProjectPathLogic.FindTargetByAbsolutePath(s, (string)a[0]));
+            Operation<ISystem>(nameof(ISystem.UnmapSwcFromEcu), (s, a) => SwcToEcuMappingLogic.UnmapSwcFromEcu(s, (IEnumerable<ISwComponentPrototype>)a[0]));
+            Operation<ISystem>(nameof(ISystem.TryMapSwcToEcu), (s, a) =>
+            {
+                var result = SwcToEcuMappingLogic.TryMapSwcToEcu(s, out var mapping, (torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuInstance)a[1], (IEnumerable<ISwComponentPrototype>)a[2]);
+                a[0] = mapping;
+                return result;
+            });
         }
 
         /// <summary>
@@ -491,6 +500,13 @@ namespace torneTec.SystemDesk.Model.Domain
                 if (method.Name == "get_AUTOSARReferences")
                 {
                     invocation.ReturnValue = items.Cast<object>().Select(i => (IAutosarReference)new Reference(i as IBaseElement)).ToList();
+                    return;
+                }
+
+                // (h124c) the store's lists have no upper multiplicity: each takes a new element
+                if (method.Name == "CheckAddNew")
+                {
+                    invocation.ReturnValue = ElementCheckResult.Empty;
                     return;
                 }
 

@@ -58,8 +58,40 @@ namespace SystemConfiguratorTests
         public ICompositionSwComponentType Top { get; }
     }
 
-    public class SystemConfiguratorTests
+    /// <summary>
+    /// The user's settings (LocalApplicationData, where the wizards store their options) lie in a folder of the tests while they
+    /// run (the settings keep the place they first took).
+    /// </summary>
+    public sealed class UserSettingsFolder : System.IDisposable
     {
+        private readonly string dataHome = System.Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+
+        public UserSettingsFolder()
+        {
+            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder);
+        }
+
+        public string Folder { get; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t013_" + System.Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+            if (System.IO.Directory.Exists(Folder))
+            {
+                System.IO.Directory.Delete(Folder, true);
+            }
+        }
+    }
+
+    public class SystemConfiguratorTests : IClassFixture<UserSettingsFolder>
+    {
+        private readonly UserSettingsFolder settings;
+
+        public SystemConfiguratorTests(UserSettingsFolder settings)
+        {
+            this.settings = settings;
+        }
+
         private static SystemConfiguratorPart LoadSystemConfigurator()
         {
             new SystemConfiguratorComponent().Load();
@@ -313,24 +345,88 @@ namespace SystemConfiguratorTests
             public System.Collections.Generic.IEnumerable<torneTec.SystemDesk.Components.IModuleDefinition> ModulesList { get; set; }
         }
 
-        // The preconfigured ECU instance of the automation is made from the predefined ECU configuration of the preferences
-        // that the ECU configuration manager of the host hands out by its name; an unknown name makes none.
-        [Fact]
-        public void CreatePreconfiguredEcuInstance_TakesThePredefinedConfigurationOfThePreferencesByItsName()
+        /// <summary>
+        /// The V-ECU manager as the program publishes it (245's VEcuManagerPart, whose WPF control Mono cannot load): it keeps
+        /// the V-ECUs it is asked to locate.
+        /// </summary>
+        private sealed class VEcuManagerComponent : torneTec.SystemDesk.ComponentFoundation.ComponentBase, Castle.DynamicProxy.IInterceptor
         {
-            var model = new ComponentModel();
+            public System.Collections.Generic.List<object> Located { get; } = new System.Collections.Generic.List<object>();
+
+            protected override void CreateAndPublishParts() =>
+                PublishedParts[typeof(IVEcuManager)] = new Castle.DynamicProxy.ProxyGenerator().CreateInterfaceProxyWithoutTarget<IVEcuManager>(this);
+
+            public void Intercept(Castle.DynamicProxy.IInvocation invocation)
+            {
+                Assert.Equal(nameof(IVEcuManager.Locate), invocation.Method.Name);
+                Located.Add(invocation.Arguments[0]);
+            }
+        }
+
+        /// <summary>
+        /// The system "Sys" of the model, whose root composition is "Top", in a project; the host's ECU configuration manager
+        /// with the predefined ECU configuration "Default" (no modules) and the V-ECU manager are loaded.
+        /// </summary>
+        private static torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem PreconfigurableSystem(ComponentModel model, out torneTec.SystemDesk.DomainModel.EntityFoundation.IProject project, out VEcuManagerComponent vEcuManager)
+        {
             var system = model.Store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys", model.Swcs);
-            var root = system.RootSoftwareCompositions.AddNew();
-            root.SoftwareCompositionTref.Set(model.Top);
-            model.Store.Operation<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("GetRootSoftwareComposition", (s, args) => root);
+            system.RootSoftwareCompositions.AddNew().SoftwareCompositionTref.Set(model.Top);
+            project = model.Store.Create<torneTec.SystemDesk.DomainModel.EntityFoundation.IProject>("Project");
+            project.RootAUTOSAR.Set(model.Root);
+            ((IStoredElement)system).StoredState.Values["Project"] = project;
             new torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent().Load();
             var preferences = torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent.PreferenceConfigurations;
             preferences.Clear();
-            var predefined = new Predefined { Name = "Default", ModulesList = new torneTec.SystemDesk.Components.IModuleDefinition[0] };
-            preferences.Add(predefined);
+            preferences.Add(new Predefined { Name = "Default", ModulesList = new torneTec.SystemDesk.Components.IModuleDefinition[0] });
+            vEcuManager = new VEcuManagerComponent();
+            vEcuManager.Load();
+            return system;
+        }
 
-            Assert.Null(LoadSystemConfigurator().CreatePreconfiguredEcuInstance(system, "Other"));
-            Assert.Same(predefined, torneTec.SystemDesk.Components.SystemConfigurator.Internal.Helper.GetEcuDefaultConfiguration("Default"));
+        // The preconfigured ECU instance of the automation is made from the predefined ECU configuration of the preferences
+        // that the ECU configuration manager of the host hands out by its name (an unknown name makes none): a new ECU instance
+        // in a new package of the project, listed in the system, the components of the root composition mapped to it, and its
+        // ECU configuration, which a new classic V-ECU of the project holds.
+        [Fact]
+        public void CreatePreconfiguredEcuInstance_CreatesTheEcuInstanceWithItsConfigurationFromThePredefinedOneOfThatName()
+        {
+            var model = new ComponentModel();
+            var system = PreconfigurableSystem(model, out var project, out var vEcuManager);
+            var configurator = LoadSystemConfigurator();
+
+            Assert.Null(configurator.CreatePreconfiguredEcuInstance(system, "Other"));
+            var ecu = configurator.CreatePreconfiguredEcuInstance(system, "Default");
+
+            Assert.Equal("/AUTOSAR/NewPackage_1/NewEcuInstance_1", ecu.AUTOSARPathName);
+            Assert.Same(ecu, Assert.Single(system.FibexElements).FibexElementRef.Value);
+            var mapping = Assert.Single(Assert.Single(system.Mappings).SwMappings);
+            Assert.Same(ecu, mapping.EcuInstanceRef.Value);
+            Assert.Equal(model.Top.Components, mapping.ComponentIrefs.Select(i => i.TargetRef.Value));
+            var vEcu = Assert.Single(project.ClassicVEcus);
+            Assert.Same(ecu, vEcu.EcuConfiguration.Value.EcuInstanceRef.Value);
+            Assert.Same(system, vEcu.EcuConfiguration.Value.EcuExtractSystemRef.Value);
+            Assert.Same(vEcu, Assert.Single(vEcuManager.Located));
+            // At its end the job stored the wizard's options in the user's settings.
+            Assert.NotEmpty(System.IO.Directory.GetFiles(settings.Folder, "user.config", System.IO.SearchOption.AllDirectories));
+        }
+
+        // The preconfigured ECU configuration of the automation is made for an ECU instance that the system lists, from the
+        // predefined ECU configuration of that name (another ECU instance or name is refused).
+        [Fact]
+        public void CreatePreconfiguredEcuConfiguration_OfAnEcuInstanceOfTheSystem_CreatesItsConfiguration()
+        {
+            var model = new ComponentModel();
+            var system = PreconfigurableSystem(model, out var project, out _);
+            var ecu = model.Store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuInstance>("Ecu", model.Swcs);
+            var configurator = LoadSystemConfigurator();
+
+            Assert.Throws<System.ArgumentException>(() => configurator.CreatePreconfiguredEcuConfiguration(ecu, system, "Default"));
+            system.TryAddFibexElement(ecu);
+            Assert.Throws<System.ArgumentException>(() => configurator.CreatePreconfiguredEcuConfiguration(ecu, system, "Other"));
+            var configuration = configurator.CreatePreconfiguredEcuConfiguration(ecu, system, "Default");
+
+            Assert.Same(ecu, configuration.EcuInstanceRef.Value);
+            Assert.Same(configuration, Assert.Single(project.ClassicVEcus).EcuConfiguration.Value);
         }
 
         // A preconfigured ECU is created for the root composition of the system: the system must have one with a type.
