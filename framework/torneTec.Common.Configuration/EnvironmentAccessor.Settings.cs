@@ -64,6 +64,7 @@ namespace torneTec.Common.Configuration
                     if (found < 0) lines.Insert(end, key + "=" + value);
                     else lines[found] = key + "=" + value;
                 }
+                Directory.CreateDirectory(Path.GetDirectoryName(this.path));   // the first write of a tool's settings (issue 126)
                 File.WriteAllLines(this.path, lines);
             }
         }

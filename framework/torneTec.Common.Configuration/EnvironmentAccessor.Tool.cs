@@ -24,14 +24,14 @@ namespace torneTec.Common.Configuration
 
         /// <summary>
         /// The settings of the tool; for the accessor of this process, the INI file beside its executable, no values when
-        /// there is none (added by issue 67: the Real-Time Test Manager Server reads its switches from it).
+        /// there is none, as for a tool whose INI file is not written yet (added by issue 67: the Real-Time Test Manager Server reads its switches from it).
         /// </summary>
         public IReadSettings ReadSettings
         {
             get
             {
                 string path = Path.ChangeExtension((this.toolPath ?? this.ExecutablePath ?? string.Empty).Replace('\\', Path.DirectorySeparatorChar), ".ini");
-                return new IniSettings(this.toolPath == null && !File.Exists(path) ? null : path);
+                return new IniSettings(File.Exists(path) ? path : null);
             }
         }
 

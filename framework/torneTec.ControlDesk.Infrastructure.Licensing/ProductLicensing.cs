@@ -9,6 +9,11 @@ namespace torneTec.ControlDesk.Infrastructure.Licensing
         // Added by issue 98: the SignalConverter (009) and the automation of the Measurement Data API (048).
         SignalConverter,
         AUT,
+
+        // Added by issue 126: the licences of the product modes (framework ProductMode's ProductModeService): the full
+        // product, and the operator version.
+        ControlDesk,
+        ControlDeskOperator,
     }
 
     /// <summary>Allocates product licences from the licence runtime, or only tests whether one is available.</summary>

@@ -58,7 +58,7 @@ namespace torneTec.DataSetManager
     /// of the prototyping systems; import adds the data sets of the CDF file that the user chooses, export writes them all
     /// to the CDF file the user names (nothing is done when the user cancels).
     /// </summary>
-    public class ComponentComBridgeClass : IComponentComBridge, IDSDSMProperties
+    public partial class ComponentComBridgeClass : IComponentComBridge, IDSDSMProperties
     {
         public const int FlashDataSetsCommand = 39573;
         public const int ImportDataSetsCommand = 39575;
@@ -83,6 +83,7 @@ namespace torneTec.DataSetManager
         {
             connected = true;
             ServiceAccess.RegisterService<IDSDSMProperties>(this);
+            PublishAutomationAccess(true);
         }
 
         public void ConnectToOtherComponents()
@@ -97,6 +98,7 @@ namespace torneTec.DataSetManager
         {
             connected = false;
             ServiceAccess.UnregisterService<IDSDSMProperties>();
+            PublishAutomationAccess(false);
         }
 
         public void ExecuteCommand(int commandId)

@@ -70,7 +70,7 @@ namespace ControlDeskFrame.Stub
         public void AddIcon(string iconId, Bitmap icon) => Icons[iconId] = icon;
 
         /// <summary>The stand-in has no main window: dialogs have no owner.</summary>
-        public IOwnerWindowProvider OwnerWindowProvider => null;
+        public IOwnerWindowProvider OwnerWindowProvider { get; } = new OwnerWindowProvider();
 
         /// <summary>The document types the components registered, by id.</summary>
         public Dictionary<string, DocumentType> DocumentTypes { get; } = new Dictionary<string, DocumentType>();
@@ -130,6 +130,7 @@ namespace ControlDeskFrame.Stub
         /// <summary>Loads the components as the frame does at start-up: site, connections, user interface, finalized initialization, start-up completed.</summary>
         public void Start(params IFrameComponent[] components)
         {
+            PublishHostServices();
             foreach (IFrameComponent component in components)
             {
                 ComponentSite site = new ComponentSite(this);
