@@ -171,6 +171,7 @@ public class DataSetManagerComponentTests : IDisposable
     public void StartFailsWhenTheHelpServiceIsMissing()
     {
         frame.ExportedServices.Clear();
+        frame.ExportedServices[typeof(IHelpDesk)] = null;   // a frame that offers no help (the stand-in offers its own otherwise)
         var error = Assert.Throws<ArgumentException>(() => frame.Start(new DataSetManagerComponent()));
         Assert.Contains("IHelpDesk", error.Message);
     }
