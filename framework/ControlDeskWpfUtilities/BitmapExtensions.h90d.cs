@@ -7,7 +7,8 @@ namespace torneTec.ControlDesk.Windows.Extensions
 {
     public static class BitmapExtensions
     {
-        /// <summary>The bitmap's pixels as a frozen WPF image; null for no bitmap.</summary>
+        /// <summary>The bitmap's pixels as a WPF image (loaded at once, not frozen: Mono's WindowsBase, which the run under Mono
+        /// uses, implements no Freezable member; issue 126); null for no bitmap.</summary>
         public static BitmapSource ToBitmapSource(this System.Drawing.Bitmap bitmap)
         {
             if (bitmap == null)
@@ -18,9 +19,7 @@ namespace torneTec.ControlDesk.Windows.Extensions
             using var stream = new MemoryStream();
             bitmap.Save(stream, ImageFormat.Png);
             stream.Position = 0;
-            BitmapFrame frame = BitmapFrame.Create(stream, BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
-            frame.Freeze();
-            return frame;
+            return BitmapFrame.Create(stream, BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
         }
     }
 }

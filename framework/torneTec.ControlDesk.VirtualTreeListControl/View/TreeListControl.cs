@@ -25,7 +25,11 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
         /// <summary>The tree; null until <see cref="LoadData"/> ran.</summary>
         public Tree<T>? Tree { get; private set; }
 
-        public ITreeMetaModel<T>? TreeMetaModel { get; private set; }
+        private ITreeMetaModel<T>? treeMetaModel;
+
+        /// <summary>The meta model the subclass hands out, made at its first use (issue 126: 193's selection control reads
+        /// its viewers' models once it has initialized them, before any data is loaded).</summary>
+        public ITreeMetaModel<T>? TreeMetaModel => treeMetaModel ??= CreateTreeMetaModel();
 
         /// <summary>All columns of the tree model.</summary>
         public IEnumerable<IColumnInfo> AllColumns => TreeMetaModel?.TreeModel.Columns ?? Enumerable.Empty<IColumnInfo>();
@@ -42,7 +46,6 @@ namespace torneTec.ControlDesk.VirtualTreeListControl.View
 
         public override void LoadData()
         {
-            TreeMetaModel = CreateTreeMetaModel();
             Tree = new Tree<T>(TreeMetaModel);
             Tree.RowsChanged += (s, e) => RefreshRows();
             BuildColumns();

@@ -1,0 +1,80 @@
+// Stands in for WPF's panels, decorators and grid definitions of PresentationFramework (.NET Framework; Mono has none):
+// they hold their children, no layout.
+using System.Collections.ObjectModel;
+using System.Windows.Markup;
+
+namespace System.Windows.Controls
+{
+    public class UIElementCollection : Collection<UIElement>
+    {
+    }
+
+    public abstract class Panel : FrameworkElement, IAddChild
+    {
+        public UIElementCollection Children { get; } = new UIElementCollection();
+
+        void IAddChild.AddChild(object value) => Children.Add((UIElement)value);
+
+        void IAddChild.AddText(string text)
+        {
+        }
+    }
+
+    public class DockPanel : Panel
+    {
+    }
+
+    public class StackPanel : Panel
+    {
+    }
+
+    public class Grid : Panel
+    {
+        public ColumnDefinitionCollection ColumnDefinitions { get; } = new ColumnDefinitionCollection();
+    }
+
+    public class FrameworkContentElement : DependencyObject
+    {
+        public string Name { get; set; } = string.Empty;
+    }
+
+    public class DefinitionBase : FrameworkContentElement
+    {
+    }
+
+    public class ColumnDefinition : DefinitionBase
+    {
+        public GridLength Width { get; set; } = new GridLength(1.0, GridUnitType.Star);
+    }
+
+    public class ColumnDefinitionCollection : Collection<ColumnDefinition>
+    {
+    }
+
+    public class Decorator : FrameworkElement, IAddChild
+    {
+        public UIElement Child { get; set; }
+
+        void IAddChild.AddChild(object value) => Child = (UIElement)value;
+
+        void IAddChild.AddText(string text)
+        {
+        }
+    }
+
+    public class Border : Decorator
+    {
+    }
+
+    public class TextBlock : FrameworkElement
+    {
+        public static readonly DependencyProperty TextProperty =
+            DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBlock), new PropertyMetadata(string.Empty));
+
+        public string Text
+        {
+            get => (string)GetValue(TextProperty);
+            set => SetValue(TextProperty, value);
+        }
+    }
+}
