@@ -217,9 +217,8 @@ namespace torneTec.ControlDesk.VariablesManagement.Tests
 
                 Assert.IsType<VariablesManagementComponent>(host.Components.Single());
                 Assert.True(host.IsRunning);
-                // The composition fails (under Mono already where it creates the WPF selection control and options, whose
-                // PresentationFramework Mono lacks; on .NET at the first host service this frame does not export): the root
-                // is not made, nothing is published, no tool window added.
+                // The composition fails at the first host service this bare frame does not export (no start registered the
+                // program's services): the root is not made, nothing is published, no tool window added.
                 Assert.False(host.Exports.ContainsKey(typeof(IVariablesManagement)));
                 Assert.Empty(host.UserInterfaces.Single().ToolWindows);
                 var atStart = this.LogEntries();
