@@ -12,12 +12,9 @@ namespace System.Windows.Input
         public RoutedCommand(string name, Type ownerType)
         {
             Name = name;
-            OwnerType = ownerType;
         }
 
         public string Name { get; }
-
-        public Type OwnerType { get; }
 
         public event EventHandler CanExecuteChanged;
 

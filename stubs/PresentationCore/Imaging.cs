@@ -23,7 +23,7 @@ namespace System.Windows.Media.Imaging
     public abstract class BitmapSource : ImageSource
     {
         /// <summary>The encoded image, read from the stream or URI at EndInit.</summary>
-        public byte[] Data { get; protected set; }
+        internal byte[] Data { get; set; }
 
         public int PixelWidth => Decode(b => b.Width);
 

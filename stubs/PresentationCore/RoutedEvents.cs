@@ -6,8 +6,6 @@ namespace System.Windows
     {
         public bool Handled { get; set; }
 
-        public object Source { get; set; }
-
         public object OriginalSource { get; set; }
     }
 

@@ -8,8 +8,6 @@ namespace System.Windows
 
         public object DataContext { get; set; }
 
-        public object Tag { get; set; }
-
         public object ToolTip { get; set; }
 
         public double Width { get; set; } = double.NaN;
@@ -20,7 +18,6 @@ namespace System.Windows
 
         public event RoutedEventHandler Loaded;
 
-        public event RoutedEventHandler Unloaded;
 
         protected virtual void OnContextMenuOpening(Controls.ContextMenuEventArgs e)
         {
@@ -53,10 +50,6 @@ namespace System.Windows
         public double Value { get; }
 
         public GridUnitType GridUnitType { get; }
-
-        public bool IsStar => GridUnitType == GridUnitType.Star;
-
-        public bool IsAuto => GridUnitType == GridUnitType.Auto;
 
         public static GridLength Auto => new GridLength(1.0, GridUnitType.Auto);
     }

@@ -30,7 +30,6 @@ namespace System.Windows.Controls
 
     public class Grid : Panel
     {
-        public ColumnDefinitionCollection ColumnDefinitions { get; } = new ColumnDefinitionCollection();
     }
 
     public class FrameworkContentElement : DependencyObject
@@ -45,10 +44,6 @@ namespace System.Windows.Controls
     public class ColumnDefinition : DefinitionBase
     {
         public GridLength Width { get; set; } = new GridLength(1.0, GridUnitType.Star);
-    }
-
-    public class ColumnDefinitionCollection : Collection<ColumnDefinition>
-    {
     }
 
     public class Decorator : FrameworkElement, IAddChild

@@ -1,6 +1,5 @@
-// Stands in for WPF's templates and bindings of PresentationFramework (.NET Framework; Mono has none): they hold what
-// the code gives them (the element type, the bound properties, the path and converter); nothing is instantiated or bound.
-using System.Collections.Generic;
+// Stands in for WPF's templates and bindings of PresentationFramework (.NET Framework; Mono has none): they take what the
+// code gives them (the element type, the bound properties, the path and converter); nothing is instantiated or bound.
 
 namespace System.Windows
 {
@@ -8,15 +7,11 @@ namespace System.Windows
     {
         public FrameworkElementFactory(Type type)
         {
-            Type = type;
         }
 
-        public Type Type { get; }
-
-        /// <summary>The bindings set on the elements the factory would make, by property.</summary>
-        public Dictionary<DependencyProperty, Data.BindingBase> Bindings { get; } = new Dictionary<DependencyProperty, Data.BindingBase>();
-
-        public void SetBinding(DependencyProperty dp, Data.BindingBase binding) => Bindings[dp] = binding;
+        public void SetBinding(DependencyProperty dp, Data.BindingBase binding)
+        {
+        }
     }
 
     public abstract class FrameworkTemplate
@@ -59,10 +54,7 @@ namespace System.Windows.Data
 
         public Binding(string path)
         {
-            Path = path;
         }
-
-        public string Path { get; set; }
 
         public BindingMode Mode { get; set; } = BindingMode.Default;
 
