@@ -13,7 +13,7 @@ namespace System.Windows.Markup
     internal sealed class BamlReader
     {
         // The record types of the format that are read here (the rest are skipped by their size).
-        private const byte DocumentStart = 1, ElementStart = 3, ElementEnd = 4, PropertyComplexStart = 7, PropertyComplexEnd = 8,
+        private const byte ElementStart = 3, ElementEnd = 4, PropertyComplexStart = 7, PropertyComplexEnd = 8,
             PropertyArrayStart = 9, PropertyArrayEnd = 10, PropertyIListStart = 11, PropertyIListEnd = 12,
             PropertyIDictionaryStart = 13, PropertyIDictionaryEnd = 14, AssemblyInfo = 28, TypeInfo = 29, ConnectionId = 45;
 
