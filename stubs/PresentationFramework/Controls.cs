@@ -213,4 +213,8 @@ namespace System.Windows.Controls
     public class CheckBox : Primitives.ToggleButton
     {
     }
+
+    public class Button : Primitives.ButtonBase
+    {
+    }
 }

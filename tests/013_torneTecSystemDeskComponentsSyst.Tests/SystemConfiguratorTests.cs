@@ -346,28 +346,10 @@ namespace SystemConfiguratorTests
         }
 
         /// <summary>
-        /// The V-ECU manager as the program publishes it (245's VEcuManagerPart, whose WPF control Mono cannot load): it keeps
-        /// the V-ECUs it is asked to locate.
-        /// </summary>
-        private sealed class VEcuManagerComponent : torneTec.SystemDesk.ComponentFoundation.ComponentBase, Castle.DynamicProxy.IInterceptor
-        {
-            public System.Collections.Generic.List<object> Located { get; } = new System.Collections.Generic.List<object>();
-
-            protected override void CreateAndPublishParts() =>
-                PublishedParts[typeof(IVEcuManager)] = new Castle.DynamicProxy.ProxyGenerator().CreateInterfaceProxyWithoutTarget<IVEcuManager>(this);
-
-            public void Intercept(Castle.DynamicProxy.IInvocation invocation)
-            {
-                Assert.Equal(nameof(IVEcuManager.Locate), invocation.Method.Name);
-                Located.Add(invocation.Arguments[0]);
-            }
-        }
-
-        /// <summary>
         /// The system "Sys" of the model, whose root composition is "Top", in a project; the host's ECU configuration manager
-        /// with the predefined ECU configuration "Default" (no modules) and the V-ECU manager are loaded.
+        /// with the predefined ECU configuration "Default" (no modules) and the V-ECU manager (245's component) are loaded.
         /// </summary>
-        private static torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem PreconfigurableSystem(ComponentModel model, out torneTec.SystemDesk.DomainModel.EntityFoundation.IProject project, out VEcuManagerComponent vEcuManager)
+        private static torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem PreconfigurableSystem(ComponentModel model, out torneTec.SystemDesk.DomainModel.EntityFoundation.IProject project)
         {
             var system = model.Store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ISystem>("Sys", model.Swcs);
             system.RootSoftwareCompositions.AddNew().SoftwareCompositionTref.Set(model.Top);
@@ -378,8 +360,7 @@ namespace SystemConfiguratorTests
             var preferences = torneTec.SystemDesk.Components.EcuConfigurationManager.EcuConfigurationManagerStandInComponent.PreferenceConfigurations;
             preferences.Clear();
             preferences.Add(new Predefined { Name = "Default", ModulesList = new torneTec.SystemDesk.Components.IModuleDefinition[0] });
-            vEcuManager = new VEcuManagerComponent();
-            vEcuManager.Load();
+            new VEcuManagerComponent().Load();
             return system;
         }
 
@@ -391,7 +372,7 @@ namespace SystemConfiguratorTests
         public void CreatePreconfiguredEcuInstance_CreatesTheEcuInstanceWithItsConfigurationFromThePredefinedOneOfThatName()
         {
             var model = new ComponentModel();
-            var system = PreconfigurableSystem(model, out var project, out var vEcuManager);
+            var system = PreconfigurableSystem(model, out var project);
             var configurator = LoadSystemConfigurator();
 
             Assert.Null(configurator.CreatePreconfiguredEcuInstance(system, "Other"));
@@ -405,7 +386,9 @@ namespace SystemConfiguratorTests
             var vEcu = Assert.Single(project.ClassicVEcus);
             Assert.Same(ecu, vEcu.EcuConfiguration.Value.EcuInstanceRef.Value);
             Assert.Same(system, vEcu.EcuConfiguration.Value.EcuExtractSystemRef.Value);
-            Assert.Same(vEcu, Assert.Single(vEcuManager.Located));
+            // The V-ECU manager that located it is 245's part; it has no window (the host makes none before the licence check
+            // of its start), so it leaves the request as it is.
+            Assert.Equal("VEcuManagerPart", VEcuManagerComponentAccess.VEcuManager.GetType().Name);
             // At its end the job stored the wizard's options in the user's settings.
             Assert.NotEmpty(System.IO.Directory.GetFiles(settings.Folder, "user.config", System.IO.SearchOption.AllDirectories));
         }
@@ -416,7 +399,7 @@ namespace SystemConfiguratorTests
         public void CreatePreconfiguredEcuConfiguration_OfAnEcuInstanceOfTheSystem_CreatesItsConfiguration()
         {
             var model = new ComponentModel();
-            var system = PreconfigurableSystem(model, out var project, out _);
+            var system = PreconfigurableSystem(model, out var project);
             var ecu = model.Store.Create<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IEcuInstance>("Ecu", model.Swcs);
             var configurator = LoadSystemConfigurator();
 

@@ -315,18 +315,6 @@ public class VEcuManagerTests : IDisposable
         protected override void CreateAndPublishParts() => PublishedParts[typeof(IVariableDescriptionServices)] = HostServices.Create<IVariableDescriptionServices>();
     }
 
-    // The V-ECU manager component as the host loads it, but for its VEcuManagerPart: that part holds a WPF control in a
-    // field, which Mono cannot load (PresentationFramework), so the component's CreateAndPublishParts stops at it. The
-    // other two parts are created and published as CreateAndPublishParts does (CreateIncludedComponentPart).
-    private sealed class VEcuManagerComponentWithoutWpfPart : VEcuManagerComponent
-    {
-        protected override void CreateAndPublishParts()
-        {
-            this.CreateIncludedComponentPart<ModuleContractExporter, IModuleContractExporter>();
-            this.CreateIncludedComponentPart<CMakeProjectGenerationPart, ICMakeProjectCreator>();
-        }
-    }
-
     // The CMake project job as 195's callers reach it: VEcuManagerComponentAccess.CMakeProjectCreator finds the part the
     // loaded component published (245's CMakeProjectGenerationPart), with the services PrepareToStart registers.
     [Fact]
@@ -348,7 +336,9 @@ public class VEcuManagerTests : IDisposable
         Register<ICopyService>(null);
         Register<IVEcuFmiAdAccessService>(null);
         new VariableDescriptionServicesComponent().Load();
-        new VEcuManagerComponentWithoutWpfPart().Load();
+        // The host loads the component; its VEcuManagerPart holds a WPF control in a field (the WPF stand-ins load it under Mono).
+        new VEcuManagerComponent().Load();
+        Assert.IsType<VEcuManagerPart>(VEcuManagerComponentAccess.VEcuManager);
         Assert.IsType<ModuleContractExporter>(VEcuManagerComponentAccess.ModuleContractExporter);
         ((CMakeProjectGenerationPart)VEcuManagerComponentAccess.CMakeProjectCreator).RegisterServices();
         ICMakeProjectCreator part = VEcuManagerComponentAccess.CMakeProjectCreator;
