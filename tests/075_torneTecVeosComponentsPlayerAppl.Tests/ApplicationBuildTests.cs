@@ -24,6 +24,8 @@ using OsModule = torneTec.Common.ViVaModuleInterfaces.Interfaces.Current;
 /// The build the player's import runs after the licence check (which refuses here): the system builder the host hands
 /// to the player builds a V-ECU source container into the open application, with the code generator plug-ins beside it.
 /// </summary>
+// Downloads to the one kernel of this machine (the stand-in factory's): not in parallel with the other class that does.
+[Collection("VEOS kernel")]
 public sealed class ApplicationBuildTests : IDisposable
 {
     private readonly string root = Path.Combine(Path.GetTempPath(), "playerbuild-" + Guid.NewGuid().ToString("N"));

@@ -153,6 +153,8 @@ public sealed class PlayerApplicationControllerTests : IDisposable
     }
 }
 
+// Downloads to the one kernel of this machine (the stand-in factory's): not in parallel with the other class that does.
+[Collection("VEOS kernel")]
 public sealed class PlayerSimulationTests : IDisposable
 {
     private readonly string root = Path.Combine(Path.GetTempPath(), "playersim-" + Guid.NewGuid().ToString("N"));
