@@ -9,29 +9,12 @@ using torneTec.ControlDesk.ProgressBar;
 
 namespace ControlDeskFrame.Stub
 {
-    /// <summary>One entry of a legacy context menu: caption, command id, tool tip, whether it can run; a separator has no command.</summary>
-    public sealed class LegacyMenuEntry
-    {
-        public string Caption { get; set; }
-
-        public string CommandId { get; set; }
-
-        public string ToolTip { get; set; }
-
-        public bool IsEnabled { get; set; }
-
-        public bool IsSeparator => CommandId == "0";
-    }
-
     /// <summary>
     /// The frame's legacy context menus: each entry (a "-" before the id: disabled, "0": a separator) becomes the frame command of
-    /// that id on the component's site, with its caption and tool tip; the last menu made is kept. The frame hands the ids back as given.
+    /// that id on the component's site, with its caption and tool tip. The frame hands the ids back as given.
     /// </summary>
     public sealed class LegacyContextMenu : ILegacyContextMenu
     {
-        /// <summary>The entries of the last menu made.</summary>
-        public List<LegacyMenuEntry> Entries { get; } = new List<LegacyMenuEntry>();
-
         /// <summary>The readable id of each numeric command id (the Signal Editor's menus).</summary>
         public Dictionary<int, string> ReadableIds { get; } = new Dictionary<int, string>();
 
@@ -39,24 +22,16 @@ namespace ControlDeskFrame.Stub
 
         public IStrings CreateCommands(IStrings commands, IStrings ids, IStrings toolTips, IFrameComponentSite site)
         {
-            Entries.Clear();
             var result = new StringsClass();
             for (int i = 0; i < ids.Count; i++)
             {
                 string id = ids.Item(i);
-                var entry = new LegacyMenuEntry
+                string commandId = id.TrimStart('-');
+                if (commandId != "0" && site is IFrameCommandManager commandManager)
                 {
-                    Caption = i < commands.Count ? commands.Item(i) : null,
-                    CommandId = id.TrimStart('-'),
-                    ToolTip = toolTips != null && i < toolTips.Count ? toolTips.Item(i) : null,
-                    IsEnabled = !id.StartsWith("-", StringComparison.Ordinal),
-                };
-                Entries.Add(entry);
-                if (!entry.IsSeparator && site is IFrameCommandManager commandManager)
-                {
-                    IFrameCommand command = commandManager.GetCommand(entry.CommandId);
-                    command.Caption = entry.Caption;
-                    command.Tooltip = entry.ToolTip;
+                    IFrameCommand command = commandManager.GetCommand(commandId);
+                    command.Caption = i < commands.Count ? commands.Item(i) : null;
+                    command.Tooltip = toolTips != null && i < toolTips.Count ? toolTips.Item(i) : null;
                 }
 
                 result.Add(id);
@@ -77,15 +52,7 @@ namespace ControlDeskFrame.Stub
     /// <summary>The frame's progress windows: each keeps the state its caller sets and whether it is shown.</summary>
     public sealed class ProgressWindowFactory : IProgressWindowFactory
     {
-        /// <summary>The windows made, in order.</summary>
-        public List<ProgressWindow> Windows { get; } = new List<ProgressWindow>();
-
-        public IProgressWindow CreateProgressWindow(StartBehavior startBehavior)
-        {
-            var window = new ProgressWindow(startBehavior);
-            Windows.Add(window);
-            return window;
-        }
+        public IProgressWindow CreateProgressWindow(StartBehavior startBehavior) => new ProgressWindow(startBehavior);
     }
 
     /// <summary>A progress window of the stand-in frame; an invisible one is not shown until SafeShow.</summary>
