@@ -40,7 +40,7 @@ public class DynamicAndMenuTests
 
     private static DynamicCommandService Dynamic(ICommandFactory factory)
     {
-        var service = new DynamicCommandService(NullLogger<DynamicCommandService>.Instance, new TestEnvironmentProvider());
+        var service = new DynamicCommandService(NullLogger<DynamicCommandService>.Instance, TestHost.Environments());
         service.RegisterCommandFactory(factory);
         return service;
     }
@@ -58,7 +58,7 @@ public class DynamicAndMenuTests
         Assert.Equal(CommandExecutionState.Successful, service.ExecuteStructureCommand(commands[0]).State);
         Assert.Equal(CommandExecutionState.NotExecutable, service.ExecuteStructureCommand(commands[1]).State);
         Assert.Equal(["a"], factory.Opened);
-        Assert.Throws<ArgumentException>(() => service.ExecuteStructureCommand((IDynamicStructureCommand)factory.GetDynamicCommands(new TestEnvironmentProvider().GetEnvironment(CommandClient.Ribbon)).First()));
+        Assert.Throws<ArgumentException>(() => service.ExecuteStructureCommand((IDynamicStructureCommand)factory.GetDynamicCommands(TestHost.Environments().GetEnvironment(CommandClient.Ribbon)).First()));
     }
 
     [Fact]
@@ -79,13 +79,13 @@ public class DynamicAndMenuTests
         var view = ViewIdentifier.Create.From("Explorer");
         var copy = new TestCommand("Edit.Copy", AlwaysTrue.Literal);
         var ribbonOnly = new TestCommand("Edit.Ribbon", AlwaysTrue.Literal);
-        var statics = new StaticCommandService(NullLogger<StaticCommandService>.Instance, new TestEnvironmentProvider());
+        var statics = new StaticCommandService(NullLogger<StaticCommandService>.Instance, TestHost.Environments());
         statics.RegisterStaticCommand(copy);
         statics.RegisterStaticCommand(ribbonOnly);
         var factory = new RecentFiles("a", "b");
         var dynamics = Dynamic(factory);
-        var localization = new TestLocalization();
-        var menu = new ContextMenuStructureService(new MenuItem(NullLogger<MenuItem>.Instance, statics, dynamics, localization), new TestEnvironmentProvider(), localization);
+        var localization = new CommandLocalizationService(TestHost.Container, [new TestTexts("Edit.Copy", "Edit.Group")]);
+        var menu = new ContextMenuStructureService(new MenuItem(NullLogger<MenuItem>.Instance, statics, dynamics, localization), TestHost.Environments(), localization);
         var group = CommandId.Create.From("Edit.Group");
 
         IRequirement always = AlwaysTrue.Literal;
@@ -108,6 +108,8 @@ public class DynamicAndMenuTests
 
         Assert.Equal([MenuItemType.StaticCommand, MenuItemType.Separator, MenuItemType.SubMenu], items.Select(x => x.MenuItemType));
         Assert.Equal(CommandClient.ContextMenu, items[0].CommandClient);
+        Assert.Equal("Edit.Copy", items[0].LocalizationData.DisplayText);
+        Assert.Equal("Edit.Group", items[2].LocalizationData.DisplayText);
         Assert.Equal(CommandExecutionState.Successful, items[0].Execute().State);
         Assert.Equal([CommandClient.ContextMenu], copy.Executions);
         var children = items[2].Children.ToList();

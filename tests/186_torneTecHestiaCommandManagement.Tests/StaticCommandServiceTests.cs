@@ -13,7 +13,7 @@ public class StaticCommandServiceTests
 {
     private static StaticCommandService Service(params IStaticCommand[] commands)
     {
-        var service = new StaticCommandService(NullLogger<StaticCommandService>.Instance, new TestEnvironmentProvider());
+        var service = new StaticCommandService(NullLogger<StaticCommandService>.Instance, TestHost.Environments());
         foreach (var command in commands)
         {
             service.RegisterStaticCommand(command);

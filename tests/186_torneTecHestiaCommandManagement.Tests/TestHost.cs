@@ -1,6 +1,9 @@
 using System.Diagnostics.CodeAnalysis;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Abstractions;
+using torneTec.Hestia.CommandManagement;
+using torneTec.Hestia.Commons.Basic.Contracts;
 using torneTec.Hestia.CommandManagement.Environment;
-using torneTec.Hestia.CommandManagement.Interfaces.Automation;
 using torneTec.Hestia.CommandManagement.Interfaces.Commands;
 using torneTec.Hestia.CommandManagement.Interfaces.Commands.Static;
 using torneTec.Hestia.CommandManagement.Interfaces.Environment;
@@ -9,34 +12,33 @@ using torneTec.Hestia.CommandManagement.Interfaces.Requirements;
 
 namespace Hestia.CommandManagement.Tests;
 
-// The host's part: it hands the command services their environments and localizations.
-internal sealed class TestEnvironmentProvider(IEvaluationService? evaluationService = null) : ICommandEnvironmentProvider
+// The host's part: its container, evaluation service and environment provider, as the command services get them.
+internal static class TestHost
 {
-    public IBaseEnvironment GetEnvironment(CommandClient commandClient) => new BaseEnvironment(null!, commandClient, evaluationService!);
+    public static readonly IContainerHandle Container = new ContainerHandle(new ServiceCollection().BuildServiceProvider());
 
-    public bool TryGetAutomationEnvironment(IReadOnlyCollection<AutomationCommandData> data, [NotNullWhen(true)] out IAutomationEnvironment? environment)
+    public static CommandEnvironmentProvider Environments() => new(Container, new EvaluationService(NullLogger<EvaluationService>.Instance));
+}
+
+// A plug-in's texts of its commands, handed to the host's localization through its provider.
+internal sealed class TestTexts(params string[] ids) : ICommandLocalizationServiceProvider, IProvidedCommandLocalizationService
+{
+    public IReadOnlySet<CommandId> SupportedCommandIds { get; } = ids.Select(id => CommandId.Create.From(id)).ToHashSet();
+
+    public IProvidedCommandLocalizationService GetCommandConfigurationService(IContainerHandle containerHandle) => this;
+
+    public bool TryGetLocalizationData(CommandId commandId, CommandClient commandClient, [NotNullWhen(true)] out ICommandLocalizationData? data)
     {
-        var arguments = new Dictionary<string, object>();
-        environment = data.All(x => arguments.TryAdd(x.Key, x.Payload)) ? new AutomationEnvironment(null!, arguments, evaluationService!) : null;
-        return environment is not null;
+        data = new TestLocalization(commandId.Id);
+        return true;
     }
 }
 
-internal sealed class TestLocalization : ICommandLocalizationService, ICommandLocalizationData
+internal sealed record TestLocalization(string DisplayText = "text") : ICommandLocalizationData
 {
-    public IReadOnlySet<CommandId> SupportedCommandIds { get; } = new HashSet<CommandId>();
-
-    public string DisplayText => "text";
-
     public string ShortDescription => "short";
 
     public string LongDescription => "long";
-
-    public bool TryGetLocalizationData(CommandId commandId, CommandClient commandClient, out ICommandLocalizationData? localizationData)
-    {
-        localizationData = this;
-        return true;
-    }
 }
 
 internal sealed class TestCommand(string id, IRequirement canExecute, Action<IBaseEnvironment>? action = null) : IStaticCommand

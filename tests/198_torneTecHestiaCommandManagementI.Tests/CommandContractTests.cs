@@ -61,7 +61,7 @@ public class CommandContractTests
     [Fact]
     public void Static_command_id_is_read_from_a_static_menu_item_only()
     {
-        var provider = new Provider();
+        var provider = new CommandEnvironmentProvider(null!, new EvaluationService(NullLogger<EvaluationService>.Instance));
         var statics = new StaticCommandService(NullLogger<StaticCommandService>.Instance, provider);
         var id = StaticCommandId.Create.From("Edit.Copy");
         statics.RegisterStaticCommand(new Command(id));
@@ -92,17 +92,6 @@ public class CommandContractTests
 
         public void Execute(IBaseEnvironment environment)
         {
-        }
-    }
-
-    private sealed class Provider : ICommandEnvironmentProvider
-    {
-        public IBaseEnvironment GetEnvironment(CommandClient commandClient) => new BaseEnvironment(null!, commandClient, null!);
-
-        public bool TryGetAutomationEnvironment(IReadOnlyCollection<AutomationCommandData> data, out IAutomationEnvironment? environment)
-        {
-            environment = null;
-            return false;
         }
     }
 }

@@ -13,28 +13,13 @@ namespace Hestia.PluginManagement.Tests;
 
 public class AdmissionAndFilterTests
 {
-    // The host's part: its container and the handler that collects the load filters.
-    private sealed class Host : IPluginValidationHandler, IContainerHandle
-    {
-        private readonly IServiceProvider services;
-
-        public Host(IPluginAdmissionManager admissions, IPluginManager plugins)
-        {
-            services = new ServiceCollection()
-                .AddSingleton(admissions)
-                .AddSingleton(plugins)
-                .AddSingleton(typeof(ILogger<>), typeof(NullLogger<>))
-                .BuildServiceProvider();
-        }
-
-        public List<IPluginLoadFilter<IAssemblyFileInformation>> AssemblyFilters { get; } = [];
-
-        public IContainerHandle ContainerHandle => this;
-
-        public object? GetService(Type serviceType) => services.GetService(serviceType);
-
-        public void Register<T>(IPluginLoadFilter<T> pluginLoadFilter) => AssemblyFilters.Add((IPluginLoadFilter<IAssemblyFileInformation>)pluginLoadFilter);
-    }
+    // The host's part: its container, from which the filters are created.
+    private static PluginValidationHandler Host(IPluginAdmissionManager admissions, IPluginManager plugins)
+        => new(new ContainerHandle(new ServiceCollection()
+            .AddSingleton(admissions)
+            .AddSingleton(plugins)
+            .AddSingleton(typeof(ILogger<>), typeof(NullLogger<>))
+            .BuildServiceProvider()));
 
     private sealed record FileInformation(Guid PluginId, Version PluginVersion, params string[] References) : IAssemblyFileInformation
     {
@@ -100,9 +85,9 @@ public class AdmissionAndFilterTests
         var admissions = new PluginAdmissionManager();
         admissions.AddAdmission(new ConfiguredPluginAdmission(blocked, ["all"], []));
         var plugins = new PluginManager(NullLogger<PluginManager>.Instance);
-        var host = new Host(admissions, plugins);
+        var host = Host(admissions, plugins);
         host.UseAdmissionFilter().UseDuplicateFilter().UseHostVersionFilter().RejectUserControlPlugins();
-        var factory = new PluginLoaderDefaultContextFactory(NullLoggerFactory.Instance, [], host.AssemblyFilters);
+        var factory = new PluginLoaderDefaultContextFactory(NullLoggerFactory.Instance, host.FileFilters, host.AssemblyFilters);
 
         var first = plugins.Load(factory.Create(folder));
         var second = plugins.Load(factory.Create(folder));
@@ -114,7 +99,7 @@ public class AdmissionAndFilterTests
     [Fact]
     public void User_control_plugins_are_rejected_before_loading()
     {
-        var host = new Host(new PluginAdmissionManager(), new PluginManager(NullLogger<PluginManager>.Instance));
+        var host = Host(new PluginAdmissionManager(), new PluginManager(NullLogger<PluginManager>.Instance));
         host.RejectUserControlPlugins();
         var filter = Assert.Single(host.AssemblyFilters);
 
