@@ -37,9 +37,7 @@ namespace EifGlueCode.Tests
         [Fact]
         public void GenerateCode_WritesAllGlueFilesThroughTheDiskWriter()
         {
-            var engine = new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), false);
-
-            Assert.Equal(0, engine.GenerateCode(Application()));
+            Assert.Equal(0, Application().Save(root).GenerateGlueCode(false));
 
             string make = File.ReadAllText(Path.Combine(Out, "app.mk"));
             Assert.Contains("$(MODEL_SRC)", make);
@@ -61,7 +59,7 @@ namespace EifGlueCode.Tests
             Directory.CreateDirectory(root);
             File.WriteAllText(Path.Combine(root, "user.c"), "mine");
 
-            new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), false).GenerateCode(Application());
+            Application().Save(root).GenerateGlueCode(false);
 
             Assert.Equal("mine", File.ReadAllText(Path.Combine(root, "user.c")));
         }
@@ -69,9 +67,7 @@ namespace EifGlueCode.Tests
         [Fact]
         public void GenerateCode_LinkerScriptOnly_WritesScriptAndStartupCode()
         {
-            var engine = new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), true);
-
-            Assert.Equal(0, engine.GenerateCode(Application()));
+            Assert.Equal(0, Application().Save(root).GenerateGlueCode(true));
 
             string script = File.ReadAllText(Path.Combine(Out, "app.loc"));
             Assert.Contains("FLASH1 : ORIGIN = 0x80000000 , LENGTH = 0x00004000", script);
@@ -98,7 +94,9 @@ namespace EifGlueCode.Tests
         {
             var writer = new PathRecorder();
 
-            new GlueCodeGenEngine(new FakeDatabase(), writer, linkerScriptOnly).GenerateCode(Application());
+            var database = Application().Save(root);
+
+            new GlueCodeGenEngine(database, writer, linkerScriptOnly).GenerateCode(database.Application);
 
             Assert.Equal(Array.ConvertAll(expected, e => Path.Combine(root, e.Replace('/', Path.DirectorySeparatorChar))), writer.Paths.ToArray());
         }
@@ -110,9 +108,7 @@ namespace EifGlueCode.Tests
         [InlineData(0u, 9u, 0)]
         public void GenerateCode_RefusesOnlyNewerDatabases(uint major, uint minor, int expected)
         {
-            var engine = new GlueCodeGenEngine(new FakeDatabase(), new FileWriter(), false);
-
-            Assert.Equal(expected, engine.GenerateCode(Application(major, minor)));
+            Assert.Equal(expected, Application(major, minor).Save(root).GenerateGlueCode(false));
             Assert.Equal(expected == 0, Directory.Exists(Out));
             if (expected == 1)
                 Assert.Equal((int)CodeGenEngineBase.CodeGenEngineReturn.CodeGenEngine_DBVersionUnsupported, expected);
