@@ -74,3 +74,43 @@ public class WindowsSpecificTests : IDisposable
         }
     }
 }
+
+public class SupportConsoleStartTests : IDisposable
+{
+    private readonly string dir = Path.Combine(Path.GetTempPath(), "veossupport-" + Guid.NewGuid().ToString("N"));
+
+    public SupportConsoleStartTests() { Directory.CreateDirectory(dir); }
+    public void Dispose() { Directory.Delete(dir, true); }
+
+    [Fact]
+    public void TheConsolePackagesSystemInformationAndVeosDumps()
+    {
+        File.WriteAllText(Path.Combine(dir, "Veos_1.dmp"), "dump");
+        File.WriteAllText(Path.Combine(dir, "Other.dmp"), "dump");
+        string folder = Path.Combine(dir, "support");
+        string exe = typeof(WindowsSpecific).Assembly.Location;
+        var start = new System.Diagnostics.ProcessStartInfo(Type.GetType("Mono.Runtime") != null ? "mono" : exe, (Type.GetType("Mono.Runtime") != null ? "\"" + exe + "\" " : "") + "\"" + folder + "\"")
+        { RedirectStandardOutput = true, UseShellExecute = false };
+        start.EnvironmentVariables["TMPDIR"] = dir;   // the dump folder is the temp folder
+        start.EnvironmentVariables["TEMP"] = dir;
+        start.EnvironmentVariables["TMP"] = dir;
+
+        string printed;
+        using (var process = System.Diagnostics.Process.Start(start))
+        {
+            printed = process.StandardOutput.ReadToEnd().Trim();
+            process.WaitForExit();
+            Assert.Equal(0, process.ExitCode);
+        }
+
+        Assert.Equal(folder + ".zip", printed);
+        using (var zip = ZipFile.OpenRead(printed))
+        {
+            var names = zip.Entries.Select(e => e.FullName).ToList();
+            Assert.Contains("Veos_1.dmp", names);
+            Assert.DoesNotContain("Other.dmp", names);
+            Assert.Contains("ip_info.txt", names);
+            Assert.Equal(8, names.Count);   // seven command outputs and the one VEOS dump
+        }
+    }
+}
