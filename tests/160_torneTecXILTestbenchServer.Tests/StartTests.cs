@@ -18,56 +18,30 @@ namespace torneTec.XIL.Testbench.Server.Tests;
 /// <summary>The start publishes the server's port: not on Windows, it registers the port at the SessionManager broker.</summary>
 public class StartTests
 {
-    /// <summary>A broker of the test: keeps the registration it receives.</summary>
-    public sealed class Broker : ServiceRegistration.ServiceRegistrationBase
-    {
-        public ServiceRegistrationInfo Received { get; private set; }
-
-        public override Task<Google.Protobuf.WellKnownTypes.Empty> RegisterService(ServiceRegistrationInfo request, ServerCallContext context)
-        {
-            Received = request;
-            return Task.FromResult(new Google.Protobuf.WellKnownTypes.Empty());
-        }
-    }
-
     [Fact]
     public async Task Start_RegistersTheFreePortItPickedAtTheBroker()
     {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int brokerPort = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        var broker = new Broker();
-        var builder = WebApplication.CreateBuilder();
-        builder.Logging.ClearProviders();
-        builder.Services.AddGrpc();
-        builder.Services.AddSingleton(broker);
-        builder.WebHost.ConfigureKestrel(o => o.Listen(IPAddress.Loopback, brokerPort, l => l.Protocols = HttpProtocols.Http2));
-        await using var app = builder.Build();
-        app.MapGrpcService<Broker>();
-        await app.StartAsync();
-
+        await using var broker = await Broker.StartAsync();   // the broker's stand-in
         string previous = Environment.GetEnvironmentVariable("TORNETEC_SESSIONMANAGER_BROKER");
         Type program = typeof(XilServiceImpl).Assembly.GetType("torneTec.XIL.Testbench.Server.Program", true);
         var handle = program.GetMethod("HandlePortInformation", BindingFlags.NonPublic | BindingFlags.Static);
         try
         {
-            Environment.SetEnvironmentVariable("TORNETEC_SESSIONMANAGER_BROKER", $"http://{IPAddress.Loopback}:{brokerPort}");
+            Environment.SetEnvironmentVariable("TORNETEC_SESSIONMANAGER_BROKER", broker.Address);
 
             int port = (int)handle.Invoke(null, new object[] { Guid.NewGuid().ToString("D") });
 
-            Assert.NotNull(broker.Received);
-            Assert.Equal(port, broker.Received.Port);
-            Assert.Equal(CommonSettings.BrokerServiceId, broker.Received.ServiceId);
-            Assert.Equal(Environment.ProcessId, broker.Received.ProcessId);
-            Assert.NotEqual(brokerPort, port);
+            var received = Assert.Single(broker.Registrations);
+            Assert.Equal(port, received.Port);
+            Assert.Equal(CommonSettings.BrokerServiceId, received.ServiceId);
+            Assert.Equal(Environment.ProcessId, received.ProcessId);
+            Assert.NotEqual(new Uri(broker.Address).Port, port);
         }
         finally
         {
             Environment.SetEnvironmentVariable("TORNETEC_SESSIONMANAGER_BROKER", previous);
             // Program's static constructor switched the message log on for the process.
             MessageHandling.MessageHandlerLogging.Enabled = false;
-            await app.StopAsync();
         }
     }
 
