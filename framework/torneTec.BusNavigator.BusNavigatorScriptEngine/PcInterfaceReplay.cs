@@ -292,11 +292,13 @@ namespace torneTec.BusNavigator.BusNavigatorScriptEngine.PcInterfaceReplay.Repla
                 }
 
                 // a CAN FD frame (the logger's CAN FD form): time, "CANFD", channel, direction, identifier, [symbolic name,] BRS, ESI,
-                // DLC, data length, the data bytes: read in the places of the classic form
+                // DLC, data length, the data bytes, duration, length, flags (0x1000: a CAN FD frame): read in the places of the classic form
                 bool fd = parts.Length > 9 && parts[1] == "CANFD";
                 if (fd)
                 {
                     int brs = parts[5] == "0" || parts[5] == "1" ? 5 : 6;
+                    int flags = brs + 6 + int.Parse(parts[brs + 3], CultureInfo.InvariantCulture);
+                    fd = flags < parts.Length && (uint.Parse(parts[flags], NumberStyles.HexNumber, CultureInfo.InvariantCulture) & 0x1000) != 0;
                     parts = new[] { parts[0], parts[2], parts[4], parts[3], "d", parts[brs + 2] }.Concat(parts.Skip(brs + 4)).ToArray();
                 }
 

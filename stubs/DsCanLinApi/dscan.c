@@ -12,7 +12,7 @@
 enum { OK = 0, InvalidPointer = 1, InvalidParameter = 4, InvalidChannelHandle = 11, ChannelNotInitialized = 12,
        ChannelActivated = 13, ChannelNotActivated = 14, AccessProviderSpecific = -1 };
 enum { Std = 0, Xtd = 1, Both = 2 };
-enum { RxAck = 1, RxOverrun = 2, RxCtrlTxLoopback = 32 };
+enum { RxAck = 1, RxOverrun = 2, RxBrs = 8, RxFdf = 16, RxCtrlTxLoopback = 32 };
 enum { CapBusStatistics = 1, CapMultiFrame = 2, CapCanFd = 4 };
 enum { BufferFull = 120 };
 
@@ -195,7 +195,7 @@ int DSCAN_TransmitMessages(int h, const Message *messages, int count, uint32_t *
             Channel *r = &channels[o];
             if (!r->used || !r->activated || !sameBus(r, c) || !accepts(r, &m)) continue;
             Message copyOf = m;
-            copyOf.flags = (r == c) ? (RxAck | RxCtrlTxLoopback) : 0;
+            copyOf.flags = ((r == c) ? (RxAck | RxCtrlTxLoopback) : 0) | (m.flags & (RxBrs | RxFdf)); /* the frame's format as sent */
             put(r, &copyOf);
         }
         if (sent) (*sent)++;

@@ -84,6 +84,31 @@ public class BusConfigurationEventHandlerTests : IDisposable
     }
 
     [Fact]
+    public void ReplayOfCanFdLines_SendsOnlyThoseWithTheFdFlagAsCanFdFrames()
+    {
+        var channel = new Platform("CAN 1", PfmPlatformType.DBC, "Ch180f-" + Guid.NewGuid().ToString("N"));
+        experiment.Platforms.Add(channel);
+        var replay = new Replay(ProtocolType.CanFd, Log("0.000000 CANFD   1 Rx 123 0 0 2 2 01 64 0 0 0 0 0 0 0 0",
+            "0.010000 CANFD   1 Rx 124 1 0 9 12 01 02 03 04 05 06 07 08 09 0A 0B 0C 0 0 1000 0 0 0 0 0"), Controller.Create(BusType.Can, true));
+        var handler = new BusConfigurationEventHandler(new InternalPlatform("CAN 1"));
+        int receiver = Receiver(channel);
+        try
+        {
+            Assert.True(handler.AddReplay(replay));
+            Assert.True(handler.ReplayEnabled(replay));
+            Assert.True(SpinWait.SpinUntil(() => !handler.IsReplayRunning(replay), 5000));
+
+            Assert.Equal(ErrorCode.OK, Functions.ReadReceiveQueue(receiver, out CanMessage[] received));
+            Assert.Equal(new[] { 0u, (uint)RxMessageFlag.Fdf }, received.Select(m => m.Flags & (uint)RxMessageFlag.Fdf));
+        }
+        finally
+        {
+            handler.Disconnect();
+            Functions.UnregisterChannel(receiver);
+        }
+    }
+
+    [Fact]
     public void ReplayOfARealTimePlatform_PlaysOnlyWhileThePlatformIsOnline_RestartsAfterAChangeAndEndsOnDisconnect()
     {
         var platform = new Platform("DS6001", PfmPlatformType.ScaleXioProcessing, null);
