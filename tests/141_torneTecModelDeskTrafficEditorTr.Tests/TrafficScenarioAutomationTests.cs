@@ -214,6 +214,30 @@ namespace TrafficEditorAutomation.Tests
         }
 
         [Fact]
+        public void ReloadRoadOffersTheRoutesOfTheRoadToTheSequences()
+        {
+            Environment.SetEnvironmentVariable("TORNETEC_PROJECT_POOL", folder);
+            Directory.CreateDirectory(Path.Combine(folder, "RoadGenerator"));
+            var network = new www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.RoadNetwork { FileVersion = "14" };
+            network.Routes.Add(new www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Route { ID = 3, Name = "Ring" });
+            network.Routes.Add(new www.tornetec.com.XMLSchema.ScenarioAccess.Scenario.Road.v55.Route { ID = 7, Name = "Exit" });
+            using (var writer = System.Xml.XmlWriter.Create(Path.Combine(folder, "RoadGenerator", "town.rd")))
+            {
+                new System.Runtime.Serialization.DataContractSerializer(network.GetType()).WriteObject(writer, network);
+            }
+            IMAActiveTrafficScenario active = Host(new TrafficScenario());
+            IMAManeuverSequence before = active.Maneuver.Add().Sequences.Add();
+            active.Road = "town";
+
+            Assert.True(active.ReloadRoad());
+
+            Assert.Equal(new[] { "R3", "R7" }, before.Route.AvailableElements);
+            var route = (IMARouteSelection)((IMAFellowSequence)active.Fellows.Add().Sequences.Add()).Route;
+            Assert.Equal(new[] { "R3", "R7" }, route.AvailableElements);
+            Assert.Equal("Exit", ((IMAActiveRoute)route.Activate("R7")).Name);
+        }
+
+        [Fact]
         public void GenerateModelIniWritesTheModelParametersAsMatFile()
         {
             IMAActiveTrafficScenario active = Host(new TrafficScenario { Name = "Overtaking" });

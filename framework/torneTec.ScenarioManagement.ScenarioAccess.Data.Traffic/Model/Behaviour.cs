@@ -8,6 +8,8 @@ using System.IO;
 using System.Linq;
 using torneTec.CSMatIO.Io;
 using torneTec.CSMatIO.Types;
+using torneTec.ModelDesk.BaseLibraries.ProjectAccess;
+using torneTec.ScenarioManagement.ScenarioAccess.Data.Road;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces;
 using torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic.Interfaces.Maneuver;
 
@@ -90,6 +92,21 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
             return true;
         }
 
+        /// <summary>The sequences of a tree select their route from the scenario's routes: those there and those to come.</summary>
+        public static void HandRoutes<T>(GenericObservableCollection<StartSegment<T>> starts, ObjectList routes) where T : DetailedElement
+        {
+            void Join()
+            {
+                foreach (var start in starts.OfType<RouteBasedStartSegment<T>>())
+                {
+                    start.RouteManager.ObjectList = routes;
+                }
+            }
+
+            Join();
+            starts.CollectionChanged += (sender, e) => Join();
+        }
+
         private static Segment<T> Predecessor<T>(GenericObservableCollection<StartSegment<T>> starts, Segment<T> segment) where T : DetailedElement
         {
             return starts.SelectMany(Chain).FirstOrDefault(s => s.Branch?.Target == segment && segment != null);
@@ -104,8 +121,17 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
         }
     }
 
+    public partial class UniqueID
+    {
+        /// <summary>Hands the scenario's routes to the sequences of the element, where it has sequences with routes.</summary>
+        internal virtual void HandRoutes(ObjectList routes)
+        {
+        }
+    }
+
     public partial class Player
     {
+        internal override void HandRoutes(ObjectList routes) => SegmentTree.HandRoutes(ReadonlyStartList, routes);
         private void RaiseTreeChanged(NotifyTreeChangedEventArgs e) => TreeChangedHandler?.Invoke(this, e);
 
         public void CreateSequence() => SegmentTree.CreateSequence(ReadonlyStartList);
@@ -119,6 +145,7 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
 
     public partial class ASM
     {
+        internal override void HandRoutes(ObjectList routes) => SegmentTree.HandRoutes(ReadonlyStartList, routes);
         private void RaiseTreeChanged(NotifyTreeChangedEventArgs e) => TreeChangedHandler?.Invoke(this, e);
 
         public void CreateSequence() => SegmentTree.CreateSequence(ReadonlyStartList);
@@ -465,12 +492,24 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
 {
     public partial class TrafficScenario
     {
-        // The road network and the model configuration belong to other parts of ModelDesk (road generator, model configuration)
-        // that this data model does not hold: these say so.
+        // The model configuration belongs to another part of ModelDesk (model configuration) that this data model does not hold: it says so.
 
+        /// <summary>Reads the routes of the scenario's road (the RoadGenerator's road file of that name in the project pool) into
+        /// the scenario's routes, which the sequences select from; false where the scenario names no road file that exists.</summary>
         public bool ReloadRoad()
         {
-            throw new NotSupportedException("The road network of '" + RoadName + "' is read by the road generator, which this data model does not hold.");
+            var path = Path.Combine(ProjectPoolAdapter.GetStoragePath("RoadGenerator"), RoadName ?? string.Empty);
+            if (string.IsNullOrEmpty(RoadName) || !File.Exists(path))
+            {
+                return false;
+            }
+            var routes = ListManager.RoutenManager.ObjectList.AvailableObjects;
+            routes.Clear();
+            foreach (var route in RoadNetwork.DeSerializeRoadNetwork(path).Network.Routes)
+            {
+                routes.Add(new Route { ID = route.ID, Name = route.Name, Description = route.Description });
+            }
+            return true;
         }
 
         public void ReloadModelConfiguration()

@@ -15,7 +15,17 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
         protected TreeManagerList()
         {
             objects.CollectionChanged += (sender, e) => CollectionChanged?.Invoke(this, e);
+            objects.CollectionChanged += (sender, e) =>
+            {
+                foreach (var item in e.NewItems?.OfType<UniqueID>() ?? Enumerable.Empty<UniqueID>())
+                {
+                    item.HandRoutes(Routes);
+                }
+            };
         }
+
+        /// <summary>The routes of the scenario, which the sequences of the elements select from.</summary>
+        internal ObjectList Routes { get; set; }
 
         public event NotifyCollectionChangedEventHandler CollectionChanged;
 

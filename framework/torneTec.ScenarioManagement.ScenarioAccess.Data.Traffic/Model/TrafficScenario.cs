@@ -19,7 +19,8 @@ namespace torneTec.ScenarioManagement.ScenarioAccess.Data.Traffic
             var listManager = new ListManager();
             ListManager = listManager;
             ManeuverManager = listManager.ManeuverManager;
-            PlayerManager = new PlayerManager();
+            ((ManeuverManager)ManeuverManager).Routes = listManager.RoutenManager.ObjectList;
+            PlayerManager = new PlayerManager { Routes = listManager.RoutenManager.ObjectList };
         }
 
         /// <summary>The file the scenario was loaded from or saved to last; null for a new scenario.</summary>
