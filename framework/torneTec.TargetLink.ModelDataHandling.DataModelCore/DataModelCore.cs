@@ -16,14 +16,19 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
     /// </summary>
     public class DataModelCore : IDataModelCore, IDataModelCoreViewModel
     {
-        /// <summary>Nothing in this data model reads the configurations MATLAB reports: they are not kept.</summary>
+        private readonly System.Collections.Concurrent.ConcurrentDictionary<string, IConfigPropertyData> configurations =
+            new System.Collections.Concurrent.ConcurrentDictionary<string, IConfigPropertyData>(System.StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Keeps the possible values of a configuration MATLAB reports (its last report): the properties of the field of
+        /// that name offer them (EnumStrings).</summary>
         public void SetConfigPropertyData(IConfigPropertyData configPropertyData)
         {
+            this.configurations[configPropertyData.ConfigName] = configPropertyData;
         }
 
         public IModelElement CreateModelElement(string modelElementType, IModelElementDataTransferObject modelElementData)
         {
-            var element = new ModelElement(modelElementType, modelElementData);
+            var element = new ModelElement(modelElementType, modelElementData) { Configurations = this.configurations };
             element.SetPropertyValues(modelElementData);
             element.Modified = false;
             return element;
@@ -36,6 +41,7 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
         private readonly double handle;
         private readonly List<IMatlabMessageData> matlabMessages = new List<IMatlabMessageData>();
         private bool modified;
+        private int currentCodeGenerationMode;
 
         public ModelElement(string modelElementType, IModelElementDataTransferObject modelElementData)
         {
@@ -111,7 +117,14 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
         /// <summary>The TargetLink main dialog block defines the code generation mode of its subsystem.</summary>
         public bool DefinesCodeGenerationMode => this.ModelElementTypeDescription == "TL_MainDialog";
 
-        public int CurrentCodeGenerationMode { get; set; }
+        /// <summary>The main dialog's is the number of its field "codegenerationmode"; the other elements take their model's (250 sets it).</summary>
+        public int CurrentCodeGenerationMode
+        {
+            get => this.DefinesCodeGenerationMode
+                ? this.Properties.Values.Cast<ModelElementProperty>().FirstOrDefault(p => string.Equals(p.FieldName, "codegenerationmode", System.StringComparison.OrdinalIgnoreCase))?.IntValue ?? 0
+                : this.currentCodeGenerationMode;
+            set => this.currentCodeGenerationMode = value;
+        }
 
         public string CodeGenerationTarget { get; set; }
 
@@ -130,6 +143,9 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
         public bool ModelElementVariableCollectionChangedReset => false;
 
         private bool WriteFailed { get; set; }
+
+        /// <summary>The configurations MATLAB reported to the data model, by name.</summary>
+        internal IReadOnlyDictionary<string, IConfigPropertyData> Configurations { get; set; }
 
         public IModelElementDataSet UndoData
         {
@@ -161,9 +177,11 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
         public bool ProjectFileMismatch(string currentProjectFile, string defaultProjectFile) =>
             this.WrongDdProjectFile = !string.Equals(currentProjectFile, defaultProjectFile, System.StringComparison.OrdinalIgnoreCase);
 
-        /// <summary>Reads again the Data Dictionary objects the properties refer to; true when the DD answers otherwise for any.</summary>
+        /// <summary>Reads again and checks (as Validate) the Data Dictionary objects the properties refer to; true when the DD answers
+        /// otherwise for any and all resolve: a reference that names no DD object of its kind any more is the element's error.</summary>
         public bool SynchronizeWithDataDictionary() =>
-            this.Properties.Values.Cast<ModelElementProperty>().Select(p => p.SynchronizeWithDataDictionary()).ToList().Any(changed => changed);
+            this.Properties.Values.Cast<ModelElementProperty>().Select(p => p.Validate()).ToList().Any(changed => changed)
+            && this.PropertyErrorStatus != ModelElementDataErrorStatus.SevereError;
 
         public void Lock() => this.Locked = true;
 

@@ -86,7 +86,9 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
 
         public bool BelongsToModelElementVariable => false;
 
-        public string[] EnumStrings => new string[0];
+        /// <summary>The possible values of the configuration MATLAB reported under the property's field name; none for other fields.</summary>
+        public string[] EnumStrings =>
+            this.owner.Configurations != null && this.owner.Configurations.TryGetValue(this.FieldName ?? string.Empty, out var configuration) ? configuration.PossibleValues.ToArray() : new string[0];
 
         public bool LessThanTwoEnumValuesAvailable => this.EnumStrings.Length < 2;
 
@@ -218,10 +220,11 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
             return changed;
         }
 
-        /// <summary>A DD reference that names no DD object of its kind is a severe error of the property, with its message.</summary>
-        internal void Validate()
+        /// <summary>A DD reference that names no DD object of its kind is a severe error of the property, with its message; true
+        /// when the DD answers otherwise than it did last.</summary>
+        internal bool Validate()
         {
-            this.SynchronizeWithDataDictionary();
+            var changed = this.SynchronizeWithDataDictionary();
             this.validationMessage = null;
             if (this.DdError)
             {
@@ -230,6 +233,8 @@ namespace torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore
                 this.validationMessage.AddParameter(this.value);
                 this.validationMessage.AddParameter(this.DdRefObjectKind);
             }
+
+            return changed;
         }
 
         private void Set(string newValue)

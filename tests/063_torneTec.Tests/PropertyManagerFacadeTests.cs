@@ -19,7 +19,12 @@ using torneTec.TargetLink.ModelDataHandling.AggregationEvents.PutMessage;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.ImportViewSets;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.SelectModelElement;
 using torneTec.TargetLink.ModelDataHandling.AggregationEvents.RemoveModelElement;
+using torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge;
 using torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge.DdProcess;
+using torneTec.TargetLink.ModelDataHandling.DataModelCore.DataModelCore;
+using torneTec.TargetLink.ModelDataHandling.DataModelCoreInterface;
+using torneTec.TargetLink.ModelDataHandling.DDDataContainerInterface;
+using torneTec.TargetLink.ModelDataHandling.ModelElementDdDataContainer;
 using torneTec.TargetLink.ModelDataHandling.DataDictionaryBridge.PropertyManagerProcess;
 using torneTec.TargetLink.ModelDataHandling.MatlabBridge.DataTransferObjects;
 using torneTec.TargetLink.ModelDataHandling.MatlabBridge.MatlabProcess;
@@ -362,6 +367,91 @@ namespace PropertyManagerFacade.Tests
         {
             Assert.False(this.env.Facade.StartPmProcess(Path.Combine(this.env.TlRoot, "nowhere"), "Void"));
             Assert.NotEmpty(this.env.Facade.LastError);
+        }
+
+        /// <summary>The element data MATLAB sends, as the Property Manager receives it (one block with TargetLink fields "struct.field").</summary>
+        private IModelElementDataTransferObject ReceivedElementData(int tsId, int primaryKey, string type, params string[] fieldsAndValues)
+        {
+            var id = this.env.Facade.GetModelElementIdentifierTransferObjectList();
+            id.AddModelElementIdentifierTransferObject(primaryKey, primaryKey + 0.5, type, "b" + primaryKey, "m/b" + primaryKey);
+            var data = this.env.Facade.GetModelElementDataTransferObject(id.ModelElementIdentifiers.Single(), true);
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+            {
+                data.AddPropertyValue(fieldsAndValues[i].Split('.')[0], 1, fieldsAndValues[i].Split('.')[1], fieldsAndValues[i + 1], true);
+            }
+
+            return Collect<ModelElementDataAggEvent, ModelElementDataData>(() =>
+            {
+                this.env.Facade.SendModelElementData(data, tsId);
+                this.env.Facade.FinishInsertingModelElementData(tsId, false);
+            }, l => l.Count > 0).Single().ModelElementDataTransferObjectList.ModelElementData.Single();
+        }
+
+        /// <summary>The Property Manager's data model as 097's start registers it.</summary>
+        private static DataModelCore PropertyManagersDataModel()
+        {
+            var dataModel = new DataModelCore();
+            ServiceProvider.Instance.SwapService<IDataModelCore>(dataModel);
+            return dataModel;
+        }
+
+        [Fact]
+        public void ConfigPropertyData_IsOfferedByThePropertiesOfThatField()
+        {
+            var dataModel = PropertyManagersDataModel();
+            var config = this.env.Facade.GetConfigPropertyDataTransferObject("HardwareConfiguration");
+            config.AddPossibleValue("hil.xml");
+            config.AddPossibleValue(@"PIL Settings\Unit Under Test");
+            this.env.Facade.SendConfigPropertyData(config);
+
+            var element = dataModel.CreateModelElement("TL_MainDialog", this.ReceivedElementData(511, 11, "TL_MainDialog", "sim.hardwareconfiguration", "hil.xml", "sim.mode", "1"));
+
+            Assert.True(SpinWait.SpinUntil(() => element.Properties["sim.hardwareconfiguration"].EnumStrings.Length > 0, 10000));
+            Assert.Equal(new[] { "hil.xml", @"PIL Settings\Unit Under Test" }, element.Properties["sim.hardwareconfiguration"].EnumStrings);
+            Assert.Empty(element.Properties["sim.mode"].EnumStrings);
+        }
+
+        [Fact]
+        public void MainDialogData_GivesTheCodeGenerationModeOfTheModel()
+        {
+            var dataModel = PropertyManagersDataModel();
+
+            var mainDialog = dataModel.CreateModelElement("TL_MainDialog", this.ReceivedElementData(512, 12, "TL_MainDialog", "codegen.codegenerationmode", "2"));
+
+            Assert.Equal(2, mainDialog.CurrentCodeGenerationMode);
+        }
+
+        /// <summary>
+        /// The data model's resync (which 250's resync with the Data Dictionary counts) reads the DD objects through the DD data
+        /// proxy and the DD bridge from the Data Dictionary: a changed reference is synchronized, one that vanished is an error.
+        /// </summary>
+        [Fact]
+        public void ResyncWithTheDataDictionary_SynchronizesAChangedReferenceAndFindsAVanishedOne()
+        {
+            var dataModel = PropertyManagersDataModel();
+            ServiceProvider.Instance.SwapService<ISendToDd>(this.env.SendToDd);
+            ServiceProvider.Instance.SwapService<IDdDataProxy>(new DdDataProxy());
+            byte[][] VariableClass(string path, uint handle) =>
+                new DdRefDataVariableClass(path) { DdHandle = handle, CurrentObjectKind = "VariableClass", DdWorkSpace = 0, DdContextHandle = 0 }.GetByteStream().ToArray();
+            DataDictionary.Objects[DataDictionary.Key("VariableClass", "CAL513")] = VariableClass("/Pool/VariableClasses/CAL513", 5);
+            DataDictionary.Objects[DataDictionary.Key("VariableClass", "DISP513")] = VariableClass("/Pool/VariableClasses/DISP513", 6);
+            var elements = new[]
+            {
+                dataModel.CreateModelElement("TL_Gain", this.ReceivedElementData(513, 13, "TL_Gain", "output.class", "CAL513")),
+                dataModel.CreateModelElement("TL_Outport", this.ReceivedElementData(514, 14, "TL_Outport", "output.class", "DISP513")),
+            };
+            foreach (var element in elements)
+            {
+                element.Validate();
+            }
+
+            Assert.Equal(new[] { false, false }, elements.Select(e => e.AnyError));
+            DataDictionary.Objects[DataDictionary.Key("VariableClass", "CAL513")] = VariableClass("/Pool/VariableClasses/Moved/CAL513", 7);
+            DataDictionary.Objects.TryRemove(DataDictionary.Key("VariableClass", "DISP513"), out _);
+            ServiceProvider.Instance.Service<IDdDataProxy>().ClearCache();
+
+            Assert.Equal(new[] { true, false }, elements.Select(e => e.SynchronizeWithDataDictionary()));
+            Assert.Equal(new[] { false, true }, elements.Select(e => e.AnyError));
         }
 
         [Fact]
